@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using UnityEngine.AI;
+namespace Highrise.Lua.Glue;
+
+partial class NavMeshAgentGlue
+{
+    public class NavMeshAgentArrayLuaPropertyValue : ArrayLuaPropertyValue<UnityEngine.AI.NavMeshAgent>
+    {
+        /// <summary>
+        /// The base receives null and Value is set afterwards, so the base constructor never sees
+        /// the list.
+        /// </summary>
+        public NavMeshAgentArrayLuaPropertyValue(List<UnityEngine.AI.NavMeshAgent> value) : base(null) => Value = value;
+        /// <summary>
+        /// Clone shares the same List instance, so a change made through one copy is seen through
+        /// the other.
+        /// </summary>
+        public override LuaPropertyValue Clone() => new NavMeshAgentArrayLuaPropertyValue(this.Value);
+    } // End type NavMeshAgentArrayLuaPropertyValue
+}

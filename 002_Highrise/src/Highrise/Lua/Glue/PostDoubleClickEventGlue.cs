@@ -1,0 +1,105 @@
+using UnityEngine;
+
+namespace Highrise.Lua.Glue
+{
+    /// <summary>
+    /// Binds PostDoubleClickEvent: tostring, a readable and writable position, the type id, and
+    /// Dispose.
+    /// </summary>
+    static class PostDoubleClickEventGlue
+    {
+        public const string LuaName = "PostDoubleClickEvent";
+        public const ulong TypeCode = 12471439127305263958;
+
+        [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        unsafe static int Instance___tostring(LuaInterop.State* __ptr)
+        {
+	        __ptr->CheckArgumentCount(1);
+	        PostDoubleClickEvent __self = default;
+            __self.CopyFrom(__ptr, 1);
+	        string __result = __self.ToString();
+	        __ptr->Push(__result);
+	        return __ptr->Return();
+        }
+
+        [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        unsafe static int get_position(LuaInterop.State* __ptr)
+        {
+	        __ptr->CheckArgumentCount(1);
+	        PostDoubleClickEvent __self = default;
+            __self.CopyFrom(__ptr, 1);
+	        global::UnityEngine.Vector3 __result = __self.position;
+	        __ptr->Push(__result);
+	        return __ptr->Return();
+        }
+
+        [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        unsafe static int get_eventTypeId(LuaInterop.State* __ptr)
+        {
+	        __ptr->CheckArgumentCount(1);
+	        PostDoubleClickEvent __self = default;
+            __self.CopyFrom(__ptr, 1);
+	        long __result = __self.eventTypeId;
+	        __ptr->Push(__result);
+	        return __ptr->Return();
+        }
+
+        [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        unsafe static int set_position(LuaInterop.State* __ptr)
+        {
+	        // The setter takes the event and the new value, so it needs two arguments.
+	        __ptr->CheckArgumentCount(2);
+	        PostDoubleClickEvent __self = default;
+            __self.CopyFrom(__ptr, 1);
+	        global::UnityEngine.Vector3 __value;
+		    __ptr->Get(2, out __value);
+	        // The new position is written to the local copy read from slot 1; whether that reaches
+	        // the script's object depends on how CopyFrom hands the value over.
+	        __self.position = __value;
+	        return __ptr->Return();
+        }
+
+        [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        unsafe static int Instance_Dispose(LuaInterop.State* __ptr)
+        {
+            __ptr->CheckArgumentCount(1);
+	        PostDoubleClickEvent __self = default;
+            __self.CopyFrom(__ptr, 1);
+	        // Dispose is called on the copy in the same way and returns nothing to the script.
+	        __self.Dispose();
+	        return __ptr->Return();
+        }
+        
+        public unsafe static void RegisterType(LuaInterop.State* state)
+        {
+	        state->PushStaticTable(LuaName, TypeCode);
+	        {
+		        state->PushLightUserData(0);
+		        state->PushFunction(&Instance___tostring);
+		        state->SetTable(-3);
+	        }
+	        {
+		        state->PushLightUserData(0);
+		        state->PushFunction(&get_position);
+		        // Pushing a setter after the getter registers the property as writable; entries
+		        // with only a getter are read-only.
+		        state->PushFunction(&set_position);
+		        state->PushString("position");
+		        state->SetTable(-3);
+	        }
+	        {
+		        state->PushLightUserData(0);
+		        state->PushFunction(&get_eventTypeId);
+		        state->PushString("eventTypeId");
+		        state->SetTable(-3);
+	        }
+	        {
+		        state->PushLightUserData(0);
+		        state->PushFunction(&Instance_Dispose);
+		        state->PushString("Dispose");
+		        state->SetTable(-3);
+	        }
+	        state->Pop(1);
+        }
+    }
+}

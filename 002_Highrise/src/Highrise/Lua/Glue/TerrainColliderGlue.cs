@@ -1,0 +1,26 @@
+using System;
+using AOT;
+using Highrise.Lua.LuaInterop;
+using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
+using static Highrise.Lua.LuaInterop.LuaApi;
+
+namespace Highrise.Lua.Glue
+{
+	internal static partial class TerrainColliderGlue
+	{
+		public const string LuaName = "TerrainCollider";
+		public const ulong TypeCode = 4297693338645782830UL;
+
+		public class TerrainColliderLuaPropertyValue : UnityObjectLuaPropertyValue<UnityEngine.TerrainCollider>
+		{
+			public override LuaPropertyValue Clone()
+			{
+				// A null value stays null; a non-null one is passed through ObjectWarmReference
+				// before wrapping.
+				UnityEngine.TerrainCollider val = this.Value;
+				if(val != null) val = (UnityEngine.TerrainCollider)val.ObjectWarmReference();
+				return new TerrainColliderLuaPropertyValue { Value = val };
+			}
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using AOT;
+using Highrise.Lua.LuaInterop;
+using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
+using static Highrise.Lua.LuaInterop.LuaApi;
+
+namespace Highrise.Lua.Glue
+{
+	internal static partial class TextAssetGlue
+	{
+		public const ulong ArrayTypeCode = 7069669489310378698UL;
+
+		public class TextAssetArrayLuaPropertyValue : ArrayLuaPropertyValue<UnityEngine.TextAsset>
+		{
+		/// <summary>
+		/// Array wrapper for TextAsset lists. Only the Value set here holds the list.
+		/// </summary>
+		public TextAssetArrayLuaPropertyValue(List<UnityEngine.TextAsset> value) : base(null)
+		{
+		  this.Value = value;
+		}
+
+		public override LuaPropertyValue Clone()
+		{
+		  // Shallow copy: the assets are shared, and a null list stays null.
+		  var list = this.Value == null ? null : new List<UnityEngine.TextAsset>(this.Value);
+		  return new TextAssetArrayLuaPropertyValue (list);
+		}
+
+	  }
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using AOT;
+using Highrise.Lua.LuaInterop;
+using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
+using static Highrise.Lua.LuaInterop.LuaApi;
+
+namespace Highrise.Lua.Glue
+{
+	internal static partial class TextAssetGlue
+	{
+		public const string LuaName = "TextAsset";
+		public const ulong TypeCode = 310901963717400954UL;
+
+		public class TextAssetLuaPropertyValue : UnityObjectLuaPropertyValue<UnityEngine.TextAsset>
+		{
+			public override LuaPropertyValue Clone()
+			{
+				UnityEngine.TextAsset val = this.Value;
+				// A null value stays null; a non-null asset is passed through ObjectWarmReference
+				// before wrapping.
+				if(val != null) val = (UnityEngine.TextAsset)val.ObjectWarmReference();
+				return new TextAssetLuaPropertyValue { Value = val };
+			}
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using AOT;
+using Peltabex.Lua;
+namespace Peltabex.Lua.Glue
+{
+    /// <summary>
+    /// Glue for the SwipeFromEdgeChanged event. It exposes only drag distance and the type code.
+    /// </summary>
+    internal static unsafe class SwipeFromEdgeChangedGlue
+    {
+        /// <summary>
+        /// This name is what scripts use to refer to the type.
+        /// </summary>
+        public const string LuaName = "SwipeFromEdgeChanged";
+        /// <summary>
+        /// Fixed code for this type. Every glue class in this set uses a different value.
+        /// </summary>
+        public const ulong TypeCode = 13093377030952418220UL;
+        [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        private static int Instance___tostring(LuaInterop.State* __ptr) { return 0; }
+        [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        private static int get_dragDistance(LuaInterop.State* __ptr) { return 0; }
+        [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        private static int set_dragDistance(LuaInterop.State* __ptr) { return 0; }
+        [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
+        private static int get_eventTypeId(LuaInterop.State* __ptr) { return 0; }
+        /// <summary>
+        /// Takes the raw Lua state pointer that the callbacks also receive.
+        /// </summary>
+        public static void RegisterType(LuaInterop.State* state)
+        {
+        }
+    }
+}

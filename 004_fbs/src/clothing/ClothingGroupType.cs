@@ -1,0 +1,91 @@
+namespace fbs.clothing
+{
+	/// <summary>
+	/// A valid enumeration value for each clothing group that the user can process.
+	/// </summary>
+	[Cpp2ILInjected.Token(Token = "0x2000613")]
+	public enum ClothingGroupType : sbyte
+	{
+		/// <summary>
+		/// All
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D52")]
+		All = 0,
+		/// <summary>
+		/// Skin
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D53")]
+		Skin = 1,
+		/// <summary>
+		/// Hair
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D54")]
+		Hair = 2,
+		/// <summary>
+		/// HairBack
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D55")]
+		HairBack = 3,
+		/// <summary>
+		/// Eyes
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D56")]
+		Eyes = 4,
+		/// <summary>
+		/// Eyebrows
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D57")]
+		Eyebrows = 5,
+		/// <summary>
+		/// Nose
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D58")]
+		Nose = 6,
+		/// <summary>
+		/// Mouth
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D59")]
+		Mouth = 7,
+		/// <summary>
+		/// The underlying type is sbyte, so values must stay within 0..127. Existing numbers are
+		/// stored data and must keep their meaning.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D5A")]
+		Extras = 8,
+		/// <summary>
+		/// Top
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D5B")]
+		Top = 9,
+		/// <summary>
+		/// Bottom
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D5C")]
+		Bottom = 10,
+		/// <summary>
+		/// FullBody
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D5D")]
+		FullBody = 11,
+		/// <summary>
+		/// Accessory
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D5E")]
+		Accessory = 12,
+		/// <summary>
+		/// Shoe
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D5F")]
+		Shoe = 13,
+		/// <summary>
+		/// Aura
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D60")]
+		Aura = 14,
+		/// <summary>
+		/// Effect
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000D61")]
+		Effect = 15,
+	}
+}

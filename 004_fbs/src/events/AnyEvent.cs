@@ -1,0 +1,24 @@
+namespace fbs.events
+{
+	/// <summary>
+	/// Enumeration of all event specific data objects
+	/// </summary>
+	[Cpp2ILInjected.Token(Token = "0x20005E3")]
+	public enum AnyEvent : byte
+	{
+		/// <summary>
+		/// NONE (0) means no event data is attached. Tags are positional wire values, so members
+		/// may only be appended, never reordered.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CF6")]
+		NONE = 0,
+		[Cpp2ILInjected.Token(Token = "0x4000CF7")]
+		donate_DonateEvent = 1,
+		[Cpp2ILInjected.Token(Token = "0x4000CF8")]
+		prank_PrankEvent = 2,
+		[Cpp2ILInjected.Token(Token = "0x4000CF9")]
+		style_StyleEvent = 3,
+		[Cpp2ILInjected.Token(Token = "0x4000CFA")]
+		studio_StudioEvent = 4,
+	}
+}

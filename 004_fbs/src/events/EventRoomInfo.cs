@@ -1,0 +1,34 @@
+using Google.FlatBuffers;
+
+namespace fbs.events
+{
+    // EventRoomInfo
+    public struct EventRoomInfo : IFlatbufferObject
+    {
+        private Table __p;
+
+        public void __init(int _i, ByteBuffer _bb) { }
+        public EventRoomInfo __assign(int _i, ByteBuffer _bb) { return default; }
+
+        public string EventId { get { return null; } }
+        /// <summary>
+        /// Union tag: check it first, then call only the matching ContentAs accessor, since each
+        /// one reads the same slot as its own type.
+        /// </summary>
+        public AnyEventRoomInfo ContentType { get { AnyEventRoomInfo __obj = default; return __obj; } }
+        /// <summary>
+        /// TTable must match ContentType; a mismatched type reads the slot under the wrong layout.
+        /// </summary>
+        public TTable? Content<TTable>() where TTable : struct, IFlatbufferObject { return default; }
+        public fbs.events.donate.DonateEventRoomInfo ContentAsdonate_DonateEventRoomInfo() { return default; }
+        public fbs.events.prank.PrankEventRoomInfo ContentAsprank_PrankEventRoomInfo() { return default; }
+        public fbs.events.style.StyleEventRoomInfo ContentAsstyle_StyleEventRoomInfo() { return default; }
+        public fbs.events.studio.StudioEventRoomInfo ContentAsstudio_StudioEventRoomInfo() { return default; }
+        public string ActionSuccessImageUrl { get { return null; } }
+        /// <summary>
+        /// Valid indexes run from 0 to BotsLength - 1. A null result means no entry was read.
+        /// </summary>
+        public fbs.avatar.Avatar? Bots(int j) { return default; }
+        public int BotsLength { get { return 0; } }
+    }
+}

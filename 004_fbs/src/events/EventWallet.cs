@@ -1,0 +1,22 @@
+using Google.FlatBuffers;
+
+namespace fbs.events
+{
+    // EventWallet
+    public struct EventWallet : IFlatbufferObject
+    {
+        private Table __p;
+
+        public void __init(int _i, ByteBuffer _bb) { }
+        public EventWallet __assign(int _i, ByteBuffer _bb) { return default; }
+
+        /// <summary>
+        /// Unsigned, so the count can never be negative.
+        /// </summary>
+        public uint LuckyTokens { get { return 0; } }
+        /// <summary>
+        /// Null when the energy table is absent.
+        /// </summary>
+        public Energy? Energy { get { return default; } }
+    }
+}

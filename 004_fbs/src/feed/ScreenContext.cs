@@ -1,0 +1,31 @@
+namespace fbs.feed
+{
+	/// <summary>
+	/// The screen context where this feed was delivered.
+	/// </summary>
+	[Cpp2ILInjected.Token(Token = "0x20005DD")]
+	public enum ScreenContext : byte
+	{
+		/// <summary>
+		/// Used internally by the backend.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CE5")]
+		None = 0,
+		/// <summary>
+		/// None (0) is the default, so an unset context reads as None, not Discover. Client-facing
+		/// contexts start at 1.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CE6")]
+		Discover = 1,
+		[Cpp2ILInjected.Token(Token = "0x4000CE7")]
+		Timeline = 2,
+		[Cpp2ILInjected.Token(Token = "0x4000CE8")]
+		Profile = 3,
+		[Cpp2ILInjected.Token(Token = "0x4000CE9")]
+		SimilarLooks = 4,
+		[Cpp2ILInjected.Token(Token = "0x4000CEA")]
+		Hashtags = 5,
+		[Cpp2ILInjected.Token(Token = "0x4000CEB")]
+		PostDetails = 6,
+	}
+}

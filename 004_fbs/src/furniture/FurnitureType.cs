@@ -1,0 +1,95 @@
+namespace fbs.furniture
+{
+	/// <summary>
+	/// Used to help specify which types of items can be placed on the various designable surfaces such as 
+	/// seatings can go on Floors but not on tables.
+	/// </summary>
+	[Cpp2ILInjected.Token(Token = "0x20005D2")]
+	public enum FurnitureType : byte
+	{
+		/// <summary>
+		/// Can go on Floors
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CAD")]
+		Misc = 0,
+		/// <summary>
+		/// Seating has no placement note. The type summary says seating goes on floors but not on
+		/// tables.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CAE")]
+		Seating = 1,
+		/// <summary>
+		/// Can go on Floors
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CAF")]
+		Table = 2,
+		/// <summary>
+		/// Can go on the actual exterior (AKA on the outside walls/ceiling of the room)
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CB0")]
+		Exterior = 3,
+		/// <summary>
+		/// Can go on Floor
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CB1")]
+		Decor = 4,
+		/// <summary>
+		/// Wall has no placement note, while WallDecor restricts items to interior walls. Placement
+		/// rules for Wall are not stated here.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CB2")]
+		Wall = 5,
+		/// <summary>
+		/// Can go on only interior Walls
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CB3")]
+		WallDecor = 6,
+		/// <summary>
+		/// Block, Floor and GoldBar carry no placement comment. UserGrab states it cannot be placed
+		/// on the block, while Tipjar can go anywhere in it.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CB4")]
+		Block = 7,
+		[Cpp2ILInjected.Token(Token = "0x4000CB5")]
+		Floor = 8,
+		[Cpp2ILInjected.Token(Token = "0x4000CB6")]
+		GoldBar = 9,
+		/// <summary>
+		/// Can go on only exterior Walls; must be 1x4x3.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CB7")]
+		Door = 10,
+		/// <summary>
+		/// Can go on only exterior walls
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CB8")]
+		CrewBanner = 11,
+		/// <summary>
+		/// Can go on only exterior floors
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CB9")]
+		Portrait = 12,
+		/// <summary>
+		/// Projectiles used for furniture games that fire projectiles such as the paint ball game
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CBA")]
+		Projectile = 13,
+		/// <summary>
+		/// Furniture items that are gifts users give each other. People see the item in their inventory in 
+		/// the 'users' tab. Can not be placed on the block.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CBB")]
+		UserGrab = 14,
+		/// <summary>
+		/// Tip jars that users can put items into to earn gold bars for tipping people. Able to be placed 
+		/// anywhere in the block.
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CBC")]
+		Tipjar = 15,
+		/// <summary>
+		/// Backdrops can go on Floors
+		/// </summary>
+		[Cpp2ILInjected.Token(Token = "0x4000CBD")]
+		Backdrop = 16,
+	}
+}

@@ -1,0 +1,13 @@
+namespace fbs.inbox
+{
+    /// <summary>
+    /// A byte code shared with the server; Footer = 2 was added after Left and Right and must not
+    /// move.
+    /// </summary>
+    public enum InAppNotificationRichComponentPosition : byte
+    {
+        Left = 0,
+        Right = 1,
+        Footer = 2
+    }
+}

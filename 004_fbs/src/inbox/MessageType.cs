@@ -1,0 +1,24 @@
+namespace fbs.inbox
+{
+    /// <summary>
+    /// Image = 2 and Media = 9 are both kept; existing codes must not be reused, so new kinds go
+    /// after Streak = 13.
+    /// </summary>
+    public enum MessageType : sbyte
+    {
+        Text = 0,
+        Trade = 1,
+        Image = 2,
+        ConversationUpdated = 3,
+        Url = 4,
+        Gift = 5,
+        Tip = 6,
+        RoomInvite = 7,
+        VoiceCall = 8,
+        Media = 9,
+        Reaction = 10,
+        ContactFound = 11,
+        Giftable = 12,
+        Streak = 13
+    }
+}

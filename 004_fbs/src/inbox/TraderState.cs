@@ -1,0 +1,14 @@
+namespace fbs.inbox
+{
+    /// <summary>
+    /// NONE = 0 is the state before a trader has locked; the later states run upward from 1 in
+    /// trade order.
+    /// </summary>
+    public enum TraderState : byte
+    {
+        NONE = 0,
+        Locked = 1,
+        Accepted = 2,
+        Collected = 3
+    }
+}

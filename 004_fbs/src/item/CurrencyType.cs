@@ -1,0 +1,21 @@
+namespace fbs.item
+{
+    /// <summary>
+    /// These codes differ from GameItemType for the same names: Gold is 1 here but 2 there, so
+    /// never cast one enum to the other.
+    /// </summary>
+    public enum CurrencyType : byte
+    {
+        Bubbles = 0,
+        Gold = 1,
+        Grab = 2,
+        LuckyTokens = 3,
+        Energy = 4,
+        PromoTokens = 5,
+        RoomBoostTokens = 6,
+        RoomVoiceTokens = 7,
+        PocketCoins = 8,
+        Cash = 9,
+        CustomCurrency = 10
+    }
+}

@@ -1,0 +1,44 @@
+namespace fbs.item
+{
+    /// <summary>
+    /// Item kinds go up to 32 with no gaps. Currency-like members here have different numbers from
+    /// CurrencyType, for example Cash is 26 here and 9 there. Unknown = 0 is also what a default
+    /// value reads as.
+    /// </summary>
+    public enum GameItemType : byte
+    {
+        Unknown = 0,
+        Clothing = 1,
+        Gold = 2,
+        Bubbles = 3,
+        Grab = 4,
+        Emote = 5,
+        Collectible = 6,
+        Furniture = 7,
+        Trophy = 8,
+        GiftPack = 9,
+        VIP = 10,
+        BlackBox = 11,
+        Badge = 12,
+        Mystery = 13,
+        EventTicket = 14,
+        Energy = 15,
+        LuckyTokens = 16,
+        Chips = 17,
+        RandomChest = 18,
+        Xp = 19,
+        SpecificGrab = 20,
+        PromoTokens = 21,
+        SkyPassStars = 22,
+        RoomBoostTokens = 23,
+        RoomVoiceTokens = 24,
+        PocketCoins = 25,
+        Cash = 26,
+        CustomCurrency = 27,
+        Pet = 28,
+        ProfileBackground = 29,
+        WorldProduct = 30,
+        Container = 31,
+        Set = 32
+    }
+}

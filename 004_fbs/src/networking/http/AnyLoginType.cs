@@ -1,0 +1,18 @@
+namespace fbs.networking.http
+{
+    /// <summary>
+    /// Login variant tag: NONE = 0 means no login payload; each provider takes its own fixed byte
+    /// code.
+    /// </summary>
+    public enum AnyLoginType : byte
+    {
+        NONE = 0,
+        LoginPassword = 1,
+        LoginDeviceId = 2,
+        LoginFacebook = 3,
+        LoginSnapchat = 4,
+        LoginApple = 5,
+        LoginGoogle = 6,
+        LoginPhoneNumber = 7
+    }
+}

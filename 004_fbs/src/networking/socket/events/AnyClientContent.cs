@@ -1,0 +1,54 @@
+namespace fbs.networking.socket.events {
+    [Cpp2ILInjected.Token(Token = "0x20004BC")]
+    public enum AnyClientContent : byte
+    {
+        [Cpp2ILInjected.Token(Token = "0x4000A13")]
+        NONE = 0,
+        [Cpp2ILInjected.Token(Token = "0x4000A14")]
+        GetEventInfoRequest = 1,
+        [Cpp2ILInjected.Token(Token = "0x4000A15")]
+        GetEventRoomInfoRequest = 2,
+        [Cpp2ILInjected.Token(Token = "0x4000A16")]
+        IncrementLuckyTokenBoostRequest = 3,
+        [Cpp2ILInjected.Token(Token = "0x4000A17")]
+        GetTierRewardsRequest = 4,
+        [Cpp2ILInjected.Token(Token = "0x4000A18")]
+        RefillEnergyRequest = 5,
+        [Cpp2ILInjected.Token(Token = "0x4000A19")]
+        ClaimCrewChestCycleTierRequest = 6,
+        [Cpp2ILInjected.Token(Token = "0x4000A1A")]
+        GetLeaderboardRequest = 7,
+        [Cpp2ILInjected.Token(Token = "0x4000A1B")]
+        StartPartyTimeRequest = 8,
+        [Cpp2ILInjected.Token(Token = "0x4000A1C")]
+        style_SubmitOutfitRequest = 9,
+        [Cpp2ILInjected.Token(Token = "0x4000A1D")]
+        style_GetContestantsRequest = 10,
+        [Cpp2ILInjected.Token(Token = "0x4000A1E")]
+        style_JudgeContestantsRequest = 11,
+        [Cpp2ILInjected.Token(Token = "0x4000A1F")]
+        style_IncrementEntryLuckyTokenBoostRequest = 12,
+        [Cpp2ILInjected.Token(Token = "0x4000A20")]
+        prank_PrankRequest = 13,
+        [Cpp2ILInjected.Token(Token = "0x4000A21")]
+        donate_DonateRequest = 14,
+        [Cpp2ILInjected.Token(Token = "0x4000A22")]
+        donate_ScavengeRequest = 15,
+        [Cpp2ILInjected.Token(Token = "0x4000A23")]
+        GetCrewRecentEventPerformanceRequest = 100,
+        [Cpp2ILInjected.Token(Token = "0x4000A24")]
+        GetCrewEventDetailsRequest = 101,
+        [Cpp2ILInjected.Token(Token = "0x4000A25")]
+        GetLeaderboardRequestV2 = 102,
+        [Cpp2ILInjected.Token(Token = "0x4000A26")]
+        GetTierRewardsRequestV2 = 103,
+        [Cpp2ILInjected.Token(Token = "0x4000A27")]
+        ootd_GetOOTDInfoRequest = 104,
+        [Cpp2ILInjected.Token(Token = "0x4000A28")]
+        ootd_SubmitOOTDRequest = 105,
+        [Cpp2ILInjected.Token(Token = "0x4000A29")]
+        GetLocalRanksRequest = 106,
+        [Cpp2ILInjected.Token(Token = "0x4000A2A")]
+        ootd_CheckOOTDRequest = 107
+    }
+}

@@ -1,0 +1,19 @@
+namespace fbs.networking.socket.events.donate
+{
+using Google.FlatBuffers;
+
+/// <summary>
+/// Reply to a scavenge with rewards and the updated event wallet.
+/// </summary>
+public struct ScavengeResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  /// <summary>
+  /// j must stay below RewardsLength; no bounds check is done here.
+  /// </summary>
+  public fbs.item.GameItem? Rewards(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.item.GameItem?)new fbs.item.GameItem().__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int RewardsLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public fbs.events.EventWallet? EventWallet { get { int o = __p.__offset(6); return o != 0 ? (fbs.events.EventWallet?)new fbs.events.EventWallet().__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+};
+}

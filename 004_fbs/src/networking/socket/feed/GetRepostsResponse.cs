@@ -1,0 +1,18 @@
+namespace fbs.networking.socket.feed
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// This table has no fields, so it is only a header.
+/// </summary>
+public struct GetRepostsResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+}
+
+
+}

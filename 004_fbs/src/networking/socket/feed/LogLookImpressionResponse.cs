@@ -1,0 +1,18 @@
+namespace fbs.networking.socket.feed
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using Google.FlatBuffers;
+
+/// <summary>
+/// Empty acknowledgement table with no readable fields.
+/// </summary>
+public struct LogLookImpressionResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+}
+
+
+}

@@ -1,0 +1,17 @@
+namespace fbs.networking.socket.feed
+{
+
+using global::System;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// Pushed event with no readable fields here; it only carries position and buffer.
+/// </summary>
+public struct UserRequestedFollowEvent : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+
+}
+}

@@ -1,0 +1,25 @@
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.room
+{
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// Server reply carrying the id of a new experience invite.
+/// </summary>
+public struct CreateExperienceInviteResponse : IFlatbufferObject
+{
+  private Table __p;
+
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+
+  /// <summary>
+  /// Null when the reply holds no invite id.
+  /// </summary>
+  public string InviteId { get { return default(string); } }
+};
+
+
+}

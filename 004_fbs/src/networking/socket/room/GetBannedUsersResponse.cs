@@ -1,0 +1,28 @@
+using System;
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.room
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// One page of banned users.
+/// </summary>
+public struct GetBannedUsersResponse : IFlatbufferObject
+{
+  private Table __p;
+
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+
+  /// <summary>
+  /// Read only indices 0 to UsersLength minus 1.
+  /// </summary>
+  public Nullable<fbs.user.User> Users(int j) { return default(Nullable<fbs.user.User>); }
+  public int UsersLength { get { return 0; } }
+};
+
+
+}

@@ -1,0 +1,18 @@
+namespace fbs.networking.socket.room
+{
+	/// <summary>
+	/// Home is zero and is what an unset placement reads as.
+	/// </summary>
+	public enum RoomDirectoryPlacement : sbyte
+	{
+		Home,
+		Discover,
+		MyCreations,
+		Search,
+		WorldTop,
+		WorldBottom,
+		OwnedRooms,
+		Travel,
+		StarterRooms,
+	}
+}

@@ -1,0 +1,20 @@
+namespace fbs.networking.socket.room.channel
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+public struct ChannelUserChangedEvent : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  /// <summary>
+  /// Null when field 0 is absent; the returned ChannelUser reads the same buffer, so it is only
+  /// valid while that buffer is unchanged.
+  /// </summary>
+  public fbs.room.channel.ChannelUser? User { get { int o = __p.__offset(4); return o != 0 ? (fbs.room.channel.ChannelUser?)(new fbs.room.channel.ChannelUser()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+};
+
+
+}

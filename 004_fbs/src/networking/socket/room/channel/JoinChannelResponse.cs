@@ -1,0 +1,19 @@
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+namespace fbs.networking.socket.room.channel
+{
+public struct JoinChannelResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  /// <summary>
+  /// Null when field 0 is absent, for example on a failed join.
+  /// </summary>
+  public fbs.room.channel.ChannelUser? User { get { int o = __p.__offset(4); return o != 0 ? (fbs.room.channel.ChannelUser?)(new fbs.room.channel.ChannelUser()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  /// <summary>
+  /// Returns null, not an empty string, when field 1 is absent.
+  /// </summary>
+  public string VoiceToken { get { int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+};
+}

@@ -1,0 +1,22 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+namespace fbs.networking.socket.room.iso
+{
+
+using global::System;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// Request to ban a room from the directory. It has no fields.
+/// </summary>
+public struct BanRoomFromDirectoryRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+
+}
+
+
+}

@@ -1,0 +1,17 @@
+using Google.FlatBuffers;
+namespace fbs.networking.socket.room.iso
+{
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// Holds no fields.
+/// </summary>
+public struct GetRoomDirectoryRequestV2 : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+};
+
+}

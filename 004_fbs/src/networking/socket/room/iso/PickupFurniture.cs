@@ -1,0 +1,54 @@
+namespace fbs.networking.socket.room.iso
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// Asks to pick up one furniture instance. Slot 0 holds the room id, slot 1 the user id and slot 2
+/// the instance id.
+/// </summary>
+public struct PickupFurnitureRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  /// <summary>
+  /// All three strings must be created before StartTable. Any offset left at its default is omitted
+  /// from the buffer.
+  /// </summary>
+  public static Offset<PickupFurnitureRequest> CreatePickupFurnitureRequest(FlatBufferBuilder builder,
+      StringOffset roomIdOffset = default(StringOffset),
+      StringOffset userIdOffset = default(StringOffset),
+      StringOffset instanceIdOffset = default(StringOffset)) {
+    builder.StartTable(3);
+    // Fields are added in reverse slot order. The order does not affect the field numbers, which
+    // are fixed by the first argument.
+    PickupFurnitureRequest.AddInstanceId(builder, instanceIdOffset);
+    PickupFurnitureRequest.AddUserId(builder, userIdOffset);
+    PickupFurnitureRequest.AddRoomId(builder, roomIdOffset);
+    return PickupFurnitureRequest.EndPickupFurnitureRequest(builder);
+  }
+
+  public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { builder.AddOffset(0, roomIdOffset.Value, 0); }
+  public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { builder.AddOffset(1, userIdOffset.Value, 0); }
+  public static void AddInstanceId(FlatBufferBuilder builder, StringOffset instanceIdOffset) { builder.AddOffset(2, instanceIdOffset.Value, 0); }
+  public static Offset<PickupFurnitureRequest> EndPickupFurnitureRequest(FlatBufferBuilder builder) {
+    int o = builder.EndTable();
+    return new Offset<PickupFurnitureRequest>(o);
+  }
+};
+
+/// <summary>
+/// Returns a vector of items; its length is 0 when the field is absent.
+/// </summary>
+public struct PickupFurnitureResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public fbs.item.GameItem? Furniture(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int FurnitureLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+};
+
+
+}

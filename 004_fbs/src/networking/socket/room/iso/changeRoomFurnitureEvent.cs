@@ -1,0 +1,18 @@
+namespace fbs.networking.socket.room.iso
+{
+
+using global::System;
+using global::Google.FlatBuffers;
+
+/// Values for a change room furniture event 
+public struct ChangeRoomFurnitureEvent : IFlatbufferObject
+{
+  /// <summary>
+  /// A read-only view into a shared buffer; no fields are exposed.
+  /// </summary>
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+};
+
+
+}

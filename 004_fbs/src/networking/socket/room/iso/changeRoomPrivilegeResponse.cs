@@ -1,0 +1,18 @@
+namespace fbs.networking.socket.room.iso
+{
+
+using global::System;
+using global::Google.FlatBuffers;
+
+/// ChangeRoomPrivilegeResponse on designer/moderator status changes for a room. 
+public struct ChangeRoomPrivilegeResponse : IFlatbufferObject
+{
+  /// <summary>
+  /// An empty table; no fields are read from this response.
+  /// </summary>
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+};
+
+
+}

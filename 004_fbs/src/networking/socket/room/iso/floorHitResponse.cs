@@ -1,0 +1,17 @@
+namespace fbs.networking.socket.room.iso
+{
+
+using global::System;
+using global::Google.FlatBuffers;
+
+public struct FloorHitResponse : IFlatbufferObject
+{
+  /// <summary>
+  /// An empty response table.
+  /// </summary>
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+};
+
+
+}

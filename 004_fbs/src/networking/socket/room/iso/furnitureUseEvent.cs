@@ -1,0 +1,17 @@
+namespace fbs.networking.socket.room.iso
+{
+
+using global::System;
+using global::Google.FlatBuffers;
+
+public struct FurnitureUseEvent : IFlatbufferObject
+{
+  /// <summary>
+  /// Carries no fields.
+  /// </summary>
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+};
+
+
+}

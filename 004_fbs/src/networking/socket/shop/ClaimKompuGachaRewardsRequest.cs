@@ -1,0 +1,13 @@
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.shop
+{
+/// <summary>
+/// Request with no fields of its own; the message type alone carries the claim.
+/// </summary>
+public struct ClaimKompuGachaRewardsRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { }
+}
+}

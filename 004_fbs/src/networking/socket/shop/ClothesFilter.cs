@@ -1,0 +1,15 @@
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.shop
+{
+public struct ClothesFilter : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { }
+  /// <summary>
+  /// Filter with no fields: start and end alone give an empty table whose type selects clothes.
+  /// </summary>
+  public static void StartClothesFilter(FlatBufferBuilder builder) { }
+  public static Offset<ClothesFilter> EndClothesFilter(FlatBufferBuilder builder) { return default(Offset<ClothesFilter>); }
+}
+}

@@ -1,0 +1,13 @@
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.shop
+{
+/// <summary>
+/// Response with no accessors.
+/// </summary>
+public struct GetDropShopItemsResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { }
+}
+}

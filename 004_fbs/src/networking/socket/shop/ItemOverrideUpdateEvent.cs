@@ -1,0 +1,18 @@
+namespace fbs.networking.socket.shop
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// No accessors are defined here, so the event is read only by its type.
+/// </summary>
+public struct ItemOverrideUpdateEvent : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+}
+
+
+}

@@ -1,0 +1,394 @@
+namespace fbs.networking.socket.shop
+{
+
+using global::System;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// Request for a loot box's odds. It is keyed by a string id plus a vector of GameItem offsets, and
+/// both must be built before the table that refers to them.
+/// </summary>
+public struct GetGachaProbabilitiesRequest : IFlatbufferObject
+{
+  private Table __p;
+  /// <summary>
+  /// Points this view at table position _i in _bb. The FlatBuffers runtime calls this before any
+  /// accessor is used.
+  /// </summary>
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Returns the default offset whatever the arguments are, so every request built here yields the
+  /// same offset value.
+  /// </summary>
+  public static Offset<GetGachaProbabilitiesRequest> CreateGetGachaProbabilitiesRequest(FlatBufferBuilder builder,
+      StringOffset idOffset = default(StringOffset),
+      VectorOffset secretItemsOffset = default(VectorOffset))
+    {
+        return default(Offset<GetGachaProbabilitiesRequest>);
+    }
+  public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
+    {
+    }
+  public static void AddSecretItems(FlatBufferBuilder builder, VectorOffset secretItemsOffset)
+    {
+    }
+  /// <summary>
+  /// In FlatBuffers a vector can't be built while a table is open, so call this before starting the
+  /// request table.
+  /// </summary>
+  public static VectorOffset CreateSecretItemsVector(FlatBufferBuilder builder, Offset<global::fbs.item.GameItem>[] data)
+    {
+        return default(VectorOffset);
+    }
+  public static Offset<GetGachaProbabilitiesRequest> EndGetGachaProbabilitiesRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetGachaProbabilitiesRequest>);
+    }
+}
+
+
+/// <summary>
+/// Every accessor returns a fixed value: lengths are 0, strings are null and nullable entries are
+/// null. Loops bounded by a Length property run zero times.
+/// </summary>
+public struct GetGachaProbabilitiesResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Rewards(j) pairs with RewardsLength, so valid j lies in [0, RewardsLength). Since the length
+  /// is 0, no index is valid.
+  /// </summary>
+  public global::fbs.item.GameItemProbability? Rewards(int j) { return default; }
+  public int RewardsLength { get { return 0; } }
+  /// <summary>
+  /// The caller must handle null here, because this getter always returns it.
+  /// </summary>
+  public string LocalizedTitle { get { return null; } }
+  /// <summary>
+  /// Same pairing as Rewards: RarityProbabilities(j) is bounded by RarityProbabilitiesLength, which
+  /// is 0.
+  /// </summary>
+  public global::fbs.item.RarityProbability? RarityProbabilities(int j) { return default; }
+  public int RarityProbabilitiesLength { get { return 0; } }
+  public string EventTitle { get { return null; } }
+  /// <summary>
+  /// Same pairing again: RarityBoosts(j) is bounded by RarityBoostsLength, which is also 0.
+  /// </summary>
+  public global::fbs.item.RarityBoost? RarityBoosts(int j) { return default; }
+  public int RarityBoostsLength { get { return 0; } }
+}
+
+
+public struct GetGachaRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  public static Offset<GetGachaRequest> CreateGetGachaRequest(FlatBufferBuilder builder,
+      StringOffset idOffset = default(StringOffset))
+    {
+        return default(Offset<GetGachaRequest>);
+    }
+  public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
+    {
+    }
+  public static Offset<GetGachaRequest> EndGetGachaRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetGachaRequest>);
+    }
+}
+
+
+public struct GetGachaResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Always null, so callers need a HasValue check before reading the loot box.
+  /// </summary>
+  public global::fbs.shop.Gacha? Gacha { get { return default; } }
+}
+
+
+public struct GetGachaSwapRewardsRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  public static Offset<GetGachaSwapRewardsRequest> CreateGetGachaSwapRewardsRequest(FlatBufferBuilder builder,
+      StringOffset idOffset = default(StringOffset))
+    {
+        return default(Offset<GetGachaSwapRewardsRequest>);
+    }
+  public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
+    {
+    }
+  public static Offset<GetGachaSwapRewardsRequest> EndGetGachaSwapRewardsRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetGachaSwapRewardsRequest>);
+    }
+}
+
+
+public struct GetGachaSwapRewardsResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Always null, so guard with HasValue before reading the swap table.
+  /// </summary>
+  public global::fbs.shop.GachaSwapRewards? SwapTable { get { return default; } }
+}
+
+
+public struct GetGiftPageRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Because page is uint, a negative page can't be sent. The default, 0, is the first value the
+  /// type allows.
+  /// </summary>
+  public static Offset<GetGiftPageRequest> CreateGetGiftPageRequest(FlatBufferBuilder builder,
+      uint page = 0)
+    {
+        return default(Offset<GetGiftPageRequest>);
+    }
+  public static void AddPage(FlatBufferBuilder builder, uint page)
+    {
+    }
+  public static Offset<GetGiftPageRequest> EndGetGiftPageRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetGiftPageRequest>);
+    }
+}
+
+
+public struct GetGiftPageResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Links and Items are separate vectors, each bounded by its own Length, and both lengths are 0.
+  /// </summary>
+  public global::fbs.shop.ShopPageLink? Links(int j) { return default; }
+  public int LinksLength { get { return 0; } }
+  public global::fbs.container.ContainerItem? Items(int j) { return default; }
+  public int ItemsLength { get { return 0; } }
+  /// <summary>
+  /// Always false, so a pager that stops when HasMore is false fetches exactly one page.
+  /// </summary>
+  public bool HasMore { get { return false; } }
+}
+
+
+public struct GetIAPDefinitionsRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// The Start/End pair adds no fields, so this request carries no payload.
+  /// </summary>
+  public static void StartGetIAPDefinitionsRequest(FlatBufferBuilder builder) { }
+  public static Offset<GetIAPDefinitionsRequest> EndGetIAPDefinitionsRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetIAPDefinitionsRequest>);
+    }
+}
+
+
+public struct GetIAPDefinitionsResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// DefinitionsLength is 0, so no index into Definitions is valid.
+  /// </summary>
+  public global::fbs.shop.IAPDefinition? Definitions(int j) { return default; }
+  public int DefinitionsLength { get { return 0; } }
+}
+
+
+public struct GetIAPSaleRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  public static Offset<GetIAPSaleRequest> CreateGetIAPSaleRequest(FlatBufferBuilder builder,
+      StringOffset idOffset = default(StringOffset))
+    {
+        return default(Offset<GetIAPSaleRequest>);
+    }
+  public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
+    {
+    }
+  public static Offset<GetIAPSaleRequest> EndGetIAPSaleRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetIAPSaleRequest>);
+    }
+}
+
+
+public struct GetIAPSaleResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Always null; check HasValue before use.
+  /// </summary>
+  public global::fbs.shop.IAPSaleV2? Sale { get { return default; } }
+}
+
+
+public struct GetIAPSalesRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Like the IAP definitions request, this has no fields, only the Start/End pair.
+  /// </summary>
+  public static void StartGetIAPSalesRequest(FlatBufferBuilder builder) { }
+  public static Offset<GetIAPSalesRequest> EndGetIAPSalesRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetIAPSalesRequest>);
+    }
+}
+
+
+public struct GetIAPSalesResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// SalesLength is 0, so no index into Sales is valid.
+  /// </summary>
+  public global::fbs.shop.IAPSaleV2? Sales(int j) { return default; }
+  public int SalesLength { get { return 0; } }
+  /// <summary>
+  /// Always false, so callers never show the automatic sale popup from this response.
+  /// </summary>
+  public bool ShouldShowAutoPopup { get { return false; } }
+}
+
+
+public struct GetItemCollectionRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  public static Offset<GetItemCollectionRequest> CreateGetItemCollectionRequest(FlatBufferBuilder builder,
+      StringOffset idOffset = default(StringOffset))
+    {
+        return default(Offset<GetItemCollectionRequest>);
+    }
+  public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
+    {
+    }
+  public static Offset<GetItemCollectionRequest> EndGetItemCollectionRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetItemCollectionRequest>);
+    }
+}
+
+
+public struct GetItemCollectionResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// Always null, so guard with HasValue before reading the collection.
+  /// </summary>
+  public global::fbs.shop.ItemCollection? Ic { get { return default; } }
+}
+
+
+public struct GetItemDetailsRequest : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb)
+    {
+        __p = new Table(_i, _bb);
+    }
+
+  /// <summary>
+  /// The GameItem table must be finished before this request is started, because FlatBuffers
+  /// forbids nested table construction. A default itemOffset is a zero offset.
+  /// </summary>
+  public static Offset<GetItemDetailsRequest> CreateGetItemDetailsRequest(FlatBufferBuilder builder,
+      Offset<global::fbs.item.GameItem> itemOffset = default(Offset<global::fbs.item.GameItem>))
+    {
+        return default(Offset<GetItemDetailsRequest>);
+    }
+  public static void AddItem(FlatBufferBuilder builder, Offset<global::fbs.item.GameItem> itemOffset)
+    {
+    }
+  /// <summary>
+  /// Returns the default offset, as the create method above does.
+  /// </summary>
+  public static Offset<GetItemDetailsRequest> EndGetItemDetailsRequest(FlatBufferBuilder builder)
+    {
+        return default(Offset<GetItemDetailsRequest>);
+    }
+}
+}

@@ -1,0 +1,18 @@
+namespace fbs.networking.socket.shop
+{
+  using global::System;
+  using global::System.Collections.Generic;
+  using Google.FlatBuffers;
+
+  /// <summary>
+  /// Table for the older spin response; it exposes no fields.
+  /// </summary>
+  public struct SpinGachaResponse : IFlatbufferObject
+  {
+    private Table __p;
+
+    public void __init(int _i, ByteBuffer _bb)
+    {
+    }
+  }
+}

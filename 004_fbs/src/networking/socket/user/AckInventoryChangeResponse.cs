@@ -1,0 +1,16 @@
+namespace fbs.networking.socket.user
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// Empty acknowledgement with no fields to read.
+/// </summary>
+public struct AckInventoryChangeResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+}
+}

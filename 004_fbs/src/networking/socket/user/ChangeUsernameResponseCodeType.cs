@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using FlatBuffers;
+
+namespace fbs.networking.socket.user
+{
+	/// <summary>
+	/// Stored as a signed byte, with Success as 0.
+	/// </summary>
+	public enum ChangeUsernameResponseCodeType : sbyte
+	{
+		Success,
+		NameTaken,
+		NameUnacceptable
+	}
+}

@@ -1,0 +1,33 @@
+namespace fbs.networking.socket.user
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Runtime.CompilerServices;
+using global::Google.FlatBuffers;
+
+public struct GetBlockedUsersRequest : IFlatbufferObject
+{
+  private Table __p;
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
+
+  /// <summary>
+  /// Pass the last blocked id from the previous response to fetch the next page; leave it default
+  /// for the first page.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.AggressiveInlining)]
+  public static Offset<GetBlockedUsersRequest> CreateGetBlockedUsersRequest(FlatBufferBuilder builder,
+      StringOffset lastBlockedIdOffset = default(StringOffset)) {
+    Offset<GetBlockedUsersRequest> result = default(Offset<GetBlockedUsersRequest>);
+    return result;
+  }
+  /// <summary>
+  /// Only valid between a table start and EndGetBlockedUsersRequest, with the string written
+  /// beforehand.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddLastBlockedId(FlatBufferBuilder builder, StringOffset lastBlockedIdOffset) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetBlockedUsersRequest> EndGetBlockedUsersRequest(FlatBufferBuilder builder) { Offset<GetBlockedUsersRequest> result = default(Offset<GetBlockedUsersRequest>); return result; }
+}
+
+
+}

@@ -1,0 +1,32 @@
+namespace fbs.networking.socket.user
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Runtime.CompilerServices;
+using global::Google.FlatBuffers;
+
+public struct GetInventoryRequest : IFlatbufferObject
+{
+  private Table __p;
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
+
+  /// <summary>
+  /// With the default InventoryRequestType.All the field equals its schema default and is not
+  /// stored, so readers fall back to All.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.AggressiveInlining)]
+  public static Offset<GetInventoryRequest> CreateGetInventoryRequest(FlatBufferBuilder builder,
+      InventoryRequestType type = InventoryRequestType.All) {
+    Offset<GetInventoryRequest> result = default(Offset<GetInventoryRequest>);
+    return result;
+  }
+  /// <summary>
+  /// Must sit between the table start and EndGetInventoryRequest.
+  /// </summary>
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddType(FlatBufferBuilder builder, InventoryRequestType type) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetInventoryRequest> EndGetInventoryRequest(FlatBufferBuilder builder) { Offset<GetInventoryRequest> result = default(Offset<GetInventoryRequest>); return result; }
+}
+
+
+}

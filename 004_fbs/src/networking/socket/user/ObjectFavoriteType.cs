@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using FlatBuffers;
+
+namespace fbs.networking.socket.user
+{
+	/// <summary>
+	/// Room is 0, so an unset field reads as Room.
+	/// </summary>
+	public enum ObjectFavoriteType : sbyte
+	{
+		Room,
+		World,
+		OwnedRoom
+	}
+}

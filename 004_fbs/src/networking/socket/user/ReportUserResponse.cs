@@ -1,0 +1,18 @@
+namespace fbs.networking.socket.user {
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// No fields; receiving this table of this type is the whole reply.
+/// </summary>
+public struct ReportUserResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+
+}
+
+
+}

@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+using FlatBuffers;
+
+namespace fbs.networking.socket.user
+{
+	/// <summary>
+	/// Warn is 0, so a missing field reads as a warning, not a ban.
+	/// </summary>
+	public enum ResolutionType : sbyte
+	{
+		Warn,
+		Ban1Hour,
+		Ban12Hour,
+		Ban24Hour,
+		Ban3Day,
+		Ban1Week
+	}
+}

@@ -1,0 +1,21 @@
+namespace fbs.networking.socket.user.pin
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+public struct DisablePinResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+
+  /// <summary>
+  /// Slot 4 is the first field; when the field is missing the reader reports Success, so a
+  /// default-valued code never appears on the wire.
+  /// </summary>
+  public AuthPinResponseCodeType ResponseCode { get { int o = __p.__offset(4); return o != 0 ? (AuthPinResponseCodeType)__p.bb.GetSbyte(o + __p.bb_pos) : AuthPinResponseCodeType.Success; } }
+}
+
+
+}

@@ -1,0 +1,15 @@
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.user.season
+{
+  public struct ClaimFreeXpResponse : IFlatbufferObject
+  {
+    private Table __p;
+    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+
+    /// <summary>
+    /// Null when the response carries no season.
+    /// </summary>
+    public fbs.season.Season? Season { get { int o = __p.__offset(4); return o != 0 ? (fbs.season.Season?)(new fbs.season.Season()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  }
+}

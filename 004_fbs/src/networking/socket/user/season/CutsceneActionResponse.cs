@@ -1,0 +1,15 @@
+namespace fbs.networking.socket.user.season
+{
+using Google.FlatBuffers;
+
+/// <summary>
+/// No accessors; only the message type carries meaning.
+/// </summary>
+public struct CutsceneActionResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+}
+
+
+}

@@ -1,0 +1,13 @@
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.user.skypass
+{
+  public struct PurchaseTierRequest : IFlatbufferObject
+  {
+    private Table __p;
+    /// <summary>
+    /// No accessors; the table holds nothing read by this code.
+    /// </summary>
+    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  }
+}

@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using FlatBuffers;
+
+namespace fbs.room
+{
+	/// <summary>
+	/// Hangout is 0; Megaevent is 8.
+	/// </summary>
+	public enum RoomCategory : byte
+	{
+		Hangout,
+		Trading,
+		Games,
+		RolePlaying,
+		Building,
+		Other,
+		Progression,
+		Gallery,
+		Megaevent
+	}
+}

@@ -1,0 +1,16 @@
+using fbs.geometry;
+
+namespace Highrise.UI {
+	/// <summary>
+	/// Pose data for an avatar: the facing direction plus the point within a named animation.
+	/// </summary>
+	public class AvatarPose {
+		public IsoDirection RotationDirection;
+
+		/// <summary>
+		/// Time is a position within the animation named by AnimationName.
+		/// </summary>
+		public float Time;
+		public string AnimationName;
+	}
+}

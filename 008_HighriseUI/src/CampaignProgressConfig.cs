@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Display settings for a reward progress track, built either from a campaign or from referral
+    /// status.
+    /// </summary>
+    public class CampaignProgressConfig
+    {
+        private readonly int _expCollected;
+        private readonly IntervalRewardInfo[] _intervalRewards;
+        private readonly string _missionsPointsClass;
+        private readonly string _missionsPointsSprite;
+        private bool _showCurrentExp;
+        private readonly int _ultimateDecimalDigits;
+        private readonly bool _isProgressRewardsClaimable;
+
+        public int ExpCollected => _expCollected;
+        public IntervalRewardInfo[] Rewards => _intervalRewards;
+        public string ExpIconClass => _missionsPointsClass;
+        public string ExpSprite => _missionsPointsSprite;
+        public bool ShowCurrentExp { get => _showCurrentExp; set => _showCurrentExp = value; }
+        public int UltimateDecimalDigits => _ultimateDecimalDigits;
+        public bool AreProgressRewardsClaimable => _isProgressRewardsClaimable;
+
+        public CampaignProgressConfig(CampaignV2 campaign)
+        {
+            _expCollected = campaign.XpGained;
+            // Zip pairs rewards and intervals by position and stops at the shorter sequence, so
+            // extra entries on either side are dropped.
+            _intervalRewards = campaign.IntervalRewards
+                .Zip(campaign.Intervals, (IntervalRewards rewards, CampaignRewardInterval interval) =>
+                {
+                    return new IntervalRewardInfo(interval, rewards);
+                })
+                .ToArray();
+            _missionsPointsClass = UIMissionsClass.CAMPAIGN_CHEST.ToStylingClass();
+            _missionsPointsSprite = "Images/Icons/rocks.png";
+            _showCurrentExp = false;
+            // Campaign rewards can be claimed from the track; referral rewards can't and instead
+            // run the custom press action.
+            _isProgressRewardsClaimable = true;
+        }
+
+        public CampaignProgressConfig(
+            ReferralStatus status,
+            Action<VisualElement, IntervalRewardInfo> customPressAction)
+        {
+            // For referrals the progress value is the count of referrals sent, and a reward is
+            // collectable once that count reaches its milestone, for example 5 sent against
+            // milestone 5.
+            _expCollected = status.GetTotalReferralSentCount();
+            _intervalRewards = status.unlockedRewards
+                .Select(r => new IntervalRewardInfo(r, _expCollected >= r.milestone, customPressAction))
+                .ToArray();
+            _missionsPointsClass = "mission-points-sprite--referral";
+            _missionsPointsSprite = "Images/Icons/party-popper.png";
+            _ultimateDecimalDigits = 0;
+            _showCurrentExp = true;
+            _isProgressRewardsClaimable = false;
+        }
+    }
+}

@@ -1,0 +1,289 @@
+using System;
+using Highrise;
+using Highrise.Inbox;
+using Highrise.Notifications;
+using UnityEngine;
+
+namespace Highrise.UI
+{
+	public class PremiumPassDisplayItem
+	{
+		public GameItem GameItem
+		{
+			get
+			{
+				return _gameItem;
+			}
+		}
+
+		public string Description
+		{
+			get
+			{
+				return _description;
+			}
+		}
+
+		public string ImageClass
+		{
+			get
+			{
+				return _imageClass;
+			}
+		}
+
+		public string ImageUrl
+		{
+			get
+			{
+				return _imageUrl;
+			}
+		}
+
+		public int Quantity
+		{
+			get
+			{
+				return _quantity;
+			}
+		}
+
+		public PremiumPassDisplayItem(GameItem gameItem, string description, string imageClass, string imageUrl, int quantity)
+		{
+			_gameItem = gameItem;
+			_description = description;
+			_imageClass = imageClass;
+			_imageUrl = imageUrl;
+			_quantity = quantity;
+		}
+
+		/// <summary>
+		/// Copies every field from item except quantity, so a stack count can change without
+		/// mutating the shared readonly instance; item must not be null.
+		/// </summary>
+		public PremiumPassDisplayItem(PremiumPassDisplayItem item, int updatedQuantity)
+		{
+			_gameItem = item._gameItem;
+			_description = item._description;
+			_imageClass = item._imageClass;
+			_imageUrl = item._imageUrl;
+			_quantity = updatedQuantity;
+		}
+
+		private readonly GameItem _gameItem;
+
+		private readonly string _description;
+
+		private readonly string _imageClass;
+
+		private readonly string _imageUrl;
+
+		private readonly int _quantity;
+	}
+
+	public class QuestProgressBanner : UniversalBanner
+	{
+		public SeasonQuest Quest
+		{
+			get
+			{
+				return _quest;
+			}
+			private set
+			{
+				_quest = value;
+			}
+		}
+
+		/// <summary>
+		/// The notification and quest arguments are not stored here: base gets null and 0, and
+		/// Quest stays null after construction.
+		/// </summary>
+		public QuestProgressBanner(InAppNotification notification, SeasonQuest quest) : base(null, 0f)
+		{
+		}
+
+		private SeasonQuest _quest;
+	}
+
+	public class SeasonPassTiersProvider : UICollectionProvider
+	{
+		/// <summary>
+		/// Tier items are fetched on demand by index through getTierDisplayItem; the bool passed to
+		/// onTierClaimPress comes from the caller at press time.
+		/// </summary>
+		public SeasonPassTiersProvider(Func<int, SeasonTierDisplayItem> getTierDisplayItem, Action<SeasonTierDisplayItem, bool> onTierClaimPress)
+		{
+			_getTierDisplayItem = getTierDisplayItem;
+			_onTierClaimPress = onTierClaimPress;
+		}
+
+		public const float TierCellHeight = 100f;
+
+		/// <summary>
+		/// The last tier cell is taller than the regular 100-unit cells; for n tiers the total
+		/// height is (n - 1) * 100 + 316, e.g. 10 tiers give 1216.
+		/// </summary>
+		public const float LastTierCellHeight = 316f;
+
+		private Func<int, SeasonTierDisplayItem> _getTierDisplayItem;
+
+		private Action<SeasonTierDisplayItem, bool> _onTierClaimPress;
+	}
+
+	public struct SeasonQuestDisplayItem
+	{
+		public readonly SeasonQuest Quest
+		{
+			get
+			{
+				return _quest;
+			}
+		}
+
+		public readonly SeasonQuestType QuestType
+		{
+			get
+			{
+				return _questType;
+			}
+		}
+
+		/// <summary>
+		/// IsFirst and IsLast mark the entry's position in its list and stay writable, unlike Quest
+		/// and QuestType.
+		/// </summary>
+		public SeasonQuestDisplayItem(SeasonQuest quest, SeasonQuestType questType, bool isFirst, bool isLast)
+		{
+			_quest = quest;
+			_questType = questType;
+			IsFirst = isFirst;
+			IsLast = isLast;
+		}
+
+		private readonly SeasonQuest _quest;
+
+		private readonly SeasonQuestType _questType;
+
+		public bool IsFirst;
+
+		public bool IsLast;
+	}
+
+	public class SeasonTierDisplayItem
+	{
+		public SeasonSectionTier Tier
+		{
+			get
+			{
+				return _tier;
+			}
+		}
+
+		public SeasonSection Section
+		{
+			get
+			{
+				return _section;
+			}
+		}
+
+		public Color SeasonColor
+		{
+			get
+			{
+				return _seasonColor;
+			}
+		}
+
+		public int TierIndex
+		{
+			get
+			{
+				return _tierIndex;
+			}
+			private set
+			{
+				_tierIndex = value;
+			}
+		}
+
+		public TierState State
+		{
+			get
+			{
+				return _state;
+			}
+			private set
+			{
+				_state = value;
+			}
+		}
+
+		public bool UserHasPremium
+		{
+			get
+			{
+				return _userHasPremium;
+			}
+		}
+
+		public GameItem FinalReward
+		{
+			get
+			{
+				return _finalReward;
+			}
+		}
+
+		/// <summary>
+		/// A tier defaults to NotReached; TierIndex is not set here and stays 0 until assigned from
+		/// inside this class.
+		/// </summary>
+		public SeasonTierDisplayItem(SeasonSectionTier tier, SeasonSection section, Color seasonColor, bool userHasPremium, GameItem finalReward, TierState state = TierState.NotReached)
+		{
+			_tier = tier;
+			_section = section;
+			_seasonColor = seasonColor;
+			_userHasPremium = userHasPremium;
+			_finalReward = finalReward;
+			_state = state;
+		}
+
+		private readonly SeasonSectionTier _tier;
+
+		private readonly SeasonSection _section;
+
+		private readonly Color _seasonColor;
+
+		private int _tierIndex;
+
+		private TierState _state;
+
+		private readonly bool _userHasPremium;
+
+		private readonly GameItem _finalReward;
+
+		/// <summary>
+		/// The Last and LastRegular states each have a separate reached form, so a tier's reached
+		/// status is read from the state value itself.
+		/// </summary>
+		public enum TierState
+		{
+			NotReached,
+			Reached,
+			Current,
+			LastRegular,
+			LastRegularReached,
+			Last,
+			LastReached
+		}
+
+		public enum TierClaimingState
+		{
+			NotClaimable,
+			Claimable,
+			Claimed
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine.UIElements;
+using Highrise.UI.Pinning;
+
+namespace Highrise.Inbox
+{
+    /// <summary>
+    /// Handles user interaction with a message in the inbox.
+    /// </summary>
+    public interface IMessageInteractionHandler
+    {
+        void HandleTap(Message message, VisualElement origin);
+        /// <summary>
+        /// mediaContext identifies which media of the message the sheet concerns.
+        /// </summary>
+        void ShowOptionSheet(Message message, MessageMedia mediaContext, VisualElement origin);
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using Highrise.Shop;
+using UnityEngine.UIElements;
+
+namespace Highrise.Inbox
+{
+    /// <summary>
+    /// Data for a message tap or press.
+    /// </summary>
+    public struct UIMessagePress
+    {
+        public Message Message;
+        public string[] Context;
+        /// <summary>
+        /// True for a long press, false for a plain tap.
+        /// </summary>
+        public bool IsLongPress;
+        public MessageMedia MediaContext;
+        public VisualElement Origin;
+    }
+}
+
+namespace Highrise.UI
+{
+    public struct BlindboxSpinHeaderAction
+    {
+        public Action<Gacha> Handler;
+        /// <summary>
+        /// In UTC; compare only against UTC times.
+        /// </summary>
+        public DateTime AvailableAtUtc;
+    }
+
+    public struct BlindboxGachaVideoWatched
+    {
+        /// <summary>
+        /// Playback position and length, as double values.
+        /// </summary>
+        public double VideoTimestamp;
+        public double VideoDuration;
+        public bool IsFirstTime;
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Cpp2ILInjected;
+
+namespace Highrise.UI;
+
+/// <summary>
+/// Room host that can take a snapshot.
+/// </summary>
+public interface IRoomContainer
+{
+	/// <summary>
+	/// onClosed runs when the snapshot view closes.
+	/// </summary>
+	[Token(Token = "0x600066E")]
+	void TakeRoomSnapshot(Action onClosed);
+}

@@ -1,0 +1,59 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// One milestone on a progress track: threshold, collected state, image and the items it
+    /// grants.
+    /// </summary>
+    public class IntervalRewardInfo
+    {
+        private readonly string _id;
+        private readonly int _expThreshold;
+        private readonly bool _isCollected;
+        private readonly string _imageUrl;
+        private readonly GameItem[] _rewards;
+        private readonly bool _isCollectable;
+        private readonly Action<VisualElement, IntervalRewardInfo> _customPressAction;
+
+        public string Id => _id;
+        public int ExpThreshold => _expThreshold;
+        public bool IsCollected => _isCollected;
+        public string ImageUrl => _imageUrl;
+        public GameItem[] Rewards => _rewards;
+        public bool IsCollectable => _isCollectable;
+        public Action<VisualElement, IntervalRewardInfo> CustomPressAction => _customPressAction;
+
+        /// <summary>
+        /// Campaign intervals carry no custom press action, so CustomPressAction stays null.
+        /// </summary>
+        public IntervalRewardInfo(CampaignRewardInterval interval, IntervalRewards rewards)
+        {
+            _id = interval._id;
+            _expThreshold = interval.threshold;
+            _isCollected = interval.collected;
+            _imageUrl = interval.imageUrl;
+            _rewards = rewards.items;
+            _isCollectable = interval.isCollectable;
+        }
+
+        public IntervalRewards ToIntervalRewards()
+        {
+            // Wraps the same item array without copying it, so the rendering helpers can reuse the
+            // IntervalRewards views.
+            return new IntervalRewards {items = _rewards};
+        }
+
+        public IntervalRewardInfo(ReferralReward reward, bool isCollectable, Action<VisualElement, IntervalRewardInfo> customPressAction)
+        {
+            _id = reward.id;
+            _expThreshold = reward.milestone;
+            _isCollected = reward.collected;
+            _imageUrl = reward.imageUrl;
+            _rewards = reward.items;
+            _isCollectable = isCollectable;
+            _customPressAction = customPressAction;
+        }
+    }
+}

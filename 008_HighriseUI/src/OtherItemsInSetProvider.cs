@@ -1,0 +1,62 @@
+using Highrise.Descriptors;
+using Highrise.Set;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// A UICollectionProvider that provides UI for other items in the set.
+	/// </summary>
+	internal class OtherItemsInSetProvider: UICollectionProvider
+	{
+		private GameItem[] _items;
+		private IDescriptorProvider _provider;
+		private SetItem _setItem;
+
+		public int ItemCount => _items.Length;
+
+		public OtherItemsInSetProvider(GameItem item, SetItem parentSetItem)
+		{
+			var setItems = Wardrobe.FetchSets(item.ItemClass);
+			// Drops the item being viewed, so the list holds only the other set members; every
+			// match of it is removed, not just the first.
+			_items = setItems.Where(i => i != item).Select(i => (GameItem)i).ToArray();
+			_provider = Wardrobe.AffectedBodyPartsProvider;
+			// The parent is told the count after filtering, so it never includes the viewed item.
+			parentSetItem.SetTotalItems(_items.Length);
+			_setItem = parentSetItem;
+		}
+		
+		public override UIView CellForIndex(int index)
+		{
+			return null;
+		}
+
+		public override void BindCell(UIView cell, int index)
+		{
+			// An index past the end leaves the cell unbound rather than throwing.
+			if (_items.Length == 0 || index >= _items.Length)
+				return;
+			
+			var item = _items[index];
+			var setItem = (SetItem)(cell);
+			setItem.SetUp(index, item, _provider,
+					_items.Length, () =>
+					{
+						// The overlay gets the whole filtered list and starts at the tapped index,
+						// so paging moves between the other set items.
+						App.Instance.UIRoot.ShowOverlay<UIItemInfo>(new ItemInfoOverlayArguments
+						{
+							OptionsProvider = this,
+							Configuration = new()
+							{
+								Items = new List<Item>(_items),
+								InitialItemIndex = index,
+								IsInteractable = true
+							}
+						});
+					});
+		}
+	}
+}

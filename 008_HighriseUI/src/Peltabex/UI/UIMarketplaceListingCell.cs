@@ -1,0 +1,262 @@
+using System;
+using Peltabex.Lib.Promises;
+using Peltabex.Photo;
+using Peltabex.Shop;
+using Peltabex.Shop.TradeProtection;
+using Peltabex.UI.Concept;
+using com.pz.core.objectid;
+using Peltabex.Notifications;
+using Peltabex.Model;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Peltabex.UI
+{
+    public class UIMarketplaceListingCell : UIView
+    {
+        [Bind] private UICurrency _price;
+        [Bind] private UIUserThumbnail _thumbnail;
+        [Bind] private UILabel _usernameLabel;
+        [Bind] private UILabel _expirationLabel;
+        [Bind] private UIButton _buyButton;
+        [Bind] private UILabel _nfiLabel;
+
+        private MarketplaceListing _listing;
+        private AsyncContext _context;
+
+        public static UIMarketplaceListingCell Instantiate()
+        {
+            var popup = Assets.Load<GameObject>("Marketplace#MarketplaceListing");
+            return GameObject.Instantiate(popup).GetComponent<UIMarketplaceListingCell>();
+        }
+
+        protected override void Bind()
+        {
+            _buyButton.clicked += OnBuyPress;
+        }
+
+        public void BindListing(MarketplaceListing listing)
+        {
+            // Rebinding the same listing id does nothing, so a recycled cell does not restart the
+            // avatar load.
+            if (_listing != null && _listing.ListingID == listing.ListingID)
+            {
+                return;
+            }
+
+            // Any avatar load still running for the previous listing is aborted before the new
+            // context is created.
+            _context?.Abort()?.Dispose();
+
+            _listing = listing;
+            _context = new AsyncContext(CancelToken);
+
+            SetUpNfiLabel();
+            
+            _thumbnail.LoadListingAvatar(_context, _listing.SenderUser.UserID);
+        }
+
+        private void SetUpNfiLabel()
+        {
+            var factoryId = _listing?.ListedItem?.FactoryId;
+
+            // Unlimited cash voucher listings hide the seller, the expiry and the NFI label, and
+            // show a larger price instead.
+            bool isCash = factoryId?.Equals(KnownItems.UnlimitedCashVoucherId) ?? false;
+            _nfiLabel.EnableInClassList("hide", isCash);
+            _price.EnableInClassList("long", isCash);
+            _price.UISize = isCash ? UICurrency.Size.XL : UICurrency.Size.M;
+            _expirationLabel.style.display = isCash ? DisplayStyle.None : DisplayStyle.Flex;
+            _usernameLabel.style.display = isCash ? DisplayStyle.None : DisplayStyle.Flex;
+            _thumbnail.visible = !isCash;
+            _price.Cost = new CurrencyCost(nameof(Soft), _listing.Price, _listing.CurrencyType);
+
+            // Listings with no expiry, and cash voucher listings, keep whatever expiry text the
+            // label had before.
+            if (_listing.Expires == null || isCash)
+            {
+                return;
+            }
+
+            var remainingTime = (DateTimeOffset)_listing.Expires - TimeServer.UtcNow;
+            _expirationLabel.text = remainingTime.GetTimeString();
+            // More than 24 hours left gives the white style; a shorter time removes it.
+            if (remainingTime.TotalHours > 24)
+            {
+                _expirationLabel.AddToClassList("white");
+            }
+            else
+            {
+                _expirationLabel.RemoveFromClassList("white");
+            }
+
+            // Once the expiry has passed, the countdown is hidden and the NFI label shows
+            // "Invalid".
+            if (remainingTime.TotalMilliseconds >= 0)
+            {
+                _expirationLabel.visible = true;
+            }
+            else
+            {
+                _expirationLabel.visible = false;
+                _nfiLabel.text = "Invalid";
+            }
+        }
+
+        private void OnBuyPress()
+        {
+            //TRACKING
+            Game.Dispatcher.Settings.CookieInteraction.click(this.name, "__page", "NFI_MarketplaceDetails");
+
+            // When the balance in the listing's currency is too low, the shop prompt opens instead
+            // of the purchase flow.
+            if (!Game.Dispatcher.BalanceCountFor(_listing.CurrencyType).IsEnough(_listing.Price))
+            {
+                ShowCashShopDialog();
+                return;
+            }
+
+            ShowConfirmationDialog();
+        }
+
+        private void ShowCashShopDialog()
+        {
+            //TRACKING
+            Game.Dispatcher.Settings.CookieInteraction.click(this.name, "__page", "NFI_MarketplaceDetails");
+
+            // The target path defaults to the favourite store and, when that category exists in
+            // the room-design catalog, goes to its default subcategory.
+            var prefabBase = Game.Dispatcher.ShopCatalog.Catalogs[ShopType.Default]
+                .CategoryForPath(ShopPathDefinitions.PATH_ROOM_DESIGN).PrefabBase;
+            var path = ShopPathDefinitions.PATH_FAV_STORE;
+            var category = prefabBase.GetCategory(ShopPathDefinitions.PATH_FAV_STORE);
+
+            if (category != null)
+            {
+                path = ShopPathDefinitions.PATH_FAV_STORE + "/" + category.DefaultSubCategory;
+            }
+
+            var popup = NavigationPopup.Create();
+
+            popup.Title = null;
+
+            IconLabel iconLabel = Instantiate(
+                Game.Dispatcher.AssetSettings.ConceptViewDatabase.GetPrefabOrDefault<IconLabel>("CashShopIconLabel"));
+
+            iconLabel.Title = "#CashShopBalanceTitle";
+            iconLabel.Description = "#CashShopBalanceDescription";
+
+            // Only the listing's currency gets its price; the other stays 0, so the shop filter
+            // matches products named like "<price>_Soft" or "<price>_Hard".
+            int nfiPrice = 0, nfBucksPrice = 0;
+
+            if (_listing.CurrencyType == nameof(Soft))
+            {
+                nfiPrice = _listing.Price;
+            }
+            else if (_listing.CurrencyType == nameof(Hard))
+            {
+                nfBucksPrice = _listing.Price;
+            }
+
+            iconLabel.ImageTexture = null;
+            iconLabel.Icon = _listing.CurrencyType;
+
+            popup.Image = null;
+
+            popup.Background = null;
+
+            popup.Body = iconLabel;
+
+            popup.BodyData = null;
+
+            popup.ButtonsData = new JSON
+            {
+                { "primary", "store"},
+                { "secondary", "not_now"},
+            };
+
+            popup.Buttons = new[]
+            {
+                NavigationButton.CreateDefault("#Pop01Button01",
+                    () =>
+                    {
+                        // The shop filter keeps only products whose name matches the missing
+                        // amount in either currency.
+                        Game.Dispatcher.ShopController.OpenShop(ShopType.Default, path,
+                            (p) => p.name == nfiPrice + "_Soft" || p.name == nfBucksPrice + "_Hard",
+                            false);
+                    }),
+                NavigationButton.CreateDefault("#Pop01Button02"),
+            };
+            popup.EnqueueAndShow(Game.UI.NavigationBar);
+        }
+
+        private void GoToStore()
+        {
+            Game.Dispatcher.ShopController.OpenShop(ShopType.Default, ShopPathDefinitions.PATH_ROOM_DESIGN, null);
+        }
+
+        private void ShowConfirmationDialog()
+        {
+            TradeProtectionConfirmation confirmation = new TradeProtectionConfirmation();
+
+            var preferences = new JSONNode();
+
+            // The listed item's "major" flag is passed on, defaulting to false when the item or
+            // its flag is absent.
+            preferences.WriteBool("major",
+                _listing.ListedItem?.GetMetadata<bool>("major") ??
+                false);
+
+            ListedItem itemToSend = _listing.ListedItem;
+
+            // The purchase runs on the cell's context, so binding another listing aborts it.
+            Game.Dispatcher.Shop.BuyListingAsync(_listing, itemToSend, preferences, confirmation, OnDismiss,
+                _context,
+                null, OnPurchaseConfirmed, TransactionSource.Listings, HandlePurchaseError, HandlePurchaseSuccess);
+
+            void OnDismiss()
+            {
+                confirmation = null;
+            }
+        }
+
+        /// <summary>
+        /// The buy button stays disabled from confirmation until the purchase succeeds or fails,
+        /// blocking repeat purchases.
+        /// </summary>
+        private void OnPurchaseConfirmed()
+        {
+            _buyButton.SetEnabled(false);
+        }
+
+        private void HandlePurchaseError()
+        {
+            _buyButton.SetEnabled(true);
+        }
+
+        private void HandlePurchaseSuccess(GameItem item)
+        {
+            _buyButton.SetEnabled(true);
+            // Auto-equipping happens only when the bought item allows editing and the listing has
+            // a non-empty editor_url.
+            if (item != null &&
+                _listing.ListedItem.GetMetadata<string>("editor_url") is { } metadata &&
+                item.GetMetadata<bool>("edit") &&
+                !metadata.IsNullOrEmpty())
+            {
+                Game.Dispatcher.CreationController.AutoEquipMetadata(item, metadata, true);
+            }
+        }
+
+        private void OnThumbnailPress(User user)
+        {
+            UserPopup.Show(user);
+        }
+
+        public new class UxmlFactory : UxmlViewFactory<UIMarketplaceListingCell, VisualElement.UxmlTraits>
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Marker signals without payload; only the signal type carries meaning.
+    /// </summary>
+    public class ProfilePoseUpdated : ISignal
+    { }
+
+    public class ProfileBackgroundUpdated : ISignal
+    { }
+
+    public class UserRoomsUpdated : ISignal
+    {
+        
+    }
+
+    public class CrewCreated : ISignal
+    {
+        public Crew Crew;
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using Highrise.Client;
+using Highrise.Lib;
+using Highrise.Track;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Reward item whose swap and container flags can be changed after creation through Update.
+    /// </summary>
+    public class RewardItem
+    {
+        public GameItem Item { get; }
+        public bool IncludeInSwapping { get; private set; }
+        public bool IsFromContainer { get; private set; }
+
+        public RewardItem(GameItem item, bool includeInSwapping = true, bool isFromContainer = false)
+        {
+            Item = item;
+            IncludeInSwapping = includeInSwapping;
+            IsFromContainer = isFromContainer;
+        }
+
+        // Whether or not this item is swappable given a list of swappable rarities
+        public bool IsSwappableInGacha(ItemRarity[] swappableRarities)
+        {
+            // Both conditions are required; an item excluded from swapping is never swappable,
+            // whatever its rarity.
+            return IncludeInSwapping &&
+                   swappableRarities.Contains(Item.asset.Rarity);
+        }
+
+        public RewardItem Update(bool includeInSwapping, bool isFromContainer)
+        {
+            IncludeInSwapping = includeInSwapping;
+            IsFromContainer = isFromContainer;
+            // Returns the same instance, so calls can be chained.
+            return this;
+        }
+    }
+}

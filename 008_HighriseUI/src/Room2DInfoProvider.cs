@@ -1,0 +1,123 @@
+using System;
+using System.Threading.Tasks;
+using Highrise.Notifications;
+using Highrise.Signals;
+using Highrise.Lib.Gameplay;
+using UnityEngine;
+using UnityEngine.UIElements;
+using UIElement = Highrise.Lib.Gameplay.UI.UIElement;
+using VisualElement = UnityEngine.UIElements.VisualElement;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Info-panel actions for a flat 2D room; the radio and boost queries report that neither
+    /// feature is offered.
+    /// </summary>
+    public class Room2DInfoProvider : RoomInfoProviderBase, IRoomInfoProvider, IDisposable
+    {
+        private AsyncContext _radioContext;
+        
+        public Room2DInfoProvider(IRoom room) :
+            base(null)
+        {
+        }
+
+        public override void Dispose()
+        {
+        }
+
+        public void OpenAdditionalInfo()
+        {
+        }
+
+        public void ReportRoom()
+        {
+        }
+
+        public void ShareRoom(VisualElement shareButton)
+        {
+        }
+
+        public void OpenSpectatorList(VisualElement info)
+        {
+        }
+
+        public void OpenMiniProfile(User user)
+        {
+        }
+
+        private void OnRoomChanged(RoomChanged signal)
+        {
+        }
+
+        public bool SupportsRadio()
+        {
+            // Always false, so a 2D room never reports radio support.
+            return false;
+        }
+
+        public bool CanModerateRadio()
+        {
+            // Always false, so no user is offered radio moderation for a 2D room.
+            return false;
+        }
+
+        public void OpenRadioStationSearch()
+        {
+        }
+
+        private void OnRadioStationSelected(RadioStation station)
+        {
+        }
+
+        private async Task UpdateRadioStationAsync(AsyncContext context, RadioStation station)
+        {
+        }
+        
+        public void OpenRadioActionSheet(VisualElement source)
+        {
+        }
+
+        private void DisableRadio()
+        {
+        }
+
+        /// <summary>
+        /// Always false, so boosting is never offered for a 2D room.
+        /// </summary>
+        public bool CanBoostRoom() => false;
+        
+        private void ReportVoice()
+        {
+        }
+
+
+        private void UpdateRoom()
+        {
+        }
+
+        public IPlayer LocalPlayer {
+            get => null;
+        }
+        
+        public string ThumbnailUrl()
+        {
+            return null;
+        }
+        
+        public string RoomName()
+        {
+            return null;
+        }
+        
+        public string RoomOwnerDisplayName()
+        {
+            return null;
+        }
+        
+        public void OnReportVoice()
+        {
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Only CameraLock hides the tab bar and shows the landscape placeholder; only User extends the
+    /// world HUD and shows the chat overlay.
+    /// </summary>
+    public static class RoomUIChangeModeExtensions
+    {
+        public static bool HidesTabBar(this RoomUIChangeMode mode)
+        {
+            return mode == RoomUIChangeMode.CameraLock;
+        }
+
+        public static bool ShowsLandscapeTabBarPlaceholder(this RoomUIChangeMode mode)
+        {
+            return mode == RoomUIChangeMode.CameraLock;
+        }
+
+        public static bool ExtendWorldHudUI(this RoomUIChangeMode mode)
+        {
+            return mode == RoomUIChangeMode.User;
+        }
+
+        public static bool DisplayChatWorldHudOverlay(this RoomUIChangeMode mode)
+        {
+            return mode == RoomUIChangeMode.User;
+        }
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using Highrise;
+using Highrise.Client;
+using Highrise.Signals;
+using UnityAsync;
+using UnityEngine;
+using UnityEngine.Purchasing;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// Hub for account items. Email and safety lock show a warning badge while their value is
+	/// empty.
+	/// </summary>
+	public class UIAccountManagementSettings : UINavigationView
+	{
+		[Preserve]
+		public class UxmlFactory : UxmlViewFactory<UIAccountManagementSettings, UxmlTraits> { }
+		
+		[Bind] private VisualElement _emailButton;
+		[Bind] private VisualElement _usernameButton;
+		[Bind] private VisualElement _passwordButton;
+		[Bind] private VisualElement _safetyLockButton;
+		[Bind] private VisualElement _deleteAccountButton;
+		
+		private const string UssWarningBadge = "warning-badge";
+
+		public static UIAccountManagementSettings Instantiate()
+		{
+			var instance = Create<UIAccountManagementSettings>();
+			return instance;
+		}
+
+		/// <summary>
+		/// Badges are drawn once at bind time, then refreshed on RegistrationStatusUpdated while
+		/// displayed.
+		/// </summary>
+		protected override void Bind()
+		{
+			base.Bind();
+			UpdateUI();
+			
+			_emailButton.OnClick(() =>
+			{
+				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_EMAIL);
+				// With no email on file the link screen opens, otherwise the manage screen.
+				if(string.IsNullOrEmpty(AccountManagement.Email))
+					UIShell.Instance.PushNavigationView(UILinkEmail.Instantiate());
+				else
+					UIShell.Instance.PushNavigationView(UIManageEmail.Instantiate());
+			});
+
+			_usernameButton.OnClick(() =>
+			{
+				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_USERNAME);
+				UIShell.Instance.PushNavigationView(UIRequestUsernameChange.Instantiate());
+			});
+			
+			_passwordButton.OnClick(() =>
+			{
+				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_PASSWORD);
+				UIShell.Instance.PushNavigationView(UIChangeAccountPassword.Instantiate());
+			});
+			
+			_safetyLockButton.OnClick(() =>
+			{
+				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_SAFETY_LOCK);
+				UIShell.Instance.PushNavigationView(UILinkPhoneNumber.Instantiate(UILinkPhoneNumberSettingsEntryPoint.ACCOUNT_MANAGEMENT));
+			});
+			
+			_deleteAccountButton.OnClick(() =>
+			{
+				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.DELETE_ACCOUNT);
+				UIShell.Instance.PushNavigationView(UIDeleteAccountConfirmation.Instantiate());
+			});
+		}
+
+		/// <summary>
+		/// Subscribes on display and unsubscribes on dispose.
+		/// </summary>
+		protected override void OnDisplayBegin()
+		{
+			SignalBus.Subscribe<RegistrationStatusUpdated>(OnRegistrationStatusUpdated);
+		}
+		
+		protected override void OnDispose()
+		{
+			SignalBus.Unsubscribe<RegistrationStatusUpdated>(OnRegistrationStatusUpdated);
+		}
+		
+		private void UpdateUI()
+		{
+			// 1. Email
+			if (string.IsNullOrEmpty(AccountManagement.Email))
+			{
+				// SetClasses is given the whole class list for the element, so passing an empty
+				// list removes the badge.
+				var StateUnverified = new System.Collections.Generic.List<string>() { UssWarningBadge };
+				_emailButton.SetClasses(StateUnverified);
+			}
+			else
+			{
+				_emailButton.SetClasses(new System.Collections.Generic.List<string>());
+			}
+			
+			// 4. Safety Lock
+			if (string.IsNullOrEmpty(AccountManagement.UnverifiedPhoneNumber))
+			{
+				// Unlike email, this only ever adds the badge. Nothing here removes it once the
+				// number is set.
+				var StateUnverified = new System.Collections.Generic.List<string>() { UssWarningBadge };
+				_safetyLockButton.SetClasses(StateUnverified);
+			}
+		}
+
+		private void OnRegistrationStatusUpdated(RegistrationStatusUpdated signal)
+		{
+			UpdateUI();
+		}
+	}
+}

@@ -1,0 +1,213 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Highrise.Background;
+using Highrise.ColorPalette;
+using Highrise.Daily;
+using Highrise.Haptics;
+using Highrise.Lua;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Shows the available profile backgrounds. Includes the base-coloured (non-texture)
+    /// backgrounds at the top and then the regular texture-based backgrounds below.
+    /// </summary>
+    public class UIBackgroundPicker : UIView
+    {
+        /// <summary>
+        /// Kept so IL2CPP code stripping does not remove the factory that UXML uses to construct
+        /// this view.
+        /// </summary>
+        [Preserve]
+        public new class UxmlFactory
+            : UxmlViewFactory<UIBackgroundPicker, VisualElement.UxmlTraits> { }
+
+        [Bind] private UICollectionCells _backgroundItems;
+        [Bind] private UICollectionSection _backgroundsSection;
+
+        private UserProfile _profile;
+
+        public ProfileBackgroundItem SelectedBackground { get; private set; }
+
+        private ProfileBackgroundItem InitialBackground { get; set; }
+
+        private Action<ProfileBackgroundItem> _onSave;
+
+        public event Action BackgroundChanged;
+
+        public UICollection Collection => UICollection.Empty;
+
+        /// <summary>
+        /// False when either side is null, so a picker with no starting background never reports
+        /// unsaved changes.
+        /// </summary>
+        public bool IsModified
+        {
+            get
+            {
+                // Nothing changed vs. what we started with.
+                if (SelectedBackground == null
+                    || InitialBackground == null
+                    || SelectedBackground.Id == InitialBackground.Id)
+                    return false;
+
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Both Initial and Selected start as the profile's background or the registry default, so
+        /// IsModified is false right after binding.
+        /// </summary>
+        private UIBackgroundPicker BindContent(UserProfile profile, Action<ProfileBackgroundItem> onSave)
+        {
+            _profile = profile;
+            _onSave = onSave;
+
+            InitialBackground = profile.parsedCustomization.background
+                                ?? BackgroundRegistry.DefaultBackground;
+            SelectedBackground = InitialBackground;
+
+            UpdateBackgroundItems();
+            return this;
+        }
+
+        private void UpdateBackgroundItems()
+        {
+            var backgrounds = BackgroundRegistry.Backgrounds;
+            var initialBackgroundId = InitialBackground?.Id;
+
+            // Keep the initial background visible even if the user has not unlocked it yet.
+            var initialBackgroundItem = backgrounds.FirstOrDefault(bg => bg.Id == initialBackgroundId);
+            // A premium initial background counts as missing here, because the filter below drops
+            // premium entries; it is then appended so the owned one stays listed.
+            var hasInitialBackground = initialBackgroundItem != null && !initialBackgroundItem.IsPremium;
+
+            // Regular (texture) backgrounds listed under the base-coloured ones.
+            var regularBackgrounds = FilterPremiumItems(backgrounds);
+
+            if (!hasInitialBackground && InitialBackground != null)
+            {
+                // Appended after the regular list, so it appears last and only once.
+                regularBackgrounds = regularBackgrounds
+                    .Append(InitialBackground);
+            }
+
+            // Every numbered color from the palette has a matching solid-color (base)
+            // background, so list those first.
+            var baseBackgrounds = ColorPalette.Colors
+                .Select(c => c?.Value?.ToProfileBackgroundItem());
+
+            // Base colours come first, so cell indices below always follow this order: palette
+            // colours, then regular, then any appended initial.
+            var selectableBackgroundItems = baseBackgrounds
+                .Concat(regularBackgrounds)
+                .ToArray();
+
+            _backgroundItems.SetEnabled(true);
+            _backgroundItems.Bind(selectableBackgroundItems, (index, view) =>
+            {
+                var background = selectableBackgroundItems[index];
+                // A thumbnail like "color:ff0000" becomes "#ff0000" for hex parsing; other
+                // thumbnails clear the inline colour.
+                view.style.backgroundColor =
+                    background.ThumbnailUrl?.StartsWith("color:") == true
+                        ? new StyleColor(StringUtils.HexToColor(background.ThumbnailUrl.Replace("color:", "#")))
+                        : new StyleColor(StyleKeyword.Null);
+                // Selection is matched by Id, not reference, so a rebuilt item with the same Id
+                // still shows as selected.
+                view.style.borderTopColor =
+                    background.Id == SelectedBackground.Id
+                        ? Color.white
+                        : new Color(1, 1, 1, 0.5f);
+                view.onClick = () => OnBackgroundSelected(background, index);
+            });
+        }
+
+        /// <summary>
+        /// Lazy; the items are only enumerated when ToArray runs in UpdateBackgroundItems.
+        /// </summary>
+        private IEnumerable<ProfileBackgroundItem> FilterPremiumItems(IEnumerable<ProfileBackgroundItem> items)
+        {
+            foreach (var item in items)
+            {
+                if (!item.IsPremium)
+                {
+                    yield return item;
+                }
+            }
+        }
+
+        private void OnBackgroundSelected(ProfileBackgroundItem background, int index)
+        {
+            SelectedBackground = background;
+            // Rebinds every cell so border highlights move to the new selection.
+            UpdateBackgroundItems();
+            BackgroundChanged?.Invoke();
+        }
+
+        public void Save()
+        {
+            // Don't let the user save a background they can't actually own yet.
+            if (IsSelectedBackgroundPremiumLocked())
+            {
+                Close();
+                return;
+            }
+
+            // Rebuild the profile background from the selected entry.
+            ProfileBackground background;
+            // Entries with colours are saved as a single-colour background from their first colour
+            // only.
+            if (SelectedBackground.Colors?.Length > 0)
+            {
+                // A solid-color entry from the color palette.
+                background = ProfileBackground.FromSingleColor(SelectedBackground.Colors[0]);
+            }
+            else if (!string.IsNullOrEmpty(SelectedBackground.Id))
+            {
+                // A regular background (From() keeps the same id/identifier/image).
+                var source = BackgroundRegistry.GetById(SelectedBackground.Id);
+                // An Id missing from the registry saves as no background rather than failing.
+                background = source != null ? ProfileBackground.From(source) : ProfileBackground.None;
+            }
+            else
+            {
+                background = ProfileBackground.None;
+            }
+
+            // Serialised first, then parsed back, so parsedCustomization always matches the stored
+            // string.
+            _profile.customization = JsonSerializer.Serialize(
+                _profile.parsedCustomization with { background = background });
+            _profile.parsedCustomization = ProfileCustomization.Parse(_profile.customization);
+            // Mirrors the change onto the avatar profile so other views see it without reloading.
+            GridBoard.AvatarProfile.customization = _profile.customization;
+            GridBoard.AvatarProfile.parsedCustomization = _profile.parsedCustomization;
+            _onSave?.Invoke(SelectedBackground);
+        }
+
+        private bool IsSelectedBackgroundPremiumLocked()
+        {
+            if (SelectedBackground == null || !SelectedBackground.IsPremium)
+            {
+                return false;
+            }
+
+            // Premium items can only stay selected if that's what was already owned.
+            return InitialBackground?.Id != SelectedBackground.Id;
+        }
+
+        public static UIBackgroundPicker Instantiate(UserProfile profile, Action<ProfileBackgroundItem> onSave)
+        {
+            return ViewFactory
+                .Instantiate<UIBackgroundPicker>()
+                .BindContent(profile, onSave);
+        }
+    }
+}

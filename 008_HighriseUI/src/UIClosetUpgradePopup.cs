@@ -1,0 +1,39 @@
+using Highrise.Client;
+using Highrise.Lib.UI;
+using UnityEngine;
+using UnityEngine.Purchasing;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+using Debug = UnityEngine.Debug;
+
+namespace Highrise.UI
+{
+	public class UIClosetUpgradePopup : UIView
+	{
+		[Bind] VisualElement _gotItButton;
+
+		public static UIClosetUpgradePopup Instantiate()
+		{
+			// Shown on Overlay1_5 so the popup draws between the Overlay1 closet lists and higher
+			// layers.
+			var (_, popup) = Create<UIClosetUpgradePopup>(PackedViews.ClosetUpgradePopup,
+				layer: Layer.Overlay1_5);
+			return popup;
+		}
+		
+		protected override void Bind()
+		{
+			// Any click on the button closes the popup; there is no other dismiss path in this
+			// view.
+			_gotItButton.RegisterCallback<ClickEvent>(evt => OnCloseClicked());
+		}
+
+		private void OnCloseClicked()
+		{
+			Destroy();
+		}
+
+		[Preserve]
+		public class UxmlFactory : UxmlViewFactory<UIClosetUpgradePopup, UxmlTraits> { }
+	}
+}

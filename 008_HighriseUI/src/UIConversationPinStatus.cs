@@ -1,0 +1,269 @@
+using System;
+using Highrise.Inbox;
+using Highrise.Inbox.UI;
+using JetBrains.Annotations;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+using Text = fbs.networking.socket.Text;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Bar above a conversation showing a one-line preview of the pinned message, plus a button
+    /// that toggles the full list of pinned messages.
+    /// </summary>
+    public class UIConversationPinStatus : UIView
+    {
+        [Bind]
+        private VisualElement _allPinnedMessagesButton;
+        [Bind]
+        private UILabel _preview;
+        
+        private Conversation _conversation;
+        private Action<UIMessagePress> _onMessagePress;
+
+        public void Setup([CanBeNull] Conversation conversation,
+            Action<UIMessagePress> onMessagePress)
+        {
+            Setup(conversation);
+            this._onMessagePress = onMessagePress;
+        }
+
+        private void Setup([CanBeNull] Conversation conversation)
+        {
+            // Binding the same conversation again is a no-op, so handlers are never added twice.
+            if (this._conversation == conversation)
+            {
+                return;
+            }
+
+            // Handlers on the previous conversation and its pinned media system message are
+            // removed before switching, so a disposed or rebound bar gets no stale updates.
+            if (this._conversation != null)
+            {
+                _conversation.onPinnedMessageUpdated -= OnPinnedMessageUpdated;
+                
+                if (_conversation.HasPinnedMessage)
+                {
+                    var message = _conversation.PinnedMessage;
+                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
+
+                    if (mediaSystemMessageSent)
+                    {
+                        message.onUpdate -= OnPinnedMessageUpdated;
+                    }
+                }
+            }
+
+            this._conversation = conversation;
+
+            if (this._conversation != null)
+            {
+                this._conversation.onPinnedMessageUpdated += OnPinnedMessageUpdated;
+
+                // Runs even when nothing is pinned: a null message hides the button and clears the
+                // preview.
+                SetupMessage(this._conversation.PinnedMessage);
+
+                if (this._conversation.HasPinnedMessage)
+                {
+                    var message = this._conversation.PinnedMessage;
+                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
+
+                    // Only media system messages are also watched for their own updates, since
+                    // their preview can change after pinning.
+                    if (mediaSystemMessageSent)
+                    {
+                        message.onUpdate += OnPinnedMessageUpdated;
+                    }
+                }
+            }
+        }
+
+        private string GetPreviewText(Message message)
+        {
+            string text;
+
+            // An unresolved message shows an empty preview until its content arrives.
+            if (!message.Resolved)
+            {
+                text = string.Empty;
+            }
+            else if (message.Text == Text.EmptyOrWhitespace)
+            {
+                text = "Message type not supported. Update your app.";
+            }
+            else if (message.Text == Text.Empty)
+            {
+                // Media.
+                if (message.Type == MessageType.Media)
+                {
+                    var mediaText = "Media";
+                    var media = message.Media;
+
+                    if (media.Count > 0)
+                    {
+                        // The label follows the last attachment's type; a message with no
+                        // attachments, or an unlisted type, shows plain "Media".
+                        switch (media[^1].Type)
+                        {
+                            case Media.MediaType.ServerImage:
+                                mediaText = "Image";
+                                break;
+                            case Media.MediaType.ServerVideo:
+                                mediaText = "Video";
+                                break;
+                            case Media.MediaType.ServerAudio:
+                            case Media.MediaType.SocialClip:
+                                mediaText = "Audio";
+                                break;
+                        }
+                    }
+
+                    text = $"[{mediaText}]";
+                }
+
+                // Invite Room(s).
+                else if (message.Type == MessageType.RoomInvite)
+                {
+                    text = "[Room invite]";
+                }
+
+                // Invite Friend(s).
+                else if (message.Type == MessageType.UserInvite)
+                {
+                    text = "[Friend invite]";
+                }
+                else if (message.Type == MessageType.EventUpdate)
+                {
+                    // The local user is named "You"; an unknown sender falls back to "Someone".
+                    var isUserMessage = message.Origin == UserIdentity.LocalUserID;
+                    var username = isUserMessage
+                        ? "You"
+                        : message.OriginUser?.Name ?? "Someone";
+
+                    text = $"{username} Updated a Room Event";
+                }
+                // Category Not Handled.
+                else
+                {
+                    text = "Message type not supported. Update your app.";
+                }
+            }
+            else
+            {
+                text = message.Text;
+            }
+
+            return text;
+        }
+
+        private void OnPinnedMessageUpdated(ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent> signal)
+        {
+            var conversationID = signal.Message.ConversationId;
+
+            // The update event is shared by all conversations, so events for other conversations
+            // are ignored.
+            if (conversationID != _conversation.ConversationID)
+            {
+                return;
+            }
+            
+            var conversation = Conversation.Get(conversationID);
+            
+            if (conversation != null)
+            {
+                if (conversation.HasPinnedMessage)
+                {
+                    var message = conversation.PinnedMessage;
+                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
+
+                    if (mediaSystemMessageSent)
+                    {
+                        // This adds the handler on every update for a media system message,
+                        // without removing one first.
+                        message.onUpdate += OnPinnedMessageUpdated;
+                    }
+                }
+
+                SetupMessage(conversation.PinnedMessage);
+            }
+        }
+
+        private void SetupMessage([CanBeNull] Message message)
+        {
+            if (message == null)
+            {
+                _allPinnedMessagesButton.visible = false;
+                _preview.text = String.Empty;
+            }
+            else
+            {
+                var text = GetPreviewText(message);
+
+                _allPinnedMessagesButton.visible = true;
+                _preview.text = text;
+            }
+        }
+
+        protected override void Bind()
+        {
+            SetLocalizedText(_allPinnedMessagesButton.Q<UILabel>("text"), "All Pinned Messages");
+            
+            _allPinnedMessagesButton.OnPress(ShowAllPinnedMessages);
+            
+            // The conversation is taken from the presenter at bind time and can be null, which
+            // leaves the bar empty.
+            var conversation = Conversation.Get(ConversationPresenter.ConversationID);
+            
+            Setup(conversation);
+        }
+
+        protected override void OnDispose()
+        {
+            // Binding null detaches every handler added by an earlier setup.
+            Setup(null);
+        }
+
+        private UIPinnedMessages _allPinnedMessages;
+        
+        /// <summary>
+        /// Pressing the button again closes the open list instead of opening a second one.
+        /// </summary>
+        private void ShowAllPinnedMessages()
+        {
+            if (_allPinnedMessages == null)
+            {
+                _allPinnedMessages = UIPinnedMessages.Instantiate(_conversation, OnMessagePress);
+                UI.Show(_allPinnedMessages);
+            }
+            else
+            {
+                CloseAllPinnedMessagesSlideup();
+            }
+        }
+
+        /// <summary>
+        /// Safe to call when nothing is open; the reference is cleared so the next press opens a
+        /// new list.
+        /// </summary>
+        public void CloseAllPinnedMessagesSlideup()
+        {
+            if (_allPinnedMessages != null)
+            {
+                UI.Hide(_allPinnedMessages);
+                _allPinnedMessages = null;
+            }
+        }
+
+        private void OnMessagePress(UIMessagePress press)
+        {
+            _onMessagePress(press);
+        }
+
+        [Preserve]
+        public class UxmlFactory : UxmlViewFactory<UIConversationPinStatus, VisualElement.UxmlTraits>
+        {
+        }
+    }
+}

@@ -1,0 +1,321 @@
+using Highrise.Event;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Builds one flat list of tier headers, player rank rows, load-more controls and empty-tier
+    /// rows. A tier's rank rows sit directly after its header, so expanding and collapsing shift
+    /// every later index.
+    /// </summary>
+    public class UIEventLeaderboardProvider : UICollectionAsyncProvider<UIEventLeaderboardDisplayItem>
+    {
+        private const int MaxPage = 99;
+
+        private const int PageSize = 50;
+
+        private EventLeaderboardPage _leaderboardPage = default;
+
+        private TierRank _tierRank = default;
+
+        private EventRank _localRank = default;
+
+        private string _eventId = default;
+
+        private int _themeIndex = default;
+
+        // Cached fetched rank items while the tier rewards are expanded
+        private readonly Dictionary<TierReward, List<UIEventLeaderboardRankItem>> _fetchedRankItems = new();
+
+        private Action<UIEventLeaderboardTierRewardItem> _onCollapsePress = default;
+
+        private Action<UIEventLeaderboardLoadMoreItem> _onLoadMorePress = default;
+
+        private AsyncContext _fetchContext;
+
+        #region Public methods
+
+        public UIEventLeaderboardProvider(EventLeaderboardPage page, TierRank tierRank, Action<UIEventLeaderboardTierRewardItem> onCollapsePress, Action<UIEventLeaderboardLoadMoreItem> onLoadMorePress)
+        {
+            _leaderboardPage = page;
+            _tierRank = tierRank;
+            _onCollapsePress = onCollapsePress;
+            _onLoadMorePress = onLoadMorePress;
+            _localRank = _leaderboardPage?.localRank;
+            _eventId = _leaderboardPage?.eventId;
+            _themeIndex = _leaderboardPage?.themeIndex ?? 0;
+        }
+
+        public async override Task<PrefetchResult<UIEventLeaderboardDisplayItem>?> FetchPageAsync(int pageIndex, UIEventLeaderboardDisplayItem lastKnownItem)
+        {
+            List<UIEventLeaderboardDisplayItem> itemsToAdd = new();
+
+            // The pageIndex and lastKnownItem arguments are not used. Each call asks for ranks
+            // from 1 up to PageSize and reports page 1.
+            EventLeaderboard listPage = await _leaderboardPage.client.event_clientService.leaderboard.GetOrDefaultTopRanks(_eventId, 1, PageSize);
+
+            if (listPage != null && listPage.ranks != null)
+            {
+                // Create a rank item for each rank
+                foreach (EventRank rank in listPage.ranks)
+                    itemsToAdd.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
+            }
+
+            return new(1, itemsToAdd);
+        }
+
+        public bool TryGetTierRewardItem(int index, out UIEventLeaderboardTierRewardItem item)
+        {
+            if (index >= count)
+            {
+                item = null;
+                return false;
+            }
+
+            UIEventLeaderboardDisplayItem rank = items[index];
+            item = rank as UIEventLeaderboardTierRewardItem;
+
+            // Not a tier reward
+            if (item == null)
+            {
+                item = null;
+                return false;
+            }
+
+            // Has no collapsible items, no rank expand icon
+            if (item.tier.numPlayers == 1)
+            {
+                item = null;
+                return false;
+            }
+
+            return true;
+        }
+
+        #endregion
+
+        #region UIAsyncCollection Implementation
+
+        protected override UIView LoadingCell => null;
+
+        protected override UIView AsyncCellForIndex(int index)
+        {
+            UIEventLeaderboardDisplayItem rank = items[index];
+            UIView cell;
+
+            switch (rank)
+            {
+                // Tier reward header
+                case UIEventLeaderboardTierRewardItem:
+                    cell = new UIEventLeaderboardTierRewardCell
+                    {
+                        onCollapsePress = _onCollapsePress,
+                    };
+                    break;
+
+                // Loaded player rank
+                case UIEventLeaderboardRankItem:
+                    cell = UIEventLeaderboardRankItemCell.Instantiate();
+                    break;
+
+                // Load more control
+                case UIEventLeaderboardLoadMoreItem:
+                    cell = new UIEventLeaderboardListCell<UIEventLeaderboardLoadMoreItem>
+                    {
+                        onLoadMorePress = _onLoadMorePress,
+                    };
+                    break;
+
+                // An empty tier reward
+                case UIEventLeaderboardEmptyTierRewardItem:
+                    cell = new UIEventLeaderboardEmptyTierRewardCell();
+                    break;
+
+                default:
+                    return null;
+            }
+
+            BindCell(cell, index);
+            return cell;
+        }
+
+        public void CollapseTier(int index, Action onCollapsed = null)
+        {
+            if (!TryGetTierRewardItem(index, out UIEventLeaderboardTierRewardItem tierReward))
+                return;
+
+            // The header stays at index, and its rank rows fill index + 1 up to index + count.
+            int startIndex = index + 1;// Start after the header
+            int count = tierReward.loadedItemsCount;
+            // If nothing is loaded under the tier, nothing is removed and onCollapsed is never
+            // called.
+            if (count > 0)
+            {
+                // The backing list is trimmed only inside the callback, after the view has removed
+                // the section rows, so the view and the list agree on indices until then.
+                RemoveSectionItems(0, startIndex, count, () =>
+                {
+                    // Remove the items
+                    items.RemoveRange(index + 1, count);
+
+                    // The header is looked up again by index because the list changed. The
+                    // expanded flag is cleared only once removal has finished.
+                    if (TryGetTierRewardItem(index, out UIEventLeaderboardTierRewardItem itemToCollapse))
+                        itemToCollapse.isExpanded = false;
+
+                    onCollapsed?.Invoke();
+                });
+            }
+        }
+
+        public void ExpandTier(int index, Action onExpanded = null)
+        {
+            if (!TryGetTierRewardItem(index, out UIEventLeaderboardTierRewardItem tr))
+                return;
+
+            TierReward tierReward = tr.tier;
+            List<UIEventLeaderboardDisplayItem> itemsToAdd = new();
+
+            // A tier's ranks are fetched once and cached in _fetchedRankItems. Later expands reuse
+            // the cache without a request.
+            async Task fetchItemsAndExpand(AsyncContext ctx)
+            {
+                if (!_fetchedRankItems.ContainsKey(tierReward))
+                {
+                    // Asks for page 0 around the tier's first rank. The response can include ranks
+                    // from neighbouring tiers, so it is filtered below.
+                    EventLeaderboard leaderboardPage = await _leaderboardPage.client.event_clientService.leaderboard.GetTopRanksAround(_eventId, tierReward.minRank, 0, PageSize);
+
+                    // On cancel or an empty response nothing is inserted, nothing is cached, and
+                    // onExpanded is not called.
+                    if (ctx.isCancelled || leaderboardPage == null || leaderboardPage.ranks == null)
+                        return;
+
+                    // Convert to display items, keeping only the ranks of this tier
+                    List<UIEventLeaderboardRankItem> rankItems = new();
+                    foreach (EventRank rank in leaderboardPage.ranks.Where(candidate => tierReward.minRank <= candidate.rank && candidate.rank <= tierReward.maxRank))
+                        rankItems.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
+
+                    _fetchedRankItems[tierReward] = rankItems;
+                }
+
+                itemsToAdd.AddRange(_fetchedRankItems[tierReward]);
+                // The rows go into the backing list before AddSectionItems, so the view finds them
+                // at index + 1 when it builds the cells.
+                items.InsertRange(index + 1, itemsToAdd);
+
+                AddSectionItems(0, index + 1, itemsToAdd, () =>
+                {
+                    if (TryGetTierRewardItem(index, out UIEventLeaderboardTierRewardItem itemToExpand))
+                        itemToExpand.isExpanded = true;
+
+                    onExpanded?.Invoke();
+                });
+            }
+
+            // Assigning a new context replaces the stored one, so only the most recent fetch is
+            // kept here.
+            _fetchContext = new AsyncContext(this, fetchItemsAndExpand);
+        }
+
+        public void LoadMore(int index)
+        {
+            // No tier reward just don't try to fetch the data
+            if (index >= items.Count)
+                return;
+
+            if (!(items[index] is UIEventLeaderboardLoadMoreItem loadMoreItem))
+                return;
+
+            TierReward tierReward = loadMoreItem.tierReward;
+            // The page counter moves forward before the request. A failed or cancelled request
+            // still uses up that page, so a page that was 0 will ask for page 1 next time.
+            uint nextPage = loadMoreItem.page + 1;
+            loadMoreItem.page = nextPage;
+            List<UIEventLeaderboardDisplayItem> itemsToAdd = new();
+
+            async Task fetchPageAsync(AsyncContext ctx)
+            {
+                EventLeaderboard leaderboardPage = await _leaderboardPage.client.event_clientService.leaderboard.GetTopRanksAround(_eventId, tierReward.minRank, nextPage, PageSize);
+
+                if (ctx.isCancelled || leaderboardPage == null || leaderboardPage.ranks == null)
+                    return;
+
+                // Filter out of tier ranks from the server response
+                foreach (EventRank rank in leaderboardPage.ranks.Where(candidate => tierReward.minRank <= candidate.rank && candidate.rank <= tierReward.maxRank))
+                    itemsToAdd.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
+
+                // New rows go in at the load-more position. This places them above the control,
+                // which moves down by itemsToAdd.Count.
+                items.InsertRange(index, itemsToAdd);
+
+                AddSectionItems(0, index, itemsToAdd, () =>
+                {
+                    // Rows are added to the tier's cache only if the tier was cached before, so a
+                    // later re-expand also shows pages loaded here.
+                    if (_fetchedRankItems.TryGetValue(tierReward, out List<UIEventLeaderboardRankItem> fetchedItems))
+                        fetchedItems.AddRange(itemsToAdd.OfType<UIEventLeaderboardRankItem>());
+                });
+            }
+
+            _fetchContext = new AsyncContext(this, fetchPageAsync);
+        }
+
+        public override void BindCell(UIView cell, int index)
+        {
+            UIEventLeaderboardDisplayItem rank = items[index];
+            switch (cell)
+            {
+                case UIEventLeaderboardTierRewardCell tierRewardCell when rank is UIEventLeaderboardTierRewardItem tierReward:
+                    {
+                        // The header shows the local player's row only when their rank falls
+                        // inside minRank..maxRank, with both ends included.
+                        UIEventLeaderboardDisplayItem localItem = _localRank != null && tierReward.tier.minRank <= _localRank.rank && _localRank.rank <= tierReward.tier.maxRank ? new UIEventLeaderboardRankItem(_localRank, _themeIndex) : null;
+                        tierRewardCell.BindItem(tierReward, localItem);
+                    }
+                    break;
+
+                case UIEventLeaderboardRankItemCell rankCell when rank is UIEventLeaderboardRankItem rankItem:
+                    rankCell.BindItem(rankItem);
+                    break;
+
+                case UIEventLeaderboardListCell<UIEventLeaderboardLoadMoreItem> loadMoreCell when rank is UIEventLeaderboardLoadMoreItem loadMoreItem:
+                    loadMoreCell.BindItem(loadMoreItem);
+                    break;
+
+                case UIEventLeaderboardEmptyTierRewardCell emptyCell when rank is UIEventLeaderboardEmptyTierRewardItem emptyItem:
+                    emptyCell.BindItem(emptyItem);
+                    break;
+
+                default:
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// These type ids (0 to 3) follow the four cell kinds made in AsyncCellForIndex. Unknown
+        /// items fall back to the tier header type.
+        /// </summary>
+        public override int TypeForIndex(int index)
+        {
+            return items[index] switch
+            {
+                UIEventLeaderboardTierRewardItem reward => 0,
+                UIEventLeaderboardRankItem rank => 1,
+                UIEventLeaderboardLoadMoreItem rank => 2,
+                UIEventLeaderboardEmptyTierRewardItem rank => 3,
+                _ => 0,
+            };
+        }
+
+        /// <summary>
+        /// The last cell is at count - 1. For example, with 10 items, index 9 is the last cell.
+        /// </summary>
+        protected override bool IsLastCell(int index) => count == index + 1;
+
+        #endregion
+    }
+}

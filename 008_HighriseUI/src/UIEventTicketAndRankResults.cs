@@ -1,0 +1,73 @@
+using Highrise.Data;
+using Highrise.Event;
+using UnityEngine.UIElements;
+using JetBrains.Annotations;
+using System;
+using Highrise.Ticketing;
+
+namespace Highrise.UI
+{
+    public class UIEventTicketAndRankResults : UIView
+    {
+        [Bind] private VisualElement _actionRewardContainer;
+        [Bind] private UIImage _actionRewardIcon;
+        [Bind] private UILabel _actionRewardLabel;
+        [Bind] private UILabel _ticketsTotal;
+        [Bind] private UILabel _ticketsWon;
+        [Bind] private UIImage _rankIcon;
+        [Bind] private UILabel _currentRank;
+        [Bind] private UIImage _rankDiffIcon;
+        [Bind] private UILabel _rankDiff;
+
+        /// <summary>
+        /// ticketsTotal, ticketsWon and the rank icon come from current state; newRank only selects
+        /// a translation key and must be 0 to 3 or indexing EventRankIds throws.
+        /// </summary>
+        public void Setup(long ticketsTotal, long ticketsWon, int newRank, int ranksAdvanced, [CanBeNull] GameItem actionReward)
+        {
+            _ticketsTotal.text = $"{ticketsTotal}";
+            _ticketsWon.text = $"{ticketsWon}";
+
+            _currentRank.text = $"{TelemetryEvent.Current.ActiveEventState.CurrentRank.DisplayString}";
+            _rankIcon.Bind(TelemetryEvent.Current.ActiveEventState.CurrentRank.RankIcon);
+
+            // The order matters: newRank indexes straight into this array.
+            var EventRankIds = new[] { "events_key_event_progression_stat_rank_0", "events_key_event_progression_stat_rank_1", "ui_generic_gold_dot_sm", "events_key_event_progression_stat_rank_2" };
+            var progressMessage = string.Empty;
+            if (ranksAdvanced > 0)
+            {
+                _rankDiffIcon.RemoveFromClassList("event-ticketAndRankResults__rankDifference--decreased");                      
+
+                // The format string carries no placeholders here, so the translated rank and count
+                // only appear if the translation lookup at the end supplies them.
+                var upDescription = string.Format((string)"RESULT_RANKS_ADVANCED", (string?)UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);
+                progressMessage = upDescription;
+            }
+            else if (ranksAdvanced < 0) {
+                _rankDiffIcon.AddToClassList("event-ticketAndRankResults__rankDifference--decreased");
+                var downDescription = string.Format((string)"RESULT_RANKS_DECREASED", UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);                      
+                progressMessage = downDescription;
+            }
+            else
+            {
+                var description = string.Format((string)"RESULTS_RANKS_DIFFERENCE_DESCRIPTION", ranksAdvanced, UIHelper.TranslateString($"{EventRankIds[newRank]}"));
+                progressMessage = description;
+            }
+            _rankDiff.text = UIHelper.TranslateString(progressMessage);
+
+            // Without an action reward the container stays hidden and the reward label and icon
+            // keep their previous values.
+            if (actionReward == null)
+            {
+                _actionRewardContainer.style.display = DisplayStyle.None;
+                return;
+            }
+
+            _actionRewardContainer.style.display = DisplayStyle.Flex;
+            _actionRewardLabel.text = string.Format("{0} {1}", actionReward.Count, actionReward.Id.ToString(Namespace.Item | Namespace.Display | Namespace.Count));
+            _actionRewardIcon.Bind(actionReward);
+        }
+
+        public class UxmlFactory : UxmlViewFactory<UIEventTicketAndRankResults, VisualElement.UxmlTraits> { }
+    }
+}

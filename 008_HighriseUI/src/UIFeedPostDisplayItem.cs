@@ -1,0 +1,28 @@
+using Highrise.Lib.Chat;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Mutable wrapper for a post; UpdatePost swaps the post in place so the same item object stays
+    /// bound in cells.
+    /// </summary>
+    public class UIFeedPostDisplayItem
+    {
+        public Feed.Post Post;
+        public readonly bool IsFull;
+        public bool IsExpanded;
+
+        public UIFeedPostDisplayItem(Feed.Post post, bool isFull = false, bool isExpanded = false)
+        {
+            Post = post;
+            IsFull = isFull;
+            IsExpanded = isExpanded;
+        }
+
+        public UIFeedPostDisplayItem UpdatePost(Feed.Post post)
+        {
+            Post = post;
+            return this;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Linq;
+using Highrise.Analytics;
+using Highrise.Client;
+using Highrise.Lua;
+using Highrise.Shop;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public class UIGachaGuaranteedRewards : UIView
+    {
+        [Bind] 
+        private VisualElement _rewardsContainer;
+        
+        /// <summary>
+        /// Hides the section when there is no pity data or the list is empty. In that case the
+        /// previous contents are left in place rather than cleared.
+        /// </summary>
+        public void SetUp(Gacha gacha)
+        {
+            if (gacha.Pity?.Rewards == null || !gacha.Pity.Rewards.Any())
+            {
+                DisplayIsHidden = true;
+                return;
+            }
+
+            _rewardsContainer.Clear();
+            // The rows are sorted by spin count, ascending. Entries whose top reward has no Item
+            // are dropped, because the row needs the Item to read its name.
+            var orderedRewards = gacha.Pity.Rewards
+                .OrderBy(r => r.GachaCount)
+                .Where(r => r.Rewards.OrderByDescending(pr => pr.Amount).First().Item != null)
+                .ToArray();
+
+            foreach (var reward in orderedRewards)
+            {
+                var uiReward = UIGachaGuaranteedReward.Instantiate(reward);
+                _rewardsContainer.Add(uiReward);
+            }
+        }
+
+        [Preserve]
+        public class UxmlFactory : UxmlViewFactory<UIGachaGuaranteedRewards, VisualElement.UxmlTraits>
+        {
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using Highrise.UI;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public class UIHashtagSuggestionCell : UIView
+    {
+        public class UxmlFactory : UxmlViewFactory<UIHashtagSuggestionCell, UxmlTraits> { }
+
+        [Bind] private UILabel _hashtag;
+        [Bind] private UILabel _count;
+
+        private HashtagInfo _hashtagInfo;
+        
+        public static UIHashtagSuggestionCell Instantiate(HashtagInfo hashtagInfo)
+        {
+            var request = new UILoadRequest(nameof(UIHashtagSuggestionCell));
+            _ = AssetUILoader.Instance.Load<UIView>(request);
+            ((UIView)request.Result).gameObject.SetActive(false);
+            var cell = (UIHashtagSuggestionCell)request.Result;
+            cell._hashtagInfo = hashtagInfo;
+            cell.UpdateContent();
+            return cell;
+        }
+
+
+        private void UpdateContent()
+        {
+            _hashtag.text = $"#{_hashtagInfo.tag}";
+            // A count of exactly 1 takes the singular label; every other value, 0 included, takes
+            // the plural.
+            _count.text = _hashtagInfo.usage_count + (_hashtagInfo.usage_count == 1 ? " request" : " requests");
+        }
+    }
+}

@@ -1,0 +1,399 @@
+using System;
+using Highrise.Client;
+using Highrise.Indicators;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public class UIInbox : UINavigationView, UITabPageViewProvider
+    {
+        public class UxmlFactory : UxmlFactory<UIInbox, VisualElement.UxmlTraits> { }
+
+        public enum InboxMode
+        {
+            Default,
+            ConversationsOnly,
+            NoConversations,
+            NoConversationsGiftsTab,
+        }
+
+        public enum InboxTab
+        {
+            Conversations,
+            Activity,
+            Gifts
+        }
+
+        public static UIInbox Instantiate(InboxMode mode = InboxMode.Default)
+        {
+            var view = Prefabs.Instantiate<UIInbox>();
+            view._mode = mode;
+            return view;
+        }
+        
+        [Bind] private UITabPageView _tabPageView;
+        [Bind] private UIButton _composeButton;
+        [Bind] private UIButton _moreButton;
+        [Bind] private VisualElement _rightButtons;
+        [Bind] private UIButton _doneButton;
+        [Bind] private UIScrollView _scrollView;
+        [Bind] private VisualElement _leftNavigationButtons;
+        
+        private UIConversations _conversations;
+        private UIActivity _activities;
+        private UIGifts _gifts;
+        private UnseenIndicators _indicators;
+        private AsyncContext _indicatorsContext;
+
+        private InboxMode _mode;
+
+        private Lazy<UITabPageTitleView> _conversationsTab;
+        private Lazy<UITabPageTitleView> _activityTab;
+        private Lazy<UITabPageTitleView> _giftsTab;
+
+        protected override void Bind()
+        {
+            _composeButton.onClick.AddListener(() =>
+            {
+                Conversations().AddConversation();
+            });
+            
+            _composeButton.style.display = DisplayStyle.None;
+            _leftNavigationButtons.style.display = DisplayStyle.Flex;
+
+            _moreButton.onClick.AddListener(this.OnMorePress);
+            _doneButton.onClick.AddListener(this.OnDonePress);
+            
+            // Each title view is created on first use, so modes without a tab never build its
+            // view. All three take the full width of their slot.
+            _conversationsTab = new Lazy<UITabPageTitleView>(() =>
+            {
+                var tab = new UITabPageTitleView();
+                tab.style.width = new Length(100, LengthUnit.Percent);
+                return tab;
+            });
+            
+            _activityTab = new Lazy<UITabPageTitleView>(() =>
+            {
+                var tab = new UITabPageTitleView();
+                tab.style.width = new Length(100, LengthUnit.Percent);
+                return tab;
+            });
+            
+            _giftsTab = new Lazy<UITabPageTitleView>(() =>
+            {
+                var tab = new UITabPageTitleView();
+                tab.style.width = new Length(100, LengthUnit.Percent);
+                return tab;
+            });
+
+            // A PageReset scrolls the content back to the start. The null check covers the case
+            // where no scroll view was bound.
+            RegisterCallback<PageReset>((evt) =>
+            {
+                _scrollView?.ResetPosition();
+            });
+
+            _tabPageView.RegisterCallback<PageChanged>(this.OnPageChanged);
+        }
+        
+        private void SetUpTabs()
+        {
+            //Hide right buttons until we have tabs.
+            _rightButtons.parent.style.display = DisplayStyle.None;
+            
+            var tabs = Tabs;
+
+            for (var i = 0; i < tabs.Length; i++)
+            {
+                _tabPageView.Add(TabForPage(i));
+            }
+
+            var activeTab = GameService.Entitlements.HasAny(SharedEntitlements.UgcCreator, SharedEntitlements.Everything) ? InboxTab.Activity : InboxTab.Conversations;
+            // The enum value is used as the page index. That holds for Default mode's order, but
+            // in ConversationsOnly, Activity (1) points past the single page.
+            _tabPageView.SelectPage((int)activeTab, false);
+            ResetTab(activeTab);
+
+            UpdateDoneButton();
+            
+            LoadIndicators();
+        }
+
+        private void SetUpNavigationItem()
+        {
+            this.TagHeader(Tag.Get("ea9e49a6-2f95-4084-8caf-74afe301f537", "Sistema: Bandejas"));
+
+            switch (_mode)
+            {
+                case InboxMode.Default:
+                    break;
+                // Only ConversationsOnly changes the header. It takes the conversations tab title
+                // and hides the tab strip, since there is a single page.
+                case InboxMode.ConversationsOnly:
+                    this.Title = _conversationsTab.Value.Title;
+                    
+                    //We always allow bulk select
+                    _moreButton.style.display = DisplayStyle.Flex;
+
+                    //No tabs since there's only one to select.
+                    if (_tabPageView?.parent != null)
+                    {
+                        _tabPageView.parent.style.display = DisplayStyle.None;
+                    }
+                    break;
+            }
+        }
+
+        protected override void OnDispose()
+        {
+            _tabPageView.UnregisterCallback<PageChanged>(this.OnPageChanged);
+
+            // The activity view and activity tab references are not cleared here, unlike the other
+            // views and tabs.
+            this._indicators = default;
+            this._conversationsTab = null;
+            this._giftsTab = null;
+
+            this._conversations = null;
+            this._gifts = null;
+            
+            base.OnDispose();
+        }
+
+        private void OnSwipeBack()
+        {
+            
+        }
+
+        public override void Reset()
+        {
+            // If the selected value is not an InboxTab, this falls back to Conversations before
+            // the base reset runs.
+            ResetTab(_tabPageView.selectedValue as UIInbox.InboxTab? ?? InboxTab.Conversations);
+            base.Reset();
+        }
+
+        #region UITabPageViewProvider
+        
+        public UIView ViewForPage(int index)
+        {
+            // Out-of-range indices return null rather than throwing.
+            if (index < 0 || index >= Tabs.Length)
+            {
+                return null;
+            }
+
+            switch (Tabs[index])
+            {
+                case InboxTab.Activity:
+                    return Activities();
+                case InboxTab.Gifts:
+                    return Gifts();
+                default:
+                    return Conversations();
+            }
+        }
+
+        public UnityEngine.UIElements.VisualElement TabForPage(int index)
+        {
+            if (index < 0 || index >= Tabs.Length)
+            {
+                return null;
+            }
+
+            switch (Tabs[index])
+            {
+                case InboxTab.Activity:
+                    return _activityTab.Value;
+                case InboxTab.Gifts:
+                    return _giftsTab.Value;
+                default:
+                    return _conversationsTab.Value;
+            }
+        }
+
+
+        public string TabTitleForPage(int index)
+        {
+            return null;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Page indices map through this array, not through the InboxTab values, so index 0 is
+        /// Activity in the NoConversations modes and Conversations otherwise. It builds a new array
+        /// on each access, so a loop over it allocates once per read.
+        /// </summary>
+        private InboxTab[] Tabs
+        {
+            get
+            {
+                switch (_mode)
+                {
+                    case InboxMode.ConversationsOnly:
+                        return new[] { InboxTab.Conversations };
+                    case InboxMode.NoConversations:
+                        return new[] { InboxTab.Activity };
+                    case InboxMode.NoConversationsGiftsTab:
+                        return new[] { InboxTab.Activity, InboxTab.Gifts };
+                    default:
+                        return new[] { InboxTab.Conversations, InboxTab.Activity, InboxTab.Gifts };
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The conversations view is created and initialised once, on first access, and then
+        /// reused. InitialSetUp runs only at creation.
+        /// </summary>
+        private UIConversations Conversations()
+        {
+            if (_conversations == null)
+            {
+                _conversations = Layout.Create<UIConversations>(this);
+                _conversations.InitialSetUp();
+            }
+
+            return _conversations; 
+        }
+
+        private UIActivity Activities()
+        {
+            if (_activities == null)
+            {
+                _activities = Layout.Create<UIActivity>(this);
+            }
+
+            return _activities;
+        }
+
+        private UIGifts Gifts()
+        {
+            if (_gifts == null)
+            {
+                _gifts = Layout.Create<UIGifts>(this);
+            }
+
+            return _gifts;
+        }
+
+        /// <summary>
+        /// IsRooting is set only around ClearPage and the header setup for non-Activity tabs. It is
+        /// cleared again afterwards, so later navigation is not treated as rooting. An exception in
+        /// between would leave it set.
+        /// </summary>
+        private void ResetTab(InboxTab activeTab)
+        {
+            //Activity is special since it's tightly linked to UINavigationView.
+            if (activeTab == InboxTab.Activity)
+            {
+                SetUpNavigationItem();
+            }
+            else
+            {
+                IsRooting = true;
+                ClearPage();
+                SetUpNavigationItem();
+                IsRooting = false;
+            }
+        }
+        
+        /// <summary>
+        /// The page index is cast straight to InboxTab. That only matches the tab at that position
+        /// in Default mode. In NoConversationsGiftsTab, for example, index 1 is Gifts in Tabs but
+        /// casts to Activity.
+        /// </summary>
+        private void OnPageChanged(PageChanged evt)
+        {
+            ResetTab((InboxTab)evt.index);
+        }
+
+        private async void LoadIndicators()
+        {
+            try
+            {
+                // This is an async void method, so failures never reach the caller. They are
+                // caught here and reported as a toast plus a log entry.
+                _indicators = await UnseenIndicators.Create(_indicatorsContext);
+                UpdateIndicators();
+            }
+            catch (Exception e)
+            {
+                UIToast.Error("Error fetching notification indicators");
+                Debug.LogError(e);
+            }
+        }
+        
+        private void OnIndicationsUpdated(UnseenIndicatorsUpdated signal)
+        {
+            UpdateIndicators();
+        }
+
+        private void UpdateIndicators()
+        {
+            // Indicators redraw when there is no context, or when the context has not been
+            // canceled.
+            if (_indicatorsContext == null || !_indicatorsContext.IsCanceled)
+            {
+                CancelPostTag();
+                TagRootView();
+            }
+        }
+
+        private void OnEditModeToggled(EditModeToggled toggle)
+        {
+            // Edit mode only applies to conversations, so entering it forces that page to be
+            // selected first. IndexOf resolves the page from the view, and Conversations() creates
+            // that view if it does not exist yet.
+            if (toggle.InMode && _tabPageView.selectedIndex != IndexOf(Conversations()))
+            {
+                _tabPageView.SelectPage(IndexOf(Conversations()));
+            }
+            _moreButton.style.display = toggle.InMode ? DisplayStyle.None : DisplayStyle.Flex;
+            UpdateDoneButton();
+        }
+
+        private void UpdateDoneButton()
+        {
+            // The done button shows only while the conversations page is selected and edit mode
+            // has a value. Calling Conversations() here builds the view even if that page was
+            // never opened.
+            _doneButton.style.display = _tabPageView.selectedIndex == IndexOf(Conversations()) && Conversations().EditModeHasValue ? DisplayStyle.Flex : DisplayStyle.None;
+        }
+
+        /// <summary>
+        /// The tab is passed as a raw index, so it follows the same enum-to-position assumption as
+        /// SetUpTabs. The false argument is passed the same way as in SetUpTabs.
+        /// </summary>
+        public void OpenTab(InboxTab tab)
+        {
+            _tabPageView.SelectPage((int)tab, false);
+        }
+        
+        private void OnMorePress()
+        {
+            var popup = UIPopupMenu.Create<LayeredPopup>(_rightButtons, "UIPopupMenu");
+            popup.style.position = Position.Absolute;
+            // The popup's top is placed half the button's max height below the button's
+            // world-space top. Its left is shifted by half the popup's summed max measure.
+            popup.style.top = _moreButton.worldBound.y + (_moreButton.style.maxHeight.value.value / 2);
+            popup.style.left = _moreButton.worldBound.x - (popup.summedMaxMeasure * 0.5f);
+
+            popup.AddMenuItem("Seleccionar", () =>
+            {
+                Audio.PlayOneShotUI(SharedAudioEvent.CoreUiOnbuttonpress);
+                Conversations().BeginEdit();
+            });
+            
+            popup.ShowAnchoredPopup();
+        }
+
+        private void OnDonePress()
+        {
+            Conversations().EndEdit();
+        }
+    }
+}

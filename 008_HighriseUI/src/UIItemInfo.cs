@@ -1,0 +1,553 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using App.Highrise.Modules.Model.Types;
+using Highrise.UI.Marketplace;
+using HighriseFriendly.ExploreAndCollect;
+using Highrise.UI.Item_Info_Components;
+using Highrise.Client.Shop;
+using Highrise.Client.Database;
+using Highrise.Asset.Models;
+using Highrise.UI.Purchase;
+using Highrise.UI.Signals;
+using PZ.Assets;
+using Highrise;
+using Highrise.Client.Animation;
+using Highrise.Client.InAppPurchase;
+using Highrise.Client.Inventory.Named;
+using Highrise.Client.Navigation;
+using Highrise.Client.Pets;
+using Highrise.Client.Server.Types;
+using Highrise.Client.Signals;
+using Highrise.Client.Subscription;
+using Highrise.Core;
+using Highrise.Lib.Languages;
+using Highrise.Navigation;
+using Highrise.Settings;
+using Highrise.Shared.Types;
+using HighriseFriendly.EventPass;
+using HighriseFriendly.Skins;
+using Highrise.Client.Stats;
+using Highrise.UI.Bonfire.Rewards;
+using Highrise.UI.Chat.Widgets;
+using Highrise.UI.Purchase.Review;
+using Highrise.UI.Sparks;
+using Popup.CurrencyTag;
+using UnityEngine;
+using UnityEngine.Purchasing;
+
+using UnityEngine.UIElements;
+using WishlistUpdate = Highrise.Shop.WishlistUpdate;
+using Highrise.Model;
+
+namespace Highrise.UI
+{
+  /// <summary>
+  /// Super generic - can be used from any age/time presenting an item to the
+  /// player with the option to buy, equip, etc.
+  /// </summary>
+  public partial class UIItemInfo : UINavigationView
+  {
+    public const string UssIconClock = "icon-clock";
+    public const string UssIconExclamation = "icon-exclamation";
+    public const string UssItemInfo = "item-info";
+    public const string UssItemInfoSmallIndicator = "item-info__small-indicator";
+    const float OverlayTopHeight = 44f;
+    const float MainContainerCornerRadius = 20f;
+    const float RarityAspectRatioNoSignature = 0.85421413f;
+    const float RarityAspectRatioWithSignature = 0.7944915f;
+
+    [Bind] VisualElement _rarityBackground;
+    [Bind] UILabel _name;
+    [Bind] VisualElement _subContainer;
+    [Bind] UILabel _subName;
+    [Bind] UILabel _nftInfo;
+    [Bind] Label _ownedAmount;
+    [Bind] UIItemInfoCountdown _countdown;
+    [Bind] UIItemInfoTextLabels _textLabelsContainer;
+    [Bind] UILabel _bonusRewardTypeLabel;
+    [Bind] UILabel _bonusRewardProgressLabel;
+    [Bind] UILabel _bonusRewardDescriptionLabel;
+    [Bind] UILabel _secretBonusRewardLabel;
+    [Bind] UISkeletonLabel _inspiredByLabel;
+    [Bind] UILabel _belongsToLabel;
+    [Bind] VisualElement _eventProgressInfo;
+    [Bind] UIImage _eventProgressInfoIcon;
+    [Bind] UILabel _eventProgressInfoLabel;
+    [Bind] UISkeletonLabel _caption;
+    [Bind] UIItemInfoPurchaseLimit _purchaseLimit;
+    [Bind] VisualElement _topArea;
+    [Bind] UISafeAreaBottom _safeAreaBottom;
+    [Bind] VisualElement _traitsContainer;
+    [Bind] UILabel _traits;
+    [Bind] UIButton _closeButton;
+    [Bind] UIButton _moreButton;
+    [Bind] UIButton _tryItOnSmallButton;
+    [Bind] UIImage _tryItOnSmallIcon;
+    [Bind] UIButton _wishlistButtonSmall;
+    [Bind] UIImage _wishlistButtonSmallIcon;
+    [Bind] VisualElement _mainContainer;
+    [Bind] UIItemInfoHashtag _hashtag;
+    [Bind] UIScrollView _scrollView;
+    [Bind] VisualElement _scrollPaddingBottom;
+    [Bind] UIImage _effectsIcon;
+    [Bind] UIItemInfoFloatingButtons _floatingButtons;
+    [Bind] VisualElement _petItemInventory;
+    [Bind] UISimilarLooks _similarLooks;
+    [Bind] UIMarketplaceItemStats _marketplaceStats;
+    [Bind] UIItemInfoSetContents _setContents;
+    [Bind] VisualElement _customPullTab;
+    [Bind] UIItemInfoStyleSelector _styleSelector;
+    [Bind] UIPageIndicator _styleIndicator;
+    [Bind] UIGiftInfo _giftInfo;
+    [Bind] UIItemRarityStars _starsContainer;
+    [Bind] UIWallet _infoWallet;
+    UIPetInventoryItems _petInventoryList;
+    UIItemInfoExpandedTopBar _topBar;
+    GameItem _item;
+    ItemInfoMode _mode;
+    ItemInfoConfiguration _configuration;
+    bool _isOnWishlist,
+         _showGetFromOtherPlacesButton;
+    GetFromOtherPlaceConfig? _fromOtherPlaceConfig;
+    UIBottomDrawer _drawer;
+
+    void SetupMarketplaceListing()
+    {
+#if HIGHRISE_EXTRAS
+      _marketplaceStats?.SetItemStatsBoardInfo(ItemModel ? ItemModel.artifactId : _item.id);
+#endif
+    }
+
+    void SetupMarketplaceSelection()
+    {
+      _marketplaceStats?.SetItemListing(_setContents.SelectedListing);
+    }
+
+    void SetupEventProgressReward(ItemInfoConfiguration.EventProgressRewardItemInfo info)
+    {
+      _eventProgressInfoLabel.message = "item_info_new_crew_event_progress_reward".Localized(info.rewardData.eventName,
+        NumberFormatExtensions.FormatXmasNumberToString(info.rewardData.nowRecord));
+
+      _eventProgressInfoIcon.Load(info.rewardData.eventLogoAssetRef, error: () =>
+      {
+        if (_eventProgressInfoIcon != null)
+          _eventProgressInfoIcon.style.display = DisplayStyle.None;
+      });
+    }
+
+    private void SetupEventCrewChestCycleItem(ItemInfoConfiguration.EventCrewChestCycleTierInfo info)
+    {
+      //setup the event title
+      _eventProgressInfoLabel.message = "item_info_new_crew_event_progress_reward".Localized(info.title);
+
+      //setup the crew chest cycle icon from the id
+      var eventId = PostcardReceivedSignal.GetEventIdFromIconId(info.icon);
+      NewCrewEvent eventData = NewCrewEventsModel.Instance.GetEvent(eventId);
+      if (eventData == null)
+      {
+        _eventProgressInfoIcon.style.display = DisplayStyle.None;
+        return;
+      }
+
+      _eventProgressInfoIcon.Load(eventData?.Premium?.Data?.Assets?.View?.Path ?? "");
+    }
+
+    void SetupTraits(IEnumerable<ItemTrait> traits)
+    {
+      if (!traits.Any())
+      {
+        _traits.style.display = _traitsContainer.style.display = DisplayStyle.None;
+        return;
+      }
+
+      _traits.style.display = _traitsContainer.style.display = DisplayStyle.Flex;
+      _traits.style.marginBottom = 8;
+
+      _traits.text = " " + string.Join(", ", traits.Select(trait => tr.Localize($"ITEM_TRAIT_{ItemLOCInterface.Tasks.NormalizeKey(trait.Name)}_KEY")));
+    }
+
+    void UpdateWishlistButtonSmall()
+    {
+      if (!ShopItemInfo.HasValue)
+        return;
+
+      const string classUssClass = "highlighted";
+
+      _wishlistButtonSmallIcon.EnableInClassList(classUssClass, _isOnWishlist);
+      if (_isOnWishlist)
+      {
+        _wishlistButtonSmallIcon.styleSheets.Add(S.Get<StyleSheet>("ui_font_white"));
+      }
+      else
+      {
+        _wishlistButtonSmallIcon.styleSheets.Remove(S.Get<StyleSheet>("ui_font_white"));
+      }
+    }
+
+    void OnWishlistUpdate(WishlistUpdate signal)
+    {
+      if (signal.item.itemId.AccountBoundId == _item.id.AccountBoundId)
+      {
+        _isOnWishlist = signal.isOnWishlist;
+        UpdateWishlistButtonSmall();
+      }
+    }
+
+    void SetupMoreButton()
+    {
+      if (TradeInfo.HasValue || GachaItemInfo.HasValue)
+      {
+        _moreButton.style.display = DisplayStyle.Flex;
+      }
+      else if (ShopItemInfo.HasValue)
+      {
+        _moreButton.style.display = _showGetFromOtherPlacesButton
+          ? DisplayStyle.Flex
+          : DisplayStyle.None;
+      }
+      else
+      {
+        _moreButton.style.display = DisplayStyle.None;
+      }
+    }
+
+    void LoadItemDetails()
+    {
+      _eventProgressInfo.style.display = DisplayStyle.None;
+
+      if (TradeInfo is { } tradeInfo)
+      {
+        SetupTraits(tradeInfo.traits);
+      }
+      else if (GachaItemInfo is { } gachaItemInfo)
+      {
+        SetupTraits(gachaItemInfo.traits);
+      }
+      else if (ShopItemInfo is { } shopItemInfo)
+      {
+        SetupTraits(shopItemInfo.item.traits);
+        _styleSelector.Setup(shopItemInfo.item, shopItemInfo.product);
+      }
+      else if (CollectionItemInfo is { } collectionItemInfo)
+      {
+        SetupTextLabels();
+        SetupEffectsIcon();
+        SetupSetContents();
+        SetupDescription(collectionItemInfo.loc_item_description);
+      }
+      else
+      {
+        throw new NotSupportedException();
+      }
+
+      SetupMoreButton();
+
+      SetUpDrawer();
+      _drawer.BeginPullingIn();
+    }
+
+    void SetDescriptionText(string description)
+    {
+      if (_textLabelsContainer != null)
+        _textLabelsContainer.SetDescriptionText(description);
+      else
+        _caption.message = description;
+    }
+
+    void SetupImage()
+    {
+      // Hides the frame if this item has the no_frame tag
+      var card = this.Q<VisualElement>("card");
+      card.style.display = _item.HasTag(ItemTags.NoFrame) ? DisplayStyle.None : DisplayStyle.Flex;
+    }
+
+    void SetupBelongsTo(string ownerName)
+    {
+      if (ShopItemInfo.HasValue || !string.IsNullOrEmpty(_configuration.TopBarTitle))
+      {
+        return;
+      }
+
+      if (_belongsToLabel == null)
+      {
+        return;
+      }
+
+      if (string.IsNullOrEmpty(ownerName))
+      {
+        this.Q<VisualElement>("header-right").style.display = DisplayStyle.None;
+        return;
+      }
+
+      _belongsToLabel.message = $"@{ownerName}" + " has this item";
+    }
+
+
+    void OnWishlistButtonPress()
+    {
+      AnalyticsUtility.SendItemAnalyticsData(ItemModel, ITEM_ACTION.WISHLIST, flatten: true);
+      UICanvasHelper.ProcessWishlistButtonClick(ItemModel.artifactId, this);
+    }
+
+    void OnMoreButtonClick()
+    {
+
+    }
+
+    System.Action GetHideButtonAction()
+    {
+      if (ShopItemInfo.HasValue)
+      {
+        return null;
+      }
+
+      if (_item.IsAccountBound)
+      {
+        var itemSetStatus = HighriseMarketplaceV2.Parameters.GetStatusOfItem(_item.id);
+        var isAccountBoundNonSellable = Highrise.Client.Utility.IsSellableAndTradable(itemSetStatus);
+        if (isAccountBoundNonSellable)
+        {
+          return null;
+        }
+        return OnHide;
+      }
+      else
+      {
+        var favour = ItemModel.status;
+        return (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) == 0
+          ? null
+          : OnHide;
+      }
+    }
+
+    System.Action GetAddToCollectionAction()
+    {
+      var favour = ItemModel.status;
+      if ((favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) != 0 && (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Special) != 0 && ItemModel.ownership.useCount > 0 && ItemModel.accountBoundability == HighriseMarketplaceV2.AccountBoundability.NonSellable)
+      {
+        return OnAddToCollection;
+      }
+
+      return null;
+    }
+
+    System.Action GetRemoveFromCollectionAction()
+    {
+      var favour = ItemModel.status;
+      if ((favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) == 0 && (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Special) != 0 && ItemModel.ownership.useCount > 0 && ItemModel.accountBoundability == HighriseMarketplaceV2.AccountBoundability.NonSellable)
+      {
+        return OnRemoveFromCollection;
+      }
+
+      return null;
+    }
+
+    void OnAddToMarketplaceButtonPress()
+    {
+      RecycleItems(null);
+      Close();
+    }
+
+    void OnRenamePetButtonPress()
+    {
+      UINavigation.Show(NamePetView.Instantiate(_item as PetItem));
+    }
+
+    void SetupItemName(GameItem item)
+    {
+      var notecard = ItemLOCInterface.Tasks.GetItemLoc(_item.id);
+      var hasItemName = FormattedTextParser.TryParse(notecard, out _);
+      if (_item.HasTag(HOST_TAGS.NFT_METADATA) || !hasItemName)
+      {
+        _name.style.display = DisplayStyle.Flex;
+        _name.message = GetItemName(item);
+      }
+      else
+      {
+        _name.style.display = DisplayStyle.None;
+      }
+    }
+
+    void SetupPet()
+    {
+      if (!_item.HasTag(HOST_TAGS.PET_COMPANION))
+        return;
+
+      _subName.style.display = DisplayStyle.Flex;
+
+      if (Highrise.Client.Client.Pets.PetsInInventory.TryGetValue(_item.id.AccountBoundId, out var data))
+        _subName.message = data.Name;
+      else if (_item is PetItem petItem)
+        _subName.message = "item_variation_traits_any".Localized();
+      else
+        HDebug.LogError(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id.ToDictId()}"));
+    }
+
+    string GetItemName(GameItem item)
+    {
+      var notecard = ItemLOCInterface.Tasks.GetItemLoc(_item.id);
+      var hasItemName = FormattedTextParser.TryParse(notecard, out var result);
+
+      var nextCategory = ItemLOCInterface.Tasks.GetItemName(_item.id);
+      var hasCategoryName = FormattedTextParser.TryParse(nextCategory, out var nextCategoryResult);
+
+      if (_item.HasTag(HOST_TAGS.NFT_METADATA))
+      {
+        return "item_info_nft_item_name".Localized(hasItemName
+          ? result
+          : "MISSING");
+      }
+
+      if (_item is PetItem petItem)
+      {
+        return $"{petItem.petInfo.petName}'s {(hasItemName ? result : "MISSING")}";
+      }
+
+      if (hasItemName)
+      {
+        return result;
+      }
+
+      if (_item.id.AccountBoundId != IDs.GING_POUCH_GI)
+      {
+        return hasCategoryName
+          ? nextCategory
+          : notecard;
+      }
+
+      var categoryShortName = tr.Localize("global_gingpouch");
+      var categoryDescription = tr.Localize("global_gingpouch");
+
+      return item.Data is GingPouchData data
+        ? $"{data.name} - {categoryShortName}"
+        : $"{categoryDescription}";
+    }
+
+    void SetupHashtag()
+    {
+      string id = "";
+      bool isMarketplace = false;
+
+      if (ShopItemInfo.HasValue)
+      {
+        id = "shop";
+      }
+      else if (GachaItemInfo.HasValue)
+      {
+        id = "gacha";
+      }
+      else if (TradeInfo.HasValue)
+      {
+        id = "marketplace";
+        isMarketplace = true;
+      }
+
+      if (GachaItemInfo.HasValue || ShopItemInfo.HasValue)
+      {
+        _hashtag.Q<VisualElement>("text").style.display = DisplayStyle.None;
+      }
+      else
+      {
+        _hashtag.Q<VisualElement>("text").style.display = DisplayStyle.Flex;
+      }
+
+      _hashtag.Id = "#" + (_item.HasTag(HOST_TAGS.NFT_METADATA) ? "nft" : id);
+      _hashtag.style.alignContent = isMarketplace ? Align.FlexEnd : Align.FlexStart;
+    }
+
+    void SetupNFT(GameItem gameItem)
+    {
+      NFTGameItem nftItem = (NFTGameItem)gameItem;
+
+      SetupItemName(nftItem);
+
+      SetupRarity(nftItem);
+
+      _nftInfo.style.display = !nftItem.IsTradeLocked() ? DisplayStyle.None : DisplayStyle.Flex;
+
+      if (!nftItem.IsTradeLocked())
+      {
+        _floatingButtons.Count = Mathf.Max(nftItem.Count, 0);
+        _ownedAmount.text = nftItem.GetCountString();
+      }
+      else
+      {
+        _floatingButtons.Count = 0;
+        _ownedAmount.style.display = DisplayStyle.None;
+        _nftInfo.text = "item_info_nft_metadata_inventory_pending_message".Localized();
+      }
+    }
+
+    void OnInventoryUpdated(InventoryUpdated signal)
+    {
+    }
+
+    void OnPetRenamed(PetRenamed signal)
+    {
+      if (_item is PetItem playerPet && signal.petId == playerPet.petInfo.petId)
+      {
+        SetupPet();
+      }
+    }
+
+    void OnPetSavedLook(Highrise.Signals.PetSaveLook signal)
+    {
+      if (_item is PetItem petItem && signal.item.petInfo.petId == petItem.petInfo.petId)
+      {
+        _item = signal.item;
+        _floatingButtons.PetItem = signal.item;
+        SetupPet();
+      }
+    }
+
+    void OnItemCollectionStockUpdate(Highrise.Shop.ItemCollectionStockUpdate signal)
+    {
+      switch (signal.category)
+      {
+        case Highrise.Shop.ItemCollectionCategory.Gacha:
+        {
+          if (GachaItemInfo is null)
+          {
+            break;
+          }
+
+          _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.quantityRemaining, signal.totalQuantity));
+          break;
+        }
+        case Highrise.Shop.ItemCollectionCategory.Shop:
+        {
+          if (ShopItemInfo is { })
+          {
+            _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.quantityRemaining, signal.totalQuantity));
+          }
+          else
+          {
+            _purchaseLimit.HidePurchaseLimit();
+          }
+
+          break;
+        }
+      }
+    }
+
+    private void ReloadDetailsOnSuccess(bool success)
+    {
+      if (!success) {
+        return;
+      }
+      LoadItemDetails();
+    }
+    private void ReloadDetailsAfterSuccess(bool success)
+    {
+      if (!success) {
+        return;
+      }
+      LoadItemDetails();
+    }
+
+    public class UxmlFactory : UxmlViewFactory<UIItemInfo, VisualElement.UxmlTraits>
+    {
+    }
+  }
+}

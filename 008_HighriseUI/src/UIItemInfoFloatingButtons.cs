@@ -1,0 +1,294 @@
+using Highrise.Model;
+using Highrise.Client;
+using Highrise.Lib.Database;
+using fbs.networking.socket.shop;
+using UnityEngine.UIElements;
+using System;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Floating action buttons under an item. Setup shows a different subset per ItemInfoType.
+    /// Unlisted types only get the pet nametag setup.
+    /// </summary>
+    public class UIItemInfoFloatingButtons : UIView
+    {
+        public class UxmlFactory : UxmlViewFactory<UIItemInfoFloatingButtons, UxmlTraits> { }
+
+        [Bind] private UIItemInfoQuantity _quantityPicker;
+        [Bind] private UIItemInfoShowcase _itemShowcaseButton;
+        [Bind] private UIButton _addToCollectionButton;
+        [Bind] private UIItemInfoPurchaseButton _itemPurchaseButton;
+        [Bind] private UIPetNametagButton _petNametagButton;
+ 
+        [Bind] private UIButton _tryItOnBigButton;
+        [Bind] private UIImage _tryItOnBigIcon;
+        [Bind] private UILabel _tryItOnBigLabel;
+
+        public UIItemInfoShowcase ShowcaseButton => _itemShowcaseButton;
+
+        private GameItem _item;
+        private ItemInfoConfiguration _configuration;
+        private Action _onClose;
+        private Action _onPreviewButtonClicked;
+        private Action _onAddToCollectionClicked;
+
+        protected override void Bind()
+        {
+        }
+
+        public void Setup(ItemInfoConfiguration configuration, Action onClose, Action onPreviewButtonClicked, Action onAddToCollectionClicked)
+        {
+            _configuration = configuration;
+            // Clears any item from an earlier setup, since this view may be reused.
+            _item = null;
+
+            // The nametag button is set up for every type before the per-type visibility below.
+            _petNametagButton.SetUp(_configuration.ItemInfo, onPreviewButtonClicked);
+            _onClose = onClose;
+            _onPreviewButtonClicked = onPreviewButtonClicked;
+            _onAddToCollectionClicked = onAddToCollectionClicked;
+
+            switch(_configuration.Type)
+            {
+                case ItemInfoType.ShopItem:
+                    SetupShopItem();
+                    break;
+                case ItemInfoType.CollectionItem:
+                    SetupCollectionItem();
+                    break;
+                case ItemInfoType.Trade:
+                    SetupTrade();
+                    break;
+                case ItemInfoType.Showcase:
+                    SetupShowcase();
+                    break;
+                case ItemInfoType.MarketplaceSelection:
+                    SetupMarketplaceSelection();
+                    break;
+                case ItemInfoType.MarketplaceListing:
+                    SetupMarketplaceListing();
+                    break;
+                case ItemInfoType.GachaItem:
+                    SetupGachaItem();
+                    break;
+                case ItemInfoType.UserGrabItemEdit:
+                    SetupUserGrabItemEdit();
+                    break;
+            }
+        }
+        /// <summary>
+        /// Ignores the item and only refreshes the nametag visibility for a listing.
+        /// </summary>
+        public void Setup(GameItem item)
+        {
+            SetupMarketplaceListing();
+        }
+
+        public void OnItemDetailsLoaded()
+        {
+        }
+
+        public void OnCountdownTick()
+        {
+        }
+
+        private void SetupUserGrabItemEdit()
+        {
+            _itemPurchaseButton.SetDisplay(false);
+            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetPercentPerClick(1);
+            _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
+            _itemShowcaseButton.SetDisplay(false);
+            _addToCollectionButton.SetDisplay(false);
+            _petNametagButton.SetDisplay(true);
+            _tryItOnBigButton.SetDisplay(false);
+        }
+
+        private void SetupGachaItem()
+        {
+            _petNametagButton.SetDisplay(false);
+            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.Display(ItemQuantity.NoQuantity);
+            _itemShowcaseButton.SetDisplay(false);
+            _itemPurchaseButton.SetDisplay(false);
+            _addToCollectionButton.SetDisplay(false);
+            SetupTryItOn();
+        }
+
+        private void SetupTrade()
+        {
+            _itemShowcaseButton.SetDisplay(false);
+            _itemPurchaseButton.SetDisplay(false);
+            _quantityPicker.SetDisplay(false);
+            _addToCollectionButton.SetDisplay(false);
+            SetupTryItOn();
+        }
+
+        private void SetupShopItem()
+        {
+            // The picker is shown only in edit mode, and its maximum is set only then.
+            bool hasEditMode = Configuration.HasEditMode(_configuration.ItemInfo, _configuration.Type);
+            _petNametagButton.SetDisplay(false);
+            _tryItOnBigButton.SetDisplay(false);
+            _itemShowcaseButton.SetDisplay(false);
+            bool hasAddToCollectionButton = ClientUtils.HasAddToCollectionButton(_configuration.ItemInfo);
+            _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
+            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Primary, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Primary);
+            _quantityPicker.SetDisplay(hasEditMode);
+            if (hasEditMode)
+            {
+                _quantityPicker.SetMaximumOnFree(_configuration.ItemInfo);
+            }
+            _itemPurchaseButton.SetUp(_configuration.ItemInfo);
+        }
+
+        private void SetupCollectionItem()
+        {
+            bool hasEditMode = Configuration.HasEditMode(_configuration.ItemInfo, _configuration.Type);
+            _petNametagButton.SetDisplay(false);
+            _tryItOnBigButton.SetDisplay(false);
+            _itemShowcaseButton.SetDisplay(false);
+            // Setup runs even though the button is hidden, so its data is ready if it is shown
+            // later.
+            _itemShowcaseButton.Setup(_configuration.ItemInfo);
+            bool hasAddToCollectionButton = Configuration.HasAddToCollectionButton(_configuration.ItemInfo, _configuration.Type);
+            _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
+            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetDisplay(hasEditMode);
+            if (hasEditMode)
+            {
+                _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
+            }
+            _itemPurchaseButton.SetDisplay(false);
+        }
+
+        private void SetupShowcase()
+        {
+            _addToCollectionButton.SetDisplay(false);
+            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            // One percent per click gives 100 steps across the range.
+            _quantityPicker.SetPercentPerClick(1);
+            _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
+            _itemShowcaseButton.SetDisplay(false);
+            _itemPurchaseButton.SetDisplay(false);
+            _petNametagButton.SetDisplay(IsPetItem());
+            _tryItOnBigButton.SetDisplay(false);
+        }
+
+        private void SetupMarketplaceListing()
+        {
+            _petNametagButton.SetDisplay(IsPetItem());
+        }
+
+        private void SetupMarketplaceSelection()
+        {
+            _petNametagButton.SetDisplay(IsPetItem());
+        }
+
+        private void SetUpPetNametagButton()
+        {
+        }
+
+        /// <summary>
+        /// Shows the try-on button when the configuration allows a preview. The icon uses the
+        /// unselected image when previewing is possible or the item is already in the Preview
+        /// container, and the selected image otherwise.
+        /// </summary>
+        private void SetupTryItOn()
+        {
+            bool hasPreviewButton = Configuration.HasPreviewButton(_configuration.ItemInfo, _configuration.Type);
+            _tryItOnBigButton.SetDisplay(hasPreviewButton);
+            if (hasPreviewButton)
+            {
+                // Handlers are added on each call, so calling Setup again on the same instance
+                // stacks extra callbacks.
+                _tryItOnBigButton.RegisterCallback<ClickEvent>((e) =>
+                {
+                    OnPreviewButtonClicked();
+                });
+                _tryItOnBigButton.RegisterCallback<PointerDownEvent>((e) =>
+                {
+                    AudioManager.PlayOneShot(VeryMoney.MoneyPositive, 7);
+                });
+            }
+            if (hasPreviewButton || _configuration.ItemInfo.ItemContainer == ItemContainer.Preview)
+            {
+                _tryItOnBigIcon.SetImage(ImageDatabase.TryItOnOption);
+            }
+            else
+            {
+                _tryItOnBigIcon.SetImage(ImageDatabase.TryItOnOptionSelected);
+            }
+            _tryItOnBigLabel.SetText("UI.ItemInfo.TryItOn.Label");
+        }
+
+        private void SetUpAddToCollectionButton()
+        {
+            _addToCollectionButton.SetClickAction(() => OnAddToCollectionClicked());
+        }
+
+        /// <summary>
+        /// The floating title is only used for items without a shadow. Event items viewed from the
+        /// collection hide their price.
+        /// </summary>
+        private void SetUpVisibility()
+        {
+            bool hasFloatingTitle = _configuration.ItemInfo.HasFloatingTitle && !_configuration.ItemInfo.HasShadow;
+            bool hidePrice = _configuration.ItemInfo.ItemType == ItemType.Event && _configuration.Type == ItemInfoType.CollectionItem;
+            if (_itemPurchaseButton.IsDisplayed)
+            {
+                _itemPurchaseButton.SetOnTitle(hasFloatingTitle);
+                _itemPurchaseButton.SetDescendantsDisplay(hasFloatingTitle);
+                if (hidePrice)
+                {
+                    _itemPurchaseButton._priceGroup.SetDisplay(false);
+                }
+            }
+            _addToCollectionButton.Label.SetDisplay(hasFloatingTitle);
+        }
+
+        private void OnPreviewButtonClicked()
+        {
+            if (_onPreviewButtonClicked != null)
+            {
+                _onPreviewButtonClicked();
+            }
+        }
+
+        private void OnAddToCollectionClicked()
+        {
+            if (_onAddToCollectionClicked != null)
+            {
+                _onAddToCollectionClicked();
+            }
+        }
+
+        /// <summary>
+        /// Counts an item as a pet only when its backend item has a personality with a non-empty
+        /// name. Every null along the chain yields false.
+        /// </summary>
+        private bool IsPetItem()
+        {
+            if (_configuration.ItemInfo.BackendItem != null)
+            {
+                if (_configuration.ItemInfo.BackendItem.PetPersonality != null)
+                {
+                    if (!_configuration.ItemInfo.BackendItem.PetPersonality.Name.IsEmpty())
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        private void OnClose()
+        {
+            if (_onClose != null)
+            {
+                _onClose();
+            }
+        }
+    }
+}

@@ -1,0 +1,133 @@
+using Highrise.Model;
+using Highrise.Client;
+using Highrise.Lib.Database;
+using UnityEngine;
+using UnityEngine.UIElements;
+using System.Collections.Generic;
+using UnityEngine.Scripting;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Hashtag label for an item. Tapping it opens browsing for that tag, and a long press closes
+    /// any open dialog first.
+    /// </summary>
+    public class UIItemInfoHashtag : UIView
+    {
+        [Preserve]
+        public class UxmlFactory : UxmlViewFactory<UIItemInfoHashtag, UxmlTraits> { }
+
+        [Bind] private UILabel _hashtagLabel;
+
+        private ItemInfoConfiguration? _configuration;
+        private string _hashtag;
+
+        protected override void Bind()
+        {
+        }
+
+        public void SetUp(ItemInfoConfiguration configuration)
+        {
+            _configuration = configuration;
+            bool hashtagLabelDisplay = false;
+            // Without Options the label stays hidden and no gesture handlers are registered.
+            if(_configuration.HasValue && _configuration.Value.Options != null)
+            {
+                _hashtagLabel.SetDisplay(_configuration.Value.Options.HashtagButton);
+                string hashtag = GetHashtag();
+                _hashtagLabel.SetText(hashtag);
+                _hashtag = hashtag;
+                hashtagLabelDisplay = _configuration.Value.Options.HashtagButton;
+                // Handlers are registered on each SetUp, so repeated setups stack them.
+                _hashtagLabel.RegisterCallback<LongPressEvent>(evt => HandleHashtagLongPress());
+                _hashtagLabel.RegisterCallback<TapEvent>(evt => HandleHashtagPress());
+            }
+            _hashtagLabel.SetDisplay(hashtagLabelDisplay);
+        }
+
+        /// <summary>
+        /// Expects _configuration to have a value, since .Value is read unguarded. Falls back to a
+        /// tag built from the item name when there are no category hashtags.
+        /// </summary>
+        private string GetHashtag()
+        {
+            string hashtag;
+            Configuration.GetCategories(_configuration.Value.ItemInfo, out List<string> _, out string hashtags);
+            if(string.IsNullOrEmpty(hashtags))
+            {
+                hashtag = GetItemName();
+            }
+            else
+            {
+                // Hashtags are space-separated. Consecutive spaces produce empty entries that can
+                // be chosen.
+                string[] hashtagsArray = hashtags.Split(" ");
+                if(_configuration.Value.ItemInfo != null && _configuration.Value.ItemInfo.BackendItem is CollectionItemDetailed collectionItem)
+                {
+                    long modificationTime = collectionItem.CollectionItem.ModificationTime.Value;
+                    // The modification time picks a stable per-item tag, e.g. time 1003 with 4
+                    // tags selects index 3. A negative time would give a negative index.
+                    hashtag = $"{hashtagsArray[modificationTime % hashtagsArray.Length]}";
+                }
+                else
+                {
+                    hashtag = hashtagsArray[0];
+                }
+            }
+            return hashtag;
+        }
+
+        private string GetItemName()
+        {
+            string name = "";
+            if(_configuration.HasValue)
+            {
+                if(_configuration.Value.ItemInfo != null)
+                {
+                    if(_configuration.Value.ItemInfo.BackendItem is CollectionItemSimple collectionItemSimple)
+                    {
+                        name = collectionItemSimple.CollectionItem.Item.ItemName.Value;
+                    }
+                    else
+                    {
+                        if(_configuration.Value.ItemInfo.BackendItem is ShopItemSimple shopItemSimple)
+                        {
+                            name = shopItemSimple.MarketplaceShopItem.ItemName.Value;
+                        }
+                    }
+                }
+            }
+            // Strips spaces and lowercases, e.g. "Red Hat" becomes "#redhat". With no known name,
+            // the result is just "#".
+            return "#" + name.Replace(" ", "").ToLower();
+        }
+
+        private void HandleHashtagLongPress()
+        {
+            if(Dialog.IsOpened)
+            {
+                Dialog.Close(@override: true);
+            }
+            ShowLinkActionSheet();
+        }
+
+        private void ShowLinkActionSheet()
+        {
+        }
+
+        private void HandleHashtagPress()
+        {
+            if(Dialog.IsOpened)
+            {
+                Dialog.Close(@override: true);
+            }
+            // The event carries the tag without '#', e.g. "redhat".
+            Utils.ClickButton(UIEvents.Get("Browse.SelectTag").AddPoint("Hashtag", _hashtag.Replace("#", "")));
+        }
+
+        private bool CanNavigateFurther()
+        {
+            return !(Page.CurrentPage is UIGalleryPhotoPage);
+        }
+    }
+}

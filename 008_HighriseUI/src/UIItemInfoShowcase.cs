@@ -1,0 +1,116 @@
+using UnityEngine;
+using UnityEngine.Scripting;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// A UI view that manages the display and interaction of the showcase screen for a displayed item info.
+	/// </summary>
+	[TokenObject("ui.item_info_showcase")]
+	public class UIItemInfoShowcase : UIView
+	{
+		[Preserve]
+		public class UxmlFactory : UxmlViewFactory<UIItemInfoShowcase, UxmlTraits> { }
+
+		[Bind]
+		private UIButton _showcaseButton;
+		[Bind]
+		private UIButton _removeFromShowcasesButton;
+		[Bind]
+		private UIButton _messageUserButton;
+		
+		private ItemInfoConfiguration? _configuration;
+		private System.Action _onClose;
+
+		protected override void Bind()
+		{
+			_showcaseButton.BindClickEvent(AddToShowcase);
+			_removeFromShowcasesButton.BindClickEvent(RemoveFromShowcase);
+			_messageUserButton.BindClickEvent(OnMessageUserPress);
+		}
+
+		public void SetUp(
+			ItemInfoConfiguration configuration,
+			System.Action onClose)
+		{
+			_configuration = configuration;
+			_onClose = onClose;
+			
+			// With no showcase info the item is sent to the server at once with add false; the
+			// callback then returns early because ShowcaseInfo is empty.
+			if (configuration.ShowcaseInfo.HasValue)
+				SetUp(configuration.ShowcaseInfo.Value);
+			else
+				AddToShowcase(configuration.Items[configuration.CurrentItemIndex], false);
+		}
+
+		private void SetUp(ItemInfoConfiguration.ShowcaseInfo showcaseInfo)
+		{
+			switch (showcaseInfo.ShowcaseType)
+			{
+				// RoomShowcase opens the add overlay and MoreItems the remove overlay; any other
+				// type shows nothing.
+				case ItemInfoConfiguration.ShowcaseType.RoomShowcase:
+					AddToShowcase();
+					break;
+				case ItemInfoConfiguration.ShowcaseType.MoreItems:
+					RemoveFromShowcase();
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Needs both _configuration and ShowcaseInfo set, and ShowcaseIndex must lie within Items,
+		/// or this throws.
+		/// </summary>
+		private void AddToShowcase()
+		{
+			App.Instance.UIRoot.ShowOverlay<UIAddToShowcases>(new AddToShowcaseArguments
+			{
+				Items = _configuration.Value.ShowcaseInfo.Value.ShowcasedItems,
+				CurrentItem = _configuration.Value.Items[_configuration.Value.ShowcaseInfo.Value.ShowcaseIndex],
+				OnClose = _onClose
+			});
+		}
+
+		private void RemoveFromShowcase()
+		{
+			App.Instance.UIRoot.ShowOverlay<UIRemoveFromShowcases>(new RemoveFromShowcaseArguments
+			{
+				Items = _configuration.Value.ShowcaseInfo.Value.ShowcasedItems,
+				CurrentItem = _configuration.Value.Items[_configuration.Value.ShowcaseInfo.Value.ShowcaseIndex],
+				OnClose = _onClose
+			});
+		}
+
+		public void AddToShowcase(GameItem item, bool add)
+		{
+			// The subject is read before the call so the request keeps the subject selected now.
+			var subjectId = SelectedSubjectId;
+			// The list is changed only in the success callback, so the local list follows the
+			// server rather than leading it.
+			Model.Action.ServerCall<UIAddShowcaseArgs, string>(
+				 () => {
+					if (!_configuration.HasValue || !_configuration.Value.ShowcaseInfo.HasValue)
+						return;
+
+					if (add)
+						_configuration.Value.ShowcaseInfo.Value.ShowcasedItems.Add(item);
+					else
+						_configuration.Value.ShowcaseInfo.Value.ShowcasedItems.Remove(item);
+				 },
+				 subjectId, item);
+		}
+		
+		public void OnMessageUserPress()
+		{
+		}
+
+		private void Close()
+		{
+			App.Instance.UIRoot.CloseOverlay<UIItemInfo>();
+		}
+	}
+}

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using Highrise.Client;
+using Highrise.Client.Unity;
+using Highrise.Lua;
+using Highrise.Localization;
+using CaltaNia.Tweening;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// A horizontal scrollable tab bar for item picker screens.
+    /// Displays filter tabs and an optional right-aligned filter button.
+    /// </summary>
+    public class UIItemsTabBar : UIView
+    {
+        /// <summary>
+        /// 'new' hides the base view's UxmlFactory so UXML builds this type with the standard
+        /// traits.
+        /// </summary>
+        public new class UxmlFactory : UxmlViewFactory<UIItemsTabBar, UxmlTraits> { }
+
+        /// <summary>
+        /// These class names must match the selectors in the stylesheet; renaming one here alone
+        /// loses its styling.
+        /// </summary>
+        private const string UssTab = "items-tab-bar__tab";
+        private const string UssSeparator = "items-tab-bar__separator";
+        /// <summary>
+        /// Toggled on a tab to show the new-items dot, so it works only if the stylesheet draws the
+        /// dot for this class.
+        /// </summary>
+        private const string UssHasNewItems = "has-new-items";
+        /// <summary>
+        /// Extra offset in pixels for scrolling a tab into view, presumably so the next tab also
+        /// shows instead of sitting against the edge.
+        /// </summary>
+        private const float ScrollToItemOffset = 72f;
+
+        /// <summary>
+        /// Receives the tab's position in the list last passed to a SetTabs variant, counting from
+        /// zero.
+        /// </summary>
+        public Action<int> OnTabSelected;
+        public Action OnFilterPressed;
+        public Action OnSearchPressed;
+
+        [Bind] private UIScrollView _tabs;
+        [Bind] private VisualElement _filterButton;
+        [Bind] private VisualElement _searchButton;
+        [Bind] private UILabel _filterCountBadge;
+
+        /// <summary>
+        /// Defaults to zero, so the first tab counts as selected until another is chosen.
+        /// </summary>
+        int _selectedTabIndex;
+
+        protected override void Bind()
+        {
+            
+        }
+
+        /// <summary>Sets the tab labels. Creates text tabs for each item.</summary>
+        public void SetTabs(IEnumerable<LocalizedString> labels)
+        {
+         
+        }
+
+        /// <summary>Sets icon-based tabs. Each string is a USS class name for the icon.</summary>
+        public void SetIconTabs(IEnumerable<string> iconClasses)
+        {
+           
+        }
+
+        /// <summary>Sets icon-based tabs with separators between groups.</summary>
+        public void SetIconTabsWithSeparators(IEnumerable<(string iconClass, bool separatorBefore)> items)
+        {
+        
+        }
+
+        private VisualElement CreateTextTab(LocalizedString label, int index)
+        {
+            return null;
+        }
+
+        private VisualElement CreateIconTab(string iconClass, int index)
+        {
+            return null;
+        }
+
+        private void SelectTab(int index)
+        {
+           
+        }
+
+        /// <summary>Programmatically selects a tab by index.</summary>
+        public void SetSelectedTab(int index)
+        {
+           
+        }
+
+        /// <summary>Clears all tab selections.</summary>
+        public void ClearSelection()
+        {
+            
+        }
+
+        /// <summary>Shows a count badge on the filter button when filters are active.</summary>
+        public void SetFilterCount(int count)
+        {
+        
+        }
+
+        /// <summary>Shows or hides the "new items" dot indicator on a tab.</summary>
+        public void SetTabHasNewItems(int index, bool hasNew)
+        {
+           
+        }
+
+        /// <summary>Shows or hides the filter button.</summary>
+        public void SetFilterButtonVisible(bool visible)
+        {
+            // Uses the display style, so a hidden filter button takes no space and the tabs can
+            // use the width.
+            _filterButton.SetVisibleWithDisplay(visible);
+        }
+
+        /// <summary>Shows or hides the search button.</summary>
+        public void SetSearchButtonVisible(bool visible)
+        {
+            // As with the filter button, hiding removes it from layout instead of leaving a gap.
+            _searchButton.SetVisibleWithDisplay(visible);
+        }
+
+        private void OnFilterButtonClicked()
+        {
+        }
+
+        private void OnSearchButtonClicked()
+        {
+        }
+    }
+}

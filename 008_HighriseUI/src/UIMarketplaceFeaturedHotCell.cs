@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// One horizontal row of trending items inside the featured page.
+    /// </summary>
+    public class UIMarketplaceFeaturedHotCell : UIView
+    {
+        public class UxmlFactory : UxmlViewFactory<UIMarketplaceFeaturedHotCell, UxmlTraits> { }
+
+        [Bind]
+        private UICollectionSection _section;
+
+        private List<MarketplaceItem> _items;
+
+        public static UIMarketplaceFeaturedHotCell Instantiate(IEnumerable<MarketplaceItem> items)
+        {
+            var featuredHotCell = UIManager.Instance.GetResource<UIMarketplaceFeaturedHotCell>("marketplace-featured-hot-cell");
+            // Items are copied so later changes to the caller's sequence do not shift indices used
+            // by the bind callback.
+            featuredHotCell._items = new List<MarketplaceItem>(items);
+            return featuredHotCell;
+        }
+
+        protected override void Bind()
+        {
+            PresentItems();
+        }
+
+        private void PresentItems()
+        {
+            _section.SetData(_items.Count, (index) =>
+            {
+                return UIMarketplaceFeaturedHotItemCell.Instantiate();
+            },
+            (cell, index) =>
+            {
+                var itemCell = cell as UIMarketplaceFeaturedHotItemCell;
+                itemCell.SetItem(_items[index]);
+                // The captured index points into _items, which never changes after Instantiate.
+                itemCell.AddSelectAction(() => { OnItemSelected(index); });
+            },
+            false);
+        }
+
+        private void OnItemSelected(int index)
+        {
+            var marketplaceItemSheet = UIMarketplaceItemSheet.Instantiate(_items[index]);
+            // The sheet is bound to this cell's lifetime and goes away when the cell is disposed.
+            marketplaceItemSheet.BindWhile(this);
+            marketplaceItemSheet.AnimatePush();
+        }
+    }
+}

@@ -1,0 +1,702 @@
+using System;
+using System.Linq;
+using Highrise.Client;
+using Highrise.Haptics;
+using Highrise.Inbox;
+using Highrise.Inbox.UI;
+using Highrise.InputMappingBehaviour;
+using Highrise.Tweening;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+using Highrise.Lib.Gameplay;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// One inbox row for any message kind. Cells are recycled, so every Setup step must fully reset
+    /// state left by the previous message.
+    /// </summary>
+    public class UIMessageCell : UIView, IRecyclableCell, IResizeableCell, IUpdatableCell, ITranslatable
+    {
+        /// <summary>
+        /// Horizontal space kept free beside image content inside the message container.
+        /// </summary>
+        private const float AdditionalContentPadding = 80f;
+        private const string UssStandardContent = "message-cell__standard-content";
+        private const string UssTradeContent = "message-cell__trade-content";
+        private const string UssGiftSenderContent = "message-cell__gift-sender-content";
+        private const string UssGiftReceiverContent = "message-cell__gift-receiver-content";
+        private const string UssDeletedContent = "message-cell__deleted-content";
+        private const string UssUrlContent = "message-cell__url-content";
+        private const string UssRoomInviteContent = "message-cell__room-invite-content";
+        private const string UssConversationUpdatedContent = "message-cell__updates-content";
+        private const string UssConversationVoiceContent = "message-cell__voice-content";
+        private const string UssReactionContent = "message-cell__reaction-content";
+        private const string UssStreakContent = "message-cell__streak-content";
+        private const string UssSystemMessage = "system-message";
+        private const string UssGiftSenderIcon = "gift-sender-icon";
+        private const string UssGiftReceiverIcon = "gift-receiver-icon";
+        
+        [Bind] private UIUserThumbnail _senderAvatar;
+        [Bind] private VisualElement _header;
+        [Bind] private UILabel _senderUsername;
+        [Bind] private UILabel _senderDisplayName;
+        [Bind] private VisualElement _messageContainer;
+        [Bind] private UILabel _messageTime;
+        [Bind] private UITranslatableLabel _message;
+        [Bind] private VisualElement _messageIcon;
+        [Bind] private VisualElement _additionalContent;
+        [Bind] private VisualElement _pinnedContainer;
+        [Bind] private UILabel _pinnedByLabel;
+        [Bind] private UIContentReactions _reactions;
+
+        [Bind] private VisualElement _replyContainer;
+        [Bind] private UIUserThumbnail _replyAvatar;
+        [Bind] private UILabel _replyUsername;
+        [Bind] private UILabel _replyText;
+
+        private Message _inboxMessage;
+        private MessageDisplayItem _item;
+        private IMessageInteractionHandler _interactor;
+        private IVisualElementScheduledItem _timer;
+        private string _conversationId;
+        
+        public int CellType { get; set; }
+        public Action OnCellSizeUpdate { get; set; }
+        public bool CellSizeUpdateInProgress { get; set; }
+
+        /// <summary>
+        /// Conversation id and interactor are fixed per cell instance; only the message changes on
+        /// rebind.
+        /// </summary>
+        public static UIMessageCell Instantiate(string conversationId, IMessageInteractionHandler interactor)
+        {
+            var messageCell = UIMessageCell.Instantiate<UIMessageCell>();
+            messageCell._conversationId = conversationId;
+            messageCell._interactor = interactor;
+            return messageCell;
+        }
+        
+        /// <summary>
+        /// Wires input once per cell instance; the handlers read _inboxMessage at event time, so
+        /// they follow whatever message is currently bound.
+        /// </summary>
+        protected override void Bind()
+        {
+            // custom styling required for this type of touchscreenbutton
+            // clear default button styling
+            UIDesign.ButtonStyle(this, false);
+            
+            UITooltip.ScrollEdge(_message);
+            // Text changes can change the row height, so the list is asked to remeasure this cell.
+            _message.RegisterCallback<ChangeEvent<string>>(_ => OnInternalSizeChanged());
+            
+            _messageContainer.RegisterManipulator(new DetectLongPress(OnMessageLongPress));
+            OnTap(OnMessagePress);
+
+            // Reactions use half the usual long-press time so they open quicker than the message
+            // long press on the container.
+            _reactions.RegisterManipulator(new DetectLongPress(OnReactionsLongPress, DetectLongPress.DefaultLongPressTime/2));
+            
+            _senderDisplayName.OnTap(() => OpenUser(_inboxMessage.Sender));
+            _senderAvatar.OnTap(() => OpenUser(_inboxMessage.Sender));
+        }
+        
+        /// <summary>
+        /// Places the reactions tooltip centred above the reactions strip, using its world-space
+        /// bounds at the moment of the press.
+        /// </summary>
+        private void OnReactionsLongPress()
+        {
+            var rect = _reactions.worldBound;
+            UITooltip.Reactions(_inboxMessage.Reactions, _inboxMessage.LocalUserReaction?.Emote, new TooltipPlacement
+            {
+                Anchor = new TooltipAnchor
+                {
+                    X = rect.center.x,
+                    Y = rect.y
+                },
+                AlignH = TooltipAlign.Center,
+                AlignV = TooltipAlign.Before
+            });
+        }
+
+        private void OpenUser(User user)
+        {
+            UIContentPanel.CloseAll();
+            UIUserPanel.Open(user);
+        }
+
+        /// <summary>
+        /// A tap fires after a long press too; the options only open when no long press took the
+        /// gesture.
+        /// </summary>
+        private void OnMessagePress()
+        {
+            UISound.Play(SoundCollection.Clicks.Small);
+
+            if (DetectLongPress.WasReset)
+            {
+                IMessageInteractionHandler.CreateOptions(_inboxMessage.LocalUserReaction?.Emote, _conversationId).Handle(this, _inboxMessage, _interactor);
+            }
+        }
+
+        /// <summary>
+        /// Closes the inbox before pushing the react panel, so the panel is shown on its own.
+        /// </summary>
+        private void OnMessageLongPress()
+        {
+            UISound.Play(SoundCollection.Clicks.Small);
+            Haptic.Vibrate(HapticType.Impact);
+            UIContentPanel.CloseInbox();
+            UINavigation.instance.PushPanel<UIReactPanel, PanelData<UIReactPanel.Data>>(new PanelData<UIReactPanel.Data>()
+            {
+                Data = new UIReactPanel.Data()
+                {
+                    Interactor = _interactor,
+                    Message = _inboxMessage,
+                    ConversationId = _conversationId,
+                },
+            });
+        }
+
+        /// <summary>
+        /// Order matters: width is set before text so layout uses it, and the streak timer is set
+        /// last, once the message text is in place.
+        /// </summary>
+        public void Bind(MessageDisplayItem item, float collectionWidth)
+        {
+            _inboxMessage = item.InboxMessage;
+            _item = item;
+            
+            SetupAdditionalContent(collectionWidth);
+            
+            SetupMessageTime(item.InboxMessage, item.DisplayTimestampFormat);
+            SetupSender(item.InboxMessage.Sender);
+            SetupReply();
+            SetupMessage();
+            SetupGrouping(item.DisplayTimestampGroup);
+            
+            SetupPinned();
+            SetupReactions();
+            SetupHighlight();
+
+            SetupMessageAutoRefresh();
+        }
+
+        /// <summary>
+        /// Pauses any timer left from a previous binding first, so a reused cell never keeps
+        /// refreshing a message that is no longer a streak. The timer is created once and only
+        /// resumed afterwards.
+        /// </summary>
+        private void SetupMessageAutoRefresh()
+        {
+            _timer?.Pause();
+            if (_inboxMessage is not StreakMessage streakMessage) return;
+            // Refreshes the streak text once per second (1000 ms).
+            _timer ??= schedule.Execute(OnUpdateStreakMessage).Every(1000);
+            _timer.Resume();
+        }
+
+        private void OnUpdateStreakMessage()
+        {
+            SetupMessage();
+            // Begin and end values of 1 give a pulse that ends at normal scale.
+            AnimationSheet.instance.StreakPulse.Play(_message, beginValue: 1, endValue: 1);
+        }
+
+        /// <summary>
+        /// Stops the streak timer while the cell sits in the recycle pool.
+        /// </summary>
+        public void PrepareForReuse()
+        {
+            _timer?.Pause();
+        }
+        
+        private void SetupSender(User sender)
+        {
+            _senderDisplayName.text = sender.DisplayName;
+            _senderDisplayName.ShowEllipsis();
+            _senderUsername.text = $"@{sender.Username}";
+            
+            _senderAvatar.Bind(new UserThumbnailData()
+            {
+                UserImage = sender.Image,
+                UserLevel = UserTierInfo.GetBadgeLevel(sender.Tier).Position,
+                UserDescription = null,
+                UserOutlineColor = _inboxMessage.IsLocalUserMessage() ? UIColor.White : sender.OutlineColor,
+                UserRole = sender.Role
+            });
+        }
+
+        /// <summary>
+        /// Deleted messages never keep the pinned highlight, even when flagged as pinned.
+        /// </summary>
+        private void SetupHighlight()
+        {
+            if (!_inboxMessage.IsDeleted &&
+                _item.InboxMessage.IsPinned)
+            {
+                AddToClassList("->message-cell--pinned");
+            }
+            else
+            {
+                RemoveFromClassList("->message-cell--pinned");
+            }
+        }
+        
+        private void SetupReply()
+        {
+            // True only when an answer exists and is not empty; a null answer collapses the reply
+            // block.
+            if (_inboxMessage.Answer?.IsEmpty == false)
+            {
+                var height = _message.resolvedStyle.height;
+                // Caps the reply preview at the current message height; before layout the height
+                // is 0 or less, so no cap applies.
+                _replyContainer.style.maxHeight = height <= 0f ? float.MaxValue : height;
+                _replyContainer.EnableInClassList("collapsed", false);
+                var repliedMessage = _inboxMessage.Answer;
+                // Clears the thumbnail first so a reused cell does not show the previous reply
+                // avatar.
+                _replyAvatar.Clear();
+                _replyAvatar.Bind(new UserThumbnailData
+                {
+                    UserImage = repliedMessage.Sender.Image,
+                    UserLevel = UserTierInfo.GetBadgeLevel(repliedMessage.Sender.Tier).Position,
+                    UserDescription = null,
+                    UserOutlineColor = repliedMessage.Sender.OutlineColor,
+                    UserRole = repliedMessage.Sender.Role
+                });
+                _replyUsername.text = repliedMessage.Sender.DisplayName;
+                var replyMessage = CreateReplyMessage(repliedMessage);
+                _replyText.text = replyMessage;
+            }
+            else
+            {
+                _replyAvatar.Clear();
+                _replyContainer.EnableInClassList("collapsed", true);
+            }
+        }
+
+        private string CreateReplyMessage(RepliedMessage repliedMessage)
+        {
+            // A reply deleted by its sender shows a fixed text; any other state shows its content
+            // flattened to one line.
+            return repliedMessage.State switch
+            {
+                RepliedMessageState.DeletedBySender => "Message deleted",
+                _ => repliedMessage.Content.ContentOrSetting().DebugIfEmpty("Empty").ReplaceWhitespace(" ")
+            };
+        }
+
+        private void SetupReactions()
+        {
+            _reactions.Populate(_item.InboxMessage.Reactions, _item.InboxMessage.LocalUserReaction != null, true);
+        }
+        
+        private void SetupPinned()
+        {
+            _pinnedContainer.Clear();
+            // Treats a null list and an empty list alike as not pinned.
+            if (_item.InboxMessage.PinnedByUsers?.Count is not (null or 0))
+            {
+                var pinnedIdxAndName = _item.InboxMessage.ResolveUserPinCount();
+                if (pinnedIdxAndName.Count == 1)
+                {
+                    // With one pinner, a missing name falls back to empty text rather than "null".
+                    var pinnedBy = $"{pinnedIdxAndName.MessageList.ElementAtOrDefault(0) ?? ""}";
+                    _pinnedByLabel.text = $"pinned by {pinnedBy}".ReplaceWhitespace(" ");
+                }
+                else
+                {
+                    // Shows the first name and how many others, e.g. 3 pinners gives "pinned by
+                    // name +2".
+                    _pinnedByLabel.text = $"pinned by {pinnedIdxAndName.MessageList.ElementAtOrDefault(0)} +{pinnedIdxAndName.Count - 1}".ReplaceWhitespace(" ");
+                }
+
+                _pinnedContainer.EnableInClassList("collapsed", false);
+            }
+            else
+            {
+                _pinnedContainer.EnableInClassList("collapsed", true);
+            }
+        }
+
+        private void SetupMessageTime(Message message, MessageTimestampFormat timestampFormat)
+        {
+            // The format argument is not used; time is always shown as short local time.
+            new TimestampProvider(message.Sent.ToLocalTime()).Register(_messageTime, TimestampFormat.ShortTimeLocal);
+        }
+        
+        /// <summary>
+        /// Grouped messages hide avatar and header so consecutive messages from one sender read as
+        /// one block.
+        /// </summary>
+        private void SetupGrouping(bool group)
+        {
+            // Deleted messages hide every side element and stop any streak pulse, then skip normal
+            // grouping.
+            if (_inboxMessage is DeletedMessage)
+            {
+                _senderAvatar.EnableInClassList("collapsed", true);
+                _header.EnableInClassList("collapsed", true);
+                _pinnedContainer.EnableInClassList("collapsed", true);
+                _replyContainer.EnableInClassList("collapsed", true);
+                _reactions.EnableInClassList("collapsed", true);
+                _message.tween.Cancel("streak_pulse");
+                return;
+            }
+                
+            _senderAvatar.EnableInClassList("collapsed", group);
+            _header.EnableInClassList("collapsed", group);
+
+            var hasPinnedContent = _item.InboxMessage.PinnedByUsers?.Count is not (null or 0);
+            _pinnedContainer.EnableInClassList("collapsed", !hasPinnedContent);
+        }
+        
+        /// <summary>
+        /// Removes every content style first because a reused cell may carry styles from another
+        /// message kind.
+        /// </summary>
+        private void SetupMessage()
+        {
+            foreach (var style in AllUssContentStyles)
+                _message.RemoveFromClassList(style);
+            
+            _message.tween.Cancel("streak_pulse");
+            
+            // Failed and sending states take priority over the message kind and skip the
+            // translation flag below.
+            if (_inboxMessage.IsFailedToSend)
+            {
+                _message.AddToClassList(FixedStyleNames.FailedMessage);
+                _message.text = "Failed to send";
+                _message.tweenableLabel.Clear();
+                return;
+            }
+
+            if (_inboxMessage.IsSending)
+            {
+                _message.AddToClassList(FixedStyleNames.SendingMessage);
+                _message.text = "Sending...";
+                _message.tweenableLabel.Clear();
+                return;
+            }
+            
+            switch (_item.InboxMessage)
+            {
+                // Image messages show no text here; the image width is set through the additional
+                // content area.
+                case ImageMessage _:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssStandardContent);
+                    _message.text = "";
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                // Standard text keeps its tweenable label; only standard and streak cases leave it
+                // uncleared.
+                case StandardMessage standardMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssStandardContent);
+                    _message.text = standardMessage.Content.ContentOrSetting();
+                    break;
+                }
+                case GiftSentMessage giftSentMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, true);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssGiftSenderContent);
+                    _message.text = giftSentMessage.Content.text;
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                case GiftAcceptedMessage giftAcceptedMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, true);
+
+                    _message.AddToClassList(UssGiftReceiverContent);
+                    _message.text = giftAcceptedMessage.Content.text;
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                case GiftDeclinedMessage giftDeclinedMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssStandardContent);
+                    _message.text = giftDeclinedMessage.Content.text;
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                case LinkMessage linkMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssUrlContent);
+                    _message.text = linkMessage.Content.text;
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                case TradeSentMessage tradeSentMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssTradeContent);
+                    _message.text = tradeSentMessage.Content.Key;
+                    _message.tweenableLabel?.Clear();
+                    ShowTradeIcon(tradeSentMessage.Content.Key);
+                    break;
+                }
+                case TradeAcceptedMessage tradeAcceptedMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssTradeContent);
+                    _message.text = tradeAcceptedMessage.Content.Key;
+                    _message.tweenableLabel?.Clear();
+                    ShowTradeIcon(tradeAcceptedMessage.Content.Key);
+                    break;
+                }
+                case TradeDeclinedMessage tradeDeclinedMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssTradeContent);
+                    _message.text = "Trade declined";
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                case RoomInviteMessage _:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssRoomInviteContent);
+                    // Invite text is fixed; the message content is not shown.
+                    _message.text = $"hi, i'd like to invite you to my room";
+                    _message.tweenableLabel?.Clear();
+                    ShowTradeIcon("Hand_House");
+                    break;
+                }
+                case GiftBoxMessage _:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+                    
+                    _message.AddToClassList(UssStandardContent);
+                    _message.text = "Gifts Sent! \ud83c\udf89";
+                    _message.tweenableLabel?.Clear();
+                    ShowTradeIcon("Gift_Gold");
+                    break;
+                }
+                case ConversationUpdatedMessage updateMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssConversationUpdatedContent);
+                    _message.text = updateMessage.Content.text;
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                case VoiceMessage _:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssConversationVoiceContent);
+                    _message.text = "new voice chat";
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                case ReactionMessage reactionMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssReactionContent);
+                    _message.text = reactionMessage.Content.text;
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                // Streak text is recomputed on every timer tick, which is why SetupMessage is
+                // called from the timer.
+                case StreakMessage streakMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssStreakContent);
+                    _message.text = streakMessage.StreakText;
+                    break;
+                }
+                case RollMessage rollMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssStandardContent);
+                    _message.text = rollMessage.Content.Description;
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+                case RoomInviteLiveStreamMessage roomInviteLiveStreamMessage:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+
+                    _message.AddToClassList(UssRoomInviteContent);
+                    _message.text = roomInviteLiveStreamMessage.ToLongMessage();
+                    _message.tweenableLabel?.Clear();
+                    ShowTradeIcon("Hand_House");
+                    break;
+                }
+                // Any message kind not listed, including deleted messages, is shown as deleted.
+                default:
+                {
+                    _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
+                    _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
+                    _message.AddToClassList(UssDeletedContent);
+                    _message.text = "Message Deleted";
+                    _message.tweenableLabel?.Clear();
+                    break;
+                }
+            }
+
+            // Set after the switch so every successful message kind updates it.
+            _message.translatable = _item.InboxMessage.ShouldShowTranslation;
+        }
+
+        private void ShowGiftIcon(bool isLocalUserSender)
+        {
+            _messageIcon.EnableInClassList(UssGiftSenderIcon, isLocalUserSender);
+            _messageIcon.EnableInClassList(UssGiftReceiverIcon, !isLocalUserSender);
+        }
+        
+        private void ShowTradeIcon(string contentKey)
+        {
+            SetMessageIcon(contentKey);
+        }
+
+        private bool ShouldShowMessage(Message inboxMessage)
+        {
+            return inboxMessage is not DeletedMessage;
+        }
+        
+        private string UssContentStyle(Message message)
+        {
+            switch (message)
+            {
+                case StandardMessage _: return UssStandardContent;
+                case GiftSentMessage _: return UssGiftSenderContent;
+                case GiftAcceptedMessage _: return UssGiftReceiverContent;
+                case GiftDeclinedMessage _: return UssGiftSenderContent;
+                case LinkMessage _: return UssUrlContent;
+                case TradeSentMessage _: return UssTradeContent;
+                case TradeAcceptedMessage _: return UssTradeContent;
+                case TradeDeclinedMessage _: return UssTradeContent;
+                case RoomInviteMessage _: return UssRoomInviteContent;
+                case GiftBoxMessage _: return UssGiftSenderContent;
+                case ConversationUpdatedMessage _: return UssConversationUpdatedContent;
+                case VoiceMessage _: return UssConversationVoiceContent;
+                case ReactionMessage _: return UssReactionContent;
+                case StreakMessage _: return UssStreakContent;
+                case RoomInviteLiveStreamMessage _: return UssRoomInviteContent;
+                default: return "";
+            }
+        }
+
+        /// <summary>
+        /// Must list every style SetupMessage can add, or a recycled cell keeps stale styling. A
+        /// new array is built on each read.
+        /// </summary>
+        private string[] AllUssContentStyles => new string[]
+        {
+            UssStandardContent,
+            UssTradeContent,
+            UssGiftSenderContent,
+            UssGiftReceiverContent,
+            UssDeletedContent,
+            UssUrlContent,
+            UssRoomInviteContent,
+            UssConversationUpdatedContent,
+            UssConversationVoiceContent,
+            UssStreakContent,
+            UssReactionContent,
+            
+            UssSystemMessage,
+            
+            FixedStyleNames.MidtoneYellow,
+            FixedStyleNames.MidtoneRed,
+            FixedStyleNames.MidtoneGreen,
+            FixedStyleNames.MidtoneCyan,
+            FixedStyleNames.MidtoneBlue,
+            FixedStyleNames.MidtonePurple,
+            FixedStyleNames.MidtonePink,
+            FixedStyleNames.MidtoneGray,
+            
+            FixedStyleNames.SystemMessage,
+            FixedStyleNames.FailedMessage,
+            FixedStyleNames.SendingMessage,
+            
+            FixedStyleNames.Secondary,
+        };
+
+        /// <summary>
+        /// Only images get a fixed width, the smaller of container width minus padding and list
+        /// width minus the screen margin; others return to stylesheet width.
+        /// </summary>
+        private void SetupAdditionalContent(float collectionWidth)
+        {
+            switch (_item.InboxMessage)
+            {
+                case ImageMessage _:
+                    _additionalContent.style.width = UnityEngine.Mathf.Min(UIView.GetTotalWidth(_messageContainer) - AdditionalContentPadding, collectionWidth - SCREEN_HORIZONTAL_MARGIN);
+                    break;
+                default:
+                    _additionalContent.style.width = StyleKeyword.Null;
+                    break;
+            }
+        }
+        
+        /// <summary>
+        /// Forwards internal size changes to whoever listens for row remeasuring.
+        /// </summary>
+        private void OnInternalSizeChanged() => OnCellSizeUpdate?.Invoke();
+
+        public void UpdateResizeableCell()
+        {
+            OnCellSizeUpdate?.Invoke();
+        }
+
+        public TranslationState TranslationState => _message.TranslationState;
+
+        public void ToggleTranslation()
+        {
+            _message.ToggleTranslation();
+        }
+
+        public string TextToCopy()
+        {
+            return _message.TextToCopy();
+        }
+
+        [Preserve]
+        public new class UxmlFactory : UxmlViewFactory<UIMessageCell, VisualElement.UxmlTraits> { }
+    }
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Linq;
+using Highrise.Client;
+using UnityEngine.UIElements;
+using Object = UnityEngine.Object;
+
+namespace Highrise.UI
+{
+    public class UIMessageRequestPrompt : UIView
+    {
+        public class UxmlFactory : UxmlViewFactory<UIMessageRequestPrompt, UnityEngine.UIElements.VisualElement.UxmlTraits> { }
+        
+        public const string UssMessageRequestPrompt = "message-request-prompt";
+        
+        [Bind] private VisualElement _acceptButton;
+        [Bind] private VisualElement _deleteButton;
+        [Bind] private VisualElement _blockButton;
+        
+        [Bind] private UILabel _title;
+        [Bind] private UILabel _message;
+
+        private Inbox.Conversation _conversation;
+        private Action<bool> _responseAction;
+        
+        private AsyncContext _selectedActionContext;
+        
+        public UIMessageRequestPrompt()
+        {
+            AddToUssClassList(UssMessageRequestPrompt);
+        }
+
+        /// <summary>
+        /// Set the conversation before any button is pressed. The actions read _conversation when
+        /// they run.
+        /// </summary>
+        public void Bind(Inbox.Conversation conversation)
+        {
+            _conversation = conversation;
+            
+            _title.text = LocalizationService.GetParams(Tag.Get("2307c7fd-cc74-49c4-9ff0-de66bc065600", "Explicación del sistema de Icebreaker del confirmation."), 
+                new LocParamArg(conversation.OtherUserDisplayName));
+            _message.text = LocalizationService.Get(Tag.Get("2a106186-c8ab-4fee-8ecd-ab7d0e9163c3", "Sistema: Bandejas"));
+        }
+
+        protected override void Bind()
+        {
+            _acceptButton.AddManipulator(new ButtonManipulator(OnAccept));
+            
+            _deleteButton.AddManipulator(new ButtonManipulator(OnDelete));
+            _blockButton.AddManipulator(new ButtonManipulator(OnBlock));
+        }
+
+        protected override void OnDispose()
+        {
+            _selectedActionContext?.Dispose();
+            _selectedActionContext = null;
+            
+            base.OnDispose();
+        }
+
+        private void OnBlock()
+        {
+            // Each action replaces the stored context without disposing the previous one, so only
+            // the latest one is disposed in OnDispose.
+            var actionContext = _selectedActionContext = AsyncContext.Create();
+            actionContext.Schedule(async ctx =>
+            {
+                // The other participant is the first user id that differs from the current user.
+                // If there is none, this gets the default value.
+                var otherUserRef = _conversation.UserIds.FirstOrDefault(it => it != VoiceChatService.CurrentUserRef);
+                var result = await GameService.Friendships.BlockUser(otherUserRef);
+                
+                // The dialog is dismissed only when the block returns a result. The voice chat
+                // refresh and the callback run either way.
+                if (result != null)
+                {
+                    if (TryGetAncestor(out UIConfirmDialog dialog))
+                    {
+                        dialog?.Dismiss();
+                    }
+                }
+
+                // The refresh is awaited before reporting, so the callback sees the refreshed
+                // state. A block is reported as false, meaning not accepted.
+                await VoiceChatService.DelayedRefresh();
+                _responseAction?.Invoke(false);
+            });
+        }
+
+        private void OnAccept()
+        {
+            var actionContext = _selectedActionContext = AsyncContext.Create();
+            actionContext.Schedule(async ctx =>
+            {
+                var result = await GameService.Inbox.UpdateConversation(_conversation);
+                
+                if (result)
+                {
+                    if (TryGetAncestor(out UIConfirmDialog dialog))
+                    {
+                        dialog?.Dismiss();
+                    }
+                }
+
+                // The callback receives true even when the update failed; the result only decides
+                // whether the dialog is dismissed.
+                _responseAction?.Invoke(true);
+            });
+        }
+
+        private void OnDelete()
+        {
+            var actionContext = _selectedActionContext = AsyncContext.Create();
+            actionContext.Schedule(async ctx =>
+            {
+                var result = await GameService.Inbox.DeleteConversation(_conversation);
+                
+                if (result)
+                {
+                    if (TryGetAncestor(out UIConfirmDialog dialog))
+                    {
+                        dialog?.Dismiss();
+                    }
+                }
+                
+                // A delete reports false whether or not it succeeded.
+                _responseAction?.Invoke(false);
+            });
+        }
+
+        /// <summary>
+        /// Only one callback is kept; binding again replaces the previous one.
+        /// </summary>
+        public void BindUserResponse(Action<bool> action)
+        {
+            _responseAction = action;
+        }
+    }
+}

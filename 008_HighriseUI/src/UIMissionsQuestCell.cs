@@ -1,0 +1,155 @@
+using System;
+using Highrise.Client;
+using CaltaNia.Tweening;
+using UnityEngine;
+using UnityEngine.Assertions;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// View to display mission and individual quests with progress bars.
+    /// This view extends the cell in the collection provider because it has an action delegate, which can allow
+    /// to differenciate between quests that have been acquired and ones that haven't, for visual style purposes,
+    /// or to open up details on its content.
+    /// </summary>
+    public class UIMissionsQuestCell : UIView
+    {
+#region Class Interface None
+
+        /// <summary>
+        /// Instantiates the element from its UXML
+        /// </summary>
+        /// <returns>An instance of this container element.</returns>
+        public static UIMissionsQuestCell Instantiate(QuestV2 quest, Action<VisualElement> onQuestPressed)
+        {
+            var cell = UIService.Get.AddVisualElement<UIMissionsQuestCell>();
+            cell.SetUpQuest(quest, onQuestPressed);
+            return cell;
+        }
+        
+#endregion
+        
+#region View
+
+        /// <summary>
+        /// Binds to the action delegate
+        /// </summary>
+        protected override void Bind()
+        {
+            base.Bind();
+            Clicked = OnPress;
+        } 
+        
+#endregion
+        
+#region Setup
+
+        private void SetUpQuest(QuestV2 quest, Action<VisualElement> onQuestPressed)
+        {
+            var isValid = quest != null;
+            // Outfit quests get a fixed title instead of their own description.
+            if (quest?.extra is NftQuestExtra nftQuestExtra && nftQuestExtra.texture_type == "outfit")
+            {
+                _text.text = "Full Avatar Outfit - Campaign 1";
+            }
+            else
+            {
+                _text.text = quest?.description;
+            }
+            
+            if (isValid)
+            {
+                var expQuestExtra = quest.extra as ExpQuestExtra;
+                var expAmount = expQuestExtra?.amount_per_claim ?? 0;
+                _exp.text = $"+ {expAmount}";
+
+                // When there's no progress or no goal, display only the progress
+                var hasProgress = quest.progress > 0;
+                // Without progress, or without a positive goal, only the raw count is shown, which
+                // also prevents division by zero below.
+                var shouldDisplayOnlyProgress = !hasProgress || quest.goal <= 0;
+                if (shouldDisplayOnlyProgress) _progress.text = $"{quest.progress}";
+                else _progress.text = $"{quest.progress}/{quest.goal}";
+                
+                // When only the progress is displayed the ratio stays at zero, otherwise it's clamped to the goal
+                var progressRatio = shouldDisplayOnlyProgress ? 0f : Mathf.Clamp01((float)quest.progress / quest.goal);
+                    
+                // Outfit quests keep an empty progress bar. Otherwise a quest without progress keeps the bar empty,
+                // and the bar is sized by its progress ratio
+                if (quest.extra is NftQuestExtra nftExtraQuest && nftExtraQuest.texture_type == "outfit")
+                {
+                    _progressBar.style.width = 0;
+                }
+                else
+                {
+                    // With progress and a goal the width goes back to the stylesheet value; with
+                    // progress but no goal it takes the cell's own width.
+                    _progressBar.style.width = quest.progress > 0
+                        ? quest.goal > 0
+                            ? new StyleLength(StyleKeyword.Null)
+                            : new StyleLength((int) Mathf.Ceil(style.width.value.value))
+                        : new StyleLength(0);
+
+                    // The height follows the ratio, floored to whole pixels.
+                    _progressBar.style.height = new StyleLength(MathF.Floor(style.width.value.value * progressRatio));
+                }
+                
+                // The missing-icon class is toggled both ways, so a reused cell does not keep a
+                // stale state.
+                if (_image.TryLoadSprite(quest.icon_id)) _image.RemoveFromClassList(UIDesignConstants.QuestMissingIcon);
+                else _image.AddToClassList(UIDesignConstants.QuestMissingIcon);
+            }
+
+            // The handler is stored even for a null quest, so the cell still reports presses.
+            _onQuestPressed = onQuestPressed;
+        }
+
+        /// <summary>
+        /// Triggers the action delegate when pressed
+        /// </summary>
+        private void OnPress()
+        {
+            _onQuestPressed?.Invoke(this);
+        }
+
+#endregion
+        
+#region UnityInterface
+        
+        /// <summary>
+        /// Text displayed in the upper-left corner
+        /// </summary>
+        [Bind] private UIOutlinedLabel _text;
+        
+        /// <summary>
+        /// Quest progress bar
+        /// </summary>
+        [Bind] private VisualElement _progressBar;
+        
+        /// <summary>
+        /// Numeric progress of the quest
+        /// </summary>
+        [Bind] private UIOutlinedLabel _progress;
+
+        /// <summary>
+        /// Ammount of EXP gained
+        /// </summary>
+        [Bind] private UIOutlinedLabel _exp;
+
+        /// <summary>
+        /// Icon for the quest
+        /// </summary>
+        [Bind] private UIImage _image;
+        
+#endregion
+
+        private Action<VisualElement> _onQuestPressed;
+
+        [Preserve]
+        public class UxmlFactory : UxmlViewFactory<UIMissionsQuestCell, VisualElement.UxmlTraits>
+        {
+        }
+    }
+}

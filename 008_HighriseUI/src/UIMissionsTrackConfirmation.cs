@@ -1,0 +1,56 @@
+using Highrise.Media;
+using UnityEngine.UIElements;
+using static Highrise.Media.TextExt;
+
+namespace Highrise.UI
+{
+	public class UIMissionsTrackConfirmation : UIView
+	{
+		public System.Action<VisualElement, IntervalRewards> OnPackRewardPress;
+		[Bind] private UILabel _descriptionLabel;
+		[Bind] private VisualElement _content;
+		private CampaignRewards _track;
+
+		[UnityEngine.Scripting.Preserve]
+		public new class UxmlFactory : UxmlViewFactory<UIMissionsTrackConfirmation, VisualElement.UxmlTraits> { }
+
+		public static UIMissionsTrackConfirmation Instantiate(int cycleDays, CampaignRewards track)
+		{
+			var result = new UIMissionsTrackConfirmation();
+			result.SetUp(cycleDays, track);
+			return result;
+		}
+
+		void SetUp(int cycleDays, CampaignRewards track)
+		{
+			this._track = track;
+			this.SetUpContent();
+
+			// Only the text before the first " | " is shown; a description without the separator
+			// is used whole, e.g. "Earn gems | bonus" shows "Earn gems".
+			var description = track.description.GetString();
+			if (description.Contains(" | "))
+				description = description.Substring(0, description.IndexOf(" | "));
+
+			this._descriptionLabel.localizableText = description;
+		}
+
+		void SetUpContent()
+		{
+			// Clears earlier cells so a repeated setup never duplicates rewards.
+			this._content.RemoveChildren();
+
+			foreach (var reward in this._track.rewards)
+			{
+				UIMissionsPackReward packReward = UIMissionsPackReward.Instantiate(reward);
+				// Each press reports the pressed element together with its own reward, captured
+				// per loop pass.
+				packReward.OnPress = origin =>
+				{
+					this.OnPackRewardPress?.Invoke(origin, reward);
+				};
+				this._content.Add(packReward);
+			}
+		}
+	}
+}

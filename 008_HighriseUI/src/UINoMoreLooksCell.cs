@@ -1,0 +1,35 @@
+using UnityEngine.UIElements;
+using UnityEngine.Scripting;
+
+namespace Highrise.UI {
+	public class UINoMoreLooksCell : UIView {
+		[Bind] UILabel _subtitle;
+		#region Instantiation
+		[Preserve]
+		public class UxmlFactory : UxmlViewFactory<UINoMoreLooksCell, VisualElement.UxmlTraits> { }
+		public static UINoMoreLooksCell Instantiate() {
+			return new UINoMoreLooksCell();
+		}
+
+		protected override void Bind() {
+
+			// Despite the name this is a TimeSpan; Days and Hours are its whole components, not
+			// totals.
+			var daysSinceLastLook = App.Game.Feed.UtcNow - App.Game.Feeds.OotdMaker.CreationTime;
+
+			// Exactly one day (e.g. 1 day 5 hours) fails Days > 1 and falls to the Hours check,
+			// which sees 5; 1 day 1 hour shows the recent text.
+			if (daysSinceLastLook.Days > 1)
+				_subtitle.text = Loc.Get("looks_cell.last_look_days", daysSinceLastLook.Days);
+			else if (daysSinceLastLook.Hours > 1)
+				_subtitle.text = Loc.Get("looks_cell.last_look_hours", daysSinceLastLook.Hours);
+			else
+				_subtitle.text = Loc.Get("looks_cell.last_look_recent");
+
+			base.Bind();
+		}
+
+		public UINoMoreLooksCell() : base("UI/Views/NoMoreLooksCell"){ }
+		#endregion
+	}
+}

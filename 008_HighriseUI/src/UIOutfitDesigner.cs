@@ -1,0 +1,519 @@
+using Highrise.Localization;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Highrise.AvatarView;
+using Highrise.Utility;
+using Highrise.Analytics;
+using Highrise.Collections;
+using Highrise.Design;
+using fbs.clothing;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	public abstract partial class UIOutfitDesigner : UINavigationView, UIPageViewProvider, IItemSource, IOutfitLayerSource, ISetSource, IPetSource, ISavedOutfitSource, IPetInventorySource, IBodyEffectSource, IClosetColorSourceController, OutfitUndoCommand.IContext
+	{
+		public const string UssOutfitDesigner = "outfit-designer";
+		public const string UssOutfitDesignerTab = "outfit-designer__tab";
+		public const string UssIconOutfit = "icon-outfit";
+		public const string UssOutfitDesignerTabSeparator = "outfit-designer__tab-separator";
+		
+		public enum PageGroup
+		{
+			BodyModifiers,
+			SavedOutfits,
+			Pets,
+			Sets,
+			Layers,
+			All,
+			Tops,
+			Bottoms,
+			OnePiece,
+			Auras,
+			Accessories,
+			Shoes,
+			Skin,
+			HairFront,
+			HairBack,
+			Eyes,
+			FaceHair,
+			Nose,
+			Mouth,
+			Freckles
+		}
+
+		public struct Page : ClosetPageGroupItem
+		{
+			/// <summary>
+			/// The category this tab shows; SetupAsync maps any page item that is not a Page to
+			/// PageGroup.All.
+			/// </summary>
+			public PageGroup Group { get; }
+
+			public Page(PageGroup group)
+			{
+				Group = group;
+			}
+		}
+
+		/// <summary>
+		/// Returned by LoadConfiguration; Pages decides both the tab order and the page group
+		/// behind each tab index.
+		/// </summary>
+		public struct Configuration
+		{
+			public Descriptors.ICachedDescriptorProvider DescriptorProvider;
+            public ClosetPageGroupItem[] Pages;
+			public Outfit InitialOutfit;
+			public PageGroup InitialPage;
+		}
+
+		[Bind] protected UIItemsTabBar  _tabBar;
+		[Bind] protected UIPageView     _views;
+		[Bind] private VisualElement    _undoButton;
+		[Bind] private VisualElement    _rotateButton;
+		[Bind] private UICollectionCells _itemColorsGrid;
+		[Bind] private VisualElement    _itemColors;
+		
+		protected PageGroup _page;
+		protected UndoStack _undoRedo;
+		protected OutfitDesignerFilter Filter;
+
+		/// <summary>
+		/// The outfit being edited; each concrete designer decides where it is stored.
+		/// </summary>
+		public abstract Outfit Outfit { get; set; }
+
+		private PetItem _petItem;
+		public virtual PetItem PetItem
+		{
+			get => _petItem;
+			set => _petItem = value;
+		}
+		
+		public virtual bool IsRegistrationDesigner => false;
+        protected Descriptors.ICachedDescriptorProvider DescriptorProvider;
+		 protected bool _isOutfitDirty;
+		private ClothingType _itemPaletteType;
+		public IClosetColorSource ColorSource => null;
+		
+		protected abstract bool ArePremiumColorsAllowed { get; }
+		protected PageGroup[] PageGroups => null;
+		public fbs.geometry.IsoDirection RotationDirection { get; set; }
+
+		private IClosetColorSource _colorSource;
+		private PageGroup[] _pageGroups;
+		private ClosetPageGroupItem[] _pages;
+		private AsyncContext _setupContext;
+		protected fbs.geometry.IsoDirection _rotationDirection;
+		protected int _changeCount;
+		protected int _petChangesCount;
+		protected int _petBindingsCount;
+		protected bool _wasPetSaved;
+		private bool _couldSaveOutfit;
+		private bool _saveOutfitInProgress;
+
+		public Action OnOutfitChanged;
+		public Action<float> OnColorsPickerHeightChanged;
+		
+		protected virtual void OnConfigurationSetUp() {}
+
+		private TimeSpentScreenEntry _timeSpentEntry;
+
+		public Action OnUndoChanged;
+		
+		/// <summary>
+		/// Unsubscribes from the static saved-outfits event so a disposed designer is not kept
+		/// alive or called by it.
+		/// </summary>
+		protected override void OnDispose()
+		{
+			base.OnDispose();
+
+			UISavedOutfitsModalView.OnOutfitsUpdatedEvent -= OnSavedOutfitsChanged;
+			_undoRedo.OnChange -= OnUndoChanged;
+			Filter.OnChanged -= OnCanSaveOutfitChanged;
+			// Ends the time-spent entry begun in SetupAsync; it is null when the view is disposed
+			// before setup got that far.
+			_timeSpentEntry?.OnExit();
+		}
+
+		protected abstract Task<Configuration> LoadConfiguration();
+
+		protected override void Bind()
+		{
+			base.Bind();
+
+			// The handlers are lambdas, so each registration makes a new delegate instance.
+			_undoButton.RegisterCallback<ClickEvent>(evt => OnUndo());
+			_rotateButton.RegisterCallback<ClickEvent>(evt => RotateAvatar());
+		}
+
+		/// <summary>
+		/// Runs once per designer: loads configuration, fills the tabs, opens the first page and
+		/// starts time tracking.
+		/// </summary>
+		private async Task SetupAsync()
+		{
+			var loadConfiguration = LoadConfiguration();
+			var tabPageGroups = GetTabPageGroups().ToArray();
+			
+			// The configuration load is started before the tab groups are computed so both
+			// overlap; awaiting here is the first point the view can be disposed underneath the
+			// setup.
+			var config = await loadConfiguration;
+
+			// Disposal can happen while the configuration is loading; continuing would touch
+			// elements and events that OnDispose has already released.
+			if (IsDisposing)
+				return;
+			
+			_pages                 = config.Pages;
+			DescriptorProvider = config.DescriptorProvider;
+			
+			SetUpInitialOutfit(config.InitialOutfit.UnPack(), new fbs.geometry.IsoDirection(Vector2.right));
+            _page                  = config.InitialPage;
+
+			// Checked again because setting up the initial outfit can run long enough for the view
+			// to be closed.
+			if (IsDisposing)
+				return;
+
+            Setup();
+			
+			for (int i = 0; i < tabPageGroups.Length; i++)
+			{
+				_tabBar.SetOption(i, labelText: GetLabelForPageGroup(tabPageGroups[i]));
+			}
+
+			// Indexed in step with _pages so a tab index maps straight to its group; any page that
+			// is not a Page struct falls back to PageGroup.All.
+			_pageGroups = new PageGroup[_pages.Length];
+            for (int i = 0; i < _pages.Length; i++)
+            {
+                switch (_pages[i])
+                {
+                    case Page p:
+	                    _pageGroups[i] = p.Group;
+                        break;
+                    default:
+                        _pageGroups[i] = PageGroup.All;
+                        break;
+                }
+            }
+
+            TryResetBinding();
+
+			var view = ElementForPageType(_page);
+
+			if (this is UICloset)
+			{
+			    OnColorsPickerHeightChanged?.Invoke(_itemColors.resolvedStyle.height);
+            }
+                
+			// Hidden before opening so the page does not show mid-transition; it is made visible
+			// again by the rhythm dispatch below.
+			view.visible = false;
+			OpenPage(_page);
+			
+			_timeSpentEntry = new TimeSpentScreenEntry(MetricsScreen.Identifier.Avatar);
+			_timeSpentEntry.OnEnter();
+			UpdateItemColors(_page);
+            // int.MaxValue tells ViewForPage to keep the current _page rather than look up a tab
+            // index.
+            _views.activeView = ViewForPage(int.MaxValue);
+			// The page is shown again through RhythmHelper with 30 as its argument instead of at
+			// once, so layout and colour updates settle first.
+			RhythmHelper.RhythmAction parameter = new RhythmHelper.RhythmAction(30)
+			{
+			    Action = view.SetVisible
+            };
+			RhythmHelper.DispatchToRhythm(in parameter);
+			
+			// OnReady is signalled only after the page is open, colours are set and time tracking
+			// has started.
+			OnReady();
+		}
+
+		/// <summary>
+		/// Any group without its own label gets the generic group menu text.
+		/// </summary>
+		private static LocalizedString GetLabelForPageGroup(PageGroup group)
+		{
+			return group switch
+			{
+				PageGroup.All => "WORD.TAB.CLOTHING".Loc(),
+				PageGroup.Tops => "WORD.CLOTHING.TAB.TOPS".Loc(),
+				PageGroup.Bottoms => "WORD.CLOTHING.TAB.BOTTOMS".Loc(),
+				PageGroup.OnePiece => "WORD.CLOTHING.TAB.FULL_OUTFITS".Loc(),
+				PageGroup.Shoes => "WORD.CLOTHING.TAB.SHOES".Loc(),
+				PageGroup.Accessories => "WORD.CLOTHING.TAB.ACCESSORIES".Loc(),
+				PageGroup.Auras => "WORD.CLOTHING.TAB.AURAS".Loc(),
+				PageGroup.HairBack => "WORD.CLOTHING.TAB.HAIR".Loc(),
+				PageGroup.HairFront => "WORD.CLOTHING.TAB.BANGS".Loc(),
+				PageGroup.FaceHair => "WORD.CLOTHING.TAB.FACE_HAIR".Loc(),
+				PageGroup.Eyes => "WORD.CLOTHING.TAB.EYES".Loc(),
+				PageGroup.Skin => "WORD.CLOTHING.TAB.SKIN_TONE".Loc(),
+				PageGroup.Nose => "WORD.CLOTHING.TAB.NOSE".Loc(),
+				PageGroup.Mouth => "WORD.CLOTHING.TAB.MOUTH".Loc(),
+				PageGroup.Freckles => "WORD.CLOTHING.TAB.FRECKLES".Loc(),
+				PageGroup.SavedOutfits => "WORD.CLOTHING.TAB.OUTFITS".Loc(),
+				PageGroup.Layers => "WORD.OUTFIT.LAYERS".Loc(),
+				PageGroup.Sets => "WORD.CLOTHING.TAB.SETS".Loc(),
+				PageGroup.Pets => "WORD.CLOTHING.TAB.PETS".Loc(),
+				PageGroup.BodyModifiers => "WORD.CLOTHING.TAB.EFFECTS".Loc(),
+				_ => "WORD.INVENTORY.GROUP_MENU".Loc()
+			};
+		}
+		
+		protected virtual void SetUpFilters() { }
+
+		private void Setup()
+		{
+		}
+
+		public UIView ViewForPage(int index)
+		{
+			if (_tabBar == null)
+				return null;
+			
+			// Any index other than int.MaxValue must be a valid index into _pageGroups, which
+			// exists only once SetupAsync has filled it.
+			_page = index == int.MaxValue ? _page : _pageGroups[index];
+
+			UIView view = ElementForPageType(_page);
+	
+				
+			// The Sets page is moved to position -4 and every other page to 0.
+			view.ProgressPosition(_page == PageGroup.Sets ? -4 : 0, FastTransition.Manager);
+			
+			UpdateItemColors(_page);
+			
+			
+			return ElementForPageType(_page);
+		}
+
+		private UIView ElementForPageType(PageGroup page)
+		{
+			return default;
+		}
+
+		protected virtual void OnPageChanged(PageGroup page)
+		{
+		}
+	
+		protected void OpenPage(int pageIndex)
+		{
+		}
+	
+		protected virtual void OpenPage(PageGroup group)
+		{
+		}
+
+		protected virtual IEnumerable<PageGroup> GetTabPageGroups() => null;
+
+		private void SetUpInitialOutfit(Outfit initialOutfit, fbs.geometry.IsoDirection initialDirection)
+		{
+		}
+
+		protected virtual bool ValidateClothing(ClothingEntity itemEntity)
+		{
+			return default;
+		}
+		
+		protected virtual void HandleOutfitUpdated(Outfit outfit, bool petOutfitChanged)
+		{
+			
+		}
+		
+		public bool IsUsingPet(PetItem pet) => default;
+		
+		public bool IsUsingPetInventoryItem(PetItem pet, CharacterInventoryItem item) => default;
+
+		public bool IsEquipped(ClothingItem item) => default;
+
+		public bool IsSelected(ClothingItem item) => default;
+
+		public void SelectItem(ClothingItem item, UIView cell = null)
+		{
+			
+		}
+		
+		private void TrackClosetChange(ClothingType category)
+		{
+		}
+
+		public void ToggleItemStarred(ClothingItem item)
+		{
+		}
+
+		protected virtual void RefreshUI()
+		{
+			
+		}
+		
+		protected virtual void InitializeAvatarView()
+		{
+		}
+		
+		protected virtual Outfit FilterSavedOutfit(Outfit outfit)
+		{
+			return default;
+		}
+		
+		protected virtual bool AllowUpdatingOutfits()
+		{
+			return default;
+		}
+
+		protected override void OnDisplayBegin()
+		{
+		}
+
+		protected override void OnDisplayEnd()
+		{
+		}
+
+		/// <summary>
+		/// Each lambda here is a new delegate instance, separate from those registered in Bind.
+		/// </summary>
+		protected virtual void Cleanup()
+		{
+			if (_rotateButton != null)
+			{
+				_rotateButton.UnregisterCallback<ClickEvent>(evt => RotateAvatar());
+			}
+			
+			if (_undoButton != null)
+			{
+				_undoButton.UnregisterCallback<ClickEvent>(evt => OnUndo());
+			}
+
+			if (_itemColorsGrid != null)
+			{
+				_itemColorsGrid.onDataBinding -= UpdateColorCell;
+				_itemColorsGrid.onCreateCell -= CreateColorCell;
+				_itemColorsGrid.onCellSelected -= OnCellSelected;
+			}
+		}		
+
+		public bool CanUndo => default;
+
+		public void Undo()
+		{
+		}
+		
+		private void OnUndo()
+		{
+		}
+
+		private void RotateAvatar()
+		{
+		}
+		
+		protected virtual void HandleAvatarRotated() { }
+
+		#region Colors
+		private void UpdateItemColors(PageGroup page)
+		{
+		}
+
+		public void OnColorChanged(ClothingType clothingType, ColorId colorId)
+		{
+		}
+
+		#endregion
+
+		public virtual void OnSetSelected(Item item) { }
+
+		#region Pet
+		public void SelectPet(PetItem pet)
+		{
+			
+		}
+		#endregion
+		
+		#region Body Modifiers
+
+		public void SelectBodyHeight(ClothingItem bodyHeight)
+		{
+			
+		}
+
+		#endregion
+
+		public Outfit GetCurrentOutfit()
+		{
+			return default;
+		}
+
+		#region Saved Outfits
+		public void SelectOutfit(SavedOutfit outfit, bool confirm)
+		{
+			
+		}
+        
+		public virtual bool IsUsingOutfit(SavedOutfit outfit)
+		{
+			return false;
+		}
+		
+		public void DeleteOutfit(SavedOutfit outfit)
+		{
+		}
+		
+		public void AddSavedOutfit(List<SavedOutfit> existingOutfits)
+		{
+		}
+		
+		protected virtual bool OverrideCanSaveOutfit => false;
+
+		public bool CanSaveOutfit()
+		{
+			return default;
+		}
+
+		private void OnSavedOutfitsChanged(bool success)
+		{
+		}
+
+		private void OnCanSaveOutfitChanged()
+		{
+		}
+		#endregion
+		
+		public Outfit GetOutfit() => default;
+
+		public virtual void SetOutfit(Outfit outfit, bool isInitialOutfit = false, bool isPaletteUpdate = false, bool petItem = false)
+		{
+			
+		}
+
+		protected ClosetPageGroupItem[] CreatePageGroupItems(PageGroup[] groups)
+		{
+			return null;
+		}
+		
+		bool IsSpecialPageGroup(PageGroup group) => false;
+
+		public IEnumerable<ClothingItem> GetEquippedItems()
+		{
+			return null;
+		}
+
+        public void PlaceItemInFrontOfItem(ClothingItem placedItem, ClothingItem otherItem, bool shouldGroupUndo)
+		{
+		}
+
+		public void EquipSet(Set.SetItem item)
+		{
+			
+		}
+
+		public abstract IEnumerable<ClothingItem> GetClothingItems();
+		public abstract void ViewItemInfo(GameItem item);
+    }
+}

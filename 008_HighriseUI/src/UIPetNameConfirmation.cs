@@ -1,0 +1,176 @@
+using System.Threading.Tasks;
+using Highrise.Client;
+using Highrise.Client.Handlers;
+using Highrise.Game.Client;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+using UnityEngine;
+using CynoRix;
+using Pet = Highrise.GameItem;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Confirmation screen that shows the chosen name and performs the rename once the confirm
+    /// button has been held.
+    /// </summary>
+    public class UIPetNameConfirmation : UINavigationView
+    {
+        // UI
+        [Bind] private UIImage _image;
+        [Bind] private UILabel _nameLabel;
+        [Bind] private UILabel _descriptionLabel;
+        [Bind] private UITouchAndHoldButton _confirm;
+        [Bind] private UIButton _back;
+        [Bind] private UIImage _background;
+
+        private Pet _pet;
+        private CharacterInventoryItem _nametag;
+        private string _petName;
+        private System.Action _onFinished;
+        private AsyncContext _renameContext;
+        private Mode _mode;
+
+        public static UIPetNameConfirmation Instantiate(Pet pet, CharacterInventoryItem nametag, string name, System.Action onFinished)
+        {
+            var instance = UIScreenStack.current.Push<UIPetNameConfirmation>(null);
+            instance.SetUp(pet, nametag, name, onFinished);
+            return instance;
+        }
+
+        protected override void Bind()
+        {
+            base.Bind();
+            // Hold time for the confirm button, presumably in seconds, going by the 0.8 value.
+            _confirm.holdTime = 0.8f;
+            _confirm.clicked += OnConfirmPress;
+            _back.clicked += OnBackPress;
+        }
+
+        private void SetUp(Pet pet, CharacterInventoryItem nametag, string petName, System.Action onFinished)
+        {
+            _pet = pet;
+            _nametag = nametag;
+            _petName = petName;
+            _onFinished = onFinished;
+            _mode = GetMode(nametag);
+            SetupImage();
+            SetupLabels();
+        }
+
+        private void SetupLabels()
+        {
+            // A null name falls back to the pet's stored name. An empty string is kept and shown
+            // as empty.
+            _nameLabel.text = _petName ?? ClientManager.Instance.PetSimCollect.GetPetName(_pet);
+            switch (_mode)
+            {
+                case Mode.Renaming:
+                    _descriptionLabel.text = LocalizationManager.GetText("UIPetNameConfirmation.Description.PetName");
+                    break;
+                case Mode.RenamingWithNametag:
+                    // The name-tag mode expects the pet to already carry a PetNametag child,
+                    // because its name is read without a null check.
+                    var currentNametag = _pet.FindChildMatching(i => i.HasEquipmentType(ItemType.PetNametag));
+                    _descriptionLabel.text =
+                        LocalizationManager.GetText(
+                            !_nameLabel.text.Equals(currentNametag.GetName(), System.StringComparison.CurrentCultureIgnoreCase)
+                            ? "UIPetNameConfirmation.Descrfiption.Pet"
+                            : "UIPetNameConfirmation.Description.PetNameNoun",
+                            Arg("pet_nametag", currentNametag.GetName()));
+                    break;
+            }
+        }
+
+        private void SetupImage()
+        {
+            _image.SetGameItemImage(_pet);
+            switch (_mode)
+            {
+                case Mode.Renaming:
+                    _background.style.backgroundColor = new Color(0.086f, 0.141f, 0.188f);
+                    break;
+                default:
+                    _background.style.backgroundColor = new Color(0.043f, 0.094f, 0.137f);
+                    break;
+            }
+        }
+
+        private void OnConfirmPress()
+        {
+            // Every press creates a new context, and it replaces the reference to any earlier one.
+            _renameContext = CreateAsyncContextWithErrorHandling();
+            RenameAsync(_renameContext);
+        }
+
+        private async Task RenameAsync(AsyncContext parentContext)
+        {
+            switch (_mode)
+            {
+                case Mode.Renaming:
+                {
+                    // An empty or null name is sent as ItemType.PetName and any other name as
+                    // PetNoun.
+                    var itemType = _petName.IsNullOrEmpty() ? ItemType.PetName : ItemType.PetNoun;
+                    // In plain rename mode the screen is closed with true before the request
+                    // starts. The later Close() without arguments runs only after a successful
+                    // result.
+                    Close(true);
+                    var context = new AsyncContext(parentContext, true);
+                    using (context.ShowLoadingScreen())
+                    {
+                        var renamed = await ClientManager.Instance.PetSimCollect.RenamePet(context, null, _pet, itemType, _petName);
+                        // A null result leaves the screen and callback untouched. In name-tag mode
+                        // the screen therefore stays open for another try.
+                        if (renamed != null)
+                        {
+                            Close();
+                            _onFinished?.Invoke();
+                        }
+                    }
+
+                    break;
+                }
+
+                case Mode.RenamingWithNametag:
+                {
+                    var context = new AsyncContext(parentContext, true);
+                    using (context.ShowLoadingScreen())
+                    {
+                        var renamed = await ClientManager.Instance.PetSimCollect.RenamePet(context, null, _pet, ItemType.PetNoun, _petName);
+                        if (renamed != null)
+                        {
+                            Close(true);
+                            // The toast shows the requested name, not a value taken from the
+                            // server result.
+                            ClientManager.Instance.Notifications.SendPlayToast(LocalizationManager.GetText("UIPetName.Notification.PetRenamed", Arg("pet_name", _petName)));
+                            _onFinished?.Invoke();
+                        }
+                    }
+
+                    break;
+                }
+            }
+        }
+
+        private void OnBackPress()
+        {
+            Close();
+        }
+
+        private Mode GetMode(CharacterInventoryItem nametag)
+        {
+            return nametag == null ? Mode.Renaming : Mode.RenamingWithNametag;
+        }
+
+        [Preserve]
+        public new class UxmlFactory : UxmlViewFactory<UIPetNameConfirmation, VisualElement.UxmlTraits>
+        {}
+
+        private enum Mode
+        {
+            Renaming,
+            RenamingWithNametag
+        }
+    }
+}

@@ -1,0 +1,284 @@
+using System;
+using fbs.feed;
+using Feed.Looks;
+using Highrise.Analytics;
+using Highrise.Client;
+using Highrise.Client.Types;
+using Highrise.Feed.UI;
+using Highrise.Lib.Extensions;
+using JetBrains.Annotations;
+using Highrise.Signals;
+using Highrise.Studio.Signals;
+using Highrise.Studio.UI;
+using Highrise.UI.Common.Video;
+using Highrise.Studio;
+using Highrise.Model;
+using UnityEngine.UIElements;
+using UnityEngine;
+using Highrise.Feed;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Bottom drawer showing a post's comments, with @-mention suggestions and a comment draft kept
+    /// in PlayerDataManager between openings.
+    /// </summary>
+    public class UIPostComments : UIView
+    {
+        [Bind] private UILabel _title;
+
+        [Bind] private UICollection _collection;
+
+        [Bind] private UICollectionCells _cells;
+
+        [Bind] private UIBottomDrawer _drawer;
+
+        [Bind] private UITextField _commentText;
+
+        [Bind] private UIButton _create;
+
+        [Bind] private VisualElement _emptyState;
+
+        [Bind] private VisualElement _commentInputContainer;
+
+        private UIUserSuggestions _userSuggestions;
+
+        private UITextCommands _textCommands;
+
+        private AsyncContext _createCommentContext;
+
+        private Post _post;
+        /// <summary>
+        /// Null when no dwell tracking applies; every use goes through a null check.
+        /// </summary>
+        [CanBeNull] private FeedLooksDwellTracker _tracker;
+        private ScreenContext _context;
+
+        public static UIPostComments Instantiate(Post post, FeedLooksDwellTracker tracker, ScreenContext context)
+        {
+            return null;
+        }
+
+        private void Setup(Post post)
+        {
+            // The count comes from the post passed in at setup and is not recomputed here.
+            _title.text = "Comment - " + post.CommentCount;
+            _cells.Clear();
+            // Runs before SetupInput restores the draft, so the button reflects the field's value
+            // at this point rather than the draft.
+            UpdateCreateCommentButton();
+
+            SetupCommentCount(post);
+            SetupDrawer();
+            // Suggestions and text commands must exist before the drawer's height callback fires,
+            // since that callback dereferences both without a null check.
+            SetupSuggestions();
+            SetupTextCommands();
+            SetupInput();
+        }
+
+        private void SetupCommentCount(Post post)
+        {
+            _emptyState.SetDisplay(false);
+        }
+
+        private void OnCommentLongTap(Comment comment)
+        {
+            // A long tap replaces the whole field text with the comment author's username; any
+            // unsent text is lost.
+            _commentText.value = (comment.Profile?.Username).Ref();
+        }
+
+        private void SetupDrawer()
+        {
+            _drawer.OnStateChange = OnDrawerStateChange;
+            _drawer.OnClose = () => PopupManager.Instance.Back();
+            _drawer.OnHeightChange = h =>
+            {
+                _cells.style.marginBottom = h;
+                // Both overlays sit 10 units above the drawer's top edge, e.g. a 300 drawer puts
+                // them at bottom 310.
+                _userSuggestions.style.bottom = _drawer.DrawerHeight + 10;
+                _textCommands.style.bottom = _drawer.DrawerHeight + 10;
+            };
+        }
+
+        private void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange state)
+        {
+            // Opening the drawer puts text commands straight into mention mode.
+            if (state == UIBottomDrawer.DrawerStateChange.WillOpen)
+                _textCommands.SetImmediateState(UITextCommands.Command.Mention);
+        }
+
+        private void OnCreateComment()
+        {
+            // The text is captured before the async call, so edits made while it is in flight are
+            // not what gets sent.
+            var comment = _commentText.value;
+            _createCommentContext = AsyncContext.Run(async ctx =>
+            {
+                await _post.AddCommentAsync(comment, ctx);
+
+                // A cancelled context skips counting and leaves the typed text in place.
+                if (ctx.IsCancelled)
+                {
+                    return;
+                }
+
+                _tracker?.OnCommentCounted();
+
+                // The field is cleared only after the comment was added successfully.
+                _commentText.value = "";
+                _userSuggestions.SetUsernameMatching(null);
+            });
+        }
+
+        protected override void Bind()
+        {
+            base.Bind();
+
+
+            _create.OnClick(OnCreateComment);
+
+            // Cells are detached while the cell factory is replaced, then re-attached to the
+            // collection.
+            _cells.Detach();
+            _cells.SetCell<UICommentCell>(cell => cell.OnLongTapComment = OnCommentLongTap);
+            _cells.Attach(_collection);
+
+            // Detached again in OnDispose; the pair must stay balanced.
+            PlayerDataManager.CommentCount.Attach(SetupCommentCount);
+
+
+            Emit(new UpdateFeedPhotoModePlacementState(true));
+        }
+
+        private void SetupTextCommands()
+        {
+            _textCommands = UITextCommands.Instantiate(_commentText, _commentInputContainer, true);
+            _textCommands.OnCommandChange += OnMentionUserRequested;
+        }
+
+        private void SetupSuggestions()
+        {
+            _userSuggestions = UIUserSuggestions.Instantiate(_commentText, _commentInputContainer, true);
+        }
+
+        protected override void OnDispose()
+        {
+            base.OnDispose();
+            _textCommands?.Dispose();
+            _userSuggestions?.Dispose();
+
+            PlayerDataManager.CommentCount.Detach(SetupCommentCount);
+            // Blank input clears the stored draft instead of keeping whitespace.
+            if (_commentText.value.IsNullOrWhiteSpace())
+            {
+                PlayerDataManager.CommentDraft.Value = string.Empty;
+                return;
+            }
+
+            PlayerDataManager.CommentDraft.Value = _commentText.value;
+        }
+
+        private void OnPostUpdated(PostUpdated signal) => signal.CommentCountChange(_post, SetupCommentCount);
+
+        private void OnScrollChange(ChangeEvent<float> evt)
+        {
+            if (_userSuggestions == null) return;
+            _userSuggestions.style.bottom = _drawer.DrawerHeight + 10;
+
+            // Text commands are only moved once suggestions exist, since the first null check
+            // returns early.
+            if (_textCommands == null) return;
+            _textCommands.style.bottom = _drawer.DrawerHeight + 10;
+        }
+
+        private void SetupInput()
+        {
+            // Caps comment length at 1000 characters.
+            _commentText.maxLength = 1000;
+
+            _commentText.BindValueChangedCallback(OnInputValueChanged);
+            _commentText.RegisterCallback<FocusInEvent>(OnCommentFocusInEvent);
+            _commentText.RegisterCallback<FocusOutEvent>(OnCommentFocusOutEvent);
+            var initialValue = string.Empty;
+            if (PlayerDataManager.CommentDraft.HasSyncValue())
+                initialValue = PlayerDataManager.CommentDraft.SyncValue;
+
+            // Restores the draft without raising a change event, so OnInputValueChanged does not
+            // run for it.
+            _commentText.SetValueWithoutNotify(initialValue);
+        }
+
+        private void UpdateCreateCommentButton()
+            => _create.SetDisplay(!_commentText.value.IsNullOrWhiteSpace());
+
+        private void OnMentionUserRequested(MentionUserInComment signal)
+        {
+            var activatedState = _commentText.EditSource(() =>
+            {
+                // Finds the last '@' before the caret.
+                var positionOfString = _commentText.text.LastIndexOfString("@", 0, _commentText.keyboardClickedIndex);
+
+                var safeSolution = _commentText.value.Length;
+                // A position past the end of the value is clamped to the length, so Substring
+                // stays in range.
+                positionOfString = positionOfString >= _commentText.value.Length
+                    ? safeSolution
+                    : positionOfString;
+                var commentBeforeMention = _commentText.value.Substring(0, positionOfString); // string before '@'
+                // For "hi @bo" with the '@' at 3 and username "bob", this gives "hi @bob @bo"; the
+                // text from the '@' onward is kept after the inserted mention.
+                _commentText.value = commentBeforeMention + "@" + signal.Username + " " + _commentText.value.Substring(positionOfString);
+            });
+        }
+
+        protected override void OnDisplayBegin()
+        {
+            base.OnDisplayBegin();
+        }
+
+        #region Ui Callback
+
+        /// <summary>
+        /// Update Create Comment button display and Ui Display
+        /// </summary>
+        private void OnInputValueChanged(ChangeEvent<string> evt)
+        {
+            // Only user typing updates the button; programmatic edits such as mention inserts are
+            // ignored.
+            if (_commentText.GetEditSource() != UITextField.EditSource.User) return;
+            UpdateCreateCommentButton();
+        }
+
+        /// <summary>
+        /// Focus pushes an expanded state and focus loss pops it, so the two must stay paired.
+        /// </summary>
+        private void OnCommentFocusInEvent(FocusInEvent evt) => _drawer.PushState(UIBottomDrawer.DrawerState.Expanded);
+
+        private void OnCommentFocusOutEvent(FocusOutEvent evt) => _drawer.PopState();
+
+        #endregion
+
+        #region Utils function
+
+        /// <summary>
+        /// Return the height of text input, let get number line from that
+        /// </summary>
+        float MeasureInputTextHeight()
+        {
+            return _commentText.resolvedStyle.height;
+        }
+
+        #endregion
+
+        public IPopupRoute OpenCommand(VisualElement parentView = null)
+        {
+            return null;
+        }
+
+        [UnityEngine.Scripting.Preserve]
+        public class UxmlFactory : UxmlViewFactory<UIPostComments, UxmlTraits> { }
+    }
+}

@@ -1,0 +1,200 @@
+using System;
+using System.Threading.Tasks;
+using fbs.feed;
+using Highrise.AsyncTasks;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI {
+
+	/// <summary>
+	/// Header row of a feed post: author thumbnail, room thumbnail and name, a status line, and a
+	/// "more" button.
+	/// </summary>
+	public class UIPostHeader : UIView {
+		private const string UssPostDeleted = "post-deleted";
+		private const string UssPostHidden = "post-hidden";
+
+		[Bind] private UIUserThumbnail _userThumbnail;
+		[Bind] private UIImage _thumbnail;
+		[Bind] private UILabel _name;
+		[Bind] private UILabel _details;
+		[Bind] private VisualElement _more;
+
+		private Feed.UserPost      _post;
+		private ITranslatable      _translatable;
+
+		protected override void Bind() {
+			Root.Layout(UI.Layout.FlexRow);
+
+			OnPress(_userThumbnail, OnUserThumbnailPress);
+			OnPress(_thumbnail,     OnThumbnailPress);
+			OnPress(_name,          OnNamePress);
+			OnPress(_more,          OnMorePress);
+		}
+
+		/// <summary>
+		/// Remembers the post for the press handlers, then fills the view from it; the post also
+		/// becomes the translatable, which changes which popup the "more" button opens.
+		/// </summary>
+		public void BindPost(Feed.UserPost post) {
+			_post = post;
+			_translatable = post;
+
+			BindContent(
+				post.Author,
+				post.World,
+				post.FbsPost.PostState,
+				post.FbsPost.Posted.ToDateTime(),
+				post.ReviewState.HasValue,
+				!DateTime.Equals(
+					post.Edited.ToDateTime(),
+					post.Posted.ToDateTime()
+				)
+			);
+		}
+
+		public void BindTranslatable(ITranslatable translatable) {
+			_translatable = translatable;
+		}
+
+		/// <summary>
+		/// Can be called without BindPost, in which case the status line has no post to read and
+		/// only the deleted, hidden, time and empty branches can apply.
+		/// </summary>
+		public void BindContent(
+			User                author,
+			WorldInfo           world,
+			Nullable<PostState> state           = null,
+			Nullable<DateTime>  time            = null,
+			bool                isReview        = false,
+			bool                isEdited        = false,
+			bool                isRoomPost      = false
+		) {
+
+			_userThumbnail.BindObjectId(author.UserId);
+			_thumbnail.BindObjectId(world.ObjectId);
+
+			if(world == WorldInfo.NoHangout) {
+				_name.Text = "World Removed";
+				_name.Unlocalized();
+			} else {
+				_name.Bind(world.Name);
+				_name.Translate();
+			}
+
+			// Reset on every bind so a reused header does not keep the deleted style from an
+			// earlier post.
+			_details.Classes(UssPostDeleted, state == PostState.PostStateDeleted);
+
+			var hideOnPressWorld = ShowDeletedPost;
+			_thumbnail.Enabled(!hideOnPressWorld);
+
+			_details.Clear();
+
+			// Deleted and hidden posts show the same text and differ only by class; returning here
+			// skips the review, sending and time lines.
+			if(state == PostState.PostStateDeleted || state == PostState.PostStateHidden) {
+				_details.Text = "This post was deleted";
+				_details.Translate();
+				_details.AddClassName(state == PostState.PostStateDeleted ? UssPostDeleted : UssPostHidden);
+				return;
+			}
+
+			// Sending is read from the stored post, so it takes priority over the time shown even
+			// when a time is passed in.
+			bool pending = _post != null && _post.State == Feed.State.Pending;
+
+			if(isReview) {
+				var reviewStateToString = _post != null ? _post.ReviewState.ToString() : "";
+				_details.Text = $"In Notice & Removal ({reviewStateToString})";
+				_details.Translate();
+			} else if(pending) {
+				var error = _post != null ? _post.PostingError : null;
+				if(error != null) {
+					_details.Text = "Error sending metadata to server";
+					// The failure reuses the deleted style rather than a style of its own.
+					_details.EnableInClassList(UssPostDeleted, true);
+				} else {
+					_details.Text = "Sending metadata to server\u2026";
+				}
+			} else if(time != null && isEdited) {
+				var posted       = PostDetails.TimeSince(time.Value, world.Format);
+				// The dash is added only when a time string exists, so an edited post with no time
+				// string shows just "Edited".
+				var spacerString = posted != null ? " - " : "";
+				_details.Text = $"{posted}{spacerString}Edited";
+			} else if(time != null) {
+				_details.Text = $"{PostDetails.TimeSince(time.Value, world.Format)}";
+				_details.Translate();
+			} else {
+				_details.Text = "";
+			}
+		}
+
+		private bool ShowDeletedPost => false;
+
+		private void OnUserThumbnailPress(User user) {
+			OpenUserProfile();
+		}
+
+		private void OnThumbnailPress() {
+			OpenWorldProfile();
+		}
+
+		private void OnNamePress() {
+			OpenWorldProfile();
+		}
+
+		private void OpenUserProfile() {
+			// Every profile open also logs an ad click, even for posts that turn out to have no
+			// metadata.
+			LogAdClick();
+			_post?.Author?.OpenProfile();
+		}
+
+		private void OpenWorldProfile() {
+			LogAdClick();
+			_post?.Flow?.GetWorld()?.OpenProfile();
+		}
+
+		/// <summary>
+		/// Reads _post without a check, so pressing "more" before BindPost throws.
+		/// </summary>
+		private void OnMorePress() {
+			if (_post.Author != null && _post.Author.IsMe) {
+				MasterFeedPopup.ShowWithPost(_post, _more);
+			} else if (User.IsElevatedUser && _translatable == null) {
+				if (_post.Author != null) {
+					UIMorePopup.Show(_post.Author, _more);
+				}
+			} else {
+				FeedPopup.ShowWithPost(_post, _more);
+			}
+		}
+
+		private void LogAdClick(bool isLink = true) {
+			// Runs without being awaited; a post without a metadata loader, or a loader that
+			// returns null, logs nothing.
+			Func<Highrise.AsyncContext, Task> logClick = async context => {
+				if (_post.PostMetadataAsync == null) {
+					return;
+				}
+
+				var metadata = await _post.PostMetadataAsync(context);
+
+				if (metadata == null) {
+					return;
+				}
+
+				metadata.LogClick(isLink: isLink);
+			};
+
+			_ = logClick(new Highrise.AsyncContext());
+		}
+
+		[Preserve]
+		public new class UxmlFactory : UxmlViewFactory<UIPostHeader, VisualElement.UxmlTraits> { }
+	}
+}

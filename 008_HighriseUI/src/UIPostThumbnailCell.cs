@@ -1,0 +1,128 @@
+using System;
+using Highrise.Feed;
+using Highrise.Signals;
+using Highrise.Studio;
+using Highrise.UI.Model;
+using UnityEngine;
+using UnityEngine.UIElements;
+using Utility;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// Grid thumbnail for a single post; as a recyclable cell, one instance is rebound to many
+	/// posts in turn.
+	/// </summary>
+	public class UIPostThumbnailCell : UIRecyclableCell, IRecyclableCell, IUpdatableCell
+	{
+		protected override void Bind()
+		{
+		}
+
+		private void OnPostUpdated(PostUpdated signal)
+		{
+		}
+
+		public static UIPostThumbnailCell Instantiate()
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// showPersonalStats defaults to true, so callers must pass false explicitly to turn it
+		/// off.
+		/// </summary>
+		public void BindPost(Post post, bool showPersonalStats = true)
+		{
+		}
+
+		void IRecyclableCell.PrepareForReuse()
+		{
+		}
+
+		private Color DefaultBackgroundColor
+		{
+			get
+			{
+				return default(Color);
+			}
+		}
+
+		private void UpdateUI()
+		{
+		}
+
+		private bool ShowDeletedPost
+		{
+			get
+			{
+				return false;
+			}
+		}
+
+		private void OnClickCell()
+		{
+		}
+
+		private void OnLongClickCell()
+		{
+		}
+
+		protected override void OnDispose()
+		{
+		}
+
+		public void UpdateCell()
+		{
+		}
+
+		public UIPostThumbnailCell()
+		{
+		}
+
+		/// <summary>
+		/// USS class names for video, carousel, deleted and hidden thumbnails; they must match the
+		/// stylesheet selectors.
+		/// </summary>
+		public const string UssThumbnailVideo = "is-video";
+
+		public const string UssThumbnailCarousel = "is-carousel";
+
+		public const string UssThumbnailDeleted = "deleted";
+
+		public const string UssThumbnailHidden = "hidden-from-users";
+
+		[Bind]
+		private UIImage _image;
+
+		[Bind]
+		private VisualElement _pinnedIcon;
+
+		[Bind]
+		private VisualElement _statusIcon;
+
+		[Bind]
+		private UILabel _text;
+
+		private UserPost _post;
+
+		private string _textState;
+
+		/// <summary>
+		/// Public callbacks that receive the tapped post; they may be null when no handler is
+		/// assigned.
+		/// </summary>
+		public Action<Post> OnClick;
+
+		public Action<Post> OnLongClick;
+
+		private bool _showPersonalStats;
+
+		public class UxmlFactory : UxmlViewFactory<UIPostThumbnailCell, VisualElement.UxmlTraits>
+		{
+			public UxmlFactory()
+			{
+			}
+		}
+	}
+}

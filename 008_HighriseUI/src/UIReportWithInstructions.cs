@@ -1,0 +1,92 @@
+using Highrise.Client;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Lets the user choose between reporting the account and reporting the content, depending on
+    /// which interfaces the subject implements.
+    /// </summary>
+    public class UIReportWithInstructions : UINavigationView
+    {
+        private IReportSubject _subject;
+        
+        [Bind] private VisualElement _reportAccountCell;
+        [Bind] private VisualElement _reportContentCell;
+
+        public static UIReportWithInstructions Instantiate(IReportSubject subject)
+        {
+            var content = Resources.LoadFromFile<VisualTreeAsset>("UI/Screens/Report/UIReportWithInstructions").CloneTree();
+            var screen = UIView.Find<UIReportWithInstructions>(content);
+            screen._subject = subject;
+            return screen;
+        }
+
+        private void SetUpNavigationItem()
+        {
+            navigationItem.title = $"{_subject.SubjectType.Capitalized()} Report";
+            navigationItem.hidesBackButton = false;
+            navigationItem.contentContainer.style.backgroundColor = new StyleColor(new UnityEngine.Color(0, 0, 0, 0));
+            navigationBar.translucent = false;
+        }
+
+        /// <summary>
+        /// A subject can implement both interfaces, and then both cells are shown; with neither,
+        /// both are hidden.
+        /// </summary>
+        private void SetUpSubviews()
+        {
+            if (_subject is IReportUser)
+            {
+                _reportAccountCell.style.display = DisplayStyle.Flex;
+                // Callbacks are added each time this runs, so calling it more than once adds
+                // duplicate handlers.
+                _reportAccountCell.RegisterCallback<ClickEvent>(_ => OnReportAccountClick());
+            }
+            else
+            {
+                _reportAccountCell.style.display = DisplayStyle.None;
+            }
+
+            if (_subject is IReportContent)
+            {
+                _reportContentCell.style.display = DisplayStyle.Flex;
+                _reportContentCell.RegisterCallback<ClickEvent>(_ => OnReportContentClick());
+            }
+            else
+            {
+                _reportContentCell.style.display = DisplayStyle.None;
+            }
+        }
+
+        private void OnReportAccountClick()
+        {
+            var screen = UIReportReasonList.Instantiate(_subject, Clients.ReportSubjectReason.SubjectTypeGroupUser,
+                Localizer.GetText("User Reasons"));
+            Manager.Navigation.PushViewController(screen);
+        }
+
+        private void OnReportContentClick()
+        {
+            // A museum comment cell gets the note reasons; every other content subject gets the
+            // message reasons.
+            var screen = _subject switch
+            {
+                UIRoomMuseumCommentCell cell => UIReportReasonList.Instantiate(_subject,
+                    Clients.ReportSubjectReason.SubjectTypeGroupMuseumComment,
+                    Localizer.GetText("Note Reasons")),
+                _ => UIReportReasonList.Instantiate(_subject, Clients.ReportSubjectReason.SubjectTypeGroupMessage,
+                    Localizer.GetText("Message Reasons"))
+            };
+            Manager.Navigation.PushViewController(screen);
+        }
+
+        #region UxmlFactory
+        
+        public new class UxmlFactory : UxmlViewFactory<UIReportWithInstructions, VisualElement.UxmlTraits>
+        {
+        }
+        
+        #endregion
+    }
+}

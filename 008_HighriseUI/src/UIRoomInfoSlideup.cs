@@ -1,0 +1,2278 @@
+using Cysharp.Threading.Tasks;
+using Highrise.Assets;
+using Highrise.Build;
+using Highrise.Client;
+using Highrise.Haptics;
+using Highrise.Localization;
+using Highrise.Messages;
+using Highrise.VirtualWorld;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading.Tasks;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public class UIRoomInfoSlideup : UINavigationView
+    {
+        #region Constants
+        private const string UssWideButton = "button-wide";
+        private const string UssIsStarred = "is-starred";
+        #endregion
+
+        #region Fields
+        private enum ButtonsState
+        {
+            OwnerInRoom,
+            OwnerNotInRoom,
+            VisitorInRoom,
+            VisitorNotInRoom
+        }
+
+        [Bind] private UIBottomDrawer _drawer;
+        [Bind] private UIScrollView _scrollView;
+        [Bind] private UIImage _roomImage;
+        [Bind] private UILabel _roomName;
+        [Bind] private UILabel _roomOwner;
+        [Bind] private UILabel _avatarCount;
+        [Bind] private VisualElement _spectatorIcon;
+        [Bind] private UILabel _spectatorCount;
+        [Bind] private VisualElement _friends;
+        [Bind] private UILabel _friendsCount;
+        [Bind] private UICollectionSection _friendsSection;
+        [Bind] private VisualElement _roomInfo;
+        [Bind] private VisualElement _descriptionDivider;
+        [Bind] private UITranslatableLabel _description;
+        [Bind] private UILabel _moderatorsLabel;
+        [Bind] private VisualElement _usersContainer;
+        [Bind] private VisualElement _categoryBadge;
+        [Bind] private UILabel _categoryBadgeLabel;
+        [Bind] private VisualElement _dateBadge;
+        [Bind] private UILabel _dateBadgeLabel;
+        [Bind] private VisualElement _expirationDateBadge;
+        [Bind] private UILabel _expirationDateBadgeLabel;
+        [Bind] private UILabel _languageBadgeLabel;
+        [Bind] private VisualElement _optionsButton;
+        [Bind] private VisualElement _bottomContainer;
+        [Bind] private UIButton _enterRoomButton;
+        [Bind] private UIButton _reportButton;
+        [Bind] private UIButton _editButton;
+        [Bind] private UIButton _starButton;
+        [Bind] private UIButton _shareButton;
+        private RoomProfile _roomProfile;
+        private WorldInfo _worldInfo;
+        private AsyncContext _loadContext;
+        private WorldProfile _worldProfile;
+        private bool _shouldUpdateDirectory = false;
+        private AsyncContext _cancelContext;
+        private AsyncContext _updateRoomContext;
+        private AsyncContext _pickupFurnitureContext;
+        private AsyncContext _deleteRoomContext;
+        #endregion
+
+        #region Static Methods
+        public static UIRoomInfoSlideup Instantiate(RoomInfo regularRoom, WorldInfo worldRoom)
+        {
+            var result = Instantiate<UIRoomInfoSlideup>();
+            result.Setup(regularRoom, worldRoom);
+            return result;
+        }
+        #endregion
+
+        #region Private Methods
+        /// <summary>
+        /// A world takes precedence over a room profile. Image, member count and name are always
+        /// filled from whichever of the two is given. The public Instantiate never passes a
+        /// profile, so only world data is set up there.
+        /// </summary>
+        private void Setup(RoomInfo regularRoom, WorldInfo worldRoom, RoomProfile roomProfile = null)
+        {
+            _roomProfile = roomProfile;
+            _worldInfo = worldRoom;
+
+            if (worldRoom != null)
+            {
+                // The world path reads its buttons, moderators, friends and description from the
+                // world profile. Badges come from the WorldInfo itself.
+                SetupWorldProfileData(worldRoom.World.profile);
+                SetupOwnedRoomBadges(worldRoom);
+            }
+            else if (roomProfile != null)
+            {
+                SetupRoomProfileData(roomProfile);
+            }
+
+            SetupImage(regularRoom, worldRoom);
+            SetupMemberCount(regularRoom, worldRoom);
+            SetupName(regularRoom, worldRoom);
+        }
+
+        private void SetupOwnedRoomBadges(WorldInfo worldRoom)
+        {
+            var category = worldRoom.World.profile.category;
+            var hideCategoryBadge = category == AssetCategory.Uncategorized;
+            _categoryBadge.style.display = hideCategoryBadge ? DisplayStyle.None : DisplayStyle.Flex;
+
+            if (!hideCategoryBadge)
+            {
+                _categoryBadgeLabel.text = category.ToDisplayString();
+            }
+
+            // Date Badge
+            var createdDate = worldRoom.World.createdAt;
+            // Creation on today's local date uses a fixed "today" key. Any other date passes month
+            // and short date as "~"-separated parameters of the localisation key.
+            var createdText =
+                DateTimeOffset.Now.ToLocalTime().Date == createdDate.Date
+                    ? "common.today"
+                    : $"roominfo.createdbythisdate~{createdDate.ToString("MMM")}~{createdDate.ToString("d")}";
+
+            // A default creation date means none is known, so the badge is hidden while its text
+            // is still set.
+            _dateBadge.style.display = createdDate == default
+                ? DisplayStyle.None
+                : DisplayStyle.Flex;
+            _dateBadgeLabel.text = createdText;
+
+            // Expiration Badge
+            var (remainingTime, showDate) = worldRoom.ExpirationDate.GetExpirationDateElements();
+
+            string expirationText;
+
+            // A distant expiry shows a date, and a near one shows the remaining hours and minutes
+            // as hh:mm.
+            expirationText = showDate
+                ? $"roominfo.expirationdate~{remainingTime.ToString("MMM")}~{remainingTime.ToString("d")}"
+                : "roominfo.expirationdate.hours~" + remainingTime.ToString(@"hh\:mm");
+
+            // Only free-plan worlds show the expiration badge.
+            _expirationDateBadge.style.display =
+                worldRoom.OwnedRoom.plan == OwnedRoomPlan.Free
+                    ? DisplayStyle.Flex
+                    : DisplayStyle.None;
+            _expirationDateBadgeLabel.text = expirationText;
+
+            _languageBadgeLabel.text = worldRoom.World.profile.language.ToDisplayString().ToUpper();
+        }
+
+        private void SetupWorldProfileData(WorldProfile worldProfile)
+        {
+            SetupWorldOwner(worldProfile);
+            SetUpButtons(worldProfile, worldProfile.worldInfo);
+            SetupWorldModerators(worldProfile.worldInfo);
+            SetupFriends(worldProfile, worldProfile);
+            SetupDescription(worldProfile, worldProfile);
+        }
+
+        private void SetupWorldOwner(WorldProfile worldProfile)
+        {
+            _roomOwner.clickable.clicked += OnRoomOwnerPressed;
+
+            if (worldProfile?.owner is { username: { } username })
+            {
+                _roomOwner.text = username;
+            }
+        }
+
+        /// <summary>
+        /// Without world moderator data, both the label and the list are hidden.
+        /// </summary>
+        private void SetupWorldModerators(WorldInfo worldInfo)
+        {
+            if (worldInfo is { World: { moderators: { } worldModerators } })
+            {
+                var validModerators = new Dictionary<User, int>();
+                // The moderators are copied into a new dictionary, so sorting and binding never
+                // touch the source collection.
+                foreach (var moderator in worldModerators.ToList())
+                {
+                    validModerators.Add(moderator.Key, moderator.Value);
+                }
+
+                var options = Runtime.Localization.options;
+
+                if (validModerators.Count > 0)
+                {
+                    _moderatorsLabel.RemoveFromClassList("hidden");
+                    _usersContainer.RemoveFromClassList("hidden");
+                    _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.key)}";
+                }
+                else
+                {
+                    _moderatorsLabel.AddToClassList("hidden");
+                    _usersContainer.AddToClassList("hidden");
+                }
+
+                // Sort moderators by role.
+                Dictionary<User, int> sortedModerators = validModerators
+                    .OrderByDescending(i => i.Value == 0)
+                    .ThenByDescending(i => i.Value == 1)
+                    .ThenByDescending(i => i.Value == 2)
+                    .ThenByDescending(i => i.Value == 3)
+                    .ThenByDescending(i => i.Value == 4)
+                    .ThenBy(i => i.Key.username)
+                    .ToDictionary(moderator => moderator.Key, moderator => moderator.Value);
+
+                _usersContainer.RegisterEventHandler<UIUserThumbnail>(
+                    "bind",
+                    index: i => i.User!.username,
+                    bind: OnCellBind,
+                    data: sortedModerators
+                );
+            }
+            else
+            {
+                _usersContainer.AddToClassList("hidden");
+                _moderatorsLabel.AddToClassList("hidden");
+            }
+        }
+
+        private void SetupRoomProfileData(RoomProfile roomProfile)
+        {
+            _roomOwner.clickable.clicked += OnRoomOwnerPressed;
+            SetupRoomOwner(roomProfile.roomInfo);
+            SetupModerators(roomProfile);
+            SetupDescription(roomProfile, null);
+            SetUpButtons(roomProfile, null);
+            SetupFriends(roomProfile, null);
+            SetupRoomBadges(roomProfile);
+        }
+
+        /// <summary>
+        /// Closing the drawer pops this card.
+        /// </summary>
+        private void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange state)
+        {
+            if (state == UIBottomDrawer.DrawerStateChange.Closed)
+            {
+                PopCommand();
+            }
+        }
+
+        private void SetupRoomBadges(RoomProfile roomProfile)
+        {
+            var category = roomProfile.category;
+            var hideCategoryBadge = category == AssetCategory.Uncategorized;
+            _categoryBadge.style.display = hideCategoryBadge ? DisplayStyle.None : DisplayStyle.Flex;
+
+            if (!hideCategoryBadge)
+            {
+                _categoryBadgeLabel.text = category.ToDisplayString();
+            }
+
+            var createdDate = roomProfile.roomInfo.createdAt;
+            var createdText =
+                DateTimeOffset.Now.ToLocalTime().Date == createdDate.Date
+                    ? "common.today"
+                    : $"roominfo.createdbythisdate~{createdDate.ToString("MMM")}~{createdDate.ToString("d")}";
+
+            _dateBadge.style.display = createdDate == default
+                ? DisplayStyle.None
+                : DisplayStyle.Flex;
+            _dateBadgeLabel.text = createdText;
+        }
+
+        private void ShowMiniProfile(User user) => Nav.Push(UIMiniProfile.Instantiate(user));
+        private void ShowFullProfile(User user) => Nav.Push(UIProfilePopup.Instantiate(user));
+        
+        private void SetupModerators(RoomProfile roomProfile)
+        {
+            var validModerators = new Dictionary<User, int>();
+            if (roomProfile.roomInfo.moderators != null)
+            {
+                foreach (var moderator in roomProfile.roomInfo.moderators.ToList())
+                {
+                    validModerators.Add(moderator.Key, moderator.Value);
+                }
+            }
+
+            var options = Runtime.Localization.options;
+
+            if (validModerators.Count > 0)
+            {
+                _moderatorsLabel.RemoveFromClassList("hidden");
+                _usersContainer.RemoveFromClassList("hidden");
+                _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.key)}";
+            }
+            else
+            {
+                // With no moderators, only the label is hidden, and the list is still bound to the
+                // empty result.
+                _moderatorsLabel.AddToClassList("hidden");
+            }
+
+            // Sort moderators by role.
+            Dictionary<User, int> sortedModerators = validModerators
+                .OrderByDescending(i => i.Value == 0)
+                .ThenByDescending(i => i.Value == 1)
+                .ThenByDescending(i => i.Value == 2)
+                .ThenByDescending(i => i.Value == 3)
+                .ThenByDescending(i => i.Value == 4)
+                .ThenBy(i => i.Key.username)
+                .ToDictionary(moderator => moderator.Key, moderator => moderator.Value);
+
+            _usersContainer.RegisterEventHandler<UIUserThumbnail>(
+                "bind",
+                index: i => i.User!.username,
+                bind: OnCellBind,
+                data: sortedModerators
+            );
+        }
+
+        private void SetupDescription(RoomProfile roomProfile, WorldProfile worldProfile)
+        {
+            // The room description wins over the world description. When both are empty, the block
+            // and its divider are hidden.
+            if (!(roomProfile?.description).IsNullOrEmpty())
+            {
+                _description.parent.RemoveFromClassList("hidden");
+                _descriptionDivider.RemoveFromClassList("hidden");
+                _description.TranslatedText = roomProfile?.description;
+                return;
+            }
+
+            if (!(worldProfile?.description).IsNullOrEmpty())
+            {
+                _description.parent.RemoveFromClassList("hidden");
+                _descriptionDivider.RemoveFromClassList("hidden");
+                _description.TranslatedText = worldProfile?.description;
+                return;
+            }
+
+            _description.parent.AddToClassList("hidden");
+            _descriptionDivider.AddToClassList("hidden");
+        }
+
+        private void SetupFriends(RoomProfile roomProfile, WorldProfile worldProfile)
+        {
+            // Friends are hidden for an empty room or a world whose spawn limit is int.MaxValue.
+            // Null profiles make both tests false, so the section shows.
+            if (roomProfile?.roomInfo.userCount == 0 || worldProfile?.worldInfo.config.spawns == int.MaxValue)
+            {
+                _friends.AddToClassList("hidden");
+                return;
+            }
+
+            _friends.RemoveFromClassList("hidden");
+            // The friends count is a fixed value, not read from the profile.
+            _friendsCount.text = 10000.ToCountDisplay();
+        }
+
+        /// <summary>
+        /// Each bound cell gets a fixed 64 by 64 size, and tapping it opens the full profile.
+        /// </summary>
+        private void OnCellBind(UIUserThumbnail cell, User a)
+        {
+            cell.Set(a);
+            cell.Size = new Vector2(64, 64);
+            cell.clicked += () => ShowFullProfile(a);
+        }
+
+        private void SetupImage(RoomInfo info, WorldInfo worldRoom)
+        {
+            var isOwnedWorld = worldRoom != null;
+
+            var url = worldRoom?.World.imageUrl ?? info.imageUrl;
+            // With no image URL, the placeholder animation is played and nothing is loaded.
+            if (string.IsNullOrEmpty(url))
+            {
+                _roomImage.Play();
+                return;
+            }
+
+            UIImage.Load(url, out var tex, onReady: () =>
+            {
+                _roomImage.SetTexture(tex);
+                _roomImage.Play();
+
+                if (isOwnedWorld)
+                {
+                    // Only owned worlds get a backdrop colour taken from the image's border,
+                    // filling the area around the rounded image.
+                    _roomImage.style.backgroundColor = _roomImage.GetRoundedBorderColor(tex);
+                }
+            });
+        }
+
+        private void SetupMemberCount(RoomInfo info, WorldInfo worldRoom)
+        {
+            _roomInfo.RemoveFromClassList("hidden");
+            var isScriptedRoom = worldRoom != null;
+
+            if (!isScriptedRoom)
+            {
+                _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+
+                // With no spectators, the avatar label is emptied and its margin is removed, and
+                // the spectator label shows the user count instead. With spectators, both counts
+                // show.
+                if (info.spectatingUserCount > 0)
+                {
+                    _avatarCount.text = info.userCount.ToCountDisplay();
+                    _avatarCount.style.marginLeft = StyleKeyword.Null;
+                }
+                else
+                {
+                    _avatarCount.text = "";
+                    _avatarCount.style.marginLeft = new StyleLength(0f);
+                    _spectatorCount.text = info.userCount.ToCountDisplay();
+                }
+
+                // When spectators exist, the spectator label is rewritten here with the spectator
+                // count, replacing the user count set above.
+                if (info.spectatingUserCount == 0)
+                {
+                    _spectatorIcon.AddToClassList("hidden");
+                }
+                else
+                {
+                    _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+                    _spectatorIcon.RemoveFromClassList("hidden");
+                }
+
+                return;
+            }
+
+            // Worlds always show the raw avatar and spectator counts. The spectator icon is shown
+            // only when the spectator count is above zero.
+            if (info.spectatingUserCount == 0)
+            {
+                _spectatorIcon.AddToClassList("hidden");
+            }
+            else
+            {
+                _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+                _spectatorIcon.RemoveFromClassList("hidden");
+            }
+
+            _avatarCount.text = info.userCount.ToCountDisplay();
+            _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+        }
+
+        private void SetupName(RoomInfo info, WorldInfo worldRoom)
+        {
+            // Worlds show the world name, and plain rooms show the room's name.
+            switch (worldRoom != null)
+            {
+                case false:
+                    _roomName.text = info.name;
+                    return;
+                case true:
+                    _roomName.text = worldRoom.World.name;
+                    break;
+            }
+        }
+
+        private void SetupRoomOwner(RoomInfo room)
+        {
+            if (room is { owner: { username: { } byOwnerUsername } })
+            {
+                _roomOwner.text = byOwnerUsername;
+            }
+        }
+
+        private void SetUpButtons(RoomProfile roomProfile, WorldInfo worldInfo)
+        {
+            var buttonsState = GetButtonsState(roomProfile, worldInfo);
+
+            var isOwnedRoom = worldInfo != null;
+            if (isOwnedRoom)
+            {
+                _editButton.parent.style.display = EditButtonDisplay(buttonsState, worldInfo.CanEdit)
+                    ? DisplayStyle.Flex
+                    : DisplayStyle.None;
+                // The assignments inside the conditional also set the style. The outer assignment
+                // writes the same value again.
+                _bottomContainer.style.justifyContent =
+                    EditButtonWide(buttonsState)
+                        ? _bottomContainer.style.justifyContent = Justify.Center
+                        : _bottomContainer.style.justifyContent = Justify.SpaceBetween;
+            }
+            else
+            {
+                _editButton.parent.style.display = DisplayStyle.None;
+                _bottomContainer.style.justifyContent = Justify.SpaceBetween;
+            }
+
+            _optionsButton.style.display = OptionsButtonsDisplay(buttonsState)
+                ? DisplayStyle.Flex
+                : DisplayStyle.None;
+
+            _enterRoomButton.parent.style.display =
+                EnterRoomButtonDisplay(buttonsState) ? DisplayStyle.Flex : DisplayStyle.None;
+            _reportButton.parent.style.display =
+                ReportButtonDisplay(buttonsState, isOwnedRoom) ? DisplayStyle.Flex : DisplayStyle.None;
+            _starButton.parent.style.display = StarButtonDisplay(buttonsState) ? DisplayStyle.Flex : DisplayStyle.None;
+            _shareButton.RemoveFromClassList(UssWideButton);
+
+            _editButton.clicked += OnEditButtonPressed;
+            _optionsButton.RegisterCallback<ClickEvent>(_ => OnOptionsPressed());
+            _reportButton.clicked += OnReportButtonPressed;
+            _shareButton.clicked += OnShareButtonPressed;
+
+            if (!isOwnedRoom)
+            {
+                // The entry button's style class is chosen once the instance load settles, with a
+                // loader shown meanwhile. A null instance id gives the plain wide style.
+                var loaded = Engine.LoadAsync(roomProfile.roomInfo.instanceId);
+                loaded.Then(
+                    ctx => _enterRoomButton.AddToClassList(ctx.Res == NullInstanceId
+                        ? "button-wide"
+                        : "button-wide--red"));
+                _enterRoomButton.ShowLoader();
+                _enterRoomButton.clicked += OnEnterRoomPressed;
+            }
+            else
+            {
+                _enterRoomButton.RemoveFromClassList("button-wide");
+                _enterRoomButton.RemoveFromClassList("button-wide--red");
+                _enterRoomButton.IconElement.style.display = DisplayStyle.None;
+                _enterRoomButton.clicked += () => ShowWorldInfo(worldInfo);
+            }
+
+            if (!isOwnedRoom)
+            {
+                _starButton.IconElement.style.unityBackgroundImageTintColor =
+                    roomProfile.IsFavorite ? Color.white : Color.clear;
+
+                _starButton.EnableInClassList("is-starred", roomProfile.IsFavorite);
+
+                // When the "k_navigation_icon_rooms" asset exists, filled or outline star icons
+                // are used. Otherwise a single star icon is used, and the state is shown only
+                // through tint and style classes.
+                _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                        roomProfile.IsFavorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+
+                _starButton.IconElement.EnableInClassList("white-star", roomProfile.IsFavorite);
+                _starButton.IconElement.EnableInClassList("primary-star", !roomProfile.IsFavorite);
+                _starButton.IconElement.AddToClassList("star-icon");
+
+                // The current favourite state is read at tap time, so each tap asks for the
+                // opposite of what the profile holds.
+                _starButton.clicked += () => FavoriteRoom(!roomProfile.IsFavorite, roomProfile.roomInfo.id, isOwnedRoom);
+            }
+            else
+            {
+                _starButton.clicked += OnStarButtonPressed;
+            }
+        }
+
+        private ButtonsState GetButtonsState(RoomProfile roomProfile, WorldInfo worldInfo)
+        {
+            // Any room profile whose room info has a non-null instanceId counts as being in the
+            // room.
+            var isInRoom = roomProfile?.roomInfo is { instanceId: { } };
+            var isOwnedWorld = worldInfo != null;
+            if (isOwnedWorld)
+            {
+                // For a world with an instance, ownership is decided by the owner's session id.
+                // Without an instance, only CanEdit decides owner versus visitor.
+                var isVisitingOwnedRoom = worldInfo.InstanceID != NullInstanceId;
+                if (isVisitingOwnedRoom)
+                {
+                    var profile = Runtime.VW.Profile;
+                    var isSelfSessionId = worldInfo.World.profile.owner.sessionId == profile.sessionId;
+                    if (isSelfSessionId)
+                    {
+                        if (isInRoom)
+                        {
+                            return ButtonsState.OwnerInRoom;
+                        }
+
+                        return ButtonsState.OwnerNotInRoom;
+                    }
+
+                    if (isInRoom)
+                    {
+                        return ButtonsState.VisitorInRoom;
+                    }
+
+                    return ButtonsState.VisitorNotInRoom;
+                }
+
+                if (worldInfo.CanEdit)
+                {
+                    if (isInRoom)
+                    {
+                        return ButtonsState.OwnerInRoom;
+                    }
+
+                    return ButtonsState.OwnerNotInRoom;
+                }
+
+                if (isInRoom)
+                {
+                    return ButtonsState.VisitorInRoom;
+                }
+
+                return ButtonsState.VisitorNotInRoom;
+            }
+
+            if (isInRoom)
+            {
+                return ButtonsState.VisitorInRoom;
+            }
+
+            return ButtonsState.VisitorNotInRoom;
+        }
+
+        private bool EditButtonDisplay(ButtonsState buttonsState, bool canEdit)
+        {
+            switch (buttonsState)
+            {
+                case ButtonsState.OwnerInRoom:
+                    return true;
+                case ButtonsState.OwnerNotInRoom:
+                    return canEdit;
+                default:
+                    return false;
+            }
+        }
+
+        /// <summary>
+        /// Only an owner in the room gets the centred, wide edit layout. All other states space the
+        /// buttons apart.
+        /// </summary>
+        private bool EditButtonWide(ButtonsState buttonState) => buttonState == ButtonsState.OwnerInRoom;
+
+        private bool OptionsButtonsDisplay(ButtonsState buttonsState) =>
+            buttonsState == ButtonsState.OwnerInRoom || buttonsState == ButtonsState.VisitorInRoom;
+
+        private bool EnterRoomButtonDisplay(ButtonsState buttonsState) =>
+            buttonsState == ButtonsState.VisitorNotInRoom;
+
+        private bool ReportButtonDisplay(ButtonsState buttonsState, bool isOwnedRoom)
+        {
+            var visitorState = buttonsState == ButtonsState.VisitorNotInRoom ||
+                               buttonsState == ButtonsState.VisitorInRoom;
+            return visitorState && !isOwnedRoom;
+        }
+
+        private bool StarButtonDisplay(ButtonsState buttonsState) => buttonsState == ButtonsState.VisitorNotInRoom;
+        private bool ShareButtonWide(ButtonsState buttonsState) => buttonsState != ButtonsState.VisitorInRoom;
+
+        /// <summary>
+        /// Every subscription made here is undone in OnDispose, so handlers never reach a disposed
+        /// card.
+        /// </summary>
+        protected override void Bind()
+        {
+            Inflate();
+            Client.Signal.Subscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
+            Client.Signal.Subscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
+            Client.Signal.Subscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
+            _drawer.Bind(OnDrawerStateChange);
+            this.Center();
+        }
+
+        private void OnOwnedRoomUpdated(Signals.OwnedRoomUpdated signal)
+        {
+            // An OwnedRoomUpdated signal normally closes this card. While an edit of the owned
+            // room is in progress, _updateRoomContext is set and the card stays open, so the
+            // edit's own update does not dismiss it.
+            if (_updateRoomContext != null) return;
+            PopCommand();
+        }
+
+        /// <summary>
+        /// All pending async contexts are cancelled so their callbacks cannot update views that are
+        /// gone.
+        /// </summary>
+        protected override void OnDispose()
+        {
+            Client.Signal.Unsubscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
+            Client.Signal.Unsubscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
+            Client.Signal.Unsubscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
+            _drawer.Unbind(OnDrawerStateChange);
+            _loadContext?.Cancel();
+            _cancelContext?.Cancel();
+            _updateRoomContext?.Cancel();
+            _deleteRoomContext?.Cancel();
+            _pickupFurnitureContext?.Cancel();
+        }
+
+        private void OnFavoriteStatusChanged(Signals.ItemFavoritedStatusChanged signal)
+        {
+            if (signal == null || _roomProfile == null) return;
+            var newStatus = signal.IsFavorite;
+
+            if (signal.Id == _roomProfile.roomInfo.id)
+            {
+                _roomProfile.IsFavorite = newStatus;
+                // The profile state is updated even when the current room hides more options. Only
+                // the button visuals are skipped.
+                if (!Runtime.VW.CurrentRoom.CanShowMoreOptions()) return;
+                _starButton.EnableInClassList("is-starred", newStatus);
+                _starButton.IconElement.style.unityBackgroundImageTintColor = newStatus ? Color.white : Color.clear;
+                _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                    newStatus ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+                _starButton.IconElement.EnableInClassList("white-star", newStatus);
+                _starButton.IconElement.EnableInClassList("primary-star", !newStatus);
+
+                // The previous handler is removed before the new one is added. Without this, each
+                // signal would stack another handler and one tap would toggle the favourite
+                // several times.
+                var oldStarClickedAction = _starButton.clicked;
+                _starButton.clicked -= oldStarClickedAction;
+                // The captured status is the one just received. Tapping again sends that same
+                // value, not its inverse, so the tap repeats the latest signalled state.
+                _starButton.clicked += () => FavoriteRoom(newStatus, signal.Id, false);
+            }
+        }
+
+        private void OnRoomProfileUpdated(Signals.RoomProfileUpdated signal)
+        {
+            RoomProfileUpdated(signal.updatedRoom);
+        }
+
+        private void OnOptionsPressed()
+        {
+            if (_worldInfo != null)
+            {
+                ShowOwnedRoomOptions(_worldInfo);
+                return;
+            }
+
+            ShowRoomOptions(_roomProfile);
+        }
+
+        private void OnEnterRoomPressed()
+        {
+            async UniTaskVoid DoEnterRoomPressed()
+            {
+                _cancelContext = new AsyncContext();
+
+                if ((_roomProfile.roomInfo.passwordProtected ?? false) &&
+                    string.IsNullOrEmpty(_roomProfile.roomInfo.accessKey))
+                {
+                    var formData = new UIForm(new UITextField(new UITextFieldModel("")
+                    {
+                        Label = LocalizationKeys.RoomPasswordTitle,
+                        Value = ""
+                    }, required: true, password: true));
+                    var submitContext = new AsyncContext();
+                    var errorContext = new AsyncContext();
+                    var confirmation = UIForm.PromptView("prompt", LocalizationKeys.PasswordProtectedRoom1,
+                        LocalizationKeys.PasswordProtectedRoom2,
+                        formData, (ctx, data) =>
+                        {
+                            ctx.IsLoading = true;
+                            if (string.IsNullOrEmpty(data.First().value))
+                            {
+                                ctx.IsLoading = false;
+                                ctx.Error =
+                                    new Exception(Runtime.Localization.options.toString(LocalizationKeys
+                                        .ErrorRoomJoinInvalidPassword.key));
+                                ctx.Error.LogException();
+                                errorContext.Cancel();
+                                // The toast is opened on the next UI update, not inside the form
+                                // callback, so the prompt can finish its own state change first.
+                                // errorContext is replaced so an older toast can be cancelled.
+                                UINextUpdate.Schedule(async () =>
+                                {
+                                    errorContext = new AsyncContext();
+                                    await Confirm.ErrorToast(LocalizationKeys.InvalidRoomPasswordTitle,
+                                            LocalizationKeys.ErrorRoomJoinInvalidPassword)
+                                        .Open(errorContext);
+                                    errorContext = null;
+                                });
+                                return;
+                            }
+
+                            var accessKeyData = Runtime.Web.Client.Room.JoinRoom(_roomProfile.roomInfo.id,
+                                data.First().value,
+                                ctx);
+
+                            accessKeyData.Then(accessKey =>
+                            {
+                                ctx.IsLoading = false;
+
+                                // Records are immutable, so a new RoomProfile is built with the
+                                // access key. The next press then skips the password prompt,
+                                // because the key is no longer empty.
+                                _roomProfile = _roomProfile with
+                                {
+                                    roomInfo = _roomProfile.roomInfo with { accessKey = accessKey.key }
+                                };
+
+                                submitContext.Cancel();
+                            }).Catch(exception =>
+                            {
+                                // A cancel caused by submitContext is an expected end, so the
+                                // loader is cleared only for real errors or when the submit
+                                // context was cancelled. A plain cancel keeps the loading state.
+                                if (exception is not OperationCanceledException || submitContext.IsCancelled)
+                                {
+                                    ctx.IsLoading = false;
+                                }
+
+                                UINextUpdate.Schedule(async () =>
+                                {
+                                    // This is checked again on the next update because the submit
+                                    // context may have been cancelled between the failure and this
+                                    // frame. No error toast is shown for cancellations.
+                                    if (exception is OperationCanceledException ||
+                                        submitContext.IsCancelled) return;
+
+                                    errorContext = new AsyncContext();
+                                    await Confirm.ErrorToast(LocalizationKeys.InvalidRoomPasswordTitle,
+                                            LocalizationKeys.ErrorRoomJoinInvalidPassword)
+                                        .Open(errorContext);
+                                    errorContext = null;
+                                });
+                            });
+                        });
+
+                    _loadContext = new AsyncContext();
+                    // Cancelling the outer context also cancels the prompt load, the submit and
+                    // the error toast. OnDispose relies on this to tear the whole prompt down.
+                    _cancelContext?.ThenCancel(_loadContext);
+                    _cancelContext?.Link(submitContext);
+                    _cancelContext?.Link(errorContext);
+
+                    await confirmation.Open(_loadContext);
+
+                    _loadContext = null;
+
+                    // Either the outer cancel context or a successful password submit ends the
+                    // prompt early. A successful join also cancels submitContext, so this returns
+                    // before the join and the room is never entered from here. A later press must
+                    // run again with the stored access key.
+                    if (_cancelContext is { IsCancelled: true } || submitContext.IsCancelled)
+                    {
+                        _cancelContext = null;
+                        return;
+                    }
+                }
+
+                _cancelContext = null;
+
+                var room = new VirtualWorld.Room(Runtime.VW, _roomProfile.roomInfo.instanceId);
+
+                Action<RoomPrivilege> onPrivilegeChanged = privilege => { CanManagePermissions(privilege); };
+
+                var runningTask = Runtime.VW.Send(
+                    new JoinRoom(_roomProfile.roomInfo.id, _roomProfile.roomInfo.accessKey),
+                    new UIWorldPlacement()
+                );
+
+                runningTask.Then(result =>
+                {
+                    if (!(UIInventorySlideUp.IsOpen(out var inventorySlideUp) && inventorySlideUp != null))
+                    {
+                        return;
+                    }
+                    inventorySlideUp.UpdateMoodButtonColor();
+                });
+                
+                _loadContext = new AsyncContext();
+                _cancelContext?.ThenCancel(_loadContext);
+                runningTask.Then(async ctx =>
+                {
+                    await room.SubscribeModerationProperties();
+                    if (room.Exists(VirtualWorld.Room.ModerationPrivilegeProperty))
+                    {
+                        room[VirtualWorld.Room.ModerationPrivilegeProperty].OnChanged +=
+                            onPrivilegeChanged;
+                        onPrivilegeChanged(room.Privilege);
+                    }
+
+                    RoomEvents.OnRoomEntered();
+                    PopCommand();
+                }).Catch(exception =>
+                {
+                    LogUIView.LogCustomEvent(LogUIView.VirtualWorldLogEvents.RoomError, new Dictionary<string, object>
+                    {
+                        { LogUIView.LogParams.RoomOwnerId, _roomProfile.roomInfo.id }
+                    });
+
+                    if (exception is not OperationCanceledException)
+                    {
+                        Confirm.ErrorToast(Client.LocalizationKeys.RoomJoinFailed1,
+                            Client.LocalizationKeys.RoomJoinFailed2).Open();
+                        exception.LogException();
+                        PopCommand();
+                    }
+                });
+            }
+
+            DoEnterRoomPressed();
+        }
+
+        private void OnRoomOwnerPressed()
+        {
+            // The room profile's owner is preferred, then the world's owner. The profile's own
+            // owner field is used when the first choice is null.
+            var owner = (_roomProfile != null ? _roomProfile.roomInfo.owner : _worldInfo.World.owner) ??
+                        _roomProfile.owner;
+            Nav.Push(UIProfilePopup.Instantiate(owner));
+        }
+
+        private void OnEditButtonPressed()
+        {
+            switch (_worldInfo)
+            {
+                case not null when _worldInfo.InstanceID == NullInstanceId:
+                {
+                    // A non-null _updateRoomContext means an edit is already loading or open, so
+                    // repeated taps are ignored.
+                    if (_updateRoomContext != null) return;
+                    EditOwnedRoom();
+                    break;
+                }
+                case not null when _worldInfo.InstanceID != NullInstanceId:
+                {
+                    if (_updateRoomContext != null) return;
+                    EditRoom(_worldInfo.World.profile);
+                    break;
+                }
+            }
+        }
+
+        private void OnShareButtonPressed()
+        {
+            switch (_worldInfo)
+            {
+                case not null when _worldInfo.InstanceID == NullInstanceId:
+                {
+                    ShareOwnedRoom(_worldInfo);
+                    break;
+                }
+                case not null when _worldInfo.InstanceID != NullInstanceId:
+                {
+                    ShareRoom(_worldInfo.World.profile);
+                    break;
+                }
+            }
+
+            // A room profile is shared after any world share, so a card holding both would open
+            // two share flows.
+            if (_roomProfile != null)
+            {
+                ShareRoom(_roomProfile);
+            }
+        }
+
+        private void OnReportButtonPressed()
+        {
+            ReportRoom(_roomProfile);
+        }
+
+        private void OnStarButtonPressed()
+        {
+            switch (_worldInfo)
+            {
+                case not null when _worldInfo.InstanceID == NullInstanceId:
+                {
+                    // The new home state is the opposite of isMain. It is applied to the button
+                    // right away, before the home request finishes.
+                    bool buttonState = false;
+
+                    if (_worldInfo.OwnedRoom.isMain)
+                    {
+                        buttonState = false;
+                        MakeRoomHome(_worldInfo);
+                    }
+                    else
+                    {
+                        buttonState = true;
+                        MakeRoomHome(_worldInfo);
+                    }
+
+                    _starButton.IconElement.style.unityBackgroundImageTintColor =
+                        Color.white;
+                    _starButton.EnableInClassList("is-starred", buttonState);
+                    _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                            buttonState ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+                    _starButton.IconElement.EnableInClassList("white-star", buttonState);
+                    _starButton.IconElement.EnableInClassList("primary-star", !buttonState);
+                    
+                    break;
+                }
+            }
+        }
+        
+        private void ShowOwnedRoomOptions(WorldInfo info)
+        {
+            var prompt = UIBottomDrawer.Instantiate();
+
+            var imageUrl = info.World.imageUrl;
+            if (!string.IsNullOrEmpty(imageUrl))
+            {
+                var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
+                var dialogBoxImage = UIView.Instantiate<UIImage>();
+                dialogBoxImage.AddToClassList("room-info__options-image");
+                dialogBoxImage.Play();
+                UIImage.Load(imageUrl, out var tex, onReady: () =>
+                {
+                    dialogBoxImage.SetTexture(tex);
+                    dialogBoxImage.Play();
+                });
+
+                var roomNameAndOptionsContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
+                roomNameAndOptionsContainer.title = info.World.name;
+
+                var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
+                var userRoleText = Runtime.Localization.options.toString(LocalizationKeys.UserRole.key);
+                var priviledgeText = Runtime.Localization.options.toString(LocalizationKeys.PrivilegeOwner.key);
+                roomOwnerAndMembersContainer.title = $"{userRoleText}: {priviledgeText}";
+                roomOwnerAndMembersContainer.label =
+                    $"{info.World.memberCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.key)}";
+
+                headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer, null);
+
+                prompt.SetHeader(headerContent);
+                prompt.AddComponent(new UIDialogBoxDivider(new UIDialogBoxDividerModel()));
+            }
+
+            var worldButton = UIView.Instantiate<UIDialogBoxButton>();
+            worldButton.clicked += () => PlayInteractionSoundEvent.Invoke(this, () =>
+            {
+                ShowWorldInfo(info);
+                Haptic("selection");
+            });
+
+            worldButton.title = Runtime.Localization.options.toString(LocalizationKeys.WorldSettings.key);
+            worldButton.iconResource = "mainicon_settings";
+
+            prompt.AddComponent(worldButton);
+
+            var canEdit = info.CanEdit;
+            if (canEdit)
+            {
+                prompt.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var editButton));
+                editButton.clicked += () => PlayInteractionSoundEvent.Invoke(this, () =>
+                {
+                    EditOwnedRoom();
+                    Haptic("click");
+                });
+
+                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.Edit.key);
+                editButton.iconResource = "mainitem_edit";
+            }
+
+            // A missing owned room counts as zero available days. Dividers appear only around a
+            // cancel or delete action.
+            var state = (info?.OwnedRoom?.availableDays ?? 0).GetButtonState();
+            var isAnyButtonAvailable = state is UIButtonRenew.ButtonState.Cancel or UIButtonRenew.ButtonState.Delete;
+            if (isAnyButtonAvailable)
+            {
+                prompt.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
+            }
+
+            switch (state)
+            {
+                case UIButtonRenew.ButtonState.Cancel:
+                    prompt.AddComponent(UIView.Instantiate<UIDialogBoxDestructiveButton>(out var cancelButton));
+                    cancelButton.clicked +=
+                        () => PlayInteractionSoundEvent.Invoke(this, () =>
+                            ShowCancelSubscriptionPrompt(info.OwnedRoom));
+
+                    cancelButton.title = Runtime.Localization.options.toString(LocalizationKeys.CancelRenewal.key);
+                    cancelButton.iconResource = "main_icon_cancel";
+                    break;
+                case UIButtonRenew.ButtonState.Delete:
+                    prompt.AddComponent(UIView.Instantiate<UIDialogBoxDestructiveButton>(out var deleteButton));
+                    deleteButton.clicked +=
+                        () => PlayInteractionSoundEvent.Invoke(this, () =>
+                        {
+                            ShowDeleteOwnedRoomPrompt(info);
+                            PopCommand();
+                        });
+
+                    deleteButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteWorld.key);
+                    deleteButton.iconResource = "main_icon_delete";
+                    break;
+            }
+
+            if (isAnyButtonAvailable)
+            {
+                prompt.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
+            }
+
+            prompt.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var shareButton));
+            shareButton.clicked += () =>
+                PlayInteractionSoundEvent.Invoke(this, () =>
+                {
+                    ShareOwnedRoom(info);
+                    PopCommand();
+                });
+
+            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareThisWorld.key);
+            shareButton.iconResource = "mainicon_share";
+
+            prompt.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
+
+            prompt.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var starButton));
+            starButton.clicked += () => PlayInteractionSoundEvent.Invoke(this, OnStarButtonPressed);
+            
+            // The home title and icon reflect IsMain at the moment the drawer was built.
+            var buttonState = info.IsMain;
+            
+            starButton.title = buttonState
+                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromHome.key)
+                : Runtime.Localization.options.toString(LocalizationKeys.SetAsHomeTeleport.key);
+            
+            var homeEmblemAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ?
+                buttonState ? "k_icon_star_filled" : "k_icon_star" :
+                buttonState ? "mainicon_star" : "icon_star_write";
+
+            starButton.iconResource = homeEmblemAssetName;
+
+            // The drawer is pushed as a popup route whose loader completes at once.
+            Nav.Push(new UIPopupRoute(() => Task.Yield(), prompt));
+        }
+
+        private void ShowCancelSubscriptionPrompt(OwnedRoom ownedRoom)
+        {
+            var prompt = UIBottomDrawer.Instantiate();
+
+            var cancelDescription =
+                Runtime.Localization.options.toString(LocalizationKeys.RefundDescriptionLabel.key, "", out _);
+
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerTitle>(out var title));
+            title.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.key);
+
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var save));
+            save.Text = $"<b>{Runtime.Localization.options.toString(LocalizationKeys.Save.key)}</b>";
+
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var description));
+            description.Text = cancelDescription;
+
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var close));
+            close.Title = Runtime.Localization.options.toString(LocalizationKeys.KeepAutoRenewal.key);
+            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => PopCommand());
+
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var confirm));
+            confirm.AddToClassList("button--red");
+            confirm.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.key);
+            confirm.clicked +=
+                () => PlayInteractionSoundEvent.Invoke(this, () => CancelSubscription(ownedRoom.id));
+
+            Nav.Push(new UIPopupRoute(Task.Yield, prompt));
+        }
+
+        private void CancelSubscription(string ownedRoomId)
+        {
+            async UniTask CancelRoomPressed()
+            {
+                UIRenew.CancelLoading();
+
+               Engine.ApiClient.Subscriptions.CancelOwnedRoom(ownedRoomId, x =>
+                {
+                    UINextUpdate.Schedule(() =>
+                    {
+                        // The API result is handled on the next UI update so that UIRenew and the
+                        // toast are touched from the UI loop. A failure ends loading at once and
+                        // shows a retry toast.
+                        if (!x.HttpSucceeded)
+                        {
+                            var title =
+                                Runtime.Localization.options.toString(LocalizationKeys.UnableCancelWorldSubscription.key);
+                            var subtitle = Runtime.Localization.options.toString(LocalizationKeys.TryAgain.key);
+
+                            UIRenew.EndLoading();
+
+                            Confirm.ErrorToast(title, subtitle).Open();
+                        }
+                        else
+                        {
+                            // On success, loading ends only when the next OwnedRoomUpdated signal
+                            // arrives. Take(1) keeps a single one-shot listener.
+                            Client.Signal
+                                .OfType<Signals.OwnedRoomUpdated>()
+                                .Take(1)
+                                .Subscribe(signal => UIRenew.EndLoading());
+                        }
+                    });
+                });
+            }
+
+            CancelRoomPressed();
+        }
+
+        private void ShowRenewSubscriptionPrompt(WorldInfo world)
+        {
+            var ownedRoomId = world.World.profile.id;
+            async UniTask RenewSubscriptionPressed()
+            {
+                _cancelContext = new AsyncContext();
+
+                // The profile is cast to WorldProfile, so a different profile type throws here.
+                var info = await Runtime.Web.Client.OwnedRooms.GetProfile(ownedRoomId, _cancelContext);
+
+                DoShowRenewSubscriptionPrompt((WorldProfile)info.Res, world.OwnedRoom);
+            }
+
+            RenewSubscriptionPressed();
+        }
+
+        private void DoShowRenewSubscriptionPrompt(WorldProfile profile, OwnedRoom ownedRoom)
+        {
+            var plan = ownedRoom.plan == OwnedRoomPlan.Free
+                ? LocalizationKeys.Free
+                : LocalizationKeys.Premium;
+
+            // The title key depends on whether the world has a running instance, and it takes the
+            // world name and the owner name as parameters.
+            var title = NullInstanceId == profile.worldInfo.InstanceID
+                ? LocalizationKeys.RenewWorldSubscription1ByOwner2
+                : LocalizationKeys.RenewOwnWorldSubscription;
+
+            var description1 = ownedRoom.plan == OwnedRoomPlan.Free
+                ? LocalizationKeys.AutoRenewNoCostDescription
+                : LocalizationKeys.AutoRenewCostDescriptionAmount;
+
+            var description2 = ownedRoom.plan == OwnedRoomPlan.Free
+                ? LocalizationKeys.StandardWorldOperations
+                : LocalizationKeys.BillingCyclePlan;
+
+            var confirmationText = ownedRoom.plan == OwnedRoomPlan.Free
+                ? LocalizationKeys.EnableAutoRenewal.key
+                : LocalizationKeys.EnableAutoRenewalForPlan.text(
+                    parameters: Runtime.Localization.options.toString(plan.key).ToLower());
+
+            var prompt = UIBottomDrawer.Instantiate();
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerTitle>(out var subscriptionTitle));
+            subscriptionTitle.Title = title.text(profile.name, profile.owner.username);
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var planName));
+            planName.Text = $"<b>{plan.key}:</b>";
+
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var description));
+            if (ownedRoom.plan == OwnedRoomPlan.Free)
+            {
+                description.Text = description2.key;
+            }
+            else
+            {
+                string costText;
+                string billingCycle = ownedRoom.lifespan == OwnedRoomLifespan.Day
+                    ? Runtime.Localization.options.toString(LocalizationKeys.Daily.key).ToLower()
+                    : Runtime.Localization.options.toString(LocalizationKeys.Weekly.key).ToLower();
+                if (ownedRoom.currency == OwnedRoomCurrency.Coins)
+                {
+                    // A weekly plan shows seven times the daily cost. For example, a daily cost of
+                    // 20 displays as 140.
+                    string amount = ownedRoom.lifespan == OwnedRoomLifespan.Day
+                        ? $"<b>{ownedRoom.dailyCost} {Runtime.Localization.options.toString(LocalizationKeys.Gold.key).ToLower()}</b>"
+                        : $"<b>{ownedRoom.dailyCost * 7} {Runtime.Localization.options.toString(LocalizationKeys.Gold.key).ToLower()}</b>";
+
+                    costText = description1.text(amount);
+                }
+                else
+                {
+                    string amount = ownedRoom.lifespan == OwnedRoomLifespan.Day
+                        ? $"<b>R$ {ownedRoom.dailyCost}</b>"
+                        : $"<b>R$ {ownedRoom.dailyCost * 7}</b>";
+
+                    costText = description1.text(amount);
+                }
+
+                description.Text = $"{costText} {description2.text(billingCycle)}";
+            }
+
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var close));
+            close.Title = LocalizationKeys.NotNow.key;
+            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => PopCommand());
+
+            prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var confirm));
+            confirm.AddToClassList("button--red");
+            confirm.Title = confirmationText;
+            confirm.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => RenewSubscription(profile, ownedRoom));
+
+            Nav.Push(new UIPopupRoute(() => Task.Yield(), prompt));
+        }
+
+        private void RenewSubscription(WorldProfile profile, OwnedRoom ownedRoom)
+        {
+            async UniTaskVoid RenewPressed()
+            {
+                // The cancel context is replaced before editing starts. OnDispose cancels the
+                // renewal request through it.
+                _cancelContext = new AsyncContext();
+                EditOwnedRoom();
+
+                var info = await Runtime.Web.Client.OwnedRooms.RenewOwnedRoom(_cancelContext);
+                // An empty renewal result stops the flow before any world is opened or built.
+                if (info.Res.OwnedRooms.Length <= 0) return;
+                var profileInfo = await Runtime.Web.Client.Worlds.GetProfileById(new IdParameter(profile.id));
+
+                if (profileInfo.Res is not WorldProfile worldProfile) return;
+
+                var profileWorldInfo = worldProfile.worldInfo;
+                var world = new VirtualWorld.Room(Runtime.VW, profileWorldInfo.InstanceID);
+                var loadContext = new AsyncContext();
+
+                var placement = new UIWorldPlacement();
+                // The world room is opened only when no room is current. Otherwise the current
+                // room is reused and its world properties are reloaded and rebuilt in place.
+                if (Runtime.VW.CurrentRoom == null)
+                {
+                    await world.Open(loadContext);
+                }
+                else
+                {
+                    world = Runtime.VW.CurrentRoom;
+                }
+
+                if (Runtime.VW.CurrentRoom != null)
+                {
+                    world = Runtime.VW.CurrentRoom;
+                    // Properties are loaded parent first, then layer 0's grid, config and spaces,
+                    // in the order World.Build reads them.
+                    await world.LoadProperty("world", loadContext);
+                    await world.LoadProperty("world.model", loadContext);
+                    await world.LoadProperty("world.layer.0.grid", loadContext);
+                    await world.LoadProperty("world.layer.0.grid.config", loadContext);
+                    await world.LoadProperty("world.layer.0.grid.spaces", loadContext);
+
+                    await World.Build(world, placement, loadContext);
+                }
+
+                UIRenew.EndLoading(profileWorldInfo);
+                // The renewal date is pushed forward by twice the available days on the local copy
+                // only. For example, 3 available days move it 6 days later. Any view holding this
+                // OwnedRoom sees the new date before the server refreshes it.
+                ownedRoom.renewalDate = ownedRoom.renewalDate.AddDays(ownedRoom.availableDays * 2);
+                var uiMainMenu = Runtime.UI.Nav.stack.OfType<UIMainMenu>().FirstOrDefault();
+                uiMainMenu?.RefreshOptions();
+                var roomDetails = Runtime.UI.Nav.stack.OfType<UIRoomInfoSlideup>().FirstOrDefault();
+                roomDetails?.PopCommand();
+                var createWorld = Runtime.UI.Nav.stack.OfType<UICreateWorld>().FirstOrDefault();
+                createWorld?.PopCommand();
+                // This clears the whole navigation stack after the room info, main menu and
+                // create-world views are refreshed or popped. The royale create-world view then
+                // ends up as the only pushed screen.
+                PopAll();
+                Nav.Push(UICreateWorld.MakeRoyale(ownedRoom.id, true));
+            }
+
+            RenewPressed();
+        }
+
+        private void ShareOwnedRoom(WorldInfo world)
+        {
+            async Task ShareOwnedRoom(AsyncContext a)
+            {
+                // The owned room is patched before sharing. When the patched owner no longer lists
+                // this world, an error toast is shown and the haptic is skipped.
+                var uploadTask = await Runtime.Web.Client.OwnedRooms.PatchOwnedRoom(world.OwnedRoom.id, true, a);
+                var patchedWorld = uploadTask.Res;
+                var ownedRoom = patchedWorld.owner.ownedRooms.FirstOrDefault(x => x.worldId == world.OwnedRoom.worldId);
+                if (ownedRoom == null)
+                {
+                    var title =
+                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError1.key);
+
+                    var platformText =
+                        Runtime.Localization.options.toString(LocalizationKeys.Platform.key).ToLower();
+
+                    var subtitle =
+                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError2.key, platformText,
+                            out string _);
+
+                    Confirm.ErrorToast(title, subtitle).Open();
+                    return;
+                }
+
+                Haptic("click");
+            }
+
+            // The share preview uses the local player's canvas, tinted grey.
+            var canvasData = Runtime.UI.LocalPlayer.GetCanvasData();
+            canvasData.Item2.Color = Color.grey;
+            canvasData.Item2.TintColor = Color.grey;
+            var previewImage = new PreviewImage(canvasData.Item1);
+
+            var sharePrompt = UITakePhoto.InstantiateShareRoom(
+                previewImage,
+                world.World.name,
+                world.World.description,
+                ShareOwnedRoom
+            );
+
+            Nav.Push(new UIPopupRoute(() => Task.Yield(), sharePrompt));
+        }
+
+        private void ShowWorldInfo(WorldInfo worldInfo)
+        {
+            RefreshWorldInfo(worldInfo);
+            if (UIInteractionTip.IsOpen(out var uiInteractionTip))
+            {
+                uiInteractionTip.CloseInteractionTipIfOpen(null);
+            }
+        }
+
+        private void EditOwnedRoom()
+        {
+            async UniTask EditOwnedRoomPressed()
+            {
+                // The context is created before the profile request. It blocks repeat edits and
+                // lets OnDispose cancel the fetch.
+                _updateRoomContext = new AsyncContext();
+                var loaded = await Runtime.Web.Client.OwnedRooms.GetProfile(_worldInfo.World.profile.id, _updateRoomContext);
+
+                Nav.Push(UICreateWorld.MakeEdit(loaded.Res), out var editWorld);
+                editWorld.Set((WorldProfile)loaded.Res);
+
+                void OnDispose(UIViewBase _)
+                {
+                    // The guard against opening a second editor is lifted only when the editor
+                    // view is disposed. The handler also unhooks itself so it runs once.
+                    _updateRoomContext = null;
+                    editWorld.OnDispose -= OnDispose;
+                }
+
+                editWorld.OnDispose += OnDispose;
+            }
+
+            EditOwnedRoomPressed();
+        }
+
+        protected override void OnDisplayBegin()
+        {
+            SetupDrawer();
+        }
+
+        /// <summary>
+        /// Both share layout classes are cleared each time the card is displayed.
+        /// </summary>
+        private void SetupDrawer()
+        {
+            _shareButton.RemoveFromClassList("share-button-full");
+            _shareButton.RemoveFromClassList("share-button-cut");
+        }
+
+        private void ShowRoomOptions(RoomProfile roomProfile)
+        {
+            var optionsDrawer = UIBottomDrawer.Instantiate();
+
+            var imageUrl = roomProfile.roomInfo.imageUrl;
+            if (!string.IsNullOrEmpty(imageUrl))
+            {
+                var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
+                var dialogBoxImage = UIView.Instantiate<UIImage>();
+                dialogBoxImage.AddToClassList("room-info__options-image");
+                dialogBoxImage.Play();
+                UIImage.Load(imageUrl, out var tex, onReady: () =>
+                {
+                    dialogBoxImage.SetTexture(tex);
+                    dialogBoxImage.Play();
+                });
+
+                var roomNameAndOptionsContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
+                roomNameAndOptionsContainer.title = roomProfile.roomInfo.name;
+
+                var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
+                roomOwnerAndMembersContainer.title =
+                    roomProfile.roomInfo.owner?.username ??
+                    Runtime.Localization.options.toString(LocalizationKeys.MiniProfileDeletedUser.key);
+                roomOwnerAndMembersContainer.label =
+                    $"{roomProfile.roomInfo.userCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.key)}  •  {roomProfile.likeCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.key)}";
+
+                headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer);
+
+                optionsDrawer.SetHeader(headerContent);
+                optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
+            }
+
+            var isFavorited = roomProfile.IsFavorite;
+
+            optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var favoriteButton));
+            favoriteButton.clicked += () => PlayInteractionSoundEvent.Invoke(this,
+                () => FavoriteRoom(!isFavorited, roomProfile.roomInfo.id, false));
+
+            favoriteButton.title = isFavorited
+                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromFavorite.key)
+                : Runtime.Localization.options.toString(LocalizationKeys.AddToFavorite.key);
+
+            favoriteButton.iconResource = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                isFavorited ? "k_icon_star_filled" : "k_icon_star" :  "mainicon_star";
+
+            optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
+
+            var roomInfo = roomProfile.roomInfo;
+            // Owners, chiefs and mods get edit, pick up all and delete. Everyone else can only
+            // pick up their own furniture.
+            if (roomInfo.privilege == RoomPrivilege.Owner || roomInfo.privilege == RoomPrivilege.Chief ||
+                roomInfo.privilege == RoomPrivilege.Mod)
+            {
+                optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var editButton));
+                editButton.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => EditRoom(roomProfile));
+
+                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.EditRoom.key);
+                editButton.iconResource = "mainitem_edit";
+            }
+
+            optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var reportButton));
+            reportButton.title = Runtime.Localization.options.toString(LocalizationKeys.Report.key);
+            reportButton.iconResource = "main_safety_and_support";
+            reportButton.clicked += () =>
+                PlayInteractionSoundEvent.Invoke(this, () =>
+                {
+                    Haptic("errorSubtle");
+                    ReportRoom(roomProfile);
+                });
+
+            optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var shareButton));
+            shareButton.clicked += () =>
+                PlayInteractionSoundEvent.Invoke(this, () =>
+                {
+                    ShareRoom(roomProfile);
+                    PopCommand();
+                });
+
+            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareRoom.key);
+            shareButton.iconResource = "mainicon_share";
+
+            optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
+
+            optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var makeHomeButton));
+            makeHomeButton.clicked += () =>
+                PlayInteractionSoundEvent.Invoke(this, () =>
+                {
+                    MakeRoomHome(roomProfile);
+                    PopCommand();
+                });
+
+            makeHomeButton.title = Runtime.Localization.options.toString(LocalizationKeys.MakeRoomHome.key);
+            makeHomeButton.iconResource = "mainicon_add_home";
+
+            if (roomInfo.privilege == RoomPrivilege.Owner || roomInfo.privilege == RoomPrivilege.Chief ||
+                roomInfo.privilege == RoomPrivilege.Mod)
+            {
+                optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
+
+                optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDestructiveButton>(out var pickUpAllFurnitureButton));
+                pickUpAllFurnitureButton.clicked += () =>
+                PlayInteractionSoundEvent.Invoke(this, () =>
+                {
+                    ShowPickUpAllFurniturePrompt(roomProfile);
+                    PopCommand();
+                });
+
+                pickUpAllFurnitureButton.title =
+                    Runtime.Localization.options.toString(LocalizationKeys.PickUpAllFurniture.key);
+
+                pickUpAllFurnitureButton.iconResource = "icon_pickup";
+
+                optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDestructiveButton>(out var deleteRoomButton));
+                deleteRoomButton.clicked += () =>
+                PlayInteractionSoundEvent.Invoke(this, () =>
+                {
+                    ShowDeleteRoomPrompt(roomProfile.roomInfo.id);
+                    PopCommand();
+                });
+
+                deleteRoomButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoom.key);
+                deleteRoomButton.iconResource = "mainitem_delete";
+            }
+            else
+            {
+                optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
+
+                optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDestructiveButton>(out var pickUpMyFurnitureButton));
+                pickUpMyFurnitureButton.clicked += () =>
+                    PlayInteractionSoundEvent.Invoke(this, () =>
+                        {
+                            ShowPickUpMyFurniturePrompt(roomProfile,
+                                UITopNavbar.profile.sessionId);
+                            PopCommand();
+                        });
+
+                pickUpMyFurnitureButton.title =
+                    Runtime.Localization.options.toString(LocalizationKeys.PickUpMyFurniture.key);
+
+                pickUpMyFurnitureButton.iconResource = "icon_pickup";
+            }
+
+            Nav.Push(new UIPopupRoute(() => Task.Yield(), optionsDrawer));
+        }
+
+        private void FavoriteRoom(bool favorite, string roomId, bool isOwnedRoom)
+        {
+            async UniTask FavoriteRoomPressed()
+            {
+                Client.Analytics.Event(
+                    favorite ? Events.FavoriteRoom : Events.UnfavoriteRoom,
+                    Param.RoomId(roomId)
+                );
+
+                // Owned rooms are never favourited. Analytics are still sent, then a toast is
+                // shown.
+                if (isOwnedRoom)
+                {
+                    SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomYouDontOwnId.key));
+                    return;
+                }
+
+                var favoriteRoom = await Client.Api.Favorites.SetFavoriteRoom(
+                    favorite, roomId, Client.Analytics.StartRequest()
+                );
+
+                // Only a result for the room on this card updates its state and broadcasts the
+                // change. Other rooms still get the folder toast.
+                if (roomId == _roomProfile.roomInfo.id)
+                {
+                    _roomProfile.IsFavorite = favorite;
+
+                    if (!Runtime.VW.CurrentRoom.CanShowMoreOptions()) return;
+
+                    var success = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                        favorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+
+                    _starButton.IconElement.EnableInClassList("white-star", favorite);
+                    _starButton.IconElement.EnableInClassList("primary-star", !favorite);
+                    _starButton.IconAssetName = success;
+                    
+                    _starButton.EnableInClassList("is-starred", favorite);
+
+                    Client.Signal.Send(new Signals.ItemFavoritedStatusChanged(
+                        roomId, _roomProfile.IsFavorite
+                    ));
+                }
+
+                // A toast names the first folder only when the server placed the room in one or
+                // more folders.
+                if (!(favoriteRoom.Folders?.Any() ?? false)) return;
+
+                var toastMessageText = Runtime.Localization.options.toString(LocalizationKeys.AddedRoomToFolder.key);
+                var folderNameText = favoriteRoom.Folders.First().Name;
+
+                var message = $"{toastMessageText} \"{folderNameText}\"";
+
+                Confirm.ConfirmationToast(message).Open();
+            }
+
+            FavoriteRoomPressed();
+        }
+
+        private void ReportRoom(RoomProfile roomProfile)
+        {
+            async UniTask Report(AsyncContext ctx)
+            {
+                var roomInfo = roomProfile.roomInfo;
+                _loadContext = new AsyncContext();
+                var safetyStatusesData = await Client.Api.Safety.GetStatuses(_loadContext);
+
+                // The safety statuses are stored on the profile before the report flow opens, so
+                // the report screen can read them.
+                roomProfile.roomInfo.reportAPI = new Client.BetterJsonObject(safetyStatusesData.Text).asObject;
+
+                if (roomInfo.owner != null)
+                {
+                    void PushReportRoomFlowScreen()
+                    {
+                        Nav.Push(UIReportRoomFlowScreen.Instantiate(roomInfo));
+                    }
+
+                    // The inventory slide-up is closed first, with the report screen pushed from
+                    // its close callback, so the two panels never stack.
+                    if (!(UIInventorySlideUp.IsOpen(out var inventorySlideUp) && inventorySlideUp != null))
+                    {
+                        PushReportRoomFlowScreen();
+                        return;
+                    }
+
+                    inventorySlideUp.CloseSlideup(PushReportRoomFlowScreen);
+                }
+                else
+                {
+                    void PushReportRoomDeletedOwnerFlowScreen()
+                    {
+                        Nav.Push(UIReportRoomDeletedUserFlowScreen.Instantiate(roomInfo));
+                    }
+
+                    if (!(UIInventorySlideUp.IsOpen(out var inventorySlideUp) && inventorySlideUp != null))
+                    {
+                        PushReportRoomDeletedOwnerFlowScreen();
+                        return;
+                    }
+
+                    inventorySlideUp.CloseSlideup(PushReportRoomDeletedOwnerFlowScreen);
+                }
+            }
+
+            Report(_cancelContext);
+        }
+
+        private void ShareRoom(RoomProfile roomProfile)
+        {
+            var roomLink = roomProfile.roomInfo.JoinLink;
+
+            // Only the host of the join link is passed to the share dialog. A join link that is
+            // not an absolute URI throws here.
+            var uri = new Uri(roomLink);
+            var host = uri.Host;
+
+            Client.Analytics.StartRequest();
+
+            // Any open share dialog is closed first, so only one shows at a time.
+            if (UIRoomShareDialog.IsOpen(out var shareRoomDialog))
+            {
+                shareRoomDialog.PopCommand();
+            }
+            
+            Nav.Push(UIRoomShareDialog.Instantiate(roomProfile.roomInfo.imageUrl, roomProfile.roomInfo.name, host, roomLink));
+        }
+
+        private void MakeRoomHome(RoomProfile roomProfile)
+        {
+            async UniTask MakeRoomHomePressed()
+            {
+                var home = await Client.Api.Home.PatchHomeRoom(roomProfile.roomInfo.id,
+                    Client.Analytics.StartRequest());
+
+                UINextUpdate.Schedule(() =>
+                {
+                    UITopNavbar.profile.roomInfo = home.shortRoom;
+                    UITopNavbar.profile.homeRoomInfo = home.shortRoom;
+                    UIBottomNavbar.CurrentRoom = home.shortRoom;
+                });
+
+                SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomSetAsHome.key));
+                // The analytics event is "created" when the server made a new home room, and "set"
+                // otherwise.
+                Client.Analytics.Event(
+                    home.roomCreated! ? Events.HomeRoomCreated : Events.HomeRoomSet,
+                    Param.RoomId(home.shortRoom.id),
+                    Param.CopyHome(roomProfile.roomInfo.id),
+                    Param.CopyReferrer(roomProfile.roomInfo.id)
+                );
+            }
+
+            MakeRoomHomePressed();
+        }
+
+        private void MakeRoomHome(WorldInfo worldInfo)
+        {
+            async UniTask MakeRoomHomePressed()
+            {
+                var isRoomHome = worldInfo.IsMain;
+                var home = await Client.Api.Home.PatchHomeRoom(worldInfo.World.Room.id,
+                    Client.Analytics.StartRequest());
+
+                UINextUpdate.Schedule(() =>
+                {
+                    // isMain is flipped on the next UI update so that other views read the new
+                    // home state after the request completes.
+                    worldInfo.OwnedRoom.isMain = isRoomHome ? false : true;
+                    
+                    UITopNavbar.profile.roomInfo = home.shortRoom;
+                    UITopNavbar.profile.homeRoomInfo = home.shortRoom;
+                    UIBottomNavbar.CurrentRoom = home.shortRoom;
+                });
+
+                var title = Runtime.Localization.options.toString(
+                    isRoomHome ? LocalizationKeys.CustomRemovedHomeWorldToast.key : LocalizationKeys.CustomSetHomeWorldToast.key);
+                var description = Runtime.Localization.options.toString(LocalizationKeys.CustomHomeWorldToastDescription.key);
+
+                var confirmation = Confirm.ConfirmationToast(title, description);
+                Nav.Push(confirmation);
+
+                // The event is created first, then removed or set, based on the home state before
+                // the request.
+                Client.Analytics.Event(
+                    home.roomCreated! 
+                        ? Events.HomeRoomCreated 
+                        : isRoomHome
+                            ? Events.HomeWorldRemoved
+                            : Events.HomeWorldSet,
+                    Param.RoomId(home.shortRoom.id),
+                    Param.CopyHome(worldInfo.World.Room.id),
+                    Param.CopyReferrer(worldInfo.World.Room.id)
+                );
+            }
+
+            MakeRoomHomePressed();
+        }
+
+        /// <summary>
+        /// Room ids are compared ordinally. A matching update closes this card rather than
+        /// refreshing it.
+        /// </summary>
+        private void RoomProfileUpdated(RoomProfile updatedRoom)
+        {
+            if (_roomProfile != null &&
+                string.Equals(updatedRoom.roomInfo.id, _roomProfile.roomInfo.id, StringComparison.Ordinal))
+            {
+                PopCommand();
+            }
+        }
+
+        public IPopupRoute OpenCommand(VisualElement parentView = null)
+        {
+            return ToInventoryRoomEvent.Invoke(this);
+        }
+
+        private void ShowPickUpAllFurniturePrompt(RoomProfile roomProfile, WorldInfo worldInfo = null)
+        {
+            var prompt = UIConfirmation.InstantiateUpdate();
+
+            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.key);
+            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+
+            prompt.DataIsImage = true;
+            prompt.Header = header;
+            prompt.Description = description;
+            prompt.Primary = pickUp;
+            prompt.Secondary = cancel;
+
+            var destructivePrompt = UIConfirmation.InstantiateDestructive();
+
+            destructivePrompt.DataIsImage = true;
+            destructivePrompt.Header = header;
+            destructivePrompt.Description = description;
+            destructivePrompt.Primary = pickUp;
+            destructivePrompt.Secondary = cancel;
+
+            Client.Analytics.Event(
+                Events.PickupFurniturePopup,
+                Param.RoomId(roomProfile.roomInfo.id)
+            );
+
+            var worldInfoObject = worldInfo != null;
+            // For a world, the world name stands in as the room id in analytics and in the pick-up
+            // message.
+            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.roomInfo.id;
+            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.roomInfo.instanceId;
+            void PickUpFurniture()
+            {
+                async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
+                {
+                    Client.Analytics.Event(
+                        Events.PickupFurnitureConfirm,
+                        Param.RoomId(roomId),
+                        Param.InstanceId(instanceId)
+                    );
+
+                    // The confirm context replaces the stored one, so OnDispose cancels the prompt
+                    // that is currently active.
+                    _pickupFurnitureContext = a;
+                    return await ContextualConfirm((resolve, reject) =>
+                    {
+                        try
+                        {
+                            PickUpAllFurniture(roomId, instanceId);
+                            Client.Analytics.Event(
+                                Events.PickupFurnitureSuccess,
+                                Param.RoomId(roomId),
+                                Param.InstanceId(instanceId)
+                            );
+                            Haptic("click");
+                        }
+                        catch (Exception exception)
+                        {
+                            var title =
+                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItems.key, "", out _);
+                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                            var subtitle =
+                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItemsDescription.key, "",
+                                    out _);
+
+                            Client.Analytics.Event(
+                                Events.PickupFurnitureFail,
+                                Param.Error(error),
+                                Param.RoomId(roomId),
+                                Param.InstanceId(instanceId)
+                            );
+
+                            reject(new ListDisplayNameException(error, title, subtitle, exception));
+                        }
+                    }, a);
+                }
+
+                UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, prompt);
+
+                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Nav);
+
+                // After the confirmation finishes, stashed inventory views are restored if the
+                // slide-up is open.
+                runningTask.ContinueWith(_ =>
+                {
+                    if (!(UIInventorySlideUp.IsOpen(out var inventorySlideUp) && inventorySlideUp != null))
+                    {
+                        return;
+                    }
+
+                    inventorySlideUp.PopStash();
+                });
+            }
+
+            void Cancel()
+            {
+                var str = Client.Analytics.StartRequest();
+                Client.Analytics.Event(
+                    Events.PickupFurnitureCancel,
+                    str, Param.RoomId(roomId)
+                );
+            }
+
+            void AwaitConfirm(AsyncContext resolve, Action<Exception> reject, AsyncContext rejectResolve)
+            {
+                // An already cancelled outer context is forwarded to the cancellation manager when
+                // its cancel fires.
+                if (rejectResolve.IsCancelled)
+                {
+                    rejectResolve.OnCancel(() => OperationCanceledExceptionManager.Set(rejectResolve));
+                }
+
+                // Any earlier pick-up prompt is cancelled before a new one starts, so at most one
+                // is pending.
+                _pickupFurnitureContext?.Cancel();
+                _pickupFurnitureContext = AsyncContext.WaitForConfirm();
+                _pickupFurnitureContext.Link(resolve);
+                _pickupFurnitureContext.OnConfirm(() => PickUpFurniture());
+                // On cancel, the outer promise is rejected with an OperationCanceledException and
+                // the cancel is logged.
+                _pickupFurnitureContext.OnCancel((() =>
+                {
+                    rejectResolve.Try(() => reject(new OperationCanceledException()));
+                    Cancel();
+                }));
+
+                var promptRoute = new UIPopupRoute(() => _pickupFurnitureContext);
+                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Nav);
+            }
+
+            Nav.Push(_ => new UnityEngine.Promise(
+                (resolve, reject) => AwaitConfirm(_, reject, resolve)
+            ), "PickUpAllFurnitureConfirmation");
+        }
+
+        private void PickUpAllFurniture(string roomId, string instanceId)
+        {
+            async UniTask PickUpFurniturePressed()
+            {
+                Engine.ApiClient.Mailboxes.SendMessage(Mailbox.GetPickupAllItems(roomId, instanceId));
+                RoomItemsUpdated.Raise();
+            }
+
+            PickUpFurniturePressed();
+        }
+
+        private void SendConfirmationToast(string message)
+        {
+            var toast = Confirm.ConfirmationToast(message);
+            // The toast bypasses skip handling, so it shows even while other routes are pending.
+            Nav.Push(toast, ignoreSkipHandling: true);
+        }
+
+        private void ShowPickUpMyFurniturePrompt(RoomProfile roomProfile, string userId, WorldInfo worldInfo = null)
+        {
+            var prompt = UIConfirmation.InstantiateUpdate();
+
+            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.key);
+            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+
+            prompt.DataIsImage = true;
+            prompt.Header = header;
+            prompt.Description = description;
+            prompt.Primary = pickUp;
+            prompt.Secondary = cancel;
+
+            Client.Analytics.Event(
+                Events.PickupFurniturePopup,
+                Param.RoomId(roomProfile.roomInfo.id)
+            );
+
+            var worldInfoObject = worldInfo != null;
+            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.roomInfo.id;
+            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.roomInfo.instanceId;
+            void PickUpMyFurnitureConfirmed()
+            {
+                async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
+                {
+                    Client.Analytics.Event(
+                        Events.PickupFurnitureConfirm,
+                        Param.RoomId(roomId),
+                        Param.InstanceId(instanceId)
+                    );
+
+                    _pickupFurnitureContext = a;
+                    return await ContextualConfirm((resolve, reject) =>
+                    {
+                        try
+                        {
+                            PickUpMyFurniture(roomId, userId, instanceId);
+                            Client.Analytics.Event(
+                                Events.PickupFurnitureSuccess,
+                                Param.RoomId(roomId),
+                                Param.InstanceId(instanceId)
+                            );
+                            Haptic("click");
+                        }
+                        catch (Exception exception)
+                        {
+                            var title =
+                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItems.key, "", out _);
+                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                            var subtitle =
+                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItemsDescription.key, "",
+                                    out _);
+
+                            Client.Analytics.Event(
+                                Events.PickupFurnitureFail,
+                                Param.Error(error),
+                                Param.RoomId(roomId),
+                                Param.InstanceId(instanceId)
+                            );
+
+                            reject(new ListDisplayNameException(error, title, subtitle, exception));
+                        }
+                    }, a);
+                }
+
+                UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, prompt);
+
+                Task runningTask = UIConfirmation.Client.OpenCommand(confirmRoute, Nav);
+
+                runningTask.ContinueWith(_ =>
+                {
+                    if (!(UIInventorySlideUp.IsOpen(out var inventorySlideUp) && inventorySlideUp != null))
+                    {
+                        return;
+                    }
+
+                    inventorySlideUp.PopStash();
+                });
+            }
+
+            void Cancel()
+            {
+                var str = Client.Analytics.StartRequest();
+                Client.Analytics.Event(
+                    Events.PickupFurnitureCancel,
+                    str, Param.RoomId(roomId)
+                );
+            }
+
+            void AwaitConfirm(AsyncContext resolve, Action<Exception> reject, AsyncContext rejectResolve)
+            {
+                if (rejectResolve.IsCancelled)
+                {
+                    rejectResolve.OnCancel(() => OperationCanceledExceptionManager.Set(rejectResolve));
+                }
+
+                _pickupFurnitureContext?.Cancel();
+                _pickupFurnitureContext = AsyncContext.WaitForConfirm();
+                _pickupFurnitureContext.Link(resolve);
+                _pickupFurnitureContext.OnConfirm(() => PickUpMyFurnitureConfirmed());
+                _pickupFurnitureContext.OnCancel((() =>
+                {
+                    rejectResolve.Try(() => reject(new OperationCanceledException()));
+                    Cancel();
+                }));
+
+                var promptRoute = new UIPopupRoute(() => _pickupFurnitureContext);
+                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Nav);
+            }
+
+            Nav.Push(_ => new UnityEngine.Promise(
+                (resolve, reject) => AwaitConfirm(_, reject, resolve)
+            ), "PickUpMyFurnitureConfirmation");
+        }
+
+        private void PickUpMyFurniture(string roomId, string userId, string instanceId)
+        {
+            async UniTask PickUpMyFurniturePressed()
+            {
+                Engine.ApiClient.Mailboxes.SendMessage(Mailbox.GetPickupMyItems(roomId, userId, instanceId));
+                RoomItemsUpdated.Raise();
+            }
+
+            PickUpMyFurniturePressed();
+        }
+
+        private void ShowDeleteRoomPrompt(string roomId)
+        {
+            var prompt = UIConfirmation.InstantiateUpdate();
+
+            var header = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomPromptHeader.key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomDescription.key);
+            var delete = Runtime.Localization.options.toString(LocalizationKeys.Delete.key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+
+            prompt.DataIsImage = true;
+            prompt.Header = header;
+            prompt.Description = description;
+            prompt.Primary = delete;
+            prompt.Secondary = cancel;
+
+            var destructivePrompt = UIConfirmation.InstantiateDestructive();
+
+            destructivePrompt.DataIsImage = true;
+            destructivePrompt.Header = header;
+            destructivePrompt.Description = description;
+            destructivePrompt.Primary = delete;
+            destructivePrompt.Secondary = cancel;
+
+            Client.Analytics.Event(
+                Events.DeleteRoomStart,
+                Param.RoomId(roomId)
+            );
+
+            void DeleteRoomConfirmed()
+            {
+                async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
+                {
+                    Client.Analytics.Event(
+                        Events.DeleteRoomConfirm,
+                        Param.RoomId(roomId)
+                    );
+
+                    _deleteRoomContext = a;
+                    return await ContextualConfirm((resolve, reject) =>
+                    {
+                        try
+                        {
+                            // Room items are refreshed before the delete request. The success
+                            // analytics are sent before that request finishes.
+                            RoomItemsUpdated.Raise();
+
+                            DeleteRoom(roomId);
+
+                            Client.Analytics.Event(
+                                Events.DeleteRoomSuccess,
+                                Param.RoomId(roomId)
+                            );
+
+                            OnFinishedDeletingRoom.Raise();
+                        }
+                        catch (Exception exception)
+                        {
+                            var title =
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoom.key, "", out _);
+                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                            var subtitle =
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoomDescription.key, "",
+                                    out _);
+
+                            Client.Analytics.Event(
+                                Events.DeleteRoomFail,
+                                Param.Error(error),
+                                Param.RoomId(roomId)
+                            );
+                            
+                            reject(new ListDisplayNameException(error, title, subtitle, exception));
+                        }
+                    }, a);
+                }
+
+                UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, destructivePrompt);
+                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Nav);
+            }
+
+            void Cancel()
+            {
+                var str = Client.Analytics.StartRequest();
+
+                Client.Analytics.Event(
+                    Events.DeleteRoomCancel,
+                    str, Param.RoomId(roomId)
+                );
+            }
+
+            void AwaitConfirm(AsyncContext resolve, Action<Exception> reject, AsyncContext rejectResolve)
+            {
+                if (rejectResolve.IsCancelled)
+                {
+                    rejectResolve.OnCancel(() => OperationCanceledExceptionManager.Set(rejectResolve));
+                }
+
+                // Any earlier delete prompt is cancelled before a new one starts. Only one is
+                // pending at a time.
+                _deleteRoomContext?.Cancel();
+                _deleteRoomContext = AsyncContext.WaitForConfirm();
+                _deleteRoomContext.Link(resolve);
+                _deleteRoomContext.OnConfirm(() => DeleteRoomConfirmed());
+                _deleteRoomContext.OnCancel((() =>
+                {
+                    rejectResolve.Try(() => reject(new OperationCanceledException()));
+                    Cancel();
+                }));
+
+                var promptRoute = new UIPopupRoute(() => _deleteRoomContext);
+                var submitTask = UIConfirmation.Client.SubmitDestructiveCommand(promptRoute, Nav);
+            }
+
+            Nav.Push(_ =>
+                    new UnityEngine.Promise(
+                        (resolve, reject) => AwaitConfirm(_, reject, resolve)), "DeleteRoomConfirmation"
+                    );
+        }
+
+        private void DeleteRoom(string roomId)
+        {
+            async UniTask DeleteRoomPressed()
+            {
+                await Engine.ApiClient.Rooms.DeleteRoom(roomId);
+                
+                OwnedItemsUpdated.Raise();
+            }
+
+            DeleteRoomPressed();
+        }
+
+
+        private void DeleteOwnedRoom(string roomId, LocalizedString toastMessage)
+        {
+            async UniTask DeleteOwnedRoomPressed()
+            {
+                Engine.ApiClient.OwnedRooms.DeleteOwnedRoom(roomId, 
+                    webLoadResponse =>
+                    {
+                        // A failed HTTP delete changes nothing in the UI.
+                        if (!webLoadResponse.HttpSucceeded)
+                        {
+                            return;
+                        }
+
+                        OwnedItemsUpdated.Raise();
+
+                        UINextUpdate.Schedule(() =>
+                        {
+                            var uiMainMenu = Runtime.UI.Nav.stack.OfType<UIMainMenu>().FirstOrDefault();
+                            uiMainMenu?.RefreshOptions();
+
+                            var title =
+                                Runtime.Localization.options.toString(toastMessage.key);
+                            var confirmation = Confirm.ConfirmationToast(title);
+                            Nav.Push(confirmation);
+
+                            // Navigation is reset to the rooms list right after the toast is
+                            // pushed.
+                            Nav.PopAll();
+                            Nav.Push(UIRooms.Instantiate());
+                        });
+                    });
+            }
+
+            DeleteOwnedRoomPressed();
+        }
+
+        private void EditRoom(RoomProfile roomProfile)
+        {
+            Nav.Push(UIRoomEditor.Instantiate(roomProfile));
+
+            Client.Analytics.Event(
+                Events.EditRoomButton,
+                Param.RoomId(roomProfile.roomInfo.id)
+            );
+        }
+        
+        [Preserve]
+        public class UxmlFactory : UxmlViewFactory<UIRoomInfoSlideup, UxmlTraits>
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,92 @@
+using Highrise.Client;
+using CaltaNia.Tweening;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	public class UISeasonInfo : UIView
+	{
+		[Preserve]
+		public class UxmlFactory : UxmlViewFactory<UISeasonInfo, UxmlTraits>
+		{
+		}
+
+		[Bind]
+		private UIJuicyButton _closeButton;
+
+		[Bind]
+		private VisualElement _completeStep;
+		[Bind]
+		private VisualElement _getXpStep;
+		[Bind]
+		private VisualElement _rewardsStep;
+
+		[Bind]
+		private UIImage _arrowOne;
+		[Bind]
+		private UIImage _arrowTwo;
+
+		private bool _played = false;
+		private Tween _tween = null;
+
+		public static UISeasonInfo Instantiate()
+			=> Instantiate(ScreenRoot.Transform).GetComponent<UISeasonInfo>();
+		
+		protected override void Bind()
+		{
+			this.Q<VisualElement>("Anim").RegisterCallback<AnimationStartEvent>(_ => StartAnimation(), TrickleDown.TrickleDown);
+			_closeButton.RegisterCallback<ClickEvent>(_ => OnClose());
+		}
+
+		protected override void OnDisplayBegin()
+		{
+			_closeButton.SetDisabled(false);
+		}
+
+		protected override void OnDispose()
+		{
+			// Kill the running tween so it does not touch elements after disposal.
+			_tween?.Kill();
+			_tween = null;
+		}
+
+		private void OnClose()
+			=> Manager.Close(this);
+		
+		private void StartAnimation()
+		{
+			// The animation start event can fire more than once, since it is registered with
+			// TrickleDown on the "Anim" element and may be raised by descendants too; the flag
+			// keeps the highlight and button lock to one run per instance.
+			if (_played)
+				return;
+			
+			// The close button stays disabled for the rest of the intro; only OnDisplayBegin
+			// re-enables it.
+			_closeButton.SetDisabled(true);
+			_played = true;
+
+			// Weeks 1 to 3 each highlight one step; any other value leaves all three steps
+			// unhighlighted.
+			var seasonWeek = SeasonInfoTask.Instance.GetSeasonWeek();
+
+			_completeStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number-selected", seasonWeek == 1);
+			_getXpStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number-selected", seasonWeek == 2);
+			_rewardsStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number-selected", seasonWeek == 3);
+
+			_completeStep.EnableClassIf("season-step-active", seasonWeek == 1);
+			_completeStep.Q<UITextLabel>("StepText").EnableClassIf("screen-title", seasonWeek == 1);
+			_completeStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number", seasonWeek == 1);
+			
+			_getXpStep.EnableClassIf("season-step-active", seasonWeek == 2);
+			_getXpStep.Q<UITextLabel>("StepText").EnableClassIf("screen-title", seasonWeek == 2);
+			_getXpStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number", seasonWeek == 2);
+			
+			_rewardsStep.EnableClassIf("season-step-active", seasonWeek == 3);
+			_rewardsStep.Q<UITextLabel>("StepText").EnableClassIf("screen-title", seasonWeek == 3);
+			_rewardsStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number", seasonWeek == 3);
+		}
+	}
+}

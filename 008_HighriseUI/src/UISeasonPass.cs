@@ -1,0 +1,265 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+using UnityEngine.UIElements.Experimental;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Season Pass
+    /// </summary>
+    public class UISeasonPass : UINavigationView, IPanelConfigurator, ISeasonPhoneConfigurator
+    {
+        /// <summary>
+        /// USS Class of the Panel
+        /// </summary>
+        public const string UssSeasonPanel = "panel-controller-season-pass";
+        /// <summary>
+        /// Added to the root when premium is active, so styles switch without rebuilding the tier
+        /// cells.
+        /// </summary>
+        private const string UssSeasonPassPremiumActivated = "season-pass--premium-activated";
+        /// <summary>
+        /// Hides the highlighted final reward cell through styling rather than removing it from the
+        /// hierarchy.
+        /// </summary>
+        private const string UssSeasonPassChaseCellHidden = "season-pass--chase-cell-hidden";
+        
+        /// <summary>
+        /// Name of the view displayed on PhoneUI's List
+        /// </summary>
+        public string SeasonPhoneClass => null;
+        
+        /// <summary>
+        /// Height of the view when displayed on PhoneUI
+        /// </summary>
+        public Length SeasonPhoneHeight => default;
+        
+        /// <summary>
+        /// Stays null until the phone list assigns it, so callers must check before invoking.
+        /// </summary>
+        private Action<bool> _setPhoneEnabled;
+        
+        /// <summary>
+        /// Callback set by PhoneUI to create a Task when the view is pressed
+        /// The view configures itself depending on if the Season is active
+        /// </summary>
+        public Action<bool> SetPhoneEnabled
+        {
+            // Only this view reads the callback; the getter is private so outside code can set it
+            // but never invoke it.
+            private get => _setPhoneEnabled;
+            set => _setPhoneEnabled = value;
+        }
+        
+        /// <summary>
+        /// Fields marked Bind are filled from the UXML during binding and are null before it runs.
+        /// </summary>
+        [Bind]
+        private UILabel _timerLabel;
+        [Bind]
+        private UILabel _titleLabel;
+        [Bind]
+        private UICollectionSection _section;
+        [Bind]
+        private VisualElement _activateContainer;
+        [Bind]
+        private VisualElement _backgroundMask;
+        [Bind]
+        private UILabel _activateLabel;
+        [Bind]
+        private VisualElement _sectionBackground;
+        [Bind]
+        private VisualElement _chaseContainer;
+        [Bind]
+        private UISeasonPassTierCell _chaseCell;
+        [Bind]
+        private UIButton _claimAllButton;
+        [Bind]
+        private UILabel _claimAllLabel;
+        private Season _season;
+        private Color _seasonColor;
+        private SeasonTierDisplayItem[] _tiers;
+        /// <summary>
+        /// Handle to the repeating timer job; kept so it can be paused when the view stops
+        /// displaying.
+        /// </summary>
+        private IVisualElementScheduledItem _scheduledItem;
+        /// <summary>
+        /// Claim, load and wait each keep their own context so one operation does not interfere
+        /// with another in flight.
+        /// </summary>
+        private AsyncContext _claimContext;
+        private AsyncContext _loadContext;
+        private AsyncContext _waitContext;
+        /// <summary>
+        /// Holds the background image that was loaded so it can be released or replaced when the
+        /// season changes.
+        /// </summary>
+        private ImageAsset _loadedBackground;
+        /// <summary>
+        /// Starts true so the first load can behave differently from later updates of the same
+        /// season.
+        /// </summary>
+        private bool _isFirstLoad = true;
+        /// <summary>
+        /// Offset of 160 is 128 plus 32 pixels from the bottom, as the inline note says; it is a
+        /// float because it is applied to layout values.
+        /// </summary>
+        private float _chaseCellBottomOffset = 160; // 128 + 32px from the bottom
+        
+        /// <summary>
+        /// Scrollable View
+        /// </summary>
+        public IScrollView ScrollView => null;
+
+        /// <summary>
+        /// Instantiates the UXML
+        /// </summary>
+        /// <returns>New instance of UISeasonPass</returns>
+        public static UISeasonPass Instantiate() => null;
+
+        protected override void Bind()
+        {
+        }
+
+        protected override void OnDispose()
+        {
+        }
+
+        protected override void OnDisplayBegin()
+        {
+        }
+
+        protected override void OnDisplayEnd()
+        {
+        }
+
+        private void SetUpNavigationItem()
+        {
+        }
+
+        private void SetUpSeason(Season season, bool updateOnly)
+        {
+        }
+
+        private void SetUpCollectionBackground()
+        {
+        }
+
+        private void SetUpSections(SeasonSection[] sections, GameItem finalReward, bool updateOnly)
+        {
+        }
+
+        /// <summary>
+        /// The state depends on the tier against the current tier and on whether the last tier is
+        /// reached, so both are passed in.
+        /// </summary>
+        private SeasonTierDisplayItem.TierState GetState(SeasonTierDisplayItem tier, int currentTier, bool reachedLast)
+        {
+            return default;
+        }
+
+        private void SetUpChaseCell(SeasonTierDisplayItem displayItem)
+        {
+        }
+
+        private void SetUpClaimAll()
+        {
+        }
+
+        private IEnumerable<GameItem> GetAvailableRewards(SeasonTierDisplayItem tier)
+        {
+            return null;
+        }
+
+        private void RefreshCollection()
+        {
+        }
+
+        private void SetUpTimer()
+        {
+        }
+
+        /// <summary>
+        /// Time left in the season, used by the timer label.
+        /// </summary>
+        private double Timeleft => 0;
+        
+        private void UpdateTimer()
+        {
+        }
+
+        private void OnScroll(ChangeEvent<float> evt)
+        {
+        }
+
+        private void UpdateOnScroll(float newValue)
+        {
+        }
+
+        private void UpdateBottomMask(float scrollValue)
+        {
+        }
+
+        private void UpdateChaseCell(float scrollOffset)
+        {
+        }
+
+        private void OnActivatePress()
+        {
+        }
+
+        private void ShowPremiumPass()
+        {
+        }
+
+        private void OnInfoPress()
+        {
+        }
+
+        private void OnClaimAllPress()
+        {
+        }
+
+        private void OnTierRewardPress(SeasonTierDisplayItem tierDisplayItem, bool isPremium)
+        {
+        }
+
+        private void ShowTierDetails(SeasonTierDisplayItem displayItem, GameItem reward, bool isPremium)
+        {
+        }
+
+        private void OnSeasonUpdated(SeasonUpdated signal)
+        {
+        }
+
+        private void UpdateCell(int index)
+        {
+        }
+
+        private void ScrollToCurrentTier()
+        {
+        }
+
+        /// <summary>
+        /// USS Class of the Panel
+        /// </summary>
+        public string PanelClass => null;
+        
+        /// <summary>
+        /// Preserve keeps the factory from being stripped, since UXML creates it by reflection.
+        /// </summary>
+        [Preserve]
+        public class UxmlFactory : UxmlViewFactory<UISeasonPass, UxmlTraits>
+        {
+            public UxmlFactory()
+            {
+            }
+        }
+    }
+}

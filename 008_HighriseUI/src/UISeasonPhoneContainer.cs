@@ -1,0 +1,186 @@
+namespace Highrise.UI
+{
+    using System.Collections.Generic;
+    using Highrise;
+    using CaltaNia.Tweening;
+    using UnityEngine;
+    using UnityEngine.UIElements;
+    using UnityEngine.Scripting;
+
+    /// <summary>
+    /// Phone-style container that stacks pages under a season header with a countdown, and holds a
+    /// separate content area for overlays.
+    /// </summary>
+    public class UISeasonPhoneContainer : UIView
+    {
+        // Nested Types
+        [Preserve]
+        public new class UxmlFactory : UxmlViewFactory<UISeasonPhoneContainer, VisualElement.UxmlTraits>
+        {
+            public UxmlFactory() { }
+        }
+
+        // Fields
+        [Bind()]
+        private VisualElement _back;
+
+        [Bind()]
+        private VisualElement _bottomBar;
+
+        [Bind()]
+        private VisualElement _content;
+
+        [Bind()]
+        private VisualElement _overlayContent;
+
+        [Bind()]
+        private UILabel _timeLabel;
+
+        [Bind()]
+        private UISeasonCurrentLevel _currentLevel;
+
+        [Bind()]
+        private UIButton _infoButton;
+
+        [Bind()]
+        private UIImage _closeButton;
+
+        [Bind()]
+        private VisualElement _seasonPassHeader;
+
+        [Bind()]
+        private UILabel _titleLabel;
+
+        [Bind()]
+        private UILabel _timerLabel;
+
+        [Bind()]
+        private VisualElement _activateContainer;
+
+        [Bind()]
+        private UILabel _activateLabel;
+
+        /// <summary>
+        /// Page stack. The list reference is readonly, but the pages in it can still be added and
+        /// removed.
+        /// </summary>
+        private readonly List<UIView> _views;
+
+        /// <summary>
+        /// Nullable, so null means no height transition is in progress.
+        /// </summary>
+        private Tween? _transitionTween;
+
+        /// <summary>
+        /// Scheduled item kept so the header countdown can be stopped or replaced later.
+        /// </summary>
+        private IVisualElementScheduledItem _headerTimer;
+
+        /// <summary>
+        /// Fractions of an available height, so 0.9 is 90 percent. Landscape uses a smaller share,
+        /// 70 percent.
+        /// </summary>
+        private const float FullHeightPercentage = 0.9f;
+        private const float LandscapeFullHeightPercentage = 0.7f;
+
+
+        // Properties
+        private Season CurrentSeason { get => default(Season); }
+        public UIView CurrentView { get => default(UIView); }
+
+        // Methods
+        public static UISeasonPhoneContainer Instantiate(
+            RouteToSeasonPhone.StoryPhonePage page = RouteToSeasonPhone.StoryPhonePage.None)
+        {
+            return null;
+        }
+
+
+        protected override void Bind() { }
+
+
+        protected override void OnDispose() { }
+
+
+        protected override void OnDisplayBegin() { }
+
+
+        protected override void OnDisplayEnd() { }
+
+
+        public void Push(UIView view) { }
+
+
+        private void OnSeasonPhoneShowRequested(SeasonPhoneShowRequested signal) { }
+
+
+        /// <summary>
+        /// The name suggests a page is pushed only when it is needed. This stub always does
+        /// nothing.
+        /// </summary>
+        public void PushPageIfNeeded(RouteToSeasonPhone.StoryPhonePage page) { }
+
+
+        private UIView CreateViewForPage(RouteToSeasonPhone.StoryPhonePage page) { return null; }
+
+
+        /// <summary>
+        /// Maps a view back to its StoryPhonePage. This is the reverse of CreateViewForPage.
+        /// </summary>
+        private RouteToSeasonPhone.StoryPhonePage GetPageForView(UIView view)
+        {
+            return default(RouteToSeasonPhone.StoryPhonePage);
+        }
+
+
+        private void OnSeasonPhonePushRequested(SeasonPhonePushRequested signal) { }
+
+
+        private void OnSeasonPhonePopRequested(SeasonPhonePopRequested signal) { }
+
+
+        private void OnSeasonPhoneOverlayAttachRequested(SeasonPhoneOverlayAttachRequested signal) { }
+
+
+        private void OnInfoPress() { }
+
+
+        private void OnCurrentLevelPress() { }
+
+
+        private void OnClosePress() { }
+
+
+        private void OnSeasonUpdated(SeasonUpdated signal) { }
+
+
+        private void SetUpSeasonPassHeader(Season season) { }
+
+
+        private void SetUpHeaderTimer(Season season) { }
+
+
+        private void UpdateHeaderTimer(Season season) { }
+        private void OnActivatePress() { }
+        private void OnSeasonPhoneOverlayDetachRequested(SeasonPhoneOverlayDetachRequested signal) { }
+        private void OnBackPress() { }
+        private void TryPopView() { }
+        private void ConfigureWithView(UIView view) { }
+        private void ResetFromView(UIView view) { }
+        private void UpdateBottomBar() { }
+
+
+        public void ResetStack() { }
+
+
+        private void AnimateHeight(Length newHeight) { }
+
+
+        private float GetFullHeight() { return 0.0f; }
+
+        private void SetPhoneEnabled(bool enabled) { }
+
+
+        public UISeasonPhoneContainer() { }
+    }
+}

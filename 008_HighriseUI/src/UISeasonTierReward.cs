@@ -1,0 +1,177 @@
+using System;
+using Highrise.Client.Module;
+using Highrise.Haptics;
+using CaltaNia.Tweening;
+using UnityEngine;
+using UnityEngine.UIElements;
+using UnityEngine.Scripting;
+using Highrise.Content;
+using Object = UnityEngine.Object;
+using VisualElement = UnityEngine.UIElements.VisualElement;
+
+namespace Highrise.UI {
+
+  /// <summary>
+  /// One reward tile of a season tier; shows the first reward and toggles USS classes for premium,
+  /// locked, claimable and collected states.
+  /// </summary>
+  public class UISeasonTierReward : UIView {
+
+    #region Uss
+    private const string UssSeasonTierRewardPremium = "season-tier-reward--premium";
+    private const string UssSeasonTierRewardPremiumLocked = "season-tier-reward--premium-locked";
+    private const string UssSeasonTierRewardClaimable = "season-tier-reward--claimable";
+    private const string UssSeasonTierRewardCollected = "season-tier-reward--collected";
+    #endregion
+
+
+    #region UI
+    [Bind]
+    private UISeasonTierItem _mainItem;
+
+    [Bind]
+    private VisualElement _claimIndicator;
+    #endregion
+
+
+    #region Members
+    private GameItem _reward;
+    private bool _isPremium;
+    private Action<bool> _onPress;
+    private Tween? _claimTween = null;
+    private bool _isClaimable;
+    #endregion
+
+
+    #region View Methods
+
+    protected override void Bind() {
+      base.Bind();
+
+      _mainItem.RegisterCallback<ClickEvent>((_) => OnPress());
+    }
+
+    protected override void OnDisplayBegin() {
+      base.OnDisplayBegin();
+
+      PrepareForReuse();
+    }
+
+    protected override void OnDisplayEnd() {
+      base.OnDisplayEnd();
+
+      _claimTween?.Stop();
+      _claimTween = null;
+    }
+
+    protected override void OnDispose() {
+      base.OnDispose();
+
+      _claimTween?.Stop();
+      _claimTween = null;
+    }
+    #endregion
+
+    /// <summary>
+    /// Only the first element of rewards is shown; a null or empty array leaves reward null and
+    /// hides the item.
+    /// </summary>
+    public void BindRewards(GameItem[] rewards, bool isPremium, SeasonTierDisplayItem.TierClaimingState claimingState, bool userHasPremium, Action<bool> onPress, bool isUltraQuality = false) {
+      GameItem reward = default;
+
+      if(rewards != null && rewards.Length > 0) {
+        reward = rewards[0];
+      }
+
+      ConfigureItem(reward, isPremium, claimingState, userHasPremium, isUltraQuality);
+
+      // Captured after ConfigureItem so a press plays the claim animation once, since OnPress
+      // clears the flag.
+      _isClaimable = SeasonTierDisplayItem.TierClaimingState.ClaimableBefore == claimingState;
+
+      // Replaces any earlier callback; PrepareForReuse resets it to null, so a recycled tile does
+      // nothing until rebound.
+      _onPress   = onPress;
+    }
+
+    private void ConfigureItem(GameItem reward, bool isPremium, SeasonTierDisplayItem.TierClaimingState claimingState, bool userHasPremium, bool isUltraQuality) {
+      if (isUltraQuality) {
+        _mainItem.SetUltraQuality();
+      }
+
+      _isPremium       = isPremium;
+      _reward = reward;
+      
+      if (reward != null) {
+        _mainItem.Show();
+        _mainItem.SetData(reward, null);
+        _mainItem.SetReusable(false);
+      } else {
+        _mainItem.Hide();
+      }
+
+      // Collected tiles stop taking input; every other state stays interactable.
+      _mainItem.SetInteractable(claimingState != SeasonTierDisplayItem.TierClaimingState.Collected);
+      
+      AddToClassList(UssSeasonTierRewardPremiumLocked, isPremium && userHasPremium == false);
+      // For non-premium tiles the class name is empty, so only premium tiles get a class here, and
+      // only while not collected.
+      AddToClassList(isPremium ? UssSeasonTierRewardPremium : "", claimingState != SeasonTierDisplayItem.TierClaimingState.Collected);
+      AddToClassList(UssSeasonTierRewardClaimable, claimingState == SeasonTierDisplayItem.TierClaimingState.ClaimableBefore);
+      AddToClassList(UssSeasonTierRewardCollected, claimingState == SeasonTierDisplayItem.TierClaimingState.Collected);
+    }
+
+    /// <summary>
+    /// Runs on every display begin, so a pooled tile starts with no state classes, a hidden
+    /// indicator and no press handler.
+    /// </summary>
+    public void PrepareForReuse() {
+      _claimTween?.Stop();
+      // The claim animation skips scaling while the indicator is visible and v.x is under 0.6, so
+      // it must start at zero opacity.
+      _claimIndicator.style.opacity = 0;
+      AddToClassList(UssSeasonTierRewardPremiumLocked,     false);
+      AddToClassList(UssSeasonTierRewardPremium,           false);
+      AddToClassList(UssSeasonTierRewardClaimable,         false);
+      AddToClassList(UssSeasonTierRewardCollected,         false);
+
+      _onPress = null;
+      _mainItem.PrepareForReuse();
+    }
+
+    private void OnPress() {
+      // The callback runs on every press, even when the tile is not claimable.
+      _onPress?.Invoke(_isPremium);
+
+      if (_isClaimable) {
+        HapticPatterns.PlayPreset(HapticPatterns.PresetType.MediumImpact);
+        _isClaimable = false;
+        StartClaimAnimation();
+      }
+    }
+
+    private void StartClaimAnimation() {
+      // Stops any running claim tween so two never drive the indicator at once.
+      _claimTween?.Stop();
+
+      if(_claimIndicator != null) {
+        // Scales from 0 to 2 over 0.8 seconds; opacity switches to 0 only once v.x exceeds a tenth
+        // of the screen height.
+        _claimTween = Tween.Start(gameObject, Vector3.zero, new Vector3(2f, 2f, 0f), (v) => {
+          if (_claimIndicator.resolvedStyle.opacity > 0 && v.x < 0.6f) {
+            return;
+          }
+          _claimIndicator.transform.scale = v;
+          _claimIndicator.style.opacity   = Screen.height / 10.0f < v.x ? 0 : 1f;
+        }, 0.8f, curve: Easing.Cubic.Out, onComplete: () => {
+          _claimTween?.Stop();
+          _claimTween = null;
+        });
+      }
+    }
+
+    [Preserve]
+    public class UxmlFactory : UxmlViewFactory<UISeasonTierReward, VisualElement.UxmlTraits> {
+    }
+  }
+}

@@ -1,0 +1,52 @@
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+  /// <summary>
+  /// Thin divider view; an optional UXML "height" attribute picks a USS class such as "height-2",
+  /// so thickness comes from the stylesheet.
+  /// </summary>
+  public class UISeparator : UIView
+  {
+    public class UxmlFactory : UxmlViewFactory<UISeparator, UxmlTraits>
+    {
+    }
+
+    public class UxmlTraits : VisualElement.UxmlTraits
+    {
+      private UxmlIntAttributeDescription height = new UxmlIntAttributeDescription { name = "height" };
+
+      public override void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc)
+      {
+        base.Init(ve, bag, cc);
+
+        if (ve is UISeparator separator)
+        {
+          separator._height = height.GetValueFromBag(bag, cc);
+        }
+      }
+    }
+
+    public static UISeparator Instantiate()
+    {
+      return Prefab.Instantiate<UISeparator>();
+    }
+
+    private int? _height;
+
+    protected override void OnDisplayBegin()
+    {
+      base.OnDisplayBegin();
+
+      // With no height attribute no class is added; the class added here is removed again when the
+      // display ends.
+      if (_height.HasValue)
+      {
+        AddToClassList($"height-{_height.Value}");
+        AddOnDisplayEnd(() => RemoveFromClassList($"height-{_height.Value}"));
+      }
+    }
+  }
+
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Threading.Tasks;
+using Highrise.Analytics;
+using Highrise.Haptics;
+using Highrise.Indicators;
+using Highrise.Model;
+using Highrise.Notifications;
+using Highrise.Shop;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public class UIShop : UINavigationView
+    {
+        [Bind] private UIWallet _wallet;
+        [Bind] private UIShopFeaturesHeader _features;
+        [Bind] private UIShopFeatured _drops;
+        [Bind] private VisualElement _leftNavigationButtons;
+        [Bind] private UIHamburgerButton _hamburgerButton;
+        [Bind] private UIPhoneTopBarButton _phoneTopBarButton;
+
+        public static UIShop Instantiate()
+        {
+            var view = new UIShop();
+            view.Construct(asset: UIResources.Instance.Game.ShopUxml, sorting: SortMode.MostRecent);
+            return view;
+        }
+
+        private AsyncContext _loadContext;
+
+        protected override void Bind()
+        {
+            Link(
+                Header(
+                    title: "highrise_shop_title".Loc(),
+                    left: _leftNavigationButtons,
+                    right: _wallet,
+                    middleChild: _hamburgerButton)
+            );
+            Link(_phoneTopBarButton);
+
+            // Purchases, server drop updates and fetched shop notifications all refresh the
+            // featured drops in place rather than reloading the whole page.
+            Subscribe<SalePurchased>(OnSalePurchased);
+            Subscribe<ServerMessage<fbs.networking.socket.shop.DropShopUpdateEvent>>(OnDropShopUpdate);
+            Subscribe<UnseenIndicatorsUpdated>(OnIndicatorsUpdated);
+
+            Load();
+        }
+
+        private void Load()
+        {
+            // Cancel any earlier load before starting a new one, so a stale page result cannot
+            // overwrite a newer one.
+            _loadContext = AsyncContext.Cancel(_loadContext);
+            _loadContext = AsyncContext.RunOnFastPath(LoadAsync);
+        }
+
+        protected override void OnDispose()
+        {
+            // Cancels a load still in flight so it does not touch bindings after disposal.
+            _loadContext = AsyncContext.Cancel(_loadContext);
+        }
+
+        private void OnSalePurchased(SalePurchased signal)
+        {
+            _drops.Activate();
+        }
+
+        private void OnDropShopUpdate(ServerMessage<fbs.networking.socket.shop.DropShopUpdateEvent> signal)
+        {
+            _drops.Activate();
+        }
+
+        public override void Reset()
+        {
+            // The features header is optional in the layout, so it is reset only when bound.
+            if (_features != null)
+            {
+                _features.Reset();
+            }
+
+            base.Reset();
+        }
+
+        private void OnIndicatorsUpdated(UnseenIndicatorsUpdated signal)
+        {
+            // Only shop category or gacha indicators trigger a refresh. Other indicator types are
+            // ignored.
+            if (signal.HasAnyNotificationBeenFetchedForType(
+                    type: UnseenIndicatorType.ShopCategory
+                ) 
+                || signal.HasAnyNotificationBeenFetchedForType(
+                    type: UnseenIndicatorType.ShopGacha))
+            {
+                _drops.Activate();
+            }
+        }
+
+        private void OnSwipeBack()
+        {
+        }
+
+        private async Task LoadAsync(AsyncContext ctx)
+        {
+            // The main shop screen always loads the home page, regardless of how it was opened.
+            var pageId = ShopPageIdentifier.Home;
+            var page = await ShopData.Instance.GetPageAsync(pageId);
+            // Checked after the await because the view may have been disposed or reloaded while
+            // the page was fetched.
+            if (ctx.IsCancelled)
+            {
+                return;
+            }
+
+            _features.Set(page, pageId);
+            _drops.Set(page);
+        }
+
+        /// <summary>
+        /// Preserve keeps the factory from being stripped under IL2CPP, since it is only reached
+        /// through UXML.
+        /// </summary>
+        [Preserve]
+        public new class UxmlFactory : UxmlViewFactory<UIShop, UxmlTraits>
+        {
+        }
+    }
+}

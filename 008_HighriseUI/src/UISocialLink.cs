@@ -1,0 +1,121 @@
+using Highrise.Client;
+using Highrise.Game.Client;
+using Highrise.Inbox;
+using Highrise.Localization;
+using UnityEngine;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// Button row for one social link; a tap opens the companion app, the browser, or nothing,
+	/// depending on the link type.
+	/// </summary>
+	public class UISocialLink : UIView
+	{
+		[Bind] private UIImage _linkIcon;
+		[Bind] private UILabel _linkLabel;
+
+		public static UISocialLink Instantiate(SocialLink link)
+		{
+			UISocialLink instance = Instantiate<UISocialLink>("UI/SocialLinks/UISocialLink");
+			instance.Setup(link);
+			return instance;
+		}
+
+		private void Setup(SocialLink link)
+		{
+			_linkLabel.SetLocalizedText(link.title);
+			this.AddButton(feedback: UIButton.Feedback.Tweened, action: () =>
+			{
+				OnSocialLinkTap(link);
+			});
+			_linkIcon.sprite = UIResourcesController.GetSpriteAsync(link.icon).SpriteReference();
+		}
+
+		private void OnSocialLinkTap(SocialLink link)
+		{
+			// Links with no type do nothing on tap and are never reported.
+			if (link.type.HasValue)
+			{
+				switch (link.type.Value)
+				{
+					// Email links take no action on tap.
+					case SocialLink.SocialLinkType.Email:
+						break;
+					case SocialLink.SocialLinkType.YouTube:
+					case SocialLink.SocialLinkType.Twitter:
+					case SocialLink.SocialLinkType.TikTok:
+					case SocialLink.SocialLinkType.Spotify:
+					case SocialLink.SocialLinkType.Playlist:
+					case SocialLink.SocialLinkType.AppleMusic:
+						// The visit is reported before the link is opened, whether or not a user
+						// name gets copied.
+						ReportLinkVisit(link);
+						VisitLink(link);
+						break;
+					case SocialLink.SocialLinkType.Instagram:
+					case SocialLink.SocialLinkType.Discord:
+					case SocialLink.SocialLinkType.Custom:
+					{
+						// Checking whether the app is available causes a flash,
+						// so only check when nothing above rules out launching it
+						if (link.launch == null || Application.platform == RuntimePlatform.WebGLPlayer)
+						{
+							VisitLink(link);
+							break;
+						}
+						// Reached only on non-WebGL platforms with a launch URL present, so the
+						// availability check runs only when launching is possible.
+						var appAvailable = MobileLinksProperties.IsLaunchUrlAvailable(link.launch);
+						if (!appAvailable)
+						{
+							VisitLink(link);
+							break;
+						}
+						var ctx = Services.app.Root.InScreen;
+						// Reporting and launching wait for the user to confirm; cancelling does
+						// nothing and sends no report.
+						_ = new UIConfirm.Builder().Message("social-link-open-app?app_name=" + link.title)
+                            .OnConfirm(() =>
+                            {
+	                            ReportLinkVisit(link);
+	                            Application.OpenURL(link.launch);
+                            })
+                            .ShowAsync(ctx);
+						break;
+					}
+				}
+			}
+		}
+
+		private void CopyUsernameToClipboard(SocialLink link)
+		{
+			// The toast shows before the copy, and the visit is reported here, so links that route
+			// through VisitLink with a user name are reported twice.
+			UIOverlay.ShowToast(Localize.Get("social-link-username-copied"), subtext: link.username);
+			GUIUtility.systemCopyBuffer = link.username;
+			ReportLinkVisit(link);
+		}
+
+		private void VisitLink(SocialLink link)
+		{
+			// With no user name there is nothing to copy, and the browser opens without a report
+			// from this method.
+			if (string.IsNullOrEmpty(link.username))
+			{
+				Application.OpenURL(link.href);
+				return;
+			}
+			CopyUsernameToClipboard(link);
+			Application.OpenURL(link.href);
+		}
+
+		private void ReportLinkVisit(SocialLink link)
+		{
+			if (link.type.HasValue)
+				_ = new FriendLinkVisitRequest(link.type.Value).SendAsync(Services.app.Root.InScreen);
+		}
+
+		public class UxmlFactory : UxmlViewFactory<UISocialLink, UxmlTraits> {}
+	}
+}

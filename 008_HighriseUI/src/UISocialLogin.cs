@@ -1,0 +1,126 @@
+using fbs.networking.http;
+using Highrise.Lib;
+using Highrise.Networking;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Row of login buttons: phone plus Facebook, Google, Apple and Snapchat, each with its own
+    /// label.
+    /// </summary>
+    public class UISocialLogin : UIView
+    {
+        [Bind]
+        private UIButton _phoneLogin;
+
+        [Bind]
+        private UILabel _phoneLabel;
+
+        [Bind]
+        private UIButton _facebookLogin;
+
+        [Bind]
+        private UILabel _facebookLabel;
+
+        [Bind]
+        private UIButton _googleLogin;
+
+        [Bind]
+        private UILabel _googleLabel;
+
+        [Bind]
+        private UIButton _appleLogin;
+
+        [Bind]
+        private UILabel _appleLabel;
+
+        [Bind]
+        private UIButton _snapchatLogin;
+
+        [Bind]
+        private UILabel _snapchatLabel;
+
+        /// <summary>
+        /// The form passed to Bind. It receives the login outcome and is unset until Bind runs.
+        /// </summary>
+        private ISocialLoginForm _form;
+        private ISocialAuthManager _socialAuthManager;
+        /// <summary>
+        /// Scheduled item held so it can be referred to later, for example when the view is
+        /// disposed.
+        /// </summary>
+        private IVisualElementScheduledItem _scheduler;
+
+        public void Bind(ISocialLoginForm form)
+        {
+
+        }
+
+        protected override void OnDispose()
+        {
+
+        }
+
+        private void SetUpSocialLogin()
+        {
+
+        }
+        
+        /// <summary>
+        /// Phone login has its own setup because it takes no AnyLoginType.
+        /// </summary>
+        private void SetUpPhoneLoginButton(UIButton button, UILabel label)
+        {
+
+        }
+
+        /// <summary>
+        /// The login type is fixed per button here, so one click handler serves every social
+        /// service.
+        /// </summary>
+        private void SetUpSocialLoginButton(UIButton button, UILabel label, AnyLoginType serviceType)
+        {
+
+        }
+
+        private void OnPhoneNumberButtonClicked()
+        {
+
+        }
+
+        private void OnSocialLoginButtonClicked(AnyLoginType serviceType)
+        {
+
+        }
+
+        private void DisableInputForShortDuration()
+        {
+
+        }
+
+        private void SetInputEnabled(bool enabled)
+        {
+
+        }
+
+        /// <summary>
+        /// Credentials are nullable, so a failed or cancelled login can arrive as null with an
+        /// error string.
+        /// </summary>
+        private void SocialLoginCallback(LoginCredentials? credentials, string error)
+        {
+
+        }
+
+        /// <summary>
+        /// Preserve keeps this reflection-only factory from being stripped under IL2CPP.
+        /// </summary>
+        [Preserve]
+        public class UxmlFactory : UxmlViewFactory<UISocialLogin, UxmlTraits>
+        {
+        }
+    }
+}

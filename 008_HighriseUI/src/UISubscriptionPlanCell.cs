@@ -1,0 +1,91 @@
+using System;
+using fbs.networking;
+using Highrise.Notifications;
+using Highrise.Shop;
+using UnityEngine;
+using UnityEngine.Purchasing;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public class UISubscriptionPlanCell : UIView
+    {
+        private const string UssSelected = "selected";
+
+        [Bind] private UIImage _planImage;
+        [Bind] private UICurrency _goldReward;
+        [Bind] private UILabel _price;
+        [Bind] private UILabel _additionalValue;
+
+        private IapItem _iap;
+
+        public static UISubscriptionPlanCell Instantiate(IapItem iap)
+        {
+            var view = UIView.Instantiate<UISubscriptionPlanCell>();
+
+            view.Setup(iap);
+
+            return view;
+        }
+
+        private async void Setup(IapItem iap)
+        {
+            _iap = iap;
+
+            // The gold text is set before any await so it shows at once; the thumbnail and badge
+            // come later.
+            _goldReward.text = _iap.Subscription.GoldStipend.ToString();
+            
+            SetupPrice(iap);
+            
+            var img = await _iap.Subscription.Thumbnail;
+            await _planImage.SetImage(img);
+
+            // Gold gets the "Most Popular" badge and Platinum "Best Value"; any other tier string
+            // hides the badge.
+            switch (_iap.Product.subscriptionInfo.getSubscriptionTierString())
+            {
+                case "Gold":
+                    _additionalValue.text = "Most Popular";
+                     _additionalValue.AddToClassList("value__text--most-popular");
+                    break;
+                case "Platinum":
+                    _additionalValue.text = "Best Value";
+                     _additionalValue.AddToClassList("value__text--best-value");
+                    break;
+                default:
+                    _additionalValue.AddToClassList("value__text--hidden");
+                    break;
+            }
+
+            // FOR DEV ONLY
+            if (ProductDefinitionExtensions.IsSingleTest)
+                RuntimeServiceLocator.Default.GetService<IInAppPurchaseService>().SetActiveSubscription(iap);
+        }
+
+        private void SetupPrice(IapItem iap)
+        {
+#pragma warning disable 618
+            // Uses obsolete payout data, hence the warning is silenced. It reads, for example,
+            // "$9.99 /1 Mo" when the payout quantity is 1.
+            _price.text = $"{iap.Product.metadata.localizedPrice} /{iap.Product.definition.payout.quantity} Mo";
+#pragma warning restore 618
+        }
+
+        /// <summary>
+        /// Toggles the "selected" USS class; the caller decides which cell is selected.
+        /// </summary>
+        public void Select(bool isSelected)
+        {
+            if (isSelected)
+                AddToClassList(UssSelected);
+            else
+                RemoveFromClassList(UssSelected);
+        }
+
+        [UnityEngine.Scripting.Preserve]
+        public class UxmlFactory : UxmlViewFactory<UISubscriptionPlanCell, VisualElement.UxmlTraits>
+        {
+        }
+    }
+}

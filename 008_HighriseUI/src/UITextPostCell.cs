@@ -1,0 +1,167 @@
+using System;
+using fbs.feed;
+using Highrise.Feed;
+using Highrise.Signals;
+using Highrise.Studio;
+using Highrise.Systems;
+using Highrise.UI.Systems;
+using UnityEngine;
+using UnityEngine.UIElements;
+using Utility;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// Feed cell for a text post, and it also reports its size changes through IResizeableCell.
+	/// </summary>
+	public class UITextPostCell : UIFeedCell, IResizeableCell, IUpdatableCell
+	{
+		private TextPost Post
+		{
+			get
+			{
+				return null;
+			}
+		}
+
+		private bool IsExpanded
+		{
+			get
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Gets and sets the backing field directly; whoever lays out the list assigns the callback
+		/// that is told when this cell's height changes.
+		/// </summary>
+		public Action OnCellSizeUpdate
+		{
+			get
+			{
+				return this._onCellSizeUpdate;
+			}
+			set
+			{
+				this._onCellSizeUpdate = value;
+			}
+		}
+
+		/// <summary>
+		/// Flag stored for IResizeableCell so the owning list can tell when a size update is still
+		/// in progress; this class only stores it.
+		/// </summary>
+		public bool CellSizeUpdateInProgress
+		{
+			get
+			{
+				return this._cellSizeUpdateInProgress;
+			}
+			set
+			{
+				this._cellSizeUpdateInProgress = value;
+			}
+		}
+
+		/// <summary>
+		/// onExpand defaults to null, so callers can create the cell without handling expansion.
+		/// </summary>
+		public static UITextPostCell Instantiate(ScreenContext context, Action<UIFeedPostDisplayItem> onExpand = null)
+		{
+			return null;
+		}
+
+		protected override void Bind()
+		{
+		}
+
+		private void OnPostUpdated(PostUpdated signal)
+		{
+		}
+
+		public override void BindItem(UIFeedPostDisplayItem item)
+		{
+		}
+
+		public void UpdateResizeableCell()
+		{
+		}
+
+		private void UpdateContent()
+		{
+		}
+
+		/// <summary>
+		/// The cell handles single and double clicks as separate events.
+		/// </summary>
+		private void OnSingleClick(SingleClickEvent evt)
+		{
+		}
+
+		private void OnDoubleClick(DoubleClickEvent evt)
+		{
+		}
+
+		private void OnUserImageClick()
+		{
+		}
+
+		protected override void OnDispose()
+		{
+		}
+
+		private void OnTextHeightChanged(StyleLength height)
+		{
+		}
+
+		public override void PrepareForReuse()
+		{
+		}
+
+		public UITextPostCell()
+		{
+		}
+
+		private void NotifyCellSizeUpdate()
+		{
+		}
+
+		[Bind]
+		private UIPostHeader _postHeader;
+
+		[Bind]
+		private UIPostReaction _reaction;
+
+		[Bind]
+		private UIPostContent _content;
+
+		[Bind]
+		private UIExpandableText _text;
+
+		[Bind]
+		private UIImage _userImage;
+
+		private UIFeedPostDisplayItem _item;
+
+		/// <summary>
+		/// Holds the text state kept alongside the bound item.
+		/// </summary>
+		private string _textState;
+
+		private Action<UIFeedPostDisplayItem> _onExpand;
+
+		private ScreenContext _screenContext;
+
+		private Action _onCellSizeUpdate;
+
+		private bool _cellSizeUpdateInProgress;
+
+		public class UxmlFactory : UxmlViewFactory<UITextPostCell, VisualElement.UxmlTraits>
+		{
+			public UxmlFactory()
+			{
+			}
+		}
+	}
+}

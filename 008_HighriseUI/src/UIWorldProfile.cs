@@ -1,0 +1,1327 @@
+using System;
+using fbs.networking.socket.feed;
+using Highrise.Analytics;
+using Highrise.Bridge;
+using Highrise.Client;
+using Highrise.Feed;
+using Highrise.Haptics;
+using Highrise.Server;
+using Highrise.Signals;
+using HighriseUI;
+using CaltaNia.Tweening;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public class UIWorldProfile : UINavigationView, ICarouselDataSource
+    {
+        #region Constants
+
+        private const string UssWorldProfile = "world-profile";
+        private const string UssWorldProfileExpanded = "world-profile__expanded";
+        private const string UssWorldProfileTag = "world-profile__tag";
+
+        private const float DrawerExpandCollapseDuration = 0.2f;
+        
+        private const float LargeScreenHeightThreshold = 667f;
+        private const float HalfExpandedHeight = 602f;
+        private const float ActiveFriendsHeight = 84f;
+
+        #endregion
+        
+        #region Bindings
+
+        [Bind] private UIBottomDrawer _drawer;
+        [Bind] private UIScrollView _scrollView;
+        [Bind] private UICarousel _carousel;
+        [Bind] private UILabel _name;
+        [Bind] private UILabel _shortDescription;
+        [Bind] private UIPageIndicator _pageIndicator;
+        [Bind] private VisualElement _toolbar;
+        [Bind] private UIButton _collapse;
+        [Bind] private UIButton _share;
+        [Bind] private UIButton _report;
+        [Bind] private UIImage _thumbnail;
+        [Bind] private UILabel _activeUsers;
+        [Bind] private UILabel _likesCount;
+        [Bind] private VisualElement _followersContainer;
+        [Bind] private UILabel _followers;
+        [Bind] private UILabel _totalVisits;
+        [Bind] private UILabel _updatedAt;
+        [Bind] private VisualElement _updatedAtContainer;
+        [Bind] private VisualElement _updateDivider;
+        [Bind] private UILabel _createdAt;
+        [Bind] private UIButton _follow;
+        [Bind] private UIButton _unfollow;
+        [Bind] private UIFavoriteButton _favorite;
+        [Bind] private UIWorldRatingsBar _ratingsBar;
+        [Bind] private UIButton _seeAllReviews;
+        [Bind] private VisualElement _reviewsContainer;
+        [Bind] private VisualElement _postsContainer;
+        [Bind] private UIButton _seeAllPosts;
+        [Bind] private VisualElement _latestPostContainer;
+        [Bind] private VisualElement _emptyPosts;
+        [Bind] private UIButton _createPost;
+        [Bind] private VisualElement _infoContainer;
+        [Bind] private UIScrollView _tagsContainer;
+        [Bind] private UIExpandableText _description;
+        [Bind] private UILabel _creatorName;
+        [Bind] private VisualElement _expandedTopBar;
+        [Bind] private Image _expandedClose;
+        [Bind] private UILabel _expandedName;
+        [Bind] private Image _expandedShare;
+        [Bind] private Image _expandedReport;
+        [Bind] private UIButton _enterWorld;
+        [Bind] private UIButton _enterDevWorld;
+        [Bind] private UIButton _ownedRooms;
+        [Bind] private UIActiveFriendsControl _activeFriends;
+        [Bind] private UILabel _privateBadgeLabel;
+        [Bind] private UIWorldReleaseNotes _releaseNotes;
+        [Bind] private UICollection _activeRoomsCollection;
+        [Bind] private UICollectionSection _activeRoomsSection;
+        [Bind] private UICollection _moreWorldsCollection;
+        [Bind] private UICollectionSection _moreWorldsSection;
+        [Bind] private UILabel _enterWorldLabel;
+        [Bind] private VisualElement _navigationButtons;
+        
+        #endregion
+
+        #region Fields
+
+        private UIWorldReviews _reviewsPopup;
+        private Highrise.WorldProfile _profile;
+        private UserPost _latestPost;
+        private TextPost[] _reviewPosts;
+        private bool _hasPublicWorld;
+        private bool _hasPrivateWorld;
+        private bool _isLatestPostVisible;
+        private string _password;
+        private Tween? _toolbarAnimation;
+        private AsyncContext _context;
+        
+        private bool _shouldUpdateDirectory;
+        #endregion
+
+        #region Implementation
+        
+        [UnityEngine.Scripting.Preserve]
+        public new class UxmlFactory : UxmlViewFactory<UIWorldProfile, UxmlTraits>
+        {
+        }
+        
+        public static UIWorldProfile Instantiate(WorldInfo world, string password = null)
+        {
+            var view = WindowManager.Open<UIWorldProfile>(UI.Screen.WorldProfile);
+            view.BindContent(world, password);
+            return view;
+        }
+        
+        protected override void Bind()
+        {
+            this.EnsureViewTreeIsBound();
+
+            // If on large screen, we use full height. Else, we use the half-expanded height.
+            var maxHeightFactor = UnityEngine.Screen.height <= LargeScreenHeightThreshold ? 
+                HalfExpandedHeight / UnityEngine.Screen.height : 
+                1f;
+            // The factor must be set before Expand so that the first expansion already uses the
+            // capped height.
+            _drawer[UIBottomDrawer.MaxHeightProperty] = maxHeightFactor;
+            
+            _drawer.Expand();
+            _drawer.RegisterCallback<UIBottomDrawer.DrawerStateChange>(OnDrawerStateChange);
+            // Only RetriggerOnExpand will properly disable NavBar buttons after
+            // WorldInfo Panel is swiped upwards on mobile.
+            _drawer[UIBottomDrawer.RetriggerOnExpandProperty] = true;
+            
+            _carousel.SetDataSource(this);
+            _scrollView.verticalScroller.valueChanged += OnScrollChanged;
+            
+            _releaseNotes.Setup();
+            
+            SetUpButton(_collapse, AudioManager.ButtonAudioConfig.RegularButtonMute, OnCollapse());
+            SetUpButton(_share, AudioManager.ButtonAudioConfig.RegularButtonMute, OnSharePressed);
+            SetUpButton(_report, AudioManager.ButtonAudioConfig.RegularButtonMute, OnReportPressed);
+            SetUpButton(_expandedClose, AudioManager.ButtonAudioConfig.RegularButtonMute, OnCollapse());
+            SetUpButton(_expandedShare, AudioManager.ButtonAudioConfig.RegularButtonMute, OnSharePressed);
+            SetUpButton(_expandedReport, AudioManager.ButtonAudioConfig.RegularButtonMute, OnReportPressed);
+            
+            SetUpButton(_follow, AudioManager.ButtonAudioConfig.FollowButton, OnFollowPressed);
+            SetUpButton(_favorite, AudioManager.ButtonAudioConfig.FavoriteLikeButton, OnFavoritePressed);
+            SetUpButton(_unfollow, AudioManager.ButtonAudioConfig.FollowButton, OnUnfollowPressed);
+            UpdateFavoriteButton(false);
+            
+            _shouldUpdateDirectory = false;
+            _directory.mostVisitedWorldsSection.countLoaded += OnDirectorySectionsLoaded;
+            _directory.mostActiveWorldsSection.countLoaded += OnDirectorySectionsLoaded;
+            _authManager.CurrentUser.signalFavoritedStatusChanged.AddListener(OnFavoriteStatusChanged);
+
+            SetUpButton(_seeAllReviews, AudioManager.ButtonAudioConfig.RegularButtonMute, OnSeeAllReviewsPressed);
+            SetUpButton(_seeAllPosts, AudioManager.ButtonAudioConfig.RegularButtonMute, OnSeeAllPostsPressed);
+            SetUpButton(_createPost, AudioManager.ButtonAudioConfig.ExpressSelectionButton, OnCreatePostPressed);
+
+            SetUpButton(_followers, AudioManager.ButtonAudioConfig.SmallButtonMute, OnFollowersPressed);
+            SetUpButton(_creatorName, AudioManager.ButtonAudioConfig.FollowButton, OnCreatorInfoPressed);
+            SetUpButton(_enterWorld, AudioManager.ButtonAudioConfig.PrimaryVeryBigButton, OnEnterWorldPressed);
+            SetUpButton(_enterDevWorld, AudioManager.ButtonAudioConfig.SecondaryVeryBigButton, OnEnterDevWorldPressed);
+            SetUpButton(_ownedRooms, AudioManager.ButtonAudioConfig.DetailSelectionButton, OnShowOwnedRoomsPressed);
+            SetUpButton(_activeFriends, AudioManager.ButtonAudioConfig.MediumButtonMute, OnActiveFriendsPressed);
+            SetUpNavigationBack(AudioManager.ButtonAudioConfig.PrimaryVeryBigButton);
+            SetUpNavigationItem();
+        }
+        
+        /// <summary>
+        /// Configures the navigation item that is displayed in the navigation header when the drawer is expanded.
+        /// </summary>
+        private void SetUpNavigationItem()
+        {
+            NavigationItem = new NavigationItem
+            {
+                MainLabel = LocalizeKey("world.profile.about_this_world.header"),
+                BackArrowCallback = OnCollapse(),
+                BackButtonCallback = OnCollapse()
+            };
+        }
+        
+        #endregion
+        
+        #region Events
+
+        /// <summary>
+        /// Called when a world's favorited status changes.
+        /// </summary>
+        private void OnFavoriteStatusChanged(ItemFavoritedStatusChanged signal)
+        {
+            // Signals for other items are ignored. Only this world's favourite state is mirrored
+            // into the cached WorldInfo and the button.
+            if (signal.ObjectId != ObjectId.Create(_profile.WorldInfo)) return;
+            
+            _profile.WorldInfo.IsFavorited = signal.IsFavorited;
+            UpdateFavoriteButton(signal.IsFavorited);
+        }
+        
+        /// <summary>
+        /// Called when Show Owned Rooms button is pressed. Opens UISelectWorld and configures it to display the user's
+        /// world's room details.
+        /// </summary>
+        private void OnShowOwnedRoomsPressed()
+        {
+            // Pressing Show Owned Rooms does nothing while the parent main menu has world
+            // interactions disabled. This cast assumes Parent is always a UIMainMenu.
+            if (!((UIMainMenu)Parent)._worldInteractionsEnabled)
+            {
+                return;
+            }
+
+            var worldInfo = _profile.WorldInfo;
+
+            // If user has a published world, check if their content approval is pending, and allow them to view the
+            // details in that context
+            if (_authManager.CurrentUser.TryGetValue(ObjectId.Create(worldInfo), out WorldInfo info))
+            {
+                worldInfo = info;
+            }
+            
+            var selectWorldScreen = WindowManager.Open<UISelectWorld>();
+            selectWorldScreen.HideTopBarAndEdges();
+            selectWorldScreen.navigationHeader.MainLabel = UIUtilities.KeyToLoc("Room_Details");
+            selectWorldScreen.ShowWorldForRoomManagement(worldInfo);
+        }
+        
+        /// <summary>
+        /// Handles the navigation system's `back` signal.
+        /// </summary>
+        private bool OnSystemBackPressed()
+        {
+            return false;
+        }
+        
+        private void OnCollapsePressed()
+        {
+            OnCollapse()();
+        }
+        
+        private Action OnCollapse()
+        {
+            return () =>
+            {
+                HapticController.PlayOneShot(HapticController.HapticPatterns.ButtonTap);
+
+                // NOTE - This needs to be animated along with the navigation header to work properly.
+                // The parent is currently animating in the opposite direction so can't do it easily till
+                // refactoring the navigation header to do navigation.
+                Parent.TransitionBackward();
+            };
+        }
+        
+        private void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange change)
+        {
+            // Clearing the bottom row makes room for its elements to move into the expanded
+            // layout. It is skipped once the toolbar fade-in tween exists, which BindContent
+            // creates.
+            if (change == UIBottomDrawer.DrawerStateChange.DrawerExpandBegin && !_toolbarAnimation.HasValue)
+            {
+                _drawer.BottomRow.Clear();
+            }
+
+            // Everything below runs only on DrawerExpandFinished. It also fires after a collapse,
+            // which is why Expanded is checked next.
+            if (change != UIBottomDrawer.DrawerStateChange.DrawerExpandFinished)
+            {
+                return;
+            }
+
+            // Restore bottom row on collapse
+            if (_drawer.Expanded == false)
+            {
+                // The scroll view is emptied first, so that each of the four elements below has a
+                // single parent when it is re-added. Their order here is the order shown in the
+                // bottom row.
+                while (_drawer.ScrollView.childCount > 0)
+                {
+                    _drawer.ScrollView[0].RemoveFromHierarchy();
+                }
+                _drawer.BottomRow.Add(_followers);
+                _drawer.BottomRow.Add(_updateDivider);
+                _drawer.BottomRow.Add(_updatedAtContainer);
+                _drawer.BottomRow.Add(_createdAt);
+            }
+        }
+        
+        private void OnScrollChanged(ChangeEvent<float> evt)
+        {
+            // The buttons may only reappear when the latest post is not on screen and the content
+            // is scrolled to its bottom. "Bottom" means the offset is at least the content height
+            // minus the height of the last navigation page.
+            if (!_isLatestPostVisible && _scrollView.scrollOffset.y >= (_scrollView.contentRect.height - NavigationPageTracker.LastNavigationPage.contentRect.height))
+            {
+                // Display navigation buttons once the bottom of the content is reached
+                if (NavigationPageTracker.LastNavigationPage is UIWorldProfile worldProfile)
+                {
+                    // The visibility is copied from the last navigation page only when that page
+                    // is also a world profile. Otherwise the current value is kept.
+                    _navigationButtons.style.visibility = worldProfile._navigationButtons.style.visibility;
+                }
+            }
+            // Prevent navigation buttons from being displayed
+            else
+            {
+                _navigationButtons.style.visibility = Visibility.Hidden;
+            }
+            
+            // Any downward scroll gives the expanded top bar a 75% black backdrop. At offset 0 it
+            // goes back to fully transparent.
+            if (_scrollView.scrollOffset.y > 0)
+            {
+                _expandedTopBar.style.backgroundColor = new StyleColor(new Color(0f, 0f, 0f, 0.75f));
+            }
+            else
+            {
+                _expandedTopBar.style.backgroundColor = new StyleColor(new Color(0f, 0f, 0f, 0f));
+            }
+
+            // This runs after the scroll-based visibility is set, so a visible latest post always
+            // has the final say and hides the buttons.
+            UpdatePostCellVisibility();
+        }
+        
+        /// <summary>
+        /// Determines whether or not the Post Cell in the world profile is within the world profile's visible view rect.
+        /// </summary>
+        private void UpdatePostCellVisibility()
+        {
+            // Make sure the world has posts to determine visibility
+            if (_latestPost is null)
+            {
+                return;
+            }
+            
+            _latestPostContainer.worldBound.CornersFlipped(out var postBottomLeftCorner, out var postBottomRightCorner, out var postTopRightCorner, out var postTopLeftCorner);
+            _scrollView.worldBound.CornersFlipped(out var bottomLeftCorner, out var bottomRightCorner, out var topRightCorner, out var topLeftCorner);
+            
+            // Set as visible if bound points of the post container are within the bounds of the scroll view
+            var inView = postBottomLeftCorner.y >= bottomLeftCorner.y &&
+                         postBottomRightCorner.y >= bottomRightCorner.y &&
+                         postTopRightCorner.y <= topRightCorner.y &&
+                         postTopLeftCorner.y <= topLeftCorner.y;
+
+            // Only disable/enable the navigation bar if the visibility status changes
+            if (_isLatestPostVisible != inView)
+            {
+                _isLatestPostVisible = inView;
+                
+                // Hide navigation buttons when the latest post is visible
+                if (inView)
+                {
+                    _navigationButtons.style.visibility = Visibility.Hidden;
+                    return;
+                }
+                
+                // Unhide the navigation buttons once the latest post is no longer visible so long as the view
+                // is not currently scrolled down.
+                if (_scrollView.scrollOffset.y == 0 &&
+                    _scrollView.scrollOffset.y < _scrollView.contentRect.height - NavigationPageTracker.LastNavigationPage.contentRect.height)
+                {
+                    _navigationButtons.style.visibility = Visibility.Visible;
+                    return;
+                }
+
+                // For some reason, whenever there is only one post, the canScroll was true if the expanded carousel was
+                // opened from a post that was on the main feed. Since the scrollable state overrides the visibility
+                // based on the current scroll position of the content, we check here and explicitly unhide the
+                // navigation buttons if the scrolled state is true, but the scroll offset is at the top. If there are
+                // two or more posts, then I think the scroll offset is initially negative, causing the buttons to hide.
+                if (_navigationButtons.style.visibility == Visibility.Hidden &&
+                    _scrollView.scrollOffset.y == 0)
+                {
+                    _navigationButtons.style.visibility = Visibility.Visible;
+                    return;
+                }
+            }
+        }
+        
+        private void OnSharePressed()
+        {
+            UIShareSheet.Instance.CaptureAndShareWorldProfileSnapshot();
+            
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                "select_share_button",
+                "",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+        }
+        
+        private void OnReportPressed()
+        {
+            WindowManager.PopupAlert(UIUtilities.LocalizedString("please_email_support_report_world"));
+            
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                UIAnalyticsEvents.UIWindowClickWorldReportClick,
+                "",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+        }
+        
+        private async void OnFollowersPressed()
+        {
+            var context = this.NewContext();
+            
+            var profiles = await Feed.FetchFollowProfiles(context, ObjectId.Create(_profile.WorldInfo));
+            // If the view's context was cancelled while awaiting, this stops before any UI is
+            // touched.
+            context.ThrowIfCanceled();
+            
+            // The followers list opens only when at least one profile comes back. The analytics
+            // click is sent either way.
+            if (profiles?.Count > 0)
+            {
+                var followsView = this.OpenView<UIWorldFollows>(UI.Screen.WorldFollows);
+                followsView.Setup(profiles);
+            }
+            
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                "select_followers_count",
+                "",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+        }
+        
+        private async void OnFollowPressed()
+        {
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                "select_follow_button",
+                "",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+            
+            using var context = this.NewContext();
+            await Feed.FollowUser(context, ObjectId.Create(_profile.WorldInfo));
+            // The local follow state and count change only after the server call returns without
+            // cancellation, so a failed follow leaves the display unchanged.
+            context.ThrowIfCanceled();
+            _profile.WorldInfo.IsFollowed = true;
+            // This is an optimistic +1 on the cached count. A later FollowedWorldsUpdate
+            // overwrites it with the server's total.
+            _profile.WorldInfo.TotalFollowers += 1;
+            UpdateFollowStatus();
+            UpdateFollowerCount();
+        }
+
+        /// <summary>
+        /// Called when the favorite button is pressed. Favorites or unfavorites the world, depending on the
+        /// favorite status.
+        /// </summary>
+        private async void OnFavoritePressed()
+        {
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                UIAnalyticsEvents.UIWindowClickFavoriteClick,
+                "worlds",
+                _profile.WorldInfo.ObjectType.ToString(),
+                "added",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+            
+            using var context = this.NewContext();
+            
+            // The action toggles based on the cached flag. The button and the cached count change
+            // only after the server call completes. The analytics event always reports "added",
+            // even when unfavoriting.
+            if (!_profile.WorldInfo.IsFavorited)
+            {
+                await Feed.FavoriteItem(context, ObjectId.Create(_profile.WorldInfo));
+                UpdateFavoriteButton(true);
+                _profile.WorldInfo.IsFavorited = true;
+                _profile.WorldInfo.TotalFavorites += 1;
+            }
+            else
+            {
+                await Feed.UnfavoriteItem(context, ObjectId.Create(_profile.WorldInfo));
+                UpdateFavoriteButton(false);
+                _profile.WorldInfo.IsFavorited = false;
+                _profile.WorldInfo.TotalFavorites -= 1;
+            }
+        }
+        
+        private async void OnUnfollowPressed()
+        {
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                "select_unfollow_button",
+                "",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+            
+            using var context = this.NewContext();
+            await Feed.UnfollowUser(context, ObjectId.Create(_profile.WorldInfo));
+            context.ThrowIfCanceled();
+            _profile.WorldInfo.IsFollowed = false;
+            // This is a local −1 that mirrors the follow path. The count is not clamped at zero.
+            _profile.WorldInfo.TotalFollowers -= 1;
+            UpdateFollowStatus();
+            UpdateFollowerCount();
+        }
+        
+        private void OnSeeAllReviewsPressed()
+        {
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                UIAnalyticsEvents.UIWindowClickReviewsAndRatingsClick,
+                "",
+                "",
+                UIAnalyticsEvents.UIWindowClickReviewsAndRatingsAction,
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id,
+                UIAnalyticsEvents.UIWindowClickReviewsAndRatingsHasReview,
+                _profile.Reviews.Entries > 0 ? "true" : "false");
+
+            // The review list is opened by a view displayed at the navigation manager level, so we need to get the
+            // reference to the navigation manager to spawn the review popup, so that we can open the reviews list
+            // from the reviews popup.
+            _reviewsPopup = Parent.Parent.OpenView<UIWorldReviews>(UI.Screen.WorldReviewsPopup);
+            _reviewsPopup.SetReviewsData(_profile.WorldInfo, _profile.Reviews.Entries);
+            
+            // The popup's ratings summary is found by element name "WorldRatingsSummary". Renaming
+            // that element in the popup's layout breaks this lookup, and the same lookup in
+            // RefreshProfileAndReviews.
+            var ratings = _reviewsPopup.Q<UIElement<WorldReviews>>("WorldRatingsSummary");
+            ratings[WorldRatingsSummary.ReviewsProperty] = _profile.Reviews;
+        }
+        
+        private void OnCreatorInfoPressed()
+        {
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                UIAnalyticsEvents.UIWindowClickCreatorInfoClick,
+                "select_card",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id,
+                _profile.WorldInfo.Creator.Slug);
+            
+            WindowManager.Open<UIProfileInfo>(UI.Screen.UserProfile)
+                .BindProfile(_profile.WorldInfo.Creator);
+        }
+        
+        private async void OnSeeAllPostsPressed()
+        {
+            using var context = this.NewContext();
+            var discoveryFeed = _authManager.CurrentUser.Discovery.DiscoveryFeed;
+
+            // The discovery feed is filled with up to 50 of the latest posts (PostId 0) before the
+            // carousel opens on it at index 0.
+            _ = await Feed.FetchFeedEntries(context, new DiscoveryQuery
+            {
+                FeedType = DiscoveryQuery.Types.FeedType.WorldPostsWithComments,
+                PostId = 0, // Fetch latest posts
+                WorldId = ObjectId.Create(_profile.WorldInfo),
+                PostCount = 50
+            }, discoveryFeed);
+
+            var discoveryQuery = Feed.CreateWorldPostsDiscoveryQuery(ObjectId.Create(_profile.WorldInfo));
+            var feedCurve = new UIStackView.StackCurveSettings(1f, 1f, 0.013f);
+
+            await UIFeedPostCell.OpenExpandedPostCellCarousel(this, discoveryFeed, discoveryQuery, 0, feedCurve);
+            
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                UIAnalyticsEvents.UIWindowClickSeeAllPostsClick,
+                "select_card",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+        }
+        
+        private async void OnCreatePostPressed()
+        {
+            // Users without the create-post feature get an alert instead of the composer, and no
+            // analytics event is sent.
+            if (!_authManager.CurrentUser.HasAccessToFeature(Feed.CreatePostFeatureGuid))
+            {
+                WindowManager.PopupAlert(UIUtilities.KeyToLoc("level_up_create_post"));
+                return;
+            }
+
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                UIAnalyticsEvents.UIWindowClickFeedCreateSelect,
+                "",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+            
+            using var context = this.NewContext();
+            
+            TextPostRestrictions postRestriction = TextPostRestrictions.None;
+            var restrictions = (await Feed.FetchTextPostRestrictions(context))?.PostRestrictions;
+            // With no restrictions returned, posting defaults to TextPostRestrictions.None.
+            postRestriction = restrictions?.EnforceRestrictions(_profile.WorldInfo.ToObjectId()) ?? TextPostRestrictions.None;
+            
+            var createPostView = WindowManager.Open<UICreateFeedPost>(UI.Screen.CreateFeedPost);
+            createPostView.Restrictions = restrictions;
+            createPostView.Restriction = postRestriction;
+            createPostView.PostItem = _profile.WorldInfo;
+            createPostView.SetValue(UICreateFeedPost.ComposeTextProperty, "reviews.suggested_post_text".LocalizeKey());
+        }
+        
+        private void OnEnterWorldPressed()
+        {
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                UIAnalyticsEvents.UIWindowClickCTAClick,
+                "",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id,
+                _drawer.Expanded ? UIWindow.Interaction.button.ToString() : "swipe",
+                _hasPublicWorld ? UIWindow.Interaction.cta.ToString() : UIWindow.Interaction.privateCTA.ToString());
+            
+            var roomPermissionData = new RoomPermissionData[]
+            {
+                new(_profile.UserRoomInfo?.UserRoom ?? _profile.WorldInfo.ServerId, 
+                    UserPermissions.FromDefault(_profile.WorldInfo.UserPermissions))
+            };
+            
+            _authManager.CurrentUser.UpdateRoomUserPermissions(roomPermissionData);
+            
+            // The password passed to Instantiate is forwarded here. It is null when none was
+            // given.
+            var roomAddress = new RoomAddress(_profile.WorldInfo.Id, 
+                _password, 
+                _profile.UserRoomInfo != null ?
+                    new UserRoomInfo
+                    {
+                        UserRoom = _profile.UserRoomInfo.UserRoom,
+                        MinimumAccessLevel = UserPermissions.FromDefault(_profile.WorldInfo.UserPermissions)
+                    } : null);
+
+            EnterWorld(roomAddress);
+        }
+
+        private void OnEnterDevWorldPressed()
+        {
+            // The world is marked as in edit before the dev room address is built and entered.
+            _profile.WorldInfo.IsInEdit = true;
+            EnterWorld(_profile.WorldInfo.GetDevRoomAddress());
+        }
+        
+        /// <summary>
+        /// Callback when active friends display / users is pressed.
+        /// </summary>
+        private void OnActiveFriendsPressed()
+        {
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
+                "world_profile_view",
+                UIAnalyticsEvents.UIWindowClickActionOpen,
+                UIAnalyticsEvents.UIWindowClickActiveUserClick,
+                "",
+                "",
+                "",
+                _profile.WorldInfo.Slug,
+                _profile.WorldInfo.Id);
+            
+            // Get users
+            var showWorld = WindowManager.Open<UIShowWorld>(UI.Screen.ExpandWorld);
+            // The friends sheet is opened, peeked, and then this view is brought back to the front
+            // and refocused, so the profile stays on top of the sheet.
+            showWorld.SetupView(this,
+                _profile.WorldInfo,
+                UIShowWorld.SortMode.Name,
+                UIShowWorld.FilterMode.Friends,
+                localizeSort: false);
+
+            // Pull open sheet
+            WindowManager.Peek(UI.Screen.ExpandWorld);
+            WindowManager.BringToFront(this);
+            this.Focus();
+        }
+        
+        #endregion
+        
+        #region Methods
+
+        private void BindContent(WorldInfo world, string password)
+        {
+            // Focus moves to the navigation root before content loads, so that input does not stay
+            // on the previous screen.
+            Parent.Parent.RootContainer.Focus();
+            
+            _password = password;
+
+            // The stored tween also acts as a flag. Once it is set, OnDrawerStateChange no longer
+            // clears the bottom row on expand.
+            _toolbarAnimation = FadeInAnimation(_toolbar);
+            FetchWorldProfile(world);
+        }
+
+        private async void FetchWorldProfile(WorldInfo world)
+        {
+            using var context = NewContext();
+            
+            // _profile is assigned before the cancellation check. A cancelled fetch can therefore
+            // still replace the cached profile.
+            var profile = _profile = await Feed.FetchWorldProfile(context, ObjectId.Create(world));
+            context.ThrowIfCanceled();
+            
+            // The WorldInfo that was passed in replaces the fetched one. Later local edits, such
+            // as follow counts, apply to that same object.
+            profile.WorldInfo = world;
+
+            _releaseNotes.worldInfo = world;
+
+            var creatorNameKey = _profile.WorldInfo.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
+            _creatorName.Text(creatorNameKey, _profile.WorldInfo.Creator);
+            _shortDescription.Text(_profile.WorldInfo.ShortDescription);
+
+            _expandedName.Text(world.Name);
+            _downloads.FetchWorldImage(_profile.WorldInfo, 0, _thumbnail);
+            _name.Text(world.Name);
+            _createdAt.Text("profile.created_at", ObjectId.Create(_profile.WorldInfo).Time);
+            // The update time is shown in local time, in month/day/year 12-hour format, regardless
+            // of locale.
+            _updatedAt.Text(UIUtilities.GetLocalTimeFromUtcIsoString(_profile.WorldInfo.UpdatedAt).ToString("MM/d/yyyy hh:mm tt"));
+
+            UpdateFollowStatus();
+            UpdateFollowerCount();
+
+            // UpdatePosts is async and returns at its first await. The updates after it run before
+            // the latest post has loaded.
+            UpdateTags(profile);
+            UpdatePosts();
+            UpdateReviews();
+            UpdateActiveFriends();
+            UpdateCreatorSection();
+            UpdateDevButton();
+            UpdateStats();
+            UpdateImages();
+            UpdateActiveRooms(world);
+            UpdateMoreWorlds(world);
+
+            SetNavigationOwner(_drawer);
+
+            // The Bound semaphore is released only after every section has been populated.
+            semaphore.Release(UI.Semaphores.UINavigationView.Bound);
+        }
+        
+        /// <summary>
+        /// Updates the favorite button - wrapped in a method as it is called again later.
+        /// </summary>
+        private void UpdateFavoriteButton(bool isFavorited)
+        {
+            _favorite.value = isFavorited ? UIFavoriteButton.Status.Favorited : UIFavoriteButton.Status.Unfavorited;
+        }
+        
+        /// <summary>
+        /// Updates tags.
+        /// </summary>
+        private void UpdateTags(WorldProfile profile)
+        {
+            // A zero tag count leaves the container untouched, so nothing is added or removed.
+            if (profile.Tags.Entries > 0)
+            {
+                // Each tag is capped to the container's inner width. For example, a 360 px width
+                // with 16 px padding on each side gives 328 px.
+                var maxTagWidth = new Length(_tagsContainer.resolvedStyle.width - 
+                    _tagsContainer.resolvedStyle.paddingLeft - 
+                    _tagsContainer.resolvedStyle.paddingRight, 
+                    LengthUnit.Pixel);
+                
+                foreach (var tag in profile.Tags.Tags)
+                {
+                    var tagLabel = new UILabel();
+                    tagLabel.AddToClassList(UssWorldProfileTag);
+                    tagLabel.style.maxWidth = maxTagWidth;
+                    // The "highrise.studio." prefix is stripped from the display text only.
+                    tagLabel.text = tag.Name.Replace("highrise.studio.", "");
+                    _tagsContainer.Add(tagLabel);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Updates the posts container. Gets the first post in the list, then adds it to
+        /// the latest created posts container.
+        /// </summary>
+        private async void UpdatePosts()
+        {
+            _emptyPosts.style.display = DisplayStyle.Flex;
+            
+            // The first and the last child of the posts container are kept. Everything in between
+            // is removed from the second-to-last position downward.
+            while (_postsContainer.childCount > 2)
+            {
+                _postsContainer[_postsContainer.childCount - 2].RemoveFromHierarchy();
+            }
+            
+            // Load latest post and set up parent relationships for the post cell
+            _latestPost = ((await Feed.FetchWorldPosts(this.NewContext(), _profile.WorldInfo, 1, 0)).Entries)[0];
+            
+            if (_latestPost == null)
+            {
+                return;
+            }
+            
+            _latestPost.Parent = _profile.WorldInfo;
+            _latestPost.ParentId = ObjectId.Create(_profile.WorldInfo);
+            
+            // An entry that is not a post with a comment is treated as having no post, and the
+            // empty state stays shown.
+            if (_latestPost is not UserPostWithComment postWithComment)
+            {
+                // Means that a world has a review, but no post.
+                _emptyPosts.style.display = DisplayStyle.Flex;
+                return;
+            }
+
+            // The comment's parent is the post, and the post's parent is the world. The post cell
+            // relies on this chain.
+            postWithComment.Comment.Parent = _latestPost;
+            _emptyPosts.style.display = DisplayStyle.None;
+
+            var latestPost = new VisualElement();
+            latestPost.AddToClassList(UIFeedPost.UssPostCell);
+            var createdPost = UIFeedPost.PostCell.Instantiate(latestPost, _latestPost, _feed);
+            createdPost.Setup();
+            
+            // The container is cleared before the new cell is added, so at most one latest post is
+            // shown.
+            _latestPostContainer.Clear();
+            _latestPostContainer.Add(latestPost);
+        }
+        
+        private async void RefreshReviews(WorldInfo world)
+        {
+            var latestReviews = await this.FetchWorldReviews(world);
+            // The review swap happens under the UpdateReviews semaphore, so that it does not
+            // interleave with other holders of that key.
+            semaphore.Take(UI.Semaphores.UINavigationView.UpdateReviews);
+            {
+                _profile.Reviews = latestReviews;
+                UpdateReviews();
+            }
+            semaphore.Release(UI.Semaphores.UINavigationView.UpdateReviews);
+        }
+
+        private async void RefreshReleaseNotes(WorldInfo world)
+        {
+            var releaseNotes = await this.FetchRecentWorldReleaseNotes(world);
+            semaphore.Take(UI.Semaphores.UINavigationView.UpdateReleaseNotes);
+            {
+                _profile.ReleaseNotes = releaseNotes;
+                _releaseNotes.worldInfo = world;
+            }
+            semaphore.Release(UI.Semaphores.UINavigationView.UpdateReleaseNotes);
+        }
+        
+        /// <summary>
+        /// Configures and updates all world images.
+        /// </summary>
+        private void UpdateImages()
+        {
+            // With exactly one device image there is nothing to page through. In that case the
+            // indicator is hidden and auto scroll is turned off (null); otherwise the carousel
+            // advances every 5 seconds.
+            var hasOneImage = _profile.WorldInfo.DeviceImages.Length == 1;
+            UIUtilities.SetVisibility(_pageIndicator, !hasOneImage);
+            _carousel.AutoScroll = hasOneImage ? (float?)null : 5f;
+            // The page count matches the carousel's count, which excludes the thumbnail. For
+            // example, 3 images give 2 pages.
+            _pageIndicator.Count = Mathf.Abs(_profile.WorldInfo.DeviceImages.Length - 1);
+            _carousel.SetContentDataSourceWithState(this);
+        }
+        
+        #region Carousel
+
+        /// <summary>
+        /// Gets the count total images that carousel should contain.
+        /// </summary>
+        int ICarouselDataSource.ImageCount => _profile.WorldInfo.DeviceImages.Length - 1;
+        
+        /// <summary>
+        /// Called by the carousel to request a specific index image data.
+        /// </summary>
+        void ICarouselDataSource.LoadImage(int index, UIImage image)
+        {
+            // Carousel index 0 maps to device image 1. Image 0 is shown separately as the
+            // thumbnail, so the carousel only covers the remaining images.
+            _downloads.FetchWorldImage(_profile.WorldInfo, index + 1, image);
+        }
+        
+        /// <summary>
+        /// Called by Carousel when the current page changes.
+        /// </summary>
+        void ICarouselDataSource.OnCarouselPageChanged(int index, UIImage[] images)
+        {
+            _pageIndicator.Index = index;
+        }
+        
+        #endregion
+        
+        /// <summary>
+        /// Configures and updates the dev button.
+        /// </summary>
+        private void UpdateDevButton()
+        {
+            // The dev button is shown to anyone with the UpdateWorld permission. It is clickable
+            // only if a public or private world flag is also set.
+            var updatePermissions = _profile.WorldInfo.CurrentPermissions.HasPermission(WorldPermissionFlags.UpdateWorld);
+            _enterDevWorld.style.display = updatePermissions ? DisplayStyle.Flex : DisplayStyle.None;
+            _enterDevWorld.SetEnabled(updatePermissions && (_hasPublicWorld || _hasPrivateWorld));
+        }
+        
+        /// <summary>
+        /// Configures and updates the world's statistics.
+        /// </summary>
+        private void UpdateStats()
+        {
+            _activeUsers.Text(_profile.WorldInfo.TotalActiveUsers.ToString());
+            _stats.TryGetValue(_profile.WorldInfo.ObjectId(), out var stat);
+            // The cached stats entry wins over the profile's count when one exists. One is added
+            // to whichever is used, so 41 stored visits display as 42.
+            _totalVisits.Text(((stat?.TotalVisits ?? _profile.WorldInfo.TotalVisits) + 1).ToString());
+            _likesCount.Text(_profile.WorldInfo.TotalLikes.ToString());
+        }
+        
+        /// <summary>
+        /// Updates the follower count.
+        /// </summary>
+        private void UpdateFollowerCount()
+        {
+            // The follower count, the divider and the update time are all hidden when the count is
+            // zero.
+            _followers.Text("world.followers_count", _profile.WorldInfo.TotalFollowers).SetLocKey("world.followers_count");
+            UIUtilities.SetVisibility(_followersContainer, _profile.WorldInfo.TotalFollowers > 0);
+            UIUtilities.SetVisibility(_updateDivider, _profile.WorldInfo.TotalFollowers > 0);
+            UIUtilities.SetVisibility(_updatedAtContainer, _profile.WorldInfo.TotalFollowers > 0);
+        }
+
+        /// <summary>
+        /// Updates the follow status.
+        /// </summary>
+        private void UpdateFollowStatus()
+        {
+            UIUtilities.SetVisibility(_follow, !_profile.WorldInfo.IsFollowed);
+            UIUtilities.SetVisibility(_unfollow, _profile.WorldInfo.IsFollowed);
+        }
+
+        /// <summary>
+        /// Updates the active friends display.
+        /// </summary>
+        private void UpdateActiveFriends()
+        {
+            var activeFriends = _worldActiveFriends;
+            // Any non-zero friend count shows the control, which displays between 2 and 4 friends.
+            const int minToShow = 2;
+            const int maxToShow = 4;
+            var noneActive = activeFriends.TotalEntries == 0;
+            var fewActive = activeFriends.TotalEntries > 0 && activeFriends.TotalEntries <= minToShow;
+            var someActive = activeFriends.TotalEntries > minToShow;
+            
+            UIUtilities.SetVisibility(_activeFriends, !noneActive);
+            _activeFriends.SetNumVisible(minToShow, maxToShow);
+            _activeFriends.SetData(activeFriends);
+            
+            // Top and bottom margins of 4 are applied whenever at least one friend is active.
+            // Otherwise both are 0.
+            _activeUsers.style.marginBottom = _activeUsers.style.marginTop = (fewActive || someActive) ? 4.0f : 0.0f;
+        }
+
+        /// <summary>
+        /// Updates the creator section.
+        /// </summary>
+        private void UpdateCreatorSection()
+        {
+            var isClothingVendor = _profile.WorldInfo.Creator.Type == ProfileType.ClothingVendor;
+            var isSpecialProfile = _profile.WorldInfo.Creator.IsSpecialProfile;
+            
+            // Creator name, info and followers are hidden together for clothing vendors and
+            // special profiles.
+            _creatorName.style.display = isClothingVendor || isSpecialProfile ? DisplayStyle.None : DisplayStyle.Flex;
+            _infoContainer.style.display = isClothingVendor || isSpecialProfile ? DisplayStyle.None : DisplayStyle.Flex;
+            _followersContainer.style.display = isClothingVendor || isSpecialProfile ? DisplayStyle.None : DisplayStyle.Flex;
+        }
+
+        /// <summary>
+        /// Updates the reviews container.
+        /// </summary>
+        private void UpdateReviews()
+        {
+            // With no reviews the container is hidden and the ratings bar keeps its previous data.
+            UIUtilities.SetVisibility(_reviewsContainer, _profile.Reviews.Entries > 0);
+            if (_profile.Reviews.Entries == 0)
+            {
+                return;
+            }
+            
+            foreach (var review in _profile.Reviews.Reviews)
+            {
+                // Each review is linked back to this world before the bar reads the reviews.
+                review.WorldInfo = _profile.WorldInfo;
+            }
+            
+            _ratingsBar.Reviews = _profile.Reviews;
+        }
+
+        /// <summary>
+        /// Updates the active rooms collection to display the global rooms the world is active in.
+        /// </summary>
+        private void UpdateActiveRooms(WorldInfo world)
+        {
+            var activeRoomsFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Active);
+            var activeRooms = _worldActiveRooms;
+            var hasActiveRooms = activeRooms.Entries.Length > 0;
+            
+            // Ensure `Add Owned Room` button is at the end of the collection
+            _activeRoomsCollection.ResetSections();
+            
+            if (hasActiveRooms)
+            {
+                // The active rooms section exists only when there are active rooms. The creator
+                // rooms section and the Add row are always added.
+                _activeRoomsSection = _activeRoomsCollection.AddDirectorySection(activeRoomsFilter, activeRooms);
+            }
+            
+            var creatorFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Creator, creator: world.Creator);
+            _activeRoomsCollection.AddDirectorySection(creatorFilter, world.Creator.CreatedRooms);
+            
+            _activeRoomsCollection.AddSectionFromRowId(nameof(DirectorySectionRow.AddWorldRow));
+        }
+        
+        /// <summary>
+        /// Updates the more worlds collection to show `Top Visited` and `Most Active` worlds.
+        /// </summary>
+        private void UpdateMoreWorlds(WorldInfo world)
+        {
+            var mostVisitedFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.MostVisited);
+            var mostActiveFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Active);
+            
+            _moreWorldsCollection.ResetSections();
+            
+            // Add 'More Worlds' section, hidden until one of the sections is loaded
+            _moreWorldsSection = _moreWorldsCollection.AddSectionFromRowId(nameof(DirectorySectionRow.MoreWorldsHeader));
+            
+            _moreWorldsCollection.AddDirectorySection(mostVisitedFilter, Feed.FetchMostVisitedWorlds(this.NewContext()));
+            _moreWorldsCollection.AddDirectorySection(mostActiveFilter, Feed.FetchMostActiveWorlds(this.NewContext()));
+        }
+        
+        /// <summary>
+        /// Callback function that is invoked when a world has finished loading within the 'Top Visited' or 'More Active'
+        /// sections.
+        /// </summary>
+        private void OnDirectorySectionsLoaded(UICollectionSection section, bool hasEntries)
+        {
+            // Show the 'More Worlds' header once either section has entries
+            _shouldUpdateDirectory |= hasEntries;
+            UIUtilities.SetVisibility(_moreWorldsSection, _shouldUpdateDirectory);
+        }
+
+        /// <summary>
+        /// Fetch the latest follows for each of the worlds that user follows.
+        /// </summary>
+        private void OnFollowedWorldsUpdate(FollowedWorldsUpdate signal)
+        {
+            // Only the first entry of the update is checked. Updates for other worlds are ignored.
+            var followedWorld = signal.FollowedWorlds.Entries[0].World;
+            if (followedWorld.ObjectId != ObjectId.Create(_profile.WorldInfo))
+            {
+                return;
+            }
+                
+            _profile.WorldInfo.IsFollowed = followedWorld.IsFollowed;
+            _profile.WorldInfo.TotalFollowers = followedWorld.TotalFollowers;
+
+            UpdateFollowStatus();
+            UpdateFollowerCount();
+        } 
+        
+        private void OnWorldRatingUpdate(WorldRatingUpdate signal)
+        {
+            RefreshProfileAndReviews();
+        }
+        
+        private void OnWorldReviewUpdate(WorldReviewUpdate signal)
+        {
+            RefreshProfileAndReviews();
+        }
+
+        private void OnWorldReviewDelete(WorldReviewDelete signal)
+        {
+            RefreshProfileAndReviews();
+        }
+        
+        private async void RefreshProfileAndReviews()
+        {
+            using var context = this.NewContext();
+            var worldProfile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.WorldInfo));
+            // The whole profile is replaced under the UpdateAll key. The open reviews popup, if
+            // any, is refreshed with the new reviews.
+            semaphore.Take(UI.Semaphores.UINavigationView.UpdateAll);
+            {
+                _profile = worldProfile;
+                _releaseNotes.worldInfo = _profile.WorldInfo;
+                UpdateReviews();
+
+                if (World != null && _reviewsPopup != null)
+                {
+                    var ratings = _reviewsPopup.Q<UIElement<WorldReviews>>("WorldRatingsSummary");
+                    ratings[WorldRatingsSummary.ReviewsProperty] = _profile.Reviews;
+                }
+            }
+            semaphore.Release(UI.Semaphores.UINavigationView.UpdateAll);
+        }
+
+        /// <summary>
+        /// Callback function that is invoked when a room is about to load.
+        /// </summary>
+        private void OnRoomLoading(RoomLoading signal)
+        {
+            if (_profile.WorldInfo.ObjectId() != signal.World)
+            {
+                return;
+            }
+
+            // A PlayerId of 0 takes the room-ticket path. Any other value waits for the player
+            // instead.
+            if (signal.PlayerId == 0)
+            {
+                var worldRoom = _authManager.CurrentUser.WaitForRoomTicket(signal.Room);
+                switch(worldRoom.Status)
+                {
+                    case RoomStatus.Ok:
+                        // Only an Ok status goes fullscreen. Each of the three refusal statuses
+                        // hides the overlay, shows its own alert and returns focus to the parent's
+                        // root.
+                        Parent.IsFullscreen = true;
+                        break;
+
+                    case RoomStatus.AccessDenied:
+                        _loadingOverlay.Hide();
+                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("world.password.denied"));
+                        Parent.RootContainer.Focus();
+                        break;
+
+                    case RoomStatus.UserLimit:
+                        _loadingOverlay.Hide();
+                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("world.password.limit"));
+                        Parent.RootContainer.Focus();
+                        break;
+
+                    case RoomStatus.ServerFull:
+                        _loadingOverlay.Hide();
+                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("popup.room.limit"));
+                        Parent.RootContainer.Focus();
+                        break;
+                }
+            }
+            else
+            {
+                _loadingOverlay.WaitForPlayer();
+            }
+        }
+
+        /// <summary>
+        /// Callback function that is invoked when a new post for the current world is created via the server, which
+        /// informs all other users who have downloaded the world that a new post was created and should be downloaded.
+        /// First, we must update the _profile.Posts variable to contain the latest posts. Then, we refresh the post
+        /// container view to display the new latest posts.
+        /// </summary>
+        private async void OnNewPost(ServerMessage<CreatePostResponse> signal)
+        {
+            using var context = this.NewContext();
+            
+            var profile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.WorldInfo));
+            // Only the Posts field is taken from the refetched profile. Everything else in the
+            // cached profile is kept.
+            semaphore.Take(UI.Semaphores.UINavigationView.UpdateLatestPosts);
+            {
+                _profile.Posts = profile.Posts;
+                UpdatePosts();
+            }
+            semaphore.Release(UI.Semaphores.UINavigationView.UpdateLatestPosts);
+        }
+
+        /// <summary>
+        /// Callback function that is invoked when a world post has been liked.
+        /// </summary>
+        private void OnWorldPostLike(WorldPostLike signal)
+        {
+            UpdatePosts();
+        }
+
+        /// <summary>
+        /// Called when a world post has been deleted.
+        /// </summary>
+        private void OnWorldPostDelete(WorldPostDelete signal)
+        {
+            UpdatePosts();
+        }
+
+        private async void OnWorldReviewLike(WorldReviewLike signal)
+        {
+            _reviewPosts = await Feed.FetchReviewsForWorld(this.NewContext(), ObjectId.Create(_profile.WorldInfo));
+            
+            semaphore.Take(UI.Semaphores.UINavigationView.UpdatePosts);
+            {
+                // The matching review is swapped into the cached reviews under the UpdatePosts key
+                // before the container refreshes.
+                var review = Array.Find(_reviewPosts, t => t == signal.PostReview);
+                signal.PostReview.Copy(review);
+                _profile.Reviews.Reviews.Modify(signal.PostReview, review);
+                review.WorldInfo = _profile.WorldInfo;
+                UpdateReviews();
+            }
+            semaphore.Release(UI.Semaphores.UINavigationView.UpdatePosts);
+        }
+        
+        /// <summary>
+        /// Shows the "Please update the Highrise application in order to play this world!" popup.
+        /// </summary>
+        public static void ShowWorldUpdateRequiredPopup(Action callback = null)
+        {
+            var popup = WindowManager.PopupAlert("notify.update_req.title".LocalizeKey(), 
+                "world.upgrade.required.desc".LocalizeKey(),
+                "notify.update_req.action_update".LocalizeKey(),
+                OnUpdateNow,
+                "global.cancel".LocalizeKey());
+
+            // The caller's callback runs when the BlockInput button is clicked. Both that button
+            // and the popup's first button are set inactive.
+            var blockInput = popup.Q<UIButton>("BlockInput");
+            blockInput.Active = false;
+            blockInput.clicked += callback;
+            popup.Q<UIButton>().Active = false;
+        }
+
+        /// <summary>
+        /// Called when any version update should be forced.
+        /// </summary>
+        private static void OnUpdateNow()
+        {
+            WindowManager.Close(WindowManager.Screen.UIOverlayPopup);
+        }
+
+        /// <summary>
+        /// Enters a world.
+        /// </summary>
+        private void EnterWorld(RoomAddress roomAddress)
+        {
+            UIAnalytics.SendSessionInstrumentation((int)TelemetryConstants.ClientVisibleTimeStamp.WorldEntryCTA, "world profile CTA");
+            
+            // The join time is stamped and a favourite status signal is sent before the session
+            // starts. This lets listeners reorder the world first.
+            _profile.WorldInfo.LastRoomJoinedAt = DateTime.UtcNow.ToUniversalTime();
+            _authManager.CurrentUser.NotifySignalFavoritedStatusChanged(_profile.WorldInfo);
+            // The session task is not awaited. The promo flow and the peak reset run immediately
+            // after it is started.
+            _ = StartRoomSession(new[] { roomAddress });
+            _promos.MaybeStartUserPromoFlow(UIArturoPromoFlow.TriggerTypeStartedToPlay, _profile.WorldInfo.ToObjectId());
+            _profile.WorldInfo.CurrentPeak = 0;
+        }
+        
+        /// <summary>
+        /// Fades in a target visual element.
+        /// </summary>
+        private static Tween FadeInAnimation(VisualElement target)
+        {
+            return Tween.Create(target)
+                .Duration(DrawerExpandCollapseDuration)
+                .Easing(Easing.Linear)
+                .Opacity(0, 1)
+                .OnStart(visual =>
+                {
+                    // The element is made visible and displayed when the tween starts, so the
+                    // opacity change from 0 to 1 can be seen.
+                    visual.visible = true;
+                    visual.style.display = DisplayStyle.Flex;
+                });
+        }
+        
+        /// <summary>
+        /// Fades out a target visual element.
+        /// </summary>
+        private static Tween FadeOutAnimation(VisualElement target)
+        {
+            return Tween.Create(target)
+                .Duration(DrawerExpandCollapseDuration)
+                .Easing(Easing.Linear)
+                .Opacity(1, 0)
+                .Then(visual =>
+                {
+                    // The element is hidden and removed from layout only after the fade reaches 0.
+                    visual.visible = false;
+                    visual.style.display = DisplayStyle.None;
+                });
+        }
+        #endregion
+    }
+}

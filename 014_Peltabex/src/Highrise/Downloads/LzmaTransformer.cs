@@ -1,0 +1,32 @@
+using System.Threading.Tasks;
+using SevenZip.Compression.LZMA;
+
+namespace Highrise.Downloads;
+
+internal static class LzmaTransformer
+{
+    /// <summary>
+    /// Reads the 5-byte LZMA properties header, then decodes the rest of sourcePath into
+    /// targetPath.
+    /// </summary>
+    public static async Task TransformAsync(string sourcePath, string targetPath)
+    {
+        var file = Reference.GetModule<IFileManager>();
+        var source = await file.OpenReadStreamAsync(sourcePath);
+        var target = await file.OpenWriteStreamAsync(targetPath);
+        const int propLength = 5;
+        byte[] properties = new byte[propLength];
+        await source.ReadAsync(properties, 0, propLength);
+        // The position is 5 after the header, so this is the stream length plus 5.
+        long fileLength = source.Position +source.Length;
+       
+        var decoder = new Decoder();
+        decoder.SetDecoderProperties(properties);
+
+        decoder.Code(source, target, source.Length, fileLength, null);
+
+        // Streams are disposed only on success; an exception from Code leaves them open.
+        await source.DisposeAsync();
+        await target.DisposeAsync();
+    }
+}

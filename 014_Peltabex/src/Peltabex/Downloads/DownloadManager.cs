@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using Peltabex.File;
+using Peltabex.Threading.Async;
+using UnityEngine;
+using UnityEngine.Networking;
+using UnityEngine.Profiling;
+using UnityEngine.Scripting;
+
+namespace Peltabex.Downloads
+{
+	[ModuleInterface(typeof(IDownloadManager))]
+	internal partial class DownloadManager : Module<DownloadManager>, IModule, IDownloadManager
+	{
+		[SerializeField]
+		private int _queueSize;
+
+		[SerializeField]
+		private int _maxNumberRetries;
+
+		[Tooltip("The minimum time between requests per worker")]
+		[SerializeField]
+		private long _minRequestTime;
+
+		[SerializeField]
+		private int _retryDelay;
+
+		[Inject]
+		private IFileManager _fileManager;
+
+		internal long _trackedBytes;
+
+		internal long _trackedDownloads;
+
+		private Dictionary<string, DownloadWork> _downloading;
+
+		private AsyncQueue<DownloadWorker, DownloadWork> _queue;
+
+		private readonly Stopwatch _timer = new Stopwatch();
+
+		public int MaxRetries { get; set; }
+
+		public long TrackedDownloads => _trackedDownloads;
+
+		public long TrackedBytes => _trackedBytes;
+
+		public long MinRequestTime => _minRequestTime;
+
+		/// <summary>
+		/// Corruption is retried recursively with retryCount+1; the other listed failures are
+		/// returned as results, not thrown.
+		/// </summary>
+		public async AsyncTask<VoidResult> DownloadAsyncTask(string url, string cachePath, MD5HashProvider hashProvider = null, DownloadProgressDelegate progressDelegate = null, int retryCount = 0)
+		{
+			try
+			{
+				return await DownloadAsyncImpl(url, cachePath, hashProvider, progressDelegate);
+			}
+			catch (DownloadCorruptedException ex)
+			{
+				// With MaxRetries at zero a corrupted download is never retried.
+				if (retryCount < MaxRetries)
+				{
+					Delay(_retryDelay);
+					DebugUtils.Log(string.Format("Source content for {0} not the same hash as the asset manifest, retry #{1}", url, retryCount + 1));
+					Exception innerException = ex.InnerException;
+					StringWriter stringWriter = new StringWriter();
+					stringWriter.WriteLine(innerException.GetType().FullName + "::[" + innerException.Message + "]");
+					stringWriter.WriteLine(innerException.StackTrace);
+					DebugUtils.Log(stringWriter.ToString());
+					// Undo the counts from the failed attempt so the retry is not tallied twice;
+					// with no hash provider the byte count is left unchanged.
+					_trackedBytes -= hashProvider?.ExpectedSize ?? 0;
+					_trackedDownloads--;
+					// The corrupt cached file is removed before the retry writes a new one.
+					_fileManager.Delete(cachePath);
+					// The hash state is cleared so the retry is checked from scratch.
+					hashProvider?.Reset();
+					return await DownloadAsyncTask(url, cachePath, hashProvider, progressDelegate, retryCount + 1);
+				}
+				// The provider is returned only on final outcomes, so it stays in use across
+				// retries.
+				hashProvider?.Return();
+				return ex;
+			}
+			catch (FileNotFoundException ex2)
+			{
+				hashProvider?.Return();
+				return ex2;
+			}
+			catch (DownloadNotFoundException ex3)
+			{
+				hashProvider?.Return();
+				return ex3;
+			}
+			catch (DownloadNotAvailableException ex4)
+			{
+				hashProvider?.Return();
+				return ex4;
+			}
+		}
+
+		/// <summary>
+		/// Returns the path to download to and an optional transform. A ".bundle" path is loaded as
+		/// an AssetBundle, and a ".zip" url gets ".zip" appended to the download path, e.g.
+		/// "a.bundle" becomes "a.bundle.zip".
+		/// </summary>
+		internal static (string, DownloadTransformDelegate) GetTransform(string url, string path)
+		{
+			if (path.EndsWith(".bundle", DefaultComparison))
+			{
+				return (url.EndsWith(".zip", DefaultComparison) ? (path + ".zip") : path, ExtractFromZip<AssetBundle>((stream, iProgress) => AssetBundle.LoadFromStreamAsync(stream, 0u).GetAwaiter(), path, blockProgress: false));
+			}
+			if (url.EndsWith(".zip", DefaultComparison))
+			{
+				return (path + ".zip", ExtractFromZip<string>(ExtractFromZipEntryAsText.StreamToString, path));
+			}
+			// Anything else is saved as-is with no transform.
+			return (path, null);
+		}
+
+		public string DebugDump()
+		{
+			return $"Queue Wait={QueueSize()} Active={ActiveSize()}\n";
+		}
+
+		public DownloadManager()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using com.pz.core;
+using com.pz.core.module;
+using Il2CppInterop.Common.Attributes;
+
+namespace Highrise;
+
+public partial class SeasonPassManager : Module<SeasonPassManager> {
+	/// <summary>
+	/// Claim source, kept as App 0 and Popover 1.
+	/// </summary>
+	[OriginalName("Highrise.dll", "", "FreeXpClaimSource")]
+	public enum FreeXpClaimSource
+	{
+		App = 0,
+
+		Popover = 1
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem;
+
+namespace JalmeTro;
+
+/// <summary>
+/// Managed view of the native SeasonPhonePushRequested value type, carrying the UI view to push.
+/// </summary>
+public sealed class SeasonPhonePushRequested : Il2CppSystem.ValueType
+{
+	private static readonly nint NativeFieldInfoPtr_View;
+
+	public unsafe JalmeTro.UI.UIView View
+	{
+		get
+		{
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_View);
+			nint intPtr = *(nint*)num;
+			// A zero reference in the View field comes back as null.
+			return (intPtr != 0) ? Il2CppObjectPool.Get<JalmeTro.UI.UIView>(intPtr) : null;
+		}
+		set
+		{
+			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The write barrier keeps the collector aware of the stored view; a null value stores
+			// a zero reference.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBaseToPtrNotNull, il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_View), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public SeasonPhonePushRequested(nint pointer)
+		: base(pointer)
+	{
+	}
+
+	public SeasonPhonePushRequested()
+		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeasonPhonePushRequested>.NativeClassPtr))
+	{
+	}
+
+	static SeasonPhonePushRequested()
+	{
+		// The class pointer must be set and initialized before the View field is looked up.
+		Il2CppClassPointerStore<SeasonPhonePushRequested>.NativeClassPtr = IL2CPP.GetIl2CppClass("Highrise.dll", "Highrise", "SeasonPhonePushRequested");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SeasonPhonePushRequested>.NativeClassPtr);
+		NativeFieldInfoPtr_View = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SeasonPhonePushRequested>.NativeClassPtr, "View");
+	}
+}

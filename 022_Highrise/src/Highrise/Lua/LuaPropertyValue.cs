@@ -1,0 +1,31 @@
+using System;
+
+namespace Highrise.Lua
+{
+	/// <summary>
+	/// Instances are stored polymorphically through SerializeReference. Preserve keeps the derived
+	/// types from being stripped.
+	/// </summary>
+	[Serializable]
+	[UnityEngine.Scripting.Preserve]
+	public abstract class LuaPropertyValue
+	{
+		/// <summary>
+		/// Receives the raw native state pointer, so callers need an unsafe context.
+		/// </summary>
+		[UnityEngine.Scripting.Preserve]
+		public abstract unsafe int PushLuaValue(LuaInterop.State* state);
+
+		public virtual string ToLua() { return null; }
+
+		public virtual string ToCSharp() { return null; }
+
+		/// <summary>
+		/// Gives callers their own copy, so a shared default value is not mutated through a
+		/// reference.
+		/// </summary>
+		public abstract LuaPropertyValue Clone();
+
+		public abstract object RawValue { get; set; }
+	}
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using Object = UnityEngine.Object;
+using UnityEngine;
+
+namespace Highrise.Lua
+{
+    [Serializable]
+    [UnityEngine.Scripting.Preserve]
+    public class AnimationCurvePropertyValue : LuaPropertyValue
+    {
+        [SerializeField]
+        private AnimationCurve _value;
+
+        public AnimationCurve Value => null;
+
+        public override object RawValue
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        public AnimationCurvePropertyValue(object value)
+        {
+        }
+
+        public AnimationCurvePropertyValue(AnimationCurve value)
+        {
+        }
+
+        /// <summary>
+        /// Copies the keys from the other curve into this instance so that later edits do not reach
+        /// the caller's curve.
+        /// </summary>
+        private void CopyCurve(AnimationCurve other)
+        {
+        }
+
+        public unsafe override int PushLuaValue(LuaInterop.State* state)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// Clone should yield an independent curve for the same reason CopyCurve exists.
+        /// </summary>
+        public override LuaPropertyValue Clone()
+        {
+            return null;
+        }
+    }
+
+    [Serializable]
+    [UnityEngine.Scripting.Preserve]
+    public abstract class ArrayLuaPropertyValue<T> : LuaPropertyValue
+    {
+        /// <summary>
+        /// SerializeReference lets Unity store the list's derived element types polymorphically;
+        /// plain SerializeField would keep only the base type.
+        /// </summary>
+        [SerializeReference]
+        private List<LuaPropertyValue> _value;
+
+        public override object RawValue
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Accepts an untyped value so the element type can come from T instead of from the caller.
+        /// </summary>
+        public ArrayLuaPropertyValue(object value)
+        {
+        }
+
+        private object GetValue()
+        {
+            return null;
+        }
+
+        private void SetValue(object value)
+        {
+        }
+
+        public unsafe override int PushLuaValue(LuaInterop.State* state)
+        {
+            return 0;
+        }
+
+        public override string ToLua()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Text;
+using Highrise.Lua.Internal;
+using UnityEngine;
+using UnityEngine.Scripting;
+
+namespace Highrise.Lua
+{
+    /// <summary>
+    /// Base class for properties that hold a UnityEngine.Object of type TObject.
+    /// </summary>
+    [Serializable]
+    [Preserve]
+    public abstract class UnityObjectLuaPropertyValue<TObject> : SystemObjectLuaPropertyValue
+        where TObject : UnityEngine.Object
+    {
+        [SerializeField] private TObject _value;
+
+        public override Type ValueType
+        {
+            get => typeof(TObject);
+        }
+
+        public override object Value
+        {
+            get => _value;
+            set
+            {
+                // Only TObject instances are accepted, with no conversion; a null value fails the
+                // type test and throws when GetType is called on it.
+                switch (value)
+                {
+                    case TObject t:
+                        _value = t;
+                        break;
+                    default:
+                    {
+                        throw new InvalidOperationException(
+                            $"Tried to set a value that is derived from {value.GetType().Name} on " +
+                            $"{GetType().Name}. The type {typeof(TObject).Name} was expected.");
+                    }
+                }
+            }
+        }
+
+        protected UnityObjectLuaPropertyValue(TObject value)
+        {
+            _value = value;
+        }
+
+        /// <summary>
+        /// The object is pushed through the glue assembly, and exactly one value is reported.
+        /// </summary>
+        public unsafe override int PushLuaValue(LuaInterop.State* state)
+        {
+            LuaGlue.PushObject(state, _value);
+            return 1;
+        }
+
+        /// <summary>
+        /// Writes the object's ToString text as a quoted string; a null reference gives ''.
+        /// </summary>
+        public override string ToLua()
+        {
+            return $"'{EscapeLuaString(Value?.ToString())}'";
+        }
+
+        private static string EscapeLuaString(string s)
+        {
+            if (s == null)
+                return string.Empty;
+
+            var sb = new StringBuilder(s.Length);
+            foreach (var c in s)
+            {
+                switch (c)
+                {
+                    case '\\': sb.Append("\\\\"); break;
+                    case '\'': sb.Append("\\'"); break;
+                    case '"': sb.Append("\\\""); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    default:
+                        // Control characters use three-digit decimal escapes, matching
+                        // StringLuaPropertyValue.
+                        if (c < 0x20 || c == 0x7f)
+                            sb.Append('\\').Append(((int) c).ToString("D3"));
+                        else
+                            sb.Append(c);
+                        break;
+                }
+            }
+
+            return sb.ToString();
+        }
+    }
+}

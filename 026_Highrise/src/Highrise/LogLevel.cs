@@ -1,0 +1,14 @@
+namespace Highrise
+{
+	/// <summary>
+	/// Ordered by verbosity, so a level includes every level declared before it.
+	/// </summary>
+	public enum LogLevel
+	{
+		None,
+		Error,
+		Warning,
+		Info,
+		Verbose
+	}
+}

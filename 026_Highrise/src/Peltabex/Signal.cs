@@ -1,0 +1,25 @@
+namespace Peltabex
+{
+    /// <summary>
+    /// Static hub; listeners are keyed by signal type, so Dispatch reaches only listeners for that
+    /// exact TSignal.
+    /// </summary>
+    public abstract class Signal
+    {
+        public static void Dispatch<TSignal>(TSignal signal) where TSignal : ISignal
+        {
+        }
+
+        public static void AddListener<TSignal>(SignalDelegate<TSignal> listener) where TSignal : ISignal
+        {
+        }
+
+        public static void RemoveListener<TSignal>(SignalDelegate<TSignal> listener) where TSignal : ISignal
+        {
+        }
+
+        protected Signal()
+        {
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using Highrise.VirtualWorld;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI.Design
+{
+	/// <summary>
+	/// Drags a single piece of furniture by mouse or touch, showing a ghost while moving.
+	/// </summary>
+	internal class MoveTool
+	{
+		private readonly Furniture _furniture;
+
+		private readonly UIRoomDesigner _designer;
+
+		/// <summary>
+		/// Transform at drag start, kept as the point to return to.
+		/// </summary>
+		private FurnitureTransform _startTransform;
+
+		/// <summary>
+		/// Offset between the touch point and the furniture, kept so the piece does not jump to the
+		/// pointer.
+		/// </summary>
+		private Vector3 _offset;
+
+		private GameObject _ghost;
+
+		private bool _moving;
+
+		private Vector2 _lastDragPosition;
+
+		/// <summary>
+		/// Plane the pointer ray is cast against; null when no plane is fixed.
+		/// </summary>
+		private Plane? _raycastPlane;
+
+		private Vector3 _raycastOrigin;
+
+		/// <summary>
+		/// Optional axis that limits motion to one direction.
+		/// </summary>
+		private Vector3? _raycastAxis;
+
+		private MoveDirection _moveDirection;
+
+		public MoveTool(UIRoomDesigner designer, Furniture furniture)
+		{
+		}
+
+		public void HandleEvent(MouseMoveEvent evt)
+		{
+		}
+
+		public void HandleEvent(DragGestureBegan evt)
+		{
+		}
+
+		public void HandleEvent(PinchGestureBegan evt)
+		{
+		}
+
+		public void HandleEvent(DragGestureChanged evt)
+		{
+		}
+
+		public void HandleEvent(PinchGestureChanged evt)
+		{
+		}
+
+		public void HandleEvent(DragGestureEnded evt)
+		{
+		}
+
+		public void HandleEvent(PinchGestureEnded evt)
+		{
+		}
+
+		private void BeginDrag(Vector2 startPosition, EventBase evt)
+		{
+		}
+
+		private void UpdateDrag(Vector2 position)
+		{
+		}
+
+		private void EndDrag()
+		{
+		}
+
+		/// <summary>
+		/// Snaps to a room surface hit by the ray; false leaves the transform null.
+		/// </summary>
+		private bool TrySnap(Furniture furniture, Ray ray, Vector3 offset, out FurnitureTransform? transform)
+		{
+			transform = null;
+			return false;
+		}
+
+		private bool TryTransformFurniture(Furniture furniture, FurnitureTransform transform)
+		{
+			return false;
+		}
+
+		private bool RaycastForSnap(Furniture furniture, Ray ray, out RoomRaycastHit hit)
+		{
+			hit = default(RoomRaycastHit);
+			return false;
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using Highrise.VirtualWorld;
+
+namespace Highrise.UI.Design
+{
+	/// <summary>
+	/// Built through Create rather than the protected constructor.
+	/// </summary>
+	public class RemoveFurnitureCommand : FurnitureCommand
+	{
+		public static RemoveFurnitureCommand Create(IContext ctx, Furniture furniture)
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// Overrides the base flag; it also reports false.
+		/// </summary>
+		public override bool IsDestructive => false;
+
+		protected RemoveFurnitureCommand(IContext ctx, Furniture furniture)
+			: base(null, null)
+		{
+		}
+	}
+}

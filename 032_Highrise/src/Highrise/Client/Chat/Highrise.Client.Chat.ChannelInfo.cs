@@ -1,0 +1,147 @@
+using System.Collections.Generic;
+using Highrise.Lua;
+
+namespace Highrise.Client.Chat;
+
+/// <summary>
+/// Lua scripts of every type can see this type, but it can't be serialized; members marked Client
+/// below are limited to client scripts.
+/// </summary>
+[LuaType(ApiCompatibility = LuaScriptType.All, Serializable = false)]
+public class ChannelInfo
+{
+	private readonly ulong _channelId;
+
+	private readonly string _name;
+
+	private readonly bool _allowsText;
+
+	private readonly bool _allowsVoice;
+
+	/// <summary>
+	/// These sets are handed out by reference, so callers can change membership directly.
+	/// </summary>
+	private readonly HashSet<Player> _players;
+
+	private readonly HashSet<Player> _activePlayers;
+
+	private readonly int _priority;
+
+	private float _maxVolumeDistance;
+
+	private float _minVolumeDistance;
+
+	private bool _isJoined;
+
+	private bool _isActive;
+
+	[LuaAPI(OverrideApiCompatibility = LuaScriptType.Client)]
+	public ulong ChannelId
+	{
+		get
+		{
+			return _channelId;
+		}
+	}
+
+	public string name
+	{
+		get
+		{
+			return _name;
+		}
+	}
+
+	public bool allowsText
+	{
+		get
+		{
+			return _allowsText;
+		}
+	}
+
+	public bool allowsVoice
+	{
+		get
+		{
+			return _allowsVoice;
+		}
+	}
+
+	public HashSet<Player> players
+	{
+		get
+		{
+			return _players;
+		}
+	}
+
+	public HashSet<Player> activePlayers
+	{
+		get
+		{
+			return _activePlayers;
+		}
+	}
+
+	public int priority
+	{
+		get
+		{
+			return _priority;
+		}
+	}
+
+	public float maxVolumeDistance
+	{
+		get
+		{
+			return _maxVolumeDistance;
+		}
+		// Only this class can set the volume distances; nothing shown enforces min not exceeding
+		// max.
+		private set
+		{
+			_maxVolumeDistance = value;
+		}
+	}
+
+	public float minVolumeDistance
+	{
+		get
+		{
+			return _minVolumeDistance;
+		}
+		private set
+		{
+			_minVolumeDistance = value;
+		}
+	}
+
+	[LuaAPI(OverrideApiCompatibility = LuaScriptType.Client)]
+	public bool isJoined
+	{
+		get
+		{
+			return _isJoined;
+		}
+		// The setter only records the flag and runs no join or leave step.
+		set
+		{
+			_isJoined = value;
+		}
+	}
+
+	[LuaAPI(OverrideApiCompatibility = LuaScriptType.Client)]
+	public bool isActive
+	{
+		get
+		{
+			return _isActive;
+		}
+		set
+		{
+			_isActive = value;
+		}
+	}
+}

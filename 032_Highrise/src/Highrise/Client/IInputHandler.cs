@@ -1,0 +1,10 @@
+namespace Highrise.Client
+{
+public interface IInputHandler
+{
+	/// <summary>
+	/// Raised when the input is performed.
+	/// </summary>
+	LuaEvent Performed { get; }
+}
+}

@@ -1,0 +1,37 @@
+using Core.Net.Game;
+using Highrise.Client.Characters;
+using Highrise.Lua;
+using Highrise.Pets;
+
+namespace Highrise.Client {
+    [LuaType(Include = new string[] { "Highrise.Client.Characters" })]
+    public class Pet {
+        private Player _owner;
+        private Character _character;
+        private PetEntity _entity;
+
+        public Player Owner => _owner;
+        // Id, Name and SkeletonId read through Entity.Pet, so Entity must be assigned before any
+        // of them is read; the constructor sets only the owner.
+        public string Id => Entity.Pet.Id;
+        public string Name => Entity.Pet.Name;
+        public string SkeletonId => Entity.Pet.SkeletonId;
+
+        // Hidden from Lua, so scripts reach the pet data only through the forwarding properties.
+        [LuaIgnore]
+        public PetEntity Entity {
+            get => _entity;
+            set => _entity = value;
+        }
+
+        public Character Character {
+            get => _character;
+            set => _character = value;
+        }
+
+        [LuaIgnore]
+        public Pet(Player owner) {
+            _owner = owner;
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Net.WebSockets;
+using System.Threading.Tasks;
+using fbs.enums.report;
+using fbs.networking.socket;
+using fbs.networking.socket.room;
+using Highrise.Client;
+using Highrise.Client.Modals;
+using Highrise.Lua;
+using Highrise.Networking;
+using Highrise.Networking.Chatbox;
+using Highrise.Networking.CommodityClient;
+using Highrise.Networking.Crews;
+using Highrise.Networking.Events;
+using Highrise.Networking.Platform;
+using Highrise.Utility;
+using UnityEngine;
+using Channels = Highrise.Client.Channels;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
+
+namespace Highrise.VirtualWorld
+{
+    public class WorldController : RoomController
+    {
+        private WorldRoom Room
+        {
+            get { return null; }
+        }
+
+        public override EmoteItem LoopingEmote { get; protected set; }
+
+        public WorldController(Room room) : base(null)
+        {
+        }
+
+        private void OnRoomBoostedEvent(ServerMessage<RoomBoostedEvent> message)
+        {
+            CatchExceptionAsync(async () =>
+            {
+                // The handler runs asynchronously, so it may run after disposal or with a message
+                // that has no info, and then it stops early.
+                if (IsDisposed || message == null || message.Info == null) return;
+
+                // Boost states other than STARTED and ENDED are ignored.
+                switch (message.Info.state)
+                {
+                    case RoomBoostState.STARTED:
+                    {
+                        // Applies to followed players whose data is null or whose boost type is
+                        // not KStarTierTwo. A KStarTierTwo player is included only when this
+                        // boost's subscription is also KStarTierTwo.
+                        await PlayerList.ForEachConcurrentlyAsync(Appearance.User, p => p.User.Platform.IsFollow && (p.Data == null || p.Data.BoostTypeId != fbs.enums.avatar.AvatarPermissionType.KStarTierTwo || p.Data.BoostTypeId == fbs.enums.avatar.AvatarPermissionType.KStarTierTwo && message.Info.subscription == fbs.enums.avatar.AvatarPermissionType.KStarTierTwo));
+                        break;
+                    }
+                    case RoomBoostState.ENDED:
+                    {
+                        // On end, applies only to followed players that have data and a boost type
+                        // other than KNone.
+                        await PlayerList.ForEachConcurrentlyAsync(Appearance.User, p => p.User.Platform.IsFollow && p.Data != null && p.Data.BoostTypeId != fbs.enums.avatar.AvatarPermissionType.KNone);
+                        break;
+                    }
+                }
+
+            }, e =>
+            {
+                // Cancellation is expected during teardown, so it is dropped instead of being
+                // logged as an error.
+                if (e is TaskCanceledException) return;
+                Log.WriteError(e.ToString());
+            });
+        }
+
+        public override void SendLeaveRoomRequest()
+        {
+        }
+
+        public override Task SendFloorHitRequest(Vector3 position, Vector3 facingDirection)
+        {
+            return null;
+        }
+
+        public override Task SendChatAsync(User fromUser, User toUser, string message)
+        {
+            return null;
+        }
+
+        public override void Reset()
+        {
+        }
+
+        public override void OnShowWorld()
+        {
+        }
+
+        public override void OnHideWorld()
+        {
+        }
+
+        public override void PlayEmote(EmoteItem item, bool loop, bool userSelected)
+        {
+        }
+
+        public override void StopEmote(bool userSelected)
+        {
+        }
+
+        public override void Dispose()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Highrise.Analytics.Singular
+{
+    public struct CreatedRoom: IAnalyticsEvent
+    {
+        public string Name => "Created_Room";
+        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.sgl;
+    }
+}

@@ -1,0 +1,153 @@
+using System;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Read-only view of a story cutscene built from its network message. Only Status can change
+    /// after construction.
+    /// </summary>
+    public class Cutscene
+    {
+        private readonly string _id;
+
+        private readonly string _title;
+
+        private readonly string _imageUrl;
+
+        private readonly CutsceneSpeaker[] _speakers;
+
+        private readonly CutsceneNode[] _nodes;
+
+        private readonly DateTime? _unlocksAt;
+
+        public string Title => _title;
+
+        public string ImageUrl => _imageUrl;
+
+        public CutsceneSpeaker[] Speakers => _speakers;
+
+        public CutsceneNode[] Nodes => _nodes;
+
+        public fbs.room.story.CutsceneStatus Status { get; private set; }
+        
+        public DateTime? UnlocksAt => _unlocksAt;
+
+        public string Id => _id;
+
+        public Cutscene(fbs.room.story.Cutscene fbs)
+        {
+            _id = fbs.id;
+            _title = fbs.title;
+            _imageUrl = fbs.imageUrl;
+            _speakers = fbs.speakers.For(i => new CutsceneSpeaker(fbs.speakers[i]));
+            _nodes = fbs.nodes.For(i => new CutsceneNode(fbs.nodes[i]));
+            // Nodes are sorted by Id with ordinal string comparison, so "10" sorts before "2".
+            // Playback order comes from NextId and choices, not from this order.
+            Array.Sort(_nodes, (node, node2) => node.Id.CompareTo(node2.Id));
+            Status = fbs.status;
+            _unlocksAt = fbs.unlocksAt;
+        }
+
+        /// <summary>
+        /// Changes this instance in place and returns the same object, so every holder of it sees
+        /// the new status.
+        /// </summary>
+        public Cutscene UpdateStatus(fbs.room.story.CutsceneStatus status)
+        {
+            Status = status;
+            return this;
+        }
+        
+        /// <summary>
+        /// Despite the name, this counts words, not characters. It splits on single spaces, so
+        /// double spaces and empty text count as extra words. Example: 40 words × 5.75 = 230,
+        /// truncated to an int.
+        /// </summary>
+        public int GetCutsceneLengthCharacters()
+        {
+            var wordsInCutscene = 0;
+            
+            foreach (var line in Nodes)
+            {
+                // Nodes with no text, such as choice-only or emote-only nodes, add nothing.
+                if (line.Text != null)
+                {
+                    wordsInCutscene += line.Text.Split(' ').Length;
+                }
+            }
+            
+            return (int)(wordsInCutscene * 5.75F);
+        }
+    }
+    
+    /// <summary>
+    /// One branch option. NextId names the node to go to when this choice is picked.
+    /// </summary>
+    public class CutsceneChoice
+    {
+        private readonly string _text;
+
+        private readonly string _nextId;
+
+        public string Text => _text;
+
+        public string NextId => _nextId;
+
+        public CutsceneChoice(fbs.room.story.CutsceneChoice fbs)
+        {
+            _text = fbs.text;
+            _nextId = fbs.nextId;
+        }
+    }
+
+    /// <summary>
+    /// One dialogue step. It holds either a NextId or a set of Choices, plus the speaker and
+    /// optional media.
+    /// </summary>
+    public class CutsceneNode
+    {
+        private readonly string _id;
+
+        private readonly string _text;
+
+        private readonly string _nextId;
+
+        private readonly CutsceneChoice[] _choices;
+
+        private readonly string _speakerId;
+
+        private readonly string _audioUrl;
+
+        private readonly string _backgroundImageUrl;
+
+        private readonly string _emote;
+
+        public string Id => _id;
+
+        public string Text => _text;
+
+        public string NextId => _nextId;
+
+        public CutsceneChoice[] Choices => _choices;
+
+        public string SpeakerId => _speakerId;
+
+        public string AudioUrl => _audioUrl;
+
+        public string BackgroundImageUrl => _backgroundImageUrl;
+        
+        public string Emote => _emote;
+
+        public CutsceneNode(fbs.room.story.CutsceneNode fbs)
+        {
+            _id = fbs.id;
+            _text = fbs.text;
+            _nextId = fbs.nextId;
+            _choices = fbs.choices.For(i => new CutsceneChoice(fbs.choices[i]));
+            _speakerId = fbs.speakerId;
+            _audioUrl = fbs.audioUrl;
+            _backgroundImageUrl = fbs.backgroundImageUrl;
+            _emote = fbs.emote;
+        }
+    }
+}

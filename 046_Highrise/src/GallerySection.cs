@@ -1,0 +1,26 @@
+using System;
+using System.Linq;
+using fbs.season;
+
+namespace Highrise;
+
+public class GallerySection
+{
+    public string     Id         { get; }
+    public string     Title      { get; }
+    public DateTime   StartsAt   { get; }
+    public DateTime   ExpiresAt  { get; }
+    public Cutscene[] Cutscenes  { get; }
+
+    public GallerySection(fbs.season.GallerySection fbs)
+    {
+        this.Id       = fbs.Id!;
+        this.Title    = fbs.Title!;
+        // The start and end values are used directly as DateTime ticks.
+        this.StartsAt = new(fbs.StartsAt);
+        this.ExpiresAt= new(fbs.ExpiresAt);
+        // Every cutscene entry must be present, because a missing one throws at Value; an empty
+        // vector gives an empty array.
+        this.Cutscenes= fbs.CutscenesLength.Range(i => new Cutscene(fbs.Cutscenes(i)!.Value)).ToArray();
+    }
+}

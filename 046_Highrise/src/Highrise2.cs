@@ -1,0 +1,20 @@
+namespace Highrise
+{
+	public class UploadContactsResponse
+	{
+		public int ContactsCount { get; }
+
+		/// <summary>
+		/// Counts only matches among uploaded contacts, separate from the followed subset.
+		/// </summary>
+		public int ConnectionsCount { get; }
+
+		public int FollowedConnectionsCount { get; }
+	}
+
+	public class UserPrivacyManager : Module<UserPrivacyManager>, IModule
+	{
+		private PrivacySettings _privacySettings;
+		private AsyncContext _updateContext;
+	}
+}

@@ -1,0 +1,10 @@
+namespace Highrise
+{
+    /// <summary>
+    /// One migration step; Run performs its work.
+    /// </summary>
+    public interface IMigration
+    {
+        void Run();
+    }
+}

@@ -1,0 +1,645 @@
+using System;
+using System.Linq;
+
+namespace Highrise.Inbox;
+
+public class Conversation
+{
+	public string Id
+	{
+		get
+		{
+			return this.id;
+		}
+		private set
+		{
+			this.id = value;
+		}
+	}
+
+	public string Name
+	{
+		get
+		{
+			return this.name;
+		}
+		set
+		{
+			this.name = value;
+		}
+	}
+
+	public bool HasActiveTrade
+	{
+		get
+		{
+			return this.hasActiveTrade;
+		}
+		private set
+		{
+			this.hasActiveTrade = value;
+		}
+	}
+
+	public Highrise.User[] RecentMembers
+	{
+		get
+		{
+			return this.recentMembers;
+		}
+		private set
+		{
+			this.recentMembers = value;
+		}
+	}
+
+	public string[] MemberIds
+	{
+		get
+		{
+			return this.memberIds;
+		}
+		private set
+		{
+			this.memberIds = value;
+		}
+	}
+
+	public string[] AdminsIds
+	{
+		get
+		{
+			return this.adminsIds;
+		}
+		private set
+		{
+			this.adminsIds = value;
+		}
+	}
+
+	public string OwnerId
+	{
+		get
+		{
+			return this.ownerId;
+		}
+		private set
+		{
+			this.ownerId = value;
+		}
+	}
+
+	public Message LastMessage
+	{
+		get
+		{
+			return this.lastMessage;
+		}
+		private set
+		{
+			this.lastMessage = value;
+		}
+	}
+
+	public int UnreadCount
+	{
+		get
+		{
+			return this.unreadCount;
+		}
+		private set
+		{
+			this.unreadCount = value;
+		}
+	}
+
+	public int MemberCount
+	{
+		get
+		{
+			return this.memberCount;
+		}
+		private set
+		{
+			this.memberCount = value;
+		}
+	}
+
+	public string From
+	{
+		get
+		{
+			return this.fromId;
+		}
+		private set
+		{
+			this.fromId = value;
+		}
+	}
+
+	public fbs.inbox.ConversationType Type
+	{
+		get
+		{
+			return this.conversationType;
+		}
+		private set
+		{
+			this.conversationType = value;
+		}
+	}
+
+	public Crew Crew
+	{
+		get
+		{
+			return this.crew;
+		}
+		private set
+		{
+			this.crew = value;
+		}
+	}
+
+	public bool IsPinned
+	{
+		get
+		{
+			return this.isPinned;
+		}
+		private set
+		{
+			this.isPinned = value;
+		}
+	}
+
+	public bool IsMuted
+	{
+		get
+		{
+			return this.isMuted;
+		}
+		private set
+		{
+			this.isMuted = value;
+		}
+	}
+
+	public bool IsJoined
+	{
+		get
+		{
+			return this.isJoined;
+		}
+		private set
+		{
+			this.isJoined = value;
+		}
+	}
+
+	public string ActiveVoiceCallId
+	{
+		get
+		{
+			return this.activeVoiceCallId;
+		}
+		private set
+		{
+			this.activeVoiceCallId = value;
+		}
+	}
+
+	public Message LatestPinnedMessage
+	{
+		get
+		{
+			return this.latestPinnedMessage;
+		}
+		private set
+		{
+			this.latestPinnedMessage = value;
+		}
+	}
+
+	public bool IsGroup()
+	{
+		return this.conversationType == fbs.inbox.ConversationType.GROUP;
+	}
+
+	public int MaxMemberCount
+	{
+		get
+		{
+			return this.maxMemberCount;
+		}
+		private set
+		{
+			this.maxMemberCount = value;
+		}
+	}
+
+	public string[] InvitedIds
+	{
+		get
+		{
+			return this.invitedIds;
+		}
+		private set
+		{
+			this.invitedIds = value;
+		}
+	}
+
+	public Highrise.Streaks.StreakInfo StreakInfo
+	{
+		get
+		{
+			return this.streakInfo;
+		}
+		private set
+		{
+			this.streakInfo = value;
+		}
+	}
+
+	public bool IsAlert
+	{
+		get
+		{
+			return this.isAlert;
+		}
+	}
+
+	public bool IsPinnedAlert
+	{
+		get
+		{
+			return this.Type == fbs.inbox.ConversationType.PINNED_ALERT;
+		}
+	}
+
+	public Conversation(User sender, DateTime time, string lastMessage, bool isAlert = false)
+	{
+		this.Id = "#Me Group";
+		this.Name = null;
+		this.HasActiveTrade = false;
+		this.RecentMembers = new User[] { sender };
+		this.MemberIds = new string[] { sender.Id };
+		this.AdminsIds = new string[] { sender.Id };
+		this.OwnerId = sender.Id;
+		this.LastMessage = new Message(true, lastMessage, time, this);
+		this.UnreadCount = 0;
+		this.From = sender.Id;
+		this.conversationType = fbs.inbox.ConversationType.SINGLE_CONVERSATION;
+		this.Crew = null;
+		this.IsPinned = false;
+		this.IsMuted = false;
+		this.MemberCount = 1;
+		this.MaxMemberCount = 1;
+		this.ActiveVoiceCallId = null;
+		this.LatestPinnedMessage = null;
+		this.StreakInfo = null;
+		this.InvitedIds = Array.Empty<string>();
+		this.IsJoined = true;
+		this.isAlert = isAlert;
+	}
+
+	public Conversation(fbs.inbox.Conversation conversation, bool voiceCallingEnabled)
+	{
+		this.Id = conversation.id;
+		this.HasActiveTrade = conversation.hasActiveTrade;
+		this.RecentMembers = new User[conversation.recentMembersLength];
+		// Two passes over the recent members: flag records whether any member is already an admin,
+		// and flag2 whether any member is both admin and owner. The later fallbacks only run when
+		// these are still false.
+		bool flag = false;
+		bool flag2 = false;
+		for (int i = 0; i < this.RecentMembers.Length; i++)
+		{
+			this.RecentMembers[i] = new User(conversation.recentMembers(i).Value);
+			flag |= this.RecentMembers[i].IsAdmin;
+			flag2 |= (this.RecentMembers[i].IsAdmin && this.RecentMembers[i].IsOwner);
+		}
+		// If no recent member is marked owner, the member whose id matches opt_owner becomes admin
+		// and owner. When opt_owner is not among the recent members, nothing changes here.
+		if (!flag2)
+		{
+			string opt_owner = conversation.opt_owner;
+			if (opt_owner != null)
+			{
+				User user = this.RecentMembers.FirstOrDefault((User u) => u.Id == opt_owner);
+				if (user != null)
+				{
+					flag = true;
+					flag2 = true;
+					user.IsAdmin = true;
+					user.IsOwner = true;
+				}
+			}
+		}
+		// Only when no member is an admin at all does the sender get admin rights. The sender
+		// becomes owner only if no owner was found above, so a conversation never gets two owners
+		// from these fallbacks.
+		if (!flag)
+		{
+			string opt_sender = conversation.opt_sender;
+			if (opt_sender != null)
+			{
+				foreach (User user2 in this.RecentMembers)
+				{
+					if (!(user2.Id != opt_sender))
+					{
+						user2.IsAdmin = true;
+						if (!flag2)
+						{
+							user2.IsOwner = true;
+						}
+					}
+				}
+			}
+		}
+		// NONE counts as joined as well as JOINED. Any other status leaves IsJoined false.
+		this.IsJoined = (conversation.status == fbs.inbox.ConversationUserStatus.JOINED
+			|| conversation.status == fbs.inbox.ConversationUserStatus.NONE);
+		this.MemberIds = new string[conversation.memberIdsLength];
+		for (int i = 0; i < conversation.memberIdsLength; i++)
+		{
+			this.MemberIds[i] = conversation.memberIds(i);
+		}
+		this.AdminsIds = new string[conversation.adminsIdsLength];
+		for (int i = 0; i < conversation.adminsIdsLength; i++)
+		{
+			this.AdminsIds[i] = conversation.adminsIds(i);
+		}
+		this.OwnerId = conversation.ownerId;
+		this.UnreadCount = conversation.unreadCount;
+		UInt32 num = conversation.memberCount;
+		int memberCountForDisplay = conversation.memberCountForDisplay;
+		string name = conversation.name;
+		fbs.inbox.ConversationType conversationType = conversation.typeId;
+		string opt_fromId = conversation.opt_fromId;
+		fbs.inbox.ChatMessage opt_latestMessage = conversation.opt_latestMessage;
+		fbs.inbox.Crew opt_crew = conversation.opt_crew;
+		// .Value is read unconditionally on the optional group settings and on the latest pinned
+		// message. A missing value surfaces here, before any of the fields below are assigned.
+		fbs.inbox.GroupSettings value = conversation.opt_groupSettings.Value;
+		fbs.inbox.ChatMessage value2 = conversation.opt_latestPinnedMessage.Value;
+		// StreakInfo is set only when a latest message exists. Otherwise it stays null.
+		this.StreakInfo = ((opt_latestMessage != null) ? Streaks.GetStreakInfo(opt_latestMessage.streak) : null);
+		this.Name = name;
+		this.From = opt_fromId;
+		this.conversationType = conversationType;
+		// memberCount arrives unsigned and is cast to int. Values above int.MaxValue would wrap to
+		// negative.
+		this.MemberCount = (int)num;
+		this.MaxMemberCount = (int)value.maxMemberCount;
+		this.Crew = ((opt_crew != null) ? new Crew(opt_crew) : null);
+		// Only groups carry their own pinned flag. For other types IsPinned is forced to false and
+		// IsMuted comes from opt_isMuting instead of opt_isMuted.
+		if (this.IsGroup())
+		{
+			this.IsPinned = conversation.opt_isPinned;
+			this.IsMuted = conversation.opt_isMuted;
+		}
+		else
+		{
+			this.IsPinned = false;
+			this.IsMuted = conversation.opt_isMuting;
+		}
+		// This must run after RecentMembers, MemberCount and Name are set, because
+		// CreateGroupConversationName reads all three and may return the server name.
+		if (this.Crew != null || this.conversationType == fbs.inbox.ConversationType.SINGLE_CONVERSATION)
+		{
+			this.Name = this.CreateGroupConversationName();
+		}
+		// When voice calling is disabled, any server call id is dropped, so ActiveVoiceCallId is
+		// always null.
+		if (voiceCallingEnabled)
+		{
+			this.ActiveVoiceCallId = conversation.opt_activeVoiceCallId;
+		}
+		else
+		{
+			this.ActiveVoiceCallId = null;
+		}
+		this.InvitedIds = new string[conversation.invitedIdsLength];
+		for (int i = 0; i < conversation.invitedIdsLength; i++)
+		{
+			this.InvitedIds[i] = conversation.invitedIds(i);
+		}
+		this.isAlert = value.isAlert;
+		// A Message is built even when opt_latestMessage is null, so LastMessage is always
+		// replaced by a new Message here.
+		this.UpdateLastMessage(new Message(opt_latestMessage, this));
+		if (this.conversationType == fbs.inbox.ConversationType.PINNED_ALERT)
+		{
+			this.LatestPinnedMessage = new Message(value2, this);
+		}
+	}
+
+	/// <summary>
+	/// Example: with MemberCount 7 and 3 recent members "A", "B" and "C", the result is "A, B, C
+	/// and 4 others". With MemberCount 1 the stored Name is kept. With 2, only the joined member
+	/// names are used. With 3 to 5, the stored Name is appended after " &amp; ".
+	/// </summary>
+	private string CreateGroupConversationName()
+	{
+		string text = string.Join(", ", this.RecentMembers.Select((User member) => member.Name));
+		string text2 = this.NumOfMembers();
+		if (this.MemberCount == 1)
+		{
+			return this.Name;
+		}
+		if (this.MemberCount == 2)
+		{
+			return text;
+		}
+		if (this.MemberCount <= 5)
+		{
+			return text + " & " + this.Name;
+		}
+		return text + " " + text2;
+	}
+
+	public bool IsAdmin(string userId)
+	{
+		return this.AdminsIds != null && this.AdminsIds.Contains(userId);
+	}
+
+	public bool IsOwner(string userId)
+	{
+		return this.OwnerId != null && this.OwnerId == userId;
+	}
+
+	public bool IsInvited(string userId)
+	{
+		return this.InvitedIds != null && this.InvitedIds.Contains(userId);
+	}
+
+	public bool CanPromote(string userId, string userIdToPromote)
+	{
+		return this.RecentMembers.FirstOrDefault((User u) => u.Id == userIdToPromote) != null && IsAdmin(userId);
+	}
+
+	public bool CanDemote(string userId, string userIdToDemote)
+	{
+		User user = this.RecentMembers.FirstOrDefault((User u) => u.Id == userIdToDemote);
+		if (user == null)
+		{
+			return false;
+		}
+		// An owner may demote another admin who is not the owner. This is checked first, so it
+		// applies even in unpinned groups with more than two members.
+		if (!IsOwner(user.Id) && user.IsAdmin && !user.IsOwner && IsOwner(userId))
+		{
+			return true;
+		}
+		// When the target is someone else, they must be a non-owner admin and the conversation
+		// must pass the same gate as removing and renaming: not a group, pinned, or at most 2
+		// members.
+		if (user.Id != userId)
+		{
+			return user.IsAdmin && !IsOwner(user.Id) && (!this.IsGroup() || this.IsPinned || this.MemberCount <= 2);
+		}
+		// This is self-demotion: allowed for an admin who is not the owner, under the same gate.
+		return !IsOwner(userId) && IsAdmin(userId) && (!this.IsGroup() || this.IsPinned || this.MemberCount <= 2);
+	}
+
+	public bool CanRemove(string userId, string userIdToRemove)
+	{
+		// Admins can never remove themselves, and the target must be among RecentMembers, not just
+		// MemberIds.
+		return (!this.IsGroup() || this.IsPinned || this.MemberCount <= 2) && !(userId == userIdToRemove) && this.RecentMembers.FirstOrDefault((User u) => u.Id == userIdToRemove) != null && IsAdmin(userId);
+	}
+
+	public bool CanRenameGroup(string userId)
+	{
+		return (!this.IsGroup() || this.IsPinned || this.MemberCount <= 2) && this.RecentMembers.FirstOrDefault((User u) => u.Id == userId) != null && IsAdmin(userId);
+	}
+
+	public bool CanAddUsers(string userId)
+	{
+		return (!this.IsGroup() || this.IsPinned || this.MemberCount <= 2) && this.RecentMembers.FirstOrDefault((User u) => u.Id == userId) != null && IsAdmin(userId);
+	}
+
+	public bool IsLastAdmin(string userId)
+	{
+		// In a crew conversation every admin counts as the last admin. Otherwise this is true only
+		// in a pinned conversation whose admin list holds exactly one id.
+		return IsAdmin(userId) && (this.Crew != null || (this.IsPinned && AdminsIds.Length == 1));
+	}
+
+	public void ResetUnreadCount()
+	{
+		this.UnreadCount = 0;
+	}
+
+	public void UpdateActiveCallId(string activeCallId)
+	{
+		this.ActiveVoiceCallId = activeCallId;
+	}
+
+	public void UpdateLastMessage(Message message)
+	{
+		this.LastMessage = message;
+	}
+
+	public void UpdateInvitedIds(string[] invitedIds)
+	{
+		this.InvitedIds = invitedIds;
+	}
+
+	public void UpdateStreakInfo(Highrise.Streaks.StreakInfo info)
+	{
+		this.StreakInfo = info;
+	}
+
+	/// <summary>
+	/// This is the sort key. A conversation with no last message returns 1, so it sorts as the
+	/// oldest.
+	/// </summary>
+	public int Order()
+	{
+		if (this.LastMessage == null)
+		{
+			return 1;
+		}
+		return this.LastMessage.Time;
+	}
+
+	private const string MAGIC_GROUP_NAME = "#Me Group";
+
+	private string id;
+
+	private string name;
+
+	private bool hasActiveTrade;
+
+	private User[] recentMembers;
+
+	private string[] memberIds;
+
+	private string[] adminsIds;
+
+	private string ownerId;
+
+	private Message lastMessage;
+
+	private int unreadCount;
+
+	private int memberCount;
+
+	private string fromId;
+
+	private fbs.inbox.ConversationType conversationType;
+
+	private Crew crew;
+
+	private bool isPinned;
+
+	private bool isMuted;
+
+	private bool isJoined;
+
+	private string activeVoiceCallId;
+
+	private Message latestPinnedMessage;
+
+	private int maxMemberCount;
+
+	private string[] invitedIds;
+
+	private Highrise.Streaks.StreakInfo streakInfo;
+
+	private readonly bool isAlert;
+}
+
+public static class ConversationExtensions
+{
+	public static string NumOfMembers(this Conversation conversation)
+	{
+		// This counts the members not shown among RecentMembers. Example: 5 members with 2 recent
+		// gives "and 3 others". When the two counts are equal, the result is an empty string.
+		return (conversation.MemberCount - conversation.RecentMembers.Length) switch
+		{
+			0 => "", 
+			1 => "and 1 other", 
+			var others => $"and {others} others"
+		};
+	}
+}
+
+public static class ConversationTypeExtensions
+{
+	public static string AnalyticsName(this fbs.inbox.ConversationType type)
+	{
+		if (type != fbs.inbox.ConversationType.PINNED_ALERT)
+		{
+			// Other types are lowercased with underscores turned into spaces, so
+			// SINGLE_CONVERSATION becomes "single conversation". PINNED_ALERT is the only type
+			// given a custom label.
+			return type.ToString().ToLower().Replace('_', ' ');
+		}
+		return "Pinned Message";
+	}
+}

@@ -1,0 +1,29 @@
+using fbs.shop;
+using UnityEngine;
+
+namespace Highrise;
+
+public class MarketplaceGacha
+{
+    public string Id { get; }
+    public Color BackgroundColor { get; }
+    public string PrimaryImageUrl { get; }
+    public string SecondaryImageUrl { get; }
+    public string BannerImageUrl { get; }
+    public string Title { get; }
+
+    /// <summary>
+    /// Strings are copied as given and may be null when the buffer omits them.
+    /// </summary>
+    public MarketplaceGacha(fbs.shop.MarketplaceGacha fbs)
+    {
+        Id = fbs.Id;
+        // An unparseable or missing colour string yields Color.clear, so the background becomes
+        // transparent instead of throwing.
+        BackgroundColor = ColorUtility.TryParseHtmlString(fbs.BackgroundColor, out var color) ? color : Color.clear;
+        PrimaryImageUrl = fbs.PrimaryImageUrl;
+        SecondaryImageUrl = fbs.SecondaryImageUrl;
+        BannerImageUrl = fbs.BannerImageUrl;
+        Title = fbs.Title;
+    }
+}

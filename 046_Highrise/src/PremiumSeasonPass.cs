@@ -1,0 +1,29 @@
+using System.Linq;
+using fbs.season;
+using Highrise.Client;
+using Highrise.Shop;
+
+namespace Highrise;
+
+/// <summary>
+/// A premium pass offer read from FlatBuffers. The image URL, the payment info and the value bonus
+/// must be present.
+/// </summary>
+public class PremiumSeasonPass
+{
+    public PaymentMethod                 Iap          { get; }
+    public string                        ImageUrl     { get; }
+    public PremiumSeasonPassFeature[]    Features     { get; }
+    public GameItem[]                    Rewards      { get; }
+    public string                        ValueBonus   { get; }
+
+    public PremiumSeasonPass(fbs.season.PremiumSeasonPass fbs)
+    {
+        this.Iap        = new(fbs.Iap!);
+        this.ImageUrl   = fbs.ImageUrl!;
+        // Every feature and reward entry must exist; a null entry throws when Value is read.
+        this.Features   = fbs.FeaturesLength.Range(i => new PremiumSeasonPassFeature(fbs.Features(i)!.Value)).ToArray();
+        this.Rewards   = fbs.RewardsLength.Range(i => new GameItem(fbs.Rewards(i)!.Value)).ToArray();
+        this.ValueBonus = fbs.ValueBonus!;
+    }
+}

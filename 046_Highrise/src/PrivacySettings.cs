@@ -1,0 +1,14 @@
+namespace Highrise
+{
+	public class PrivacySettings
+	{
+		/// <summary>
+		/// Setters are private, so outside code reads these flags but cannot change them.
+		/// </summary>
+		public bool ContactSyncEnabled { get; private set; }
+
+		public bool ContactSyncHasData { get; private set; }
+
+		public bool FriendsCanFindMe { get; private set; }
+	}
+}

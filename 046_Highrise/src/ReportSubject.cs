@@ -1,0 +1,95 @@
+using Highrise.Descriptors;
+using Highrise.Inbox;
+using JetBrains.Annotations;
+using fbs.networking.socket.user;
+using Highrise.Localization;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Properties have private setters, so nothing outside this class can change a subject once it
+    /// exists.
+    /// </summary>
+    public class ReportSubject : IReportSubject
+    {
+        public ReportedContentType ContentType { get; private set; }
+        public string ContentID { get; private set; }
+        public string UserID { get; private set; }
+        public string[] Chats { get; private set; }
+        public LocalizedString Title { get; private set; }
+        public ReportReason[] PossibleReasons { get; private set; }
+        public bool ShowsInstructions { get; private set; }
+        public bool CanHaveVoiceHint { get; private set; }
+    }
+
+    public class ClaimUserGrabResult
+    {
+        public GameItem[] Rewards => _rewards;
+
+        /// <summary>
+        /// Readonly, so the array reference never changes after construction, though its elements
+        /// stay writable.
+        /// </summary>
+        private readonly GameItem[] _rewards;
+    }
+
+    public readonly struct RarityProbabilityPair
+    {
+        public ItemRarity Rarity => _rarity;
+        public uint Probability => _probability;
+
+        private readonly ItemRarity _rarity;
+        private readonly uint _probability;
+
+        /// <summary>
+        /// No range check is made on probability; any uint is stored as given.
+        /// </summary>
+        public RarityProbabilityPair(ItemRarity rarity, uint probability)
+        {
+            _rarity = rarity;
+            _probability = probability;
+        }
+    }
+
+    public static class RarityProbabilityPairExtensions
+    {
+    }
+
+    /// <summary>
+    /// Holds the outcome of a spin. Success and Error are each marked as possibly null, so read
+    /// both before assuming either one is set.
+    /// </summary>
+    public class SpinUserGrabResult
+    {
+        [CanBeNull]
+        public SpinUserGrabSuccess Success => _success;
+
+        [CanBeNull]
+        public SpinUserGrabError Error => _error;
+
+        private readonly SpinUserGrabSuccess _success;
+        private readonly SpinUserGrabError _error;
+    }
+
+    public class SpinUserGrabSuccess
+    {
+        public UserGrab UserGrab => _userGrab;
+        public GameItem[] Rewards => _rewards;
+        /// <summary>
+        /// Nullable FlatBuffers struct: a successful spin may carry no wallet, so check HasValue
+        /// before reading it.
+        /// </summary>
+        public fbs.user.Wallet? Wallet => _wallet;
+
+        private readonly UserGrab _userGrab;
+        private readonly GameItem[] _rewards;
+        private readonly fbs.user.Wallet? _wallet;
+    }
+
+    public class SpinUserGrabError
+    {
+        public fbs.networking.socket.shop.user_grab.SpinUserGrabFailedReason Reason => _reason;
+
+        private readonly fbs.networking.socket.shop.user_grab.SpinUserGrabFailedReason _reason;
+    }
+}

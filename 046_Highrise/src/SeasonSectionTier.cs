@@ -1,0 +1,44 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Built from a FlatBuffers season tier. Each reward vector is copied into a GameItem array of
+    /// the same length, so an empty vector gives an empty array. The collected flags start false
+    /// and are not set here.
+    /// </summary>
+    public class SeasonSectionTier
+    {
+        public uint MinXp { get; }
+        public GameItem[] BasicRewards { get; }
+        public bool BasicCollected { get; private set; }
+        public GameItem[] PremiumRewards { get; }
+        public bool PremiumCollected { get; private set; }
+
+        public SeasonSectionTier(fbs.season.SeasonSectionTier fbs)
+        {
+            MinXp = fbs.MinXp;
+            BasicRewards = new GameItem[fbs.BasicRewardsLength];
+            PremiumRewards = new GameItem[fbs.PremiumRewardsLength];
+            
+            for (int i = 0; i < BasicRewards.Length; i++)
+            {
+                BasicRewards[i] = CreateBasicReward(i);
+            }
+            for (int i = 0; i < PremiumRewards.Length; i++)
+            {
+                PremiumRewards[i] = CreatePremiumReward(i);
+            }
+            
+            // These local functions capture fbs. Value unwraps the struct that the indexed
+            // accessor returns.
+            GameItem CreateBasicReward(int i) {
+                var reward = fbs.BasicRewards(i).Value;
+                return new GameItem(reward.ItemId, (int) reward.Amount);
+            }
+            
+            GameItem CreatePremiumReward(int i) {
+                var reward = fbs.PremiumRewards(i).Value;
+                return new GameItem(reward.ItemId, (int) reward.Amount);
+            }
+        }
+    }
+}

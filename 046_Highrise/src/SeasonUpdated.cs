@@ -1,0 +1,18 @@
+namespace Highrise
+{
+    public struct SeasonUpdated : ISignal
+    {
+        /// <summary>
+        /// Null when no tier was claimed in this update.
+        /// </summary>
+        public SeasonTierUpdate? TierClaimed;
+        public bool QuestUpdated;
+        public bool ForceUpdate;
+
+        public struct SeasonTierUpdate
+        {
+            public SeasonSectionTier Tier;
+            public bool IsFinal;
+        }
+    }
+}

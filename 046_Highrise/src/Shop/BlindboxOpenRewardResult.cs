@@ -1,0 +1,29 @@
+using System.Linq;
+
+namespace Highrise.Shop
+{
+    public class BlindboxOpenRewardResult
+    {
+        private readonly Gacha _updatedGacha;
+        private readonly SpinGachaBonusReward[] _bonusRewards;
+
+        public Gacha UpdatedGacha => _updatedGacha;
+        public SpinGachaBonusReward[] BonusRewards => _bonusRewards;
+
+        public BlindboxOpenRewardResult(fbs.networking.socket.shop.OpenBlindboxGachaRewardsResponse fbs)
+        {
+            // Holds the gacha state as it stands after opening, plus any bonus rewards granted.
+            _updatedGacha = new Gacha(fbs.gacha);
+            _bonusRewards = Enumerable.Range(0, fbs.bonusRewardsLength)
+                .Select(i => new SpinGachaBonusReward(fbs.bonusRewards(i)))
+                .ToArray();
+        }
+
+        public bool HasKompuReward()
+        {
+            // A bonus reward that gives a positive coin amount counts as the Kompu reward. A null
+            // or empty array gives false.
+            return BonusRewards?.Any(reward => reward.coinsAmount > 0) == true;
+        }
+    }
+}

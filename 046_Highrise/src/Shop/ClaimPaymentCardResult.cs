@@ -1,0 +1,17 @@
+using Highrise;
+
+namespace Highrise.Shop
+{
+    /// <summary>
+    /// Result of claiming a payment card: granted items plus the user's card state afterward.
+    /// </summary>
+    public class ClaimPaymentCardResult
+    {
+        public GameItem[] Rewards;
+        public UserPaymentCardState UpdatedUserState;
+        
+        public ClaimPaymentCardResult(fbs.networking.socket.shop.ClaimPaymentCardResponse fbs)
+        {
+        }
+    }
+}

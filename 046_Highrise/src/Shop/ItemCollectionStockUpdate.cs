@@ -1,0 +1,16 @@
+using Highrise;
+using UnityEngine;
+
+namespace Highrise.Shop {
+	/// <summary>
+	/// Indices and stock counts are unsigned, so they can never be negative.
+	/// </summary>
+	public struct ItemCollectionStockUpdate: ISignal {
+		public string CollectionId;
+		public uint SectionIndex;
+		public uint OfferIndex;
+		public uint Stock;
+		public uint TotalCollectionStock;
+	}
+
+}

@@ -1,0 +1,13 @@
+using fbs.game;
+using Highrise;
+using UnityEngine;
+
+namespace Highrise.Shop {
+	/// <summary>
+	/// A nullable tuple; null means the signal carries no purchase or payment method.
+	/// </summary>
+	public struct PurchaseInProgress: ISignal {
+		public (PaymentMethod PaymentMethod, string PaymentMethodId)? Purchase;
+	}
+
+}

@@ -1,0 +1,1533 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket.shop.closet;
+using Highrise.Analytics.Events.ShopTracking;
+using Highrise.Lib.Extensions;
+using Highrise.Descriptors;
+using Highrise.OneSignal;
+using Highrise.Signals;
+using Highrise.UI;
+using fbs.item;
+using fbs.networking.socket.shop;
+using fbs.shop;
+using Google.FlatBuffers;
+using Highrise.Client;
+using Highrise.Closet;
+using Highrise.FilterTypes;
+using Highrise.UI.Layer.Navigation;
+using Newtonsoft.Json;
+using UnityEngine;
+using ColorTag = fbs.item.ColorTag;
+using CurrencyCost = Highrise.CurrencyCost;
+using GameItem = Highrise.GameItem;
+using ItemRarity = Highrise.ItemRarity;
+using Purchasers = Highrise.Lib.Analytics.Purchasers;
+using SortOption = fbs.networking.socket.shop.SortOption;
+using fbs.networking.socket.shop.daily_videos;
+using fbs.networking.socket.shop.lucky_wheel;
+using Highrise.Analytics.Events.Client;
+
+namespace Highrise.Shop
+{
+    [ModuleInterface(typeof(IShopManager))]
+    public class ShopManager : Module<ShopManager>, IModule, IShopManager
+    {
+        /// <summary>
+        /// Sample 100% of sale impressions
+        /// </summary>
+        [SerializeField] private int _saleImpressionSampleRate = 100;
+
+        private IEnumerable<WishlistItemSimple> _wishlist = new List<WishlistItemSimple>();
+        private bool _wasWishlistLoaded;
+        private HashSet<string> _saleImpressionsLogged = new HashSet<string>();
+        private System.Random _random = new System.Random();
+        private TokenShop _tokenShop;
+        private AsyncContext _salesContext;
+        private ShopFeatures _shopFeatures;
+        private (PaymentMethod, string)? _purchaseInProgress;
+
+        public int SaleImpressionSampleRate
+        {
+            get => _saleImpressionSampleRate;
+            set => _saleImpressionSampleRate = value;
+        }
+
+        public IAPSaleV2[] Sales { get; private set; }
+
+        public (PaymentMethod, string)? PurchaseInProgress
+        {
+            get => _purchaseInProgress;
+            set => _purchaseInProgress = value;
+        }
+
+        public string GiftingUserId { get; set; }
+
+        public bool IsCashShopEnabled { 
+            get
+            {
+                return false;
+            }
+        }
+
+        Task IModule.LoadAsync(AsyncContext context)
+        {
+            // The load context is stored so later sales refreshes can use it.
+            _salesContext = context;
+
+            BindListener<AppFocusChanged>(OnAppFocusChanged);
+            BindListener<SessionBegin>(OnSessionBegin);
+            BindListener<SessionEnd>(OnSessionEnd);
+            BindListener<ServerMessage<ItemCollectionStockUpdateEvent>>(OnItemCollectionStockUpdate);
+            BindListener<SalePurchased>(OnSalePurchased);
+            BindListener<InAppPurchaseFlowEnded>(OnInAppPurchaseFlowEnded);
+
+            return RefreshSalesAsync(context);
+        }
+
+        void IModule.Unload()
+        {
+            UnbindListener<AppFocusChanged>(OnAppFocusChanged);
+            UnbindListener<SessionBegin>(OnSessionBegin);
+            UnbindListener<SessionEnd>(OnSessionEnd);
+            UnbindListener<ServerMessage<ItemCollectionStockUpdateEvent>>(OnItemCollectionStockUpdate);
+            UnbindListener<SalePurchased>(OnSalePurchased);
+            UnbindListener<InAppPurchaseFlowEnded>(OnInAppPurchaseFlowEnded);
+        }
+
+        private async Task RefreshSalesAsync(AsyncContext context)
+        {
+            await GetIAPSalesAsync();
+        }
+
+        private void OnAppFocusChanged(AppFocusChanged signal)
+        {
+            // When the app regains focus, the token shop, sales and features are refreshed. These
+            // calls are not awaited, so their faults are not observed here.
+            if(signal.In)
+            {
+                GetTokenShopAsync();
+                GetIAPSalesAsync();
+                GetShopFeaturesAsync();
+            }
+        }
+
+        public async Task<ShopPage> GetShopPageAsync(AsyncContext context, ShopPageIdentifier pageId)
+        {
+            var reqFbb = new FlatBufferBuilder(1024 * 10);
+            var offset = GetShopPageRequest.CreateGetShopPageRequest(reqFbb,
+                reqFbb.CreateString(pageId.ShopId),
+                reqFbb.CreateString(pageId.OwnerId),
+                reqFbb.CreateString(pageId.SubShopId)
+            );
+            reqFbb.FinishSizePrefixed(offset.Value);
+
+            var response = await GetResponse<GetShopPageResponse>(context, MessageType.GET_SHOP_PAGE_REQUEST, reqFbb);
+            var page = response.ShopPage;
+            var shopPage = ShopPage.Create(page);
+            // After each page load, a free blind box reminder may be scheduled.
+            ScheduleFreeBlindBoxLocalNotification(shopPage);
+            return shopPage;
+        }
+
+        public async Task<Gacha> GetGachaAsync(AsyncContext context, string gachaId)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var req = GetGachaRequest.CreateGetGachaRequest(fbb, fbb.CreateString(gachaId));
+            fbb.FinishSizePrefixed(req.Value);
+
+            var descriptorProvider = context.Services.Resolve<IDescriptorProvider>();
+            var response = await GetResponse<GetGachaResponse>(context, MessageType.GET_GACHA_REQUEST, fbb);
+            var gacha = Gacha.Create(response.Gacha);
+            // Rewards and bonuses start empty and are filled below in the server's order.
+            gacha.Rewards = new List<ItemCollectionReward>(response.RewardsLength);
+            gacha.GachaBonuses = new List<GachaBonusRewards>(response.GachaBonusesLength);
+            for (int i = 0; i < response.RewardsLength; i++)
+            {
+                ItemCollectionReward createdReward = ItemCollectionReward.Create(response.Rewards(i));
+                // Each reward's cost text is fetched by its index, one await at a time.
+                createdReward.CostText = await descriptorProvider.GetDescription(new CurrencyCostDescriptor(), i);
+                gacha.Rewards.Add(createdReward);
+            }
+
+            for (var i = 0; i < response.GachaBonusesLength; i++)
+            {
+                var bonus = response.GachaBonuses(i);
+                // Null bonus entries are skipped.
+                if (bonus != null)
+                    gacha.GachaBonuses.Add(GachaBonusRewards.Create(bonus.Value));
+            }
+
+            return gacha;
+        }
+
+        public async Task<ItemCollection> GetItemCollectionAsync(AsyncContext context, string collectionId)
+        {
+            FlatBufferBuilder fbb = new FlatBufferBuilder(50);
+            Offset<GetItemCollectionRequest> rq =
+                GetItemCollectionRequest.CreateGetItemCollectionRequest(fbb,
+                    fbb.CreateString(collectionId));
+            fbb.FinishSizePrefixed(rq.Value);
+
+            var response = await GetResponse<GetItemCollectionResponse>(context, MessageType.GET_ITEM_COLLECTION_REQUEST, fbb);
+            ItemCollection collection = ItemCollection.Create(response.Collection!.Value);
+            return collection;
+        }
+
+        public async Task<Tuple<BuyItemCollectionOfferCodeType, List<ItemCollectionReward>>> RequestBuyOfferAsync(
+            AsyncContext context, ItemCollection collection, int sectionIndex, int offerIndex, int amount)
+        {
+            FlatBufferBuilderWrapper fbbw = FlatBufferBuilderWrapper.Create();
+            FlatBufferBuilder fbb = fbbw.Fbb;
+            // Section index, offer index and amount are narrowed to a byte; values above 255 wrap.
+            // For example, 256 is sent as 0.
+            Offset<BuyItemCollectionOfferRequest> rq =
+                BuyItemCollectionOfferRequest.CreateBuyItemCollectionOfferRequest(fbb,
+                    fbb.CreateString(collection.Id),
+                    (byte) sectionIndex,
+                    (byte) offerIndex,
+                    (byte) amount);
+            fbb.FinishSizePrefixed(rq.Value);
+
+            BuyItemCollectionOfferResponseV2 response =
+                await GetResponse<BuyItemCollectionOfferResponseV2>(context, MessageType.BUY_ITEM_COLLECTION_OFFER_REQUEST, fbb);
+            BuyItemCollectionOfferCodeType code = response.Code;
+            BuyItemCollectionOfferSuccessResponse? success = response.Success;
+            // A response without a success body yields empty wardrobe and reward lists, so callers
+            // always get non-null lists alongside the code.
+            List<GameItem> wardrobe = success is null
+                ? new List<GameItem>(0)
+                : Enumerable.Range(0, success.Value.WardrobeLength)
+                    .Select(i => success.Value.Wardrobe(i))
+                    .Where(r => r != null)
+                    .Select(r => GameItem.Create(r.Value))
+                    .ToList();
+            var descriptorProvider = context.Services.Resolve<IDescriptorProvider>();
+            var rewards = success is null
+                ? new List<ItemCollectionReward>(0)
+                : await ItemCollection.ParseRewardsAsync(descriptorProvider, success.Value.RewardsLength,
+                    i => success.Value.Rewards(i));
+            // Granted items are added to the wardrobe only on a Success code, even if other codes
+            // carry a success body.
+            if (code == BuyItemCollectionOfferCodeType.Success)
+            {
+                foreach (GameItem item in wardrobe)
+                    context.Services.Resolve<WardrobeManager.IWardrobeManager>().AddOwnedItem(item.ItemStruct);
+            }
+
+            return new Tuple<BuyItemCollectionOfferCodeType, List<ItemCollectionReward>>(code, rewards);
+        }
+
+        public async Task<GameItem> RequestBuyItemAsync(AsyncContext context, Item item)
+        {
+            FlatBufferBuilderWrapper fbbw = FlatBufferBuilderWrapper.Create();
+            FlatBufferBuilder fbb = fbbw.Fbb;
+            Offset<BuyItemRequest> rq =
+                BuyItemRequest.CreateBuyItemRequest(fbb, fbb.CreateString(item.Id),
+                    (byte) item.CurrencyType,
+                    item.CustomCurrencyId == null ? new StringOffset() : fbb.CreateString(item.CustomCurrencyId));
+            fbb.FinishSizePrefixed(rq.Value);
+
+            BuyItemResponse response =
+                await GetResponse<BuyItemResponse>(context, MessageType.BUY_ITEM_REQUEST, fbb);
+            return GameItem.Create(response.GameItem!.Value);
+        }
+
+        public async Task<SpinGachaResponseV2> RequestSpinGachaAsync(AsyncContext context, string gachaId,
+            CurrencyCostDescriptor spinCost, FreeSpinType freeSpinType, int count,
+            DropAnalyticsData? dropAnalyticsData, bool shownMultiSpinConfirmation)
+        {
+            FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
+            var offset = SpinGachaRequestV2.CreateSpinGachaRequestV2(fbb,
+                fbb.CreateString(gachaId),
+                freeSpinType,
+                (byte)count);
+            fbb.FinishSizePrefixed(offset.Value);
+
+            SpinGachaResponseV2 response =
+                await GetResponse<SpinGachaResponseV2>(context, MessageType.SPIN_GACHA_REQUEST_V2, fbb);
+            var descriptorProvider = context.Services.Resolve<IDescriptorProvider>();
+            var description = await descriptorProvider.GetDescription(response.CostsLength,
+                i => CurrencyCost.Create(response.Costs(i)!.Value));
+
+            var walletManager = context.Services.Resolve<WalletManager.IWalletManager>();
+            walletManager.UpdateBalances(
+                response.NewBalanceLength,
+                i => response.NewBalance(i));
+
+            var gachaSpinResult = new GachaSpinResult(description,
+                freeSpinType,
+                response.DeactivateSharedGachaBonus,
+                response.UseBlindboxUi);
+
+            ReportGachaSpin(gachaSpinResult, dropAnalyticsData, shownMultiSpinConfirmation);
+
+            return response;
+        }
+
+        public void ReportPurchaseButtonTap(PaymentMethod paymentMethod)
+        {
+            var pageId = Context.Host.Services.Resolve<IShopDirector>().PageIdentifier;
+
+            // Analytics cover the full current sale list; the sale value is the sum of cash costs
+            // in cents.
+            var saleIds = Sales.Select(sale => sale.PhysicalId).ToArray();
+            var justForYouSaleIds = Sales.Where(sale => sale.Category == IAPSaleV2.SaleCategory.JustForYou)
+                .Select(sale => sale.PhysicalId).ToArray();
+            var saleValueCents = Sales.Sum(sale => sale.CashCost);
+
+            var referrerTracking = Context.Host.Services.Resolve<NavigationManager>().ReferrerTracking;
+
+            switch (paymentMethod)
+            {
+                case PaymentMethod.Core:
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(new IAPButtonPressData(pageId.OwnerId,
+                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                        referrerTracking));
+                    break;
+                case PaymentMethod.GooglePlay:
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(new GooglePlayButtonPressData(pageId.OwnerId,
+                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                        referrerTracking));
+                    break;
+                case PaymentMethod.Steam:
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(new SteamButtonPressedData(pageId.OwnerId,
+                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                        referrerTracking));
+                    break;
+                case PaymentMethod.AppStore:
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(
+                        new AppStoreButtonPressedData(pageId.OwnerId, pageId.SubShopId, saleIds, justForYouSaleIds,
+                            saleValueCents,
+                            referrerTracking));
+                    break;
+                case PaymentMethod.MiliCore:
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(new MilicoreButtonPressedData(pageId.OwnerId,
+                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                        referrerTracking));
+                    break;
+                default:
+                    // Any payment method not listed here throws.
+                    throw new ArgumentOutOfRangeException(nameof(paymentMethod), paymentMethod, null);
+            }
+        }
+
+        private void ReportGachaSpin(GachaSpinResult gachaSpinResult, DropAnalyticsData? dropAnalyticsData, bool shownMultiSpinConfirmation)
+        {
+            // The first cost decides the event type: a string item is an item spin, a currency
+            // type is a pose spin. Costs that are empty or null report neither, but the spin data
+            // is still tracked.
+            if (gachaSpinResult.Costs is not null && gachaSpinResult.Costs.Length > 0)
+            {
+                switch (gachaSpinResult.Costs[0].item)
+                {
+                    case string itemName:
+                        Context.Host.Services.Resolve<IAnalyticsService>().Track(new GachaSpinItemData(itemName, gachaSpinResult.GachaItemWonEvent,
+                            GachaType.RECYCLABLE, gachaSpinResult.FreeSpinType, gachaSpinResult.DeactivateSharedGachaBonus, dropAnalyticsData, shownMultiSpinConfirmation));
+                        break;
+                    case CurrencyCostType currencyCostType:
+                        Context.Host.Services.Resolve<IAnalyticsService>().Track(new GachaSpinPoseData(gachaSpinResult.GachaItemWonEvent,
+                            GachaType.RECYCLABLE, gachaSpinResult.FreeSpinType, gachaSpinResult.DeactivateSharedGachaBonus, dropAnalyticsData, shownMultiSpinConfirmation));
+                        break;
+                }
+            }
+            
+            this.TrackGachaSpinData(gachaSpinResult.Costs);
+        }
+
+        /// <summary>
+        /// Reports the start of a session.
+        /// </summary>
+        /// <param name="signal">Session Begin signal</param>
+        private void OnSessionBegin(SessionBegin signal)
+        {
+            // A session restored by recovery is not reported again as a new session begin.
+            if (signal.FromRecovery)
+                return;
+
+            this.RequestVoid(MessageType.TRACK_SESSION_BEGIN_REQUEST);
+        }
+
+        /// <summary>
+        /// Forgets the sale impressions logged during the session when it ends.
+        /// </summary>
+        /// <param name="signal">Session End signal</param>
+        private void OnSessionEnd(SessionEnd signal)
+        {
+            if (signal.IsCheckpoint)
+                return;
+
+            // Only a real session end clears the impression set; checkpoint ends keep it, so sales
+            // seen before a checkpoint are not logged again afterwards.
+            _saleImpressionsLogged.Clear();
+        }
+
+        public async Task<CashShop> GetCashShop(AsyncContext context)
+        {
+            var fbb = new FlatBufferBuilder(15 * 1024);
+            var req = GetCashShopRequest.CreateGetCashShopRequest(fbb);
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response = await GetResponse<GetCashShopResponse>(context, MessageType.GET_CASH_SHOP_REQUEST, fbb);
+            var iapSales = new IapItem[response.IapSalesLength];
+            for (var i = 0; i < response.IapSalesLength; i++)
+                iapSales[i] = response.IapSales(i)?.Item;
+
+            var categoryGroups = new CashShopGroup[response.GroupsLength];
+            for (var i = 0; i < response.GroupsLength; i++)
+            {
+                var group = response.Groups(i);
+                // A null group gives an empty ref array and default values, with the group type
+                // defaulting to COINS.
+                var refs = new CashShopRef[group?.RefsLength ?? 0];
+                for (var j = 0; j < refs.Length; j++)
+                {
+                    refs[j] = new CashShopRef(group?.Refs(j)!.Value.SaleId,
+                        group?.Refs(j)?.Featured ?? false);
+                }
+
+                categoryGroups[i] = new CashShopGroup(group?.GroupId, group?.Name, group?.Image, refs,
+                    group?.Type ?? CashShopGroupType.COINS);
+            }
+
+            var descriptorProvider = context.Services.Resolve<IDescriptorProvider>();
+
+            var ladies = await descriptorProvider.GetDescription(response.LadiesLength,
+                i => CurrencyCost.Create(response.Ladies(i)!.Value));
+
+            var twinkles = await descriptorProvider.GetDescription(response.TwinklesLength,
+                i => CurrencyCost.Create(response.Twinkles(i)!.Value));
+
+            // The features and token shop fields must already be loaded; this reads _shopFeatures
+            // directly.
+            return new CashShop(iapSales, categoryGroups, ladies, twinkles, _tokenShop, Sales,
+                _shopFeatures.LastWardrobeWornTimestamp, _shopFeatures.CrownPrices);
+        }
+
+        public async Task<ulong> InitSteamTransaction(AsyncContext context, string productId, int steamProductId,
+            ulong steamId, uint appId, string description, string language, string currency)
+        {
+            var fbb = new FlatBufferBuilder(50);
+            var stringOffset = fbb.CreateString(productId);
+            var req = StartSteamTransactionRequest.CreateStartSteamTransactionRequest(fbb, stringOffset,
+                description == null ? new StringOffset() : fbb.CreateString(description), StartSteamTransactionRequest.CreateVariationModel(fbb, steamProductId),
+                steamId, appId,
+                language == null ? new StringOffset() : fbb.CreateString(language),
+                currency == null ? new StringOffset() : fbb.CreateString(currency)
+            );
+
+            fbb.FinishSizePrefixed(req.Value);
+            
+            var response =
+                await GetResponse<StartSteamTransactionResponse>(context, MessageType.START_STEAM_TX_REQUEST, fbb);
+
+            return response.OrderId;
+        }
+        
+        public async Task<PurchaseIapResult> BuyIapItem(AsyncContext context, string receipt)
+        {
+            var fbb = new FlatBufferBuilder(2048);
+            var req = BuyIAPRequest.CreateBuyIAPRequest(fbb,
+                fbb.CreateString(receipt));
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response = await GetResponse<BuyIAPResponse>(context, MessageType.BUY_IAP_REQUEST, fbb);
+
+            HandleBuyIapResponse(response);
+            return PurchaseIapResult.Create(response);
+        }
+
+        public async Task<PurchaseIapResult> BuyIapSale(AsyncContext context, IapIdSaleIdPair sale, string receipt)
+        {
+            var fbb = new FlatBufferBuilder(2048);
+            var req = BuyIAPSaleRequest.CreateBuyIAPSaleRequest(fbb,
+                fbb.CreateString(sale.SaleId),
+                fbb.CreateString(sale.IapId),
+                fbb.CreateString(receipt));
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response = await GetResponse<BuyIAPResponse>(context, MessageType.BUY_IAP_SALE_REQUEST, fbb);
+
+            HandleBuyIapResponse(response);
+            return PurchaseIapResult.Create(response);
+        }
+
+        public async Task MakePurchase(PaymentMethod method, string saleId,
+            DropAnalyticsData? dropAnalyticsData, string description = null)
+        {
+            switch (method)
+            {
+                case PaymentMethod.Core:
+                    {
+                        await BuyRegularSale(saleId, PaymentMethod.Core, dropAnalyticsData);
+
+                        break;
+                    }
+
+                case PaymentMethod.GooglePlay:
+                    {
+                        await BuyRegularSale(saleId, PaymentMethod.GooglePlay, dropAnalyticsData);
+
+                        break;
+                    }
+
+                case PaymentMethod.Steam:
+                    {
+                        await BuyRegularSale(saleId, PaymentMethod.Steam, dropAnalyticsData);
+
+                        break;
+                    }
+
+                case PaymentMethod.AppStore:
+                    {
+                        await BuyRegularSale(saleId, PaymentMethod.AppStore, dropAnalyticsData);
+
+                        break;
+                    }
+
+                case PaymentMethod.MiliCore:
+                    {
+                        await BuyRegularSale(saleId, PaymentMethod.MiliCore, dropAnalyticsData);
+
+                        break;
+                    }
+                default:
+                    throw new ArgumentOutOfRangeException(nameof(method), method, null);
+            }
+        }
+        
+        private string GetRemoteRoot() => null;
+
+        private async Task BuyRegularSale(string saleId, PaymentMethod method, DropAnalyticsData? dropAnalyticsData = null)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+
+            var req = BuySaleRequest.CreateBuySaleRequest(fbb,
+                fbb.CreateString(saleId),
+                (byte)method);
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response = await GetResponse<BuySaleResponse>(Context, MessageType.BUY_SALE_REQUEST, fbb);
+
+            // A failed purchase shows the server error and returns before sales, wardrobe or
+            // signals change.
+            if (!response.Success)
+            {
+                Debug.LogError($"Failed to purchase sale: {saleId}");
+                this.ShowMessageDialog("Purchase Failed", response.Error);
+                return;
+            }
+
+            // The sale is looked up before UpdateSales replaces Sales, so the SalePurchased signal
+            // describes the sale as it was before the purchase. If the id is not in the list, the
+            // signal fields are null.
+            var sale = Sales.FirstOrDefault(s => s.Id == saleId);
+
+            // The sale list is replaced as a whole with the server's list, and UpdateSales raises
+            // UpdateIAP for listeners.
+            UpdateSales(Enumerable.Range(0, response.IapSalesLength)
+                .Select(i => IAPSaleV2.Create(response.IapSales(i)!.Value)));
+
+            GameItem[] items = Enumerable.Range(0, response.WardrobeLength)
+                .Select(i => GameItem.Create(response.Wardrobe(i)!.Value))
+                .ToArray();
+            var wardrobeManager = Context.Host.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            foreach (var item in items)
+                wardrobeManager.AddOwnedItem(item.ItemStruct);
+
+            this.Signal(new SalePurchased()
+            {
+                SaleId = sale?.Id,
+                PhysicalItemId = sale?.PhysicalId,
+                PhysicalItemName = sale?.Name
+            });
+        }
+
+        private void HandleBuyIapResponse(BuyIAPResponse response)
+        {
+            // Both IAP buy paths replace the sale list and add the granted wardrobe items, so the
+            // client stays in step with the server.
+            UpdateSales(Enumerable.Range(0, response.ManyIapSalesLength)
+                .Select(i => IAPSaleV2.Create(response.ManyIapSales(i)!.Value)));
+
+            // This query is lazy; the items are created as the foreach below runs.
+            var items = Enumerable.Range(0, response.WardrobeLength)
+                .Select(idx => GameItem.Create(response.Wardrobe(idx)!.Value));
+            var wardrobeManager = Context.Host.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            foreach (var item in items)
+                wardrobeManager.AddOwnedItem(item.ItemStruct);
+        }
+
+        public async Task BuyItem(AsyncContext context, GameItem item)
+        {
+            var fbb = new FlatBufferBuilder(10240);
+            var itemEntity = item.CreateGameItem(fbb);
+            var req = BuyItemRequest.CreateBuyItemRequest(fbb,
+                itemEntity);
+            fbb.FinishSizePrefixed(req.Value);
+
+            var wardrobeManager = context.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            // The buy request is sent only for items not already owned, so buying an owned item
+            // makes no network call. The request buffer is still built either way.
+            if (!wardrobeManager.OwnedItems.ContainsKey(item.ObjectName))
+            {
+                var response = await GetResponse<BuyItemResponse>(context, MessageType.BUY_ITEM_REQUEST, fbb);
+                wardrobeManager.AddOwnedItem(item.ItemStruct);
+            }
+        }
+
+        public async Task SellGoldBars(AsyncContext context, GameItem[] items)
+        {
+            var fbb = new FlatBufferBuilder(50);
+            var exchangedItems = new Offset<fbs.item.GameItem>[items.Length];
+            for (var i = 0; i < items.Length; i++)
+                exchangedItems[i] = items[i].CreateGameItem(fbb);
+            var req = SellItemsRequest.CreateSellItemsRequest(fbb,
+                SellItemsRequest.CreateItemsVector(fbb, exchangedItems));
+            fbb.FinishSizePrefixed(req.Value);
+
+            await GetResponse<SellItemsResponse>(context, MessageType.SELL_ITEMS_REQUEST, fbb);
+            var wardrobeManager = context.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            // Owned items are removed only after the server responds. If the request throws, the
+            // wardrobe and crowns stay unchanged.
+            foreach (var item in items)
+            {
+                wardrobeManager.RemoveOwnedItem(item.ItemStruct.ObjectName);
+            }
+
+            // Crowns are credited locally as the item count times GoldBar.VALUE. For example, 3
+            // bars credit 3 × GoldBar.VALUE.
+            CrownWalletManager.AddCrowns(items.Length * GoldBar.VALUE);
+        }
+
+        public async Task<DailyVideoRewardList> GetDailyVideoRewardList(AsyncContext context)
+        {
+            var fbb = new FlatBufferBuilder(100);
+            var req = GetDailyVideoRewardRequest.CreateGetDailyVideoRewardRequest(fbb);
+            // This request uses a plain Finish, unlike the size-prefixed framing used elsewhere.
+            fbb.Finish(req.Value);
+
+            var res = await GetResponse<GetDailyVideoRewardResponse>(context, MessageType.GET_DAILY_VIDEO_REWARD_REQUEST, fbb);
+            return DailyVideoRewardList.Create(res.Value);
+        }
+        public async Task<bool> ClaimDailyVideoReward(AsyncContext context, DailyVideoReward reward)
+        {
+            var fbb = new FlatBufferBuilder(100);
+            var req = ClaimDailyVideoRewardRequest.CreateClaimDailyVideoRewardRequest(fbb, fbb.CreateString(reward.Id));
+            fbb.Finish(req.Value);
+
+            var res = await GetResponse<ClaimDailyVideoRewardResponse>(context, MessageType.CLAIM_DAILY_VIDEO_REWARD_REQUEST, fbb);
+            return res.Success;
+        }
+        public async Task<LuckyWheel> GetLuckyWheel(AsyncContext context)
+        {
+            var fbb = new FlatBufferBuilder(100);
+            var req = GetLuckyWheelRequest.CreateGetLuckyWheelRequest(fbb);
+            fbb.Finish(req.Value);
+
+            var res = await GetResponse<GetLuckyWheelResponse>(context, MessageType.GET_LUCKY_WHEEL_REQUEST, fbb);
+            return LuckyWheel.Create(res.Value);
+        }
+        public async Task<LuckyWheelSpinResult> SpinLuckyWheel(AsyncContext context, LuckyWheelSpinType type)
+        {
+            var fbb = new FlatBufferBuilder(100);
+            var req = SpinLuckyWheelRequest.CreateSpinLuckyWheelRequest(fbb, type);
+            fbb.Finish(req.Value);
+
+            var res = await GetResponse<SpinLuckyWheelResponse>(context, MessageType.SPIN_LUCKY_WHEEL_REQUEST, fbb);
+            return new LuckyWheelSpinResult(res.Reward, res.RewardNotifierText, res.RewardSegmentIndex, res.RandomStopOffset);
+        }
+
+        private void OnItemCollectionStockUpdate(ServerMessage<ItemCollectionStockUpdateEvent> signal)
+        {
+            ItemCollectionStockUpdateEvent message = signal.Message;
+            var itemCollectionStockUpdated = new ItemCollectionStockUpdated();
+            ItemCollectionOffersInfo[] offersInfos =
+                new ItemCollectionOffersInfo[message.ItemCollectionOffersInfoLength];
+            for (int i = 0; i < message.ItemCollectionOffersInfoLength; i++)
+            {
+                ItemCollectionOffersInfo? info = message.ItemCollectionOffersInfo(i);
+                // A null offers entry would throw here.
+                offersInfos[i] = info.Value;
+            }
+
+            itemCollectionStockUpdated.ItemCollectionOffersInfo = offersInfos;
+            itemCollectionStockUpdated.ShopPageBundleOffers =
+                ShopManagerExtensionMethods.ParseBundleOffers(message.ShopPageBundleOffers);
+            Signal(itemCollectionStockUpdated);
+        }
+
+        public async Task<RedeemCouponCodeResponse> RedeemPromoCode(AsyncContext ctx, string code)
+        {
+            var fbb = new FlatBufferBuilder(500);
+            var req = RedeemCouponCodeRequest.CreateRedeemCouponCodeRequest(
+                fbb, fbb.CreateString(code));
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response = await GetResponse<RedeemCouponCodeResponse>(ctx, MessageType.REDEEM_COUPON_CODE_REQUEST, fbb);
+
+            return response;
+        }
+
+        public async Task<IAPSaleV2> GetIapSale(AsyncContext ctx, string saleId)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var req = GetIAPSaleRequest.CreateGetIAPSaleRequest(
+                fbb,
+                fbb.CreateString(saleId));
+
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response = await GetResponse<GetIAPSaleResponse>(ctx, MessageType.GET_IAP_SALE_REQUEST, fbb);
+
+            var iapSale = response.Sale!.Value;
+
+            return IAPSaleV2.Create(iapSale);
+        }
+
+        public async Task<string> SellItems(AsyncContext ctx, IEnumerable<GameItem> items)
+        {
+            var fbb = new FlatBufferBuilder(512);
+
+            // items is enumerated once to count, once to encode and once more to remove from the
+            // wardrobe below, so it must give the same sequence each time.
+            var itemsCount = items.Count();
+            var itemOffsets = new Offset<fbs.item.GameItem>[itemsCount];
+            var enumerator = items.GetEnumerator();
+            for (var i = 0; i < itemsCount && enumerator.MoveNext(); i++)
+                itemOffsets[i] = enumerator.Current.CreateGameItem(fbb);
+            
+            var sellItemsRequest = SellItemsRequest.CreateSellItemsRequest(fbb,
+                SellItemsRequest.CreateItemsVector(fbb, itemOffsets)
+            );
+            fbb.FinishSizePrefixed(sellItemsRequest.Value);
+
+            var response = 
+                await GetResponse<SellItemsResponse>(ctx, MessageType.SELL_ITEMS_REQUEST, fbb);
+            var wardrobeManager = ctx.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            // Items leave the wardrobe only after the sell request completes.
+            foreach (var item in items)
+                wardrobeManager.RemoveOwnedItem(item.ObjectName);
+            return response.TransactionId;
+        }
+
+        private void UpdateSales(IEnumerable<IAPSaleV2> sales)
+        {
+            Sales = sales.ToArray();
+            Signal(new UpdateIAP());
+        }
+
+        public async Task<WishlistItem> AddToWishlist(GameItem item)
+        {
+            var result = await SetWishListItem(Context, item, true);
+            
+            var span = new List<WishlistItemSimple>();
+            // A new list is built instead of changing the old one, so any earlier enumeration of
+            // _wishlist is not disturbed.
+            foreach (var wishlistItem in _wishlist)
+            {
+                span.Add(wishlistItem);
+            }
+            span.Add(result);
+
+            _wishlist = span;
+            
+            ShowSavedItems();
+            
+            return result;
+        }
+        
+        private void ShowSavedItems()
+        {
+            // The Unity null check covers a destroyed component; an inactive or destroyed module
+            // skips the UI refresh.
+            if ( this == null || !this.isActiveAndEnabled)
+            {
+                return;
+            }
+
+            ClosetLookManager closetLookManager = Context.Host.Services.Resolve<ClosetLookManager>();
+            
+            HashSet<GameItem> ownedItems = Context.Host.Services.Resolve<WardrobeManager.IWardrobeManager>().OwnedGameItems;
+            List<GameItem> savedItems = new List<GameItem>();
+            foreach (var value in closetLookManager.LookData.Values)
+            {
+                if (value != null && value.GameItems != null)
+                {
+                    foreach (var item in value.GameItems)
+                    {
+                        // Only looks with items that are not owned and are on the wishlist are
+                        // passed to the wishlist option.
+                        if (item != null && !ownedItems.Contains(item))
+                        {
+                            if (IsItemOnWishlist(item))
+                            {
+                                savedItems.Add(item);
+                            }
+                        }
+                    }
+                }
+            }
+
+            Context.Host.Services.Resolve<EquipButtonOptionsScreenNavigator>()
+                .LoadShowAddToWishlistOption(savedItems);
+        }
+
+        public async Task RemoveFromWishlist(GameItem item)
+        {
+            await SetWishListItem(Context, item, false);
+
+            var span = new List<WishlistItemSimple>();
+            foreach (var wishlistItem in _wishlist)
+            {
+                span.Add(wishlistItem);
+            }
+
+            // Only the first match is removed. If none matches, Remove is passed null and nothing
+            // is removed.
+            span.Remove(_wishlist.FirstOrDefault(x => item == x.Item));
+
+            _wishlist = span;
+            
+            ShowSavedItems();
+        }
+
+        private async Task<WishlistItem> SetWishListItem(AsyncContext context, GameItem item, bool add)
+        {
+            var fbb = new FlatBufferBuilder(512);
+            var offset = item.CreateGameItem(fbb);
+
+            var req = SetWishListItemRequest.CreateSetWishListItemRequest(fbb, offset, add);
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response =
+                await GetResponse<SetWishListItemResponse>(context, MessageType.SET_WISH_LIST_ITEM_REQUEST, fbb);
+
+            var wishlistItem = WishlistItem.Create(response.Response.Value);
+
+            return wishlistItem;
+        }
+
+        public async Task<bool> CheckIfItemIsOnWishlist(AsyncContext context, GameItem item)
+        {
+            // The wishlist is loaded from the server once, on the first check; after that, the
+            // local list kept by add and remove is used.
+            if (!_wasWishlistLoaded)
+            {
+                _wishlist = await LoadWishlist(context);
+                _wasWishlistLoaded = true;
+            }
+
+            return IsItemOnWishlist(item);
+        }
+
+        private bool IsItemOnWishlist(GameItem item)
+        {
+            return _wishlist.Any(wishlistItem => wishlistItem.Item == item);
+        }
+
+        private async Task<List<WishlistItemSimple>> LoadWishlist(AsyncContext context)
+        {
+            var fbb = new FlatBufferBuilder(128);
+            var req = LoadWishListRequest.CreateLoadWishListRequest(fbb);
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response = await GetResponse<LoadWishListResponse>(context, MessageType.LOAD_WISH_LIST_REQUEST, fbb);
+
+            return Enumerable.Range(0, response.WishlistItemsLength)
+                .Select(idx => WishlistItemSimple.Create(response.WishlistItems(idx).Value))
+                .ToList();
+        }
+
+        public async Task<WishlistResponse> GetWishlist(AsyncContext context,
+            string userId,
+            string query,
+            SortOption sortOption,
+            IEnumerable<ItemRarity> rarities,
+            bool showClothes, bool showFurniture, bool showPets, bool showEmotes,
+            CurrencyCost minPrice,
+            CurrencyCost maxPrice,
+            string lastKnownItemId)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+
+            Offset<ClothesFilter> CreateClothesFilter() => ClothesFilter.CreateClothesFilter(fbb, showClothes);
+            Offset<FurnitureFilter> CreateFurnitureFilter() => FurnitureFilter.CreateFurnitureFilter(fbb, showFurniture);
+            Offset<PetsFilter> CreatePetsFilter() => PetsFilter.CreatePetsFilter(fbb, showPets);
+            Offset<EmotesFilter> CreateEmotesFilter() => EmotesFilter.CreateEmotesFilter(fbb, showEmotes);
+
+            var req = GetWishListRequest.CreateGetWishListRequest(fbb,
+                fbb.CreateString(userId),
+                fbb.CreateString(query),
+                sortOption,
+                GetWishListRequest.CreateRaritiesVector(fbb,
+                    rarities.Select(rarity => (fbs.item.ItemRarity) rarity).ToArray()),
+                CreateClothesFilter(),
+                CreateFurnitureFilter(),
+                CreatePetsFilter(),
+                CreateEmotesFilter(),
+                fbb.CreateString(CreateCostValue(minPrice)),
+                fbb.CreateString(CreateCostValue(maxPrice)),
+                fbb.CreateString(lastKnownItemId));
+
+            fbb.FinishSizePrefixed(req.Value);
+
+            var response = await GetResponse<GetWishListResponse>(context, MessageType.GET_WISH_LIST_REQUEST, fbb);
+
+            return WishlistResponse.Create(response);
+        }
+
+        public async Task<ItemDetails> GetItemDetailsAsync(AsyncContext context, GameItem item)
+        {
+            var fbb = new FlatBufferBuilder(512);
+            var itemOffset = item.CreateGameItem(fbb);
+            
+            var offset = GetItemDetailsRequest.CreateGetItemDetailsRequest(fbb, itemOffset);
+            fbb.FinishSizePrefixed(offset.Value);
+            
+            var response =
+                await GetResponse<GetItemDetailsResponse>(context, MessageType.GET_ITEM_DETAILS_REQUEST, fbb);
+
+            return ItemDetails.Create(response.ItemDetails!.Value);
+        }
+
+        public async Task LogSaleImpression(SaleAnalyticsData saleData)
+        {
+            if (!ShouldLogSaleImpression)
+                return;
+
+            // HashSet.Add returns false for a sale id already seen, so each sale is logged at most
+            // once until OnSessionEnd clears the set. The sampling check runs first, so an
+            // impression skipped by sampling is not recorded and can still be logged on a later
+            // call.
+            if (!_saleImpressionsLogged.Add(saleData.SaleId))
+                return;
+
+            var fbb = new FlatBufferBuilder(512);
+
+            var req = LogIAPSaleImpressionRequest.CreateLogIAPSaleImpressionRequest(fbb,
+                fbb.CreateString(saleData.Owner),
+                fbb.CreateString(saleData.Shop),
+                fbb.CreateString(saleData.CurrentSubshop),
+                fbb.CreateString(saleData.SaleId),
+                fbb.CreateString(saleData.SaleName),
+                saleData.CrownCost == null ? new StringOffset() : fbb.CreateString(saleData.CrownCost),
+                saleData.CurrencyCost == null ? new StringOffset() : fbb.CreateString(saleData.CurrencyCost.Item1),
+                saleData.CurrencyCost == null ? new StringOffset() : fbb.CreateString(saleData.CurrencyCost.Item2),
+                fbb.CreateString(saleData.ReferrerTracking));
+            fbb.FinishSizePrefixed(req.Value);
+
+            await GetResponse<LogIAPSaleImpressionResponse>(Context, MessageType.LOG_IAP_SALE_IMPRESSION_REQUEST, fbb);
+        }
+
+        /// <summary>
+        /// Sampling gate: Random.Next(1, 101) yields 1..100 inclusive, so a rate of 100 logs every
+        /// impression, 0 logs none, and 25 logs roughly a quarter. Values above 100 behave like 100
+        /// and negative values like 0.
+        /// </summary>
+        private bool ShouldLogSaleImpression => _random.Next(1, 100 + 1) <= _saleImpressionSampleRate;
+
+        public async Task<GachaProbabilitiesResponse> GetGachaProbabilitiesAsync(AsyncContext ctx, Gacha gacha)
+        {
+            FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
+            Offset<GetGachaProbabilitiesRequest> offset =
+                GetGachaProbabilitiesRequest.CreateGetGachaProbabilitiesRequest(fbb, fbb.CreateString(gacha.Key));
+            fbb.FinishSizePrefixed(offset.Value);
+
+            var response = await GetResponse<GetGachaProbabilitiesResponse>(ctx,
+                MessageType.GET_GACHA_PROBABILITIES_REQUEST, fbb);
+
+            return GachaProbabilitiesResponse.Create(response);
+        }
+
+        public async Task<ItemRarity[]> GetSwappableRarities(AsyncContext ctx, Gacha gacha)
+        {
+            GachaSwapRewards swapRewards = await GetGachaSwapRewardsAsync(ctx, gacha.SwapRewardsId);
+
+            return swapRewards.RarityRewards.Select(r => r.Rarity).ToArray();
+        }
+
+        public async Task<GachaSwapRewards> GetGachaSwapRewardsAsync(AsyncContext ctx, string swapRewardsId)
+        {
+            FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
+            Offset<GetGachaSwapRewardsRequest> req =
+                GetGachaSwapRewardsRequest.CreateGetGachaSwapRewardsRequest(fbb, fbb.CreateString(swapRewardsId));
+            fbb.FinishSizePrefixed(req.Value);
+
+            GetGachaSwapRewardsResponse response =
+                await GetResponse<GetGachaSwapRewardsResponse>(ctx, MessageType.GET_GACHA_SWAP_REWARDS_REQUEST, fbb);
+
+            // RarityRewards is created with capacity only and is never filled here, so it comes
+            // back empty.
+            return new GachaSwapRewards(
+                response.RarityRewardsLength > 0
+                    ? new List<GachaRarityRewards>(response.RarityRewardsLength)
+                    : new List<GachaRarityRewards>(0),
+                response.HeartCostDetails,
+                response.TwinkleCostDetails,
+                response.RemainingSwapCount,
+                response.TotalSwapCount);
+        }
+
+        public async Task<GameItem[]> SwapGachaRewardsAsync(AsyncContext ctx, string swapRewardsId, string gachaId, GameItem[] itemsToSwap)
+        {
+            FlatBufferBuilder fbb = new FlatBufferBuilder(10240);
+            Offset<fbs.item.GameItem>[] items = itemsToSwap.Select(item => item.CreateGameItem(fbb)).ToArray();
+
+            Offset<SwapGachaRewardsRequest> request =
+                SwapGachaRewardsRequest.CreateSwapGachaRewardsRequest(fbb, fbb.CreateString(swapRewardsId),
+                    fbb.CreateString(gachaId), SwapGachaRewardsRequest.CreateItemsVector(fbb, items));
+            fbb.FinishSizePrefixed(request.Value);
+
+            SwapGachaRewardsResponse response =
+                await GetResponse<SwapGachaRewardsResponse>(ctx, MessageType.SWAP_GACHA_REWARDS_REQUEST, fbb);
+            GameItem[] swappedItems = Enumerable.Range(0, response.ReplacementItemsLength)
+                .Select(idx => GameItem.Create(response.ReplacementItems(idx)!.Value))
+                .ToArray();
+
+            var wardrobeManager = ctx.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            List<CurrencyCost> cost = new List<CurrencyCost>(4);
+            for (int i = 0; i < response.CostLength; i++)
+            {
+                var costItem = response.Cost(i);
+                if (costItem != null)
+                    cost.Add(CurrencyCost.Create(costItem.Value));
+            }
+
+            // New items are added before the swapped-out ones are removed. The wallet is then
+            // debited locally before the server balances overwrite it.
+            foreach (GameItem item in swappedItems)
+            {
+                wardrobeManager.AddOwnedItem(item.ItemStruct);
+            }
+            
+            foreach (GameItem item in itemsToSwap)
+            {
+                wardrobeManager.RemoveOwnedItem(item.ItemStruct.ObjectName);
+            }
+
+            ctx.Host.Services.Resolve<IWalletManager>().RemoveBalances(cost);
+            // Server balances are applied after the local deduction, so the server values are what
+            // remain.
+            ctx.Host.Services.Resolve<IWalletManager>().UpdateBalances(response.NewBalanceLength, (x)=> response.NewBalance(x));
+            
+            return swappedItems;
+        }
+
+        public async Task<TokenShop> GetTokenShopAsync()
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var req = GetTokenShopRequest.CreateGetTokenShopRequest(fbb);
+            fbb.FinishSizePrefixed(req.Value);
+
+            var context = Context;
+            var response = await GetResponse<GetTokenShopResponse>(context, MessageType.GET_TOKEN_SHOP_REQUEST, fbb);
+            var tokenShop = TokenShop.Create(response, context);
+            _tokenShop = tokenShop;
+            // If the token shop has no maximum-purchase entry, negative infinity is passed as the
+            // limit.
+            CrownWalletManager.SetShopMaximumCrownPurchaseCount(
+                tokenShop.CurrencyBundlesPurchaseCount.ContainsKey(TokenShop.MAXIMUM_CROWN_PURCHASES_KEY)
+                    ? tokenShop.CurrencyBundlesPurchaseCount[TokenShop.MAXIMUM_CROWN_PURCHASES_KEY]
+                    : Mathf.NegativeInfinity);
+            CrownWalletManager crownWalletManager = Context.Host.Services.Resolve<CrownWalletManager>();
+            crownWalletManager.SetMaximumBalance(tokenShop.MaximumCrownBalance);
+            // A zero maximum from the server is replaced by 3000 after the server value has been
+            // applied, so the cap is never left at zero.
+            if (response.MaximumCrownBalance == 0)
+            {
+                crownWalletManager.SetMaximumBalance(3000);
+            }
+            
+            return tokenShop;
+        }
+
+        private async Task<IAPSalesResponse> GetIAPSalesAsync()
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var req = GetIAPSalesRequest.CreateGetIAPSalesRequest(fbb);
+            fbb.FinishSizePrefixed(req.Value);
+
+            // Uses the context stored at load, because this also runs on focus changes.
+            var context = _salesContext;
+            var response = await GetResponse<GetIAPSalesResponse>(context, MessageType.GET_IAP_SALES_REQUEST, fbb);
+
+            UpdateSales(IAPSalesResponse.Create(response).Sales);
+            return IAPSalesResponse.Create(response);
+        }
+
+        public async Task<ShopFeatures> GetShopFeaturesAsync()
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var req = GetShopFeaturesRequest.CreateGetShopFeaturesRequest(fbb);
+            fbb.FinishSizePrefixed(req.Value);
+
+            var context = Context;
+            var response = await GetResponse<GetShopFeaturesResponse>(context, MessageType.GET_SHOP_FEATURES_REQUEST, fbb);
+            
+            var shopFeatures = ShopFeatures.Create(response);
+            _shopFeatures = shopFeatures;
+            
+            // These flags are only ever set to true here, never reset to false, for as long as the
+            // process runs.
+            if (shopFeatures.IsAnyWearableSaleGifable())
+                GiftManager.HasWearableSaleGifting = true;
+            
+            if (shopFeatures.IsAnyOfAvailableSalesGiftable())
+                GiftManager.HasAnyGiftableSale = true;
+
+            // The time manager is set only when the response carries a timestamp.
+            if (response.Timestamp != null)
+                TimeManager.Init(response.Timestamp.Value, Context);
+            
+            return shopFeatures;
+        }
+
+        public async Task<GameItem[]> SearchItemsAsync(string query, int page)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var offset = fbb.CreateString(query);
+            var req = fbs.networking.socket.shop.SearchItemsRequest.CreateSearchItemsRequest(fbb,
+                offset, (ushort) page);
+            fbb.FinishSizePrefixed(req.Value);
+
+            var context = Context;
+            var response =
+                await GetResponse<fbs.networking.socket.shop.SearchItemsResponse>(context,
+                    MessageType.SEARCH_ITEMS_REQUEST, fbb);
+
+            var gameItems = Enumerable.Range(0, response.ResultsLength)
+                .Select(idx => GameItem.Create(response.Results(idx)!.Value))
+                .ToArray();
+
+            return gameItems;
+        }
+
+        public async Task<IapItem[]> GetSubscriptionProductsAsync(AsyncContext ctx)
+        {
+            var cashShop = await GetCashShop(ctx);
+
+            return cashShop.SubscriptionProducts;
+        }
+
+        public async Task<Highrise.Closet.ClosetCategory[]> GetClosetShopCategoriesAsync(AsyncContext ctx)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var req =
+                GetClosetShopCategoriesRequest.CreateGetClosetShopCategoriesRequest(fbb);
+            
+            fbb.FinishSizePrefixed(req.Value);
+            
+            var response = await GetResponse<GetClosetShopCategoriesResponse>(Context,
+                MessageType.GET_CLOSET_SHOP_CATEGORIES_REQUEST, fbb);
+
+            var gameCategories = Enumerable.Range(0, response.CategoriesLength)
+                .Select(idx => Highrise.Closet.ClosetCategory.Create(response.Categories(idx)!.Value))
+                .ToArray();
+
+            return gameCategories;
+        }
+
+        public async Task<ClosetShopItemsResponse> GetClosetShopItemsAsync(string categoryId,
+            string subcategoryId,
+            string lastItemId,
+            string query,
+            fbs.networking.socket.shop.closet.SortOption sortOption,
+            IEnumerable<ItemRarity> rarities,
+            ClosetCurrencyFilter currencyFilter,
+            IEnumerable<ColorType> colors,
+            fbs.user.Gender gender,
+            CurrencyCost minPrice,
+            CurrencyCost maxPrice)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var request = GetClosetShopItemsRequest.CreateGetClosetShopItemsRequest(fbb,
+                    fbb.CreateString(categoryId),
+                    subcategoryId == null ? new StringOffset() : fbb.CreateString(subcategoryId),
+                    lastItemId == null ? new StringOffset() : fbb.CreateString(lastItemId),
+                    query == null ? new StringOffset() : fbb.CreateString(query),
+                    sortOption,
+                    currencyFilter,
+                    gender,
+                    GetClosetShopItemsRequest.CreateRaritiesVector(fbb,
+                        rarities.Select(rarity => (fbs.item.ItemRarity) rarity).ToArray()),
+                    GetClosetShopItemsRequest.CreateColorTagsVector(fbb,
+                        colors.Select(c => c switch
+                                {
+                                    ColorType.Black => ColorTag.Black,
+                                    ColorType.White => ColorTag.White,
+                                    ColorType.Grey => ColorTag.Grey,
+                                    ColorType.Brown => ColorTag.Brown,
+                                    ColorType.Ambers => ColorTag.Ambers,
+                                    ColorType.Blue => ColorTag.Blue,
+                                    ColorType.GreyBlue => ColorTag.GreyBlue,
+                                    ColorType.BlueGreen => ColorTag.BlueGreen,
+                                    ColorType.Cyan => ColorTag.Cyan,
+                                    ColorType.Beige => ColorTag.Beige,
+                                    ColorType.Green => ColorTag.Green,
+                                    ColorType.DarkBrowns => ColorTag.DarkBrowns,
+                                    ColorType.Lavender => ColorTag.Lavender,
+                                    ColorType.Aqua => ColorTag.Aqua,
+                                    ColorType.Olives => ColorTag.Olives,
+                                    ColorType.Purple => ColorTag.Purple,
+                                    ColorType.Yellow => ColorTag.Yellow,
+                                    ColorType.Pink => ColorTag.Pink,
+                                    ColorType.Red => ColorTag.Red,
+                                    ColorType.Orange => ColorTag.Orange,
+                                    ColorType.Rainbow => ColorTag.Rainbow,
+                                    ColorType.Platinum => ColorTag.Platinum,
+                                    ColorType.Gold => ColorTag.Gold,
+                                    ColorType.Steel => ColorTag.Steel,
+                                    ColorType.Copper => ColorTag.Copper,
+                                    ColorType.Colorful => ColorTag.Colorful,
+                                    _ => (ColorTag?) null
+                                }
+                            )
+                            .Where(c => c is not null)
+                            .Select(c => (ColorTag) c!)
+                            .ToArray()),
+                    fbb.CreateString(CreateCostValue(minPrice)),
+                    fbb.CreateString(CreateCostValue(maxPrice))
+                    );
+            fbb.FinishSizePrefixed(request.Value);
+            
+            var context = Context;
+            var response =
+                await GetResponse<GetClosetShopItemsResponse>(context,
+                    MessageType.GET_CLOSET_SHOP_ITEMS_REQUEST, fbb);
+            
+            return ClosetShopItemsResponse.Create(context, response);
+        }
+
+        public async Task<BuyClosetCartResponse> PurchaseCartAsync(IEnumerable<ClosetItem> cart)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+
+            // Every cart item is sent as an exchange or crowns product with no sale offer or
+            // award, and the last three flags are fixed to false, false and true.
+            var closetItems = cart.Select(i => ClosetShopItem.CreateClosetShopItem(fbb,
+                i.Item.CreateGameItem(fbb), i.Value.DiscountedValue,
+                i.Value.FullValue, 0UL, ProductType.EXCHANGE_OR_CROWNS_BASED,
+                SaleOfferType.NONE,
+                AwardType.NONE, false, false, true)).ToArray();
+            var offset =
+                BuyClosetCartRequest.CreateBuyClosetCartRequest(fbb,
+                    BuyClosetCartRequest.CreateItemsVector(fbb, closetItems));
+            fbb.FinishSizePrefixed(offset.Value);
+            
+            var response = await GetResponse<fbs.networking.socket.shop.closet.BuyClosetCartResponse>(Context,
+                MessageType.BUY_CLOSET_CART_REQUEST, fbb);
+            
+            return BuyClosetCartResponse.Create(response);
+        }
+
+        public async Task<ClosetItem[]> GetCartPricesAsync(IEnumerable<GameItem> items)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var closetItems = items.Select(i => i.CreateGameItem(fbb)).ToArray();
+            var offset =
+                GetCartPricesRequest.CreateGetCartPricesRequest(fbb,
+                    GetCartPricesRequest.CreateItemsVector(fbb, closetItems));
+            fbb.FinishSizePrefixed(offset.Value);
+
+            var context = Context;
+            var response = await GetResponse<GetCartPricesResponse>(context, MessageType.GET_CART_PRICES_REQUEST, fbb);
+
+            var results = new ClosetItem[response.ItemsLength];
+            for (var i = 0; i < response.ItemsLength; i++)
+            {
+                // A null item entry would throw here.
+                var currentItem = response.Items(i).Value;
+
+                results[i] = new(currentItem.Name,
+                    new ClosetPrice(currentItem.DiscountedPrice,
+                        currentItem.FullPrice)
+                    );
+            }
+
+            return results;
+        }
+
+        public async Task SetDropNotificationAsync(ShopPageLink link, bool enable)
+        {
+            var fbb = new FlatBufferBuilder(512);
+            var request =
+                fbs.networking.socket.user.SetContentNotificationRequest.CreateSetContentNotificationRequest(fbb,
+                    ShopPageLink.CreateShopPageLink(fbb, fbb.CreateString(link.Id),
+                        link.OwnerId == null ? new StringOffset() : fbb.CreateString(link.OwnerId),
+                        link.SubShopId == null ? new StringOffset() : fbb.CreateString(link.SubShopId)),
+                    enable);
+            fbb.FinishSizePrefixed(request.Value);
+
+            var context = Context;
+            await GetResponse<fbs.networking.socket.user.SetContentNotificationResponse>(context,
+                MessageType.SET_CONTENT_NOTIFICATION_REQUEST, fbb);
+
+            ReportSuccessfulShopLinkNotificationSettingChange(link, enable);
+        }
+
+        private void ReportSuccessfulShopLinkNotificationSettingChange(ShopPageLink link, bool enable)
+        {
+            switch (link.Id)
+            {
+                // The cases are checked in order: with an owner id, a backpack or wardrobe link
+                // counts as another player's, and without one it counts as the user's own.
+                // Reordering these cases would change which one is reported.
+                case ShopDeepLinkFriendTarget.BackpackId when !string.IsNullOrEmpty(link.OwnerId):
+                    var playerBackpackToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.PLAYER_BACKPACK, enable);
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(playerBackpackToggleData);
+                    break;
+                case ShopDeepLinkFriendTarget.BackpackId:
+                    var myBackpackToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.MY_BACKPACK, enable);
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(myBackpackToggleData);
+                    break;
+                case ShopDeepLinkFriendTarget.WardrobeId when !string.IsNullOrEmpty(link.OwnerId):
+                    var playerWardrobeToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.PLAYER_WARDROBE, enable);
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(playerWardrobeToggleData);
+                    break;
+                case ShopDeepLinkFriendTarget.WardrobeId:
+                    var wardrobeToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.MY_WARDROBE, enable);
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(wardrobeToggleData);
+                    break;
+                case ShopDeepLinkFriendTarget.RoomId:
+                    var roomToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.ROOM, enable);
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(roomToggleData);
+                    break;
+                // Any other link id is reported as a shop drop and includes the link itself.
+                default:
+                {
+                    var shopDropToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.SHOP, enable, link);
+                    Context.Host.Services.Resolve<IAnalyticsService>().Track(shopDropToggleData);
+                    break;
+                }
+            }
+        }
+
+        public async Task<GiftPage> GetGiftPage(int page)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var request = GetGiftPageRequest.CreateGetGiftPageRequest(fbb, page);
+            fbb.FinishSizePrefixed(request.Value);
+
+            var context = Context;
+            var response =
+                await GetResponse<GetGiftPageResponse>(context,
+                    MessageType.GET_GIFT_PAGE_REQUEST, fbb);
+
+            return GiftPage.Create(context, response.Value);
+        }
+        
+        public Task<ShopPageLink[]> GetCurrencyShopLinks(fbs.item.CurrencyType type, string customCurrencyId)
+        {
+            // A single currency is wrapped in a one-element array for the batch request.
+            return GetCurrenciesShopLinks(new[]
+            {
+                new CurrencyCost
+                {
+                    // Only type and custom currency id are set; the amount stays at its default.
+                    type = type,
+                    custom_currency_id = customCurrencyId
+                }
+            });
+        }
+
+        public async Task<ShopPageLink[]> GetCurrenciesShopLinks(CurrencyCost[] currencies)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+
+            var request = GetCurrencyShopRequest.CreateGetCurrencyShopRequest(fbb,
+                GetCurrencyShopRequest.CreateCurrenciesVector(fbb,
+                    currencies.Select(currency => currency.CreateCurrencyCost(fbb)).ToArray()));
+            fbb.FinishSizePrefixed(request.Value);
+
+            var response =
+                await GetResponse<GetCurrencyShopResponse>(Context,
+                    MessageType.GET_CURRENCY_SHOP_REQUEST, fbb);
+
+            // Shops with the same id are reduced to the first one, so their links are returned
+            // only once.
+            var groupedResult = Enumerable.Range(0, response.ShopsLength)
+                .Select(idx => CurrencyShop.Create(response.Shops(idx)!.Value))
+                .GroupBy(shop => shop.Id)
+                .ToDictionary(k => k.Key, v => v.First());
+
+            return groupedResult.Keys
+                .Select(key => groupedResult[key].Links)
+                .SelectMany(links => links)
+                .ToArray();
+        }
+
+        public async Task<ShopItemEntry[]> GetShopItemTabAsync(ShopPageIdentifier shopPageId, string sectionId)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var request = GetShopItemTabRequest.CreateGetShopItemTabRequest(fbb, fbb.CreateString(shopPageId.ShopId),
+                shopPageId.OwnerId == null ? new StringOffset() : fbb.CreateString(shopPageId.OwnerId), 
+                fbb.CreateString(sectionId));
+            
+            fbb.FinishSizePrefixed(request.Value);
+
+            var context = Context;
+            var response =
+                await GetResponse<GetShopItemTabResponse>(context,
+                    MessageType.GET_SHOP_ITEM_TAB_REQUEST, fbb);
+
+            var entries = Enumerable.Range(0, response.ItemEntriesLength)
+                .Select(i => ShopItemEntry.Create(response.ItemEntries(i)!.Value, shopPageId, sectionId))
+                .ToArray();
+            
+            return entries;
+        }
+
+        public async Task<ClaimPaymentCardResult> ClaimPaymentCardAsync(string cardId)
+        {
+            var fbb = new FlatBufferBuilder(512);
+            var offset = ClaimPaymentCardRequest.CreateClaimPaymentCardRequest(fbb, fbb.CreateString(cardId));
+            fbb.FinishSizePrefixed(offset.Value);
+
+            var context = Context;
+            var response =
+                await GetResponse<ClaimPaymentCardResponse>(context,
+                    MessageType.CLAIM_PAYMENT_CARD_REQUEST, fbb);
+
+            return ClaimPaymentCardResult.Create(response);
+        }
+
+        public static async Task<BlindboxOpenRewardResult> OpenBlindboxGachaRewardsAsync(AsyncContext context, string gachaId,
+            IEnumerable<GameItem> seenItems)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var request = OpenBlindboxGachaRewardsRequest.CreateOpenBlindboxGachaRewardsRequest(fbb, fbb.CreateString(gachaId),
+                OpenBlindboxGachaRewardsRequest.CreateSeenItemsVector(fbb, seenItems.Select(i => i.CreateGameItem(fbb)).ToArray()));
+            fbb.FinishSizePrefixed(request.Value);
+
+            var response =
+                await GetResponse<OpenBlindboxGachaRewardsResponse>(context,
+                    MessageType.OPEN_BLINDBOX_GACHA_REWARDS_REQUEST, fbb);
+
+            // The reward result also includes how many rewards were already owned.
+            return new BlindboxOpenRewardResult(ItemCollection.ParseRewards(response), response.AlreadyOwnedRewardsLength);
+        }
+
+        /// <summary>
+        /// Any completed sale or IAP flow triggers a forced shop refresh.
+        /// </summary>
+        private void OnSalePurchased(SalePurchased a)
+        {
+            this.Signal(new ForceShopRefresh());
+        }
+        
+        private void OnInAppPurchaseFlowEnded(InAppPurchaseFlowEnded a)
+        {
+            this.Signal(new ForceShopRefresh());
+        }
+
+        public async Task<Gacha> WishGachaRewardAsync(string gachaId, string itemId)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var request = WishGachaItemRequest.CreateWishGachaItemRequest(fbb, fbb.CreateString(itemId), fbb.CreateString(gachaId));
+            fbb.FinishSizePrefixed(request.Value);
+
+            var context = Context;
+            var response =
+                await GetResponse<WishGachaItemResponse>(context,
+                    MessageType.WISH_GACHA_ITEM_REQUEST, fbb);
+
+            return Gacha.Create(response.Gacha);
+        }
+
+        public async Task<Highrise.ShopPageOfferDetails> FetchShopOfferDetailsRequest(ShopPageIdentifier shopPage, string offerId)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+
+            var request = fbs.networking.socket.shop.GetShopOfferDetailsRequest.CreateGetShopOfferDetailsRequest(fbb,
+                fbb.CreateString(shopPage.ShopId),
+                fbb.CreateString(shopPage.OwnerId),
+                fbb.CreateString(offerId));
+            
+            fbb.FinishSizePrefixed(request.Value);
+
+            var context = Context;
+            var response =
+                await GetResponse<GetShopOfferDetailsResponse>(context,
+                    MessageType.GET_SHOP_OFFER_DETAILS_REQUEST, fbb);
+
+            return Highrise.ShopPageOfferDetails.Create(response);
+        }
+
+        private void ScheduleFreeBlindBoxLocalNotification(ShopPage page)
+        {
+            OneSignalConfig oneSignalConfig =
+                Context.Host.Services.Resolve<IEnvironment>().OneSignalConfig;
+            // Without a OneSignal config no payload keys are known, so scheduling is skipped
+            // entirely.
+            if (oneSignalConfig == null)
+            {
+                return;
+            }
+
+            // Only a future REFRESH_SHOP event counts, since DateTime.Now must be earlier than its
+            // timestamp.
+            StateEvent refreshEvent = page.StateEvents.FirstOrDefault(x =>
+                x.Name.Equals(StateEventName.REFRESH_SHOP) && DateTime.Now < x.Timestamp);
+            // FirstOrDefault on a struct sequence returns default when nothing matches, so this
+            // check assumes the default StateEvent carries the NONE name. It covers both an empty
+            // list and a refresh event that is already in the past.
+            if (refreshEvent.Name.Equals(StateEventName.NONE))
+            {
+                return;
+            }
+
+            Offer freeBlindBoxOffer = page.Sections.Where(x =>
+                x.ContainerType == ShopPageSectionType.GACHA &&
+                x.Gacha().GachaWheelSpinType == GachaWheelSpinType.BLINDBOX_V2 &&
+                x.Gacha().WheelType == WheelType.FREE).SelectMany(x => x.Offers).FirstOrDefault();
+            if (freeBlindBoxOffer == null)
+            {
+                return;
+            }
+
+            DailyReward dailyReward = freeBlindBoxOffer.DailyReward;
+            if (dailyReward == null)
+            {
+                return;
+            }
+
+            // A blind box reminder is scheduled only once; if one was already posted, none is
+            // added.
+            if (Context.Host.Services.Resolve<IPushNotificationsManager>().HasNotificationBeenPosted(NotificationId.BLIND_BOXES_FREE))
+            {
+                return;
+            }
+
+            DateTime nextFreeBlindBoxAt = dailyReward.NextFreeSpinAt();
+            // The notification is scheduled eight hours before the next free spin. For example, a
+            // free spin at 20:00 gives a send time of 12:00.
+            DateTime sendAtDateTime = nextFreeBlindBoxAt - TimeSpan.FromHours(8);
+            string dateTimeString =
+                sendAtDateTime.ToString(OneSignalPushPlugin.NOTIFICATION_DATE_TIME_STRING_FORMAT);
+
+            string url = BuildShopOfferDeeplink(0, 0, oneSignalConfig);
+
+            Environment.GameEnvironmentInfo environmentInfo =
+                Context.Host.Services.Resolve<IEnvironment>().EnvironmentInfo;
+            string langKey = environmentInfo.LocalizedStrings.LocalizedStringsLanguageKey;
+            Dictionary<string, string> payload = new Dictionary<string, string>
+            {
+                {oneSignalConfig.LangKeyName, langKey},
+                {oneSignalConfig.TargetUrlKeyName, oneSignalConfig.TargetUrlAppPrefix + url},
+                {oneSignalConfig.WheelTypeKeyName, WheelType.FREE.ToString()},
+                {oneSignalConfig.ShopPageCTAUrlKeyName, nameof(OneSignalConfig.CallToAction.ShopDeepLink)},
+            };
+            PushNotificationData notificationData = new PushNotificationData(NotificationId.BLIND_BOXES_FREE, payload, dateTimeString);
+            Context.Host.Services.Resolve<IPushNotificationsManager>().SchedulePushNotification(notificationData);
+        }
+
+        internal static string CreateCostValue(CurrencyCost currency)
+        {
+            // A null cost is sent as a null string, which leaves that price bound out of the
+            // request. Otherwise the cost is sent as JSON.
+            return currency == null ? null : JsonConvert.SerializeObject(currency);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Highrise;
+
+namespace Highrise.Signals {
+
+	/// <summary>
+	/// Carries the popup to show, so listeners need no separate lookup.
+	/// </summary>
+	public struct ShowSurveyPopup : ISignal {
+		public SurveyPopup Popup;
+	}
+
+}

@@ -1,0 +1,23 @@
+using Highrise.Descriptors;
+
+namespace Highrise
+{
+	/// <summary>
+	/// One page of a tip jar's recent tips; HasMore tells the caller whether another page can be
+	/// requested.
+	/// </summary>
+	public class TipJarRecentTipsResult
+	{
+		private readonly bool hasMore;
+
+		private readonly TipJarRecentTip[] recentTips;
+
+		public TipJarRecentTip[] RecentTips { get { return recentTips; } }
+
+		public bool HasMore { get { return hasMore; } }
+
+		public TipJarRecentTipsResult(fbs.networking.socket.room.tip_jar.GetRecentTipsResponse fbs, ICachedDescriptorProvider descriptorProvider)
+		{
+		}
+	}
+}

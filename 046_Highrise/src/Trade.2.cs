@@ -1,0 +1,53 @@
+using fbs.inbox;
+using UnityEngine;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Builds a local snapshot of a trade from its server form. Trader one's id, offers and state
+    /// always come from the trader one fields, and likewise for trader two.
+    /// </summary>
+    public class Trade
+    {
+        public string TraderOneId { get; }
+        public string TraderTwoId { get; }
+        
+        public GameItem[] TraderOneOffers { get; }
+        public GameItem[] TraderTwoOffers { get; }
+        
+        public TraderState TraderOneState { get; }
+        public TraderState TraderTwoState { get; }
+
+        public Trade(fbs.inbox.Trade trade)
+        {
+            TraderOneId = trade.TraderOneId;
+            TraderTwoId = trade.TraderTwoId;
+            
+            // The array is sized from the offer count, so a trader with no offers gets an empty
+            // array, never null.
+            TraderOneOffers = new GameItem[trade.TraderOneOffersLength];
+            for (var i = 0; i < trade.TraderOneOffersLength; i++)
+            {
+                var item = trade.TraderOneOffers(i).Value;
+                // Each offer keeps its custom token, item id and unpacked wear. For example, two
+                // offers give two GameItems in server order.
+                TraderOneOffers[i] = new GameItem(
+                    item.ItemCustomToken, item.ItemId,
+                    new Wear(item.ItemWear.Unpack()));
+            }
+            
+            // Trader two's offers are built by the same rule as trader one's.
+            TraderTwoOffers = new GameItem[trade.TraderTwoOffersLength];
+            for (var i = 0; i < trade.TraderTwoOffersLength; i++)
+            {
+                var item = trade.TraderTwoOffers(i).Value;
+                TraderTwoOffers[i] = new GameItem(
+                    item.ItemCustomToken, item.ItemId,
+                    new Wear(item.ItemWear.Unpack()));
+            }
+            
+            TraderOneState = trade.TraderOneState;
+            TraderTwoState = trade.TraderTwoState;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using Highrise.Descriptors;
+using Highrise.Logic;
+using Highrise.Save;
+using noze;
+using CaltaNia;
+
+namespace Highrise
+{
+	/// <summary>
+	/// Only Cost, Probabilities, Items and Title have private setters, and only Cost and Title are
+	/// reassigned here, through the two Update overloads.
+	/// </summary>
+	public class UserGrab
+	{
+		public string Id { get; }
+		public CurrencyCostDescriptor Cost { get; private set; }
+		public RarityProbabilityPair[] Probabilities { get; private set; }
+		public List<GameItem> Items { get; private set; }
+		public fbs.shop.UserGrabState State { get; }
+		public User User { get; }
+		public GameItem[] Earnings { get; }
+		public ulong Version { get; }
+		public string RoomId { get; }
+		public string Title { get; private set; }
+		public string InstanceId { get; }
+
+		/// <summary>
+		/// Replaces only the price; no other member changes.
+		/// </summary>
+		public void Update(CurrencyCostDescriptor cost)
+		{
+			Cost = cost;
+		}
+
+		public void Update(string title)
+		{
+			Title = title;
+		}
+	}
+}

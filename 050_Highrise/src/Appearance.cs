@@ -1,0 +1,18 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Serialized by name through StringEnumConverter, so renaming a member changes the JSON while
+    /// reordering does not.
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum Appearance
+    {
+        None,
+        System,
+        Dark,
+        Light,
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using Google.FlatBuffers;
+using Highrise.Client.Cosmetics;
+using MessagePack;
+using Pz.Assets;
+using UnityEngine;
+
+namespace Highrise
+{
+    public class CharacterInventoryItem : ClothingItem, IEquatable<CharacterInventoryItem>
+    {
+        private readonly ItemMetaData _metadata;
+
+        public bool Equipped { get; private set; }
+
+        public bool IsCharacterBound { get; private set; }
+
+        public ClothingEntity ClothingEntity { get; private set; }
+
+        /// <summary>
+        /// Backed by a readonly field, so it can only be assigned in a constructor.
+        /// </summary>
+        public override ItemMetaData Metadata => _metadata;
+
+        public CharacterInventoryItem(fbs.character.CharacterInventoryItem item, ClothingDescriptor descriptor)
+            : base(default(fbs.clothing.ClothingItem), false, false)
+        {
+        }
+
+        public CharacterInventoryItem(ClothingItem clothingItem, bool equipped, bool characterBound)
+            : base(default(fbs.clothing.ClothingItem), false, false)
+        {
+        }
+
+        /// <summary>
+        /// Both flags are nullable so callers can pass just the one they want to change.
+        /// </summary>
+        public void UpdateItem(bool? equipped = null, bool? characterBound = null)
+        {
+        }
+
+        /// <summary>
+        /// The returned offset is only valid for the same builder and must be used before that
+        /// builder finishes.
+        /// </summary>
+        public Offset<fbs.character.CharacterInventoryItem> Serialize(FlatBufferBuilder fbb)
+        {
+            return default(Offset<fbs.character.CharacterInventoryItem>);
+        }
+
+        public bool IsUnusedNametag => false;
+
+        public bool IsNametag => false;
+
+        public bool Equals(CharacterInventoryItem other)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Keep this consistent with Equals: items that compare equal must return the same hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+namespace Highrise.Characters
+{
+    [CreateAssetMenu(fileName = "New Effect", menuName = "Highrise/Clothing/Effects/BoneScale")]
+    public class BoneScaleEffect : ClothingEffect
+    {
+        [SerializeField]
+        private BoneScaleEffect.BoneScale[] _bones;
+
+        public BoneScaleEffect.BoneScale[] Bones => _bones;
+
+        /// <summary>
+        /// Name identifies the bone to scale, and Scale is the factor applied to it.
+        /// </summary>
+        [Serializable]
+        public struct BoneScale
+        {
+            public string Name;
+            public float Scale;
+        }
+    }
+}

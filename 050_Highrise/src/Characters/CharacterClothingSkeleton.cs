@@ -1,0 +1,12 @@
+namespace Highrise.Characters
+{
+    /// <summary>
+    /// Adds no members; the separate type lets the asset system register it as its own skeleton
+    /// asset kind.
+    /// </summary>
+    [UnityEngine.CreateAssetMenu(menuName = "Highrise/Character/Clothing Skeleton", fileName = "New Clothing Skeleton")]
+    [Assets.Asset(Assets.AssetType.Skeleton, ".skeleton")]
+    public class CharacterClothingSkeleton : CharacterSkeleton
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Implicit ordinals start with Default at 0, its default value.
+    /// </summary>
+    public enum ChatMessageType
+    {
+        Default,
+        Self,
+        Moderator,
+        Owner,
+        Bot,
+        Staff,
+        RoomBoost,
+        Tip,
+        System,
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using fbs.clothing;
+
+namespace Highrise
+{
+	public class ClothingItem : Item<ClothingDescriptor>
+	{
+		protected bool _accountBound;
+		protected bool _characterAccessory;
+		protected ItemMetaData _metaData;
+		DateTime _wornAt;
+		/// <summary>
+		/// Readonly, so the worn count is fixed for the life of the instance.
+		/// </summary>
+		readonly int _wornAmount;
+		int _activePalette;
+		ClothingItem _linkedItem;
+		uint _styleIndex;
+		public override string StackId { get; }
+		public DateTime WornAt { get => _wornAt; set => _wornAt = value; }
+		public override ItemMetaData Metadata => null;
+		public override ItemType Type { get; }
+		public int NFINumber { get; }
+		public bool IsNFT => false;
+		public bool CanBeStarred => false;
+		public int OwnedAmount => 0;
+		public int WornAmount => _wornAmount;
+
+		/// <summary>
+		/// Only this class and subclasses can change the palette; everyone else can only read it.
+		/// </summary>
+		public int ActivePalette { get => _activePalette; protected set => _activePalette = value; }
+
+		public override bool IsAccountBound => false;
+		/// <summary>
+		/// Only code in this assembly can relink an item to another.
+		/// </summary>
+		public ClothingItem LinkedItem { get => _linkedItem; internal set => _linkedItem = value; }
+		public bool IsLinked => false;
+
+		/// <summary>
+		/// Only code in this assembly can change the style index after construction.
+		/// </summary>
+		public uint StyleIndex { get => _styleIndex; internal set => _styleIndex = value; }
+
+		public ClothingItem(fbs.clothing.ClothingItem item, bool accountBound, bool isInRemoteInventory) : base(default(string)) { }
+
+		public ClothingItem(ClothingEntity entity, ClothingDescriptor descriptor) : base(default(string)) { }
+
+		/// <summary>
+		/// The count parameter defaults to one piece, and activePalette defaults to an empty
+		/// ColorId.
+		/// </summary>
+		public ClothingItem(ClothingDescriptor descriptor, bool accountBound = false, ItemMetaData metadata = null, bool isInRemoteInventory = false, int count = 1, ColorId activePalette = new ColorId(), uint styleIndex = 0) : base(default(string)) { }
+
+		public ClothingItem(GameItem gameItem, bool isInRemoteInventory) : base(default(string)) { }
+	}
+}

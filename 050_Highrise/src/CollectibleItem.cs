@@ -1,0 +1,117 @@
+using System;
+using Highrise.Client;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Highrise
+{
+    /// <summary>
+    /// A collectible stack: the owned count plus art and boost values looked up in FBItemDB by id.
+    /// </summary>
+    public class CollectibleItem : Item<CollectibleDescriptor>
+    {
+        private readonly ItemType mType;
+        private readonly bool mIsAccountBound;
+        private readonly ItemMetaData mMetadata;
+        /// <summary>
+        /// Starts at 1, so a GameItem with Id 0 keeps an amount of 1 and a null id.
+        /// </summary>
+        private int mOwnedAmount = 1;
+
+        private readonly string mId;
+        private string mImageUrl;
+        private string mLargeImageUrl;
+        private string mSubtitle;
+        private ushort mSuperBoostDuration;
+        private float mSuperBoostBonus;
+
+        public override ItemType Type => this.mType;
+        public override bool IsAccountBound => this.mIsAccountBound;
+        public override ItemMetaData Metadata => this.mMetadata;
+        public int OwnedAmount
+        {
+            get => this.mOwnedAmount;
+            private set => this.mOwnedAmount = value;
+        }
+        public string Id => this.mId;
+        public override string ImageUrl => this.mImageUrl;
+        public string LargeImageUrl
+        {
+            get => this.mLargeImageUrl;
+            private set => this.mLargeImageUrl = value;
+        }
+        public string Subtitle
+        {
+            get => this.mSubtitle;
+            private set => this.mSubtitle = value;
+        }
+        public ushort SuperBoostDuration
+        {
+            get => this.mSuperBoostDuration;
+            private set => this.mSuperBoostDuration = value;
+        }
+        public float SuperBoostBonus
+        {
+            get => this.mSuperBoostBonus;
+            private set => this.mSuperBoostBonus = value;
+        }
+
+        public CollectibleItem(GameItem item) : base(null)
+        {
+            // Id 0 returns early, leaving type, account binding and metadata at their defaults.
+            if (item.Id == 0)
+                return;
+            
+            this.mOwnedAmount = item.Quantity;
+            FBItemData itemData = FBItemDB.Get(item.Id);
+            if (itemData == null)
+            {
+                // With no FBItemDB entry the numeric id becomes the string id, and image, subtitle
+                // and boost fields stay null or zero.
+                this.mId = item.Id.ToString();
+            }
+            else
+            {
+                this.mId = itemData.Id;
+                this.mImageUrl = itemData.ImageUrl;
+                this.mLargeImageUrl = itemData.LargeImageUrl;
+                this.mSubtitle = itemData.Subtitle;
+                this.mSuperBoostDuration = itemData.SuperBoostDuration;
+                this.mSuperBoostBonus = itemData.SuperBoostBonus;
+            }
+
+            this.mType = ItemType.Collectible;
+            this.mIsAccountBound = item.IsAccountBound;
+            this.mMetadata = item.Metadata;
+        }
+
+        public CollectibleItem(fbs.events.Collectible fbs) : base(null)
+        {
+            this.mType = ItemType.Collectible;
+            // An item whose ownership can expire is treated as account bound even when the account
+            // bound flag is zero.
+            this.mIsAccountBound = fbs.IsAccountBound > 0 || fbs.IsOwnershipExpirable > 0;
+            // This constructor sets no metadata, so Metadata stays null.
+            this.mOwnedAmount = fbs.Inventory;
+            FBItemData itemData = FBItemDB.Get(fbs.Key);
+            if (itemData == null)
+            {
+                this.mId = fbs.Key;
+            }
+            else
+            {
+                this.mId = itemData.Id;
+                this.mImageUrl = itemData.ImageUrl;
+                this.mLargeImageUrl = itemData.LargeImageUrl;
+                this.mSubtitle = itemData.Subtitle;
+                this.mSuperBoostDuration = itemData.SuperBoostDuration;
+                this.mSuperBoostBonus = itemData.SuperBoostBonus;
+            }
+        }
+
+        /// <summary>
+        /// No lower bound or overflow check: a negative amount can drive the count below zero.
+        /// </summary>
+        public void AddAmount(int amount) => this.mOwnedAmount += amount;
+    }
+}

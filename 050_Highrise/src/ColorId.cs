@@ -1,0 +1,19 @@
+using Highrise.Client;
+using UnityEngine.Assertions;
+using UnityEngine.Scripting;
+
+namespace Highrise
+{
+	public struct ColorId
+	{
+		/// <summary>
+		/// Premium colours take the negative range from -128 to -2, kept apart from the standard
+		/// range.
+		/// </summary>
+		const int PremiumStartIndex = -128;
+		const int PremiumEndIndex = -2;
+		public static readonly ColorId Default;
+		public static readonly ColorId Invalid;
+		public int Raw;
+	}
+}

@@ -1,0 +1,59 @@
+using System;
+
+namespace Highrise
+{
+    /// <summary>
+    /// All fields are readonly, so a profile never changes after construction; use Updated to get
+    /// another instance.
+    /// </summary>
+    public class CrewProfile
+    {
+        public Crew Crew => _crew;
+        public string Description => _description;
+        public DateTime CreationDate => _creationDate;
+        public fbs.crew.CrewRank Rank => _rank;
+        public fbs.crew.CrewPermission[] Permissions => _permissions;
+        public int PendingJoinRequestsCount => _pendingJoinRequestsCount;
+        public string DescriptionLanguage => _descriptionLanguage;
+
+        private readonly Crew _crew;
+        private readonly string _description;
+        private readonly DateTime _creationDate;
+        private readonly fbs.crew.CrewRank _rank;
+        private readonly fbs.crew.CrewPermission[] _permissions;
+        private readonly int _pendingJoinRequestsCount;
+        private readonly string _descriptionLanguage;
+
+        public CrewProfile(fbs.crew.CrewProfile profile)
+        {
+        }
+
+        /// <summary>
+        /// This overload takes no description language parameter.
+        /// </summary>
+        public CrewProfile(
+            Crew crew,
+            string description,
+            DateTime creationDate,
+            fbs.crew.CrewRank rank,
+            fbs.crew.CrewPermission[] permissions,
+            int pendingJoinRequestsCount)
+        {
+        }
+
+        /// <summary>
+        /// Parameters default to null, and the value-type ones are nullable, so a caller can leave
+        /// any of them out.
+        /// </summary>
+        public CrewProfile Updated(
+            Crew crew = null,
+            string description = null,
+            DateTime? creationDate = null,
+            fbs.crew.CrewRank? rank = null,
+            fbs.crew.CrewPermission[] permissions = null,
+            int? pendingJoinRequestsCount = null)
+        {
+            return default;
+        }
+    }
+}

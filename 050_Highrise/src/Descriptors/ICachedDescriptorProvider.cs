@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace Highrise.Descriptors
+{
+    public interface ICachedDescriptorProvider
+    {
+        /// <summary>
+        /// Seeds the cache with descriptors that are already known, so later lookups can skip a
+        /// load.
+        /// </summary>
+        void Prepopulate(IEnumerable<IItemDescriptor> descriptors);
+        
+        /// <summary>
+        /// Returns false when the cache cannot supply every requested id.
+        /// </summary>
+        bool TryGetDescriptors<T>(IEnumerable<string> descriptorIds, out T[] descriptors)
+            where T : class, IItemDescriptor;
+        
+        bool IsInvalidated(string descriptorId);
+    }
+}

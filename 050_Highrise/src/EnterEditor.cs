@@ -1,0 +1,8 @@
+namespace Highrise;
+
+/// <summary>
+/// Carries no data; handling it enters the editor.
+/// </summary>
+public class EnterEditor : IAppCommand
+{
+}

@@ -1,0 +1,13 @@
+namespace Highrise.Event
+{
+    /// <summary>
+    /// Signal for when a user obtains a donate collectible.
+    /// </summary>
+    public struct DonateCollectibleObtained : ISignal
+    {
+        /// <summary>
+        /// The item_id of the donate collectible obtained
+        /// </summary>
+        public string CollectibleId;
+    }
+}

@@ -1,0 +1,143 @@
+using System;
+using System.Linq;
+using Highrise.Extensions;
+using Highrise.GameData;
+using Highrise.Shop;
+using JetBrains.Annotations;
+using fbs;
+using fbs.events;
+using fbs.events.prank;
+using fbs.events.spinwheel;
+using fbs.events.style;
+using UnityEngine;
+using AnyEventTheme = fbs.events.AnyEventTheme;
+
+namespace Highrise.Event
+{
+    public class EventTheme
+    {
+        public string Title { get; }
+        
+        public AnyEventTheme Type { get; }
+        
+        public string ImageUrl { get; }
+        
+        public string Description { get; }
+        
+        public DateTime StartsAt { get; }
+        
+        public DateTime EndsAt { get; }
+        
+        public ShopPageLink[] FeaturedGachas { get; }
+
+        public ShopPageLink[] FeaturedItemCollections { get; }
+
+        public bool HasParticipationTiers { get; }
+
+        public bool HasUserTiers { get; }
+
+        public bool HasCrewTiers { get; }
+
+        public ItemBoost[] ItemBoosts { get; }
+
+        public LuckyTokenBoost Ltb { get; private set; }
+        
+        public long MaxParticipationTierTickets { get; }
+        
+        [CanBeNull]
+        public IAdditionalThemeInfo AdditionalInfo { get; }
+
+        public EventTheme(Theme fbs)
+        {
+            Title = fbs.Title;
+            Type = fbs.Type;
+            ImageUrl = fbs.ImageUrl;
+            Description = fbs.Description;
+            StartsAt = fbs.StartsAt.FromRfc3339();
+            EndsAt = fbs.EndsAt.FromRfc3339();
+            // Each featured link is built from the FlatBuffer entry's value; an empty vector
+            // yields an empty array, never null.
+            FeaturedGachas = fbs.FeaturedGachasLength.Select(i => new ShopPageLink(fbs.FeaturedGachas(i).Value)).ToArray();
+            FeaturedItemCollections = fbs.FeaturedItemCollectionsLength.Select(i => new ShopPageLink(fbs.FeaturedItemCollections(i).Value)).ToArray();
+
+            // Only the tier counts are kept, so the tiers themselves cannot be read back from this
+            // object.
+            HasParticipationTiers = fbs.ParticipationTiersLength > 0;
+            HasUserTiers = fbs.UserTiersLength > 0;
+            HasCrewTiers = fbs.CrewTiersLength > 0;
+
+            var itemBoosts = new ItemBoost[fbs.ItemBoostsLength];
+            for (var i = 0; i < itemBoosts.Length; i++)
+            {
+                var itemBoost = fbs.ItemBoosts(i).Value;
+                // Each boosted item is resolved through the shared item catalog at construction,
+                // so the catalog must be loaded before a theme is parsed.
+                var item = App.Shared.Get<ItemCatalog>().GetById(itemBoost.ItemId);
+                itemBoosts[i] = new ItemBoost(item.Value, itemBoost.IsSubmission);
+            }
+            ItemBoosts = itemBoosts;
+
+            // Ltb stays null when the payload has no lucky-token boost; callers must handle a
+            // theme without one.
+            if (fbs.LuckyTokenBoost != null)
+            {
+                var luckyTokenBoost = fbs.LuckyTokenBoost.Value;
+                Ltb = new LuckyTokenBoost();
+
+                Ltb.Boost = luckyTokenBoost.Boost;
+                Ltb.Type = luckyTokenBoost.Type;
+                // Expiry is parsed from RFC 3339 text like the theme dates, so all three share one
+                // time basis.
+                Ltb.ExpiresAt = luckyTokenBoost.ExpiresAt.FromRfc3339();
+            }
+
+            MaxParticipationTierTickets = fbs.MaxParticipationTierTickets;
+
+            // Only style themes carry additional info; every other theme type leaves
+            // AdditionalInfo null.
+            switch (Type)
+            {
+                case AnyEventTheme.StyleTheme:
+                    AdditionalInfo = new StyleEventThemeInfo(fbs.AdditionalInfo<StyleTheme>().Value);
+                    break;
+            }
+        }
+        
+        /// <summary>
+        /// Builds a theme from already parsed values, with no catalog lookup or date parsing.
+        /// </summary>
+        public EventTheme(string title, fbs.events.AnyEventTheme type, string imageUrl, string description, DateTime startsAt, DateTime endsAt, ShopPageLink[] featuredGachas, ShopPageLink[] featuredItemCollections, 
+            bool hasParticipationTiers, bool hasUserTiers, bool hasCrewTiers, ItemBoost[] itemBoosts, LuckyTokenBoost ltb, long maxParticipationTierTickets, [CanBeNull] IAdditionalThemeInfo additionalInfo)
+        {
+            Title = title;
+            Type = type;
+            ImageUrl = imageUrl;
+            Description = description;
+            StartsAt = startsAt;
+            EndsAt = endsAt;
+            FeaturedGachas = featuredGachas;
+            FeaturedItemCollections = featuredItemCollections;
+
+            HasParticipationTiers = hasParticipationTiers;
+            HasUserTiers = hasUserTiers;
+            HasCrewTiers = hasCrewTiers;
+
+            ItemBoosts = itemBoosts;
+
+            Ltb = ltb;
+
+            MaxParticipationTierTickets = maxParticipationTierTickets;
+
+            AdditionalInfo = additionalInfo;
+        }
+
+        /// <summary>
+        /// Replaces the boost in place, so every holder of this theme sees the new value; null
+        /// clears it.
+        /// </summary>
+        public void UpdateLuckyTokenBoost(LuckyTokenBoost boost)
+        {
+            Ltb = boost;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Highrise.Event {
+	/// <summary>
+	/// Read-only pairing of an item id with its boost value; no constructor or setter is shown, so
+	/// values are fixed once set.
+	/// </summary>
+	public class ItemBoost {
+		private readonly string itemId;
+		private readonly float boost;
+
+		public string ItemId {
+			get { return itemId; }
+		}
+
+		public float Boost {
+			get { return boost; }
+		}
+	}
+}

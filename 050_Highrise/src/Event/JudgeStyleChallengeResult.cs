@@ -1,0 +1,94 @@
+namespace Highrise.Event {
+	/// <summary>
+	/// Outcome of judging two outfits; the A and B fields describe the two sides, and
+	/// IsContestantAWinner picks between them.
+	/// </summary>
+	public class JudgeStyleChallengeResult {
+		private readonly string usernameA;
+		private readonly int percentA;
+		private readonly string usernameB;
+		private readonly int percentB;
+		private readonly long ticketsWon;
+		private readonly long tickets;
+		private readonly int ranksAdvanced;
+		private readonly int rank;
+		private readonly int combo;
+		private readonly GameItem[] actionRewards;
+		private readonly StyleChallengeContestant contestantA;
+		private readonly StyleChallengeContestant contestantB;
+		/// <summary>
+		/// True means contestant A won, false means B; nothing here marks a tie.
+		/// </summary>
+		private readonly bool isContestantAWinner;
+		private readonly EventWallet wallet;
+		private readonly uint currentBaseTickets;
+
+		public string UsernameA {
+			get { return usernameA; }
+		}
+
+		public int PercentA {
+			get { return percentA; }
+		}
+
+		public string UsernameB {
+			get { return usernameB; }
+		}
+
+		public int PercentB {
+			get { return percentB; }
+		}
+
+		public long TicketsWon {
+			get { return ticketsWon; }
+		}
+
+		public long Tickets {
+			get { return tickets; }
+		}
+
+		public int RanksAdvanced {
+			get { return ranksAdvanced; }
+		}
+
+		public int Rank {
+			get { return rank; }
+		}
+
+		public int Combo {
+			get { return combo; }
+		}
+
+		/// <summary>
+		/// Returns the stored array itself, so callers can change its elements despite the readonly
+		/// field.
+		/// </summary>
+		public GameItem[] ActionRewards {
+			get { return actionRewards; }
+		}
+
+		public StyleChallengeContestant ContestantA {
+			get { return contestantA; }
+		}
+
+		public StyleChallengeContestant ContestantB {
+			get { return contestantB; }
+		}
+
+		public bool IsContestantAWinner {
+			get { return isContestantAWinner; }
+		}
+
+		public EventWallet Wallet {
+			get { return wallet; }
+		}
+
+		/// <summary>
+		/// Unsigned, unlike the long ticket counts, so mixing them in arithmetic needs care with
+		/// conversions.
+		/// </summary>
+		public uint CurrentBaseTickets {
+			get { return currentBaseTickets; }
+		}
+	}
+}

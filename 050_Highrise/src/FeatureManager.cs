@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using fbs.user;
+using System.Threading.Tasks;
+using Highrise.Signals;
+
+namespace Highrise
+{
+	public class FeatureManager : Module<FeatureManager>, IModule
+	{
+		/// <summary>
+		/// Declared readonly, so the reference never changes; resetting must change the list's
+		/// contents.
+		/// </summary>
+		private readonly List<UserFeatureContent> _features;
+
+		Task IModule.LoadAsync(AsyncContext context)
+		{
+			return default;
+		}
+
+		void IModule.Unload()
+		{
+		}
+
+		public bool IsEnabled(UserFeatureContent feature)
+		{
+			return default;
+		}
+
+		private void OnSessionMetadata(SessionMetadata metadata)
+		{
+		}
+
+		private void OnSessionEnd(SessionEnd signal)
+		{
+		}
+
+		private void ResetFeatures()
+		{
+		}
+
+		private void SetFeatures(UserSessionMetadata metadata)
+		{
+		}
+	}
+}

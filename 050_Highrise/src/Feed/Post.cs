@@ -1,0 +1,54 @@
+using System;
+
+namespace Highrise.Feed
+{
+    public abstract class Post
+    {
+	    private const string RatingPrefix = "rating:";
+
+	    public string Id { get; }
+
+		public fbs.feed.PostType Type { get; }
+
+		public string Language { get; private set; }
+
+		/// <summary>
+		/// Part of Id after the value that follows "rating:". For "x:rating:5:abc", the value
+		/// starts at 9, the next ':' is at 10, giving "abc".
+		/// </summary>
+		protected string RealId
+	    {
+		    get
+		    {
+				int ratingPrefixStart = Id.IndexOf(RatingPrefix, StringComparison.Ordinal);
+				int ratingValueStart = ratingPrefixStart + RatingPrefix.Length;
+				// If there is no later ':', IndexOf returns -1 and Substring(0) returns the whole
+				// Id.
+				int ratingValueEnd = Id.IndexOf(':', ratingValueStart);
+				return Id.Substring(ratingValueEnd + 1);
+			}
+	    }
+
+		public virtual bool IsReview => false;
+
+		public bool IsRating => false;
+
+		public virtual void Update(fbs.feed.Post post)
+		{
+		}
+
+		/// <summary>
+		/// This constructor sets no Id, so RealId on such a post reads a null Id.
+		/// </summary>
+		protected Post(fbs.feed.Post post)
+		{
+			Type = post.PostDataType;
+			Language = post.Language;
+		}
+
+		protected Post(string id)
+		{
+			Id = id;
+		}
+	}
+}

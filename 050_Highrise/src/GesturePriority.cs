@@ -1,0 +1,14 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Explicit values run 1 to 100; none is 0, so default(GesturePriority) matches no member.
+    /// </summary>
+    public enum GesturePriority
+    {
+        Lowest = 1,
+        AlmostLowest = 2,
+        Normal = 50,
+        AlmostHighest = 99,
+        Highest = 100,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Highrise
+{
+    public enum GestureState
+    {
+        /// <summary>
+        /// Possible is 0, so default(GestureState) is Possible.
+        /// </summary>
+        Possible,
+        Tracking,
+        Ignore,
+        Recognized,
+    }
+}

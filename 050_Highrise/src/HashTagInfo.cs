@@ -1,0 +1,21 @@
+using fbs.feed;
+
+namespace Highrise
+{
+    public class HashtagInfo
+    {
+		public string Name { get; }
+        public int Count { get; }
+        public string ThumbnailUrl { get; }
+
+        /// <summary>
+        /// Copies the search result's tag, post count and thumbnail as they arrive.
+        /// </summary>
+        public HashtagInfo(SearchTagResult result)
+        {
+	        Name = result.Tag;
+	        Count = result.Count;
+	        ThumbnailUrl = result.ThumbnailUrl;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using Cysharp.Threading.Tasks;
+using fbs.user;
+using fbs.utility;
+using FlatBuffers;
+using Highrise.Client;
+using Highrise.Feed;
+using Highrise.Localization;
+using Highrise.Lua;
+using Highrise.Networking;
+using pzUtility;
+using pzUtility.Diagnostics;
+using UnityEngine;
+using Post = Highrise.Feed.Post;
+
+namespace Highrise;
+
+/// <summary>
+/// Local copy of a FlatBuffers user status, taken once in the constructor so it no longer reads
+/// from the message buffer.
+/// </summary>
+public class UserStatus
+{
+    public User User { get; private set; }
+    public RoomAddress ActiveRoomAddress { get; private set; }
+    public bool IsFollower { get; private set; }
+    public bool IsFollowedByMe { get; private set; }
+    public bool IsBlocked { get; private set; }
+    public bool IsWaitingForRequest { get; private set; }
+    public bool IsSpectating { get; private set; }
+    public UserFollowState FollowState { get; private set; }
+
+    public UserStatus(fbs.user.UserStatus status)
+    {
+        User = status.User.ToUser();
+        // ActiveRoomAddress stays null when the status has no active room, so callers must
+        // null-check it.
+        ActiveRoomAddress = status.ActiveRoomAddress is not null
+            ? new RoomAddress(status.ActiveRoomAddress.Value.AddressType, status.ActiveRoomAddress.Value.Address)
+            : null;
+
+        IsFollower = status.IsFollower;
+        IsFollowedByMe = status.IsFollowedByMe;
+        IsBlocked = status.IsBlocked;
+        IsWaitingForRequest = status.IsWaitingForRequest;
+        IsSpectating = status.IsSpectating;
+        FollowState = status.FollowState;
+    }
+
+    /// <summary>
+    /// Only FollowState can change after construction; the other flags keep their values from the
+    /// message.
+    /// </summary>
+    public void UpdateFollowState(UserFollowState followState)
+    {
+        FollowState = followState;
+    }
+}

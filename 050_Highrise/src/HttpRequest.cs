@@ -1,0 +1,10 @@
+namespace Highrise
+{
+    public struct HttpRequest
+    {
+        /// <summary>
+        /// Arrays are references, so copies of this struct share one Payload.
+        /// </summary>
+        public byte[] Payload;
+    }
+}

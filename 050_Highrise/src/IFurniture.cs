@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using Highrise.VirtualWorld;
+
+namespace Highrise
+{
+    public interface IFurniture
+    {
+        bool IsAtlasLoaded { get; set; }
+        /// <summary>
+        /// The design flag selects which set of atlas parts to return.
+        /// </summary>
+        IEnumerable<(FurnitureAsset, FurniturePart)> GetAtlasParts(bool design);
+        /// <summary>
+        /// force defaults to false; pass true to request an update regardless.
+        /// </summary>
+        public void UpdatePartRenderers(bool force = false);
+    }
+}

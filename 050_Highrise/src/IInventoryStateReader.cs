@@ -1,0 +1,13 @@
+using fbs.item;
+
+namespace Highrise
+{
+    public interface IInventoryStateReader
+    {
+        /// <summary>
+        /// customCurrencyId defaults to null for currency types that need no custom id.
+        /// </summary>
+        public int GetItemCount(CurrencyType type, string customCurrencyId = null);
+        public int GetItemCount(CurrencyCost cost);
+    }
+}

@@ -1,0 +1,19 @@
+namespace Highrise
+{
+    public interface ILocationInfo
+    {
+        public string Name { get; }
+        public string LocationThumbnailUrl { get; }
+        public int ActiveUsersCount { get; }
+        public RoomAddress Address { get; }
+        /// <summary>
+        /// Reported separately from TopActiveFriends, so do not derive this count from that array's
+        /// length.
+        /// </summary>
+        public int ActiveFriendsCount { get; }
+        public User[] TopActiveFriends { get; }
+        public int BoostCount { get; }
+        public bool IsEventRoom { get; }
+        public bool IsLiveBroadcastRoom { get; }
+    }
+}

@@ -1,0 +1,117 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using fbs.room.channel;
+using Highrise.VirtualWorld;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Voice and broadcast channels for the current room, with permission checks paired to each
+    /// action.
+    /// </summary>
+    public interface IRoomChannelManager
+    {
+        /// <summary>
+        /// Replaces channel state from the server list, whose entries may be null.
+        /// </summary>
+        void UpdateChannels(IEnumerable<Channel?> channels, string roomId, string instanceId, bool isFriendsWithOwner);
+
+        bool CanSilenceUser(string userId);
+        
+        UserChannelConnection ConnectionState();
+
+        RoomChannel JoinedChannel();
+
+        bool IsConnectedToVoice();
+
+        Task ToggleMute();
+
+        Task ToggleDeafen();
+
+        bool CanManageChannel(RoomChannel channel);
+
+        bool CanModerateChannels();
+
+        bool CanManageLiveBroadcast();
+
+        /// <summary>
+        /// Each Can method should be checked before calling its matching Task method.
+        /// </summary>
+        bool CanInviteUserToPrivateVoiceChannel(string userId, string channelId);
+
+        Task InviteTheUserToPrivateVoiceChannel(string userId, string channelId);
+
+        bool CanRemoveUserFromPrivateVoiceChannel(string userId, string channelId);
+
+        Task RemoveUserFromPrivateVoiceChannel(string userId, string channelId);
+
+        bool CanInviteUserToSpeak(string userId, string channelId);
+
+        Task InviteUserToSpeakInLiveBroadcast(string userId, string channelId);
+
+        bool CanRevokeSpeakerPrivileges(string userId, string channelId);
+
+        Task RevokeSpeakerPrivilegesInLiveBroadcast(string userId, string channelId);
+
+        void UpdateUser(string userId);
+
+        Task UpdateChannel(string channelId, ChannelAccessPolicy accessPolicy, string[] invitedUserIds = null, string[] removedUserIds = null, bool isEnabled = true);
+
+        /// <summary>
+        /// Async join; the join type defaults to Normal.
+        /// </summary>
+        Task JoinChannelAsync(string channelId, ChannelJoinType joinType = ChannelJoinType.Normal);
+
+        /// <summary>
+        /// force requests a join even where the call would otherwise skip it.
+        /// </summary>
+        void JoinChannel(string channelId, bool force = false, ChannelJoinType joinType = ChannelJoinType.Normal);
+
+        /// <summary>
+        /// Handles a failed join, which carries a JoinChannelErrorCode.
+        /// </summary>
+        Task HandleJoinException(JoinChannelException exception);
+
+        Task<bool> ExtendLiveBroadcastTimeAsync();
+
+        Task<bool> EndLiveAsync();
+        
+        bool CanGoLive();
+
+        RoomChannel GetUserChannel(string userId);
+
+        IEnumerable<RoomChannel> GetChannels();
+
+        IEnumerable<RoomChannelUser> GetUsers(string channelId);
+
+        RoomChannel ActiveChannel();
+
+        RoomChannel VoiceChannel();
+
+        /// <summary>
+        /// skipAgeCheck leaves out the age verification gate when deciding whether a join is
+        /// allowed.
+        /// </summary>
+        bool CanJoinChannel(string channelId, bool skipAgeCheck = false, ChannelJoinType joinType = ChannelJoinType.Normal);
+
+        bool CanUserJoinChannel(string userId, string channelId);
+
+        /// <summary>
+        /// Paged lookup; keep increasing pageId until end is true.
+        /// </summary>
+        Task<(User[] allowedUsers, bool end)> GetAllowedUsersAsync(string channelId, int pageId);
+
+        /// <summary>
+        /// Remembers whether the voice tutorial has already been shown.
+        /// </summary>
+        bool VoiceTutorialShown { get; set; }
+
+        bool IsUserInRoom(string userId);
+
+        void SilenceUser(User user, bool isSilenced);
+
+        bool IsUserSilenced(string userId);
+
+        bool IsUserBlocked(string userId);
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Threading.Tasks;
+using Highrise.VirtualWorld;
+using UnityEngine;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Handles taps on world entities; disposable so it can release resources on teardown.
+    /// </summary>
+    public interface ITapInteractionHandler : IDisposable
+    {
+        public Task<InteractionResults> HandleTapAsync(Entity entity, Vector3 position, Vector3 normal, Collider collider);
+    }
+}

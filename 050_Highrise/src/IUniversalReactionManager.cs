@@ -1,0 +1,16 @@
+using System.Threading.Tasks;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Sends reactions and reports the emojis a player uses most.
+    /// </summary>
+    public interface IUniversalReactionManager
+    {
+        public Task<bool> SendVWReaction(AsyncContext ctx, string reactionId, string userId, string roomId);
+        /// <summary>
+        /// Returns at most n reaction ids, most used first.
+        /// </summary>
+        public string[] GetTopUsedEmojis(int n);
+    }
+}

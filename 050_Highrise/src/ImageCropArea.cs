@@ -1,0 +1,19 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Part of an image kept when it is cropped.
+    /// </summary>
+    public enum ImageCropArea
+    {
+        Full,
+        Center,
+        Top,
+        Bottom,
+        Left,
+        Right,
+        TopLeft,
+        TopRight,
+        BottomLeft,
+        BottomRight
+    }
+}

@@ -1,0 +1,16 @@
+using Highrise.Shop;
+
+namespace Highrise.Indicators
+{
+    /// <summary>
+    /// Identifies an unseen item by page, tab and item id.
+    /// </summary>
+    public struct ShopUnseenItem
+    {
+        public ShopPageIdentifier ShopPageId;
+
+        public string TabId;
+
+        public string ItemId;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Highrise.Indicators
+{
+    public struct UnopenedGiftsClaimed : ISignal
+    {
+        /// <summary>
+        /// Several gifts claimed together.
+        /// </summary>
+        public string[] GiftIds;
+    }
+}

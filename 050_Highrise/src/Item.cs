@@ -1,0 +1,162 @@
+using System;
+
+namespace Highrise {
+    /// <summary>
+    /// Base for every owned item. Each subclass supplies its type, account binding and metadata,
+    /// and the shared counts, flags and timestamps live here.
+    /// </summary>
+    public abstract class Item {
+        int _count;
+        ItemKey? _key;
+
+        string _descriptorId;
+        int _inUseCount;
+        DateTime _updatedAt;
+        DateTime _acquiredAt;
+        bool _isStarred;
+        bool _isNew;
+        bool _isInRemoteInventory;
+        bool _isHidden;
+
+        public ItemKey Key {
+            // The key is always the default ItemKey here, and the _key field is never read.
+            get => default(ItemKey);
+        }
+
+        public string DescriptorId {
+            get => _descriptorId;
+            private set => _descriptorId = value;
+        }
+
+        public abstract ItemType Type { get; }
+        public abstract bool IsAccountBound { get; }
+        public abstract ItemMetaData Metadata { get; }
+
+        public ShopAttributes ShopAttributes { get; }
+
+        public virtual string StackId => null;
+
+        public virtual string SetId => null;
+
+        public IItemDescriptor Descriptor { get; }
+
+        public virtual ItemRarity Rarity => default;
+
+        public string Name => null;
+
+        /// <summary>
+        /// The getter always returns 0 and the setter discards the value, so _count is never
+        /// written.
+        /// </summary>
+        public int Count {
+            get => 0;
+            set {
+            }
+        }
+
+        public int AvailableCount { get; }
+
+        public bool IsAvailable { get; }
+
+        /// <summary>
+        /// Only code in the same assembly can change the in-use count. Subclasses may override it.
+        /// </summary>
+        public virtual int InUseCount {
+            get => _inUseCount;
+            internal set => _inUseCount = value;
+        }
+
+        public int TradableCount { get; }
+
+        protected virtual int NonTradableCount { get; }
+
+        public bool IsTradable { get; }
+
+        public bool HasAccountBoundIndicator { get; }
+
+        public bool HasMultiStyleIndicator { get; }
+
+        public DateTime UpdatedAt {
+            get => _updatedAt;
+            set => _updatedAt = value;
+        }
+
+        public DateTime AcquiredAt {
+            get => _acquiredAt;
+            set => _acquiredAt = value;
+        }
+
+        public bool IsStarred {
+            get => _isStarred;
+            set => _isStarred = value;
+        }
+
+        public bool IsDefaultItem { get; }
+
+        public bool IsNew {
+            get => _isNew;
+            set => _isNew = value;
+        }
+
+        public virtual string ImageUrl => null;
+
+        public bool IsInRemoteInventory {
+            get => _isInRemoteInventory;
+            set => _isInRemoteInventory = value;
+        }
+
+        public bool IsDiscardable { get; }
+
+        public int AvailableDuplicateCount { get; }
+
+        public bool HasEffects { get; }
+
+        public DateTime? ExpiresAt { get; }
+
+        public bool IsHidden {
+            get => _isHidden;
+            set => _isHidden = value;
+        }
+
+        /// <summary>
+        /// Neither constructor stores its argument, so DescriptorId stays null until something sets
+        /// it privately.
+        /// </summary>
+        protected Item(string descriptorId) {
+        }
+
+        protected Item(IItemDescriptor descriptor) {
+        }
+
+        public GameItem ToGameItem() {
+            return default(GameItem);
+        }
+
+        public GameItem ToGameItem(int count) {
+            return default(GameItem);
+        }
+
+        /// <summary>
+        /// Maps the item to the FlatBuffers item type. As written it always returns that enum's
+        /// default value.
+        /// </summary>
+        public fbs.item.GameItemType ToGameItemType() {
+            return default(fbs.item.GameItemType);
+        }
+
+        /// <summary>
+        /// As written this always returns false, for any set key.
+        /// </summary>
+        public bool MatchesSet(ItemKey setKey) {
+            return default(bool);
+        }
+
+        public bool IsNFI { get; }
+
+        /// <summary>
+        /// This has no effect on the _isHidden field. Only the IsHidden setter changes it.
+        /// </summary>
+        public void UpdateIsHidden(bool isHidden) {
+        }
+    }
+}

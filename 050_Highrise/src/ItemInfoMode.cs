@@ -1,0 +1,26 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Context an item info screen is opened in, which decides the actions it shows.
+    /// </summary>
+    public enum ItemInfoMode
+    {
+        TradePicker,
+        Showcase,
+        Gacha,
+        Shop,
+        CollectionItem,
+        MultipleItemPicker,
+        UserGrabItemEdit,
+        Browse,
+        EventProgressReward,
+        MarketplaceItem,
+        MarketplaceItemDetails,
+        Wallet,
+        Default,
+        Missions,
+        Closet,
+        RewardsSummary,
+        InventoryCollection
+    }
+}

@@ -1,0 +1,16 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Values are shift amounts for ItemRarityMask, so renumbering changes the mask bits.
+    /// </summary>
+    public enum ItemRarity
+    {
+        None = 0,
+        Common = 1,
+        Uncommon = 2,
+        Rare = 3,
+        Epic = 4,
+        Legendary = 5,
+        Mythical = 6,
+    }
+}

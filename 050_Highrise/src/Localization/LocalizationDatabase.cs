@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Highrise.Lua;
+using UnityEngine;
+
+namespace Highrise.Localization
+{
+    /// <summary>
+    /// A language built from one string table, with the code, culture and strings used to match it
+    /// against requested language codes.
+    /// </summary>
+    public class Language
+    {
+        /// <summary>
+        /// Contains the following groups:
+        /// - LanguageCode: ISO 639-1 language code
+        /// - Region: the region name returned by System.Globalization.CultureInfo.DisplayName
+        /// - Native: The name of the language in its native form
+        /// </summary>
+        static readonly Regex LanguageNameRegex = new Regex(@"^(?<LanguageCode>.*)\s\((?<Region>.*)\).*?\((?<Native>.*)\)$");
+
+        /// <summary>
+        /// Root codes whose regional variants share one language entry when looked up.
+        /// </summary>
+        static readonly string[] LanguageCodesWithVariants = new[]
+        {
+            "en", "fr", "pt", "es", "de"
+        };
+
+        public string Name => null;
+
+        public string DisplayName { get; private set; }
+
+        public string Code { get; private set; }
+
+        public StringTable Strings { get; private set; }
+
+        public CultureInfo Culture { get; private set; }
+
+        public bool IsRTL => false;
+
+        /// <summary>
+        /// Creates a new language using the given strings
+        /// </summary>
+        /// <param name="strings"></param>
+        public Language(StringTable strings)
+        {
+
+        }
+
+        CultureInfo GetCultureInfo(string code)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Compares this language code against the given language code. Language codes that have variants, such
+        /// as en-US (English) and en-GB (United Kingdom) are determined to be the same. For example en-US should
+        /// be the same as en-UK - this is not generally how .net compares culture identifiers, so this function
+        /// provides a more convenient way of comparing languages
+        /// </summary>
+        /// <param name="code"></param>
+        /// <returns></returns>
+        public bool CompareLanguageCode(string code)
+        {
+            // Invariant is the code for this language?
+            if (string.IsNullOrEmpty(code)) {
+                // A null or empty code matches only the language whose code is "invariant", so
+                // FindLanguage(null) returns that language if it is loaded.
+                return Code == "invariant";
+            }
+
+            // Exact match on language code?
+            if (Code == code) {
+                // An exact match wins before the two-letter fallback, so "en-GB" matches an
+                // "en-GB" language without consulting Culture.
+                return true;
+            }
+
+            // Some language codes have variants (such as en-US or en-UK)
+            // We want to check the root language
+            return Culture.TwoLetterISOLanguageName.Equals(
+                code.Substring(0, Mathf.Min(code.Length, 2)),
+                StringComparison.CurrentCultureIgnoreCase);
+        }
+    }
+
+    /// <summary>
+    /// int.MinValue puts this entry first in the Create menu.
+    /// </summary>
+    [CreateAssetMenu(menuName = "Highrise/Localization/Database", order = int.MinValue)]
+    public class LocalizationDatabase : ScriptableObject
+    {
+        [SerializeField]
+        private StringIndex _index;
+
+        [SerializeField]
+        private StringTable _defaultStrings;
+
+        [SerializeField]
+        private StringTable[] _strings;
+
+        [SerializeField]
+        private StringStyles _styles;
+
+        // Index lookup table
+        private Dictionary<string, int> _indexByKey;
+
+        // Jump table to quickly lookup the string table, entry, and styles
+        private JumpTableEntry[] _jump;
+
+        // The user's preferred language, or null if system language should be used
+        private Language _defaultLanguage;
+
+        // The system language
+        private Language _systemLanguage;
+
+        // The db's current language
+        private Language _language;
+
+        // All available languages
+        private Language[] _languages;
+
+        // Values that can be injected at runtime
+        private List<string> _runTimeValues;
+
+        public StringIndex Index => _index;
+
+        public StringStyles Styles => _styles;
+
+        /// <summary>
+        /// The language that is being used as a fallback when no live data is found
+        /// </summary>
+        public Language SystemLanguage
+        {
+            // Falls back to the default language, so this is null only when both are unset.
+            get
+            {
+                // If the system language is null, just fallback to the default language
+                return _systemLanguage ?? _defaultLanguage;
+            }
+        }
+
+        /// <summary>
+        /// The user's default language, or null if the system language should be used
+        /// </summary>
+        public Language DefaultLanguage
+        {
+            get
+            {
+                return _defaultLanguage;
+            }
+        }
+
+        /// <summary>
+        /// The currently loaded language, or null if not loaded
+        /// </summary>
+        public Language Language => _language;
+
+        /// <summary>
+        /// Reads from DefaultLanguage, which may be null when the system language is in use, so
+        /// this throws in that case.
+        /// </summary>
+        public CultureInfo Culture => DefaultLanguage.Culture;
+
+        /// <summary>
+        /// All languages currently loaded
+        /// </summary>
+        public IEnumerable<Language> Languages => _languages;
+
+        /// <summary>
+        /// Looks up a language based on a language code
+        /// </summary>
+        /// <param name="languageCode"></param>
+        /// <returns></returns>
+        public Language FindLanguage(string languageCode)
+        {
+            // Returns the first language in array order that matches, so with both "en-US" and
+            // "en-GB" loaded, "en-AU" resolves to whichever comes first.
+            return _languages.FirstOrDefault(l => l.CompareLanguageCode(languageCode));
+        }
+
+        /// <summary>
+        /// One entry per string index, pairing the table that holds the string with its entry and
+        /// style slot so a lookup needs no search.
+        /// </summary>
+        private struct JumpTableEntry
+        {
+            public StringTable Table;
+            public StringTable.Entry Entry;
+            public int StyleIndex;
+        }
+
+        /// <summary>
+        /// Loads the language string tables
+        /// </summary>
+        /// <param name="language"></param>
+        public void Load(string language)
+        {
+        }
+        /// <summary>
+        /// Unloads all string tables
+        /// </summary>
+        public void Unload()
+        {
+        }
+
+        public string Format(
+            LocalizedString lstr,
+            LocalizedValue param1,
+            LocalizedValue param2,
+            LocalizedValue param3,
+            LocalizedValue param4,
+            LocalizedValue param5,
+            LocalizedValue param6,
+            LocalizedValue param7)
+        {
+            return null;
+        }
+
+        public string FormatPlural(
+            LocalizedString lstr,
+            decimal count,
+            LocalizedValue param2,
+            LocalizedValue param3,
+            LocalizedValue param4,
+            LocalizedValue param5)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Only finds keys already in the index; the add flag is not read, and a miss never adds a
+        /// key.
+        /// </summary>
+        public bool TryGetString(string key, out LocalizedString result, bool add = true) {
+            // _indexByKey is null until strings are loaded, so every lookup fails before then, as
+            // does a null key.
+            if (_indexByKey != null && key != null && _indexByKey.TryGetValue(key, out var index)) {
+                // The result holds only the index, so it resolves against whatever language is
+                // loaded when it is formatted.
+                result = new LocalizedString(index);
+                return true;
+            }
+
+            // On failure the result is the default value, which has index 0, the same as
+            // LocalizedString.None.
+            result = default(LocalizedString);
+            return false;
+        }
+    }
+}

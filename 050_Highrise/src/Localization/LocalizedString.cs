@@ -1,0 +1,142 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Highrise.Lua;
+using UnityEngine;
+
+namespace Highrise.Localization
+{
+    /// <summary>
+    /// Lua sees this type but cannot construct it or serialize it, so scripts only receive strings
+    /// created on the C# side.
+    /// </summary>
+    [LuaType(Serializable = false, ExportConstructors = false)]
+    public struct LocalizedString
+    {
+        /// <summary>
+        /// Default value with index 0; a failed TryGetString returns an equal value, so None cannot
+        /// be told apart from the string at index 0.
+        /// </summary>
+        public static readonly LocalizedString None;
+
+        /// <summary>
+        /// Index into the localization database
+        /// </summary>
+        public int Index { get; private set; }
+
+        /// <summary>
+        /// The index is not checked against the database here; an out-of-range value fails only
+        /// when it is resolved.
+        /// </summary>
+        public LocalizedString(int index) => Index = index;
+
+        /// <summary>
+        /// Lets a LocalizedString be passed wherever a string is expected, resolving it against the
+        /// current language.
+        /// </summary>
+        public static implicit operator string(LocalizedString s)
+        {
+            return null;
+        }
+
+        public override string ToString()
+        {
+            return null;
+        }
+
+        public readonly string Format()
+        {
+            return null;
+        }
+
+        public readonly string Format(
+            LocalizedValue param1)
+        {
+            return null;
+        }
+
+        public readonly string Format(
+            LocalizedValue param1,
+            LocalizedValue param2)
+        {
+            return null;
+        }
+
+        public readonly string Format(
+            LocalizedValue param1,
+            LocalizedValue param2,
+            LocalizedValue param3)
+        {
+            return null;
+        }
+
+        public readonly string Format(
+            LocalizedValue param1,
+            LocalizedValue param2,
+            LocalizedValue param3,
+            LocalizedValue param4)
+        {
+            return null;
+        }
+
+        public readonly string Format(
+            LocalizedValue param1,
+            LocalizedValue param2,
+            LocalizedValue param3,
+            LocalizedValue param4,
+            LocalizedValue param5)
+        {
+            return null;
+        }
+
+        public readonly string Format(
+            LocalizedValue param1,
+            LocalizedValue param2,
+            LocalizedValue param3,
+            LocalizedValue param4,
+            LocalizedValue param5,
+            LocalizedValue param6,
+            LocalizedValue param7)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// The count comes first and takes the place of the first parameter, so the other
+        /// parameters are numbered from 2.
+        /// </summary>
+        public readonly string FormatPlural(decimal count)
+        {
+            return null;
+        }
+
+        public readonly string FormatPlural(decimal count, LocalizedValue param2)
+        {
+            return null;
+        }
+
+        public readonly string FormatPlural(decimal count,
+            LocalizedValue param2,
+            LocalizedValue param3)
+        {
+            return null;
+        }
+
+        public readonly string FormatPlural(decimal count,
+            LocalizedValue param2,
+            LocalizedValue param3,
+            LocalizedValue param4)
+        {
+            return null;
+        }
+
+        public readonly string FormatPlural(decimal count,
+            LocalizedValue param2,
+            LocalizedValue param3,
+            LocalizedValue param4,
+            LocalizedValue param5)
+        {
+            return null;
+        }
+    }
+}

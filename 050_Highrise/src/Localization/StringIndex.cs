@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Highrise.Localization;
+
+/// <summary>
+/// Asset holding an ordered array of text keys, read by position.
+/// </summary>
+public class StringIndex : ScriptableObject
+{
+    [SerializeField]
+    private string[] _keys = null!;
+
+    public int KeyCount { get; }
+
+    public IEnumerable<string> Keys { get; }
+
+    public string this[int index]
+    {
+        get { return null; }
+    }
+
+    /// <summary>
+    /// Builds a new index asset from the given keys array.
+    /// </summary>
+    public static StringIndex Create(string[] keys)
+    {
+        return default(StringIndex);
+    }
+}

@@ -1,0 +1,27 @@
+namespace Highrise {
+    public class MediaContent {
+        public byte[] ThumbnailData => _thumbnailData;
+        public string ThumbnailMimeType => _thumbnailMimeType;
+        public byte[] MediaData =>  _mediaData;
+        public string MediaMimeType => _mediaMimeType;
+        /// <summary>
+        /// Null or empty thumbnail fields count as video, and so does any non-empty media with a
+        /// MIME type; with a non-null thumbnail the media fields must be non-null or this throws.
+        /// </summary>
+        public bool IsVideo => ThumbnailData == null || ThumbnailMimeType == null || (ThumbnailData.Length == 0 && ThumbnailMimeType.Length == 0) ||
+                                  (MediaData.Length > 0 && MediaMimeType.Length > 0);
+
+        public MediaContent(byte[] thumbnailData, string thumbnailMimeType, byte[] mediaData, string mediaMimeType)
+        {
+            _thumbnailData = thumbnailData;
+            _thumbnailMimeType = thumbnailMimeType;
+            _mediaData = mediaData;
+            _mediaMimeType = mediaMimeType;
+        }
+
+        readonly byte[] _thumbnailData;
+        readonly string _thumbnailMimeType;
+        readonly byte[] _mediaData;
+        readonly string _mediaMimeType;
+    }
+}

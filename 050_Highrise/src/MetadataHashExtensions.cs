@@ -1,0 +1,6 @@
+#nullable disable
+namespace Highrise;
+
+public static class MetaDataHashExtensions
+{
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Highrise.Lua;
+using Highrise.Networking;
+using Highrise.Signals;
+using UnityEngine;
+using fbs.networking.messaging;
+using fbs.networking.socket.user;
+using fbs.user;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Holds either an item or interval rewards; the other member is left at its default.
+    /// </summary>
+    public struct MissionsClickableItem
+    {
+        public GameItem Item { readonly get; private set; }
+        public IntervalRewards IntervalRewards { readonly get; private set; }
+
+        public MissionsClickableItem(GameItem item)
+        {
+            Item = item;
+            IntervalRewards = null;
+        }
+
+        public MissionsClickableItem(IntervalRewards rewards)
+        {
+            Item = default;
+            IntervalRewards = rewards;
+        }
+    }
+
+    public class MissionsManager : Module<MissionsManager>, IModule
+    {
+        public const string PushNotificationsSettingsIdentifier = "daily-quests/reminder";
+        
+        public CampaignV2[] Campaigns { get; private set; }
+        public CampaignSelection[] AvailableCampaigns { get; private set; }
+
+        Task IModule.LoadAsync(AsyncContext context)
+        {
+            MainThreadSignal.Listen<SessionMetadata>(OnSessionMetadata).AddTo(gameObject);
+            ServerMessageDispatcher.Listen<CampaignV2UpdatedEvent>(OnCampaignUpdated);
+            return Task.CompletedTask;
+        }
+
+        void IModule.Unload()
+        {
+        }
+
+        void OnSessionMetadata(SessionMetadata signal)
+        {
+            // Rebuilt wholesale from each session snapshot; any entries added by
+            // AddOrUpdateCampaign since the last snapshot are replaced, not merged.
+            Campaigns = (from i in Enumerable.Range(0, signal.Metadata.CampaignsLength)
+                select new CampaignV2(signal.Metadata.Campaigns(i).AsNonNull("Campaign is null"))).ToArray();
+            UpdateAvailableCampaigns(signal.Metadata);
+
+            SignalBus.Dispatch(new MissionsUpdated());
+        }
+
+        private void OnCampaignUpdated(ServerMessage<CampaignV2UpdatedEvent> signal)
+        {
+            var campaignUpdatedEvent = signal.Data.AsNonNull("Campaign updated event expected");
+            var updatedCampaign = new CampaignV2(campaignUpdatedEvent.Campaign.AsNonNull("Campaign is null"));
+
+            // Mutates the matching cached entry in place, so existing references stay valid; an
+            // event for an id not yet cached is still broadcast but not added to Campaigns.
+            foreach (var campaign in Campaigns)
+            {
+                if (campaign.Id == updatedCampaign.Id)
+                {
+                    campaign.UpdateStatus(updatedCampaign.Status.GetActiveStatus(), updatedCampaign.Items);
+                }
+            }
+
+            SignalBus.Dispatch(new CampaignV2Updated(updatedCampaign));
+        }
+
+        private bool UpdateCampaign(CampaignV2 updatedCampaign)
+        {
+            // Array.Find returns null for a reference type when nothing matches, which the
+            // property pattern rejects; only the first match with that id is updated.
+            if (System.Array.Find(Campaigns, c => c.Id == updatedCampaign.Id) is { } oldCampaign)
+            {
+                oldCampaign.UpdateStatus(updatedCampaign.Status.GetActiveStatus(), updatedCampaign.Items);
+                return true;
+            }
+
+            return false;
+        }
+        
+        private void AddOrUpdateCampaign(CampaignV2 newCampaign)
+        {
+            if (!UpdateCampaign(newCampaign))
+            {
+                // Builds a new array rather than appending, so readers holding the previous
+                // Campaigns array keep a stable snapshot.
+                Campaigns = Campaigns.Concat(new[] {newCampaign}).ToArray();
+            }
+        }
+        
+        private void UpdateAvailableCampaigns(UserSessionMetadata metadata)
+        {
+            // Each entry is read with .Value, so a missing struct in the vector throws here and
+            // leaves AvailableCampaigns unchanged.
+            var available = (from i in Enumerable.Range(0, metadata.UserCampaignsLength)
+                select new CampaignSelection(metadata.UserCampaigns(i).Value));
+            AvailableCampaigns = available.ToArray();
+        }
+
+        public async Task ClaimQuestAsync(string campaignId, int chapterIndex, int questIndex)
+        {
+            var request = new ClaimQuestV2Request {
+                   UserCampaignId = campaignId,
+                ChapterIndex = chapterIndex,
+                    QuestIndex = questIndex 
+            };
+            
+            var response = await TcpConnectionService.ListenAsync(request);
+            var campaign = new CampaignV2(response.Campaign.AsNonNull("Campaign is null"));
+            // The claim response carries the full campaign, so the cache is refreshed from it
+            // without waiting for a CampaignV2UpdatedEvent; no signal is dispatched from here.
+            AddOrUpdateCampaign(campaign);
+        }
+
+        public async Task<CampaignV2> ActivateCampaignAsync(string campaignId, string campaignRewardsId)
+        {
+            var request = new ActivateCampaignRequest { CampaignId = campaignId, Reward = campaignRewardsId};
+            var response = await TcpConnectionService.ListenAsync(request);
+            var campaign = new CampaignV2(response.Campaign.AsNonNull("Campaign is null"));
+            AddOrUpdateCampaign(campaign);
+            return campaign;
+        }
+
+        public async Task SetQuestNotificationAsync(string userCampaignId, bool enable)
+        {
+            var request = new SetContentNotificationRequest { UserCampaignId = userCampaignId, Enabled = enable};
+            // Only waits for the acknowledgement; the response is not read and no cached state
+            // changes.
+            await TcpConnectionService.ListenAsync(request);
+        }
+
+        /// <summary>
+        /// The query is deferred: the FlatBuffers response is read, and each CampaignRewards built,
+        /// only when the caller enumerates, and again on every enumeration.
+        /// </summary>
+        public async Task<IEnumerable<CampaignRewards>> GetCampaignInfoAsync(string campaignId)
+        {
+            var request = new GetCampaignInfoRequest { CampaignId = campaignId};
+            var response = await TcpConnectionService.ListenAsync(request);
+
+            return from i in Enumerable.Range(0, response.RewardsLength)
+                select new CampaignRewards(response.Rewards(i).AsNonNull("Reward item expected"));
+        }
+    }
+    
+    public class CampaignV2Updated : ISignal
+    {
+        private readonly CampaignV2 campaign;
+        public CampaignV2 Campaign => campaign;
+
+        public CampaignV2Updated(CampaignV2 campaign) => this.campaign = campaign;
+    }
+    
+    public class MissionsUpdated : ISignal
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Highrise;
+
+/// <summary>
+/// Values run 0 to 2 in declaration order; Popup is default.
+/// </summary>
+public enum NavigationWindowType
+{
+    Popup,
+    Modal,
+    Fullscreen
+}

@@ -1,0 +1,41 @@
+using fbs.networking.http;
+using Google.FlatBuffers;
+
+namespace Highrise.Networking;
+
+/// <summary>
+/// Login payload. The fields used depend on LoginType, and the ones not used stay null.
+/// </summary>
+public struct LoginCredentials
+{
+    public AnyLoginType LoginType;
+
+    public string Username;
+
+    public string Password;
+
+    public string AccessToken;
+
+    public string UserId;
+
+    public string VerificationCode;
+
+    public static LoginCredentials Session(string userId, string sessionToken)
+    {
+        return default(LoginCredentials);
+    }
+
+    public static LoginCredentials Phone(string phoneNumber, string verificationCode)
+    {
+        return default(LoginCredentials);
+    }
+
+    /// <summary>
+    /// Writes into fbb and returns the offset of the serialized table; vendorId is passed in rather
+    /// than stored.
+    /// </summary>
+    public int Serialize(FlatBufferBuilder fbb, string vendorId)
+    {
+        return 0;
+    }
+}

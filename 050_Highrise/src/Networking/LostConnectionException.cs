@@ -1,0 +1,13 @@
+using System;
+
+namespace Highrise.Networking;
+
+/// <summary>
+/// Wraps the connection failure that ended an established connection.
+/// </summary>
+public class LostConnectionException : Exception
+{
+    public LostConnectionException(ConnectionException ex)
+    {
+    }
+}

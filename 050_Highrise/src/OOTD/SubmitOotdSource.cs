@@ -1,0 +1,15 @@
+namespace Highrise.OOTD
+{
+    /// <summary>
+    /// Records which entry point started an outfit submission.
+    /// </summary>
+    public enum SubmitOotdSource
+    {
+        ClosetCameraFinishButton,
+        ClosetCameraSharingFinishButton,
+        FeedPostShared,
+        FeedDiscoverTabBanner,
+        ClosetButton,
+        DeepLink
+    }
+}

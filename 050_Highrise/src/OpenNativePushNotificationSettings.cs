@@ -1,0 +1,9 @@
+namespace Highrise
+{
+		/// <summary>
+		/// Carries no data; the command type alone selects the action.
+		/// </summary>
+		public class OpenNativePushNotificationSettings : IAppCommand
+		{
+		}
+}

@@ -1,0 +1,24 @@
+using Highrise.UI;
+
+namespace Highrise
+{
+    /// <summary>
+    /// The pet item can be replaced after construction; the animation is fixed.
+    /// </summary>
+    public class OpenPetCloset : IAppCommand
+    {
+        public PetItem PetItem { get; set; }
+        public UIPopup.Animation Animation => _animation;
+        
+        private readonly UIPopup.Animation _animation;
+        
+        /// <summary>
+        /// Slides in from the bottom unless another animation is given.
+        /// </summary>
+        public OpenPetCloset(PetItem petItem, UIPopup.Animation animation = UIPopup.Animation.SlideInBottom)
+        {
+            PetItem = petItem;
+            _animation = animation;
+        }
+    }
+}

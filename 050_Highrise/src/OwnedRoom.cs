@@ -1,0 +1,148 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using Google.FlatBuffers;
+using fbs.world;
+using Pz.Core;
+
+namespace Highrise {
+
+	public class OwnedRoom {
+
+		public string Id { get; }
+		public string Title { get; }
+		public string Language { get; } // 2-character language code (i.e. "en")
+		public int MaxUsers { get; }
+		public OwnedRoomAccess Access { get; }
+		public User[] Moderators { get; private set; }
+		public DateTime ExpiresAt { get; }
+		public bool Expired { get; }
+		public string Description { get; }
+		public bool WillAutoRenew { get; }
+		public User Owner { get; }
+		public DateTime CreatedAt { get; }
+		public bool IsFavorited { get; private set; }
+		public bool Requires18Plus { get; private set; }
+		public int MonthlyHostPrice { get; private set; }
+		public string IconUrl { get; }
+		public string ThumbnailIconUrl { get; }
+		public string SubcategoryKey { get; }
+		public ManagedRoom ManagedRoom { get; }
+		public bool IsManaged => ManagedRoom != null;
+		public string OwnerName => Owner != null ? Owner.Name : null;
+
+		public OwnedRoom( fbs.world.OwnedRoom fbs ) {
+
+			Id = fbs.Id;
+			Title = fbs.Title;
+			Language = fbs.Language;
+			MaxUsers = fbs.MaxUsers;
+			// With no access data the room is treated as open to everyone, friends, followers and
+			// crew.
+			Access = fbs.Access != null ? new OwnedRoomAccess( fbs.Access.Value ) : new OwnedRoomAccess(true, true, true, true);
+			// An empty moderator list is stored as null rather than an empty array, so readers
+			// must check for null.
+			Moderators = fbs.ModeratorsLength > 0 ?
+				CollectionUtils.GenerateArray(fbs.ModeratorsLength, i => new User(fbs.Moderators(i).Value)) :
+				null;
+			// ExpiresAt must be present in the buffer, because reading its Value fails when it is
+			// missing.
+			ExpiresAt = fbs.ExpiresAt.Value.ToDateTime();
+			Expired = fbs.Expired;
+			Description = fbs.Description;
+			WillAutoRenew = fbs.WillAutoRenew;
+			Owner = fbs.Owner != null ? new User( fbs.Owner.Value ) : null;
+			CreatedAt = fbs.CreatedAt.ToDateTime();
+			MonthlyHostPrice = fbs.MonthlyHostPrice;
+			IconUrl = fbs.IconUrl;
+			ThumbnailIconUrl = fbs.ThumbnailIconUrl;
+			SubcategoryKey = fbs.SubcategoryKey;
+			ManagedRoom = fbs.ManagedRoom.HasValue ? new ManagedRoom( fbs.ManagedRoom.Value ) : null;
+
+			// The favourite flag is set through the same method later updates use.
+			UpdateIsFavorited(fbs.IsFavorited);
+		}
+
+		public void UpdateIsFavorited( bool isFavorited ) {
+			IsFavorited = isFavorited;
+		}
+
+		public string LocationThumbnailUrl => ManagedRoom != null ? ManagedRoom.locationThumbnailUrl : null;
+
+		public RoomPrivilege[] RoomPrivileges() {
+
+			// Without an owner this returns null rather than an empty array.
+			if(OwnerName == null) {
+				return null;
+			}
+
+			// A null moderator array is treated as having no moderators.
+			var moderators = Moderators ?? new User[0];
+
+			var designerIds = new HashSet<string>(moderators.Select(d => d.Id));
+			var moderatorIds = new HashSet<string>(moderators.Select(m => m.Id));
+
+			// The owner is always the first entry before sorting, followed by the moderators in
+			// their stored order.
+			return new[] { Owner }.Concat(moderators).Select(u => {
+
+				if(designerIds.Contains(u.Id)) {
+					return new RoomPrivilege {
+						UserName = u.Name,
+						Kind = RoomPrivilege.PrivilegeKind.Designer
+					};
+				} else if(moderatorIds.Contains(u.Id)) {
+					return new RoomPrivilege {
+						UserName = u.Name,
+						Kind = RoomPrivilege.PrivilegeKind.Moderator
+					};
+				} else {
+					return new RoomPrivilege {
+						UserName = u.Name,
+						Kind = RoomPrivilege.PrivilegeKind.None
+					};
+				}
+			})
+			.OrderBy(rp => 
+				rp.Kind == RoomPrivilege.PrivilegeKind.Designer ? 0
+				: rp.Kind == RoomPrivilege.PrivilegeKind.Moderator ? 1
+				: 2)
+			.ToArray();
+		}
+	}
+
+	public class OwnedRoomAccess {
+		public bool All { get; }
+		public bool Friends { get; }
+		public bool Followers { get; }
+		public bool Crew { get; }
+
+		public OwnedRoomAccess( fbs.world.OwnedRoomAccess fbs ) {
+
+			All = fbs.All;
+			Friends = fbs.Friends;
+			Followers = fbs.Followers;
+
+			// Crew is optional in the buffer, and a missing value means no crew access.
+			Crew = fbs.Crew != null && fbs.Crew.Value;
+		}
+
+		public OwnedRoomAccess( bool all, bool friends, bool followers, bool crew ) {
+			All = all;
+			Friends = friends;
+			Followers = followers;
+			Crew = crew;
+		}
+
+		/// <summary>
+		/// Each flag is true only if its policy appears in the list, and duplicates have no extra
+		/// effect. A null list throws.
+		/// </summary>
+		public OwnedRoomAccess( List<OwnedRoomAccessPolicy> selectedPolicies ) {
+			All = selectedPolicies.Contains(OwnedRoomAccessPolicy.All);
+			Friends = selectedPolicies.Contains(OwnedRoomAccessPolicy.Friends);
+			Followers = selectedPolicies.Contains(OwnedRoomAccessPolicy.Followers);
+			Crew = selectedPolicies.Contains(OwnedRoomAccessPolicy.Crew);
+		}
+	}
+}

@@ -1,0 +1,309 @@
+using System;
+using System.Threading.Tasks;
+using Google.FlatBuffers;
+using pzsdk.networking.socket;
+using fbs.networking.socket;
+using fbs.networking.socket.user;
+using fbs.user;
+using static pzsdk.PlayerClient;
+using UnityEngine;
+
+namespace Peltabex.Notifications
+{
+    public class NotificationSettingsManager : Module<NotificationSettingsManager>, IModule
+    {
+        private NotificationSettings _settings;
+
+        public NotificationSettings Settings
+        {
+            get => _settings;
+            private set => _settings = value;
+        }
+
+        private CallsDebouncer _settingsDebouncer;
+        private AsyncContext _settingsContext;
+
+        private struct NotificationSettingsUpdate
+        {
+            public bool PushEnabled;
+            public bool InAppEnabled;
+            public bool SmsOptedIn;
+
+            public NotificationSettingUpdate[] Settings;
+        }
+
+        private struct NotificationSettingUpdate
+        {
+            public string Identifier;
+            public NotificationSettingValue Value;
+
+            public Offset<SetNotificationSettingValue> Serialize(FlatBufferBuilder fbb)
+            {
+                return SetNotificationSettingValue.CreateSetNotificationSettingValue(fbb,
+                    identifierOffset: fbb.CreateString(this.Identifier),
+                    value: this.Value
+                );
+            }
+        }
+        
+        /// <summary>
+        /// Each of these four client events resends the cached settings to the server, so they are
+        /// restored after a reconnect or a change of user.
+        /// </summary>
+        Task IModule.LoadAsync(AsyncContext context)
+        {
+            _settingsContext = context;
+            _settingsDebouncer = new CallsDebouncer(context);
+            
+            // Removing each handler before adding it keeps a repeated LoadAsync from subscribing
+            // SynchroniseSettings twice to the same event.
+            client.OnSocketConnected -= SynchroniseSettings;
+            client.OnSocketConnected += SynchroniseSettings;
+            
+            client.OnUserChanged -= SynchroniseSettings;
+            client.OnUserChanged += SynchroniseSettings;
+            
+            client.OnConnectionRestored -= SynchroniseSettings;
+            client.OnConnectionRestored += SynchroniseSettings;
+            
+            client.OnUserProfileUpdated -= SynchroniseSettings;
+            client.OnUserProfileUpdated += SynchroniseSettings;
+
+            return Task.CompletedTask;
+        }
+
+        void IModule.Unload()
+        {
+            // Clearing the debouncer means any toggle or sync arriving after Unload fails on a
+            // null reference rather than sending.
+            _settingsDebouncer = null;
+            _settingsContext = default;
+
+            client.OnSocketConnected -= SynchroniseSettings;
+            client.OnUserChanged -= SynchroniseSettings;
+            client.OnConnectionRestored -= SynchroniseSettings;
+            client.OnUserProfileUpdated -= SynchroniseSettings;
+        }
+
+        /// <summary>
+        /// Fetches the latest <see cref="NotificationSettings"/> from the server
+        /// </summary>
+        public async Task<NotificationSettings> GetNotificationSettingsAsync()
+        {
+            var fbb = new FlatBufferBuilder(1);
+            var offset = GetNotificationSettings.CreateGetNotificationSettings(fbb);
+            fbb.Finish(offset.Value);
+
+            var response = await Client.SendMessageAsync<GetNotificationSettingsResponse>(fbb);
+            return new NotificationSettings(response);
+        }
+
+        /// <summary>
+        /// Toggles the push enabled flag for the user.
+        /// This method is debounced, so it is safe to call multiple times.
+        /// </summary>
+        public void TogglePushEnabled(bool pushEnabled)
+        {
+            UpdateSettings(PushEnabled: pushEnabled, null, null, null);
+        }
+
+        /// <summary>
+        /// Toggles the in app enabled flag for the user.
+        /// This method is debounced, so it is safe to call multiple times.
+        /// </summary>
+        public void ToggleInAppEnabled(bool inAppEnabled)
+        {
+            UpdateSettings(null, InAppEnabled: inAppEnabled, null, null);
+        }
+
+        /// <summary>
+        /// Toggles the SMS opted in flag for the user.
+        /// This method is debounced, so it is safe to call multiple times.
+        /// </summary>
+        public void ToggleSmsOptedIn(bool smsOptedIn)
+        {
+            UpdateSettings(null, null, smsOptedIn: smsOptedIn, null);
+        }
+
+        /// <summary>
+        /// Updates a specific notification setting identified by its unique identifier.
+        /// This method sets the notification setting to the specified value and updates
+        /// the cached notification settings accordingly.
+        /// </summary>
+        /// <param name="identifier">The unique identifier of the notification setting to be updated.</param>
+        /// <param name="value">The new value to be assigned to the notification setting.</param>
+        /// <remarks>
+        /// This operation is debounced and updates the cached settings once the server has received them.
+        /// </remarks>
+        public void UpdateSetting(string identifier, NotificationSettingValue value)
+        {
+            UpdateSettings(PushEnabled: null, InAppEnabled: null, smsOptedIn: null, new NotificationSettingUpdate()
+            {
+                Identifier = identifier,
+                Value = value,
+            });
+        }
+
+        /// <summary>
+        /// Loads the latest <see cref="NotificationSettings"/> from cache
+        /// </summary>
+        /// <remarks>
+        /// This will download the settings from the server if no settings are cached yet
+        /// </remarks>
+        public async Task<NotificationSettings> LoadCachedNotificationSettingsAsync()
+        {
+            // The cache is returned first, so the server is only queried until a first result has
+            // been stored.
+            if (Settings != null)
+            {
+                return Settings;
+            }
+
+            Settings = await GetNotificationSettingsAsync();
+            return Settings;
+        }
+
+        /// <summary>
+        /// Updates the settings with the provided values.
+        /// </summary>
+        /// <param name="PushEnabled">Optional boolean to enable or disable push notifications</param>
+        /// <param name="InAppEnabled">Optional boolean to enable or disable in-app notifications</param>
+        /// <param name="smsOptedIn">Optional boolean to opt in or out of SMS notifications</param>
+        /// <param name="update">Optional struct containing a notification setting update</param>
+        private void UpdateSettings(bool? PushEnabled, bool? InAppEnabled, bool? smsOptedIn, NotificationSettingUpdate? update)
+        {
+            try
+            {
+                // Every change goes through the shared debouncer with a 0.3 second delay. Sync
+                // calls and setting updates share the same debouncer.
+                _settingsDebouncer.Run(0.3f, async context =>
+                {
+                    NotificationSettingsUpdate settingsUpdate = new NotificationSettingsUpdate()
+                    {
+                        PushEnabled = PushEnabled ?? Settings.PushEnabled,
+                        InAppEnabled = InAppEnabled ?? Settings.InAppEnabled,
+                        SmsOptedIn = smsOptedIn ?? Settings.SmsOptedIn,
+                        Settings = update != null
+                            ? new NotificationSettingUpdate[]
+                            {
+                                update.Value
+                            }
+                            : Array.Empty<NotificationSettingUpdate>()
+                    };
+                    
+                    await SetNotificationSettingsAsync(settingsUpdate);
+                });
+            }
+            catch(Exception e)
+            {
+                Log.Error("UpdateSettings", e.Message, this);
+                throw;
+            }
+        }
+
+        async private Task<NotificationSettings> SetNotificationSettingsAsync(NotificationSettingsUpdate update)
+        {
+            var fbb = new FlatBufferBuilder(1);
+
+            // Only the per-setting entries go into the message. The push, in-app and SMS flags are
+            // applied to the cache below after the response.
+            var offset = fbs.networking.socket.user.SetNotificationSettings.CreateSetNotificationSettings(fbb,
+                parametersOffset: fbs.networking.socket.user.SetNotificationSettings.CreateParametersVector(fbb,
+                    update.Settings.Map(s => s.Serialize(fbb))
+                )
+            );
+
+            fbb.Finish(offset.Value);
+        
+            
+            var response = await Client.SendMessageAsync<SetNotificationSettingsResponse>(fbb);
+            
+            // The cache is written only after the send has completed. If the send throws, the
+            // cached flags stay as they were.
+            Settings.PushEnabled = update.PushEnabled;
+            Settings.InAppEnabled = update.InAppEnabled;
+            Settings.SmsOptedIn = update.SmsOptedIn;
+
+            // Clone copies the array but not its elements. Setting Value below therefore also
+            // changes the matching entries in Settings.Settings.
+            var serializedSettings = (NotificationSetting[])Settings.Settings.Clone();
+
+            foreach (var notificationSetting in serializedSettings)
+            {
+                foreach (var notificationSettingUpdate in update.Settings)
+                {
+                    // Only the first update with a matching identifier is applied to each setting.
+                    if (notificationSetting.Identifier == notificationSettingUpdate.Identifier)
+                    {
+                        notificationSetting.Value = notificationSettingUpdate.Value;
+                        break;
+                    }
+                }
+            }
+
+            return new NotificationSettings
+            {
+                InAppEnabled = update.InAppEnabled,
+                PushEnabled = update.PushEnabled,
+                SmsOptedIn = update.SmsOptedIn,
+                Settings = serializedSettings
+            };
+        }
+
+        private void SynchroniseSettings()
+        {
+            // This pushes the whole cached state, every flag and every setting, back to the
+            // server.
+            _settingsDebouncer.Run(0.3f, async context => await DoSynchroniseSettingsAsync(Settings));
+        }
+        
+        async private Task DoSynchroniseSettingsAsync(NotificationSettings settings)
+        {
+            // Failures are logged and swallowed, so a failed resync does not propagate out of the
+            // debounced call.
+            try
+            {
+                await SetNotificationSettingsAsync(new NotificationSettingsUpdate()
+                {
+                    PushEnabled = settings.PushEnabled,
+                    InAppEnabled = settings.InAppEnabled,
+                    SmsOptedIn = settings.SmsOptedIn,
+                    Settings = settings.Settings.Map(s => new NotificationSettingUpdate()
+                    {
+                        Identifier = s.Identifier,
+                        Value = s.Value
+                    })
+                });
+            }
+            catch (Exception e)
+            {
+                Log.Error("NotificationSettingsManager.DoSynchroniseSettingsAsync", "Failed", this);
+            }
+        }
+
+        /// <summary>
+        /// This sends only the "sms_opt_in" setting directly, with no debounce, and leaves the
+        /// cached Settings unchanged.
+        /// </summary>
+        async public Task UpdateSmsOptInAsync(bool optIn)
+        {
+            var fbb = new FlatBufferBuilder(1);
+
+            var offset = fbs.networking.socket.user.SetNotificationSettings.CreateSetNotificationSettings(fbb,
+                parametersOffset: fbs.networking.socket.user.SetNotificationSettings.CreateParametersVector(fbb,
+                    new[] {
+                        new NotificationSettingUpdate()
+                        {
+                            Identifier = "sms_opt_in",
+                            Value = optIn ? NotificationSettingValue.ON : NotificationSettingValue.OFF
+                        }
+                    }.Map(s => s.Serialize(fbb))
+                )
+            );
+
+            fbb.Finish(offset.Value);
+
+            var response = await Client.SendMessageAsync<SetNotificationSettingsResponse>(fbb);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Peltabex.VirtualWorld.AI.Behaviours
+{
+    // Execution status of a behavior tree node
+    public enum BehaviourNodeStatus
+    {
+        // Node completed successfully
+        Success = 0,
+        
+        // Node failed
+        Failure = 1,
+        
+        // Node is running
+        Running = 2,
+        
+        // Node was cancelled
+        Cancelled = 3
+    }
+}

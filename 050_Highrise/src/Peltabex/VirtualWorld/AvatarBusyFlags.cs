@@ -1,0 +1,15 @@
+using System;
+
+namespace Peltabex.VirtualWorld
+{
+    // Flags indicating reasons an avatar may be busy
+    [Flags]
+    public enum AvatarBusyFlags
+    {
+        // Avatar is free and not busy
+        Free = 0,
+        
+        // Avatar is currently teleporting
+        Teleporting = 1
+    }
+}

@@ -1,0 +1,18 @@
+namespace Peltabex.VirtualWorld
+{
+    // States for furniture object creation and deletion
+    public enum FurnitureDesignerState
+    {
+        // No operation in progress
+        None = 0,
+        
+        // Furniture object is being added
+        Adding = 1,
+        
+        // Furniture object has been added
+        Added = 2,
+        
+        // Furniture object has been deleted
+        Deleted = 3
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Peltabex.VirtualWorld
+{
+    // Interface for components that provide rendering bounds
+    public interface IRenderBounds
+    {
+        // The current bounding box for rendering
+        Bounds RenderBounds { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using Highrise.Settings.Graphics;
+
+namespace Highrise;
+
+public static class PerformanceLevelExtensions
+{
+    /// <summary>
+    /// Readonly and never assigned here, so it reads 0.
+    /// </summary>
+    public static readonly int Count;
+}

@@ -1,0 +1,10 @@
+namespace Highrise.PushNotifications
+{
+    public enum NotificationCategoryAction
+    {
+        /// <summary>
+        /// Inline reply action for conversations.
+        /// </summary>
+        ConversationReply
+    }
+}

@@ -1,0 +1,44 @@
+namespace Highrise
+{
+	/// <summary>
+	/// Every property has a private setter, so a quest's values can be set only from inside this
+	/// class.
+	/// </summary>
+	public class QuestV2
+	{
+		public string Id { get; private set; }
+
+		public int Index { get; private set; }
+
+		public string Text { get; private set; }
+
+		public string DeepLink { get; private set; }
+
+		public string ImageUrl { get; private set; }
+
+		public int ProgressAt { get; private set; }
+
+		public int ProgressMax { get; private set; }
+
+		public bool IsCollected { get; private set; }
+
+		public int ExpReward { get; private set; }
+
+		public bool IsLocked { get; private set; }
+
+		/// <summary>
+		/// Read-only, with no setter or backing field.
+		/// </summary>
+		public QuestV2State State
+		{
+			get
+			{
+				return default(QuestV2State);
+			}
+		}
+
+		public QuestV2(fbs.mission.QuestV2 fbs, int index, bool locked)
+		{
+		}
+	}
+}

@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+using fbs.room;
+using fbs.room.directory;
+using Google.FlatBuffers;
+
+namespace Highrise
+{
+    public class RoomInfo : ILocationInfo
+    {
+        public string ThumbnailUrl { get; private set; }
+        public string ImageUrl { get; private set; }
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public User Owner { get; set; }
+        /// <summary>
+        /// Null whenever Owner is unset, so callers must not assume an owner name exists.
+        /// </summary>
+        public string OwnerName => Owner?.Name;
+        public Crew OwnerCrew { get; set; }
+        public RoomAddress Address { get; set; }
+        /// <summary>
+        /// CurrentCount, MaxCount and SpectatorCount are plain settable ints and the shown code
+        /// does not check them against each other.
+        /// </summary>
+        public int CurrentCount { get; set; }
+        public int MaxCount { get; set; }
+        public int SpectatorCount { get; set; }
+        public int BoostCount { get; set; }
+        public string Language { get; set; }
+        /// <summary>
+        /// These flags are fixed at false for every instance and ignore any settings.
+        /// </summary>
+        public bool IsEventRoom => false;
+        public bool IsLiveBroadcastRoom => false;
+        public bool IsHome { get; set; }
+        public string SubcategoryKey { get; set; }
+        public bool AllowsSpectating { get; set; }
+        public AccessPolicy AccessPolicy { get; set; }
+        public bool IsBoosted => false;
+        public string MusicUrl { get; private set; }
+        public string MusicDisplayName { get; private set; }
+        public bool IsPinned { get; private set; }
+        public bool IsFavorited { get; private set; }
+        public bool Requires18Plus { get; private set; }
+        public int ActiveFriendsCount { get; private set; }
+        public User[] TopActiveFriends { get; private set; }
+        /// <summary>
+        /// Created with the object and has no setter, so it is never null; the set drops duplicate
+        /// badges.
+        /// </summary>
+        public HashSet<DirectoryBadge> Badges { get; } = new HashSet<DirectoryBadge>();
+
+        public RoomInfo()
+        {
+        }
+
+        public RoomInfo(string name, RoomAddress address, string url)
+        {
+        }
+
+        public RoomInfo(fbs.room.RoomInfo info)
+        {
+        }
+
+        public RoomInfo(WorldInfo worldInfo)
+        {
+        }
+
+        public Offset<fbs.room.RoomInfo> SerializeForEditor(FlatBufferBuilder fbb)
+        {
+            return default(Offset<fbs.room.RoomInfo>);
+        }
+
+        public RoomInfo Update(AccessPolicy accessPolicy, int maxVisitors, ContentLanguage language, string name, string subCategory)
+        {
+            return null;
+        }
+
+        public RoomInfo Update(string musicUrl, string musicName)
+        {
+            return null;
+        }
+
+        public RoomInfo UpdatePinned(bool isPinned)
+        {
+            return null;
+        }
+
+        public RoomInfo UpdateIsFavorited(bool isFavorited)
+        {
+            return null;
+        }
+
+        public RoomInfo UpdateMaxCount(int maxCount)
+        {
+            return null;
+        }
+
+        public RoomInfo UpdateRequires18Plus(bool requires18Plus)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Fixed at false for every instance, independent of AccessPolicy.
+        /// </summary>
+        public bool IsPublicRoom => false;
+        public string LocationThumbnailUrl => null;
+        /// <summary>
+        /// Mirrors CurrentCount, so changing CurrentCount also changes what ILocationInfo callers
+        /// see here.
+        /// </summary>
+        public int ActiveUsersCount => CurrentCount;
+    }
+}

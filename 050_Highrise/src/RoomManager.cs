@@ -1,0 +1,431 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Reflection;
+using System.Threading.Tasks;
+using Highrise.Analytics;
+using Highrise.Analytics.Events;
+using Highrise.Animation;
+using Highrise.Assets;
+using Highrise.Avatars;
+using Highrise.Avatars.Visuals;
+using Highrise.Client;
+using fbs.content.result;
+using fbs.networking.socket.room.iso;
+using fbs.room;
+using fbs.utility;
+using Highrise.Extensions;
+using Highrise.Downloads;
+using Highrise.Furnishings;
+using Highrise.Modeling;
+using fbs.networking.room.control;
+using Highrise.Networking;
+using fbs.networking.socket.world;
+using fbs.networking.socket.room;
+using Highrise.Lua;
+using Highrise.Room;
+using Highrise.Server;
+using Highrise.Signals;
+using Highrise.Testing;
+using Highrise.Utilities;
+using highrise;
+using JetBrains.Annotations;
+using Newtonsoft.Json;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.Scripting;
+using UnityEngine.SceneManagement;
+using Highrise.AnalyticsV2;
+using Highrise.VirtualWorld;
+using Highrise.CameraMode;
+
+namespace Highrise
+{
+    public class RoomManager : Module<RoomManager>, IModule
+    {
+        [Header("General"), SerializeField] private LayerMask _hitTestMask;
+        [SerializeField] private float _hitTestLength;
+        [Inject] private IDownloadManager _downloadManager;
+        [Inject] private IAssetManager _assetManager;
+        [Inject(AllowNull = true)] private IABTestingManager _abTestingManager;
+        
+        private Dictionary<RoomType, IRoomFactory> _roomFactories = new();
+        private AsyncContext _loadRoomContext;
+        
+        public int PreviewLayer { get; private set; }
+        public Room Room { get; private set; }
+        private IAnalyticsEvent _roomAnalytics;
+        private bool _signalsRegistered;
+
+        Task IModule.LoadAsync(AsyncContext context)
+        {
+            //Register default factories
+            var factory = new DefaultRoomFactory();
+            // Basic and FullBasic share one factory instance.
+            RegisterFactory(RoomType.Basic, factory);
+            RegisterFactory(RoomType.FullBasic, factory);
+            RegisterFactory(RoomType.Template, new DecorableRoomFactory());
+
+            PreviewLayer = LayerMask.NameToLayer("Preview");
+
+            return Task.CompletedTask;
+        }
+
+        void IModule.Unload()
+        {
+            
+        }
+
+        /// <summary>
+        /// Register room factory for a room type
+        /// </summary>
+        public void RegisterFactory(RoomType roomType, IRoomFactory factory)
+        {
+            // Overwrites any factory already registered for this type, so a later registration
+            // replaces a default one.
+            _roomFactories[roomType] = factory;
+        }
+
+        #region Join Room Async
+
+        /// <summary>
+        /// Join a room instance
+        /// </summary>
+        /// <param name="address">Room address to join.</param>
+        /// <param name="deepLinkUrl">The deep link that was responsible for forcing the join.</param>
+        /// <param name="inviteId">The id of the invite that was responsible for forcing the join.</param>
+        /// <param name="loadingInfo">Optional loading information. Null uses default loading info</param>
+        /// <param name="showLoading">If false, does not display the loading screen</param>
+        /// <param name="adminOverride">True if the request should force an admin override when joining.</param>
+        /// <param name="password">Optional password for Invite-Only rooms</param>
+        public async Task<Room> JoinRoomAsync(RoomAddress address, string deepLinkUrl = null, string inviteId = null, LoadingInfo? loadingInfo = null, bool showLoading = true, bool adminOverride = false, string password = null)
+        {
+            // Cleanup any existing room before proceeding
+            UnloadRoom();
+
+            //Get the room factory
+            if (!_roomFactories.TryGetValue(address.type, out var factory))
+                throw new InvalidOperationException($"Room type '{address.type}' has no factory registered!");
+
+            //Begin loading
+            BeginLoading(address, loadingInfo, showLoading);
+
+            // Created before loading starts and used only after the assets have loaded.
+            var performanceData = new PerformanceRequirement();
+
+            try
+            {
+                Exception loadRoomException = null;
+                // The join runs on a worker task. Its exception is captured here instead of
+                // escaping so it can be rethrown on the awaiting context, where the catch below
+                // dispatches RoomLoadExceptionSignal.
+                await Task.Run(async() => {
+                    try
+                    {
+                        //Load room
+                        await JoinRoomAsyncInternal(factory, address, deepLinkUrl, inviteId, adminOverride, password);
+                    }
+                    catch (Exception ex)
+                    {
+                        loadRoomException = ex;
+                    }
+                });
+
+                if (loadRoomException != null)
+                {
+                    // We can't continue with loading since the worker task raised an exception.  Pass it back to the
+                    // main thread and throw it again for correct error handling.
+                    throw loadRoomException;
+                }
+
+                //Load all required assets
+                var room = Room;
+                // Runs only after the worker task has assigned Room. It uses the _loadRoomContext
+                // created there, so UnloadRoom cancelling that context stops this asset load.
+                await factory.LoadRoomAssetsAsync(_loadRoomContext, room);
+
+                performanceData.calculateRoomMetaData();
+
+                //Dispatch room joined signal
+                RoomJoinedSignal.Dispatch(room);
+
+                // Fixed half-second pause after RoomJoinedSignal, before EndLoading in the finally
+                // block hides the loading screen, so the screen stays up that long after the join
+                // completes.
+                await Task.Delay(500);
+            }
+            catch (Exception ex)
+            {
+                //Dispatch load exception signal
+                RoomLoadExceptionSignal.Instance.Dispatch(ex);
+                // Rethrow keeps the original stack trace, and callers still see the failure after
+                // the signal has gone out.
+                throw;
+            }
+            finally
+            {
+                // Runs on success and on failure, so physics is restored and the loading screen is
+                // always ended even when the join throws. EndLoading is called even when
+                // showLoading was false and BeginLoad never ran.
+                RevertPhysicsSettings();
+                EndLoading();
+            }
+
+            return Room;
+        }
+
+        private void RevertPhysicsSettings()
+        {
+            // Restores simulation and standard downward gravity after a load, whatever the room
+            // set during loading.
+            Physics.autoSimulation = true;
+            Physics.gravity = new Vector3(0f, -9.81f, 0f);
+        }
+
+        //Loads a room instance
+        private async Task JoinRoomAsyncInternal(IRoomFactory factory, RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password)
+        {
+            var sw = Stopwatch.StartNew();
+            
+            //Create a fresh async context for loading the room
+            _loadRoomContext?.Dispose();
+            // Replaces the previous context, so it can no longer be cancelled through this field
+            // after this point.
+            _loadRoomContext = new AsyncContext();
+
+            //Join the room and create the room instance (creates the environment, not the assets)
+            Room = await factory.CreateRoomAsync(address, deepLinkUrl, inviteId, adminOverride, password, _downloadManager);
+
+            Log.Info(this, $"Room created in {sw.Elapsed.TotalMilliseconds}ms");
+
+            //Update reconnect info for the room
+            UpdateReconnectInfo(Room);
+        }
+
+        //Updates the reconnect information for the currently launched room instance
+        private void UpdateReconnectInfo(Room room)
+        {
+            //Update last known room information
+            var info = room.Info;
+            // This address is recorded as soon as the room instance exists, before its assets
+            // finish loading.
+            App.LastKnownRoomAddress = info.Address;
+            AnalyticsManager.SetString("conn_reconnect_roomId", info.Id);
+            AnalyticsManager.SetString("conn_reconnect_roomInstance", info.InstanceId);
+            // The same keys are written to both analytics APIs.
+            Analytics.Analytics.SetString("conn_reconnect_roomId", info.Id);
+            Analytics.Analytics.SetString("conn_reconnect_roomInstance", info.InstanceId);
+
+            Debug.Log($"[ReconnectLog] Update reconnect info: roomId={info.Id}, instanceId={info.InstanceId}");
+        }
+
+        #endregion
+
+
+        public void UnloadRoom(bool sessionEnded = false)
+        {
+            // Does nothing when no room is loaded, so calling it more than once is harmless. Room
+            // itself is never cleared here, so it still refers to the torn-down instance until the
+            // next join replaces it.
+            if (Room == null)
+            {
+                return;
+            }
+
+            //Tear down room
+            Room.Teardown();
+
+            //Cancel any ongoing load of room assets
+            _loadRoomContext?.Cancel();
+
+            // Runs after Teardown so assets the room released can be freed.
+            Resources.UnloadUnusedAssets();
+            
+            //Send session ended signal out if needed
+            if (sessionEnded)
+                RoomSessionEndedSignal.Instance.Dispatch();
+            
+            // The signal receives the room that was just torn down.
+            RoomLeftSignal.Dispatch(Room);
+            _roomAnalytics = null;
+            
+            Log.Important(this, "Room Unloaded");
+        }
+
+        public async Task<uint> BoostRoomAsync(AsyncContext ctx, string roomId, uint amount, [CanBeNull] string instanceId = null)
+        {
+            var response = await InternalNetwork.MakeCallAsync<fbs.networking.socket.room.BoostRoomResponse>(
+                InternalNetwork.CreateMessage(new BoostRoomRequest(roomId, amount, instanceId), InternalNetwork.DefaultClientId),
+                ctx);
+            return response.amount;
+        }
+        
+        public async Task<bool> CheckRoomPresenceAsync()
+        {
+            try
+            {
+                var response = await InternalNetwork.MakeCallAsync<fbs.networking.socket.room.GetConnectedRoomResponse>(
+                    InternalNetwork.CreateMessage(new GetConnectedRoomRequest()));
+                // An empty or missing roomId counts as not being in a room.
+                return !string.IsNullOrEmpty(response?.roomId);
+            }
+            catch (Exception ex)
+            {
+                Log.Info(this, $"CheckRoomPresenceAsync failed with exception: {ex}");
+                // Any failure of the call is reported as not present rather than thrown.
+                return false;
+            }
+        }
+
+        //Begin loading
+        private void BeginLoading(RoomAddress address, LoadingInfo? loadingInfo, bool showLoading)
+        {
+            if (showLoading)
+                App.GetManager<LoadingManager>().BeginLoad(loadingInfo ?? LoadingInfo.CreateFromRoom(address));
+        }
+
+        //End loading
+        private void EndLoading()
+        {
+            App.GetManager<LoadingManager>().EndLoad();
+        }
+
+        //Handles spectator count changed event
+        private void OnSpectatorCountChangedEvent(ServerMessage<SpectatorCountChangedEvent> signal)
+        {
+           
+        }
+
+        [Preserve]
+        private void OnLeaveRoomResponse(ServerMessage<fbs.networking.socket.world.LeaveRoomResponse> signal)
+        {
+        }
+
+        //Handles room avatar joined event
+        private void OnAvatarJoinedEvent(ServerMessage<AvatarJoinedEvent> message)
+        {
+            // Sync the room's internal counts with the server's OCCUPANCY value.
+            if (message.payload.participantInfo != null && Room != null)
+            {
+                var info = Room.Info;
+                // The server value is unsigned and is cast to long before comparing. Info is
+                // updated only when the value differs, so repeat events with the same count do not
+                // trigger an update.
+                if ((long)message.payload.participantInfo.count.occupancy != info.OccupancyCount)
+                {
+                    info.Update(new RoomCounts
+                    {
+                        OccupancyCount = (long)message.payload.participantInfo.count.occupancy,
+                    });
+                }
+            }
+
+            //Try to get the joined avatar
+            if (!Room.Avatars.TryGetValue(message.payload.actorId.id, out var avatar))
+            {
+                Debug.LogWarning($"Unable to find avatar {message.payload.actorId.AsString} referenced by avatar joined event");
+            }
+
+            //Log error if no local player exists
+            if (Room.LocalPlayer == null)
+            {
+                Debug.LogError("Unable to find local player when avatar joined");
+            }
+
+            //Destroy the pending avatar, finishing it's trip to the room
+            AvatarModule.Instance.ApplyPendingAvatar(message.payload.actorId.id);
+        }
+
+        //Handle room avatar left event
+        private void OnAvatarLeftEvent(ServerMessage<AvatarLeftEvent> message)
+        {
+            // Sync the room's internal counts with the server's OCCUPANCY value.
+            if (message.payload.participantInfo != null && Room != null)
+            {
+                var info = Room.Info;
+                if ((long)message.payload.participantInfo.count.occupancy != info.OccupancyCount)
+                {
+                    info.Update(new RoomCounts
+                    {
+                        OccupancyCount = (long)message.payload.participantInfo.count.occupancy,
+                    });
+                }
+            }
+
+            Room.Avatars.TryGetValue(message.payload.actorId.id, out var avatar);
+            // A missing avatar is tolerated with a warning, so a left event for an unknown actor
+            // is a no-op.
+            if (avatar == null)
+            {
+                Debug.LogWarning($"Unable to find avatar {message.payload.actorId.AsString} referenced by avatar left event");
+                return;
+            }
+
+            Room.RemoveAvatar(avatar);
+        }
+
+        private void DispatchRoomCounts()
+        {
+            // Only the remote participant count is taken from the room. The other three fields are
+            // sent as zero.
+            var count = Room == null ? 0 : Room.RoomCounts.RemoteParticipantCount;
+            Room?.Dispatch(new AnyRoomCountChanged(new RoomCounts(0, count, 0, 0)));
+        }
+
+        public int Raycast(Ray ray, RaycastHit[] hits, int? layerMask = null)
+        {
+            if (Room != null)
+            {
+                // An explicit layerMask replaces the default completely. Otherwise the configured
+                // hit-test mask is OR-ed with the "Interactable" layer bit. If that layer name
+                // does not exist, NameToLayer returns -1 and the shift uses only the low five
+                // bits, so the bit set is bit 31.
+                int mask = layerMask ?? ((int)_hitTestMask | (1 << (int)LayerMask.NameToLayer("Interactable")));
+                // Results are capped by the length of the caller's hits array, and hits beyond
+                // that are dropped silently.
+                int hitCount = Physics.RaycastNonAlloc(ray, hits, _hitTestLength, mask);
+                int validCount = 0;
+                for (int i = 0; i < hitCount; i++)
+                {
+                    if (!PlayerInputBlocker.IsBlocked(hits[i].collider.gameObject))
+                    {
+                        // Compacts unblocked hits to the front of the array in their original
+                        // order. For example, with 4 hits where index 1 is blocked, indices 0..2
+                        // end up holding the old hits 0, 2 and 3.
+                        hits[validCount++] = hits[i];
+                    }
+                }
+
+                // Clears the now-stale slots between validCount and hitCount so no blocked hit
+                // stays readable. Slots at or beyond hitCount are left untouched.
+                for (int j = validCount; j < hitCount; j++)
+                {
+                    hits[j] = default(RaycastHit);
+                }
+
+                return validCount;
+            }
+
+            return 0;
+        }
+
+        /// <summary>
+        /// Tests a single collider instead of the scene. A blocked collider or no loaded room gives
+        /// false with a default hit.
+        /// </summary>
+        public bool Raycast(Ray ray, Collider collider, out RaycastHit hit)
+        {
+            if (Room != null && !PlayerInputBlocker.IsBlocked(collider.gameObject))
+            {
+                return collider.Raycast(ray, out hit, _hitTestLength);
+            }
+
+            hit = default(RaycastHit);
+            return false;
+        }
+
+        [CanBeNull]
+        public IVwVisitAnalytics AnalyticsEvent => _roomAnalytics as IVwVisitAnalytics;
+    }
+
+}

@@ -1,0 +1,49 @@
+using fbs.user;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Pairs a user with their design and moderation flags for one room; the flags are fixed after
+    /// construction, so changes go through Update.
+    /// </summary>
+    public class RoomPrivilege
+    {
+        public User User { get; private set; }
+        public bool IsDesigner { get; private set; }
+        public bool IsModerator { get; private set; }
+        public bool IsOwner { get; private set; }
+
+        public int SortOrder => 0;
+
+        public RoomPrivilege(User user, bool isDesigner, bool isModerator, bool isOwner)
+        {
+            User = user;
+            IsDesigner = isDesigner;
+            IsModerator = isModerator;
+            IsOwner = isOwner;
+        }
+
+        /// <summary>
+        /// The owner flag is not read from the serialized privilege, so IsOwner is always false on
+        /// this path.
+        /// </summary>
+        public RoomPrivilege(fbs.room.RoomPrivilege privilege)
+        {
+            User = new User
+            {
+                Id = privilege.User.Id,
+                Username = privilege.User.Username,
+                DisplayName = privilege.User.DisplayName,
+                CreatedAt = (long) privilege.User.CreatedAt
+            };
+
+            IsDesigner = privilege.IsDesigner;
+            IsModerator = privilege.IsModerator;
+        }
+        
+        /// <summary>
+        /// Returns a new instance and carries the current user and owner flag over unchanged.
+        /// </summary>
+        public RoomPrivilege Update(bool isDesigner, bool isModerator) => new RoomPrivilege(User, isDesigner, isModerator, IsOwner);
+    }
+}

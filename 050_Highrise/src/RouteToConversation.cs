@@ -1,0 +1,14 @@
+namespace Highrise;
+
+/// <summary>
+/// Show the conversation page for a given conversation
+/// </summary>
+public class RouteToConversation : IAppCommand
+{
+    public string ConversationId;
+
+    public RouteToConversation(string conversationId)
+    {
+        ConversationId = conversationId;
+    }
+}

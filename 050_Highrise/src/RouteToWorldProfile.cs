@@ -1,0 +1,27 @@
+namespace Highrise
+{
+	/// <summary>
+	/// Routes to world profile
+	/// </summary>
+	public class RouteToWorldProfile : IAppCommand
+	{
+		public string WorldId { get; }
+		public string InstanceId { get; }
+		public string InviteId { get; }
+		public bool PreventContainerHiding { get; }
+		public string Password { get; }
+
+		/// <summary>
+		/// Only worldId and instanceId are required. preventContainerHiding defaults to true,
+		/// unlike OpenFullscreen, where it defaults to false.
+		/// </summary>
+		public RouteToWorldProfile(string worldId, string instanceId, string inviteId = null, bool preventContainerHiding = true, string password = null)
+		{
+			WorldId = worldId;
+			InstanceId = instanceId;
+			InviteId = inviteId;
+			PreventContainerHiding = preventContainerHiding;
+			Password = password;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using Newtonsoft.Json.Linq;
+using CaltaNia;
+
+namespace Highrise;
+
+/// <summary>
+/// TContent must be a value type, so Content is never null.
+/// </summary>
+public struct ServerMessage<TContent> : ISignal
+    where TContent : struct
+{
+    public string Id;
+    public TContent Content;
+}

@@ -1,0 +1,45 @@
+using System.Linq;
+
+namespace Highrise.Shop
+{
+    /// <summary>
+    /// Published odds for a draw, plus optional event boosts.
+    /// </summary>
+    public class GachaProbabilitiesResponse
+    {
+        private readonly string _title;
+        private readonly GameItemProbability[] _probabilities;
+        private readonly RarityProbability[] _rarityProbabilities;
+        private readonly string _eventTitle;
+        private readonly RarityBoost[] _eventRarityBoosts;
+
+        public string Title => _title;
+        public GameItemProbability[] Probabilities => _probabilities;
+        public RarityProbability[] RarityProbabilities => _rarityProbabilities;
+        public string EventTitle => _eventTitle;
+        public RarityBoost[] EventRarityBoosts => _eventRarityBoosts;
+
+        public GachaProbabilitiesResponse(fbs.networking.socket.shop.GetGachaProbabilitiesResponse fbs)
+        {
+            _title = fbs.Title;
+            // Entries are unwrapped with .Value, so a null probability or rarity rate throws here.
+            _probabilities = Enumerable.Range(0, fbs.PossibleProbabilitiesLength)
+                .Select(i => new GameItemProbability(fbs.PossibleProbabilities(i).Value))
+                .ToArray();
+            _rarityProbabilities = Enumerable.Range(0, fbs.PossibleRarityRatesLength)
+                .Select(i => new RarityProbability(fbs.PossibleRarityRates(i).Value))
+                .ToArray();
+
+            // With no boosters both the event title and boosts stay null, not empty, so callers
+            // must null-check EventRarityBoosts.
+            if (fbs.PossibleEventDropRateBoostersLength > 0)
+            {
+                // The newer title field wins; the deprecated one is read only when it is absent.
+                _eventTitle = fbs.EventDropRateBoosterTitleObject != null ? fbs.EventDropRateBoosterTitle : fbs.EventDropRateBoosterTitleDeprecated;
+                _eventRarityBoosts = Enumerable.Range(0, fbs.PossibleEventDropRateBoostersLength)
+                    .Select(i => new RarityBoost(fbs.PossibleEventDropRateBoosters(i).Value))
+                    .ToArray();
+            }
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using System.Linq;
+using Highrise.Lua;
+using Highrise.Studio.Data;
+using JetBrains.Annotations;
+using UnityEngine;
+
+namespace Highrise.Shop
+{
+    public class ShopPageLink
+    {
+        public string LinkId { get; }
+        public fbs.shop.ShopPageLinkCategory Category { get; }
+        public string BannerUrl { get; }
+        public string Title { get; }
+        public System.DateTime StartsAt { get; }
+        public System.DateTime ExpiresAt { get; }
+        public uint NumFree { get; }
+        public ShopBadge[] Badges { get; private set; }
+        public CurrencyCost Cost { get; }
+        public bool HasExpiration { get; }
+        public string PrimaryImageUrl { get; }
+        public string SecondaryImageUrl { get; }
+        public Color? BackgroundColor { get; }
+        public GachaAdSpin GachaAdSpin { get; }
+        public fbs.shop.LimitedSaleType SaleType { get; }
+        public uint Stock { get; private set; }
+        public string GachaSwapRewardsId { get; }
+        public bool TimerEmphasis { get; }
+        public string BigBannerUrl { get; }
+        public string SmallBannerUrl { get; }
+        public fbs.shop.ShopPageLinkStyle Style { get; }
+        public bool HasStarted => System.DateTime.UtcNow >= StartsAt;
+        /// <summary>
+        /// ExpiresAt itself already counts as ended, which matches IsActive.
+        /// </summary>
+        public bool HasEnded => HasExpiration && System.DateTime.UtcNow >= ExpiresAt;
+        
+        [CanBeNull]
+        public IAPSaleV2 Sale { get; }
+        
+        public bool IsNotificationSet { get; private set; }
+        
+        public string DeepLinkUrl { get; }
+        
+        public ShopPageLink(fbs.shop.ShopPageLink link)
+        {
+            LinkId = link.LinkId;
+            Category = link.Category;
+            BannerUrl = link.BannerUrl;
+            Title = link.Title;
+            StartsAt = link.StartsAtUtc;
+            ExpiresAt = link.ExpiresAtUtc;
+            NumFree = link.NumFree;
+            // DateTime.MinValue has year 1, so a zero start or end time means the link never
+            // expires. Both times must be set for expiry checks to apply.
+            HasExpiration = link.StartsAtUtc.Year > 1 && link.ExpiresAtUtc.Year > 1;
+            Badges = new ShopBadge[link.BadgesLength];
+
+            for (var i = 0; i < link.BadgesLength; i++)
+                Badges[i] = new ShopBadge((fbs.shop.ShopBadge)link.Badges(i)!);
+
+            // Cost is required: a link without one throws at this point.
+            Cost = new CurrencyCost(link.Cost!.Value);
+            PrimaryImageUrl = link.PrimaryImageUrl;
+            SecondaryImageUrl = link.SecondaryImageUrl;
+            BackgroundColor = link.HasBackgroundColor ? link.BackgroundColor : null;
+            GachaAdSpin = link.GachaAdSpin;
+            SaleType = link.SaleType;
+            Stock = link.Stock;
+            GachaSwapRewardsId = link.GachaSwapRewardsId;
+            TimerEmphasis = link.TimerEmphasis;
+            BigBannerUrl = link.BigBannerUrl;
+            SmallBannerUrl = link.SmallBannerUrl;
+            Style = link.Style;
+            IsNotificationSet = link.IsNotificationSet;
+            Sale = link.Sale;
+            DeepLinkUrl = link.DeepLinkUrl;
+        }
+
+        public bool IsActive
+        {
+            get
+            {
+                var now = System.DateTime.UtcNow;
+                // Without expiration the link is always active. Otherwise it is active from
+                // StartsAt up to, but not including, ExpiresAt.
+                return !(HasExpiration && (now < StartsAt || now >= ExpiresAt));
+            }
+        }
+
+        public void UpdateStock(uint stock)
+        {
+            Stock = stock;
+        }
+
+        public void RemoveBadge(ShopBadge badgeToRemove)
+        {
+            // Badges are compared only by BadgeType, so every badge of the same type is removed,
+            // not just this instance.
+            if (!HasBadge(badgeToRemove))
+                return;
+
+            // A new array replaces the old one, so callers holding the earlier array keep seeing
+            // the badge.
+            Badges = Badges.Where(badge => badge.BadgeType != badgeToRemove.BadgeType).ToArray();
+        }
+
+
+        /// <summary>
+        /// Categories with no mapping are reported as "unknown" rather than failing.
+        /// </summary>
+        public string AnalyticsContentType()
+        {
+            switch(Category)
+            {
+                case fbs.shop.ShopPageLinkCategory.Gacha:
+                    return "gacha";
+                case fbs.shop.ShopPageLinkCategory.IAP:
+                    return "iap";
+                case fbs.shop.ShopPageLinkCategory.Money:
+                    return "money";
+                default:
+                    return "unknown";
+            }
+        }
+
+        string ContentId()
+        {
+            // For example, link "abc" in the Gacha category gives "Link_abc_Gacha".
+            return $"Link_{LinkId}_{Category}";
+        }
+
+        public string AnalyticsContentId()
+        {
+            return ContentId();
+        }
+        
+        public void UpdateNotificationSet(bool enable) => IsNotificationSet = enable;
+        
+        public bool HasBadge(ShopBadge badge) =>
+            Badges.Any(badgeInLink => badgeInLink.BadgeType == badge.BadgeType);
+    }
+}

@@ -1,0 +1,60 @@
+using fbs.shop;
+using CaltaNia;
+
+namespace Highrise.Shop
+{
+    public class ShopPageOffer
+    {
+        public string Id { get; private set; }
+        public ShopPageIdentifier ShopPage { get; private set; }
+        public ShopPageOfferType Type { get; private set; }
+        public System.DateTime AvailableInUtc { get; private set; }
+        public ShopPageOfferEntry[] Entries { get; private set; }
+        public bool IsUnseen { get; private set; }
+        
+        public ShopPageOffer(fbs.shop.ShopPageOffer fbs, ShopPageIdentifier shopPage)
+        {
+            Id = fbs.Key;
+            ShopPage = shopPage;
+            Type = fbs.Type;
+            AvailableInUtc = fbs.AvailableInUtc;
+            
+            Entries = new ShopPageOfferEntry[fbs.EntriesLength];
+            for(int i = 0; i < fbs.EntriesLength; i++)
+                Entries[i] = new ShopPageOfferEntry(fbs.Entries(i).Value);
+
+            // The device key combines page type, page id and offer id, so each offer on each page
+            // is tracked separately. With no stored value the default is DateTime.MinValue, which
+            // makes any offer with a later AvailableInUtc count as unseen.
+            var lastSeen = GamePlayerPref.GetDateTime(
+                key: $"ShopPageOffer.LastSeen.{ShopPage.Type}.{ShopPage.Id}.{Id}", 
+                defaultValue: System.DateTime.MinValue); 
+            
+            // An offer becomes unseen again whenever its AvailableInUtc moves past the last
+            // recorded view.
+            IsUnseen = fbs.AvailableInUtc > lastSeen;
+        }
+        
+        public void MarkAsSeen()
+        {
+            // Skipping here avoids rewriting the stored time for offers already seen.
+            if(!IsUnseen)
+                return;
+            
+            // The key must match the one read in the constructor, or the seen state will not carry
+            // over.
+            GamePlayerPref.SetDateTime($"ShopPageOffer.LastSeen.{ShopPage.Type}.{ShopPage.Id}.{Id}", System.DateTime.UtcNow);
+            IsUnseen = false;
+        }
+
+        public bool ContainsGacha(string gachaId)
+        {
+            foreach (var entry in Entries)
+                foreach(var item in entry.Items)
+                    if(item.Type == ShopPackItemType.Gacha && item.AsGacha.IsId(gachaId))
+                        return true;
+            
+            return false;
+        }
+    }
+}

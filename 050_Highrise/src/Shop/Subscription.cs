@@ -1,0 +1,30 @@
+using System;
+using Highrise.Utilities;
+using JetBrains.Annotations;
+
+namespace Highrise.Shop
+{
+    /// <summary>
+    /// A user's subscription as read from the FlatBuffers record: product, status, store source and
+    /// next billing time.
+    /// </summary>
+    public class Subscription
+    {
+        private readonly string _productId;
+        private readonly fbs.shop.SubscriptionStatus _status;
+        private readonly DateTime? _nextBillingDateAt;
+        private readonly SubscriptionSource _source;
+        public string ProductId => _productId;
+        public fbs.shop.SubscriptionStatus Status => _status;
+        /// <summary>
+        /// Null when no next billing date is known.
+        /// </summary>
+        [CanBeNull]
+        public DateTime? NextBillingDateAt => _nextBillingDateAt;
+        public SubscriptionSource Source => _source;
+
+        public Subscription(fbs.shop.Subscription fbs)
+        {
+        }
+    }
+}

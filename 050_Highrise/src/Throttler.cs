@@ -1,0 +1,29 @@
+using System;
+using UnityEngine;
+
+namespace Highrise
+{
+  public class Throttler
+  {
+    private readonly float _delay;
+    private float         _lastCallTime;
+    public Action ThrottledAction;
+
+    public Throttler(float delay)
+    {
+      _delay = delay;
+    }
+
+    public void Invoke()
+    {
+      // _lastCallTime starts at zero, so the first call runs only once Time.time reaches the
+      // delay.
+      if (Time.time - _lastCallTime >= _delay)
+      {
+        ThrottledAction?.Invoke();
+        _lastCallTime = Time.time;
+      }
+
+    }
+  }
+}

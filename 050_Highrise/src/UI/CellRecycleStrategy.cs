@@ -1,0 +1,21 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Defines how cells removed from being visible in a <see cref="UICollection"/> will be processed internally.
+    /// When a cell is returned it will need to be re-completed using <see cref="UICell.Complete"/>. 
+    /// </summary>
+    public enum CellRecycleStrategy
+    {
+        /// <summary>
+        /// Cells not immediately visible will have <see cref="UIWidget.RemoveFromHierarchy"/>
+        /// called on them while probably remaining referenced in memory by the <see cref="UICollection"/> for re-use later.
+        /// This is the default.
+        /// </summary>
+        RemoveFromHierarchy,
+        /// <summary>
+        /// Cells not immediately visible will have <see cref="UIWidget.Hide"/> called
+        /// on them while remaining in the hierarchy. This can be useful when cell positions are important such as animation.
+        /// </summary>
+        Hide
+    }
+}

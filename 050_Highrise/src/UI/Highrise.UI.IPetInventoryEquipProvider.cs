@@ -1,0 +1,27 @@
+using Cpp2ILInjected;
+using Highrise.Lua;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// Decides which pet inventory items can be equipped and handles them when picked.
+	/// </summary>
+	[Token(Token = "0x2000C0C")]
+	public interface IPetInventoryEquipProvider
+	{
+		/// <summary>
+		/// Called when an inventory cell is picked, with the pet and the item it holds.
+		/// </summary>
+		[Token(Token = "0x6003FED")]
+		void SelectedInventoryCell(PetItem pet, CharacterInventoryItem item);
+
+		[Token(Token = "0x6003FEE")]
+		bool CanEquip(CharacterInventoryItem item);
+
+		[Token(Token = "0x6003FEF")]
+		void ResetCommand();
+
+		[Token(Token = "0x6003FF0")]
+		void UnequipAllItems();
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+namespace Highrise.UI {
+    /// <summary>
+    /// Target height for the text commands panel, together with the panel's rect.
+    /// </summary>
+    public struct TextCommandsHeightChange
+    {
+        public float To { get; }
+        public Rect TextCommandsRect { get; }
+
+        public TextCommandsHeightChange(float to, Rect textCommandsRect)
+        {
+            To = to;
+            TextCommandsRect = textCommandsRect;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Highrise.UI
+{
+    public struct NativeKeyboardSizeChanged : ISignal
+    {
+        public float From;
+        public float To;
+        public float Duration;
+
+        /// <summary>
+        /// Visible means the target height is positive. The keyboard hiding is signalled with To
+        /// equal to 0.
+        /// </summary>
+        public bool IsKeyboardVisible => To > 0f;
+    }
+}

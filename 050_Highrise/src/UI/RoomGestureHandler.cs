@@ -1,0 +1,235 @@
+using Highrise.VirtualWorld;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI {
+
+/// <summary>
+/// Turns room gestures into camera moves: one-finger drags pan, two-finger pinches zoom when
+/// zooming is enabled, and pinch release hands velocity to the camera for inertia.
+/// </summary>
+public class RoomGestureHandler : IGestureHandler {
+	private readonly VisualElement _element;
+	private readonly Room2D _room;
+	private readonly VirtualScene _virtualScene;
+	private readonly RoomController2D _controller;
+	private VirtualCamera _overrideCamera;
+	private float _scale;
+	private float _startZoom;
+	private bool _wasPinching;
+	private bool _zoomingEnabled;
+
+	private const float MaxXVelocity = 400f;
+	private const float MaxYVelocity = 400f;
+
+	private bool DragShouldRotateTheCamera => false;
+	private VirtualCamera AvatarCamera {
+		get {
+			// Falls back to null when there is no user avatar or it has no EntityComponent, so
+			// callers must null-check the result.
+			if (!(GameModule.UserAvatar is { } virtualEntity)) return null;
+			if (!(virtualEntity.Scene.GetComponent<EntityComponent>(virtualEntity) is {} component)) return null;
+			return component.VirtualCamera;
+		}
+	}
+
+	public RoomGestureHandler(Room room, VisualElement element, VirtualScene virtualScene = null) {
+		_room = room.As<Room2D>();
+		_element = element;
+		// An explicitly passed scene wins over the global one; null means use
+		// GameModule.VirtualScene.
+		_virtualScene = virtualScene ?? GameModule.VirtualScene;
+	}
+
+	/// <summary>
+	/// Always hands the controller the room camera, even when an override camera is set.
+	/// </summary>
+	private void UpdateUseVirtualCamera() {
+		var roomCamera = RoomCamera.From(_virtualScene);
+		_controller.UseVirtualCamera(roomCamera != null ? roomCamera.Camera : null);
+	}
+
+	public void SetOverrideVirtualCamera(VirtualCamera camera) {
+		_overrideCamera = camera;
+		UpdateUseVirtualCamera();
+	}
+
+	public void EnableZooming(bool enabled) => _zoomingEnabled = enabled;
+
+	public void HandleScrollWheel(WheelEvent evt, Vector2 mouseScreenPosition)
+	{
+		// Scroll only zooms while the mouse is over this element's content rect, a scene exists
+		// and zooming is enabled.
+		if (_element.contentRect.Contains(mouseScreenPosition) && _virtualScene != null && _zoomingEnabled)
+		{
+			// Scrolling down (positive delta.y) gives a negative zoom delta; for example a delta
+			// of 10 becomes -1.5.
+			var zoomDelta = evt.delta.y * -0.15f;
+			RoomCamera.From(_virtualScene)?.Camera?.Zoom(zoomDelta, Time.DeltaTime, true);
+		}
+	}
+
+	/// <summary>
+	/// These handlers only claim the event so other handlers do not act on it.
+	/// </summary>
+	public void HandleTap(TapEvent evt) => evt.Claim();
+
+	public void HandleLongPressBegan(LongPressBeganEvent evt) => evt.Claim();
+
+	public void HandleLongPressContinue(LongPressContinueEvent evt) => evt.Claim();
+
+	public void HandleLongPressEnded(LongPressEndedEvent evt) => evt.Claim();
+
+	public void HandlePinchBegan(PinchGestureBegan evt) {
+		// Records the camera's starting zoom so ResetZoomStartValues can restore it; 0 when there
+		// is no camera.
+		_startZoom = RoomCamera.From(_virtualScene)?.Camera?.StartZoom ?? 0;
+		evt.Claim();
+		// Cleared so the next pan step begins a new controller gesture.
+		_wasPinching = false;
+	}
+
+	public void HandlePinchChanged(PinchGestureChanged evt) {
+		var deltaDistance = evt.DeltaDistance;
+		var fingerCount = evt.FingerCount;
+		// Zoom needs exactly two fingers and a non-zero distance change; any other case, including
+		// zooming disabled, falls through to panning.
+		if (Mathf.Abs(deltaDistance) > 0 && fingerCount == 2 && _zoomingEnabled) {
+			ZoomCamera(evt);
+		} else {
+			PanCamera(evt);
+			_wasPinching = false;
+		}
+		UpdateUseVirtualCamera();
+	}
+
+	public void HandlePinchEnded(PinchGestureEnded evt) => ApplyInertia(evt);
+
+	private void PanCamera(PinchGestureChanged evt) {
+		// Panning is skipped when the room or scene is gone, when another handler already
+		// processed the gesture, or when more than one finger is down.
+		if (_room == null ||
+			_room.IsDestroyed ||
+			GestureEvent.GestureProcessed == true ||
+			evt.Scene == null ||
+			evt.Scene.IsDestroyed ||
+			evt.FingerCount > 1)
+			return;
+		// Only a controlled controller pans; otherwise the drag rotates the camera.
+		if (_controller != null && _controller.Controlled) {
+			if (!DragShouldRotateTheCamera)
+			{
+				var virtualCamera = _overrideCamera ?? RoomCamera.From(_virtualScene)?.Camera;
+				if (virtualCamera == null)
+					return;
+				var currentWorld = LocalToWorld(evt.CurrentLocalPosition);
+				// beginGesture is true only on the first pan step after a reset of _wasPinching,
+				// so the controller anchors the touch start once per gesture.
+				_controller.Control(currentWorld, touchBeganWorld: LocalToWorld(evt.LocalTouchBeganPosition), beginGesture: !_wasPinching);
+				_wasPinching = true;
+				// Resetting the start position each step keeps the camera from adding its own
+				// offset on top of the controller's move.
+				virtualCamera.ResetStartPos();
+			}
+			else {
+				RotateCamera(evt);
+				RoomCamera.From(_virtualScene)?.Camera?.ResetStartPos();
+			}
+		}
+		else {
+			RotateCamera(evt);
+			RoomCamera.From(_virtualScene)?.Camera?.ResetStartPos();
+		}
+	}
+
+	private Vector2 AdjustValueForRoomBounds(Vector2 deltaValue) {
+		// On small screens the delta is returned unclamped.
+		if (WindowModule.IsSmallScreenSize())
+			return deltaValue;
+		var size = new Vector3(1f, _scale, 2f);
+		var virtualCamera = _overrideCamera ?? RoomCamera.From(_virtualScene)?.Camera;
+		var cameraOffset = virtualCamera != null ? virtualCamera.Position(1) : (GameModule.UserAvatar != null ? GameModule.UserAvatar.Position2D(1) : Vector2.zero);
+		var roomExtentCameraOffset = _room.RoomExtent.center - cameraOffset.XZ();
+		// Both rectangles are shifted by the same offset, so they are compared in camera-relative
+		// space.
+		Rect viewRect = new Rect(_room.BoundingBox.Min.Vector2() - roomExtentCameraOffset, size.XZ());
+		Rect roomRect = new Rect(_room.RoomExtent.min - roomExtentCameraOffset, _room.RoomExtent.size);
+		// While the view still overlaps the room, no correction is applied.
+		if (viewRect.Overlaps(roomRect))
+			return deltaValue;
+		Vector2 topCorrection = Vector2.zero;
+		// Each correction pulls the moved edge back to the matching room edge, only when that side
+		// of the view has left the room.
+		if (!roomRect.Contains(new Vector2(0.0f, viewRect.min.y)) && viewRect.max.y - deltaValue.y < roomRect.max.y)
+			topCorrection.y = roomRect.max.y - (viewRect.max.y - deltaValue.y);
+		var bottomCorrection = Vector2.zero;
+		if (!roomRect.Contains(new Vector2(0.0f, viewRect.max.y)) && viewRect.min.y - deltaValue.y > roomRect.min.y)
+			bottomCorrection.y = roomRect.min.y - (viewRect.min.y - deltaValue.y);
+		var rightCorrection = Vector2.zero;
+		if (!roomRect.Contains(new Vector2(viewRect.min.x, 0.0f)) && viewRect.max.x - deltaValue.x < roomRect.max.x)
+			rightCorrection.x = roomRect.max.x - (viewRect.max.x - deltaValue.x);
+		var leftCorrection = Vector2.zero;
+		if (!roomRect.Contains(new Vector2(viewRect.max.x, 0.0f)) && viewRect.min.x - deltaValue.x > roomRect.min.x)
+			leftCorrection.x = roomRect.min.x - (viewRect.min.x - deltaValue.x);
+		return new Vector2(deltaValue.x, deltaValue.y) + topCorrection + bottomCorrection + rightCorrection + leftCorrection;
+	}
+
+	private void ZoomCamera(PinchGestureChanged evt) {
+		var deltaDistance = evt.DeltaDistance * -0.1f;
+		var roomCamera = RoomCamera.From(_virtualScene);
+		var storedTime = evt.StoredTime;
+		// Events stored less than a second ago use a time delta of 0; older ones use the frame
+		// delta.
+		var timeDelta = (double)Time.ElapsedTime - storedTime < 1.0 ? 0.0f : Time.DeltaTime;
+		roomCamera?.Camera?.Zoom(deltaDistance, timeDelta, false);
+	}
+
+	public void ResetZoomStartValues() {
+		var roomCamera = RoomCamera.From(_virtualScene);
+		// A start zoom of 0 means no pinch has recorded one, so there is nothing to restore.
+		if (_startZoom == 0 || roomCamera?.Camera == null)
+			return;
+		roomCamera.Camera.ResetZoom(_startZoom);
+	}
+
+	private void RotateCamera(PinchGestureChanged evt) {
+		// A rotation needs a single finger, a drag longer than Epsilon, and no earlier handler
+		// processing the gesture.
+		if (GestureEvent.GestureProcessed != true && evt.FingerCount <= 1 && evt.DragDistance > Mathf.Epsilon)
+			RoomCamera.From(_virtualScene)?.Camera?.RotateZero(evt.DragDelta.x, _room.RoomBounds.center, _room.RoomBounds.center, 300f);
+	}
+
+	private void ApplyInertia(PinchGestureEnded evt) {
+		var roomCamera = RoomCamera.From(_virtualScene);
+		if (roomCamera == null)
+			return;
+		roomCamera.Camera?.SetDecelerationVelocity(CalculateWorldVelocity(evt));
+	}
+
+	private Vector3 CalculateWorldVelocity(PinchGestureEnded evt) {
+		var startingLocalTouch = evt.CurrentLocalPosition;
+		// Projects the touch 50 units of velocity ahead, and the world difference between that
+		// point and the current one becomes the deceleration velocity.
+		var localTouchPos = startingLocalTouch + evt.CurrentVelocity * 50f;
+		var xzResult = LocalToWorld(localTouchPos);
+		return VirtualScene.PointOfIntersectionWithYAxis(evt.Scene.As<VirtualScene>().ToRenderTarget(xzResult), 0f, GameModule.VirtualScene.RenderCamera) -
+			VirtualScene.PointOfIntersectionWithYAxis(evt.Scene.As<VirtualScene>().ToRenderTarget(LocalToWorld(startingLocalTouch)), 0f, GameModule.VirtualScene.RenderCamera);
+	}
+
+	private Vector2 LocalToWorld(Vector2 local) {
+		var localToWorldMatrix = _element.localToWorldMatrix;
+		var screenRect = _element.worldBound;
+		var normalizedScreenPos = local.xy01();
+		var cameraPlaneVector = localToWorldMatrix.MultiplyPoint(normalizedScreenPos);
+		var screenPos = Offset.Fit(screenRect, cameraPlaneVector.XY());
+		var avatarCamera = AvatarCamera;
+		// Without an avatar camera there is no physics camera to project through, so the origin is
+		// returned.
+		if (avatarCamera == null)
+			return default(Vector2);
+		var physicsCamera = avatarCamera.PhysicsCamera;
+		return physicsCamera.ToWorld(physicsCamera.ViewportToCameraPoint(screenPos)).XZ();
+	}
+}
+
+}

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+  /// <summary>
+  /// Bottom sheet that lists buttons grouped into categories, with a separator element between
+  /// consecutive non-empty categories.
+  /// </summary>
+  public class UIActionSheet : UIView
+  {
+    const string UssActionSheetSeparator = "action-sheet-separator";
+
+    [Bind] VisualElement _container;
+
+    Configuration _configuration;
+
+    public static UIActionSheet Instantiate(Configuration configuration)
+    {
+      var sheet = Instantiate<UIActionSheet>();
+      sheet.SetUp(configuration);
+      return sheet;
+    }
+
+    /// <summary>
+    /// Convenience overload: every button lands in a single category, so no separators appear. An
+    /// empty sequence yields a configuration with no categories.
+    /// </summary>
+    public static UIActionSheet Instantiate(IEnumerable<Button> buttons)
+    {
+      var categories = new List<Category>();
+      var currentBuffer = new List<Button>();
+
+      // Flushes the pending buttons into a new category and starts a fresh buffer; an empty buffer
+      // adds nothing.
+      void EvalBuffer()
+      {
+        if (currentBuffer.Count > 0)
+        {
+          categories.Add(new Category(currentBuffer));
+          currentBuffer = new List<Button>();
+        }
+      }
+
+      foreach (var button in buttons)
+      {
+        currentBuffer.Add(button);
+      }
+
+      EvalBuffer();
+
+      return Instantiate(new Configuration(categories));
+    }
+
+    protected override void OnDisplayBegin()
+    {
+      base.OnDisplayBegin();
+    }
+
+    /// <summary>
+    /// Clears the container first so calling this again rebuilds the sheet instead of appending to
+    /// it.
+    /// </summary>
+    void SetUp(Configuration configuration)
+    {
+      _configuration = configuration;
+
+      _container.Clear();
+
+      // Empty categories are dropped before counting, so they never produce a dangling or doubled
+      // separator.
+      var categories = configuration.Categories
+        .Where(c => c.Buttons.Count > 0)
+        .ToList();
+
+      for (var i = 0; i < categories.Count; i++)
+      {
+        // Only the last remaining category omits the separator; with three categories, separators
+        // follow the first and second.
+        AddCategory(categories[i], i != categories.Count - 1);
+      }
+    }
+
+    void AddCategory(Category category, bool addSeparator)
+    {
+      foreach (var button in category.Buttons)
+      {
+        AddButton(button);
+      }
+
+      if (addSeparator)
+      {
+        _container.Add(new VisualElement()
+        {
+          name = UssActionSheetSeparator,
+        });
+      }
+    }
+
+    void AddButton(Button button)
+    {
+      var sheetIcon = UIActionSheetButton.Instantiate(button);
+      // The button's Action may be null; the sheet button checks for that before invoking.
+      sheetIcon.OnPress = button.Action;
+      _container.Add(sheetIcon);
+    }
+
+    #region declaration
+
+    public enum ButtonType : int
+    {
+      Regular,
+      Destructive
+    }
+
+    public struct Button
+    {
+      public string Icon { readonly get; set; }
+      public string Title { readonly get; set; }
+      public ButtonType Type { readonly get; set; }
+      public Action Action { readonly get; set; }
+      public bool HasArrow { readonly get; set; }
+
+      public CurrencyCost[] Costs { readonly get; set; }
+
+      public string Value { readonly get; set; }
+    }
+
+    public struct Category
+    {
+      /// <summary>
+      /// Held by reference, so later changes to the list show up in the next SetUp.
+      /// </summary>
+      public List<Button> Buttons { readonly get; set; }
+
+      public Category(List<Button> buttons)
+      {
+        Buttons = buttons;
+      }
+    }
+
+    public struct Configuration
+    {
+      public List<Category> Categories { readonly get; set; }
+
+      public UIView CustomView { readonly get; set; }
+      public Item Item { readonly get; set; }
+
+      public Configuration(List<Category> categories, UIView customView = null, Item item = null)
+      {
+        Categories = categories;
+        CustomView = customView;
+        Item = item;
+      }
+    }
+
+    [UnityEngine.Scripting.Preserve]
+    public new class UxmlFactory : UxmlViewFactory<UIActionSheet, VisualElement.UxmlTraits>
+    { }
+
+    #endregion
+  }
+}

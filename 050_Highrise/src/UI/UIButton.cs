@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+using UnityEngine.UIElements;
+using Highrise.Lua;
+using Highrise.Localization;
+namespace Highrise.UI {
+	[LuaTypeAttribute(Serializable = false, Include = new string[] { 
+		"Highrise.Localization"
+	})]
+	public class UIButton : VisualElement {
+		// The new modifier hides the inherited factory, so markup builds a UIButton paired with
+		// the traits class below.
+		public new class UxmlFactory : UxmlFactory<UIButton, UxmlTraits> {
+			public UxmlFactory () { }
+		}
+		public new class UxmlTraits : UnityEngine.UIElements.VisualElement.UxmlTraits {
+			public UxmlTraits () { }
+		}
+		// Lua ignore keeps these style class names out of the Lua binding, though they stay public
+		// to C#.
+		[LuaIgnoreAttribute]
+		public const string UssButton = "button";
+		[LuaIgnoreAttribute]
+		public const string UssButtonContent = "button__content";
+		protected VisualElement _content;
+		// Children added to this button go to the returned container, not to the button itself.
+		public override VisualElement contentContainer { get { return default(VisualElement); } }
+		public UIButton () { }
+		[LuaIgnoreAttribute]
+		public UIButton (LocalizedString text) { }
+		public UIButton (String text) { }
+		[LuaIgnoreAttribute]
+		public static UIButton FromImageClass (string imageClass) { return default(UIButton); }
+	}
+}

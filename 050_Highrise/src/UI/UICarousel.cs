@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using Highrise.Lua;
+using UnityEngine;
+using UnityEngine.Pool;
+using UnityEngine.UIElements;
+namespace Highrise.UI {
+	public class UICarousel : UIView, UIPageViewProvider {
+		public new class UxmlFactory : UxmlViewFactory<UICarousel, UnityEngine.UIElements.VisualElement.UxmlTraits> {
+			public UxmlFactory () { }
+		}
+		/// <summary>
+		/// A struct, so a copy read from the list must be stored back for a change to IsLoaded to
+		/// stick.
+		/// </summary>
+		private struct CarouselEntry {
+			public UIImage Image;
+			public bool IsLoaded;
+		}
+		public const string UssCarouselMarker = "carousel__marker";
+		[Bind]
+		private UIPageView _pages;
+		/// <summary>
+		/// Readonly fixes the list reference only; its entries still change through add and remove.
+		/// </summary>
+		private readonly List<CarouselEntry> _entries;
+		private ICarouselDataSource _dataSource;
+		/// <summary>
+		/// Marks that a PerformUpdates batch is running; it mirrors the flag of the same name on
+		/// UICollection.
+		/// </summary>
+		private bool _isPerformingUpdates;
+		public UIPageView PageView { get { return default(UIPageView); } }
+		public ICarouselDataSource DataSource { get { return default(ICarouselDataSource); } set { } }
+		/// <summary>
+		/// This is the page supplier the carousel offers as a UIPageViewProvider; index is a page
+		/// position.
+		/// </summary>
+		public UIView ViewForPage (Int32 index) { return default(UIView); }
+		protected override void Bind () { }
+		private void OnPageChanged (PageChanged evt) { }
+		public void AddImages (Int32 count) { }
+		public void RemoveImage (Int32 index) { }
+		public void PerformUpdates (Action updates) { }
+		public void RemoveAllImages () { }
+		protected override void OnDispose () { }
+		public UICarousel () { }
+	}
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using Highrise.Lua;
+using UnityEngine;
+using UnityEngine.Pool;
+using UnityEngine.UIElements;
+namespace Highrise.UI {
+	[LuaTypeAttribute]
+	public class UICollection : UIView {
+		public new class UxmlFactory : UICollectionFactory<UnityEngine.UIElements.VisualElement.UxmlTraits> {
+			public UxmlFactory () { }
+		}
+		private const string UssCollectionView = "collection";
+		private List<UICollectionSection> _sections;
+		private List<UIView> _recycle;
+		private Vector2 _lastUpdateSize;
+		private Int32 _axisRow;
+		private Int32 _axisCol;
+		/// <summary>
+		/// These three fields mirror the ScrollTo parameters, holding one request that has not yet
+		/// run.
+		/// </summary>
+		private UICollectionCells _pendingScrollToCells;
+		private Int32 _pendingScrollToIndex;
+		private Single _pendingScrollPadding;
+		/// <summary>
+		/// Static readonly, so these markup attribute descriptions are shared by every instance and
+		/// set only in the static constructor or an initializer.
+		/// </summary>
+		private static readonly UxmlEnumAttributeDescription<ScrollViewMode> _attributeScrollViewMode;
+		private static readonly UxmlBoolAttributeDescription _attributeScrollViewFadeEdges;
+		private static readonly UxmlBoolAttributeDescription _attributeScrollViewHaptics;
+		private static readonly UxmlBoolAttributeDescription _attributeReversed;
+		private static readonly UxmlBoolAttributeDescription _attributeEditor;
+		private static readonly UxmlBoolAttributeDescription _recycleOnHide;
+		private static readonly UxmlBoolAttributeDescription _gesturePriority;
+		/// <summary>
+		/// Readonly, so only a constructor assigns the scroll view; the ScrollView property always
+		/// returns that same instance.
+		/// </summary>
+		private readonly IScrollView _scrollView;
+		private bool _isPerformingUpdates;
+		private bool _shouldRecycleOnHide;
+		private bool _hasGesturePriority;
+		private bool _firstTimeDisplay;
+		public override VisualElement contentContainer {
+			get { return default(VisualElement); }
+		}
+		public IScrollView ScrollView { get { return _scrollView; } }
+		public ScrollViewMode Mode {
+			get { return default(ScrollViewMode); }
+			set { }
+		}
+		/// <summary>
+		/// The private setter means only this class can flip the reversed state after creation.
+		/// </summary>
+		public Boolean IsReversed {
+			get { return default(Boolean); }
+			private set { }
+		}
+		/// <summary>
+		/// The private setter lets only this class start or end an update batch; callers may read
+		/// the flag only.
+		/// </summary>
+		public Boolean IsPerformingUpdates {
+			get { return _isPerformingUpdates; }
+			private set { _isPerformingUpdates = value; }
+		}
+		/// <summary>
+		/// Unlike GesturePriority and IsReversed, this can be changed from outside after creation.
+		/// </summary>
+		public Boolean RecycleOnHide {
+			get { return _shouldRecycleOnHide; }
+			set { _shouldRecycleOnHide = value; }
+		}
+		public Boolean GesturePriority {
+			get { return _hasGesturePriority; }
+			private set { _hasGesturePriority = value; }
+		}
+		public UICollection () { }
+		public UICollection (IScrollView scrollView) { }
+		protected override void Bind () { }
+		private void OnScrollChange (ChangeEvent<float> evt) { }
+		private void OnScrollableSizeChanged (Single a) { }
+		protected override void OnGeometryChanged (GeometryChangedEvent evt) { }
+		protected override void OnDispose () { }
+		protected override void OnDisplayBegin () { }
+		protected override void OnDisplayEnd () { }
+		/// <summary>
+		/// Padding defaults to 0 when omitted.
+		/// </summary>
+		public void ScrollTo (UICollectionCells cells, Int32 cellIndex, Single padding =  0) { }
+		internal void UpdateVisibleRange () { }
+		public TCell InstantiateCell<TCell> () where TCell : UIView { return default(TCell); }
+		public void PerformUpdates (Action updates) { }
+		public void Rebuild (Boolean invalidateSections = false) { }
+		public void ScrollToEnd () { }
+		public void ScrollToBeginning () { }
+		public void ScrollToBeginning (Single animationDuration) { }
+		public void InitializeSections () { }
+		private Vector2 SetSectionPosition (UICollectionSection section, Vector2 postion) { return default(Vector2); }
+		private Vector2 GetSectionPosition (UICollectionSection section) { return default(Vector2); }
+		internal void SetElementSize (VisualElement element, Single size) { }
+		private Single GetElementSize (VisualElement section) { return default(Single); }
+		/// <summary>
+		/// Internal, so only code in this assembly can create a collection from traits, attributes
+		/// and a creation context.
+		/// </summary>
+		internal static UICollection Instantiate (UnityEngine.UIElements.UxmlTraits traits, IUxmlAttributes bag, CreationContext cc) { return default(UICollection); }
+		static UICollection () { }
+	}
+}

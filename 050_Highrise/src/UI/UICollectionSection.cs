@@ -1,0 +1,77 @@
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI {
+	[Lua.LuaType]
+	public class UICollectionSection : VisualElement {
+		private const string UssCollectionViewSection = "collection-section";
+		private static VisualElement _emptyElement;
+
+		private float _size;
+		private float _itemsOffset;
+		private bool _hideWhenEmpty;
+
+		internal float CellsOffset => 0f;
+
+		public UICollection Collection { get; private set; }
+		public UICollectionCells Cells { get; private set; }
+
+		internal bool IsEmpty => false;
+
+
+
+		public UICollectionSection() {
+			// The ctor adds a shared class from UssClasses; the local collection-section constant
+			// is not applied here.
+			AddToClassList( UssClasses.UI.CollectionViewSection);
+		}
+
+		public UICollectionSection(UICollectionCells cells) : this() {
+			Cells = cells;
+			// Cells is told its owning section right away, so any section built with cells is
+			// already linked to them.
+			Cells.SetSection( this);
+		}
+
+		internal void Bind( UICollection view) {
+		}
+
+		public float UpdateLayout( float min, float max) {
+			return 0f;
+		}
+
+		public void Rebuild() {
+		}
+
+		public void InvalidateLayout() {
+		}
+
+		private float GetScale() {
+            return 0f;
+        }
+
+        static UICollectionSection() {
+		}
+
+		public new class UxmlFactory : UxmlFactory<UICollectionSection, UxmlTraits> {
+		}
+
+		public new class UxmlTraits : VisualElement.UxmlTraits {
+			private readonly UxmlBoolAttributeDescription _hideWhenEmpty = new UxmlBoolAttributeDescription {
+				name = "hide-when-empty"
+			};
+
+			public override void Init( VisualElement ve, IUxmlAttributes bag, CreationContext cc) {
+				base.Init( ve, bag, cc);
+
+				// Traits may be applied to a subtype or other element; only a UICollectionSection
+				// takes the hide-when-empty value.
+				if (!(ve is UICollectionSection collectionView)) {
+					return;
+				}
+
+				collectionView._hideWhenEmpty = _hideWhenEmpty.GetValueFromBag( bag, cc);
+			}
+}
+    }
+}

@@ -1,0 +1,123 @@
+using CaltaNia.Tweening;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	public class UIModal : UIView
+	{
+		[UnityEngine.Scripting.Preserve]
+		public new class UxmlFactory : UxmlViewFactory<UIModal, VisualElement.UxmlTraits> { }
+
+		[Bind] private UIView _content;
+		[Bind] private VisualElement _background;
+
+		public bool InVirtualWorld { get; private set; }
+
+		private UIPopup.ShouldCloseDelegate _shouldClose;
+		private bool _canBeQueued;
+
+		public static void Open(
+			UIView content,
+			VisualElement parent,
+			bool inVirtualWorld,
+			bool showCloseButton = true,
+			bool closeOnBackgroundClick = true,
+			UIPopup.ShouldCloseDelegate shouldClose = null,
+			bool canBeQueued = false,
+			UICommonNavigation commonNavigation = default)
+		{
+			var modal = new UIModal();
+			modal._content.Add(content);
+			// Stops taps on the content from bubbling to the background, which would otherwise
+			// close the modal.
+			modal._content.RegisterTapCallback((UxmlEvent evt) => evt.StopPropagation());
+			modal.InVirtualWorld = inVirtualWorld;
+			UICommon.HandleCommonNavigation(commonNavigation, content, modal.QAnon("navbar"), modal);
+
+			if (!showCloseButton)
+			{
+				// Removes the close button's parent, not only the button, so its surrounding
+				// container goes too.
+				var closeButton = content.Q<UIButton>("close-button");
+				if(closeButton?.parent != null)
+					UICommon.HandleRemoveFromHierarchy(closeButton.parent);
+			}
+			
+			if (closeOnBackgroundClick)
+			{
+				modal._background.RegisterCallback<TapEvent>(OnTapEvent);
+			}
+
+			modal._shouldClose = shouldClose;
+			modal._canBeQueued = canBeQueued;
+			UIPopup.Add(modal);
+
+			// Local function captures the modal, so each background tap handler closes only its
+			// own instance.
+			void OnTapEvent(TapEvent evt)
+			{
+				if (modal._shouldClose != null)
+				{
+					// Asks the caller asynchronously; the modal closes only if the callback
+					// reports true, and nothing else happens after this return.
+					modal._shouldClose(shouldClose =>
+					{
+						if (shouldClose)
+						{
+							modal.Close();
+						}
+					});
+					return;
+				}
+				
+				modal.Close();
+			}
+		}
+
+		public static void Close(VisualElement element)
+		{
+			var modal = element.GetFirstOfType<UIModal>();
+			if (null == modal)
+				return;
+
+			modal.Close();
+		}
+		
+		private void Close()
+		{
+			// Both tweens take 0.07 s; the popup is removed only when the background fade
+			// completes, after the content has shrunk toward the origin.
+			_content.Animate()
+				.ScaleTo(new Vector3(0,0), 0.07f)
+				.TranslateBy(_ => - resolvedStyle.translate, 0.07f)
+				.SetEasing(Easing.InSine)
+				.Play();
+			
+			_background.Animate()
+				.FadeTo(0.0f, 0.07f)
+				.OnCompleted(() => UIPopup.Close(this));
+		}
+
+		public static bool IsInModal(VisualElement element)
+		{
+			// Walks up through every ancestor, so any element nested at any depth inside a modal
+			// counts.
+			for (var e = element; null != e; e = e.parent)
+			{
+				if (e is UIModal)
+					return true;
+			}
+			
+			return false;
+		}
+
+		protected override void OnDispose()
+		{
+			// Make sure to reset anything that needs to be reset
+			_content.RemoveFromHierarchy();
+			
+			base.OnDispose();
+		}
+	}
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UIElements;
+using CaltaNia;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Holds the left, middle and right elements of one navigation bar entry, plus its title and
+    /// presentation flags.
+    /// </summary>
+    public class UINavigationItem
+    {
+        private VisualElement _left;
+        private VisualElement _middle;
+        private VisualElement _right;
+        private string _title;
+
+        public UINavigationBarStyle Style { get; set; }
+        public string Title
+        {
+            get
+            {
+                return _title;
+            }
+            // Pushes the new title into the first UIButton under Left and the first UIHeaderLabel
+            // under Middle; slots without such a child keep their text.
+            set
+            {
+                _title = value;
+
+                if (Left != null)
+                {
+                    var leftButton = Left.Children().OfType<UIButton>().FirstOrDefault();
+                    if (leftButton != null)
+                    {
+                        var titleLabel = leftButton.LocalizedText;
+                        titleLabel.KeyString = value;
+                    }
+                }
+
+                if (Middle != null)
+                {
+                    var titleLabel = Middle.Children().OfType<UIHeaderLabel>().FirstOrDefault();
+                    if (titleLabel != null)
+                    {
+                        titleLabel.KeyString = value;
+                    }
+                }
+            }
+        }
+        public VisualElement Left
+        {
+            get => _left;
+            set => Bind(value, ref _left);
+        }
+        public VisualElement Middle
+        {
+            get => _middle;
+            set => Bind(value, ref _middle);
+        }
+        public VisualElement Right
+        {
+            get => _right;
+            set => Bind(value, ref _right);
+        }
+        public bool AnimatePop;
+        public Color? OverrideBackgroundColor;
+        public bool ShowCloseButtonOnBottom;
+
+        /// <summary>
+        /// If set, will call when the page is swiped back.
+        /// </summary>
+        public Action OnSwipeBack;
+
+        /// <summary>
+        /// Takes ownership of an element by detaching it from any current parent, so it can be
+        /// placed in the bar later. Passing the element already held does nothing.
+        /// </summary>
+        private void Bind(VisualElement element, ref VisualElement to)
+        {
+            // Already bound to this, do nothing
+            if (element == to)
+                return;
+
+            // Remove from the element binding
+            if (to != null)
+            {
+                // Only drops the reference; the previously bound element stays wherever it was
+                // attached.
+                to = null;
+            }
+
+            // Bind ourselves to the element
+            if (element != null)
+            {
+                element.RemoveFromHierarchy();
+                to = element;
+            }
+        }
+
+        /// <summary>
+        /// Releases all three slots and the title. The middle slot's tweens are stopped first so no
+        /// animation keeps running on a released element.
+        /// </summary>
+        public void Dispose()
+        {
+            if (Left != null)
+            {
+                Bind(null, ref _left);
+            }
+
+            if (Middle != null)
+            {
+                Tween.Disposable(_middle).Stop();
+                Bind(null, ref _middle);
+            }
+
+            if (Right != null)
+            {
+                Bind(null, ref _right);
+            }
+
+            _title = null;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using UnityEngine;
+using UnityEngine.UIElements;
+using Highrise.Client;
+
+namespace Highrise.UI
+{
+	public class UINavigationView : UIView
+	{
+		[UnityEngine.Scripting.Preserve]
+		public new class UxmlFactory : UxmlBaseViewFactory<UINavigationView, VisualElement.UxmlTraits> { }
+
+		private UINavigationItem _navigation;
+		private UINavigationController _navController;
+		public UINavigationController NavigationController
+		{
+			get => _navController;
+			set => _navController = value;
+		}
+		/// <summary>
+		/// Created lazily on first access and then kept for the view's lifetime.
+		/// </summary>
+		public UINavigationItem NavigationItem => _navigation ??= new UINavigationItem(this);
+		protected virtual bool HasBackground => false;
+		public System.Action CloseOverride;
+
+		/// <summary>
+		/// Default reports no duplicate; subclasses override this to say when another view matches
+		/// this one.
+		/// </summary>
+		public virtual bool DuplicatesView(UINavigationView view)
+		{
+			return false;
+		}
+
+		protected override void OnDispose()
+		{
+			// Clears the controller link before base disposal so a disposed view keeps no
+			// reference to it.
+			NavigationController = null;
+			base.OnDispose();
+		}
+	}
+}

@@ -1,0 +1,148 @@
+using System.Collections.Generic;
+using Highrise.Lua;
+using CaltaNia;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    [LuaType(ExportConstructors = false)]
+    public class UINavigator : UIView
+    {
+        public const string UssNavigator = "ui-navigator";
+
+        private VisualElement _contentContainer;
+        private UIView _navigationView;
+
+        private UINavigationController _navigationController;
+
+        public override VisualElement contentContainer =>_contentContainer;
+
+        public UINavigator()
+        {
+            _contentContainer = new VisualElement();
+            _contentContainer.AddToClassList(UssNavigator);
+            #if UNITY_EDITOR
+            _contentContainer.name = nameof(UINavigator);
+            #endif
+            contentViewContainer.Add(_contentContainer);
+            _navigationController = new UINavigationController(this);
+            _navigationView = _navigationController.NavigationView;
+        }
+
+        protected override void Bind()
+        {
+            _contentContainer.Clear();
+            _contentContainer.Add(_navigationView);
+            _navigationController.Bind();
+        }
+
+        public void Push(UIView page)
+        {
+            _navigationController.Push(page);
+            _navigationController.UpdateNavigation();
+        }
+
+        [UnityEngine.Scripting.Preserve]
+        public new class UxmlFactory : UxmlFactory<UINavigator, VisualElement.UxmlTraits>
+        {
+        }
+    }
+
+    [LuaType(ExportConstructors = false)]
+    public class UINavigatorPage : UINavigationView
+    {
+        public const string UssNavigatorPage = "ui-navigator-page";
+        private VisualElement _contentContainer;
+        private string _titleGlobalKey;
+        private bool _closeButton;
+
+        public override VisualElement contentContainer => _contentContainer;
+
+        public UINavigatorPage()
+        {
+            _contentContainer = new VisualElement();
+            _contentContainer.AddToClassList(UssNavigatorPage);
+            #if UNITY_EDITOR
+            _contentContainer.name = nameof(UINavigatorPage);
+            #endif
+        }
+
+        protected override void Bind()
+        {
+            contentViewContainer.Clear();
+            contentViewContainer.Add(_contentContainer);
+
+            var titleButton = CreateTitleButton();
+            var closeButton = CreateCloseButton();
+            var item = new UINavigationItem
+            {
+                Middle = titleButton
+            };
+
+            if (_navigationController.Count == 1)
+            {
+                if (_closeButton == true)
+                {
+                    item.Left = closeButton;
+                }
+            }
+            else
+            {
+                var backButton = CreateBackButton();
+                item.Left = backButton;
+                if (_closeButton == true)
+                {
+                    item.ShowCloseButtonOnBottom = true;
+                }
+            }
+
+            Items = new List<UINavigationItem>()
+            {
+                item
+            };
+        }
+
+        public void SetPrelocalizedTitle(string title)
+        {
+        }
+
+        /// <summary>
+        /// Enables a close button in the upper-left
+        /// </summary>
+        public void SetCloseButton(bool enabled)
+        {
+
+        }
+
+        private UIButton CreateCloseButton()
+        {
+            return null;
+        }
+
+        private void CloseRequested()
+        {
+        }
+
+        [UnityEngine.Scripting.Preserve]
+        public new class UxmlFactory : UxmlFactory<UINavigatorPage, UxmlTraits>
+        {
+        }
+
+        public new class UxmlTraits : BindableElement.UxmlTraits
+        {
+            UxmlStringAttributeDescription _titleGlobalKey = new() { name = "title-global-key" };
+            UxmlBoolAttributeDescription _closeButton = new() { name = "close-button" };
+
+            public override void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc)
+            {
+                base.Init(ve, bag, cc);
+
+                var page = (UINavigatorPage)ve;
+
+                page._titleGlobalKey = _titleGlobalKey.GetValueFromBag(bag, cc);
+                page._closeButton = _closeButton.GetValueFromBag(bag, cc);
+            }
+        }
+    }
+}

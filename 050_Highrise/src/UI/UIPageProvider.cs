@@ -1,0 +1,30 @@
+using Highrise.Lua;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Sent when the current page moves, carrying both the old and new index.
+    /// </summary>
+    [LuaType(ExportConstructors = false, Serializable = false)]
+    public class PageChanged : EventBase<PageChanged>
+    {
+        public int OldPage;
+        public int NewPage;
+    }
+
+    /// <summary>
+    /// Sent when the pager resets, carrying the page it resets to.
+    /// </summary>
+    [LuaType(ExportConstructors = false, Serializable = false)]
+    public class PageReset : EventBase<PageReset>
+    {
+        public int  Page;
+    }
+
+    [LuaType(ExportConstructors = false, Serializable = false)]
+    public class PageDidChange : EventBase<PageDidChange>
+    {
+    }
+}

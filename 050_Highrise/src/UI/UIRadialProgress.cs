@@ -1,0 +1,136 @@
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI {
+    /// <summary>
+    /// A radial progress bar control.
+    /// </summary>
+    public class RadialProgress : UIView {
+        public static readonly string ussClassName = "radial-progress";
+
+        private static CustomStyleProperty<Color> _trackColor =
+            new CustomStyleProperty<Color>("--track-color");
+        private static CustomStyleProperty<Color> _progressColor =
+            new CustomStyleProperty<Color>("--progress-color");
+
+        private EllipseMesh _trackMesh;
+        private EllipseMesh _progressMesh;
+
+        /// <summary>
+        /// Unused by the code shown.
+        /// </summary>
+        private const int NumSteps = 200;
+
+        private float _progress = 0f;
+        public float Progress {
+            get => _progress;
+            set {
+                // Not clamped; DrawMeshes feeds it straight into InverseSmooth, and ProgressColor
+                // writes the mesh without saving the color.
+                _progress = value;
+                MarkDirtyRepaint();
+            }
+        }
+
+        public Color ProgressColor {
+            set {
+                _progressMesh.color = value;
+                MarkDirtyRepaint();
+            }
+        }
+
+        public RadialProgress() {
+            AddToClassList(ussClassName);
+
+            generateVisualContent += GenerateVisualContent;
+            
+            // Track and fill colors arrive only once USS resolves; until then the meshes keep
+            // their default colors.
+            RegisterCallback<CustomStyleResolvedEvent>(CustomStylesResolved);
+            
+            //Initialize all of the meshes we need for rendering.
+            _trackMesh = new EllipseMesh();
+            _progressMesh = new EllipseMesh();
+        }
+
+        void UpdateCustomStyles() {
+            if(customStyle.TryGetValue(_trackColor, out var trackColor))
+                _trackMesh.color = trackColor;
+
+            if(customStyle.TryGetValue(_progressColor, out var progressColor))
+                _progressMesh.color = progressColor;
+        }
+
+        static void CustomStylesResolved(CustomStyleResolvedEvent evt) {
+            // The handler is static and shared, so it checks the target type rather than closing
+            // over the instance.
+            if (!(evt.currentTarget is RadialProgress ve))
+                return;
+
+            ve.UpdateCustomStyles();
+        }
+
+        static void GenerateVisualContent(MeshGenerationContext context) {
+            if (!(context.visualElement is RadialProgress ve))
+                return;
+
+            ve.DrawMeshes(context);
+        }
+
+        void DrawMeshes(MeshGenerationContext context) {
+            _trackMesh.DrawMesh(resolvedStyle.width, resolvedStyle.height, context);
+
+            // The fill arc starts at 90 degrees and endAngle is a fraction of a full turn, so the
+            // arc ends at endAngle * 360 + 90.
+            var startAngle = 90.0f;
+            // Progress is mapped through InverseSmooth, lerped from InverseElastic(270) up to 1,
+            // then eased, so at progress 1 the arc should reach a full 360-degree sweep.
+            var endAngle = MathUtils.EaseOutElastic(Mathf.Lerp(MathUtils.InverseElastic(360 - startAngle), 1.0f, MathUtils.InverseSmooth(_progress)));
+            _progressMesh.DrawMesh(resolvedStyle.width, resolvedStyle.height, startAngle, endAngle * 360 + startAngle, context);
+        }
+
+        /// <summary>
+        /// Defines <see cref="UxmlTraits"/> for the <see cref="RadialProgress"/>.
+        /// </summary>
+        public new class UxmlTraits : VisualElement.UxmlTraits {
+            UxmlFloatAttributeDescription _progressAttribute = new UxmlFloatAttributeDescription {
+                name = "progress"
+            };
+
+            public override void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc) {
+                base.Init(ve, bag, cc);
+
+                var rs = (RadialProgress)ve;
+                // A missing attribute gives the description's default value.
+                rs.Progress = _progressAttribute.GetValueFromBag(bag, cc);
+            }
+        }
+
+        /// <summary>
+        /// Defines <see cref="UxmlFactory"/> for the <see cref="RadialProgress"/>.
+        /// </summary>
+        public new class UxmlFactory : UxmlFactory<RadialProgress, UxmlTraits> 
+        {
+        }
+    }
+
+    /// <summary>
+    /// Defines the safe area margins for a view.
+    /// </summary>
+    public struct SafeAreaDimens
+    {
+        public float Left;
+        public float Right;
+        public float Top;
+        public float Bottom;
+
+        public SafeAreaDimens(float left, float right, float top, float bottom)
+        {
+            Left = left;
+            Right = right;
+            Top = top;
+            Bottom = bottom;
+        }
+    }
+}

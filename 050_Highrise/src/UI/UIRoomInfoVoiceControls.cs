@@ -1,0 +1,177 @@
+using System;
+using System.Threading.Tasks;
+using Highrise.Client;
+using Highrise.Lua.Generated;
+using Highrise.Signals;
+using UnityEngine;
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// Room info strip of voice controls: mute, deafen and settings buttons that mirror the local
+	/// player's voice state and refresh on channel connection or channel updates.
+	/// </summary>
+	public class UIRoomInfoVoiceControls : UIView
+	{
+		[Preserve]
+		public new class UxmlFactory : UxmlViewFactory<UIRoomInfoVoiceControls, UxmlTraits>
+		{
+		}
+
+		public const string UssRoomInfoVoiceControlsMuted = "room-info-voice-controls-muted";
+
+		public const string UssRoomInfoVoiceControlsDeafened = "room-info-voice-controls-deafened";
+
+		[Bind]
+		private UIButton _muteButton;
+
+		[Bind]
+		private UIButton _deafenButton;
+
+		[Bind]
+		private UIButton _optionsButton;
+
+		private AsyncContext _actionContext;
+
+		private bool _isVoiceChannelActive;
+
+		protected override void Bind()
+		{
+			_muteButton.clicked += OnMutePressed;
+			_deafenButton.clicked += OnDeafenPressed;
+			_optionsButton.clicked += OnOptionsPressed;
+			subscriptions.Subscribe<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
+			subscriptions.Subscribe<RoomChannelsUpdated>(OnRoomChannelsUpdated);
+		}
+
+		protected override void OnDispose()
+		{
+			_muteButton.clicked -= OnMutePressed;
+			_deafenButton.clicked -= OnDeafenPressed;
+			_optionsButton.clicked -= OnOptionsPressed;
+			AsyncContext actionContext = _actionContext;
+			if (!(actionContext is null))
+			{
+				actionContext.Dispose();
+			}
+			_actionContext = null;
+		}
+
+		public void SetUpUI()
+		{
+			// Does nothing while no channel manager is current; the buttons keep whatever state
+			// they last had.
+			IRoomChannelManager manager = _context.coreServices.RoomChannelManagerService.Current;
+			if (manager != null)
+			{
+				SetUpUI(manager);
+			}
+		}
+
+		public void SetUpUI(IRoomChannelManager channelManager)
+		{
+			RoomLocalPlayerVoiceState roomLocalPlayerVoiceState = channelManager.GetRoomLocalPlayerVoiceState();
+			TooltipSpec val = default(TooltipSpec);
+			// When not joined, every button is disabled and shows its default tooltip with the
+			// muted and deafened styles cleared, so stale state is not left shown.
+			if (!roomLocalPlayerVoiceState.IsJoined)
+			{
+				_muteButton.SetEnabled(false);
+				_muteButton.EnableInClassList("room-info-voice-controls-muted", false);
+				SetToolTip(_muteButton, new TooltipSpec
+				{
+					TextKey = "voice_chat_mute"
+				});
+				_deafenButton.SetEnabled(false);
+				_deafenButton.EnableInClassList("room-info-voice-controls-deafened", false);
+				SetToolTip(_deafenButton, new TooltipSpec
+				{
+					TextKey = "voice_chat_deafen"
+				});
+				_optionsButton.SetEnabled(false);
+				val.TextKey = "roominfo_voice_chat_options";
+				SetToolTip(_optionsButton, val);
+				return;
+			}
+			_muteButton.SetEnabled(true);
+			// The USS class and tooltip both follow IsMicrophoneMuted, so an unmuted button offers
+			// "mute" and a muted one offers "unmute".
+			_muteButton.EnableInClassList("room-info-voice-controls-muted", roomLocalPlayerVoiceState.IsMicrophoneMuted);
+			SetToolTip(_muteButton, new TooltipSpec
+			{
+				TextKey = (roomLocalPlayerVoiceState.IsMicrophoneMuted ? "voice_chat_unmute" : "voice_chat_mute")
+			});
+			_deafenButton.SetEnabled(true);
+			_deafenButton.EnableInClassList("room-info-voice-controls-deafened", roomLocalPlayerVoiceState.IsDeafened);
+			SetToolTip(_deafenButton, new TooltipSpec
+			{
+				TextKey = (roomLocalPlayerVoiceState.IsDeafened ? "voice_chat_undeafen" : "voice_chat_deafen")
+			});
+			_optionsButton.SetEnabled(true);
+			val = default(TooltipSpec);
+			val.TextKey = "roominfo_voice_chat_options";
+			SetToolTip(_optionsButton, val);
+		}
+
+		private void OnMutePressed()
+		{
+			IRoomChannelManager manager = _context.coreServices.RoomChannelManagerService.Current;
+			// The manager is captured at press time and may be null if no room channel manager is
+			// current.
+			RunAction(() => Mute(manager));
+		}
+
+		private void OnDeafenPressed()
+		{
+			IRoomChannelManager manager = _context.coreServices.RoomChannelManagerService.Current;
+			RunAction(() => Deafen(manager));
+		}
+
+		public void RunAction(Func<Task> action)
+		{
+			// Only one mute or deafen action runs at a time; a new press disposes the previous
+			// context before starting another.
+			_actionContext?.Dispose();
+			_actionContext = _context.RunCore(async a =>
+			{
+				await action();
+				// After the action finishes the buttons are rebuilt from the manager's current
+				// state, which re-enables the button the action disabled.
+				SetUpUI();
+			});
+		}
+
+		private async Task Deafen(IRoomChannelManager channelManager)
+		{
+			// Disabled until the action's follow-up refresh, so repeated presses cannot stack
+			// toggles.
+			_deafenButton.SetEnabled(false);
+			// Toggles relative to the state read now, so a deafened player gets Deafen(false).
+			await channelManager.Deafen(!channelManager.GetRoomLocalPlayerVoiceState().IsDeafened);
+		}
+
+		private async Task Mute(IRoomChannelManager channelManager)
+		{
+			_muteButton.SetEnabled(false);
+			await channelManager.Mute(!channelManager.GetRoomLocalPlayerVoiceState().IsMicrophoneMuted);
+		}
+
+		private void OnOptionsPressed()
+		{
+			_context.coreServices.UIService.Show(UIStaticCatalog.VoiceChatSettingsView, null);
+		}
+
+		private void OnUserChannelConnectionChanged(RoomChannelsConnectionChanged evt)
+		{
+			_isVoiceChannelActive = evt.Local.IsConnected;
+			SetUpUI();
+		}
+
+		private void OnRoomChannelsUpdated(RoomChannelsUpdated evt)
+		{
+			SetUpUI();
+		}
+	}
+}

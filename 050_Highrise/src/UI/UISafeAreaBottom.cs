@@ -1,0 +1,26 @@
+using CaltaNia;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Used to indicate the visual safe area at the bottom of the screen
+    /// </summary>
+    public class UISafeAreaBottom : UIView
+    {
+        /// <summary>
+        /// Marker only: it takes no hit tests, so touches pass through it, and styling comes from
+        /// the USS classes.
+        /// </summary>
+        public UISafeAreaBottom()
+        {
+            bucket = Bucket.World;
+            name = "safearea-bottom";
+            isHitTestTarget = false;
+            this.AddUssClasses("safearea", "safearea-bottom");
+        }
+
+        public new class UxmlFactory : UxmlViewFactory<UISafeAreaBottom, VisualElement.UxmlTraits> { }
+    }
+}

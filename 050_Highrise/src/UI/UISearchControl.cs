@@ -1,0 +1,79 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public class UISearchControl : UIView
+    {
+        public class UxmlFactory : UxmlViewFactory<UISearchControl, VisualElement.UxmlTraits>
+        {
+        }
+
+        /// <summary>
+        /// Supplies the target width for expansion, so the caller can size it from its own layout.
+        /// </summary>
+        public Func<float> GetWidthToExpandTo;
+        public Action<string> OnQueryChange;
+        public Action<bool> OnExpandedChange;
+
+        // Bound automatically.
+        [Bind] private VisualElement _collapsed;
+        [Bind] private VisualElement _expanded;
+        [Bind] private UIButton _backButton;
+        [Bind] private UILabel _queryLabel;
+        [Bind] private UITextField _search;
+        
+        /// <summary>
+        /// Resets to an empty query and notifies listeners, unlike SetQuery, which updates
+        /// silently.
+        /// </summary>
+        public void ResetQuery() => UpdateQuery("", true);
+        public void SetQuery(string query) => UpdateQuery(query, false);
+        
+        /// <summary>
+        /// Expansion is handed to Schedule.Delayed instead of running ExpandDelayed in the same
+        /// call.
+        /// </summary>
+        public void Expand() => Schedule.Delayed(ExpandDelayed);
+
+        private bool IsExpanded
+        {
+            get => false;
+        }
+
+        protected override void Bind()
+        {
+        }
+        
+        private void OnSearchFocusedOut(FocusOutEvent evt)
+        {
+        }
+        
+        private void ToggleState()
+        {
+        }
+        
+        private void SetExpanded(bool expanded)
+        {
+        }
+
+        private void OnQueryInput(ChangeEvent<string> evt)
+        {
+        }
+        
+        /// <summary>
+        /// The notify flag decides whether OnQueryChange is raised for this update.
+        /// </summary>
+        private void UpdateQuery(string query, bool notify)
+        {
+        }
+
+        protected override void OnDispose()
+        {
+        }
+
+        private void ExpandDelayed()
+        {
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using UnityEngine.UIElements;
+using UnityEngine.Scripting;
+
+namespace Highrise.UI
+{
+    public class UITabPageTitleView : UIView
+    {
+        // Identifies this view type within the UXML
+        [Preserve]
+        public new class UxmlFactory : UxmlViewFactory<UITabPageTitleView, VisualElement.UxmlTraits> { }
+
+        /// <summary>
+        /// Explicit values keep the mapping stable for code that stores or passes the mode as a
+        /// number.
+        /// </summary>
+        public enum UnseenIndicatorMode
+        {
+            None = 0,
+            Dot = 1,
+            Count = 2
+        }
+
+        /// <summary>
+        /// Defaults to None, so no indicator shows until a mode is set.
+        /// </summary>
+        private UnseenIndicatorMode _mode = UnseenIndicatorMode.None;
+
+        [Bind] private UILabel _titleLabel;
+        [Bind] private VisualElement _unseenCountContainer;
+        [Bind] private UILabel _unseenCountLabel;
+        [Bind] private VisualElement _unseenDot;
+
+        /// <summary>
+        /// Creates a UITabPageTitleView instance.
+        /// </summary>
+        /// <param name="title">Page title</param>
+        public static UITabPageTitleView Instantiate(string title, UnseenIndicatorMode mode)
+        {
+            return null;
+        }
+
+        private void SetUp(string title, UnseenIndicatorMode mode)
+        {
+        }
+
+        /// <summary>
+        /// Used with the Dot mode to show or hide the unseen dot.
+        /// </summary>
+        public void UpdateHasUnseen(bool unseen)
+        {
+        }
+
+        /// <summary>
+        /// Used with the Count mode to show the number of unseen items.
+        /// </summary>
+        public void UpdateUnseenCount(int count)
+        {
+        }
+    }
+}

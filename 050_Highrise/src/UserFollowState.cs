@@ -1,0 +1,14 @@
+namespace Highrise;
+
+/// <summary>
+/// None is 0; Friends is last at 5, after Requested.
+/// </summary>
+public enum UserFollowState
+{
+    None,
+    Follower,
+    Following,
+    Blocked,
+    Requested,
+    Friends
+}

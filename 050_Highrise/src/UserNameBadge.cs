@@ -1,0 +1,13 @@
+namespace Highrise
+{
+	public enum UserNameBadge
+	{
+		None, //don't show anything
+		Bot,
+		Owner,
+		Staff,
+		HRPlus,
+		Moderator,
+		NPC
+	}
+}

@@ -1,0 +1,10 @@
+using CaltaNia;
+
+namespace Highrise;
+
+public enum UserProfileMode
+{
+    Default,
+    OutfitInspector,
+    AvatarMenu
+}

@@ -1,0 +1,80 @@
+using CaltaNia.Tweening;
+using UnityEngine;
+using UnityEngine.Assertions;
+using UnityEngine.UIElements;
+using Highrise.Studio.Dependency;
+
+namespace Highrise.VirtualWorld
+{
+    //Base class for 2D UI indicators(GUI.indicator)
+    public abstract class Indicator2D : ScriptableObject, IRoomIndicatorHandler
+    {
+        /// <summary>
+        /// Each Instantiate clones this asset afresh, so every call yields a new element tree.
+        /// </summary>
+        [SerializeField] private VisualTreeAsset _asset;
+        [SerializeField] private float _yOffset;
+        [SerializeField] private float _scaleUp = 0;
+
+        public float YOffset => _yOffset;
+        /// <summary>
+        /// Values of zero or below count as unset and come back as null, e.g. 0 gives null and 1.2
+        /// gives 1.2.
+        /// </summary>
+        public float? ScaleUp {
+            get
+            {
+                if (_scaleUp > 0)
+                    return _scaleUp;
+                else
+                    return null;
+            }
+        }
+
+        public virtual VisualElement Instantiate(Entity entity)
+        {
+            if (entity == null)
+            {
+                Debug.LogError($"Could not show indicator for null entity");
+                return null;
+            }
+            
+            var root = _asset.CloneTree();
+            // userData carries the source entity and this handler so code holding only the element
+            // can reach both.
+            root.userData = new RoomIndicatorData{ sourceEntity = entity, handler = this };
+
+            // The click handler goes on the first child, so the asset needs at least one top-level
+            // element.
+            var indicator = root[0];
+            indicator.RegisterCallback<PointerDownEvent>(
+                evt =>
+                {
+                    // Only button 0, the primary pointer, raises the click event; other buttons
+                    // are ignored.
+                    switch (evt.button)
+                    {
+                        //left click only...
+                        case 0:
+                            {
+                                new UserClickedRoomEntityEvent(entity).Execute();
+                                break;
+                            }
+                    }
+                });
+
+            return root;
+        }
+
+        public abstract void StartIndicator(Transform transform);
+
+        public abstract void StopIndicator(Transform transform);
+
+        /// <summary>
+        /// Does nothing by default; subclasses opt in.
+        /// </summary>
+        public virtual void OpenIndicator(Entity owner)
+        {
+        }
+    }
+}

@@ -1,0 +1,240 @@
+namespace Highrise.VirtualWorld
+{
+    using System;
+    using fbs.networking.socket.room.iso;
+    using fbs.furniture;
+    using fbs.room.channel;
+    using fbs.room.iso;
+    using Google.FlatBuffers;
+    using JetBrains.Annotations;
+    using CaltaNia.Platform;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Threading.Tasks;
+    using UnityEngine;
+    using UnityEngine.Rendering;
+    using UnityEngine.UIElements;
+
+
+    public class Room2D : Room, IFurnitureRenderer
+    {
+        /// <summary>
+        /// Upper bound on iso plane indices; it also sets the capacity of the index pool below.
+        /// </summary>
+        public const int IsoPlaneIndexMax = 100;
+        /// <summary>
+        /// Height limit in world units for content placed in this room.
+        /// </summary>
+        public const float MaxHeight = 20f;
+
+        [Header("Room2D")] [SerializeField] Transform _subfloorTransform;
+        [SerializeField] Transform _furnitureTransform;
+        [SerializeField] Transform _characterTransform;
+        /// <summary>
+        /// Pool sized by IsoPlaneIndexMax, so at most that many iso plane indices are tracked at
+        /// once.
+        /// </summary>
+        readonly IndexPool _isoTileIndices = new(IsoPlaneIndexMax);
+        AsyncContext _updateRoomContext;
+        BoxCollider[] _boundsColliders;
+        Mesh _subFloorMesh;
+        FurnitureRenderer _furnitureRenderer;
+
+        /// <summary>
+        /// The name of the layout this room layout is loaded in from.
+        /// </summary>
+        public string LayoutName { get; private set; }
+
+        /// <summary>
+        /// Layout for the room.
+        /// </summary>
+        public RoomLayout Layout { get; private set; }
+
+        /// <summary>
+        /// The bounds for where you can decorate as defined by the layout.
+        /// </summary>
+        public BoundsInt DesignBounds { get; private set; }
+
+        /// <summary>
+        /// Current furniture backdrop.
+        /// </summary>
+        public FurnitureEntity? Backdrop { get; private set; }
+
+        /// <summary>
+        /// This room reports no local player, so callers must handle a null value.
+        /// </summary>
+        public override IPlayer LocalPlayer => null;
+        /// <summary>
+        /// Design and moderation are both reported as unavailable for this room type.
+        /// </summary>
+        public override bool CanDesign => false;
+        public override bool CanModerate => false;
+        /// <summary>
+        /// The setter ignores the value, so reading IsDesigning always gives false.
+        /// </summary>
+        public override bool IsDesigning { get => false; set { } }
+
+        public override void Dispose()
+        {
+        }
+
+        /// <summary>
+        /// Players is null rather than an empty sequence, so enumerating it without a null check
+        /// throws.
+        /// </summary>
+        public override IEnumerable<IPlayer> Players => null;
+
+        public override void SetIndicatorContainer(VisualElement container)
+        {
+        }
+
+        /// <summary>
+        /// Always returns index 0 and never takes an index from the pool.
+        /// </summary>
+        public int GetIsoPlaneIndex()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// Releasing an index has no effect on the pool.
+        /// </summary>
+        public void ReleaseIsoPlaneIndex(int index)
+        {
+        }
+
+        public override IGestureHandler CreateGestureHandler(VisualElement inputReceiver)
+        {
+            // No gesture handler is created, so callers get null.
+            return null;
+        }
+
+        private async Task InstantiateAsyncInternal(fbs.room.iso.Room serializedRoom, bool designing, ConnectRoomResponse? connectRoomResponse)
+        {
+        }
+
+        void InstantiateSubFloor()
+        {
+        }
+
+
+        private async Task UpdateFurnitureAsync(IEnumerable<FurnitureEntity> furnitureEntities, bool isHomeRoom)
+        {
+
+        }
+
+        private void RenderBackdrop(FurnitureEntity? backdrop, Action onCompleted = null)
+        {
+        }
+
+        private void SetBackdropImage(BackdropFurnitureDescriptorModifier backdropModifier, bool savePrevSettings, Action onCompleted = null)
+        {
+        }
+
+        public override void BuildNavigation()
+        {
+        }
+
+        public void UpdateRoom(RoomChangedEventV2 message)
+        {
+        }
+
+        private void UpdateBackdrop(FurnitureEntity? fbs)
+        {
+        }
+
+        public void SetBackdrop(FurnitureEntity? backdrop, Action onCompleted = null)
+        {
+        }
+
+        public void UpdateRoom(RoomModeratorsUpdatedEvent message)
+        {
+        }
+
+        protected override void UpdateWorldBounds()
+        {
+        }
+        /// <summary>
+        /// Returns a default offset, so the builder gets no room table from this call.
+        /// </summary>
+        public Google.FlatBuffers.Offset<fbs.room.iso.Room> SerializeForEditor(FlatBufferBuilder fbb)
+        {
+            return default;
+        }
+
+
+        /// <summary>
+        /// Returns null rather than an entity, so callers must not assume the prefab was spawned.
+        /// </summary>
+        protected internal override Entity InstantiateEntity(Entity prefab, Vector3 worldPosition, Quaternion worldRotation, Transform parent = null, ObjectId? id = null, string ownerId = null, ObjectId? containingPrefabId = null)
+        {
+            return null;
+        }
+
+
+        /// <summary>
+        /// Returns a null Task; awaiting it directly throws NullReferenceException.
+        /// </summary>
+        public Task<VoidResult> BuildAtlasesAsync(IEnumerable<IFurniture> furnitureToBuild)
+        {
+            return null;
+        }
+
+        public AsyncTask<VoidResult> BuildAtlasesAsyncTask(IEnumerable<IFurniture> furnitureToBuild)
+        {
+            return null;
+        }
+
+        public async Task RebuildAtlasesAsync(IEnumerable<IFurniture> furnitureToBuild)
+        {
+        }
+
+        /// <summary>
+        /// Material, atlas rect and hit mask lookups return null or default for every part.
+        /// </summary>
+        public Material GetMaterial(FurniturePart part, bool selected = false)
+        {
+            return null;
+        }
+
+        public RectInt GetAtlasRect(FurniturePart part)
+        {
+            return default;
+        }
+
+        public FurnitureHitMask GetHitMask(FurniturePart part)
+        {
+            return null;
+        }
+
+        public void HandleCameraZoomed()
+        {
+        }
+        /// <summary>
+        /// All arguments are optional, yet the result is always null.
+        /// </summary>
+        public static async Task<Room2D> InstantiateAsync(
+            fbs.room.iso.Room serializedRoom,
+            Room2D roomPrefab = null,
+            bool designing = false,
+            ConnectRoomResponse? connectRoomResponse = null
+        )
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Both coordinate conversions return Vector3.zero whatever the input, so they do not undo
+        /// each other.
+        /// </summary>
+        public override Vector3 ClientToServer(Vector3 position)
+        {
+            return default;
+        }
+
+        public override Vector3 ServerToClient(Vector3 position)
+        {
+            return default;
+        }
+    }
+}

@@ -1,0 +1,838 @@
+using System;
+using System.Collections.Generic;
+using fbs.networking.socket;
+using fbs.networking.socket.room;
+using fbs.networking.socket.room.iso;
+using Highrise.Client;
+using Highrise.Lib.Avatar;
+using Highrise.Lib.Chat.Command;
+using Highrise.Lib.Gameplay;
+using Highrise.Logging;
+using Highrise.Logging.Unity;
+using Highrise.Model;
+using Highrise.Profile;
+using Highrise.Signals;
+using JetBrains.Annotations;
+using Pz.Engine.Api.Utils;
+using UnityEngine;
+
+namespace Highrise.VirtualWorld
+{
+	public class RoomController2D : RoomController
+	{
+		struct IndicatorTimestamp
+		{
+			public Entity Owner;
+			public IRoomIndicatorHandler Indicator;
+			public int Frame;
+		}
+
+		IndicatorTimestamp _lastIndicatorTouched;
+		readonly RoomRaycastHit[] _raycastHits;
+		readonly VirtualWorldInteractionManager _interactionHandlers;
+
+		const float CenterCameraDuration = 0.5f;
+
+		public RoomController2D(Room2D room) : base(room)
+		{
+			try
+			{
+				SetupInteractionHandlers(new VirtualWorldInteractionManager(this, room));
+				_raycastHits = new RoomRaycastHit[4];
+
+				CommandEvent<EmoteCategoryCommand>.Event += emoteCommand =>
+				{
+					if (User == null)
+						throw new Exception("User should be set before invoking /emote command " +
+											emoteCommand.Command.ToString());
+
+					PlayEmote(emoteCommand.Command.Item, true, true);
+				};
+				_interactionHandlers = InteractionHandlers as VirtualWorldInteractionManager;
+			}
+			catch (Exception ex)
+			{
+				Highrise.Logging.CrashReporter.LogHandledException(ex);
+			}
+		}
+
+		public override void Dispose()
+		{
+			if (_disposed)
+				return;
+
+			_disposed = true;
+
+
+			EmoteStateMachine.EmptyStateDetected -= OnEmptyStateDetected;
+
+			MessageRouter.OnRoomChangedEvent -= OnRoomChangedEvent;
+
+			MessageRouter.OnFloorHitEvent -= OnFloorHitEvent;
+			MessageRouter.OnFurnitureUseEvent -= OnFurnitureUseEvent;
+			MessageRouter.OnRoomBoostedEvent -= OnRoomBoostedEvent;
+			MessageRouter.OnRoomModeratorsUpdated -= OnRoomModeratorsUpdated;
+
+			Signals.AvatarCollisionEvent.Event -= OnFurnitureCollision;
+
+			if (_room != null)
+			{
+				LongPressEvent.Event -= HandleLongPressBegan;
+				TapEvent.Event -= HandleTap;
+				if (_interactionHandlers != null)
+					_interactionHandlers.PropertyChanged -= OnInteractionTypeChange;
+			}
+			base.Dispose();
+		}
+
+		void SetupInteractionHandlers(VirtualWorldInteractionManager interactionHandlers)
+		{
+			try
+			{
+				InteractionHandlers = interactionHandlers;
+				VirtualWorldInteractionManager worldInteractionHandlers = (VirtualWorldInteractionManager)InteractionHandlers;
+
+				LongPressEvent.Event += HandleLongPressBegan;
+				TapEvent.Event += HandleTap;
+
+				worldInteractionHandlers.PropertyChanged += OnInteractionTypeChange;
+
+				EmoteStateMachine.EmptyStateDetected += OnEmptyStateDetected;
+
+				MessageRouter.OnRoomChangedEvent += OnRoomChangedEvent;
+				MessageRouter.OnFurnitureUseEvent += OnFurnitureUseEvent;
+				MessageRouter.OnRoomBoostedEvent += OnRoomBoostedEvent;
+				MessageRouter.OnFloorHitEvent += OnFloorHitEvent;
+				MessageRouter.OnRoomModeratorsUpdated += OnRoomModeratorsUpdated;
+
+				Signals.AvatarCollisionEvent.Event += OnFurnitureCollision;
+			}
+			catch (Exception ex)
+			{
+				Highrise.Logging.CrashReporter.LogHandledException(ex);
+			}
+		}
+
+		private void OnRoomChangedEvent(ServerMessage<RoomChangedEventV2> message)
+		{
+			if (_room == null)
+				return;
+
+			if ((int)message.Content.ChangedItemInstanceType == (int)ItemInstanceType.ROOM && message.Content.RoomV2_1 != null)
+			{
+				if (_room is Room2D room2D)
+				{
+					UpdateChangeableFurniture(
+					Lib.Furnishings.Hydrator.Instance.RoomWithChangedFurnitureList(
+						VirtualWorldUtils.UpdateWallGroupV2(room2D, message.Content.RoomV2_1)));
+				}
+			}
+		}
+
+		private void OnFloorHitEvent(ServerMessage<FloorHitEvent> message)
+		{
+			if (_room == null)
+				return;
+
+			FloorHitEvent content = message.Content;
+
+			if (string.IsNullOrEmpty(content.SenderV2?.Id))
+				return;
+
+			Avatar2D avatar = (Avatar2D)_room.GetPlayerById(content.SenderV2.Id);
+
+			// The wire position and facing carry height in Z and depth in Y, so Y and Z are
+			// swapped when building the render vectors.
+			Renderer?.RenderFloorHit(avatar, new Vector3(content.Position.X, content.Position.Z, content.Position.Y),
+				new Vector3(content.FacingDirection.X, content.FacingDirection.Z, content.FacingDirection.Y));
+		}
+
+		public override async System.Threading.Tasks.Task SendFloorHitRequest(Vector3 position, Vector3 facingDirection)
+		{
+			if (_room is not Room2D room2D)
+				return;
+
+			Avatar2D localPlayerAvatar2D = (Avatar2D)room2D.GetLocalPlayerAvatar();
+
+			if (localPlayerAvatar2D != null)
+			{
+				// The outgoing request swaps Y and Z the other way, so the server receives the
+				// same axis order it sends in floor-hit events.
+				FloorHitResponse resp =
+					await MessageRouter.FloorHit(new FloorHitRequest(
+						new List3(position.x, position.z, position.y),
+						new List3(facingDirection.x, facingDirection.z, facingDirection.y)));
+
+				if (resp.Success)
+				{
+					// The local hit is drawn only after the server accepts it; a failed or
+					// rate-limited request renders nothing.
+					Renderer.RenderFloorHit(localPlayerAvatar2D, position, facingDirection);
+				}
+
+				if (resp.Response == ResponseStatus.RATE_LIMIT_EXCEEDED)
+				{
+					Log.Info("FLOOR HIT RESPONSE: RATE_LIMIT_EXCEEDED");
+				}
+			}
+		}
+
+		public override void SendLeaveRoomRequest()
+		{
+			if (_room == null || _impl == null)
+				return;
+
+			_impl.PendingRoom = null;
+			LockStatus = null;
+			if (_room is Room2D roomState)
+				Room = roomState;
+		}
+
+		void OnFurnitureCollision(Signals.AvatarCollisionEvent signal)
+		{
+			//This function run all the time world is running. So DO NOT JUNK LOG!
+
+			if (_room == null || !Room.IsLoaded)
+				return;
+
+			Furniture furniture = _room.Furnitures.Find(x => x.TheFurnitureFace.binding.furnitureInstanceId == signal.FurnitureInstanceId);
+
+			if (furniture != null)
+			{
+				// The collision is acted on only when the furniture's preview activation already
+				// matches the signal's state, so a signal that disagrees with the preview is
+				// ignored.
+				if (furniture.Events.Collision.IsEnabled && (furniture as IActivatable).PreviewActivated == signal.State.Activated)
+				{
+					// Entering calls the RPC path only when OnEnterCallRPC is set, and leaving
+					// only when OnExitCallRPC is set; every other case triggers locally with no
+					// player entity.
+					if ((signal.State.Activated == true && (furniture.Events.Collision as CollisionComponentBehaviour).OnEnterCallRPC) ||
+						(signal.State.Activated == false && (furniture.Events.Collision as CollisionComponentBehaviour).OnExitCallRPC))
+						{
+							Entity playerEntity = Renderer.GetPlayerEntityById(signal.PlayerInstanceId);
+
+							// If the player entity cannot be found, neither the trigger nor the
+							// tooltip runs for this signal.
+							if (playerEntity != null)
+							{
+								furniture.Events.Collision.Trigger(furniture.TheFurnitureEntity, playerEntity, signal.State.Activated);
+								furniture.Renderer.Component<InteractionTriggerComponentRenderer>().RenderToolTip(signal.State.Activated);
+							}
+						}
+						else
+						{
+							furniture.Events.Collision.Trigger(furniture.TheFurnitureEntity, null, signal.State.Activated);
+						}
+				}
+			}
+		}
+
+		private void OnRoomBoostedEvent(ServerMessage<RoomBoostedEvent> message)
+		{
+			if (_room == null)
+				return;
+
+			RoomBoostedEvent content = message.Content;
+			VirtualWorld.Room newRoom = _room with
+			{
+				Id = content.RoomId,
+				CreatorId = content.CreatorIdV2?.Id ?? string.Empty,
+				Name = content.Name,
+				RoomType = (Highrise.VirtualWorld.Room.Type)content.RoomType,
+				MaxUsers = content.MaxUsers,
+				BoostClientBundle = content.BoostClientBundlesV2
+					.ConvertAll(ProtoConstants.ConvertToVirtualWorldBundle),
+				BoostIndexDescriptor = content.BoostIndexDescriptorV2,
+				ClientBundle = content.ClientBundle
+			};
+
+			// The mode-change event fires only on the switch from no boost assets to some boost
+			// assets; a room that was already boosted raises nothing.
+			if (newRoom.BoostClientBundle.FlatMap(x => x.Assets).Count > 0 && _room.BoostClientBundle.FlatMap(x => x.Assets).Count == 0)
+				RaiseRoomModeChangedEvent(newRoom);
+		}
+
+		private void OnFurnitureUseEvent(ServerMessage<FurnitureUseEventV2> message)
+		{
+			if (_room == null)
+				return;
+
+			FurnitureUseEventV2 content = message.Content;
+
+			VirtualWorld.Property property = Hydrator.Instance
+				.PropertyFromProto(
+					content.PropertyComponentV2,
+					content.BoostMultiplier,
+					content.ClientBundlesV2.ConvertAll(ProtoConstants.ConvertToVirtualWorldBundle),
+					content.FurnitureDefinitionId,
+					content.FurnitureInstanceId);
+
+			VirtualWorldUtils.MailBox currentMailbox = null;
+
+			if (!string.IsNullOrEmpty(content.MailBoxId))
+				currentMailbox = VirtualWorldUtils.GetMailBoxById(_room, content.MailBoxId);
+
+			// Mailbox updates are stored on the mailbox and return early, so they never reach the
+			// furniture or indicator handling below.
+			if (currentMailbox != null)
+			{
+				currentMailbox.FurnitureInstanceMap[content.FurnitureInstanceId] = property;
+
+				// Property key 2 holds a boxed long use value; it is narrowed with
+				// Convert.ToInt32, which throws if the value does not fit in an int.
+				if (property.TryGetValue(2, out object value))
+				{
+					currentMailbox.FurnitureUses[content.FurnitureInstanceId] =
+						(VirtualWorld.Property.HrFurnitureUse)Convert.ToInt32((long)value);
+				}
+
+				return;
+			}
+
+			Furniture furnitureData =
+				Room.Furnitures.Find(x => x.TheFurnitureFace.binding.furnitureInstanceId == content.FurnitureInstanceId);
+
+			IndicatorBehaviour.Indicator indicatorData = _roomIndicatorHandler.GetDataFromItemId(content.FurnitureDefinitionId);
+
+			//	update data
+			furnitureData?.UpdateUsageProperty(in property);
+
+			if (VirtualWorldUtils.IsIndicator(content.FurnitureDefinitionId))
+			{
+				// update indicator properties
+				_roomIndicatorHandler.UpdateActiveIndicator(content.FurnitureDefinitionId, content.FurnitureInstanceId, property);
+
+				IRoomIndicatorHandler indicator = _roomIndicatorHandler.Get(content.FurnitureDefinitionId);
+				// Indicator properties are already refreshed above, so leaving here still keeps
+				// the stored indicator data current.
+				if (indicator == null || CurrentIndicator == null)
+					return;
+
+				Entity owner = CurrentIndicator.Owner;
+				if (owner is not { IsValid: true })
+					return;
+
+				IRoomIndicatorHandler currentIndicator = CurrentIndicator;
+				if (currentIndicator != null && currentIndicator.ItemId == content.FurnitureDefinitionId)
+				{
+					// A mailbox indicator is cleared once its use event arrives for the current
+					// indicator.
+					if (indicatorData.IndicatorType == IndicatorBehaviour.IndicatorType.Mailbox)
+						_roomIndicatorHandler.ClearIndicator(content.FurnitureDefinitionId, content.FurnitureInstanceId);
+
+					// An avatar owner is updated through OnIndicatorUpdated and returns, so the
+					// furniture text refresh below runs only for furniture owners.
+					if (owner is Avatar avatar)
+					{
+						OnIndicatorUpdated(avatar, property, indicatorData.IndicatorType == IndicatorBehaviour.IndicatorType.Harvester);
+						return;
+					}
+
+					if (owner is Furniture targetFurniture)
+						targetFurniture.RefreshText(content.BoostClientBundlesV2.ConvertAll(ProtoConstants.ConvertToVirtualWorldBundle), property);
+				}
+			}
+		}
+
+		public override InteractionResults HandleIndicatorAction(Entity entity)
+		{
+			if (entity == null || CurrentIndicator == null)
+				return InteractionResults.FailedOthersAreInteracting;
+
+			Avatar2D localPlayer = (Avatar2D)entity;
+
+			switch (CurrentIndicator.Behaviour)
+			{
+				case ActivationBehaviour.OwnerIndicator:
+					HandleOwnerIndicatorAction(localPlayer);
+					break;
+
+				case ActivationBehaviour.BankruptcyIndicator:
+					HandleBankruptcyIndicatorAction(localPlayer);
+					break;
+
+				case ActivationBehaviour.MailboxIndicator:
+					HandleMailBoxInteract(localPlayer);
+					break;
+
+				case ActivationBehaviour.ProgressiveIndicator:
+					HandleProgressiveAction(localPlayer);
+					break;
+
+				case ActivationBehaviour.EnergyIndicator:
+					HandleEnergyAction(localPlayer);
+					break;
+
+				case ActivationBehaviour.BoostIndicator:
+					HandleBoostAction(localPlayer);
+					break;
+
+				case ActivationBehaviour.WorkerIndicator:
+					InteractionResults result = HandleWorkerIndicatorAction(localPlayer);
+
+					// A failed worker action is passed back to the caller, unless the worker
+					// handler switched the current indicator to a claim indicator; in that case it
+					// counts as success.
+					if (result != InteractionResults.Success && CurrentIndicator.Behaviour != ActivationBehaviour.ClaimIndicator)
+						return result;
+
+					break;
+
+				case ActivationBehaviour.HarvesterIndicator:
+					HandleHarvesterIndicatorAction(localPlayer);
+					break;
+
+				case ActivationBehaviour.PurchaseIndicator:
+					break;
+
+				case ActivationBehaviour.GroupLockIndicator:
+					HandleGroupLock(localPlayer);
+					break;
+
+				case ActivationBehaviour.SpectatorIndicator:
+					// This is the only case whose handler result decides the return value; every
+					// other case returns Success once its handler runs.
+					return HandleSpectatorIndicatorAction(localPlayer)
+						? InteractionResults.Success
+						: InteractionResults.FailedOthersAreInteracting;
+			}
+
+			return InteractionResults.Success;
+		}
+
+		bool HandleSpectatorIndicatorAction(Entity entity)
+		{
+			return true;
+		}
+
+		public void AnimateScavengeReward(GameItem[] rewards, string userId)
+		{
+			if (rewards == null)
+				throw new ArgumentNullException(nameof(rewards));
+
+			if (rewards.Length == 0)
+				return;
+
+			if (_room is not Room2D proxy)
+				return;
+
+			// The minting user defaults to the local avatar. A known user id maps to that avatar's
+			// entity id, and an unknown non-empty id is used as it stands.
+			string mintingUser = LocalAvatar.EntityId;
+			if (_userIdToAvatarMap.TryGetValue(userId, out Avatar2D localAvatar))
+				mintingUser = localAvatar.EntityId;
+			else if (!string.IsNullOrEmpty(userId))
+			{
+				/* we don't have a value for their id, but it's not null, make an odd target */
+				mintingUser = userId;
+			}
+
+			string sourceUser = mintingUser;
+
+			var reward = rewards[0];
+			Avatar avatar = proxy.Avatars.Find(a => a.UserId == sourceUser);
+			// When no avatar matches the source user, the reward animates at the centre of the
+			// furniture whose item id matches the reward's mint source, for example at (2, 1) for
+			// a 4 by 2 item.
+			if (avatar == null)
+			{
+				Furniture furniture = proxy.Furnitures.Find(x => x.itemId == reward.mintSourceItemId);
+				furniture?.AnimateReward(furniture.ItemSize.x / 2, furniture.ItemSize.y / 2, ItemUtils.GetRewardItemName(reward));
+				return;
+			}
+
+			AnimationState animationState = avatar.AnimationState;
+			if (animationState.HasAnimationClipConfig == false)
+				return;
+			
+			// We do not trigger emotes for remote users
+			if (sourceUser == LocalAvatar.UserId)
+				EmoteStateMachine.SetState(avatar, EmoteState.Reward);
+		}
+
+		public bool DidTapIndicator(int frame, bool activate)
+		{
+			if (CurrentIndicator == null || CurrentIndicator.Owner == null)
+				return false;
+
+			// An activation counts only if the indicator was touched within the last 10 frames,
+			// for example a touch on frame 100 is still valid on frame 110 but not on frame 111.
+			if (activate && Time.frameCount - CurrentIndicator.TouchTimestamp > 10)
+				return false;
+
+			// An indicator owned by the local avatar is valid whenever that avatar is in view,
+			// with no frame deduplication.
+			if (CurrentIndicator.Owner == LocalAvatar)
+				return IsInView(LocalAvatar.Transform.Position);
+
+			// Repeated calls in the same or an earlier frame return the cached answer and do not
+			// record a new touch.
+			if (_lastIndicatorTouched.Frame >= frame)
+				return _lastIndicatorTouched.Indicator == CurrentIndicator;
+
+			_lastIndicatorTouched = new IndicatorTimestamp
+			{
+				Frame = frame,
+				Owner = CurrentIndicator.Owner,
+				Indicator = CurrentIndicator
+			};
+			return true;
+		}
+
+		public override void SetCurrentIndicator(IRoomIndicatorHandler indicator, Entity owner)
+		{
+			// Only a non-null owner that reports itself invalid is rejected; a null owner is
+			// passed on to the base.
+			if (owner is { IsValid: false })
+				return;
+
+			base.SetCurrentIndicator(indicator, owner);
+
+			_interactionHandlers.IndicatorInteractionHandler.Synchronize();
+		}
+
+		protected override void OnRoomLoaded(Highrise.Signals.RoomLoaded signal)
+		{
+			// Load signals for any room other than the current one, or for a room not yet loaded,
+			// are ignored.
+			if (signal.Room is not { IsLoaded: true } || signal.Room != _room)
+				return;
+
+			if (Room is Room2D roomState)
+			{
+				UpdateChangeableFurniture(Lib.Furnishings.Hydrator.Instance.RoomWithChangedFurnitureList(roomState));
+				UpdateRoomModifications(roomState.RoomAssets.Flatten());
+				_interactionHandlers.IndicatorInteractionHandler.OnRoomLoaded(roomState);
+			}
+		}
+		internal void HandleLongPressBegan(LongPressBeganEvent evt)
+		{
+			if (InteractionHandlers == null)
+				return;
+
+			int touchElements = GetVirtualWorldTouchElements(evt.ScreenPosition, evt.EventStartTime, false);
+
+			VirtualWorldInteractionManager interactionManager = (VirtualWorldInteractionManager)InteractionHandlers;
+			foreach (var handler in interactionManager.GrabHandlers)
+				handler.OnLongPressBegan(evt, touchElements);
+		}
+
+		internal void HandleLongPressContinue(LongPressContinueEvent evt)
+		{
+		}
+
+		internal void HandleLongPressEnded(LongPressEndedEvent evt)
+		{
+			if (InteractionHandlers == null)
+				return;
+
+			VirtualWorldInteractionManager interactionManager = (VirtualWorldInteractionManager)InteractionHandlers;
+
+			foreach (var handler in interactionManager.GrabHandlers)
+				handler.OnLongPressEnded(evt);
+		}
+
+		//  got tap, fit tap (ray cast) into existing hits
+		internal void HandleTap(TapEvent evt)
+		{
+			if (InteractionHandlers == null)
+				return;
+
+			int touchElements = GetVirtualWorldTouchElements(evt.ScreenPosition, evt.EventStartTime, true);
+
+			VirtualWorldInteractionManager interactionManager = (VirtualWorldInteractionManager)InteractionHandlers;
+
+			foreach (var handler in interactionManager.TapHandlers)
+			{
+				// The first tap handler that returns true consumes the tap; only an unconsumed tap
+				// outside the UI recenters the camera.
+				if (handler.OnTouchUp(evt, touchElements))
+					return;
+			}
+
+			if (!VirtualWorldUtils.IsTouchOverUI(evt.ScreenPosition))
+				CenterCameraOnPlayer(LocalPlayer);
+		}
+
+		int GetVirtualWorldTouchElements(Vector2 screenPosition, int eventStartTime, bool activateIndicators)
+		{
+			int hits = 0;
+			if (_raycastHits == null)
+				return hits;
+
+			Room2D proxy = (Room2D)_room;
+			// Up to four hits fit in the shared buffer, which is reused on every call, so results
+			// from one touch must not be kept past the next.
+			RoomObject2D roomObject2D = proxy.FindRoomObjectAt(
+			Camera.main.ScreenPointToRay(screenPosition),
+			_raycastHits,
+			0.085f);
+
+			// A portal is considered only for a small tap while the avatar is idle and able to
+			// jump.
+			if (EmoteStateMachine.IsCurrentState(EmoteState.Idle) && ((Avatar2D)LocalAvatar).CanJump() && RayCast.IsSmallTap(Mouse.Instance.DownDistance, eventStartTime))
+			{
+				PlayerPortal playerPortal = proxy.FindPlayerPortal(Camera.main.ScreenPointToRay(screenPosition));
+
+				if (playerPortal != null)
+				{
+					if (((CameraController2D)Renderer.CameraController).IsInView(((Avatar2D)LocalPlayer).Transform.Position, 0.35f, 0.0f))
+					{
+						// A portal within 1 unit of the player is not treated as a target, so
+						// tapping a portal the player is already standing on does nothing.
+						if (Vector3.Distance(playerPortal.ToInternal(), ((Avatar2D)LocalPlayer).Transform.Position) > 1.0f)
+						{
+							hits |= (int)TouchTarget.PlayerPortal;
+							// The move is sent only for taps; long presses report the portal hit
+							// without moving.
+							if (activateIndicators)
+								Renderer.RenderMove(((Avatar2D)LocalPlayer).RPCsHatcher.InputHasher.MovementHasher, playerPortal.ToInternal(), playerPortal.DestinationRoomId);
+						}
+					}
+				}
+			}
+
+			// An indicator hit is added on top of any portal bit, so both flags can be set for the
+			// same touch.
+			if (CurrentIndicator != null && GetCurrentIndicatorAnchorBelowTap(screenPosition))
+			{
+				hits |= (int)TouchTarget.Indicator;
+
+				if (activateIndicators)
+					CenterCameraOnPlayer(LocalPlayer);
+				return hits;
+			}
+
+			return hits;
+		}
+
+		public override System.Threading.Tasks.Task SendChatAsync(
+			User fromUser,
+			[CanBeNull] User toUser,
+			string message)
+		{
+			if (_room == null)
+				return System.Threading.Tasks.Task.CompletedTask;
+
+
+			if (fromUser != null && _impl.TryGetValue(fromUser.EntityId, out Player player))
+			{
+				// A single trailing "~" is stripped from the bubble text only, for example "hi~"
+				// shows as "hi"; the full message, still ending in "~", is what gets sent.
+				string chatBubbleMessage = !string.IsNullOrEmpty(message) && message.EndsWith("~") ? message.Substring(0, message.Length - 1) : message;
+				Renderer.Component<ChatRenderer>().Add(player.EntityId, chatBubbleMessage);
+				return player.SendChatAsync(message);
+			}
+			Debug.LogWarning($"[VW RC 2D] fromUser:{fromUser} not found in user id to player map");
+			return System.Threading.Tasks.Task.CompletedTask;
+		}
+
+		private void OnVWChatEvent(ServerMessage<VWChatEvent> message)
+		{
+			if (message.Content.Speaker == null || !_userIdToAvatarMap.TryGetValue(message.Content.Speaker.Id, out Avatar2D senderAvatar))
+				return;
+			int eventRecipientCount = message.Content.Recipients.Length;
+
+			ChatRenderer component = (ChatRenderer)Renderer.Component<ChatRenderer>();
+			for (int i = 0; i < eventRecipientCount; ++i)
+			{
+				if (_userIdToAvatarMap.TryGetValue(message.Content.Recipients[i].Id, out Avatar2D recipient))
+				{
+					string chatBubbleMessage = !string.IsNullOrEmpty(message.Content.Message) && message.Content.Message.EndsWith("~")
+						? message.Content.Message.Substring(0, message.Content.Message.Length - 1)
+						: message.Content.Message;
+
+					// The bubble is added once for each recipient found in the map, so several
+					// matching recipients add the same bubble more than once.
+					component.Add(senderAvatar.EntityId, chatBubbleMessage);
+				}
+			}
+
+			senderAvatar.LocalUpdate();
+		}
+
+		private void OnSetIndicatorEvent(ServerMessage<SetIndicatorEvent> message)
+		{
+			if (_room == null || _room is not Room2D roomState)
+				return;
+
+			if (!_userIdToAvatarMap.TryGetValue(message.Content.Sender.Id, out Avatar2D avatar) || avatar == null)
+				return;
+
+			IRoomIndicatorHandler ownerIndicator = _roomIndicatorHandler.Get(message.Content.ItemId);
+			if (ownerIndicator == null)
+				return;
+
+			//  remove indicator from currently owned indicator
+			foreach (Avatar a in roomState.Avatars.Filter(a => a as Avatar2D is { HasIndicator: true }))
+				roomState.ClearAvatarIndicator(a);
+
+			// TURE on the new one
+			roomState.UpdateAvatarIndicatorUseState(ownerIndicator, avatar, OnUpdateAvatarIndicatorUseState);
+
+			Entity indicatorOwner = VirtualWorldUtils.GetOwnerEntity(_room, message.Content.EntityOwner, message.Content.GroupOwner);
+
+			if (indicatorOwner == null)
+			{
+				// The sender's indicator state has already been switched before this point, so an
+				// owner lookup failure leaves the avatar updated but no particle shown.
+				Log.Error("Failed to find owner for entity");
+                return;
+			}
+
+			IndicatorBehaviour.Indicator indicatorData = _roomIndicatorHandler.GetDataFromItemId(message.Content.ItemId);
+			VirtualWorld.Property property = Hydrator.Instance.PropertyFromProto(
+			message.Content.Properties,
+			message.Content.BoostMultiplier,
+			message.Content.ClientBundles.ConvertAll(ProtoConstants.ConvertToVirtualWorldBundle),
+			message.Content.ItemId,
+			message.Content.ItemInstanceId);
+
+			//  refresh property for data
+			_roomIndicatorHandler.UpdateActiveIndicator(message.Content.ItemId, message.Content.ItemInstanceId, property);
+
+			//  display particle if needed
+			IndicatorTextType textType = indicatorData.DisplayType;
+
+			if (textType == IndicatorTextType.None)
+				indicatorOwner.DeactivateTextIndicator();
+			else
+			{
+				IndicatorRenderer indicatorParticle = IndicatorPositioning.ActivateIndicator(indicatorOwner, indicatorData.IndicatorType);
+				indicatorParticle.SetColor(indicatorData);
+				indicatorParticle.SetIndicatorType(textType);
+			}
+
+			_interactionHandlers.IndicatorInteractionHandler.Synchronize();
+		}
+
+		public override void Reset()
+		{
+			if (LocalPlayer == null || _room == null)
+				return;
+
+			// These two handlers are removed here rather than in Dispose, and only when a local
+			// player and a room exist.
+			MessageRouter.OnVWChatEvent -= OnVWChatEvent;
+			MessageRouter.OnSetIndicatorEvent -= OnSetIndicatorEvent;
+
+			base.Reset();
+		}
+
+		private void OnAvatarEmoteEvent(ServerMessage<AvatarEmoteEvent> message)
+		{
+			if (_room == null)
+				return;
+
+			AvatarEmoteEvent content = message.Content;
+			if (_userIdToAvatarMap.TryGetValue(content.Sender.Id, out Avatar2D avatar))
+			{
+				EmoteItem emote = _itemDefinitionMap.Emotes.GetValueOrDefault(content.EmoteId);
+
+				if (emote != null)
+				{
+					//if user is ducked, but received emote, then change to idle state
+					if (EmoteStateMachine.IsCurrentState(avatar, EmoteState.Ducked))
+						EmoteStateMachine.SetState(avatar, EmoteState.Idle);
+					EmoteStateMachine.SetState(avatar, EmoteState.Playing, new EmoteInfo(emote, content.Loop == true));
+				}
+			}
+		}
+
+		public override void PlayEmote(EmoteItem item, bool loop, bool userSelected)
+		{
+			if (LocalAvatar == null || !((Avatar2D)LocalAvatar).CanJump())
+				return;
+
+			if (LocalAvatar is Avatar2D avatar2d)
+			{
+				// Emotes start only from idle; a request made while another emote plays is dropped
+				// and not saved.
+				if (!EmoteStateMachine.IsCurrentState(avatar2d, EmoteState.Idle))
+					return;
+
+				EmoteStateMachine.SetState(avatar2d, EmoteState.Playing, new EmoteInfo(item, loop));
+			}
+
+			// A user-selected emote is saved even when the avatar is not an Avatar2D and nothing
+			// plays.
+			if (userSelected)
+				Save(item);
+		}
+
+		public override void StopEmote(bool userSelected)
+		{
+			if (LocalAvatar is not Avatar2D localAvatar2D)
+				return;
+
+			if (userSelected)
+			{
+				// Stopping a station, or an emote that locks movement, also releases the avatar
+				// from its station before it returns to idle.
+				if (EmoteStateMachine.IsCurrentState(localAvatar2D, EmoteState.Station) || EmoteHasLockedMovement(localAvatar2D.EmoteProgress.Descriptor.Flags))
+					StopLocalAvatarStation();
+
+				EmoteStateMachine.SetState(localAvatar2D, EmoteState.Idle);
+			}
+			else
+			{
+				// A jump that does not lock movement is left to finish when the stop was not
+				// chosen by the user.
+				if (EmoteStateMachine.IsCurrentState(localAvatar2D, EmoteState.Jump) && !EmoteHasLockedMovement(localAvatar2D.EmoteProgress.Descriptor.Flags))
+					return;
+
+				if (EmoteHasLockedMovement(localAvatar2D.EmoteProgress.Descriptor.Flags))
+					StopLocalAvatarStation();
+
+				EmoteStateMachine.SetState(localAvatar2D, EmoteState.Idle);
+			}
+		}
+
+		public override void CenterCameraOnPlayer(IPlayer player)
+		{
+			if (player.IsLocalPlayer == false)
+			{
+				Log.Error("[VW RC 2D] Currently only centering camera on local player is supported");
+				return;
+			}
+
+			// For the local avatar, centering the camera is done by entering the jump emote state.
+			EmoteStateMachine.SetState(LocalAvatar, EmoteState.Jump);
+		}
+
+		private void OnRoomModeratorsUpdated(
+		ServerMessage<RoomModeratorsUpdatedEvent> message)
+		{
+			if (_room == null)
+				return;
+
+			RoomModeratorsUpdatedEvent content = message.Content;
+			ImmutableSet<string> userIds = content.BanList.Map(mi => mi.UserId);
+			ImmutableSet<string> moderatorIds = content.Moderators.Map(mi => mi.UserId);
+
+			VirtualWorld.Room newRoom = _room with
+			{
+				Banned = userIds.Map(ProtocolUtils.ToLegacyVirtualId),
+				Moderators = moderatorIds.Map(ProtocolUtils.ToLegacyVirtualId),
+				Mods = content.Moderators.ConvertAll(m => new VirtualWorldUtils.RoomModeratorWithRole((VirtualWorldUtils.RoomModeratorRole)m.Role, m.UserId)),
+				Bans = content.BanList.ConvertAll(m => new VirtualWorldUtils.UserJoinBan(m.AllowRejoinTime, m.UserId))
+			};
+
+			RaiseRoomModeChangedEvent(newRoom);
+		}
+
+		public override void OnShowWorld()
+		{
+			for (int avatarIndex = 0; avatarIndex < _room.Avatars.Count; avatarIndex++)
+			{
+				// The local avatar is skipped; message processing is queued for every other avatar
+				// before the base shows the world.
+				if (_room.Avatars[avatarIndex] != LocalAvatar)
+					_impl.QueueOtherAvatarMessageProcessing(_room.Avatars[avatarIndex] as Avatar2D);
+			}
+
+			base.OnShowWorld();
+		}
+	}
+}

@@ -1,0 +1,527 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.furniture;
+using fbs.networking.socket.room;
+using fbs.networking.socket.room.iso;
+using fbs.networking.socket.world;
+using Google.FlatBuffers;
+using Highrise.Haptics;
+using Highrise.Lib;
+using Highrise.Lib.Lua;
+using Highrise.Lib.Networking;
+using Highrise.Lib.Yoga;
+using Highrise.VirtualWorld.Building;
+using Highrise.VirtualWorld.Components;
+using Highrise.VirtualWorld.Furniture;
+using Highrise.VirtualWorld.Goals;
+using Highrise.VirtualWorld.Rooms;
+using Highrise.VirtualWorld.Utilities;
+using Highrise.VirtualWorld.Utilities.Graphics;
+using CaltaNia;
+using CaltaNia.Animations;
+using CaltaNia.Platform;
+using CaltaNia.Tweening;
+using pzUnity;
+using Unity.Mathematics;
+using UnityEngine;
+using UnityEngine.Animations;
+using UnityEngine.UIElements;
+using Color = UnityEngine.Color;
+using Vector2 = UnityEngine.Vector2;
+
+namespace Highrise.VirtualWorld {
+    public class RoomManager2D : Module<RoomManager2D>, IModule, IRoomFactory {
+        [SerializeField] private Room2D _room2DPrefab;
+        [SerializeField] private Material _subfloorMaterial;
+        [SerializeField] private GameObject _subfloorPrefab;
+        [SerializeField] private FurnitureCollisionAction _collisionActionPrefab;
+        [SerializeField, Space] private RoomLayout[]  _layouts;
+        public Material SubfloorMaterial => _subfloorMaterial;
+        public GameObject SubfloorPrefab => _subfloorPrefab;
+        public FurnitureCollisionAction CollisionActionPrefab => _collisionActionPrefab;
+
+        public RoomLayout GetLayout(string name) {
+            // Layouts are matched by their Unity object name. An unknown name throws
+            // ArgumentException rather than returning null, so callers can rely on a non-null
+            // layout.
+            return _layouts.FirstOrDefault(t => t.name == name) ?? throw new ArgumentException();
+        }
+
+        public RoomLayout[] Layouts => _layouts;
+
+        Task IModule.LoadAsync(AsyncContext context) {
+            return Task.CompletedTask;
+        }
+        void IModule.Unload() {
+        }
+        /// <summary>
+        /// The server connection is made first, and the room prefab is instantiated only when it
+        /// succeeds. A null from ConnectRoomAsync makes this return null without creating any scene
+        /// object.
+        /// </summary>
+        async Task<Room> IRoomFactory.InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password) {
+            var room = await MnUserInterface.Room.ConnectRoomAsync(address.ID, deepLinkUrl, inviteId, adminOverride, password);
+            if (room == null) {
+                return null;
+            }
+            
+            return await Instantiate(_room2DPrefab).Enter(address, room);
+        }
+        /// <summary>
+        /// This never returns null. A failure, an unknown result or a success without Config all
+        /// yield an empty RoomProfile. Null ids are sent as empty strings, so the request never
+        /// carries null fields.
+        /// </summary>
+        public async Task<RoomProfile> GetRoomProfileAsync(AsyncContext context, string roomId, string codeName = null) {
+            var response = await context.SendAsync<GetRoomProfileResponse>(
+                new GetRoomProfileRequest()
+                {
+                    Id = roomId ?? string.Empty,
+                    CodeName = codeName ?? string.Empty
+                });
+
+            // A transfer result is not expected for a profile read. It is only logged, and the
+            // Result switch below still decides the outcome.
+            if (response.TransferResult.HasValue)
+            {
+                Debug.LogWarning($"[{nameof(GetRoomProfileAsync)}] Unexpected non null TransferResult value");
+            }
+
+            switch (response.Result)
+            {
+                case Result.FAILURE:
+                {
+                    Debug.LogWarning($"[{nameof(GetRoomProfileAsync)}] Failed to get profile for user");
+                    return new RoomProfile();
+                }
+                case Result.SUCCESS:
+                {
+                    return response.Config.HasValue
+                        ? new RoomProfile(response.Config.Value)
+                        : new RoomProfile();
+                }
+                default: return new RoomProfile();
+            }
+
+        }
+        /// <summary>
+        /// Unlike GetRoomProfileAsync, this returns null on failure or an unrecognised result. A
+        /// success with no Config returns an empty profile, so null is the only failure signal for
+        /// callers.
+        /// </summary>
+        public async Task<RoomProfile> SendRoomSettingsAsync(AsyncContext ctx, RoomSettings settings)
+        {
+            var response = await ctx.SendAsync<UpdateRoomProfileResponse>(new UpdateRoomProfileRequest()
+            {
+                Id = settings.Id,
+                Title = settings.Title,
+                MaxUsers = settings.MaxUsers,
+                Access = settings.Access,
+                LanguageCode = settings.LanguageCode,
+                Description = settings.Description,
+                FanCount = settings.FanCount,
+                ThumbnailFileKey = settings.ThumbnailFileKey,
+                ImageFileKey = settings.ImageFileKey,
+                Requires18Plus = settings.Requires18Plus,
+                HomePageInfo = settings.HomePageInfo,
+                HideAvatars = settings.HideAvatars,
+                HideNotes = settings.HideNotes,
+                HideEmotes = settings.HideEmotes,
+                HideChat = settings.HideChat,
+                HideAll = settings.HideAll,
+                HideHighriseLogo = settings.HideHighriseLogo,
+                Category = settings.Category,
+                Subcategory = settings.Subcategory,
+                ChatSlowMode = settings.ChatSlowMode,
+                AmbienceSounds = settings.AmbienceSounds
+            });
+
+            if (response.TransferResult.HasValue)
+            {
+                Debug.LogWarning($"[{nameof(SendRoomSettingsAsync)}] Unexpected non null TransferResult value");
+            }
+
+            switch (response.Result)
+            {
+                case Result.FAILURE:
+                {
+                    Debug.LogWarning($"[{nameof(SendRoomSettingsAsync)}] Failed to update room profile");
+                    return null;
+                }
+                case Result.SUCCESS:
+                {
+                    return response.Config.HasValue
+                        ? new RoomProfile(response.Config.Value)
+                        : new RoomProfile();
+                }
+                default: return null;
+            }
+        }
+        
+        /// <summary>
+        /// This uses the shared MnUserInterface context instead of one passed in by the caller. It
+        /// returns null on failure, on an unrecognised result, or when the server sends no
+        /// OwnedRoom.
+        /// </summary>
+        public async Task<WorldInfo> SendOwnedRoomSettingsAsync(string roomId, string title, string languageCode, int maxUsers, OwnedRoomAccess access, string[] moderators, string description, bool requires18Plus, string thumbnailFileKey, string imageFileKey, string subcategoryKey, ManagedRoomSettings managedRoomSettings) {
+            var context = MnUserInterface.Instance.Context;
+            var result =  await context.SendAsync<UpdateOwnedRoomResponse>(new UpdateOwnedRoomRequest() {
+                RoomId = roomId,
+                Title = title,
+                LanguageCode = languageCode,
+                Access = access,
+                Moderators = moderators,
+                Description = description,
+                MaxUsers = maxUsers,
+                Requires18Plus = requires18Plus,
+                ImageFileKey = imageFileKey,
+                ThumbnailFileKey = thumbnailFileKey,
+                SubcategoryKey = subcategoryKey,
+                ManagedRoomSettings = managedRoomSettings.ToFlatBuffer()
+            });
+
+            switch (result.Result) {
+                case Result.FAILURE:
+                {
+                    return null;
+                }
+                case Result.SUCCESS:
+                {
+                    return result.OwnedRoom != null ? new WorldInfo(result.OwnedRoom.Value) : null;
+                }
+                default: return null;
+            }
+        }
+
+        /// <summary>
+        /// Every current field of worldInfo is copied into the request together with
+        /// MakeRoomProHome. The request then carries the room's existing settings alongside the
+        /// flag. ManagedRoomSettings is not included in this request.
+        /// </summary>
+        public async Task<WorldInfo> MakeHomeRoomRequestAsync(AsyncContext ctx, WorldInfo worldInfo)
+        {
+            var response = await ctx.SendAsync<UpdateOwnedRoomResponse>(new UpdateOwnedRoomRequest()
+            {
+                RoomId = worldInfo.RoomId,
+                MakeRoomProHome = true,
+                Title = worldInfo.Title,
+                LanguageCode = worldInfo.LanguageCode,
+                Access = worldInfo.Access,
+                Moderators = worldInfo.Moderators,
+                Description = worldInfo.Description,
+                MaxUsers = worldInfo.MaxUsers,
+                Requires18Plus = worldInfo.Requires18Plus,
+                ImageFileKey = worldInfo.ImageFileKey,
+                ThumbnailFileKey = worldInfo.ThumbnailFileKey,
+                SubcategoryKey = worldInfo.SubcategoryKey,
+            });
+
+            if (response.TransferResult != null) {
+                Debug.LogWarning($"[{nameof(MakeHomeRoomRequestAsync)}] Received unexpected transfer result");
+            }
+            
+            switch (response.Result) {
+                case Result.FAILURE:
+                {
+                    return null;
+                }
+                case Result.SUCCESS:
+                {
+                    return response.OwnedRoom != null ? new WorldInfo(response.OwnedRoom.Value) : null;
+                }
+                default: return null;
+            }
+        }
+        
+        /// <summary>
+        /// Only the id and the MakeRoomProHome flag are sent. It returns null on failure, an
+        /// unrecognised result or a missing Config.
+        /// </summary>
+        public async Task<RoomProfile> MakeHomeRoomRequestAsync(AsyncContext ctx, RoomProfile roomProfile)
+        {
+            var response = await ctx.SendAsync<UpdateRoomProfileResponse>(new UpdateRoomProfileRequest()
+            {
+                Id = roomProfile.Id,
+                MakeRoomProHome = true
+            });
+            
+            switch (response.Result)
+            {
+                case Result.FAILURE:
+                {
+                    return null;
+                }
+                case Result.SUCCESS:
+                {
+                    return response.Config != null ? new RoomProfile(response.Config.Value) : null;
+                }
+                default: return null;
+            }
+        }
+
+        
+        /// <summary>
+        /// Failure is signalled by throwing. Both a transfer result and Result.FAILURE raise an
+        /// exception. Any other result returns normally, the same as SUCCESS.
+        /// </summary>
+        public async Task DeleteRoomAsync(AsyncContext ctx, string roomID)
+        {
+            var response = await ctx.SendAsync<DeleteRoomResponse>(new DeleteRoomRequest()
+            {
+                Id = roomID,
+                UserId = MnUserInterface.Me.Id
+            });
+
+            if (response.TransferResult != null)
+            {
+                Debug.LogWarning($"[{nameof(DeleteRoomAsync)}] Failed to update room profile");
+                throw new Exception("Something went wrong! Failed to delete room.");
+            }
+            switch (response.Result)
+            {
+                case Result.FAILURE:
+                {
+                    throw new Exception("Something went wrong! Failed to delete room.");
+                }
+                case Result.SUCCESS:
+                    return;
+            }
+        }
+        
+        // Picks up all the furnitures that belong to user
+        public async Task PickUpMyFurnitureRoomAsync(AsyncContext ctx, string roomID, string userID, string instanceID)
+        {
+            var message = new MessageBufferWriter();
+            
+            // making request
+            message.Write(new PickupFurnitureRequest()
+            {
+                RoomID = roomID,
+                PickupOption = FurniturePickupOption.ALL_MY_FURNITURE,
+                InstanceID = instanceID,
+                UserID = userID
+            });
+            
+            // waiting for response
+            var response = await ctx.SendAsync<PickupFurnitureResponse>(message);
+
+            // checking response
+            if (response.TransferResult.HasValue)
+            {
+                Debug.LogWarning($"[{nameof(PickUpMyFurnitureRoomAsync)}] Received unexpected transfer result");
+            }
+            
+            // A failure returns silently with no log, and the local room is left unchanged.
+            switch (response.Result)
+            {
+                case Result.FAILURE:
+                {
+                    return;
+                }
+                case Result.SUCCESS:
+                {
+                    // A success without an id vector is logged and ignored, so no local furniture
+                    // is removed.
+                    if (response.RemovedFurnitureInstanceIds == null)
+                    {
+                        Debug.LogWarning("NULL ?");
+                        return;
+                    }
+                    
+                    // Only the furniture ids confirmed by the server are removed locally. For
+                    // example, if the server returns 3 ids and only 2 exist in the current room,
+                    // those 2 are recycled and the third is skipped.
+                    var removed = response.RemovedFurnitureInstanceIds;
+
+                    // Room._room is the room currently loaded on the client. Removals apply to it,
+                    // not to a room looked up from roomID.
+                    var room = Room._room;
+                    for (int i = 0; i < response.RemovedFurnitureInstanceIdsLength; i++)
+                    {
+                        var n = removed.Value(i);
+                        if (room.GetFurnitureById(n.Value) is {} value)
+                        {
+                            value.RecycleDestroy();
+                        }
+                    }
+                    
+                    return;
+                }
+            }
+        }
+        /// <summary>
+        /// This is the same flow as PickUpMyFurnitureRoomAsync, but it uses ALL_FURNITURE and sends
+        /// no user id. Ids the local room does not know are skipped.
+        /// </summary>
+        public async Task PickUpAllFurnitureRoomAsync(AsyncContext ctx, string roomID, string instanceId)
+        {
+            var message = new MessageBufferWriter();
+            
+            // making request
+            message.Write(new PickupFurnitureRequest()
+            {
+                RoomID = roomID,
+                PickupOption = FurniturePickupOption.ALL_FURNITURE,
+                InstanceID = instanceId
+            });
+            
+            // waiting for response
+            var response = await ctx.SendAsync<PickupFurnitureResponse>(message);
+            
+            // checking response
+            if (response.TransferResult.HasValue)
+            {
+                Debug.LogWarning($"[{nameof(PickUpAllFurnitureRoomAsync)}] Received unexpected transfer result");
+            }
+            switch (response.Result)
+            {
+                case Result.FAILURE:
+                {
+                    return;
+                }
+                case Result.SUCCESS:
+                {
+                    var removed = response.RemovedFurnitureInstanceIds;
+                    
+                    var room = Room._room;
+                    for (int i = 0; i < response.RemovedFurnitureInstanceIdsLength; i++)
+                    {
+                        var n = removed.Value(i);
+                        if (room.GetFurnitureById(n.Value) is {} value)
+                        {
+                            value.RecycleDestroy();
+                        }
+                    }
+                    
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// CheckResponse runs on the awaited response, so any failure it reports surfaces from this
+        /// task.
+        /// </summary>
+        public async Task ChangeRoomPrivilegeAsync(AsyncContext context, string roomId, string userId, bool isDesigner, bool isModerator) =>
+            CheckResponse(await context.SendAsync<ChangeRoomPrivilegeResponse>(new ChangeRoomPrivilegeRequest
+            {
+                RoomId = roomId,
+                UserId = userId,
+                IsDesigner = isDesigner,
+                IsModerator = isModerator
+            }));
+
+        /// <summary>
+        /// Pages hold up to 10 users, and page is passed through unchanged. This never returns
+        /// null. A failure or a TotalSearchResult of 0 gives an empty array.
+        /// </summary>
+        public async Task<User[]> GetBannedUsersAsync(AsyncContext context, string roomId, int page)
+        {
+            var response = await context.SendAsync<GetBannedUsersResponse>(new GetBannedUsersRequest
+            {
+                RoomId = roomId ?? string.Empty,
+                Page = page,
+                PageSize = 10
+            });
+
+            return response.Result switch
+            {
+                Result.SUCCESS => response.TotalSearchResult > 0 ?
+                    Enumerable.Range(0, response.UsersLength).Select(i => new User(response.Users(i).Value)).ToArray()
+                    : new User[] { },
+                _ => new User[] { }
+            };
+        }
+        
+        /// <summary>
+        /// Pages hold up to 32 entries. The raw response is wrapped whatever its Result, so
+        /// SpectatorsListResponse sees failures too.
+        /// </summary>
+        public async Task<SpectatorsListResponse> GetSpectatorsListAsync(AsyncContext context, string roomId, int page) {
+            var response = await context.SendAsync<GetSpectatorListResponse>(new GetSpectatorListRequest
+            {
+                RoomId = roomId ?? string.Empty,
+                Page = page,
+                PageSize = 32
+            });
+
+
+            return new SpectatorsListResponse(response);
+        }
+        
+        /// <summary>
+        /// On success the sequence is lazy. Each enumeration reads Teleports(i) from the response
+        /// again, so callers that walk it more than once should materialise it. Any other result
+        /// gives an empty sequence.
+        /// </summary>
+        public async Task<IEnumerable<FurnitureEntity>> GetRoomTeleportsAsync(AsyncContext ctx, string roomId) {
+            var respone = await ctx.SendAsync<GetRoomTeleportsResponse>(new GetRoomTeleportsRequest {RoomId = roomId});
+
+            switch(respone.Result) {
+                case Result.SUCCESS:
+                    return Enumerable.Range(0, respone.TeleportsLength)
+                        .Select(i => respone.Teleports(i).Value);
+                default:
+                    return Enumerable.Empty<FurnitureEntity>();
+            }
+                
+        }
+        /// <summary>
+        /// Every exception becomes false, including those from SendAsync and from CheckResponse.
+        /// Callers get only success or failure, with no reason.
+        /// </summary>
+        public async Task<bool> ModerateRoomAsync(
+            AsyncContext context,
+            string userId, 
+            string roomId, 
+            RoomModerationAction moderationAction, 
+            int durationSec) {
+            try {
+                var response = await context.SendAsync<ModerateRoomResponse>(new ModerateRoomRequest {
+                    UserId = userId,
+                    RoomId = roomId,
+                    ModerationAction = moderationAction,
+                    DurationSec = durationSec
+                });
+
+                CheckResponse(response);
+                return true;
+            } catch {
+                return false;
+            }
+        }
+
+        // Request furniture use
+        public async Task RequestFurnitureUse(string furnitureId, FurnitureDescriptor descriptor, FurnitureVWAction? action = null, bool isInstant = false)
+        {
+            // The world manager is told about the action before the request is awaited, so it
+            // reacts even if the request later fails.
+            WorldManager.Instance.OnAction(action ?? FurnitureVWAction.Use);
+            await MnUserInterface.Furniture.RequestFurnitureUse(
+                Room._room?.FurnitureSystem?.GetFurniture(furnitureId)?.LocalAsset,
+                descriptor,
+                action ?? FurnitureVWAction.Use,
+                default, 
+                isInstant: isInstant
+            );
+        }
+        
+        /// <summary>
+        /// The button, when given, is disabled while the share URL is being generated, so it cannot
+        /// be pressed again mid-request. It is re-enabled after the share sheet is presented.
+        /// </summary>
+        public async Task ShareRoomAsync(RoomAddress address, VisualElement shareButton = null) {
+            if (shareButton != null)
+                shareButton.SetEnabled(false);
+            var url = await WorldSharingUrlGenerator.GenerateRoomShareURL(address);
+            // With no room loaded, the title is interpolated from null and appears empty in the
+            // share text.
+            CaltaNia.Platform.Share.Present($"Highrise ({Room._room?.Title})", url);
+            
+            if (shareButton != null)
+                shareButton.SetEnabled(true);
+        }
+    }
+}

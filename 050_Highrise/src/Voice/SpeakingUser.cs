@@ -1,0 +1,61 @@
+using System;
+namespace Highrise.Voice
+{
+    /// <summary>
+    /// Value type, so copies are independent. default(SpeakingUser) has a null Id and a volume of
+    /// 0.
+    /// </summary>
+    public struct SpeakingUser : IEquatable<SpeakingUser>
+    {
+        private readonly string _id;
+
+        /// <summary>
+        /// Not readonly, unlike _id. Keep it out of any hash so a stored key still matches if the
+        /// volume changes.
+        /// </summary>
+        private uint _volume;
+
+        public readonly string Id
+        {
+            get
+            {
+                return _id;
+            }
+        }
+
+        public bool IsSpeaking
+        {
+            get
+            {
+                return default;
+            }
+        }
+
+        public float NormalizedVolume
+        {
+            get
+            {
+                return 0f;
+            }
+        }
+
+        /// <summary>
+        /// The volume is stored as given, and a uint cannot be negative.
+        /// </summary>
+        public SpeakingUser(string id, uint volume)
+        {
+            _id = id;
+            _volume = volume;
+        }
+
+        public bool Equals(SpeakingUser other)
+        {
+            return default;
+        }
+
+        public override int GetHashCode()
+        {
+            return default;
+        }
+    }
+}

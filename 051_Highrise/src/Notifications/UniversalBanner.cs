@@ -1,0 +1,47 @@
+using Highrise.Notifications.Views;
+using Highrise.UI;
+
+namespace Highrise.Notifications
+{
+    /// <summary>
+    /// Banner data model that handles the presentation of a notification banner.
+    /// </summary>
+    public class UniversalBanner : Banner
+    {
+        public IUniversalBannerContent Content { get; private set; }
+
+        /// <summary>
+        /// Duration to show banner. 0 (or under) to show forever.
+        /// </summary>
+        public float Duration { get; private set; }
+
+        /// <summary>
+        /// A duration of zero or less keeps the banner shown until it is dismissed.
+        /// </summary>
+        public UniversalBanner(IUniversalBannerContent content, float duration = 0.0f)
+        {
+            Content = content;
+            Duration = duration;
+        }
+
+        /// <summary>
+        /// Instantiates a view for the banner.
+        /// </summary>
+        protected override UIBannerContent InstantiateBannerContent()
+        {
+            // Returns null if the content is not a UIBannerContent, and then no banner content is
+            // built.
+            return Content as UIBannerContent;
+        }
+
+        /// <summary>
+        /// The default adds no custom component at any position; subclasses override this to supply
+        /// one.
+        /// </summary>
+        public virtual bool TryCreateCustomComponent(fbs.inbox.InAppNotificationRichComponentPosition position, out UIView view)
+        {
+            view = null;
+            return false;
+        }
+    }
+}

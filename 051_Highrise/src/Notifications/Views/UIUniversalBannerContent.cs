@@ -1,0 +1,65 @@
+using fbs.inbox;
+using Highrise.UI;
+using UnityEngine.UIElements;
+using UnityEngine.Scripting;
+
+namespace Highrise.Notifications.Views;
+
+public class UIUniversalBannerContent : UIBannerContent
+{
+	/// <summary>
+	/// Preserve keeps the factory from being stripped from the build, because only UXML references
+	/// it by reflection.
+	/// </summary>
+	[Preserve]
+	public new class UxmlFactory : UxmlViewFactory<UIUniversalBannerContent, VisualElement.UxmlTraits>
+	{
+	}
+
+	/// <summary>
+	/// Class name for banners without a title; styles key off this exact string.
+	/// </summary>
+	private const string UssNoTitle = "no-title";
+
+	[Bind]
+	private VisualElement _leftColumn;
+
+	[Bind]
+	private UIUniversalBannerRichContent _left;
+
+	[Bind]
+	private VisualElement _rightColumn;
+
+	[Bind]
+	private UIUniversalBannerRichContent _right;
+
+	[Bind]
+	private VisualElement _footerContainer;
+
+	[Bind]
+	private UIUniversalBannerRichContent _footer;
+
+	[Bind]
+	private UILabel _titleLabel;
+
+	[Bind]
+	private UILabel _messageLabel;
+
+	/// <summary>
+	/// Only the private setter may assign this, so subclasses can read the banner but never replace
+	/// it.
+	/// </summary>
+	private UniversalBanner _banner;
+
+	protected UniversalBanner Banner
+	{
+		get
+		{
+			return _banner;
+		}
+		private set
+		{
+			_banner = value;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using Peltabex.Client;
+
+namespace Peltabex.Assets
+{
+    public interface IAssetManager
+    {
+        int CacheSize { get; set; }
+        int MaxCachedAssetSize { get; set; }
+
+        /// <summary>
+        /// Returns false with no exception when the asset is not available.
+        /// </summary>
+        bool TryGetAsset<TAsset>(string url, out TAsset asset) where TAsset : Asset;
+        bool TryGetAsset<TAsset>(ObjectId id, out TAsset asset) where TAsset : Asset;
+
+        AsyncTask<TAsset> LoadAssetAsync<TAsset>(string url) where TAsset : Asset;
+        /// <summary>
+        /// Takes a caller-supplied loader delegate for the given url instead of the default load.
+        /// </summary>
+        AsyncTask<TAsset> LoadAssetAsync<TAsset>(string url, LoadAssetAsyncDelegate loadAssetAsync) where TAsset : Asset;
+
+        Asset AddAsset(Asset asset, string url);
+
+        AssetType GetAssetType(Type type);
+        void DisposeCache();
+        void EnableCaching(bool enable);
+        /// <summary>
+        /// Switches caching for one asset type, alongside the global switch above.
+        /// </summary>
+        void EnableCaching(AssetType assetType, bool enable);
+
+        string DumpMemorySummary();
+        AssetTypeInfo GetTypeInfo(AssetType assetType);
+        AssetTypeInfo GetTypeInfo<TAsset>() where TAsset : Asset;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Threading.Tasks;
+using AsyncContext = Pz.Core.Async.AsyncContext;
+namespace Highrise;
+
+/// <summary>
+/// Contract for pluggable parts: load asynchronously, later unload.
+/// </summary>
+public interface IModule
+{
+    Task LoadAsync(AsyncContext ctx);
+
+    void Unload();
+}

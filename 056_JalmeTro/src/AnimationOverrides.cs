@@ -1,0 +1,43 @@
+using UnityEngine;
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+namespace JalmeTro;
+public partial class ItemInfoTextLabel
+{
+	/// <summary>
+	/// Marker label with no data; its type alone shows that the item overrides animations.
+	/// </summary>
+	public unsafe class AnimationOverrides : ItemInfoTextLabel
+	{
+		private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		[CallerCount(2697)]
+		[CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe AnimationOverrides()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemInfoTextLabel.AnimationOverrides>.NativeClassPtr))
+		{
+			IntPtr ptr;
+			// Native constructor call, followed by a check for a native exception.
+			IL2CPP.il2cpp_runtime_invoke(ItemInfoTextLabel.AnimationOverrides.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+			Il2CppException.RaiseExceptionIfNecessary(ptr);
+		}
+
+		/// <summary>
+		/// Wraps an existing native AnimationOverrides object without constructing it.
+		/// </summary>
+		public AnimationOverrides(IntPtr pointer) : base(pointer){}
+		static AnimationOverrides()
+		{
+			// Nested lookup; this depends on the parent class pointer already being stored.
+			Il2CppClassPointerStore<ItemInfoTextLabel.AnimationOverrides>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ItemInfoTextLabel>.NativeClassPtr, "AnimationOverrides");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemInfoTextLabel.AnimationOverrides>.NativeClassPtr);
+			ItemInfoTextLabel.AnimationOverrides.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemInfoTextLabel.AnimationOverrides>.NativeClassPtr, 100667071);
+		}
+	}
+}

@@ -1,0 +1,1116 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace JalmeTro;
+
+public static partial class ClientContentExtensions
+{
+	/// <summary>
+	/// Each field below holds a native method-info handle for one ToClientRequest overload, stored
+	/// as a pointer-sized integer. Because the field is static readonly, only a field initializer
+	/// or the static constructor of this class can write it. That may sit in any file of the
+	/// partial class. Once type initialization ends, the value stays fixed for the life of the
+	/// process. C# does not specify the order of field initializers spread over several files of
+	/// one partial class, so no initializer here should read another field of this class. The name
+	/// follows the Il2CppInterop scheme: method name, visibility, static marker, return type,
+	/// parameter types, then an overload index. Read that way, this one is a private static
+	/// ToClientRequest returning ClientRequest. It takes a ClientServiceType, an Il2CppStructArray
+	/// of bytes and a Type, and no FlatBufferBuilder.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_ClientServiceType_Il2CppStructArray_1_Byte_Type_0;
+
+	/// <summary>
+	/// Offset_1_TIn stands for Offset&lt;TIn&gt;, a generic with one type argument, so one public
+	/// overload covers every table type. In FlatBuffers an offset is only a position inside the
+	/// builder that wrote it, counted from the end of that builder's buffer. The offset and the
+	/// FlatBufferBuilder handed over with it must therefore come from the same builder. An offset
+	/// paired with a different builder points at unrelated bytes.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Public_Static_ClientRequest_Offset_1_TIn_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// This overload differs from the one above only by a ClientServiceType between the offset and
+	/// the builder. Since all of them share the name ToClientRequest, that extra parameter is what
+	/// keeps the two apart.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Public_Static_ClientRequest_Offset_1_TIn_ClientServiceType_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// The parameter order here is builder first, then AnyClientContent, then an Int32. Every
+	/// Offset overload in this class instead puts the builder last.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Public_Static_ClientRequest_FlatBufferBuilder_AnyClientContent_Int32_0;
+
+	/// <summary>
+	/// Extra_0 to Extra_8, and Extra_9 further down, carry no signature in their names. Their
+	/// suffix numbers only keep them distinct from one another.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_1;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_2;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_3;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_4;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_5;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_6;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_7;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_8;
+
+	/// <summary>
+	/// From here on, each field matches one private static overload returning ClientRequest. It
+	/// takes an Offset&lt;T&gt; for a single table, followed by the FlatBufferBuilder that holds
+	/// it. The table type is the only part that differs between these overloads. Each new table
+	/// type therefore needs its own field, whose name differs exactly in that type. Every one ends
+	/// in overload index 0 because no two share a table type. This group covers crew tables.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateCrewRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DisbandCrewRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FindCrewsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCrewMembersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCrewActivitiesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCrewRoomsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_JoinCrewRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_QuitCrewRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendCrewInvitationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetMemberStatusRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateCrewRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetJoinRequestsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCrewProfileRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCrewInvitesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CancelCrewInviteRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Event tables come next: event info and event rooms, lucky token boosts, tier rewards, energy
+	/// refills, crew chests, leaderboards, party time, outfit contests, pranks, donations and
+	/// scavenging.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetEventInfoRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetEventRoomInfoRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// IncrementLuckyTokenBoostRequest and IncrementEntryLuckyTokenBoostRequest, further down, are
+	/// separate table types. Each needs its own field, even though the names are close.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_IncrementLuckyTokenBoostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTierRewardsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RefillEnergyRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimCrewChestCycleTierRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetLeaderboardRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_StartPartyTimeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SubmitOutfitRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetContestantsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_JudgeContestantsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_IncrementEntryLuckyTokenBoostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_PrankRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DonateRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ScavengeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCrewRecentEventPerformanceRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCrewEventDetailsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// A V2 suffix names a separate table type, not a second overload of the same type.
+	/// GetLeaderboardRequest and GetLeaderboardRequestV2 therefore each have their own field, and
+	/// both end in index 0.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetLeaderboardRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTierRewardsRequestV2_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// The OOTD tables keep that spelling as it stands; the field name has to match the table type
+	/// exactly.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetOOTDInfoRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SubmitOOTDRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetLocalRanksRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CheckOOTDRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Feed tables begin here: timeline, posts, comments, likes, follows, search, media upload,
+	/// reposts, reports, follow requests, promotion, design contests, announcements, translation,
+	/// saved and curated posts.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTimelineRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCommentsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPostsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateCommentRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreatePostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeletePostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeleteCommentRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LikePostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LikeCommentRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FollowUserRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetFollowsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetActiveRoomsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetBatchFollowRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetFriendsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchRoomsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchTagsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// UploadMediaRequest and CreateUploadLinksRequest are separate table types with separate
+	/// fields.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UploadMediaRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetExplorePostsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateRepostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTaggedPostsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ReportFeedContentRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RespondToFollowRequestRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetFollowRequestsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_PromotePostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetLikesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRepostsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateUploadLinksRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// CreatePostRequest and CreatePostRequestV2 are separate table types; each has its own field.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreatePostRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdatePostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDesignContestRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetContestSubmissionsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetAnnouncementListRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RemoveFollowerRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_TranslateContentRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LogLookImpressionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSavedPostsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SavePostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCuratedPostsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_HidePostFromProfileRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPostsWithItemRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_NotInterestedInPostRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Room tables start here, and the group mixes Event and Request types. An Event table uses the
+	/// same offset-plus-builder shape as a Request table, so the suffix does not change the
+	/// signature.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_VWChatEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ChangeRoomFurnitureEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ChangeAvatarEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetIndicatorEvent_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Among the single-table overloads, this is the only one whose name puts a ClientServiceType
+	/// before the offset. The caller supplies the service for LeaveCurrentRoomEvent. A call written
+	/// like its neighbours, with only the offset and the builder, does not match this overload.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_ClientServiceType_Offset_1_LeaveCurrentRoomEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomTemplatesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetKarmaListRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// ResetKarmaTimerEvent sits among Request tables but takes the same two parameters as they do.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ResetKarmaTimerEvent_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// GetRoomDirectoryRequest and its V2, V3 and V4 forms are four separate table types with four
+	/// fields. Any one of them can be changed without touching the others.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomDirectoryRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeployRoomStructuresRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomListRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_PickupFurnitureRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ModerateRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreatePartyRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_EditPartyRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_EndPartyRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPartiesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPartyDetailsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPartyLeaderboardRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPartyRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GivePartyHeartRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDefaultPartyOptionsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ChangeHostRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomTeleportsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// FurnitureUseEvent, FurnitureUseEventV2 and FurnitureUseRequest are three separate table
+	/// types, and each has its own field.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FurnitureUseEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AnchorHitRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FloorHitRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ChangeRoomPrivilegeRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// SearchRoomsRequest appears earlier among the feed tables, while SearchRoomsRequestV2 and
+	/// SearchRoomsRequestV3 sit in the room group. They are still three distinct types.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchRoomsRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomDirectoryRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FurnitureUseEventV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FurnitureUseRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomDirectoryRequestV3_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BanRoomFromDirectoryRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomDirectoryCategoriesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSpectatorListRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomDirectoryRequestV4_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RoomModeratorsUpdatedEvent_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// GetCrewRoomsRequestV2 sits with the room tables, away from GetCrewRoomsRequest in the crew
+	/// group. The two are distinct types.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCrewRoomsRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchRoomsRequestV3_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserRoomsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Messaging tables follow: conversations, messages, typing indicators, pins, media, reactions
+	/// and voice calls. Trade and gift tables are mixed in among them.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ConversationUpdateRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetConversationsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetMessagesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendMessageRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateConversationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeleteConversationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FindConversationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetConversationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LeaveConversationRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// TypingIndicatorEvent uses the same shape as the Request tables around it.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_TypingIndicatorEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_JoinConversationRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Trade tables cover reading a trade, setting an offer, setting trader state, and starting and
+	/// cancelling a trade.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTradeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetTradeOfferRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetTraderStateRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_StartTradeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CancelTradeRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Gift tables are split across this spot and a later one. RedeemUnclaimedGiftsRequest and
+	/// ExchangeGiftRequest come after the voice-call fields.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClearGiftRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetGiftsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RedeemGiftRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetGiftsRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchConversationsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetConversationsRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_MarkAllReadRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BatchDeleteConversationsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// SetPushTokenRequestV2 is in the messaging group, while SetPushTokenRequest is with the
+	/// profile tables. They are distinct types.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetPushTokenRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeleteMessageRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateMessageRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Voice-call tables cover creating, reading, joining and leaving a call, inviting and
+	/// searching users to invite, and mute status.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateVoiceCallRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetVoiceCallRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_JoinVoiceCallRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LeaveVoiceCallRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_InviteVoiceCallUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchInviteVoiceCallUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateVoiceCallMuteStatusRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_PinMessageRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPinnedMessagesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateMessageMediaRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RedeemUnclaimedGiftsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetMessageReactionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetMessageReactionsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ExchangeGiftRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ProcessQueuedRewardsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Room-session tables follow: connecting, keep-alive, invites, emotes, room creation and
+	/// profiles, karma, bans, reactions, boosts and speakers. Live time, quick chat rooms, tips,
+	/// channels, directory, experience invites and ad logging come after.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ConnectRoomRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// KeepAliveEvent has its own field like any other table type.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_KeepAliveEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_InviteUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AvatarEmoteEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateRoomProfileRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRoomProfileRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendKarmaRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetBannedUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeleteRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetIdleAnimationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendReactionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BoostRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AcceptSpeakerRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AddLiveTimeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_InviteSpeakerRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RemoveSpeakerRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ChangeMuteStatusRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_EndLiveRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CancelQuickChatRoomJoinRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_JoinQuickChatRoomRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Tip tables cover sending tips, recent tips, top tippers, the tip jar and tip options.
+	/// GetTipOptionsRequest comes a little further down.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendTipRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRecentTipsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTopTippersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimTipJarRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTipJarRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeleteRecentTipMessageRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// SendChannelMessageRequest belongs with the channel tables. JoinChannelRequest,
+	/// UpdateChannelRequest, UpdateChannelUserRequest and GetChannelAllowedUsersRequest follow
+	/// further down.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendChannelMessageRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LeaveRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendEmojiReactionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDirectoryRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDirectorySectionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateExperienceInviteRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetExperienceInviteRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetConnectedRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LogAdClickRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LogAdImpressionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTipOptionsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_JoinChannelRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateChannelRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateChannelUserRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetChannelAllowedUsersRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// World tables begin here: connecting, profiles, search, featured and followed worlds,
+	/// followers, likes, reviews and release notes. Owned rooms, user bans and the world list
+	/// follow them.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ConnectWorldRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetWorldProfileRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchWorldsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetFeaturedWorldsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetFollowedWorldsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetWorldFollowersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FollowWorldRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LikeWorldRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ReviewWorldRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_EditWorldReviewRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetWorldReviewsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetWorldReleaseNotesRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// GetFollowedWorldsRequestV2 is separate from GetFollowedWorldsRequest; each type has its own
+	/// field.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetFollowedWorldsRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateOwnedRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateOwnedRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RenewOwnedRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CancelOwnedRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeleteOwnedRoomRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BanUserRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UnbanUserRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetWorldsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Extra_9 carries no signature in its name. Its place between the world and shop fields ties
+	/// it to neither group.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Extra_9;
+
+	/// <summary>
+	/// Shop tables begin here: item and collection purchases, cash shop, gacha, progression rooms,
+	/// gallery donations, in-app purchases, grabs and lucky wheel. Marketplace listings, wish
+	/// lists, token shop, subscriptions, world products, closet and drop shops, payment cards,
+	/// Steam transactions and blindbox gacha come after.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyItemCollectionOfferRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyItemRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// ClaimKompuGachaRewardsRequest and its V2, and BuyItemCollectionOfferRequest and its V2, are
+	/// each two distinct types. Each type has its own field.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimKompuGachaRewardsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCashShopRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetGachaRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetItemCollectionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetShopPageRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SellItemsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// SpinGachaRequest, SpinGachaRequestV2 and SpinProgressionGachaRequest are three separate
+	/// table types.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SpinGachaRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyGoldRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetProgressionRoomsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetProgressionRoomInfoRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SpinProgressionGachaRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetGalleryInfoRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetAvailableDonateItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GalleryDonateRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDonateOrderRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetSeenItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetShopPageLinksRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyIAPRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LogIAPSaleImpressionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetActiveGrabsItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimUserGrabRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_EnableUserGrabRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserGrabRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserGrabSpinHistoryRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetUserGrabRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SpinUserGrabRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetLuckyWheelRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SpinLuckyWheelRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_StarItemRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SpinGachaRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDailyVideoRewardRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimDailyVideoRewardRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// GetIAPSaleRequest and GetIAPSalesRequest differ by one letter but are separate table types
+	/// with separate fields.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetIAPSaleRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRewardStoreRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyRewardRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimKompuGachaRewardsRequestV2_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Marketplace listing tables cover items, listings, metadata, creating, buying, removing and
+	/// collecting payment. RemoveExpiredListingsRequest and RelistAllItemsRequest appear further
+	/// down.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetMarketplaceItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetListingsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetMyListingsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyListingRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetListingMetadataRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateListingRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CollectListingsPaymentRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RemoveListingRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RedeemCouponCodeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyItemCollectionOfferRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RemoveExpiredListingsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetNewlyAvailableItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetFeaturedContentRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetHotItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetWishListItemRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetWishListRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_LoadWishListRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetGachaProbabilitiesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetGachaSwapRewardsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SwapGachaRewardsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetItemDetailsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SearchItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetTokenShopRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserSupportDetailsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetIAPSalesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserGrabTaxRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetShopFeaturesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUnseenItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserSubscriptionStatusRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSubscriptionFeatureInfoListRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetWorldProductRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyWorldProductRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetIAPDefinitionsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RelistAllItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuySaleRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetClosetShopCategoriesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetClosetShopItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCartPricesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyClosetCartRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDropShopRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDropShopItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetSeenDropsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetGiftPageRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCurrencyShopRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetShopItemTabRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimPaymentCardRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetAvailableBackdropsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_StartSteamTransactionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSteamConversionBucketsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_OpenBlindboxGachaRewardsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_WishGachaItemRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetShopOfferDetailsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// SetSessionInfoEvent and UpdateClientMetadataAnswer use the same shape as the Request tables.
+	/// The Answer suffix shows that this shape also takes an answer table.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetSessionInfoEvent_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateClientMetadataAnswer_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Profile and account tables begin here: outfits, activities, blocking, push tokens, passwords
+	/// and settings, storefront listings, reports and moderation, tutorials, quests, saved outfits
+	/// and registrations. Usernames, PINs, birthdays, pass rewards, login tokens, privacy,
+	/// contacts, phone verification, campaigns, age verification, streaks and invites follow.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserProfileRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetUserOutfitRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateProfileRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetActivitiesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BlockUserRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetPushTokenRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetOnlineFriendsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// SetPasswordRequest and SetPasswordRequestV2 are distinct types; each has its own field.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetPasswordRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetSettingsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetRecentUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetBatchUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AddStorefrontListingRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_BuyStorefrontListingSlotRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RemoveStorefrontListingRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetStorefrontRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ConnectFacebookRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ReportUserRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ModerateUserRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetModerationHistoryRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AckInventoryChangeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDailyRewardRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AutocompleteUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AdvertiseStorefrontListingRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_StartTutorialRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FinishTutorialRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// ClaimQuestRequest and ClaimQuestV2Request are distinct types. The second puts V2 before
+	/// Request, and its field name must keep that order to match the type.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimQuestRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_NotifyQuestActionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_NotifyDailyCampaignExpiredRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AddSavedOutfitRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSavedOutfitsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RemoveSavedOutfitRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AddRegistrationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RemoveRegistrationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetPasswordRequestV2_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// GetActivitiesRequestV2 is separate from GetActivitiesRequest further up.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetActivitiesRequestV2_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ChangeUsernameRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetChangeUsernameInfoRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CheckChangeUsernameRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// The PIN tables cover disabling, enabling, authenticating and disabling after a lost PIN,
+	/// each as a separate type.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DisablePinRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_EnablePinRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AuthPinRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DisableLostPinRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetMiniProfileRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetBirthdayRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_AckWarningMessageRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CollectSkyPassRewardRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_PurchaseTierRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateWebLoginTokenRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SubmitNPSRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetObjectPinRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCreatedItemsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserCreationsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetProfileBackgroundRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetInventoryRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetAdIdentifiersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUnseenIndicatorsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetHRPlusBadgeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateSavedOutfitRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// The account deletion tables cover reading, creating and updating, each as a separate type.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetAccountDeletionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateAccountDeletionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateAccountDeletionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetNotificationSettingsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetNotificationSettingsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ReplySurveyRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPrivacySettingsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdatePrivacySettingsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeleteContactsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateContactsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FindFriendsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RemoveFriendSuggestionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendVerificationCodeRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_VerifyPhoneNumberRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetPinnedObjectsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetHomeConfigurationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateCharacterInventoryRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetContentNotificationRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ActivateCampaignRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimQuestV2Request_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateGenderRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UseContainerRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetVWWidgetsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCampaignInfoRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GenerateVerifyAgeUrlRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserAccountStatusRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetBlockedUsersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SetObjectFavoriteRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetDescriptorsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RestoreStreakRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_RenameCharacterRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetUserInvitesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateInviteLinkRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetInviteStatusRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetInviteGiftsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimReferralRewardRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_SendVerificationEmailRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Season tables begin here: season info, quests, tier claims and purchases, cutscenes, gallery
+	/// and free XP.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSeasonRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSeasonQuestsRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// ClaimSeasonTierRequest and ClaimAllSeasonTiersRequest further down are separate types with
+	/// separate fields.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimSeasonTierRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSeasonQuestRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CutsceneActionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetSeasonGalleryRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetCutscenesRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimSeasonQuestRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_PurchaseSeasonTierRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimAllSeasonTiersRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_ClaimFreeXpRequest_FlatBufferBuilder_0;
+
+	/// <summary>
+	/// Inventory collection tables close the list: creating, reading, updating, deleting, hiding
+	/// items, collection icons and favourites.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_CreateInventoryCollectionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetInventoryCollectionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_UpdateInventoryCollectionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_DeleteInventoryCollectionRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_HideInventoryItemRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_GetInventoryCollectionIconsRequest_FlatBufferBuilder_0;
+
+	private static readonly nint NativeMethodInfoPtr_ToClientRequest_Private_Static_ClientRequest_Offset_1_FavoriteItemsRequest_FlatBufferBuilder_0;
+}

@@ -1,0 +1,34 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro;
+
+/// <summary>
+/// Managed proxy for a native message with no fields, used to go to the inbox.
+/// </summary>
+public unsafe class RouteToInbox : Il2CppSystem.Object
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    [CallerCount(2697)]
+    [CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public RouteToInbox() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::JalmeTro.RouteToInbox>.NativeClassPtr))
+    {
+        var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __0, (void**) null, out var __exception);
+        // A native constructor exception is rethrown as a managed exception here.
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public RouteToInbox(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static RouteToInbox()
+    {
+        // The class must be initialised before resolving the constructor token below.
+        Il2CppClassPointerStore<global::JalmeTro.RouteToInbox>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.pz.highrise.core.dll", "Highrise", "RouteToInbox");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.RouteToInbox>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JalmeTro.RouteToInbox>.NativeClassPtr, 100665002);
+    }
+}

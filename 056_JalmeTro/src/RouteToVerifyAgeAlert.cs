@@ -1,0 +1,35 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro;
+
+/// <summary>
+/// Managed proxy for a native message with no fields, used to show the age-check prompt.
+/// </summary>
+public unsafe class RouteToVerifyAgeAlert : Il2CppSystem.Object
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    [CallerCount(2697)]
+    [CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public RouteToVerifyAgeAlert() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::JalmeTro.RouteToVerifyAgeAlert>.NativeClassPtr))
+    {
+        var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __0, (void**) null, out var __exception);
+        // A native constructor exception is rethrown here, after the managed wrapper already
+        // exists.
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public RouteToVerifyAgeAlert(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static RouteToVerifyAgeAlert()
+    {
+        // The class must be resolved and initialised before the constructor token is looked up.
+        Il2CppClassPointerStore<global::JalmeTro.RouteToVerifyAgeAlert>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.pz.highrise.core.dll", "Highrise", "RouteToVerifyAgeAlert");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.RouteToVerifyAgeAlert>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JalmeTro.RouteToVerifyAgeAlert>.NativeClassPtr, 100664999);
+    }
+}

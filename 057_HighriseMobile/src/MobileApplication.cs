@@ -1,0 +1,72 @@
+using System;
+using System.Resources;
+using System.Threading.Tasks;
+using Highrise.Libs.BundleIntegrityVerification;
+using Highrise.Libs.CoreSystems.Logging;
+using Highrise.Networking.Services.Alerts;
+using Highrise.Networking.Services.BundleIntegrityCheck;
+using Highrise.Networking.Services.Http;
+using Highrise.Networking.Services.Session;
+using Highrise.Observability;
+using Highrise.Platform;
+using Highrise.PlayFab.Configuration;
+using Highrise.UI;
+using Highrise.UI.Modals.Generic;
+using Highrise.UI.Modals.Updates;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Highrise.Utils.RuntimeVersions;
+using Highrise.Libs.CoreSystems;
+using Highrise.Libs.CoreSystems.Localization;
+using Highrise.Networking.Services.AppIntegrityCheck;
+using Highrise.PlayFab.Client;
+using Highrise.UI.LanguageSelector.Modals;
+using Highrise.UI.Localization;
+using Highrise.UI.Modals.External;
+using Highrise.Logging;
+using Highrise.Logging.Session;
+using Highrise.Networking.Services.InternetConnectivity;
+using Highrise.Networking.Services.Legal;
+using Highrise.Platform.Security;
+using Highrise.Platform.Security.ClockTamper;
+using Highrise.Platform.Security.Root;
+using Highrise.UI.CrashRecovery;
+using UnityEngine.Diagnostics;
+
+namespace Highrise.Mobile
+{
+    public class MobileApplication : GameApplication
+    {
+        protected override async Task StartAsync(AsyncContext ctx)
+        {
+#if UNITY_ANDROID && !UNITY_EDITOR
+            ApplyAndroidWorkaround();
+#endif
+            await base.StartAsync(ctx);
+        }
+
+        private void ApplyAndroidWorkaround()
+        {
+        }
+
+        protected override bool CheckLandscape()
+        {
+            return SceneManager.GetActiveScene().name == SceneNames.COMIC;
+        }
+
+        protected override string QueryVendorId()
+        {
+            return null;
+        }
+
+        public float GetNativeScale()
+        {
+            return 0;
+        }
+
+        public override float CalcReferenceDpi()
+        {
+            return 0;
+        }
+    }
+}

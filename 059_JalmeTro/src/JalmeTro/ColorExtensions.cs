@@ -1,0 +1,28 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace JalmeTro {
+/// <summary>
+/// Only the native method slots are declared here. None of them is filled in or wrapped, so no
+/// colour helper can be called through this class.
+/// </summary>
+public static class ColorExtensions {
+private static readonly IntPtr NativeMethodInfoPtr_Alpha_Public_Static_Color_Color_Single_0;
+private static readonly IntPtr NativeMethodInfoPtr_MultiplyAlpha_Public_Static_Color_Color_Single_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToColor_Public_Static_Color_Int32_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToInt_Public_Static_Int32_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToUInt_Public_Static_UInt32_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToUInt_Public_Static_UInt32_Color32_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToColor32_Public_Static_Color32_UInt32_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToTextColor_Public_Static_Color_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToTextColor_Public_Static_Color_Color_Color_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_IsTextLight_Public_Static_Boolean_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToLuma_Public_Static_Single_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToTextState_Public_Static_String_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_Alpha_Public_Static_Color32_Color32_Byte_0;
+private static readonly IntPtr NativeMethodInfoPtr_ToHex_Public_Static_String_Color_0;
+private static readonly IntPtr NativeMethodInfoPtr_ComposeWith_Public_Static_Color_Color_Color_0;
+}
+}

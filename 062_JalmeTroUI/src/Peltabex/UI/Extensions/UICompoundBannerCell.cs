@@ -1,0 +1,44 @@
+using Peltabex.Client;
+using Peltabex.Game.SDK;
+using Peltabex.Lib;
+using CaltaNia.Tweening;
+using UnityEngine.Assertions;
+using UnityEngine.UIElements;
+
+namespace Peltabex.UI.Extensions
+{
+    public class UICompoundBannerCell : UIRecyclableCell
+    {
+        #region Public methods
+
+        public static UICompoundBannerCell Instantiate()
+        {
+            // Creation goes through the extensions registry rather than a constructor.
+            return UIExtensionsRegistry.Instantiate_UICompoundBannerCell();
+        }
+
+        /// <summary>
+        /// Shown body is empty, so passed components are not attached or stored here.
+        /// </summary>
+        public void BindBanner(UIView[] components)
+        {
+        }
+
+        /// <summary>
+        /// Called before a recycled cell is reused; this override currently resets no state.
+        /// </summary>
+        public override void PrepareForReuse()
+        {
+        }
+
+        #endregion
+
+        #region Nested types
+
+        public class UxmlFactory : UxmlViewFactory<UICompoundBannerCell, VisualElement.UxmlTraits>
+        {
+        }
+
+        #endregion
+    }
+}

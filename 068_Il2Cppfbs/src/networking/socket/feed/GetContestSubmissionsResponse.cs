@@ -1,0 +1,48 @@
+using Il2CppGoogle.FlatBuffers;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+
+namespace Il2Cppfbs.networking.socket.feed;
+
+/// <summary>
+/// Proxy for a response table that exposes only its table field; it has no typed readers.
+/// </summary>
+public sealed class GetContestSubmissionsResponse : Il2CppSystem.ValueType
+{
+	private static readonly IntPtr NativeFieldInfoPtr___p;
+
+	private static readonly IntPtr NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0;
+
+	static GetContestSubmissionsResponse()
+	{
+		// The class handle must be set and initialised before the field and method lookups below.
+		Il2CppClassPointerStore<GetContestSubmissionsResponse>.NativeClassPtr = IL2CPP.GetIl2CppClass("Highrise.Model.dll", "fbs.networking.socket.feed", "GetContestSubmissionsResponse");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetContestSubmissionsResponse>.NativeClassPtr);
+		NativeFieldInfoPtr___p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetContestSubmissionsResponse>.NativeClassPtr, "__p");
+		NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetContestSubmissionsResponse>.NativeClassPtr, 100668402);
+	}
+
+	public GetContestSubmissionsResponse(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public GetContestSubmissionsResponse()
+		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetContestSubmissionsResponse>.NativeClassPtr))
+	{
+	}
+
+	public unsafe Il2CppGoogle.FlatBuffers.Table __p
+	{
+		get
+		{
+			// The field address is the object base plus the runtime-reported field offset; the
+			// table is returned as a boxed copy.
+			IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___p));
+			return new Il2CppGoogle.FlatBuffers.Table(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, pointer));
+		}
+	}
+}

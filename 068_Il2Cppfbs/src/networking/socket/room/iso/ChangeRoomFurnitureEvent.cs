@@ -1,0 +1,61 @@
+using System.Diagnostics.CodeAnalysis;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using System;
+using Il2CppInterop.Runtime.Attributes;
+
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using System;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppGoogle.FlatBuffers;
+
+namespace Il2Cppfbs.networking.socket.room.iso;
+
+/// <summary>
+/// Wrapper for a native FlatBuffers table that exposes only its raw __p table and the native init
+/// method pointer.
+/// </summary>
+public sealed class ChangeRoomFurnitureEvent : Il2CppSystem.ValueType
+{
+	private static readonly IntPtr NativeFieldInfoPtr___p;
+	private static readonly IntPtr NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0;
+
+	public ChangeRoomFurnitureEvent(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public ChangeRoomFurnitureEvent()
+		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChangeRoomFurnitureEvent>.NativeClassPtr))
+	{
+	}
+
+	public Table __p
+	{
+		get
+		{
+			unsafe
+			{
+				// Reads __p at the runtime-reported field offset inside the boxed struct; the
+				// offset is valid only after the static constructor has run.
+				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___p));
+				return new Table(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Table>.NativeClassPtr, value));
+			}
+		}
+	}
+
+	/// <summary>
+	/// Class lookup must come before the field and token lookups, since both use the resolved class
+	/// pointer.
+	/// </summary>
+	static ChangeRoomFurnitureEvent()
+	{
+		Il2CppClassPointerStore<ChangeRoomFurnitureEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Highrise.Model.dll", "fbs.networking.socket.room.iso", "ChangeRoomFurnitureEvent");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChangeRoomFurnitureEvent>.NativeClassPtr);
+		NativeFieldInfoPtr___p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeRoomFurnitureEvent>.NativeClassPtr, "__p");
+		NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChangeRoomFurnitureEvent>.NativeClassPtr, 100667530);
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cppfbs.networking.socket.shop.progression;
+
+public sealed class GalleryDonateRequest : global::Il2CppSystem.ValueType
+{
+	private static readonly global::System.IntPtr NativeFieldInfoPtr___p;
+
+	private static readonly global::System.IntPtr NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0;
+
+	public global::Il2CppGoogle.FlatBuffers.Table __p
+	{
+		get
+		{
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___p);
+			return new global::Il2CppGoogle.FlatBuffers.Table(IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, value));
+		}
+	}
+
+	static GalleryDonateRequest()
+	{
+		IntPtr value = (Il2CppInterop.Runtime.Il2CppClassPointerStore<GalleryDonateRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("Highrise.Model.dll", "fbs.networking.socket.shop.progression", "GalleryDonateRequest"));
+		IL2CPP.il2cpp_runtime_class_init(value);
+		GalleryDonateRequest.NativeFieldInfoPtr___p = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GalleryDonateRequest>.NativeClassPtr, "__p");
+		GalleryDonateRequest.NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GalleryDonateRequest>.NativeClassPtr, 100666839);
+	}
+
+	public GalleryDonateRequest(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public GalleryDonateRequest()
+		: base(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GalleryDonateRequest>.NativeClassPtr))
+	{
+	}
+}

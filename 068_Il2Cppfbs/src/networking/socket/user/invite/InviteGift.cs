@@ -1,0 +1,68 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cppfbs.networking.socket.user.invite;
+
+public sealed class InviteGift : Il2CppSystem.ValueType
+{
+	private static readonly IntPtr NativeFieldInfoPtr___p;
+
+	private static readonly IntPtr NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr___assign_Public_InviteGift_Int32_ByteBuffer_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Items_Public_Nullable_1_GameItem_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0;
+
+	static InviteGift()
+	{
+		Il2CppClassPointerStore<InviteGift>.NativeClassPtr = IL2CPP.GetIl2CppClass("Highrise.Model.dll", "fbs.networking.socket.user.invite", "InviteGift");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InviteGift>.NativeClassPtr);
+		NativeFieldInfoPtr___p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InviteGift>.NativeClassPtr, "__p");
+		NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InviteGift>.NativeClassPtr, 100666123);
+		NativeMethodInfoPtr___assign_Public_InviteGift_Int32_ByteBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InviteGift>.NativeClassPtr, 100666124);
+		NativeMethodInfoPtr_Items_Public_Nullable_1_GameItem_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InviteGift>.NativeClassPtr, 100666125);
+		NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InviteGift>.NativeClassPtr, 100666126);
+	}
+
+	public unsafe int ItemsLength
+	{
+		[CallerCount(183)]
+		[CachedScanResults(RefRangeStart = 562486, RefRangeEnd = 562669, XrefRangeStart = 562486, XrefRangeEnd = 562669, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			int result = *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return result;
+		}
+	}
+
+	public unsafe Il2CppGoogle.FlatBuffers.Table __p
+	{
+		get
+		{
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___p));
+			return new Il2CppGoogle.FlatBuffers.Table(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, value));
+		}
+	}
+
+	public InviteGift(nint pointer)
+		: base(pointer)
+	{
+	}
+
+	public InviteGift()
+		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InviteGift>.NativeClassPtr))
+	{
+	}
+}

@@ -1,0 +1,49 @@
+namespace Il2Cppfbs.networking.socket.user.season;
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Il2CppGoogle.FlatBuffers;
+
+/// <summary>
+/// A request without fields in this binding; only the underlying table is reachable.
+/// </summary>
+public sealed class GetSeasonGalleryRequest : Il2CppSystem.ValueType
+{
+  public GetSeasonGalleryRequest(IntPtr pointer) : base(pointer)
+  {
+  }
+  
+  public unsafe Il2CppGoogle.FlatBuffers.Table __p
+  {
+    get
+    {
+      IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___p);
+      return new Il2CppGoogle.FlatBuffers.Table(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, fieldAddress));
+    }
+  }
+
+  private static readonly IntPtr NativeFieldInfoPtr___p;
+
+  private static readonly IntPtr NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0;
+
+  /// <summary>
+  /// The class lookup and class init must come before the field and method lookups, which read the
+  /// stored pointer.
+  /// </summary>
+  static GetSeasonGalleryRequest()
+  {
+    Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cppfbs.networking.socket.user.season.GetSeasonGalleryRequest>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Highrise.Model.dll", "fbs.networking.socket.user.season", "GetSeasonGalleryRequest");
+    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cppfbs.networking.socket.user.season.GetSeasonGalleryRequest>.NativeClassPtr);
+    NativeFieldInfoPtr___p = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cppfbs.networking.socket.user.season.GetSeasonGalleryRequest>.NativeClassPtr, "__p");
+    NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cppfbs.networking.socket.user.season.GetSeasonGalleryRequest>.NativeClassPtr, 100666033);
+  }
+
+  /// <summary>
+  /// Creates a blank native instance; the message contents stay default until set on the native
+  /// side.
+  /// </summary>
+  public GetSeasonGalleryRequest() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cppfbs.networking.socket.user.season.GetSeasonGalleryRequest>.NativeClassPtr))
+  {
+    
+  }
+}
