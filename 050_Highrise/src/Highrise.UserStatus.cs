@@ -1,7 +1,7 @@
 using Cysharp.Threading.Tasks;
 using fbs.user;
 using fbs.utility;
-using FlatBuffers;
+using Google.FlatBuffers;
 using Highrise.Client;
 using Highrise.Feed;
 using Highrise.Localization;

@@ -1,7 +1,7 @@
 using System;
 using Cysharp.Threading.Tasks;
 using fbs.clothing;
-using FlatBuffers;
+using Google.FlatBuffers;
 using Highrise.Cache;
 using Highrise.Client;
 using Highrise.Data;

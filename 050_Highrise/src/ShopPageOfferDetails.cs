@@ -1,5 +1,5 @@
 using fbs.shop;
-using FlatBuffers;
+using Google.FlatBuffers;
 
 namespace Highrise
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Cassette.Extensions;
 using fbs.networking.messages;
 using fbs.networking.socket;
-using FlatBuffers;
+using Google.FlatBuffers;
 using Highrise.Server.Attributes;
 using Highrise.Server.Extensions;
 using Highrise.Server.Utils;

@@ -1,4 +1,4 @@
-using FlatBuffers;
+using Google.FlatBuffers;
 
 namespace fbs.networking.socket.user
 {
