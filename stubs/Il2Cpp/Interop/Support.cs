@@ -1,0 +1,109 @@
+// Stand-in for Il2CppInterop's attributes (Common.Attributes, Runtime.Attributes), Il2CppType,
+// DelegateSupport and ClassInjector, over the stand-in IL2CPP registry.
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppInterop.Common.Attributes
+{
+	/// <summary>How many native call sites call this method.</summary>
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
+	public class CallerCountAttribute : Attribute
+	{
+		public readonly int Count;
+		public CallerCountAttribute(int count) { Count = count; }
+	}
+
+	/// <summary>Where the method's native code and cross references were found when the wrapper was made.</summary>
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
+	public class CachedScanResultsAttribute : Attribute
+	{
+		public long RefRangeStart;
+		public long RefRangeEnd;
+		public long XrefRangeStart;
+		public long XrefRangeEnd;
+		public long MetadataInitTokenRva;
+		public long MetadataInitFlagRva;
+	}
+
+	/// <summary>The obfuscated native name that the wrapper member was given a readable name for.</summary>
+	[AttributeUsage(AttributeTargets.All, Inherited = false)]
+	public class ObfuscatedNameAttribute : Attribute
+	{
+		public readonly string ObfuscatedName;
+		public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
+	}
+
+	/// <summary>The native assembly, namespace and name of the class that the wrapper stands for.</summary>
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Interface, Inherited = false)]
+	public class OriginalNameAttribute : Attribute
+	{
+		public readonly string AssemblyName;
+		public readonly string Namespace;
+		public readonly string Name;
+		public OriginalNameAttribute(string assemblyName, string @namespace, string name)
+		{
+			AssemblyName = assemblyName;
+			Namespace = @namespace;
+			Name = name;
+		}
+	}
+}
+
+namespace Il2CppInterop.Runtime.Attributes
+{
+	/// <summary>Keeps a member of an injected class out of its native class.</summary>
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Constructor)]
+	public class HideFromIl2CppAttribute : Attribute { }
+}
+
+namespace Il2CppInterop.Runtime
+{
+	/// <summary>Il2CppSystem.Type objects for wrapper types and for native classes.</summary>
+	public static class Il2CppType
+	{
+		public static Il2CppSystem.Type Of<T>() => TypeFromPointer(Il2CppClassPointerStore<T>.NativeClassPtr);
+
+		public static Il2CppSystem.Type TypeFromPointer(IntPtr classPointer)
+			=> classPointer == IntPtr.Zero ? null : Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(classPointer));
+	}
+
+	/// <summary>Native delegate objects for managed delegates.</summary>
+	public static class DelegateSupport
+	{
+		private static readonly Dictionary<IntPtr, Delegate> Targets = new();
+
+		/// <summary>A new native delegate object of TIl2Cpp's class whose target is the managed delegate.</summary>
+		public static TIl2Cpp ConvertDelegate<TIl2Cpp>(Delegate @delegate) where TIl2Cpp : Il2CppObjectBase
+		{
+			if (@delegate == null) return null;
+			IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TIl2Cpp>.NativeClassPtr);
+			lock (Targets) Targets[obj] = @delegate;
+			return Il2CppObjectPool.Get<TIl2Cpp>(obj);
+		}
+
+		/// <summary>The managed delegate that a native delegate object made by ConvertDelegate runs.</summary>
+		public static Delegate GetManagedDelegate(IntPtr nativeDelegate)
+		{
+			lock (Targets) return Targets.TryGetValue(nativeDelegate, out Delegate d) ? d : null;
+		}
+	}
+}
+
+namespace Il2CppInterop.Runtime.Injection
+{
+	/// <summary>Gives managed classes a native class of their own.</summary>
+	public static class ClassInjector
+	{
+		public static void RegisterTypeInIl2Cpp<T>() where T : Il2CppObjectBase
+		{
+			if (IsTypeRegisteredInIl2Cpp<T>()) return;
+			Type t = typeof(T);
+			Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(t.Assembly.GetName().Name + ".dll", t.Namespace ?? "", t.Name);
+		}
+
+		public static bool IsTypeRegisteredInIl2Cpp<T>() where T : Il2CppObjectBase => Il2CppClassPointerStore<T>.NativeClassPtr != IntPtr.Zero;
+	}
+}
