@@ -41,7 +41,6 @@ using System.Runtime.CompilerServices;
 using System.Linq.Expressions;
 using Highrise.Client.Networking.Signalr;
 using NativeWebSocket;
-using Log = Highrise.Lib.Log;
 
 #if !UNITY_EDITOR
 using Highrise.Client.Networking.Signalr;

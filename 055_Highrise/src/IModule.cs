@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using AsyncContext = Pz.Core.Async.AsyncContext;
 namespace Highrise;
 
 /// <summary>

@@ -28,7 +28,7 @@ namespace Highrise
             Instance = this as T;
             ModuleInjector.RegisterModule(Instance);
 
-            await OnBindingAsync(ctx);
+            await Instance.LoadAsync(ctx);
         }
 
         public sealed override void Unbind()
@@ -36,7 +36,7 @@ namespace Highrise
             if (!IsLoaded)
                 throw new InvalidOperationException($"Cannot unbind {ToString()}. Module has not been bound.");
 
-            OnUnbinding();
+            Instance.Unload();
             ModuleInjector.UnregisterModule(Instance);
             // Cleared after unregistering so IsLoaded stays true while OnUnbinding runs.
             Instance = null;

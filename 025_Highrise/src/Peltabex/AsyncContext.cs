@@ -62,6 +62,13 @@ namespace Peltabex
             get { return _cancellationSource.Token; }
         }
 
+        public CancellationToken Ct => CancellationToken;
+
+        /// <summary>
+        /// The last step that the context's work reported.
+        /// </summary>
+        public string Status { get; private set; }
+
         private AsyncContext()
         {
             id = _nextId++;
@@ -74,6 +81,31 @@ namespace Peltabex
             _runTaskThunk = thunk;
             _action = action;
             _cancellationSource = new CancellationTokenSource();
+        }
+
+        public void Report(string status)
+        {
+            Status = status;
+            Log.Verbose($"AsyncContext {id}: {status}");
+        }
+
+        /// <summary>
+        /// Runs the action on the main thread, unless the context has been cancelled by then.
+        /// </summary>
+        public void Post(Action action)
+        {
+            MainThreadQueueRunner.Enqueue(delegate
+            {
+                if (!_cancelled)
+                    action();
+            });
+        }
+
+        public static AsyncContext Run(Func<AsyncContext, Task> action)
+        {
+            var context = Create(action);
+            context.RunOnMainThead();
+            return context;
         }
 
         public async Task Yield()

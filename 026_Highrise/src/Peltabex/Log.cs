@@ -16,8 +16,15 @@ namespace Peltabex
         private static LogLevel s_level;
         private static Action<LogLevel, string> s_logAdded;
 
+        /// <summary>
+        /// Runs from the start of the process; the application stops it once it is ready.
+        /// </summary>
+        public static readonly Stopwatch startupTimer = Stopwatch.StartNew();
+
         static Log()
         {
+            s_level = LogLevel.Info;
+            s_shouldWriteToConsole = true;
         }
 
         public static bool ShouldWriteToConsole
@@ -34,8 +41,8 @@ namespace Peltabex
 
         public static event Action<LogLevel, string> LogAdded
         {
-            add {}
-            remove {}
+            add { s_logAdded += value; }
+            remove { s_logAdded -= value; }
         }
 
         /// <summary>
@@ -45,6 +52,27 @@ namespace Peltabex
         [HideInCallstack]
         public static void Info(string message)
         {
+            Write(LogLevel.Info, message);
+        }
+
+        /// <summary>
+        /// The named values follow the message, one "name: value" pair each.
+        /// </summary>
+        [HideInCallstack]
+        public static void Info(string message, params (string Name, object Value)[] values)
+        {
+            if (values != null)
+            {
+                foreach (var (name, value) in values)
+                    message += $" [{name}: {value}]";
+            }
+            Write(LogLevel.Info, message);
+        }
+
+        [HideInCallstack]
+        public static void Metric(string name, double value)
+        {
+            Write(LogLevel.Info, $"Metric {name}: {value}");
         }
 
         /// <summary>
@@ -57,21 +85,29 @@ namespace Peltabex
         [HideInCallstack]
         public static void Verbose(string message)
         {
+            Write(LogLevel.Verbose, message);
         }
 
         [HideInCallstack]
         public static void Warning(string message)
         {
+            Write(LogLevel.Warning, message);
         }
 
         [HideInCallstack]
         public static void Error(string message)
         {
+            Write(LogLevel.Error, message);
         }
 
         [HideInCallstack]
         public static void Exception(Exception e)
         {
+            if (s_level < LogLevel.Error)
+                return;
+            s_logAdded?.Invoke(LogLevel.Error, Prefix + e);
+            if (s_shouldWriteToConsole)
+                UnityEngine.Debug.LogException(e);
         }
 
         /// <summary>
@@ -82,11 +118,31 @@ namespace Peltabex
         [HideInCallstack]
         public static void Studio(string msg)
         {
+            Write(LogLevel.Info, msg);
         }
 
         [HideInCallstack]
         private static void Write(LogLevel logType, string message)
         {
+            // A level includes every level declared before it; None is never written.
+            if (logType == LogLevel.None || logType > s_level)
+                return;
+            message = Prefix + message;
+            s_logAdded?.Invoke(logType, message);
+            if (!s_shouldWriteToConsole)
+                return;
+            switch (logType)
+            {
+                case LogLevel.Error:
+                    UnityEngine.Debug.LogError(message);
+                    break;
+                case LogLevel.Warning:
+                    UnityEngine.Debug.LogWarning(message);
+                    break;
+                default:
+                    UnityEngine.Debug.Log(message);
+                    break;
+            }
         }
     }
 }

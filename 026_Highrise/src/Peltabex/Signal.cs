@@ -1,3 +1,5 @@
+using Highrise;
+
 namespace Peltabex
 {
     /// <summary>
@@ -8,14 +10,17 @@ namespace Peltabex
     {
         public static void Dispatch<TSignal>(TSignal signal) where TSignal : ISignal
         {
+            Signal<TSignal>.Dispatch(signal);
         }
 
         public static void AddListener<TSignal>(SignalDelegate<TSignal> listener) where TSignal : ISignal
         {
+            Signal<TSignal>.AddListener(listener);
         }
 
         public static void RemoveListener<TSignal>(SignalDelegate<TSignal> listener) where TSignal : ISignal
         {
+            Signal<TSignal>.RemoveListener(listener);
         }
 
         protected Signal()

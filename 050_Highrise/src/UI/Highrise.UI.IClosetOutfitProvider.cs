@@ -1,7 +1,6 @@
 using Cpp2ILInjected;
 using Highrise.Lua;
 using System.Collections.Generic;
-using ClosetItem = Highrise.Shop.ClosetItem;
 
 namespace Highrise.UI
 {

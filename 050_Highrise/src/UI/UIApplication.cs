@@ -281,7 +281,7 @@ namespace Highrise.UI
 
         protected virtual async Task StartAsync(AsyncContext ctx)
         {
-            ctx.Post("Start");
+            ctx.Report("Start");
 
             SafeAreaAdjuster.Refresh();
             transform.position = Vector3.zero;
@@ -315,7 +315,7 @@ namespace Highrise.UI
             var loadStartTime = Time.time;
             IsLoaded = false;
 
-            ctx.Post("LoadAsyncInternal");
+            ctx.Report("LoadAsyncInternal");
             Input.imeCompositionMode = IMECompositionMode.On;
 
             #region Orientation
@@ -380,8 +380,8 @@ namespace Highrise.UI
             var loadDuration = 1000 * (Time.time - loadStartTime);
             Log.Info($"Load Complete: (took {loadDuration} ms)");
             Highrise.Client.AppStabilityStats.TrackDuration("ClientLoadTime", loadDuration);
-            Highrise.Log.startupTimer.Stop();
-            Highrise.Log.Metric($"ClientStartupToReadyTime", Highrise.Log.startupTimer.Elapsed.TotalSeconds);
+            Log.startupTimer.Stop();
+            Log.Metric($"ClientStartupToReadyTime", Log.startupTimer.Elapsed.TotalSeconds);
         }
 
         private void SetUpUIOrientation()
@@ -600,7 +600,7 @@ namespace Highrise.UI
             await Task.Yield();
 
             var lowEndDevice = DisplayResolutionTier != 3;
-            var t1 = _modules.LoadAsync(ctx, lowEndDevice);
+            var t1 = _modules.LoadModulesAsync(ctx);
             var t2 = LuaRuntime.Editor.LoadEnvironments(ctx);
             await Task.WhenAll(t1, t2);
         }
@@ -614,7 +614,7 @@ namespace Highrise.UI
             
             VisualTree.ModuleEnvironment = null;
 
-            _modules.Unload();
+            _modules.UnloadModules();
 
             StabilityStats.TrackMemoryFlagged("unloaded_modules");
             var unloadedMemory = StabilityStats.DumpMemory($"unloaded_modules", 1);

@@ -1,0 +1,147 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Highrise;
+using Peltabex;
+using UnityEngine;
+using Xunit;
+
+namespace Highrise.Tests
+{
+    public interface IGreeter : IModule
+    {
+        string Greet(string name);
+    }
+
+    [ModuleInterface(typeof(IGreeter))]
+    public class GreeterModule : Module<GreeterModule>, IGreeter
+    {
+        Task IModule.LoadAsync(AsyncContext ctx) => Task.CompletedTask;
+
+        void IModule.Unload() { }
+
+        public string Greet(string name) => "Hello " + name;
+    }
+
+    public class ConsumerModule : Module<ConsumerModule>, IModule
+    {
+        [Inject]
+        private IGreeter _greeter;
+
+        [Inject(AllowNull = true)]
+        private GreeterModule _concrete;
+
+        public IGreeter Greeter => _greeter;
+        public GreeterModule Concrete => _concrete;
+        public string Greeting { get; private set; }
+        public bool Unloaded { get; private set; }
+
+        Task IModule.LoadAsync(AsyncContext ctx)
+        {
+            // [Inject] members are filled before the module's own load runs.
+            Greeting = _greeter.Greet("module");
+            return Task.CompletedTask;
+        }
+
+        void IModule.Unload() => Unloaded = true;
+    }
+
+    // The module registry is static, so these tests must not run side by side.
+    [Collection("Core")]
+    public class CoreTests
+    {
+        private static async Task LoadAsync(ModuleLoader loader)
+        {
+            AsyncContext context = AsyncContext.Run(ctx => loader.LoadModulesAsync(ctx));
+            await context;
+        }
+
+        [Fact]
+        public async Task ModuleLoaderCreatesAndInjectsModules()
+        {
+            // A module whose [Inject] member names a module that nothing registers fails to load,
+            // and unloading still unbinds it.
+            var lonely = ScriptableObject.CreateInstance<ConsumerModule>();
+            var failing = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { lonely });
+            var error = await Assert.ThrowsAsync<TargetInvocationException>(() => LoadAsync(failing));
+            Assert.IsType<GetModuleException>(error.InnerException);
+            Assert.False(failing.IsLoaded);
+            failing.UnloadModules();
+            Assert.False(ConsumerModule.IsLoaded);
+            Assert.True(lonely.Unloaded);
+
+            var greeter = ScriptableObject.CreateInstance<GreeterModule>();
+            var consumer = ScriptableObject.CreateInstance<ConsumerModule>();
+            // Modules bind in array order, so the greeter is registered before the consumer asks.
+            var loader = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { greeter, consumer });
+
+            await LoadAsync(loader);
+
+            Assert.True(loader.IsLoaded);
+            Assert.Same(greeter, GreeterModule.Instance);
+            Assert.Same(consumer, ConsumerModule.Instance);
+            Assert.Same(greeter, consumer.Greeter);
+            Assert.Same(greeter, consumer.Concrete);
+            Assert.Equal("Hello module", consumer.Greeting);
+            Assert.Same(greeter, Module.Get<IGreeter>());
+            Assert.True(Module.TryGet(out GreeterModule found));
+            Assert.Same(greeter, found);
+            Assert.True(loader.TryGetModule(out GreeterModule fromLoader));
+            Assert.Same(greeter, fromLoader);
+
+            loader.UnloadModules();
+
+            Assert.False(loader.IsLoaded);
+            Assert.True(consumer.Unloaded);
+            Assert.False(GreeterModule.IsLoaded);
+            Assert.False(ConsumerModule.IsLoaded);
+        }
+
+        [Fact]
+        public async Task AsyncContextRunIsCancelled()
+        {
+            var started = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+            bool reachedEnd = false;
+            AsyncContext context = AsyncContext.Run(async ctx =>
+            {
+                Assert.Same(ctx, AsyncContext.Current);
+                started.SetResult(true);
+                await ctx.Delay(Timeout.Infinite);
+                reachedEnd = true;
+            });
+
+            await started.Task;
+            Assert.False(context.IsCancelled);
+            Assert.False(context.CancellationToken.IsCancellationRequested);
+
+            // Cancelled from outside the context's own flow, the request waits for the main-thread
+            // queue.
+            context.Cancel();
+            Assert.False(context.IsCancelled);
+            MainThreadQueueRunner.Run();
+            Assert.True(context.IsCancelled);
+            Assert.True(context.Ct.IsCancellationRequested);
+
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await context);
+            Assert.False(reachedEnd);
+            Assert.Throws<OperationCanceledException>(() => context.ThrowIfCancelled());
+            Assert.True(SpinWait.SpinUntil(() => context.IsCompleted, 5000));
+        }
+
+        [Fact]
+        public async Task AsyncContextCancelledFromItsOwnFlowStopsAtOnce()
+        {
+            AsyncContext context = AsyncContext.Run(async ctx =>
+            {
+                await Task.Yield();
+                ctx.Cancel();
+                Assert.True(ctx.IsCancelled);
+                ctx.ThrowIfCancelled();
+            });
+
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await context);
+            Assert.True(context.IsCancelled);
+        }
+    }
+}
