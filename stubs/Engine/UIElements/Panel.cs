@@ -1,0 +1,271 @@
+// Stand-in for the engine's UnityEngine.UIElements panels and UI assets: IPanel and the runtime Panel (a root
+// element sized from its PanelSettings, a focus controller, picking), PanelSettings, UIDocument (a component
+// whose root element joins its settings' panel), and the assets VisualTreeAsset (cloned as a blank container:
+// no uxml is read), StyleSheet and ThemeStyleSheet, as blank placeholders.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine.UIElements
+{
+	public enum ContextType { Player, Editor }
+	public enum PanelScaleMode { ConstantPixelSize, ConstantPhysicalSize, ScaleWithScreenSize }
+	public enum PanelScreenMatchMode { MatchWidthOrHeight, Shrink, Expand }
+
+	public interface IPanel : IDisposable
+	{
+		VisualElement visualTree { get; }
+		ContextType contextType { get; }
+		FocusController focusController { get; }
+		float scaledPixelsPerPoint { get; }
+		bool isDirty { get; }
+		VisualElement Pick(Vector2 point);
+		VisualElement PickAll(Vector2 point, List<VisualElement> picked);
+	}
+
+	/// <summary>A runtime panel: the root of one tree of elements.</summary>
+	public class Panel : IPanel
+	{
+		private static readonly List<Panel> s_Panels = new List<Panel>();
+		private Vector2 m_Size;
+
+		internal Panel(PanelSettings settings)
+		{
+			this.settings = settings;
+			focusController = new FocusController();
+			visualTree = new VisualElement { name = "rootVisualContainer", pickingMode = PickingMode.Ignore };
+			s_Panels.Add(this);
+			visualTree.SetPanel(this);
+		}
+
+		internal PanelSettings settings { get; }
+		public VisualElement visualTree { get; }
+		public ContextType contextType => ContextType.Player;
+		public FocusController focusController { get; }
+		public bool isDirty => false;
+		public float scaledPixelsPerPoint => settings != null ? settings.ScaleFactor() : 1f;
+
+		/// <summary>The panel's size in points: the target texture or the screen, over the scale.</summary>
+		internal Vector2 size
+		{
+			get
+			{
+				RenderTexture rt = settings != null ? settings.targetTexture : null;
+				Vector2 pixels = rt != null ? new Vector2(rt.width, rt.height) : new Vector2(Screen.width, Screen.height);
+				Vector2 now = pixels / Math.Max(0.0001f, scaledPixelsPerPoint);
+				if (now != m_Size)
+				{
+					m_Size = now;
+					VisualElement.InvalidateLayout();
+				}
+				return m_Size;
+			}
+		}
+
+		/// <summary>The topmost pickable element under a panel point.</summary>
+		public VisualElement Pick(Vector2 point)
+		{
+			var picked = new List<VisualElement>();
+			return PickAll(point, picked);
+		}
+
+		/// <summary>Every pickable element under a panel point, topmost first; returns the topmost.</summary>
+		public VisualElement PickAll(Vector2 point, List<VisualElement> picked)
+		{
+			picked?.Clear();
+			var hits = new List<VisualElement>();
+			Collect(visualTree, point, hits);
+			hits.Reverse();
+			picked?.AddRange(hits);
+			return hits.FirstOrDefault();
+		}
+
+		private static void Collect(VisualElement e, Vector2 point, List<VisualElement> hits)
+		{
+			if (e.resolvedStyle.display == DisplayStyle.None) return;
+			if (e.pickingMode == PickingMode.Position && e.visible && e.worldBound.Contains(point)) hits.Add(e);
+			for (int i = 0; i < e.hierarchy.childCount; i++) Collect(e.hierarchy[i], point, hits);
+		}
+
+		/// <summary>Checks the geometry of every live panel's tree.</summary>
+		internal static void UpdateAll()
+		{
+			foreach (var p in s_Panels.ToArray())
+			{
+				_ = p.size;
+				p.visualTree.UpdateGeometry();
+			}
+		}
+
+		public void Dispose()
+		{
+			if (!s_Panels.Remove(this)) return;
+			visualTree.SetPanel(null);
+		}
+	}
+
+	public class DynamicAtlasSettings
+	{
+		public int minAtlasSize { get; set; } = 64;
+		public int maxAtlasSize { get; set; } = 4096;
+		public static DynamicAtlasSettings defaults => new DynamicAtlasSettings();
+	}
+
+	/// <summary>The settings of a panel, and the panel that the documents using them share.</summary>
+	public class PanelSettings : ScriptableObject
+	{
+		private Panel m_Panel;
+
+		public ThemeStyleSheet themeStyleSheet { get; set; }
+		public Object textSettings { get; set; }
+		public RenderTexture targetTexture { get; set; }
+		public PanelScaleMode scaleMode { get; set; } = PanelScaleMode.ConstantPhysicalSize;
+		public float scale { get; set; } = 1f;
+		public float referenceDpi { get; set; } = 96f;
+		public float fallbackDpi { get; set; } = 96f;
+		public Vector2Int referenceResolution { get; set; } = new Vector2Int(1200, 800);
+		public PanelScreenMatchMode screenMatchMode { get; set; } = PanelScreenMatchMode.MatchWidthOrHeight;
+		public float match { get; set; }
+		public float sortingOrder { get; set; }
+		public int targetDisplay { get; set; }
+		public bool clearDepthStencil { get; set; } = true;
+		public bool clearColor { get; set; }
+		public Color colorClearValue { get; set; } = Color.clear;
+		public DynamicAtlasSettings dynamicAtlasSettings { get; set; } = DynamicAtlasSettings.defaults;
+
+		internal Panel panel => m_Panel ??= new Panel(this);
+
+		/// <summary>Pixels per point for the scale mode, as the engine computes it.</summary>
+		internal float ScaleFactor()
+		{
+			switch (scaleMode)
+			{
+				case PanelScaleMode.ConstantPhysicalSize:
+				{
+					float dpi = Screen.dpi > 0f ? Screen.dpi : fallbackDpi;
+					return dpi / Math.Max(1f, referenceDpi) * scale;
+				}
+				case PanelScaleMode.ScaleWithScreenSize:
+				{
+					if (referenceResolution.x <= 0 || referenceResolution.y <= 0) return scale;
+					float w = (float)Screen.width / referenceResolution.x, h = (float)Screen.height / referenceResolution.y;
+					float s;
+					switch (screenMatchMode)
+					{
+						case PanelScreenMatchMode.Shrink: s = Math.Min(w, h); break;
+						case PanelScreenMatchMode.Expand: s = Math.Max(w, h); break;
+						default: s = (float)Math.Pow(2, (1f - match) * Math.Log(w, 2) + match * Math.Log(h, 2)); break;
+					}
+					return s * scale;
+				}
+				default:
+					return scale;
+			}
+		}
+	}
+
+	/// <summary>A component showing a tree of elements: its root joins the panel of its settings while enabled.</summary>
+	public sealed class UIDocument : MonoBehaviour
+	{
+		private VisualElement m_Root;
+		private PanelSettings m_PanelSettings;
+
+		public PanelSettings panelSettings
+		{
+			get => m_PanelSettings;
+			set
+			{
+				if (m_PanelSettings == value) return;
+				bool attached = m_Root?.parent != null;
+				m_Root?.RemoveFromHierarchy();
+				m_PanelSettings = value;
+				if (attached || (m_Root != null && isActiveAndEnabled)) Attach();
+			}
+		}
+
+		public VisualTreeAsset visualTreeAsset { get; set; }
+		public UIDocument parentUI { get; private set; }
+		public float sortingOrder { get; set; }
+
+		public VisualElement rootVisualElement
+		{
+			get
+			{
+				if (m_Root == null)
+				{
+					m_Root = new TemplateContainer(gameObject != null ? gameObject.name : "UIDocument") { pickingMode = PickingMode.Ignore };
+					m_Root.name = m_Root is TemplateContainer t ? t.templateId : null;
+					m_Root.style.position = Position.Absolute;
+					m_Root.style.left = 0f;
+					m_Root.style.top = 0f;
+					m_Root.style.right = 0f;
+					m_Root.style.bottom = 0f;
+					visualTreeAsset?.CloneTree(m_Root);
+					if (isActiveAndEnabled) Attach();
+				}
+				return m_Root;
+			}
+		}
+
+		private void Attach()
+		{
+			if (m_Root == null || m_PanelSettings == null) return;
+			var tree = m_PanelSettings.panel.visualTree;
+			int index = 0;
+			while (index < tree.hierarchy.childCount && tree.hierarchy[index].userData is UIDocument d && d.sortingOrder <= sortingOrder) index++;
+			m_Root.userData = this;
+			tree.hierarchy.Insert(index, m_Root);
+		}
+
+		private void OnEnable()
+		{
+			if (m_Root == null) _ = rootVisualElement;
+			else Attach();
+		}
+
+		private void OnDisable() => m_Root?.RemoveFromHierarchy();
+	}
+
+	/// <summary>A uxml layout asset: cloning it gives a blank container, as no uxml is read here.</summary>
+	public class VisualTreeAsset : ScriptableObject
+	{
+		public int contentHash { get; set; }
+
+		public TemplateContainer Instantiate() => CloneTree();
+
+		public TemplateContainer Instantiate(string bindingPath)
+		{
+			var tc = CloneTree();
+			tc.bindingPath = bindingPath;
+			return tc;
+		}
+
+		public TemplateContainer CloneTree()
+		{
+			var tc = new TemplateContainer(name);
+			CloneTree(tc);
+			return tc;
+		}
+
+		public TemplateContainer CloneTree(string bindingPath) => Instantiate(bindingPath);
+
+		public void CloneTree(VisualElement target) => CloneTree(target, out _, out _);
+
+		public void CloneTree(VisualElement target, out int firstElementIndex, out int elementAddedCount)
+		{
+			if (target == null) throw new ArgumentNullException(nameof(target));
+			firstElementIndex = target.childCount;
+			elementAddedCount = 0;
+			if (target is TemplateContainer tc && tc.visualTreeAssetSource == null) tc.visualTreeAssetSource = this;
+		}
+	}
+
+	public class StyleSheet : ScriptableObject
+	{
+		public int contentHash { get; set; }
+		public bool importedWithErrors { get; internal set; }
+		public bool importedWithWarnings { get; internal set; }
+	}
+
+	public class ThemeStyleSheet : StyleSheet { }
+}
