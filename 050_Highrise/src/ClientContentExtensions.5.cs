@@ -10,7 +10,7 @@ namespace Highrise {
     /// is chosen by the compile-time type of the offset rather than passed by callers. Adding a
     /// request type means adding an overload here with the matching tag.
     /// </summary>
-    public static class ClientContentExtensions {
+    public static partial class ClientContentExtensions {
 
         #region
 

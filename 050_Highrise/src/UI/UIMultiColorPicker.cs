@@ -10,7 +10,7 @@ namespace Highrise.UI
   /// <summary>
   /// Filter control that opens a colour picker and summarises the chosen colours as swatches.
   /// </summary>
-  public class UIMultiColorPicker : UIView
+  public partial class UIMultiColorPicker : UIView
   {
     const string UssSmallItemClass = "multi-color-picker-small-item";
 
