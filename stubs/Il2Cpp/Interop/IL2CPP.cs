@@ -73,7 +73,8 @@ public static unsafe class IL2CPP
 		return obj;
 	}
 
-	public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
+	/// <summary>param is the void** argument array (void* here, so IntPtr* arrays pass as they are).</summary>
+	public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void* param, out IntPtr exc)
 	{
 		exc = IntPtr.Zero;
 		LastInvokedMethod = method;
@@ -447,6 +448,13 @@ public static unsafe class Il2CppRegistry
 			}
 			return method;
 		}
+	}
+
+	/// <summary>The handle of a generic method closed over the given argument classes (one per set of arguments).</summary>
+	public static IntPtr MakeGenericMethod(IntPtr method, IntPtr[] argumentClasses)
+	{
+		string key = "generic:" + method.ToString("X") + "<" + string.Join(",", Array.ConvertAll(argumentClasses, a => a.ToString("X"))) + ">";
+		return GetMethod(MethodClass(method), key, MethodToken(method));
 	}
 
 	/// <summary>The class a method handle belongs to.</summary>

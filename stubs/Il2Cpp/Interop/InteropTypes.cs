@@ -190,6 +190,9 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
 		public Il2CppStructArray(long size) : base(AllocateArray(size, sizeof(T))) { }
 
+		/// <summary>A length in an int (else an int argument would bind to the pointer constructor).</summary>
+		public Il2CppStructArray(int size) : this((long)size) { }
+
 		public Il2CppStructArray(T[] array) : this(array.Length)
 		{
 			for (int i = 0; i < array.Length; i++) this[i] = array[i];
@@ -210,6 +213,9 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
 
 		public Il2CppReferenceArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
+
+		/// <summary>A length in an int (else an int argument would bind to the pointer constructor).</summary>
+		public Il2CppReferenceArray(int size) : this((long)size) { }
 
 		public Il2CppReferenceArray(T[] array) : this(array.Length)
 		{
@@ -235,6 +241,9 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 
 		public Il2CppStringArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
+
+		/// <summary>A length in an int (else an int argument would bind to the pointer constructor).</summary>
+		public Il2CppStringArray(int size) : this((long)size) { }
 
 		public Il2CppStringArray(string[] array) : this(array.Length)
 		{

@@ -50,6 +50,13 @@ namespace Il2CppInterop.Common.Attributes
 			Name = name;
 		}
 	}
+
+	/// <summary>The native offset of a field or method, as a dump of the native code records it.</summary>
+	[AttributeUsage(AttributeTargets.All, Inherited = false)]
+	public class OffsetAttribute : Attribute
+	{
+		public string Offset;
+	}
 }
 
 namespace Il2CppInterop.Runtime.Attributes
