@@ -1,0 +1,139 @@
+// Stand-in for the engine's in-app purchasing (UnityEngine.Purchasing): products, definitions and subscription info. Billing answers unpaid: no product has a receipt or a live subscription unless a test builds one with a receipt itself.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine.Purchasing
+{
+	public enum ProductType { Consumable = 0, NonConsumable = 1, Subscription = 2 }
+
+	public enum Result { True = 0, False = 1, Unsupported = 2 }
+
+	public enum PurchaseProcessingResult { Complete = 0, Pending = 1 }
+
+	public enum PurchaseFailureReason { PurchasingUnavailable, ExistingPurchasePending, ProductUnavailable, SignatureInvalid, UserCancelled, PaymentDeclined, DuplicateTransaction, Unknown }
+
+	/// <summary>Store-specific ids of one product: id by store name.</summary>
+	public class IDs : IEnumerable<KeyValuePair<string, string>>
+	{
+		readonly Dictionary<string, string> _ids = new Dictionary<string, string>();
+
+		public void Add(string id, params string[] stores)
+		{
+			foreach (var store in stores) _ids[store] = id;
+		}
+
+		public void Add(string id, params object[] stores)
+		{
+			foreach (var store in stores) _ids[store.ToString()] = id;
+		}
+
+		public IEnumerator<KeyValuePair<string, string>> GetEnumerator() => _ids.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+	}
+
+	public class PayoutDefinition
+	{
+		public string typeString { get; set; } = "Other";
+		public string subtype { get; set; } = "";
+		public double quantity { get; set; }
+		public string data { get; set; } = "";
+	}
+
+	public class ProductDefinition
+	{
+		public string id { get; }
+		public string storeSpecificId { get; }
+		public ProductType type { get; }
+		public bool enabled { get; } = true;
+		public PayoutDefinition payout => payouts.Count > 0 ? payouts[0] : null;
+		public List<PayoutDefinition> payouts { get; } = new List<PayoutDefinition>();
+
+		public ProductDefinition(string id, ProductType type) : this(id, id, type) { }
+
+		public ProductDefinition(string id, string storeSpecificId, ProductType type)
+		{
+			this.id = id;
+			this.storeSpecificId = storeSpecificId;
+			this.type = type;
+		}
+
+		public override bool Equals(object obj) => obj is ProductDefinition other && id == other.id;
+		public override int GetHashCode() => id?.GetHashCode() ?? 0;
+	}
+
+	public class ProductMetadata
+	{
+		public string localizedPriceString { get; }
+		public string localizedTitle { get; }
+		public string localizedDescription { get; }
+		public string isoCurrencyCode { get; }
+		public decimal localizedPrice { get; }
+
+		public ProductMetadata() : this("", "", "", "", 0m) { }
+
+		public ProductMetadata(string priceString, string title, string description, string currencyCode, decimal localizedPrice)
+		{
+			localizedPriceString = priceString;
+			localizedTitle = title;
+			localizedDescription = description;
+			isoCurrencyCode = currencyCode;
+			this.localizedPrice = localizedPrice;
+		}
+	}
+
+	/// <summary>Subscription state read from a receipt; without one nothing is subscribed.</summary>
+	public class SubscriptionInfo
+	{
+		readonly string _productId;
+		readonly bool _subscribed;
+		readonly DateTime _expireDate;
+		readonly string _tier;
+
+		public SubscriptionInfo(string productId) : this(productId, false, DateTime.MinValue, "") { }
+
+		public SubscriptionInfo(string productId, bool subscribed, DateTime expireDate, string tier)
+		{
+			_productId = productId;
+			_subscribed = subscribed;
+			_expireDate = expireDate;
+			_tier = tier ?? "";
+		}
+
+		public string getProductId() => _productId;
+		public Result isSubscribed() => _subscribed ? Result.True : Result.False;
+		public Result isExpired() => _subscribed && _expireDate > DateTime.UtcNow ? Result.False : Result.True;
+		public Result isCancelled() => Result.False;
+		public Result isFreeTrial() => Result.False;
+		public Result isAutoRenewing() => _subscribed ? Result.True : Result.False;
+		public DateTime getExpireDate() => _expireDate;
+		public DateTime getPurchaseDate() => DateTime.MinValue;
+		public TimeSpan getRemainingTime() => _subscribed && _expireDate > DateTime.UtcNow ? _expireDate - DateTime.UtcNow : TimeSpan.Zero;
+		public string getSubscriptionTierString() => _tier;
+	}
+
+	/// <summary>A store product. It has no receipt (it is not bought) unless created with one.</summary>
+	public class Product
+	{
+		public ProductDefinition definition { get; }
+		public ProductMetadata metadata { get; }
+		public bool availableToPurchase { get; }
+		public string receipt { get; }
+		public string transactionID { get; }
+		public bool hasReceipt => !string.IsNullOrEmpty(receipt);
+		public SubscriptionInfo subscriptionInfo { get; }
+
+		public Product(ProductDefinition definition, ProductMetadata metadata) : this(definition, metadata, null, null) { }
+
+		/// <summary>With a receipt the product reads as bought; only a test's own call passes one.</summary>
+		public Product(ProductDefinition definition, ProductMetadata metadata, string receipt, SubscriptionInfo subscriptionInfo)
+		{
+			this.definition = definition;
+			this.metadata = metadata ?? new ProductMetadata();
+			availableToPurchase = true;
+			this.receipt = receipt;
+			transactionID = receipt == null ? null : Guid.NewGuid().ToString("N");
+			this.subscriptionInfo = subscriptionInfo ?? new SubscriptionInfo(definition?.id);
+		}
+	}
+}
