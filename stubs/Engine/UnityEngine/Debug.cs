@@ -126,7 +126,7 @@ namespace UnityEngine
 		public static void Assert(bool condition, object message) { if (!condition) s_Logger.Log(LogType.Assert, message); }
 		public static void Assert(bool condition, string message) { if (!condition) s_Logger.Log(LogType.Assert, message); }
 		public static void Assert(bool condition, object message, Object context) { if (!condition) s_Logger.Log(LogType.Assert, message, context); }
-		public static void Assert(bool condition, Object context) { if (!condition) s_Logger.Log(LogType.Assert, "Assertion failed", context); }
+		public static void Assert(bool condition, Object context) { if (!condition) s_Logger.Log(LogType.Assert, (object)"Assertion failed", context); }
 		public static void AssertFormat(bool condition, string format, params object[] args) { if (!condition) s_Logger.LogFormat(LogType.Assert, format, args); }
 
 		public static void DrawLine(Vector3 start, Vector3 end, Color color = default, float duration = 0f, bool depthTest = true) { }
