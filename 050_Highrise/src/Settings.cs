@@ -20,7 +20,7 @@ using Highrise.UI;
 using Highrise.UI.GestureCustomization;
 using Highrise.UI.UI_Toolbox;
 using CaltaNia.Tweening;
-using ObjectId = Highrise.Core.ObjectId;
+using ObjectId = Highrise.ObjectId;
 using HRAudioSource = Highrise.Audio.AudioSource;
 using Appearance = fbs.user.Appearance;
 using Task = System.Threading.Tasks.Task;

@@ -12,7 +12,7 @@ using Highrise.Signals;
 using System;
 using System.Threading.Tasks;
 using UnityEngine;
-using ObjectId = Pz.Core.ObjectId;
+using ObjectId = Highrise.ObjectId;
 using AvatarInfo = fbs.avatar.Avatar;
 using fbs.avatar;
 using fbs.networking.socket;

@@ -1,0 +1,40 @@
+namespace Highrise
+{
+    /// <summary>
+    /// What every item descriptor tells about its item: kind, id, name, rarity, trade and shop
+    /// data, and its images. Skeleton id, linked id, creator flag and animation overrides have
+    /// defaults, so only descriptors that carry them override.
+    /// </summary>
+    public interface IItemDescriptor
+    {
+        ItemDescriptorType Type { get; }
+
+        /// <summary>
+        /// May be null, so callers must allow for a missing id.
+        /// </summary>
+        string Id { get; }
+
+        string Name { get; }
+
+        ItemRarity Rarity { get; }
+
+        bool IsTradable { get; }
+
+        ShopAttributes ShopAttributes { get; }
+
+        bool ForCreator => false;
+
+        /// <summary>
+        /// Null when the descriptor has no skeleton id.
+        /// </summary>
+        string ItemSkeletonId => null;
+
+        string LinkedId => null;
+
+        string ImageUrl { get; }
+
+        string ThumbnailUrl { get; }
+
+        string[] AnimationOverrides => null;
+    }
+}
