@@ -191,6 +191,7 @@ namespace UnityEngine.UIElements
 		public static void Dispatch(EventBase evt, CallbackEventHandler handler)
 		{
 			if (evt.target == null) evt.target = handler;
+			evt.originalTarget = evt.target;
 			var target = evt.target as CallbackEventHandler ?? handler;
 
 			var path = new List<CallbackEventHandler>();
@@ -259,6 +260,9 @@ namespace UnityEngine.UIElements
 		public bool bubbles { get; protected set; }
 		public bool tricklesDown { get; protected set; }
 		public IEventHandler target { get; set; }
+		public VisualElement elementTarget { get => target as VisualElement; set => target = value; }
+		/// <summary>The target the event was sent to, as dispatch began.</summary>
+		public IEventHandler originalTarget { get; internal set; }
 		public IEventHandler currentTarget { get; internal set; }
 		public PropagationPhase propagationPhase { get; internal set; }
 		public bool isPropagationStopped { get; private set; }
@@ -288,6 +292,7 @@ namespace UnityEngine.UIElements
 			bubbles = false;
 			tricklesDown = false;
 			target = null;
+			originalTarget = null;
 			currentTarget = null;
 			propagationPhase = PropagationPhase.None;
 			isPropagationStopped = false;

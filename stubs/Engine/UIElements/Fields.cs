@@ -142,6 +142,7 @@ namespace UnityEngine.UIElements
 		public bool tripleClickSelectsLine { get; set; } = true;
 		public bool isSelectable { get; set; }
 		public ITextSelection textSelection => this;
+		public ScrollerVisibility verticalScrollerVisibility { get; set; } = ScrollerVisibility.Hidden;
 
 		public int cursorIndex { get => m_CursorIndex; set => m_CursorIndex = Math.Max(0, Math.Min(value, m_Text.Length)); }
 		public int selectIndex { get => m_SelectIndex; set => m_SelectIndex = Math.Max(0, Math.Min(value, m_Text.Length)); }

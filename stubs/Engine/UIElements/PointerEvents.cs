@@ -134,6 +134,32 @@ namespace UnityEngine.UIElements
 	public sealed class PointerOverEvent : PointerEventBase<PointerOverEvent> { }
 	public sealed class PointerOutEvent : PointerEventBase<PointerOutEvent> { }
 
+	/// <summary>A pointer event over a link tag of a text element.</summary>
+	public abstract class PointerLinkTagEventBase<T> : PointerEventBase<T> where T : PointerLinkTagEventBase<T>, new()
+	{
+		public string linkID { get; private set; }
+		public string linkText { get; private set; }
+
+		protected override void Init()
+		{
+			base.Init();
+			linkID = null;
+			linkText = null;
+		}
+
+		public static T GetPooled(IPointerEvent evt, string linkID, string linkText)
+		{
+			T e = GetPooled(evt);
+			e.linkID = linkID;
+			e.linkText = linkText;
+			return e;
+		}
+	}
+
+	public sealed class PointerDownLinkTagEvent : PointerLinkTagEventBase<PointerDownLinkTagEvent> { }
+	public sealed class PointerUpLinkTagEvent : PointerLinkTagEventBase<PointerUpLinkTagEvent> { }
+	public sealed class PointerOutLinkTagEvent : PointerLinkTagEventBase<PointerOutLinkTagEvent> { }
+
 	public abstract class MouseEventBase<T> : EventBase<T>, IMouseEvent where T : MouseEventBase<T>, new()
 	{
 		public EventModifiers modifiers { get; protected set; }

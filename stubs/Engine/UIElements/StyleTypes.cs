@@ -118,6 +118,9 @@ namespace UnityEngine.UIElements
 
 		public static Translate None() => new Translate(0f, 0f, 0f);
 
+		public static implicit operator Translate(Vector3 v) => new Translate(v.x, v.y, v.z);
+		public static implicit operator Translate(Vector2 v) => new Translate(v.x, v.y);
+
 		public static bool operator ==(Translate a, Translate b) => a.m_X == b.m_X && a.m_Y == b.m_Y && a.m_Z == b.m_Z;
 		public static bool operator !=(Translate a, Translate b) => !(a == b);
 		public bool Equals(Translate other) => this == other;

@@ -123,6 +123,8 @@ namespace UnityEngine.UIElements
 
 		public static implicit operator StyleTranslate(StyleKeyword keyword) => new StyleTranslate(keyword);
 		public static implicit operator StyleTranslate(Translate v) => new StyleTranslate(v);
+		public static implicit operator StyleTranslate(Vector3 v) => new StyleTranslate(new Translate(v.x, v.y, v.z));
+		public static implicit operator StyleTranslate(Vector2 v) => new StyleTranslate(new Translate(v.x, v.y));
 		public static bool operator ==(StyleTranslate a, StyleTranslate b) => a.m_Keyword == b.m_Keyword && EqualityComparer<Translate>.Default.Equals(a.m_Value, b.m_Value);
 		public static bool operator !=(StyleTranslate a, StyleTranslate b) => !(a == b);
 		public bool Equals(StyleTranslate other) => this == other;
@@ -146,6 +148,7 @@ namespace UnityEngine.UIElements
 
 		public static implicit operator StyleScale(StyleKeyword keyword) => new StyleScale(keyword);
 		public static implicit operator StyleScale(Scale v) => new StyleScale(v);
+		public static implicit operator StyleScale(Vector2 v) => new StyleScale(new Scale(v));
 		public static bool operator ==(StyleScale a, StyleScale b) => a.m_Keyword == b.m_Keyword && EqualityComparer<Scale>.Default.Equals(a.m_Value, b.m_Value);
 		public static bool operator !=(StyleScale a, StyleScale b) => !(a == b);
 		public bool Equals(StyleScale other) => this == other;
