@@ -1,0 +1,45 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// How a popup is presented. With a bottom sheet config the popup opens as a bottom sheet of
+    /// that config; without one it opens as a plain popup.
+    /// </summary>
+    public struct PopupConfig
+    {
+        public BottomSheetConfig? BottomSheetConfig;
+
+        public PopupConfig(BottomSheetConfig? bottomSheetConfig)
+        {
+            BottomSheetConfig = bottomSheetConfig;
+        }
+
+        /// <summary>
+        /// A sheet as tall as its content that a drag down dismisses, as action sheets are.
+        /// </summary>
+        public static PopupConfig ActionSheet()
+        {
+            return new PopupConfig(new BottomSheetConfig
+            {
+                Style = BottomSheetStyle.Default,
+                IsExpanded = true,
+                HasInertia = true,
+                AnimatesParentBackground = true,
+            });
+        }
+
+        /// <summary>
+        /// A sheet that covers the screen.
+        /// </summary>
+        public static PopupConfig FullscreenSheet()
+        {
+            return new PopupConfig(new BottomSheetConfig
+            {
+                Style = BottomSheetStyle.Default,
+                IsFullScreen = true,
+                IsExpanded = true,
+                ShouldSnapToTop = true,
+                HasInertia = true,
+            });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// One page fetched by an async collection provider: its items, and whether more pages follow.
+    /// </summary>
+    public struct PrefetchResult<TData>
+    {
+        public List<TData> Items { get; set; }
+
+        public bool HasMore { get; set; }
+
+        /// <summary>
+        /// A page that is followed by more unless it came back empty.
+        /// </summary>
+        public PrefetchResult(List<TData> items)
+            : this(items, items != null && items.Count > 0)
+        {
+        }
+
+        public PrefetchResult(TData[] items)
+            : this(items?.ToList())
+        {
+        }
+
+        public PrefetchResult(IEnumerable<TData> items, bool hasMore)
+        {
+            Items = items?.ToList() ?? new List<TData>();
+            HasMore = hasMore;
+        }
+    }
+}

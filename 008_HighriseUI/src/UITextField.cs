@@ -1,0 +1,121 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The game's text field: a text field with a placeholder shown while it is empty, and an
+    /// optional clear button and search icon.
+    /// </summary>
+    public class UITextField : TextField
+    {
+        public static readonly string UssTextField = "ui-text-field";
+        public static readonly string UssTextFieldInput = "ui-text-field__input";
+        public static readonly string UssTextFieldClear = "ui-text-field__clear";
+        public static readonly string UssTextFieldSearch = "ui-text-field__search";
+        public static readonly string UssTextFieldPlaceholder = "ui-text-field__placeholder";
+
+        private readonly Label _placeholder;
+        private readonly Image _clearButton;
+        private readonly Image _searchIcon;
+
+        /// <summary>
+        /// The longest text the field takes; 0 or less for no limit.
+        /// </summary>
+        public int InputLengthLimit
+        {
+            get => maxLength;
+            set => maxLength = value > 0 ? value : -1;
+        }
+
+        public bool ShowClearButton
+        {
+            get => _clearButton.style.display.value != DisplayStyle.None;
+            set => _clearButton.style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
+        }
+
+        public bool ShowSearchIcon
+        {
+            get => _searchIcon.style.display.value != DisplayStyle.None;
+            set => _searchIcon.style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
+        }
+
+        public UITextField()
+        {
+            AddToClassList(UssTextField);
+
+            _searchIcon = new Image { name = "search-icon" };
+            _searchIcon.AddToClassList(UssTextFieldSearch);
+            hierarchy.Insert(0, _searchIcon);
+
+            _placeholder = new Label { name = "placeholder", pickingMode = PickingMode.Ignore };
+            _placeholder.AddToClassList(UssTextFieldPlaceholder);
+            hierarchy.Add(_placeholder);
+
+            _clearButton = new Image { name = "clear-button" };
+            _clearButton.AddToClassList(UssTextFieldClear);
+            _clearButton.RegisterCallback<ClickEvent>(_ => OnClear());
+            hierarchy.Add(_clearButton);
+
+            ShowSearchIcon = false;
+            ShowClearButton = false;
+            this.RegisterValueChangedCallback(OnPlaceholderChange);
+            UpdatePlaceholder();
+        }
+
+        public void SetPlaceholderText(string str)
+        {
+            _placeholder.text = str;
+            UpdatePlaceholder();
+        }
+
+        public void OnPlaceholderChange(ChangeEvent<string> changeEvent)
+        {
+            UpdatePlaceholder();
+        }
+
+        /// <summary>
+        /// Empties the field, telling the value listeners.
+        /// </summary>
+        public void OnClear()
+        {
+            value = string.Empty;
+        }
+
+        public override void SetValueWithoutNotify(string newValue)
+        {
+            base.SetValueWithoutNotify(newValue);
+            UpdatePlaceholder();
+        }
+
+        private void UpdatePlaceholder()
+        {
+            // The constructor of the base field sets the value before the placeholder exists.
+            if (_placeholder == null)
+            {
+                return;
+            }
+
+            _placeholder.style.display = string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(_placeholder.text)
+                ? DisplayStyle.Flex
+                : DisplayStyle.None;
+        }
+
+        public new class UxmlFactory : UxmlFactory<UITextField, UxmlTraits> { }
+
+        public new class UxmlTraits : TextField.UxmlTraits
+        {
+            private readonly UxmlStringAttributeDescription _placeholder = new() { name = "placeholder" };
+            private readonly UxmlBoolAttributeDescription _clear = new() { name = "clear" };
+            private readonly UxmlBoolAttributeDescription _search = new() { name = "search" };
+
+            public override void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc)
+            {
+                base.Init(ve, bag, cc);
+                var field = (UITextField)ve;
+                field.SetPlaceholderText(_placeholder.GetValueFromBag(bag, cc));
+                field.ShowClearButton = _clear.GetValueFromBag(bag, cc);
+                field.ShowSearchIcon = _search.GetValueFromBag(bag, cc);
+            }
+        }
+    }
+}
