@@ -861,6 +861,14 @@ namespace UnityEngine
 
     }
 
+    [OriginalName("UnityEngine.CoreModule.dll", "UnityEngine", "SimulationMode")]
+    public enum SimulationMode : int
+    {
+        FixedUpdate = 0,
+        Update = 1,
+        Script = 2
+    }
+
     [OriginalName("UnityEngine.CoreModule.dll", "UnityEngine", "LogType")]
     public enum LogType : int
     {
@@ -923,6 +931,16 @@ namespace UnityEngine.LowLevel
         }
 
         public PlayerLoopSystem(IntPtr pointer) : base(pointer) { }
+
+        public sealed class UpdateFunction : Il2CppSystem.MulticastDelegate
+        {
+            static UpdateFunction()
+            {
+                Il2CppClassPointerStore<UpdateFunction>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerLoopSystem>.NativeClassPtr, "UpdateFunction");
+            }
+
+            public UpdateFunction(IntPtr pointer) : base(pointer) { }
+        }
     }
 }
 

@@ -186,6 +186,16 @@ namespace UnityEngine.InputSystem
         }
 
         public InputAction(IntPtr pointer) : base(pointer) { }
+
+        public class CallbackContext : Il2CppSystem.ValueType
+        {
+            static CallbackContext()
+            {
+                Il2CppClassPointerStore<CallbackContext>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "CallbackContext");
+            }
+
+            public CallbackContext(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class InputActionReference : UnityEngine.ScriptableObject

@@ -44,6 +44,8 @@ namespace UnityEngine.UIElements
             }
 
             public UxmlTraits(IntPtr pointer) : base(pointer) { }
+
+            public UxmlTraits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr)) { }
         }
     }
 
@@ -64,6 +66,8 @@ namespace UnityEngine.UIElements
             }
 
             public UxmlTraits(IntPtr pointer) : base(pointer) { }
+
+            public UxmlTraits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr)) { }
         }
     }
 
@@ -84,6 +88,8 @@ namespace UnityEngine.UIElements
             }
 
             public UxmlTraits(IntPtr pointer) : base(pointer) { }
+
+            public UxmlTraits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr)) { }
         }
     }
 
@@ -114,6 +120,8 @@ namespace UnityEngine.UIElements
             }
 
             public UxmlTraits(IntPtr pointer) : base(pointer) { }
+
+            public UxmlTraits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr)) { }
         }
     }
 
@@ -565,6 +573,8 @@ namespace UnityEngine.UIElements
         }
 
         public UxmlTraits(IntPtr pointer) : base(pointer) { }
+
+        public UxmlTraits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr)) { }
     }
 
     public class UxmlFactory<TCreatedType, TTraits> : Il2CppSystem.Object
