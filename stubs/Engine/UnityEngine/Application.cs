@@ -194,6 +194,13 @@ namespace UnityEngine
 		public static int processorFrequency => 0;
 		public static int systemMemorySize => (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
 		public static string graphicsDeviceName => "Null Device";
+		public static UnityEngine.Rendering.GraphicsDeviceType graphicsDeviceType => UnityEngine.Rendering.GraphicsDeviceType.Null;
+		public static UnityEngine.Experimental.Rendering.GraphicsFormat GetGraphicsFormat(UnityEngine.Experimental.Rendering.DefaultFormat format) => format switch
+		{
+			UnityEngine.Experimental.Rendering.DefaultFormat.HDR => UnityEngine.Experimental.Rendering.GraphicsFormat.R16G16B16A16_SFloat,
+			UnityEngine.Experimental.Rendering.DefaultFormat.LDR => UnityEngine.Experimental.Rendering.GraphicsFormat.R8G8B8A8_SRGB,
+			_ => UnityEngine.Experimental.Rendering.GraphicsFormat.None
+		};
 		public static string graphicsDeviceVendor => "None";
 		public static int graphicsDeviceID => 0;
 		public static int graphicsDeviceVendorID => 0;

@@ -62,6 +62,7 @@ namespace UnityEngine
 		double m_OneShotEnd;
 
 		public AudioClip clip { get; set; }
+		public UnityEngine.Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
 		public float volume { get; set; } = 1f;
 		public float pitch { get; set; } = 1f;
 		public bool loop { get; set; }

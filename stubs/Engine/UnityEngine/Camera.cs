@@ -5,6 +5,9 @@ using System.Linq;
 
 namespace UnityEngine
 {
+	public enum RenderingPath { UsePlayerSettings = -1, VertexLit = 0, Forward = 1, DeferredLighting = 2, DeferredShading = 3 }
+	[Flags] public enum CameraType { Game = 1, SceneView = 2, Preview = 4, VR = 8, Reflection = 16 }
+
 	public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
 	[Flags] public enum DepthTextureMode { None = 0, Depth = 1, DepthNormals = 2, MotionVectors = 4 }
 
@@ -28,6 +31,18 @@ namespace UnityEngine
 		internal override void DestroyComponent(bool wasActive) { lock (s_Cameras) s_Cameras.Remove(this); base.DestroyComponent(wasActive); }
 
 		public float fieldOfView { get; set; } = 60f;
+		public RenderingPath renderingPath { get; set; } = RenderingPath.UsePlayerSettings;
+		public RenderingPath actualRenderingPath => renderingPath == RenderingPath.UsePlayerSettings ? RenderingPath.Forward : renderingPath;
+		public CameraType cameraType { get; set; } = CameraType.Game;
+		public bool allowDynamicResolution { get; set; }
+		public bool usePhysicalProperties { get; set; }
+		public Vector2 sensorSize { get; set; } = new Vector2(36f, 24f);
+		// Focal length in millimetres, tied to the vertical field of view through the sensor height.
+		public float focalLength
+		{
+			get => sensorSize.y * 0.5f / Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+			set => fieldOfView = 2f * Mathf.Atan(sensorSize.y * 0.5f / value) * Mathf.Rad2Deg;
+		}
 		public bool orthographic { get; set; }
 		public float orthographicSize { get; set; } = 5f;
 		public float nearClipPlane { get; set; } = 0.3f;

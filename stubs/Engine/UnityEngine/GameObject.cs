@@ -39,6 +39,7 @@ namespace UnityEngine
 		public int layer { get; set; }
 		public string tag { get; set; } = "Untagged";
 		public bool isStatic { get; set; }
+		public SceneManagement.Scene scene => SceneManagement.SceneManager.SceneOf(this);
 		public bool activeSelf => m_ActiveSelf;
 		public bool activeInHierarchy => m_ActiveSelf && !m_IsAsset && !m_Destroyed && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy);
 		public bool CompareTag(string tag) => this.tag == tag;

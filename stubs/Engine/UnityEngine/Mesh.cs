@@ -23,6 +23,14 @@ namespace UnityEngine
 		public int boneIndex;
 	}
 
+	public struct CombineInstance
+	{
+		public Mesh mesh { get; set; }
+		public int subMeshIndex { get; set; }
+		public Matrix4x4 transform { get; set; }
+		public Vector4 lightmapScaleOffset { get; set; }
+	}
+
 	public sealed class Mesh : Object
 	{
 		Vector3[] m_Vertices = Array.Empty<Vector3>();
@@ -35,6 +43,45 @@ namespace UnityEngine
 		public Mesh() { }
 
 		public Bounds bounds { get; set; }
+		public UnityEngine.Rendering.IndexFormat indexFormat { get; set; } = UnityEngine.Rendering.IndexFormat.UInt16;
+
+		// Vertices from any blittable element type, read as packed Vector3s (the engine reinterprets the data the same way).
+		public void SetVertices<T>(Unity.Collections.NativeArray<T> inVertices) where T : struct => SetVertices(inVertices, 0, inVertices.Length);
+		public void SetVertices<T>(Unity.Collections.NativeArray<T> inVertices, int start, int length) where T : struct
+		{
+			T[] items = inVertices.ToArray();
+			var bytes = System.Runtime.InteropServices.MemoryMarshal.AsBytes(new ReadOnlySpan<T>(items, start, Math.Max(0, Math.Min(length, items.Length - start))));
+			m_Vertices = System.Runtime.InteropServices.MemoryMarshal.Cast<byte, Vector3>(bytes).ToArray();
+		}
+		public void SetIndices<T>(Unity.Collections.NativeArray<T> indices, MeshTopology topology, int submesh, bool calculateBounds = true, int baseVertex = 0) where T : struct
+		{
+			T[] items = indices.ToArray();
+			int[] ints = new int[items.Length];
+			for (int i = 0; i < items.Length; i++) ints[i] = Convert.ToInt32(items[i]) + baseVertex;
+			SetIndices(ints, topology, submesh, calculateBounds);
+		}
+		public void CombineMeshes(CombineInstance[] combine) => CombineMeshes(combine, true, true);
+		public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes) => CombineMeshes(combine, mergeSubMeshes, true);
+		public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes, bool useMatrices)
+		{
+			var verts = new List<Vector3>(); var norms = new List<Vector3>(); var subs = new List<int[]>(); var merged = new List<int>();
+			foreach (CombineInstance ci in combine)
+			{
+				if (ci.mesh == null) continue;
+				int offset = verts.Count;
+				Matrix4x4 m = useMatrices ? ci.transform : Matrix4x4.identity;
+				verts.AddRange(ci.mesh.m_Vertices.Select(v => m.MultiplyPoint3x4(v)));
+				norms.AddRange(ci.mesh.m_Normals.Select(n => m.MultiplyVector(n).normalized));
+				int[] idx = ci.mesh.GetIndices(Math.Min(ci.subMeshIndex, ci.mesh.subMeshCount - 1)).Select(i => i + offset).ToArray();
+				if (mergeSubMeshes) merged.AddRange(idx); else subs.Add(idx);
+			}
+			Clear();
+			m_Vertices = verts.ToArray();
+			if (norms.Count == verts.Count) m_Normals = norms.ToArray();
+			if (mergeSubMeshes) SetIndices(merged.ToArray(), MeshTopology.Triangles, 0);
+			else for (int i = 0; i < subs.Count; i++) SetIndices(subs[i], MeshTopology.Triangles, i);
+			RecalculateBounds();
+		}
 		public bool isReadable => true;
 		public int vertexCount => m_Vertices.Length;
 		public BoneWeight[] boneWeights { get; set; } = Array.Empty<BoneWeight>();
@@ -339,6 +386,10 @@ namespace UnityEngine
 		public void SetVector(int nameID, Vector4 value) => m_Props.Set(nameID, value);
 		public Vector4 GetVector(string name) => m_Props.Get(Shader.PropertyToID(name), Vector4.zero);
 		public Vector4 GetVector(int nameID) => m_Props.Get(nameID, Vector4.zero);
+		public Vector4[] GetVectorArray(int nameID) => m_Props.Get<Vector4[]>(nameID, null);
+		public Vector4[] GetVectorArray(string name) => m_Props.Get<Vector4[]>(Shader.PropertyToID(name), null);
+		public void GetVectorArray(int nameID, List<Vector4> values) { values.Clear(); var a = m_Props.Get<Vector4[]>(nameID, null); if (a != null) values.AddRange(a); }
+		public float[] GetFloatArray(int nameID) => m_Props.Get<float[]>(nameID, null);
 		public void SetMatrix(int nameID, Matrix4x4 value) => m_Props.Set(nameID, value);
 		public void SetMatrix(string name, Matrix4x4 value) => m_Props.Set(Shader.PropertyToID(name), value);
 		public void SetTexture(string name, Texture value) => m_Props.Set(Shader.PropertyToID(name), value);

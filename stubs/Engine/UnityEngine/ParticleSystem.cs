@@ -122,6 +122,17 @@ namespace UnityEngine
 			public MinMaxCurve rateOverDistance { get => m.rateOverDistance; set => m.rateOverDistance = value; }
 		}
 
+		internal sealed class ColorOverLifetimeSettings { public bool enabled; public MinMaxGradient color = Color.white; }
+		public struct ColorOverLifetimeModule
+		{
+			readonly ColorOverLifetimeSettings m;
+			internal ColorOverLifetimeModule(ColorOverLifetimeSettings settings) { m = settings; }
+			public bool enabled { get => m.enabled; set => m.enabled = value; }
+			public MinMaxGradient color { get => m.color; set => m.color = value; }
+		}
+		ColorOverLifetimeSettings m_ColorOverLifetime = new ColorOverLifetimeSettings();
+		public ColorOverLifetimeModule colorOverLifetime => new ColorOverLifetimeModule(m_ColorOverLifetime);
+
 		MainSettings m_Main = new MainSettings();
 		EmissionSettings m_Emission = new EmissionSettings();
 		double m_PlayStart = double.NaN, m_PausedAt = double.NaN;
@@ -211,6 +222,7 @@ namespace UnityEngine
 			foreach (var f in typeof(MainSettings).GetFields()) f.SetValue(main, f.GetValue(m_Main));
 			m_Main = main;
 			m_Emission = new EmissionSettings { enabled = m_Emission.enabled, rateOverTime = m_Emission.rateOverTime, rateOverDistance = m_Emission.rateOverDistance };
+			m_ColorOverLifetime = new ColorOverLifetimeSettings { enabled = m_ColorOverLifetime.enabled, color = m_ColorOverLifetime.color };
 			m_PlayStart = m_PausedAt = double.NaN;
 			m_WasPlaying = m_Emitting = false;
 			PlayerLoopRunner.EndOfFrame += CheckStopped;

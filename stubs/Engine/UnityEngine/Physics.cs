@@ -34,6 +34,9 @@ namespace UnityEngine
 		public Vector3 barycentricCoordinate { get; set; }
 		public int triangleIndex { get; internal set; }
 		public Vector2 textureCoord => Vector2.zero;
+		public Vector2 textureCoord1 => Vector2.zero;
+		public Vector2 textureCoord2 => Vector2.zero;
+		public Vector2 lightmapCoord => Vector2.zero;
 		public Collider collider => m_Collider;
 		public int colliderInstanceID => m_Collider != null ? m_Collider.GetInstanceID() : 0;
 		public Rigidbody rigidbody => m_Collider != null ? m_Collider.attachedRigidbody : null;

@@ -30,6 +30,7 @@ namespace UnityEngine
 
 	public class Texture : Object
 	{
+		public UnityEngine.Experimental.Rendering.GraphicsFormat graphicsFormat { get; protected set; } = UnityEngine.Experimental.Rendering.GraphicsFormat.R8G8B8A8_UNorm;
 		internal int m_Width, m_Height;
 
 		public virtual int width { get => m_Width; set => m_Width = value; }
@@ -70,7 +71,23 @@ namespace UnityEngine
 			m_MipCount = Math.Max(1, mipCount);
 		}
 
+		public Texture2D(int width, int height, UnityEngine.Experimental.Rendering.GraphicsFormat format, UnityEngine.Experimental.Rendering.TextureCreationFlags flags)
+			: this(width, height, TextureFormat.RGBA32, (flags & UnityEngine.Experimental.Rendering.TextureCreationFlags.MipChain) != 0, false) { graphicsFormat = format; }
+		public Texture2D(int width, int height, UnityEngine.Experimental.Rendering.GraphicsFormat format, int mipCount, UnityEngine.Experimental.Rendering.TextureCreationFlags flags)
+			: this(width, height, TextureFormat.RGBA32, mipCount, false) { graphicsFormat = format; }
+		public Texture2D(int width, int height, UnityEngine.Experimental.Rendering.DefaultFormat format, UnityEngine.Experimental.Rendering.TextureCreationFlags flags)
+			: this(width, height, TextureFormat.RGBA32, (flags & UnityEngine.Experimental.Rendering.TextureCreationFlags.MipChain) != 0, false) { }
+
 		public TextureFormat format => m_Format;
+
+		// The bytes are laid out as the texture's format says (RGBA32 and the like become pixels); mipLevel 0 only.
+		public void SetPixelData<T>(T[] data, int mipLevel, int sourceDataStartIndex = 0) where T : struct
+		{
+			if (mipLevel != 0) return;
+			var bytes = System.Runtime.InteropServices.MemoryMarshal.AsBytes(new ReadOnlySpan<T>(data, sourceDataStartIndex, data.Length - sourceDataStartIndex)).ToArray();
+			LoadRawTextureData(bytes);
+		}
+		public void SetPixelData<T>(Unity.Collections.NativeArray<T> data, int mipLevel, int sourceDataStartIndex = 0) where T : struct => SetPixelData(data.ToArray(), mipLevel, sourceDataStartIndex);
 		public override int mipmapCount => m_MipCount;
 		public override bool isReadable => m_Readable;
 		public bool alphaIsTransparency { get; set; }
@@ -253,6 +270,10 @@ namespace UnityEngine
 		{
 			m_Width = width; m_Height = height; this.depth = depth; this.format = format;
 		}
+		public RenderTexture(int width, int height, int depth, UnityEngine.Experimental.Rendering.GraphicsFormat format) : this(width, height, depth, RenderTextureFormat.Default) { graphicsFormat = format; }
+		public RenderTexture(int width, int height, int depth, UnityEngine.Experimental.Rendering.GraphicsFormat format, int mipCount) : this(width, height, depth, format) { }
+		public new UnityEngine.Experimental.Rendering.GraphicsFormat graphicsFormat { get => base.graphicsFormat; set => base.graphicsFormat = value; }
+		public bool useDynamicScale { get; set; }
 		public RenderTexture(RenderTextureDescriptor desc) : this(desc.width, desc.height, desc.depthBufferBits, desc.colorFormat) { antiAliasing = desc.msaaSamples; useMipMap = desc.useMipMap; }
 		public RenderTexture(RenderTexture textureToCopy) : this(textureToCopy.width, textureToCopy.height, textureToCopy.depth, textureToCopy.format) { }
 
