@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Highrise.FilterTypes;
+using static Highrise.FilterTypes;
 using fbs.clothing;
 using fbs.item;
 using Highrise;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using fbs.clothing;
-using Highrise.FilterTypes;
+using static Highrise.FilterTypes;
 using Highrise.Localization;
 using UnityEngine;
 

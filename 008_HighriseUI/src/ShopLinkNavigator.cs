@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Highrise.Analytics.Events.ShopTracking;
+using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Shop;
 using UnityEngine;
 

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Highrise.Background;
-using Highrise.ColorPalette;
+using static Highrise.ColorPalette;
 using Highrise.Daily;
 using Highrise.Haptics;
 using Highrise.Lua;

@@ -4,12 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using fbs.networking.socket.shop;
 using Highrise.GameClientRender;
-using Highrise.Platform;
+using static Highrise.Platform;
 using Highrise.Shop;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.UIElements;
+using SpinGachaBonusReward = Highrise.Shop.SpinGachaBonusReward;
 
 namespace Highrise.UI
 {

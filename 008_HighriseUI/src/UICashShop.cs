@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Analytics.Events;
-using Highrise.Analytics.Events.ShopTracking;
+using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Client;
 using Highrise.Client.Services;
 using Highrise.Localization;

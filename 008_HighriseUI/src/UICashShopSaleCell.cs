@@ -1,4 +1,4 @@
-using Highrise.Analytics.Events.ShopTracking;
+using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Core.Signalling;
 using Highrise.Shop;
 using Highrise.UI.Shop.V2;

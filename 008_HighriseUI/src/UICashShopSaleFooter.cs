@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Highrise.Analytics.Events.ShopTracking;
+using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Core.Utilities;
 using Highrise.Shop;
 using Highrise.UI.Shop.V2;

@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using Highrise.Analytics.Events.ShopTracking;
+using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Core.Signalling;
 using Highrise.Shop;
 using Highrise.UI.Shop.V2;

@@ -8,7 +8,7 @@ using Highrise.Economy;
 using Highrise.Providers;
 using Highrise.Haptics;
 using Highrise.Lib.Collections.Async;
-using Highrise.Scenes;
+using static Highrise.Scenes;
 using Highrise.Model;
 using Highrise.Notifications;
 using UnityEngine.UIElements;

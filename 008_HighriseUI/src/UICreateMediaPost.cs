@@ -18,7 +18,7 @@ using Highrise.UI.Event;
 using Highrise.UI.Platform;
 using Highrise.Notifications;
 using Highrise.Messaging;
-using Highrise.Settings;
+using static Highrise.Settings;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Logger = fbs.core.debug.Logger;

@@ -1,5 +1,5 @@
 using System.Text.RegularExpressions;
-using Highrise.ColorPalette;
+using static Highrise.ColorPalette;
 using Highrise.Feed;
 using Highrise.Lib.Gql.Schemas;
 using UnityEngine;

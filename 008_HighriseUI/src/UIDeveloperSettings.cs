@@ -19,7 +19,7 @@ using Highrise.UI.Utilities;
 using Highrise.Lib.Cache;
 using Highrise.Lib.Events;
 using Highrise.Lib.Sales;
-using Highrise.ObjectId;
+using static Highrise.ObjectId;
 
 namespace Highrise.UI
 {

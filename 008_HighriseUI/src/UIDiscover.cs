@@ -10,6 +10,7 @@ using Highrise.Lib.Chat;
 using Highrise.OOTD;
 using static Highrise.Constants;
 using UnityEngine.Scripting;
+using Post = Highrise.Feed.Post;
 
 namespace Highrise.UI
 {

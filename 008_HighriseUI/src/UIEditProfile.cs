@@ -14,6 +14,7 @@ using static Highrise.Constants;
 using Random = UnityEngine.Random;
 using static Highrise.Client.Analytics;
 using static Highrise.UI.UIViewController;
+using Pose = fbs.user.Pose;
 
 namespace Highrise.UI
 {

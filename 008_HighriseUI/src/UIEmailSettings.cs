@@ -8,7 +8,7 @@ using UnityEngine.UIElements;
 using Highrise.Client;
 using Highrise.Client.UI;
 using Highrise.Lib.UI;
-using Highrise.UI.Signals;
+using Highrise.Signals;
 using Highrise.Signals;
 
 namespace Highrise.UI

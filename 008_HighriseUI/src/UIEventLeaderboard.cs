@@ -5,6 +5,7 @@ using Highrise.Localization;
 using Highrise.Navigation;
 using UnityEngine;
 using UnityEngine.UIElements;
+using TierReward = Highrise.Event.TierReward;
 
 namespace Highrise.UI
 {

@@ -1,6 +1,6 @@
 using Highrise.Event;
 using Highrise.Localization;
-using Highrise.ItemInfoConfiguration;
+using static Highrise.ItemInfoConfiguration;
 using Highrise.Pickable.Types;
 using JetBrains.Annotations;
 using PZ.Core;

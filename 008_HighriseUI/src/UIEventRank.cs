@@ -3,7 +3,7 @@ using Highrise.Client;
 using Highrise.Data;
 using Highrise.Event;
 using Highrise.Events.Signals;
-using Highrise.ItemInfoConfiguration;
+using static Highrise.ItemInfoConfiguration;
 using Highrise.Localization;
 using JetBrains.Annotations;
 using PZ.Core;

@@ -1,7 +1,7 @@
 using System;
 using Highrise.Feed;
 using Highrise.Logging;
-using Highrise.UI.Feed;
+using Highrise.Feed;
 using Highrise.Utils;
 using JetBrains.Annotations;
 using UnityEngine;
@@ -11,6 +11,7 @@ using Highrise.Playfab;
 using Highrise.Media;
 using fbs.feed;
 using static fbs.feed.ScreenContext;
+using Post = Highrise.Feed.Post;
 
 namespace Highrise.UI
 {

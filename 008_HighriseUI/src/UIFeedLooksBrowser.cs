@@ -16,6 +16,7 @@ using static AnalyticsAssets.HandledStoreImages;
 using Highrise.Feed;
 using Feed.Looks;
 using UnityEngine.Scripting;
+using Post = Highrise.Feed.Post;
 
 namespace Highrise.UI
 {

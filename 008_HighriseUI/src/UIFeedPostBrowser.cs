@@ -9,6 +9,7 @@ using Highrise.Client;
 using Highrise.Lib.Chat;
 using Highrise.Signals;
 using static Highrise.Constants;
+using Post = Highrise.Feed.Post;
 
 namespace Highrise.UI
 {

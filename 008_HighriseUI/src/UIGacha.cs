@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using fbs.networking.socket.shop;
-using Highrise.Analytics.Events.ShopTracking;
+using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Cosmetics;
 using Highrise.Game;
 using Highrise.Haptics;

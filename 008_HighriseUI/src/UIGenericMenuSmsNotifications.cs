@@ -3,7 +3,7 @@ using Highrise.Client;
 using Highrise.Client.UI;
 using Highrise.Notifications;
 using Highrise.Signals;
-using Highrise.UI.Signals;
+using Highrise.Signals;
 using UI.Signals;
 using UnityEngine;
 using UnityEngine.UIElements;

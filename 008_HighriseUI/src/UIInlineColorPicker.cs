@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Highrise.FilterTypes;
+using static Highrise.FilterTypes;
 using UnityEngine;
 using UnityEngine.UIElements;
 using fbs.clothing;

@@ -7,7 +7,7 @@ using Highrise.Inbox;
 using Highrise.Lib.Gif;
 using Highrise.Localization;
 using Highrise.Media;
-using Highrise.Platform;
+using static Highrise.Platform;
 using Highrise.Platform.Video;
 using Highrise.Service;
 using CaltaNia.Tweening;

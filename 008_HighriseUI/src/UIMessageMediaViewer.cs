@@ -5,7 +5,7 @@ using Highrise.Media;
 using Highrise.Media.UI;
 using Highrise.Notifications;
 using Highrise.Notifications.UI;
-using Highrise.Platform;
+using static Highrise.Platform;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

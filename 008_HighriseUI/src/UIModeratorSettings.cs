@@ -1,4 +1,4 @@
-using Highrise.Module;
+using static Highrise.Module;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

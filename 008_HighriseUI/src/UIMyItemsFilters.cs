@@ -9,7 +9,7 @@ using UnityEngine.UIElements;
 using System;
 using Highrise.Lib;
 using fbs.clothing;
-using Highrise.FilterTypes;
+using static Highrise.FilterTypes;
 
 /// <summary>
 /// Filter bar for owned items. Each picker change rewrites one field of _filterSettings and reports

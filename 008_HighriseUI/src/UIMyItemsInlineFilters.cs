@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Highrise.FilterTypes;
+using static Highrise.FilterTypes;
 using Highrise.Game.Client.UI;
 using Highrise.Lib.Analytics;
 using Highrise.Localization;

@@ -1,6 +1,6 @@
 using Highrise.Notifications;
 using fbs.user;
-using Highrise.Module;
+using static Highrise.Module;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using highrise;

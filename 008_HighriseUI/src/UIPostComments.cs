@@ -16,6 +16,7 @@ using Highrise.Model;
 using UnityEngine.UIElements;
 using UnityEngine;
 using Highrise.Feed;
+using Post = Highrise.Feed.Post;
 
 namespace Highrise.UI
 {

@@ -11,8 +11,8 @@ using Highrise.Client.Web;
 using Highrise.Common;
 using Highrise.Feed;
 using Highrise.UI.Catalog;
-using Highrise.ObjectId;
-using Highrise.Settings;
+using static Highrise.ObjectId;
+using static Highrise.Settings;
 using AudioSettings = Highrise.Client.AudioSettings;
 
 using Highrise.Lib.Json;

@@ -5,7 +5,7 @@ using Highrise.Developer;
 using Highrise.Event;
 using Highrise.Events;
 using Highrise.Events.Signals;
-using Highrise.ItemInfoConfiguration;
+using static Highrise.ItemInfoConfiguration;
 using JetBrains.Annotations;
 using PZ.Core;
 using UnityEngine;

@@ -5,7 +5,7 @@ using UnityEngine.UIElements;
 using fbs.networking.socket.shop;
 using Highrise.Client;
 using Highrise.Localization;
-using Highrise.UI.Localization;
+using Highrise.Localization;
 
 namespace Highrise.UI
 {

@@ -11,7 +11,7 @@ using Highrise.Notifications.Banners;
 using Highrise.PostData;
 using Highrise.PushNotifications;
 using Highrise.Resources;
-using Highrise.Settings;
+using static Highrise.Settings;
 using Highrise.Signals;
 using Highrise.Theme;
 using Highrise.UI;

@@ -15,7 +15,7 @@ using Highrise.UI.Gacha;
 using UnityEngine.Serialization;
 using Highrise.Toast;
 using Highrise.UI.Loading;
-using Highrise.UI.Shop;
+using Highrise.Shop;
 using Highrise.Safety;
 using Highrise.UI.RightSlideShow;
 using Highrise.VirtualWorld;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Peltabex.Model;
 using Peltabex.UI.Notification;
 using UnityEngine.UIElements;
+using Highrise.UI;
 using fbs.crew;
 
 namespace Peltabex.UI

@@ -9,6 +9,7 @@ using Peltabex.Shop;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {

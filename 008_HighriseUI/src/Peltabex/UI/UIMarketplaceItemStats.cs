@@ -5,6 +5,7 @@ using Peltabex.Model;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Highrise.UI;
 using Object = UnityEngine.Object;
 
 namespace Peltabex.UI

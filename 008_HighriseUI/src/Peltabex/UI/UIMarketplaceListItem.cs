@@ -5,6 +5,7 @@ using Peltabex.Shop;
 using com.pz.core.objectid;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {

@@ -9,6 +9,7 @@ using Peltabex.Notifications;
 using Peltabex.Model;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using Peltabex.Client;
 using Peltabex.Localization;
 using UnityEngine.UIElements;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {

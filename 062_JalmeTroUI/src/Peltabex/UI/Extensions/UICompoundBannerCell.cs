@@ -4,6 +4,7 @@ using Peltabex.Lib;
 using CaltaNia.Tweening;
 using UnityEngine.Assertions;
 using UnityEngine.UIElements;
+using Highrise.UI;
 
 namespace Peltabex.UI.Extensions
 {

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// One row of a tip jar's message list, such as a recent tip.
+    /// </summary>
+    public interface ITipJarMessageDisplayItem
+    {
+    }
+}
