@@ -39,15 +39,17 @@ public static unsafe class IL2CPP
 	public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
 		=> clazz == IntPtr.Zero ? IntPtr.Zero : Il2CppRegistry.GetField(clazz, fieldName);
 
-	public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
-		=> clazz == IntPtr.Zero ? IntPtr.Zero : Il2CppRegistry.GetMethod(clazz, "token:" + token, token);
+	/// <summary>token is a long so that int and uint token literals both pass.</summary>
+	public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token)
+		=> clazz == IntPtr.Zero ? IntPtr.Zero : Il2CppRegistry.GetMethod(clazz, "token:" + (uint)token, (int)token);
 
 	public static IntPtr il2cpp_class_get_field_from_name(IntPtr klass, string name) => GetIl2CppField(klass, name);
 
 	public static IntPtr il2cpp_class_get_method_from_name(IntPtr klass, string name, int argsCount)
 		=> klass == IntPtr.Zero ? IntPtr.Zero : Il2CppRegistry.GetMethod(klass, name + "/" + argsCount, 0);
 
-	public static uint il2cpp_field_get_offset(IntPtr field) => field == IntPtr.Zero ? 0u : (uint)((Il2CppRegistry.FieldBlock*)field)->Offset;
+	/// <summary>An int, so that pointer + offset stays a pointer-sized sum.</summary>
+	public static int il2cpp_field_get_offset(IntPtr field) => field == IntPtr.Zero ? 0 : ((Il2CppRegistry.FieldBlock*)field)->Offset;
 
 	public static void il2cpp_runtime_class_init(IntPtr klass)
 	{
@@ -58,6 +60,7 @@ public static unsafe class IL2CPP
 	{
 		if (klass == IntPtr.Zero) throw new ArgumentNullException(nameof(klass), "no native class to allocate");
 		Il2CppRegistry.ClassInfo info = Il2CppRegistry.ClassOf(klass);
+		Il2CppRegistry.EnsureLayout(info);
 		return Il2CppRegistry.Allocate(klass, info.AllocationSize);
 	}
 
@@ -68,6 +71,7 @@ public static unsafe class IL2CPP
 	public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
 	{
 		Il2CppRegistry.ClassInfo info = Il2CppRegistry.ClassOf(klass);
+		Il2CppRegistry.EnsureLayout(info);
 		IntPtr obj = Il2CppRegistry.Allocate(klass, info.AllocationSize);
 		if (data != IntPtr.Zero) Buffer.MemoryCopy((void*)data, (void*)(obj + ObjectHeaderSize), info.ValueSize, info.ValueSize);
 		return obj;
@@ -94,11 +98,13 @@ public static unsafe class IL2CPP
 		Buffer.MemoryCopy((void*)f->StaticData, value, f->Size, f->Size);
 	}
 
+	/// <summary>value is the object itself for a reference field, and points to the value for a value field.</summary>
 	public static void il2cpp_field_static_set_value(IntPtr field, void* value)
 	{
 		if (field == IntPtr.Zero) return;
 		var f = (Il2CppRegistry.FieldBlock*)field;
-		if (value == null) new Span<byte>((void*)f->StaticData, f->Size).Clear();
+		if (f->IsReference != 0) *(IntPtr*)f->StaticData = (IntPtr)value;
+		else if (value == null) new Span<byte>((void*)f->StaticData, f->Size).Clear();
 		else Buffer.MemoryCopy(value, (void*)f->StaticData, f->Size, f->Size);
 	}
 
@@ -107,14 +113,6 @@ public static unsafe class IL2CPP
 		if (obj == IntPtr.Zero || field == IntPtr.Zero || value == null) return;
 		var f = (Il2CppRegistry.FieldBlock*)field;
 		Buffer.MemoryCopy((void*)(obj + f->Offset), value, f->Size, f->Size);
-	}
-
-	public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
-	{
-		if (obj == IntPtr.Zero || field == IntPtr.Zero) return;
-		var f = (Il2CppRegistry.FieldBlock*)field;
-		if (value == null) new Span<byte>((void*)(obj + f->Offset), f->Size).Clear();
-		else Buffer.MemoryCopy(value, (void*)(obj + f->Offset), f->Size, f->Size);
 	}
 
 	/// <summary>Stores a reference into a field of a native object (the write barrier has no collector to tell).</summary>
@@ -202,6 +200,8 @@ public static unsafe class Il2CppRegistry
 	{
 		public int Offset;
 		public int Size;
+		public int IsReference;
+		public int Reserved;
 		public IntPtr Class;
 		public IntPtr StaticData;
 	}
@@ -470,7 +470,9 @@ public static unsafe class Il2CppRegistry
 		lock (Gate)
 		{
 			ClassInfo info = ClassOf(klass);
-			if (info.ManagedType == null || managedType.IsSubclassOf(info.ManagedType)) info.ManagedType = managedType;
+			bool wrapper = typeof(Il2CppObjectBase).IsAssignableFrom(managedType);
+			if (info.ManagedType == null || wrapper && (!typeof(Il2CppObjectBase).IsAssignableFrom(info.ManagedType) || managedType.IsSubclassOf(info.ManagedType)))
+				info.ManagedType = managedType;
 			if (managedType.IsValueType && !managedType.IsEnum && info.FixedValueSize == 0) info.FixedValueSize = ManagedSize(managedType);
 			if (managedType.IsEnum && info.FixedValueSize == 0) info.FixedValueSize = ManagedSize(Enum.GetUnderlyingType(managedType));
 		}
@@ -487,8 +489,9 @@ public static unsafe class Il2CppRegistry
 		ClassInfo info = ClassOf(klass);
 		lock (Gate)
 			if (info.Fields.TryGetValue(name, out IntPtr known)) return known;
-		if (!info.LayoutStarted) StartLayout(info);
-		int size = FieldSize(info.ManagedType, name);
+		EnsureLayout(info);
+		Type fieldType = FieldType(info.ManagedType, name);
+		int size = fieldType == null ? IntPtr.Size : InlineSize(fieldType);
 		lock (Gate)
 		{
 			if (info.Fields.TryGetValue(name, out IntPtr known)) return known;
@@ -496,6 +499,7 @@ public static unsafe class Il2CppRegistry
 			var field = (FieldBlock*)NewBlock(sizeof(FieldBlock));
 			field->Offset = info.InstanceSize;
 			field->Size = size;
+			field->IsReference = fieldType == null || !fieldType.IsValueType && !IsNativeValueType(fieldType) ? 1 : 0;
 			field->Class = klass;
 			field->StaticData = NewBlock(slot);
 			info.InstanceSize += slot;
@@ -504,8 +508,10 @@ public static unsafe class Il2CppRegistry
 		}
 	}
 
-	private static void StartLayout(ClassInfo info)
+	/// <summary>Places the class's first fields after its parent's (the parent wrapper's static constructor lays those out).</summary>
+	public static void EnsureLayout(ClassInfo info)
 	{
+		if (info.LayoutStarted) return;
 		info.LayoutStarted = true;
 		Type parentType = info.ManagedType?.BaseType;
 		if (parentType == null || parentType == typeof(Il2CppObjectBase) || !typeof(Il2CppObjectBase).IsAssignableFrom(parentType)) return;
@@ -525,17 +531,13 @@ public static unsafe class Il2CppRegistry
 
 	private const BindingFlags AllMembers = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
 
-	private static int FieldSize(Type owner, string name)
+	/// <summary>The type of the wrapper's property (or field) for the native field, when the wrapper has one.</summary>
+	private static Type FieldType(Type owner, string name)
 	{
-		Type fieldType = null;
-		if (owner != null)
-		{
-			string mangled = Mangle(name);
-			foreach (MemberInfo m in owner.GetMember(mangled, MemberTypes.Property | MemberTypes.Field, AllMembers))
-				fieldType = m is PropertyInfo p ? p.PropertyType : ((FieldInfo)m).FieldType;
-		}
-		if (fieldType == null) return IntPtr.Size;
-		return InlineSize(fieldType);
+		if (owner == null) return null;
+		foreach (MemberInfo m in owner.GetMember(Mangle(name), MemberTypes.Property | MemberTypes.Field, AllMembers))
+			return m is PropertyInfo p ? p.PropertyType : ((FieldInfo)m).FieldType;
+		return null;
 	}
 
 	/// <summary>Bytes a value of the wrapper type takes inline in native memory.</summary>

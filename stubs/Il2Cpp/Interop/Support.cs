@@ -12,20 +12,22 @@ namespace Il2CppInterop.Common.Attributes
 	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
 	public class CallerCountAttribute : Attribute
 	{
-		public readonly int Count;
+		public int Count;
+		public CallerCountAttribute() { }
 		public CallerCountAttribute(int count) { Count = count; }
+		public int CallerCount { get => Count; set => Count = value; }
 	}
 
 	/// <summary>Where the method's native code and cross references were found when the wrapper was made.</summary>
 	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
 	public class CachedScanResultsAttribute : Attribute
 	{
-		public long RefRangeStart;
-		public long RefRangeEnd;
-		public long XrefRangeStart;
-		public long XrefRangeEnd;
-		public long MetadataInitTokenRva;
-		public long MetadataInitFlagRva;
+		public ulong RefRangeStart;
+		public ulong RefRangeEnd;
+		public ulong XrefRangeStart;
+		public ulong XrefRangeEnd;
+		public ulong MetadataInitTokenRva;
+		public ulong MetadataInitFlagRva;
 	}
 
 	/// <summary>The obfuscated native name that the wrapper member was given a readable name for.</summary>
@@ -113,4 +115,10 @@ namespace Il2CppInterop.Runtime.Injection
 
 		public static bool IsTypeRegisteredInIl2Cpp<T>() where T : Il2CppObjectBase => Il2CppClassPointerStore<T>.NativeClassPtr != IntPtr.Zero;
 	}
+}
+
+namespace Il2CppInterop.Runtime.Runtime
+{
+	/// <summary>The native method record; wrappers only hold pointers to it (method handles of the stand-in are opaque).</summary>
+	public struct Il2CppMethodInfo { }
 }
