@@ -1,4 +1,4 @@
-using Highrise.Analytics.Events.ShopTracking;
+using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Shop;
 using Highrise.UI;
 using JetBrains.Annotations;

@@ -2,7 +2,7 @@ using System;
 using Highrise.Containers;
 using Highrise.Shop;
 using Highrise.Event;
-using Highrise.Analytics.Events.ShopTracking;
+using static Highrise.Analytics.Events.ShopTracking;
 using fbs.networking.socket.shop;
 
 namespace Highrise

@@ -19,7 +19,7 @@ namespace Highrise {
     /// Manages user instances and the local user's registration and profile data
     /// </summary>
     [ModuleInterface(typeof(IUserManager))]
-    public class UserManager : Module<UserManager>, IModule, IUserManager {
+    public partial class UserManager : Module<UserManager>, IModule, IUserManager {
         [Tooltip("Time in seconds before a user is considered inactive without an update")]
         [SerializeField]
         private int _inactiveTime;

@@ -68,7 +68,6 @@ namespace Highrise.Analytics.Events.ClientVisible { }
 namespace Highrise.Analytics.Events.OutfitTracking { }
 namespace Highrise.Analytics.Events.Request { }
 namespace Highrise.Analytics.Events.SaveLookScreenTracking { }
-namespace Highrise.Analytics.Runtime { }
 namespace Highrise.AnalyticsAPI { }
 namespace Highrise.AnalyticsInternal { }
 namespace Highrise.AnalyticsV2 { }
@@ -81,8 +80,6 @@ namespace Highrise.AsyncAwaitUtil { }
 namespace Highrise.AsyncOperations { }
 namespace Highrise.AsyncTasks { }
 namespace Highrise.Attire { }
-namespace Highrise.Audio { }
-namespace Highrise.Audio.Schedulers { }
 namespace Highrise.Auth { }
 namespace Highrise.Av { }
 namespace Highrise.Availability { }
@@ -118,13 +115,11 @@ namespace Highrise.Client.Analytics.Legacy.Events { }
 namespace Highrise.Client.Animations { }
 namespace Highrise.Client.App { }
 namespace Highrise.Client.Assets { }
-namespace Highrise.Client.Audio { }
 namespace Highrise.Client.Avatars { }
 namespace Highrise.Client.Avatars.UI { }
 namespace Highrise.Client.Backpack { }
 namespace Highrise.Client.Cameras { }
 namespace Highrise.Client.Collectibles { }
-namespace Highrise.Client.Common { }
 namespace Highrise.Client.Content { }
 namespace Highrise.Client.Core { }
 namespace Highrise.Client.Cosmetics { }
@@ -134,7 +129,6 @@ namespace Highrise.Client.DataLoading { }
 namespace Highrise.Client.Database { }
 namespace Highrise.Client.Descriptors { }
 namespace Highrise.Client.Design { }
-namespace Highrise.Client.EventSystem { }
 namespace Highrise.Client.Events { }
 namespace Highrise.Client.FriendEvents { }
 namespace Highrise.Client.Gameplay { }
@@ -165,12 +159,8 @@ namespace Highrise.Client.NewCelebrations { }
 namespace Highrise.Client.Pets { }
 namespace Highrise.Client.RPC { }
 namespace Highrise.Client.Radio { }
-namespace Highrise.Client.Runtime { }
-namespace Highrise.Client.Runtime.Models { }
-namespace Highrise.Client.Runtime.Rendering { }
 namespace Highrise.Client.Sequences { }
 namespace Highrise.Client.Serializables { }
-namespace Highrise.Client.Serialization { }
 namespace Highrise.Client.Server.Types { }
 namespace Highrise.Client.Services { }
 namespace Highrise.Client.Services.AssetService { }
@@ -198,7 +188,6 @@ namespace Highrise.Client.UIToolkit { }
 namespace Highrise.Client.Uitk { }
 namespace Highrise.Client.Util { }
 namespace Highrise.Client.Validation { }
-namespace Highrise.Client.Video { }
 namespace Highrise.Client.VirtualWorld.Avatars { }
 namespace Highrise.Client.VoiceChat { }
 namespace Highrise.Client.Web { }
@@ -218,9 +207,7 @@ namespace Highrise.Code.Signals { }
 namespace Highrise.CodeGeneration { }
 namespace Highrise.Codec { }
 namespace Highrise.Codes { }
-namespace Highrise.Collections { }
 namespace Highrise.Commands { }
-namespace Highrise.Common { }
 namespace Highrise.Communities.Client { }
 namespace Highrise.Community { }
 namespace Highrise.Companion { }
@@ -233,7 +220,6 @@ namespace Highrise.Content { }
 namespace Highrise.Content.Client { }
 namespace Highrise.ContentKit { }
 namespace Highrise.ContentKit.Client { }
-namespace Highrise.ContextMenu { }
 namespace Highrise.Core { }
 namespace Highrise.Core.AppFlow { }
 namespace Highrise.Core.Assets { }
@@ -266,7 +252,6 @@ namespace Highrise.DataStructures { }
 namespace Highrise.DateAndTime { }
 namespace Highrise.Debugging { }
 namespace Highrise.DeepLinks { }
-namespace Highrise.Delegate { }
 namespace Highrise.Design { }
 namespace Highrise.DesignSystem { }
 namespace Highrise.DesignSystem.Data { }
@@ -276,7 +261,6 @@ namespace Highrise.Desync { }
 namespace Highrise.Developer { }
 namespace Highrise.Dialog { }
 namespace Highrise.Dialogs { }
-namespace Highrise.Directory { }
 namespace Highrise.Discovery { }
 namespace Highrise.Drawers { }
 namespace Highrise.Economy { }
@@ -289,14 +273,12 @@ namespace Highrise.Engine.Graphics.Cameras { }
 namespace Highrise.Engine.Models { }
 namespace Highrise.Engine.Services { }
 namespace Highrise.Equip { }
-namespace Highrise.Event.Client { }
 namespace Highrise.Events.Achievements { }
 namespace Highrise.Events.Analytics { }
 namespace Highrise.Events.Marketing { }
 namespace Highrise.Events.Notifications { }
 namespace Highrise.Events.Signals { }
 namespace Highrise.Events.StyleChallenge { }
-namespace Highrise.Events.Tasks { }
 namespace Highrise.Events.Visuals { }
 namespace Highrise.Events.Visuals.Confetti { }
 namespace Highrise.Events.Visuals.Emoji { }
@@ -484,9 +466,6 @@ namespace Highrise.Lua.Interpreter.PropertyValues { }
 namespace Highrise.Lua.LuaInterop_Types { }
 namespace Highrise.Lua.Navigation { }
 namespace Highrise.Lua.Parsec { }
-namespace Highrise.Lua.Runtime { }
-namespace Highrise.Lua.Runtime.PropertyValues { }
-namespace Highrise.Lua.Serialization { }
 namespace Highrise.Lua.Shop { }
 namespace Highrise.Lua.Signals { }
 namespace Highrise.Lua.Types { }
@@ -498,7 +477,6 @@ namespace Highrise.Managers { }
 namespace Highrise.Map { }
 namespace Highrise.Media.UI { }
 namespace Highrise.Memberships { }
-namespace Highrise.Messages { }
 namespace Highrise.Messaging { }
 namespace Highrise.Messaging.Monolith { }
 namespace Highrise.Metrics { }
@@ -574,10 +552,8 @@ namespace Highrise.Placeholders { }
 namespace Highrise.PlayFab.Client { }
 namespace Highrise.PlayFab.Configuration { }
 namespace Highrise.Playfab { }
-namespace Highrise.Plaza.Action { }
 namespace Highrise.Plaza.ClientModules.UI { }
 namespace Highrise.Plaza.Effect { }
-namespace Highrise.Plaza.Physics { }
 namespace Highrise.Plaza.UI { }
 namespace Highrise.PlazaView { }
 namespace Highrise.Pooling { }
@@ -594,9 +570,7 @@ namespace Highrise.Purchasing.Signals { }
 namespace Highrise.Quality { }
 namespace Highrise.RealTime { }
 namespace Highrise.Realtime { }
-namespace Highrise.Reflection { }
 namespace Highrise.Relationship { }
-namespace Highrise.Rendering { }
 namespace Highrise.RevLog { }
 namespace Highrise.RoleUtilities { }
 namespace Highrise.Rooms { }
@@ -605,13 +579,9 @@ namespace Highrise.SFX { }
 namespace Highrise.Safety { }
 namespace Highrise.Sandbox { }
 namespace Highrise.Save { }
-namespace Highrise.Scene { }
-namespace Highrise.SceneManager { }
 namespace Highrise.Scriptable.Client.Actions { }
 namespace Highrise.Scriptable.Client.MetaSignals { }
 namespace Highrise.Scripting.Bindings { }
-namespace Highrise.ScrollView { }
-namespace Highrise.Server.Attributes { }
 namespace Highrise.Server.Display { }
 namespace Highrise.Server.Extensions { }
 namespace Highrise.Server.RestApi { }
@@ -621,7 +591,6 @@ namespace Highrise.Services.Location { }
 namespace Highrise.Setup { }
 namespace Highrise.Share { }
 namespace Highrise.Shared.Types { }
-namespace Highrise.Shop.Common { }
 namespace Highrise.Shop.Controllers { }
 namespace Highrise.Shop.Mock { }
 namespace Highrise.Shop.UI { }
@@ -636,7 +605,6 @@ namespace Highrise.Social.UI { }
 namespace Highrise.Source.Core { }
 namespace Highrise.Source.Lua.Generated { }
 namespace Highrise.StarterGear { }
-namespace Highrise.Status { }
 namespace Highrise.StatusBar { }
 namespace Highrise.Store.UI { }
 namespace Highrise.Stores { }
@@ -658,13 +626,10 @@ namespace Highrise.Synergy { }
 namespace Highrise.Systems { }
 namespace Highrise.Telemetry { }
 namespace Highrise.Telemetry.Universal { }
-namespace Highrise.Text { }
-namespace Highrise.Threading { }
 namespace Highrise.Throttle { }
 namespace Highrise.Thumbnails { }
 namespace Highrise.Ticketing { }
 namespace Highrise.Timeouts { }
-namespace Highrise.Timer { }
 namespace Highrise.Tipping { }
 namespace Highrise.Tools { }
 namespace Highrise.Tooltips { }
@@ -674,7 +639,6 @@ namespace Highrise.Translation { }
 namespace Highrise.Tut { }
 namespace Highrise.Tutorial { }
 namespace Highrise.Tutorials { }
-namespace Highrise.Tween { }
 namespace Highrise.Tweening { }
 namespace Highrise.Tweening.UI { }
 namespace Highrise.U3D.Themes { }
@@ -696,9 +660,7 @@ namespace Highrise.UI.Chat { }
 namespace Highrise.UI.Chat.Widgets { }
 namespace Highrise.UI.Closet.StyleEvent { }
 namespace Highrise.UI.Commodities.Gifting { }
-namespace Highrise.UI.Common.Video { }
 namespace Highrise.UI.Communications { }
-namespace Highrise.UI.Component { }
 namespace Highrise.UI.Components { }
 namespace Highrise.UI.Components.Gifts { }
 namespace Highrise.UI.Conditions { }
@@ -710,7 +672,6 @@ namespace Highrise.UI.Currencies { }
 namespace Highrise.UI.DebugMenu { }
 namespace Highrise.UI.Decoration { }
 namespace Highrise.UI.Dialogs { }
-namespace Highrise.UI.Directory { }
 namespace Highrise.UI.Drawers { }
 namespace Highrise.UI.Events { }
 namespace Highrise.UI.Events.PostEventWorld { }
@@ -874,9 +835,7 @@ namespace Highrise.Venues { }
 namespace Highrise.Videos { }
 namespace Highrise.View { }
 namespace Highrise.Views { }
-namespace Highrise.VirtualWorld.AI.NavMesh { }
 namespace Highrise.VirtualWorld.Building { }
-namespace Highrise.VirtualWorld.Common { }
 namespace Highrise.VirtualWorld.Components { }
 namespace Highrise.VirtualWorld.Designer { }
 namespace Highrise.VirtualWorld.Gifting { }
@@ -887,7 +846,6 @@ namespace Highrise.VirtualWorld.Lighting { }
 namespace Highrise.VirtualWorld.Model { }
 namespace Highrise.VirtualWorld.Modules { }
 namespace Highrise.VirtualWorld.MonoBehaviours { }
-namespace Highrise.VirtualWorld.Rendering { }
 namespace Highrise.VirtualWorld.Rooms { }
 namespace Highrise.VirtualWorld.Services { }
 namespace Highrise.VirtualWorld.Signals { }
@@ -961,7 +919,6 @@ namespace Peltabex.Core.Fbs { }
 namespace Peltabex.Core.Unity { }
 namespace Peltabex.Descriptors { }
 namespace Peltabex.Feed { }
-namespace Peltabex.File { }
 namespace Peltabex.Lib { }
 namespace Peltabex.Lib.Promises { }
 namespace Peltabex.Localization { }
@@ -970,7 +927,6 @@ namespace Peltabex.Lua.Interop { }
 namespace Peltabex.Model { }
 namespace Peltabex.Photo { }
 namespace Peltabex.Shop.TradeProtection { }
-namespace Peltabex.Threading.Async { }
 namespace Peltabex.UI.Concept { }
 namespace PhysicsRPG.Media { }
 namespace Popup.CurrencyTag { }
@@ -1050,7 +1006,6 @@ namespace fb { }
 namespace fbs.Ashley { }
 namespace fbs.Chat { }
 namespace fbs.ChatClient { }
-namespace fbs.Common { }
 namespace fbs.Context { }
 namespace fbs.Core { }
 namespace fbs.FlatBuilders { }
@@ -1218,4 +1173,3 @@ namespace pzcore.ui.ScrollingGestureTransfer { }
 namespace pzsdk.networking.socket { }
 namespace unity.libwebp.Interop { }
 namespace zone.core { }
-

@@ -1,0 +1,153 @@
+using System;
+
+namespace Highrise
+{
+    /// <summary>
+    /// A player as the client knows them: identity, outfit, crew, privileges and room state. The
+    /// Update methods change the user in place and say which properties changed.
+    /// </summary>
+    public class User : IDisposable
+    {
+        private bool? _hideOnlineStatus;
+        private bool _speaking;
+
+        /// <summary>
+        /// The signed-in user, or null before sign-in.
+        /// </summary>
+        public static User Local => UserManager.Instance?.LocalUser;
+
+        public bool IsLocal
+        {
+            get
+            {
+                var local = Local;
+                return local != null && (ReferenceEquals(local, this) || local.Id == Id);
+            }
+        }
+
+        public string Id { get; private set; }
+
+        public string Name { get; private set; }
+
+        public string DisplayName { get; private set; }
+
+        public fbs.user.Gender Gender { get; private set; }
+
+        /// <summary>
+        /// Null when the user's outfit is not known yet.
+        /// </summary>
+        public Outfit Outfit { get; set; }
+
+        public bool HideOnlineStatus => _hideOnlineStatus ?? false;
+
+        public bool HasOutfit => Outfit != null;
+
+        public DateTime LastActive { get; private set; }
+
+        public bool IsSilenced { get; private set; }
+
+        public bool IsSpectator { get; private set; }
+
+        public bool IsBlocked { get; private set; }
+
+        public bool IsModerator { get; private set; }
+
+        public bool IsBot { get; private set; }
+
+        public fbs.user.UserBadge Badge { get; private set; }
+
+        public fbs.crew.CrewRank CrewRank { get; private set; }
+
+        public fbs.user.Privilege Privilege { get; private set; }
+
+        /// <summary>
+        /// Null when the user has no crew.
+        /// </summary>
+        public Crew Crew { get; private set; }
+
+        public uint VoiceId { get; private set; }
+
+        public bool IsAdmin => Privilege == fbs.user.Privilege.Admin;
+
+        public bool IsStaff => Privilege == fbs.user.Privilege.Official || Privilege == fbs.user.Privilege.Admin;
+
+        public bool IsSubscriber { get; private set; }
+
+        /// <summary>
+        /// Any of the moderator privileges, or admin.
+        /// </summary>
+        public bool HasModPrivilege => Privilege >= fbs.user.Privilege.Moderator;
+
+        public bool IsSpeaking => _speaking;
+
+        public Background.ProfileBackground ProfileBackground { get; private set; }
+
+        public bool IsAgeVerifiedAbove18 { get; private set; }
+
+        public UserNameBadge NameBadge { get; private set; }
+
+        public User(string id, string name = null)
+        {
+            Id = id;
+            Name = name;
+            DisplayName = name;
+        }
+
+        /// <summary>
+        /// lastActiveIn is how many seconds ago the user was last active; null leaves it unknown.
+        /// </summary>
+        public UserProperty UpdateLastActiveInternal(int? lastActiveIn)
+        {
+            if (lastActiveIn == null)
+                return 0;
+            var lastActive = DateTime.UtcNow.AddSeconds(-lastActiveIn.Value);
+            if (lastActive == LastActive)
+                return 0;
+            LastActive = lastActive;
+            return UserProperty.LastActive;
+        }
+
+        public void Update(Outfit newOutfit)
+        {
+            Outfit = newOutfit;
+        }
+
+        public void UpdateProfileBackground(Background.ProfileBackground profileBackground)
+        {
+            ProfileBackground = profileBackground;
+        }
+
+        public void UpdateCrew(Crew crew)
+        {
+            Crew = crew;
+        }
+
+        public void SetSpeaking(bool speaking)
+        {
+            _speaking = speaking;
+        }
+
+        public virtual void Dispose()
+        {
+            Outfit = null;
+            Crew = null;
+            ProfileBackground = null;
+        }
+
+        /// <summary>
+        /// A copy of this user that differs only by outfit and profile background.
+        /// </summary>
+        public User CopyWithUpdatedOutfit(Outfit outfit, Background.ProfileBackground profileBackground)
+        {
+            var copy = (User)MemberwiseClone();
+            copy.Outfit = outfit;
+            copy.ProfileBackground = profileBackground;
+            return copy;
+        }
+
+        public override string ToString()
+        {
+            return $"{Name ?? "<unnamed>"} ({Id})";
+        }
+    }
+}
