@@ -141,12 +141,6 @@ public static unsafe class IL2CPP
 
 	public static IntPtr il2cpp_image_get_name(IntPtr image) => image == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)image;
 
-	public static IntPtr il2cpp_string_new(string str) => ManagedStringToIl2Cpp(str);
-
-	public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => Il2CppRegistry.NewArray(elementTypeInfo, (long)length);
-
-	public static ulong il2cpp_array_length(IntPtr array) => array == IntPtr.Zero ? 0 : *(ulong*)(array + 24);
-
 	/// <summary>A native System.String: header, int length, UTF-16 characters.</summary>
 	public static IntPtr ManagedStringToIl2Cpp(string str)
 	{
