@@ -33,6 +33,22 @@ namespace UnityEngine
 		public void AddEvent(AnimationEvent evt) => m_Events.Add(evt);
 		public override float averageDuration => length;
 		public void SampleAnimation(GameObject go, float time) { }
+		public bool humanMotion => false;
+		public bool hasRootCurves => m_Curves.Count > 0;
+		public bool hasMotionCurves => false;
+		public bool hasMotionFloatCurves => false;
+		public bool hasGenericRootTransform => false;
+		// Curves by (path, type, property); the clip's length follows its last key.
+		readonly Dictionary<(string, Type, string), AnimationCurve> m_Curves = new Dictionary<(string, Type, string), AnimationCurve>();
+		public void SetCurve(string relativePath, Type type, string propertyName, AnimationCurve curve)
+		{
+			if (curve == null) m_Curves.Remove((relativePath, type, propertyName)); else m_Curves[(relativePath, type, propertyName)] = curve;
+			float end = 0f;
+			foreach (var c in m_Curves.Values) if (c.length > 0) end = Mathf.Max(end, c[c.length - 1].time);
+			length = end;
+		}
+		public void ClearCurves() { m_Curves.Clear(); length = 0f; }
+		public void EnsureQuaternionContinuity() { }
 	}
 
 	public class RuntimeAnimatorController : Object

@@ -214,6 +214,23 @@ namespace UnityEngine
 		}
 
 		public bool isSupported => true;
+		public int subshaderCount => 1;
+		public int GetPassCountInSubshader(int subshaderIndex) => subshaderIndex == 0 ? 1 : throw new ArgumentOutOfRangeException(nameof(subshaderIndex));
+		public Shader GetDependency(string name) => null;
+		public bool FindTextureStack(int propertyIndex, out string stackName, out int layerIndex) { stackName = null; layerIndex = 0; return false; }
+		// A blank shader declares no properties: counts are zero and an index is always out of range.
+		public int GetPropertyCount() => 0;
+		public int FindPropertyIndex(string propertyName) => -1;
+		static ArgumentOutOfRangeException NoProperty(int i) => new ArgumentOutOfRangeException("propertyIndex", i, "The shader has no properties.");
+		public string GetPropertyName(int propertyIndex) => throw NoProperty(propertyIndex);
+		public int GetPropertyNameId(int propertyIndex) => throw NoProperty(propertyIndex);
+		public string GetPropertyDescription(int propertyIndex) => throw NoProperty(propertyIndex);
+		public string[] GetPropertyAttributes(int propertyIndex) => throw NoProperty(propertyIndex);
+		public float GetPropertyDefaultFloatValue(int propertyIndex) => throw NoProperty(propertyIndex);
+		public int GetPropertyDefaultIntValue(int propertyIndex) => throw NoProperty(propertyIndex);
+		public Vector4 GetPropertyDefaultVectorValue(int propertyIndex) => throw NoProperty(propertyIndex);
+		public Vector2 GetPropertyRangeLimits(int propertyIndex) => throw NoProperty(propertyIndex);
+		public string GetPropertyTextureDefaultName(int propertyIndex) => throw NoProperty(propertyIndex);
 		public int renderQueue => 2000;
 		public int passCount => 1;
 		public int maximumLOD { get; set; } = -1;
@@ -334,6 +351,27 @@ namespace UnityEngine
 		public void SetVectorArray(string name, Vector4[] values) => m_Props.Set(Shader.PropertyToID(name), values);
 		public void SetVectorArray(int nameID, Vector4[] values) => m_Props.Set(nameID, values);
 		public void SetMatrixArray(int nameID, Matrix4x4[] values) => m_Props.Set(nameID, values);
+		public void SetMatrixArray(string name, Matrix4x4[] values) => m_Props.Set(Shader.PropertyToID(name), values);
+		public void SetColorArray(int nameID, Color[] values) => m_Props.Set(nameID, values);
+		public void SetColorArray(string name, Color[] values) => m_Props.Set(Shader.PropertyToID(name), values);
+		public void SetColorArray(int nameID, List<Color> values) => m_Props.Set(nameID, values.ToArray());
+		public void SetColorArray(string name, List<Color> values) => m_Props.Set(Shader.PropertyToID(name), values.ToArray());
+		public float[] GetFloatArray(int nameID) => m_Props.Get<float[]>(nameID, null);
+		public float[] GetFloatArray(string name) => GetFloatArray(Shader.PropertyToID(name));
+		public void GetFloatArray(int nameID, List<float> values) { values.Clear(); var a = GetFloatArray(nameID); if (a != null) values.AddRange(a); }
+		public void GetFloatArray(string name, List<float> values) => GetFloatArray(Shader.PropertyToID(name), values);
+		public Vector4[] GetVectorArray(int nameID) => m_Props.Get<Vector4[]>(nameID, null);
+		public Vector4[] GetVectorArray(string name) => GetVectorArray(Shader.PropertyToID(name));
+		public void GetVectorArray(int nameID, List<Vector4> values) { values.Clear(); var a = GetVectorArray(nameID); if (a != null) values.AddRange(a); }
+		public void GetVectorArray(string name, List<Vector4> values) => GetVectorArray(Shader.PropertyToID(name), values);
+		public Color[] GetColorArray(int nameID) => m_Props.Get<Color[]>(nameID, null);
+		public Color[] GetColorArray(string name) => GetColorArray(Shader.PropertyToID(name));
+		public void GetColorArray(int nameID, List<Color> values) { values.Clear(); var a = GetColorArray(nameID); if (a != null) values.AddRange(a); }
+		public void GetColorArray(string name, List<Color> values) => GetColorArray(Shader.PropertyToID(name), values);
+		public Matrix4x4[] GetMatrixArray(int nameID) => m_Props.Get<Matrix4x4[]>(nameID, null);
+		public Matrix4x4[] GetMatrixArray(string name) => GetMatrixArray(Shader.PropertyToID(name));
+		public void GetMatrixArray(int nameID, List<Matrix4x4> values) { values.Clear(); var a = GetMatrixArray(nameID); if (a != null) values.AddRange(a); }
+		public void GetMatrixArray(string name, List<Matrix4x4> values) => GetMatrixArray(Shader.PropertyToID(name), values);
 		public void SetBuffer(int nameID, GraphicsBuffer value) => m_Props.Set(nameID, value);
 		public void SetBuffer(string name, GraphicsBuffer value) => m_Props.Set(Shader.PropertyToID(name), value);
 		public string[] GetTexturePropertyNames() => m_Props.Ids.Where(id => id > 0 && m_Props.Get<Texture>(id, null) != null).Select(Shader.IdToName).ToArray();
@@ -390,6 +428,23 @@ namespace UnityEngine
 		public Vector4[] GetVectorArray(string name) => m_Props.Get<Vector4[]>(Shader.PropertyToID(name), null);
 		public void GetVectorArray(int nameID, List<Vector4> values) { values.Clear(); var a = m_Props.Get<Vector4[]>(nameID, null); if (a != null) values.AddRange(a); }
 		public float[] GetFloatArray(int nameID) => m_Props.Get<float[]>(nameID, null);
+		public float[] GetFloatArray(string name) => m_Props.Get<float[]>(Shader.PropertyToID(name), null);
+		public void GetFloatArray(int nameID, List<float> values) { values.Clear(); var a = GetFloatArray(nameID); if (a != null) values.AddRange(a); }
+		public Matrix4x4[] GetMatrixArray(int nameID) => m_Props.Get<Matrix4x4[]>(nameID, null);
+		public Matrix4x4[] GetMatrixArray(string name) => m_Props.Get<Matrix4x4[]>(Shader.PropertyToID(name), null);
+		public void GetMatrixArray(int nameID, List<Matrix4x4> values) { values.Clear(); var a = GetMatrixArray(nameID); if (a != null) values.AddRange(a); }
+		static readonly int s_ProbeOcclusion = Shader.PropertyToID("unity_ProbesOcclusion");
+		public void CopyProbeOcclusionArrayFrom(Vector4[] occlusionProbes) => m_Props.Set(s_ProbeOcclusion, (Vector4[])occlusionProbes.Clone());
+		public void CopyProbeOcclusionArrayFrom(List<Vector4> occlusionProbes) => m_Props.Set(s_ProbeOcclusion, occlusionProbes.ToArray());
+		public void CopyProbeOcclusionArrayFrom(Vector4[] occlusionProbes, int sourceStart, int destStart, int count) => CopyProbeRange(occlusionProbes, sourceStart, destStart, count);
+		public void CopyProbeOcclusionArrayFrom(List<Vector4> occlusionProbes, int sourceStart, int destStart, int count) => CopyProbeRange(occlusionProbes.ToArray(), sourceStart, destStart, count);
+		void CopyProbeRange(Vector4[] src, int sourceStart, int destStart, int count)
+		{
+			var dst = m_Props.Get<Vector4[]>(s_ProbeOcclusion, null) ?? Array.Empty<Vector4>();
+			if (dst.Length < destStart + count) Array.Resize(ref dst, destStart + count);
+			Array.Copy(src, sourceStart, dst, destStart, count);
+			m_Props.Set(s_ProbeOcclusion, dst);
+		}
 		public void SetMatrix(int nameID, Matrix4x4 value) => m_Props.Set(nameID, value);
 		public void SetMatrix(string name, Matrix4x4 value) => m_Props.Set(Shader.PropertyToID(name), value);
 		public void SetTexture(string name, Texture value) => m_Props.Set(Shader.PropertyToID(name), value);

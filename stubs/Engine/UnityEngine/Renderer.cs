@@ -121,6 +121,7 @@ namespace UnityEngine
 		public bool updateWhenOffscreen { get; set; }
 		public bool skinnedMotionVectors { get; set; } = true;
 		public SkinQuality quality { get; set; }
+		public bool forceMatrixRecalculationPerRender { get; set; }
 		public float GetBlendShapeWeight(int index) => m_BlendShapeWeights.TryGetValue(index, out float w) ? w : 0f;
 		public void SetBlendShapeWeight(int index, float value) => m_BlendShapeWeights[index] = value;
 		public void BakeMesh(Mesh mesh) => BakeMesh(mesh, false);
@@ -187,8 +188,34 @@ namespace UnityEngine
 		public bool autodestruct { get; set; }
 		public LineTextureMode textureMode { get; set; }
 		public LineAlignment alignment { get; set; }
-		public int positionCount => 0;
-		public void Clear() { }
+		public AnimationCurve widthCurve { get; set; } = AnimationCurve.Constant(0f, 1f, 1f);
+		public Vector2 textureScale { get; set; } = Vector2.one;
+		public float shadowBias { get; set; }
+		public int numCornerVertices { get; set; }
+		public int numCapVertices { get; set; }
+		public SpriteMaskInteraction maskInteraction { get; set; }
+		public bool generateLightingData { get; set; }
+
+		// The trail's points, oldest first; they are not aged out since nothing is drawn.
+		readonly System.Collections.Generic.List<Vector3> m_Points = new System.Collections.Generic.List<Vector3>();
+		public int positionCount => m_Points.Count;
+		public void Clear() => m_Points.Clear();
+		public void AddPosition(Vector3 position) => m_Points.Add(position);
+		public void AddPositions(Vector3[] positions) => m_Points.AddRange(positions);
+		public void SetPosition(int index, Vector3 position) => m_Points[index] = position;
+		public Vector3 GetPosition(int index) => m_Points[index];
+		public void SetPositions(Vector3[] positions) { m_Points.Clear(); m_Points.AddRange(positions); }
+		public int GetPositions(Vector3[] positions) { int n = Math.Min(positions.Length, m_Points.Count); m_Points.CopyTo(0, positions, 0, n); return n; }
+		public void BakeMesh(Mesh mesh, bool useTransform = false) => BakeMesh(mesh, Camera.main, useTransform);
+		public void BakeMesh(Mesh mesh, Camera camera, bool useTransform = false)
+		{
+			mesh.Clear();
+			mesh.vertices = m_Points.ToArray();
+			var indices = new int[Math.Max(0, m_Points.Count - 1) * 2];
+			for (int i = 0; i + 1 < m_Points.Count; i++) { indices[i * 2] = i; indices[i * 2 + 1] = i + 1; }
+			mesh.SetIndices(indices, MeshTopology.Lines, 0);
+			mesh.RecalculateBounds();
+		}
 	}
 
 	public sealed class Light : Behaviour

@@ -325,6 +325,26 @@ namespace UnityEngine
 
 		public Texture2D texture => m_Texture;
 		public Texture2D associatedAlphaSplitTexture => null;
+		Vector2[] m_Vertices;
+		ushort[] m_Triangles;
+		// The outline of the sprite: its rect corners, in units, unless OverrideGeometry set vertices (in pixels).
+		public Vector2[] vertices => m_Vertices != null ? Array.ConvertAll(m_Vertices, v => (v - m_Pivot) / m_PixelsPerUnit) : RectCorners();
+		public ushort[] triangles => m_Triangles ?? new ushort[] { 0, 1, 2, 2, 3, 0 };
+		Vector2[] RectCorners()
+		{
+			Bounds b = bounds;
+			return new[] { new Vector2(b.min.x, b.min.y), new Vector2(b.min.x, b.max.y), new Vector2(b.max.x, b.max.y), new Vector2(b.max.x, b.min.y) };
+		}
+		public void OverrideGeometry(Vector2[] vertices, ushort[] triangles) { m_Vertices = (Vector2[])vertices.Clone(); m_Triangles = (ushort[])triangles.Clone(); }
+		public int GetPhysicsShapeCount() => 1;
+		public int GetPhysicsShapePointCount(int shapeIdx) => vertices.Length;
+		public int GetPhysicsShape(int shapeIdx, System.Collections.Generic.List<Vector2> physicsShape)
+		{
+			if (shapeIdx != 0) throw new IndexOutOfRangeException(nameof(shapeIdx));
+			physicsShape.Clear();
+			physicsShape.AddRange(vertices);
+			return physicsShape.Count;
+		}
 		public Rect rect => m_Rect;
 		public Rect textureRect => m_Rect;
 		public Vector2 textureRectOffset => Vector2.zero;
