@@ -620,7 +620,7 @@ namespace UnityEngine.UIElements
 
 		public static T GetPooled(EventModifiers modifiers = EventModifiers.None)
 		{
-			T e = GetPooled();
+			T e = EventBase<T>.GetPooled();
 			e.modifiers = modifiers;
 			return e;
 		}

@@ -643,6 +643,8 @@ namespace UnityEngine.UIElements
 			AddToClassList(ussClassName);
 			contentViewport = new VisualElement { name = "unity-content-viewport" };
 			contentViewport.AddToClassList(viewportUssClassName);
+			contentViewport.style.flexGrow = 1f;
+			contentViewport.style.overflow = Overflow.Hidden;
 			hierarchy.Add(contentViewport);
 			m_ContentContainer = new VisualElement { name = "unity-content-container" };
 			m_ContentContainer.AddToClassList(contentUssClassName);
