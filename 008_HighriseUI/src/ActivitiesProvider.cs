@@ -139,7 +139,7 @@ namespace Highrise.UI
             }
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             _activities.Clear();
 
@@ -315,7 +315,7 @@ namespace Highrise.UI
             base.Dispose();
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             // Bind adds the observer again each time it runs.
             NotificationCenter.Local.AddObserver<ActivitiesProvider.DataLoaded>(OnDataLoaded);

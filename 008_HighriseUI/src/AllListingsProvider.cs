@@ -219,6 +219,6 @@ namespace Highrise.UI
                 MarketplaceItemPresenter.BindCell((UIItemCardRecyclable)cell, item, () => this._onItemSelected(index));
         }
 
-        protected override UIView EmptyCell => MarketplaceItemPresenter.GetCell();
+        protected internal override UIView EmptyCell => MarketplaceItemPresenter.GetCell();
     }
 }

@@ -24,7 +24,7 @@ namespace Highrise.UI
 			_onClickMore = onClickMore;
 		}
 
-		protected override void Bind()
+		protected internal override void Bind()
 		{
 			NotifyDataInvalidated();
 		}

@@ -36,7 +36,7 @@ namespace Highrise.UI
 		protected  override void OnFilterChanged(DirectoryFilter filter) { }
 		protected  override void OnLanguagesChanged(string[] languageCodes) { }
 		public override Action<ILocationInfo>  GetOnLocationTapAction() { return _onTap; }
-		protected  override UIView EmptyCell { get { return default(UIView); } }
+		protected internal override UIView EmptyCell { get { return default(UIView); } }
 		public override DirectorySectionStyle GetStyle() { return _style; }
 	}
 }

@@ -151,7 +151,7 @@ namespace Highrise.UI
 
         protected override int NumberOfSkeletonCells => 0;
 
-        protected override UIView LoadingCell => null;
+        protected internal override UIView LoadingCell => null;
 
         public override DirectorySectionStyle GetStyle()
         {

@@ -11,6 +11,6 @@ namespace Highrise.UI
 			return null;
 		}
 
-		protected override UIView EmptyCell => null;
+		protected internal override UIView EmptyCell => null;
 	}
 }

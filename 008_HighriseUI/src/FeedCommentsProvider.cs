@@ -14,14 +14,14 @@ namespace Highrise.UI
     {
         private Post _post;
         private Action<Comment> _onLongTap;
-        protected override UIView EmptyCell => new UIView(ComponentResources.Instance.FindComponent("is_feed_comment_row_empty", "is_feed_comments_empty").Container);
+        protected internal override UIView EmptyCell => new UIView(ComponentResources.Instance.FindComponent("is_feed_comment_row_empty", "is_feed_comments_empty").Container);
         public FeedCommentsProvider(Post post, Action<Comment> onLongTap)
         {
             _post = post;
             _onLongTap = onLongTap;
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             Game.Instance.EventBus.Listen<CommentCreated>(OnCommentCreated);
             Game.Instance.EventBus.Listen<CommentUpdated>(OnCommentUpdated);
@@ -29,7 +29,7 @@ namespace Highrise.UI
             Game.Instance.EventBus.Listen<CommentDeleted>(OnCommentDeleted);
         }
 
-        protected override void Unbind()
+        protected internal override void Unbind()
         {
             Game.Instance.EventBus.Remove<CommentCreated>(OnCommentCreated);
             Game.Instance.EventBus.Remove<CommentUpdated>(OnCommentUpdated);

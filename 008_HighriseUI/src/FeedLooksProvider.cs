@@ -23,7 +23,7 @@ namespace Highrise.UI
 
         private Action _onLoadingFinished;
 
-        protected override UIView LoadingCell
+        protected internal override UIView LoadingCell
         {
             get
             {

@@ -32,6 +32,6 @@ namespace Highrise.UI
             return cell;
         }
 
-        protected override UIView EmptyCell => UIFollowRequestEmptyCell.Instantiate(Loc.T("Follow Request Empty Title"), Loc.T("Follow Request Empty Description"));
+        protected internal override UIView EmptyCell => UIFollowRequestEmptyCell.Instantiate(Loc.T("Follow Request Empty Title"), Loc.T("Follow Request Empty Description"));
     }
 }

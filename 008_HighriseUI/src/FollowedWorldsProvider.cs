@@ -56,6 +56,6 @@ namespace Highrise.UI
                 UIStyleSheetVariant.Dark);
         }
 
-        protected override UIView EmptyCell => new();
+        protected internal override UIView EmptyCell => new();
     }
 }

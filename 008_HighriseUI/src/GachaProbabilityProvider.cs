@@ -32,7 +32,7 @@ namespace Highrise.UI
         /// </summary>
         private int ItemCount => _itemProbabilities.Length;
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             Collection.CellHeight = UI.Unit(5.0f);
             Collection.ContentMargins = new Margins(0, 0, UI.Unit(5f), UI.Unit(6f));

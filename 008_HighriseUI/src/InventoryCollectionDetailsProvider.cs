@@ -43,7 +43,7 @@ namespace Highrise.UI
         }
 
         // Properties
-        protected override UIView EmptyCell
+        protected internal override UIView EmptyCell
         {
             get
             {

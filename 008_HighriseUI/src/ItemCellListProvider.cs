@@ -33,7 +33,7 @@ namespace Highrise.UI
 		/// Placeholder cell with the item cell classes and a no-image look, so empty slots match
 		/// real cells in size.
 		/// </summary>
-		protected override UIView EmptyCell
+		protected internal override UIView EmptyCell
 		{
 			get
 			{

@@ -28,7 +28,7 @@ namespace Highrise.UI
             _onItemTapped = onItemTapped;
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             UpdateItems(Items);
         }

@@ -42,7 +42,7 @@ namespace Highrise.UI
                 .ToArray();
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             base.Bind();
         }

@@ -56,7 +56,7 @@ namespace Highrise.UI
             return null;
         }
 
-        protected override UIView EmptyCell { get; }
+        protected internal override UIView EmptyCell { get; }
 
         private LocalizedString EmptyStateText()
         {

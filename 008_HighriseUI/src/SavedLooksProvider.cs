@@ -26,7 +26,7 @@ namespace Highrise.UI
 
 		public override void Bind(UIView cell, int index) { }
 
-		protected override UIView EmptyCell => null;
+		protected internal override UIView EmptyCell => null;
 
         private void OnDiscoverLooks() => _onDiscoverLooks?.Invoke();
 

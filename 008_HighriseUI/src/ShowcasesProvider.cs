@@ -185,7 +185,7 @@ namespace Highrise.UI
         /// <summary>
         /// UI to show when no showcases are available
         /// </summary>
-        protected override UIView EmptyCell
+        protected internal override UIView EmptyCell
         {
             get
             {

@@ -21,7 +21,7 @@ namespace Highrise.UI
 			_typeForIndex = typeForIndex;
 		}
 
-		protected override void Bind()
+		protected internal override void Bind()
 		{
 			// The count is taken when bound; BindCell checks against it, not the array's current
 			// length.

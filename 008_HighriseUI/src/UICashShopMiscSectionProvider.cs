@@ -39,7 +39,7 @@ namespace Highrise.UI
             Entries = GetEntries(sections).ToArray();
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             AppEvent.Register<ShopPageLink>(this, OnShopPageLinkClicked);
         }

@@ -63,6 +63,6 @@ namespace Highrise.UI
 
         protected override UIView SkeletonCell => UIContactsSkeletonCell.Instantiate();
         protected override int NumberOfSkeletonCells => UIContactsSkeletonCell.CELL_STATE_MAX;
-        protected override UIView LoadingCell => null;
+        protected internal override UIView LoadingCell => null;
     }
 }

@@ -328,7 +328,7 @@ namespace Highrise.UI
                 }
             }
 
-            protected override UIView EmptyCell => CreateView<UIConversationsEmptyCell>();
+            protected internal override UIView EmptyCell => CreateView<UIConversationsEmptyCell>();
 
             private void OnConversationSelected(Inbox.Conversation conversation, bool isSelected)
             {

@@ -474,7 +474,7 @@ namespace Highrise.UI
         /// <summary>
         /// Each read creates a new blank view, so callers never share one instance.
         /// </summary>
-        protected override UIView EmptyCell
+        protected internal override UIView EmptyCell
         {
             get
             {

@@ -155,7 +155,7 @@ namespace Highrise.UI
             /// <summary>
             /// Shown when the event returns no member results.
             /// </summary>
-            protected override UIView EmptyCell 
+            protected internal override UIView EmptyCell 
             {
                 get
                 {

@@ -99,7 +99,7 @@ namespace Highrise.UI
 
         #region UIAsyncCollection Implementation
 
-        protected override UIView LoadingCell => null;
+        protected internal override UIView LoadingCell => null;
 
         protected override UIView AsyncCellForIndex(int index)
         {

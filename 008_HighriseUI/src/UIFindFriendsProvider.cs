@@ -375,6 +375,6 @@ namespace Highrise.UI
         /// Ten skeleton rows are shown while the first page loads.
         /// </summary>
         protected override int NumberOfSkeletonCells => 10;
-        protected override UIView LoadingCell => null;
+        protected internal override UIView LoadingCell => null;
     }
 }

@@ -30,7 +30,7 @@ namespace Highrise.UI
             _onProgressRewardClicked = onProgressRewardClicked;
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             scrollDirection = UIScrollView.Direction.Vertical;
         }

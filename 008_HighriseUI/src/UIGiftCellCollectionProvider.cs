@@ -14,7 +14,7 @@ namespace Highrise.UI
             _rewards = rewards;
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             fbz.SetSortingOrder(1);
             fbz.SetPadding(new UIEdgeInsets

@@ -18,7 +18,7 @@ namespace Highrise.UI
             _wrappingPaperUrl = wrappingPaperUrl;
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             fbz.SetSortingOrder(1);
             fbz.SetPadding(new UIEdgeInsets

@@ -25,7 +25,7 @@ public class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
 		return UIGiftableItemsSkeletonCell.Instantiate();
 	}
 
-	protected override UIView EmptyCell
+	protected internal override UIView EmptyCell
 	{
 		get
 		{

@@ -38,7 +38,7 @@ namespace Highrise.UI
             return null;
         }
 
-        protected override UIView EmptyCell { get; }
+        protected internal override UIView EmptyCell { get; }
 
         public override void Bind(UIView cell, int index)
         {

@@ -182,9 +182,9 @@ namespace Highrise.UI
                 _searchText = query;
             }
 
-            protected override UIView LoadingCell => null;
+            protected internal override UIView LoadingCell => null;
 
-            protected override UIView EmptyCell
+            protected internal override UIView EmptyCell
             {
                 get
                 {

@@ -137,7 +137,7 @@ namespace Highrise.UI
                 _onConversationClicked?.Invoke(item);
             }
 
-            protected override UIView EmptyCell
+            protected internal override UIView EmptyCell
             {
                 get
                 {

@@ -200,7 +200,7 @@ namespace Highrise.UI
             _onItemTapped = onItemTapped;
         }
         
-        protected override void Bind()
+        protected internal override void Bind()
         {
             // Rounds up, so 7 items need 3 cells and the last cell is partly filled.
             _numberOfCells = (int)Math.Ceiling((double)Items.Length / 3);

@@ -14,7 +14,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 
 	private ShopPageLink[] _links;
 
-	protected override UIView EmptyCell
+	protected internal override UIView EmptyCell
 	{
 		get
 		{

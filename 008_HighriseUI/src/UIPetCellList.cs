@@ -210,7 +210,7 @@ namespace Highrise.UI
         /// <summary>
         /// Returning null here means the grid adds no empty placeholder cells.
         /// </summary>
-        protected override UIView EmptyCell
+        protected internal override UIView EmptyCell
         {
             get
             {

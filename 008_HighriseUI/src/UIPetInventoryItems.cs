@@ -347,6 +347,6 @@ namespace Highrise.UI
             return 0; // Consistent cell type
         }
 
-        protected override UIView EmptyCell => null;
+        protected internal override UIView EmptyCell => null;
     }
 }

@@ -85,7 +85,7 @@ namespace Highrise.UI
             return null;
         }
 
-        protected override UIView LoadingCell => null;
+        protected internal override UIView LoadingCell => null;
         protected override UIView SkeletonCell => PrefabCache.Instance(PrefabTag.ACTIVITY_PINNED_SKELETON)
             .GetComponent<UIActivityPinnedSkeletonCell>();
         /// <summary>

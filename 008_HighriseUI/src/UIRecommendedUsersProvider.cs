@@ -82,6 +82,6 @@ namespace Highrise.UI
 
         protected override UIView SkeletonCell => new UIFriendSuggestionSkeletonCell();
         protected override int NumberOfSkeletonCells => 6;
-        protected override UIView LoadingCell => null;
+        protected internal override UIView LoadingCell => null;
     }
 }

@@ -158,6 +158,6 @@ namespace Highrise.UI
             };
         }
 
-        protected override UIView EmptyCell => Get<UIEmptyCell>();
+        protected internal override UIView EmptyCell => Get<UIEmptyCell>();
     }
 }

@@ -324,7 +324,7 @@ namespace Highrise.UI
             Bind();
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
             OfferStore.Waiter.Schedule(LoadDetails, _loadDetailsContext);
             ServiceLocator.Get<SignalBus>().Listen<ShopOfferEntryUpdated>(OnShopOfferEntryUpdated, _loadDetailsContext);

@@ -19,7 +19,7 @@ namespace Highrise.UI
             _stock = stock;
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
         }
 

@@ -109,7 +109,7 @@ namespace Highrise.UI
         /// <summary>
         /// Placeholder row that is 52 high to match a plain tip cell while pages load.
         /// </summary>
-        protected override UIView EmptyCell => UIView.Instantiate(@"
+        protected internal override UIView EmptyCell => UIView.Instantiate(@"
             <engine:VisualElement style='
                 height: 52px; 
                 width: 100%; 

@@ -71,7 +71,7 @@ namespace Highrise.UI {
 				return EmptyCell;
 		}
 
-		protected override UIView EmptyCell {
+		protected internal override UIView EmptyCell {
 			get {
 				var cell = CreateCell<UITipJarTopEmptyCell>();
 

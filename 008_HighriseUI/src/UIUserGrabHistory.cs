@@ -207,7 +207,7 @@ namespace Highrise.UI
 				return new UIView();
 			}
 			
-			protected override UIView EmptyCell
+			protected internal override UIView EmptyCell
 			{
 				get
 				{

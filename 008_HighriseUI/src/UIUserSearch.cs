@@ -210,9 +210,9 @@ namespace Highrise.UI
                     OnRefreshEnded.Invoke();
             }
 
-            protected override UIView LoadingCell => null;
+            protected internal override UIView LoadingCell => null;
 
-            protected override UIView EmptyCell {
+            protected internal override UIView EmptyCell {
                 get {
                     var cell = UIView.CreateCell<UISkeletonCell>();
                     (cell as UISkeletonCell).Message = _searchText.Length > 2 ? "Oops, we couldn't find" : "Type name\nat least 3 characters";

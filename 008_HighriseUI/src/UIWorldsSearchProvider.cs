@@ -41,6 +41,6 @@ namespace Highrise.UI
         /// <summary>
         /// Cell shown when the search returns no worlds.
         /// </summary>
-        protected override UIView EmptyCell { get; }
+        protected internal override UIView EmptyCell { get; }
     }
 }

@@ -83,7 +83,7 @@ namespace Highrise.Feed
 
         protected override void OnItemUpdated(int itemIndex) { }
 
-        protected override UIView EmptyCell { get { return null; } }
+        protected internal override UIView EmptyCell { get { return null; } }
 
         protected override UIView AsyncCellForIndex(int index)
         {

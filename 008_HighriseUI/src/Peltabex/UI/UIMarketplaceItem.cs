@@ -305,7 +305,7 @@ namespace Peltabex.UI
             /// <summary>
             /// Null means no placeholder cell is shown when there are no listings.
             /// </summary>
-            protected override UIView EmptyCell
+            protected internal override UIView EmptyCell
             {
                 get { return null; }
             }
