@@ -11,6 +11,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using UnityEngine;
+using Peltabex.Lua;
 
 namespace Highrise.Lua
 {

@@ -15,7 +15,7 @@ namespace Highrise.Lua
     public abstract class LuaPropertyStruct<TStruct> : SystemObjectLuaPropertyValue
         where TStruct : struct
     {
-        [SerializeField] protected TStruct _value;
+        [SerializeField] public TStruct? _value;
 
         public override Type ValueType
         {
@@ -74,6 +74,10 @@ namespace Highrise.Lua
                     }
                 }
             }
+        }
+
+        protected LuaPropertyStruct()
+        {
         }
 
         protected LuaPropertyStruct(TStruct value)

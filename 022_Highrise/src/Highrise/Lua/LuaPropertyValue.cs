@@ -27,5 +27,10 @@ namespace Highrise.Lua
 		public abstract LuaPropertyValue Clone();
 
 		public abstract object RawValue { get; set; }
+
+		/// <summary>
+		/// The held value as T.
+		/// </summary>
+		public T GetValue<T>() { return (T)RawValue; }
 	}
 }

@@ -20,25 +20,31 @@ namespace Highrise.Lua
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public unsafe LuaState(LuaInterop.State* state)
 		{
-			Ptr = System.IntPtr.Zero;
+			Ptr = (System.IntPtr)state;
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public LuaState(System.IntPtr state)
 		{
-			Ptr = System.IntPtr.Zero;
+			Ptr = state;
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static unsafe implicit operator LuaInterop.State*(LuaState state) { return null; }
+		public static unsafe implicit operator LuaInterop.State*(LuaState state) { return (LuaInterop.State*)state.Ptr; }
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static unsafe implicit operator LuaState(LuaInterop.State* state) { return default; }
+		public static unsafe implicit operator LuaState(LuaInterop.State* state) { return new LuaState(state); }
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static implicit operator System.IntPtr(LuaState state) { return System.IntPtr.Zero; }
+		public static implicit operator System.IntPtr(LuaState state) { return state.Ptr; }
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
-		public static implicit operator LuaState(System.IntPtr state) { return default; }
+		public static implicit operator LuaState(System.IntPtr state) { return new LuaState(state); }
+
+		/// <summary>
+		/// The raw state pointer that the native calls take.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public unsafe LuaInterop.State* GetPointer() { return (LuaInterop.State*)Ptr; }
 	}
 }

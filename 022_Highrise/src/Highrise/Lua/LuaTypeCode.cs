@@ -13,14 +13,14 @@ namespace Highrise.Lua
 
 		public LuaTypeCode(ulong value)
 		{
-			TypeCode = 0;
+			TypeCode = value;
 		}
 
 		/// <summary>
 		/// The two-way implicit conversions let a LuaTypeCode and a ulong be used interchangeably.
 		/// </summary>
-		public static implicit operator ulong(LuaTypeCode value) { return 0; }
+		public static implicit operator ulong(LuaTypeCode value) { return value.TypeCode; }
 
-		public static implicit operator LuaTypeCode(ulong value) { return default; }
+		public static implicit operator LuaTypeCode(ulong value) { return new LuaTypeCode(value); }
 	}
 }

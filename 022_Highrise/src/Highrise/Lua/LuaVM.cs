@@ -45,6 +45,23 @@ namespace Highrise.Lua
 
         private readonly unsafe LuaInterop.State* _state;
 
+        private bool _isDisposed;
+
+        /// <summary>
+        /// The callbacks handed to every VM; static so they outlive any VM.
+        /// </summary>
+        private static readonly unsafe LuaInterop.PrintDelegate s_print = Print;
+
+        private static readonly unsafe LuaInterop.RequireDelegate s_require = Require;
+
+        static LuaVM()
+        {
+            s_vms = new Dictionary<int, LuaVM>();
+            // "[string \"chunk\"]:12:" and "chunk:12:" prefixes of Lua messages.
+            s_contextRegex = new Regex(@"\[string ""([^""]*)""\]");
+            s_fileAndLineNumberRegex = new Regex(@"([\w\.\-/]+):(\d+):");
+        }
+
         public int Id
         {
             get => _id;
@@ -57,28 +74,76 @@ namespace Highrise.Lua
             set => _logPrefix = value;
         }
 
-        public bool IsDisposed => false;
+        public bool IsDisposed => _isDisposed;
 
         /// <summary>
         /// Raw native pointer; it must not be used after the owning instance is disposed.
         /// </summary>
         public unsafe LuaInterop.State* Unmanaged => _state;
 
-        public void Dispose()
+        public unsafe void Dispose()
+        {
+            if (_isDisposed)
+            {
+                return;
+            }
+            _isDisposed = true;
+            lock (s_vms)
+            {
+                s_vms.Remove(_id);
+            }
+            LuaInterop.Helpers.Forget(_state);
+            LuaInterop.FreeVM(_state);
+            GC.SuppressFinalize(this);
+        }
+
+        public LuaVM() : this(null)
         {
         }
 
-        public LuaVM()
+        public unsafe LuaVM(PushModuleDelegate pushModuleDelegate = null)
         {
+            _pushModuleDelegate = pushModuleDelegate;
+            LuaInterop.VMOptions options = new LuaInterop.VMOptions
+            {
+                print = System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(s_print),
+                require = System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(s_require),
+                debug = false,
+            };
+            _state = LuaInterop.CreateVM(&options);
+            if (_state == null)
+            {
+                throw new InvalidOperationException("Could not create a Lua VM.");
+            }
+            _id = LuaInterop.GetVmId(_state);
+            LuaInterop.SetObjectReleaseCallback(_state, ScriptBridge.ReleaseCallback);
+            lock (s_vms)
+            {
+                s_vms[_id] = this;
+            }
         }
 
-        public LuaVM(PushModuleDelegate pushModuleDelegate = null)
+        /// <summary>
+        /// The raw state pointer, as an IntPtr.
+        /// </summary>
+        public unsafe IntPtr GetPointer()
         {
+            return (IntPtr)_state;
         }
 
-        public static LuaVM Get(LuaState state)
+        public static unsafe LuaVM Get(LuaState state)
         {
-            return null;
+            LuaInterop.State* ptr = state;
+            if (ptr == null)
+            {
+                return null;
+            }
+            int id = LuaInterop.GetVmId(ptr);
+            lock (s_vms)
+            {
+                LuaVM vm;
+                return s_vms.TryGetValue(id, out vm) ? vm : null;
+            }
         }
 
         /// <summary>
@@ -88,6 +153,20 @@ namespace Highrise.Lua
         [MonoPInvokeCallback(typeof(LuaInterop.PrintDelegate))]
         public static unsafe void Print(LuaInterop.State* state, LuaInterop.LogType logType, string message, string callStack)
         {
+            LuaVM vm = Get(state);
+            string text = (vm?.LogPrefix ?? string.Empty) + s_contextRegex.Replace(message ?? string.Empty, "$1");
+            switch (logType)
+            {
+                case LuaInterop.LogType.Warning:
+                    Debug.LogWarning(text);
+                    break;
+                case LuaInterop.LogType.Error:
+                    Debug.LogError(string.IsNullOrEmpty(callStack) ? text : text + "\n" + callStack);
+                    break;
+                default:
+                    Debug.Log(text);
+                    break;
+            }
         }
 
         /// <summary>
@@ -97,10 +176,21 @@ namespace Highrise.Lua
         [MonoPInvokeCallback(typeof(LuaInterop.RequireDelegate))]
         private static unsafe void Require(LuaInterop.State* state, string moduleName)
         {
+            // The delegate pushes the module; pushing nothing makes require fail for the script.
+            LuaVM vm = Get(state);
+            try
+            {
+                vm?._pushModuleDelegate?.Invoke(state, moduleName);
+            }
+            catch (Exception e)
+            {
+                LuaInterop.Error(state, $"error loading module '{moduleName}': {e.Message}");
+            }
         }
 
-        public void RegisterGlueTypes()
+        public unsafe void RegisterGlueTypes()
         {
+            Internal.LuaGlue.RegisterTypes(_state);
         }
 
         /// <summary>
@@ -109,7 +199,7 @@ namespace Highrise.Lua
         /// </summary>
         public static ulong ObjectToTypeCode<T>()
         {
-            return default(ulong);
+            return Internal.LuaGlue.TypeToTypeCode<T>();
         }
 
         /// <summary>
@@ -118,16 +208,23 @@ namespace Highrise.Lua
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static ulong ObjectToTypeCode(object obj)
         {
-            return default(ulong);
+            return obj == null ? 0UL : Internal.LuaGlue.TypeToTypeCode(obj.GetType());
         }
 
-        public void Collect()
+        public unsafe void Collect()
         {
+            LuaInterop.Collect(_state);
         }
 
-        public bool RegisterScriptType(LuaScript script)
+        public unsafe bool RegisterScriptType(LuaScript script)
         {
-            return false;
+            // Each script type is registered once per VM.
+            if (!_registeredScriptTypes.Add(LuaInterop.GetTypeCode(script)))
+            {
+                return false;
+            }
+            Internal.LuaGlue.RegisterScriptType(_state, script);
+            return true;
         }
     }
 }

@@ -64,7 +64,7 @@ namespace Highrise.Lua
         /// plain SerializeField would keep only the base type.
         /// </summary>
         [SerializeReference]
-        private List<LuaPropertyValue> _value;
+        protected List<LuaPropertyValue> _value;
 
         public override object RawValue
         {

@@ -1,3 +1,5 @@
+using Peltabex.Lua;
+
 namespace Highrise.Lua
 {
 	/// <summary>

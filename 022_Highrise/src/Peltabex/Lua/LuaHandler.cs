@@ -48,7 +48,7 @@ namespace Peltabex.Lua {
 	}
 
 	public enum LuaScriptType {
-		Client, Server, ClientAndServer, UI, Module, ScriptableObject
+		Client, Server, ClientAndServer, UI, Module, ScriptableObject, GuestScript
 	}
 
 	/// <summary>

@@ -1,3 +1,5 @@
+using Highrise.Lua;
+
 namespace Peltabex.Lua {
 	[System.Serializable]
 	public struct SerializedProperties {

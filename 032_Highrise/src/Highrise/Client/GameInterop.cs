@@ -180,7 +180,7 @@ get
         [DllImport("com.pz.highrise.lua.native", CallingConvention = CallingConvention.Cdecl, PreserveSig = true)]
         public static extern unsafe void SetObjectProperties(State* state, ObjectRef* objectRef, int count);
 
-        [DllImport("com.pz.highrise.lua.native", CallingConvention = CallingConvention.Cdecl, PreserveSig = true)]
+        [DllImport("com.pz.highrise.lua.native", CallingConvention = CallingConvention.Cdecl, PreserveSig = true, EntryPoint = "PushObjectRef")]
         public static extern unsafe void PushObject(State* state, ObjectRef* objectRef);
 
         [DllImport("com.pz.highrise.lua.native", CallingConvention = CallingConvention.Cdecl, PreserveSig = true)]

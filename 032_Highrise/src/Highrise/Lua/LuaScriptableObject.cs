@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Highrise.Client;
-using Highrise.Client.GameInterop;
+using static Highrise.Client.GameInterop;
 using Highrise.Lua;
 using UnityEngine;
 

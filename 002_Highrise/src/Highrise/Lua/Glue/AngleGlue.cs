@@ -1,8 +1,9 @@
 using System;
 using AOT;
 using UnityEngine;
+using UnityEngine.UIElements;
 using Highrise.Lua;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 
 namespace Highrise.Lua.Glue;
 
@@ -42,7 +43,7 @@ internal static class AngleGlue
 		LuaStack stack = new LuaStack(state);
 		// Stack slot 1 holds the type table for a constructor call, so the arguments start at slot
 		// 2: unit first, then value.
-		Angle result = new Angle(stack.Get<AngleUnit>(2), stack.Get<float>(3));
+		Angle result = new Angle(stack.Get<float>(3), stack.Get<AngleUnit>(2));
 		stack.PushAngle(result);
 		return 1;
 	}
@@ -55,7 +56,7 @@ internal static class AngleGlue
 		Angle angle = stack.GetAngle(2);
 		// Builds a new Angle from the given one's unit and value, so the result carries the same
 		// unit and number.
-		Angle result = new Angle(angle.unit, angle.value);
+		Angle result = new Angle(angle.value, angle.unit);
 		stack.PushAngle(result);
 		return 1;
 	}

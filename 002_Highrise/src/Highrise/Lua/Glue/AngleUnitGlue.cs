@@ -1,8 +1,9 @@
 using System;
 using AOT;
 using UnityEngine;
+using UnityEngine.UIElements;
 using Highrise.Lua;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 
 namespace Highrise.Lua.Glue;
 

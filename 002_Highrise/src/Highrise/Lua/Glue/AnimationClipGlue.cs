@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using AOT;
 using UnityEngine;
 using Highrise.Lua;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 
 namespace Highrise.Lua.Glue;
 

@@ -1,6 +1,6 @@
 using AOT;
 using Highrise.Game.Client.Creature;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using System;
 
 namespace Highrise.Lua.Glue

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Highrise.Assets;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using UnityEngine.Scripting;
 
 namespace Highrise.Lua.Glue;

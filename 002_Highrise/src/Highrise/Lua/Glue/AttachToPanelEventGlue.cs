@@ -1,6 +1,6 @@
 using System;
 using AOT;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

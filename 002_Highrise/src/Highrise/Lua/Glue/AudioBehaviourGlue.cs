@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using AOT;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using UnityEngine;
 using UnityEngine.Scripting;
 

@@ -1,7 +1,7 @@
 using System;
 using AOT;
 using com.pz.highrise.game.client.players.bot_appearance;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using Highrise.Lua.Util;
 using UnityEngine;
 using UnityEngine.Assertions;

@@ -2,7 +2,7 @@ using System;
 
 using AOT;
 
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using Highrise.Lua.Extensions;
 using static Highrise.Lua.Extensions.LuaObjectRegistry;
 

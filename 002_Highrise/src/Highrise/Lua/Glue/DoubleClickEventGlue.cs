@@ -2,7 +2,7 @@ using AOT;
 using Highrise.Client;
 using Highrise.Lua.Client;
 using Highrise.Lua.Client.Extensions;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using System;
 using LuaState = Highrise.Lua.LuaInterop.State;
 

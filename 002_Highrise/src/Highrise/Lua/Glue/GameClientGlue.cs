@@ -3,7 +3,7 @@
 using System;
 using AOT;
 using Highrise.Client;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using Highrise.Lua.Types;
 using UnityEngine;
 

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using AOT;
 using Highrise.Client;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using Highrise.Lua.Types;
 using UnityEngine;
 

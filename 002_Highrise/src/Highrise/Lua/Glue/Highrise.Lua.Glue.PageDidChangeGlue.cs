@@ -1,6 +1,6 @@
 using System;
 using AOT;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using Highrise.Lua.Serialization;
 using UnityEngine.UIElements;
 

@@ -1,6 +1,6 @@
 using Highrise.Client;
 using Highrise.Lua;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using System;
 using System.Collections.Generic;
 

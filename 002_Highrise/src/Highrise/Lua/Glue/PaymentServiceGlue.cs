@@ -1,6 +1,6 @@
 using System;
 using Highrise.Client;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using AOT;
 
 namespace Highrise.Lua.Glue;

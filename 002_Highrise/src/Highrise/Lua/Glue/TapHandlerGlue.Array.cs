@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using AOT;
 using Highrise.Client;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
 using static Highrise.Lua.LuaInterop.LuaApi;
 

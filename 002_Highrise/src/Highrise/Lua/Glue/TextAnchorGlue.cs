@@ -1,6 +1,6 @@
 using System;
 using AOT;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using InformedOutcome=Highrise.Lua.LuaInterop.LuaHostService.InformedOutcome;
 using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
 using static Highrise.Lua.LuaInterop.LuaApi;

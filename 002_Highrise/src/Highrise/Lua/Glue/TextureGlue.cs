@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
  
  
 using Highrise.Lua;

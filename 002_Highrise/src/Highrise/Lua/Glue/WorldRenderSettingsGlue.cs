@@ -1,7 +1,7 @@
 using AOT;
 using Highrise.Lua.Generated;
 using Highrise.Client;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using UnityEngine;
 using static Highrise.Lua.LuaInterop.NativeApi;
 

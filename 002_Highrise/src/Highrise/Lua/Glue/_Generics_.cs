@@ -1,5 +1,5 @@
 using AOT;
-using Highrise.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using System;
 using System.Collections.Generic;
 using Type = System.Type;

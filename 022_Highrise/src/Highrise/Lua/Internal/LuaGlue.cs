@@ -250,7 +250,7 @@ namespace Highrise.Lua.Internal
             // Matches by type name prefix, so any type whose name starts with that prefix is
             // treated as serializable.
             if (type.Name.StartsWith(
-                    $"{nameof(UnityEngine)}.{nameof(LuaBehaviour)}_{nameof(LuaBehaviour.LuaProperties)}"))
+                    "UnityEngine.LuaBehaviour_LuaProperties"))
             {
                 ret = true;
             }

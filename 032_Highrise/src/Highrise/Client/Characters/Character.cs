@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Serialization;
 using Highrise;
-using Highrise.Client.GameInterop;
+using static Highrise.Client.GameInterop;
 using Highrise.Lua;
 using Highrise.Characters;
 using Highrise.VirtualWorld.AI.Navigation;

@@ -1,0 +1,35 @@
+using System;
+
+namespace Highrise.Lua
+{
+	/// <summary>
+	/// An error raised by glue code for the script that called it. Thrown inside a glue callback,
+	/// it becomes a Lua error with this message (see LuaInterop.ToFunctionPointer).
+	/// </summary>
+	public class LuaRuntimeException : Exception
+	{
+		public unsafe LuaInterop.State* State { get; }
+
+		public LuaRuntimeException(string message) : base(message)
+		{
+		}
+
+		public unsafe LuaRuntimeException(string message, LuaInterop.State* state) : base(message)
+		{
+			State = state;
+		}
+
+		/// <summary>
+		/// The message for a call whose self is missing or of the wrong type.
+		/// </summary>
+		public static string GetMessage(LuaRuntimeMethodSignature signature)
+		{
+			return $"Invalid self for {signature}.";
+		}
+
+		public static string GetMessage(string methodName)
+		{
+			return $"Invalid self for {methodName}.";
+		}
+	}
+}

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+
+namespace Highrise.Lua
+{
+	/// <summary>
+	/// One overload of a glue method: its type, its name and its signature text
+	/// ("Return, (Receiver)(Parameters)", where a receiver ending in &amp; marks an instance
+	/// method), with the call signature code that a call with matching arguments produces.
+	/// </summary>
+	public class LuaRuntimeMethodSignature
+	{
+		private static readonly ulong s_tableTypeCode = LuaInterop.GetTypeCodeOfName("Table");
+
+		public string TypeName { get; }
+
+		public string MethodName { get; }
+
+		public string Signature { get; }
+
+		/// <summary>
+		/// The code that LuaInterop.GenerateCallSignature gives this overload's argument types.
+		/// </summary>
+		public ulong Code { get; }
+
+		public unsafe LuaRuntimeMethodSignature(string typeName, string methodName, string signature)
+		{
+			TypeName = typeName;
+			MethodName = methodName;
+			Signature = signature;
+			List<ulong> codes = new List<ulong>();
+			foreach (string parameter in ParameterTypes(signature))
+			{
+				codes.Add(TypeCodeOfParameter(parameter));
+			}
+			ulong[] array = codes.ToArray();
+			fixed (ulong* args = array)
+			{
+				Code = LuaInterop.GenerateCallSignature(args, array.Length);
+			}
+		}
+
+		private LuaRuntimeMethodSignature(string description, ulong code)
+		{
+			Signature = description;
+			Code = code;
+		}
+
+		/// <summary>
+		/// The argument types of a signature text: the receiver of an instance method, then the
+		/// parameters.
+		/// </summary>
+		private static IEnumerable<string> ParameterTypes(string signature)
+		{
+			int open = signature.IndexOf('(');
+			while (open >= 0)
+			{
+				int close = signature.IndexOf(')', open);
+				if (close < 0)
+				{
+					yield break;
+				}
+				string group = signature.Substring(open + 1, close - open - 1);
+				int next = signature.IndexOf('(', close);
+				// A first group followed by a second one is the receiver: it counts only when it is
+				// a reference (an instance method's self).
+				bool isReceiver = next >= 0 && open == signature.IndexOf('(');
+				foreach (string part in group.Split(','))
+				{
+					string type = part.Trim();
+					if (type.Length == 0 || (isReceiver && !type.EndsWith("&")))
+					{
+						continue;
+					}
+					yield return type.TrimEnd('&');
+				}
+				open = next;
+			}
+		}
+
+		/// <summary>
+		/// The code of a .NET parameter type as scripts pass it: numbers are Lua numbers, strings
+		/// strings, booleans booleans, and glue types their own codes.
+		/// </summary>
+		private static ulong TypeCodeOfParameter(string typeName)
+		{
+			switch (typeName)
+			{
+				case "System.Single":
+				case "System.Double":
+				case "System.Int32":
+				case "System.Int64":
+				case "System.UInt32":
+				case "System.UInt64":
+				case "System.Int16":
+				case "System.UInt16":
+				case "System.Byte":
+					return LuaInterop.GetTypeCodeOfName("Double");
+				case "System.String":
+					return LuaInterop.GetTypeCodeOfName("String");
+				case "System.Boolean":
+					return LuaInterop.GetTypeCodeOfName("Boolean");
+			}
+			ulong code = LuaGlueRegistry.TypeCodeOfName(typeName);
+			if (code != 0)
+			{
+				return code;
+			}
+			int dot = typeName.LastIndexOf('.');
+			return LuaInterop.GetTypeCodeOfName(dot >= 0 ? typeName.Substring(dot + 1) : typeName);
+		}
+
+		/// <summary>
+		/// Computes the call signature of the current invocation. When one of the overloads has
+		/// that code, it is returned in signature; otherwise signature describes the arguments as
+		/// called, for the mismatch message.
+		/// </summary>
+		public static unsafe ulong DecideOverload(LuaState state, LuaRuntimeMethodSignature[] overloads, out LuaRuntimeMethodSignature signature)
+		{
+			LuaInterop.State* ptr = state;
+			ulong code = LuaInterop.GetCallSignature(ptr);
+			if (overloads != null)
+			{
+				foreach (LuaRuntimeMethodSignature overload in overloads)
+				{
+					if (overload != null && overload.Code == code)
+					{
+						signature = overload;
+						return code;
+					}
+				}
+			}
+			signature = new LuaRuntimeMethodSignature(DescribeArguments(ptr), code);
+			return code;
+		}
+
+		/// <summary>
+		/// "(number, string)": the type of each argument after the receiving class table, if any.
+		/// </summary>
+		private static unsafe string DescribeArguments(LuaInterop.State* state)
+		{
+			int count = LuaInterop.State.GetArgCount(state);
+			int first = 0;
+			if (count > 0 && (*LuaInterop.GetValue(state, 0)).Type == Value.ValueType.Table && LuaInterop.ToTypeCode(state, 1) != s_tableTypeCode)
+			{
+				first = 1;
+			}
+			List<string> names = new List<string>();
+			for (int i = first; i < count; i++)
+			{
+				Value value = *LuaInterop.GetValue(state, i);
+				names.Add(value.TypeName);
+			}
+			return "(" + string.Join(", ", names) + ")";
+		}
+
+		public override string ToString()
+		{
+			if (TypeName == null)
+			{
+				return Signature;
+			}
+			return $"{TypeName}.{MethodName} {Signature}";
+		}
+	}
+}

@@ -1,0 +1,80 @@
+using System;
+using Highrise.Lua;
+
+namespace Highrise.Client
+{
+    /// <summary>
+    /// A script function held from managed code: a registry reference in its VM, with the object
+    /// whose environment made it. Dispose releases the reference.
+    /// </summary>
+    public class LuaFunction : IDisposable, IEquatable<LuaFunction>
+    {
+        private readonly LuaState _state;
+
+        private int _ref;
+
+        private readonly unsafe GameInterop.ObjectRef* _owner;
+
+        public LuaState State => _state;
+
+        public int RefID => _ref;
+
+        public unsafe LuaFunction(LuaInterop.State* state, int functionRef)
+        {
+            _state = state;
+            _ref = functionRef;
+            _owner = functionRef != 0 ? GameInterop.GetFunctionOwner(state, functionRef) : null;
+        }
+
+        /// <summary>
+        /// Calls the function with the numArgs values on top of the stack, leaving numResults
+        /// results.
+        /// </summary>
+        public unsafe void Call(int numArgs, int numResults)
+        {
+            GameInterop.CallFunction(_state, _owner, _ref, numArgs, numResults);
+        }
+
+        public virtual unsafe void Dispose()
+        {
+            if (_ref != 0)
+            {
+                LuaVM vm = LuaVM.Get(_state);
+                if (vm != null && !vm.IsDisposed)
+                {
+                    LuaInterop.Unref(_state, _ref);
+                }
+                _ref = 0;
+            }
+        }
+
+        public virtual bool Equals(LuaFunction other)
+        {
+            if (ReferenceEquals(other, null))
+            {
+                return false;
+            }
+            return _state.Ptr == other._state.Ptr && (_ref == other._ref || LuaInterop.RefEquals(_state, _ref, other._ref));
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as LuaFunction);
+        }
+
+        public override int GetHashCode()
+        {
+            return HashCode.Combine(_state.Ptr, _ref);
+        }
+
+        public static bool operator ==(LuaFunction left, LuaFunction right)
+        {
+            return ReferenceEquals(left, null) ? ReferenceEquals(right, null) : left.Equals(right);
+        }
+
+        public static bool operator !=(LuaFunction left, LuaFunction right)
+        {
+            return !(left == right);
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Highrise.Lua;
+using Highrise.Lua.Internal;
+using Xunit;
+
+namespace Highrise.Tests
+{
+	/// <summary>
+	/// Lua chunks run in a VM made by LuaVM with the glue registered: Angle and Vector3 values are
+	/// built and used through their glue, and a wrong argument raises the glue's own error.
+	/// </summary>
+	public class LuaTests
+	{
+		static LuaTests()
+		{
+			// Loads the glue assembly, then runs LuaGlue's load step as the engine does before the
+			// first scene (it finds the glue among the loaded assemblies).
+			RuntimeHelpers.RunClassConstructor(typeof(LuaGlueImpl).TypeHandle);
+			FieldInfo loaded = typeof(LuaGlue).GetField("_isLoaded", BindingFlags.Static | BindingFlags.NonPublic);
+			if (!(bool)loaded.GetValue(null))
+			{
+				typeof(LuaGlue).GetMethod("Load", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+			}
+		}
+
+		/// <summary>
+		/// Compiles and runs a chunk, returning its single result as a number and the error that
+		/// ended it, if any.
+		/// </summary>
+		private static unsafe (double Result, string Error) Run(string source)
+		{
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(source);
+				Assert.True(byteCode != null, LuaInterop.GetCompileError());
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					double result = LuaInterop.ToNumber(vm.Unmanaged, -1);
+					string error = LuaInterop.GetLastError(vm.Unmanaged);
+					LuaInterop.Pop(vm.Unmanaged, 1);
+					return (result, error);
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
+		public void ChunkBuildsAngleAndVector3ThroughTheGlue()
+		{
+			(double result, string error) = Run(@"
+				local half = Angle.Degrees(180)
+				local v = Vector3.New(1, 2, 0) + Vector3.New(2, 2, 0)
+				v.z = 12
+				return half:ToRadians() * v.magnitude + v.x + Vector3.Dot(v, Vector3.New(0, 1, 0))
+			");
+			Assert.Null(error);
+			// (3, 4, 12) has magnitude 13; pi * 13 + 3 + 4.
+			Assert.Equal(System.Math.PI * 13 + 3 + 4, result, 4);
+		}
+
+		[Fact]
+		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
+		{
+			(double result, string error) = Run(@"return Angle.new('not a number')");
+			Assert.NotNull(error);
+			Assert.Contains("Argument mismatch for Angle constructor with method signature (string)", error);
+		}
+	}
+}
