@@ -11,3 +11,10 @@ namespace Highrise.Client
         }
     }
 }
+
+// GameInterop.cs has "using Highrise.Lua.Runtime;", a namespace that nothing declares and nothing
+// needs (DESIGN.md: such a namespace belongs in build/Highrise/Namespaces.cs; it stands here
+// until it is moved there).
+namespace Highrise.Lua.Runtime
+{
+}
