@@ -473,10 +473,10 @@ namespace Highrise.UI
         {
             return null;
         }
-        private void OnWillHideVirtualWorldPlayer(Signals.WillHideVirtualWorldPlayer signal)
+        private void OnWillHideVirtualWorldPlayer(Highrise.Signals.WillHideVirtualWorldPlayer signal)
         {
         }
-        private void OnWillStartCollapsingWorldProfile(Signals.WillStartCollapsingWorldProfile signal)
+        private void OnWillStartCollapsingWorldProfile(Highrise.Signals.WillStartCollapsingWorldProfile signal)
         {
         }
 

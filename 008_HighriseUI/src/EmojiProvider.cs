@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Highrise.Game.Client;
+using Highrise.Client;
 using Highrise.Lib;
 
 namespace Highrise.UI

@@ -250,7 +250,7 @@ namespace Highrise.UI
             private set => _instance = value;
         }
         
-        public static VirtualWorld.Room Room =>
+        public static Highrise.VirtualWorld.Room Room =>
             Instance.RoomContainer.Room;
 
         public virtual UINavigationController CurrentTopNavigationController => null;
@@ -334,7 +334,7 @@ namespace Highrise.UI
                 Signal.Unbind<Signals.WorldLoaded>(OnWorldLoaded);
             }
 
-            private void OnWorldLoaded(Signals.WorldLoaded a)
+            private void OnWorldLoaded(Highrise.Signals.WorldLoaded a)
             {
                 _loaded.SetResult(true);
             }
@@ -570,16 +570,16 @@ namespace Highrise.UI
         {
         }
         
-        protected virtual void OnRoomLoaded(Signals.RoomLoaded signal)
+        protected virtual void OnRoomLoaded(Highrise.Signals.RoomLoaded signal)
         {
             
         }
 
-        protected virtual void OnRoomUnloaded(Signals.RoomUnloaded signal)
+        protected virtual void OnRoomUnloaded(Highrise.Signals.RoomUnloaded signal)
         {
         }
 
-        private void OnRoomChanged(Signals.RoomChanged signal)
+        private void OnRoomChanged(Highrise.Signals.RoomChanged signal)
         {
             UpdateMusic();
         }
@@ -609,7 +609,7 @@ namespace Highrise.UI
         {
         }
         
-        private void OnRoomJoined(Signals.RoomJoined roomJoined)
+        private void OnRoomJoined(Highrise.Signals.RoomJoined roomJoined)
         {
             OnRoomJoinedInternal(roomJoined);
         }
@@ -619,7 +619,7 @@ namespace Highrise.UI
             Signal.Emit(new Signals.UserInterfaceReady(isReady));
         }
         
-        protected virtual void OnRoomJoinedInternal(Signals.RoomJoined roomJoined)
+        protected virtual void OnRoomJoinedInternal(Highrise.Signals.RoomJoined roomJoined)
         {
             string lastRoomErrorAdd = $"roomId: {roomJoined?.RoomInfo?.RoomId}, roomName: {roomJoined?.RoomInfo?.Name}";
             if (roomJoined == null || roomJoined.RoomInfo == null)
@@ -1114,7 +1114,7 @@ namespace Highrise.UI
         public abstract void ShowDirectory();
         public virtual void ClearWholeNavigationStack() { }
         public abstract void OpenLocalProfile(UserProfileMode mode = UserProfileMode.Top);
-        public abstract void ShowFeed(Feed.FeedTab? tab);
+        public abstract void ShowFeed(Highrise.Feed.FeedTab? tab);
         public abstract void ShowInbox();
         public abstract void ShowWorld();
         public abstract void ResetNavigation(UIView view);
@@ -1283,7 +1283,7 @@ namespace Highrise.UI
         
         #region Joining rooms
 
-        void OnWorldLoading(Signals.WorldLoading signal)
+        void OnWorldLoading(Highrise.Signals.WorldLoading signal)
         {
             // Cancel a pending state request or active event update request
             UnityMonoService.Instance.CancelIfExistsStateAndEventRequestAsync();
@@ -1293,7 +1293,7 @@ namespace Highrise.UI
             TouchBlocker.SetVisible(false, true);
         }
 
-		private void OnWorldLoaded(Signals.WorldLoaded signal)
+		private void OnWorldLoaded(Highrise.Signals.WorldLoaded signal)
         {
             World.Signals.IsLoading.Instance.loadingGlobal = false;
         }
@@ -1367,7 +1367,7 @@ namespace Highrise.UI
             HideRoomUI(RoomUIChangeMode.SeasonPhone);
         }
 
-        private void OnSeasonPhoneIntroStarted(Signals.SeasonPhoneIntroStateChanged signal)
+        private void OnSeasonPhoneIntroStarted(Highrise.Signals.SeasonPhoneIntroStateChanged signal)
         {
             if(signal.IsIntroVisible)
                 HideRoomUI(RoomUIChangeMode.SeasonPhone);

@@ -1,6 +1,6 @@
 using Highrise.App;
-using Highrise.Game;
-using Highrise.Game.Client;
+using Highrise;
+using Highrise.Client;
 using Highrise.Logging;
 using UnityEngine;
 using UnityEngine.Pool;

@@ -8,7 +8,7 @@ namespace Highrise.UI
         /// Every sort option the store can send needs a case here; an unlisted value throws instead
         /// of falling back to a label.
         /// </summary>
-        public static Localization.LocalizedString DisplayName(this fbs.networking.socket.shop.SortOption sortOption)
+        public static Highrise.Localization.LocalizedString DisplayName(this fbs.networking.socket.shop.SortOption sortOption)
         {
             switch (sortOption)
             {

@@ -76,17 +76,17 @@ namespace Highrise.UI
         public struct ActionableEmptyStateInfo
         {
             public string UserId;
-            public Localization.LocalizedString LocalUserEmptyMessage;
-            public Localization.LocalizedString LocalUserEmptyButtonMessage;
-            public Localization.LocalizedString OtherUserEmptyMessage;
+            public Highrise.Localization.LocalizedString LocalUserEmptyMessage;
+            public Highrise.Localization.LocalizedString LocalUserEmptyButtonMessage;
+            public Highrise.Localization.LocalizedString OtherUserEmptyMessage;
             public Action OnEmptyButtonClicked;
             public string ImageClass;
             public string OtherUserEmptyImageClass;
 
             public ActionableEmptyStateInfo(string userId, 
-                                            Localization.LocalizedString localUserEmptyMessage,
-                                            Localization.LocalizedString localUserEmptyButtonMessage,
-                                            Localization.LocalizedString otherUserEmptyMessage,
+                                            Highrise.Localization.LocalizedString localUserEmptyMessage,
+                                            Highrise.Localization.LocalizedString localUserEmptyButtonMessage,
+                                            Highrise.Localization.LocalizedString otherUserEmptyMessage,
                                             Action onEmptyButtonClicked,
                                             string imageClass,
                                             string otherUserEmptyImageClass = null)

@@ -115,12 +115,12 @@ namespace Highrise.UI
             UpdateUI();
         }
 
-        private void OnSessionBegin(Signals.SessionBegin _)
+        private void OnSessionBegin(Highrise.Signals.SessionBegin _)
         {
             UpdateUI();
         }
 
-        private void OnSessionEnd(Signals.SessionEnd _)
+        private void OnSessionEnd(Highrise.Signals.SessionEnd _)
         {
             UpdateUI();
         }
@@ -192,7 +192,7 @@ namespace Highrise.UI
             }
         }
 
-        private void OnSpeakersUpdated(Signals.VoiceSpeakersUpdated signal)
+        private void OnSpeakersUpdated(Highrise.Signals.VoiceSpeakersUpdated signal)
         {
             _debouncer.DoBlock(CaltaNia.Callback.Create(() =>
             {

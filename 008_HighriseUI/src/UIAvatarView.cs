@@ -78,7 +78,7 @@ namespace Highrise.UI
 		{
 		}
 
-		public VirtualWorld.Character2D AddAdditionalCharacter(Outfit outfit, ImageQuality? quality = null, string skeletonId = null)
+		public Highrise.VirtualWorld.Character2D AddAdditionalCharacter(Outfit outfit, ImageQuality? quality = null, string skeletonId = null)
 		{
 			return default(VirtualWorld.Character2D);
 		}
@@ -89,7 +89,7 @@ namespace Highrise.UI
 			_scaleAvatarsForOutfits = enable;
 		}
 
-		private void ApplyScaleForOutfit(VirtualWorld.Character2D character, CharacterOutfit outfit)
+		private void ApplyScaleForOutfit(Highrise.VirtualWorld.Character2D character, CharacterOutfit outfit)
 		{
 		}
 
@@ -297,17 +297,17 @@ namespace Highrise.UI
 	
 	public static class CharacterExtensions
 	{
-		public static void SetIdleBehaviour(this VirtualWorld.Character2D character)
+		public static void SetIdleBehaviour(this Highrise.VirtualWorld.Character2D character)
 		{
 			
 		}
 
-		public static void SetIdleWithBreaksBehaviour(this VirtualWorld.Character2D character)
+		public static void SetIdleWithBreaksBehaviour(this Highrise.VirtualWorld.Character2D character)
 		{
 			
 		}
 
-		public static void SetClosetBehaviour(this VirtualWorld.Character2D character)
+		public static void SetClosetBehaviour(this Highrise.VirtualWorld.Character2D character)
 		{
 			
 		}

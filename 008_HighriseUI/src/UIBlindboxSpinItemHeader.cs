@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Client;
-using Highrise.Game.Client;
+using Highrise.Client;
 using Highrise.Lib.Gameplay;
 using Highrise.Shop;
 using UnityEngine.Scripting;

@@ -19,13 +19,13 @@ namespace Highrise.UI
 
         private string _saleId;
         private bool _useBackgroundV2Style;
-        private Shop.PaymentMethod[] _methods;
+        private Highrise.Shop.PaymentMethod[] _methods;
         private DropAnalyticsData? _dropAnalyticsData;
         private bool _isUsingWebPurchase;
 
         private AsyncContext _setUpContext;
         private AsyncContext _purchaseContext;
-        private Shop.PaymentMethod _activePurchaseMethod;
+        private Highrise.Shop.PaymentMethod _activePurchaseMethod;
 
         protected override void Bind()
         {
@@ -54,7 +54,7 @@ namespace Highrise.UI
         }
 
         public void Bind(
-            Shop.PaymentMethod[] methods,
+            Highrise.Shop.PaymentMethod[] methods,
             string saleId,
             bool useBackgroundV2Style,
             DropAnalyticsData? dropAnalyticsData = null,
@@ -81,7 +81,7 @@ namespace Highrise.UI
         }
 
         public void Bind(
-            Shop.PaymentMethod method,
+            Highrise.Shop.PaymentMethod method,
             string saleId,
             bool useBackgroundV2Style,
             DropAnalyticsData? dropAnalyticsData = null)
@@ -126,7 +126,7 @@ namespace Highrise.UI
             });
         }
 
-        private void InitiatePurchase(Shop.PaymentMethod method)
+        private void InitiatePurchase(Highrise.Shop.PaymentMethod method)
         {
             _purchaseContext = new AsyncContext(async a =>
             {
@@ -135,12 +135,12 @@ namespace Highrise.UI
             });
         }
 
-        private void OnPaymentMethodInitiated(Shop.PaymentMethod method)
+        private void OnPaymentMethodInitiated(Highrise.Shop.PaymentMethod method)
         {
             TrackShopRequestPaymentMethodSelectedEvent.Dispatch(method.Tag, SaleType.Real);
         }
 
-        private async Task ValidatePurchaseAsync(Shop.PaymentMethod method, CurrencyCost cost)
+        private async Task ValidatePurchaseAsync(Highrise.Shop.PaymentMethod method, CurrencyCost cost)
         {
             var realAmountText = await Model.Real.Format(cost.Real);
             // Store methods show the store's localized price alongside the formatted amount; other
@@ -201,7 +201,7 @@ namespace Highrise.UI
             modal.SetDescription(description);
         }
 
-        private async Task ConfirmPurchaseAsync(Shop.PaymentMethod method, CurrencyCost cost)
+        private async Task ConfirmPurchaseAsync(Highrise.Shop.PaymentMethod method, CurrencyCost cost)
         {
             // The popup reports the choice through this source: only the first button's click
             // means yes, and every hide or second click counts as no.
@@ -266,7 +266,7 @@ namespace Highrise.UI
             _carrow.RemoveFromClassList("animate-pulse");
         }
 
-        private Task MakePurchaseAsync(Shop.PaymentMethod method, string description = null)
+        private Task MakePurchaseAsync(Highrise.Shop.PaymentMethod method, string description = null)
         {
             // Stored before the call so in-progress signals can compare the running method with
             // this button's.
@@ -308,7 +308,7 @@ namespace Highrise.UI
         }
 
         private void SetPurchaseInProgress(
-            (Shop.PaymentMethod PaymentMethod, string SaleId)? purchaseInProgress)
+            (Highrise.Shop.PaymentMethod PaymentMethod, string SaleId)? purchaseInProgress)
         {
             // Any state change cancels a pending purchase flow so it cannot continue against
             // outdated button state.
@@ -363,7 +363,7 @@ namespace Highrise.UI
             }
         }
 
-        private void OnSalePurchaseInProgress(Shop.PurchaseInProgress signal)
+        private void OnSalePurchaseInProgress(Highrise.Shop.PurchaseInProgress signal)
         {
             // The signal's active flag drives the same setup path used by Bind, so label, handler
             // and styles stay in one place.

@@ -63,7 +63,7 @@ namespace Highrise.UI
             }
         }
 
-        private void OnRoomLoaded(Signals.RoomLoaded signal)
+        private void OnRoomLoaded(Highrise.Signals.RoomLoaded signal)
         {
             // The room id is set before the early returns, so it is updated even when the chat
             // stays hidden.
@@ -85,7 +85,7 @@ namespace Highrise.UI
             UpdateChatDisplay();
         }
 
-        private void OnRoomUnloaded(Signals.RoomUnloaded signal)
+        private void OnRoomUnloaded(Highrise.Signals.RoomUnloaded signal)
         {
         }
 

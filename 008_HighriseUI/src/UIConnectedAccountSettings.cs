@@ -557,7 +557,7 @@ namespace Highrise.UI
             _viewController.Show(new UIMessageAlert(title, message));
         }
 
-        private void OnRegistrationStatusUpdated(Signals.RegistrationStatusUpdated signal)
+        private void OnRegistrationStatusUpdated(Highrise.Signals.RegistrationStatusUpdated signal)
         {
             // Reads the live registration status when the signal arrives, not any data carried on
             // the signal.

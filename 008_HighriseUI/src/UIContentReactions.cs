@@ -1,5 +1,5 @@
 using Highrise.Client;
-using Highrise.Game.Client;
+using Highrise.Client;
 using Highrise.Inbox;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -82,7 +82,7 @@ namespace Highrise.UI
 
         #region Bind
 
-        Inbox.Conversation Conversation { get; set; }
+        Highrise.Inbox.Conversation Conversation { get; set; }
 
         protected override void Bind()
         {
@@ -121,7 +121,7 @@ namespace Highrise.UI
 
         #endregion
         
-        public void SetOnConversationPressed(Action<Inbox.Conversation> onConversationPressed)
+        public void SetOnConversationPressed(Action<Highrise.Inbox.Conversation> onConversationPressed)
         {
             _onConversationPressed = onConversationPressed;
         }
@@ -130,14 +130,14 @@ namespace Highrise.UI
         /// Each call registers one more callback on the toggle. Calling it again adds to the
         /// earlier ones and does not replace them.
         /// </summary>
-        public void OnConversationSelected(Action<Inbox.Conversation, bool> func)
+        public void OnConversationSelected(Action<Highrise.Inbox.Conversation, bool> func)
         {
             // Conversation is read when the toggle changes, not when this is registered, so the
             // handler sees whatever is bound at that moment.
             _toggle.RegisterValueChangedCallback(cb => func(Conversation, cb.newValue));
         }
 
-        public void OnUserSelected(Action<Inbox.Conversation, User> action)
+        public void OnUserSelected(Action<Highrise.Inbox.Conversation, User> action)
         {
             _thumbnail.OnUserSelected(user => action(Conversation, user));
         }
@@ -149,11 +149,11 @@ namespace Highrise.UI
 
         #region UI
 
-        Action<Inbox.Conversation> _onConversationPressed;
+        Action<Highrise.Inbox.Conversation> _onConversationPressed;
 
-        Action<Inbox.Conversation, bool> _onConversationSelected;
+        Action<Highrise.Inbox.Conversation, bool> _onConversationSelected;
 
-        public void BindConversation(Inbox.Conversation conversation, bool isSelected)
+        public void BindConversation(Highrise.Inbox.Conversation conversation, bool isSelected)
         {
             Conversation = conversation;
             var self = Client.Instance.GetCurrentUser();
@@ -255,7 +255,7 @@ namespace Highrise.UI
             AddToClassList(UssConversationCell);
         }
 
-        void SetGroupMessageSenderLabel(Inbox.Conversation conversation)
+        void SetGroupMessageSenderLabel(Highrise.Inbox.Conversation conversation)
         {
             // Cells are recycled, so the lookup started by an earlier bind is cancelled first. Its
             // late result must not overwrite the preview of the conversation bound now.
@@ -681,11 +681,11 @@ namespace Highrise.UI
     public class ConversationDisplayItem : UIConversationDisplayItem
     {
         public int Type => 0;
-        public Inbox.Conversation Conversation => _conversation;
+        public Highrise.Inbox.Conversation Conversation => _conversation;
 
-        private readonly Inbox.Conversation _conversation;
+        private readonly Highrise.Inbox.Conversation _conversation;
 
-        public ConversationDisplayItem(Inbox.Conversation conversation)
+        public ConversationDisplayItem(Highrise.Inbox.Conversation conversation)
         {
             this._conversation = conversation;
         }

@@ -37,7 +37,7 @@ namespace Highrise.UI
         
         private UITextField _conversationNameInput;
         
-        private Inbox.Conversation _conversation;
+        private Highrise.Inbox.Conversation _conversation;
         
         private string _currentConversationName;
 
@@ -50,7 +50,7 @@ namespace Highrise.UI
         /// it straight away. The pending name starts as the server display name, so opening rename
         /// without typing edits the current name.
         /// </summary>
-        public static UIConversationInfo Instantiate(Inbox.Conversation conversation)
+        public static UIConversationInfo Instantiate(Highrise.Inbox.Conversation conversation)
         {
             UIConversationInfo conversationInfo = Instantiate<UIConversationInfo>();
             conversationInfo._conversation = conversation;
@@ -577,7 +577,7 @@ namespace Highrise.UI
         /// Updates for other conversations are ignored. For this conversation, the whole view is
         /// rebuilt.
         /// </summary>
-        private void ConversationUpdated(Inbox.Conversation updatedConversation)
+        private void ConversationUpdated(Highrise.Inbox.Conversation updatedConversation)
         {
             if (this._conversation.id == updatedConversation.id)
             {
@@ -859,7 +859,7 @@ namespace Highrise.UI
             List<string> removedUsersIds = null,
             List<string> promotedAdminIds = null,
             List<string> demotedAdminIds = null,
-            Action<Inbox.Conversation> callback = null)
+            Action<Highrise.Inbox.Conversation> callback = null)
         {
             if (_updateConversationContext.inProgress)
             {
@@ -1080,11 +1080,11 @@ namespace Highrise.UI
             private readonly List<string> _userIds;
             private readonly Action<User> _onUserClicked;
             private readonly Action<User, VisualElement> _onUserOptionsClicked;
-            private readonly Inbox.Conversation _conversation;
+            private readonly Highrise.Inbox.Conversation _conversation;
             private string _lastInviteeId;
             
             public ConversationInfoUsersProvider(
-                Inbox.Conversation conversation,
+                Highrise.Inbox.Conversation conversation,
                 Action<User> onUserClicked,
                 Action<User, VisualElement> onUserOptionsClicked)
             {
@@ -1265,7 +1265,7 @@ namespace Highrise.UI
                 return userInfoCard;
             }
 
-            private List<string> GetUserIds(Inbox.Conversation conversation)
+            private List<string> GetUserIds(Highrise.Inbox.Conversation conversation)
             {
                 if (conversation == null)
                 {

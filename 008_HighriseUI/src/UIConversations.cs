@@ -27,7 +27,7 @@ namespace Highrise.UI
             private HashSet<string> _selectedConversations = new HashSet<string>();
 
             private ConversationFilterType _filter;
-            private Action<Inbox.Conversation> _onConversationClicked;
+            private Action<Highrise.Inbox.Conversation> _onConversationClicked;
             private Action _onMessageRequestsClicked;
             private Action<User> _onUserClicked;
             private Action<Crew> _onCrewClicked;
@@ -35,11 +35,11 @@ namespace Highrise.UI
             private Action _onFetchEnd;
             private string _lastKnownPaginationId;
             private Crew _activeCrew;
-            private Inbox.Conversation _cachedCrewConversation;
+            private Highrise.Inbox.Conversation _cachedCrewConversation;
             private bool _isRefreshing;
 
             public UIConversationsProvider(ConversationFilterType filter,
-                Action<Inbox.Conversation> onConversationClicked, Action onMessageRequestsClicked, Action<User> onUserClicked, Action onFetchEnd, Action<Crew> onCrewClicked)
+                Action<Highrise.Inbox.Conversation> onConversationClicked, Action onMessageRequestsClicked, Action<User> onUserClicked, Action onFetchEnd, Action<Crew> onCrewClicked)
             {
                 _filter = filter;
                 _onConversationClicked = onConversationClicked;
@@ -84,7 +84,7 @@ namespace Highrise.UI
                 return true;
             }
 
-            public void UpdateConversation(Inbox.Conversation conversation)
+            public void UpdateConversation(Highrise.Inbox.Conversation conversation)
             {
                 if (_filter is ConversationFilterType.VIPSuggested or ConversationFilterType.TrendingCreators
                     or ConversationFilterType.CreatorMarketplace)
@@ -330,7 +330,7 @@ namespace Highrise.UI
 
             protected internal override UIView EmptyCell => CreateView<UIConversationsEmptyCell>();
 
-            private void OnConversationSelected(Inbox.Conversation conversation, bool isSelected)
+            private void OnConversationSelected(Highrise.Inbox.Conversation conversation, bool isSelected)
             {
                 if (isSelected)
                 {
@@ -352,7 +352,7 @@ namespace Highrise.UI
             /// </summary>
             public List<string> SelectedConversations => _selectedConversations.ToList();
 
-            private void OnConversationClicked(Inbox.Conversation conversation, UIConversationCell cell)
+            private void OnConversationClicked(Highrise.Inbox.Conversation conversation, UIConversationCell cell)
             {
                 // In edit mode a click toggles selection instead of opening the chat. The set and
                 // the cell's look are updated together so they stay in step.
@@ -551,12 +551,12 @@ namespace Highrise.UI
             private string _query { get; set; }
             private CallsDebouncer _debouncer;
             private Action<ConversationFilterType> _onSeeAllClicked { get; }
-            private Action<Inbox.Conversation> _onConversationClicked { get; }
+            private Action<Highrise.Inbox.Conversation> _onConversationClicked { get; }
             private Action<User> _onUserClicked { get; }
 
             public UIConversationsSearchProvider(string query, CallsDebouncer debouncer,
                 Action<ConversationFilterType> onSeeAllClicked,
-                Action<Inbox.Conversation> onConversationClicked,
+                Action<Highrise.Inbox.Conversation> onConversationClicked,
                 Action<User> onUserClicked)
             {
                 _query = query;
@@ -1143,7 +1143,7 @@ namespace Highrise.UI
             _ = ModulesClient.Instance.UIManager.UIRooms.ShowCrewDetail(crew.id);
         }
 
-        private void OnConversationClicked(Inbox.Conversation conversation)
+        private void OnConversationClicked(Highrise.Inbox.Conversation conversation)
         {
             _ = ModulesClient.Instance.UIController.Dismiss();
             _ = ModulesClient.Instance.UIManager.UIMessages.ShowChat(conversation);

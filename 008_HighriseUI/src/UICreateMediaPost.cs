@@ -37,7 +37,7 @@ namespace Highrise.UI
             #region Properties 
 
             public ConfigurationType Type { get; private set; }
-            public Feed.MediaPost Post { get; private set; }
+            public Highrise.Feed.MediaPost Post { get; private set; }
             public LocalizedString NavigationTitle { get; private set; }
             public LocalizedString ShareTitle { get; private set; }
             public Texture2D Image { get; private set; }
@@ -91,7 +91,7 @@ namespace Highrise.UI
 
             #region Edit Constructor
 
-            public static Configuration Edit(Feed.MediaPost post)
+            public static Configuration Edit(Highrise.Feed.MediaPost post)
             {
                 return new Configuration()
                 {

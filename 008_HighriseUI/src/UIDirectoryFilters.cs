@@ -227,7 +227,7 @@ namespace Highrise.UI
 
         protected override void Bind() { }
 
-        private void OnRoomProfileUpdated(Signals.RoomProfileUpdated signal) { }
+        private void OnRoomProfileUpdated(Highrise.Signals.RoomProfileUpdated signal) { }
 
         /// <summary>
         /// Only info is required; the caption, display type and both tap callbacks fall back to

@@ -82,7 +82,7 @@ namespace Highrise.UI
         {
         }
         
-        private void OnWillHideVirtualWorldPlayer(Signals.WillHideVirtualWorldPlayer a)
+        private void OnWillHideVirtualWorldPlayer(Highrise.Signals.WillHideVirtualWorldPlayer a)
         {
         }
 

@@ -1,5 +1,5 @@
 using System;
-using Highrise.Game.Client;
+using Highrise.Client;
 using UnityEngine;
 
 namespace Highrise.UI

@@ -2,7 +2,7 @@ using System;
 using fbs.geometry;
 using Highrise.Add;
 using Highrise.Daily;
-using Highrise.Game.Client;
+using Highrise.Client;
 using Highrise.Lua;
 using Highrise.Throttle;
 using UnityEngine;

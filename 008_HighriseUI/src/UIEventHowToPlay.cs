@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine.UIElements;
 using Highrise.Event;
-using Highrise.Game.Client;
+using Highrise.Client;
 using UnityEngine;
 
 namespace Highrise.UI

@@ -495,7 +495,7 @@ public class UIEventSuperBoostHudHead : UIView
         _button.RemoveFromClassList(UssEventSuperBoostHudHeadNoBoostItem);
     }
 
-    private void OnRoomLoaded(Signals.RoomLoaded signal)
+    private void OnRoomLoaded(Highrise.Signals.RoomLoaded signal)
     {
         // The handler is added on each RoomLoaded and never removed, so repeated room loads add it
         // again.

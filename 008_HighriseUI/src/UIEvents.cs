@@ -12,7 +12,7 @@ using Highrise.Localization;
 using Highrise.Lua;
 using Highrise.Text;
 using Highrise.Map;
-using Highrise.Game.Client;
+using Highrise.Client;
 using Highrise.Game.Client.Events;
 using CaltaNia.Tweening;
 

@@ -8,18 +8,18 @@ namespace Highrise.UI
     /// </summary>
     public class UIFeedPostDisplayItem
     {
-        public Feed.Post Post;
+        public Highrise.Feed.Post Post;
         public readonly bool IsFull;
         public bool IsExpanded;
 
-        public UIFeedPostDisplayItem(Feed.Post post, bool isFull = false, bool isExpanded = false)
+        public UIFeedPostDisplayItem(Highrise.Feed.Post post, bool isFull = false, bool isExpanded = false)
         {
             Post = post;
             IsFull = isFull;
             IsExpanded = isExpanded;
         }
 
-        public UIFeedPostDisplayItem UpdatePost(Feed.Post post)
+        public UIFeedPostDisplayItem UpdatePost(Highrise.Feed.Post post)
         {
             Post = post;
             return this;

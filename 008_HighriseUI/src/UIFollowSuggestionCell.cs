@@ -37,7 +37,7 @@ namespace Highrise.UI
 
         private void UpdateUI() { }
 
-        private void OnPostClick(Feed.Post post) { }
+        private void OnPostClick(Highrise.Feed.Post post) { }
 
         protected override void OnDispose() { }
 

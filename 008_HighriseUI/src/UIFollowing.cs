@@ -1,4 +1,4 @@
-using Highrise.Game.Client;
+using Highrise.Client;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using fbs.networking.socket.shop;
 using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Cosmetics;
-using Highrise.Game;
+using Highrise;
 using Highrise.Haptics;
 using Highrise.Shop;
 using Highrise.Shop.Offerwalls;

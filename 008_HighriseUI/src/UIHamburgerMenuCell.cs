@@ -18,7 +18,7 @@ namespace Highrise.UI
         public const string UssVisibleIndicator = "visible-indicator";
         public const string UssTinted = "tinted";
         
-        private Localization.LocalizedString _text;
+        private Highrise.Localization.LocalizedString _text;
         private string _iconClass;
 
         /// <summary>

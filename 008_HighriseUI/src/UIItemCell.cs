@@ -331,7 +331,7 @@ namespace Highrise.UI
 			_item = default;
 		}
 		
-		private void OnOutfitChanged(Signals.ClosetOutfitChanged signal)
+		private void OnOutfitChanged(Highrise.Signals.ClosetOutfitChanged signal)
 		{
 			UpdateSelectedState();
 		}

@@ -188,7 +188,7 @@ namespace Highrise.UI
 			UpdateContent();
 		}
 
-		private void OnFilterUpdate(Signals.ClosetFilterUpdated signal)
+		private void OnFilterUpdate(Highrise.Signals.ClosetFilterUpdated signal)
 		{
 			Task.Run(() => UpdateItems());
 		}

@@ -52,9 +52,9 @@ namespace Highrise.UI
         [Bind]
         private VisualElement _infoButton;
 
-        private Shop.ShopPageLink _pageLink;
-        private Shop.Gacha _gacha;
-        private Shop.ItemCollection _itemCollection;
+        private Highrise.Shop.ShopPageLink _pageLink;
+        private Highrise.Shop.Gacha _gacha;
+        private Highrise.Shop.ItemCollection _itemCollection;
         private uint _stock;
         
         /// <summary>
@@ -89,7 +89,7 @@ namespace Highrise.UI
 
         /// <param name="gacha">The gacha to bind to the cell. Passing in null will unbind the cell.</param>
         /// <returns>The cell (for method chaining)</returns>
-        public UILegacyShopLinkCell BindCell(Shop.Gacha gacha)
+        public UILegacyShopLinkCell BindCell(Highrise.Shop.Gacha gacha)
         {
             // On null this clears the title, image and loose badges, but the star badge, cost and
             // other bound sources are left as they were.
@@ -147,7 +147,7 @@ namespace Highrise.UI
         /// Each call registers another press handler on the info button. The lambda captures the
         /// gacha passed in, not the field.
         /// </summary>
-        private void ShowGachaInfo(Shop.Gacha gacha)
+        private void ShowGachaInfo(Highrise.Shop.Gacha gacha)
         {
             _title.localizedText = Localized.Literal(gacha.name);
             _infoButton.style.display = DisplayStyle.Flex;
@@ -164,7 +164,7 @@ namespace Highrise.UI
         /// <param name="itemCollection">The item collection to bind to the cell. Passing in null will unbind the cell.</param>
         /// <param name="stock">Stock of that package</param>
         /// <returns>The cell (for method chaining)</returns>
-        public UILegacyShopLinkCell BindCell(Shop.ItemCollection itemCollection, uint stock)
+        public UILegacyShopLinkCell BindCell(Highrise.Shop.ItemCollection itemCollection, uint stock)
         {
             // The stock is stored before the null check, so an unbind still records the stock
             // passed in.
@@ -195,7 +195,7 @@ namespace Highrise.UI
         
         /// <param name="pageLink">The page link to bind to the cell. Passing in null will unbind the cell.</param>
         /// <returns>The cell (for method chaining)</returns>
-        public UILegacyShopLinkCell BindCell(Shop.ShopPageLink pageLink)
+        public UILegacyShopLinkCell BindCell(Highrise.Shop.ShopPageLink pageLink)
         {
             // On null the badge container is left as it is, unlike the other unbind paths.
             if (pageLink == null)
@@ -317,7 +317,7 @@ namespace Highrise.UI
             _cost.SetCost(cost);
         }
         
-        private void SetupBadges(Shop.Gacha gacha)
+        private void SetupBadges(Highrise.Shop.Gacha gacha)
         {
             _badgesContainer.Clear();
             
@@ -434,7 +434,7 @@ namespace Highrise.UI
             controller.TryPurchaseGacha(outfits.outfitsGacha, category: null, obfuscateTransaction: true, useType, useTickets: true, out _);
         }
 
-        private void SetupBadges(Shop.ShopPageLink pageLink)
+        private void SetupBadges(Highrise.Shop.ShopPageLink pageLink)
         {
             _badgesContainer.Clear();
 
@@ -455,7 +455,7 @@ namespace Highrise.UI
                 pageLink._limitedSaleHasExpiration, pageLink._hasLimitedTimeReward, pageLink._limitedSaleStock);
         }
 
-        private void SetupBadges(Shop.ItemCollection itemCollection)
+        private void SetupBadges(Highrise.Shop.ItemCollection itemCollection)
         {
             _badgesContainer.Clear();
 
@@ -597,7 +597,7 @@ namespace Highrise.UI
             return LocalizationConstants.Expiration.LimitedOfferStartsIn.Format(bold ? timeFormat.Bold() : timeFormat);
         }
 
-        private void AddShopBadges(Shop.ShopBadge[] badges)
+        private void AddShopBadges(Highrise.Shop.ShopBadge[] badges)
         {
             foreach (Shop.ShopBadge shopBadge in badges)
             {
@@ -624,14 +624,14 @@ namespace Highrise.UI
             }
         }
 
-        private static Shop.ShopBadge? GetStarBadge(Shop.ShopBadge[] badges)
+        private static Highrise.Shop.ShopBadge? GetStarBadge(Highrise.Shop.ShopBadge[] badges)
         {
             // Returns the first Star badge or null; only its presence is used by the caller.
             Shop.ShopBadge[] starBadges = badges.Where(badge => badge.displayType == Shop.ShopBadge.DisplayType.Star).ToArray();
             return starBadges.Length > 0 ? starBadges[0] : (Shop.ShopBadge?) null;
         }
 
-        private void AddVideoAdBadge(Shop.GachaAdSpin adSpin)
+        private void AddVideoAdBadge(Highrise.Shop.GachaAdSpin adSpin)
         {
             if (adSpin != null && adSpin.enabled)
             {
@@ -701,14 +701,14 @@ namespace Highrise.UI
 
         // Could probably extend to other view/cell classes, but for this use case, simplest to put it in a convenience method
         #region convenience methods
-        public static UILegacyShopLinkCell Instantiate(Shop.Gacha gacha)
+        public static UILegacyShopLinkCell Instantiate(Highrise.Shop.Gacha gacha)
         {
             UILegacyShopLinkCell cell = Instantiate<UILegacyShopLinkCell>();
             cell.BindCell(gacha);
             return cell;
         }
 
-        public static UILegacyShopLinkCell Instantiate(Shop.ItemCollection itemCollection, uint stock = 0)
+        public static UILegacyShopLinkCell Instantiate(Highrise.Shop.ItemCollection itemCollection, uint stock = 0)
         {
             UILegacyShopLinkCell cell = Instantiate<UILegacyShopLinkCell>();
             
@@ -727,7 +727,7 @@ namespace Highrise.UI
         }
         #endregion
 
-        private void OnItemCollectionStockUpdate(Shop.ItemCollectionStockUpdate signal)
+        private void OnItemCollectionStockUpdate(Highrise.Shop.ItemCollectionStockUpdate signal)
         {
             // Only updates for the collection bound to this cell trigger a rebind.
             if (_itemCollection == null || signal.id != _itemCollection.id)

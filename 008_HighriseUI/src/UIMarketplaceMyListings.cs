@@ -81,7 +81,7 @@ namespace Highrise.UI
 		private void OnClaimingInfoLoaded(MyListingsClaimingInfo claimingInfo)
 		{
 		}
-		private void OnListingCreated(Shop.MarketplaceListingCreated signal)
+		private void OnListingCreated(Highrise.Shop.MarketplaceListingCreated signal)
 		{
 		}
 		private void OnListingClaimed(MyListing claimedListing)

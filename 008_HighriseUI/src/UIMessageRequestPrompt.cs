@@ -19,7 +19,7 @@ namespace Highrise.UI
         [Bind] private UILabel _title;
         [Bind] private UILabel _message;
 
-        private Inbox.Conversation _conversation;
+        private Highrise.Inbox.Conversation _conversation;
         private Action<bool> _responseAction;
         
         private AsyncContext _selectedActionContext;
@@ -33,7 +33,7 @@ namespace Highrise.UI
         /// Set the conversation before any button is pressed. The actions read _conversation when
         /// they run.
         /// </summary>
-        public void Bind(Inbox.Conversation conversation)
+        public void Bind(Highrise.Inbox.Conversation conversation)
         {
             _conversation = conversation;
             

@@ -47,7 +47,7 @@ namespace Highrise.UI
         [Bind] private UILabel _label;
         [Bind] private UIImage _riskIcon;
 
-        private Inbox.Conversation _conversation;
+        private Highrise.Inbox.Conversation _conversation;
 
         protected override void Bind()
         {
@@ -59,7 +59,7 @@ namespace Highrise.UI
             _riskIcon.Hide();
         }
 
-        public void Setup(Inbox.Conversation conversation)
+        public void Setup(Highrise.Inbox.Conversation conversation)
         {
             // Each Setup call registers another press handler on the label.
             _label.RegisterPress(pressed =>

@@ -25,11 +25,11 @@ namespace Highrise.UI
         public class DisplayPaymentMethod
         {
             //---------------------------------------------------------------------
-            public Shop.PaymentMethod Method { get; }
+            public Highrise.Shop.PaymentMethod Method { get; }
             public CurrencyCostDescriptor CurrencyDescriptor { get; }
 
             //---------------------------------------------------------------------
-            public DisplayPaymentMethod(Shop.PaymentMethod method, CurrencyCostDescriptor currencyDescriptor = null)
+            public DisplayPaymentMethod(Highrise.Shop.PaymentMethod method, CurrencyCostDescriptor currencyDescriptor = null)
             {
                 Method = method;
                 CurrencyDescriptor = currencyDescriptor;
@@ -48,11 +48,11 @@ namespace Highrise.UI
 
         private DisplayPaymentMethod _selectedDisplayMethod;
         private DisplayPaymentMethod[] _displayPaymentMethods;
-        private System.Action<Shop.PaymentMethod> _onPaymentMethodInitiated;
+        private System.Action<Highrise.Shop.PaymentMethod> _onPaymentMethodInitiated;
         private AsyncContext _setupContext;
 
         //-------------------------------------------------------------------------
-        public static UIPaymentMethodPicker Instantiate(Shop.PaymentMethod[] paymentMethods, System.Action<Shop.PaymentMethod> onPaymentMethodInitiated)
+        public static UIPaymentMethodPicker Instantiate(Highrise.Shop.PaymentMethod[] paymentMethods, System.Action<Highrise.Shop.PaymentMethod> onPaymentMethodInitiated)
         {
             var result = Instantiate<UIPaymentMethodPicker>();
 
@@ -62,7 +62,7 @@ namespace Highrise.UI
         }
 
         //-------------------------------------------------------------------------
-        private void Setup(Shop.PaymentMethod[] paymentMethods, System.Action<Shop.PaymentMethod> onPaymentMethodInitiated = null)
+        private void Setup(Highrise.Shop.PaymentMethod[] paymentMethods, System.Action<Highrise.Shop.PaymentMethod> onPaymentMethodInitiated = null)
         {
             SetupAsync(paymentMethods, onPaymentMethodInitiated);
         }
@@ -71,7 +71,7 @@ namespace Highrise.UI
         /// Runs again on each call. The buy button stays disabled until the shopper picks a method,
         /// and any earlier selection is cleared.
         /// </summary>
-        private void SetupAsync(Shop.PaymentMethod[] paymentMethods, System.Action<Shop.PaymentMethod> onPaymentMethodInitiated)
+        private void SetupAsync(Highrise.Shop.PaymentMethod[] paymentMethods, System.Action<Highrise.Shop.PaymentMethod> onPaymentMethodInitiated)
         {
             _buyButton.SetEnabled(false);
             _onPaymentMethodInitiated = onPaymentMethodInitiated;
@@ -130,7 +130,7 @@ namespace Highrise.UI
             });
         }
 
-        private async Task<DisplayPaymentMethod> CreateDisplayPaymentMethod(Shop.PaymentMethod method)
+        private async Task<DisplayPaymentMethod> CreateDisplayPaymentMethod(Highrise.Shop.PaymentMethod method)
         {
             return new DisplayPaymentMethod(method, await CatalogManager.instance.GetBalanceWithCostCurrency(method));
         }

@@ -256,7 +256,7 @@ namespace Highrise.UI
         }
 
         private void OnFilterUpdate(
-            Signals.ClosetFilterUpdated signal)
+            Highrise.Signals.ClosetFilterUpdated signal)
         {
             RefreshSelection();
         }

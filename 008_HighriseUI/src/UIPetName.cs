@@ -1,5 +1,5 @@
 using Highrise.Client;
-using Highrise.Game.Client;
+using Highrise.Client;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using UnityEngine;

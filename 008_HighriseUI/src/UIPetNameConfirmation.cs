@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Client.Handlers;
-using Highrise.Game.Client;
+using Highrise.Client;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using UnityEngine;

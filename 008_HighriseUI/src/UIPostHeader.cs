@@ -22,7 +22,7 @@ namespace Highrise.UI {
 		[Bind] private UILabel _details;
 		[Bind] private VisualElement _more;
 
-		private Feed.UserPost      _post;
+		private Highrise.Feed.UserPost      _post;
 		private ITranslatable      _translatable;
 
 		protected override void Bind() {
@@ -38,7 +38,7 @@ namespace Highrise.UI {
 		/// Remembers the post for the press handlers, then fills the view from it; the post also
 		/// becomes the translatable, which changes which popup the "more" button opens.
 		/// </summary>
-		public void BindPost(Feed.UserPost post) {
+		public void BindPost(Highrise.Feed.UserPost post) {
 			_post = post;
 			_translatable = post;
 

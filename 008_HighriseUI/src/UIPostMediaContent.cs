@@ -34,7 +34,7 @@ namespace Highrise.UI {
 		/// </summary>
 		private int MediaIndex => Carousel?.CurrentPage ?? 0;
 
-		private Feed.MediaPost _post;
+		private Highrise.Feed.MediaPost _post;
 		private bool _isExternallyPaused;
 		private bool _isVideoLoaded;
 
@@ -63,7 +63,7 @@ namespace Highrise.UI {
 			});
 		}
 
-		public void BindPost(Feed.MediaPost post, fbs.feed.ScreenContext context) {
+		public void BindPost(Highrise.Feed.MediaPost post, fbs.feed.ScreenContext context) {
 			_post = post;
 
 			// Only the current page is touched; pages with no video are skipped.

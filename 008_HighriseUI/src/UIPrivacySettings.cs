@@ -128,7 +128,7 @@ namespace Highrise.UI
             ViewManager.NavigateTo<UIBlockedAccounts>();
         }
 
-        private void OnUserPrivacyUpdated(Signals.UserPrivacyUpdated signal)
+        private void OnUserPrivacyUpdated(Highrise.Signals.UserPrivacyUpdated signal)
         {
             LoadSettingsAndAccountStatus();
         }

@@ -16,7 +16,6 @@ using fbs.networking.socket.feed;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
-using Signal = Highrise.Client.Signal;
 using Environment = Highrise.Client.Environment;
 using CaltaNia.Tweening;
 using PhoneButtonBackDisabledSignal = Highrise.Click.Signals.PhoneButtonBackDisabled;

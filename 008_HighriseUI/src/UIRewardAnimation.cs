@@ -710,7 +710,7 @@ namespace Highrise.UI
             base.OnDisplayEnd();
         }
         
-        private void OnGiftExchanged(Shop.GiftExchanged signal)
+        private void OnGiftExchanged(Highrise.Shop.GiftExchanged signal)
         {
             UIUserProfile.ExitProfile();
         }

@@ -25,14 +25,14 @@ namespace Highrise.UI
         [Bind] private UIButton _openDeeplinkButton;
 
         private RewardItem[] _rewards;
-        private Shop.Gacha _gacha;
-        private Shop.Gacha _postSpinGacha;
+        private Highrise.Shop.Gacha _gacha;
+        private Highrise.Shop.Gacha _postSpinGacha;
         private string _swapRewardsId;
         private ItemRarity[] _swappableRarities;
         private Dictionary<string, GameItem[]> _giftables;
         private Action _onFinished;
         private IRepeatGachaSpinHandler _repeatHandler;
-        private Shop.GachaButton _spinToRepeat;
+        private Highrise.Shop.GachaButton _spinToRepeat;
         private AsyncContext _waitContext;
 
         private IAppCommand _deeplinkCommand;
@@ -42,7 +42,7 @@ namespace Highrise.UI
         /// rewards argument is ignored.
         /// </summary>
         public static UIRewardsSummary Instantiate(IEnumerable<RewardItem> rewards,
-            Shop.Gacha gacha = null, fbs.networking.socket.shop.SpinGachaResponseV2? spinResponse = null,
+            Highrise.Shop.Gacha gacha = null, fbs.networking.socket.shop.SpinGachaResponseV2? spinResponse = null,
             string swapRewardsId = null, ItemRarity[] swappableRarities = null,
             Dictionary<string, GameItem[]> giftables = null, Action onFinished = null,
             IRepeatGachaSpinHandler repeatHandler = null, IAppCommand deeplinkCommand = null)
@@ -119,7 +119,7 @@ namespace Highrise.UI
                 _exchangeGiftsButton.UnregisterCallback<ClickEvent>(_ => OnExchangeGiftsClicked());
         }
 
-        private void BindContent(IEnumerable<RewardItem> rewards, Shop.Gacha gacha, fbs.networking.socket.shop.SpinGachaResponseV2? spinResponse, string swapRewardsId,
+        private void BindContent(IEnumerable<RewardItem> rewards, Highrise.Shop.Gacha gacha, fbs.networking.socket.shop.SpinGachaResponseV2? spinResponse, string swapRewardsId,
             ItemRarity[] swappableRarities, Dictionary<string, GameItem[]> giftables, Action onFinished, IRepeatGachaSpinHandler repeatHandler, IAppCommand deeplinkCommand)
         {
             // Without a spin response the rewards come from a container, so the view listens for

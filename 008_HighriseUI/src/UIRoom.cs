@@ -503,7 +503,7 @@ namespace Highrise.UI
         }
         
         //Convention that allows the chat history to block the short tap from placing an object
-        private void OnChatHistoryShortTap(Signals.ChatHistoryShortTap signal)
+        private void OnChatHistoryShortTap(Highrise.Signals.ChatHistoryShortTap signal)
         {}
 
         /// <summary>

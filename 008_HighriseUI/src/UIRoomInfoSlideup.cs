@@ -669,7 +669,7 @@ namespace Highrise.UI
             this.Center();
         }
 
-        private void OnOwnedRoomUpdated(Signals.OwnedRoomUpdated signal)
+        private void OnOwnedRoomUpdated(Highrise.Signals.OwnedRoomUpdated signal)
         {
             // An OwnedRoomUpdated signal normally closes this card. While an edit of the owned
             // room is in progress, _updateRoomContext is set and the card stays open, so the
@@ -695,7 +695,7 @@ namespace Highrise.UI
             _pickupFurnitureContext?.Cancel();
         }
 
-        private void OnFavoriteStatusChanged(Signals.ItemFavoritedStatusChanged signal)
+        private void OnFavoriteStatusChanged(Highrise.Signals.ItemFavoritedStatusChanged signal)
         {
             if (signal == null || _roomProfile == null) return;
             var newStatus = signal.IsFavorite;
@@ -724,7 +724,7 @@ namespace Highrise.UI
             }
         }
 
-        private void OnRoomProfileUpdated(Signals.RoomProfileUpdated signal)
+        private void OnRoomProfileUpdated(Highrise.Signals.RoomProfileUpdated signal)
         {
             RoomProfileUpdated(signal.updatedRoom);
         }

@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using Highrise.Core.Shared;
-using Highrise.Game;
+using Highrise;
 
 namespace Highrise.UI
 {

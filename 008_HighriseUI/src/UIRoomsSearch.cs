@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityEngine.UIElements;
-using Highrise.Game;
+using Highrise;
 using Highrise.Core.Shared;
 using UnityEngine.Scripting;
 

@@ -360,7 +360,7 @@ public class UISeasonHudContainer : UIView
          });
    }
 
-   private void OnRoomUnloading(Signals.RoomUnloading signal)
+   private void OnRoomUnloading(Highrise.Signals.RoomUnloading signal)
    {
       // Toggles rather than closes, so a closed phone is opened before disposal.
       ToggleOpen();

@@ -288,7 +288,7 @@ namespace Highrise.UI
         /// HM and UNDEFINED both map to the "both" label. Any unknown value also falls back to
         /// "both" and is logged, so the picker always has text.
         /// </summary>
-        private Localization.LocalizedString TranslateGenderPreferences(StylePreference preference)
+        private Highrise.Localization.LocalizedString TranslateGenderPreferences(StylePreference preference)
         {
             switch (preference)
             {

@@ -63,7 +63,7 @@ namespace Highrise.UI
             _title.BindText(GameResources.ChatLocale.chat_room_spectators_count, new object[] { spectatorCount });
         }
 
-        private void OnRoomCountsChanged(Signals.RoomCountsChanged signal)
+        private void OnRoomCountsChanged(Highrise.Signals.RoomCountsChanged signal)
         {
             // Only the first entry of the counts signal is compared, so an update for another room
             // leaves the list and title unchanged.

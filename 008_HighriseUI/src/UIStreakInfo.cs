@@ -20,9 +20,9 @@ namespace Highrise.UI
         [Bind] private UIImage _riskIcon;
         [Bind] private UILabel _restoreIt;
 
-        private Inbox.Conversation _conversation;
+        private Highrise.Inbox.Conversation _conversation;
         
-        public static UIStreakInfo Instantiate(Inbox.Conversation conversation)
+        public static UIStreakInfo Instantiate(Highrise.Inbox.Conversation conversation)
         {
             return new UIStreakInfo().Self(it => it.Setup(conversation));
         }
@@ -41,7 +41,7 @@ namespace Highrise.UI
         /// Resets the label state and classes first, because Setup runs again after the restore
         /// popup closes and must not keep the lost styling from a prior status.
         /// </summary>
-        public void Setup(Inbox.Conversation conversation)
+        public void Setup(Highrise.Inbox.Conversation conversation)
         {
             this._conversation = conversation;
 

@@ -41,10 +41,10 @@ namespace Highrise.UI
         [Bind] private UIButton _restoreButton;
         [Bind] private UIButton _cancelButton;
 
-        private Inbox.Conversation _conversation;
+        private Highrise.Inbox.Conversation _conversation;
         private StreakStatus? _overrideStatus;
         
-        public static UIStreakPopup Instantiate(Inbox.Conversation conversation, StreakStatus? overrideStatus = null)
+        public static UIStreakPopup Instantiate(Highrise.Inbox.Conversation conversation, StreakStatus? overrideStatus = null)
         {
             return new UIStreakPopup().Self(t => t.Setup(conversation, overrideStatus));
         }
@@ -109,7 +109,7 @@ namespace Highrise.UI
             _durationContainer.Hide();
         }
 
-        private void Setup(Inbox.Conversation conversation, StreakStatus? overrideStatus)
+        private void Setup(Highrise.Inbox.Conversation conversation, StreakStatus? overrideStatus)
         {
             _conversation = conversation;
             _overrideStatus = overrideStatus;
@@ -227,7 +227,7 @@ namespace Highrise.UI
             }
         }
 
-        private static bool ShouldShowWarning(Inbox.Conversation conversation, StreakInfo info)
+        private static bool ShouldShowWarning(Highrise.Inbox.Conversation conversation, StreakInfo info)
         {
             // Warns only when at least one restore remains and the time left until the next day is
             // under the policy's warning duration.

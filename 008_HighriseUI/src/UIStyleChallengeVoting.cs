@@ -5,7 +5,7 @@ using Highrise.Client;
 using Highrise.Data;
 using Highrise.Events;
 using Highrise.Event;
-using Highrise.Game;
+using Highrise;
 using Highrise.Haptics;
 using Highrise.VirtualWorld;
 using Highrise.Rendering;

@@ -10,7 +10,7 @@ namespace Highrise.UI
         [Bind] private UIImage _rewardImage;
         [Bind] private UILabel _amount;
 
-        public static UISubscriptionRewardCell Instantiate(Shop.IapItem item, int amount)
+        public static UISubscriptionRewardCell Instantiate(Highrise.Shop.IapItem item, int amount)
         {
             var view = UIView.Instantiate<UISubscriptionRewardCell>();
             
@@ -23,7 +23,7 @@ namespace Highrise.UI
         /// The amount label is set before any await, so it shows even if the image lookup is slow
         /// or the id is unknown.
         /// </summary>
-        private async void Setup(Shop.IapItem item, int amount)
+        private async void Setup(Highrise.Shop.IapItem item, int amount)
         {
             _amount.text = amount.ToString();
 

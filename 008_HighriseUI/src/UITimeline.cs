@@ -8,7 +8,6 @@ using Highrise.Feed;
 using Highrise.Signals;
 using System.Threading;
 
-using UIView = Highrise.UI.UIView;
 
 namespace Highrise.UI
 {
@@ -240,7 +239,7 @@ namespace Highrise.UI
 
         #region Feed
 
-        async Task<(Feed.Post[] items, bool hasMore)> FetchPostsAsync(AsyncContext ctx, string lastPostId, int pageIndex) {
+        async Task<(Highrise.Feed.Post[] items, bool hasMore)> FetchPostsAsync(AsyncContext ctx, string lastPostId, int pageIndex) {
             var feed = await FeedManager.Instance.GetFollowingAsync(ctx.CancellationToken, lastPostId);
 
             // A null Next cursor means there are no more pages. Paging is driven by lastPostId,
@@ -253,7 +252,7 @@ namespace Highrise.UI
         /// falls back to the outfit cell through the default case. Photo cells get no playback
         /// manager.
         /// </summary>
-        public static UIFeedCell InstantiatePostCell(Feed.Post post, Action<UIFeedPostDisplayItem> onExpand, FeedVideoPlaybackManager playbackManager, AdsTracker adsTracker, fbs.feed.ScreenContext context) {
+        public static UIFeedCell InstantiatePostCell(Highrise.Feed.Post post, Action<UIFeedPostDisplayItem> onExpand, FeedVideoPlaybackManager playbackManager, AdsTracker adsTracker, fbs.feed.ScreenContext context) {
             UIFeedCell cell;
 
             if (post.IsPreview) {

@@ -129,7 +129,7 @@ namespace Highrise.UI
 		/// A non-null override replaces the furniture's own render state.
 		/// </summary>
 		private void RenderFurniture(
-			VirtualWorld.Furniture tipJar,
+			Highrise.VirtualWorld.Furniture tipJar,
 			string renderStateOverride = null)
 		{
 		}

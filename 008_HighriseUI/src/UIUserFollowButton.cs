@@ -50,7 +50,7 @@ namespace Highrise.UI
 		{
 		}
 
-		private void OnFollowStateUpdated(Signals.UserProfileFollowStateUpdated signal)
+		private void OnFollowStateUpdated(Highrise.Signals.UserProfileFollowStateUpdated signal)
 		{
 		}
 
@@ -69,7 +69,7 @@ namespace Highrise.UI
 		{
 		}
 
-		private void OnUserUpdated(Signals.UserUpdated signal)
+		private void OnUserUpdated(Highrise.Signals.UserUpdated signal)
 		{
 		}
 

@@ -10,7 +10,6 @@ using Highrise.Localization;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using AsyncContext = Highrise.AsyncContext;
 
 namespace Highrise.UI
 {

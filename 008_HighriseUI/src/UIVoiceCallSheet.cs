@@ -48,7 +48,7 @@ namespace Highrise.UI
         [Bind]
         private UIImage _voiceButtonImage;        
 
-        private Inbox.VoiceCall _call;
+        private Highrise.Inbox.VoiceCall _call;
         private string _conversationId;
         private IVisualElementScheduledItem _scheduledItem;
 
@@ -141,7 +141,7 @@ namespace Highrise.UI
             }
         }
 
-        private async Task<Inbox.VoiceCall> GetOrCreateVoiceCallAsync(string conversationId, string voiceCallId)
+        private async Task<Highrise.Inbox.VoiceCall> GetOrCreateVoiceCallAsync(string conversationId, string voiceCallId)
         {
             // A loaded call is reused. Because of this, joining with an empty id only creates a
             // new call when none has been loaded.

@@ -52,7 +52,7 @@ namespace Highrise.UI
         /// Each room join cancels the previous fetch, so a slow response from an earlier room
         /// cannot overwrite the newer widget list.
         /// </summary>
-        private async void OnRoomJoined(Signals.RoomJoined evt)
+        private async void OnRoomJoined(Highrise.Signals.RoomJoined evt)
         {
             try
             {

@@ -64,7 +64,7 @@ namespace Highrise.UI
             }
         }
 
-        void OnWishlistItemTap(Shop.WishlistItem item)
+        void OnWishlistItemTap(Highrise.Shop.WishlistItem item)
         {
             const User.Tab TAB = User.Tab.Wishlist;
             

@@ -32,7 +32,7 @@ namespace Highrise.UI
             base.OnDispose();
         }
 
-        private void OnRoomLoaded(Signals.RoomLoaded signal)
+        private void OnRoomLoaded(Highrise.Signals.RoomLoaded signal)
         {
             _roomInfo
                 .SetUp(Client.World.Room, Client.World.IsLocalUserRoomOwner);
@@ -48,7 +48,7 @@ namespace Highrise.UI
             Visible = true;
         }
 
-        private void OnRoomUnloaded(Signals.RoomUnloaded signal)
+        private void OnRoomUnloaded(Highrise.Signals.RoomUnloaded signal)
         {
             // Closes any open room menu before hiding so none stays open without a loaded room.
             _roomInfo.CloseMenu();

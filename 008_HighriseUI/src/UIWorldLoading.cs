@@ -120,7 +120,7 @@ namespace Highrise.UI
             AppState.NavState = NavigationState.LoggedIn;
         }
 
-        private void UpdateDownloadProgress(Signals.WorldDownloadProgress signal)
+        private void UpdateDownloadProgress(Highrise.Signals.WorldDownloadProgress signal)
         {
             _downloadProgress.SetText(string.Format("%f / %d".Localized(), signal.Progress.ToRelativeString(signal.Total), signal.Total.ToBytesString()));
 

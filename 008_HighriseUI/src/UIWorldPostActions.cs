@@ -24,7 +24,7 @@ namespace Highrise.UI
         [Bind] private UILabel _likesCount = null;
         [Bind] private UILabel _commentsCount = null;
 
-        private Feed.UserPost _post = null;
+        private Highrise.Feed.UserPost _post = null;
 
         protected override void Bind()
         {
@@ -80,7 +80,7 @@ namespace Highrise.UI
             });
         }
 
-        public void BindPost(Feed.UserPost post)
+        public void BindPost(Highrise.Feed.UserPost post)
         {
             _post = post;
 

@@ -2,7 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
-using Highrise.Game.Client;
+using Highrise.Client;
 
 namespace Highrise.UI
 {

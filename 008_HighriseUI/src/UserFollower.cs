@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
 using fbs.networking.socket.feed;
 using Highrise.Client;
-using Highrise.Game.Client;
+using Highrise.Client;
 using Highrise.Localization;
 using Highrise.Networking;
 using UI.Args;

@@ -18,12 +18,12 @@ namespace Highrise.UI
     /// </summary>
     public class WorldPostDisplayItem
     {
-        public Feed.UserPost Post => _post;
+        public Highrise.Feed.UserPost Post => _post;
         public bool IsExpanded { get; set; } = false;
 
-        private readonly Feed.UserPost _post; 
+        private readonly Highrise.Feed.UserPost _post; 
 
-        public WorldPostDisplayItem(Feed.UserPost post)
+        public WorldPostDisplayItem(Highrise.Feed.UserPost post)
         {
             _post = post;
         }

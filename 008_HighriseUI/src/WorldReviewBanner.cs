@@ -1,6 +1,6 @@
 using fbs.inbox;
 using Highrise.Client;
-using Highrise.Game.Client;
+using Highrise.Client;
 using Highrise.Inbox;
 using Highrise.Notifications;
 using Highrise.Notifications.Views;

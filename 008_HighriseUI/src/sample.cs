@@ -1,8 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using Highrise.App;
-using Highrise.Game;
-using Highrise.Game.Client;
+using Highrise;
+using Highrise.Client;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Logger = Highrise.Logging.Logger;

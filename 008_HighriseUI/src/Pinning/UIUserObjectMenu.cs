@@ -230,7 +230,7 @@ namespace Highrise.UI.Pinning
 
         #region Pinned Posts
 
-        public static void OpenOwnerPostMenu(Feed.UserPost post, Action<Feed.UserPost> onPinStatusChange = null,
+        public static void OpenOwnerPostMenu(Highrise.Feed.UserPost post, Action<Highrise.Feed.UserPost> onPinStatusChange = null,
           VisualElement origin = null)
         {
             var isPinned = post.isPinned;
@@ -260,8 +260,8 @@ namespace Highrise.UI.Pinning
             boardObj.Open();
         }
 
-        private static void UpdatePostPinStatus(Feed.UserPost post, bool newPinnedStatus,
-          Action<Feed.UserPost> onPinStatusChange = null)
+        private static void UpdatePostPinStatus(Highrise.Feed.UserPost post, bool newPinnedStatus,
+          Action<Highrise.Feed.UserPost> onPinStatusChange = null)
         {
             post.isPinned = newPinnedStatus;
             // Fire-and-forget; the local flag is set first, so it can differ from the stored state

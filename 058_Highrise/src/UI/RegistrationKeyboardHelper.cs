@@ -3,7 +3,6 @@ using Highrise.WorldCamera;
 using Highrise.Client;
 using Highrise.UI;
 using UIButton = Highrise.UI.UIButton;
-using UIView = Highrise.UI.UIView;
 using fbs.networking.http;
 using Highrise.Input;
 using fbs.networking;

@@ -905,7 +905,7 @@ namespace Highrise.UI
         }
 
         private void OnRegistrationCompleted(PlazaRegistrationCompleted _) { }
-        private void OnGameLoaded(Signals.GameLoaded signal) { }
+        private void OnGameLoaded(Highrise.Signals.GameLoaded signal) { }
 
         private void OnNavigationControllerPop(UIView oldView, UIView newView)
         {
