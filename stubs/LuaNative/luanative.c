@@ -764,8 +764,7 @@ EXPORT void FreeVM(lua_State *L)
 {
 	if (!L) return;
 	VM *vm = getvm(L);
-	vm->release = NULL;
-	lua_close(L);
+	lua_close(L);   /* collects every userdata; managed objects are released through vm->release */
 	if (vm->game) game_free(vm->game);
 	free(vm->pending); free(vm->error); free(vm);
 }

@@ -153,19 +153,27 @@ namespace Highrise.Lua
         [MonoPInvokeCallback(typeof(LuaInterop.PrintDelegate))]
         public static unsafe void Print(LuaInterop.State* state, LuaInterop.LogType logType, string message, string callStack)
         {
-            LuaVM vm = Get(state);
-            string text = (vm?.LogPrefix ?? string.Empty) + s_contextRegex.Replace(message ?? string.Empty, "$1");
-            switch (logType)
+            // Native code is the caller: nothing may be thrown back into it.
+            try
             {
-                case LuaInterop.LogType.Warning:
-                    Debug.LogWarning(text);
-                    break;
-                case LuaInterop.LogType.Error:
-                    Debug.LogError(string.IsNullOrEmpty(callStack) ? text : text + "\n" + callStack);
-                    break;
-                default:
-                    Debug.Log(text);
-                    break;
+                LuaVM vm = Get(state);
+                string text = (vm?.LogPrefix ?? string.Empty) + s_contextRegex.Replace(message ?? string.Empty, "$1");
+                switch (logType)
+                {
+                    case LuaInterop.LogType.Warning:
+                        Debug.LogWarning(text);
+                        break;
+                    case LuaInterop.LogType.Error:
+                        Debug.LogError(string.IsNullOrEmpty(callStack) ? text : text + "\n" + callStack);
+                        break;
+                    default:
+                        Debug.Log(text);
+                        break;
+                }
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e);
             }
         }
 
