@@ -107,6 +107,18 @@ namespace UnityEngine.UIElements
 		public IExperimentalFeatures experimental => m_Experimental ??= new ExperimentalFeatures(this);
 		private ExperimentalFeatures m_Experimental;
 
+		// ---- properties: values kept on the element by key ----
+
+		private Dictionary<PropertyName, object> m_Properties;
+
+		public object GetProperty(PropertyName key) => m_Properties != null && m_Properties.TryGetValue(key, out var v) ? v : null;
+
+		public void SetProperty(PropertyName key, object value)
+		{
+			m_Properties ??= new Dictionary<PropertyName, object>();
+			m_Properties[key] = value;
+		}
+
 		// ---- hierarchy ----
 
 		public VisualElement parent => m_Parent;
