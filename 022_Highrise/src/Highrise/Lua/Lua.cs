@@ -148,6 +148,22 @@ namespace Highrise.Lua
         public MethodInfo ConvertToManaged => _convertToManaged;
 
         public MethodInfo ConvertToManagedPtr => _convertToManagedPtr;
+
+        /// <summary>
+        /// Takes the static ConvertToLua, ConvertToManaged and ConvertToManagedPtr methods of the
+        /// marshaller class; a null class leaves them unset.
+        /// </summary>
+        public CustomLuaMarshaller(Type marshaller)
+        {
+            if (marshaller == null)
+            {
+                return;
+            }
+            const BindingFlags flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static;
+            _convertToLua = marshaller.GetMethods(flags).FirstOrDefault(m => m.Name == "ConvertToLua");
+            _convertToManaged = marshaller.GetMethods(flags).FirstOrDefault(m => m.Name == "ConvertToManaged");
+            _convertToManagedPtr = marshaller.GetMethods(flags).FirstOrDefault(m => m.Name == "ConvertToManagedPtr");
+        }
     }
     [AttributeUsage(AttributeTargets.Method)]
     public class LuaDisableMarshalling : Attribute

@@ -1,4 +1,6 @@
 using Peltabex.Lua;
+using Highrise.Lua;
+using Highrise.Client;
 using System;
 
 namespace Peltabex.Client {

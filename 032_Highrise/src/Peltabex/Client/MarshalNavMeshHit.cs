@@ -1,4 +1,5 @@
 using Peltabex.Lua;
+using Highrise.Lua;
 using UnityEngine;
 using UnityEngine.AI;
 using U = Peltabex.Lua.Unmanaged;

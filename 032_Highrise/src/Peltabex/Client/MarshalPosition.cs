@@ -1,4 +1,5 @@
 using Peltabex.Lua;
+using Highrise.Lua;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;

@@ -1,4 +1,5 @@
 using Peltabex.Lua;
+using Highrise.Lua;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using U = Peltabex.Lua.Unmanaged;

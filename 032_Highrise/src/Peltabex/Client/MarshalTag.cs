@@ -1,5 +1,6 @@
 using AOT;
 using Peltabex.Lua;
+using Highrise.Lua;
 using System;
 using UnityEngine;
 
