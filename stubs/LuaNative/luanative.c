@@ -1041,4 +1041,11 @@ EXPORT void FreeParseResults(ParseResults *r)
 	free(r->Properties); free(r->Attributes); free(r->Dependencies); free(r);
 }
 
+
+/* ---- the raw stack calls of Peltabex.Lua.Unmanaged ---- */
+EXPORT int RawGetField(lua_State *L, int idx, const char *k) { return lua_getfield(L, idx, k); }
+EXPORT void RawSetField(lua_State *L, int idx, const char *k) { lua_setfield(L, idx, k); }
+EXPORT void RawSetTop(lua_State *L, int idx) { lua_settop(L, idx); }
+EXPORT void RawCreateTable(lua_State *L, int narr, int nrec) { lua_createtable(L, narr, nrec); }
+
 #include "game.c"

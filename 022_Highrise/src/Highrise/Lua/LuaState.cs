@@ -46,5 +46,10 @@ namespace Highrise.Lua
 		/// </summary>
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public unsafe LuaInterop.State* GetPointer() { return (LuaInterop.State*)Ptr; }
+
+		/// <summary>
+		/// The raw state pointer, as a property.
+		/// </summary>
+		public unsafe LuaInterop.State* State => (LuaInterop.State*)Ptr;
 	}
 }
