@@ -198,6 +198,16 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public List(IntPtr pointer) : base(pointer) { }
+
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class Dictionary<TKey, TValue> : Il2CppSystem.Object
@@ -208,6 +218,36 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
+
+        public class KeyCollection : Il2CppSystem.Object
+        {
+            static KeyCollection()
+            {
+                Il2CppClassPointerStore<KeyCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "KeyCollection");
+            }
+
+            public KeyCollection(IntPtr pointer) : base(pointer) { }
+        }
+
+        public class ValueCollection : Il2CppSystem.Object
+        {
+            static ValueCollection()
+            {
+                Il2CppClassPointerStore<ValueCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "ValueCollection");
+            }
+
+            public ValueCollection(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
@@ -228,6 +268,16 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public HashSet(IntPtr pointer) : base(pointer) { }
+
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class Queue<T> : Il2CppSystem.Object

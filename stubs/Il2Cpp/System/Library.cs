@@ -148,49 +148,6 @@ namespace Il2CppSystem
     }
 }
 
-namespace Il2CppSystem.Reflection
-{
-    public class MethodInfo : MemberInfo
-    {
-        static MethodInfo()
-        {
-            Il2CppClassPointerStore<MethodInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodInfo");
-        }
-
-        public MethodInfo(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class FieldInfo : MemberInfo
-    {
-        static FieldInfo()
-        {
-            Il2CppClassPointerStore<FieldInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "FieldInfo");
-        }
-
-        public FieldInfo(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class PropertyInfo : MemberInfo
-    {
-        static PropertyInfo()
-        {
-            Il2CppClassPointerStore<PropertyInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "PropertyInfo");
-        }
-
-        public PropertyInfo(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Assembly : Il2CppSystem.Object
-    {
-        static Assembly()
-        {
-            Il2CppClassPointerStore<Assembly>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "Assembly");
-        }
-
-        public Assembly(IntPtr pointer) : base(pointer) { }
-    }
-}
-
 namespace Il2CppSystem.Text
 {
     public class StringBuilder : Il2CppSystem.Object
@@ -451,6 +408,8 @@ namespace Il2CppSystem.Net.WebSockets
         }
 
         public WebSocket(IntPtr pointer) : base(pointer) { }
+
+        protected WebSocket() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WebSocket>.NativeClassPtr)) { }
     }
 
     public class ClientWebSocket : WebSocket

@@ -46,6 +46,8 @@ namespace UnityEngine
         }
 
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr)) { }
     }
 
     public class Transform : Component

@@ -36,6 +36,8 @@ namespace UnityEngine.UIElements
 
         public VisualElement(IntPtr pointer) : base(pointer) { }
 
+        public VisualElement() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VisualElement>.NativeClassPtr)) { }
+
         public class UxmlTraits : UnityEngine.UIElements.UxmlTraits
         {
             static UxmlTraits()
@@ -111,6 +113,8 @@ namespace UnityEngine.UIElements
         }
 
         public Image(IntPtr pointer) : base(pointer) { }
+
+        public Image() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Image>.NativeClassPtr)) { }
 
         public new class UxmlTraits : VisualElement.UxmlTraits
         {
