@@ -692,7 +692,7 @@ namespace Highrise.UI
             await Task.Delay(1000);
             _instance.UnloadInternal(true);
 
-            await context.SynchronizationTask;
+            await context;
         }
 
         private async Task RestartInternalAsync()
@@ -923,8 +923,7 @@ namespace Highrise.UI
                 return null;
             }
 
-            var context = new AsyncContext();
-            context.SynchronizationTask = PztUtils.Async.Run(context, async ctx =>
+            var context = AsyncContext.Run(async ctx =>
             {
                 var modalView = AddView<ModalView>();
                 if(modal)

@@ -1,3 +1,4 @@
+using Highrise;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

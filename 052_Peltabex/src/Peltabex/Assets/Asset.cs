@@ -1,3 +1,4 @@
+using Highrise;
 namespace Peltabex.Assets
 {
     using System;

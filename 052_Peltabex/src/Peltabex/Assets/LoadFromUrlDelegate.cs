@@ -1,3 +1,4 @@
+using Highrise;
 using Peltabex.Client;
 
 namespace Peltabex.Assets
