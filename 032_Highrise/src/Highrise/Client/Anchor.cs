@@ -3,7 +3,7 @@ using System.ComponentModel;
 using Highrise.Lua;
 using Highrise.Module;
 using Highrise.Client.Characters;
-using GameInterop;
+using static Highrise.Client.GameInterop;
 using UnityEngine;
 
 namespace Highrise.Client

@@ -1,4 +1,4 @@
-using GameInterop;
+using static Highrise.Client.GameInterop;
 
 namespace Highrise.Client
 {

@@ -8,7 +8,7 @@ using fbs.modelrpc;
 using fbs.modelrpc.dm;
 using fbs.objectid;
 using fbs.user;
-using GameInterop;
+using static Highrise.Client.GameInterop;
 using Highrise.Client.Chat;
 using Highrise.Client.Characters;
 using Highrise.Client.VoiceChat;

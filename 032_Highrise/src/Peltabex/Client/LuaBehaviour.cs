@@ -1,3 +1,4 @@
+using Highrise.Client;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

@@ -1,3 +1,4 @@
+using Highrise.Client;
 using Peltabex.Lua;
 using System;
 using UnityEngine;

@@ -1,3 +1,4 @@
+using Highrise.Client;
 using AOT;
 using Peltabex.Lua;
 using System.Collections.Generic;
