@@ -46,3 +46,14 @@ namespace UnityEngine.U2D.Animation { }
 namespace UnityEngine.UIElements.Experimental { }
 namespace UnityEngine.UIElements.StyleSheets { }
 namespace UnityEngine.UIElements.UIR { }
+namespace UnityEngine.TextCore { }
+namespace Il2CppAVProVideo { }
+namespace Il2CppAdvancedPlayerLoop { }
+namespace Il2CppFirebase { }
+namespace Il2CppFusion { }
+namespace Il2CppNetworking.UnityProxy { }
+namespace Il2CppPurchasing { }
+namespace Il2CppSirenix.OdinInspector { }
+namespace Il2CppSirenix.Serialization { }
+namespace Il2CppSynapse { }
+namespace Il2CppUIKit.UIControls { }

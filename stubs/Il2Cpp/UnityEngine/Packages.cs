@@ -103,6 +103,16 @@ namespace UnityEngine.Purchasing
         public SubscriptionInfo(IntPtr pointer) : base(pointer) { }
     }
 
+    public class IDs : Il2CppSystem.Object
+    {
+        static IDs()
+        {
+            Il2CppClassPointerStore<IDs>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Purchasing.dll", "UnityEngine.Purchasing", "IDs");
+        }
+
+        public IDs(IntPtr pointer) : base(pointer) { }
+    }
+
     public class PurchaseEventArgs : Il2CppSystem.Object
     {
         static PurchaseEventArgs()

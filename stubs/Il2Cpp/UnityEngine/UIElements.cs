@@ -249,6 +249,16 @@ namespace UnityEngine.UIElements
         public IStyle(IntPtr pointer) : base(pointer) { }
     }
 
+    public class ITransform : Il2CppSystem.Object
+    {
+        static ITransform()
+        {
+            Il2CppClassPointerStore<ITransform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "ITransform");
+        }
+
+        public ITransform(IntPtr pointer) : base(pointer) { }
+    }
+
     public class IResolvedStyle : Il2CppSystem.Object
     {
         static IResolvedStyle()
