@@ -677,6 +677,21 @@ namespace CaltaNia.Tweening
 		/// <summary>The global root that free-standing waits start from.</summary>
 		public static TweenRoot Global { get; } = new TweenRoot();
 
+		/// <summary>Tweens the provider's value of the target from one value to another.</summary>
+		public static Tween FromTo<TTarget, TValue>(ValueProvider<TTarget, TValue> provider, TTarget target, TValue from, TValue to, float duration = 0.25f)
+			=> new Tween(duration, p => provider.Set(target, provider.Lerp(from, to, p)));
+
+		/// <summary>Tweens the provider's value of the target from its value when it starts to the given value.</summary>
+		public static Tween To<TTarget, TValue>(ValueProvider<TTarget, TValue> provider, TTarget target, TValue to, float duration = 0.25f)
+		{
+			TValue from = default;
+			var tween = new Tween(duration, p => provider.Set(target, provider.Lerp(from, to, p)));
+			return tween.OnStart(() => from = provider.Get(target));
+		}
+
+		public static Tween Float<TTarget>(TTarget target, ValueProvider<TTarget, float> provider, float from, float to, float duration = 0.25f)
+			=> FromTo(provider, target, from, to, duration);
+
 		public static void Stop(Tween tween) => tween?.Stop();
 
 		public static void Destroy(Tween tween) => tween?.Stop();
