@@ -4,7 +4,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.Notifications.Views;
 
-public class UIToast : UINotification
+public partial class UIToast : UINotification
 {
 	public new class UxmlFactory : UxmlViewFactory<UIToast, VisualElement.UxmlTraits>
 	{
