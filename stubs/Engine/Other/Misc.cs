@@ -1,4 +1,4 @@
-// Stand-in for the engine's smaller namespaces: UnityEngine.Audio (mixers), UnityEngine.Video (clips), UnityEngine.Serialization, UnityEngine.LowLevel (the player loop tree), UnityEngine.Localization.Settings, UnityEngine.Diagnostics, UnityEngine.Device, UnityEngine.Playables, UnityEngine.Animations, UnityEngine.ParticleSystemJobs, UnityEngine.TextCore.Text, TMPro and Unity.Services.Core/Analytics (which send nothing).
+// Stand-in for the engine's smaller namespaces: UnityEngine.Audio (mixers), UnityEngine.Video (clips), UnityEngine.Serialization, UnityEngine.LowLevel and UnityEngine.PlayerLoop (the player loop tree and its phases), UnityEngine.U2D (sprite atlases), UnityEngine.Localization.Settings, UnityEngine.Diagnostics, UnityEngine.Device, UnityEngine.Playables, UnityEngine.Animations, UnityEngine.ParticleSystemJobs, UnityEngine.TextCore.Text, TMPro and Unity.Services.Core/Analytics (which send nothing).
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -139,6 +139,42 @@ namespace UnityEngine.LowLevel
 			if (system.subSystemList == null) return;
 			foreach (var sub in system.subSystemList) Run(sub);
 		}
+	}
+}
+
+namespace UnityEngine.PlayerLoop
+{
+	// The phases of the default player loop, as system type markers.
+	public struct TimeUpdate { }
+	public struct Initialization { }
+	public struct EarlyUpdate { }
+	public struct FixedUpdate { }
+	public struct PreUpdate { }
+	public struct Update { }
+	public struct PreLateUpdate { }
+	public struct PostLateUpdate { }
+}
+
+namespace UnityEngine.U2D
+{
+	/// <summary>A sprite atlas: holds sprites by name.</summary>
+	public class SpriteAtlas : Object
+	{
+		readonly List<Sprite> _sprites = new List<Sprite>();
+
+		public int spriteCount => _sprites.Count;
+		public string tag { get; set; } = "";
+
+		public Sprite GetSprite(string name) => _sprites.Find(s => s != null && (s.name == name || s.name == name + "(Clone)"));
+
+		public int GetSprites(Sprite[] sprites)
+		{
+			int n = Math.Min(sprites.Length, _sprites.Count);
+			_sprites.CopyTo(0, sprites, 0, n);
+			return n;
+		}
+
+		public bool CanBindTo(Sprite sprite) => _sprites.Contains(sprite);
 	}
 }
 
