@@ -167,6 +167,21 @@ namespace UnityEngine
 		}
 	}
 
+	// await on an AsyncOperation resumes once the operation is done.
+	public static class AsyncOperationAwaitableExtensions
+	{
+		public static Awaiter GetAwaiter(this AsyncOperation op) => new Awaiter(op);
+
+		public readonly struct Awaiter : System.Runtime.CompilerServices.INotifyCompletion
+		{
+			readonly AsyncOperation m_Op;
+			public Awaiter(AsyncOperation op) { m_Op = op; }
+			public bool IsCompleted => m_Op.isDone;
+			public void OnCompleted(Action continuation) => m_Op.completed += _ => continuation();
+			public void GetResult() { }
+		}
+	}
+
 	public class ResourceRequest : AsyncOperation
 	{
 		internal Object m_Asset;

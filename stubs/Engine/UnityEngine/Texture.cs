@@ -429,6 +429,9 @@ namespace UnityEngine
 			return png.ToArray();
 		}
 
+		public static byte[] EncodeToJPG(this Texture2D tex) => EncodeToJPG(tex, 75);
+		public static byte[] EncodeToJPG(this Texture2D tex, int quality) => JpegEncoder.Encode(tex.m_Pixels, tex.width, tex.height, quality);
+
 		static void WriteBE(byte[] b, int o, int v) { b[o] = (byte)(v >> 24); b[o + 1] = (byte)(v >> 16); b[o + 2] = (byte)(v >> 8); b[o + 3] = (byte)v; }
 		static void Chunk(Stream s, string type, byte[] data)
 		{

@@ -15,7 +15,8 @@ namespace UnityEngine
 		internal static void Advance(float unscaledDelta)
 		{
 			if (unscaledDelta < 0f) unscaledDelta = 0f;
-			s_UnscaledDeltaTime = Mathf.Min(unscaledDelta, maximumDeltaTime);
+			// The caller chooses each frame's delta, so it is not clamped to maximumDeltaTime.
+			s_UnscaledDeltaTime = unscaledDelta;
 			s_DeltaTime = s_UnscaledDeltaTime * timeScale;
 			s_Time += s_DeltaTime;
 			s_UnscaledTime += s_UnscaledDeltaTime;
