@@ -3,6 +3,7 @@ using Highrise.Inbox;
 using Highrise.Notifications;
 using Highrise.Data;
 using fbs.inbox;
+using InAppNotification = Highrise.Inbox.InAppNotification;
 
 namespace Highrise.UI
 {

@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using fbs.inbox;
 using UnityEngine.Networking;
 using Highrise.Inbox;
+using MessageMedia = Highrise.Inbox.MessageMedia;
 
 namespace Highrise.UI
 {

@@ -2,6 +2,7 @@ using System;
 using Cpp2ILInjected;
 using Highrise.Inbox;
 using fbs.inbox;
+using Conversation = Highrise.Inbox.Conversation;
 
 namespace Highrise.UI;
 

@@ -5,7 +5,7 @@ namespace Highrise.UI
 {
     public class UIEventBanner : UIView
     {
-        public new class UxmlFactory : UIView.UxmlViewFactory<UIEventBanner, VisualElement.UxmlTraits>
+        public new class UxmlFactory : UxmlViewFactory<UIEventBanner, VisualElement.UxmlTraits>
         {
         }
 

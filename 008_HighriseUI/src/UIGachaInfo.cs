@@ -10,6 +10,7 @@ using Cysharp.Threading.Tasks;
 using Highrise.Client;
 using System;
 using Highrise.Architecture;
+using Gacha = Highrise.Shop.Gacha;
 
 namespace Highrise.UI
 {

@@ -9,6 +9,7 @@ using System.Linq;
 using Cysharp.Threading.Tasks;
 using Newtonsoft.Json;
 using Highrise.Model;
+using Gacha = Highrise.Shop.Gacha;
 
 namespace Highrise.UI
 {

@@ -118,7 +118,7 @@ namespace Highrise.UI
                 return;
             }
 
-            foreach (var child in new List<VisualElement>(element.Children()))
+            foreach (var child in new List<VisualElement>(element.hierarchy.Children()))
             {
                 BindHierarchy(child);
             }
@@ -134,7 +134,7 @@ namespace Highrise.UI
         /// </summary>
         private static VisualElement FindElement(VisualElement ve, string name)
         {
-            foreach (var child in ve.Children())
+            foreach (var child in ve.hierarchy.Children())
             {
                 if (child.name == name)
                 {
@@ -142,7 +142,7 @@ namespace Highrise.UI
                 }
             }
 
-            foreach (var child in ve.Children())
+            foreach (var child in ve.hierarchy.Children())
             {
                 var found = FindElement(child, name);
                 if (found != null)
@@ -397,7 +397,7 @@ namespace Highrise.UI
         /// </summary>
         private static IEnumerable<UIView> ChildViewsOf(VisualElement element)
         {
-            foreach (var child in new List<VisualElement>(element.Children()))
+            foreach (var child in new List<VisualElement>(element.hierarchy.Children()))
             {
                 if (child is UIView view)
                 {

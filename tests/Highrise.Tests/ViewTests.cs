@@ -31,7 +31,7 @@ namespace Highrise.Tests
         public void ViewFromItsFactoryBindsItsElementsAndShowsTheBoundValue()
         {
             var factory = new UICashShopMiscTitleCell.UxmlFactory();
-            var element = factory.Create(new AttributeBag().With("name", "misc-title"), CreationContext.Default);
+            var element = factory.Create(new AttributeBag().With("name", "misc-title"), default(CreationContext));
 
             var view = Assert.IsType<UICashShopMiscTitleCell>(element);
             Assert.Equal("misc-title", view.name);
