@@ -1,7 +1,6 @@
 using Highrise.Feed;
 using Highrise.Inbox;
 using Highrise.Notifications;
-using Highrise.Data;
 using fbs.inbox;
 using InAppNotification = Highrise.Inbox.InAppNotification;
 

@@ -4,7 +4,6 @@ using Highrise.Local;
 using System.Collections.Generic;
 using UnityEngine.UIElements;
 using Highrise.Signals;
-using Highrise.Data;
 using Highrise.Network;
 using System.Threading.Tasks;
 

@@ -1,4 +1,3 @@
-using Highrise.Data;
 using System;
 using UnityEngine.UIElements;
 using Highrise.Feed;

@@ -7,7 +7,6 @@ using Highrise.Api.Game.v3;
 using Highrise.Notifications;
 using Highrise.Popups;
 using Highrise.Shop;
-using Highrise.UI.Component;
 using CaltaNia.Tweening;
 using CaltaNia.Tweening.Unity;
 using UnityEngine;

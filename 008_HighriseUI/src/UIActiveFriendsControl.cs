@@ -4,7 +4,6 @@ using Highrise.Localization;
 using System;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using Highrise.Unity;
 
 namespace Highrise.UI
 {

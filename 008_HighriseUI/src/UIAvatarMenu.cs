@@ -4,7 +4,6 @@ namespace Highrise.UI
     using Highrise;
     using Highrise.Localization;
     using Highrise.Navigation;
-    using Models.Extensions;
     using PZ.Core.EmbeddedApps;
     using PZ.Core.UI;
     using PZ.Highrise;

@@ -1,6 +1,5 @@
 using Cysharp.Threading.Tasks;
 using Highrise.Client;
-using Highrise.Data;
 using Highrise.Lua;
 using fbs.networking.container;
 using fbs.shared.enums;

@@ -16,7 +16,6 @@ using BlindboxRarity = fbs.networking.socket.shop.BlindboxRarity;
 using Time = UnityEngine.Time;
 using Highrise.Haptics;
 using UnityEngine.Video;
-using Highrise.Data;
 using DataSource.Data;
 using System;
 using System.Linq;

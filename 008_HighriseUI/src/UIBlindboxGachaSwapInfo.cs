@@ -1,5 +1,4 @@
 using System.Linq;
-using Highrise.Game.Service;
 using Highrise.Shop;
 using UnityEngine;
 using UnityEngine.Scripting;

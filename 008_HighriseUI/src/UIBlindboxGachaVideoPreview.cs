@@ -1,5 +1,4 @@
 using Highrise.Core;
-using Highrise.Game.Service;
 using Highrise.Landmarks;
 using Highrise.Shop;
 using UnityEngine;

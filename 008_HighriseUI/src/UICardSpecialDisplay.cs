@@ -2,7 +2,6 @@ using System;
 using Highrise.Client;
 using Highrise.Client.NewCelebrations;
 using Highrise.Core;
-using Highrise.Game.Service;
 using Highrise.Haptics;
 using Highrise.Landmarks;
 using Highrise.Shop;

@@ -2,7 +2,6 @@ using System;
 using Highrise.Client;
 using Highrise.Core.UI.Animations;
 using Highrise.Shop;
-using Highrise.System;
 using Highrise.UI;
 using CaltaNia.Tweening;
 using UnityEngine.UIElements;

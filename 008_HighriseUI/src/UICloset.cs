@@ -12,7 +12,6 @@ using Highrise.Closet.Backpack;
 using Highrise.Content;
 using Highrise.Design;
 using Highrise.Descriptors;
-using Highrise.Game.Client.Player;
 using Highrise.Logging;
 using Highrise.Model;
 using Highrise.Signals;

@@ -22,7 +22,6 @@ using Highrise.Models;
 using Highrise.Notifications;
 using Highrise.Signal;
 using Highrise.Streaks;
-using Highrise.Subscription;
 using Highrise.Tipping;
 using Highrise.UI.Trust;
 using Highrise.Web;

@@ -14,8 +14,6 @@ using Highrise.Managers;
 using Highrise.Localization;
 using Highrise.OOTD;
 using Highrise.PlazaView;
-using Highrise.UI.Event;
-using Highrise.UI.Platform;
 using Highrise.Notifications;
 using Highrise.Messaging;
 using static Highrise.Settings;

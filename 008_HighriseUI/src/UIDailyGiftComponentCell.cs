@@ -1,6 +1,5 @@
 using System;
 using Highrise.Core;
-using Highrise.Game.Service;
 using Highrise.Shop;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

@@ -1,5 +1,4 @@
 using Highrise.Lib.Unity;
-using Highrise.Unity;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Highrise.Client;
-using Highrise.Lua.Unity;
 using TelvoDor.UI;
 using TelvoDor.UI.Async;
 using UnityEngine.UIElements;

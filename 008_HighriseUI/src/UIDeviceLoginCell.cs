@@ -1,5 +1,4 @@
 using System;
-using Highrise.Lua.Unity;
 using Highrise.Notifications;
 using TelvoDor.UI;
 using UnityEngine;

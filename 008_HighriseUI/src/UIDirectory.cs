@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Lib.Signals;
 using Highrise.Signals;
-using Highrise.UI.Avatar.Editor;
 using JetBrains.Annotations;
 using CaltaNia.Tweening;
 using fbs.networking.socket.room;

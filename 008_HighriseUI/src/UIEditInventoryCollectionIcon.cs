@@ -1,8 +1,6 @@
 using System;
 using Highrise.Client.Critters;
 using Highrise.Client.Items;
-using Highrise.Game.Critters;
-using Highrise.Game.Rooms;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Scripting;

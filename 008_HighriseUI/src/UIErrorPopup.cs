@@ -11,7 +11,6 @@ using Highrise.Localization;
 using Highrise.Realtime;
 using Highrise.Lua;
 using Highrise.Scripting.Bindings;
-using Highrise.Player;
 
 namespace Highrise.UI
 {

@@ -1,6 +1,4 @@
 using Highrise.Client;
-using Highrise.Configuration.Views;
-using Highrise.Data;
 using Highrise.Developer;
 using Highrise.Event;
 using Highrise.Events;

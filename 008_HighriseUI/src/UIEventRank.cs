@@ -1,6 +1,5 @@
 using Highrise.Availability;
 using Highrise.Client;
-using Highrise.Data;
 using Highrise.Event;
 using Highrise.Events.Signals;
 using static Highrise.ItemInfoConfiguration;

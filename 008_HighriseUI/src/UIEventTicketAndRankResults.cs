@@ -1,4 +1,3 @@
-using Highrise.Data;
 using Highrise.Event;
 using UnityEngine.UIElements;
 using JetBrains.Annotations;

@@ -10,10 +10,8 @@ using Highrise.Event;
 using Highrise.Haptics;
 using Highrise.Localization;
 using Highrise.Lua;
-using Highrise.Text;
 using Highrise.Map;
 using Highrise.Client;
-using Highrise.Game.Client.Events;
 using CaltaNia.Tweening;
 
 namespace Highrise.UI

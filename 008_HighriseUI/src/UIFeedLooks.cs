@@ -2,7 +2,6 @@ using System;
 using Highrise.Feed;
 using Highrise.Logging;
 using Highrise.Feed;
-using Highrise.Utils;
 using JetBrains.Annotations;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -9,7 +9,6 @@ using fbs.user;
 using fbs.networking.socket.notifications;
 using fbs.looks_feed;
 using fbs.networking.socket.feed;
-using Highrise.ScrollView;
 using SignalBus = Highrise.Signals.SignalBus;
 using System.Threading.Tasks;
 using static AnalyticsAssets.HandledStoreImages;

@@ -3,7 +3,6 @@ using System.Linq;
 using Highrise.Client;
 using Highrise.Logic;
 using Highrise.Lua;
-using Highrise.Lua.Async;
 using Highrise.Shop;
 
 namespace Highrise.UI

@@ -3,7 +3,6 @@ using Highrise.Localization;
 using UnityEngine.UIElements;
 using Highrise.Model;
 using Highrise.Shop;
-using Highrise.UI.Effects;
 using UnityEngine.Scripting;
 using fbs.shop;
 using Cysharp.Threading.Tasks;

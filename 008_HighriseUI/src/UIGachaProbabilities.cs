@@ -1,6 +1,5 @@
 using Cysharp.Threading.Tasks;
 using Highrise.Client;
-using Highrise.Configuration;
 using Highrise.DesignSystem.Data;
 using Highrise.Sandbox;
 using Highrise.Shop;

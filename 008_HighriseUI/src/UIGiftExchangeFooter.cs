@@ -1,6 +1,5 @@
 using System.Linq;
 
-using Highrise.UI.Strings;
 
 using UnityEngine;
 using UnityEngine.Scripting;

@@ -1,4 +1,3 @@
-using Highrise.UI.Strings;
 
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -1,7 +1,6 @@
 using Highrise.Client;
 using Highrise.Client.Tutorials;
 using Highrise.Lib.Chat;
-using Highrise.UI.Avatar;
 using Highrise.UI.UserInspect;
 using Highrise.Lib.Tutorial;
 using Highrise.Tutorials;

@@ -4,7 +4,6 @@ using Highrise.Client;
 using Highrise.Indicators;
 using Highrise.Lua;
 using Highrise.Navigation;
-using Highrise.Missions;
 using Highrise.Platform.User;
 using Highrise.UI.Modals;
 using UnityEngine.UIElements;

@@ -1,4 +1,3 @@
-using Highrise.UI.Platform;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -1,6 +1,5 @@
 using Highrise.Shop;
 using System;
-using Highrise.Table;
 using UnityEngine.Scripting;
 
 namespace Highrise.UI

@@ -1,5 +1,4 @@
 using Highrise.Shop;
-using Highrise.Table;
 using System;
 using UnityEngine.Scripting;
 

@@ -1,7 +1,6 @@
 using System;
 using Highrise.Pets;
 using Highrise.Shop;
-using Highrise.Table;
 using UnityEngine.Scripting;
 
 namespace Highrise.UI

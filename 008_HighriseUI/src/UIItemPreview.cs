@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Highrise.Avatar;
 using Highrise.Client;
 using Highrise.Descriptors;
 using CyleLix.Assets;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Highrise.Client;
-using Highrise.Client.Unity;
 using Highrise.Lua;
 using Highrise.Localization;
 using CaltaNia.Tweening;

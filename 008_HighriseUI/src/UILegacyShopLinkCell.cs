@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Highrise.Client;
-using Highrise.Client.Gacha;
 using Highrise.Localization;
 using JetBrains.Annotations;
 using CaltaNia;

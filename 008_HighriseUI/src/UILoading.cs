@@ -1,6 +1,5 @@
 using CaltaNia;
 using CaltaNia.Animations;
-using Highrise.Audio;
 using Highrise.Tweening;
 using Highrise.Discovery;
 using UnityEngine;
@@ -10,8 +9,6 @@ using Highrise.Signals;
 using Highrise.Lua.Signals;
 using Highrise.Scripting.Bindings;
 using Highrise.Notifications;
-using Highrise.Audio.Schedulers;
-using Highrise.Player;
 using UnityEngine.Events;
 
 namespace Highrise.UI

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Highrise.Drawers;
-using Highrise.Scene;
 using Highrise.UI.Extensions;
 using CaltaNia.Tweening;
 using UnityEngine;

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using Highrise.Haptics.Unity;
 using Highrise.Inbox;
 using Highrise.Lib.Unity;
-using Highrise.Unity;
 using Image = UnityEngine.UIElements.Image;
 using UnityEngine;
 using UnityEngine.Scripting;

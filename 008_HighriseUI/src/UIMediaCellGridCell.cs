@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Highrise.Av;
 using Highrise.Client;
-using Highrise.Data.Kvs;
 using Highrise.Inbox;
 using Highrise.Lib.Gif;
 using Highrise.Localization;

@@ -8,7 +8,6 @@ using System.Linq;
 using UnityEngine.PlayerLoop;
 using fbs.feed;
 using Highrise.Client.Avatars.UI;
-using Highrise.Data.Root;
 using Highrise.Haptics;
 using JetBrains.Annotations;
 

@@ -1,4 +1,3 @@
-using Highrise.Audio;
 using Highrise.Calendar;
 using Highrise.Inbox;
 using Highrise.Media;

@@ -1,7 +1,6 @@
 namespace Highrise.UI;
 
 using Highrise.Lib.Model;
-using Highrise.List.UI;
 
 using System.Collections.Generic;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using static Highrise.FilterTypes;
-using Highrise.Game.Client.UI;
 using Highrise.Lib.Analytics;
 using Highrise.Localization;
 using Highrise.Notifications;

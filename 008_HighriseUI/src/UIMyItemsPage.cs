@@ -5,9 +5,7 @@ namespace Highrise.UI
     using System.Linq;
     using Highrise;
     using Highrise.Client;
-    using Highrise.Event.Client;
     using Highrise.Lib;
-    using Highrise.Shop.Common;
     using Notifications;
     using Player.Client;
     using UnityEngine.UIElements;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Highrise.Analytics;
 using Highrise.Client;
-using Highrise.Encoding;
 using Highrise.Feed;
 using Highrise.Lib.Json;
 using Highrise.UI.Browser;

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Highrise.AvatarView;
 using Highrise.Utility;
 using Highrise.Analytics;
-using Highrise.Collections;
 using Highrise.Design;
 using fbs.clothing;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Highrise.Client;
-using Highrise.Client.Handlers;
 using Highrise.Client;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

@@ -3,7 +3,6 @@ using System.Linq;
 using Highrise.Client;
 using Highrise.Client.Tutorials;
 using Highrise.Lib.Chat;
-using Highrise.UI.Avatar;
 using Highrise.UI.UserInspect;
 using Highrise.Lib.Tutorial;
 using Highrise.Tutorials;

@@ -10,7 +10,6 @@ using JetBrains.Annotations;
 using Highrise.Signals;
 using Highrise.Studio.Signals;
 using Highrise.Studio.UI;
-using Highrise.UI.Common.Video;
 using Highrise.Studio;
 using Highrise.Model;
 using UnityEngine.UIElements;

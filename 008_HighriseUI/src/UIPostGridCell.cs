@@ -1,5 +1,4 @@
 using Highrise.Client.Types;
-using Highrise.Feed.Platform;
 using Highrise.Feed.UI;
 using System;
 using Highrise.Lib.Extensions;

@@ -4,7 +4,6 @@ using Core.ObjectId;
 using Highrise.Client;
 using Highrise.Client.Networking;
 using Highrise.Client.Window;
-using Highrise.Data;
 using Highrise.Event;
 using Highrise.Lib.Gateway;
 using Highrise.Lib.Signals;

@@ -1,9 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using UnityEngine.UIElements;
-using Highrise.Game.Client.Net;
-using Highrise.Game.Client.PlayerManifest.Managers;
-using Highrise.Game.Client.Api;
 using Highrise.Localization;
 using Highrise.Client;
 using Highrise.Signals;

@@ -6,7 +6,6 @@ using Highrise.UI.Model;
 using Highrise.UI.Model.Media;
 using Highrise.UI.Model.Rooms;
 using Highrise.UI.Model.Worlds;
-using Highrise.Utils;
 using UnityEngine;
 using UnityEngine.UIElements;
 

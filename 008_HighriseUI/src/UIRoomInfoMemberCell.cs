@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Highrise.Client.Audio;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI {

@@ -4,7 +4,6 @@ using Highrise.Build;
 using Highrise.Client;
 using Highrise.Haptics;
 using Highrise.Localization;
-using Highrise.Messages;
 using Highrise.VirtualWorld;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Highrise.Client;
 using Highrise.Client.NetMessaging;
-using Highrise.SceneManager;
 using CaltaNia;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Highrise.AnalyticsInternal;
 using Highrise.Notifications;
-using Highrise.GameClient.Generated.Api;
-using Highrise.GameClient.Generated.Bindings;
 using Highrise.Lua.Generated.JAS;
 using Highrise.Model.Generated.Graphql;
 using Highrise.UI.Generated.Bindings;

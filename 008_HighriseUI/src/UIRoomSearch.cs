@@ -1,9 +1,7 @@
 using System.Threading.Tasks;
 using System;
-using Highrise.Client.Audio;
 using Highrise.Client.Services;
 using Highrise.RoomsLib.API;
-using Highrise.SceneManager;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Account;
 using Highrise.Client;
-using Highrise.Input.Haptics;
 using Highrise.Localization;
 using Highrise.ModuleManagement;
 using UnityEngine.UIElements;

@@ -1,5 +1,4 @@
 using System;
-using Highrise.Client.Module;
 using Highrise.Haptics;
 using CaltaNia.Tweening;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System;
-using Highrise.Client.Module;
 using Highrise.Content;
 using Highrise.Indicators;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Highrise.Client.EventSystem;
 using Highrise.Localization;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;

@@ -1,16 +1,13 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Highrise.Player.Partner;
 using Highrise.Client.Tracker.Events;
 using Highrise.Indicators;
 using Highrise.Localization;
-using Highrise.Player;
 using Highrise.Shop;
 using Highrise.UI.Analytics;
 using UnityEngine;
 using UnityEngine.UIElements;
-using Highrise.Game.Test;
 using fbs.clothing;
 using Highrise.Items;
 

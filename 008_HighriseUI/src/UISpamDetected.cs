@@ -1,4 +1,3 @@
-using Highrise.GameClient.Generated.Bindings;
 using Highrise.Lua.Generated.JAS;
 using Highrise.UI.Generated.Bindings;
 using UnityEngine;

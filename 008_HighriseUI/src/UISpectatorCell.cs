@@ -1,6 +1,5 @@
 using Highrise.Client.Generated.Bindings;
 using Highrise.Desktop.Generated.Bindings;
-using Highrise.GameClient.Generated.Bindings;
 using Highrise.Lua.Generated.JAS;
 using Highrise.Model.Generated.Bindings;
 using Highrise.UI.Generated.Bindings;

@@ -1,5 +1,4 @@
 using System;
-using Highrise.Client.Module;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -1,5 +1,4 @@
 using System;
-using Highrise.Data.Kvs;
 using Highrise.Design;
 using Highrise.Inbox;
 using Highrise.Localization;

@@ -7,7 +7,6 @@ using Highrise.UI;
 using Highrise.Localization;
 using CaltaNia.Tweening;
 using Highrise.Client.States;
-using Highrise.Client.Serialization;
 using Highrise.Exceptions;
 using Highrise.AI;
 using Highrise.Categories;

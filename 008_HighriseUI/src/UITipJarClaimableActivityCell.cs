@@ -2,7 +2,6 @@ using System;
 using Highrise.Client;
 using Highrise.Client.Tutorials;
 using Highrise.Lib.Chat;
-using Highrise.UI.Avatar;
 using Highrise.UI.UserInspect;
 using Highrise.Lib.Tutorial;
 using Highrise.Tutorials;

@@ -1,5 +1,4 @@
 using System;
-using Highrise.Client.Module;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Highrise.Audio;
 using Highrise.Client;
 using Highrise.Localization;
 using Highrise.Metrics;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Highrise.Client;
-using Highrise.Haptics.Unity;
-using Highrise.Unity.Analytics;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Highrise.Haptics.Unity;
-using Highrise.Unity.Analytics;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

@@ -7,7 +7,6 @@ using Highrise.WorldCamera;
 using Highrise.UI;
 using UIButton = Highrise.UI.UIButton;
 using fbs.networking.http;
-using Highrise.Input;
 using fbs.networking;
 using Highrise.Lib.Chat;
 using Highrise.Lib;

@@ -6,7 +6,6 @@ using fbs.networking.http;
 using System.Threading.Tasks;
 using Highrise.Analytics;
 using UnityEngine;
-using Highrise.Input;
 using Highrise.Hints;
 using Highrise.Plaza;
 using Highrise.Client;

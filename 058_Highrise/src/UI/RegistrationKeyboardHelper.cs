@@ -4,7 +4,6 @@ using Highrise.Client;
 using Highrise.UI;
 using UIButton = Highrise.UI.UIButton;
 using fbs.networking.http;
-using Highrise.Input;
 using fbs.networking;
 using UnityEngine.SceneManagement;
 using Highrise.Client.FriendEvents;

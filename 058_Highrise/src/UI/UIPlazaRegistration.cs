@@ -6,7 +6,6 @@ using System.Linq;
 using Highrise.Client;
 using Highrise.Lib.Gameplay;
 using Highrise.Plaza;
-using Highrise.Player;
 using Highrise.Tutorial;
 using CaltaNia.Tweening;
 using UnityEngine;

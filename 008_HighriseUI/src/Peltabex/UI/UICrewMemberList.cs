@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Peltabex.Model;
-using Peltabex.UI.Notification;
 using UnityEngine.UIElements;
 using Highrise.UI;
 using fbs.crew;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using fbs.streak;
 using Highrise.Lib.Chat;
-using Highrise.Player;
-using Highrise.Player.Client;
 using Highrise.Streaks;
 using Highrise.UI;
 using UnityEngine;

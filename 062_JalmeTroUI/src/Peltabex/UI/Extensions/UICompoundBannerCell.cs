@@ -1,5 +1,4 @@
 using Peltabex.Client;
-using Peltabex.Game.SDK;
 using Peltabex.Lib;
 using CaltaNia.Tweening;
 using UnityEngine.Assertions;
