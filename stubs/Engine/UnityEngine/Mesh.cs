@@ -136,6 +136,20 @@ namespace UnityEngine
 		public void SetUVs(int channel, Vector3[] uvs) => m_UVs[channel] = uvs.Select(v => (Vector4)v).ToList();
 		public void SetUVs(int channel, List<Vector4> uvs) => m_UVs[channel] = uvs.ToList();
 		public void SetUVs(int channel, Vector4[] uvs) => m_UVs[channel] = uvs.ToList();
+		public void SetUVs(int channel, List<Vector2> uvs, int start, int length) => SetUVs(channel, uvs.GetRange(start, length));
+		public void SetUVs(int channel, Vector2[] uvs, int start, int length) => SetUVs(channel, uvs.Skip(start).Take(length).ToArray());
+		public void SetUVs(int channel, List<Vector4> uvs, int start, int length) => SetUVs(channel, uvs.GetRange(start, length));
+		// Elements of 12 or 16 bytes are read as Vector3/Vector4; any other layout as packed Vector2s (the engine reinterprets the data alike).
+		public void SetUVs<T>(int channel, Unity.Collections.NativeArray<T> uvs) where T : struct => SetUVs(channel, uvs, 0, uvs.Length);
+		public void SetUVs<T>(int channel, Unity.Collections.NativeArray<T> uvs, int start, int length) where T : struct
+		{
+			T[] items = uvs.ToArray();
+			var bytes = System.Runtime.InteropServices.MemoryMarshal.AsBytes(new ReadOnlySpan<T>(items, start, Math.Max(0, Math.Min(length, items.Length - start))));
+			int size = System.Runtime.CompilerServices.Unsafe.SizeOf<T>();
+			if (size == 16) m_UVs[channel] = System.Runtime.InteropServices.MemoryMarshal.Cast<byte, Vector4>(bytes).ToArray().ToList();
+			else if (size == 12) m_UVs[channel] = System.Runtime.InteropServices.MemoryMarshal.Cast<byte, Vector3>(bytes).ToArray().Select(v => (Vector4)v).ToList();
+			else m_UVs[channel] = System.Runtime.InteropServices.MemoryMarshal.Cast<byte, Vector2>(bytes).ToArray().Select(v => (Vector4)v).ToList();
+		}
 		public void GetUVs(int channel, List<Vector2> uvs) { uvs.Clear(); if (m_UVs.TryGetValue(channel, out var l)) uvs.AddRange(l.Select(v => (Vector2)v)); }
 		public void GetUVs(int channel, List<Vector4> uvs) { uvs.Clear(); if (m_UVs.TryGetValue(channel, out var l)) uvs.AddRange(l); }
 
