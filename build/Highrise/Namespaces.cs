@@ -1173,3 +1173,6 @@ namespace pzcore.ui.ScrollingGestureTransfer { }
 namespace pzsdk.networking.socket { }
 namespace unity.libwebp.Interop { }
 namespace zone.core { }
+namespace fbs.set { }
+namespace fbs.store { }
+namespace fbs.networking.socket.shop.world { }

@@ -14,7 +14,7 @@ public struct RarityBoost : IFlatbufferObject
   /// <summary>
   /// Stored as a single byte; a missing field reads as Unknown.
   /// </summary>
-  public ItemRarity ItemRarity { get { int o = __p.__offset(4); return o != 0 ? (ItemRarity)__p.bb.GetByte(o + __p.bb_pos) : ItemRarity.Unknown; } }
+  public ItemRarity ItemRarity { get { int o = __p.__offset(4); return o != 0 ? (ItemRarity)__p.bb.Get(o + __p.bb_pos) : ItemRarity.Unknown; } }
   /// <summary>
   /// Absent boost reads as 0.0.
   /// </summary>

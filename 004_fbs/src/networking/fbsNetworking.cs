@@ -7,7 +7,7 @@ namespace fbs.networking
   public struct AccessDeniedError : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     public AccessDeniedError __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
     public bool VerifyAgeRequired { get { int o = __p.__offset(4); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
@@ -21,7 +21,7 @@ namespace fbs.networking
   public struct ClientMetadata : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     /// <summary>
     /// Every string argument must be created with builder.CreateString before this call, because
@@ -58,7 +58,7 @@ namespace fbs.networking
     {
       // The slot count of 25 covers slots 0 to 24. Adding a field means raising it and appending a
       // new slot index, never reusing one, so older readers keep working.
-      builder.StartObject(25);
+      builder.StartTable(25);
       // Fields go in by size: the 4-byte offsets and the int first, then the 1-byte bool last.
       // This limits padding. The order within one size class is free.
       ClientMetadata.AddAppVersion(builder, appVersionOffset);
@@ -132,7 +132,7 @@ namespace fbs.networking
     public static Offset<fbs.networking.ClientMetadata> EndClientMetadata(FlatBufferBuilder builder) {
       // The returned offset is only valid within this same builder, for example as a field of a
       // request table or as the root passed to Finish.
-      int o = builder.EndObject();
+      int o = builder.EndTable();
       return new Offset<fbs.networking.ClientMetadata>(o);
     }
   };

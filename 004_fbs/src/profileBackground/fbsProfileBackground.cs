@@ -10,7 +10,7 @@ namespace fbs.profileBackground
   public struct ProfileBackground : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     public ProfileBackground __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
     public string Id { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
@@ -39,7 +39,7 @@ namespace fbs.profileBackground
     {
       // The 6 is the slot count and must be at least the highest slot index plus one (slot 5
       // here).
-      builder.StartObject(6);
+      builder.StartTable(6);
       // Fields are added largest first: 4-byte offsets before the 1-byte bool. This keeps
       // alignment padding small, and changing the order does not change what readers see.
       ProfileBackground.AddThumbnailUrl(builder, thumbnailUrlOffset);
@@ -62,9 +62,9 @@ namespace fbs.profileBackground
     public static void AddImageUrl(FlatBufferBuilder builder, StringOffset imageUrlOffset) { builder.AddOffset(4, imageUrlOffset.Value, 0); }
     public static void AddThumbnailUrl(FlatBufferBuilder builder, StringOffset thumbnailUrlOffset) { builder.AddOffset(5, thumbnailUrlOffset.Value, 0); }
     public static Offset<fbs.profileBackground.ProfileBackground> EndProfileBackground(FlatBufferBuilder builder) {
-      // EndObject writes the vtable and returns the table's offset. Finish the root or store this
+      // EndTable writes the vtable and returns the table's offset. Finish the root or store this
       // offset in a parent table before building further.
-      int o = builder.EndObject();
+      int o = builder.EndTable();
       return new Offset<fbs.profileBackground.ProfileBackground>(o);
     }
   };
@@ -72,7 +72,7 @@ namespace fbs.profileBackground
   public struct ProfileBackgroundItem : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     public ProfileBackgroundItem __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
     public string DescriptorId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }

@@ -6,7 +6,7 @@ namespace fbs.reaction
   public struct Reaction : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     /// <summary>
     /// Vtable offsets run 4, 6, 8 for field slots 0, 1, 2 (4 + 2 × slot). A zero offset means the
     /// field was not written, so the getter returns its schema default: null here.
@@ -28,7 +28,7 @@ namespace fbs.reaction
   public struct ReactionStatus : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     public ReactionStatus __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
     public string Id { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }

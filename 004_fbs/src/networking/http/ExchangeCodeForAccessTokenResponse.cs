@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 public struct ExchangeCodeForAccessTokenResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Returns null when the field is absent, so callers must handle a response that carries no
   /// token.

@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 public struct GetFeatureFlagsRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public static Offset<fbs.networking.http.GetFeatureFlagsRequest> CreateGetFeatureFlagsRequest(FlatBufferBuilder builder,
       StringOffset vendorIdOffset = default(StringOffset)) {
     // The vtable has room for 2 slots although only slot 0 is written; slot 1 stays absent.

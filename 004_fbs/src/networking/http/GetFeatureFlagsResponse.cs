@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 public struct GetFeatureFlagsResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Each vector element is a 4-byte offset to a table, hence j * 4; j is not range-checked, so
   /// callers must keep it below FeatureFlagsLength.

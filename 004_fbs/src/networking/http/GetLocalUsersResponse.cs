@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 public struct GetLocalUsersResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// j is not bounds-checked; keep it below LocalUsersLength to stay inside the vector.
   /// </summary>

@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 public struct GetReferralInfoRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public static Offset<fbs.networking.http.GetReferralInfoRequest> CreateGetReferralInfoRequest(FlatBufferBuilder builder,
       StringOffset referralCodeOffset = default(StringOffset)) {
     // Two vtable slots are reserved, but only the referral code in slot 0 is ever set.

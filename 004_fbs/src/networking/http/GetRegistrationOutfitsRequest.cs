@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 public struct GetRegistrationOutfitsRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// The table has no fields, so the request is just an empty table used to identify the call.
   /// </summary>

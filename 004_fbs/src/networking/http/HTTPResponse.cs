@@ -13,7 +13,7 @@ public struct HTTPResponse : IFlatbufferObject
   /// so it is added to Position to reach the table.
   /// </summary>
   public static HTTPResponse GetRootAsHTTPResponse(ByteBuffer _bb, HTTPResponse obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public HTTPResponse __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>

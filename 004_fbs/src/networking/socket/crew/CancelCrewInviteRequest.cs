@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 public struct CancelCrewInviteRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   public static Offset<fbs.networking.socket.crew.CancelCrewInviteRequest> CreateCancelCrewInviteRequest(FlatBufferBuilder builder,
       StringOffset userIdOffset = default(StringOffset),

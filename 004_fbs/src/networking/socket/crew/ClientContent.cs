@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 public struct ClientContent : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// contentOffset is a raw int, so nothing checks it matches content_type; NONE with 0 writes

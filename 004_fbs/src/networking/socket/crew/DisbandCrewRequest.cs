@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 public struct DisbandCrewRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public static void StartDisbandCrewRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
   public static Offset<fbs.networking.socket.crew.DisbandCrewRequest> EndDisbandCrewRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();

@@ -13,7 +13,7 @@ public struct GetCrewInvitesRequest : IFlatbufferObject
       StringOffset crewIdOffset = default(StringOffset),
       StringOffset lastInviteeIdOffset = default(StringOffset)) {
     // Slot count 2 must match the highest field index plus one.
-    builder.StartObject(2);
+    builder.StartTable(2);
     // Fields are added in reverse declaration order. That order only affects layout, not which
     // slot each value lands in.
     GetCrewInvitesRequest.AddLastInviteeId(builder, lastInviteeIdOffset);
@@ -27,7 +27,7 @@ public struct GetCrewInvitesRequest : IFlatbufferObject
   public static void AddCrewId(FlatBufferBuilder builder, StringOffset crewIdOffset) { builder.AddOffset(0, crewIdOffset.Value, 0); }
   public static void AddLastInviteeId(FlatBufferBuilder builder, StringOffset lastInviteeIdOffset) { builder.AddOffset(1, lastInviteeIdOffset.Value, 0); }
   public static Offset<GetCrewInvitesRequest> EndGetCrewInvitesRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<GetCrewInvitesRequest>(o);
   }
 }

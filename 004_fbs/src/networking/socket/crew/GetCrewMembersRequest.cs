@@ -10,8 +10,7 @@ namespace fbs.networking.socket.crew
         {
             // Sets the table fields directly instead of building a new Table; the effect matches
             // the other structs.
-            this.__p.bb_pos = _i;
-            this.__p.bb = _bb;
+            this.__p = new Table(_i, _bb);
         }
 
         /// <summary>
@@ -22,7 +21,7 @@ namespace fbs.networking.socket.crew
             uint page = 0)
         {
             // Two slots, crew id at 0 and page at 1.
-            builder.StartObject(2);
+            builder.StartTable(2);
             // The uint is added before the offset field, so layout follows the builder's ordering.
             GetCrewMembersRequest.AddPage(builder, page);
             GetCrewMembersRequest.AddCrewId(builder, crewIdOffset);
@@ -41,7 +40,7 @@ namespace fbs.networking.socket.crew
         }
         public static Offset<GetCrewMembersRequest> EndGetCrewMembersRequest(FlatBufferBuilder builder)
         {
-            int o = builder.EndObject();
+            int o = builder.EndTable();
             return new Offset<GetCrewMembersRequest>(o);
         }
     }

@@ -11,19 +11,18 @@ namespace fbs.networking.socket.crew
         /// </summary>
         public void __init(int _i, ByteBuffer _bb)
         {
-            this.__p.bb_pos = _i;
-            this.__p.bb = _bb;
+            this.__p = new Table(_i, _bb);
         }
 
         /// <summary>
-        /// crewIdOffset must come from builder.CreateString before StartObject; the default writes
+        /// crewIdOffset must come from builder.CreateString before StartTable; the default writes
         /// no id.
         /// </summary>
         public static Offset<fbs.networking.socket.crew.GetCrewProfileRequest> CreateGetCrewProfileRequest(FlatBufferBuilder builder,
             StringOffset crewIdOffset = default(StringOffset))
         {
             // One slot, holding only the crew id.
-            builder.StartObject(1);
+            builder.StartTable(1);
             GetCrewProfileRequest.AddCrewId(builder, crewIdOffset);
             return GetCrewProfileRequest.EndGetCrewProfileRequest(builder);
         }
@@ -38,7 +37,7 @@ namespace fbs.networking.socket.crew
 
         public static Offset<GetCrewProfileRequest> EndGetCrewProfileRequest(FlatBufferBuilder builder)
         {
-            int o = builder.EndObject();
+            int o = builder.EndTable();
             return new Offset<GetCrewProfileRequest>(o);
         }
     }

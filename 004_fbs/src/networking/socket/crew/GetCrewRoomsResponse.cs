@@ -11,8 +11,7 @@ namespace fbs.networking.socket.crew
 
         public void __init(int _i, ByteBuffer _bb)
         {
-            this.__p.bb_pos = _i;
-            this.__p.bb = _bb;
+            this.__p = new Table(_i, _bb);
         }
     }
 }

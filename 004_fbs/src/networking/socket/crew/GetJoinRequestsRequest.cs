@@ -11,14 +11,14 @@ public struct GetJoinRequestsRequest : IFlatbufferObject
   public static Offset<GetJoinRequestsRequest> CreateGetJoinRequestsRequest(FlatBufferBuilder builder,
       uint page = 0) {
     // One slot: page at index 0.
-    builder.StartObject(1);
+    builder.StartTable(1);
     GetJoinRequestsRequest.AddPage(builder, page);
     return GetJoinRequestsRequest.EndGetJoinRequestsRequest(builder);
   }
 
   public static void AddPage(FlatBufferBuilder builder, uint page) { builder.AddUint(0, page, 0); }
   public static Offset<GetJoinRequestsRequest> EndGetJoinRequestsRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<GetJoinRequestsRequest>(o);
   }
 }

@@ -11,14 +11,14 @@ public struct JoinCrewRequest : IFlatbufferObject
   public static Offset<JoinCrewRequest> CreateJoinCrewRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset)) {
     // One slot, holding the crew id.
-    builder.StartObject(1);
+    builder.StartTable(1);
     JoinCrewRequest.AddId(builder, idOffset);
     return JoinCrewRequest.EndJoinCrewRequest(builder);
   }
 
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset) { builder.AddOffset(0, idOffset.Value, 0); }
   public static Offset<JoinCrewRequest> EndJoinCrewRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<JoinCrewRequest>(o);
   }
 }

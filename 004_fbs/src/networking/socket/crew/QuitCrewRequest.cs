@@ -8,9 +8,9 @@ public struct QuitCrewRequest : IFlatbufferObject
   /// <summary>
   /// Zero fields, so Start and End are called back to back.
   /// </summary>
-  public static void StartQuitCrewRequest(FlatBufferBuilder builder) { builder.StartObject(0); }
+  public static void StartQuitCrewRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
   public static Offset<QuitCrewRequest> EndQuitCrewRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<QuitCrewRequest>(o);
   }
 }

@@ -11,14 +11,14 @@ public struct SendCrewInvitationRequest : IFlatbufferObject
   public static Offset<SendCrewInvitationRequest> CreateSendCrewInvitationRequest(FlatBufferBuilder builder,
       StringOffset userIdOffset = default(StringOffset)) {
     // One slot, holding the user id.
-    builder.StartObject(1);
+    builder.StartTable(1);
     SendCrewInvitationRequest.AddUserId(builder, userIdOffset);
     return SendCrewInvitationRequest.EndSendCrewInvitationRequest(builder);
   }
 
   public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { builder.AddOffset(0, userIdOffset.Value, 0); }
   public static Offset<SendCrewInvitationRequest> EndSendCrewInvitationRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<SendCrewInvitationRequest>(o);
   }
 }

@@ -32,7 +32,7 @@ namespace fbs.networking.socket.feed
 			bool isOotd = false,
 			bool hideFromProfilePosts = false) {
 			// Reserves 15 field slots, which must cover the highest slot index used below (14).
-			builder.StartObject(15);
+			builder.StartTable(15);
 			CreatePostRequestV2.AddPose(builder, poseOffset);
 			CreatePostRequestV2.AddClothes(builder, clothesOffset);
 			CreatePostRequestV2.AddProfileBackground(builder, profileBackgroundOffset);
@@ -86,11 +86,11 @@ namespace fbs.networking.socket.feed
 		public static void AddIsOotd(FlatBufferBuilder builder, bool isOotd) { builder.AddBool(13, isOotd, false); }
 		public static void AddHideFromProfilePosts(FlatBufferBuilder builder, bool hideFromProfilePosts) { builder.AddBool(14, hideFromProfilePosts, false); }
 		/// <summary>
-		/// Closes the table opened by StartObject. The returned offset is valid only in this
+		/// Closes the table opened by StartTable. The returned offset is valid only in this
 		/// builder.
 		/// </summary>
 		public static Offset<CreatePostRequestV2> EndCreatePostRequestV2(FlatBufferBuilder builder) {
-			int o = builder.EndObject();
+			int o = builder.EndTable();
 			return new Offset<CreatePostRequestV2>(o);
 		}
 	};

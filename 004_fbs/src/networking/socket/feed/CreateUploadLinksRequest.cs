@@ -15,7 +15,7 @@ namespace fbs.networking.socket.feed
 		/// </summary>
 		public static Offset<CreateUploadLinksRequest> CreateCreateUploadLinksRequest(FlatBufferBuilder builder,
 			VectorOffset requestsOffset = default(VectorOffset)) {
-			builder.StartObject(1);
+			builder.StartTable(1);
 			CreateUploadLinksRequest.AddRequests(builder, requestsOffset);
 			return CreateUploadLinksRequest.EndCreateUploadLinksRequest(builder);
 		}
@@ -27,7 +27,7 @@ namespace fbs.networking.socket.feed
 		/// </summary>
 		public static VectorOffset CreateRequestsVector(FlatBufferBuilder builder, Offset<UploadLinkRequest>[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
 		public static Offset<CreateUploadLinksRequest> EndCreateUploadLinksRequest(FlatBufferBuilder builder) {
-			int o = builder.EndObject();
+			int o = builder.EndTable();
 			return new Offset<CreateUploadLinksRequest>(o);
 		}
 	};

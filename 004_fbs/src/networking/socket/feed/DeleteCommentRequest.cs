@@ -10,13 +10,13 @@ namespace fbs.networking.socket.feed
 		private Table __p;
 		public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
 		/// <summary>
-		/// Both string offsets must be created before StartObject. They are added in reverse slot
+		/// Both string offsets must be created before StartTable. They are added in reverse slot
 		/// order because both are the same size, so the order has no effect on the layout.
 		/// </summary>
 		public static Offset<DeleteCommentRequest> CreateDeleteCommentRequest(FlatBufferBuilder builder,
 			StringOffset commentIdOffset = default(StringOffset),
 			StringOffset postIdOffset = default(StringOffset)) {
-			builder.StartObject(2);
+			builder.StartTable(2);
 			DeleteCommentRequest.AddPostId(builder, postIdOffset);
 			DeleteCommentRequest.AddCommentId(builder, commentIdOffset);
 			return DeleteCommentRequest.EndDeleteCommentRequest(builder);
@@ -29,7 +29,7 @@ namespace fbs.networking.socket.feed
 		public static void AddCommentId(FlatBufferBuilder builder, StringOffset commentIdOffset) { builder.AddOffset(0, commentIdOffset.Value, 0); }
 		public static void AddPostId(FlatBufferBuilder builder, StringOffset postIdOffset) { builder.AddOffset(1, postIdOffset.Value, 0); }
 		public static Offset<DeleteCommentRequest> EndDeleteCommentRequest(FlatBufferBuilder builder) {
-			int o = builder.EndObject();
+			int o = builder.EndTable();
 			return new Offset<DeleteCommentRequest>(o);
 		}
 	};

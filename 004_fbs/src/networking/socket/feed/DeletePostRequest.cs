@@ -15,14 +15,14 @@ namespace fbs.networking.socket.feed
 		/// </summary>
 		public static Offset<DeletePostRequest> CreateDeletePostRequest(FlatBufferBuilder builder,
 			StringOffset postIdOffset = default(StringOffset)) {
-			builder.StartObject(1);
+			builder.StartTable(1);
 			DeletePostRequest.AddPostId(builder, postIdOffset);
 			return DeletePostRequest.EndDeletePostRequest(builder);
 		}
 
 		public static void AddPostId(FlatBufferBuilder builder, StringOffset postIdOffset) { builder.AddOffset(0, postIdOffset.Value, 0); }
 		public static Offset<DeletePostRequest> EndDeletePostRequest(FlatBufferBuilder builder) {
-			int o = builder.EndObject();
+			int o = builder.EndTable();
 			return new Offset<DeletePostRequest>(o);
 		}
 	};

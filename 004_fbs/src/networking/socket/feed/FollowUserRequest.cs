@@ -18,7 +18,7 @@ namespace fbs.networking.socket.feed
 			bool follow = false,
 			fbs.feed.ScreenContext screenContext = fbs.feed.ScreenContext.None,
 			StringOffset lookIdOffset = default(StringOffset)) {
-			builder.StartObject(4);
+			builder.StartTable(4);
 			FollowUserRequest.AddLookId(builder, lookIdOffset);
 			FollowUserRequest.AddScreenContext(builder, screenContext);
 			FollowUserRequest.AddUserId(builder, userIdOffset);
@@ -34,7 +34,7 @@ namespace fbs.networking.socket.feed
 		public static void AddScreenContext(FlatBufferBuilder builder, fbs.feed.ScreenContext screenContext) { builder.AddByte(2, (byte)screenContext, 0); }
 		public static void AddLookId(FlatBufferBuilder builder, StringOffset lookIdOffset) { builder.AddOffset(3, lookIdOffset.Value, 0); }
 		public static Offset<FollowUserRequest> EndFollowUserRequest(FlatBufferBuilder builder) {
-			int o = builder.EndObject();
+			int o = builder.EndTable();
 			return new Offset<FollowUserRequest>(o);
 		}
 	};

@@ -13,9 +13,9 @@ namespace fbs.networking.socket.feed
 		/// Starts a table with no fields. It must still be ended with EndGetAnnouncementListRequest
 		/// to get a valid offset.
 		/// </summary>
-		public static void StartGetAnnouncementListRequest(FlatBufferBuilder builder) { builder.StartObject(0); }
+		public static void StartGetAnnouncementListRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
 		public static Offset<GetAnnouncementListRequest> EndGetAnnouncementListRequest(FlatBufferBuilder builder) {
-			int o = builder.EndObject();
+			int o = builder.EndTable();
 			return new Offset<GetAnnouncementListRequest>(o);
 		}
 	};

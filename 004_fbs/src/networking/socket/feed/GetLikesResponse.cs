@@ -11,7 +11,7 @@ using global::Google.FlatBuffers;
 public struct GetLikesResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// The vector holds 4-byte offsets, so element j is at vector start plus j*4. No bounds check is
   /// made, so j must be below LikersLength.

@@ -11,7 +11,7 @@ using global::Google.FlatBuffers;
 public struct GetPostsWithItemRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   public static Offset<GetPostsWithItemRequest> CreateGetPostsWithItemRequest(FlatBufferBuilder builder,
       Offset<fbs.item.GameItem> itemOffset = default(Offset<fbs.item.GameItem>),

@@ -12,7 +12,7 @@ using Google.FlatBuffers;
 public struct GetTimelineResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Returns null when the posts field is absent; j is not range-checked, so callers must keep it
   /// below PostsLength.

@@ -12,7 +12,7 @@ using Google.FlatBuffers;
 public struct LogLookImpressionRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public static Offset<fbs.networking.socket.feed.LogLookImpressionRequest> CreateLogLookImpressionRequest(FlatBufferBuilder builder,
       StringOffset lookIdOffset = default(StringOffset),
       fbs.feed.ScreenContext context = fbs.feed.ScreenContext.None,

@@ -11,7 +11,7 @@ using Google.FlatBuffers;
 public struct NewFeedNotificationEvent : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// A missing type reads as POST_NOTIFICATION_LIKE, so an absent field looks like a like
   /// notification.

@@ -11,7 +11,7 @@ using Google.FlatBuffers;
 public struct PostEdit : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// The pose and background tables must be finished before this call, because their offsets are
   /// passed in.

@@ -9,7 +9,7 @@ using Google.FlatBuffers;
 public struct GetConversationsResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) {  __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
   public int ConversationsLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   /// <summary>
   /// Each vector slot is a 4-byte offset to a table, so entry j lives at vector start + j * 4.

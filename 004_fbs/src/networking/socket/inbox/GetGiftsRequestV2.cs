@@ -5,7 +5,7 @@ using Google.FlatBuffers;
 public struct GetGiftsRequestV2 : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) {  __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
   /// <summary>
   /// Both arguments are optional. A default StringOffset has Value 0, and AddOffset then writes
   /// nothing, so the field reads as absent.

@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 public struct GetGiftsResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) {  __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
   public int GiftsLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   public fbs.inbox.Gift? Gifts(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.inbox.Gift?)(new fbs.inbox.Gift()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : (fbs.inbox.Gift?)null; }
   /// <summary>

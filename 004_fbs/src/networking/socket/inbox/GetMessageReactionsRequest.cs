@@ -5,7 +5,7 @@ using Google.FlatBuffers;
 public struct GetMessageReactionsRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) {  __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
   /// <summary>
   /// The string offsets must be created before this call, because the builder cannot nest a string
   /// inside an open table.

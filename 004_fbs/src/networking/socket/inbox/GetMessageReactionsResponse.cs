@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 public struct GetMessageReactionsResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) {  __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
   public int UserLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   /// <summary>
   /// Entry j is at vector start + j * 4. The index is not range-checked against UserLength.

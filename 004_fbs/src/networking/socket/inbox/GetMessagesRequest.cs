@@ -9,7 +9,7 @@ using Google.FlatBuffers;
 public struct GetMessagesRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) {  __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
   public static Offset<GetMessagesRequest> CreateGetMessagesRequest(FlatBufferBuilder builder,
       StringOffset conversationIdOffset = new StringOffset(),
       StringOffset lastMessageIdOffset = new StringOffset()) {

@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 public struct GetTradeRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) {  __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
   public static Offset<GetTradeRequest> CreateGetTradeRequest(FlatBufferBuilder builder,
       StringOffset partnerIdOffset = new StringOffset()) {
     // The slot count of 1 must grow if more fields are added.

@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 public struct GetVoiceCallResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) {  __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }
   public fbs.inbox.VoiceCall? Call { get { int o = __p.__offset(4); return o != 0 ? (fbs.inbox.VoiceCall?)(new fbs.inbox.VoiceCall()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : (fbs.inbox.VoiceCall?)null; } }
   /// <summary>
   /// Decodes the string on every access, so cache the result if it is read repeatedly.

@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 public struct InventoryChangeEventV2 : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Read as a 4-byte int; an absent field gives the enum's zero value.
   /// </summary>

@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct AvatarChangedEvent : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Reading starts at slot 6, so schema field 0 (slot 4) has no accessor in this struct.
   /// </summary>

@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct AvatarEmoteEvent : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// The readers cover slots 4, 8 and 12, i.e. fields 0, 2 and 4. Room id and emote state, written
   /// at fields 1 and 3, have no getters here.

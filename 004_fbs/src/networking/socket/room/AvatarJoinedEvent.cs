@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct AvatarJoinedEvent : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Null when the avatar table is absent. The Descriptors vector is independent and may be present
   /// without it.

@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct BoostRoomRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// A boostAmount of 1 equals the schema default, so it is omitted from the buffer and a reader
   /// still sees 1. A costType of Gold is omitted when its value is 0.

@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct BoostRoomResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Returns 0 when the field is absent, so "no boost" and "ends now" read the same.
   /// </summary>

@@ -13,7 +13,7 @@ public struct CancelQuickChatRoomJoinRequest : IFlatbufferObject
   /// <summary>
   /// The table has no fields. The type alone conveys the cancel.
   /// </summary>
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 };
 
 

@@ -13,7 +13,7 @@ public struct ChangeAvatarEvent : IFlatbufferObject
   /// <summary>
   /// No fields are exposed; the message kind is the whole content.
   /// </summary>
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 };
 
 

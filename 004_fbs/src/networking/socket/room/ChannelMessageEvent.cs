@@ -13,7 +13,7 @@ public struct ChannelMessageEvent : IFlatbufferObject
   /// <summary>
   /// No accessors are defined, so fields in this table cannot be read through this struct.
   /// </summary>
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 };
 
 

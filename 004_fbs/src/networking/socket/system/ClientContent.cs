@@ -16,7 +16,7 @@ public struct ClientContent : IFlatbufferObject
   public static Offset<fbs.networking.socket.system.ClientContent> CreateClientContent(FlatBufferBuilder builder,
       AnyClientContent content_type = AnyClientContent.NONE,
       int contentOffset = 0) {
-    builder.StartObject(2);
+    builder.StartTable(2);
     ClientContent.AddContent(builder, contentOffset);
     ClientContent.AddContentType(builder, content_type);
     return ClientContent.EndClientContent(builder);
@@ -25,7 +25,7 @@ public struct ClientContent : IFlatbufferObject
   public static void AddContentType(FlatBufferBuilder builder, AnyClientContent contentType) { builder.AddByte(0, (byte)contentType, 0); }
   public static void AddContent(FlatBufferBuilder builder, int contentOffset) { builder.AddOffset(1, contentOffset, 0); }
   public static Offset<fbs.networking.socket.system.ClientContent> EndClientContent(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.system.ClientContent>(o);
   }
   public static void FinishClientContentBuffer(FlatBufferBuilder builder, Offset<fbs.networking.socket.system.ClientContent> offset) { builder.Finish(offset.Value); }

@@ -11,7 +11,7 @@ using global::Google.FlatBuffers;
 public struct AddRegistrationRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// contentOffset is a raw int because union members have no common Offset type; it and

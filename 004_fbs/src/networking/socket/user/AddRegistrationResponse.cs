@@ -11,7 +11,7 @@ using global::Google.FlatBuffers;
 public struct AddRegistrationResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// RegistrationStatus is in slot 6 and Error is in slot 4; the slot numbers, not the order of the

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
 public struct UpdateContactsResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Reads vtable slot 5 (byte offset 14); slots 0 to 4 hold no accessor here. Returns null when
   /// the field is absent from the buffer.

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
 public struct UpdatePrivacySettingsRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Fields are added largest first, the 4-byte vector offset before the 1-byte bools, which keeps
   /// the table packed.

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
 public struct UpdatePrivacySettingsResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Reads slot 5 (offset 14) like the contacts response; null when the server omits the settings.
   /// </summary>

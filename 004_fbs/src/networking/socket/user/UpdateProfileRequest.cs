@@ -7,7 +7,7 @@ namespace fbs.networking.socket.user
 public struct UpdateProfileRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// hideWishlist and hideLooks default to true and are written with a true default, so only false
   /// ends up in the buffer for them.

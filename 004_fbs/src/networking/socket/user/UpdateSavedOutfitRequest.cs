@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
 public struct UpdateSavedOutfitRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public static Offset<UpdateSavedOutfitRequest> CreateUpdateSavedOutfitRequest(FlatBufferBuilder builder,
       Offset<fbs.user.SavedOutfit> outfitOffset = default(Offset<fbs.user.SavedOutfit>)) {
     // One slot for a single outfit table, whose offset has to be created before this call.

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
 public struct UseContainerResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Index j is not bounds-checked; keep it below RewardsLength. Each element is a 4-byte offset,
   /// so the address is the vector start plus j*4.

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
 public struct UserAccountStatusUpdatedEvent : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Slot 5 (offset 14); null when no status is sent.
   /// </summary>

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
 public struct UserOwnedRooms : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Rebinds and returns a copy of the struct; use the returned value.
   /// </summary>

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
   public struct VerifyPhoneNumberRequest : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     public static Offset<fbs.networking.socket.user.VerifyPhoneNumberRequest> CreateVerifyPhoneNumberRequest(FlatBufferBuilder builder,
       StringOffset phoneNumberOffset = default(StringOffset),

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
   public struct WidgetsConfiguration : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     public WidgetsConfiguration __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
     /// <summary>

@@ -18,7 +18,7 @@ public struct EditWorldReviewRequest : IFlatbufferObject
       StringOffset reviewIdOffset = default(StringOffset),
       StringOffset contentOffset = default(StringOffset)) {
     // Three slots match the highest field index plus one; adding a field means raising this count.
-    builder.StartObject(3);
+    builder.StartTable(3);
     // Fields go in reverse slot order so the largest-first layout packs tightly; the order does
     // not change which slot each value lands in.
     EditWorldReviewRequest.AddContent(builder, contentOffset);
@@ -34,7 +34,7 @@ public struct EditWorldReviewRequest : IFlatbufferObject
   public static void AddReviewId(FlatBufferBuilder builder, StringOffset reviewIdOffset) { builder.AddOffset(1, reviewIdOffset.Value, 0); }
   public static void AddContent(FlatBufferBuilder builder, StringOffset contentOffset) { builder.AddOffset(2, contentOffset.Value, 0); }
   public static Offset<fbs.networking.socket.world.EditWorldReviewRequest> EndEditWorldReviewRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.EditWorldReviewRequest>(o);
   }
 }

@@ -15,7 +15,7 @@ public struct FollowWorldRequest : IFlatbufferObject
   public static Offset<fbs.networking.socket.world.FollowWorldRequest> CreateFollowWorldRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset),
       bool follow = false) {
-    builder.StartObject(2);
+    builder.StartTable(2);
     FollowWorldRequest.AddId(builder, idOffset);
     // Passing false equals the default, so the flag is omitted and readers see false; unfollow is
     // therefore the absent-field case.
@@ -29,7 +29,7 @@ public struct FollowWorldRequest : IFlatbufferObject
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset) { builder.AddOffset(0, idOffset.Value, 0); }
   public static void AddFollow(FlatBufferBuilder builder, bool follow) { builder.AddBool(1, follow, false); }
   public static Offset<fbs.networking.socket.world.FollowWorldRequest> EndFollowWorldRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.FollowWorldRequest>(o);
   }
 }

@@ -17,7 +17,7 @@ public struct GetBannedUsersRequest : IFlatbufferObject
       StringOffset ownedRoomIdOffset = default(StringOffset),
       StringOffset pageIdOffset = default(StringOffset)) {
     // Three slots cover indices 0 to 2; adding a field requires a larger count here.
-    builder.StartObject(3);
+    builder.StartTable(3);
     // Fields are added in reverse slot order; slot positions come from the index argument, not
     // call order.
     GetBannedUsersRequest.AddPageId(builder, pageIdOffset);
@@ -33,7 +33,7 @@ public struct GetBannedUsersRequest : IFlatbufferObject
   /// </summary>
   public static void AddPageId(FlatBufferBuilder builder, StringOffset pageIdOffset) { builder.AddOffset(2, pageIdOffset.Value, 0); }
   public static Offset<fbs.networking.socket.world.GetBannedUsersRequest> EndGetBannedUsersRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.GetBannedUsersRequest>(o);
   }
 }

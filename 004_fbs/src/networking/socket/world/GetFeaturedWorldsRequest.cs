@@ -16,7 +16,7 @@ public struct GetFeaturedWorldsRequest : IFlatbufferObject
       int page = 0,
       int pageSize = 32) {
     // Page size is added before page so the two ints are laid out in reverse slot order.
-    builder.StartObject(2);
+    builder.StartTable(2);
     GetFeaturedWorldsRequest.AddPageSize(builder, pageSize);
     GetFeaturedWorldsRequest.AddPage(builder, page);
     return GetFeaturedWorldsRequest.EndGetFeaturedWorldsRequest(builder);
@@ -29,7 +29,7 @@ public struct GetFeaturedWorldsRequest : IFlatbufferObject
   /// </summary>
   public static void AddPageSize(FlatBufferBuilder builder, int pageSize) { builder.AddInt(1, pageSize, 32); }
   public static Offset<fbs.networking.socket.world.GetFeaturedWorldsRequest> EndGetFeaturedWorldsRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.GetFeaturedWorldsRequest>(o);
   }
 }

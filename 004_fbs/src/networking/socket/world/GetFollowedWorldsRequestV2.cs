@@ -17,7 +17,7 @@ public struct GetFollowedWorldsRequestV2 : IFlatbufferObject
       int pageSize = 32,
       StringOffset userIdOffset = default(StringOffset)) {
     // Three slots cover page, pageSize and userId at indices 0 to 2.
-    builder.StartObject(3);
+    builder.StartTable(3);
     // The string offset is added first, ahead of the ints, matching reverse slot order.
     GetFollowedWorldsRequestV2.AddUserId(builder, userIdOffset);
     GetFollowedWorldsRequestV2.AddPageSize(builder, pageSize);
@@ -36,7 +36,7 @@ public struct GetFollowedWorldsRequestV2 : IFlatbufferObject
   /// </summary>
   public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { builder.AddOffset(2, userIdOffset.Value, 0); }
   public static Offset<fbs.networking.socket.world.GetFollowedWorldsRequestV2> EndGetFollowedWorldsRequestV2(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.GetFollowedWorldsRequestV2>(o);
   }
 }

@@ -17,7 +17,7 @@ public struct GetWorldFollowersRequest : IFlatbufferObject
       int page = 0,
       int pageSize = 32) {
     // Slot count 3 must cover the highest index, 2 for page size.
-    builder.StartObject(3);
+    builder.StartTable(3);
     // Ints are added before the id so fields go in reverse slot order.
     GetWorldFollowersRequest.AddPageSize(builder, pageSize);
     GetWorldFollowersRequest.AddPage(builder, page);
@@ -32,7 +32,7 @@ public struct GetWorldFollowersRequest : IFlatbufferObject
   /// </summary>
   public static void AddPageSize(FlatBufferBuilder builder, int pageSize) { builder.AddInt(2, pageSize, 32); }
   public static Offset<fbs.networking.socket.world.GetWorldFollowersRequest> EndGetWorldFollowersRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.GetWorldFollowersRequest>(o);
   }
 }

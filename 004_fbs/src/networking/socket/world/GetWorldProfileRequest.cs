@@ -16,7 +16,7 @@ public struct GetWorldProfileRequest : IFlatbufferObject
       StringOffset idOffset = default(StringOffset),
       StringOffset ownedRoomIdOffset = default(StringOffset)) {
     // Two slots cover id at index 0 and owned room id at index 1.
-    builder.StartObject(2);
+    builder.StartTable(2);
     // Added in reverse slot order; either string may be omitted by passing a default offset.
     GetWorldProfileRequest.AddOwnedRoomId(builder, ownedRoomIdOffset);
     GetWorldProfileRequest.AddId(builder, idOffset);
@@ -29,7 +29,7 @@ public struct GetWorldProfileRequest : IFlatbufferObject
   /// </summary>
   public static void AddOwnedRoomId(FlatBufferBuilder builder, StringOffset ownedRoomIdOffset) { builder.AddOffset(1, ownedRoomIdOffset.Value, 0); }
   public static Offset<fbs.networking.socket.world.GetWorldProfileRequest> EndGetWorldProfileRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.GetWorldProfileRequest>(o);
   }
 }

@@ -17,7 +17,7 @@ public struct GetWorldReleaseNotesRequest : IFlatbufferObject
       int page = 0,
       int pageSize = 32) {
     // Three slots for id, page and page size at indices 0 to 2.
-    builder.StartObject(3);
+    builder.StartTable(3);
     // The ints are added before the string offset, so fields go in reverse slot order.
     GetWorldReleaseNotesRequest.AddPageSize(builder, pageSize);
     GetWorldReleaseNotesRequest.AddPage(builder, page);
@@ -32,7 +32,7 @@ public struct GetWorldReleaseNotesRequest : IFlatbufferObject
   /// </summary>
   public static void AddPageSize(FlatBufferBuilder builder, int pageSize) { builder.AddInt(2, pageSize, 32); }
   public static Offset<fbs.networking.socket.world.GetWorldReleaseNotesRequest> EndGetWorldReleaseNotesRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.GetWorldReleaseNotesRequest>(o);
   }
 }

@@ -18,7 +18,7 @@ public struct ServerContent : IFlatbufferObject
     /// that position.
     /// </summary>
     public static ServerContent GetRootAsServerContent(ByteBuffer _bb, ServerContent obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     public ServerContent __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>

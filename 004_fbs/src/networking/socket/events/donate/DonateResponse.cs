@@ -9,7 +9,7 @@ using Google.FlatBuffers;
 public struct DonateResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Vector elements are 4-byte offsets to tables; j is not range-checked, so callers must keep it
   /// below ActionRewardsLength.

@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 public struct ScavengeResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// j must stay below RewardsLength; no bounds check is done here.
   /// </summary>

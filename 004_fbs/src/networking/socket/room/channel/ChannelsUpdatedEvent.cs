@@ -5,7 +5,7 @@ namespace fbs.networking.socket.room.channel
 public struct ChannelsUpdatedEvent : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Returns null when the vector is absent, but j is not range checked; keep it below
   /// ChannelsLength. Each element is a 4-byte offset, so element 2 sits 8 bytes in.

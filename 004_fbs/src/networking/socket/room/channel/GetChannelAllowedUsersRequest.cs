@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 public struct GetChannelAllowedUsersRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Builds the table in one call; the string offsets must be created on the same builder before
   /// this, since a table cannot be started while a string is being written. Unset strings default

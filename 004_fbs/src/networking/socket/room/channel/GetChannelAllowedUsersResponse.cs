@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 public struct GetChannelAllowedUsersResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Elements are 4-byte offsets, so index j reads at vector start plus j times 4; j is not bounds
   /// checked against UsersLength.

@@ -6,7 +6,7 @@ namespace fbs.networking.socket.room.channel
 public struct JoinChannelResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Null when field 0 is absent, for example on a failed join.
   /// </summary>

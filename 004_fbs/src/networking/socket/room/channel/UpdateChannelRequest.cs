@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 public struct UpdateChannelRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Both vectors and all strings must be built first on this builder; vectors cannot be made while
   /// the table is open. isEnabled false and a Private policy are the defaults and are not written.

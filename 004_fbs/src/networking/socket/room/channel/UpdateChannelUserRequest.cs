@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 public struct UpdateChannelUserRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Each NullableBool is its own table and must be finished before this table starts. Leaving an
   /// offset at 0 omits that field, so the request can leave a setting unchanged rather than forcing

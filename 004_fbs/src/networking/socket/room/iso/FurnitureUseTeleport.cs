@@ -12,7 +12,7 @@ using global::Google.FlatBuffers;
 public struct FurnitureUseTeleport : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public string DestinationRoomId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   /// <summary>
   /// The position is a table reached through an offset, so it is null when absent rather than a

@@ -11,7 +11,7 @@ using global::Google.FlatBuffers;
 public struct GetCrewRoomsRequestV2 : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public static Offset<fbs.networking.socket.room.iso.GetCrewRoomsRequestV2> CreateGetCrewRoomsRequestV2(FlatBufferBuilder builder,
       StringOffset crewIdOffset = default(StringOffset),
       uint page = 0) {

@@ -11,7 +11,7 @@ using global::Google.FlatBuffers;
 public struct GetCrewRoomsResponseV2 : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Each vector entry is a 4-byte offset, so entry j lies at j * 4; j is not range-checked against
   /// WorldsLength.

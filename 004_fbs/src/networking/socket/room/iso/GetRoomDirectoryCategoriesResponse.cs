@@ -11,7 +11,7 @@ using global::Google.FlatBuffers;
 public struct GetRoomDirectoryCategoriesResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Entry j sits at j * 4 in the offset vector; keep j below MappingsLength.
   /// </summary>

@@ -12,7 +12,7 @@ using global::Google.FlatBuffers;
 public struct GetRoomDirectoryRequestV4 : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public static Offset<fbs.networking.socket.room.iso.GetRoomDirectoryRequestV4> CreateGetRoomDirectoryRequestV4(FlatBufferBuilder builder,
       VectorOffset contentLanguagesOffset = default(VectorOffset),
       uint page = 0,

@@ -12,7 +12,7 @@ using global::Google.FlatBuffers;
 public struct GetRoomDirectoryResponseV4 : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Each list getter returns null when its field is absent and does no bounds check on j; use the
   /// matching Length property, which is 0 when absent.

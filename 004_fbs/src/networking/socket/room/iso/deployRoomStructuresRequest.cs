@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 public struct DeployRoomStructuresRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   public static Offset<DeployRoomStructuresRequest> CreateDeployRoomStructuresRequest(FlatBufferBuilder builder,
       StringOffset roomIdOffset = default(StringOffset),

@@ -10,7 +10,7 @@ public struct FloorHitEvent : IFlatbufferObject
   /// Read-only view over a buffer received from the server.
   /// </summary>
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// The identifier of the user the floor hit is directed to 
   public string UserId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }

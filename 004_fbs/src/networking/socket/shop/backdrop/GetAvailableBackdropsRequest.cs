@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct GetAvailableBackdropsRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// An empty table. The request carries no fields and only marks the message kind.
   /// </summary>

@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct GetAvailableBackdropsResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// The four lists share one layout: vtable slots 4, 6, 8 and 10, each a vector of table offsets.
   /// An absent vector reads as length 0, and an accessor then returns null for any j.

@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct GetClosetShopItemsRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Every argument defaults to "absent". A zero offset or a value equal to its schema default is
   /// not written unless the builder forces defaults, and readers then see the default.

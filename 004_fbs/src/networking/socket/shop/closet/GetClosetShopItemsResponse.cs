@@ -10,7 +10,7 @@ using global::Google.FlatBuffers;
 public struct GetClosetShopItemsResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Items are stored as 4-byte offsets to separate tables, so element j is read at vector start +
   /// j*4. Returns null only when the whole vector is absent. j is not range-checked against

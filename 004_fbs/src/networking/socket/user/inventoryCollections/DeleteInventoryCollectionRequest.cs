@@ -15,14 +15,14 @@ public struct DeleteInventoryCollectionRequest : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public static Offset<fbs.networking.socket.user.inventoryCollections.DeleteInventoryCollectionRequest> CreateDeleteInventoryCollectionRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset)) {
-    builder.StartObject(1);
+    builder.StartTable(1);
     DeleteInventoryCollectionRequest.AddId(builder, idOffset);
     return DeleteInventoryCollectionRequest.EndDeleteInventoryCollectionRequest(builder);
   }
 
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset) { builder.AddOffset(0, idOffset.Value, 0); }
   public static Offset<fbs.networking.socket.user.inventoryCollections.DeleteInventoryCollectionRequest> EndDeleteInventoryCollectionRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     builder.Required(o, 4);  // id
     return new Offset<fbs.networking.socket.user.inventoryCollections.DeleteInventoryCollectionRequest>(o);
   }

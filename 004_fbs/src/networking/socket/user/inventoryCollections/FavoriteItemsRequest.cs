@@ -16,7 +16,7 @@ public struct FavoriteItemsRequest : IFlatbufferObject
   public static Offset<fbs.networking.socket.user.inventoryCollections.FavoriteItemsRequest> CreateFavoriteItemsRequest(FlatBufferBuilder builder,
       VectorOffset itemsOffset = default(VectorOffset),
       bool favorite = true) {
-    builder.StartObject(2);
+    builder.StartTable(2);
     FavoriteItemsRequest.AddItems(builder, itemsOffset);
     FavoriteItemsRequest.AddFavorite(builder, favorite);
     return FavoriteItemsRequest.EndFavoriteItemsRequest(builder);
@@ -26,7 +26,7 @@ public struct FavoriteItemsRequest : IFlatbufferObject
   public static VectorOffset CreateItemsVector(FlatBufferBuilder builder, Offset<fbs.item.GameItem>[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
   public static void AddFavorite(FlatBufferBuilder builder, bool favorite) { builder.AddBool(1, favorite, true); }
   public static Offset<fbs.networking.socket.user.inventoryCollections.FavoriteItemsRequest> EndFavoriteItemsRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     builder.Required(o, 4);  // items
     return new Offset<fbs.networking.socket.user.inventoryCollections.FavoriteItemsRequest>(o);
   }

@@ -13,9 +13,9 @@ public struct GetInventoryCollectionIconsRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
-  public static void StartGetInventoryCollectionIconsRequest(FlatBufferBuilder builder) { builder.StartObject(0); }
+  public static void StartGetInventoryCollectionIconsRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
   public static Offset<fbs.networking.socket.user.inventoryCollections.GetInventoryCollectionIconsRequest> EndGetInventoryCollectionIconsRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.user.inventoryCollections.GetInventoryCollectionIconsRequest>(o);
   }
 }

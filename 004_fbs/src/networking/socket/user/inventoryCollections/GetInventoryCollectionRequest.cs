@@ -16,7 +16,7 @@ public struct GetInventoryCollectionRequest : IFlatbufferObject
   public static Offset<fbs.networking.socket.user.inventoryCollections.GetInventoryCollectionRequest> CreateGetInventoryCollectionRequest(FlatBufferBuilder builder,
       fbs.user.InventoryCollectionType inventoryCollectionType = fbs.user.InventoryCollectionType.Regular,
       StringOffset collectionIdOffset = default(StringOffset)) {
-    builder.StartObject(2);
+    builder.StartTable(2);
     GetInventoryCollectionRequest.AddCollectionId(builder, collectionIdOffset);
     GetInventoryCollectionRequest.AddInventoryCollectionType(builder, inventoryCollectionType);
     return GetInventoryCollectionRequest.EndGetInventoryCollectionRequest(builder);
@@ -25,7 +25,7 @@ public struct GetInventoryCollectionRequest : IFlatbufferObject
   public static void AddInventoryCollectionType(FlatBufferBuilder builder, fbs.user.InventoryCollectionType inventoryCollectionType) { builder.AddSbyte(0, (sbyte)inventoryCollectionType, 0); }
   public static void AddCollectionId(FlatBufferBuilder builder, StringOffset collectionIdOffset) { builder.AddOffset(1, collectionIdOffset.Value, 0); }
   public static Offset<fbs.networking.socket.user.inventoryCollections.GetInventoryCollectionRequest> EndGetInventoryCollectionRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.user.inventoryCollections.GetInventoryCollectionRequest>(o);
   }
 }

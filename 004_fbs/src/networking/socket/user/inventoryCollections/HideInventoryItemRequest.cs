@@ -16,7 +16,7 @@ public struct HideInventoryItemRequest : IFlatbufferObject
   public static Offset<fbs.networking.socket.user.inventoryCollections.HideInventoryItemRequest> CreateHideInventoryItemRequest(FlatBufferBuilder builder,
       VectorOffset itemsToHideOffset = default(VectorOffset),
       bool hidden = true) {
-    builder.StartObject(2);
+    builder.StartTable(2);
     HideInventoryItemRequest.AddItemsToHide(builder, itemsToHideOffset);
     HideInventoryItemRequest.AddHidden(builder, hidden);
     return HideInventoryItemRequest.EndHideInventoryItemRequest(builder);
@@ -26,7 +26,7 @@ public struct HideInventoryItemRequest : IFlatbufferObject
   public static VectorOffset CreateItemsToHideVector(FlatBufferBuilder builder, Offset<fbs.item.GameItem>[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
   public static void AddHidden(FlatBufferBuilder builder, bool hidden) { builder.AddBool(1, hidden, true); }
   public static Offset<fbs.networking.socket.user.inventoryCollections.HideInventoryItemRequest> EndHideInventoryItemRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     return new Offset<fbs.networking.socket.user.inventoryCollections.HideInventoryItemRequest>(o);
   }
 }

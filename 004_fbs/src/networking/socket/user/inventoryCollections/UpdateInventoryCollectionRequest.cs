@@ -19,7 +19,7 @@ public struct UpdateInventoryCollectionRequest : IFlatbufferObject
       StringOffset iconUrlOffset = default(StringOffset),
       VectorOffset itemsToAddOffset = default(VectorOffset),
       VectorOffset itemsToRemoveOffset = default(VectorOffset)) {
-    builder.StartObject(5);
+    builder.StartTable(5);
     UpdateInventoryCollectionRequest.AddId(builder, idOffset);
     UpdateInventoryCollectionRequest.AddItemsToRemove(builder, itemsToRemoveOffset);
     UpdateInventoryCollectionRequest.AddItemsToAdd(builder, itemsToAddOffset);
@@ -36,7 +36,7 @@ public struct UpdateInventoryCollectionRequest : IFlatbufferObject
   public static void AddItemsToRemove(FlatBufferBuilder builder, VectorOffset itemsToRemoveOffset) { builder.AddOffset(4, itemsToRemoveOffset.Value, 0); }
   public static VectorOffset CreateItemsToRemoveVector(FlatBufferBuilder builder, Offset<fbs.item.GameItem>[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
   public static Offset<fbs.networking.socket.user.inventoryCollections.UpdateInventoryCollectionRequest> EndUpdateInventoryCollectionRequest(FlatBufferBuilder builder) {
-    int o = builder.EndObject();
+    int o = builder.EndTable();
     builder.Required(o, 4);  // id
     return new Offset<fbs.networking.socket.user.inventoryCollections.UpdateInventoryCollectionRequest>(o);
   }

@@ -11,7 +11,7 @@ using global::Google.FlatBuffers;
 public struct GetUserInvitesRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   public static void StartGetUserInvitesRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
   public static Offset<fbs.networking.socket.user.invite.GetUserInvitesRequest> EndGetUserInvitesRequest(FlatBufferBuilder builder) {

@@ -12,7 +12,7 @@ using global::Google.FlatBuffers;
 public struct GetUserInvitesResponse : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Each element is a 4-byte offset at j*4, so j must stay below RecruitedLength.

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user.season
   public struct ClaimAllSeasonTiersResponse : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     /// <summary>
     /// Season and Wallet are null when omitted; each access wraps the same buffer.

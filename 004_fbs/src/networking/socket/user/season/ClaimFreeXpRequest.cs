@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user.season
   public struct ClaimFreeXpRequest : IFlatbufferObject
   {
     private Table __p;
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     public static Offset<fbs.networking.socket.user.season.ClaimFreeXpRequest> CreateClaimFreeXpRequest(FlatBufferBuilder builder,
       StringOffset seasonIdOffset = default(StringOffset)) {

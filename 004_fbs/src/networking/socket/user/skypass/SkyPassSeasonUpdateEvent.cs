@@ -8,6 +8,6 @@ namespace fbs.networking.socket.user.skypass
     /// <summary>
     /// No fields are read from this event here.
     /// </summary>
-    public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   }
 }

@@ -9,6 +9,6 @@ namespace fbs.networking.socket.room.iso.party
 public struct GivePartyHeartRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 };
 }

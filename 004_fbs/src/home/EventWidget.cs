@@ -1,0 +1,22 @@
+// A FlatBuffers table of the protocol; its slots follow the schema order of its fields.
+
+namespace fbs.home
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+public struct EventWidget : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public EventWidget __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public string Id { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public HomeWidgetPositionType Position { get { int o = __p.__offset(6); return o != 0 ? (HomeWidgetPositionType)__p.bb.Get(o + __p.bb_pos) : (HomeWidgetPositionType)0; } }
+};
+
+
+}

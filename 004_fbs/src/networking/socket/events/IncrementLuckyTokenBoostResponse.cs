@@ -1,0 +1,23 @@
+// A FlatBuffers table of the protocol; its slots follow the schema order of its fields.
+
+namespace fbs.networking.socket.events
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+using fbs.events;
+
+public struct IncrementLuckyTokenBoostResponse : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public IncrementLuckyTokenBoostResponse __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public fbs.events.LuckyTokenBoost? Ltb { get { int o = __p.__offset(4); return o != 0 ? (fbs.events.LuckyTokenBoost?)(new fbs.events.LuckyTokenBoost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public fbs.events.EventWallet? EventWallet { get { int o = __p.__offset(6); return o != 0 ? (fbs.events.EventWallet?)(new fbs.events.EventWallet()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+};
+
+
+}

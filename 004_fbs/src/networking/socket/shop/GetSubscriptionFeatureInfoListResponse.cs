@@ -1,0 +1,24 @@
+// A FlatBuffers table of the protocol; its slots follow the schema order of its fields.
+
+namespace fbs.networking.socket.shop
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+public struct GetSubscriptionFeatureInfoListResponse : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public GetSubscriptionFeatureInfoListResponse __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public fbs.shop.SubscriptionFeatureInfo? FeatureInfo(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.shop.SubscriptionFeatureInfo?)(new fbs.shop.SubscriptionFeatureInfo()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int FeatureInfoLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public fbs.shop.SubscriptionFeature? Features(int j) { int o = __p.__offset(6); return o != 0 ? (fbs.shop.SubscriptionFeature?)(new fbs.shop.SubscriptionFeature()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int FeaturesLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
+};
+
+
+}

@@ -1,0 +1,20 @@
+// A FlatBuffers table of the protocol; its slots follow the schema order of its fields.
+
+namespace fbs.networking.socket.user
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+public struct AdvertiseStorefrontListingResponse : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public AdvertiseStorefrontListingResponse __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+};
+
+
+}

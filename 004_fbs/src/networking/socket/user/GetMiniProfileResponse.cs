@@ -1,0 +1,29 @@
+// A FlatBuffers table of the protocol; its slots follow the schema order of its fields.
+
+namespace fbs.networking.socket.user
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+using fbs.crew;
+using fbs.user;
+
+public struct GetMiniProfileResponse : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public GetMiniProfileResponse __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public string Bio { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public fbs.crew.Crew? Crew { get { int o = __p.__offset(6); return o != 0 ? (fbs.crew.Crew?)(new fbs.crew.Crew()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public fbs.user.UserStatus? Status { get { int o = __p.__offset(8); return o != 0 ? (fbs.user.UserStatus?)(new fbs.user.UserStatus()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public bool HideSubscriptionStatus { get { int o = __p.__offset(10); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public fbs.item.GameItemDescriptor? Descriptors(int j) { int o = __p.__offset(12); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int DescriptorsLength { get { int o = __p.__offset(12); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public string BioLanguage { get { int o = __p.__offset(14); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+};
+
+
+}
