@@ -179,3 +179,7 @@ global using AsyncPriority = Highrise.AsyncPriority;
 global using VoidResult = Highrise.VoidResult;
 global using Log = Peltabex.Log;
 global using Signal = Peltabex.Signal;
+global using UIView = Highrise.UI.UIView;
+global using BindAttribute = Highrise.UI.BindAttribute;
+global using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
+global using Avatar2D = Highrise.VirtualWorld.Avatar2D;
