@@ -1,5 +1,5 @@
 // The engine's player loop, as a stand-in that the start and the tests drive: [RuntimeInitializeOnLoadMethod] methods first, then one
-// Step() a frame (Start, FixedUpdate, Update, Invoke, coroutines, LateUpdate, end-of-frame, pending Destroy), with await continuations
+// Step() a frame (Start, FixedUpdate, Update, Invoke, coroutines, UI Toolkit scheduler, LateUpdate, end-of-frame, pending Destroy), with await continuations
 // posted to a UnitySynchronizationContext run on the loop thread during frames.
 using System;
 using System.Collections.Concurrent;
@@ -185,6 +185,9 @@ namespace UnityEngine
 				RunInvokes();
 				StepCoroutines(endOfFrame: false);
 				SynchronizationContext.ExecuteTasks();
+
+				// UI Toolkit's scheduled items and panel updates, between Update and LateUpdate as in the engine, on frame time.
+				UnityEngine.UIElements.VisualElementScheduler.Tick((long)(Time.unscaledTimeAsDouble * 1000.0));
 
 				foreach (MonoBehaviour b in behaviours)
 					if (b.m_Started && b.isActiveAndEnabled) Messages.Send(b, "LateUpdate");
