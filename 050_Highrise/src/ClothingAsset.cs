@@ -222,7 +222,7 @@ namespace Highrise
         /// </summary>
         public virtual void PopulateSwaps(CharacterSkeleton skeleton, ClothingPaletteMap activePaletteMap,
             Dictionary<UInt32, Color32> swaps, List<ClothingEntityDescriptor> clothingEntities,
-            ClothingAsset[] clothingAssets, ItemRarity? rarity, bool isVibrant=true, bool noLightMode = false, ColorId colorId = null)
+            ClothingAsset[] clothingAssets, ItemRarity? rarity, bool isVibrant=true, bool noLightMode = false, ColorId colorId = default)
         {
             if (skeleton == null || skeleton.SkeletonData == null)
                 return;

@@ -11,6 +11,7 @@ namespace Highrise
 	/// before or after it completes are called once with the outcome, through the dispatcher they
 	/// chose. Then/ThenReturn/ThenExecute chain follow-up tasks that share the cancellation token.
 	/// </summary>
+	[AsyncMethodBuilder(typeof(AsyncTaskBuilder<>))]
 	public partial class AsyncTask<T> : IAsyncTaskExecutionState
 	{
 		/// <summary>

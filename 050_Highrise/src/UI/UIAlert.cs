@@ -43,7 +43,7 @@ namespace Highrise.UI
 
         public static UIView Open(UIView content, UnityEngine.UIElements.VisualElement parent, bool closeOnBackgroundClick, Action onClosed = null,
             bool canBeQueued = false,
-            WalletConfig? walletConfig = null, UICommonNavigation commonNavigation = null)
+            WalletConfig? walletConfig = null, UICommonNavigation commonNavigation = default)
         {
             var alert = new UIAlert
             {

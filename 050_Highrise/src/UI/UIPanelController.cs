@@ -63,7 +63,7 @@ namespace Highrise.UI
             }
         }
         
-        public void ShowDetails(UIView view, Action onClose = null, UICommonNavigation commonNavigation = null)
+        public void ShowDetails(UIView view, Action onClose = null, UICommonNavigation commonNavigation = default)
         {
             // Hides the details only when the dismissed view is the one being shown. With a
             // navigation controller it must be the last child; without one the view's grandparent

@@ -79,7 +79,7 @@ namespace Peltabex.Assets
         /// <summary>
         /// Runs after loading finishes, before callers use the asset.
         /// </summary>
-        protected internal virtual void OnAfterLoad() {}
+        protected virtual void OnAfterLoad() {}
 
         /// <summary>
         /// A default fileId means none was given.
