@@ -63,9 +63,6 @@ namespace UnityEngine
 			}
 			catch (Exception e) { Console.Error.WriteLine(e); }
 		}
-		internal static void RaiseLowMemory() => lowMemory?.Invoke();
-		internal static void RaiseFocusChanged(bool focus) => focusChanged?.Invoke(focus);
-		internal static void RaiseDeepLink(string url) { absoluteURL = url; deepLinkActivated?.Invoke(url); }
 
 		public static RuntimePlatform platform => RuntimeInformation.IsOSPlatform(OSPlatform.Windows) ? RuntimePlatform.WindowsPlayer
 			: RuntimeInformation.IsOSPlatform(OSPlatform.OSX) ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
@@ -91,7 +88,7 @@ namespace UnityEngine
 		public static ApplicationSandboxType sandboxType => ApplicationSandboxType.NotSandboxed;
 		public static bool genuine => true;
 		public static bool genuineCheckAvailable => false;
-		public static string absoluteURL { get; private set; } = string.Empty;
+		public static string absoluteURL => string.Empty;
 		public static string unityVersion => "6000.0.0f1";
 
 		public static string productName => s_Entry?.GetName().Name ?? "Player";
@@ -120,6 +117,7 @@ namespace UnityEngine
 			if (wantsToQuit != null)
 				foreach (Func<bool> f in wantsToQuit.GetInvocationList())
 					if (!f()) return;
+			PlayerLoopRunner.Broadcast("OnApplicationQuit");
 			quitting?.Invoke();
 			unloading?.Invoke();
 			PlayerLoopRunner.QuitExitCode = exitCode;

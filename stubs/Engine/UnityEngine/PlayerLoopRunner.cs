@@ -104,6 +104,15 @@ namespace UnityEngine
 			}
 		}
 
+		// Sends an application message (OnApplicationQuit, OnApplicationFocus, OnApplicationPause) to every awake behaviour.
+		internal static void Broadcast(string message, object arg = null)
+		{
+			MonoBehaviour[] all;
+			lock (s_Behaviours) all = s_Behaviours.ToArray();
+			foreach (MonoBehaviour b in all)
+				if (b != null && b.gameObject.activeInHierarchy) Messages.Send(b, message, arg);
+		}
+
 		internal static void Register(MonoBehaviour b) { lock (s_Behaviours) if (!s_Behaviours.Contains(b)) s_Behaviours.Add(b); }
 		internal static void Unregister(MonoBehaviour b) { lock (s_Behaviours) s_Behaviours.Remove(b); }
 
