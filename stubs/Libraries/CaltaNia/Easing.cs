@@ -149,6 +149,14 @@ namespace CaltaNia.Tweening
 		public static readonly Ease EaseInExpo = Ease.InExpo, EaseOutExpo = Ease.OutExpo, EaseInOutExpo = Ease.InOutExpo;
 	}
 
+	public static class EasingType
+	{
+		public static readonly Ease Linear = Ease.Linear;
+		public static readonly Ease BackOut = Ease.OutBack, EaseOutBack = Ease.OutBack, EaseInOutBack = Ease.InOutBack, EaseInBack = Ease.InBack;
+		public static readonly Ease EaseOutCirc = Ease.OutCirc, EaseInOutCirc = Ease.InOutCirc;
+		public static readonly Ease EaseOutQuad = Ease.OutQuad, EaseInOutQuad = Ease.InOutQuad, EaseOutCubic = Ease.OutCubic;
+	}
+
 	public static class EasingFunction
 	{
 		public static readonly Ease Linear = Ease.Linear;

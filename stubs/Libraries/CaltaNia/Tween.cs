@@ -405,6 +405,16 @@ namespace CaltaNia.Tweening
 
 		public Tween Loops(int count) => Loop(count);
 
+		/// <summary>Loops forever (or plays once) with the given duration per pass.</summary>
+		public Tween Loop(bool loop, float duration) => Duration(duration).Loop(loop ? -1 : 1);
+
+		/// <summary>Plays forward from the start.</summary>
+		public Tween Forward()
+		{
+			_reversed = false;
+			return Play();
+		}
+
 		public Tween SetLoops(int count) => Loop(count);
 
 		public Tween SetLoops(int count, LoopType loopType)
@@ -455,6 +465,7 @@ namespace CaltaNia.Tweening
 		public Tween OnUpdate(Action action) { _onUpdate += action; return this; }
 		public Tween OnUpdate(Action<Tween> action) { _onUpdateTween += action; return this; }
 		public Tween OnUpdate(Action<float> action) { _onUpdate += () => action(EasedProgress); return this; }
+		public Tween OnUpdate(Action<Tween, float> action) { _onUpdateTween += t => action(t, t.EasedProgress); return this; }
 		public Tween OnComplete(Action action) { _onComplete += action; return this; }
 		public Tween OnComplete(Action<Tween> action) { _onComplete += () => action(this); return this; }
 		public Tween SetOnComplete(Action action) => OnComplete(action);
