@@ -366,18 +366,6 @@ public static unsafe class Il2CppRegistry
 		}
 	}
 
-	/// <summary>Bytes one element of the class takes inline: its value for value types, else a pointer.</summary>
-	public static int ElementSize(IntPtr elementClass)
-	{
-		ClassInfo info = ClassOf(elementClass);
-		if (info.FixedValueSize > 0) return info.FixedValueSize;
-		Type t = info.ManagedType;
-		if (t != null && IsNativeValueType(t)) return info.ValueSize;
-		return IntPtr.Size;
-	}
-
-	public static IntPtr NewArray(IntPtr elementClass, long length) => NewArray(elementClass, length, ElementSize(elementClass));
-
 	public static IntPtr NewArray(IntPtr elementClass, long length, int elementSize)
 	{
 		if (length < 0) throw new OverflowException("negative array length");
@@ -393,9 +381,6 @@ public static unsafe class Il2CppRegistry
 		*(IntPtr*)obj = klass;
 		return obj;
 	}
-
-	/// <summary>The class of a native object.</summary>
-	public static IntPtr ObjectClass(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
 
 	public static IntPtr TypeObject(IntPtr type)
 	{

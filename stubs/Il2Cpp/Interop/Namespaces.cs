@@ -10,6 +10,7 @@ namespace Il2CppInterop.Common.XrefTrace { internal static class NamespaceMarker
 namespace Il2CppInterop.Runtime.CompilerServices { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Enums { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Exceptions { internal static class NamespaceMarker { } }
+namespace Il2CppInterop.Runtime.Injection { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Host { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Il2CppDataBlobs { internal static class NamespaceMarker { } }
 namespace Il2CppInterop.Runtime.Il2CppDataStructures { internal static class NamespaceMarker { } }

@@ -1,5 +1,5 @@
-// Stand-in for Il2CppInterop's attributes (Common.Attributes, Runtime.Attributes), Il2CppType,
-// DelegateSupport and ClassInjector, over the stand-in IL2CPP registry.
+// Stand-in for Il2CppInterop's attributes (Common.Attributes, Runtime.Attributes), Il2CppType and
+// DelegateSupport, over the stand-in IL2CPP registry.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -98,22 +98,6 @@ namespace Il2CppInterop.Runtime
 		{
 			lock (Targets) return Targets.TryGetValue(nativeDelegate, out Delegate d) ? d : null;
 		}
-	}
-}
-
-namespace Il2CppInterop.Runtime.Injection
-{
-	/// <summary>Gives managed classes a native class of their own.</summary>
-	public static class ClassInjector
-	{
-		public static void RegisterTypeInIl2Cpp<T>() where T : Il2CppObjectBase
-		{
-			if (IsTypeRegisteredInIl2Cpp<T>()) return;
-			Type t = typeof(T);
-			Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(t.Assembly.GetName().Name + ".dll", t.Namespace ?? "", t.Name);
-		}
-
-		public static bool IsTypeRegisteredInIl2Cpp<T>() where T : Il2CppObjectBase => Il2CppClassPointerStore<T>.NativeClassPtr != IntPtr.Zero;
 	}
 }
 
