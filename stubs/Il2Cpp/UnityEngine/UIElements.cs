@@ -38,6 +38,73 @@ namespace UnityEngine.UIElements
 
         public VisualElement() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VisualElement>.NativeClassPtr)) { }
 
+        // The element tree: the children of each native element and each child's parent, by pointer.
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<IntPtr>> Children = new();
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, IntPtr> Parents = new();
+
+        private System.Collections.Generic.List<IntPtr> ChildList()
+        {
+            if (!Children.TryGetValue(Pointer, out var list)) Children[Pointer] = list = new();
+            return list;
+        }
+
+        public int childCount
+        {
+            get { lock (Children) return ChildList().Count; }
+        }
+
+        public VisualElement parent
+        {
+            get { lock (Children) return Parents.TryGetValue(Pointer, out IntPtr p) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VisualElement>(p) : null; }
+        }
+
+        public VisualElement ElementAt(int index)
+        {
+            lock (Children) return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VisualElement>(ChildList()[index]);
+        }
+
+        public void Add(VisualElement child) => Insert(childCount, child);
+
+        public void Insert(int index, VisualElement child)
+        {
+            if (child is null) throw new ArgumentNullException(nameof(child));
+            child.RemoveFromHierarchy();
+            lock (Children)
+            {
+                ChildList().Insert(index, child.Pointer);
+                Parents[child.Pointer] = Pointer;
+            }
+        }
+
+        public void Remove(VisualElement child)
+        {
+            if (child is null) throw new ArgumentNullException(nameof(child));
+            lock (Children)
+            {
+                if (!ChildList().Remove(child.Pointer)) throw new ArgumentException("the element is not a child of this element");
+                Parents.Remove(child.Pointer);
+            }
+        }
+
+        public void RemoveFromHierarchy()
+        {
+            lock (Children)
+            {
+                if (!Parents.TryGetValue(Pointer, out IntPtr p)) return;
+                Children[p].Remove(Pointer);
+                Parents.Remove(Pointer);
+            }
+        }
+
+        public void Clear()
+        {
+            lock (Children)
+            {
+                foreach (IntPtr c in ChildList()) Parents.Remove(c);
+                ChildList().Clear();
+            }
+        }
+
         public class UxmlTraits : UnityEngine.UIElements.UxmlTraits
         {
             static UxmlTraits()
