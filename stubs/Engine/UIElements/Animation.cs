@@ -5,15 +5,6 @@ using System;
 
 namespace UnityEngine.UIElements.Experimental
 {
-	public interface IValueAnimation
-	{
-		void Start();
-		void Stop();
-		void Recycle();
-		bool isRunning { get; }
-		int durationMs { get; set; }
-	}
-
 	public interface ITransitionAnimations
 	{
 		ValueAnimation<float> Start(float from, float to, int durationMs, Action<VisualElement, float> onValueChanged);
@@ -61,7 +52,7 @@ namespace UnityEngine.UIElements.Experimental
 	}
 
 	/// <summary>A value moving from one end to the other over durationMs, eased, reported each frame.</summary>
-	public sealed class ValueAnimation<T> : IValueAnimation
+	public sealed class ValueAnimation<T>
 	{
 		private VisualElement m_Owner;
 		private IVisualElementScheduledItem m_Item;

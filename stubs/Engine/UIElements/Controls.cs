@@ -1,11 +1,12 @@
 // Stand-in for the engine's UnityEngine.UIElements basic controls: BindableElement, TextElement, Label, Button,
-// RepeatButton, Image, ProgressBar, Foldout, the manipulators (Manipulator, PointerManipulator, Clickable) and
+// Image, ProgressBar, the manipulators (Manipulator, Clickable) and
 // the value-change plumbing (INotifyValueChanged<T>, RegisterValueChangedCallback).
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine.UIElements
 {
+	/// <summary>A binding of an element to data: updated each frame while the element is in a panel.</summary>
 	public interface IBinding
 	{
 		void PreUpdate();
@@ -13,30 +14,24 @@ namespace UnityEngine.UIElements
 		void Release();
 	}
 
-	public interface IBindable
+	/// <summary>An element holding a binding; the panel updates the binding each frame.</summary>
+	public class BindableElement : VisualElement
 	{
-		IBinding binding { get; set; }
-		string bindingPath { get; set; }
-	}
+		private IBinding m_Binding;
 
-	public class BindableElement : VisualElement, IBindable
-	{
-		public IBinding binding { get; set; }
-		public string bindingPath { get; set; }
-
-		public new class UxmlFactory : UxmlFactory<BindableElement, UxmlTraits> { }
-
-		public new class UxmlTraits : VisualElement.UxmlTraits
+		public IBinding binding
 		{
-			private UxmlStringAttributeDescription m_PropertyPath = new UxmlStringAttributeDescription { name = "binding-path" };
-
-			public override void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc)
+			get => m_Binding;
+			set
 			{
-				base.Init(ve, bag, cc);
-				string path = m_PropertyPath.GetValueFromBag(bag, cc);
-				if (!string.IsNullOrEmpty(path) && ve is IBindable b) b.bindingPath = path;
+				if (m_Binding == value) return;
+				m_Binding?.Release();
+				m_Binding = value;
 			}
 		}
+
+		public new class UxmlFactory : UxmlFactory<BindableElement, UxmlTraits> { }
+		public new class UxmlTraits : VisualElement.UxmlTraits { }
 	}
 
 	public interface INotifyValueChanged<T>
@@ -68,13 +63,8 @@ namespace UnityEngine.UIElements
 		}
 	}
 
-	public interface ITextElement
-	{
-		string text { get; set; }
-	}
-
 	/// <summary>An element showing text; sends ChangeEvent&lt;string&gt; when the text changes.</summary>
-	public class TextElement : BindableElement, ITextElement, INotifyValueChanged<string>
+	public class TextElement : BindableElement, INotifyValueChanged<string>
 	{
 		public static readonly string ussClassName = "unity-text-element";
 
@@ -157,8 +147,6 @@ namespace UnityEngine.UIElements
 		}
 	}
 
-	public enum MeasureMode { Undefined, Exactly, AtMost }
-
 	public class Label : TextElement
 	{
 		public new static readonly string ussClassName = "unity-label";
@@ -227,25 +215,13 @@ namespace UnityEngine.UIElements
 		public new class UxmlTraits : TextElement.UxmlTraits { }
 	}
 
-	public class RepeatButton : TextElement
-	{
-		public RepeatButton() { }
-		public RepeatButton(Action clickEvent, long delay, long interval) { SetAction(clickEvent, delay, interval); }
-
-		public void SetAction(Action clickEvent, long delay, long interval)
-		{
-			this.AddManipulator(new Clickable(clickEvent, delay, interval));
-		}
-	}
-
-	/// <summary>An element showing an image, sprite or vector image, with a tint and scale mode.</summary>
+	/// <summary>An element showing an image or sprite, with a tint and scale mode.</summary>
 	public class Image : VisualElement
 	{
 		public static readonly string ussClassName = "unity-image";
 
 		private Texture m_Image;
 		private Sprite m_Sprite;
-		private VectorImage m_VectorImage;
 
 		public Image()
 		{
@@ -258,19 +234,13 @@ namespace UnityEngine.UIElements
 		public Texture image
 		{
 			get => m_Image;
-			set { m_Image = value; if (value != null) { m_Sprite = null; m_VectorImage = null; } }
+			set { m_Image = value; if (value != null) m_Sprite = null; }
 		}
 
 		public Sprite sprite
 		{
 			get => m_Sprite;
-			set { m_Sprite = value; if (value != null) { m_Image = null; m_VectorImage = null; } }
-		}
-
-		public VectorImage vectorImage
-		{
-			get => m_VectorImage;
-			set { m_VectorImage = value; if (value != null) { m_Image = null; m_Sprite = null; } }
+			set { m_Sprite = value; if (value != null) m_Image = null; }
 		}
 
 		public Rect sourceRect
@@ -339,57 +309,6 @@ namespace UnityEngine.UIElements
 		public new class UxmlTraits : BindableElement.UxmlTraits { }
 	}
 
-	/// <summary>A toggle and a content container that shows while the foldout is open.</summary>
-	public class Foldout : BindableElement, INotifyValueChanged<bool>
-	{
-		public static readonly string ussClassName = "unity-foldout";
-
-		private readonly Toggle m_Toggle = new Toggle();
-		private readonly VisualElement m_Container = new VisualElement { name = "unity-content" };
-		private bool m_Value = true;
-
-		public Foldout()
-		{
-			AddToClassList(ussClassName);
-			m_Toggle.value = true;
-			m_Toggle.RegisterValueChangedCallback(evt =>
-			{
-				value = m_Toggle.value;
-				evt.StopPropagation();
-			});
-			hierarchy.Add(m_Toggle);
-			hierarchy.Add(m_Container);
-		}
-
-		public override VisualElement contentContainer => m_Container;
-		public string text { get => m_Toggle.text; set => m_Toggle.text = value; }
-
-		public bool value
-		{
-			get => m_Value;
-			set
-			{
-				if (m_Value == value) return;
-				using (var e = ChangeEvent<bool>.GetPooled(m_Value, value))
-				{
-					e.target = this;
-					SetValueWithoutNotify(value);
-					SendEvent(e);
-				}
-			}
-		}
-
-		public void SetValueWithoutNotify(bool newValue)
-		{
-			m_Value = newValue;
-			m_Toggle.SetValueWithoutNotify(newValue);
-			m_Container.style.display = newValue ? DisplayStyle.Flex : DisplayStyle.None;
-		}
-
-		public new class UxmlFactory : UxmlFactory<Foldout, UxmlTraits> { }
-		public new class UxmlTraits : BindableElement.UxmlTraits { }
-	}
-
 	// ---- manipulators ----
 
 	public interface IManipulator
@@ -416,8 +335,20 @@ namespace UnityEngine.UIElements
 		}
 	}
 
-	public static class ManipulatorExtensions
+	public static class VisualElementExtensions
 	{
+		/// <summary>Makes the element fill its parent: absolute, with every offset zero.</summary>
+		public static void StretchToParentSize(this VisualElement elem)
+		{
+			if (elem == null) throw new ArgumentNullException(nameof(elem));
+			IStyle s = elem.style;
+			s.position = Position.Absolute;
+			s.left = 0f;
+			s.top = 0f;
+			s.right = 0f;
+			s.bottom = 0f;
+		}
+
 		public static void AddManipulator(this VisualElement ele, IManipulator manipulator)
 		{
 			if (manipulator != null) manipulator.target = ele;
@@ -429,57 +360,11 @@ namespace UnityEngine.UIElements
 		}
 	}
 
-	public struct ManipulatorActivationFilter : IEquatable<ManipulatorActivationFilter>
-	{
-		public MouseButton button { get; set; }
-		public EventModifiers modifiers { get; set; }
-		public int clickCount { get; set; }
-
-		public bool Matches(IMouseEvent e) => e != null && e.button == (int)button && HasModifiers(e.modifiers) && (clickCount == 0 || e.clickCount >= clickCount);
-		public bool Matches(IPointerEvent e) => e != null && (e.button == (int)button || e.pointerType != PointerType.mouse && e.button <= 0) && HasModifiers(e.modifiers) && (clickCount == 0 || e.clickCount >= clickCount);
-
-		private bool HasModifiers(EventModifiers m) => (m & modifiers) == modifiers;
-
-		public bool Equals(ManipulatorActivationFilter other) => button == other.button && modifiers == other.modifiers && clickCount == other.clickCount;
-		public override bool Equals(object obj) => obj is ManipulatorActivationFilter o && Equals(o);
-		public override int GetHashCode() => HashCode.Combine(button, modifiers, clickCount);
-		public static bool operator ==(ManipulatorActivationFilter a, ManipulatorActivationFilter b) => a.Equals(b);
-		public static bool operator !=(ManipulatorActivationFilter a, ManipulatorActivationFilter b) => !a.Equals(b);
-	}
-
-	public abstract class MouseManipulator : Manipulator
-	{
-		public List<ManipulatorActivationFilter> activators { get; private set; } = new List<ManipulatorActivationFilter>();
-
-		protected bool CanStartManipulation(IMouseEvent e)
-		{
-			if (activators.Count == 0) return true;
-			foreach (var a in activators)
-				if (a.Matches(e)) return true;
-			return false;
-		}
-
-		protected bool CanStopManipulation(IMouseEvent e) => e != null;
-	}
-
-	public abstract class PointerManipulator : MouseManipulator
-	{
-		protected bool CanStartManipulation(IPointerEvent e)
-		{
-			if (activators.Count == 0) return true;
-			foreach (var a in activators)
-				if (a.Matches(e)) return true;
-			return false;
-		}
-
-		protected bool CanStopManipulation(IPointerEvent e) => e != null;
-	}
-
 	/// <summary>
 	/// Turns a pointer press and release on its target into a click (clicked, clickedWithEventInfo); with a delay
 	/// and interval, repeats while pressed, through the target's scheduler.
 	/// </summary>
-	public class Clickable : PointerManipulator
+	public class Clickable : Manipulator
 	{
 		private readonly long m_Delay;
 		private readonly long m_Interval;
@@ -489,7 +374,6 @@ namespace UnityEngine.UIElements
 		public event Action<EventBase> clickedWithEventInfo;
 		public event Action clicked;
 
-		public Vector2 lastMousePosition { get; private set; }
 		protected bool active { get; set; }
 
 		public Clickable(Action handler, long delay, long interval) : this(handler)
@@ -498,17 +382,11 @@ namespace UnityEngine.UIElements
 			m_Interval = interval;
 		}
 
-		public Clickable(Action<EventBase> handler)
-		{
-			clickedWithEventInfo = handler;
-			activators.Add(new ManipulatorActivationFilter { button = MouseButton.LeftMouse });
-		}
+		public Clickable(Action<EventBase> handler) { clickedWithEventInfo = handler; }
+		public Clickable(Action handler) { clicked = handler; }
 
-		public Clickable(Action handler)
-		{
-			clicked = handler;
-			activators.Add(new ManipulatorActivationFilter { button = MouseButton.LeftMouse });
-		}
+		/// <summary>A press of the primary button or of a touch.</summary>
+		private static bool CanStartManipulation(IPointerEvent e) => e.button == (int)MouseButton.LeftMouse || e.pointerType != PointerType.mouse && e.button <= 0;
 
 		protected override void RegisterCallbacksOnTarget()
 		{
@@ -532,7 +410,6 @@ namespace UnityEngine.UIElements
 			if (active || !CanStartManipulation(evt) || !target.enabledInHierarchy) return;
 			active = true;
 			m_ActivePointerId = evt.pointerId;
-			lastMousePosition = evt.localPosition;
 			target.CapturePointer(evt.pointerId);
 			if (m_Interval > 0)
 			{
@@ -543,8 +420,7 @@ namespace UnityEngine.UIElements
 
 		private void OnPointerUp(PointerUpEvent evt)
 		{
-			if (!active || evt.pointerId != m_ActivePointerId || !CanStopManipulation(evt)) return;
-			lastMousePosition = evt.localPosition;
+			if (!active || evt.pointerId != m_ActivePointerId) return;
 			bool inside = target.ContainsPoint(evt.localPosition);
 			bool repeating = m_Repeater != null;
 			Stop();

@@ -16,8 +16,6 @@ namespace UnityEngine.UIElements
 	{
 		void SendEvent(EventBase e);
 		void HandleEvent(EventBase evt);
-		bool HasTrickleDownHandlers();
-		bool HasBubbleUpHandlers();
 	}
 
 	/// <summary>Holds callbacks by event type and phase and runs the ones an event reaches.</summary>
@@ -83,9 +81,6 @@ namespace UnityEngine.UIElements
 			}
 		}
 
-		public bool HasTrickleDownHandlers() => m_Callbacks != null && m_Callbacks.Exists(e => e.phase == TrickleDown.TrickleDown);
-		public bool HasBubbleUpHandlers() => m_Callbacks != null && m_Callbacks.Exists(e => e.phase == TrickleDown.NoTrickleDown);
-
 		public abstract void SendEvent(EventBase e);
 
 		/// <summary>Runs this handler's part of the event for the phase the event is in.</summary>
@@ -128,7 +123,6 @@ namespace UnityEngine.UIElements
 		public virtual FocusController focusController => null;
 		public bool focusable { get; set; }
 		public int tabIndex { get; set; }
-		public bool delegatesFocus { get; set; }
 		public virtual bool canGrabFocus => focusable;
 
 		public virtual void Focus()
@@ -356,9 +350,7 @@ namespace UnityEngine.UIElements
 
 	// ---- change, input ----
 
-	public interface IChangeEvent { }
-
-	public class ChangeEvent<T> : EventBase<ChangeEvent<T>>, IChangeEvent
+	public class ChangeEvent<T> : EventBase<ChangeEvent<T>>
 	{
 		public ChangeEvent() { LocalInit(); }
 
@@ -431,9 +423,7 @@ namespace UnityEngine.UIElements
 		}
 	}
 
-	public interface IPanelChangedEvent { }
-
-	public abstract class PanelChangedEventBase<T> : EventBase<T>, IPanelChangedEvent where T : PanelChangedEventBase<T>, new()
+	public abstract class PanelChangedEventBase<T> : EventBase<T> where T : PanelChangedEventBase<T>, new()
 	{
 		public IPanel originPanel { get; private set; }
 		public IPanel destinationPanel { get; private set; }
@@ -501,19 +491,11 @@ namespace UnityEngine.UIElements
 	}
 
 	public sealed class TransitionRunEvent : TransitionEventBase<TransitionRunEvent> { }
-	public sealed class TransitionStartEvent : TransitionEventBase<TransitionStartEvent> { }
 	public sealed class TransitionEndEvent : TransitionEventBase<TransitionEndEvent> { }
-	public sealed class TransitionCancelEvent : TransitionEventBase<TransitionCancelEvent> { }
 
 	// ---- focus ----
 
-	public interface IFocusEvent
-	{
-		Focusable relatedTarget { get; }
-		FocusChangeDirection direction { get; }
-	}
-
-	public abstract class FocusEventBase<T> : EventBase<T>, IFocusEvent where T : FocusEventBase<T>, new()
+	public abstract class FocusEventBase<T> : EventBase<T> where T : FocusEventBase<T>, new()
 	{
 		public Focusable relatedTarget { get; private set; }
 		public FocusChangeDirection direction { get; private set; }
@@ -549,19 +531,7 @@ namespace UnityEngine.UIElements
 
 	// ---- keyboard, navigation ----
 
-	public interface IKeyboardEvent
-	{
-		EventModifiers modifiers { get; }
-		char character { get; }
-		KeyCode keyCode { get; }
-		bool shiftKey { get; }
-		bool ctrlKey { get; }
-		bool commandKey { get; }
-		bool altKey { get; }
-		bool actionKey { get; }
-	}
-
-	public abstract class KeyboardEventBase<T> : EventBase<T>, IKeyboardEvent where T : KeyboardEventBase<T>, new()
+	public abstract class KeyboardEventBase<T> : EventBase<T> where T : KeyboardEventBase<T>, new()
 	{
 		public EventModifiers modifiers { get; protected set; }
 		public char character { get; protected set; }
@@ -596,16 +566,8 @@ namespace UnityEngine.UIElements
 	}
 
 	public class KeyDownEvent : KeyboardEventBase<KeyDownEvent> { }
-	public class KeyUpEvent : KeyboardEventBase<KeyUpEvent> { }
 
-	public enum NavigationDeviceType { Unknown, Keyboard, NonKeyboard }
-
-	public interface INavigationEvent
-	{
-		EventModifiers modifiers { get; }
-	}
-
-	public abstract class NavigationEventBase<T> : EventBase<T>, INavigationEvent where T : NavigationEventBase<T>, new()
+	public abstract class NavigationEventBase<T> : EventBase<T> where T : NavigationEventBase<T>, new()
 	{
 		public EventModifiers modifiers { get; protected set; }
 		public bool shiftKey => (modifiers & EventModifiers.Shift) != 0;

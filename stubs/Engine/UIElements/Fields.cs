@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.UIElements value controls: BaseField<T> (value that sends ChangeEvent<T>,
-// SetValueWithoutNotify, a label), TextInputBaseField<T> and TextField (text, selection, cursor), Toggle,
+// SetValueWithoutNotify, a label), TextInputBaseField<T> and TextField (text, selection, cursor, length), Toggle,
 // BaseSlider<T> with Slider and SliderInt (clamped to their range), BasePopupField / PopupField / DropdownField,
 // and the scrolling controls Scroller, ScrollView and ListView.
 using System;
@@ -86,17 +86,12 @@ namespace UnityEngine.UIElements
 		}
 	}
 
-	public enum TouchScreenKeyboardType { Default, ASCIICapable, NumbersAndPunctuation, URL, NumberPad, PhonePad, NamePhonePad, EmailAddress, NintendoNetworkAccount, Social, Search, DecimalPad, OneTimeCode }
-
 	public interface ITextSelection
 	{
-		bool isSelectable { get; set; }
 		int cursorIndex { get; set; }
 		int selectIndex { get; set; }
 		void SelectAll();
-		void SelectNone();
 		void SelectRange(int cursorIndex, int selectionIndex);
-		bool HasSelection();
 	}
 
 	/// <summary>A field edited as text: the text, a selection range and a cursor, read-only, password and length rules.</summary>
@@ -110,7 +105,6 @@ namespace UnityEngine.UIElements
 		{
 			this.maxLength = maxLength;
 			this.maskChar = maskChar;
-			isSelectable = true;
 		}
 
 		public string text
@@ -127,20 +121,12 @@ namespace UnityEngine.UIElements
 			}
 		}
 
-		public bool isReadOnly { get; set; }
 		public bool isPasswordField { get; set; }
 		public char maskChar { get; set; }
 		public int maxLength { get; set; }
 		public bool isDelayed { get; set; }
 		public bool multiline { get; set; }
-		public bool hideMobileInput { get; set; }
 		public TouchScreenKeyboardType keyboardType { get; set; }
-		public bool autoCorrection { get; set; }
-		public bool selectAllOnFocus { get; set; } = true;
-		public bool selectAllOnMouseUp { get; set; } = true;
-		public bool doubleClickSelectsWord { get; set; } = true;
-		public bool tripleClickSelectsLine { get; set; } = true;
-		public bool isSelectable { get; set; }
 		public ITextSelection textSelection => this;
 		public ScrollerVisibility verticalScrollerVisibility { get; set; } = ScrollerVisibility.Hidden;
 
@@ -153,18 +139,11 @@ namespace UnityEngine.UIElements
 			m_CursorIndex = m_Text.Length;
 		}
 
-		public void SelectNone() => m_SelectIndex = m_CursorIndex;
-
 		public void SelectRange(int cursorIndex, int selectionIndex)
 		{
 			this.cursorIndex = cursorIndex;
 			selectIndex = selectionIndex;
 		}
-
-		public bool HasSelection() => m_CursorIndex != m_SelectIndex;
-
-		/// <summary>The selected text, or empty.</summary>
-		internal string SelectedText => m_Text.Substring(Math.Min(m_CursorIndex, m_SelectIndex), Math.Abs(m_CursorIndex - m_SelectIndex));
 
 		public Vector2 MeasureTextSize(string textToMeasure, float width, MeasureMode widthMode, float height, MeasureMode heightMode)
 		{
@@ -175,10 +154,9 @@ namespace UnityEngine.UIElements
 
 		public new class UxmlTraits : BaseField<TValueType>.UxmlTraits
 		{
-			private UxmlIntAttributeDescription m_MaxLength = new UxmlIntAttributeDescription { name = "max-length", obsoleteNames = new[] { "maxLength" }, defaultValue = -1 };
+			private UxmlIntAttributeDescription m_MaxLength = new UxmlIntAttributeDescription { name = "max-length", defaultValue = -1 };
 			private UxmlBoolAttributeDescription m_Password = new UxmlBoolAttributeDescription { name = "password" };
-			private UxmlStringAttributeDescription m_MaskCharacter = new UxmlStringAttributeDescription { name = "mask-character", obsoleteNames = new[] { "maskCharacter" }, defaultValue = "*" };
-			private UxmlBoolAttributeDescription m_IsReadOnly = new UxmlBoolAttributeDescription { name = "readonly" };
+			private UxmlStringAttributeDescription m_MaskCharacter = new UxmlStringAttributeDescription { name = "mask-character", defaultValue = "*" };
 			private UxmlBoolAttributeDescription m_IsDelayed = new UxmlBoolAttributeDescription { name = "is-delayed" };
 
 			public override void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc)
@@ -187,7 +165,6 @@ namespace UnityEngine.UIElements
 				var field = (TextInputBaseField<TValueType>)ve;
 				field.maxLength = m_MaxLength.GetValueFromBag(bag, cc);
 				field.isPasswordField = m_Password.GetValueFromBag(bag, cc);
-				field.isReadOnly = m_IsReadOnly.GetValueFromBag(bag, cc);
 				field.isDelayed = m_IsDelayed.GetValueFromBag(bag, cc);
 				string mask = m_MaskCharacter.GetValueFromBag(bag, cc);
 				if (!string.IsNullOrEmpty(mask)) field.maskChar = mask[0];
@@ -323,21 +300,18 @@ namespace UnityEngine.UIElements
 			this.pageSize = pageSize;
 			m_LowValue = start;
 			m_HighValue = end;
-			dragContainer = new VisualElement { name = "unity-drag-container" };
+			var dragContainer = new VisualElement { name = "unity-drag-container" };
 			dragContainer.AddToClassList(dragContainerUssClassName);
-			dragElement = new VisualElement { name = "unity-dragger" };
+			var dragElement = new VisualElement { name = "unity-dragger" };
 			dragElement.AddToClassList(draggerUssClassName);
 			dragContainer.Add(dragElement);
 			visualInput.Add(dragContainer);
 			SetValueWithoutNotify(start);
 		}
 
-		public VisualElement dragContainer { get; }
-		public VisualElement dragElement { get; }
 		public SliderDirection direction { get; set; }
 		public virtual float pageSize { get; set; }
 		public bool inverted { get; set; }
-		public bool showInputField { get; set; }
 
 		public TValueType lowValue
 		{
@@ -360,10 +334,6 @@ namespace UnityEngine.UIElements
 				ClampValue();
 			}
 		}
-
-		public TValueType range => SliderRange();
-
-		internal abstract TValueType SliderRange();
 
 		public override TValueType value
 		{
@@ -397,14 +367,12 @@ namespace UnityEngine.UIElements
 			AddToClassList(ussClassName);
 		}
 
-		internal override float SliderRange() => Math.Abs(highValue - lowValue);
-
 		public new class UxmlFactory : UxmlFactory<Slider, UxmlTraits> { }
 
 		public new class UxmlTraits : BaseField<float>.UxmlTraits
 		{
-			private UxmlFloatAttributeDescription m_LowValue = new UxmlFloatAttributeDescription { name = "low-value", obsoleteNames = new[] { "lowValue" } };
-			private UxmlFloatAttributeDescription m_HighValue = new UxmlFloatAttributeDescription { name = "high-value", obsoleteNames = new[] { "highValue" }, defaultValue = 10f };
+			private UxmlFloatAttributeDescription m_LowValue = new UxmlFloatAttributeDescription { name = "low-value" };
+			private UxmlFloatAttributeDescription m_HighValue = new UxmlFloatAttributeDescription { name = "high-value", defaultValue = 10f };
 			private UxmlFloatAttributeDescription m_Value = new UxmlFloatAttributeDescription { name = "value" };
 			private UxmlEnumAttributeDescription<SliderDirection> m_Direction = new UxmlEnumAttributeDescription<SliderDirection> { name = "direction" };
 			private UxmlBoolAttributeDescription m_Inverted = new UxmlBoolAttributeDescription { name = "inverted" };
@@ -436,14 +404,12 @@ namespace UnityEngine.UIElements
 
 		public override float pageSize { get => base.pageSize; set => base.pageSize = Mathf.RoundToInt(value); }
 
-		internal override int SliderRange() => Math.Abs(highValue - lowValue);
-
 		public new class UxmlFactory : UxmlFactory<SliderInt, UxmlTraits> { }
 
 		public new class UxmlTraits : BaseField<int>.UxmlTraits
 		{
-			private UxmlIntAttributeDescription m_LowValue = new UxmlIntAttributeDescription { name = "low-value", obsoleteNames = new[] { "lowValue" } };
-			private UxmlIntAttributeDescription m_HighValue = new UxmlIntAttributeDescription { name = "high-value", obsoleteNames = new[] { "highValue" }, defaultValue = 10 };
+			private UxmlIntAttributeDescription m_LowValue = new UxmlIntAttributeDescription { name = "low-value" };
+			private UxmlIntAttributeDescription m_HighValue = new UxmlIntAttributeDescription { name = "high-value", defaultValue = 10 };
 			private UxmlIntAttributeDescription m_Value = new UxmlIntAttributeDescription { name = "value" };
 
 			public override void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc)
@@ -496,28 +462,6 @@ namespace UnityEngine.UIElements
 		public PopupField() : this(null) { }
 		public PopupField(string label = null) : base(label) { AddToClassList(ussClassName); }
 
-		public PopupField(List<T> choices, T defaultValue, Func<T, string> formatSelectedValueCallback = null, Func<T, string> formatListItemCallback = null)
-			: this(null, choices, defaultValue, formatSelectedValueCallback, formatListItemCallback) { }
-
-		public PopupField(string label, List<T> choices, T defaultValue, Func<T, string> formatSelectedValueCallback = null, Func<T, string> formatListItemCallback = null) : this(label)
-		{
-			this.choices = choices ?? throw new ArgumentNullException(nameof(choices));
-			this.formatSelectedValueCallback = formatSelectedValueCallback;
-			this.formatListItemCallback = formatListItemCallback;
-			SetValueWithoutNotify(defaultValue);
-		}
-
-		public PopupField(string label, List<T> choices, int defaultIndex, Func<T, string> formatSelectedValueCallback = null, Func<T, string> formatListItemCallback = null) : this(label)
-		{
-			this.choices = choices ?? throw new ArgumentNullException(nameof(choices));
-			this.formatSelectedValueCallback = formatSelectedValueCallback;
-			this.formatListItemCallback = formatListItemCallback;
-			index = defaultIndex;
-		}
-
-		public Func<T, string> formatSelectedValueCallback { get; set; }
-		public Func<T, string> formatListItemCallback { get; set; }
-
 		public override T value
 		{
 			get => base.value;
@@ -534,6 +478,7 @@ namespace UnityEngine.UIElements
 			base.SetValueWithoutNotify(newValue);
 		}
 
+		/// <summary>The index of the value among the choices; setting it sets the value.</summary>
 		public int index
 		{
 			get => m_Index;
@@ -545,25 +490,13 @@ namespace UnityEngine.UIElements
 			}
 		}
 
-		internal override string GetValueToDisplay()
-		{
-			if (formatSelectedValueCallback != null) return formatSelectedValueCallback(value);
-			return value?.ToString() ?? string.Empty;
-		}
+		internal override string GetValueToDisplay() => value?.ToString() ?? string.Empty;
 	}
 
 	public class DropdownField : PopupField<string>
 	{
 		public DropdownField() : this(null) { }
 		public DropdownField(string label) : base(label) { }
-		public DropdownField(List<string> choices, string defaultValue, Func<string, string> formatSelectedValueCallback = null, Func<string, string> formatListItemCallback = null)
-			: this(null, choices, defaultValue, formatSelectedValueCallback, formatListItemCallback) { }
-		public DropdownField(string label, List<string> choices, string defaultValue, Func<string, string> formatSelectedValueCallback = null, Func<string, string> formatListItemCallback = null)
-			: base(label, choices, defaultValue, formatSelectedValueCallback, formatListItemCallback) { }
-		public DropdownField(List<string> choices, int defaultIndex, Func<string, string> formatSelectedValueCallback = null, Func<string, string> formatListItemCallback = null)
-			: this(null, choices, defaultIndex, formatSelectedValueCallback, formatListItemCallback) { }
-		public DropdownField(string label, List<string> choices, int defaultIndex, Func<string, string> formatSelectedValueCallback = null, Func<string, string> formatListItemCallback = null)
-			: base(label, choices, defaultIndex, formatSelectedValueCallback, formatListItemCallback) { }
 
 		public new class UxmlFactory : UxmlFactory<DropdownField, UxmlTraits> { }
 		public new class UxmlTraits : BaseField<string>.UxmlTraits { }
@@ -573,8 +506,6 @@ namespace UnityEngine.UIElements
 
 	public enum ScrollViewMode { Vertical, Horizontal, VerticalAndHorizontal }
 	public enum ScrollerVisibility { Auto, AlwaysVisible, Hidden }
-	public enum TouchScrollBehavior { Unrestricted, Elastic, Clamped }
-	public enum NestedInteractionKind { Default, StopScrolling, ForwardScrolling }
 
 	/// <summary>A scroll bar: a slider of the scroll position that raises valueChanged.</summary>
 	public class Scroller : VisualElement
@@ -609,12 +540,6 @@ namespace UnityEngine.UIElements
 				if (old != slider.value) valueChanged?.Invoke(slider.value);
 			}
 		}
-
-		public void Adjust(float factor) { }
-		public void ScrollPageUp() => ScrollPageUp(1f);
-		public void ScrollPageDown() => ScrollPageDown(1f);
-		public void ScrollPageUp(float factor) => value -= factor * slider.pageSize * (slider.lowValue < slider.highValue ? 1f : -1f);
-		public void ScrollPageDown(float factor) => value += factor * slider.pageSize * (slider.lowValue < slider.highValue ? 1f : -1f);
 
 		private void OnSliderValueChange(ChangeEvent<float> evt)
 		{
@@ -673,13 +598,7 @@ namespace UnityEngine.UIElements
 
 		public ScrollerVisibility horizontalScrollerVisibility { get; set; }
 		public ScrollerVisibility verticalScrollerVisibility { get; set; }
-		public TouchScrollBehavior touchScrollBehavior { get; set; } = TouchScrollBehavior.Clamped;
-		public NestedInteractionKind nestedInteractionKind { get; set; }
-		public float elasticity { get; set; } = 0.1f;
 		public float scrollDecelerationRate { get; set; } = 0.135f;
-		public float mouseWheelScrollSize { get; set; } = 18f;
-		public float horizontalPageSize { get; set; } = -1f;
-		public float verticalPageSize { get; set; } = -1f;
 
 		/// <summary>How far the content reaches past the viewport on each axis.</summary>
 		private Vector2 ScrollableSize()
@@ -754,10 +673,11 @@ namespace UnityEngine.UIElements
 	public class ListView : BindableElement
 	{
 		public static readonly string ussClassName = "unity-list-view";
+		private const float ItemHeight = 22f;
 
 		private readonly ScrollView m_ScrollView = new ScrollView();
-		private readonly List<int> m_Selection = new List<int>();
 		private IList m_ItemsSource;
+		private int m_SelectedIndex = -1;
 
 		public ListView()
 		{
@@ -765,70 +685,26 @@ namespace UnityEngine.UIElements
 			hierarchy.Add(m_ScrollView);
 		}
 
-		public ListView(IList itemsSource, float itemHeight = -1f, Func<VisualElement> makeItem = null, Action<VisualElement, int> bindItem = null) : this()
-		{
-			m_ItemsSource = itemsSource;
-			if (itemHeight > 0f) fixedItemHeight = itemHeight;
-			this.makeItem = makeItem;
-			this.bindItem = bindItem;
-			Rebuild();
-		}
-
 		public IList itemsSource { get => m_ItemsSource; set { m_ItemsSource = value; Rebuild(); } }
 		public Func<VisualElement> makeItem { get; set; }
 		public Action<VisualElement, int> bindItem { get; set; }
-		public Action<VisualElement, int> unbindItem { get; set; }
-		public Action<VisualElement> destroyItem { get; set; }
-		public float fixedItemHeight { get; set; } = 22f;
 		public SelectionType selectionType { get; set; } = SelectionType.Single;
-		public bool reorderable { get; set; }
-		public bool showBorder { get; set; }
-		public ScrollView scrollView => m_ScrollView;
-
-		public event Action<IEnumerable<object>> itemsChosen;
-		public event Action<IEnumerable<object>> selectionChanged;
 
 		public int selectedIndex
 		{
-			get => m_Selection.Count == 0 ? -1 : m_Selection[0];
-			set => SetSelection(value);
+			get => m_SelectedIndex;
+			set => m_SelectedIndex = selectionType == SelectionType.None ? -1 : value;
 		}
-
-		public IEnumerable<int> selectedIndices => m_Selection.ToArray();
-		public object selectedItem => selectedIndex >= 0 && m_ItemsSource != null && selectedIndex < m_ItemsSource.Count ? m_ItemsSource[selectedIndex] : null;
-
-		public IEnumerable<object> selectedItems
-		{
-			get
-			{
-				foreach (int i in m_Selection)
-					if (m_ItemsSource != null && i < m_ItemsSource.Count) yield return m_ItemsSource[i];
-			}
-		}
-
-		public void SetSelection(int index)
-		{
-			m_Selection.Clear();
-			if (index >= 0 && selectionType != SelectionType.None) m_Selection.Add(index);
-			selectionChanged?.Invoke(selectedItems);
-		}
-
-		public void ClearSelection() => SetSelection(-1);
 
 		/// <summary>Remakes every row from the source.</summary>
 		public void Rebuild()
 		{
-			foreach (var row in m_ScrollView.Children())
-			{
-				unbindItem?.Invoke(row, m_ScrollView.IndexOf(row));
-				destroyItem?.Invoke(row);
-			}
 			m_ScrollView.Clear();
 			if (m_ItemsSource == null || makeItem == null) return;
 			for (int i = 0; i < m_ItemsSource.Count; i++)
 			{
 				var row = makeItem();
-				row.style.height = fixedItemHeight;
+				row.style.height = ItemHeight;
 				m_ScrollView.Add(row);
 				bindItem?.Invoke(row, i);
 			}
@@ -843,20 +719,7 @@ namespace UnityEngine.UIElements
 				Rebuild();
 				return;
 			}
-			for (int i = 0; i < count; i++)
-			{
-				var row = m_ScrollView[i];
-				unbindItem?.Invoke(row, i);
-				bindItem?.Invoke(row, i);
-			}
-		}
-
-		public void RefreshItem(int index)
-		{
-			if (index < 0 || index >= m_ScrollView.childCount) return;
-			var row = m_ScrollView[index];
-			unbindItem?.Invoke(row, index);
-			bindItem?.Invoke(row, index);
+			for (int i = 0; i < count; i++) bindItem?.Invoke(m_ScrollView[i], i);
 		}
 
 		public void ScrollToItem(int index)
@@ -864,8 +727,6 @@ namespace UnityEngine.UIElements
 			if (index < 0 || index >= m_ScrollView.childCount) return;
 			m_ScrollView.ScrollTo(m_ScrollView[index]);
 		}
-
-		internal void ChooseSelection() => itemsChosen?.Invoke(selectedItems);
 
 		public new class UxmlFactory : UxmlFactory<ListView, UxmlTraits> { }
 		public new class UxmlTraits : BindableElement.UxmlTraits { }

@@ -1,6 +1,6 @@
 // Stand-in for the engine's UnityEngine.UIElements panels and UI assets: IPanel and the runtime Panel (a root
-// element sized from its PanelSettings, a focus controller, picking), PanelSettings, UIDocument (a component
-// whose root element joins its settings' panel), and the assets VisualTreeAsset (cloned as a blank container:
+// element sized from its PanelSettings, a focus controller, picking, bindings updated each frame), PanelSettings,
+// UIDocument (a component whose root element joins its settings' panel), and the assets VisualTreeAsset (cloned as a blank container:
 // no uxml is read), StyleSheet and ThemeStyleSheet, as blank placeholders.
 using System;
 using System.Collections.Generic;
@@ -8,14 +8,12 @@ using System.Linq;
 
 namespace UnityEngine.UIElements
 {
-	public enum ContextType { Player, Editor }
 	public enum PanelScaleMode { ConstantPixelSize, ConstantPhysicalSize, ScaleWithScreenSize }
 	public enum PanelScreenMatchMode { MatchWidthOrHeight, Shrink, Expand }
 
 	public interface IPanel : IDisposable
 	{
 		VisualElement visualTree { get; }
-		ContextType contextType { get; }
 		FocusController focusController { get; }
 		float scaledPixelsPerPoint { get; }
 		bool isDirty { get; }
@@ -40,7 +38,6 @@ namespace UnityEngine.UIElements
 
 		internal PanelSettings settings { get; }
 		public VisualElement visualTree { get; }
-		public ContextType contextType => ContextType.Player;
 		public FocusController focusController { get; }
 		public bool isDirty => false;
 		public float scaledPixelsPerPoint => settings != null ? settings.ScaleFactor() : 1f;
@@ -87,11 +84,24 @@ namespace UnityEngine.UIElements
 			for (int i = 0; i < e.hierarchy.childCount; i++) Collect(e.hierarchy[i], point, hits);
 		}
 
-		/// <summary>Checks the geometry of every live panel's tree.</summary>
+		/// <summary>Updates the bindings, then checks the geometry, of every live panel's tree.</summary>
 		internal static void UpdateAll()
 		{
 			foreach (var p in s_Panels.ToArray())
 			{
+				foreach (var e in p.visualTree.AllDescendants())
+				{
+					if (!(e is BindableElement b) || b.binding == null || b.panel != p) continue;
+					try
+					{
+						b.binding.PreUpdate();
+						b.binding.Update();
+					}
+					catch (Exception ex)
+					{
+						Debug.LogException(ex);
+					}
+				}
 				_ = p.size;
 				p.visualTree.UpdateGeometry();
 			}
@@ -229,16 +239,7 @@ namespace UnityEngine.UIElements
 	/// <summary>A uxml layout asset: cloning it gives a blank container, as no uxml is read here.</summary>
 	public class VisualTreeAsset : ScriptableObject
 	{
-		public int contentHash { get; set; }
-
 		public TemplateContainer Instantiate() => CloneTree();
-
-		public TemplateContainer Instantiate(string bindingPath)
-		{
-			var tc = CloneTree();
-			tc.bindingPath = bindingPath;
-			return tc;
-		}
 
 		public TemplateContainer CloneTree()
 		{
@@ -247,25 +248,13 @@ namespace UnityEngine.UIElements
 			return tc;
 		}
 
-		public TemplateContainer CloneTree(string bindingPath) => Instantiate(bindingPath);
-
-		public void CloneTree(VisualElement target) => CloneTree(target, out _, out _);
-
-		public void CloneTree(VisualElement target, out int firstElementIndex, out int elementAddedCount)
+		public void CloneTree(VisualElement target)
 		{
 			if (target == null) throw new ArgumentNullException(nameof(target));
-			firstElementIndex = target.childCount;
-			elementAddedCount = 0;
-			if (target is TemplateContainer tc && tc.visualTreeAssetSource == null) tc.visualTreeAssetSource = this;
 		}
 	}
 
-	public class StyleSheet : ScriptableObject
-	{
-		public int contentHash { get; set; }
-		public bool importedWithErrors { get; internal set; }
-		public bool importedWithWarnings { get; internal set; }
-	}
+	public class StyleSheet : ScriptableObject { }
 
 	public class ThemeStyleSheet : StyleSheet { }
 }

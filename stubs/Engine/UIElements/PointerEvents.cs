@@ -126,10 +126,8 @@ namespace UnityEngine.UIElements
 	public sealed class PointerDownEvent : PointerEventBase<PointerDownEvent> { }
 	public sealed class PointerUpEvent : PointerEventBase<PointerUpEvent> { }
 	public sealed class PointerMoveEvent : PointerEventBase<PointerMoveEvent> { }
-	public sealed class PointerStationaryEvent : PointerEventBase<PointerStationaryEvent> { }
 	public sealed class PointerCancelEvent : PointerEventBase<PointerCancelEvent> { }
 	public sealed class ClickEvent : PointerEventBase<ClickEvent> { }
-	public sealed class PointerEnterEvent : PointerEventBase<PointerEnterEvent> { public PointerEnterEvent() { bubbles = false; } protected override void Init() { base.Init(); bubbles = false; } }
 	public sealed class PointerLeaveEvent : PointerEventBase<PointerLeaveEvent> { public PointerLeaveEvent() { bubbles = false; } protected override void Init() { base.Init(); bubbles = false; } }
 	public sealed class PointerOverEvent : PointerEventBase<PointerOverEvent> { }
 	public sealed class PointerOutEvent : PointerEventBase<PointerOutEvent> { }
@@ -225,8 +223,6 @@ namespace UnityEngine.UIElements
 	public class MouseMoveEvent : MouseEventBase<MouseMoveEvent> { }
 	public class MouseOverEvent : MouseEventBase<MouseOverEvent> { }
 	public class MouseOutEvent : MouseEventBase<MouseOutEvent> { }
-	public class MouseEnterEvent : MouseEventBase<MouseEnterEvent> { public MouseEnterEvent() { bubbles = false; } protected override void Init() { base.Init(); bubbles = false; } }
-	public class MouseLeaveEvent : MouseEventBase<MouseLeaveEvent> { public MouseLeaveEvent() { bubbles = false; } protected override void Init() { base.Init(); bubbles = false; } }
 	public class ContextClickEvent : MouseEventBase<ContextClickEvent> { }
 
 	public class WheelEvent : MouseEventBase<WheelEvent>
@@ -296,15 +292,11 @@ namespace UnityEngine.UIElements
 			s_Captures.Remove(pointerId);
 			using (var e = PointerCaptureOutEvent.GetPooled(handler, null, pointerId)) handler.SendEvent(e);
 		}
-
-		public static IEventHandler GetCapturingElement(this IPanel panel, int pointerId) => s_Captures.TryGetValue(pointerId, out var h) ? h : null;
-		public static void ReleasePointer(this IPanel panel, int pointerId) => panel.GetCapturingElement(pointerId)?.ReleasePointer(pointerId);
 	}
 
-	/// <summary>The mouse capture: the mouse pointer's capture, with the mouse capture events.</summary>
+	/// <summary>The mouse capture: the mouse pointer's capture, with the mouse capture event.</summary>
 	public static class MouseCaptureController
 	{
-		public static bool IsMouseCaptured() => PointerCaptureHelper.GetCapturingElement(null, PointerId.mousePointerId) != null;
 		public static bool HasMouseCapture(this IEventHandler handler) => handler.HasPointerCapture(PointerId.mousePointerId);
 
 		public static void CaptureMouse(this IEventHandler handler)
@@ -314,11 +306,5 @@ namespace UnityEngine.UIElements
 			using (var e = MouseCaptureEvent.GetPooled(handler, null, PointerId.mousePointerId)) handler.SendEvent(e);
 		}
 
-		public static void ReleaseMouse(this IEventHandler handler)
-		{
-			if (handler == null || !handler.HasMouseCapture()) return;
-			handler.ReleasePointer(PointerId.mousePointerId);
-			using (var e = MouseCaptureOutEvent.GetPooled(handler, null, PointerId.mousePointerId)) handler.SendEvent(e);
-		}
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.UIElements queries: UQueryExtensions (Q, Q<T>, Query, Query<T>),
-// UQueryBuilder<T> (Name, Class, Children, Descendents, Where, OfType, Build, First, Last, AtIndex, ToList,
+// UQueryBuilder<T> (Name, Class, Where, OfType, Active, Visible, Build, First, Last, AtIndex, ToList,
 // ForEach) and UQueryState<T>. Matching walks the element tree depth first, the root included.
 using System;
 using System.Collections;
@@ -18,13 +18,12 @@ namespace UnityEngine.UIElements
 	{
 		private readonly VisualElement m_Element;
 		private List<Func<VisualElement, bool>> m_Filters;
-		private bool m_ChildrenOnly;
+		
 
 		public UQueryBuilder(VisualElement visualElement)
 		{
 			m_Element = visualElement;
 			m_Filters = new List<Func<VisualElement, bool>>();
-			m_ChildrenOnly = false;
 		}
 
 		private UQueryBuilder<T> With(Func<VisualElement, bool> filter)
@@ -38,27 +37,15 @@ namespace UnityEngine.UIElements
 		public UQueryBuilder<T> Name(string id) => id == null ? this : With(e => e.name == id);
 		public UQueryBuilder<T> Where(Func<T, bool> selectorPredicate) => With(e => e is T t && selectorPredicate(t));
 		public UQueryBuilder<T> Active() => With(e => e.ClassListContains(":active"));
-		public UQueryBuilder<T> Enabled() => With(e => e.enabledInHierarchy);
 		public UQueryBuilder<T> Visible() => With(e => e.visible);
 
 		public UQueryBuilder<T2> OfType<T2>(string name = null, params string[] classes) where T2 : VisualElement
 		{
-			var q = new UQueryBuilder<T2>(m_Element) { m_Filters = new List<Func<VisualElement, bool>>(m_Filters ?? new List<Func<VisualElement, bool>>()), m_ChildrenOnly = m_ChildrenOnly };
+			var q = new UQueryBuilder<T2>(m_Element) { m_Filters = new List<Func<VisualElement, bool>>(m_Filters ?? new List<Func<VisualElement, bool>>()) };
 			return q.With(e => e is T2).Name(name).Classes(classes);
 		}
 
 		public UQueryBuilder<T2> OfType<T2>(string name, string className) where T2 : VisualElement => OfType<T2>(name, className == null ? null : new[] { className });
-
-		public UQueryBuilder<T2> Children<T2>(string name = null, params string[] classes) where T2 : VisualElement
-		{
-			var q = OfType<T2>(name, classes);
-			q.m_ChildrenOnly = true;
-			return q;
-		}
-
-		public UQueryBuilder<T2> Children<T2>(string name, string className) where T2 : VisualElement => Children<T2>(name, className == null ? null : new[] { className });
-		public UQueryBuilder<T2> Descendents<T2>(string name = null, params string[] classes) where T2 : VisualElement => OfType<T2>(name, classes);
-		public UQueryBuilder<T2> Descendents<T2>(string name, string className) where T2 : VisualElement => OfType<T2>(name, className);
 
 		internal UQueryBuilder<T> Classes(string[] classes)
 		{
@@ -74,7 +61,7 @@ namespace UnityEngine.UIElements
 		{
 			if (m_Element == null) yield break;
 			var filters = m_Filters;
-			IEnumerable<VisualElement> candidates = m_ChildrenOnly ? m_Element.hierarchy.Children() : Walk(m_Element);
+			IEnumerable<VisualElement> candidates = Walk(m_Element);
 			foreach (var e in candidates)
 			{
 				if (!(e is T t)) continue;
@@ -103,9 +90,9 @@ namespace UnityEngine.UIElements
 		public void ForEach<T2>(List<T2> result, Func<T, T2> funcCall) { foreach (var e in Matches().ToList()) result.Add(funcCall(e)); }
 		public List<T2> ForEach<T2>(Func<T, T2> funcCall) => Matches().ToList().Select(funcCall).ToList();
 
-		public bool Equals(UQueryBuilder<T> other) => m_Element == other.m_Element && m_Filters == other.m_Filters && m_ChildrenOnly == other.m_ChildrenOnly;
+		public bool Equals(UQueryBuilder<T> other) => m_Element == other.m_Element && m_Filters == other.m_Filters;
 		public override bool Equals(object obj) => obj is UQueryBuilder<T> o && Equals(o);
-		public override int GetHashCode() => HashCode.Combine(m_Element, m_Filters, m_ChildrenOnly);
+		public override int GetHashCode() => HashCode.Combine(m_Element, m_Filters);
 		public static bool operator ==(UQueryBuilder<T> a, UQueryBuilder<T> b) => a.Equals(b);
 		public static bool operator !=(UQueryBuilder<T> a, UQueryBuilder<T> b) => !a.Equals(b);
 	}
@@ -117,7 +104,6 @@ namespace UnityEngine.UIElements
 
 		internal UQueryState(List<T> matches) { m_Matches = matches; }
 
-		public UQueryState<T> RebuildOn(VisualElement element) => new UQueryBuilder<T>(element).Build();
 		public T First() => m_Matches?.FirstOrDefault();
 		public T Last() => m_Matches?.LastOrDefault();
 		public List<T> ToList() => new List<T>(m_Matches ?? new List<T>());

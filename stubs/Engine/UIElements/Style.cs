@@ -59,33 +59,16 @@ namespace UnityEngine.UIElements
 		StyleBackgroundRepeat backgroundRepeat { get; set; }
 		StyleBackgroundSize backgroundSize { get; set; }
 		StyleColor unityBackgroundImageTintColor { get; set; }
-		StyleEnum<ScaleMode> unityBackgroundScaleMode { get; set; }
-		StyleFont unityFont { get; set; }
-		StyleFontDefinition unityFontDefinition { get; set; }
 		StyleEnum<FontStyle> unityFontStyleAndWeight { get; set; }
 		StyleEnum<TextAnchor> unityTextAlign { get; set; }
 		StyleColor unityTextOutlineColor { get; set; }
-		StyleFloat unityTextOutlineWidth { get; set; }
-		StyleEnum<TextOverflowPosition> unityTextOverflowPosition { get; set; }
-		StyleEnum<OverflowClipBox> unityOverflowClipBox { get; set; }
-		StyleLength unityParagraphSpacing { get; set; }
-		StyleInt unitySliceLeft { get; set; }
-		StyleInt unitySliceTop { get; set; }
-		StyleInt unitySliceRight { get; set; }
-		StyleInt unitySliceBottom { get; set; }
-		StyleFloat unitySliceScale { get; set; }
 		StyleLength fontSize { get; set; }
-		StyleLength letterSpacing { get; set; }
-		StyleLength wordSpacing { get; set; }
 		StyleEnum<WhiteSpace> whiteSpace { get; set; }
-		StyleEnum<TextOverflow> textOverflow { get; set; }
-		StyleTextShadow textShadow { get; set; }
 		StyleCursor cursor { get; set; }
 		StyleTranslate translate { get; set; }
 		StyleScale scale { get; set; }
 		StyleRotate rotate { get; set; }
 		StyleTransformOrigin transformOrigin { get; set; }
-		StyleList<TimeValue> transitionDelay { get; set; }
 		StyleList<TimeValue> transitionDuration { get; set; }
 		StyleList<StylePropertyName> transitionProperty { get; set; }
 		StyleList<EasingFunction> transitionTimingFunction { get; set; }
@@ -144,31 +127,15 @@ namespace UnityEngine.UIElements
 		BackgroundRepeat backgroundRepeat { get; }
 		BackgroundSize backgroundSize { get; }
 		Color unityBackgroundImageTintColor { get; }
-		StyleEnum<ScaleMode> unityBackgroundScaleMode { get; }
-		Font unityFont { get; }
-		FontDefinition unityFontDefinition { get; }
 		FontStyle unityFontStyleAndWeight { get; }
 		TextAnchor unityTextAlign { get; }
 		Color unityTextOutlineColor { get; }
-		float unityTextOutlineWidth { get; }
-		TextOverflowPosition unityTextOverflowPosition { get; }
-		float unityParagraphSpacing { get; }
-		float unitySliceLeft { get; }
-		float unitySliceTop { get; }
-		float unitySliceRight { get; }
-		float unitySliceBottom { get; }
-		float unitySliceScale { get; }
 		float fontSize { get; }
-		float letterSpacing { get; }
-		float wordSpacing { get; }
 		WhiteSpace whiteSpace { get; }
-		TextOverflow textOverflow { get; }
-		TextShadow textShadow { get; }
 		Vector3 translate { get; }
 		Scale scale { get; }
 		Rotate rotate { get; }
 		Vector3 transformOrigin { get; }
-		IEnumerable<TimeValue> transitionDelay { get; }
 		IEnumerable<TimeValue> transitionDuration { get; }
 		IEnumerable<StylePropertyName> transitionProperty { get; }
 		IEnumerable<EasingFunction> transitionTimingFunction { get; }
@@ -246,33 +213,16 @@ namespace UnityEngine.UIElements
 		public StyleBackgroundRepeat backgroundRepeat { get => Get(nameof(backgroundRepeat), new StyleBackgroundRepeat(StyleKeyword.Null)); set => Set(nameof(backgroundRepeat), value); }
 		public StyleBackgroundSize backgroundSize { get => Get(nameof(backgroundSize), new StyleBackgroundSize(StyleKeyword.Null)); set => Set(nameof(backgroundSize), value); }
 		public StyleColor unityBackgroundImageTintColor { get => Get(nameof(unityBackgroundImageTintColor), new StyleColor(StyleKeyword.Null)); set => Set(nameof(unityBackgroundImageTintColor), value); }
-		public StyleEnum<ScaleMode> unityBackgroundScaleMode { get => Get(nameof(unityBackgroundScaleMode), new StyleEnum<ScaleMode>(StyleKeyword.Null)); set => Set(nameof(unityBackgroundScaleMode), value); }
-		public StyleFont unityFont { get => Get(nameof(unityFont), new StyleFont(StyleKeyword.Null)); set => Set(nameof(unityFont), value); }
-		public StyleFontDefinition unityFontDefinition { get => Get(nameof(unityFontDefinition), new StyleFontDefinition(StyleKeyword.Null)); set => Set(nameof(unityFontDefinition), value); }
 		public StyleEnum<FontStyle> unityFontStyleAndWeight { get => Get(nameof(unityFontStyleAndWeight), new StyleEnum<FontStyle>(StyleKeyword.Null)); set => Set(nameof(unityFontStyleAndWeight), value); }
 		public StyleEnum<TextAnchor> unityTextAlign { get => Get(nameof(unityTextAlign), new StyleEnum<TextAnchor>(StyleKeyword.Null)); set => Set(nameof(unityTextAlign), value); }
 		public StyleColor unityTextOutlineColor { get => Get(nameof(unityTextOutlineColor), new StyleColor(StyleKeyword.Null)); set => Set(nameof(unityTextOutlineColor), value); }
-		public StyleFloat unityTextOutlineWidth { get => Get(nameof(unityTextOutlineWidth), new StyleFloat(StyleKeyword.Null)); set => Set(nameof(unityTextOutlineWidth), value); }
-		public StyleEnum<TextOverflowPosition> unityTextOverflowPosition { get => Get(nameof(unityTextOverflowPosition), new StyleEnum<TextOverflowPosition>(StyleKeyword.Null)); set => Set(nameof(unityTextOverflowPosition), value); }
-		public StyleEnum<OverflowClipBox> unityOverflowClipBox { get => Get(nameof(unityOverflowClipBox), new StyleEnum<OverflowClipBox>(StyleKeyword.Null)); set => Set(nameof(unityOverflowClipBox), value); }
-		public StyleLength unityParagraphSpacing { get => Get(nameof(unityParagraphSpacing), new StyleLength(StyleKeyword.Null)); set => Set(nameof(unityParagraphSpacing), value); }
-		public StyleInt unitySliceLeft { get => Get(nameof(unitySliceLeft), new StyleInt(StyleKeyword.Null)); set => Set(nameof(unitySliceLeft), value); }
-		public StyleInt unitySliceTop { get => Get(nameof(unitySliceTop), new StyleInt(StyleKeyword.Null)); set => Set(nameof(unitySliceTop), value); }
-		public StyleInt unitySliceRight { get => Get(nameof(unitySliceRight), new StyleInt(StyleKeyword.Null)); set => Set(nameof(unitySliceRight), value); }
-		public StyleInt unitySliceBottom { get => Get(nameof(unitySliceBottom), new StyleInt(StyleKeyword.Null)); set => Set(nameof(unitySliceBottom), value); }
-		public StyleFloat unitySliceScale { get => Get(nameof(unitySliceScale), new StyleFloat(StyleKeyword.Null)); set => Set(nameof(unitySliceScale), value); }
 		public StyleLength fontSize { get => Get(nameof(fontSize), new StyleLength(StyleKeyword.Null)); set => Set(nameof(fontSize), value); }
-		public StyleLength letterSpacing { get => Get(nameof(letterSpacing), new StyleLength(StyleKeyword.Null)); set => Set(nameof(letterSpacing), value); }
-		public StyleLength wordSpacing { get => Get(nameof(wordSpacing), new StyleLength(StyleKeyword.Null)); set => Set(nameof(wordSpacing), value); }
 		public StyleEnum<WhiteSpace> whiteSpace { get => Get(nameof(whiteSpace), new StyleEnum<WhiteSpace>(StyleKeyword.Null)); set => Set(nameof(whiteSpace), value); }
-		public StyleEnum<TextOverflow> textOverflow { get => Get(nameof(textOverflow), new StyleEnum<TextOverflow>(StyleKeyword.Null)); set => Set(nameof(textOverflow), value); }
-		public StyleTextShadow textShadow { get => Get(nameof(textShadow), new StyleTextShadow(StyleKeyword.Null)); set => Set(nameof(textShadow), value); }
 		public StyleCursor cursor { get => Get(nameof(cursor), new StyleCursor(StyleKeyword.Null)); set => Set(nameof(cursor), value); }
 		public StyleTranslate translate { get => Get(nameof(translate), new StyleTranslate(StyleKeyword.Null)); set => Set(nameof(translate), value); }
 		public StyleScale scale { get => Get(nameof(scale), new StyleScale(StyleKeyword.Null)); set => Set(nameof(scale), value); }
 		public StyleRotate rotate { get => Get(nameof(rotate), new StyleRotate(StyleKeyword.Null)); set => Set(nameof(rotate), value); }
 		public StyleTransformOrigin transformOrigin { get => Get(nameof(transformOrigin), new StyleTransformOrigin(StyleKeyword.Null)); set => Set(nameof(transformOrigin), value); }
-		public StyleList<TimeValue> transitionDelay { get => Get(nameof(transitionDelay), new StyleList<TimeValue>(StyleKeyword.Null)); set => Set(nameof(transitionDelay), value); }
 		public StyleList<TimeValue> transitionDuration { get => Get(nameof(transitionDuration), new StyleList<TimeValue>(StyleKeyword.Null)); set => Set(nameof(transitionDuration), value); }
 		public StyleList<StylePropertyName> transitionProperty { get => Get(nameof(transitionProperty), new StyleList<StylePropertyName>(StyleKeyword.Null)); set => Set(nameof(transitionProperty), value); }
 		public StyleList<EasingFunction> transitionTimingFunction { get => Get(nameof(transitionTimingFunction), new StyleList<EasingFunction>(StyleKeyword.Null)); set => Set(nameof(transitionTimingFunction), value); }
@@ -349,31 +299,15 @@ namespace UnityEngine.UIElements
 		public BackgroundRepeat backgroundRepeat => Has(S.backgroundRepeat) ? S.backgroundRepeat.value : new BackgroundRepeat(Repeat.NoRepeat, Repeat.NoRepeat);
 		public BackgroundSize backgroundSize => Has(S.backgroundSize) ? S.backgroundSize.value : new BackgroundSize(Length.Auto(), Length.Auto());
 		public Color unityBackgroundImageTintColor => Has(S.unityBackgroundImageTintColor) ? S.unityBackgroundImageTintColor.value : Color.white;
-		public StyleEnum<ScaleMode> unityBackgroundScaleMode => Has(S.unityBackgroundScaleMode) ? S.unityBackgroundScaleMode : ScaleMode.StretchToFill;
-		public Font unityFont => Has(S.unityFont) ? S.unityFont.value : null;
-		public FontDefinition unityFontDefinition => Has(S.unityFontDefinition) ? S.unityFontDefinition.value : default(FontDefinition);
 		public FontStyle unityFontStyleAndWeight => Has(S.unityFontStyleAndWeight) ? S.unityFontStyleAndWeight.value : FontStyle.Normal;
 		public TextAnchor unityTextAlign => Has(S.unityTextAlign) ? S.unityTextAlign.value : TextAnchor.UpperLeft;
 		public Color unityTextOutlineColor => Has(S.unityTextOutlineColor) ? S.unityTextOutlineColor.value : Color.clear;
-		public float unityTextOutlineWidth => Has(S.unityTextOutlineWidth) ? S.unityTextOutlineWidth.value : 0f;
-		public TextOverflowPosition unityTextOverflowPosition => Has(S.unityTextOverflowPosition) ? S.unityTextOverflowPosition.value : TextOverflowPosition.End;
-		public float unityParagraphSpacing => Len(S.unityParagraphSpacing, 0f, true);
-		public float unitySliceLeft => Has(S.unitySliceLeft) ? S.unitySliceLeft.value : 0f;
-		public float unitySliceTop => Has(S.unitySliceTop) ? S.unitySliceTop.value : 0f;
-		public float unitySliceRight => Has(S.unitySliceRight) ? S.unitySliceRight.value : 0f;
-		public float unitySliceBottom => Has(S.unitySliceBottom) ? S.unitySliceBottom.value : 0f;
-		public float unitySliceScale => Has(S.unitySliceScale) ? S.unitySliceScale.value : 1f;
 		public float fontSize => Len(S.fontSize, 12f, false);
-		public float letterSpacing => Len(S.letterSpacing, 0f, true);
-		public float wordSpacing => Len(S.wordSpacing, 0f, true);
 		public WhiteSpace whiteSpace => Has(S.whiteSpace) ? S.whiteSpace.value : WhiteSpace.Normal;
-		public TextOverflow textOverflow => Has(S.textOverflow) ? S.textOverflow.value : TextOverflow.Clip;
-		public TextShadow textShadow => Has(S.textShadow) ? S.textShadow.value : default(TextShadow);
 		public Vector3 translate => Has(S.translate) ? new Vector3(m_Owner.ResolveLength(S.translate.value.x, true), m_Owner.ResolveLength(S.translate.value.y, false), S.translate.value.z) : Vector3.zero;
 		public Scale scale => Has(S.scale) ? S.scale.value : Scale.None();
 		public Rotate rotate => Has(S.rotate) ? S.rotate.value : Rotate.None();
 		public Vector3 transformOrigin => Has(S.transformOrigin) ? new Vector3(m_Owner.ResolveOwnLength(S.transformOrigin.value.x, true), m_Owner.ResolveOwnLength(S.transformOrigin.value.y, false), S.transformOrigin.value.z) : new Vector3(m_Owner.layout.width / 2f, m_Owner.layout.height / 2f, 0f);
-		public IEnumerable<TimeValue> transitionDelay => Has(S.transitionDelay) ? S.transitionDelay.value : new List<TimeValue> { new TimeValue(0f) };
 		public IEnumerable<TimeValue> transitionDuration => Has(S.transitionDuration) ? S.transitionDuration.value : new List<TimeValue> { new TimeValue(0f) };
 		public IEnumerable<StylePropertyName> transitionProperty => Has(S.transitionProperty) ? S.transitionProperty.value : new List<StylePropertyName> { new StylePropertyName("all") };
 		public IEnumerable<EasingFunction> transitionTimingFunction => Has(S.transitionTimingFunction) ? S.transitionTimingFunction.value : new List<EasingFunction> { new EasingFunction(EasingMode.Ease) };

@@ -19,8 +19,6 @@ namespace UnityEngine.UIElements
 	public enum Overflow { Visible, Hidden }
 	public enum OverflowClipBox { PaddingBox, ContentBox }
 	public enum WhiteSpace { Normal, NoWrap, Pre, PreWrap }
-	public enum TextOverflow { Clip, Ellipsis }
-	public enum TextOverflowPosition { End, Start, Middle }
 	public enum Repeat { NoRepeat, Space, Round, Repeat }
 	public enum BackgroundSizeType { Length, Cover, Contain }
 	public enum BackgroundPositionKeyword { Center, Top, Bottom, Left, Right }
@@ -206,34 +204,30 @@ namespace UnityEngine.UIElements
 		public override string ToString() => $"offset={offset}, blurRadius={blurRadius}, color={color}";
 	}
 
-	/// <summary>An image to draw behind an element: one of a texture, sprite, render texture or vector image.</summary>
+	/// <summary>An image to draw behind an element: one of a texture, sprite or render texture.</summary>
 	public struct Background : IEquatable<Background>
 	{
 		private Texture2D m_Texture;
 		private Sprite m_Sprite;
 		private RenderTexture m_RenderTexture;
-		private VectorImage m_VectorImage;
 
-		public Texture2D texture { get => m_Texture; set { m_Texture = value; m_Sprite = null; m_RenderTexture = null; m_VectorImage = null; } }
-		public Sprite sprite { get => m_Sprite; set { m_Texture = null; m_Sprite = value; m_RenderTexture = null; m_VectorImage = null; } }
-		public RenderTexture renderTexture { get => m_RenderTexture; set { m_Texture = null; m_Sprite = null; m_RenderTexture = value; m_VectorImage = null; } }
-		public VectorImage vectorImage { get => m_VectorImage; set { m_Texture = null; m_Sprite = null; m_RenderTexture = null; m_VectorImage = value; } }
+		public Texture2D texture { get => m_Texture; set { m_Texture = value; m_Sprite = null; m_RenderTexture = null; } }
+		public Sprite sprite { get => m_Sprite; set { m_Texture = null; m_Sprite = value; m_RenderTexture = null; } }
+		public RenderTexture renderTexture { get => m_RenderTexture; set { m_Texture = null; m_Sprite = null; m_RenderTexture = value; } }
 
 		public static Background FromTexture2D(Texture2D t) => new Background { texture = t };
 		public static Background FromSprite(Sprite s) => new Background { sprite = s };
 		public static Background FromRenderTexture(RenderTexture rt) => new Background { renderTexture = rt };
-		public static Background FromVectorImage(VectorImage vi) => new Background { vectorImage = vi };
 
-		/// <summary>The texture, sprite, render texture or vector image held, whichever is set.</summary>
-		public Object GetSelectedImage() => (Object)m_Texture ?? (Object)m_Sprite ?? (Object)m_RenderTexture ?? m_VectorImage;
-		public bool IsEmpty() => GetSelectedImage() == null;
+		/// <summary>The texture, sprite or render texture held, whichever is set.</summary>
+		private Object Selected => (Object)m_Texture ?? (Object)m_Sprite ?? m_RenderTexture;
 
-		public static bool operator ==(Background a, Background b) => a.m_Texture == b.m_Texture && a.m_Sprite == b.m_Sprite && a.m_RenderTexture == b.m_RenderTexture && a.m_VectorImage == b.m_VectorImage;
+		public static bool operator ==(Background a, Background b) => a.m_Texture == b.m_Texture && a.m_Sprite == b.m_Sprite && a.m_RenderTexture == b.m_RenderTexture;
 		public static bool operator !=(Background a, Background b) => !(a == b);
 		public bool Equals(Background other) => this == other;
 		public override bool Equals(object obj) => obj is Background b && this == b;
-		public override int GetHashCode() => HashCode.Combine(m_Texture, m_Sprite, m_RenderTexture, m_VectorImage);
-		public override string ToString() => GetSelectedImage()?.ToString() ?? "none";
+		public override int GetHashCode() => HashCode.Combine(m_Texture, m_Sprite, m_RenderTexture);
+		public override string ToString() => Selected?.ToString() ?? "none";
 	}
 
 	public struct BackgroundPosition : IEquatable<BackgroundPosition>
@@ -300,24 +294,6 @@ namespace UnityEngine.UIElements
 		public override int GetHashCode() => HashCode.Combine(texture, hotspot);
 	}
 
-	public struct FontDefinition : IEquatable<FontDefinition>
-	{
-		private Font m_Font;
-		private object m_FontAsset;
-
-		public Font font { get => m_Font; set { m_Font = value; m_FontAsset = null; } }
-		public object fontAsset { get => m_FontAsset; set { m_FontAsset = value; m_Font = null; } }
-
-		public static FontDefinition FromFont(Font f) => new FontDefinition { font = f };
-		public static FontDefinition FromSDFFont(object f) => new FontDefinition { fontAsset = f };
-
-		public static bool operator ==(FontDefinition a, FontDefinition b) => a.m_Font == b.m_Font && Equals(a.m_FontAsset, b.m_FontAsset);
-		public static bool operator !=(FontDefinition a, FontDefinition b) => !(a == b);
-		public bool Equals(FontDefinition other) => this == other;
-		public override bool Equals(object obj) => obj is FontDefinition f && this == f;
-		public override int GetHashCode() => HashCode.Combine(m_Font, m_FontAsset);
-	}
-
 	public struct TimeValue : IEquatable<TimeValue>
 	{
 		private float m_Value;
@@ -361,8 +337,6 @@ namespace UnityEngine.UIElements
 
 		public StylePropertyName(string name) { m_Name = name; }
 
-		public static bool IsNullOrEmpty(StylePropertyName propertyName) => string.IsNullOrEmpty(propertyName.m_Name);
-
 		public static implicit operator StylePropertyName(string name) => new StylePropertyName(name);
 		public static bool operator ==(StylePropertyName a, StylePropertyName b) => a.m_Name == b.m_Name;
 		public static bool operator !=(StylePropertyName a, StylePropertyName b) => !(a == b);
@@ -370,12 +344,5 @@ namespace UnityEngine.UIElements
 		public override bool Equals(object obj) => obj is StylePropertyName s && this == s;
 		public override int GetHashCode() => m_Name?.GetHashCode() ?? 0;
 		public override string ToString() => m_Name;
-	}
-
-	/// <summary>A vector graphic asset; a blank placeholder here.</summary>
-	public class VectorImage : ScriptableObject
-	{
-		public float width => 0f;
-		public float height => 0f;
 	}
 }

@@ -191,11 +191,9 @@ namespace UnityEngine.UIElements
 		public StyleBackground(Texture2D v) : this(Background.FromTexture2D(v)) { }
 		public StyleBackground(Sprite v) : this(Background.FromSprite(v)) { }
 		public StyleBackground(RenderTexture v) : this(Background.FromRenderTexture(v)) { }
-		public StyleBackground(VectorImage v) : this(Background.FromVectorImage(v)) { }
 		public static implicit operator StyleBackground(Texture2D v) => new StyleBackground(v);
 		public static implicit operator StyleBackground(Sprite v) => new StyleBackground(v);
 		public static implicit operator StyleBackground(RenderTexture v) => new StyleBackground(v);
-		public static implicit operator StyleBackground(VectorImage v) => new StyleBackground(v);
 
 		/// <summary>The background; meaningful when keyword is Undefined.</summary>
 		public Background value { get => m_Keyword == StyleKeyword.Undefined ? m_Value : default(Background); set { m_Value = value; m_Keyword = StyleKeyword.Undefined; } }
@@ -231,52 +229,6 @@ namespace UnityEngine.UIElements
 		public static bool operator !=(StyleCursor a, StyleCursor b) => !(a == b);
 		public bool Equals(StyleCursor other) => this == other;
 		public override bool Equals(object obj) => obj is StyleCursor o && this == o;
-		public override int GetHashCode() => HashCode.Combine(m_Value, m_Keyword);
-		public override string ToString() => m_Keyword == StyleKeyword.Undefined ? $"{m_Value}" : m_Keyword.ToString();
-	}
-
-	public struct StyleFont : IStyleValue, IEquatable<StyleFont>
-	{
-		private Font m_Value;
-		private StyleKeyword m_Keyword;
-
-		public StyleFont(Font v) : this(v, StyleKeyword.Undefined) { }
-		public StyleFont(StyleKeyword keyword) : this(default(Font), keyword) { }
-		internal StyleFont(Font v, StyleKeyword keyword) { m_Value = v; m_Keyword = keyword; }
-		/// <summary>The font; meaningful when keyword is Undefined.</summary>
-		public Font value { get => m_Keyword == StyleKeyword.Undefined ? m_Value : default(Font); set { m_Value = value; m_Keyword = StyleKeyword.Undefined; } }
-		public StyleKeyword keyword { get => m_Keyword; set => m_Keyword = value; }
-		object IStyleValue.boxedValue => m_Value;
-
-		public static implicit operator StyleFont(StyleKeyword keyword) => new StyleFont(keyword);
-		public static implicit operator StyleFont(Font v) => new StyleFont(v);
-		public static bool operator ==(StyleFont a, StyleFont b) => a.m_Keyword == b.m_Keyword && EqualityComparer<Font>.Default.Equals(a.m_Value, b.m_Value);
-		public static bool operator !=(StyleFont a, StyleFont b) => !(a == b);
-		public bool Equals(StyleFont other) => this == other;
-		public override bool Equals(object obj) => obj is StyleFont o && this == o;
-		public override int GetHashCode() => HashCode.Combine(m_Value, m_Keyword);
-		public override string ToString() => m_Keyword == StyleKeyword.Undefined ? $"{m_Value}" : m_Keyword.ToString();
-	}
-
-	public struct StyleFontDefinition : IStyleValue, IEquatable<StyleFontDefinition>
-	{
-		private FontDefinition m_Value;
-		private StyleKeyword m_Keyword;
-
-		public StyleFontDefinition(FontDefinition v) : this(v, StyleKeyword.Undefined) { }
-		public StyleFontDefinition(StyleKeyword keyword) : this(default(FontDefinition), keyword) { }
-		internal StyleFontDefinition(FontDefinition v, StyleKeyword keyword) { m_Value = v; m_Keyword = keyword; }
-		/// <summary>The font definition; meaningful when keyword is Undefined.</summary>
-		public FontDefinition value { get => m_Keyword == StyleKeyword.Undefined ? m_Value : default(FontDefinition); set { m_Value = value; m_Keyword = StyleKeyword.Undefined; } }
-		public StyleKeyword keyword { get => m_Keyword; set => m_Keyword = value; }
-		object IStyleValue.boxedValue => m_Value;
-
-		public static implicit operator StyleFontDefinition(StyleKeyword keyword) => new StyleFontDefinition(keyword);
-		public static implicit operator StyleFontDefinition(FontDefinition v) => new StyleFontDefinition(v);
-		public static bool operator ==(StyleFontDefinition a, StyleFontDefinition b) => a.m_Keyword == b.m_Keyword && EqualityComparer<FontDefinition>.Default.Equals(a.m_Value, b.m_Value);
-		public static bool operator !=(StyleFontDefinition a, StyleFontDefinition b) => !(a == b);
-		public bool Equals(StyleFontDefinition other) => this == other;
-		public override bool Equals(object obj) => obj is StyleFontDefinition o && this == o;
 		public override int GetHashCode() => HashCode.Combine(m_Value, m_Keyword);
 		public override string ToString() => m_Keyword == StyleKeyword.Undefined ? $"{m_Value}" : m_Keyword.ToString();
 	}

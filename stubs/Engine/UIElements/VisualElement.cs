@@ -73,6 +73,8 @@ namespace UnityEngine.UIElements
 	{
 		public static readonly string disabledUssClassName = "unity-disabled";
 
+		public enum MeasureMode { Undefined, Exactly, AtMost }
+
 		private readonly List<VisualElement> m_Children = new List<VisualElement>();
 		private readonly List<string> m_ClassList = new List<string>();
 		internal List<StyleSheet> m_StyleSheets;
@@ -102,7 +104,6 @@ namespace UnityEngine.UIElements
 		public object dataSource { get; set; }
 		public UsageHints usageHints { get; set; }
 		public PickingMode pickingMode { get => m_PickingMode; set => m_PickingMode = value; }
-		public VisualTreeAsset visualTreeAssetSource { get; internal set; }
 		public Action<MeshGenerationContext> generateVisualContent { get; set; }
 		public IExperimentalFeatures experimental => m_Experimental ??= new ExperimentalFeatures(this);
 		private ExperimentalFeatures m_Experimental;
@@ -204,13 +205,6 @@ namespace UnityEngine.UIElements
 			for (var e = child; e != null; e = e.m_Parent)
 				if (e == this) return true;
 			return false;
-		}
-
-		public VisualElement FindCommonAncestor(VisualElement other)
-		{
-			for (var e = this; e != null; e = e.m_Parent)
-				if (e.Contains(other)) return e;
-			return null;
 		}
 
 		public T GetFirstAncestorOfType<T>() where T : class
@@ -565,18 +559,6 @@ namespace UnityEngine.UIElements
 			}
 		}
 
-		public Rect paddingRect
-		{
-			get
-			{
-				Rect l = layout;
-				var r = m_ResolvedStyle;
-				return new Rect(r.borderLeftWidth, r.borderTopWidth,
-					Math.Max(0f, l.width - r.borderLeftWidth - r.borderRightWidth),
-					Math.Max(0f, l.height - r.borderTopWidth - r.borderBottomWidth));
-			}
-		}
-
 		/// <summary>The layout moved by the element's translate.</summary>
 		public Rect localBound
 		{
@@ -676,26 +658,6 @@ namespace UnityEngine.UIElements
 		}
 
 		public override string ToString() => $"{GetType().Name} {name} {layout}";
-	}
-
-	/// <summary>Plain element that only groups children.</summary>
-	public class Box : VisualElement
-	{
-		public static readonly string ussClassName = "unity-box";
-		public Box() { AddToClassList(ussClassName); }
-		public new class UxmlFactory : UxmlFactory<Box> { }
-	}
-
-	public class ImmediateModeElement : VisualElement
-	{
-		protected virtual void ImmediateRepaint() { }
-	}
-
-	public class IMGUIContainer : ImmediateModeElement
-	{
-		public Action onGUIHandler { get; set; }
-		public IMGUIContainer() { }
-		public IMGUIContainer(Action onGUIHandler) { this.onGUIHandler = onGUIHandler; }
 	}
 
 	/// <summary>The result of a uxml template instantiation: a container of the cloned tree.</summary>
