@@ -595,8 +595,7 @@ public static class Il2CppClassPointerStore<T>
 		// Enums and blittable structs of the wrapper assemblies: the native class has the same name
 		// without the assemblies' "Il2Cpp" namespace prefix.
 		string ns = t.Namespace ?? "";
-		if (ns == "Il2CppSystem" || ns.StartsWith("Il2CppSystem.")) ns = ns.Substring(6);
-		else if (ns.StartsWith("Il2Cpp")) ns = ns.Substring(6);
+		if (ns.StartsWith("Il2Cpp")) ns = ns.Substring(6);
 		NativeClassPtr = t.IsNested
 			? IL2CPP.GetIl2CppNestedType(Il2CppRegistry.StoreClass(t.DeclaringType), t.Name)
 			: IL2CPP.GetIl2CppClass(t.Assembly.GetName().Name + ".dll", ns, t.Name);
