@@ -53,6 +53,7 @@ namespace UnityEngine
 		public static event Action quitting;
 		public static event Action unloading;
 
+		internal static bool HasLogListeners => logMessageReceived != null || logMessageReceivedThreaded != null;
 		internal static void RaiseLog(string condition, string stackTrace, LogType type)
 		{
 			try

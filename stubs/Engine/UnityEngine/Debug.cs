@@ -43,7 +43,7 @@ namespace UnityEngine
 		public void LogFormat(LogType logType, Object context, string format, params object[] args)
 		{
 			string message = args == null || args.Length == 0 ? format : string.Format(format, args);
-			Write(logType, message, new StackTrace(2, false).ToString());
+			Write(logType, message, Application.HasLogListeners ? new StackTrace(2, false).ToString() : string.Empty);
 		}
 
 		public void LogException(Exception exception, Object context)
