@@ -45,8 +45,6 @@ namespace UnityEngine.UIElements
 	{
 		public string min { get; set; }
 		public string max { get; set; }
-		public bool excludeMin { get; set; }
-		public bool excludeMax { get; set; }
 	}
 
 	/// <summary>One uxml attribute: its name, and reading its text from a bag.</summary>
