@@ -54,7 +54,7 @@ namespace Highrise
         {
         }
 
-        public override void RoomLoaded(Highrise.VirtualWorld.Room room)
+        public override void RoomLoaded(Room room)
         {
             string deeplink = GameAPI.GetCachedDeeplink();
             if (!string.IsNullOrEmpty(deeplink))

@@ -16,5 +16,17 @@ namespace Highrise
 	{
 		private PrivacySettings _privacySettings;
 		private AsyncContext _updateContext;
+
+		System.Threading.Tasks.Task IModule.LoadAsync(AsyncContext ctx)
+		{
+			_updateContext = ctx;
+			return System.Threading.Tasks.Task.CompletedTask;
+		}
+
+		void IModule.Unload()
+		{
+			_updateContext = null;
+			_privacySettings = null;
+		}
 	}
 }

@@ -14,12 +14,12 @@ using Highrise.Shop;
 using Highrise.Clothing;
 using Highrise.Lib.BackendFramework;
 using UnityEngine;
-using static Highrise.Highrise_Model.ClothingItemV2.Types;
-using ClothingItem = Highrise.Highrise_Model.ClothingItemV2;
-using FurnitureItem = Highrise.Highrise_Model.FurnitureItemV2;
-using GameItem = Highrise.GameItems.GameItem;
-using MarketplaceItem = Highrise.Lib.BackendFramework.Marketplace.MarketplaceItem;
-using User = Highrise.Lib.BackendFramework.User;
+using static Highrise.ClothingItem;
+using ClothingItem = Highrise.ClothingItem;
+using FurnitureItem = Highrise.FurnitureItem;
+using GameItem = Highrise.GameItem;
+using MarketplaceItem = Highrise.MarketplaceItem;
+using User = Highrise.User;
 using Highrise.Networking.FlatbufferProxies;
 
 namespace Highrise

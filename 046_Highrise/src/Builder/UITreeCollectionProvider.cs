@@ -78,7 +78,7 @@ namespace Highrise.Builder
         /// <summary>
         /// Resyncs _count with the flattened list when the view binds.
         /// </summary>
-        protected override void Bind()
+        protected internal override void Bind()
         {
             _count = _items.Count;
         }

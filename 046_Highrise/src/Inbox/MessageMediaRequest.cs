@@ -68,7 +68,7 @@ namespace Highrise.Inbox
 
     public static class MessageMediaRequestExtensions
     {
-        public static fbs.inbox.MessageMediaType ToMessageMediaType(this Media.MediaMetadata.MediaType type)
+        public static fbs.inbox.MessageMediaType ToMessageMediaType(this MediaMetadata.MediaType type)
         {
             // Returns the enum default for every input.
             return default;

@@ -93,7 +93,7 @@ namespace Highrise.UI
     {
         public CashShopSaleEntry[] Entries;
 
-        public CashShopSaleGroup(Shop.IAPSaleV2 sale)
+        public CashShopSaleGroup(Highrise.Shop.IAPSaleV2 sale)
         {
             Entries = sale switch { 
                 Shop.IAPPackageSaleV2 packageSale => packageSale.SubItems.Select(s => new CashShopSaleEntry(s)).ToArray(),
@@ -101,12 +101,12 @@ namespace Highrise.UI
             };
         }
 
-        public CashShopSaleGroup(Shop.GoldPackItem goldPackItem)
+        public CashShopSaleGroup(Highrise.Shop.GoldPackItem goldPackItem)
         {
             Entries = new CashShopSaleEntry[] { new CashShopSaleEntry(goldPackItem) };
         }
 
-        public CashShopSaleGroup(Shop.IAPSaleV2[] sales)
+        public CashShopSaleGroup(Highrise.Shop.IAPSaleV2[] sales)
         {
             Entries = sales.Select(s => new CashShopSaleEntry(s)).ToArray();
         }
@@ -132,21 +132,21 @@ namespace Highrise.UI
         /// <summary>
         /// Requires DefaultEntryIndex to find an entry. With -1 the array index is out of range.
         /// </summary>
-        public Shop.IAPSaleV2 DefaultSale() => Entries[DefaultEntryIndex()].Sale;
+        public Highrise.Shop.IAPSaleV2 DefaultSale() => Entries[DefaultEntryIndex()].Sale;
     }
 
     public struct CashShopSaleEntry
     {
-        public Shop.IAPSaleV2 Sale { get; }
-        public Shop.GoldPackItem? GoldPackItem { get; }
+        public Highrise.Shop.IAPSaleV2 Sale { get; }
+        public Highrise.Shop.GoldPackItem? GoldPackItem { get; }
 
-        public CashShopSaleEntry(Shop.IAPSaleV2 sale) 
+        public CashShopSaleEntry(Highrise.Shop.IAPSaleV2 sale) 
         {
             Sale = sale;
             GoldPackItem = null;
         }
 
-        public CashShopSaleEntry(Shop.GoldPackItem goldPackItem) 
+        public CashShopSaleEntry(Highrise.Shop.GoldPackItem goldPackItem) 
         {
             Sale = null;
             GoldPackItem = goldPackItem;
@@ -160,7 +160,7 @@ namespace Highrise.UI
         /// lists a sub-item with that SKU. This also drops a package whose own SKU appears among
         /// those sub-items.
         /// </summary>
-        public static IEnumerable<CashShopSaleGroup> GroupSales(this IEnumerable<Shop.IAPSaleV2> sales)
+        public static IEnumerable<CashShopSaleGroup> GroupSales(this IEnumerable<Highrise.Shop.IAPSaleV2> sales)
         {
             var groups = sales
                 .GroupBy(s => s.SKU)

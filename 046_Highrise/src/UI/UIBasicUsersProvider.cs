@@ -14,7 +14,7 @@ namespace Highrise.UI
             _bind = bind;
         }
 
-        protected override void Bind()
+        protected internal override void Bind()
         {
         }
 

@@ -39,7 +39,7 @@ namespace Highrise.UI
             _emptyStateView = emptyStateView;
         }
 
-        protected override UIView EmptyCell => _emptyStateView;
+        protected internal override UIView EmptyCell => _emptyStateView;
 
         protected override UIView AsyncCellForIndex(int index)
         {

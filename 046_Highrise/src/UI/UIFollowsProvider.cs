@@ -58,7 +58,7 @@ namespace Highrise.UI
             return new PrefetchResult<FollowerDisplayItem>(lastKnownItem, items, users.Length < PageSize);
         }
 
-        protected override UIView EmptyCell => _emptyStateView;
+        protected internal override UIView EmptyCell => _emptyStateView;
 
         private void OnFollowerRemoved(FollowerRemoved signal)
         {

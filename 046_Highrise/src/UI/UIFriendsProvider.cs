@@ -49,6 +49,6 @@ namespace Highrise.UI
             return new PrefetchResult<UserStatus>(nextItem, friends, isLastPage);
         }
 
-        protected override UIView EmptyCell => _emptyStateCell;
+        protected internal override UIView EmptyCell => _emptyStateCell;
     }
 }

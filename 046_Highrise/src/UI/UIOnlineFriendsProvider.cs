@@ -56,6 +56,6 @@ namespace Highrise.UI
         /// </summary>
         protected override int NumberOfSkeletonCells => 10;
 
-        protected override UIView LoadingCell => null;
+        protected internal override UIView LoadingCell => null;
     }
 }

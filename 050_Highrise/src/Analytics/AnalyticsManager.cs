@@ -23,8 +23,8 @@ namespace Highrise.Analytics
 		{
 			get
 			{
-				// Always 0 in this body; the last-fired timestamp field is never read here.
-				return default(double);
+				// Seconds of real time since the last event went out to the providers.
+				return Time.realtimeSinceStartupAsDouble - _lastEventFiredTime;
 			}
 		}
 
@@ -32,19 +32,36 @@ namespace Highrise.Analytics
 		{
 			get
 			{
-				// Always false in this body, so any gating on it treats tracking as off.
-				return default(bool);
+				// Tracking is on once the environment's providers are loaded.
+				return _providers != null && _providers.Length > 0;
 			}
 		}
 
 		Task IModule.LoadAsync(AsyncContext context)
 		{
-			// Returns a null Task, so awaiting it directly would throw a NullReferenceException.
-			return null;
+			// The providers are the current environment's analytics assets.
+			_providers = RemoteEnvironment.Current?.Analytics ?? Array.Empty<AnalyticsProvider>();
+			foreach (var provider in _providers)
+			{
+				if (provider == null)
+					continue;
+				provider.Load();
+				provider.Initialize();
+			}
+			return Task.CompletedTask;
 		}
 
 		void IModule.Unload()
 		{
+			if (_providers != null)
+			{
+				foreach (var provider in _providers)
+				{
+					if (provider != null)
+						provider.Unload();
+				}
+			}
+			_providers = null;
 		}
 
 		public void Initialize()
@@ -57,7 +74,9 @@ namespace Highrise.Analytics
 
 		public IAnalyticsEvent BeginTracking<TEvent>() where TEvent : TrackedAnalyticsEvent, new()
 		{
-			return null;
+			var evt = new TEvent();
+			evt.BeginTrackingInternal();
+			return evt;
 		}
 
 		/// <summary>
@@ -65,6 +84,25 @@ namespace Highrise.Analytics
 		/// </summary>
 		public void Log(IAnalyticsEvent evt, AnalyticsProviderMask overrideProviderMask = AnalyticsProviderMask.None)
 		{
+			if (evt == null || !ShouldTrack)
+				return;
+
+			var mask = overrideProviderMask != AnalyticsProviderMask.None ? overrideProviderMask : evt.Providers;
+			foreach (var provider in _providers)
+			{
+				if (provider == null || (provider.ProviderFlag & mask) == 0)
+					continue;
+				// One failing provider does not keep the event from the others.
+				try
+				{
+					provider.LogEvent(evt);
+				}
+				catch (Exception e)
+				{
+					Debug.LogException(e);
+				}
+			}
+			_lastEventFiredTime = Time.realtimeSinceStartupAsDouble;
 		}
 
 		private void OnSessionBegin(SessionBegin signal)
@@ -330,6 +368,11 @@ namespace Highrise.Analytics
 				return default(AnalyticsProviderMask);
 			}
 		}
+
+		/// <summary>
+		/// The providers the event goes to: its own mask, or every provider when it names none.
+		/// </summary>
+		public AnalyticsProviderMask Providers => ProviderMask == AnalyticsProviderMask.None ? AnalyticsProviderMask.All : ProviderMask;
 
 		public IEnumerable<KeyValuePair<string, object>> AdditionalData()
 		{

@@ -7,7 +7,7 @@ namespace Highrise.Analytics.Singular
         public string source;
 
         public string Name => "Completed_Video_Ad";
-        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.sgl;
+        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.Singular;
 
         /// <summary>
         /// A null source leaves the field null instead of reporting a placeholder.

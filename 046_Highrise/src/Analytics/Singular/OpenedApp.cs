@@ -6,6 +6,6 @@ namespace Highrise.Analytics.Singular
     public struct OpenedApp: IAnalyticsEvent
     {
         public string Name => "Opened_App";
-        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.sgl;
+        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.Singular;
     }
 }

@@ -6,7 +6,7 @@ namespace Highrise.Analytics.Singular
         public string room_name;
 
         public string Name => "Switched_Room";
-        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.sgl;
+        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.Singular;
 
         /// <summary>
         /// The room codename is reported under room_name.

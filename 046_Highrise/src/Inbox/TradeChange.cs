@@ -1,0 +1,23 @@
+using fbs.inbox;
+
+namespace Highrise.Inbox
+{
+    /// <summary>
+    /// One change to a side of a trade: what kind of change, the item it touches and by how much.
+    /// </summary>
+    public class TradeChange
+    {
+        public TradeChangeType Type { get; }
+
+        public GameItem Item { get; }
+
+        public int ChangeAmount { get; }
+
+        public TradeChange(TradeChangeType type, GameItem item, int changeAmount)
+        {
+            Type = type;
+            Item = item;
+            ChangeAmount = changeAmount;
+        }
+    }
+}
