@@ -48,9 +48,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 			if (actual != null && !typeof(T).IsAssignableFrom(actual) && !typeof(T).IsInterface && !actual.IsAssignableFrom(typeof(T))) return null;
 			return Runtime.Il2CppObjectPool.Get<T>(Pointer);
 		}
-
-		/// <summary>The value that this boxed object holds.</summary>
-		public unsafe T Unbox<T>() where T : unmanaged => *(T*)IL2CPP.il2cpp_object_unbox(Pointer);
 	}
 
 	public class ObjectCollectedException : Exception
