@@ -1123,3 +1123,15 @@ namespace UnityEngine.UI
         public Toggle(IntPtr pointer) : base(pointer) { }
     }
 }
+
+namespace AOT
+{
+    // Marks a managed method that native code calls back (the engine's marker for ahead-of-time builds).
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class MonoPInvokeCallbackAttribute : System.Attribute
+    {
+        public MonoPInvokeCallbackAttribute(System.Type type) { Type = type; }
+
+        public System.Type Type { get; }
+    }
+}
