@@ -211,6 +211,10 @@ namespace Unity.Collections.LowLevel.Unsafe
 			=> new NativeArray<T> { m_Buffer = dataPointer, m_Length = length, m_AllocatorLabel = allocator };
 	}
 
+}
+
+namespace Unity.Collections
+{
 	/// <summary>A growable list of unmanaged values in native memory, freed by Dispose.</summary>
 	public unsafe struct UnsafeList<T> : IDisposable where T : unmanaged
 	{
