@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.UIElements.VisualElement: the element tree (hierarchy, content container,
 // panel attach/detach), name and class list, inline and resolved style, enabled state, focus, a plain layout
-// computed from the style (no layout engine, no rendering), coordinates, queries' raw data, the scheduler, and
-// callbacks through CallbackEventHandler.
+// computed from the style (no layout engine, no rendering), coordinates, keyed properties, the scheduler, and
+// callbacks through CallbackEventHandler; with TemplateContainer, LayoutUtility and the custom style types.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -658,6 +658,17 @@ namespace UnityEngine.UIElements
 		}
 
 		public override string ToString() => $"{GetType().Name} {name} {layout}";
+	}
+
+	/// <summary>Layout queries over elements.</summary>
+	public static class LayoutUtility
+	{
+		/// <summary>The element's visual rectangle in panel space: its layout moved by its and its ancestors' translations.</summary>
+		public static Rect GetVisualBounds(VisualElement element)
+		{
+			if (element == null) throw new ArgumentNullException(nameof(element));
+			return element.worldBound;
+		}
 	}
 
 	/// <summary>The result of a uxml template instantiation: a container of the cloned tree.</summary>
