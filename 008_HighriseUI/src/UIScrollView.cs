@@ -68,7 +68,6 @@ namespace Highrise.UI
         {
             private readonly UxmlEnumAttributeDescription<ScrollViewMode> _scrollViewMode = new() { name = "mode", defaultValue = ScrollViewMode.Vertical };
             private readonly UxmlBoolAttributeDescription _fadeEdges = new() { name = "fade-edges" };
-            private readonly UxmlFloatAttributeDescription _elasticity = new() { name = "elasticity", defaultValue = 0.1f };
 
             public override void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc)
             {
@@ -76,7 +75,6 @@ namespace Highrise.UI
                 var scrollView = (UIScrollView)ve;
                 scrollView.mode = _scrollViewMode.GetValueFromBag(bag, cc);
                 scrollView.FadeEdges = _fadeEdges.GetValueFromBag(bag, cc);
-                scrollView.elasticity = _elasticity.GetValueFromBag(bag, cc);
                 scrollView.UpdateModeClasses();
             }
         }

@@ -101,6 +101,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Binds a view built in code now, before it joins a panel: its [Bind] fields are filled
+        /// (with the views it holds bound first), then Bind() runs.
+        /// </summary>
+        public void Initialize()
+        {
+            BindHierarchy(this);
+        }
+
+        /// <summary>
         /// Runs once, after the [Bind] fields are filled: subclasses set up their elements here.
         /// </summary>
         protected virtual void Bind()
@@ -210,7 +219,7 @@ namespace Highrise.UI
         private VisualElement BuildElement(Type type, string elementName)
         {
             if (!typeof(VisualElement).IsAssignableFrom(type) || type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null ||
-                type.IsAssignableFrom(GetType()))
+                (typeof(UIView).IsAssignableFrom(type) && type.IsAssignableFrom(GetType())))
             {
                 return null;
             }

@@ -27,33 +27,49 @@ namespace Highrise.Tests
             }
         }
 
-        [Fact]
-        public void ViewFromItsFactoryBindsItsElementsAndShowsTheBoundValue()
+        private static UIDocument OpenDocument()
         {
-            var factory = new UICashShopMiscTitleCell.UxmlFactory();
-            var element = factory.Create(new AttributeBag().With("name", "misc-title"), default(CreationContext));
+            var document = new GameObject("ui").AddComponent<UIDocument>();
+            document.panelSettings = ScriptableObject.CreateInstance<PanelSettings>();
+            return document;
+        }
 
-            var view = Assert.IsType<UICashShopMiscTitleCell>(element);
-            Assert.Equal("misc-title", view.name);
+        [Fact]
+        public void ViewFromItsFactoryBindsItsElementsWhenOpened()
+        {
+            var factory = new UIGiftWrapper.UxmlFactory();
+            var element = factory.Create(new AttributeBag().With("name", "gift-wrapper"), default(CreationContext));
+
+            var view = Assert.IsType<UIGiftWrapper>(element);
+            Assert.Equal("gift-wrapper", view.name);
             Assert.False(view.IsBound);
 
             // Opened on a panel: the view binds when it attaches, then is displayed.
-            var document = new GameObject("ui").AddComponent<UIDocument>();
-            document.panelSettings = ScriptableObject.CreateInstance<PanelSettings>();
-            document.rootVisualElement.Add(view);
+            OpenDocument().rootVisualElement.Add(view);
 
             Assert.True(view.IsBound);
             Assert.True(view.IsDisplayed);
-            var label = view.Q<UILabel>("misc-title-label");
-            Assert.NotNull(label);
-
-            view.Bind("Gold packs");
-
-            Assert.Equal("Gold packs", label.text);
+            Assert.NotNull(view.Q("wrapper"));
 
             view.Dispose();
             Assert.False(view.IsDisplayed);
             Assert.Null(view.parent);
+        }
+
+        [Fact]
+        public void ViewShowsWhatItIsGivenInItsBoundElement()
+        {
+            var gift = new Label("A gift for you");
+
+            var view = UIGiftWrapper.Instantiate(gift);
+            OpenDocument().rootVisualElement.Add(view);
+
+            var wrapper = view.Q("wrapper");
+            Assert.NotNull(wrapper);
+            Assert.Same(wrapper, gift.parent);
+            Assert.Equal("fromWrapper", gift.name);
+            Assert.Equal("A gift for you", view.Q<Label>("fromWrapper").text);
+            Assert.True(view.IsDisplayed);
         }
     }
 }
