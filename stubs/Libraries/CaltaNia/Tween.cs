@@ -473,6 +473,8 @@ namespace CaltaNia.Tweening
 		public Tween OnEnd(Action action) { _onEnd += action; return this; }
 		public Tween OnEnd(Action<Tween> action) { _onEnd += () => action(this); return this; }
 		public Tween OnStop(Action action) { _onStop += action; return this; }
+		public Tween SetOnPlay(Action action) => OnStart(action);
+		public Tween SetOnDispose(Action action) => OnEnd(action);
 		public Tween OnStop(Action<Tween> action) { _onStop += () => action(this); return this; }
 
 		/// <summary>Adds an action that runs when this tween reaches this point: for a single tween, at its end.</summary>
@@ -603,6 +605,14 @@ namespace CaltaNia.Tweening
 		}
 
 		public static Tween To(Func<float> getter, Action<float> setter, float to, float duration) => Animate(getter, setter, to, duration);
+
+		/// <summary>Passes the value from startTime to endTime to the callback while the target lives.</summary>
+		public static Tween To<T>(T target, float startTime, float endTime, Action<float> callback, object strippedContext = null, float duration = 0.25f)
+			=> FloatValue(startTime, endTime, duration, callback);
+
+		/// <summary>Passes the vector from one value to the other to the update.</summary>
+		public static Tween Start(object owner, Vector3 from, Vector3 to, Action<Vector3> update, float duration = 0.25f)
+			=> Vector(from, to, duration, update).Play();
 
 		public static Tween Vector(Vector3 from, Vector3 to, float duration, Action<Vector3> setter)
 			=> new Tween(duration, p => setter(Vector3.LerpUnclamped(from, to, p)));
