@@ -183,3 +183,4 @@ global using UIView = Highrise.UI.UIView;
 global using BindAttribute = Highrise.UI.BindAttribute;
 global using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 global using Avatar2D = Highrise.VirtualWorld.Avatar2D;
+global using INativeMediaProcessor = Peltabex.Media.Processing.INativeMediaProcessor;

@@ -1,4 +1,3 @@
-using Highrise.Platform.Standalone;
 using Highrise.Signals;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -2,7 +2,6 @@ using Highrise;
 namespace Peltabex.Assets
 {
     using System;
-    using Async;
     using UnityEngine;
     using Debug = UnityEngine.Debug;
 
