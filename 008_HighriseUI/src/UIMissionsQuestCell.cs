@@ -90,7 +90,7 @@ namespace Highrise.UI
                         ? quest.goal > 0
                             ? new StyleLength(StyleKeyword.Null)
                             : new StyleLength((int) Mathf.Ceil(style.width.value.value))
-                        : new StyleLength(0);
+                        : new StyleLength(0f);
 
                     // The height follows the ratio, floored to whole pixels.
                     _progressBar.style.height = new StyleLength(MathF.Floor(style.width.value.value * progressRatio));

@@ -119,7 +119,7 @@ namespace Highrise.UI
 
         private void AnimateGradientIn()
         {
-            _gradient.style.opacity = new StyleFloat(0);
+            _gradient.style.opacity = new StyleFloat(0f);
             _gradient.style.scale = new StyleScale(new Scale(new Vector3(0.4f, 0.4f, 0.4f)));
             _gradient.schedule.Execute(delegate
             {
