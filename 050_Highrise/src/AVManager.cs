@@ -14,7 +14,7 @@ using UnityEngine.Networking;
 using UnityEngine.Pool;
 
 namespace Highrise {
-    public class AVManager : Module<AVManager> {
+    public class AVManager : Module<AVManager>, IModule {
         /// <summary>
         /// Number of spectrum samples read per intensity update; GetFFTBucket maps a frequency to
         /// an index in this range.

@@ -16,7 +16,7 @@ using UnityEngine;
 
 namespace Highrise.Feed 
 {
-    public partial class FeedManager : Module<FeedManager>
+    public partial class FeedManager : Module<FeedManager>, IModule
     {
         [SerializeField] private ColorPalette _backgroundColors;
 

@@ -12,7 +12,7 @@ using UnityEngine.Assertions;
 
 namespace Highrise.Voice
 {
-    public class VoiceManager : Module<VoiceManager>
+    public class VoiceManager : Module<VoiceManager>, IModule
     {
         private const int MinSpeakerVolume = 13;
         private const int MaxSpeakerVolume = 255;
