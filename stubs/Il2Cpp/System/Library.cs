@@ -1,5 +1,5 @@
 // Stand-in for the runtime library's interop side (Il2CppSystem: Exception, Attribute, Array, Math,
-// Reflection, Text, RegularExpressions, IO, Globalization, Diagnostics, Net, Xml): wrapper-shaped classes.
+// Text, RegularExpressions, IO, Globalization, Diagnostics, Net, Xml): wrapper-shaped classes.
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;

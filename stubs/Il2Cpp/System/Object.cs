@@ -1,5 +1,5 @@
-// Stand-in for the runtime library's interop side (Il2CppSystem, mscorlib): Object, ValueType, Enum,
-// String and the boxed primitives, wrapper-shaped over the native objects of the IL2CPP stand-in.
+// Stand-in for the runtime library's interop side (Il2CppSystem, mscorlib): Object, ValueType, Enum
+// and String, wrapper-shaped over the native objects of the IL2CPP stand-in.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
