@@ -592,7 +592,7 @@ namespace CaltaNia.Tweening
 			return tween.SetEase(ease);
 		}
 
-		public static Tween ToFloat(Func<float> getter, Action<float> setter, float startValue, float endValue, float duration, EaseCurve ease = null)
+		public static Tween ToFloat(Func<float> getter, Action<float> setter, float startValue, float endValue, float duration = 0.25f, EaseCurve ease = null)
 			=> FloatValue(startValue, endValue, duration, setter).SetEase(ease);
 
 		/// <summary>From the getter's value when it starts to the target value.</summary>
@@ -627,6 +627,22 @@ namespace CaltaNia.Tweening
 			tween.OnStart(() => from = transform.localPosition);
 			return tween.Delay(delay).SetEase(ease);
 		}
+
+		/// <summary>Moves a visual element from one position to another: by its translate, or by its left and top.</summary>
+		public static Tween VisualElementPositionTween(UnityEngine.UIElements.VisualElement element, Vector2 from, Vector2 to, float duration, bool transform = true)
+			=> new Tween(duration, p =>
+			{
+				var position = Vector2.LerpUnclamped(from, to, p);
+				if (transform)
+				{
+					element.style.translate = new UnityEngine.UIElements.StyleTranslate(new UnityEngine.UIElements.Translate(new UnityEngine.UIElements.Length(position.x), new UnityEngine.UIElements.Length(position.y)));
+				}
+				else
+				{
+					element.style.left = new UnityEngine.UIElements.StyleLength(position.x);
+					element.style.top = new UnityEngine.UIElements.StyleLength(position.y);
+				}
+			});
 
 		public static Tween Rotation(Transform transform, Quaternion to, float duration, EaseCurve ease = null)
 		{
