@@ -1176,3 +1176,4 @@ namespace zone.core { }
 namespace fbs.set { }
 namespace fbs.store { }
 namespace fbs.networking.socket.shop.world { }
+namespace Eflatun.SceneReference { }

@@ -6,6 +6,8 @@ using Highrise.Client.Characters;
 using static Highrise.Client.GameInterop;
 using UnityEngine;
 
+using Peltabex.Client;
+
 namespace Highrise.Client
 {
     /// <summary>

@@ -18,6 +18,8 @@ using System.Runtime.InteropServices;
 using static Highrise.Client.AssetManager;
 using CaltaNia.Tweening;
 
+using Peltabex.Client;
+
 namespace Highrise.Client
 {
     [LuaType(ExportPublicMembers = false, Serializable = false, GlobalInstanceName = "client")]

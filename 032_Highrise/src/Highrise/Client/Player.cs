@@ -10,6 +10,7 @@ using fbs.objectid;
 using fbs.user;
 using static Highrise.Client.GameInterop;
 using Highrise.Client.Chat;
+using ChannelInfo = Highrise.Client.Chat.ChannelInfo;
 using Highrise.Client.Characters;
 using Highrise.Client.VoiceChat;
 using Highrise.Lua;

@@ -15,6 +15,8 @@ using Highrise.Game.Assets;
 using Highrise.Signals;
 using Highrise.UI;
 
+using Peltabex;
+
 namespace Highrise.Client
 {
     /// <summary>

@@ -4,6 +4,8 @@ using Highrise.VirtualWorld;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 
+using Peltabex.UI;
+
 namespace Highrise.Client
 {
     public class UIWorldChat : UIChat

@@ -12,6 +12,8 @@ using Physics = UnityEngine.Physics;
 using Highrise.UI;
 using Object = UnityEngine.Object;
 
+using Peltabex;
+
 namespace Highrise.Client {
     [AddComponentMenu(null)]
     [LuaType(ExportPublicMembers = false, ExportConstructors = false, OverrideLuaName = "Scene", GlobalInstanceName = "scene", ApiCompatibility = LuaScriptType.ClientAndServer)]

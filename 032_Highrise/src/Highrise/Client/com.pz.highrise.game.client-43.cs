@@ -10,6 +10,8 @@ using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
+using Peltabex.Client;
+
 namespace Highrise.Client;
 
 public class WorldSceneManager : IWorldSceneManager, IDisposable

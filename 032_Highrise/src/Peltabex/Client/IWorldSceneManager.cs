@@ -3,6 +3,8 @@ using System.Threading.Tasks;
 using Peltabex.Client.Core;
 using UnityEngine.SceneManagement;
 
+using Highrise;
+
 namespace Peltabex.Client
 {
     public interface IWorldSceneManager : IDisposable

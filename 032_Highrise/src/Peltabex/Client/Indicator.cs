@@ -4,6 +4,10 @@ using Peltabex.Model;
 using CaltaNia.Tweening;
 using UnityEngine;
 
+using Highrise;
+
+using Highrise.Client;
+
 namespace Peltabex.Client
 {
     [LuaType(ExportConstructors = false, Serializable = true)]

@@ -2,6 +2,8 @@ using Peltabex.Lua;
 using System;
 using UnityEngine;
 
+using Highrise.Client;
+
 namespace Peltabex.Client {
   /// <summary>
   /// Behaviours have no networking by default. Subclasses override the three flags below.

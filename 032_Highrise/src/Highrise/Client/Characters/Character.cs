@@ -10,9 +10,12 @@ using Highrise;
 using static Highrise.Client.GameInterop;
 using Highrise.Lua;
 using Highrise.Characters;
+using Peltabex.Client.Characters;
 using Highrise.VirtualWorld.AI.Navigation;
 using CaltaNia.Tweening;
 using Object = UnityEngine.Object;
+
+using Peltabex.Client;
 
 namespace Highrise.Client.Characters
 {

@@ -3,6 +3,9 @@ using CaltaNia;
 using UnityEngine;
 using UnityEngine.AI;
 
+using Highrise.Client;
+using Highrise.Client.Characters;
+
 namespace Peltabex.Client.Characters
 {
     /// <summary>

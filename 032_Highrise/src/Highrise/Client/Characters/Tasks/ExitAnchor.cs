@@ -1,4 +1,4 @@
-using Highrise.Client.Game;
+using Peltabex.Client.Characters;
 using CaltaNia.Tweening;
 using UnityEngine;
 using TweenType = CaltaNia.Tweening.TweenType;

@@ -4,6 +4,8 @@ using UnityEngine;
 using Debug = UnityEngine.Debug;
 using TweenType = CaltaNia.Tweening.TweenType;
 
+using Peltabex.Client.Characters;
+
 namespace Highrise.Client.Characters.Tasks
 {
 /// <summary>

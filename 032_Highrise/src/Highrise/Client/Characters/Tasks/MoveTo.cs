@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using Highrise.Client.Game;
+using Peltabex.Client.Characters;
 using UnityEngine;
 using UnityEngine.AI;
 

@@ -1,5 +1,5 @@
 using System.Collections;
-using Highrise.Client.Game;
+using Peltabex.Client.Characters;
 using Highrise.VirtualWorld.AI.Navigation;
 using UnityEngine;
 

@@ -1,6 +1,8 @@
 using Highrise.Lua;
 using UnityEngine;
 
+using Peltabex.Client.Characters;
+
 namespace Highrise.Client.Characters.Tasks
 {
 /// <summary>

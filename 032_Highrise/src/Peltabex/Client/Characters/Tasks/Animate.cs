@@ -5,6 +5,9 @@ using UnityEngine;
 using Peltabex.Client.Anchors.Modes;
 
 #pragma warning disable CS1998
+using Highrise.Client;
+using Highrise.Client.Characters;
+
 namespace Peltabex.Client.Characters.Tasks
 {
     /// <summary>

@@ -6,6 +6,9 @@ using Peltabex.Client.Anchors.Modes;
 using System;
 using System.Threading.Tasks;
 
+using Highrise.Client;
+using Highrise.Client.Characters;
+
 namespace Peltabex.Client.Characters.Tasks
 {
     /// <summary>

@@ -2,6 +2,9 @@ using CaltaNia;
 using UnityEngine;
 using Peltabex.Client.Anchors.Modes;
 
+using Highrise.Client;
+using Highrise.Client.Characters;
+
 namespace Peltabex.Client.Characters.Tasks
 {
     /// <summary>

@@ -1,0 +1,51 @@
+using System;
+using System.Linq;
+
+namespace Highrise.Inbox
+{
+	/// <summary>
+	/// A voice call of a conversation: who is in it, who was invited, and when it started and ended.
+	/// </summary>
+	public class VoiceCall
+	{
+		public string Id { get; }
+
+		public string ConversationId { get; }
+
+		public User[] Participants { get; }
+
+		public User[] Invited { get; }
+
+		public fbs.inbox.VoiceCallType Type { get; }
+
+		public DateTime CreatedAt { get; }
+
+		/// <summary>
+		/// Null while the call is still running.
+		/// </summary>
+		public DateTime? EndedAt { get; }
+
+		public VoiceCall(string id, string conversationId, User[] participants, User[] invited, fbs.inbox.VoiceCallType type, DateTime createdAt, DateTime? endedAt)
+		{
+			Id = id;
+			ConversationId = conversationId;
+			Participants = participants ?? Array.Empty<User>();
+			Invited = invited ?? Array.Empty<User>();
+			Type = type;
+			CreatedAt = createdAt;
+			EndedAt = endedAt;
+		}
+
+		/// <summary>
+		/// Whether the local user is among the participants.
+		/// </summary>
+		public bool IsJoined => Participants.Any(u => u != null && u.IsLocal);
+
+		/// <summary>
+		/// Whether the local user is among the invited.
+		/// </summary>
+		public bool IsInvited => Invited.Any(u => u != null && u.IsLocal);
+
+		public bool HasNonLocalParticipats => Participants.Any(u => u != null && !u.IsLocal);
+	}
+}
