@@ -1,6 +1,6 @@
-// Stand-in for the engine's UnityEngine.UIElements basic controls: BindableElement, TextElement, Label, Button,
-// Image, ProgressBar, the manipulators (Manipulator, Clickable) and
-// the value-change plumbing (INotifyValueChanged<T>, RegisterValueChangedCallback).
+// Stand-in for the engine's UnityEngine.UIElements basic controls: BindableElement (with IBinding), TextElement,
+// Label, Button, Image, ProgressBar, the manipulators (Manipulator, Clickable, AddManipulator, StretchToParentSize)
+// and the value-change plumbing (INotifyValueChanged<T>, RegisterValueChangedCallback).
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,6 @@
-// Stand-in for the engine's UnityEngine.UIElements pointer and mouse events (PointerDown/Up/Move/Enter/Leave/...,
-// ClickEvent, Mouse*, WheelEvent, capture events) and the capture helpers (CapturePointer, CaptureMouse).
+// Stand-in for the engine's UnityEngine.UIElements pointer and mouse events (PointerDown/Up/Move/Over/Out/Leave/Cancel,
+// ClickEvent, link tag events, Mouse*, WheelEvent, capture events) and the capture helpers (CapturePointer,
+// CaptureMouse).
 using System;
 using System.Collections.Generic;
 
@@ -40,17 +41,6 @@ namespace UnityEngine.UIElements
 		int clickCount { get; }
 		float pressure { get; }
 		EventModifiers modifiers { get; }
-	}
-
-	public interface IMouseEvent
-	{
-		EventModifiers modifiers { get; }
-		Vector2 mousePosition { get; }
-		Vector2 localMousePosition { get; }
-		Vector2 mouseDelta { get; }
-		int clickCount { get; }
-		int button { get; }
-		int pressedButtons { get; }
 	}
 
 	public abstract class PointerEventBase<T> : EventBase<T>, IPointerEvent where T : PointerEventBase<T>, new()
@@ -158,7 +148,7 @@ namespace UnityEngine.UIElements
 	public sealed class PointerUpLinkTagEvent : PointerLinkTagEventBase<PointerUpLinkTagEvent> { }
 	public sealed class PointerOutLinkTagEvent : PointerLinkTagEventBase<PointerOutLinkTagEvent> { }
 
-	public abstract class MouseEventBase<T> : EventBase<T>, IMouseEvent where T : MouseEventBase<T>, new()
+	public abstract class MouseEventBase<T> : EventBase<T> where T : MouseEventBase<T>, new()
 	{
 		public EventModifiers modifiers { get; protected set; }
 		public Vector2 mousePosition { get; protected set; }
@@ -188,34 +178,6 @@ namespace UnityEngine.UIElements
 			button = 0;
 			pressedButtons = 0;
 		}
-
-		public static T GetPooled(IMouseEvent triggerEvent)
-		{
-			T e = GetPooled();
-			if (triggerEvent != null)
-			{
-				e.modifiers = triggerEvent.modifiers;
-				e.mousePosition = triggerEvent.mousePosition;
-				e.mouseDelta = triggerEvent.mouseDelta;
-				e.clickCount = triggerEvent.clickCount;
-				e.button = triggerEvent.button;
-				e.pressedButtons = triggerEvent.pressedButtons;
-			}
-			return e;
-		}
-
-		/// <summary>A mouse event carrying the data of a pointer event.</summary>
-		internal static T GetPooled(IPointerEvent pointerEvent)
-		{
-			T e = GetPooled();
-			e.modifiers = pointerEvent.modifiers;
-			e.mousePosition = pointerEvent.position;
-			e.mouseDelta = pointerEvent.deltaPosition;
-			e.clickCount = pointerEvent.clickCount;
-			e.button = pointerEvent.button;
-			e.pressedButtons = pointerEvent.pressedButtons;
-			return e;
-		}
 	}
 
 	public class MouseDownEvent : MouseEventBase<MouseDownEvent> { }
@@ -230,15 +192,6 @@ namespace UnityEngine.UIElements
 		public Vector3 delta { get; private set; }
 
 		protected override void Init() { base.Init(); delta = Vector3.zero; }
-
-		public static WheelEvent GetPooled(Vector3 delta, Vector2 mousePosition, EventModifiers modifiers = EventModifiers.None)
-		{
-			var e = GetPooled();
-			e.delta = delta;
-			e.mousePosition = mousePosition;
-			e.modifiers = modifiers;
-			return e;
-		}
 	}
 
 	public abstract class CaptureEventBase<T> : EventBase<T> where T : CaptureEventBase<T>, new()
