@@ -24,6 +24,7 @@ namespace UnityEngine
 		int m_InstanceID = System.Threading.Interlocked.Increment(ref s_NextInstanceId);
 		string m_Name = string.Empty;
 		internal bool m_Destroyed;
+		bool m_Destroying;
 
 		public Object() { }
 
@@ -131,7 +132,9 @@ namespace UnityEngine
 
 		internal static void DestroyNow(Object obj)
 		{
-			if (!IsAlive(obj)) return;
+			// Destroying an object that is already being destroyed does nothing (OnDestroy/OnDisable may destroy again).
+			if (!IsAlive(obj) || obj.m_Destroying) return;
+			obj.m_Destroying = true;
 			switch (obj)
 			{
 				case GameObject go: go.DestroyGameObject(); break;

@@ -56,7 +56,8 @@ namespace UnityEngine
 				MainThreadId = Environment.CurrentManagedThreadId;
 				SynchronizationContext = new UnitySynchronizationContext(MainThreadId);
 			}
-			if (System.Threading.SynchronizationContext.Current != SynchronizationContext)
+			// Installed once: a context that the game installs on the main thread stays in place.
+			if (System.Threading.SynchronizationContext.Current == null)
 				System.Threading.SynchronizationContext.SetSynchronizationContext(SynchronizationContext);
 		}
 
