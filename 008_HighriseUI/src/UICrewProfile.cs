@@ -7,6 +7,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UIElements;
+using UICrewMemberList = Peltabex.UI.UICrewMemberList;
 
 namespace Highrise.UI
 {
