@@ -91,6 +91,8 @@ namespace UnityEngine.UIElements
 		}
 
 		public float ToRadians() => ToDegrees() * (float)Math.PI / 180f;
+		public float ToGradians() => ToDegrees() * 400f / 360f;
+		public float ToTurns() => ToDegrees() / 360f;
 
 		public static implicit operator Angle(float value) => new Angle(value);
 		public static bool operator ==(Angle a, Angle b) => a.m_Value == b.m_Value && a.m_Unit == b.m_Unit;
