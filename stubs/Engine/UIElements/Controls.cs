@@ -64,11 +64,14 @@ namespace UnityEngine.UIElements
 	}
 
 	/// <summary>An element showing text; sends ChangeEvent&lt;string&gt; when the text changes.</summary>
-	public class TextElement : BindableElement, INotifyValueChanged<string>
+	public class TextElement : BindableElement, INotifyValueChanged<string>, ITextSelection
 	{
 		public static readonly string ussClassName = "unity-text-element";
+		public static readonly string selectableUssClassName = ussClassName + "__selectable";
 
 		private string m_Text = string.Empty;
+		private int m_CursorIndex;
+		private int m_SelectIndex;
 
 		public TextElement()
 		{
@@ -86,6 +89,24 @@ namespace UnityEngine.UIElements
 		public bool displayTooltipWhenElided { get; set; } = true;
 		public bool emojiFallbackSupport { get; set; } = true;
 		public bool isElided { get; internal set; }
+
+		/// <summary>The selection over the text: a cursor and a selection start, kept within the text.</summary>
+		public ITextSelection selection => this;
+
+		int ITextSelection.cursorIndex { get => Math.Min(m_CursorIndex, m_Text.Length); set => m_CursorIndex = Math.Max(0, Math.Min(value, m_Text.Length)); }
+		int ITextSelection.selectIndex { get => Math.Min(m_SelectIndex, m_Text.Length); set => m_SelectIndex = Math.Max(0, Math.Min(value, m_Text.Length)); }
+
+		void ITextSelection.SelectAll()
+		{
+			m_SelectIndex = 0;
+			m_CursorIndex = m_Text.Length;
+		}
+
+		void ITextSelection.SelectRange(int cursorIndex, int selectionIndex)
+		{
+			selection.cursorIndex = cursorIndex;
+			selection.selectIndex = selectionIndex;
+		}
 
 		string INotifyValueChanged<string>.value
 		{

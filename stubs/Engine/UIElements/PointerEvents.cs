@@ -64,6 +64,7 @@ namespace UnityEngine.UIElements
 		public float altitudeAngle { get; protected set; }
 		public float azimuthAngle { get; protected set; }
 		public float twist { get; protected set; }
+		public Vector2 tilt { get; protected set; }
 		public Vector2 radius { get; protected set; }
 		public Vector2 radiusVariance { get; protected set; }
 		public EventModifiers modifiers { get; protected set; }
@@ -152,8 +153,6 @@ namespace UnityEngine.UIElements
 	{
 		public EventModifiers modifiers { get; protected set; }
 		public Vector2 mousePosition { get; protected set; }
-		public Vector2 localMousePosition => currentTarget is VisualElement ve ? ve.WorldToLocal(mousePosition) : mousePosition;
-		public Vector2 mouseDelta { get; protected set; }
 		public int clickCount { get; protected set; }
 		public int button { get; protected set; }
 		public int pressedButtons { get; protected set; }
@@ -173,7 +172,6 @@ namespace UnityEngine.UIElements
 			tricklesDown = true;
 			modifiers = EventModifiers.None;
 			mousePosition = Vector2.zero;
-			mouseDelta = Vector2.zero;
 			clickCount = 0;
 			button = 0;
 			pressedButtons = 0;
