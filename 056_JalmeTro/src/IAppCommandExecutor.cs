@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UIElements;
 using JalmeTro.Feed;
 using JalmeTro.VirtualWorld;
-using JalmeTro.UI.EmojiUtils;
+using static JalmeTro.UI.EmojiUtils;
 
 namespace JalmeTro;
 

@@ -3,8 +3,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine.UIElements;
-using com.pz.highrise.game.client;
-using com.pz.core.ui;
+using Il2Cppcom.pz.highrise.game.client;
+using Il2Cppcom.pz.core.ui;
 using Il2CppPz;
 using Il2CppPz.Highrise;
 

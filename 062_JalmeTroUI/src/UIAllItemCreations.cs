@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine.UIElements;
-using com.pz.core.design;
+using Il2Cppcom.pz.core.design;
 
 namespace JalmeTro.UI;
 

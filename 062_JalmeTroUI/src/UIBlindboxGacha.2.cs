@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2Cpp;
-using JalmeTro.Analytics.Events.ShopTracking;
+using static JalmeTro.Analytics.Events.ShopTracking;
 using JalmeTro.Shop;
 using UnityEngine.UIElements;
 

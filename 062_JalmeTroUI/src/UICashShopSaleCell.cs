@@ -10,7 +10,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using JalmeTro.Analytics.Events.ShopTracking;
+using static JalmeTro.Analytics.Events.ShopTracking;
 
 namespace JalmeTro.UI
 {

@@ -1,5 +1,5 @@
 using JalmeTro;
-using JalmeTro.Analytics.Events.ShopTracking;
+using static JalmeTro.Analytics.Events.ShopTracking;
 using JalmeTro.Shop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -13,7 +13,7 @@ using Il2CppSystem.ComponentModel;
 using JalmeTro;
 using JalmeTro.Localization;
 using UnityEngine;
-using JalmeTro.Log;
+using static JalmeTro.Log;
 
 namespace JalmeTro.UI;
 

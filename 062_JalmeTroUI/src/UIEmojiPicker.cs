@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UIElements;
-using EmojiUtils;
+using static JalmeTro.UI.EmojiUtils;
 #pragma warning disable CS0109
 
 namespace JalmeTro.UI;

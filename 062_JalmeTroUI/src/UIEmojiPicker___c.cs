@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using EmojiUtils;
+using static JalmeTro.UI.EmojiUtils;
 #pragma warning disable CS0109
 
 namespace JalmeTro.UI;

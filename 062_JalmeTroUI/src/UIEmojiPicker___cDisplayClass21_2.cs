@@ -5,7 +5,7 @@ using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using EmojiUtils;
+using static JalmeTro.UI.EmojiUtils;
 #pragma warning disable CS0109
 
 namespace JalmeTro.UI;

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using EmojiUtils;
+using static JalmeTro.UI.EmojiUtils;
 #pragma warning disable CS0109
 
 namespace JalmeTro.UI;

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using System;
 using System.Runtime.CompilerServices;
-using JalmeTro.ItemInfoConfiguration;
+using static JalmeTro.ItemInfoConfiguration;
 using UnityEngine;
 using UnityEngine.UIElements;
 namespace JalmeTro.UI;

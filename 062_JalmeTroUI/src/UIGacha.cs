@@ -1,4 +1,4 @@
-using JalmeTro.Analytics.Events.ShopTracking;
+using static JalmeTro.Analytics.Events.ShopTracking;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using CaltaNia.Tweening;
+using Il2CppCaltaNia.Tweening;
 using Elrotix.Haptics;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -9,7 +9,7 @@ using JalmeTro.Haptics;
 using JalmeTro.JuicyCore;
 using JalmeTro.Localization;
 using JalmeTro.Model;
-using JalmeTro.Module;
+using static JalmeTro.Module;
 using JalmeTro.Module.Extensions;
 using JalmeTro.Notifications;
 using JalmeTro.Shop;

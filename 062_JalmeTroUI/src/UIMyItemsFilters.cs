@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2Cppfbs.clothing;
-using JalmeTro.FilterTypes;
+using static JalmeTro.FilterTypes;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.UIElements;
 using Object = Il2CppSystem.Object;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppFbsClothingAlias = Il2Cppfbs.clothing;
 using Il2Cppfbs.clothing;
-using JalmeTro.FilterTypes;
+using static JalmeTro.FilterTypes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

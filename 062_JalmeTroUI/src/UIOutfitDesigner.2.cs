@@ -106,7 +106,7 @@ using Il2CppSystem.IO;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Reflection;
 using UnityEngine;
-using UnityEngine.Animation;
+using static UnityEngine.Animation;
 using UnityEngine.Audio;
 using UnityEngine.Bindings;
 using UnityEngine.Bindings.Generators;

@@ -10,7 +10,7 @@ using UnityEngine;
 using Il2Cppfbs.feed;
 using Il2Cppfbs.networking.socket.feed;
 using System.Runtime.CompilerServices;
-using Highrise.Client;
+using JalmeTro.Client;
 
 namespace JalmeTro.Feed
 {

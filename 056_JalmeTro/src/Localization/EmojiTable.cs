@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using JalmeTro.UI.EmojiUtils;
+using static JalmeTro.UI.EmojiUtils;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,4 +1,4 @@
-using Highrise.Lib.Utility;
+using JalmeTro.Lib.Utility;
 using Il2CppGoogle.FlatBuffers;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2Cppfbs.shop;

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using JalmeTro.FilterTypes;
+using static JalmeTro.FilterTypes;
 using UnityEngine.UIElements;
 
 namespace JalmeTro.UI

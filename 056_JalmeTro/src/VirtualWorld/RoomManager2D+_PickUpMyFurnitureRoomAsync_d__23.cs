@@ -4,7 +4,7 @@ using JalmeTro.VirtualWorld.Mono;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 using Il2Cppfbs.networking.socket.room.iso;
-using JalmeTro.VirtualWorld.Furniture;
+using static JalmeTro.VirtualWorld.Furniture;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,11 +1,11 @@
-using Highrise.Client;
-using Highrise.Client.Audio;
-using CaltaNia.Tweening;
+using JalmeTro.Client;
+using JalmeTro.Client.Audio;
+using Il2CppCaltaNia.Tweening;
 using pzUnityCore.UI;
 using UnityEngine;
 using pzUnityCore.Async;
 
-namespace Highrise;
+namespace JalmeTro;
 
 public partial class GachaBox : CardRevealHandler
 {

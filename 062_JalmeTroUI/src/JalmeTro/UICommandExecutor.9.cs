@@ -1,5 +1,5 @@
 using System;
-using Highrise.Client;
+using JalmeTro.Client;
 using JalmeTro.Model;
 using JalmeTro.UI;
 using Il2CppInterop.Common.Attributes;

@@ -89,7 +89,7 @@ using JalmeTro.Player.ActivityGroups;
 using JalmeTro.Player.Headered;
 using JalmeTro.QuestSystem;
 using JalmeTro.SessionData;
-using JalmeTro.Settings;
+using static JalmeTro.Settings;
 using JalmeTro.Shop;
 using JalmeTro.Social;
 using JalmeTro.Tools;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UIElements;
 
-namespace Highrise.UI;
+namespace JalmeTro.UI;
 
 public partial class UIBottomDrawer : VisualElement
 {

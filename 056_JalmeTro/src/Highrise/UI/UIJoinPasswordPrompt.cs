@@ -1,7 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Highrise.UI
+namespace JalmeTro.UI
 {
     public abstract class UIJoinPasswordPrompt : Il2CppSystem.Object
     {

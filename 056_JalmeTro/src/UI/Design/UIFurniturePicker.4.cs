@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using JalmeTro;
-using JalmeTro.FilterTypes;
+using static JalmeTro.FilterTypes;
 using UnityEngine.UIElements;
 
 namespace JalmeTro.UI.Design

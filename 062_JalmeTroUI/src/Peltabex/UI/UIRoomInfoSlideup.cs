@@ -1,25 +1,25 @@
-using Peltabex.UI.Animation;
-using Peltabex.Client;
-using Peltabex.Logging;
-using CaltaNia.Tweening;
+using JalmeTro.UI.Animation;
+using JalmeTro.Client;
+using JalmeTro.Logging;
+using Il2CppCaltaNia.Tweening;
 using Player;
 using UnityEngine;
-using Peltabex.Lib.Chat;
+using JalmeTro.Lib.Chat;
 using System;
 using AccountService;
-using Peltabex.Haptics;
-using Peltabex.Lib;
-using Peltabex.UI.Extensions;
+using JalmeTro.Haptics;
+using JalmeTro.Lib;
+using JalmeTro.UI.Extensions;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine.Device;
 using UnityEngine.Assertions;
-using Peltabex.Client.Cameras.Shared;
+using JalmeTro.Client.Cameras.Shared;
 using UnityEngine.UIElements;
 using Object = UnityEngine.Object;
-using Peltabex.Lib.Rooms;
-using Peltabex.Server.API.Types;
+using JalmeTro.Lib.Rooms;
+using JalmeTro.Server.API.Types;
 
-namespace Peltabex.UI
+namespace JalmeTro.UI
 {
     public partial class UIRoomInfoSlideup : UINavigationView
     {
