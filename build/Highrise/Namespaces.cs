@@ -1193,3 +1193,4 @@ namespace Shapes { }
 namespace Lean.Pool { }
 namespace MoreMountains.Feedbacks { }
 namespace UnityAsync { }
+namespace UnityEngine.UIElements.Extensions { }
