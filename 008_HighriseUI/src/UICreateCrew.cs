@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using Highrise.Haptics;
 using UnityEngine;
 using UnityEngine.UIElements;
+using CrewFlag = fbs.crew.CrewFlag;
 
 namespace Highrise.UI
 {

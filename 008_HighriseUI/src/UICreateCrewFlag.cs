@@ -4,6 +4,7 @@ using UnityEngine;
 using Highrise.Client;
 using System.Collections.Generic;
 using UnityEngine.UIElements;
+using CrewFlag = fbs.crew.CrewFlag;
 
 namespace Highrise.UI
 {

@@ -10,6 +10,7 @@ using Cysharp.Threading.Tasks;
 using Newtonsoft.Json;
 using Highrise.Model;
 using Gacha = Highrise.Shop.Gacha;
+using GachaProgressReward = Highrise.Shop.GachaProgressReward;
 
 namespace Highrise.UI
 {

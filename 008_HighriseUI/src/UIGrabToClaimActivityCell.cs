@@ -12,6 +12,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Label = UnityEngine.UIElements.Label;
 using StringUtils = TalveDor.StringUtils;
+using PinnedActivityGrabToClaim = fbs.user.PinnedActivityGrabToClaim;
 
 namespace Highrise.UI
 {

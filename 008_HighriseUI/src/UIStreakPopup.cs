@@ -8,6 +8,7 @@ using UnityEngine.UIElements;
 using Highrise.Localization;
 using Highrise.Streaks;
 using UnityEngine.Scripting;
+using StreakInfo = Highrise.Streaks.StreakInfo;
 
 namespace Highrise.UI
 {

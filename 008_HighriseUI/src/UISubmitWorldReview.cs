@@ -5,6 +5,7 @@ using Highrise.UI;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
+using LikeStatus = fbs.world.LikeStatus;
 
 namespace Highrise.UI
 {

@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Label = UnityEngine.UIElements.Label;
 using StringUtils = TalveDor.StringUtils;
+using PinnedActivityTipJarClaimable = fbs.user.PinnedActivityTipJarClaimable;
 
 namespace Highrise.UI
 {

@@ -211,7 +211,7 @@ namespace JalmeTro.UI
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void OnUserRoomsUpdated(global::JalmeTro.Signals.UserRoomsUpdated signal)
+        public unsafe void OnUserRoomsUpdated(global::JalmeTro.UI.UserRoomsUpdated signal)
         {
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __result;

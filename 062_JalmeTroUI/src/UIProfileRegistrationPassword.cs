@@ -54,7 +54,7 @@ namespace JalmeTro.UI {
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 725896, XrefRangeEnd = 725904, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static JalmeTro.UI.UIProfileRegistrationPassword Instantiate(JalmeTro.Client.IPhoneNumberNavigator navigator, JalmeTro.Client.RegistrationData registrationData) {
+        public unsafe static JalmeTro.UI.UIProfileRegistrationPassword Instantiate(JalmeTro.UI.IPhoneNumberNavigator navigator, JalmeTro.UI.RegistrationData registrationData) {
             System.IntPtr ptr;
             // Two argument slots, in the native parameter order: the navigator, then the
             // registration data.
@@ -93,7 +93,7 @@ namespace JalmeTro.UI {
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 725952, XrefRangeEnd = 725954, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void SetUpRegistrationData(JalmeTro.Client.IPhoneNumberNavigator navigator, JalmeTro.Client.RegistrationData registrationData) {
+        public unsafe void SetUpRegistrationData(JalmeTro.UI.IPhoneNumberNavigator navigator, JalmeTro.UI.RegistrationData registrationData) {
             System.IntPtr ptr;
             System.IntPtr* intPtr = stackalloc System.IntPtr[2];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(navigator);
@@ -244,7 +244,7 @@ namespace JalmeTro.UI {
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, (System.IntPtr) ((byte*) ptr1 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UIProfileRegistrationPassword.NativeFieldInfoPtr__nextButton)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
             }
         }
-        public unsafe JalmeTro.Client.IPhoneNumberNavigator _navigator {
+        public unsafe JalmeTro.UI.IPhoneNumberNavigator _navigator {
             get {
                 // Interface-typed field. The pool wraps the stored object under the interface
                 // wrapper type.
@@ -257,7 +257,7 @@ namespace JalmeTro.UI {
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, (System.IntPtr) ((byte*) ptr1 + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UIProfileRegistrationPassword.NativeFieldInfoPtr__navigator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
             }
         }
-        public unsafe JalmeTro.Client.RegistrationData _registrationData {
+        public unsafe JalmeTro.UI.RegistrationData _registrationData {
             get {
                 System.IntPtr num = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UIProfileRegistrationPassword.NativeFieldInfoPtr__registrationData));
                 // The getter boxes a copy of the struct at the field's offset. Changing the

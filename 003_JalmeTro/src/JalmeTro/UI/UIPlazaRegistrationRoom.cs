@@ -30,7 +30,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
         IntPtr exc = IntPtr.Zero;
         // The method is static, so the instance pointer passed is zero. The args array holds the
         // native pointers of both arguments in parameter order.
-        IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_Instantiate_Public_Static_UIPlazaRegistrationRoom_NewUserInfo_PlazaCreatorRoom_0, (IntPtr)0, (void**)args, ref exc);
+        IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_Instantiate_Public_Static_UIPlazaRegistrationRoom_NewUserInfo_PlazaCreatorRoom_0, (IntPtr)0, (void**)args, out exc);
         // Native exceptions come back through exc rather than unwinding. This line turns a
         // non-zero exc into a managed exception before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,7 +48,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
         IntPtr exc = IntPtr.Zero;
         // The method is resolved against the object's runtime class, so a native override in a
         // subclass runs instead of this class's own body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPlazaRegistrationRoom.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPlazaRegistrationRoom.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -58,7 +58,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
     {
         IntPtr exc = IntPtr.Zero;
         // Virtual dispatch as in Bind, so the most derived native override runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPlazaRegistrationRoom.NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPlazaRegistrationRoom.NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0), this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,7 +68,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
     {
         IntPtr exc = IntPtr.Zero;
         // Virtual dispatch as in Bind, so the most derived native override runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPlazaRegistrationRoom.NativeMethodInfoPtr_OnDisplayEnd_Protected_Virtual_Void_0), this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPlazaRegistrationRoom.NativeMethodInfoPtr_OnDisplayEnd_Protected_Virtual_Void_0), this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -79,7 +79,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
         IntPtr exc = IntPtr.Zero;
         // A private native method is invoked directly with no virtual lookup. Only this class's
         // implementation runs.
-        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_SetUpNavigationItem_Private_Void_0, this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_SetUpNavigationItem_Private_Void_0, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -88,7 +88,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
     public unsafe void SetUpCollection()
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_SetUpCollection_Private_Void_0, this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_SetUpCollection_Private_Void_0, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -97,7 +97,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
     public unsafe void SetUpTermsAndPrivacy()
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_SetUpTermsAndPrivacy_Private_Void_0, this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_SetUpTermsAndPrivacy_Private_Void_0, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -112,7 +112,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
         args[0] = intPtr;
         IntPtr exc = IntPtr.Zero;
         // The single argument is the native string pointer placed in the argument block above.
-        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_OnLinkPress_Private_Void_String_0, this.Pointer, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_OnLinkPress_Private_Void_String_0, this.Pointer, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -121,7 +121,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
     public unsafe void UpdateRoomImage()
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_UpdateRoomImage_Private_Void_0, this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_UpdateRoomImage_Private_Void_0, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -132,7 +132,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
         IntPtr exc = IntPtr.Zero;
         // Confirming the screen. This call returns once the native method returns, whether or not
         // any asynchronous work it starts has finished.
-        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_OnDone_Private_Void_0, this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr_OnDone_Private_Void_0, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -144,7 +144,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
         IntPtr exc = IntPtr.Zero;
         // Runs the native parameterless constructor on the object allocated by the chained
         // constructor.
-        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -155,7 +155,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
         IntPtr exc = IntPtr.Zero;
         // Parameterless private native method, invoked directly on this instance with no virtual
         // lookup.
-        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr__SetUpCollection_b__15_0_Private_Void_0, this.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr__SetUpCollection_b__15_0_Private_Void_0, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -213,7 +213,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(ctx);
         IntPtr exc = IntPtr.Zero;
         // An instance call with one argument, the native pointer of ctx, or zero when ctx is null.
-        IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr__OnDone_b__21_0_Private_Task_AsyncContext_0, this.Pointer, (void**)args, ref exc);
+        IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.NativeMethodInfoPtr__OnDone_b__21_0_Private_Task_AsyncContext_0, this.Pointer, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         var intPtr = val2;
         var obj2 = ((!((nint)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>((IntPtr)val2) : null);
@@ -416,7 +416,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
             IntPtr exc = IntPtr.Zero;
             // Runs the native factory constructor after the chained constructor allocates the
             // object.
-            IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -452,7 +452,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
             // The target is a value type, so the call gets a pointer to the unboxed data rather
             // than the boxed object. Native value-type methods expect that pointer, and they
             // change the data inside this box.
-            IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.__OnDone_b__21_0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.__OnDone_b__21_0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(this.Pointer), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -465,7 +465,7 @@ public class UIPlazaRegistrationRoom : UINavigationView
             IntPtr exc = IntPtr.Zero;
             // Like MoveNext, this passes the unboxed data pointer so the native method acts on the
             // fields of this boxed copy.
-            IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.__OnDone_b__21_0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(UIPlazaRegistrationRoom.__OnDone_b__21_0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(this.Pointer), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -10,6 +10,7 @@ using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.UI;
+using Highrise;
 
 namespace Peltabex.UI
 {

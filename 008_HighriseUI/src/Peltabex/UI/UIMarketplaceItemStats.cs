@@ -7,6 +7,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.UI;
 using Object = UnityEngine.Object;
+using Highrise;
 
 namespace Peltabex.UI
 {

@@ -5,6 +5,7 @@ using Peltabex.Client;
 using Peltabex.Localization;
 using UnityEngine.UIElements;
 using Highrise.UI;
+using Highrise;
 
 namespace Peltabex.UI
 {

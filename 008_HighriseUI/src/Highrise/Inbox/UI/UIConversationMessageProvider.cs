@@ -11,6 +11,7 @@ using UnityEngine.UIElements;
 using System.Collections;
 using Highrise.Competition.Platform;
 using Highrise.Lib.UI;
+using StreakInfo = Highrise.Streaks.StreakInfo;
 
 namespace Highrise.Inbox.UI
 {
