@@ -184,3 +184,6 @@ global using BindAttribute = Highrise.UI.BindAttribute;
 global using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 global using Avatar2D = Highrise.VirtualWorld.Avatar2D;
 global using INativeMediaProcessor = Peltabex.Media.Processing.INativeMediaProcessor;
+global using WalletTap = Peltabex.UI.WalletTap;
+global using SwipeDistanceChanged = Peltabex.UI.SwipeDistanceChanged;
+global using SwipeDistanceCanceled = Peltabex.UI.SwipeDistanceCanceled;
