@@ -21,7 +21,7 @@ namespace JalmeTro
 
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 117796, RefRangeEnd = 117799, XrefRangeStart = 117790, XrefRangeEnd = 117796, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe static global::Il2CppSystem.Collections.Generic.IEnumerable<string> AllDescriptorIds(this JalmeTro.Client.Outfit outfit)
+		public unsafe static global::Il2CppSystem.Collections.Generic.IEnumerable<string> AllDescriptorIds(this JalmeTro.Outfit outfit)
 		{
 			// Holds one argument slot on the stack for the native invoke. The slot only lives for
 			// the duration of this call.
@@ -344,7 +344,7 @@ namespace JalmeTro
 			/// Two outfit fields exist; each is read and written on its own, and setting one never
 			/// changes the other.
 			/// </summary>
-			public unsafe JalmeTro.Client.Outfit outfit
+			public unsafe JalmeTro.Outfit outfit
 			{
 				get
 				{
@@ -358,7 +358,7 @@ namespace JalmeTro
 				}
 			}
 
-			public unsafe JalmeTro.Client.Outfit __3__outfit
+			public unsafe JalmeTro.Outfit __3__outfit
 			{
 				get
 				{

@@ -382,7 +382,7 @@ namespace JalmeTro.Shop
                 }
             }
 
-            public static unsafe Il2CppSystem.Func<JalmeTro.Shop.CurrencyCostDescriptor, System.Boolean> __9__21_0
+            public static unsafe Il2CppSystem.Func<JalmeTro.CurrencyCostDescriptor, System.Boolean> __9__21_0
             {
                 get
                 {
@@ -414,7 +414,7 @@ namespace JalmeTro.Shop
             private static readonly IntPtr NativeMethodInfoPtr__Instantiate_b__21_0_Internal_Boolean_CurrencyCostDescriptor_0;
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
-            public unsafe bool _Instantiate_b__21_0(JalmeTro.Shop.CurrencyCostDescriptor x)
+            public unsafe bool _Instantiate_b__21_0(JalmeTro.CurrencyCostDescriptor x)
             {
                 var ___argPtrs = stackalloc IntPtr[1];
                 ___argPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(x);

@@ -16,7 +16,7 @@ public sealed class RoomVoiceUserClicked : Il2CppSystem.ValueType
 {
 	private static readonly nint NativeFieldInfoPtr_User;
 
-	public unsafe JalmeTro.Feed.User User
+	public unsafe JalmeTro.User User
 	{
 		get
 		{

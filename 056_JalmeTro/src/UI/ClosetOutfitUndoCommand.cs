@@ -49,7 +49,7 @@ public class ClosetOutfitUndoCommand : JalmeTro.Design.UndoCommand
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284842, XrefRangeEnd = 284846, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe ClosetOutfitUndoCommand(JalmeTro.UI.ClosetOutfitProvider provider, JalmeTro.ClosetOutfit oldState, JalmeTro.ClosetOutfit newState) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.UI.ClosetOutfitUndoCommand>.NativeClassPtr))
+    public unsafe ClosetOutfitUndoCommand(JalmeTro.UI.ClosetOutfitProvider provider, JalmeTro.UI.ClosetOutfit oldState, JalmeTro.UI.ClosetOutfit newState) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.UI.ClosetOutfitUndoCommand>.NativeClassPtr))
     {
         // Receives any native exception thrown by the invoke. It stays zero on success.
         System.IntPtr ptr = default(System.IntPtr);
@@ -123,7 +123,7 @@ public class ClosetOutfitUndoCommand : JalmeTro.Design.UndoCommand
     /// ClosetOutfit is a value type stored inline. Reading it boxes a copy, so changes to the
     /// result never reach this command.
     /// </summary>
-    public unsafe JalmeTro.ClosetOutfit _oldState
+    public unsafe JalmeTro.UI.ClosetOutfit _oldState
     {
         get
         {
@@ -134,7 +134,7 @@ public class ClosetOutfitUndoCommand : JalmeTro.Design.UndoCommand
         }
     }
     
-    public unsafe JalmeTro.ClosetOutfit _newState
+    public unsafe JalmeTro.UI.ClosetOutfit _newState
     {
         get
         {

@@ -214,7 +214,7 @@ public partial class Entity : global::UnityEngine.MonoBehaviour
 
 	[CachedScanResults(RefRangeStart = 206731, RefRangeEnd = 206741, XrefRangeStart = 206727, XrefRangeEnd = 206731, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(10)]
-	public static unsafe global::JalmeTro.VirtualWorld.ObjectId GenerateId()
+	public static unsafe global::JalmeTro.ObjectId GenerateId()
 	{
 		global::System.IntPtr intPtr;
 		IntPtr intPtr2 = default(global::System.IntPtr);
@@ -398,7 +398,7 @@ public partial class Entity : global::UnityEngine.MonoBehaviour
 		}
 	}
 
-	public unsafe global::JalmeTro.VirtualWorld.ObjectId _Id_k__BackingField
+	public unsafe global::JalmeTro.ObjectId _Id_k__BackingField
 	{
 		get
 		{
