@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Highrise.Analytics;
 using Highrise.Debugging;
-using Highrise.DeepLink;
+using static Highrise.DeepLink;
 using Highrise.Events;
 using Highrise.Lua;
 using Highrise.Server;
