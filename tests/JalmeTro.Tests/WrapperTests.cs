@@ -1,0 +1,51 @@
+using System;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using JalmeTro;
+using JalmeTro.Testing;
+using Xunit;
+
+namespace JalmeTro.Tests
+{
+	public class WrapperTests
+	{
+		static IntPtr Handle(Type wrapper, string field) =>
+			(IntPtr)wrapper.GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+		[Fact]
+		public void ConstructorReachesTheNativeMethodAndAFieldReadsBack()
+		{
+			var variant = new AmplitudeFeatureFlagVariant();
+
+			Assert.Equal(Handle(typeof(AmplitudeFeatureFlagVariant), "NativeMethodInfoPtr__ctor_Public_Void_0"), IL2CPP.LastInvokedMethod);
+			Assert.NotEqual(IntPtr.Zero, IL2CPP.LastInvokedMethod);
+			Assert.Equal(variant.Pointer, IL2CPP.LastInvokedObject);
+
+			Assert.Null(variant.Key);
+			variant.Key = "treatment";
+			Assert.Equal("treatment", variant.Key);
+			Assert.Equal("treatment", new AmplitudeFeatureFlagVariant(variant.Pointer).Key);
+		}
+
+		[Fact]
+		public unsafe void ArgumentsReachTheNativeCallAsNativeValues()
+		{
+			string argument = null;
+			IntPtr method = IntPtr.Zero;
+			IL2CPP.OnInvoke = (m, obj, args) => { method = m; argument = IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0]); };
+			try
+			{
+				var route = new RouteToPost("post-42");
+
+				Assert.Equal(Handle(typeof(RouteToPost), "NativeMethodInfoPtr__ctor_Public_Void_String_0"), method);
+				Assert.Equal("post-42", argument);
+				// The native constructor has no body here, so the field stays as allocated.
+				Assert.Null(route.PostId);
+			}
+			finally
+			{
+				IL2CPP.OnInvoke = null;
+			}
+		}
+	}
+}
