@@ -10,7 +10,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Debug = UnityEngine.Debug;
-using Logger = Highrise.Lib.Logging.Logger;
+using Logger = Highrise.Logging.Logger;
 
 namespace Highrise.Notifications {
 	/// <summary>

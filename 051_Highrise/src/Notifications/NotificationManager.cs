@@ -11,7 +11,7 @@ using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Debug = UnityEngine.Debug;
-using Logger = Highrise.Lib.Logging.Logger;
+using Logger = Highrise.Logging.Logger;
 
 namespace Highrise.Notifications
 {
