@@ -201,7 +201,7 @@ public class MetadataFilter : Il2CppSystem.Object
 			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppPhoneNumbers.MetadataFilter.__c>.NativeClassPtr))
 		{
 			global::System.IntPtr obj = default(global::System.IntPtr);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -219,7 +219,7 @@ public class MetadataFilter : Il2CppSystem.Object
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(kvp));
 			// The int result comes back boxed and is unboxed on return.
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetHashCode_b__9_0_Internal_Int32_KeyValuePair_2_String_SortedSet_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetHashCode_b__9_0_Internal_Int32_KeyValuePair_2_String_SortedSet_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -232,7 +232,7 @@ public class MetadataFilter : Il2CppSystem.Object
 			global::System.IntPtr obj = default(global::System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(s);
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseFieldMapFromString_b__11_0_Internal_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseFieldMapFromString_b__11_0_Internal_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -245,7 +245,7 @@ public class MetadataFilter : Il2CppSystem.Object
 			global::System.IntPtr obj = default(global::System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(s);
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseFieldMapFromString_b__11_1_Internal_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseFieldMapFromString_b__11_1_Internal_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -366,7 +366,7 @@ public class MetadataFilter : Il2CppSystem.Object
 			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppPhoneNumbers.MetadataFilter.__c__DisplayClass8_0>.NativeClassPtr))
 		{
 			global::System.IntPtr obj = default(global::System.IntPtr);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -385,7 +385,7 @@ public class MetadataFilter : Il2CppSystem.Object
 			*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(kvp));
 			// The same unboxed KeyValuePair argument is used here as in the method above. The bool
 			// result comes back boxed.
-			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Equals_b__0_Internal_Boolean_KeyValuePair_2_String_SortedSet_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Equals_b__0_Internal_Boolean_KeyValuePair_2_String_SortedSet_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -421,7 +421,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		global::System.IntPtr obj = default(global::System.IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Dictionary_2_String_SortedSet_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Dictionary_2_String_SortedSet_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		// If the native constructor throws, the exception surfaces here after the object has
 		// already been allocated.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -446,7 +446,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		global::System.IntPtr obj = default(global::System.IntPtr);
 		// A zero instance pointer is passed because the target is static. With no arguments, the
 		// argument array is null.
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForLiteBuild_Internal_Static_MetadataFilter_0, global::System.IntPtr.Zero, (void**)null, ref obj);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForLiteBuild_Internal_Static_MetadataFilter_0, global::System.IntPtr.Zero, (void**)null, out obj);
 		// Exceptions come back through obj instead of being thrown. This check must come before
 		// the return value is used, because the value is meaningless after a throw.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -460,7 +460,7 @@ public class MetadataFilter : Il2CppSystem.Object
 	public unsafe static global::Il2CppPhoneNumbers.MetadataFilter ForSpecialBuild()
 	{
 		global::System.IntPtr obj = default(global::System.IntPtr);
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForSpecialBuild_Internal_Static_MetadataFilter_0, global::System.IntPtr.Zero, (void**)null, ref obj);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForSpecialBuild_Internal_Static_MetadataFilter_0, global::System.IntPtr.Zero, (void**)null, out obj);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		global::System.IntPtr intPtr = value;
 		return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppPhoneNumbers.MetadataFilter>(intPtr);
@@ -471,7 +471,7 @@ public class MetadataFilter : Il2CppSystem.Object
 	public unsafe static global::Il2CppPhoneNumbers.MetadataFilter EmptyFilter()
 	{
 		global::System.IntPtr obj = default(global::System.IntPtr);
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EmptyFilter_Internal_Static_MetadataFilter_0, global::System.IntPtr.Zero, (void**)null, ref obj);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EmptyFilter_Internal_Static_MetadataFilter_0, global::System.IntPtr.Zero, (void**)null, out obj);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		global::System.IntPtr intPtr = value;
 		return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppPhoneNumbers.MetadataFilter>(intPtr);
@@ -489,7 +489,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// The method is resolved against the runtime object, so an override in a native subclass
 		// is called instead of the base slot.
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj2);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj2);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
 		// The native call returns a boxed bool, and the value is read out of the box. If the call
 		// threw, the line above already raised, so this line never sees a failed result.
@@ -503,7 +503,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr = default(global::System.IntPtr);
 		// The exception slot here is intPtr. It is checked before the boxed int is unboxed.
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The hash is produced natively and returned boxed. Equal filters on the native side
 		// therefore hash the same here.
@@ -518,7 +518,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		global::System.IntPtr obj = default(global::System.IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(metadata);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FilterMetadata_Internal_Void_PhoneMetadata_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FilterMetadata_Internal_Void_PhoneMetadata_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -529,7 +529,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		global::System.IntPtr obj = default(global::System.IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseFieldMapFromString_Internal_Static_Dictionary_2_String_SortedSet_1_String_String_0, global::System.IntPtr.Zero, (void**)ptr, ref obj);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseFieldMapFromString_Internal_Static_Dictionary_2_String_SortedSet_1_String_String_0, global::System.IntPtr.Zero, (void**)ptr, out obj);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		global::System.IntPtr intPtr = value;
 		// The result is a native Dictionary wrapper, and null is returned when the native side
@@ -544,7 +544,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		global::System.IntPtr obj = default(global::System.IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fieldMap);
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeComplement_Internal_Static_Dictionary_2_String_SortedSet_1_String_Dictionary_2_String_SortedSet_1_String_0, global::System.IntPtr.Zero, (void**)ptr, ref obj);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeComplement_Internal_Static_Dictionary_2_String_SortedSet_1_String_Dictionary_2_String_SortedSet_1_String_0, global::System.IntPtr.Zero, (void**)ptr, out obj);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		global::System.IntPtr intPtr = value;
 		// Returns null when the native call yields no map.
@@ -561,7 +561,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(parent);
 		*(long*)(ptr + 1) = (nint)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(child);
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldDrop_Internal_Boolean_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldDrop_Internal_Boolean_String_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		// A native exception is rethrown here before the boxed bool is read.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
@@ -575,7 +575,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		global::System.IntPtr obj = default(global::System.IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(childlessField);
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldDrop_Internal_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldDrop_Internal_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		// The check is raised before the boxed bool is read.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
@@ -590,7 +590,7 @@ public class MetadataFilter : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*(long*)ptr = (nint)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(type);
 		*(long*)(ptr + 1) = (nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(desc);
-		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiltered_Private_PhoneNumberDesc_String_PhoneNumberDesc_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiltered_Private_PhoneNumberDesc_String_PhoneNumberDesc_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		global::System.IntPtr intPtr = value;
 		// The filtered description can be null. Callers must handle null as well as a wrapper.

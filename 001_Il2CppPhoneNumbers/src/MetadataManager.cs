@@ -90,7 +90,7 @@ public abstract class MetadataManager : Il2CppSystem.Object
                 // The native object is allocated in the chained constructor, then its native
                 // constructor runs here, and any exception it raised is rethrown.
                 IntPtr ptr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -107,7 +107,7 @@ public abstract class MetadataManager : Il2CppSystem.Object
                 IntPtr ptr = default(IntPtr);
                 void** parameters = stackalloc void*[1];
                 *parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)m);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr___cctor_b__1_0_Internal_Int32_PhoneMetadata_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parameters, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr___cctor_b__1_0_Internal_Int32_PhoneMetadata_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parameters, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The native call returns the int boxed, so it is unboxed and read in place; a
                 // null return pointer would fault here, and nothing checks for one.
@@ -193,7 +193,7 @@ public abstract class MetadataManager : Il2CppSystem.Object
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 IntPtr ptr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -210,7 +210,7 @@ public abstract class MetadataManager : Il2CppSystem.Object
                 IntPtr ptr = default(IntPtr);
                 void** parameters = stackalloc void*[1];
                 *parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)m);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr___cctor_b__1_0_Internal_String_PhoneMetadata_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parameters, ref ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr___cctor_b__1_0_Internal_String_PhoneMetadata_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), parameters, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The native result is copied into a new managed string; a null native string
                 // gives null.
@@ -254,7 +254,7 @@ public abstract class MetadataManager : Il2CppSystem.Object
         *parameters = (void*)IL2CPP.ManagedStringToIl2Cpp(regionCode);
         // The method is static, so the instance pointer is zero. Any managed exception thrown
         // inside lands in exc, not on this thread.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr_GetShortNumberMetadataForRegion_Internal_Static_PhoneMetadata_String_0, IntPtr.Zero, parameters, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr_GetShortNumberMetadataForRegion_Internal_Static_PhoneMetadata_String_0, IntPtr.Zero, parameters, out exc);
         // This must run before the result is used, because when an exception was raised the
         // returned pointer means nothing.
         Il2CppException.RaiseExceptionIfNecessary(exc);

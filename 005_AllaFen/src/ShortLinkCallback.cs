@@ -33,7 +33,7 @@ namespace AllaFen
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(data);
 			*(nint*)((nuint)ptr + (nuint)1 *(nuint)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(error);
 			// Any native exception is written into zero rather than thrown here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			// Rethrows that native exception as a managed one; a zero pointer means success.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

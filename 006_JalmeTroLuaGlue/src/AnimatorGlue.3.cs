@@ -8,7 +8,7 @@ using global::Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Injection;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using JalmeTro.Lua;
 
 public unsafe abstract partial class AnimatorGlue : Il2CppSystem.Object

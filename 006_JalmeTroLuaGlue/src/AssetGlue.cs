@@ -19,7 +19,7 @@ public abstract class AssetGlue : global::Il2CppSystem.Object
 	/// Wraps one Asset so it can be held as a script property value. The wrapped object lives on
 	/// the native side and this proxy only holds a pointer to it.
 	/// </summary>
-	public class AssetLuaPropertyValue : global::JalmeTro.Lua.Glue.UnityObjectLuaPropertyValue<global::JalmeTro.Assets.Asset>
+	public class AssetLuaPropertyValue : global::JalmeTro.Lua.UnityObjectLuaPropertyValue<global::JalmeTro.Assets.Asset>
 	{
 		static AssetLuaPropertyValue()
 		{
@@ -49,7 +49,7 @@ public abstract class AssetGlue : global::Il2CppSystem.Object
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372236, XrefRangeEnd = 372244, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe global::JalmeTro.Lua.Glue.LuaPropertyValue Clone()
+		public override unsafe global::JalmeTro.Lua.LuaPropertyValue Clone()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -57,7 +57,7 @@ public abstract class AssetGlue : global::Il2CppSystem.Object
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
-			global::JalmeTro.Lua.Glue.LuaPropertyValue result;
+			global::JalmeTro.Lua.LuaPropertyValue result;
 			// A zero pointer from the native side becomes null instead of a wrapper around
 			// nothing.
 			if (intPtr3 == IntPtr.Zero)
@@ -68,7 +68,7 @@ public abstract class AssetGlue : global::Il2CppSystem.Object
 			{
 				// The object pool can return an existing wrapper for the same native object, so
 				// callers should not count on a fresh managed instance.
-				result = Il2CppObjectPool.Get<global::JalmeTro.Lua.Glue.LuaPropertyValue>(intPtr4);
+				result = Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaPropertyValue>(intPtr4);
 			}
 			return result;
 		}
@@ -87,7 +87,7 @@ public abstract class AssetGlue : global::Il2CppSystem.Object
 	/// Wraps a list of Assets as one script property value. The list is passed to the native
 	/// constructor by pointer.
 	/// </summary>
-	public class AssetArrayLuaPropertyValue : global::JalmeTro.Lua.Glue.ArrayLuaPropertyValue<global::JalmeTro.Assets.Asset>
+	public class AssetArrayLuaPropertyValue : global::JalmeTro.Lua.ArrayLuaPropertyValue<global::JalmeTro.Assets.Asset>
 	{
 		static AssetArrayLuaPropertyValue()
 		{
@@ -109,7 +109,7 @@ public abstract class AssetGlue : global::Il2CppSystem.Object
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372248, XrefRangeEnd = 372256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe global::JalmeTro.Lua.Glue.LuaPropertyValue Clone()
+		public override unsafe global::JalmeTro.Lua.LuaPropertyValue Clone()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -117,14 +117,14 @@ public abstract class AssetGlue : global::Il2CppSystem.Object
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
-			global::JalmeTro.Lua.Glue.LuaPropertyValue result;
+			global::JalmeTro.Lua.LuaPropertyValue result;
 			if (intPtr3 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::JalmeTro.Lua.Glue.LuaPropertyValue>(intPtr4);
+				result = Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaPropertyValue>(intPtr4);
 			}
 			return result;
 		}

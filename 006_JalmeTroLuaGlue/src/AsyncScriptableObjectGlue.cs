@@ -19,7 +19,7 @@ public abstract class AsyncScriptableObjectGlue : global::Il2CppSystem.Object
 	/// Carries one AsyncScriptableObject as a script property value. The object itself stays
 	/// native, and this proxy keeps only its pointer.
 	/// </summary>
-	public class AsyncScriptableObjectLuaPropertyValue : global::JalmeTro.Lua.Glue.UnityObjectLuaPropertyValue<global::JalmeTro.AsyncScriptableObject>
+	public class AsyncScriptableObjectLuaPropertyValue : global::JalmeTro.Lua.UnityObjectLuaPropertyValue<global::JalmeTro.AsyncScriptableObject>
 	{
 		static AsyncScriptableObjectLuaPropertyValue()
 		{
@@ -46,7 +46,7 @@ public abstract class AsyncScriptableObjectGlue : global::Il2CppSystem.Object
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372278, XrefRangeEnd = 372286, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe global::JalmeTro.Lua.Glue.LuaPropertyValue Clone()
+		public override unsafe global::JalmeTro.Lua.LuaPropertyValue Clone()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -54,7 +54,7 @@ public abstract class AsyncScriptableObjectGlue : global::Il2CppSystem.Object
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
-			global::JalmeTro.Lua.Glue.LuaPropertyValue result;
+			global::JalmeTro.Lua.LuaPropertyValue result;
 			// A zero result maps to null.
 			if (intPtr3 == IntPtr.Zero)
 			{
@@ -63,7 +63,7 @@ public abstract class AsyncScriptableObjectGlue : global::Il2CppSystem.Object
 			else
 			{
 				// The result may be a wrapper already held in the pool and not a new one.
-				result = Il2CppObjectPool.Get<global::JalmeTro.Lua.Glue.LuaPropertyValue>(intPtr4);
+				result = Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaPropertyValue>(intPtr4);
 			}
 			return result;
 		}
@@ -80,7 +80,7 @@ public abstract class AsyncScriptableObjectGlue : global::Il2CppSystem.Object
 	/// <summary>
 	/// Carries a list of AsyncScriptableObjects as a single script property value.
 	/// </summary>
-	public class AsyncScriptableObjectArrayLuaPropertyValue : global::JalmeTro.Lua.Glue.ArrayLuaPropertyValue<global::JalmeTro.AsyncScriptableObject>
+	public class AsyncScriptableObjectArrayLuaPropertyValue : global::JalmeTro.Lua.ArrayLuaPropertyValue<global::JalmeTro.AsyncScriptableObject>
 	{
 		static AsyncScriptableObjectArrayLuaPropertyValue()
 		{
@@ -104,7 +104,7 @@ public abstract class AsyncScriptableObjectGlue : global::Il2CppSystem.Object
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 372290, XrefRangeEnd = 372298, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe global::JalmeTro.Lua.Glue.LuaPropertyValue Clone()
+		public override unsafe global::JalmeTro.Lua.LuaPropertyValue Clone()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -112,14 +112,14 @@ public abstract class AsyncScriptableObjectGlue : global::Il2CppSystem.Object
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
-			global::JalmeTro.Lua.Glue.LuaPropertyValue result;
+			global::JalmeTro.Lua.LuaPropertyValue result;
 			if (intPtr3 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::JalmeTro.Lua.Glue.LuaPropertyValue>(intPtr4);
+				result = Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaPropertyValue>(intPtr4);
 			}
 			return result;
 		}

@@ -5,13 +5,13 @@ using JalmeTro.Lua.Plugins;
 using UnityEngine;
 using JalmeTro.Game.Client.Config;
 using JalmeTro.ValueObject;
-using com.pz.core.module;
+using Il2Cppcom.pz.core.module;
 using JalmeTro.Model;
-using com.pz.core.async;
+using Il2Cppcom.pz.core.async;
 using JalmeTro;
-using com.pz.core;
+using Il2Cppcom.pz.core;
 using JalmeTro.Lua.Glue;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 
 namespace JalmeTro.Lua.Glue
 {

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 namespace JalmeTro.Lua.Glue;
 /// <summary>
 /// Managed proxy over a native class; every member forwards to the native runtime, so behaviour

@@ -1,5 +1,5 @@
 using System;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;

@@ -143,7 +143,7 @@ public abstract class CellLayoutGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The native method is static, so the instance argument is IntPtr.Zero; the argument array
 		// is the address of __ptr itself, one slot holding the state pointer.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hexagon_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hexagon_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out exc);
 		// Must run before the unbox: when the native call throws, the returned object cannot be
 		// unboxed, so the exception is rethrown as a managed one first.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -156,7 +156,7 @@ public abstract class CellLayoutGlue : Il2CppSystem.Object
 	public unsafe static int get_Isometric(LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Isometric_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Isometric_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -166,7 +166,7 @@ public abstract class CellLayoutGlue : Il2CppSystem.Object
 	public unsafe static int get_IsometricZAsY(LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsometricZAsY_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsometricZAsY_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -176,7 +176,7 @@ public abstract class CellLayoutGlue : Il2CppSystem.Object
 	public unsafe static int get_Rectangle(LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rectangle_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rectangle_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -186,7 +186,7 @@ public abstract class CellLayoutGlue : Il2CppSystem.Object
 	public unsafe static int Instance___tostring(LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -196,7 +196,7 @@ public abstract class CellLayoutGlue : Il2CppSystem.Object
 	public unsafe static int Instance___tostring2114714177753436438(LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring2114714177753436438_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring2114714177753436438_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -206,7 +206,7 @@ public abstract class CellLayoutGlue : Il2CppSystem.Object
 	public unsafe static int Instance___tostring816324925204185162(LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring816324925204185162_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring816324925204185162_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -218,7 +218,7 @@ public abstract class CellLayoutGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The native method returns void, so the returned pointer is never read; only the
 		// exception slot matters.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)(&state), ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)(&state), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -155,13 +155,13 @@ public unsafe abstract class CharacterOutfitGlue : global::Il2CppSystem.Object
     /// <summary>
     /// A zero field reads as null, so a caller must handle a signature that has not been set yet.
     /// </summary>
-    public static global::JalmeTro.Lua.LuaRuntimeMethodSignature _Static_CreateInstance_12693912047743552014
+    public static global::JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Static_CreateInstance_12693912047743552014
     {
         get
         {
             global::System.IntPtr __result;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Static_CreateInstance_12693912047743552014, &__result);
-            return __result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaRuntimeMethodSignature>(__result);
+            return __result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__result);
         }
         set
         {
@@ -174,13 +174,13 @@ public unsafe abstract class CharacterOutfitGlue : global::Il2CppSystem.Object
     /// <summary>
     /// Same null-on-zero rule as the other signature property.
     /// </summary>
-    public static global::JalmeTro.Lua.LuaRuntimeMethodSignature _Static_CreateInstance_4488795097071097080
+    public static global::JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Static_CreateInstance_4488795097071097080
     {
         get
         {
             global::System.IntPtr __result;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Static_CreateInstance_4488795097071097080, &__result);
-            return __result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaRuntimeMethodSignature>(__result);
+            return __result == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__result);
         }
         set
         {

@@ -42,7 +42,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392709, XrefRangeEnd = 392721, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int Instance___tostring(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         // One slot is enough because every glue function here takes only the state pointer; values
@@ -62,7 +62,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392721, XrefRangeEnd = 392735, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int get_deltaPosition(global::LuaInterop.State* __ptr)
+    public static unsafe int get_deltaPosition(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -74,7 +74,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392735, XrefRangeEnd = 392749, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int get_position(global::LuaInterop.State* __ptr)
+    public static unsafe int get_position(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -86,7 +86,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392749, XrefRangeEnd = 392763, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int get_startPosition(global::LuaInterop.State* __ptr)
+    public static unsafe int get_startPosition(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -98,7 +98,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392763, XrefRangeEnd = 392777, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int get_velocity(global::LuaInterop.State* __ptr)
+    public static unsafe int get_velocity(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -110,7 +110,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392777, XrefRangeEnd = 392789, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int get_eventTypeId(global::LuaInterop.State* __ptr)
+    public static unsafe int get_eventTypeId(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -122,7 +122,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392789, XrefRangeEnd = 392806, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int get_screenPosition(global::LuaInterop.State* __ptr)
+    public static unsafe int get_screenPosition(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -134,7 +134,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392806, XrefRangeEnd = 392823, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int get_screenStartPosition(global::LuaInterop.State* __ptr)
+    public static unsafe int get_screenStartPosition(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -146,7 +146,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392823, XrefRangeEnd = 392834, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int set_deltaPosition(global::LuaInterop.State* __ptr)
+    public static unsafe int set_deltaPosition(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -158,7 +158,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392834, XrefRangeEnd = 392845, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int set_position(global::LuaInterop.State* __ptr)
+    public static unsafe int set_position(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -170,7 +170,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392845, XrefRangeEnd = 392856, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int set_startPosition(global::LuaInterop.State* __ptr)
+    public static unsafe int set_startPosition(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -182,7 +182,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392856, XrefRangeEnd = 392867, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe int set_velocity(global::LuaInterop.State* __ptr)
+    public static unsafe int set_velocity(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];
@@ -194,7 +194,7 @@ public abstract class DragGestureBeganGlue : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 393014, RefRangeEnd = 393015, XrefRangeStart = 392867, XrefRangeEnd = 393014, MetadataInitTokenRva = 0x0L, MetadataInitFlagRva = 0x0L)]
-    public static unsafe void RegisterType(global::LuaInterop.State* state)
+    public static unsafe void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
     {
         nint intPtr;
         nint* ptr = stackalloc nint[1];

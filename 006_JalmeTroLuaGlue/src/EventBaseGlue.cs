@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 
 namespace JalmeTro.Lua.Glue;
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 namespace JalmeTro.Lua.Glue
 {
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using UnityEngine;
 
 namespace JalmeTro.Lua.Glue;
@@ -203,7 +203,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     /// </summary>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 397944, XrefRangeEnd = 397993, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int New(global::LuaInterop.State* __ptr)
+    public static unsafe int New(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         // Static native call, so the instance argument is zero. The state pointer is passed by
         // address as the only argument.
@@ -221,7 +221,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     /// </summary>
     [CachedScanResults(RefRangeStart = 398006, RefRangeEnd = 398008, XrefRangeStart = 397993, XrefRangeEnd = 398006, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(2)]
-    public static unsafe int New14695981039346656037(global::LuaInterop.State* __ptr)
+    public static unsafe int New14695981039346656037(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New14695981039346656037_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -230,7 +230,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 398022, RefRangeEnd = 398024, XrefRangeStart = 398008, XrefRangeEnd = 398022, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(2)]
-    public static unsafe int New1967928981973637289(global::LuaInterop.State* __ptr)
+    public static unsafe int New1967928981973637289(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New1967928981973637289_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -239,7 +239,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 398047, RefRangeEnd = 398049, XrefRangeStart = 398024, XrefRangeEnd = 398047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(2)]
-    public static unsafe int New4364087117093978758(global::LuaInterop.State* __ptr)
+    public static unsafe int New4364087117093978758(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New4364087117093978758_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -253,7 +253,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     /// </summary>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398049, XrefRangeEnd = 398063, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Static_Find(global::LuaInterop.State* __ptr)
+    public static unsafe int Static_Find(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Find_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -262,7 +262,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398063, XrefRangeEnd = 398077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Static_FindGameObjectWithTag(global::LuaInterop.State* __ptr)
+    public static unsafe int Static_FindGameObjectWithTag(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_FindGameObjectWithTag_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -271,7 +271,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398077, XrefRangeEnd = 398097, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Static_FindGameObjectsWithTag(global::LuaInterop.State* __ptr)
+    public static unsafe int Static_FindGameObjectsWithTag(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_FindGameObjectsWithTag_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -280,7 +280,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398097, XrefRangeEnd = 398111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Static_FindWithTag(global::LuaInterop.State* __ptr)
+    public static unsafe int Static_FindWithTag(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_FindWithTag_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -292,7 +292,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     /// </summary>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398111, XrefRangeEnd = 398125, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance___tostring(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -305,7 +305,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     /// </summary>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398125, XrefRangeEnd = 398140, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int get_activeInHierarchy(global::LuaInterop.State* __ptr)
+    public static unsafe int get_activeInHierarchy(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_activeInHierarchy_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -314,7 +314,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398140, XrefRangeEnd = 398155, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int get_activeSelf(global::LuaInterop.State* __ptr)
+    public static unsafe int get_activeSelf(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_activeSelf_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -323,7 +323,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398155, XrefRangeEnd = 398172, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int get_gameObject(global::LuaInterop.State* __ptr)
+    public static unsafe int get_gameObject(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -332,7 +332,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398172, XrefRangeEnd = 398187, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int get_isStatic(global::LuaInterop.State* __ptr)
+    public static unsafe int get_isStatic(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isStatic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -341,7 +341,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398187, XrefRangeEnd = 398202, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int get_layer(global::LuaInterop.State* __ptr)
+    public static unsafe int get_layer(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layer_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -350,7 +350,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398202, XrefRangeEnd = 398217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int get_sceneCullingMask(global::LuaInterop.State* __ptr)
+    public static unsafe int get_sceneCullingMask(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sceneCullingMask_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -359,7 +359,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398217, XrefRangeEnd = 398235, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int get_tag(global::LuaInterop.State* __ptr)
+    public static unsafe int get_tag(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -368,7 +368,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398235, XrefRangeEnd = 398252, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int get_transform(global::LuaInterop.State* __ptr)
+    public static unsafe int get_transform(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_transform_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -381,7 +381,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     /// </summary>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398252, XrefRangeEnd = 398264, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int set_isStatic(global::LuaInterop.State* __ptr)
+    public static unsafe int set_isStatic(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_isStatic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -390,7 +390,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398264, XrefRangeEnd = 398276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int set_layer(global::LuaInterop.State* __ptr)
+    public static unsafe int set_layer(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_layer_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -399,7 +399,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398276, XrefRangeEnd = 398295, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int set_tag(global::LuaInterop.State* __ptr)
+    public static unsafe int set_tag(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -408,7 +408,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398295, XrefRangeEnd = 398299, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_AddComponent(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_AddComponent(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_AddComponent_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -417,7 +417,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398299, XrefRangeEnd = 398303, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_AddScript(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_AddScript(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_AddScript_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -426,7 +426,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398303, XrefRangeEnd = 398322, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_CompareTag(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_CompareTag(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_CompareTag_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -435,7 +435,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398322, XrefRangeEnd = 398326, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponent(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponent(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponent_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -448,7 +448,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     /// </summary>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398326, XrefRangeEnd = 398344, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponentAtIndex(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponentAtIndex(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponentAtIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -457,7 +457,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398344, XrefRangeEnd = 398359, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponentCount(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponentCount(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponentCount_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -466,7 +466,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398359, XrefRangeEnd = 398363, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponentInChildren(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponentInChildren(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponentInChildren_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -475,7 +475,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398363, XrefRangeEnd = 398367, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponentInParent(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponentInParent(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponentInParent_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -484,7 +484,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398367, XrefRangeEnd = 398385, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponentIndex(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponentIndex(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponentIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -493,7 +493,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398385, XrefRangeEnd = 398389, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponents(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponents(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponents_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -502,7 +502,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398389, XrefRangeEnd = 398393, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponentsInChildren(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponentsInChildren(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponentsInChildren_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -511,7 +511,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398393, XrefRangeEnd = 398397, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_GetComponentsInParent(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_GetComponentsInParent(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_GetComponentsInParent_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -520,7 +520,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398397, XrefRangeEnd = 398409, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public static unsafe int Instance_SetActive(global::LuaInterop.State* __ptr)
+    public static unsafe int Instance_SetActive(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetActive_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**) &__ptr, out var exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -534,7 +534,7 @@ public unsafe abstract class GameObjectGlue : Il2CppSystem.Object
     /// </summary>
     [CachedScanResults(RefRangeStart = 398756, RefRangeEnd = 398757, XrefRangeStart = 398409, XrefRangeEnd = 398756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(1)]
-    public static unsafe void RegisterType(global::LuaInterop.State* state)
+    public static unsafe void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
 	{
         // Returns void, so nothing is unboxed here. Only the exception check matters.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**) &state, out var exception);

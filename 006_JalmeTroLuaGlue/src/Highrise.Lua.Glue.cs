@@ -67,7 +67,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472631, XrefRangeEnd = 472668, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int New(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int New(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			// The one-slot argument array lives on the stack only for the length of this call. The
 			// native callee receives the state pointer by value and must not keep the array.
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
@@ -96,7 +96,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472668, XrefRangeEnd = 472683, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int New11675739372331587685(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int New11675739372331587685(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -111,7 +111,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472685, XrefRangeEnd = 472701, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int New15649929370513873260(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int New15649929370513873260(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -126,7 +126,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472703, XrefRangeEnd = 472713, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int Static_None(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int Static_None(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -145,7 +145,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472713, XrefRangeEnd = 472726, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int Static___eq(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int Static___eq(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -164,7 +164,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472726, XrefRangeEnd = 472737, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int Instance___tostring(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -183,7 +183,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472737, XrefRangeEnd = 472749, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int get_x(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int get_x(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -198,7 +198,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472749, XrefRangeEnd = 472761, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int get_y(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int get_y(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -213,7 +213,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472761, XrefRangeEnd = 472771, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int get_z(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int get_z(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -232,7 +232,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472771, XrefRangeEnd = 472780, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int set_x(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int set_x(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -247,7 +247,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472780, XrefRangeEnd = 472789, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int set_y(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int set_y(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -262,7 +262,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472789, XrefRangeEnd = 472796, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int set_z(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int set_z(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -277,7 +277,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472796, XrefRangeEnd = 472810, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static int Instance_Equals(global::JalmeTro.Lua.Glue.LuaInterop.State* __ptr) {
+		public static int Instance_Equals(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)__ptr;
 			global::System.IntPtr __exc;
@@ -297,7 +297,7 @@ namespace JalmeTro.Lua.Glue {
 			XrefRangeStart = 472810, XrefRangeEnd = 472947, 
 			MetadataInitTokenRva = 0, MetadataInitFlagRva = 0
 		)]
-		public static void RegisterType(global::JalmeTro.Lua.Glue.LuaInterop.State* state) {
+		public static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state) {
 			global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
 			__args[0] = (global::System.IntPtr)state;
 			global::System.IntPtr __exc;

@@ -1,7 +1,7 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 
 namespace JalmeTro.Lua.Glue
 {

@@ -13,7 +13,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403487, XrefRangeEnd = 403502)]
-		public static unsafe global::System.Int32 get_left(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_left(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			// The runtime fills this variable with a native exception object, or with zero when
 			// the call returns normally.
@@ -45,7 +45,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403502, XrefRangeEnd = 403517)]
-		public static unsafe global::System.Int32 get_letterSpacing(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_letterSpacing(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -64,7 +64,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403517, XrefRangeEnd = 403532)]
-		public static unsafe global::System.Int32 get_marginBottom(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_marginBottom(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -78,7 +78,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403532, XrefRangeEnd = 403547)]
-		public static unsafe global::System.Int32 get_marginLeft(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_marginLeft(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -90,7 +90,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403547, XrefRangeEnd = 403562)]
-		public static unsafe global::System.Int32 get_marginRight(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_marginRight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -102,7 +102,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403562, XrefRangeEnd = 403577)]
-		public static unsafe global::System.Int32 get_marginTop(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_marginTop(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -118,7 +118,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403577, XrefRangeEnd = 403592)]
-		public static unsafe global::System.Int32 get_maxHeight(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_maxHeight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -130,7 +130,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403592, XrefRangeEnd = 403607)]
-		public static unsafe global::System.Int32 get_maxWidth(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_maxWidth(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -142,7 +142,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403607, XrefRangeEnd = 403622)]
-		public static unsafe global::System.Int32 get_minHeight(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_minHeight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -154,7 +154,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403622, XrefRangeEnd = 403637)]
-		public static unsafe global::System.Int32 get_minWidth(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_minWidth(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -170,7 +170,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403637, XrefRangeEnd = 403652)]
-		public static unsafe global::System.Int32 get_opacity(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_opacity(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -189,7 +189,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403652, XrefRangeEnd = 403665)]
-		public static unsafe global::System.Int32 get_overflow(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_overflow(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -205,7 +205,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403665, XrefRangeEnd = 403680)]
-		public static unsafe global::System.Int32 get_paddingBottom(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_paddingBottom(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -217,7 +217,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403680, XrefRangeEnd = 403695)]
-		public static unsafe global::System.Int32 get_paddingLeft(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_paddingLeft(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -229,7 +229,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403695, XrefRangeEnd = 403710)]
-		public static unsafe global::System.Int32 get_paddingRight(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_paddingRight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -241,7 +241,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403710, XrefRangeEnd = 403725)]
-		public static unsafe global::System.Int32 get_paddingTop(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_paddingTop(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -256,7 +256,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403725, XrefRangeEnd = 403738)]
-		public static unsafe global::System.Int32 get_position(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_position(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -272,7 +272,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403738, XrefRangeEnd = 403753)]
-		public static unsafe global::System.Int32 get_right(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_right(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -289,7 +289,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403753, XrefRangeEnd = 403769)]
-		public static unsafe global::System.Int32 get_rotate(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_rotate(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -301,7 +301,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403769, XrefRangeEnd = 403785)]
-		public static unsafe global::System.Int32 get_scale(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_scale(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -317,7 +317,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403785, XrefRangeEnd = 403798)]
-		public static unsafe global::System.Int32 get_textOverflow(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_textOverflow(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -329,7 +329,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403798, XrefRangeEnd = 403814)]
-		public static unsafe global::System.Int32 get_textShadow(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_textShadow(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -341,7 +341,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403814, XrefRangeEnd = 403829)]
-		public static unsafe global::System.Int32 get_top(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_top(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -353,7 +353,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403829, XrefRangeEnd = 403845)]
-		public static unsafe global::System.Int32 get_transformOrigin(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_transformOrigin(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -365,7 +365,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403845, XrefRangeEnd = 403861)]
-		public static unsafe global::System.Int32 get_translate(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_translate(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -381,7 +381,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403861, XrefRangeEnd = 403876)]
-		public static unsafe global::System.Int32 get_unityBackgroundImageTintColor(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_unityBackgroundImageTintColor(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -397,7 +397,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403876, XrefRangeEnd = 403889)]
-		public static unsafe global::System.Int32 get_unityFontStyleAndWeight(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_unityFontStyleAndWeight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -409,7 +409,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403889, XrefRangeEnd = 403902)]
-		public static unsafe global::System.Int32 get_unityOverflowClipBox(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_unityOverflowClipBox(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -421,7 +421,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403902, XrefRangeEnd = 403917)]
-		public static unsafe global::System.Int32 get_unityParagraphSpacing(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_unityParagraphSpacing(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -437,7 +437,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403917, XrefRangeEnd = 403932)]
-		public static unsafe global::System.Int32 get_unitySliceBottom(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_unitySliceBottom(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -451,7 +451,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403932, XrefRangeEnd = 403947)]
-		public static unsafe global::System.Int32 get_unitySliceLeft(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_unitySliceLeft(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];
@@ -466,7 +466,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403947, XrefRangeEnd = 403962)]
-		public static unsafe global::System.Int32 get_unitySliceRight(global::Il2Cppcom.pz.highrise.lua.LuaInterop.State* __ptr)
+		public static unsafe global::System.Int32 get_unitySliceRight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			nint exception;
 			nint* args = stackalloc nint[1];

@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 
 namespace JalmeTro.Lua.Glue;
 

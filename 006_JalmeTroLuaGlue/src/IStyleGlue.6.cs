@@ -27,7 +27,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405371, RefRangeEnd = 405373, XrefRangeStart = 405363, XrefRangeEnd = 405371, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_fontSize17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_fontSize17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		// This starts at zero so the runtime can report a raised exception through it. A zero
 		// value after the call means no exception occurred.
@@ -53,7 +53,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405373, XrefRangeEnd = 405422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_height(global::LuaInterop.State* __ptr)
+	public unsafe static int set_height(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -69,7 +69,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405432, RefRangeEnd = 405434, XrefRangeStart = 405422, XrefRangeEnd = 405432, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_height11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_height11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -84,7 +84,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405442, RefRangeEnd = 405444, XrefRangeStart = 405434, XrefRangeEnd = 405442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_height17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_height17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -96,7 +96,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405444, XrefRangeEnd = 405493, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_left(global::LuaInterop.State* __ptr)
+	public unsafe static int set_left(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -110,7 +110,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405503, RefRangeEnd = 405505, XrefRangeStart = 405493, XrefRangeEnd = 405503, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_left11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_left11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -123,7 +123,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405513, RefRangeEnd = 405515, XrefRangeStart = 405505, XrefRangeEnd = 405513, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_left17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_left17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -135,7 +135,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405515, XrefRangeEnd = 405564, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_letterSpacing(global::LuaInterop.State* __ptr)
+	public unsafe static int set_letterSpacing(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -149,7 +149,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405574, RefRangeEnd = 405576, XrefRangeStart = 405564, XrefRangeEnd = 405574, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_letterSpacing11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_letterSpacing11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -163,7 +163,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405584, RefRangeEnd = 405586, XrefRangeStart = 405576, XrefRangeEnd = 405584, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_letterSpacing17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_letterSpacing17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -175,7 +175,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405586, XrefRangeEnd = 405635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginBottom(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginBottom(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -189,7 +189,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405645, RefRangeEnd = 405647, XrefRangeStart = 405635, XrefRangeEnd = 405645, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginBottom11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginBottom11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -203,7 +203,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405655, RefRangeEnd = 405657, XrefRangeStart = 405647, XrefRangeEnd = 405655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginBottom17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginBottom17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -215,7 +215,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405657, XrefRangeEnd = 405706, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginLeft(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginLeft(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -229,7 +229,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405716, RefRangeEnd = 405718, XrefRangeStart = 405706, XrefRangeEnd = 405716, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginLeft11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginLeft11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -241,7 +241,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405726, RefRangeEnd = 405728, XrefRangeStart = 405718, XrefRangeEnd = 405726, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginLeft17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginLeft17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -253,7 +253,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405728, XrefRangeEnd = 405777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginRight(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginRight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -267,7 +267,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405787, RefRangeEnd = 405789, XrefRangeStart = 405777, XrefRangeEnd = 405787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginRight11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginRight11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -279,7 +279,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405797, RefRangeEnd = 405799, XrefRangeStart = 405789, XrefRangeEnd = 405797, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginRight17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginRight17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -291,7 +291,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405799, XrefRangeEnd = 405848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginTop(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginTop(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -305,7 +305,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405858, RefRangeEnd = 405860, XrefRangeStart = 405848, XrefRangeEnd = 405858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginTop11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginTop11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -317,7 +317,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405868, RefRangeEnd = 405870, XrefRangeStart = 405860, XrefRangeEnd = 405868, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_marginTop17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_marginTop17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -329,7 +329,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405870, XrefRangeEnd = 405919, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_maxHeight(global::LuaInterop.State* __ptr)
+	public unsafe static int set_maxHeight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -343,7 +343,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405929, RefRangeEnd = 405931, XrefRangeStart = 405919, XrefRangeEnd = 405929, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_maxHeight11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_maxHeight11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -355,7 +355,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 405939, RefRangeEnd = 405941, XrefRangeStart = 405931, XrefRangeEnd = 405939, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_maxHeight17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_maxHeight17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -367,7 +367,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405941, XrefRangeEnd = 405990, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_maxWidth(global::LuaInterop.State* __ptr)
+	public unsafe static int set_maxWidth(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -381,7 +381,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 406000, RefRangeEnd = 406002, XrefRangeStart = 405990, XrefRangeEnd = 406000, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_maxWidth11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_maxWidth11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -393,7 +393,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 406010, RefRangeEnd = 406012, XrefRangeStart = 406002, XrefRangeEnd = 406010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_maxWidth17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_maxWidth17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -405,7 +405,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406012, XrefRangeEnd = 406061, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_minHeight(global::LuaInterop.State* __ptr)
+	public unsafe static int set_minHeight(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -419,7 +419,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 406071, RefRangeEnd = 406073, XrefRangeStart = 406061, XrefRangeEnd = 406071, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_minHeight11988048887140606348(global::LuaInterop.State* __ptr)
+	public unsafe static int set_minHeight11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
@@ -433,7 +433,7 @@ public abstract partial class IStyleGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 406081, RefRangeEnd = 406083, XrefRangeStart = 406073, XrefRangeEnd = 406081, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static int set_minHeight17876429625765546207(global::LuaInterop.State* __ptr)
+	public unsafe static int set_minHeight17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];

@@ -20,7 +20,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 406845, RefRangeEnd = 406847, XrefRangeStart = 406835, XrefRangeEnd = 406845, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_transformOrigin2743570924665357003(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_transformOrigin2743570924665357003(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             // Receives the native exception object, if any, from the invoke call. It is only
             // meaningful after il2cpp_runtime_invoke returns, and it is checked before the return
             // value is touched.
@@ -49,7 +49,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406847, XrefRangeEnd = 406884, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_translate(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_translate(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -67,7 +67,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 406894, RefRangeEnd = 406896, XrefRangeStart = 406884, XrefRangeEnd = 406894, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_translate4780134870882005383(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_translate4780134870882005383(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -83,7 +83,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406896, XrefRangeEnd = 406933, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityBackgroundImageTintColor(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityBackgroundImageTintColor(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -99,7 +99,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 406943, RefRangeEnd = 406945, XrefRangeStart = 406933, XrefRangeEnd = 406943, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityBackgroundImageTintColor7030908076478793565(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityBackgroundImageTintColor7030908076478793565(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -116,7 +116,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406945, XrefRangeEnd = 406994, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityParagraphSpacing(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityParagraphSpacing(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -132,7 +132,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407004, RefRangeEnd = 407006, XrefRangeStart = 406994, XrefRangeEnd = 407004, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityParagraphSpacing11988048887140606348(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityParagraphSpacing11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -147,7 +147,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407014, RefRangeEnd = 407016, XrefRangeStart = 407006, XrefRangeEnd = 407014, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityParagraphSpacing17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityParagraphSpacing17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -164,7 +164,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407016, XrefRangeEnd = 407053, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceBottom(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceBottom(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -180,7 +180,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407061, RefRangeEnd = 407063, XrefRangeStart = 407053, XrefRangeEnd = 407061, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceBottom17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceBottom17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -194,7 +194,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407063, XrefRangeEnd = 407100, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceLeft(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceLeft(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -208,7 +208,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407108, RefRangeEnd = 407110, XrefRangeStart = 407100, XrefRangeEnd = 407108, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceLeft17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceLeft17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -224,7 +224,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407110, XrefRangeEnd = 407147, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceRight(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceRight(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -238,7 +238,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407155, RefRangeEnd = 407157, XrefRangeStart = 407147, XrefRangeEnd = 407155, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceRight17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceRight17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -253,7 +253,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407157, XrefRangeEnd = 407194, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceScale(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceScale(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -267,7 +267,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407202, RefRangeEnd = 407204, XrefRangeStart = 407194, XrefRangeEnd = 407202, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceScale17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceScale17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -282,7 +282,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407204, XrefRangeEnd = 407241, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceTop(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceTop(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -296,7 +296,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407249, RefRangeEnd = 407251, XrefRangeStart = 407241, XrefRangeEnd = 407249, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unitySliceTop17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unitySliceTop17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -311,7 +311,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407251, XrefRangeEnd = 407288, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityTextOutlineColor(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityTextOutlineColor(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -325,7 +325,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407298, RefRangeEnd = 407300, XrefRangeStart = 407288, XrefRangeEnd = 407298, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityTextOutlineColor7030908076478793565(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityTextOutlineColor7030908076478793565(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -341,7 +341,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407300, XrefRangeEnd = 407337, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityTextOutlineWidth(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityTextOutlineWidth(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -355,7 +355,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407345, RefRangeEnd = 407347, XrefRangeStart = 407337, XrefRangeEnd = 407345, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_unityTextOutlineWidth17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_unityTextOutlineWidth17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -370,7 +370,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407347, XrefRangeEnd = 407396, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_width(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_width(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -386,7 +386,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407406, RefRangeEnd = 407408, XrefRangeStart = 407396, XrefRangeEnd = 407406, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_width11988048887140606348(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_width11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -400,7 +400,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407416, RefRangeEnd = 407418, XrefRangeStart = 407408, XrefRangeEnd = 407416, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_width17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_width17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -414,7 +414,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407418, XrefRangeEnd = 407467, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_wordSpacing(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_wordSpacing(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -428,7 +428,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407477, RefRangeEnd = 407479, XrefRangeStart = 407467, XrefRangeEnd = 407477, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_wordSpacing11988048887140606348(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_wordSpacing11988048887140606348(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -442,7 +442,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(2)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 407487, RefRangeEnd = 407489, XrefRangeStart = 407479, XrefRangeEnd = 407487, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_wordSpacing17876429625765546207(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_wordSpacing17876429625765546207(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -457,7 +457,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407489, XrefRangeEnd = 407499, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_alignContent(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_alignContent(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -473,7 +473,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407499, XrefRangeEnd = 407509, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_alignItems(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_alignItems(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;
@@ -487,7 +487,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407509, XrefRangeEnd = 407519, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::System.Int32 set_alignSelf(global::LuaInterop.State* @__ptr) {
+        public static unsafe global::System.Int32 set_alignSelf(global::JalmeTro.Lua.LuaInterop.State* @__ptr) {
             global::System.IntPtr ___0_exc;
             global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
             *__args = (global::System.IntPtr) @__ptr;

@@ -150,7 +150,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Null instance pointer because the target is static; the single argument is the raw Lua
 		// state pointer passed through unchanged.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		// A managed exception thrown inside the native call is only reported through exc, so this
 		// check must come before the result is unboxed, since the result pointer is not usable
 		// after a failure.
@@ -167,7 +167,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New14968228745396318131_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New14968228745396318131_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -179,7 +179,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New9566527900723955116_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New9566527900723955116_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -191,7 +191,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static___eq_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static___eq_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -203,7 +203,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -215,7 +215,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_keyword_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_keyword_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -227,7 +227,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -239,7 +239,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_keyword_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_keyword_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -251,7 +251,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -263,7 +263,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = __ptr;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Equals_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Equals_Private_Static_Int32_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -277,7 +277,7 @@ public abstract class StyleFloatGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// No result is unboxed because the native method returns void; only the exception slot is
 		// checked.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, (IntPtr)0, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

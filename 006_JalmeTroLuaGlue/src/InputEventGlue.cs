@@ -28,7 +28,7 @@ namespace JalmeTro.Lua.Glue {
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 401993, XrefRangeEnd = 402008, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int Static_GetPooled(global::LuaInterop.State* __ptr) {
+        public unsafe static int Static_GetPooled(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
             IntPtr ex;
             // The invoke API takes an array of pointers to arguments. Here a single slot holds the
             // State pointer itself, because the native parameter is a pointer and is passed by
@@ -50,7 +50,7 @@ namespace JalmeTro.Lua.Glue {
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402008, XrefRangeEnd = 402020, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int Instance___tostring(global::LuaInterop.State* __ptr) {
+        public unsafe static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
             IntPtr ex;
             IntPtr* ptr = stackalloc IntPtr[(int)1];
             *ptr = (IntPtr)((void*)__ptr);
@@ -61,7 +61,7 @@ namespace JalmeTro.Lua.Glue {
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402020, XrefRangeEnd = 402032, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int get_eventTypeId(global::LuaInterop.State* __ptr) {
+        public unsafe static int get_eventTypeId(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
             IntPtr ex;
             IntPtr* ptr = stackalloc IntPtr[(int)1];
             *ptr = (IntPtr)((void*)__ptr);
@@ -72,7 +72,7 @@ namespace JalmeTro.Lua.Glue {
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402032, XrefRangeEnd = 402044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int get_newData(global::LuaInterop.State* __ptr) {
+        public unsafe static int get_newData(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
             IntPtr ex;
             IntPtr* ptr = stackalloc IntPtr[(int)1];
             *ptr = (IntPtr)((void*)__ptr);
@@ -83,7 +83,7 @@ namespace JalmeTro.Lua.Glue {
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402044, XrefRangeEnd = 402056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int get_previousData(global::LuaInterop.State* __ptr) {
+        public unsafe static int get_previousData(global::JalmeTro.Lua.LuaInterop.State* __ptr) {
             IntPtr ex;
             IntPtr* ptr = stackalloc IntPtr[(int)1];
             *ptr = (IntPtr)((void*)__ptr);
@@ -94,7 +94,7 @@ namespace JalmeTro.Lua.Glue {
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 402130, RefRangeEnd = 402131, XrefRangeStart = 402056, XrefRangeEnd = 402130, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void RegisterType(global::LuaInterop.State* state) {
+        public unsafe static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state) {
             IntPtr ex;
             IntPtr* ptr = stackalloc IntPtr[(int)1];
             *ptr = (IntPtr)((void*)state);

@@ -72,7 +72,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402131, XrefRangeEnd = 402143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int Instance___tostring(global::LuaInterop.State* __ptr)
+	public static unsafe int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		// One slot on the stack is enough, because each native method takes exactly the state
 		// pointer. The buffer only lives during this call, so the runtime must not keep it.
@@ -92,7 +92,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402143, XrefRangeEnd = 402157, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_LongPressBegan(global::LuaInterop.State* __ptr)
+	public static unsafe int get_LongPressBegan(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -103,7 +103,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402157, XrefRangeEnd = 402171, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_LongPressContinue(global::LuaInterop.State* __ptr)
+	public static unsafe int get_LongPressContinue(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -114,7 +114,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402171, XrefRangeEnd = 402185, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_LongPressEnded(global::LuaInterop.State* __ptr)
+	public static unsafe int get_LongPressEnded(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -125,7 +125,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402185, XrefRangeEnd = 402199, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_MouseWheel(global::LuaInterop.State* __ptr)
+	public static unsafe int get_MouseWheel(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -136,7 +136,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402199, XrefRangeEnd = 402213, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_PinchOrDragBegan(global::LuaInterop.State* __ptr)
+	public static unsafe int get_PinchOrDragBegan(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -147,7 +147,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402213, XrefRangeEnd = 402227, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_PinchOrDragChanged(global::LuaInterop.State* __ptr)
+	public static unsafe int get_PinchOrDragChanged(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -158,7 +158,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402227, XrefRangeEnd = 402241, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_PinchOrDragEnded(global::LuaInterop.State* __ptr)
+	public static unsafe int get_PinchOrDragEnded(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -169,7 +169,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402241, XrefRangeEnd = 402255, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_Tapped(global::LuaInterop.State* __ptr)
+	public static unsafe int get_Tapped(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -180,7 +180,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402255, XrefRangeEnd = 402269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_client(global::LuaInterop.State* __ptr)
+	public static unsafe int get_client(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -191,7 +191,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402269, XrefRangeEnd = 402283, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_inputPanel(global::LuaInterop.State* __ptr)
+	public static unsafe int get_inputPanel(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -202,7 +202,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402283, XrefRangeEnd = 402296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_isAltPressed(global::LuaInterop.State* __ptr)
+	public static unsafe int get_isAltPressed(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -213,7 +213,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402296, XrefRangeEnd = 402309, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int get_isMouseInput(global::LuaInterop.State* __ptr)
+	public static unsafe int get_isMouseInput(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -224,7 +224,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402309, XrefRangeEnd = 402323, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe int set_inputPanel(global::LuaInterop.State* __ptr)
+	public static unsafe int set_inputPanel(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)__ptr;
@@ -240,7 +240,7 @@ public abstract class InputServiceGlue : Il2CppSystem.Object
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 402496, RefRangeEnd = 402497, XrefRangeStart = 402323, XrefRangeEnd = 402496, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void RegisterType(global::LuaInterop.State* state)
+	public static unsafe void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
 	{
 		nint* ptr2 = stackalloc nint[1];
 		*ptr2 = (nint)state;

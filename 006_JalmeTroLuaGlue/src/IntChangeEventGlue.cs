@@ -62,7 +62,7 @@ public abstract class IntChangeEventGlue : Il2CppSystem.Object
         // value in the slot itself, not boxed.
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)__ptr;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         // A native exception is rethrown as a managed one here, before the result is unboxed, so a
         // failed call never reads a null result.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -78,7 +78,7 @@ public abstract class IntChangeEventGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)__ptr;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_eventTypeId_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_eventTypeId_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -90,7 +90,7 @@ public abstract class IntChangeEventGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)__ptr;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_newValue_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_newValue_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -102,7 +102,7 @@ public abstract class IntChangeEventGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)__ptr;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_previousValue_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_previousValue_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -114,7 +114,7 @@ public abstract class IntChangeEventGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)__ptr;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Dispose_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Dispose_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -130,7 +130,7 @@ public abstract class IntChangeEventGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)state;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

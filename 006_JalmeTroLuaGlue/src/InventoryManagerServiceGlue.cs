@@ -48,7 +48,7 @@ public abstract class InventoryManagerServiceGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)__ptr;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         // A pending native exception is raised before unboxing, so a failed call never
         // dereferences a missing boxed result.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ public abstract class InventoryManagerServiceGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)__ptr;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inventoryChanged_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inventoryChanged_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -74,7 +74,7 @@ public abstract class InventoryManagerServiceGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)__ptr;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_inventoryChanged_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_inventoryChanged_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -90,7 +90,7 @@ public abstract class InventoryManagerServiceGlue : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)state;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

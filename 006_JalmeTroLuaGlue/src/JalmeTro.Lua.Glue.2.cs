@@ -9,7 +9,7 @@ public unsafe abstract class DeepLinkExecutorGlue : Il2CppSystem.Object
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392292, XrefRangeEnd = 392308, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static int Instance___tostring(global::LuaInterop.State* __ptr)
+    public static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         // The argument array holds one slot: the raw Lua state pointer, passed as a pointer value
         // rather than as a managed object.
@@ -38,7 +38,7 @@ public unsafe abstract class DeepLinkExecutorGlue : Il2CppSystem.Object
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 392338, RefRangeEnd = 392339, XrefRangeStart = 392308, XrefRangeEnd = 392338, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static void RegisterType(global::LuaInterop.State* @state)
+    public static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* @state)
     {
         nint* __4_native = stackalloc nint[1];
         *__4_native = (nint)@state;
@@ -236,7 +236,7 @@ public unsafe abstract class DetachFromPanelEventGlue : Il2CppSystem.Object
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392339, XrefRangeEnd = 392351, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static int Instance___tostring(global::LuaInterop.State* __ptr)
+    public static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint* __4_native = stackalloc nint[1];
         *__4_native = (nint)__ptr;
@@ -252,7 +252,7 @@ public unsafe abstract class DetachFromPanelEventGlue : Il2CppSystem.Object
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392351, XrefRangeEnd = 392366, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static int get_destinationPanel(global::LuaInterop.State* __ptr)
+    public static int get_destinationPanel(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint* __4_native = stackalloc nint[1];
         *__4_native = (nint)__ptr;
@@ -267,7 +267,7 @@ public unsafe abstract class DetachFromPanelEventGlue : Il2CppSystem.Object
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392366, XrefRangeEnd = 392378, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static int get_eventTypeId(global::LuaInterop.State* __ptr)
+    public static int get_eventTypeId(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint* __4_native = stackalloc nint[1];
         *__4_native = (nint)__ptr;
@@ -282,7 +282,7 @@ public unsafe abstract class DetachFromPanelEventGlue : Il2CppSystem.Object
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392378, XrefRangeEnd = 392393, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static int get_originPanel(global::LuaInterop.State* __ptr)
+    public static int get_originPanel(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
         nint* __4_native = stackalloc nint[1];
         *__4_native = (nint)__ptr;
@@ -306,7 +306,7 @@ public unsafe abstract class DetachFromPanelEventGlue : Il2CppSystem.Object
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 392456, RefRangeEnd = 392457, XrefRangeStart = 392393, XrefRangeEnd = 392456, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static void RegisterType(global::LuaInterop.State* @state)
+    public static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* @state)
     {
         nint* __4_native = stackalloc nint[1];
         *__4_native = (nint)@state;

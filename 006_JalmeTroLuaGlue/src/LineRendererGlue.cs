@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using System.Collections.Generic;
 using UnityEngine;
 

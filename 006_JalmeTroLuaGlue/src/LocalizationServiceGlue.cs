@@ -1,4 +1,4 @@
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using System;
 using Il2CppInterop.Runtime;
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using UnityEngine;
 
 namespace JalmeTro.Lua.Glue;
@@ -22,7 +22,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417440, XrefRangeEnd = 417477, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_HasTexture(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_HasTexture(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		// The native method takes exactly one argument, so the array has one slot; adding a
 		// parameter means growing this allocation to match, or the invoke reads past the stack
@@ -49,7 +49,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417493, RefRangeEnd = 417495, XrefRangeStart = 417477, XrefRangeEnd = 417493, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_HasTexture16434901174913922452(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_HasTexture16434901174913922452(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -62,7 +62,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417511, RefRangeEnd = 417513, XrefRangeStart = 417495, XrefRangeEnd = 417511, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_HasTexture5179835612713337345(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_HasTexture5179835612713337345(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -76,7 +76,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417513, XrefRangeEnd = 417550, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_HasVector(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_HasVector(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -87,7 +87,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417566, RefRangeEnd = 417568, XrefRangeStart = 417550, XrefRangeEnd = 417566, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_HasVector16434901174913922452(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_HasVector16434901174913922452(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -98,7 +98,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417584, RefRangeEnd = 417586, XrefRangeStart = 417568, XrefRangeEnd = 417584, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_HasVector5179835612713337345(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_HasVector5179835612713337345(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -113,7 +113,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417586, XrefRangeEnd = 417602, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_IsKeywordEnabled(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_IsKeywordEnabled(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -128,7 +128,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417602, XrefRangeEnd = 417618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_Lerp(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_Lerp(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -143,7 +143,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417618, XrefRangeEnd = 417655, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetColor(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetColor(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -154,7 +154,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417670, RefRangeEnd = 417672, XrefRangeStart = 417655, XrefRangeEnd = 417670, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetColor11821559316753945075(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetColor11821559316753945075(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -165,7 +165,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417687, RefRangeEnd = 417689, XrefRangeStart = 417672, XrefRangeEnd = 417687, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetColor3227116879115159006(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetColor3227116879115159006(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -180,7 +180,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417689, XrefRangeEnd = 417726, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetColorArray(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetColorArray(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -191,7 +191,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417747, RefRangeEnd = 417749, XrefRangeStart = 417726, XrefRangeEnd = 417747, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetColorArray12125770038414851660(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetColorArray12125770038414851660(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -202,7 +202,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417770, RefRangeEnd = 417772, XrefRangeStart = 417749, XrefRangeEnd = 417770, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetColorArray7926426105146370345(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetColorArray7926426105146370345(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -217,7 +217,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417772, XrefRangeEnd = 417809, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetFloat(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetFloat(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -228,7 +228,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417822, RefRangeEnd = 417824, XrefRangeStart = 417809, XrefRangeEnd = 417822, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetFloat15801952701782672633(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetFloat15801952701782672633(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -239,7 +239,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417837, RefRangeEnd = 417839, XrefRangeStart = 417824, XrefRangeEnd = 417837, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetFloat13748333141835245656(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetFloat13748333141835245656(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -253,7 +253,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417839, XrefRangeEnd = 417876, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetFloatArray(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetFloatArray(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -264,7 +264,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417897, RefRangeEnd = 417899, XrefRangeStart = 417876, XrefRangeEnd = 417897, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetFloatArray1538424459928494134(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetFloatArray1538424459928494134(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -275,7 +275,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417920, RefRangeEnd = 417922, XrefRangeStart = 417899, XrefRangeEnd = 417920, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetFloatArray7336433569906810247(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetFloatArray7336433569906810247(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -290,7 +290,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417922, XrefRangeEnd = 417959, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetInteger(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetInteger(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -301,7 +301,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417972, RefRangeEnd = 417974, XrefRangeStart = 417959, XrefRangeEnd = 417972, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetInteger15801952701782672633(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetInteger15801952701782672633(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -312,7 +312,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 417987, RefRangeEnd = 417989, XrefRangeStart = 417974, XrefRangeEnd = 417987, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetInteger13748333141835245656(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetInteger13748333141835245656(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -327,7 +327,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 417989, XrefRangeEnd = 418026, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetMatrix(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetMatrix(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -338,7 +338,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 418041, RefRangeEnd = 418043, XrefRangeStart = 418026, XrefRangeEnd = 418041, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetMatrix6090348766788371796(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetMatrix6090348766788371796(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -349,7 +349,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 418058, RefRangeEnd = 418060, XrefRangeStart = 418043, XrefRangeEnd = 418058, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetMatrix10016095156932733809(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetMatrix10016095156932733809(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -363,7 +363,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 418060, XrefRangeEnd = 418097, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetMatrixArray(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetMatrixArray(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -374,7 +374,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 418118, RefRangeEnd = 418120, XrefRangeStart = 418097, XrefRangeEnd = 418118, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetMatrixArray6919706696843850685(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetMatrixArray6919706696843850685(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -385,7 +385,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 418141, RefRangeEnd = 418143, XrefRangeStart = 418120, XrefRangeEnd = 418141, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetMatrixArray3124643789407243632(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetMatrixArray3124643789407243632(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -400,7 +400,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 418143, XrefRangeEnd = 418156, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetOverrideTag(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetOverrideTag(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;
@@ -415,7 +415,7 @@ public abstract partial class MaterialGlue : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 418156, XrefRangeEnd = 418172, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe static int Instance_SetPass(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_SetPass(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		void** __args = stackalloc void*[1];
 		__args[0] = __ptr;

@@ -1,5 +1,5 @@
 using System;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using JalmeTro.Client;
 using JalmeTro.Lua;
 using Il2CppInterop.Common.Attributes;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using UnityEngine;
 using UnityEngine.AI;
 using Il2CppInterop.Common.Attributes;

@@ -53,7 +53,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430476, XrefRangeEnd = 430489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int New(global::LuaInterop.State* __ptr)
+        public unsafe static int New(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             // The argument array holds one pointer slot. The runtime reads the state pointer from
@@ -70,7 +70,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430489, XrefRangeEnd = 430499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int Instance___tostring(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -82,7 +82,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430499, XrefRangeEnd = 430518, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int get_corners(global::LuaInterop.State* __ptr)
+        public unsafe static int get_corners(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -94,7 +94,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430518, XrefRangeEnd = 430531, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int get_status(global::LuaInterop.State* __ptr)
+        public unsafe static int get_status(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -106,7 +106,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430531, XrefRangeEnd = 430538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int Instance_ClearCorners(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance_ClearCorners(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -118,7 +118,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 430612, RefRangeEnd = 430613, XrefRangeStart = 430538, XrefRangeEnd = 430612, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void RegisterType(global::LuaInterop.State* state)
+        public unsafe static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];

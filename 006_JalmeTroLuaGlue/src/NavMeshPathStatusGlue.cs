@@ -65,7 +65,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430613, XrefRangeEnd = 430622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int get_PathComplete(global::LuaInterop.State* __ptr)
+        public unsafe static int get_PathComplete(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -77,7 +77,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430622, XrefRangeEnd = 430631, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int get_PathInvalid(global::LuaInterop.State* __ptr)
+        public unsafe static int get_PathInvalid(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -89,7 +89,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430631, XrefRangeEnd = 430640, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int get_PathPartial(global::LuaInterop.State* __ptr)
+        public unsafe static int get_PathPartial(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -101,7 +101,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430640, XrefRangeEnd = 430677, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int Instance___tostring(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -117,7 +117,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 430690, RefRangeEnd = 430692, XrefRangeStart = 430677, XrefRangeEnd = 430690, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int Instance___tostring2114714177753436438(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance___tostring2114714177753436438(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -129,7 +129,7 @@ namespace JalmeTro.Lua.Glue
 
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 430707, RefRangeEnd = 430709, XrefRangeStart = 430692, XrefRangeEnd = 430707, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static int Instance___tostring816324925204185162(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance___tostring816324925204185162(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];
@@ -145,7 +145,7 @@ namespace JalmeTro.Lua.Glue
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 430772, RefRangeEnd = 430773, XrefRangeStart = 430709, XrefRangeEnd = 430772, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void RegisterType(global::LuaInterop.State* state)
+        public unsafe static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
         {
             IntPtr ex;
             void** ptr = stackalloc void*[1];

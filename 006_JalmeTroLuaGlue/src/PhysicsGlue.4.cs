@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 

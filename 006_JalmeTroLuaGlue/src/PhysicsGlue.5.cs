@@ -74,7 +74,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 		// A static method is invoked with IntPtr.Zero as the instance, and the argument array
 		// holds the address of the state pointer, so the native side receives the raw State*
 		// unchanged.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast11108436411736230746_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast11108436411736230746_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		// This check must run before unboxing. When the native call throws, the returned pointer
 		// is not a boxed Int32, and reading it would dereference invalid memory.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -90,7 +90,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast9556356072680552395_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast9556356072680552395_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -101,7 +101,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast17334939807456120073_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast17334939807456120073_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -112,7 +112,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast15902509706309606448_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast15902509706309606448_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -123,7 +123,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast12030171158870308709_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Raycast12030171158870308709_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -138,7 +138,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -153,7 +153,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll14293354838773705935_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll14293354838773705935_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -164,7 +164,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll11108436411736230746_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll11108436411736230746_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -175,7 +175,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll9556356072680552395_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll9556356072680552395_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -186,7 +186,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll17334939807456120073_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll17334939807456120073_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -197,7 +197,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll15902509706309606448_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll15902509706309606448_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -208,7 +208,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll12030171158870308709_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_RaycastAll12030171158870308709_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -223,7 +223,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Simulate_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Simulate_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -238,7 +238,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -253,7 +253,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast11108436411736230746_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast11108436411736230746_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -264,7 +264,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast9556356072680552395_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast9556356072680552395_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -275,7 +275,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast9625606558056932086_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast9625606558056932086_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -286,7 +286,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast7269568946575698324_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast7269568946575698324_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -297,7 +297,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast5682116296343566585_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast5682116296343566585_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -308,7 +308,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast2293384430191283232_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCast2293384430191283232_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -322,7 +322,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -336,7 +336,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll11108436411736230746_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll11108436411736230746_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -347,7 +347,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll9556356072680552395_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll9556356072680552395_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -358,7 +358,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll9625606558056932086_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll9625606558056932086_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -369,7 +369,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll7269568946575698324_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll7269568946575698324_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -380,7 +380,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll5682116296343566585_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll5682116296343566585_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -391,7 +391,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll2293384430191283232_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SphereCastAll2293384430191283232_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -406,7 +406,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SyncTransforms_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SyncTransforms_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -421,7 +421,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)__ptr };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -438,7 +438,7 @@ public abstract partial class PhysicsGlue : Il2CppSystem.Object
 		IntPtr* obj = stackalloc IntPtr[1] { (IntPtr)state };
 		// Nothing is unboxed here because the method returns void. The exception check below is
 		// the only result handling.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)obj, out exc);
 		// Native failures during registration are rethrown as managed exceptions, so the caller
 		// sees a failed registration instead of a half-registered type going unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

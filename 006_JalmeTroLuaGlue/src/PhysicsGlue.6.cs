@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using LuaRuntimeMethodSignature = JalmeTro.Lua.LuaRuntimeMethodSignature;
+using LuaRuntimeMethodSignature = JalmeTro.Lua.Glue.LuaRuntimeMethodSignature;
 
 namespace JalmeTro.Lua.Glue;
 

@@ -146,7 +146,7 @@ public abstract class PickingModeGlue : Il2CppSystem.Object
 		*ptr = (void*)__ptr;
 		// Static native method, so the instance argument is a null pointer; the one-slot argument
 		// array carries only the state pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ignore_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ignore_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, out num);
 		// Rethrows any native exception as a managed one before the result is touched, so a failed
 		// call never reaches the unbox below.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -162,7 +162,7 @@ public abstract class PickingModeGlue : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -174,7 +174,7 @@ public abstract class PickingModeGlue : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -186,7 +186,7 @@ public abstract class PickingModeGlue : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring2114714177753436438_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring2114714177753436438_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -198,7 +198,7 @@ public abstract class PickingModeGlue : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring816324925204185162_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring816324925204185162_Private_Static_Int32_ptr_State_0, default(IntPtr), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -211,7 +211,7 @@ public abstract class PickingModeGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)state;
 		// No return value is read, unlike the getters, because the native method returns void.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, default(IntPtr), (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, default(IntPtr), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 }

@@ -110,7 +110,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		// Null instance because the target is static. Any managed exception thrown natively is
 		// reported through exc instead of propagating, so the next line must run before the result
 		// is touched.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_DeleteKey_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_DeleteKey_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method returns a boxed 32-bit integer; unboxing and reading it yields the
 		// value handed back to the scripting layer as the call's result.
@@ -126,7 +126,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_GetFloat_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_GetFloat_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -138,7 +138,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_GetInt_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_GetInt_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -150,7 +150,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_GetString_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_GetString_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -162,7 +162,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_HasKey_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_HasKey_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -174,7 +174,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SetFloat_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SetFloat_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -186,7 +186,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SetInt_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SetInt_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -198,7 +198,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SetString_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_SetString_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -210,7 +210,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)__ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -226,7 +226,7 @@ public abstract class PlayerPrefsServiceGlue : Il2CppSystem.Object
 		*ptr = (IntPtr)state;
 		// Binds this type into the given script state; the state pointer must be valid for the
 		// duration of the call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -1,9 +1,9 @@
 #pragma warning disable CS0108
 #pragma warning disable CS1591
 using System;
-using Highrise.Lua.InteropTypes.Arguments;
-using Highrise.Lua;
-using LuaInterop;
+using JalmeTro.Lua.InteropTypes.Arguments;
+using JalmeTro.Lua;
+using static global::JalmeTro.Lua.LuaInterop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using static Il2CppInterop.Runtime.Il2CppException;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 
 #pragma warning disable CS0169
 

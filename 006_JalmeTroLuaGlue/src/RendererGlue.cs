@@ -47,7 +47,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 			// The receiver uses the NotNull conversion, so a wrapper with a zero native pointer
 			// throws here instead of passing null as 'this'.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			// Rethrows a native exception as a managed one. Without this step, a failed
 			// constructor would leave a half-built object and no error.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -64,7 +64,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 			// The method is resolved against the object's actual native class, so an override in a
 			// native subclass runs, not only this class's own Clone. Clone takes no arguments, so
 			// the argument array is null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 			// This must run before the result is used, because a throwing call returns a zero
 			// pointer.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -114,7 +114,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 			// One argument slot, for the list pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			// A native exception from the list constructor surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -127,7 +127,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			// Virtual dispatch, so a native override of Clone is honoured.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A null native result becomes null, never an empty wrapper.
@@ -377,7 +377,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// A static call, so the receiver is zero. The argument array is the address of the
 		// state-pointer parameter itself, which holds the call's only argument.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		// This must come before the unbox, because a call that threw returns no boxed result to
 		// read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -395,7 +395,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_allowOcclusionWhenDynamic(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowOcclusionWhenDynamic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowOcclusionWhenDynamic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -405,7 +405,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_bounds(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -415,7 +415,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_enabled(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -425,7 +425,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_forceRenderingOff(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceRenderingOff_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceRenderingOff_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -435,7 +435,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_isLOD0(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isLOD0_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isLOD0_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -445,7 +445,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_isPartOfStaticBatch(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPartOfStaticBatch_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPartOfStaticBatch_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -455,7 +455,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_isVisible(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isVisible_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isVisible_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -465,7 +465,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_lightProbeProxyVolumeOverride(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lightProbeProxyVolumeOverride_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lightProbeProxyVolumeOverride_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -475,7 +475,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_lightmapIndex(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lightmapIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lightmapIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -485,7 +485,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_lightmapScaleOffset(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lightmapScaleOffset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lightmapScaleOffset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -495,7 +495,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_localBounds(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_localBounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_localBounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -505,7 +505,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_localToWorldMatrix(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_localToWorldMatrix_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_localToWorldMatrix_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -515,7 +515,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_material(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_material_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_material_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -529,7 +529,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_materials(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_materials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_materials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -539,7 +539,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_probeAnchor(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_probeAnchor_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_probeAnchor_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -549,7 +549,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_realtimeLightmapIndex(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realtimeLightmapIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realtimeLightmapIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -559,7 +559,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_realtimeLightmapScaleOffset(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realtimeLightmapScaleOffset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realtimeLightmapScaleOffset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -569,7 +569,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_receiveShadows(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_receiveShadows_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_receiveShadows_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -579,7 +579,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_rendererPriority(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rendererPriority_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rendererPriority_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -589,7 +589,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_renderingLayerMask(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_renderingLayerMask_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_renderingLayerMask_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -599,7 +599,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_sharedMaterial(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sharedMaterial_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sharedMaterial_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -609,7 +609,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_sharedMaterials(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sharedMaterials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sharedMaterials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -619,7 +619,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_sortingLayerID(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sortingLayerID_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sortingLayerID_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -629,7 +629,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_sortingLayerName(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sortingLayerName_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sortingLayerName_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -639,7 +639,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_sortingOrder(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sortingOrder_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sortingOrder_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -649,7 +649,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_staticShadowCaster(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_staticShadowCaster_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_staticShadowCaster_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -659,7 +659,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int get_worldToLocalMatrix(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_worldToLocalMatrix_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_worldToLocalMatrix_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -673,7 +673,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_allowOcclusionWhenDynamic(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_allowOcclusionWhenDynamic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_allowOcclusionWhenDynamic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -683,7 +683,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_bounds(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -693,7 +693,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_enabled(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_enabled_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_enabled_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -703,7 +703,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_forceRenderingOff(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_forceRenderingOff_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_forceRenderingOff_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -713,7 +713,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_lightProbeProxyVolumeOverride(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lightProbeProxyVolumeOverride_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lightProbeProxyVolumeOverride_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -723,7 +723,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_lightmapIndex(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lightmapIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lightmapIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -733,7 +733,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_lightmapScaleOffset(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lightmapScaleOffset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lightmapScaleOffset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -743,7 +743,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_localBounds(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_localBounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_localBounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -757,7 +757,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_material(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_material_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_material_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -767,7 +767,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_materials(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_materials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_materials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -777,7 +777,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_probeAnchor(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_probeAnchor_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_probeAnchor_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -787,7 +787,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_realtimeLightmapIndex(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_realtimeLightmapIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_realtimeLightmapIndex_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -797,7 +797,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_realtimeLightmapScaleOffset(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_realtimeLightmapScaleOffset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_realtimeLightmapScaleOffset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -807,7 +807,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_receiveShadows(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_receiveShadows_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_receiveShadows_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -817,7 +817,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_rendererPriority(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_rendererPriority_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_rendererPriority_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -827,7 +827,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_renderingLayerMask(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_renderingLayerMask_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_renderingLayerMask_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -837,7 +837,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_sharedMaterial(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sharedMaterial_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sharedMaterial_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -847,7 +847,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_sharedMaterials(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sharedMaterials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sharedMaterials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -857,7 +857,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_sortingLayerID(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sortingLayerID_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sortingLayerID_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -867,7 +867,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_sortingLayerName(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sortingLayerName_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sortingLayerName_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -877,7 +877,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_sortingOrder(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sortingOrder_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sortingOrder_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -887,7 +887,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int set_staticShadowCaster(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_staticShadowCaster_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_staticShadowCaster_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -901,7 +901,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int Instance_HasPropertyBlock(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_HasPropertyBlock_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_HasPropertyBlock_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -915,7 +915,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int Instance_ResetBounds(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_ResetBounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_ResetBounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -925,7 +925,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int Instance_ResetLocalBounds(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_ResetLocalBounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_ResetLocalBounds_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -935,7 +935,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int Instance_SetMaterials(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetMaterials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetMaterials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -949,7 +949,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int Instance_SetPropertyBlock(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetPropertyBlock_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetPropertyBlock_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -963,7 +963,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int Instance_SetPropertyBlock12375281138809523189(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetPropertyBlock12375281138809523189_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetPropertyBlock12375281138809523189_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -976,7 +976,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int Instance_SetPropertyBlock6574612697304885436(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetPropertyBlock6574612697304885436_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetPropertyBlock6574612697304885436_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -986,7 +986,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	public unsafe static int Instance_SetSharedMaterials(LuaInterop.State* __ptr)
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetSharedMaterials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_SetSharedMaterials_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)(&__ptr), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1002,7 +1002,7 @@ public abstract class RendererGlue : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The call has no return value, so nothing is unboxed. Only the exception slot is checked.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)(&state), ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)(&state), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

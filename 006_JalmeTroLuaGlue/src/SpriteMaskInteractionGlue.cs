@@ -139,7 +139,7 @@ namespace JalmeTro.Lua.Glue
         }
         
         private static readonly System.IntPtr NativeFieldInfoPtr__Instance___tostring_2114714177753436438;
-        public static unsafe global::JalmeTro.Lua.LuaRuntimeMethodSignature _Instance___tostring_2114714177753436438
+        public static unsafe global::JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance___tostring_2114714177753436438
         {
             get
             {
@@ -147,7 +147,7 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance___tostring_2114714177753436438, (void*)(&value));
                 // A zero field yields null rather than a wrapper, so callers must handle an unset
                 // signature; otherwise the pooled wrapper for that pointer is returned.
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaRuntimeMethodSignature>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(value);
             }
             set
             {
@@ -170,13 +170,13 @@ namespace JalmeTro.Lua.Glue
         }
         
         private static readonly System.IntPtr NativeFieldInfoPtr__Instance___tostring_816324925204185162;
-        public static unsafe global::JalmeTro.Lua.LuaRuntimeMethodSignature _Instance___tostring_816324925204185162
+        public static unsafe global::JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance___tostring_816324925204185162
         {
             get
             {
                 System.IntPtr value = default(System.IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance___tostring_816324925204185162, (void*)(&value));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaRuntimeMethodSignature>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(value);
             }
             set
             {

@@ -1,5 +1,5 @@
 using System;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using CallerCountAttribute = Il2CppInterop.Common.Attributes.CallerCountAttribute;
 using CachedScanResultsAttribute = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
 using Il2CppInterop.Runtime;

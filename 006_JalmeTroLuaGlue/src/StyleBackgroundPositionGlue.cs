@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 
 namespace JalmeTro.Lua.Glue {
   /// <summary>

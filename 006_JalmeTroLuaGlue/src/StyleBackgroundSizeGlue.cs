@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using Il2CppSystem.Reflection;
 
 namespace JalmeTro.Lua.Glue

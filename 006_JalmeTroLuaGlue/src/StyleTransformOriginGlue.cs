@@ -1,5 +1,5 @@
 using System;
-using Highrise.Lua.Glue;
+using JalmeTro.Lua.Glue;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using LuaGenerated;

@@ -9,7 +9,7 @@ public abstract class SwipeDistanceCanceledGlue : Il2CppSystem.Object
 {
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462058, XrefRangeEnd = 462068, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int Instance___tostring(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		// The native entry point takes one argument, so a single-slot array holds the state
@@ -29,7 +29,7 @@ public abstract class SwipeDistanceCanceledGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462068, XrefRangeEnd = 462078, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int get_swipeProgress(global::LuaInterop.State* __ptr)
+	public unsafe static int get_swipeProgress(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -41,7 +41,7 @@ public abstract class SwipeDistanceCanceledGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462078, XrefRangeEnd = 462090, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int get_velocity(global::LuaInterop.State* __ptr)
+	public unsafe static int get_velocity(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -53,7 +53,7 @@ public abstract class SwipeDistanceCanceledGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462090, XrefRangeEnd = 462100, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int get_eventTypeId(global::LuaInterop.State* __ptr)
+	public unsafe static int get_eventTypeId(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -69,7 +69,7 @@ public abstract class SwipeDistanceCanceledGlue : Il2CppSystem.Object
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462100, XrefRangeEnd = 462107, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int set_swipeProgress(global::LuaInterop.State* __ptr)
+	public unsafe static int set_swipeProgress(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -81,7 +81,7 @@ public abstract class SwipeDistanceCanceledGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462107, XrefRangeEnd = 462116, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int set_velocity(global::LuaInterop.State* __ptr)
+	public unsafe static int set_velocity(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -97,7 +97,7 @@ public abstract class SwipeDistanceCanceledGlue : Il2CppSystem.Object
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462116, XrefRangeEnd = 462122, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int Instance_Dispose(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_Dispose(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -113,7 +113,7 @@ public abstract class SwipeDistanceCanceledGlue : Il2CppSystem.Object
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 462216, RefRangeEnd = 462217, XrefRangeStart = 462122, XrefRangeEnd = 462216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	public unsafe static void RegisterType(global::LuaInterop.State* state)
+	public unsafe static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];

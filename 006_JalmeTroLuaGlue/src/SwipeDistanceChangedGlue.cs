@@ -9,7 +9,7 @@ public abstract class SwipeDistanceChangedGlue : Il2CppSystem.Object
 {
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462217, XrefRangeEnd = 462227, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int Instance___tostring(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		// Single-slot argument array for the one state pointer parameter, valid only during this
@@ -28,7 +28,7 @@ public abstract class SwipeDistanceChangedGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462227, XrefRangeEnd = 462237, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int get_swipeProgress(global::LuaInterop.State* __ptr)
+	public unsafe static int get_swipeProgress(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -40,7 +40,7 @@ public abstract class SwipeDistanceChangedGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462237, XrefRangeEnd = 462247, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int get_eventTypeId(global::LuaInterop.State* __ptr)
+	public unsafe static int get_eventTypeId(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -55,7 +55,7 @@ public abstract class SwipeDistanceChangedGlue : Il2CppSystem.Object
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462247, XrefRangeEnd = 462254, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int set_swipeProgress(global::LuaInterop.State* __ptr)
+	public unsafe static int set_swipeProgress(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -71,7 +71,7 @@ public abstract class SwipeDistanceChangedGlue : Il2CppSystem.Object
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462254, XrefRangeEnd = 462260, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe static int Instance_Dispose(global::LuaInterop.State* __ptr)
+	public unsafe static int Instance_Dispose(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -83,7 +83,7 @@ public abstract class SwipeDistanceChangedGlue : Il2CppSystem.Object
 
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 462333, RefRangeEnd = 462334, XrefRangeStart = 462260, XrefRangeEnd = 462333, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	public unsafe static void RegisterType(global::LuaInterop.State* state)
+	public unsafe static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];

@@ -1,5 +1,5 @@
 using System;
-using Highrise.Client.BetterLua;
+using JalmeTro.Lua;
 
 namespace JalmeTro.Lua.Glue
 {
@@ -12,7 +12,7 @@ namespace JalmeTro.Lua.Glue
 	{
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462593, XrefRangeEnd = 462603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int Instance___tostring(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int Instance___tostring(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			// The invoke reports a thrown native exception through exc rather than unwinding, so
 			// it must start zeroed and be checked before the result is used.
@@ -34,7 +34,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462603, XrefRangeEnd = 462613, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int get_dragDistance(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int get_dragDistance(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			// Same invoke, check and unbox sequence as Instance___tostring, against the
 			// dragDistance getter.
@@ -48,7 +48,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462613, XrefRangeEnd = 462623, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int get_eventTypeId(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int get_eventTypeId(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			// Same call pattern, targeting the eventTypeId getter.
 			IntPtr exc = default(IntPtr);
@@ -61,7 +61,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462623, XrefRangeEnd = 462630, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int set_dragDistance(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int set_dragDistance(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			// The setter also takes only the State pointer, so any value to write has to already
 			// be in that state; it returns an int like the getters.
@@ -75,7 +75,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 462692, RefRangeEnd = 462693, XrefRangeStart = 462630, XrefRangeEnd = 462692, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe void RegisterType(Highrise.Client.BetterLua.LuaInterop.State* state)
+		public static unsafe void RegisterType(JalmeTro.Lua.LuaInterop.State* state)
 		{
 			// Registration returns void, so there is no result to unbox; exceptions are still
 			// surfaced.

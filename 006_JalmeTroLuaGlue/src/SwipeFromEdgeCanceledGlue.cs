@@ -1,5 +1,5 @@
 using System;
-using Highrise.Client.BetterLua;
+using JalmeTro.Lua;
 
 namespace JalmeTro.Lua.Glue
 {
@@ -11,7 +11,7 @@ namespace JalmeTro.Lua.Glue
 	{
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462693, XrefRangeEnd = 462703, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int Instance___tostring(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int Instance___tostring(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			// Zeroed so the check after the invoke sees only an exception raised by this call.
 			IntPtr exc = default(IntPtr);
@@ -29,7 +29,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462703, XrefRangeEnd = 462713, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int get_dragDistance(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int get_dragDistance(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
@@ -43,7 +43,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462713, XrefRangeEnd = 462723, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int get_velocity(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int get_velocity(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
@@ -56,7 +56,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462723, XrefRangeEnd = 462733, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int get_eventTypeId(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int get_eventTypeId(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
@@ -69,7 +69,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462733, XrefRangeEnd = 462740, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int set_dragDistance(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int set_dragDistance(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
@@ -83,7 +83,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 462740, XrefRangeEnd = 462747, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe int set_velocity(Highrise.Client.BetterLua.LuaInterop.State* __ptr)
+		public static unsafe int set_velocity(JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
@@ -96,7 +96,7 @@ namespace JalmeTro.Lua.Glue
 
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 462830, RefRangeEnd = 462831, XrefRangeStart = 462747, XrefRangeEnd = 462830, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe void RegisterType(Highrise.Client.BetterLua.LuaInterop.State* state)
+		public static unsafe void RegisterType(JalmeTro.Lua.LuaInterop.State* state)
 		{
 			// Zeroed so the check below reacts only to an exception from this registration call.
 			IntPtr exc = default(IntPtr);

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 
 namespace JalmeTro.Lua.Glue;
 

@@ -130,7 +130,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464177, XrefRangeEnd = 464188, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_selectableUssClassName(global::LuaInterop.State* __ptr)
+    public unsafe static int get_selectableUssClassName(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -149,7 +149,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464188, XrefRangeEnd = 464199, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_ussClassName(global::LuaInterop.State* __ptr)
+    public unsafe static int get_ussClassName(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -160,7 +160,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464199, XrefRangeEnd = 464212, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int New(global::LuaInterop.State* __ptr)
+    public unsafe static int New(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -171,7 +171,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464212, XrefRangeEnd = 464222, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int Instance___tostring(global::LuaInterop.State* __ptr)
+    public unsafe static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -182,7 +182,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464222, XrefRangeEnd = 464232, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_displayTooltipWhenElided(global::LuaInterop.State* __ptr)
+    public unsafe static int get_displayTooltipWhenElided(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -193,7 +193,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464232, XrefRangeEnd = 464242, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_emojiFallbackSupport(global::LuaInterop.State* __ptr)
+    public unsafe static int get_emojiFallbackSupport(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -204,7 +204,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464242, XrefRangeEnd = 464252, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_enableRichText(global::LuaInterop.State* __ptr)
+    public unsafe static int get_enableRichText(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -215,7 +215,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464252, XrefRangeEnd = 464265, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_experimental(global::LuaInterop.State* __ptr)
+    public unsafe static int get_experimental(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -226,7 +226,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464265, XrefRangeEnd = 464275, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_isElided(global::LuaInterop.State* __ptr)
+    public unsafe static int get_isElided(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -237,7 +237,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464275, XrefRangeEnd = 464285, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_parseEscapeSequences(global::LuaInterop.State* __ptr)
+    public unsafe static int get_parseEscapeSequences(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -248,7 +248,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464285, XrefRangeEnd = 464298, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_selection(global::LuaInterop.State* __ptr)
+    public unsafe static int get_selection(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -259,7 +259,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464298, XrefRangeEnd = 464308, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int get_text(global::LuaInterop.State* __ptr)
+    public unsafe static int get_text(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -270,7 +270,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464308, XrefRangeEnd = 464316, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int set_displayTooltipWhenElided(global::LuaInterop.State* __ptr)
+    public unsafe static int set_displayTooltipWhenElided(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -281,7 +281,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464316, XrefRangeEnd = 464324, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int set_emojiFallbackSupport(global::LuaInterop.State* __ptr)
+    public unsafe static int set_emojiFallbackSupport(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -292,7 +292,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464324, XrefRangeEnd = 464332, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int set_enableRichText(global::LuaInterop.State* __ptr)
+    public unsafe static int set_enableRichText(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -303,7 +303,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464332, XrefRangeEnd = 464340, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int set_parseEscapeSequences(global::LuaInterop.State* __ptr)
+    public unsafe static int set_parseEscapeSequences(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -314,7 +314,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 464340, XrefRangeEnd = 464347, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe static int set_text(global::LuaInterop.State* __ptr)
+    public unsafe static int set_text(global::JalmeTro.Lua.LuaInterop.State* __ptr)
     {
       IntPtr  n_ptr = (System.IntPtr) __ptr;
       IntPtr* n_state = &n_ptr;
@@ -325,7 +325,7 @@ public abstract class TextElementGlue : Il2CppSystem.Object
     
     [CachedScanResults(RefRangeStart = 464548, RefRangeEnd = 464549, XrefRangeStart = 464347, XrefRangeEnd = 464548, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(1)]
-    public unsafe static void RegisterType(global::LuaInterop.State* state)
+    public unsafe static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
     {
       IntPtr  n_state_1 = (System.IntPtr) state;
       IntPtr* n_state_2 = &n_state_1;

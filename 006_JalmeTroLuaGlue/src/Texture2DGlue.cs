@@ -665,7 +665,7 @@ namespace JalmeTro.Lua.Glue
         /// any other pointer is wrapped through the object pool. The setter stores the wrapper's
         /// native pointer directly, so assigning null writes a zero pointer.
         /// </summary>
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_Apply_9777236299907614387
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_Apply_9777236299907614387
         {
             get
             {
@@ -673,7 +673,7 @@ namespace JalmeTro.Lua.Glue
                 // native side.
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_Apply_9777236299907614387, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -681,13 +681,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_Apply_9777236299907614387, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_Apply_11178702193793057237
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_Apply_11178702193793057237
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_Apply_11178702193793057237, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -695,13 +695,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_Apply_11178702193793057237, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_Apply_14631927653211727115
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_Apply_14631927653211727115
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_Apply_14631927653211727115, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -709,13 +709,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_Apply_14631927653211727115, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_CopyPixels_3919687093372248359
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_CopyPixels_3919687093372248359
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_CopyPixels_3919687093372248359, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -723,13 +723,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_CopyPixels_3919687093372248359, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_CopyPixels_136712056222175806
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_CopyPixels_136712056222175806
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_CopyPixels_136712056222175806, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -737,13 +737,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_CopyPixels_136712056222175806, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_CopyPixels_12121149851720613586
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_CopyPixels_12121149851720613586
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_CopyPixels_12121149851720613586, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -751,13 +751,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_CopyPixels_12121149851720613586, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_GetPixel_17272237412929673791
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_GetPixel_17272237412929673791
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_GetPixel_17272237412929673791, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -765,13 +765,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_GetPixel_17272237412929673791, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_GetPixel_6642228364028411594
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_GetPixel_6642228364028411594
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_GetPixel_6642228364028411594, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -779,13 +779,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_GetPixel_6642228364028411594, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_GetPixelBilinear_17272237412929673791
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_GetPixelBilinear_17272237412929673791
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_GetPixelBilinear_17272237412929673791, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -793,13 +793,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_GetPixelBilinear_17272237412929673791, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_GetPixelBilinear_6642228364028411594
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_GetPixelBilinear_6642228364028411594
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_GetPixelBilinear_6642228364028411594, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -807,13 +807,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_GetPixelBilinear_6642228364028411594, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_GetPixels_9777236299907614387
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_GetPixels_9777236299907614387
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_GetPixels_9777236299907614387, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -821,13 +821,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_GetPixels_9777236299907614387, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_GetPixels_16579197443298348270
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_GetPixels_16579197443298348270
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_GetPixels_16579197443298348270, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -835,13 +835,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_GetPixels_16579197443298348270, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_GetPixels_7234802446720258811
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_GetPixels_7234802446720258811
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_GetPixels_7234802446720258811, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -849,13 +849,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_GetPixels_7234802446720258811, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_GetPixels_2146945560476538854
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_GetPixels_2146945560476538854
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_GetPixels_2146945560476538854, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -863,13 +863,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_GetPixels_2146945560476538854, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_ReadPixels_8886140603364024558
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_ReadPixels_8886140603364024558
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_ReadPixels_8886140603364024558, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -877,13 +877,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_ReadPixels_8886140603364024558, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_ReadPixels_9683906390624947088
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_ReadPixels_9683906390624947088
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_ReadPixels_9683906390624947088, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -891,13 +891,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_ReadPixels_9683906390624947088, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_SetPixel_14690579684157923692
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_SetPixel_14690579684157923692
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_SetPixel_14690579684157923692, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set
@@ -905,13 +905,13 @@ namespace JalmeTro.Lua.Glue
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance_SetPixel_14690579684157923692, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe JalmeTro.Lua.LuaRuntimeMethodSignature _Instance_SetPixel_2516979470552148769
+        public static unsafe JalmeTro.Lua.Glue.LuaRuntimeMethodSignature _Instance_SetPixel_2516979470552148769
         {
             get
             {
                 IntPtr __instance;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_SetPixel_2516979470552148769, &__instance);
-                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.LuaRuntimeMethodSignature>(__instance);
+                return __instance == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Lua.Glue.LuaRuntimeMethodSignature>(__instance);
             }
 
             set

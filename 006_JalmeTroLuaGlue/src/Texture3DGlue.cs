@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using Object = UnityEngine.Object;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

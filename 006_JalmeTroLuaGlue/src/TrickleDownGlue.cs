@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 
 namespace JalmeTro.Lua.Glue;
 
@@ -127,7 +127,7 @@ public abstract class TrickleDownGlue : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)ptr = (IntPtr)__ptr;
 		// A zero instance pointer is passed because the target method is static.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_get_NoTrickleDown_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_get_NoTrickleDown_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Any managed exception raised inside the native call is reported through intPtr and
 		// rethrown here, before the return value is touched.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -144,7 +144,7 @@ public abstract class TrickleDownGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)ptr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_get_TrickleDown_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_get_TrickleDown_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)((byte*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -156,7 +156,7 @@ public abstract class TrickleDownGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)ptr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)((byte*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -172,7 +172,7 @@ public abstract class TrickleDownGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)ptr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_Instance___tostring2114714177753436438_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_Instance___tostring2114714177753436438_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)((byte*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -184,7 +184,7 @@ public abstract class TrickleDownGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)ptr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_Instance___tostring816324925204185162_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_Instance___tostring816324925204185162_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)((byte*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -196,7 +196,7 @@ public abstract class TrickleDownGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)ptr = (IntPtr)state;
-		IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TrickleDownGlue.NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -34,7 +34,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 			// The runtime writes a native exception pointer into exc. It stays zero when the call
 			// succeeds.
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Turns a native exception into a managed one, so a failed constructor never returns
 			// silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<void_double>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native constructor failure surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -122,7 +122,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// A null argument array is correct because the native Invoke takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception is rethrown here, before the method returns.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -133,7 +133,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<void_>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -330,7 +330,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
 		// The target is static, so the instance argument is a zero pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isAnyTweenAnimating_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isAnyTweenAnimating_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// This check must come before the unbox. When the native call throws, the returned object
 		// pointer is not a valid boxed int.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -346,7 +346,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_FromTo_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_FromTo_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -358,7 +358,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Group_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Group_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -370,7 +370,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Reset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Reset_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -382,7 +382,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Sequence_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Sequence_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -394,7 +394,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Stop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Stop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -406,7 +406,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_StopAll_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_StopAll_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -418,7 +418,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Wait_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Static_Wait_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -430,7 +430,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -442,7 +442,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_duration_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_duration_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -454,7 +454,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPaused_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPaused_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -466,7 +466,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPlaying_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPlaying_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -478,7 +478,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isValid_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isValid_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -490,7 +490,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_normalizedTime_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_normalizedTime_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -502,7 +502,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_time_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_time_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -514,7 +514,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_AddDelay_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_AddDelay_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -526,7 +526,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_AutoStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_AutoStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -538,7 +538,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_DeactivateOnStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_DeactivateOnStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -550,7 +550,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Delay_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Delay_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -562,7 +562,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_DestroyOnStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_DestroyOnStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -574,7 +574,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_DisableOnStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_DisableOnStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -586,7 +586,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Duration_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Duration_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -598,7 +598,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseIn_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseIn_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -610,7 +610,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseIn11690753369869639671_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseIn11690753369869639671_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -622,7 +622,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseIn4873857143925945810_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseIn4873857143925945810_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -634,7 +634,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInBack_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInBack_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -646,7 +646,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInBounce_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInBounce_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -658,7 +658,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInCircle_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInCircle_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -670,7 +670,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInCubic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInCubic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -682,7 +682,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInCubicBezier_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInCubicBezier_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -694,7 +694,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInElastic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInElastic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -706,7 +706,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInExponential_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInExponential_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -718,7 +718,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutBack_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutBack_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -730,7 +730,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutBounce_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutBounce_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -742,7 +742,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutCircle_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutCircle_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -754,7 +754,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutCubic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutCubic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -766,7 +766,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutCubicBezier_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutCubicBezier_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -778,7 +778,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutElastic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutElastic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -790,7 +790,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutExponential_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutExponential_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -802,7 +802,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutQuadratic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutQuadratic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -814,7 +814,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutSine_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInOutSine_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -826,7 +826,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInQuadratic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInQuadratic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -838,7 +838,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInSine_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseInSine_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -850,7 +850,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOut_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOut_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -862,7 +862,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOut11690753369869639671_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOut11690753369869639671_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -874,7 +874,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOut4873857143925945810_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOut4873857143925945810_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -886,7 +886,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutBack_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutBack_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -898,7 +898,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutBounce_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutBounce_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -910,7 +910,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutCircle_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutCircle_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -922,7 +922,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutCubic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutCubic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -934,7 +934,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutCubicBezier_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutCubicBezier_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -946,7 +946,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutElastic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutElastic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -958,7 +958,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutExponential_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutExponential_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -970,7 +970,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutQuadratic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutQuadratic_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -982,7 +982,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutSine_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_EaseOutSine_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -994,7 +994,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Element_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Element_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1006,7 +1006,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_From_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_From_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1018,7 +1018,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Id_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Id_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1030,7 +1030,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Loop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Loop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1042,7 +1042,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_OnPlay_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_OnPlay_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1054,7 +1054,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_OnStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_OnStop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1066,7 +1066,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Pause_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Pause_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1078,7 +1078,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_PingPong_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_PingPong_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1090,7 +1090,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_PingPong5594278848770312105_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_PingPong5594278848770312105_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1102,7 +1102,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_PingPong3369872475326235527_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_PingPong3369872475326235527_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1114,7 +1114,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Play_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Play_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1126,7 +1126,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Priority_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Priority_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1138,7 +1138,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Stop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Stop_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1150,7 +1150,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_UnscaledTime_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_UnscaledTime_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1162,7 +1162,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = (IntPtr)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Update_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Update_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -1176,7 +1176,7 @@ public abstract class TweenGlue : Il2CppSystem.Object
 		*intPtr = (IntPtr)state;
 		// The state pointer is passed the same way as for the entry points, as the single argument
 		// slot.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// A registration failure surfaces as a managed exception rather than leaving a
 		// half-registered type unreported.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -19,7 +19,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477809, XrefRangeEnd = 477881, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int New(global::LuaInterop.State* __ptr)
+		public static int New(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			// A stack-allocated array of one slot holds the single argument. It lives only for
@@ -41,7 +41,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477881, XrefRangeEnd = 477893, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance___tostring(global::LuaInterop.State* __ptr)
+		public static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -53,7 +53,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477893, XrefRangeEnd = 477907, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int get_cellSizeProvider(global::LuaInterop.State* __ptr)
+		public static int get_cellSizeProvider(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -65,7 +65,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477907, XrefRangeEnd = 477920, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int get_count(global::LuaInterop.State* __ptr)
+		public static int get_count(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -77,7 +77,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477920, XrefRangeEnd = 477932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int set_cellSizeProvider(global::LuaInterop.State* __ptr)
+		public static int set_cellSizeProvider(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -89,7 +89,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477932, XrefRangeEnd = 477941, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_Dispose(global::LuaInterop.State* __ptr)
+		public static int Instance_Dispose(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -101,7 +101,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477941, XrefRangeEnd = 477950, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_EnforceColumnCount(global::LuaInterop.State* __ptr)
+		public static int Instance_EnforceColumnCount(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -113,7 +113,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477950, XrefRangeEnd = 477964, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_GetCellOffset(global::LuaInterop.State* __ptr)
+		public static int Instance_GetCellOffset(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -125,7 +125,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477964, XrefRangeEnd = 477980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_GetVisibleCell(global::LuaInterop.State* __ptr)
+		public static int Instance_GetVisibleCell(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -137,7 +137,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477980, XrefRangeEnd = 477991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_Insert(global::LuaInterop.State* __ptr)
+		public static int Instance_Insert(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -149,7 +149,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 477991, XrefRangeEnd = 478000, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_InvalidateAllItemSizes(global::LuaInterop.State* __ptr)
+		public static int Instance_InvalidateAllItemSizes(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -161,7 +161,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478000, XrefRangeEnd = 478009, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_Rebuild(global::LuaInterop.State* __ptr)
+		public static int Instance_Rebuild(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -173,7 +173,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478009, XrefRangeEnd = 478018, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_RecycleAllItems(global::LuaInterop.State* __ptr)
+		public static int Instance_RecycleAllItems(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -185,7 +185,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478018, XrefRangeEnd = 478029, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_Remove(global::LuaInterop.State* __ptr)
+		public static int Instance_Remove(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -197,7 +197,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478029, XrefRangeEnd = 478038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_RemoveAll(global::LuaInterop.State* __ptr)
+		public static int Instance_RemoveAll(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -209,7 +209,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478038, XrefRangeEnd = 478053, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_Update(global::LuaInterop.State* __ptr)
+		public static int Instance_Update(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -221,7 +221,7 @@ namespace JalmeTro.Lua.Glue
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478053, XrefRangeEnd = 478064, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static int Instance_UpdateSize(global::LuaInterop.State* __ptr)
+		public static int Instance_UpdateSize(global::JalmeTro.Lua.LuaInterop.State* __ptr)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
@@ -237,7 +237,7 @@ namespace JalmeTro.Lua.Glue
 		/// </summary>
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 478270, RefRangeEnd = 478271, XrefRangeStart = 478064, XrefRangeEnd = 478270, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static void RegisterType(global::LuaInterop.State* state)
+		public static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
 		{
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using UnityEngine;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
@@ -183,7 +183,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 482674, XrefRangeEnd = 482843, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static int New(global::LuaInterop.State* __ptr)
+        public unsafe static int New(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             System.IntPtr exc = default(System.IntPtr);
             // The native invoke expects an array of pointers to arguments, so one stack slot holds
@@ -202,7 +202,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 482856, RefRangeEnd = 482858, XrefRangeStart = 482843, XrefRangeEnd = 482856, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static int New14695981039346656037(global::LuaInterop.State* __ptr)
+        public unsafe static int New14695981039346656037(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[1];
@@ -214,7 +214,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(12)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 482933, RefRangeEnd = 482945, XrefRangeStart = 482858, XrefRangeEnd = 482933, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static int New9753919634707323182(global::LuaInterop.State* __ptr)
+        public unsafe static int New9753919634707323182(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[1];
@@ -226,7 +226,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(12)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 483018, RefRangeEnd = 483030, XrefRangeStart = 482945, XrefRangeEnd = 483018, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static int New9659847236789574549(global::LuaInterop.State* __ptr)
+        public unsafe static int New9659847236789574549(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[1];
@@ -238,7 +238,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483030, XrefRangeEnd = 483040, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static int Instance___tostring(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance___tostring(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[1];
@@ -250,7 +250,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483040, XrefRangeEnd = 483098, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static int Instance_SetKey(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance_SetKey(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[1];
@@ -262,7 +262,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483098, XrefRangeEnd = 483151, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static int Instance_SetPluralText(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance_SetPluralText(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[1];
@@ -274,7 +274,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483151, XrefRangeEnd = 483212, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static int Instance_SetText(global::LuaInterop.State* __ptr)
+        public unsafe static int Instance_SetText(global::JalmeTro.Lua.LuaInterop.State* __ptr)
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[1];
@@ -286,7 +286,7 @@ namespace JalmeTro.Lua.Glue
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 483286, RefRangeEnd = 483287, XrefRangeStart = 483212, XrefRangeEnd = 483286, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void RegisterType(global::LuaInterop.State* state)
+        public unsafe static void RegisterType(global::JalmeTro.Lua.LuaInterop.State* state)
         {
             System.IntPtr exc = default(System.IntPtr);
             void** ptr = stackalloc void*[1];

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UIElements;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using JalmeTro.Lua;
 #pragma warning disable CS0109
 namespace JalmeTro.Lua.Glue

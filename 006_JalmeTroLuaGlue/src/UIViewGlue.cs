@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using JalmeTro.UI;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using JalmeTro.Client;
 namespace JalmeTro.Lua.Glue
 {

@@ -138,7 +138,7 @@ public abstract class VisibilityGlue : Il2CppSystem.Object
 		*ptr = (void*)__ptr;
 		// Null instance pointer because the target is static; any native exception is written to
 		// intPtr, not thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hidden_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hidden_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Checked before unboxing, since after a failure the returned object cannot be relied on.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The int result comes back boxed, so it is unboxed and read as a 32-bit value.
@@ -152,7 +152,7 @@ public abstract class VisibilityGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Visible_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Visible_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -164,7 +164,7 @@ public abstract class VisibilityGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -176,7 +176,7 @@ public abstract class VisibilityGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring2114714177753436438_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring2114714177753436438_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -188,7 +188,7 @@ public abstract class VisibilityGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)__ptr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring816324925204185162_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance___tostring816324925204185162_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -201,7 +201,7 @@ public abstract class VisibilityGlue : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)state;
 		// Nothing to unbox for a void target, so only the exception slot is checked.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

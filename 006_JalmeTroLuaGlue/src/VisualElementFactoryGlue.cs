@@ -73,7 +73,7 @@ public abstract class VisualElementFactoryGlue : Il2CppSystem.Object
 		*ptr = (void*)__ptr;
 		// Static target, so no instance pointer; the script state is the only argument, and a
 		// native failure goes to intPtr.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_New_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Read only after the exception check, because the boxed int result is not valid after a
 		// native throw.
@@ -87,7 +87,7 @@ public abstract class VisualElementFactoryGlue : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)state;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Public_Static_Void_ptr_State_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

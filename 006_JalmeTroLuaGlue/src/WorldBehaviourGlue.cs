@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
@@ -100,7 +100,7 @@ var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType_Pub
 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 }
 // Nested Types
-public unsafe  class  WorldBehaviourLuaPropertyValue  : JalmeTro.Lua.Glue.UnityObjectLuaPropertyValue<JalmeTro.Client.WorldBehaviour> {
+public unsafe  class  WorldBehaviourLuaPropertyValue  : JalmeTro.Lua.UnityObjectLuaPropertyValue<JalmeTro.Client.WorldBehaviour> {
 	static WorldBehaviourLuaPropertyValue ()
 	{
 	// Nested types are found under the outer class pointer, so the outer static constructor must
@@ -152,7 +152,7 @@ public WorldBehaviourLuaPropertyValue(IntPtr pointer) : base(pointer) {}
 /// Wraps a native list of WorldBehaviour values; construction and Clone follow the same
 /// allocate-then-invoke pattern as the single-value wrapper.
 /// </summary>
-public unsafe  class  WorldBehaviourArrayLuaPropertyValue  : JalmeTro.Lua.Glue.ArrayLuaPropertyValue<JalmeTro.Client.WorldBehaviour> {
+public unsafe  class  WorldBehaviourArrayLuaPropertyValue  : JalmeTro.Lua.ArrayLuaPropertyValue<JalmeTro.Client.WorldBehaviour> {
 	static WorldBehaviourArrayLuaPropertyValue ()
 	{
 	Il2CppClassPointerStore<WorldBehaviourArrayLuaPropertyValue>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WorldBehaviourGlue>.NativeClassPtr, "WorldBehaviourArrayLuaPropertyValue");

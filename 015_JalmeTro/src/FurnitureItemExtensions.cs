@@ -26,7 +26,7 @@ public static class FurnitureItemExtensions
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(items);
         // Static method, so the instance pointer is IntPtr.Zero; the single argument slot holds
         // the native pointer of items, or zero when items is null.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoldBars_Public_Static_IEnumerable_1_FurnitureItem_IEnumerable_1_FurnitureItem_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoldBars_Public_Static_IEnumerable_1_FurnitureItem_IEnumerable_1_FurnitureItem_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Must run before the result is touched: a native exception leaves intPtr non-zero and is
         // rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -84,7 +84,7 @@ public static class FurnitureItemExtensions
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
             // No arguments are passed, so the argument array pointer stays null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -100,7 +100,7 @@ public static class FurnitureItemExtensions
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(i);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GoldBars_b__0_0_Internal_Boolean_FurnitureItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GoldBars_b__0_0_Internal_Boolean_FurnitureItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed Boolean; unboxing yields a pointer to its value. A
             // zero return from a failed call never reaches here because the exception check throws

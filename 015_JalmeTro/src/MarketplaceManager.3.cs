@@ -1,5 +1,5 @@
 using Core.Async;
-using com.pz.core.util;
+using Il2Cppcom.pz.core.util;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

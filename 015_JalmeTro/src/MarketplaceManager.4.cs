@@ -1,6 +1,6 @@
-using com.pz.core;
-using com.pz.highrise.core;
-using Highrise.Marketplace;
+using Il2Cppcom.pz.core;
+using Il2Cppcom.pz.highrise.core;
+using JalmeTro.Marketplace;
 using Il2Cppfbs.networking.socket.shop.marketplace;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

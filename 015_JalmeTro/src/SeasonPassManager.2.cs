@@ -40,7 +40,7 @@ public partial class SeasonPassManager : Module<SeasonPassManager>
                 // Reference fields are written through the GC write barrier so the native
                 // collector sees the new reference. A raw pointer store could let the target be
                 // collected while it is still referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectHandle: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tier), srcObject: IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tier), val: IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public ClaimSeasonTierResponse response
@@ -155,7 +155,7 @@ public partial class SeasonPassManager : Module<SeasonPassManager>
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectHandle: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), srcObject: IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), val: IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             [CallerCount(0)]
@@ -219,7 +219,7 @@ public partial class SeasonPassManager : Module<SeasonPassManager>
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectHandle: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cutscene), srcObject: IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cutscene), val: IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe SeasonPassManager __4__this
@@ -234,7 +234,7 @@ public partial class SeasonPassManager : Module<SeasonPassManager>
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectHandle: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), srcObject: IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), val: IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe CutsceneAction action

@@ -60,7 +60,7 @@ public class SurveyPopup : Object
 			IntPtr ex = IntPtr.Zero;
 			// Any managed exception thrown by the native getter is returned through ex, not
 			// thrown, so it has to be checked before the result is used.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_Id_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_Id_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
 			// Rethrows the native exception as a managed one, so the conversion below never runs
 			// on a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -75,7 +75,7 @@ public class SurveyPopup : Object
 		get
 		{
 			IntPtr ex = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_Answers_Public_get_Il2CppReferenceArray_1_SurveyAnswer_0, ((Il2CppObjectBase)this).Pointer, null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_Answers_Public_get_Il2CppReferenceArray_1_SurveyAnswer_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			IntPtr intPtr2 = intPtr;
 			// A null native array maps to null rather than to a wrapper around a zero pointer.
@@ -91,7 +91,7 @@ public class SurveyPopup : Object
 		get
 		{
 			IntPtr ex = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_Title_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_Title_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -104,7 +104,7 @@ public class SurveyPopup : Object
 		get
 		{
 			IntPtr ex = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -117,7 +117,7 @@ public class SurveyPopup : Object
 		get
 		{
 			IntPtr ex = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_AnalyticsAdditionContext_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_AnalyticsAdditionContext_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -133,7 +133,7 @@ public class SurveyPopup : Object
 		get
 		{
 			IntPtr ex = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_RandomizeOrder_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref ex);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_RandomizeOrder_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// Value-type results come back boxed from il2cpp_runtime_invoke; the bool is read from
 			// the box's payload. The read assumes the invoke returned a box whenever no exception
@@ -153,7 +153,7 @@ public class SurveyPopup : Object
 		get
 		{
 			IntPtr ex = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_AnalyticsEventName_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr_get_AnalyticsEventName_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -169,7 +169,7 @@ public class SurveyPopup : Object
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fbs));
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr__ctor_Public_Void_ShowSurveyEvent_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(SurveyPopup.NativeMethodInfoPtr__ctor_Public_Void_ShowSurveyEvent_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -320,7 +320,7 @@ public class SurveyPopup : Object
 		public unsafe __c__DisplayClass20_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurveyPopup.__c__DisplayClass20_0>.NativeClassPtr))
 		{
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SurveyPopup.__c__DisplayClass20_0.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(SurveyPopup.__c__DisplayClass20_0.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

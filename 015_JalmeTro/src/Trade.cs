@@ -58,7 +58,7 @@ public class Trade : Il2CppSystem.Object
 		{
 			nint exc = default(nint);
 			void** param = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -109,7 +109,7 @@ public class Trade : Il2CppSystem.Object
 			void** param = null;
 			// No arguments are passed, so the parameter array is null; any exception thrown
 			// natively is captured in exc rather than unwinding through managed frames.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderOneId_Public_get_String_0, intPtr, (void**)param, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderOneId_Public_get_String_0, intPtr, (void**)param, out exc);
 			// Raising here, before converting the result, keeps a failed call from turning a
 			// garbage pointer into a string.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -128,7 +128,7 @@ public class Trade : Il2CppSystem.Object
 			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderTwoId_Public_get_String_0, intPtr, (void**)param, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderTwoId_Public_get_String_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -143,7 +143,7 @@ public class Trade : Il2CppSystem.Object
 			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderOneOffers_Public_get_Il2CppReferenceArray_1_GameItem_0, intPtr, (void**)param, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderOneOffers_Public_get_Il2CppReferenceArray_1_GameItem_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer means the native array is null, and the property returns null rather
 			// than wrapping it; callers must handle null as well as an empty array.
@@ -166,7 +166,7 @@ public class Trade : Il2CppSystem.Object
 			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderTwoOffers_Public_get_Il2CppReferenceArray_1_GameItem_0, intPtr, (void**)param, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderTwoOffers_Public_get_Il2CppReferenceArray_1_GameItem_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			if (!(intPtr2 == IntPtr.Zero))
 			{
@@ -184,7 +184,7 @@ public class Trade : Il2CppSystem.Object
 			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderOneState_Public_get_TraderState_0, intPtr, (void**)param, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderOneState_Public_get_TraderState_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A value-type result comes back boxed; unboxing and dereferencing copies the enum
 			// out. A zero pointer here is not checked and would be dereferenced.
@@ -200,7 +200,7 @@ public class Trade : Il2CppSystem.Object
 			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderTwoState_Public_get_TraderState_0, intPtr, (void**)param, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TraderTwoState_Public_get_TraderState_0, intPtr, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(fbs.inbox.TraderState*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -222,7 +222,7 @@ public class Trade : Il2CppSystem.Object
 		IntPtr* ptr2 = ptr;
 		*ptr2 = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(trade));
 		IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Trade_0, intPtr, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Trade_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -19,7 +19,7 @@ namespace JalmeTro.Haptics
 		nint exc = default(nint);
 		// Static call with no receiver and no arguments, hence the zero instance pointer and null
 		// argument array; the result is ignored because the method returns void.
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warning_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warning_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		// Turns a native exception into a managed one; without it a failed pulse would pass
 		// unnoticed.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -31,7 +31,7 @@ namespace JalmeTro.Haptics
     {
 		// Same invoke-then-rethrow pattern as Warning, aimed at the Failure method.
 		nint exc = default(nint);
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Failure_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Failure_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -41,7 +41,7 @@ namespace JalmeTro.Haptics
     {
 		// Same pattern, aimed at the Success method.
 		nint exc = default(nint);
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Success_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Success_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -51,7 +51,7 @@ namespace JalmeTro.Haptics
     {
 		// Same pattern, aimed at the Light method.
 		nint exc = default(nint);
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Light_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Light_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -61,7 +61,7 @@ namespace JalmeTro.Haptics
     {
 		// Same pattern, aimed at the Medium method.
 		nint exc = default(nint);
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Medium_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Medium_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -71,7 +71,7 @@ namespace JalmeTro.Haptics
     {
 		// Same pattern, aimed at the Heavy method.
 		nint exc = default(nint);
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Heavy_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Heavy_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -81,7 +81,7 @@ namespace JalmeTro.Haptics
     {
 		// Same pattern, aimed at the Default method.
 		nint exc = default(nint);
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Default_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Default_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -91,7 +91,7 @@ namespace JalmeTro.Haptics
     {
 		// Same pattern, aimed at the Vibrate method.
 		nint exc = default(nint);
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Vibrate_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Vibrate_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -101,7 +101,7 @@ namespace JalmeTro.Haptics
     {
 		// Same pattern, aimed at the Selection method.
 		nint exc = default(nint);
-		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Selection_Public_Static_Void_0, (nint)0, (void**)null, ref exc);
+		nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Selection_Public_Static_Void_0, (nint)0, (void**)null, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

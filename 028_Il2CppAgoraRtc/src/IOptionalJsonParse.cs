@@ -27,7 +27,7 @@ public class IOptionalJsonParse : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)writer);
 		// The method is looked up on the object's actual native class, so the implementing type's
 		// ToJson runs rather than the abstract slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), Il2CppAgora.Rtc.IOptionalJsonParse.NativeMethodInfoPtr_ToJson_Public_Abstract_Virtual_New_Void_JsonWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), Il2CppAgora.Rtc.IOptionalJsonParse.NativeMethodInfoPtr_ToJson_Public_Abstract_Virtual_New_Void_JsonWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -156,7 +156,7 @@ public class InjectStreamConfig : Il2CppSystem.Object
 		IntPtr* param = null;
 		// The chained constructor has already allocated the object with zeroed fields. This call
 		// then runs the native parameterless constructor on it, so its field initializers apply.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(InjectStreamConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(InjectStreamConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out intPtr);
 		// Rethrows a native failure as a managed exception before the new wrapper is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

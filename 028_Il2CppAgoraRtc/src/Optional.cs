@@ -52,7 +52,7 @@ public class Optional<T>: Il2CppSystem.Object
 	{
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(Il2CppAgora.Rtc.Optional<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Il2CppAgora.Rtc.Optional<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		// Turns an exception reported by the native call into a managed throw. The same step
 		// follows every invoke in this file.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -65,7 +65,7 @@ public class Optional<T>: Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Il2CppAgora.Rtc.Optional<T>.NativeMethodInfoPtr_HasValue_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Il2CppAgora.Rtc.Optional<T>.NativeMethodInfoPtr_HasValue_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native bool comes back boxed, so it is unboxed and read in place.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -82,7 +82,7 @@ public class Optional<T>: Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Il2CppAgora.Rtc.Optional<T>.NativeMethodInfoPtr_GetValue_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Il2CppAgora.Rtc.Optional<T>.NativeMethodInfoPtr_GetValue_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Not a field pointer, and a value-type T arrives boxed because invoke returns objects.
 		return IL2CPP.PointerToValueGeneric<T>(intPtr3, false, true);
@@ -95,7 +95,7 @@ public class Optional<T>: Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(Il2CppAgora.Rtc.Optional<T>.NativeMethodInfoPtr_SetEmpty_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Il2CppAgora.Rtc.Optional<T>.NativeMethodInfoPtr_SetEmpty_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -246,7 +246,7 @@ public class PublisherConfiguration : Il2CppSystem.Object
 		// The object was allocated with zeroed fields by the chained constructor. This call runs
 		// the native parameterless constructor so its field initializers apply before any property
 		// is read.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(PublisherConfiguration.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(PublisherConfiguration.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out intPtr);
 		// Rethrows a native failure as a managed exception before the new wrapper is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

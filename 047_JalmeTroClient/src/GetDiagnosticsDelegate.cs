@@ -42,7 +42,7 @@ public sealed class GetDiagnosticsDelegate : Il2CppSystem.MulticastDelegate
         };
         // Arguments are passed by pointer in declared order, root then forObject; reordering the
         // array would bind them to the wrong native parameters.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_EntityDiagnostics_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_EntityDiagnostics_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         // A native exception is only recorded in exc, so this call is what surfaces it to managed
         // callers.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,7 +61,7 @@ public sealed class GetDiagnosticsDelegate : Il2CppSystem.MulticastDelegate
             (void*)IL2CPP.Il2CppObjectBaseToPtr(callback),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(@object)
         };
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EntityDiagnostics_GameObject_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EntityDiagnostics_GameObject_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint num2 = num;
         Il2CppSystem.IAsyncResult? result;
@@ -86,7 +86,7 @@ public sealed class GetDiagnosticsDelegate : Il2CppSystem.MulticastDelegate
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(result) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -20,7 +20,7 @@ public class IObjectRefProvider : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			// Virtual dispatch is resolved on the object's runtime class, so the implementing
 			// type's getter runs.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ObjectRef_Public_Abstract_Virtual_New_get_ptr_ObjectRef_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ObjectRef_Public_Abstract_Virtual_New_get_ptr_ObjectRef_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The return value is a raw native pointer, not a boxed object, so it is cast rather
 			// than unboxed. Whoever uses it must not keep it beyond the native object's lifetime.

@@ -121,7 +121,7 @@ public class Indicator : WorldBehaviour
         IntPtr exception = IntPtr.Zero;
         // The method is resolved virtually against this object, so a native subclass override runs
         // instead of this class's version.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Indicator.NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Indicator.NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), this.Pointer, (void**)null, out exception);
         // Any native exception is rethrown as a managed one, so callers see failures here rather
         // than silent no-ops.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -134,7 +134,7 @@ public class Indicator : WorldBehaviour
         IntPtr exception = IntPtr.Zero;
         // Resolved virtually like OnEnable; it is the counterpart that runs when the object is
         // switched off.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Indicator.NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Indicator.NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -143,7 +143,7 @@ public class Indicator : WorldBehaviour
     public override unsafe void WorldAwake()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Indicator.NativeMethodInfoPtr_WorldAwake_Internal_Virtual_Void_0), this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Indicator.NativeMethodInfoPtr_WorldAwake_Internal_Virtual_Void_0), this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -154,7 +154,7 @@ public class Indicator : WorldBehaviour
         IntPtr exception = IntPtr.Zero;
         // Called directly without virtual lookup, so a native override of this private method
         // would not be reached through this wrapper.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_Initialize_Private_Void_0, this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_Initialize_Private_Void_0, this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -163,7 +163,7 @@ public class Indicator : WorldBehaviour
     public unsafe void InitializeUI()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_InitializeUI_Private_Void_0, this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_InitializeUI_Private_Void_0, this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -172,7 +172,7 @@ public class Indicator : WorldBehaviour
     public unsafe void InitializeImage()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_InitializeImage_Private_Void_0, this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_InitializeImage_Private_Void_0, this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -181,7 +181,7 @@ public class Indicator : WorldBehaviour
     public unsafe void StartAnimation()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_StartAnimation_Private_Void_0, this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_StartAnimation_Private_Void_0, this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -189,7 +189,7 @@ public class Indicator : WorldBehaviour
     public unsafe bool ShowUI()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_ShowUI_Private_Boolean_0, this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_ShowUI_Private_Boolean_0, this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native return is boxed; it is unboxed and read as a bool, which assumes the call
         // produced a non-null result when no exception was raised.
@@ -200,7 +200,7 @@ public class Indicator : WorldBehaviour
     public unsafe bool ShowImage()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_ShowImage_Private_Boolean_0, this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_ShowImage_Private_Boolean_0, this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unboxed the same way as ShowUI; a null return with no exception would make this read
         // invalid memory.
@@ -213,7 +213,7 @@ public class Indicator : WorldBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Indicator>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -233,7 +233,7 @@ public class Indicator : WorldBehaviour
         IntPtr exception = IntPtr.Zero;
         // Invoked directly each frame by the engine, so the cost of the native call applies on
         // every update while enabled.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, (void**)null, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Indicator.NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

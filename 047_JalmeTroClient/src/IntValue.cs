@@ -32,7 +32,7 @@ public class IntValue : Value
 			// native constructor runs on it. A native exception is rethrown as a managed one.
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -201,7 +201,7 @@ public class IntValue : Value
 			IntPtr* intPtr = null;
 			// This is a direct, non-virtual call to the native getter. Its boxed int result is
 			// unboxed and read.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -220,7 +220,7 @@ public class IntValue : Value
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// A null delegate is passed as a zero pointer. How that is handled is left to the native
 		// method.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ValueChanged_Public_add_Void_Action_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ValueChanged_Public_add_Void_Action_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -235,7 +235,7 @@ public class IntValue : Value
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Removal matches by delegate. The same wrapper instance that was added should be passed
 		// to unsubscribe.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ValueChanged_Public_rem_Void_Action_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ValueChanged_Public_rem_Void_Action_2_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -11,12 +11,12 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.XrefScans;
-using com.pz.core.async;
-using com.pz.core.assets;
-using com.pz.core.objectid;
-using com.pz.core.ui;
-using com.pz.highrise.lua;
-using CaltaNia.Tweening;
+using Il2Cppcom.pz.core.async;
+using Il2Cppcom.pz.core.assets;
+using Il2Cppcom.pz.core.objectid;
+using Il2Cppcom.pz.core.ui;
+using Il2Cppcom.pz.highrise.lua;
+using Il2CppCaltaNia.Tweening;
 using UnityEngine;
 
 namespace JalmeTro.Client;

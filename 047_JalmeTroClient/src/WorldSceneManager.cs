@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 namespace JalmeTro.Client;
+using Scene = UnityEngine.SceneManagement.Scene;
 
 public class WorldSceneManager : Il2CppSystem.Object
 {

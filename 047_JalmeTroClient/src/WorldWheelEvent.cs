@@ -22,7 +22,7 @@ public class WorldWheelEvent : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_delta_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_delta_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 			// Turns a native exception into a managed one before the result pointer is used, since
 			// the pointer is not meaningful when the call threw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ public class WorldWheelEvent : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_position_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_position_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

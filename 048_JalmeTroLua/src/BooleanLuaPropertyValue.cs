@@ -1,6 +1,6 @@
 using System;
 using Il2CppSystem.Runtime.InteropServices;
-using LuaInterop;
+using static global::JalmeTro.Lua.LuaInterop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

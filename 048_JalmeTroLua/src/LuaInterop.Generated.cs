@@ -12,7 +12,7 @@ namespace JalmeTro.Lua
     /// stack array, invokes the native method, rethrows any native exception as a managed one, and
     /// only then converts the result.
     /// </summary>
-    public unsafe abstract class LuaInterop : Il2CppSystem.Object
+    public unsafe abstract partial class LuaInterop : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_LuaDll;
         private static readonly IntPtr NativeFieldInfoPtr_s_signature;

@@ -34,7 +34,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 			IntPtr exc = default(IntPtr);
 			// The native constructor runs on the freshly allocated object. Without this call the
 			// object's fields stay at their zero defaults.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 			// A native exception is rethrown as a managed one here, so a failed construction never
 			// returns silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)furniture);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass17_0.NativeMethodInfoPtr__SaveRoomAsync_b__0_Internal_Offset_1_FurnitureEntity_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass17_0.NativeMethodInfoPtr__SaveRoomAsync_b__0_Internal_Offset_1_FurnitureEntity_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The pointer returned by the native invoke is wrapped directly as the offset value.
 			return new Offset<FurnitureEntity>(intPtr2);
@@ -158,7 +158,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 			// The state machine is a value type, so the native MoveNext gets the unboxed data
 			// pointer rather than the boxed object. Passing the boxed pointer would shift every
 			// field by the object header.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -172,7 +172,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
 			// The call is made on the unboxed data for the same reason as MoveNext. The single
 			// argument slot holds the native pointer of the given state machine.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -319,7 +319,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -331,7 +331,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -439,7 +439,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -451,7 +451,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -618,7 +618,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 			IntPtr exc = default(IntPtr);
 			// This runs the native property getter rather than reading _shadowMaterial2D directly,
 			// so any logic inside that getter applies.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_get_ShadowMaterial2D_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_get_ShadowMaterial2D_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 			// Any native exception is thrown here, before the result pointer is looked at.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
@@ -646,7 +646,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 			IntPtr exc = default(IntPtr);
 			// This calls the native getter. The roomPrefab accessor below reads the raw field
 			// instead.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_get_RoomPrefab_Public_get_Room2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_get_RoomPrefab_Public_get_Room2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			Room2D result;
@@ -673,7 +673,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)context);
 		// The module context goes in the one argument slot, and the native method returns the
 		// loading task.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_Highrise_IModule_LoadAsync_Private_Virtual_Final_New_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_Highrise_IModule_LoadAsync_Private_Virtual_Final_New_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		Task result;
@@ -698,7 +698,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		IntPtr exc = default(IntPtr);
 		// The native unload runs on this instance, and any native exception is rethrown on the
 		// next line.
-		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_Highrise_IModule_Unload_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_Highrise_IModule_Unload_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -712,7 +712,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parent);
 		// The parent transform is passed as its native pointer. A null parent is sent as a zero
 		// pointer without any managed check.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_InstantiateBackPlanes_Public_BackPlanes_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_InstantiateBackPlanes_Public_BackPlanes_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		BackPlanes result;
@@ -735,7 +735,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		// The sound is played entirely by native code. There is no argument and no return value.
-		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_PlaySelectFurnitureSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_PlaySelectFurnitureSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -746,7 +746,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		// This is a native call with no argument or return value.
-		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_PlayPlaceFurnitureSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_PlayPlaceFurnitureSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -757,7 +757,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		// This is a native call with no argument or return value.
-		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_PlayMoveFurnitureSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_PlayMoveFurnitureSound_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -778,7 +778,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(imageFileKey);
 		// The native method returns a task for the new room's address. The result is read only
 		// after the exception check below.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_CreateRoomAsync_Public_Virtual_Final_New_Task_1_RoomAddress_RoomProfile_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_CreateRoomAsync_Public_Virtual_Final_New_Task_1_RoomAddress_RoomProfile_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Task<JalmeTro.RoomAddress> result;
@@ -808,7 +808,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		// copied on the managed side.
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)modified);
 		// The native save returns a task for the deploy response.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_SaveRoomAsync_Public_Task_1_DeployRoomStructuresResponse_Room2D_IEnumerable_1_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_SaveRoomAsync_Public_Task_1_DeployRoomStructuresResponse_Room2D_IEnumerable_1_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		Task<Il2Cppfbs.networking.socket.room.iso.DeployRoomStructuresResponse> result;
@@ -833,7 +833,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)room);
 		// The room is passed to the native designer opener, which returns a task for the UI view.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_InstantiateAsync_Public_Virtual_Final_New_Task_1_UIView_Room2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr_InstantiateAsync_Public_Virtual_Final_New_Task_1_UIView_Room2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		Task<JalmeTro.UI.UIView> result;
@@ -857,7 +857,7 @@ public class RoomDesignManager : JalmeTro.Module<RoomDesignManager>
 		// After allocation the native constructor initialises the instance. Any exception it
 		// raises is thrown on the next line.
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(RoomDesignManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -124,7 +124,7 @@ public partial class UIRoomDesigner : UIView
 			// The runtime puts a thrown exception into this slot instead of unwinding through
 			// managed code; it has to start as zero so a leftover value is not raised.
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
 			// Turns a native exception from the constructor into a managed one; without this, a
 			// failed constructor would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -215,7 +215,7 @@ public partial class UIRoomDesigner : UIView
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -238,7 +238,7 @@ public partial class UIRoomDesigner : UIView
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)f);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsValidTransform_b__0_Internal_Boolean_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsValidTransform_b__0_Internal_Boolean_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boolean comes back boxed, so it is unboxed and read from the box's payload.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -307,7 +307,7 @@ public partial class UIRoomDesigner : UIView
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass84_1>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -331,7 +331,7 @@ public partial class UIRoomDesigner : UIView
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)f);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsValidTransform_b__1_Internal_Boolean_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsValidTransform_b__1_Internal_Boolean_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

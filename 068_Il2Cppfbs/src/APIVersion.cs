@@ -55,7 +55,7 @@ public sealed class APIVersion : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance argument is zero; any native exception lands in
 		// intPtr instead of unwinding.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(APIVersion.NativeMethodInfoPtr_EndAPIVersion_Public_Static_Offset_1_APIVersion_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(APIVersion.NativeMethodInfoPtr_EndAPIVersion_Public_Static_Offset_1_APIVersion_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out intPtr);
 		// Must run before the result is used: on a native exception intPtr2 is not a valid offset.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new Offset<APIVersion>(intPtr2);
@@ -72,7 +72,7 @@ public sealed class APIVersion : Il2CppSystem.ValueType
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(APIVersion.NativeMethodInfoPtr_GetRootAsAPIVersion_Public_Static_APIVersion_ByteBuffer_0, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(APIVersion.NativeMethodInfoPtr_GetRootAsAPIVersion_Public_Static_APIVersion_ByteBuffer_0, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new APIVersion(intPtr2);
 	}
@@ -87,7 +87,7 @@ public sealed class APIVersion : Il2CppSystem.ValueType
 		// The struct argument is passed unboxed, as a pointer to its value, because the native
 		// method takes it by value; a null obj throws here before any native call.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(APIVersion.NativeMethodInfoPtr_GetRootAsAPIVersion_Public_Static_APIVersion_ByteBuffer_APIVersion_0, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(APIVersion.NativeMethodInfoPtr_GetRootAsAPIVersion_Public_Static_APIVersion_ByteBuffer_APIVersion_0, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new APIVersion(intPtr2);
 	}
@@ -103,7 +103,7 @@ public sealed class APIVersion : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(APIVersion.NativeMethodInfoPtr_get_Version_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(APIVersion.NativeMethodInfoPtr_get_Version_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the uint boxed; unboxing yields a pointer to its four bytes,
 			// read once here.

@@ -41,7 +41,7 @@ public class AnimatorIntProvider : IntProvider<Animator>
         System.IntPtr exc = default;
         void** args = stackalloc void*[1];
         args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Int32_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Int32_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         // A native exception comes back through exc instead of being thrown, so it is rethrown
         // here before result is read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public class AnimatorIntProvider : IntProvider<Animator>
         void** args = stackalloc void*[1];
         args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(propertyName);
         // A static method takes no instance pointer.
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_AnimatorIntProvider_String_0, System.IntPtr.Zero, args, ref exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_AnimatorIntProvider_String_0, System.IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A null native result gives null rather than a wrapper around a zero pointer.
         return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<AnimatorIntProvider>(result);

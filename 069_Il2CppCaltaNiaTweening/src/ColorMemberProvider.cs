@@ -42,7 +42,7 @@ public class ColorMemberProvider<TTarget> : ColorProvider<TTarget> where TTarget
         args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(memberName);
         // A static method takes no instance pointer. A native exception is rethrown below, and a
         // null result comes back as null.
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_ColorMemberProvider_1_TTarget_String_0, System.IntPtr.Zero, args, ref exc);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_ColorMemberProvider_1_TTarget_String_0, System.IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<ColorMemberProvider<TTarget>>(result);
     }
@@ -59,7 +59,7 @@ public class ColorMemberProvider<TTarget> : ColorProvider<TTarget> where TTarget
         System.IntPtr exc = default;
         void** args = stackalloc void*[1];
         args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(memberName);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         // If the native constructor throws, the exception is rethrown here, and the allocated
         // object stays bound to this wrapper.
         Il2CppException.RaiseExceptionIfNecessary(exc);

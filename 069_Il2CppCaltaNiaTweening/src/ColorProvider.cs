@@ -45,7 +45,7 @@ public class ColorProvider<TTarget> : TweenProvider<TTarget> where TTarget : cla
     {
         System.IntPtr exc = default;
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         // A native exception is rethrown here, after allocation, so the wrapper already holds the
         // object.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -54,7 +54,7 @@ namespace Il2CppCaltaNia.Tweening
             _ptr_args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(memberName);
             IntPtr exc = default;
             // Static method, so the instance pointer is zero.
-            IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_DoubleMemberProvider_1_TTarget_String_0, IntPtr.Zero, _ptr_args, ref exc);
+            IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_DoubleMemberProvider_1_TTarget_String_0, IntPtr.Zero, _ptr_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr result = returnVal;
             // A zero result from native code maps to null instead of a wrapper around a null
@@ -71,7 +71,7 @@ namespace Il2CppCaltaNia.Tweening
             void** _ptr_args = stackalloc void*[1];
             _ptr_args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(memberName);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _ptr_args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _ptr_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>

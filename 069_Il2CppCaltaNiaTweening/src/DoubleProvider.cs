@@ -54,7 +54,7 @@ namespace Il2CppCaltaNia.Tweening
             IntPtr exc = default;
             // Allocation and construction are split: the chained constructor only allocates the
             // native object, and this invoke runs the native parameterless constructor on it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>

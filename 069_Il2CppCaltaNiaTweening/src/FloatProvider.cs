@@ -51,7 +51,7 @@ namespace Il2CppCaltaNia.Tweening
             IntPtr exc = default;
             // The chained constructor only allocates; this runs the native parameterless
             // constructor on the new object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>

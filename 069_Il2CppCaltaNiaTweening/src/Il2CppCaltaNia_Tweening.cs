@@ -56,7 +56,7 @@ public sealed class EaseDelegate : Il2CppSystem.MulticastDelegate
 		// as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[(int)(uint)1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The float return comes back boxed, so it is unboxed and read in place; this assumes the
 		// call returned a non-null box.

@@ -59,7 +59,7 @@ public unsafe class IntMemberProvider<TTarget> : Il2CppCaltaNia.Tweening.IntProv
         var intPtr = stackalloc System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(memberName);
         // Static method, so no instance pointer is passed.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IntMemberProvider_1_TTarget_String_0, default(System.IntPtr), (void**)intPtr, ref ex);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_IntMemberProvider_1_TTarget_String_0, default(System.IntPtr), (void**)intPtr, out ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         System.IntPtr intPtr2 = ret;
         // A zero result maps to null; otherwise the pooled wrapper for that native object is
@@ -77,7 +77,7 @@ public unsafe class IntMemberProvider<TTarget> : Il2CppCaltaNia.Tweening.IntProv
         *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(memberName);
         // Allocation above only reserves the object; this call runs the native constructor with
         // memberName.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 }

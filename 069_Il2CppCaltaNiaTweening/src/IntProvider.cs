@@ -59,7 +59,7 @@ public unsafe class IntProvider<TTarget> : Il2CppCaltaNia.Tweening.TweenProvider
         // Receives any native exception thrown by the constructor; stays zero on success.
         System.IntPtr zero = System.IntPtr.Zero;
         // The parameterless native constructor takes no arguments, hence the null argument array.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         // Rethrows a native exception as a managed one so a failed constructor is not silently
         // ignored.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -56,7 +56,7 @@ public unsafe class LongMemberProvider<TTarget> : Il2CppCaltaNia.Tweening.LongPr
         var intPtr = stackalloc System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(memberName);
         // Static call, so the instance pointer is zero.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_LongMemberProvider_1_TTarget_String_0, default(System.IntPtr), (void**)intPtr, ref ex);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_LongMemberProvider_1_TTarget_String_0, default(System.IntPtr), (void**)intPtr, out ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         System.IntPtr intPtr2 = ret;
         // Zero maps to null, otherwise the pooled wrapper is returned.
@@ -72,7 +72,7 @@ public unsafe class LongMemberProvider<TTarget> : Il2CppCaltaNia.Tweening.LongPr
         var intPtr = stackalloc System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(memberName);
         // Runs the private native constructor on the freshly allocated object with memberName.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 }

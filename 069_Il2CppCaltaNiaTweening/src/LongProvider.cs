@@ -54,7 +54,7 @@ public unsafe class LongProvider<TTarget> : Il2CppCaltaNia.Tweening.TweenProvide
         // Stays zero unless the native constructor throws.
         System.IntPtr zero = System.IntPtr.Zero;
         // No-argument native constructor, so the argument array is null.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
         // Turns a native exception into a managed one.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }

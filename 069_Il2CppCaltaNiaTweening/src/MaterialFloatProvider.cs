@@ -36,7 +36,7 @@ public class MaterialFloatProvider : FloatProvider<UnityEngine.Material> {
 		nint exc = default;
 		nint* ptr = stackalloc nint[1];
 		*ptr = ((target == null) ? 0 : target.Pointer);
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Single_Material_0, Pointer, (void**)ptr, ref exc);
+		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Single_Material_0, Pointer, (void**)ptr, out exc);
 		// This runs before the unbox so that a thrown native exception reaches the caller instead
 		// of an empty result being unboxed.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

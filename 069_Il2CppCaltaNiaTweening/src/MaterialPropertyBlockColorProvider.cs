@@ -32,7 +32,7 @@ public class MaterialPropertyBlockColorProvider : ColorProvider<UnityEngine.Mate
 		// code.
 		nint* ptr = stackalloc nint[1];
 		*ptr = ((target == null) ? 0 : target.Pointer);
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Color_MaterialPropertyBlock_0, Pointer, (void**)ptr, ref exc);
+		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Color_MaterialPropertyBlock_0, Pointer, (void**)ptr, out exc);
 		// A native exception is rethrown here before the unbox. Otherwise an empty result would be
 		// read as a colour.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

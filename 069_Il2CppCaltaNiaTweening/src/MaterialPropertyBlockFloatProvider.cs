@@ -32,7 +32,7 @@ public class MaterialPropertyBlockFloatProvider : FloatProvider<UnityEngine.Mate
 		// reaches the native method instead of failing here.
 		nint* ptr = stackalloc nint[1];
 		*ptr = ((target == null) ? 0 : target.Pointer);
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Single_MaterialPropertyBlock_0, Pointer, (void**)ptr, ref exc);
+		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Single_MaterialPropertyBlock_0, Pointer, (void**)ptr, out exc);
 		// This check must come before the unbox. When the native call throws, there is no boxed
 		// float to read.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

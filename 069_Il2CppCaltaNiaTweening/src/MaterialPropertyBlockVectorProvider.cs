@@ -31,7 +31,7 @@ public class MaterialPropertyBlockVectorProvider : Vector4Provider<UnityEngine.M
 		// method receives null.
 		nint* ptr = stackalloc nint[1];
 		*ptr = ((target == null) ? 0 : target.Pointer);
-		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Vector4_MaterialPropertyBlock_0, Pointer, (void**)ptr, ref exc);
+		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Protected_Virtual_Final_Vector4_MaterialPropertyBlock_0, Pointer, (void**)ptr, out exc);
 		// Native exceptions surface here, before the unbox, so a failed call is never read as a
 		// vector.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

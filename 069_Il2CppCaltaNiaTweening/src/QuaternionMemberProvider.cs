@@ -58,7 +58,7 @@ public class QuaternionMemberProvider<TTarget> : QuaternionProvider<TTarget> whe
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(memberName);
         // Static native method, so the instance pointer is zero.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_QuaternionMemberProvider_1_TTarget_String_0, IntPtr.Zero, (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_QuaternionMemberProvider_1_TTarget_String_0, IntPtr.Zero, (void**)ptr, out zero);
         // Throws before the result pointer is used if the native call raised.
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr objectPointer = intPtr;
@@ -77,7 +77,7 @@ public class QuaternionMemberProvider<TTarget> : QuaternionProvider<TTarget> whe
         IntPtr zero = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(memberName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         // A failed native constructor surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }

@@ -47,7 +47,7 @@ public class QuaternionProvider<TTarget> : TweenProvider<TTarget> where TTarget 
         IntPtr zero = IntPtr.Zero;
         // The native constructor takes no arguments, so a null argument array is passed.
         IntPtr* parms = null;
-        IntPtr hRef = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref zero);
+        IntPtr hRef = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out zero);
         // Turns a native exception into a managed throw before the constructor returns.
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }

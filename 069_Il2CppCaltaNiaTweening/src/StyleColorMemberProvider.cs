@@ -58,7 +58,7 @@ public class StyleColorMemberProvider<TTarget> : StyleColorProvider<TTarget> whe
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(memberName);
         // The method is static on the native side, so no instance pointer is passed.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_StyleColorMemberProvider_1_TTarget_String_0, IntPtr.Zero, (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_StyleColorMemberProvider_1_TTarget_String_0, IntPtr.Zero, (void**)ptr, out zero);
         // Raises a managed exception before the returned pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr objectPointer = intPtr;
@@ -76,7 +76,7 @@ public class StyleColorMemberProvider<TTarget> : StyleColorProvider<TTarget> whe
         IntPtr zero = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(memberName);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         // Any native constructor failure is rethrown here.
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }

@@ -46,7 +46,7 @@ public class StyleColorProvider<TTarget> : TweenProvider<TTarget> where TTarget 
         IntPtr zero = IntPtr.Zero;
         // The native constructor has no parameters, so no argument array is needed.
         IntPtr* parms = null;
-        IntPtr hRef = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref zero);
+        IntPtr hRef = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out zero);
         // A native exception is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }

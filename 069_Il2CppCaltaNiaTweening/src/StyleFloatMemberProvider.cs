@@ -48,7 +48,7 @@ namespace Il2CppCaltaNia.Tweening
             var memberNamePtr = memberName != null ? IL2CPP.ManagedStringToIl2Cpp(memberName) : System.IntPtr.Zero;
             var args = stackalloc void*[1] { (void*)memberNamePtr };
             // A static call, so no instance pointer is passed.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_StyleFloatMemberProvider_1_TTarget_String_0, System.IntPtr.Zero, (void**)args, ref exceptionPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_StyleFloatMemberProvider_1_TTarget_String_0, System.IntPtr.Zero, (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Reuses a pooled wrapper for the returned pointer instead of always building a new
             // one.
@@ -63,7 +63,7 @@ namespace Il2CppCaltaNia.Tweening
             var exceptionPtr = (System.IntPtr)0;
             var memberNamePtr = memberName != null ? IL2CPP.ManagedStringToIl2Cpp(memberName) : System.IntPtr.Zero;
             var args = stackalloc void*[1] { (void*)memberNamePtr };
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -62,7 +62,7 @@ namespace Il2CppCaltaNia.Tweening
             var exceptionPtr = (System.IntPtr)0;
             // The native constructor takes no arguments, so a null argument array is passed.
             var args = (void**)null;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -59,7 +59,7 @@ namespace Il2CppCaltaNia.Tweening
             // A null managed name becomes a null native pointer, not an empty string.
             var memberNamePtr = memberName != null ? IL2CPP.ManagedStringToIl2Cpp(memberName) : System.IntPtr.Zero;
             var args = stackalloc void*[1] { (void*)memberNamePtr };
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_StyleLengthMemberProvider_1_TTarget_String_0, System.IntPtr.Zero, (void**)args, ref exceptionPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_StyleLengthMemberProvider_1_TTarget_String_0, System.IntPtr.Zero, (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Gets the wrapper for the returned pointer from the object pool rather than always
             // constructing a new one.
@@ -74,7 +74,7 @@ namespace Il2CppCaltaNia.Tweening
             var exceptionPtr = (System.IntPtr)0;
             var memberNamePtr = memberName != null ? IL2CPP.ManagedStringToIl2Cpp(memberName) : System.IntPtr.Zero;
             var args = stackalloc void*[1] { (void*)memberNamePtr };
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             // Raises any native exception from the constructor as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }

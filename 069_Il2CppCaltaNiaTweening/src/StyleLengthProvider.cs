@@ -57,7 +57,7 @@ namespace Il2CppCaltaNia.Tweening
             // A nonzero exception pointer after the call is raised as a managed exception.
             var exceptionPtr = (System.IntPtr)0;
             var args = (void**)null;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -27,7 +27,7 @@ public class StyleRotateMemberProvider<TTarget> : StyleRotateProvider<TTarget> w
         var __params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.ManagedStringToIl2Cpp(memberName);
         // A static method is invoked with a zero instance pointer.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_StyleRotateMemberProvider_1_TTarget_String_0, IntPtr.Zero, (void**)__params, ref exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_StyleRotateMemberProvider_1_TTarget_String_0, IntPtr.Zero, (void**)__params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero native result maps to null; otherwise the pool hands back a wrapper for that
         // native object.
@@ -40,7 +40,7 @@ public class StyleRotateMemberProvider<TTarget> : StyleRotateProvider<TTarget> w
         IntPtr exception = default;
         var __params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.ManagedStringToIl2Cpp(memberName);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

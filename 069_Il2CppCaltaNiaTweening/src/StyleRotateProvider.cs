@@ -25,7 +25,7 @@ public class StyleRotateProvider<TTarget> : TweenProvider<TTarget> where TTarget
         IntPtr exception = default;
         // The managed shell is allocated first by the chained constructor, then the native
         // parameterless constructor runs on that same object.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

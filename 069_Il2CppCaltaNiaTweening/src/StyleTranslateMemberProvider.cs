@@ -95,7 +95,7 @@ namespace Il2CppCaltaNia.Tweening
             args[0] = IL2CPP.ManagedStringToIl2Cpp(memberName);
             // Throws if this wraps a null pointer, so the allocation in the chained constructor
             // must succeed first.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

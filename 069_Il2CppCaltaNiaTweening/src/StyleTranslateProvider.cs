@@ -48,7 +48,7 @@ namespace Il2CppCaltaNia.Tweening
             IntPtr exc = default;
             // The parameterless native constructor takes no arguments, so a null argument array is
             // passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Native failure during construction surfaces here as a managed exception, after the
             // native object has already been allocated.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -174,7 +174,7 @@ namespace Il2CppCaltaNia.Tweening
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
             // The instance argument is zero because the native method is static. The result is a
             // boxed Tween object, not the struct itself.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TweenExtensions.NativeMethodInfoPtr_TweenGroup_Public_Static_Tween_Object_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TweenExtensions.NativeMethodInfoPtr_TweenGroup_Public_Static_Tween_Object_0, IntPtr.Zero, (void**)args, out intPtr);
             // Must run before the result is touched. When the native side throws, the returned
             // pointer does not hold a usable boxed Tween, so unboxing first would read from an
             // invalid object.
@@ -196,7 +196,7 @@ namespace Il2CppCaltaNia.Tweening
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TweenExtensions.NativeMethodInfoPtr_TweenSequence_Public_Static_Tween_Object_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(TweenExtensions.NativeMethodInfoPtr_TweenSequence_Public_Static_Tween_Object_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(Tween*)((void*)IL2CPP.il2cpp_object_unbox(num));
         }

@@ -30,7 +30,7 @@ namespace Il2CppCaltaNia.Tweening
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
             // The method is static, so no instance pointer is passed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TweenProvider<TProvider>.MethodInfoStoreGeneric_GetFromCache_Protected_Static_TProvider_String_0.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TweenProvider<TProvider>.MethodInfoStoreGeneric_GetFromCache_Protected_Static_TProvider_String_0.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
             // Turns a native exception from the lookup into a managed exception before the result
             // is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ namespace Il2CppCaltaNia.Tweening
 			// Same pattern as the base constructor: allocate natively, then run the native
 			// constructor on the new object.
 			IntPtr intPtr = default;
-			IL2CPP.il2cpp_runtime_invoke(TweenProvider<TTarget>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TweenProvider<TTarget>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

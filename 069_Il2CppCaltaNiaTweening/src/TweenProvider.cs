@@ -25,7 +25,7 @@ namespace Il2CppCaltaNia.Tweening
 			// The native object is allocated first by the chained constructor, so the native
 			// constructor runs on an object that already exists and this wrapper already points
 			// to.
-			IL2CPP.il2cpp_runtime_invoke(TweenProvider.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(TweenProvider.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -87,7 +87,7 @@ namespace Il2CppCaltaNia.Tweening
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(memberName);
             // Fails on a null wrapped pointer, so native allocation must have produced an object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

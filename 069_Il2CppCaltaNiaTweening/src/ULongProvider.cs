@@ -24,7 +24,7 @@ public class ULongProvider<TTarget> : Il2CppCaltaNia.Tweening.TweenProvider<TTar
 		void** __args = (void**)null;
 		// The native constructor takes no arguments, so a null argument array is passed; the
 		// object itself was already allocated by the base call.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
 		// Rethrows any native exception as a managed one, so a failed constructor never yields a
 		// half-built wrapper silently.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -43,7 +43,7 @@ public class Vector2MemberProvider<TTarget> : Il2CppCaltaNia.Tweening.Vector2Pro
 		var __arg0 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(memberName);
 		__args[0] = (void*)__arg0;
 		// Static native call, so no instance pointer is passed.
-		System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Vector2MemberProvider_1_TTarget_String_0, default, (void**)__args, ref exception);
+		System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Vector2MemberProvider_1_TTarget_String_0, default, (void**)__args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		System.IntPtr value = returnValue;
 		// A zero native result comes back as null; otherwise the object pool returns a wrapper for
@@ -63,7 +63,7 @@ public class Vector2MemberProvider<TTarget> : Il2CppCaltaNia.Tweening.Vector2Pro
 		var __arg0 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(memberName);
 		__args[0] = (void*)__arg0;
 		// Runs the native private constructor on the object the base call allocated.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
 		// Surfaces a failed member lookup as a managed exception.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

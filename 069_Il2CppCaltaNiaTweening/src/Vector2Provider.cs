@@ -25,7 +25,7 @@ public class Vector2Provider<TTarget> : Il2CppCaltaNia.Tweening.TweenProvider<TT
 		void** __args = (void**)null;
 		// The parameterless native constructor gets a null argument array; the object was already
 		// allocated by the base call.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
 		// Rethrows any native exception as a managed one before the constructor returns.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -24,7 +24,7 @@ public class Vector3MemberProvider<TTarget> : Vector3Provider<TTarget> where TTa
         // The managed string is converted to a native string and passed as the single argument
         // slot.
         var __arg0 = stackalloc System.IntPtr[1] { ManagedStringToIl2Cpp(memberName) };
-        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Vector3MemberProvider_1_TTarget_String_0, System.IntPtr.Zero, (void**)__arg0, ref ___arg1ptr);
+        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Vector3MemberProvider_1_TTarget_String_0, System.IntPtr.Zero, (void**)__arg0, out ___arg1ptr);
         Il2CppException.RaiseExceptionIfNecessary(___arg1ptr);
         // The object pool hands back a wrapper for the native pointer instead of building one
         // here.
@@ -37,7 +37,7 @@ public class Vector3MemberProvider<TTarget> : Vector3Provider<TTarget> where TTa
     {
         var ___arg1ptr = System.IntPtr.Zero;
         var __arg0 = stackalloc System.IntPtr[1] { ManagedStringToIl2Cpp(memberName) };
-        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, ref ___arg1ptr);
+        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, out ___arg1ptr);
         // A native exception, for example from a member name the native side rejects, is rethrown
         // here.
         Il2CppException.RaiseExceptionIfNecessary(___arg1ptr);

@@ -22,7 +22,7 @@ public class Vector3Provider<TTarget> : TweenProvider<TTarget> where TTarget : c
         var ___arg1ptr = System.IntPtr.Zero;
         // The constructor takes no arguments, so a null argument array is passed; any native
         // exception is written into ___arg1ptr.
-        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___arg1ptr);
+        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___arg1ptr);
         // Turns a native exception from the constructor into a managed throw; without it a failed
         // construction would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(___arg1ptr);

@@ -21,7 +21,7 @@ public class Vector4MemberProvider<TTarget> : Vector4Provider<TTarget> where TTa
     {
         var ___arg1ptr = System.IntPtr.Zero;
         var __arg0 = stackalloc System.IntPtr[1] { ManagedStringToIl2Cpp(memberName) };
-        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Vector4MemberProvider_1_TTarget_String_0, System.IntPtr.Zero, (void**)__arg0, ref ___arg1ptr);
+        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Vector4MemberProvider_1_TTarget_String_0, System.IntPtr.Zero, (void**)__arg0, out ___arg1ptr);
         Il2CppException.RaiseExceptionIfNecessary(___arg1ptr);
         // Reuses a pooled wrapper for the returned native pointer.
         return __ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Vector4MemberProvider<TTarget>>(__ret);
@@ -33,7 +33,7 @@ public class Vector4MemberProvider<TTarget> : Vector4Provider<TTarget> where TTa
     {
         var ___arg1ptr = System.IntPtr.Zero;
         var __arg0 = stackalloc System.IntPtr[1] { ManagedStringToIl2Cpp(memberName) };
-        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, ref ___arg1ptr);
+        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__arg0, out ___arg1ptr);
         // A native failure while binding the member surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(___arg1ptr);
     }

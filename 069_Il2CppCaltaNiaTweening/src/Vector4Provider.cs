@@ -20,7 +20,7 @@ public class Vector4Provider<TTarget> : TweenProvider<TTarget> where TTarget : c
     public unsafe Vector4Provider() : this(il2cpp_object_new(Il2CppClassPointerStore<Vector4Provider<TTarget>>.NativeClassPtr))
     {
         var ___arg1ptr = System.IntPtr.Zero;
-        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___arg1ptr);
+        var __ret = il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___arg1ptr);
         // Rethrows any native exception from the constructor as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(___arg1ptr);
     }

@@ -31,7 +31,7 @@ namespace Il2Cpp
         {
             var __exception = default(IntPtr);
             // Static method, so the instance argument is IntPtr.Zero.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)null, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The result is wrapped as a boxed native value, with its fields read through offsets.
             return new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData(__retval);
@@ -43,7 +43,7 @@ namespace Il2Cpp
         public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
         {
             var __exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

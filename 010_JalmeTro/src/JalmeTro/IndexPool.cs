@@ -44,7 +44,7 @@ namespace JalmeTro
                 // for the invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(IntPtr);
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native int return arrives boxed and is unboxed to read the value.
                 return *(int*)IL2CPP.il2cpp_object_unbox(__retval);
@@ -60,7 +60,7 @@ namespace JalmeTro
             var __exception = default(IntPtr);
             // Invokes the native Get with no arguments; the returned index is boxed and unboxed
             // below.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
             // Native exceptions are rethrown before the return value is touched, so a failed Get
             // never reads a null box.
             Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -62,7 +62,7 @@ public sealed class UnsafeRef<T> : Il2CppSystem.ValueType
 		*ptr1 = ptr;
 		// Value-type methods expect a pointer to the unboxed data, not to the box, so the receiver
 		// is unboxed first.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr1, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr1, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -78,7 +78,7 @@ public sealed class UnsafeRef<T> : Il2CppSystem.ValueType
 			IntPtr exc = default;
 			void** ptr1 = null;
 			// Parameterless calls pass a null argument array.
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result comes back boxed and has to be unboxed to be read.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -94,7 +94,7 @@ public sealed class UnsafeRef<T> : Il2CppSystem.ValueType
 
 			IntPtr exc = default;
 			void** ptr1 = null;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNull_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNull_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 	}
@@ -110,7 +110,7 @@ public sealed class UnsafeRef<T> : Il2CppSystem.ValueType
 
 		IntPtr exc = default;
 		void** ptr1 = null;
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsUnsafePtr_Public_ptr_T_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsUnsafePtr_Public_ptr_T_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A pointer return is not boxed, so the returned handle is the pointer itself.
 		return (T*)ret;
 	}

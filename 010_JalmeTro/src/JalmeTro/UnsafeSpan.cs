@@ -66,7 +66,7 @@ public sealed class UnsafeSpan<T> : Il2CppSystem.ValueType
 			var _thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** ptr1 = null;
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result arrives boxed and is unboxed to be read.
 			return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 		}
@@ -80,7 +80,7 @@ public sealed class UnsafeSpan<T> : Il2CppSystem.ValueType
 
 		IntPtr exc = default;
 		void** ptr1 = null;
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0, IL2CPP.il2cpp_object_unbox(_thisPtr), ptr1, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The pointer comes back raw, with no box to unbox.
 		return (T*)ret;
 	}
@@ -95,7 +95,7 @@ public sealed class UnsafeSpan<T> : Il2CppSystem.ValueType
 		*ptr1 = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
 		// The receiver is this span's unboxed data, so the native constructor fills in this box's
 		// fields.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeArray_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr1, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeArray_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr1, out exc); Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	// Constructors

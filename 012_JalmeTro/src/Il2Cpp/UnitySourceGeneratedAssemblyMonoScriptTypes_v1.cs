@@ -41,7 +41,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         void** param = null;
         // The instance pointer is zero because the method is static, and the argument list is null
         // because it takes no parameters.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, 0, param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, 0, param, out exc);
         // A native exception is rethrown as a managed one here, before the result pointer is used,
         // so a failed call never reaches the wrapping below.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,7 +60,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     {
         nint exc = default(nint);
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -69,7 +69,7 @@ public abstract class BsonUtils : Il2CppSystem.Object
         // The null-tolerant conversion lets a null type reach native code as a zero pointer.
         void** param = ptr;
         // Static call, so the instance pointer is zero.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFriendlyTypeName_Public_Static_String_Type_0, 0, param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFriendlyTypeName_Public_Static_String_Type_0, 0, param, out exc);
         // Any native exception surfaces here, before the returned string is converted.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(result);
@@ -84,7 +84,7 @@ public abstract class BsonUtils : Il2CppSystem.Object
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(s);
         void** param = ptr;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseHexString_Public_Static_Il2CppStructArray_1_Byte_String_0, 0, param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseHexString_Public_Static_Il2CppStructArray_1_Byte_String_0, 0, param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint num = result;
         Il2CppStructArray<byte> result2;
@@ -110,7 +110,7 @@ public abstract class BsonUtils : Il2CppSystem.Object
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(bytes);
         void** param = ptr;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToHexString_Public_Static_String_Il2CppStructArray_1_Byte_0, 0, param, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToHexString_Public_Static_String_Il2CppStructArray_1_Byte_0, 0, param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(result);
     }

@@ -278,7 +278,7 @@ public struct ObjectId
 		{
 			IntPtr exc = default(IntPtr);
 			// A static getter, so the instance argument is IntPtr.Zero and there are no arguments.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_ObjectId_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_ObjectId_0, IntPtr.Zero, null, out exc);
 			// This must run before the unbox. When the native call throws, the returned pointer
 			// cannot be unboxed, so raising first turns the failure into a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -296,7 +296,7 @@ public struct ObjectId
 		IntPtr exc = default(IntPtr);
 		// Each call goes to the runtime generator, so two calls give two separate values; nothing
 		// is cached on the managed side.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateNewId_Public_Static_ObjectId_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateNewId_Public_Static_ObjectId_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ObjectId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -306,7 +306,7 @@ public struct ObjectId
 	public unsafe static ObjectId GenerateFromGuid()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateFromGuid_Public_Static_ObjectId_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateFromGuid_Public_Static_ObjectId_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ObjectId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -322,7 +322,7 @@ public struct ObjectId
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(s);
 		// The managed string has been converted into a native string above. Text the runtime
 		// cannot parse comes back as a native exception and is raised on the next line.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_ObjectId_String_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_ObjectId_String_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ObjectId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -332,7 +332,7 @@ public struct ObjectId
 	public unsafe static long CalculateRandomValue()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateRandomValue_Private_Static_Int64_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateRandomValue_Private_Static_Int64_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The long result arrives boxed like the struct results, so it is read through the unboxed
 		// pointer.
@@ -344,7 +344,7 @@ public struct ObjectId
 	public unsafe static int GetCurrentProcessId()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentProcessId_Private_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentProcessId_Private_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -354,7 +354,7 @@ public struct ObjectId
 	public unsafe static int GetMachineHash()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMachineHash_Private_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMachineHash_Private_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -364,7 +364,7 @@ public struct ObjectId
 	public unsafe static string GetMachineName()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMachineName_Private_Static_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMachineName_Private_Static_String_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A string result is a native reference, not a box, so it is converted to a managed string
 		// instead of being unboxed.
@@ -376,7 +376,7 @@ public struct ObjectId
 	public unsafe static short GetPid()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPid_Private_Static_Int16_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPid_Private_Static_Int16_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reads only 2 bytes, matching the Int16 return type of the native method.
 		return *(short*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -391,7 +391,7 @@ public struct ObjectId
 		// The reader's native object is passed, so the runtime consumes bytes from the same stream
 		// the managed wrapper refers to. The stream position advances by whatever the runtime
 		// reads.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_ObjectId_BinaryReader_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_ObjectId_BinaryReader_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ObjectId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

@@ -1,5 +1,5 @@
-using com.pz.core;
-using com.pz.core.module;
+using Il2Cppcom.pz.core;
+using Il2Cppcom.pz.core.module;
 using Il2CppInterop.Common.Attributes;
 
 namespace Highrise;

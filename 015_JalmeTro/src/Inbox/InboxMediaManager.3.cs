@@ -179,7 +179,7 @@ public partial class InboxMediaManager : Module<InboxMediaManager>
             void** args = null;
             // The value type is unboxed so the native method works on the state machine's storage
             // in place, not on a copy.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InboxMediaManager._UploadMediaMessageAsync_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InboxMediaManager._UploadMediaMessageAsync_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
             // A native exception is rethrown here as a managed exception. Without this call a
             // failure inside the native code would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -195,7 +195,7 @@ public partial class InboxMediaManager : Module<InboxMediaManager>
             // call.
             void** args = stackalloc void*[1];
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InboxMediaManager._UploadMediaMessageAsync_d__14.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(InboxMediaManager._UploadMediaMessageAsync_d__14.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -23,7 +23,7 @@ namespace JalmeTro.Inbox
                 void** args = null;
                 // Success is computed by a native getter, not read from a stored field, so every
                 // read invokes native code.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PendingMediaUploadFinished.NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PendingMediaUploadFinished.NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed bool result is unboxed and dereferenced. This assumes the native
                 // getter always returns a value on success.

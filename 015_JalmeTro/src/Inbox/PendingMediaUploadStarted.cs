@@ -21,7 +21,7 @@ namespace JalmeTro.Inbox
                 IntPtr exception = default(IntPtr);
                 void** args = null;
                 // IsRetry comes from a native getter on each read rather than from a stored field.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PendingMediaUploadStarted.NativeMethodInfoPtr_get_IsRetry_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(PendingMediaUploadStarted.NativeMethodInfoPtr_get_IsRetry_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The getter's boxed bool result is unboxed and read.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);

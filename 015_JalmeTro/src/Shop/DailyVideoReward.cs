@@ -39,7 +39,7 @@ public class DailyVideoReward : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			// The native getter is called on this object's pointer; a native exception comes back
 			// through the out pointer and is rethrown on the next line.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			if (value == IntPtr.Zero)
 			{
@@ -57,7 +57,7 @@ public class DailyVideoReward : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFree_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFree_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool; unboxing yields a pointer to the value inside
 			// the box, which is read as one byte.
@@ -71,7 +71,7 @@ public class DailyVideoReward : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClaimed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClaimed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -83,7 +83,7 @@ public class DailyVideoReward : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same boxed-return pattern as the bool getters, read here as a 32-bit int.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
@@ -96,7 +96,7 @@ public class DailyVideoReward : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The native method takes no arguments and its result is discarded; only a native
 		// exception is surfaced.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkAsClaimed_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkAsClaimed_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -29,7 +29,7 @@ public class DailyVideoRewardList : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -82,7 +82,7 @@ public class DailyVideoRewardList : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResetsIn_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResetsIn_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed and is unboxed in place; the unit of the countdown
 			// is not fixed here.
@@ -99,7 +99,7 @@ public class DailyVideoRewardList : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			// A zero pointer from the native getter becomes null, so callers must handle a list
 			// with no rewards array.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rewards_Public_get_Il2CppReferenceArray_1_DailyVideoReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rewards_Public_get_Il2CppReferenceArray_1_DailyVideoReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			if (value == IntPtr.Zero)
 			{
@@ -122,7 +122,7 @@ public class DailyVideoRewardList : Il2CppSystem.Object
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(response));
 		// Only after this invoke are the native fields set; until then the freshly allocated
 		// object holds zeroed fields.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GetDailyVideoRewardResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GetDailyVideoRewardResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

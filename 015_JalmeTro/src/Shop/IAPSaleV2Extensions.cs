@@ -59,7 +59,7 @@ public static class IAPSaleV2Extensions
 			// The native constructor runs on the object allocated by the chained constructor. That
 			// object must already exist at this point.
 			nint exceptionPtr = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -72,7 +72,7 @@ public static class IAPSaleV2Extensions
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)m);
 			nint exceptionPtr = default(nint);
 			// Invoked on this instance, with the payment method passed as the only argument.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsValid_b__0_0_Internal_Boolean_PaymentMethod_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exceptionPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsValid_b__0_0_Internal_Boolean_PaymentMethod_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The runtime returns the bool boxed. It is unboxed and read as a single byte.
 			return *(bool*)((nint)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
@@ -96,7 +96,7 @@ public static class IAPSaleV2Extensions
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sale);
 		nint exceptionPtr = default(nint);
 		// A static method takes no instance, so zero is passed as the target.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Static_Boolean_IAPSaleV2_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Static_Boolean_IAPSaleV2_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The boxed bool result is unboxed before reading.
 		return *(bool*)((nint)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();

@@ -204,7 +204,7 @@ public partial class ShopManager : Module<ShopManager>
 			nint exceptionPtr = default(nint);
 			// The method is called on the unboxed data pointer because a value-type method expects
 			// its own data as the instance. Passing the box would shift every field offset.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), null, out exceptionPtr);
 			// Any exception raised on the native side is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
@@ -218,7 +218,7 @@ public partial class ShopManager : Module<ShopManager>
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
 			nint exceptionPtr = default(nint);
 			// Same unboxed-instance rule as for MoveNext.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 

@@ -36,7 +36,7 @@ public partial class ShopManager : Module<ShopManager>
 			// The call goes through the runtime invoke path, not a direct function pointer, so a
 			// native exception is caught into exc and not allowed to unwind through managed
 			// frames.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCurrenciesShopLinks_b__86_4_Internal_String_IGrouping_2_String_CurrencyShop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCurrenciesShopLinks_b__86_4_Internal_String_IGrouping_2_String_CurrencyShop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// This must run before the return value is used: if the native side threw, ptr2 is not
 			// a valid result and converting it would read garbage.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ public partial class ShopManager : Module<ShopManager>
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCurrenciesShopLinks_b__86_5_Internal_CurrencyShop_IGrouping_2_String_CurrencyShop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCurrenciesShopLinks_b__86_5_Internal_CurrencyShop_IGrouping_2_String_CurrencyShop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr = value;
 			CurrencyShop result;
@@ -82,7 +82,7 @@ public partial class ShopManager : Module<ShopManager>
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(links);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCurrenciesShopLinks_b__86_7_Internal_IEnumerable_1_ShopPageLink_Il2CppReferenceArray_1_ShopPageLink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetCurrenciesShopLinks_b__86_7_Internal_IEnumerable_1_ShopPageLink_Il2CppReferenceArray_1_ShopPageLink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr = value;
 			IEnumerable<ShopPageLink> result;
@@ -108,7 +108,7 @@ public partial class ShopManager : Module<ShopManager>
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(br);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OpenBlindboxGachaRewardsAsync_b__89_1_Internal_IEnumerable_1_GameItem_SpinGachaBonusReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OpenBlindboxGachaRewardsAsync_b__89_1_Internal_IEnumerable_1_GameItem_SpinGachaBonusReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr = value;
 			IEnumerable<GameItem> result;
@@ -134,7 +134,7 @@ public partial class ShopManager : Module<ShopManager>
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ScheduleFreeBlindBoxLocalNotification_b__94_0_Internal_Boolean_ShopPageOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ScheduleFreeBlindBoxLocalNotification_b__94_0_Internal_Boolean_ShopPageOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native method returns the bool boxed, so the result pointer is unboxed and read
 			// in place; a null return would be dereferenced here, as there is no zero check like
@@ -152,7 +152,7 @@ public partial class ShopManager : Module<ShopManager>
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(o);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ScheduleFreeBlindBoxLocalNotification_b__94_1_Internal_DateTime_ShopPageOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ScheduleFreeBlindBoxLocalNotification_b__94_1_Internal_DateTime_ShopPageOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same boxed-value path as the bool case: the DateTime is copied out of the boxed
 			// native object, so the struct layout on both sides must match.

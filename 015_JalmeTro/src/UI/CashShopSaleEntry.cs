@@ -35,7 +35,7 @@ namespace JalmeTro.UI
 				IntPtr obj = default(IntPtr);
 				// Value-type instance methods take the unboxed data pointer as their receiver, not
 				// the box itself, which is why the pointer is passed through il2cpp_object_unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sale_Public_get_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sale_Public_get_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				// A zero result means the entry holds no sale, as with a gold-pack entry, and is
 				// returned as null instead of being wrapped.
@@ -49,7 +49,7 @@ namespace JalmeTro.UI
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoldPackItem_Public_get_Nullable_1_GoldPackItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoldPackItem_Public_get_Nullable_1_GoldPackItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				// The native call returns the Nullable already boxed, so the pointer is wrapped
 				// directly; an entry built from a sale may carry an empty value here.
@@ -69,7 +69,7 @@ namespace JalmeTro.UI
 			// becomes a zero pointer, and the native constructor decides what that means.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(sale);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&intPtr), ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&intPtr), out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 		[CallerCount(1)]
@@ -81,7 +81,7 @@ namespace JalmeTro.UI
 			// reached by unboxing; a null wrapper throws before any native call is made.
 			IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(goldPackItem));
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GoldPackItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&intPtr), ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GoldPackItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&intPtr), out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 		/// <summary>

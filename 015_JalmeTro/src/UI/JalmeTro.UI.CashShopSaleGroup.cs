@@ -67,7 +67,7 @@ public sealed class CashShopSaleGroup : Il2CppSystem.ValueType
 		*args = IL2CPP.Il2CppObjectBaseToPtr(sale);  
 		// The group is a value type held boxed, so native instance methods get the unboxed pointer
 		// to its fields, not the box itself.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);  
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);  
 		// A native exception is rethrown here as a managed one, after the native constructor has
 		// already run on the new box.
 		Il2CppException.RaiseExceptionIfNecessary(exception);  
@@ -81,7 +81,7 @@ public sealed class CashShopSaleGroup : Il2CppSystem.ValueType
 		nint exception = default(nint);  
 		nint* args = stackalloc nint[1];  
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(goldPackItem));  
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GoldPackItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);  
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GoldPackItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);  
 		Il2CppException.RaiseExceptionIfNecessary(exception);  
 	}  
   
@@ -93,7 +93,7 @@ public sealed class CashShopSaleGroup : Il2CppSystem.ValueType
 		nint exception = default(nint);  
 		nint* args = stackalloc nint[1];  
 		*args = IL2CPP.Il2CppObjectBaseToPtr(sales);  
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);  
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);  
 		Il2CppException.RaiseExceptionIfNecessary(exception);  
 	}  
   
@@ -123,7 +123,7 @@ public sealed class CashShopSaleGroup : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);  
 		nint exception = default(nint);  
 		nint* args = null;  
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefaultEntryIndex_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);  
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefaultEntryIndex_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);  
 		Il2CppException.RaiseExceptionIfNecessary(exception);  
 		// The native int comes back boxed, so it is read through the unboxed pointer.
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);  
@@ -137,7 +137,7 @@ public sealed class CashShopSaleGroup : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);  
 		nint exception = default(nint);  
 		nint* args = null;  
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefaultSale_Public_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);  
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefaultSale_Public_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);  
 		Il2CppException.RaiseExceptionIfNecessary(exception);  
 		// Returns null when native code yields no sale.
 		return result == 0 ? null : Il2CppObjectPool.Get<IAPSaleV2>(result);  
@@ -235,7 +235,7 @@ public sealed class CashShopSaleGroup : Il2CppSystem.ValueType
 			nint* args = null;  
 			// __c is a reference type, so this is passed as is, with no unbox step as the group
 			// uses.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);  
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);  
 			Il2CppException.RaiseExceptionIfNecessary(exception);  
 		}  
   
@@ -247,7 +247,7 @@ public sealed class CashShopSaleGroup : Il2CppSystem.ValueType
 			nint exception = default(nint);  
 			nint* args = stackalloc nint[1];  
 			*args = IL2CPP.Il2CppObjectBaseToPtr(s);  
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__3_0_Internal_CashShopSaleEntry_IAPSaleV2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);  
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__3_0_Internal_CashShopSaleEntry_IAPSaleV2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);  
 			Il2CppException.RaiseExceptionIfNecessary(exception);  
 			// The native result is wrapped without a null check, so a zero pointer is never mapped
 			// to null here.
@@ -261,7 +261,7 @@ public sealed class CashShopSaleGroup : Il2CppSystem.ValueType
 			nint exception = default(nint);  
 			nint* args = stackalloc nint[1];  
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(e));  
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DefaultEntryIndex_b__4_0_Internal_Boolean_CashShopSaleEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);  
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DefaultEntryIndex_b__4_0_Internal_Boolean_CashShopSaleEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);  
 			Il2CppException.RaiseExceptionIfNecessary(exception);  
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);  
 		}  

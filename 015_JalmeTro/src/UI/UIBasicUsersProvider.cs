@@ -89,7 +89,7 @@ public class UIBasicUsersProvider<TUser, TCell> : UICollectionProvider where TCe
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(users);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(bind);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppArrayBase_1_TUser_Action_2_TCell_TUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppArrayBase_1_TUser_Action_2_TCell_TUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// A native exception from the constructor is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -103,7 +103,7 @@ public class UIBasicUsersProvider<TUser, TCell> : UICollectionProvider where TCe
 		nint intPtr = default(nint);
 		// Resolves the virtual slot on the actual native object, so a native override of Bind runs
 		// instead of this base method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -113,7 +113,7 @@ public class UIBasicUsersProvider<TUser, TCell> : UICollectionProvider where TCe
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Bind_b__3_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Bind_b__3_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

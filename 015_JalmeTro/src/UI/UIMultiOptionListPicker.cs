@@ -50,7 +50,7 @@ public class UIMultiOptionListPicker : UINavigationView
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_get_ScrollView_Public_get_IScrollView_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_get_ScrollView_Public_get_IScrollView_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Any exception thrown on the native side comes back through intPtr rather than
             // unwinding the stack. This check must run before the result is used, or a failed call
             // would hand back a meaningless pointer.
@@ -73,7 +73,7 @@ public class UIMultiOptionListPicker : UINavigationView
         // passed to the native method as a zero pointer instead of throwing here. How the picker
         // handles an empty or null selection is decided on the native side.
         ptr[0] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(newValue);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_SetValueWithoutNotify_Public_Virtual_Final_New_Void_Il2CppStructArray_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_SetValueWithoutNotify_Public_Virtual_Final_New_Void_Il2CppStructArray_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
     }
 
@@ -89,7 +89,7 @@ public class UIMultiOptionListPicker : UINavigationView
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Il2CppStructArray_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Il2CppStructArray_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
             IntPtr value = (IntPtr)intPtr3;
             return (value != (nint)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(value) : null;
@@ -104,7 +104,7 @@ public class UIMultiOptionListPicker : UINavigationView
             // As in SetValueWithoutNotify, a null array reaches the native setter as a zero
             // pointer, with no managed null check first.
             ptr[0] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_set_value_Public_Virtual_Final_New_set_Void_Il2CppStructArray_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_set_value_Public_Virtual_Final_New_set_Void_Il2CppStructArray_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
         }
     }
@@ -130,7 +130,7 @@ public class UIMultiOptionListPicker : UINavigationView
         // The instance pointer is IntPtr.Zero because this method is static on the native side.
         // The five argument slots must stay in the same order as the native parameters, because
         // they are matched by position only.
-        IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_Instantiate_Public_Static_UIMultiOptionListPicker_String_String_Il2CppStructArray_1_Int32_List_1_String_Action_1_Il2CppStructArray_1_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_Instantiate_Public_Static_UIMultiOptionListPicker_String_String_Il2CppStructArray_1_Int32_List_1_String_Action_1_Il2CppStructArray_1_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
         IntPtr value = (IntPtr)intPtr2;
         return (value != (nint)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UIMultiOptionListPicker>(value) : null;
@@ -156,7 +156,7 @@ public class UIMultiOptionListPicker : UINavigationView
         ptr[4] = (nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(onSelect);
         // SetUp is private on the native side but is reachable from here by its method pointer. It
         // takes the same five arguments as Instantiate.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_SetUp_Private_Void_String_String_Il2CppStructArray_1_Int32_List_1_String_Action_1_Il2CppStructArray_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr_SetUp_Private_Void_String_String_Il2CppStructArray_1_Int32_List_1_String_Action_1_Il2CppStructArray_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
     }
 
@@ -167,7 +167,7 @@ public class UIMultiOptionListPicker : UINavigationView
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* obj = null;
-        IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMultiOptionListPicker.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
     }
 
@@ -320,7 +320,7 @@ public class UIMultiOptionListPicker : UINavigationView
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* obj = null;
-            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
         }
 
@@ -392,7 +392,7 @@ public class UIMultiOptionListPicker : UINavigationView
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* obj = null;
-            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
         }
 
@@ -467,7 +467,7 @@ public class UIMultiOptionListPicker : UINavigationView
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* obj = null;
-            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
         }
 
@@ -478,7 +478,7 @@ public class UIMultiOptionListPicker : UINavigationView
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* obj = null;
-            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass14_0.NativeMethodInfoPtr__SetUp_b__2_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass14_0.NativeMethodInfoPtr__SetUp_b__2_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
         }
 
@@ -546,7 +546,7 @@ public class UIMultiOptionListPicker : UINavigationView
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* obj = null;
-            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass14_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass14_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
         }
 
@@ -557,7 +557,7 @@ public class UIMultiOptionListPicker : UINavigationView
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* obj = null;
-            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass14_1.NativeMethodInfoPtr__SetUp_b__3_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+            IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass14_1.NativeMethodInfoPtr__SetUp_b__3_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
         }
 

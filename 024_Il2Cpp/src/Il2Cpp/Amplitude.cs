@@ -228,7 +228,7 @@ namespace Il2Cpp
 			// This is a static call, so the receiver is zero. The method takes no parameters, so
 			// the argument array is null. intPtr receives a native exception object if the call
 			// throws.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_getInstance_Public_Static_Amplitude_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_getInstance_Public_Static_Amplitude_0, IntPtr.Zero, (void**)null, out intPtr);
 			// This turns a native exception reported in intPtr into a managed throw. It must come
 			// right after the invoke, before the return value is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -250,7 +250,7 @@ namespace Il2Cpp
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(instanceName);
 			// The name is the only argument, and it is passed as a native string. Looking up the
 			// same name twice goes through the same native method each time.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_getInstance_Public_Static_Amplitude_String_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_getInstance_Public_Static_Amplitude_String_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Amplitude>(intPtr3);
@@ -265,7 +265,7 @@ namespace Il2Cpp
 				IntPtr intPtr = IntPtr.Zero;
 				// This is the native property getter, invoked as a static method with no
 				// arguments.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_get_Instance_Public_Static_get_Amplitude_0, IntPtr.Zero, (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_get_Instance_Public_Static_get_Amplitude_0, IntPtr.Zero, (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Amplitude>(intPtr3);
@@ -282,7 +282,7 @@ namespace Il2Cpp
 			// For an instance call the native object itself is passed as the receiver. If the
 			// native constructor throws, the allocated object still exists, but it was never
 			// initialised.
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -296,7 +296,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_Log_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_Log_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -314,7 +314,7 @@ namespace Il2Cpp
 			*(ptr + unchecked((ulong)2) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
 			// The generic overload invokes the handle closed over T, not the open definition
 			// stored in the static constructor.
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.MethodInfoStoreGeneric_Log_Protected_Void_String_String_IEnumerable_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.MethodInfoStoreGeneric_Log_Protected_Void_String_String_IEnumerable_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -326,7 +326,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(apiKey);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_init_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_init_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -338,7 +338,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(trackingOptions);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setTrackingOptions_Public_Void_IDictionary_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setTrackingOptions_Public_Void_IDictionary_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -350,7 +350,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(evt);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_logEvent_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_logEvent_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -363,7 +363,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(evt);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_logEvent_Public_Void_String_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_logEvent_Public_Void_String_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -375,7 +375,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperties_Public_Void_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperties_Public_Void_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -388,7 +388,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(groupType);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(groupName);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setGroup_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setGroup_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -401,7 +401,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(groupType);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(groupName);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setGroup_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setGroup_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -413,7 +413,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(deviceId);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setDeviceId_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setDeviceId_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -425,7 +425,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(serverUrl);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setServerUrl_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setServerUrl_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -436,7 +436,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			// This is an instance call with no arguments, so the argument array is null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_getDeviceId_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_getDeviceId_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The returned native string is converted to managed. A zero result is passed to the
 			// same converter used for the string fields above.
@@ -450,7 +450,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			// The call takes no arguments. Native exceptions are still checked for afterwards.
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_useAdvertisingIdForDeviceId_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_useAdvertisingIdForDeviceId_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -461,7 +461,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			// The call takes no arguments. Any native exception is raised after it returns.
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_uploadEvents_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_uploadEvents_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -473,7 +473,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_unsetUserProperty_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_unsetUserProperty_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -486,7 +486,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setOnceUserProperty_Public_Void_String_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setOnceUserProperty_Public_Void_String_IDictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -499,7 +499,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.MethodInfoStoreGeneric_setOnceUserProperty_Public_Void_String_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.MethodInfoStoreGeneric_setOnceUserProperty_Public_Void_String_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -512,7 +512,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setOnceUserProperty_Public_Void_String_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setOnceUserProperty_Public_Void_String_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -525,7 +525,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setOnceUserProperty_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setOnceUserProperty_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -538,7 +538,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperty_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperty_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -551,7 +551,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.MethodInfoStoreGeneric_setUserProperty_Public_Void_String_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.MethodInfoStoreGeneric_setUserProperty_Public_Void_String_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -564,7 +564,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperty_Public_Void_String_Il2CppStructArray_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperty_Public_Void_String_Il2CppStructArray_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -577,7 +577,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperty_Public_Void_String_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperty_Public_Void_String_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -590,7 +590,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperty_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setUserProperty_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -603,7 +603,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.MethodInfoStoreGeneric_appendUserProperty_Public_Void_String_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.MethodInfoStoreGeneric_appendUserProperty_Public_Void_String_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -616,7 +616,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_appendUserProperty_Public_Void_String_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_appendUserProperty_Public_Void_String_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -629,7 +629,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_appendUserProperty_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_appendUserProperty_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -642,7 +642,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_prependUserProperty_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_prependUserProperty_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -655,7 +655,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_prependUserProperty_Public_Void_String_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_prependUserProperty_Public_Void_String_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -668,7 +668,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_preInsertUserProperty_Public_Void_String_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_preInsertUserProperty_Public_Void_String_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -681,7 +681,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_postInsertUserProperty_Public_Void_String_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_postInsertUserProperty_Public_Void_String_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -694,7 +694,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_postInsertUserProperty_Public_Void_String_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_postInsertUserProperty_Public_Void_String_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -707,7 +707,7 @@ namespace Il2Cpp
 			void** ptr = stackalloc void*[2];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(property);
 			*(ptr + unchecked((ulong)1) * 8UL / 8UL) = (void*)IL2CPP.Il2CppObjectBaseToPtr(array);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_removeUserProperty_Public_Void_String_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_removeUserProperty_Public_Void_String_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -719,7 +719,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(libraryName);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setLibraryName_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setLibraryName_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -731,7 +731,7 @@ namespace Il2Cpp
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(ptr + unchecked((ulong)0) * 8UL / 8UL) = (void*)IL2CPP.ManagedStringToIl2Cpp(libraryVersion);
-			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setLibraryVersion_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Amplitude.NativeMethodInfoPtr_setLibraryVersion_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -44,7 +44,7 @@ namespace Il2Cpp
             // The native side writes any thrown exception into this. Zero means the call completed
             // normally.
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             // Rethrows a native exception as a managed one. Without this, a failure would pass
             // silently.
             Il2CppException.RaiseExceptionIfNecessary(___exc);
@@ -57,7 +57,7 @@ namespace Il2Cpp
             var d = AmplitudeDemo.NativeMethodInfoPtr_onApplicationQuit_Public_Void_0;
             IntPtr ___exc = IntPtr.Zero;
             // Instance call: requires this wrapper to point at a live native object.
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -67,7 +67,7 @@ namespace Il2Cpp
         {
             var d = AmplitudeDemo.NativeMethodInfoPtr_Awake_Private_Void_0;
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -77,7 +77,7 @@ namespace Il2Cpp
         {
             var d = AmplitudeDemo.NativeMethodInfoPtr_Start_Private_Void_0;
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -87,7 +87,7 @@ namespace Il2Cpp
         {
             var d = AmplitudeDemo.NativeMethodInfoPtr_Update_Private_Void_0;
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 

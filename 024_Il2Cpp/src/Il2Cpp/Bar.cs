@@ -28,7 +28,7 @@ namespace Il2Cpp
             var d = Bar.NativeMethodInfoPtr__ctor_Public_Void_0;
             // Receives a native exception pointer, which stays zero on success.
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             // Turns a native exception into a managed throw so the caller sees the failure.
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
@@ -39,7 +39,7 @@ namespace Il2Cpp
         {
             var d = Bar.NativeMethodInfoPtr_Start_Private_Void_0;
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -49,7 +49,7 @@ namespace Il2Cpp
         {
             var d = Bar.NativeMethodInfoPtr_Update_Private_Void_0;
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 
@@ -61,7 +61,7 @@ namespace Il2Cpp
             // native code.
             var d = Bar.NativeMethodInfoPtr_OnGUI_Private_Void_0;
             IntPtr ___exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
         }
 

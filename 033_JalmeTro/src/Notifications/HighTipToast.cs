@@ -30,7 +30,7 @@ public class HighTipToast : Toast
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, ref val);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, out val);
 			// A nonzero value here is a native exception object raised inside the call; it is
 			// rethrown as a managed exception and the return value is ignored.
 			if ((nint)val != 0)
@@ -64,7 +64,7 @@ public class HighTipToast : Toast
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), param_, ref val);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), param_, out val);
 			if ((nint)val != 0)
 			{
 				throw new global::Il2CppInterop.Runtime.Il2CppException(val);
@@ -128,7 +128,7 @@ public class HighTipToast : Toast
 		void** param_ = null;
 		// Resolves the override on the object's actual native class before invoking, so a further
 		// derived native type's view builder runs rather than this class's own.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_InstantiateToastView_Internal_Virtual_UIToast_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), param_, ref val);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_InstantiateToastView_Internal_Virtual_UIToast_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), param_, out val);
 		if ((nint)val != 0)
 		{
 			throw new global::Il2CppInterop.Runtime.Il2CppException(val);
@@ -157,7 +157,7 @@ public class HighTipToast : Toast
 		*args = IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)itemTipped);
 		*(args + 1) = IL2CPP.ManagedStringToIl2Cpp(senderName);
 		nint ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out ptr);
 		if ((nint)ptr != 0)
 		{
 			throw new global::Il2CppInterop.Runtime.Il2CppException(ptr);

@@ -180,7 +180,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         IntPtr exception = default(IntPtr);
         IntPtr* args = (IntPtr*)null;
         // Static method, so the instance pointer is zero and no argument array is passed.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)args, out exception);
         // Converts a native exception into a managed one before the result is touched.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned pointer is wrapped without a zero check, so a null native result yields a
@@ -195,7 +195,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     {
         IntPtr exception = default(IntPtr);
         IntPtr* args = (IntPtr*)null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

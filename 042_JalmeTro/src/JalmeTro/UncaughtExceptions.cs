@@ -40,7 +40,7 @@ public abstract class UncaughtExceptions : Il2CppSystem.Object
         // The generic method has to be instantiated for TException first. Invoking the open
         // definition would not bind the type argument. A null instance pointer marks the call as
         // static.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddHandler_Public_Static_Void_UncaughtExceptionHandler_1_TException_0<TException>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddHandler_Public_Static_Void_UncaughtExceptionHandler_1_TException_0<TException>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         // Rethrows any native exception as a managed one, so a failed registration is never
         // silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ public abstract class UncaughtExceptions : Il2CppSystem.Object
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
         // Uses the TException instantiation too. A handler registered under one exception type is
         // looked up under that same type.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RemoveHandler_Public_Static_Void_UncaughtExceptionHandler_1_TException_0<TException>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RemoveHandler_Public_Static_Void_UncaughtExceptionHandler_1_TException_0<TException>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,7 +68,7 @@ public abstract class UncaughtExceptions : Il2CppSystem.Object
         void** args = null;
         // Only TException selects which instantiation runs, so the generic parameter is required
         // even though no value is passed.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RemoveAllHandlers_Public_Static_Void_0<TException>.Pointer, IntPtr.Zero, args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RemoveAllHandlers_Public_Static_Void_0<TException>.Pointer, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -82,7 +82,7 @@ public abstract class UncaughtExceptions : Il2CppSystem.Object
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e);
         // Static call on the exception's native object. The result comes back as a boxed boolean.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException_Public_Static_Boolean_Exception_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException_Public_Static_Boolean_Exception_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the native bool. This assumes a non-null boxed result whenever no exception was
         // raised.
@@ -184,7 +184,7 @@ public abstract class UncaughtExceptions : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             void** args = null;
             // No instance pointer is passed because Get is static on the closed generic class.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_List_1_UncaughtExceptionHandler_1_TException_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_List_1_UncaughtExceptionHandler_1_TException_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr obj_ptr = obj;
             // A zero pointer is reported as null instead of wrapping an empty object.
@@ -204,7 +204,7 @@ public abstract class UncaughtExceptions : Il2CppSystem.Object
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e);
             // The native method is private. It is reachable here only through the cached handle.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Private_Static_Boolean_Exception_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Private_Static_Boolean_Exception_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -216,7 +216,7 @@ public abstract class UncaughtExceptions : Il2CppSystem.Object
         {
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -34,7 +34,7 @@ public class WaitForDone : CustomYieldInstruction
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDone_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDone_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -51,7 +51,7 @@ public class WaitForDone : CustomYieldInstruction
             // Resolves the override on the object's runtime class, so a native subclass's
             // keepWaiting is the one that runs.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_keepWaiting_Public_Virtual_get_Boolean_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -68,7 +68,7 @@ public class WaitForDone : CustomYieldInstruction
     {
         IntPtr exc = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

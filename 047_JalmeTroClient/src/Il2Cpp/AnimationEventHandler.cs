@@ -114,7 +114,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateEnter_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateEnter_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			// A native exception is reported through this out value and rethrown here as a managed
 			// exception, so callers see failures only after the native call returns.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -137,7 +137,7 @@ public class AnimationEventHandler : WorldBehaviour
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The setter is private on the native side but is still reachable through the runtime
 			// invoke.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateEnter_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateEnter_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 	}
@@ -151,7 +151,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateUpdate_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateUpdate_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr intPtr2 = intPtr;
 			LuaEvent result = ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LuaEvent>(intPtr2));
@@ -165,7 +165,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IntPtr value2 = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateUpdate_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateUpdate_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 	}
@@ -179,7 +179,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateExit_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateExit_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr intPtr2 = intPtr;
 			LuaEvent result = ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LuaEvent>(intPtr2));
@@ -193,7 +193,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IntPtr value2 = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateExit_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateExit_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 	}
@@ -207,7 +207,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateMove_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateMove_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr intPtr2 = intPtr;
 			LuaEvent result = ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LuaEvent>(intPtr2));
@@ -221,7 +221,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IntPtr value2 = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateMove_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateMove_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 	}
@@ -235,7 +235,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateIK_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateIK_Public_get_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr intPtr2 = intPtr;
 			LuaEvent result = ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LuaEvent>(intPtr2));
@@ -249,7 +249,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IntPtr value2 = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateIK_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StateIK_Private_set_Void_LuaEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 	}
@@ -266,7 +266,7 @@ public class AnimationEventHandler : WorldBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Private_get_LuaState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Private_get_LuaState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The native getter returns a boxed value, and unboxing copies the struct out, so
 			// changes to the returned LuaState do not reach the component.
@@ -284,7 +284,7 @@ public class AnimationEventHandler : WorldBehaviour
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(scene);
 		// The method is looked up on the object's own virtual table before invoking, so a native
 		// subclass override of Bind runs instead of this class's body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Internal_Virtual_Void_WorldScene_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Internal_Virtual_Void_WorldScene_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -297,7 +297,7 @@ public class AnimationEventHandler : WorldBehaviour
 		void** args = null;
 		// Dispatched virtually like Bind, so the most-derived native WorldOnDestroy is the one
 		// invoked.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WorldOnDestroy_Internal_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WorldOnDestroy_Internal_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -309,7 +309,7 @@ public class AnimationEventHandler : WorldBehaviour
 		IntPtr value = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(clip);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateEnter_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateEnter_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -321,7 +321,7 @@ public class AnimationEventHandler : WorldBehaviour
 		IntPtr value = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(clip);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateUpdate_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateUpdate_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -333,7 +333,7 @@ public class AnimationEventHandler : WorldBehaviour
 		IntPtr value = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(clip);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateExit_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateExit_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -345,7 +345,7 @@ public class AnimationEventHandler : WorldBehaviour
 		IntPtr value = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(clip);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateMove_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateMove_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -357,7 +357,7 @@ public class AnimationEventHandler : WorldBehaviour
 		IntPtr value = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(clip);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateIK_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStateIK_Public_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -368,7 +368,7 @@ public class AnimationEventHandler : WorldBehaviour
 	{
 		IntPtr value = default(IntPtr);
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -172,7 +172,7 @@ namespace JalmeTro
             // The argument block is an array of pointers, one slot for each parameter.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -187,7 +187,7 @@ namespace JalmeTro
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(contents);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -199,7 +199,7 @@ namespace JalmeTro
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void* ptr = null;
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -211,7 +211,7 @@ namespace JalmeTro
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(entryPath);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_ReadAllText_Public_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_ReadAllText_Public_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -224,7 +224,7 @@ namespace JalmeTro
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(entryPath);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_ReadAllBytes_Public_Il2CppStructArray_1_Byte_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_ReadAllBytes_Public_Il2CppStructArray_1_Byte_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppStructArray<byte> result;
@@ -247,7 +247,7 @@ namespace JalmeTro
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(entryPath);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_LoadEntry_Private_ptr_Entry_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_LoadEntry_Private_ptr_Entry_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::JalmeTro.NativeZipArchive.Entry*)intPtr2;
         }
@@ -259,7 +259,7 @@ namespace JalmeTro
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void* ptr = null;
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_DisposeEntry_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_DisposeEntry_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -271,7 +271,7 @@ namespace JalmeTro
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
             ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(entryPath);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_ZipArchiveLoadEntry_Private_Static_ptr_Entry_String_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_ZipArchiveLoadEntry_Private_Static_ptr_Entry_String_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::JalmeTro.NativeZipArchive.Entry*)intPtr2;
         }
@@ -283,7 +283,7 @@ namespace JalmeTro
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = (IntPtr)archive;
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_ZipArchiveFreeEntry_Private_Static_Void_ptr_Entry_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.NativeZipArchive.NativeMethodInfoPtr_ZipArchiveFreeEntry_Private_Static_Void_ptr_Entry_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

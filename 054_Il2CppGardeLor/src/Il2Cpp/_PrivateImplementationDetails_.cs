@@ -64,7 +64,7 @@ namespace Il2Cpp
             IntPtr exc = default;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(s);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native result comes back as a boxed object, so it is unboxed and read as a uint.
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -41,7 +41,7 @@ namespace Il2CppBelverix
 			// runtime's parameterless constructor on that object.
 			System.IntPtr exc = default(System.IntPtr);
 			void** __args = null;
-			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.ShowOptions.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.ShowOptions.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 			// Any exception thrown inside the runtime is rethrown here as a managed exception, so
 			// a failed constructor never returns silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,7 +56,7 @@ namespace Il2CppBelverix
 			System.IntPtr exc = default(System.IntPtr);
 			System.IntPtr* __args = stackalloc System.IntPtr[1];
 			*__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(customParameters);
-			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.ShowOptions.NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.ShowOptions.NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -72,7 +72,7 @@ namespace Il2CppBelverix
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* __args = stackalloc System.IntPtr[1];
 				*__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.ShowOptions.NativeMethodInfoPtr_set_CustomParameters_Public_set_Void_Dictionary_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+				System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.ShowOptions.NativeMethodInfoPtr_set_CustomParameters_Public_set_Void_Dictionary_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -85,7 +85,7 @@ namespace Il2CppBelverix
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				void** __args = null;
-				System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.ShowOptions.NativeMethodInfoPtr_get_CustomParameters_Internal_get_Dictionary_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+				System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.ShowOptions.NativeMethodInfoPtr_get_CustomParameters_Internal_get_Dictionary_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				System.IntPtr dictionaryPointer = ret;
 				// A zero pointer maps to null. Any other pointer is wrapped through the object

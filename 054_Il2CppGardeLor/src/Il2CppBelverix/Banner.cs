@@ -19,7 +19,7 @@ public class Banner : MonoBehaviour
 		// Static native call: the instance argument is zero, and the argument block holds one
 		// converted string pointer. Any native exception is written to intPtr and rethrown on the
 		// next line, not returned.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Show_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Show_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -38,7 +38,7 @@ public class Banner : MonoBehaviour
 		*intPtr5 = intPtr4;
 		// Arguments go in declaration order, placement first and options second; swapping slots
 		// would pass the options object where the native side expects a string.
-		IntPtr intPtr6 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Show_Public_Static_Void_String_BannerOptions_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr6 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Show_Public_Static_Void_String_BannerOptions_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -49,7 +49,7 @@ public class Banner : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(placementId);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Destroy_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Destroy_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -60,7 +60,7 @@ public class Banner : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(placementId);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Refresh_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Refresh_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -71,7 +71,7 @@ public class Banner : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(placementId);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Hide_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_Hide_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -82,7 +82,7 @@ public class Banner : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(listener);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_SetBannerListener_Public_Static_Void_BannerListener_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_SetBannerListener_Public_Static_Void_BannerListener_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -111,7 +111,7 @@ public class Banner : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
 		// With no parameters, the argument block is left null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_GetImpressionDepth_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_GetImpressionDepth_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The runtime returns the int boxed, so it is unboxed and read as a 32-bit value; a null
 		// box here would fault, so only call this when the native method is known to return
@@ -125,7 +125,7 @@ public class Banner : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_InitReceiver_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_InitReceiver_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -141,7 +141,7 @@ public class Banner : MonoBehaviour
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
 		// Instance call: the native object pointer is passed as the receiver, unlike the static
 		// members, which pass zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_InvokeCallback_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_InvokeCallback_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -154,7 +154,7 @@ public class Banner : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callbackInfo);
 		// Static overload taking the callback info object; it differs from the instance overload
 		// only by parameter type and receiver.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_InvokeCallback_Private_Static_Void_CallbackInfo_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_InvokeCallback_Private_Static_Void_CallbackInfo_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -165,7 +165,7 @@ public class Banner : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callbackInfo);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_InvokeCallbackNextFrame_Private_Static_IEnumerator_CallbackInfo_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr_InvokeCallbackNextFrame_Private_Static_IEnumerator_CallbackInfo_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A null native iterator comes back as null rather than a wrapper, so callers that start
 		// it as a coroutine must check for null first.
@@ -179,7 +179,7 @@ public class Banner : MonoBehaviour
 	{
 		void* ptr = null;
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Banner.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -293,7 +293,7 @@ public class Banner : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -304,7 +304,7 @@ public class Banner : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// MoveNext's bool comes back boxed and is read through the unboxed pointer, the same
 			// way GetImpressionDepth reads its int.
@@ -318,7 +318,7 @@ public class Banner : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -331,7 +331,7 @@ public class Banner : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Both Current getters call separate native methods; either can return a zero
 				// pointer, which is mapped to null.
@@ -348,7 +348,7 @@ public class Banner : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Banner._InvokeCallbackNextFrame_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 			}

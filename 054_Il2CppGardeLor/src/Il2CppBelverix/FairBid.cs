@@ -92,7 +92,7 @@ public class FairBid : MonoBehaviour{
 	/// </summary>
 	private static unsafe IntPtr Invoke(IntPtr method, IntPtr target, IntPtr* args) {
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, target, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, target, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

@@ -333,7 +333,7 @@ public class ImpressionDataJson : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The native object was already allocated by il2cpp_object_new in the chained constructor;
 		// this call runs the native constructor body on it, with no arguments.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a native exception raised by the constructor into a managed exception, so a failed
 		// construction throws here instead of returning a half-initialized object.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

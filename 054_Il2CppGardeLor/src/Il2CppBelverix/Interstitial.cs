@@ -97,7 +97,7 @@ public class Interstitial : MonoBehaviour
 		*arguments = argument;
 		// For value-type returns the result is a boxed native object, so callers unbox it. For
 		// void methods it is ignored.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)arguments, out exception);
 		// Any exception thrown on the native side is raised again here as a managed exception, so
 		// no caller gets a result after a native failure.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -107,7 +107,7 @@ public class Interstitial : MonoBehaviour
 	private static unsafe IntPtr InvokeStatic(IntPtr method)
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}
@@ -137,7 +137,7 @@ public class Interstitial : MonoBehaviour
 		*intPtrPointer = IL2CPP.ManagedStringToIl2Cpp(placementId);
 		// A null options object is passed as a zero pointer.
 		intPtrPointer[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Static_Void_String_ShowOptions_0, IntPtr.Zero, (void**)intPtrPointer, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Static_Void_String_ShowOptions_0, IntPtr.Zero, (void**)intPtrPointer, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -208,7 +208,7 @@ public class Interstitial : MonoBehaviour
 		*arguments = IL2CPP.ManagedStringToIl2Cpp(message);
 		// Unlike the static helpers, this passes the wrapped object as the instance because the
 		// native method is an instance method.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeCallback_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeCallback_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -229,7 +229,7 @@ public class Interstitial : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// If the native constructor throws, the exception surfaces here even though the wrapper
 		// and native object already exist.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

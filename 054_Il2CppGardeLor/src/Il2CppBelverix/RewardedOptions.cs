@@ -39,7 +39,7 @@ public class RewardedOptions : ShowOptions
 		// The no-argument native constructor takes no argument array, so a null pointer is passed.
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -53,7 +53,7 @@ public class RewardedOptions : ShowOptions
 		// null pointer rather than rejected here.
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(customParameters);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A native exception is rethrown as a managed one after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -63,7 +63,7 @@ public class Settings : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		void* object_Pointer = null;
 		// Static method: the instance argument is zero and there are no arguments.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitReceiver_Internal_Static_Void_0, IntPtr.Zero, (void**)object_Pointer, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitReceiver_Internal_Static_Void_0, IntPtr.Zero, (void**)object_Pointer, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -74,7 +74,7 @@ public class Settings : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -65,7 +65,7 @@ namespace Il2CppBelverix
             ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(postalCode);
             // The instance pointer is zero because the method is static. The returned pointer is
             // ignored because the method returns void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPostalCode_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPostalCode_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
             // Turns a native exception captured in exc into a managed throw; without this call,
             // failures would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ namespace Il2CppBelverix
             IntPtr exc = default;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(yyyyMMdd_date);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBirthDate_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBirthDate_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -87,7 +87,7 @@ namespace Il2CppBelverix
             IntPtr exc = default;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(iabUsPrivacyString);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIabUsPrivacyString_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIabUsPrivacyString_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -97,7 +97,7 @@ namespace Il2CppBelverix
             IntPtr exc = default;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(userId);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUserId_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUserId_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -107,7 +107,7 @@ namespace Il2CppBelverix
             IntPtr exc = default;
             // The native method takes no parameters, so no argument array is passed.
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitReceiver_Internal_Static_Void_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitReceiver_Internal_Static_Void_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -117,7 +117,7 @@ namespace Il2CppBelverix
             IntPtr exc = default;
             void** ptr = null;
             // The object was just allocated, so its pointer cannot be zero here.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

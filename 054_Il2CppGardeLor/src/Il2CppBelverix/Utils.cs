@@ -29,7 +29,7 @@ namespace Il2CppBelverix
 			System.IntPtr* __args = stackalloc System.IntPtr[1];
 			*__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dictionary);
 			// The method is static, so the instance pointer is zero.
-			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.Utils.NativeMethodInfoPtr_DictToJson_Public_Static_String_Dictionary_2_String_String_0, System.IntPtr.Zero, (void**)__args, ref exc);
+			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.Utils.NativeMethodInfoPtr_DictToJson_Public_Static_String_Dictionary_2_String_String_0, System.IntPtr.Zero, (void**)__args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime string is copied into a managed string, so later changes on the runtime
 			// side do not affect the returned value.
@@ -42,7 +42,7 @@ namespace Il2CppBelverix
 		{
 			System.IntPtr exc = default(System.IntPtr);
 			void** __args = null;
-			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.Utils.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+			System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.Utils.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -82,7 +82,7 @@ namespace Il2CppBelverix
 			{
 				System.IntPtr exc = default(System.IntPtr);
 				void** __args = null;
-				System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.Utils.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+				System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.Utils.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -98,7 +98,7 @@ namespace Il2CppBelverix
 				System.IntPtr* __args = stackalloc System.IntPtr[1];
 				*__args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(d));
 				// This is an instance method, so it is invoked on this object's pointer.
-				System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.Utils.__c.NativeMethodInfoPtr__DictToJson_b__0_0_Internal_String_KeyValuePair_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+				System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelverix.Utils.__c.NativeMethodInfoPtr__DictToJson_b__0_0_Internal_String_KeyValuePair_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
 			}

@@ -52,7 +52,7 @@ IntPtr* param = stackalloc IntPtr[1];
 *param = IL2CPP.Il2CppObjectBaseToPtr(input);
 // The native object is allocated by the chained constructor first, and this call then runs the
 // native constructor on it.
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, out exception);
 // Turns any native exception into a managed throw, so a failed construction never returns
 // silently.
 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,7 +66,7 @@ IntPtr exception = default;
 IntPtr* param = stackalloc IntPtr[2];
 *param = IL2CPP.Il2CppObjectBaseToPtr(input);
 *(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(encoding);
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Stream_Encoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Stream_Encoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 }
 
@@ -83,7 +83,7 @@ IntPtr exception = default;
 void** param = null;
 // The method is resolved through the object's own vtable, so a native subclass override still
 // runs.
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadInt16_Public_Virtual_Int16_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadInt16_Public_Virtual_Int16_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // The result comes back boxed, and unboxing reads exactly two bytes. The byte order is applied on
 // the native side.
@@ -96,7 +96,7 @@ public override unsafe int ReadInt32() {
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 IntPtr exception = default;
 void** param = null;
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadInt32_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadInt32_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // Unboxing reads four bytes. For example, stream bytes 00 00 01 00 give 256 if the native side
 // reads them big-endian.
@@ -109,7 +109,7 @@ public override unsafe long ReadInt64() {
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 IntPtr exception = default;
 void** param = null;
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadInt64_Public_Virtual_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadInt64_Public_Virtual_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // Unboxing reads eight bytes from the boxed native result.
 return *(long*) IL2CPP.il2cpp_object_unbox(ret);
@@ -121,7 +121,7 @@ public override unsafe ushort ReadUInt16() {
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 IntPtr exception = default;
 void** param = null;
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadUInt16_Public_Virtual_UInt16_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadUInt16_Public_Virtual_UInt16_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // Unboxing reads two bytes, so 0xFF 0xFE read big-endian gives 65534.
 return *(ushort*) IL2CPP.il2cpp_object_unbox(ret);
@@ -133,7 +133,7 @@ public override unsafe uint ReadUInt32() {
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 IntPtr exception = default;
 void** param = null;
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadUInt32_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadUInt32_Public_Virtual_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // Unboxing reads four bytes from the boxed native result.
 return *(uint*) IL2CPP.il2cpp_object_unbox(ret);
@@ -145,7 +145,7 @@ public override unsafe ulong ReadUInt64() {
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 IntPtr exception = default;
 void** param = null;
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadUInt64_Public_Virtual_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadUInt64_Public_Virtual_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // Unboxing reads eight bytes from the boxed native result.
 return *(ulong*) IL2CPP.il2cpp_object_unbox(ret);

@@ -18,7 +18,7 @@ IntPtr exception = default;
 IntPtr* param = stackalloc IntPtr[1];
 *param = IL2CPP.Il2CppObjectBaseToPtr(data);
 // A zero instance pointer marks this as a static call.
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToHashString_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToHashString_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // A native null string is converted to a managed string by the interop layer, so callers should
 // allow for a null result.
@@ -31,7 +31,7 @@ public static unsafe string ToMD5(this Il2CppStructArray<System.Byte> data) {
 IntPtr exception = default;
 IntPtr* param = stackalloc IntPtr[1];
 *param = IL2CPP.Il2CppObjectBaseToPtr(data);
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToMD5_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToMD5_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 return IL2CPP.Il2CppStringToManaged(ret);
 }

@@ -25,7 +25,7 @@ public static unsafe void DestroySafe(this UnityEngine.Object obj) {
 IntPtr exception = default;
 IntPtr* param = stackalloc IntPtr[1];
 *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySafe_Public_Static_Void_Object_0, IntPtr.Zero, (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySafe_Public_Static_Void_Object_0, IntPtr.Zero, (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 }
 
@@ -35,7 +35,7 @@ public static unsafe void DestroySafeWithUndo(this UnityEngine.Object obj) {
 IntPtr exception = default;
 IntPtr* param = stackalloc IntPtr[1];
 *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySafeWithUndo_Public_Static_Void_Object_0, IntPtr.Zero, (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySafeWithUndo_Public_Static_Void_Object_0, IntPtr.Zero, (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 }
 
@@ -47,7 +47,7 @@ IntPtr* param = stackalloc IntPtr[1];
 *param = IL2CPP.Il2CppObjectBaseToPtr(go);
 // The pointer comes from the generic store. Nothing shown fills it, so it stays zero unless it is
 // set elsewhere.
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_TComponent_GameObject_0<TComponent>.Pointer, IntPtr.Zero, (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_TComponent_GameObject_0<TComponent>.Pointer, IntPtr.Zero, (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // Wraps the returned native component as TComponent.
 return IL2CPP.PointerToValueGeneric<TComponent>(ret, false, true);
@@ -59,7 +59,7 @@ public static unsafe UnityEngine.Bounds GetMaxRendererBounds(this UnityEngine.Ga
 IntPtr exception = default;
 IntPtr* param = stackalloc IntPtr[1];
 *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxRendererBounds_Public_Static_Bounds_GameObject_0, IntPtr.Zero, (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxRendererBounds_Public_Static_Bounds_GameObject_0, IntPtr.Zero, (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 // Bounds is a struct, so it comes back boxed and is copied out by unboxing.
 return *(Bounds*) IL2CPP.il2cpp_object_unbox(ret);
@@ -72,7 +72,7 @@ IntPtr exception = default;
 IntPtr* param = stackalloc IntPtr[2];
 *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
 *(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(renderers);
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxRendererBounds_Public_Static_Bounds_GameObject_IEnumerable_1_Renderer_0, IntPtr.Zero, (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxRendererBounds_Public_Static_Bounds_GameObject_IEnumerable_1_Renderer_0, IntPtr.Zero, (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 return *(Bounds*) IL2CPP.il2cpp_object_unbox(ret);
 }
@@ -84,7 +84,7 @@ IntPtr exception = default;
 IntPtr* param = stackalloc IntPtr[2];
 *param = IL2CPP.Il2CppObjectBaseToPtr(obj);
 *(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(renderers);
-IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalBounds_Public_Static_Bounds_GameObject_IEnumerable_1_MeshRenderer_0, IntPtr.Zero, (void **)param, ref exception);
+IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalBounds_Public_Static_Bounds_GameObject_IEnumerable_1_MeshRenderer_0, IntPtr.Zero, (void **)param, out exception);
 Il2CppException.RaiseExceptionIfNecessary(exception);
 return *(Bounds*) IL2CPP.il2cpp_object_unbox(ret);
 }

@@ -78,7 +78,7 @@ public static class JsonExtensions
         *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(defaultPath);
         // The exception slot is passed by ref so the native side can report a thrown managed
         // exception here instead of unwinding through this frame.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Public_Static_String_JToken_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Public_Static_String_JToken_String_0, (IntPtr)0, (void**)ptr, out intPtr);
         // Check for an exception before reading the result, because the result pointer means
         // nothing if the call threw.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -97,7 +97,7 @@ public static class JsonExtensions
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
         *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(name);
         *(ptr + 2) = IL2CPP.ManagedStringToIl2Cpp(defaultPath);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Public_Static_String_JObject_String_String_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Public_Static_String_JObject_String_String_0, (IntPtr)0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return IL2CPP.Il2CppStringToManaged(intPtr2);
     }
@@ -113,7 +113,7 @@ public static class JsonExtensions
         var ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(name);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColor_Public_Static_Color_JObject_String_0, (IntPtr)0, (void**)ptr,ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColor_Public_Static_Color_JObject_String_0, (IntPtr)0, (void**)ptr,out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns value types boxed, so the struct is copied out of the box. The
         // method must not return null, or this read goes through a null pointer.
@@ -128,7 +128,7 @@ public static class JsonExtensions
         var ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(name);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_JObject_String_0, (IntPtr)0, (void**)ptr,ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_JObject_String_0, (IntPtr)0, (void**)ptr,out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Same unboxing as GetColor. The managed Vector3 layout has to match the native one for
         // this copy to be valid.
@@ -143,7 +143,7 @@ public static class JsonExtensions
         // A single slot, because this overload reads the whole token and takes no property name.
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_JToken_0, (IntPtr)0, (void**)ptr,ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_JToken_0, (IntPtr)0, (void**)ptr,out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -155,7 +155,7 @@ public static class JsonExtensions
         var intPtr = IntPtr.Zero;
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector4_Public_Static_Vector4_JToken_0, (IntPtr)0, (void**)ptr,ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector4_Public_Static_Vector4_JToken_0, (IntPtr)0, (void**)ptr,out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(Vector4*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -167,7 +167,7 @@ public static class JsonExtensions
         var intPtr = IntPtr.Zero;
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetQuaternion_Public_Static_Quaternion_JToken_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetQuaternion_Public_Static_Quaternion_JToken_0, (IntPtr)0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(Quaternion*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -184,7 +184,7 @@ public static class JsonExtensions
         *(ptr + 2) = IL2CPP.ManagedStringToIl2Cpp(value);
         // The return pointer is unused, since the native method returns void. Only the exception
         // slot matters.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteProperty_Public_Static_Void_JsonWriter_String_String_0, (IntPtr)0, (void**)ptr,ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteProperty_Public_Static_Void_JsonWriter_String_String_0, (IntPtr)0, (void**)ptr,out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -198,7 +198,7 @@ public static class JsonExtensions
         var ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
         *(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(name);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriterStartArrayProperty_Public_Static_Void_JsonWriter_String_0, (IntPtr)0, (void**)ptr,ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriterStartArrayProperty_Public_Static_Void_JsonWriter_String_0, (IntPtr)0, (void**)ptr,out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -210,7 +210,7 @@ public static class JsonExtensions
         // A null curve is passed as a zero pointer. How that is handled is up to the native side.
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(animationCurve);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeToJson_Public_Static_JToken_AnimationCurve_0, (IntPtr)0, (void**)ptr,ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeToJson_Public_Static_JToken_AnimationCurve_0, (IntPtr)0, (void**)ptr,out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         var nativeClassPtr = intPtr2;
         JToken result;
@@ -237,7 +237,7 @@ public static class JsonExtensions
 	    var ptr = stackalloc IntPtr[1];
 	    *ptr = IL2CPP.Il2CppObjectBaseToPtr(token);
 	    // The result is a reference type, so it is null-checked below instead of unboxed.
-	    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationCurve_Public_Static_AnimationCurve_JToken_0, (IntPtr)0, (void**)ptr,ref intPtr);
+	    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationCurve_Public_Static_AnimationCurve_JToken_0, (IntPtr)0, (void**)ptr,out intPtr);
 	    Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	    var nativeClassPtr = intPtr2;
 	    AnimationCurve result;
@@ -261,7 +261,7 @@ public static class JsonExtensions
 	    var ptr = stackalloc IntPtr[1];
 	    *ptr = IL2CPP.Il2CppObjectBaseToPtr(token);
 	    // Same null-aware wrapping as GetAnimationCurve, applied to a Gradient.
-	    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGradient_Public_Static_Gradient_JToken_0, (IntPtr)0, (void**)ptr, ref intPtr);
+	    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGradient_Public_Static_Gradient_JToken_0, (IntPtr)0, (void**)ptr, out intPtr);
 	    Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	    var nativeClassPtr = intPtr2;
 	    Gradient result;
@@ -283,7 +283,7 @@ public static class JsonExtensions
         var intPtr = IntPtr.Zero;
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColor_Public_Static_Color_JToken_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColor_Public_Static_Color_JToken_0, (IntPtr)0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(Color*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -295,7 +295,7 @@ public static class JsonExtensions
         var intPtr = IntPtr.Zero;
         var ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(token);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectId_Public_Static_ObjectId_JToken_0, (IntPtr)0, (void**)ptr, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectId_Public_Static_ObjectId_JToken_0, (IntPtr)0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // ObjectId comes back boxed like the other structs and is copied out by value. Later
         // changes to the box do not reach the caller.
@@ -319,7 +319,7 @@ public static class JsonExtensions
 		    void** parameters = null;
 		    // The native constructor takes no arguments, so a null argument array is passed with
 		    // the new instance as the target.
-		    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+		    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
 		    Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	    }
 
@@ -335,7 +335,7 @@ public static class JsonExtensions
 		    *ptr = IL2CPP.Il2CppObjectBaseToPtr(k);
 		    // An instance call: the native pointer of this object is passed as the target, and the
 		    // token is the only argument.
-		    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetAnimationCurve_b__29_0_Internal_Keyframe_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetAnimationCurve_b__29_0_Internal_Keyframe_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		    Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		    // The Keyframe returned by each element conversion is copied out of its box by value.
 		    return *(Keyframe*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -349,7 +349,7 @@ public static class JsonExtensions
 		    IntPtr intPtr = IntPtr.Zero;
 		    IntPtr* ptr = stackalloc IntPtr[1];
 		    *ptr = IL2CPP.Il2CppObjectBaseToPtr(k);
-		    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGradient_b__30_0_Internal_GradientColorKey_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGradient_b__30_0_Internal_GradientColorKey_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		    Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		    // Each JSON element becomes one colour key. The box must not be null.
 		    return *(GradientColorKey*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -363,7 +363,7 @@ public static class JsonExtensions
 		    IntPtr intPtr = IntPtr.Zero;
 		    IntPtr* ptr = stackalloc IntPtr[1];
 		    *ptr = IL2CPP.Il2CppObjectBaseToPtr(k);
-		    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGradient_b__30_1_Internal_GradientAlphaKey_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGradient_b__30_1_Internal_GradientAlphaKey_JToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		    Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		    // Each JSON element becomes one alpha key, unboxed the same way as the colour keys.
 		    return *(GradientAlphaKey*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);

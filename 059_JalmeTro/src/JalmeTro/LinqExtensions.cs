@@ -43,7 +43,7 @@ public static class LinqExtensions
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(identitySelector);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_T_TIdentity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_T_TIdentity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Turns any exception raised inside the native call into a managed throw before the
 			// result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -76,7 +76,7 @@ public static class LinqExtensions
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(identitySelector);
 		// The method pointer comes from a per-instantiation store, one per pair of type arguments;
 		// the static call passes no instance.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinqExtensions.MethodInfoStoreGeneric_DistinctBy_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_T_TIdentity_0<T, TIdentity>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinqExtensions.MethodInfoStoreGeneric_DistinctBy_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_T_TIdentity_0<T, TIdentity>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// A zero return maps to null rather than to a wrapper around an empty pointer.
@@ -90,7 +90,7 @@ public static class LinqExtensions
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(identitySelector);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinqExtensions.MethodInfoStoreGeneric_By_Private_Static_IEqualityComparer_1_TSource_Func_2_TSource_TIdentity_0<TSource, TIdentity>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LinqExtensions.MethodInfoStoreGeneric_By_Private_Static_IEqualityComparer_1_TSource_Func_2_TSource_TIdentity_0<TSource, TIdentity>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEqualityComparer<TSource>>(intPtr3) : null;

@@ -31,7 +31,7 @@ namespace JalmeTro
 
             // The pointer comes from a per-T generic store, so each closed type T has its own
             // method handle; the instance argument is zero because the target is static.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IndexOf_Public_Static_Int32_IEnumerable_1_T_Func_2_T_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)param, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IndexOf_Public_Static_Int32_IEnumerable_1_T_Func_2_T_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)param, out exc);
             // Must run before the result is touched: when the call threw, exc is set and the
             // returned pointer is not a usable box.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ namespace JalmeTro
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)predicate)
             };
 
-            var ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IndexesOf_Public_Static_IEnumerable_1_Int32_IEnumerable_1_T_Func_2_T_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)param, ref exc);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IndexesOf_Public_Static_IEnumerable_1_Int32_IEnumerable_1_T_Func_2_T_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)param, out exc);
             // Raises any native exception before the result pointer is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result maps to null; otherwise the pool returns a managed wrapper over the
@@ -109,7 +109,7 @@ namespace JalmeTro
                 IntPtr exc = default(IntPtr);
                 // Forwarding disposal lets the native side release the inner enumerator it holds
                 // in __7__wrap2.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -119,7 +119,7 @@ namespace JalmeTro
             {
                 IntPtr exc = default(IntPtr);
                 // Advances the native iteration state held in this object's fields.
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boolean comes back boxed; true means __2__current now holds the next
                 // matching position.
@@ -131,7 +131,7 @@ namespace JalmeTro
             public unsafe void __m__Finally1()
             {
                 IntPtr exc = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -141,7 +141,7 @@ namespace JalmeTro
                 get
                 {
                     IntPtr exc = default(IntPtr);
-                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxes the int position produced by the last successful MoveNext.
                     return *(int*)((IL2CPP.il2cpp_object_unbox(ptr)));
@@ -153,7 +153,7 @@ namespace JalmeTro
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IntPtr exc = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -164,7 +164,7 @@ namespace JalmeTro
                 get
                 {
                     IntPtr exc = default(IntPtr);
-                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same value as the int Current, but returned as a native object wrapper; zero
                     // maps to null.
@@ -177,7 +177,7 @@ namespace JalmeTro
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<int> System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator()
             {
                 IntPtr exc = default(IntPtr);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native method may return this same object or a fresh one, depending on
                 // thread and state fields kept natively.
@@ -189,7 +189,7 @@ namespace JalmeTro
             public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
             {
                 IntPtr exc = default(IntPtr);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (Il2CppSystem.Collections.IEnumerator)((ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr));
             }

@@ -54,7 +54,7 @@ namespace JalmeTro
 				nint val = default(nint);
 				// Static call, so the instance argument is IntPtr.Zero and no arguments are
 				// passed. A non-zero val after the call means the native side threw.
-				nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoggingMessage_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref val);
+				nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoggingMessage_Public_Static_get_Boolean_0, IntPtr.Zero, null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The result comes back boxed. Unboxing gives a pointer to the raw bool, which is
 				// read once and copied out.
@@ -69,7 +69,7 @@ namespace JalmeTro
 			nint exc = default(nint);
 			// exc is written only when the native call throws. The next line rethrows it as a
 			// managed exception, so failures are never silently dropped.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -78,7 +78,7 @@ namespace JalmeTro
 		public unsafe static void DisableCloudDiagnosticsOnMobile()
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableCloudDiagnosticsOnMobile_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableCloudDiagnosticsOnMobile_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -87,7 +87,7 @@ namespace JalmeTro
 		public unsafe static void Unload()
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unload_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unload_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -100,7 +100,7 @@ namespace JalmeTro
 			// parameter. It lives on the stack and is only valid for this call.
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handler);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddHandler_Public_Static_Void_ICrashReportHandler_0, IntPtr.Zero, ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddHandler_Public_Static_Void_ICrashReportHandler_0, IntPtr.Zero, ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -113,7 +113,7 @@ namespace JalmeTro
 			// never added is treated.
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)handler);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveHandler_Public_Static_Void_ICrashReportHandler_0, IntPtr.Zero, ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveHandler_Public_Static_Void_ICrashReportHandler_0, IntPtr.Zero, ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -130,7 +130,7 @@ namespace JalmeTro
 			*(IntPtr*)(ptr + num) = IL2CPP.ManagedStringToIl2Cpp(value);
 			// Both strings are converted to native strings on every call. Only the string overload
 			// is exposed here, although bool, int and float native overloads are also resolved.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMetaData_Public_Static_Void_String_String_0, IntPtr.Zero, ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMetaData_Public_Static_Void_String_String_0, IntPtr.Zero, ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -139,7 +139,7 @@ namespace JalmeTro
 		public unsafe static void EndAppStartup()
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAppStartup_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAppStartup_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

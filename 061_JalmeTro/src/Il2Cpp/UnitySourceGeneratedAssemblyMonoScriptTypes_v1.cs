@@ -42,7 +42,7 @@ namespace Il2Cpp
             IntPtr* ptr = null;
             // A static method takes no instance, so the object pointer is zero, and the argument
             // array is null because the method has no parameters.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)ptr, out zero);
             // Turns a native exception captured in the out slot into a managed throw before the
             // result pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -59,7 +59,7 @@ namespace Il2Cpp
             IntPtr* ptr = null;
             // The native constructor must run on the allocated object, or its fields keep their
             // default values.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
         

@@ -52,7 +52,7 @@ namespace JalmeTro
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(ctx);
             // The method is looked up on the object's runtime class, so an override in a native
             // subclass runs rather than the abstract base slot.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Module.NativeMethodInfoPtr_BindAsync_Public_Abstract_Virtual_New_Task_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Module.NativeMethodInfoPtr_BindAsync_Public_Abstract_Virtual_New_Task_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             // Any native exception left in zero is rethrown as a managed exception before the
             // returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -67,7 +67,7 @@ namespace JalmeTro
             IntPtr zero = IntPtr.Zero;
             // No arguments, so a null argument array is passed.
             void* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Module.NativeMethodInfoPtr_Unbind_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Module.NativeMethodInfoPtr_Unbind_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -80,7 +80,7 @@ namespace JalmeTro
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void* ptr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Module.NativeMethodInfoPtr_get_Category_Public_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Module.NativeMethodInfoPtr_get_Category_Public_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // Converts the native string result; a zero pointer gives null.
                 return IL2CPP.Il2CppStringToManaged(num);
@@ -95,7 +95,7 @@ namespace JalmeTro
             void* ptr = null;
             // Static native method, so the instance argument is IntPtr.Zero; the method pointer is
             // the one closed over TModule, not the open generic stored on Module.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Module.MethodInfoStoreGeneric_Get_Public_Static_TModule_0<TModule>.Pointer, default(IntPtr), (void**)ptr, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Module.MethodInfoStoreGeneric_Get_Public_Static_TModule_0<TModule>.Pointer, default(IntPtr), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // A zero result becomes null for reference types, since TModule is constrained to
             // class.
@@ -108,7 +108,7 @@ namespace JalmeTro
         {
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(Module.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(Module.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -36,7 +36,7 @@ namespace JalmeTro
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(module);
             // The call is static, so no instance pointer is passed.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.NativeMethodInfoPtr_RegisterModule_Internal_Static_Void_IModule_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.NativeMethodInfoPtr_RegisterModule_Internal_Static_Void_IModule_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             // Any native exception, for example from a duplicate or null module, is rethrown here
             // as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -53,7 +53,7 @@ namespace JalmeTro
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(module);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.NativeMethodInfoPtr_UnregisterModule_Internal_Static_Void_IModule_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.NativeMethodInfoPtr_UnregisterModule_Internal_Static_Void_IModule_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -71,7 +71,7 @@ namespace JalmeTro
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(obj);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(stopAtType);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.NativeMethodInfoPtr_Inject_Public_Static_Void_Object_Type_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.NativeMethodInfoPtr_Inject_Public_Static_Void_Object_Type_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -86,7 +86,7 @@ namespace JalmeTro
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(module);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.NativeMethodInfoPtr_GetInterfaceTypes_Private_Static_IEnumerable_1_Type_IModule_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.NativeMethodInfoPtr_GetInterfaceTypes_Private_Static_IEnumerable_1_Type_IModule_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Type>>(intPtr3);
         }

@@ -62,7 +62,7 @@ namespace JalmeTro
                     // The getter takes no arguments, so a null argument array is passed.
                     IntPtr* intPtr2 = null;
                     // The instance pointer is zero because the getter is static.
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.ModuleInterfaceGetter<TModule>.NativeMethodInfoPtr_get_IsModuleSet_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.ModuleInterfaceGetter<TModule>.NativeMethodInfoPtr_get_IsModuleSet_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
                     // This must run before the result is unboxed. After a native exception the
                     // returned pointer is not a valid boxed value.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -84,7 +84,7 @@ namespace JalmeTro
                     System.IntPtr intPtr = default(System.IntPtr);
                     IntPtr* intPtr2 = null;
                     // The call is static, with no arguments and a zero instance.
-                    IntPtr valuePointer = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.ModuleInterfaceGetter<TModule>.NativeMethodInfoPtr_get_Module_Public_Static_get_TModule_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+                    IntPtr valuePointer = IL2CPP.il2cpp_runtime_invoke(ModuleInjector.ModuleInterfaceGetter<TModule>.NativeMethodInfoPtr_get_Module_Public_Static_get_TModule_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Converts the returned pointer to TModule. The flags differ from those of the
                     // backing-field reader below, because this value came from a method call
@@ -195,7 +195,7 @@ namespace JalmeTro
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -210,7 +210,7 @@ namespace JalmeTro
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The bool result arrives boxed and is read after the exception check.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -226,7 +226,7 @@ namespace JalmeTro
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -243,7 +243,7 @@ namespace JalmeTro
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr intPtr = default(System.IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Type>(intPtr3);
                 }
@@ -260,7 +260,7 @@ namespace JalmeTro
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -276,7 +276,7 @@ namespace JalmeTro
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr intPtr = default(System.IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
                 }
@@ -293,7 +293,7 @@ namespace JalmeTro
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type>>(intPtr3);
             }
@@ -308,7 +308,7 @@ namespace JalmeTro
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ModuleInjector._GetInterfaceTypes_d__7.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
             }

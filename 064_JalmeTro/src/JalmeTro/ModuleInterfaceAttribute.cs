@@ -44,7 +44,7 @@ namespace JalmeTro
                 IntPtr exc = default;
                 // Invoked through the runtime rather than by reading the backing field, so any
                 // native getter logic runs.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InterfaceType_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InterfaceType_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // Rethrows a native exception as a managed one before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A native null becomes managed null; otherwise the pool returns the wrapper for
@@ -60,7 +60,7 @@ namespace JalmeTro
             IntPtr exc = default;
             var __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -222,7 +222,7 @@ namespace JalmeTro
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr intPtr = default;
                 var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ModuleLoader.NativeMethodInfoPtr_get_IsLoaded_Public_get_Boolean_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
                 // A native exception comes back through intPtr, not as a throw. It must be
                 // rethrown before the result is used, because on failure the result is not valid.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -297,7 +297,7 @@ namespace JalmeTro
                 ModuleLoader.
                     NativeMethodInfoPtr_add_Unloading_Public_Static_add_Void_Action_1_ModuleLoader_0,
                 (nint)0,
-                (void**)intPtr2, ref intPtr);
+                (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -322,7 +322,7 @@ namespace JalmeTro
                 ModuleLoader.
                     NativeMethodInfoPtr_remove_Unloading_Public_Static_rem_Void_Action_1_ModuleLoader_0,
                 (nint)0,
-                (void**)intPtr2, ref intPtr);
+                (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -344,7 +344,7 @@ namespace JalmeTro
                     ModuleLoader.
                         NativeMethodInfoPtr_get_Modules_Internal_get_Il2CppReferenceArray_1_Module_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this),
-                    null, ref intPtr);
+                    null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A zero result maps to null, so callers must handle a loader with no module
                 // array.
@@ -368,7 +368,7 @@ namespace JalmeTro
                     ModuleLoader.
                         NativeMethodInfoPtr_set_Modules_Internal_set_Void_Il2CppReferenceArray_1_Module_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2,
-                    ref intPtr);
+                    out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -384,7 +384,7 @@ namespace JalmeTro
             IntPtr intPtr = default;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 ModuleLoader.NativeMethodInfoPtr_OnEnable_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -399,7 +399,7 @@ namespace JalmeTro
             IntPtr intPtr = default;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 ModuleLoader.NativeMethodInfoPtr_OnDisable_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -420,7 +420,7 @@ namespace JalmeTro
                 ModuleLoader.
                     NativeMethodInfoPtr_GetAllModules_Public_IEnumerable_1_Module_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null,
-                ref intPtr);
+                out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (nint)intPtr2 ==
                 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Module>>(
@@ -455,7 +455,7 @@ namespace JalmeTro
                     NativeMethodInfoPtr_LoadModulesAsync_Public_Task_AsyncContext_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this),
                 (void**)intPtr2,
-                ref intPtr);
+                out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (nint)intPtr3 ==
                 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(
@@ -477,7 +477,7 @@ namespace JalmeTro
             IntPtr intPtr = default;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 ModuleLoader.NativeMethodInfoPtr_UnloadModules_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -503,7 +503,7 @@ namespace JalmeTro
                 ModuleLoader.
                     NativeMethodInfoPtr_CreateInstance_Public_Static_ModuleLoader_Il2CppReferenceArray_1_ModuleLoader_Il2CppReferenceArray_1_Module_0,
                 (nint)0, (void**)intPtr2,
-                ref intPtr);
+                out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (nint)intPtr3 ==
                 0 ? null : Il2CppObjectPool.Get<ModuleLoader>((nint)intPtr3);
@@ -523,7 +523,7 @@ namespace JalmeTro
             IntPtr intPtr = default;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 ModuleLoader.NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -684,7 +684,7 @@ namespace JalmeTro
                     ModuleLoader._GetAllModules_d__15.
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null,
-                    ref intPtr);
+                    out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -704,7 +704,7 @@ namespace JalmeTro
                     ModuleLoader._GetAllModules_d__15.
                         NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null,
-                    ref intPtr);
+                    out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -725,7 +725,7 @@ namespace JalmeTro
                     ModuleLoader._GetAllModules_d__15.
                         NativeMethodInfoPtr___m__Finally1_Private_Void_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null,
-                    ref intPtr);
+                    out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -743,7 +743,7 @@ namespace JalmeTro
                     var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                         ModuleLoader._GetAllModules_d__15.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Highrise_Module__get_Current_Private_Virtual_Final_New_get_Module_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this),
-                        null, ref intPtr);
+                        null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return (nint)intPtr2 ==
                         0 ? null : Il2CppObjectPool.Get<Module>((nint)intPtr2);
@@ -762,7 +762,7 @@ namespace JalmeTro
                     ModuleLoader._GetAllModules_d__15.
                         NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null,
-                    ref intPtr);
+                    out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -780,7 +780,7 @@ namespace JalmeTro
                     var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                         ModuleLoader._GetAllModules_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this),
-                        null, ref intPtr);
+                        null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return (nint)intPtr2 ==
                         0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>((nint)intPtr2);
@@ -800,7 +800,7 @@ namespace JalmeTro
                     ModuleLoader._GetAllModules_d__15.
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Highrise_Module__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Module_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null,
-                    ref intPtr);
+                    out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (nint)intPtr2 ==
                     0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Module>>(
@@ -820,7 +820,7 @@ namespace JalmeTro
                     ModuleLoader._GetAllModules_d__15.
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null,
-                    ref intPtr);
+                    out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (nint)intPtr2 ==
                     0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(
@@ -1116,7 +1116,7 @@ namespace JalmeTro
                         NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,
                     IL2CPP.il2cpp_object_unbox(
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)),
-                    null, ref intPtr);
+                    null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -1142,7 +1142,7 @@ namespace JalmeTro
                     IL2CPP.il2cpp_object_unbox(
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)),
                     (void**)intPtr2,
-                    ref intPtr);
+                    out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

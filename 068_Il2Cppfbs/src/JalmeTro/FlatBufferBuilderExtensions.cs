@@ -27,7 +27,7 @@ public static class FlatBufferBuilderExtensions
 		// The runtime takes an array of argument pointers, here holding only the builder.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(fbb);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Rethrows a game-side exception as a managed one, so it must follow the invoke and come
 		// before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,7 +41,7 @@ public static class FlatBufferBuilderExtensions
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(fbb);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseSizedByteArray_Public_Static_Il2CppStructArray_1_Byte_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseSizedByteArray_Public_Static_Il2CppStructArray_1_Byte_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// A null native array becomes null here, not an empty array, so callers must check for
@@ -89,7 +89,7 @@ public static class FlatBufferBuilderExtensions
 			// The offset is a boxed value type, so the method receives a pointer to its unboxed
 			// data rather than to the box.
 			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotImplemented_Private_Static_Int32_FlatBufferBuilder_Offset_1_T_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotImplemented_Private_Static_Int32_FlatBufferBuilder_Offset_1_T_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native int result comes back boxed, so it is unboxed and read as a 32-bit value.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -137,7 +137,7 @@ public static class FlatBufferBuilderExtensions
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -153,7 +153,7 @@ public static class FlatBufferBuilderExtensions
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(fbb);
 			// Passes the offset struct by pointer into its unboxed data.
 			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__1_0_Internal_Int32_FlatBufferBuilder_Offset_1_ConnectRoomRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__1_0_Internal_Int32_FlatBufferBuilder_Offset_1_ConnectRoomRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -167,7 +167,7 @@ public static class FlatBufferBuilderExtensions
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(fbb);
 			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__1_1_Internal_Int32_FlatBufferBuilder_Offset_1_LeaveCurrentRoomEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__1_1_Internal_Int32_FlatBufferBuilder_Offset_1_LeaveCurrentRoomEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -181,7 +181,7 @@ public static class FlatBufferBuilderExtensions
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(fbb);
 			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__1_2_Internal_Int32_FlatBufferBuilder_Offset_1_GetRoomListRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__1_2_Internal_Int32_FlatBufferBuilder_Offset_1_GetRoomListRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

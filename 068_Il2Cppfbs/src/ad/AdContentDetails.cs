@@ -13,7 +13,7 @@ namespace Il2Cppfbs.ad
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(System.IntPtr);
                 var __ret = (System.IntPtr*) null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeepLink_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeepLink_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -28,7 +28,7 @@ namespace Il2Cppfbs.ad
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(System.IntPtr);
                 var __ret = (System.IntPtr*) null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallToAction_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallToAction_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -43,7 +43,7 @@ namespace Il2Cppfbs.ad
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(System.IntPtr);
                 var __ret = (System.IntPtr*) null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AuthorName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AuthorName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.ad
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(System.IntPtr);
                 var __ret = (System.IntPtr*) null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AuthorThumbnail_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AuthorThumbnail_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
             }

@@ -13,7 +13,7 @@ namespace Il2Cppfbs.ad
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(System.IntPtr);
                 var __ret = (System.IntPtr*) null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -28,7 +28,7 @@ namespace Il2Cppfbs.ad
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(System.IntPtr);
                 var __ret = (System.IntPtr*) null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementSource_Public_get_AdPlacementSource_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementSource_Public_get_AdPlacementSource_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(AdPlacementSource*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -43,7 +43,7 @@ namespace Il2Cppfbs.ad
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(System.IntPtr);
                 var __ret = (System.IntPtr*) null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectionId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectionId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.ad
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(System.IntPtr);
                 var __ret = (System.IntPtr*) null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentDetails_Public_get_Nullable_1_AdContentDetails_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentDetails_Public_get_Nullable_1_AdContentDetails_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __ret, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return new Il2CppSystem.Nullable<AdContentDetails>(__result);
             }
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.ad
         {
             var ret = default(System.IntPtr);
             var __ret = stackalloc System.IntPtr[2]; *(System.IntPtr*) __ret = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder); *(System.IntPtr*) (__ret + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(contentDetailsOffset));
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddContentDetails_Public_Static_Void_FlatBufferBuilder_Offset_1_AdContentDetails_0, System.IntPtr.Zero, (void**) __ret, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddContentDetails_Public_Static_Void_FlatBufferBuilder_Offset_1_AdContentDetails_0, System.IntPtr.Zero, (void**) __ret, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -80,7 +80,7 @@ namespace Il2Cppfbs.ad
         {
             var ret = default(System.IntPtr);
             var __ret = stackalloc System.IntPtr[1]; *(System.IntPtr*) __ret = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAdMetadata_Public_Static_Offset_1_AdMetadata_FlatBufferBuilder_0, System.IntPtr.Zero, (void**) __ret, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAdMetadata_Public_Static_Offset_1_AdMetadata_FlatBufferBuilder_0, System.IntPtr.Zero, (void**) __ret, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             return new Il2CppGoogle.FlatBuffers.Offset<AdMetadata>(__result);
         }

@@ -26,7 +26,7 @@ namespace Il2Cppfbs.asset
 				nint value = default(nint);
 				// The getter runs on the unboxed struct data, since the native method expects the
 				// value itself rather than its box.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VersionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VersionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// The runtime returns the int boxed, so it is unboxed and read here; the result is
 				// the number of entries in the versions vector.

@@ -32,7 +32,7 @@ namespace Il2Cppfbs.asset
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
 			*ptr = intPtr;
 			// Static methods are invoked with a zero instance pointer.
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsAssetSerializationFormat_Public_Static_AssetSerializationFormat_ByteBuffer_0, 0, (void**)ptr, ref value);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsAssetSerializationFormat_Public_Static_AssetSerializationFormat_ByteBuffer_0, 0, (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The returned pointer is a boxed struct that the wrapper keeps.
 			return new AssetSerializationFormat(ptr2);
@@ -51,7 +51,7 @@ namespace Il2Cppfbs.asset
 			// The reuse object is passed as unboxed struct data and must not be null, unlike the
 			// buffer.
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsAssetSerializationFormat_Public_Static_AssetSerializationFormat_ByteBuffer_AssetSerializationFormat_0, 0, (void**)ptr, ref value);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsAssetSerializationFormat_Public_Static_AssetSerializationFormat_ByteBuffer_AssetSerializationFormat_0, 0, (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return new AssetSerializationFormat(ptr2);
 		}
@@ -92,7 +92,7 @@ namespace Il2Cppfbs.asset
 				nint value = default(nint);
 				// Same unbox-and-invoke pattern as the other getters; the version read comes from
 				// the root table in the buffer.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// Reads the unsigned 32-bit version out of the boxed result.
 				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -112,7 +112,7 @@ namespace Il2Cppfbs.asset
 			// A null builder becomes a zero pointer and is left to the native method.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			*ptr = intPtr;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAssetSerializationFormat_Public_Static_Offset_1_AssetSerializationFormat_FlatBufferBuilder_0, 0, (void**)ptr, ref value);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAssetSerializationFormat_Public_Static_Offset_1_AssetSerializationFormat_FlatBufferBuilder_0, 0, (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The offset wrapper takes the returned boxed pointer directly.
 			return new Offset<AssetSerializationFormat>(ptr2);

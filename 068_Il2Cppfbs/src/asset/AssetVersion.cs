@@ -26,7 +26,7 @@ namespace Il2Cppfbs.asset
 				nint value = default(nint);
 				// The native getter expects the struct's data, so the boxed value is unboxed
 				// first.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// Unboxes the returned unsigned 32-bit version number.
 				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -43,7 +43,7 @@ namespace Il2Cppfbs.asset
 				nint value = default(nint);
 				// Reads this entry's format number; it is kept separately from the version, so the
 				// two can vary independently.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerializationFormat_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerializationFormat_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}

@@ -87,7 +87,7 @@ namespace Il2Cppfbs.avatar
                 System.IntPtr exception = default;
                 // Avatar is a native value type, so the instance pointer passed to the call is the
                 // unboxed data, not the box header. Every getter below follows this pattern.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 // A native exception raised inside the call is rethrown here as a managed
                 // exception, before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -103,7 +103,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_Username_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_Username_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -120,7 +120,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_PositionType_Public_get_AnyAvatarPosition_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_PositionType_Public_get_AnyAvatarPosition_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Value-type results come back boxed; dereferencing the unboxed pointer copies the
                 // value out. A null result here would fault, so this relies on the native getter
@@ -135,7 +135,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_RenderState_Public_get_Nullable_1_RenderState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_RenderState_Public_get_Nullable_1_RenderState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The Nullable comes back boxed and is wrapped without checking HasValue. An
                 // absent sub-table gives an empty Nullable, not an exception.
@@ -149,7 +149,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.clothing.ClothingEntityList>(result);
             }
@@ -161,7 +161,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_Indicator_Public_get_Nullable_1_Indicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_Indicator_Public_get_Nullable_1_Indicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.room.indicator.Indicator>(result);
             }
@@ -173,7 +173,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_IsNPC_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_IsNPC_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The bool is copied out of its box in the same way as in PositionType.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -186,7 +186,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_IdleState_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_IdleState_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -198,7 +198,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.character.CharacterEntity>(result);
             }
@@ -210,7 +210,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_IsBot_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_IsBot_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -222,7 +222,7 @@ namespace Il2Cppfbs.avatar
             get
             {
                 System.IntPtr exception = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_IsBlocked_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_get_IsBlocked_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -237,7 +237,7 @@ namespace Il2Cppfbs.avatar
             System.IntPtr exception = default;
             // Position is generic on the native side, so it is invoked through the per-TTable
             // closed method pointer rather than the open one kept in the static fields.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.MethodInfoStoreGeneric_Position_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.MethodInfoStoreGeneric_Position_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Nullable, and it is wrapped as is. Callers should
             // check HasValue, because an avatar whose position is of another kind, or has none,
@@ -250,7 +250,7 @@ namespace Il2Cppfbs.avatar
         public unsafe Il2Cppfbs.geometry.Vec3 PositionAsgeometry_Vec3()
         {
             System.IntPtr exception = default;
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_PositionAsgeometry_Vec3_Public_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_PositionAsgeometry_Vec3_Public_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2Cppfbs.geometry.Vec3(result);
         }
@@ -260,7 +260,7 @@ namespace Il2Cppfbs.avatar
         public unsafe Il2Cppfbs.geometry.AnchorPosition PositionAsgeometry_AnchorPosition()
         {
             System.IntPtr exception = default;
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_PositionAsgeometry_AnchorPosition_Public_AnchorPosition_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Avatar.NativeMethodInfoPtr_PositionAsgeometry_AnchorPosition_Public_AnchorPosition_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2Cppfbs.geometry.AnchorPosition(result);
         }

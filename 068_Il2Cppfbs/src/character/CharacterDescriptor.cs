@@ -60,7 +60,7 @@ namespace Il2Cppfbs.character
                 // Instance methods of a native value type expect the unboxed data pointer as
                 // "this", so the box is unwrapped first; a null argument array matches a getter
                 // with no parameters.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 // Turns a native exception reported through exc into a managed throw, so a failed
                 // call never reaches the conversion below.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpeciesName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpeciesName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -97,7 +97,7 @@ namespace Il2Cppfbs.character
                 IntPtr* intPtr = null;
                 // The native Nullable comes back boxed, so the wrapper keeps that box pointer;
                 // HasValue on it tells apart a missing table from a present one.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopAttributes_Public_get_Nullable_1_ShopAttributes_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopAttributes_Public_get_Nullable_1_ShopAttributes_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.item.ShopAttributes>(ptr);
             }
@@ -114,7 +114,7 @@ namespace Il2Cppfbs.character
                 IntPtr* intPtr = null;
                 // Same boxed-Nullable pattern as ShopAttributes, so an absent asset reaches
                 // callers as an empty Nullable rather than as null.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Asset_Public_get_Nullable_1_AssetInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Asset_Public_get_Nullable_1_AssetInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.asset.AssetInfo>(ptr);
             }
@@ -129,7 +129,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -144,7 +144,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -159,7 +159,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -174,7 +174,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkeletonType_Public_get_SkeletonType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkeletonType_Public_get_SkeletonType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // An enum result comes back boxed; unboxing gives a pointer to its raw value,
                 // which is copied out before the box can be collected.
@@ -191,7 +191,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converted like the other string getters, so null is a possible result whenever
                 // the native getter returns null.

@@ -46,7 +46,7 @@ namespace Il2Cppfbs.character
             IntPtr* intPtr = stackalloc global::System.IntPtr[1];
             *(global::System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
             // Static methods take IntPtr.Zero as their instance argument.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.character.CharacterDescriptorFile.NativeMethodInfoPtr_GetRootAsCharacterDescriptorFile_Public_Static_CharacterDescriptorFile_ByteBuffer_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.character.CharacterDescriptorFile.NativeMethodInfoPtr_GetRootAsCharacterDescriptorFile_Public_Static_CharacterDescriptorFile_ByteBuffer_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned pointer is a boxed struct; the wrapper adopts it without copying it.
             return new global::Il2Cppfbs.character.CharacterDescriptorFile(ptr);
@@ -68,7 +68,7 @@ namespace Il2Cppfbs.character
             *(global::System.IntPtr*)(intPtr + sizeof(global::System.IntPtr) / sizeof(global::System.IntPtr) * 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
             // The result is a new box, so reading from it does not depend on the state of obj once
             // the call returns.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.character.CharacterDescriptorFile.NativeMethodInfoPtr_GetRootAsCharacterDescriptorFile_Public_Static_CharacterDescriptorFile_ByteBuffer_CharacterDescriptorFile_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.character.CharacterDescriptorFile.NativeMethodInfoPtr_GetRootAsCharacterDescriptorFile_Public_Static_CharacterDescriptorFile_ByteBuffer_CharacterDescriptorFile_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new global::Il2Cppfbs.character.CharacterDescriptorFile(ptr);
         }
@@ -82,7 +82,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClothesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClothesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The count is read from a boxed int; 0 means an empty or absent list, so loops
                 // bounded by it simply do not run.
@@ -99,7 +99,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.character.CharacterDescriptorFile.NativeMethodInfoPtr_get_PetsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.character.CharacterDescriptorFile.NativeMethodInfoPtr_get_PetsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same unboxing as ClothesLength; the value bounds valid indices for Pets from 0
                 // to PetsLength - 1.

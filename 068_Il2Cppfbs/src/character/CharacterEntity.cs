@@ -55,7 +55,7 @@ namespace Il2Cppfbs.character
                 // CharacterEntity is a value type, so the instance argument must be the unboxed
                 // data pointer. The boxed pointer would shift every field read by the object
                 // header size.
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref value);
+                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // A null native string becomes a null managed string, so callers must handle a
                 // missing descriptor id.
@@ -72,7 +72,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value = default(IntPtr);
                 void** ptr = null;
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref value);
+                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // A bool return comes back boxed. Unboxing gives a pointer to its single byte,
                 // which is read directly.
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value = default(IntPtr);
                 void** ptr = null;
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref value);
+                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // The getter returns the Nullable boxed, and the wrapper is built around that
                 // pointer. Whether a value is present is read from the Nullable itself, not from a
@@ -107,7 +107,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value = default(IntPtr);
                 void** ptr = null;
-                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_get_CharacterInfo_Public_get_Nullable_1_CharacterInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref value);
+                IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_get_CharacterInfo_Public_get_Nullable_1_CharacterInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return new Il2CppSystem.Nullable<CharacterInfo>(value2);
             }
@@ -133,7 +133,7 @@ namespace Il2Cppfbs.character
             ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
             // Static methods are invoked with a zero instance pointer. Any exception thrown
             // natively is written to value instead of unwinding through managed code.
-            IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, ptr, out value);
             // This must run after every invoke. Otherwise a native exception would be silently
             // dropped and the caller would carry on with a half-built table.
             Il2CppException.RaiseExceptionIfNecessary(value);
@@ -147,7 +147,7 @@ namespace Il2Cppfbs.character
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset));
-            IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ItemMetadata_0, IntPtr.Zero, ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ItemMetadata_0, IntPtr.Zero, ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -163,7 +163,7 @@ namespace Il2Cppfbs.character
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterInfoOffset));
-            IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_AddCharacterInfo_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterInfo_0, IntPtr.Zero, ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_AddCharacterInfo_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterInfo_0, IntPtr.Zero, ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -178,7 +178,7 @@ namespace Il2Cppfbs.character
             IntPtr value = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_EndCharacterEntity_Public_Static_Offset_1_CharacterEntity_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref value);
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(CharacterEntity.NativeMethodInfoPtr_EndCharacterEntity_Public_Static_Offset_1_CharacterEntity_FlatBufferBuilder_0, IntPtr.Zero, ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The returned value is the boxed Offset, which is wrapped as it is. Its value only
             // has meaning inside the buffer of this builder.

@@ -30,7 +30,7 @@ namespace Il2Cppfbs.character
 				// This is a value type, so the native getter needs the unboxed address of the
 				// struct data as its instance, not the boxed object. The argument array is null
 				// because the getter takes no arguments, and value receives any native exception.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_StackId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_StackId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out value);
 				// This check has to come before the result is converted, because after a native
 				// exception the returned pointer has no defined meaning.
 				Il2CppException.RaiseExceptionIfNecessary(value);
@@ -49,7 +49,7 @@ namespace Il2Cppfbs.character
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				void** ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// As with StackId, an absent name yields null rather than an empty string.
 				return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -65,7 +65,7 @@ namespace Il2Cppfbs.character
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				void** ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_Traits_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_Traits_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// The returned pointer is wrapped as a boxed Nullable. A missing traits table is
 				// shown by the Nullable having no value, not by a null return.
@@ -82,7 +82,7 @@ namespace Il2Cppfbs.character
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				void** ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_Equipped_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_Equipped_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// The same wrapping as Traits. Absence of equipment is read from the Nullable, not
 				// from null.
@@ -99,7 +99,7 @@ namespace Il2Cppfbs.character
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				void** ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_InventoryLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_InventoryLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// A value-type result arrives boxed, so it is unboxed and read as a 32-bit int. An
 				// empty inventory gives 0.
@@ -116,7 +116,7 @@ namespace Il2Cppfbs.character
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				void** ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_Override_Public_get_Nullable_1_DescriptorInfoOverride_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_Override_Public_get_Nullable_1_DescriptorInfoOverride_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// The override is optional, and its absence shows up as an empty Nullable.
 				return new Il2CppSystem.Nullable<DescriptorInfoOverride>(intPtr);
@@ -132,7 +132,7 @@ namespace Il2Cppfbs.character
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				void** ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_CanRename_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_CanRename_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// The boxed result is unboxed and read as a bool.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -148,7 +148,7 @@ namespace Il2Cppfbs.character
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				void** ptr2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_DefaultName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_get_DefaultName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr2, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// This may be null when no default name is stored.
 				return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -166,7 +166,7 @@ namespace Il2Cppfbs.character
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			*(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(traitsOffset));
 			// This is a static native method, so the instance pointer is zero.
-			IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_AddTraits_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_AddTraits_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, ptr, out intPtr);
 			// Native exceptions surface here, for example if the builder is not inside a started
 			// table.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -180,7 +180,7 @@ namespace Il2Cppfbs.character
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			*(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(equippedOffset));
-			IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_AddEquipped_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_AddEquipped_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -192,7 +192,7 @@ namespace Il2Cppfbs.character
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			*(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideOffset));
-			IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_AddOverride_Public_Static_Void_FlatBufferBuilder_Offset_1_DescriptorInfoOverride_0, IntPtr.Zero, ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_AddOverride_Public_Static_Void_FlatBufferBuilder_Offset_1_DescriptorInfoOverride_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -204,7 +204,7 @@ namespace Il2Cppfbs.character
 			// One slot holds only the builder.
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_EndCharacterInfo_Public_Static_Offset_1_CharacterInfo_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CharacterInfo.NativeMethodInfoPtr_EndCharacterInfo_Public_Static_Offset_1_CharacterInfo_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native result is a boxed Offset, and it is wrapped rather than unboxed. Its
 			// value is the finished table's position in the builder, to be used after all the Add

@@ -70,7 +70,7 @@ namespace Il2Cppfbs.character
 				IntPtr intPtr = IntPtr.Zero;
 				// Instance calls on a value type must receive the unboxed data pointer, not the
 				// box, which is why the object is unboxed before being passed as the receiver.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				// A non-zero exception pointer from the runtime is turned into a managed exception
 				// here; the return value is not read when this throws.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -86,7 +86,7 @@ namespace Il2Cppfbs.character
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_ActivePalette_Public_get_SByte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_ActivePalette_Public_get_SByte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Runtime invoke returns value-type results boxed, so the getter unboxes and reads
 				// one signed byte; reading a wider type would pull in bytes past the value.
@@ -102,7 +102,7 @@ namespace Il2Cppfbs.character
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_Equipped_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_Equipped_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boxed result is read as a single byte-sized bool, the same
 				// unbox-and-dereference pattern as the other scalar getters.
@@ -118,7 +118,7 @@ namespace Il2Cppfbs.character
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_CharacterBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_CharacterBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
 			}
@@ -132,7 +132,7 @@ namespace Il2Cppfbs.character
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
 			}
@@ -146,7 +146,7 @@ namespace Il2Cppfbs.character
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The Nullable is wrapped around the returned pointer as is, so callers must check
 				// HasValue before reading the metadata, since an item may carry none.
@@ -168,7 +168,7 @@ namespace Il2Cppfbs.character
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset));
 			// Static methods are invoked with a zero instance pointer; the argument array order
 			// must match the native parameter order, builder first.
-			IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ItemMetadata_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ItemMetadata_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -182,7 +182,7 @@ namespace Il2Cppfbs.character
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Metadata and any other fields must already have been added to the builder's open
 			// record before this call, because ending it closes the record and returns its offset.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_EndCharacterInventoryItem_Public_Static_Offset_1_CharacterInventoryItem_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(CharacterInventoryItem.NativeMethodInfoPtr_EndCharacterInventoryItem_Public_Static_Offset_1_CharacterInventoryItem_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The returned pointer is a boxed offset and is wrapped as is, without copying it out
 			// here.

@@ -56,7 +56,7 @@ namespace Il2Cppfbs.character
                 // The native getters are instance methods on a value type, so they need a pointer
                 // to the raw struct data inside the box, not to the box header. That is why the
                 // receiver is unboxed.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 // This has to run before ptr is used. When the native getter throws, ptr is not a
                 // valid result, and reading it would touch invalid memory.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -74,7 +74,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterInfo_Public_get_Nullable_1_CharacterInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterInfo_Public_get_Nullable_1_CharacterInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native Nullable comes back boxed. The wrapper keeps that box pointer, so
                 // callers must check HasValue before reading Value.
@@ -90,7 +90,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime boxes primitive results, so the box is unboxed and the uint is read
                 // straight from its data.
@@ -106,7 +106,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equipped_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Equipped_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native bool is one byte in the box data. Reading it through bool* matches
                 // that size.
@@ -122,7 +122,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpdatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpdatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The long is read from the boxed result in the same way as the other primitive
                 // getters. The unit of this time value is not set here.
@@ -138,7 +138,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Starred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Starred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -152,7 +152,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // This works like CharacterInfo. An item can have no metadata, which shows up as
                 // an empty Nullable rather than as an exception.
@@ -168,7 +168,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AcquiredAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AcquiredAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(long*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -182,7 +182,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastEquippedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastEquippedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(long*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -196,7 +196,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // This is the account-level amount, kept apart from OwnedAmount. The two are read
                 // from different native getters and are never combined here.
@@ -212,7 +212,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundEquipped_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundEquipped_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -226,7 +226,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundStarred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundStarred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -240,7 +240,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundAcquiredAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundAcquiredAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(long*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -254,7 +254,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundLastEquippedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundLastEquippedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(long*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -268,7 +268,7 @@ namespace Il2Cppfbs.character
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 nint* ptr2 = null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hidden_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hidden_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
             }

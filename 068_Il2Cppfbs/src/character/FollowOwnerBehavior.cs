@@ -63,7 +63,7 @@ public sealed class FollowOwnerBehavior : Il2CppSystem.ValueType
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static native method, so the instance argument is IntPtr.Zero; the single argument slot
         // holds the builder pointer.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartFollowOwnerBehavior_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartFollowOwnerBehavior_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // A native exception is written to intPtr rather than thrown, so it is rethrown here as a
         // managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -81,7 +81,7 @@ public sealed class FollowOwnerBehavior : Il2CppSystem.ValueType
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The returned pointer is the native Offset result, wrapped directly without a null check.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFollowOwnerBehavior_Public_Static_Offset_1_FollowOwnerBehavior_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFollowOwnerBehavior_Public_Static_Offset_1_FollowOwnerBehavior_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Offset<FollowOwnerBehavior>(intPtr2);
     }

@@ -129,7 +129,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
         System.IntPtr* args = stackalloc System.IntPtr[1];
         *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_bb);
         // The instance argument is zero because the native method is static.
-        ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_GetRootAsClothingDescriptor_Public_Static_ClothingDescriptor_ByteBuffer_0, System.IntPtr.Zero, (void**)args, ref ____exception);
+        ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_GetRootAsClothingDescriptor_Public_Static_ClothingDescriptor_ByteBuffer_0, System.IntPtr.Zero, (void**)args, out ____exception);
         // If native code threw, this rethrows it as a managed exception, so no wrapper is built
         // around an invalid result.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
@@ -147,7 +147,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
         *(args + 1) = IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
         // The result is a new wrapper around the returned box, not obj itself, so changes native
         // code makes to that parameter are not visible through obj.
-        ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_GetRootAsClothingDescriptor_Public_Static_ClothingDescriptor_ByteBuffer_ClothingDescriptor_0, System.IntPtr.Zero, (void**)args, ref ____exception);
+        ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_GetRootAsClothingDescriptor_Public_Static_ClothingDescriptor_ByteBuffer_ClothingDescriptor_0, System.IntPtr.Zero, (void**)args, out ____exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
         return new ClothingDescriptor(ret);
     }
@@ -169,7 +169,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             // Instance methods of a native value type expect a pointer to the struct data, not to
             // its box, so the box is unwrapped before the call.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             // Turns the native string into a managed string. Each access allocates a new managed
             // string.
@@ -186,7 +186,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Name_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Name_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -204,7 +204,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Type_Public_get_ClothingType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Type_Public_get_ClothingType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             // The enum comes back boxed. Unboxing and dereferencing copies the value out, so it
             // must have the same size as the native enum.
@@ -225,7 +225,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Color_Public_get_Nullable_1_ItemColor_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Color_Public_get_Nullable_1_ItemColor_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             // The wrapper holds the boxed Nullable returned by native code. It is not converted to
             // a managed nullable.
@@ -246,7 +246,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_FrontSkinAttachmentsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_FrontSkinAttachmentsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             // The integer result comes back boxed and is copied out by unboxing.
             return *(System.Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -266,7 +266,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_BackSkinAttachmentsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_BackSkinAttachmentsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return *(System.Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -285,7 +285,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_ShopAttributes_Public_get_Nullable_1_ShopAttributes_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_ShopAttributes_Public_get_Nullable_1_ShopAttributes_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return new Il2CppSystem.Nullable<Il2Cppfbs.item.ShopAttributes>(ret);
         }
@@ -303,7 +303,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_HiddenSkinPartsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_HiddenSkinPartsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return *(System.Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -321,7 +321,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Gender_Public_get_Gender_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Gender_Public_get_Gender_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return *(Il2Cppfbs.user.Gender*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -340,7 +340,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_LinkEquipId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_LinkEquipId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -355,7 +355,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_CharacterId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_CharacterId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -370,7 +370,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -385,7 +385,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -400,7 +400,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_ItemSkeletonId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_ItemSkeletonId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -418,7 +418,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Asset_Public_get_Nullable_1_AssetInfo_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_Asset_Public_get_Nullable_1_AssetInfo_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return new Il2CppSystem.Nullable<Il2Cppfbs.asset.AssetInfo>(ret);
         }
@@ -436,7 +436,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_AnimationOverridesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_AnimationOverridesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             return *(System.Int32*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -454,7 +454,7 @@ public sealed class ClothingDescriptor : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ____exception = default;
             System.IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_NumberOfStyles_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ____exception);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClothingDescriptor.NativeMethodInfoPtr_get_NumberOfStyles_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ____exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exception);
             // The result is copied out as a 32-bit unsigned value, matching the native return
             // type.

@@ -73,7 +73,7 @@ namespace Il2Cppfbs.clothing
                 // Instance calls on a value type need the unboxed data pointer as the receiver,
                 // not the boxed object. Passing a null argument array is valid because the getter
                 // takes no parameters.
-                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, ref exc);
+                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out exc);
                 // A native exception is only reported through exc. Without this check the call
                 // would carry on with a bad return value.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -92,7 +92,7 @@ namespace Il2Cppfbs.clothing
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var ptr = (IntPtr*) null;
-                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActivePalette_Public_get_SByte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, ref exc);
+                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActivePalette_Public_get_SByte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns a boxed sbyte, so the payload is read through the unbox
                 // pointer.
@@ -109,7 +109,7 @@ namespace Il2Cppfbs.clothing
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var ptr = (IntPtr*) null;
-                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, ref exc);
+                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__0);
             }
@@ -128,7 +128,7 @@ namespace Il2Cppfbs.clothing
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var ptr = (IntPtr*) null;
-                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, ref exc);
+                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned pointer is wrapped directly, with no null check. Callers get a
                 // wrapper even if native code returns null.
@@ -145,7 +145,7 @@ namespace Il2Cppfbs.clothing
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var ptr = (IntPtr*) null;
-                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedStyle_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, ref exc);
+                var __0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedStyle_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(uint*)IL2CPP.il2cpp_object_unbox(__0);
             }
@@ -168,7 +168,7 @@ namespace Il2Cppfbs.clothing
             ptr[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset));
             // The method is static, so there is no receiver and IntPtr.Zero is passed in its
             // place.
-            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ItemMetadata_0, IntPtr.Zero, (void**) ptr, ref exc);
+            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ItemMetadata_0, IntPtr.Zero, (void**) ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -183,7 +183,7 @@ namespace Il2Cppfbs.clothing
             IntPtr exc = default;
             var ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClothingEntity_Public_Static_Offset_1_ClothingEntity_FlatBufferBuilder_0, IntPtr.Zero, (void**) ptr, ref exc);
+            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClothingEntity_Public_Static_Offset_1_ClothingEntity_FlatBufferBuilder_0, IntPtr.Zero, (void**) ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return new(__0);
         }

@@ -56,7 +56,7 @@ namespace Il2Cppfbs.clothing
                 var ptr = (IntPtr*) null;
                 // The receiver is the unboxed struct, because the native getter is an instance
                 // method on a value type.
-                var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntitiesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, ref exc);
+                var __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntitiesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(__0);
             }
@@ -77,7 +77,7 @@ namespace Il2Cppfbs.clothing
             // The array is passed as a native array object; its elements are Offset structs stored
             // inline.
             ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEntitiesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_ClothingEntity_0, IntPtr.Zero, (void**) ptr, ref exc);
+            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEntitiesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_ClothingEntity_0, IntPtr.Zero, (void**) ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The VectorOffset struct is copied out of the returned box by dereferencing its
             // unboxed data.
@@ -95,7 +95,7 @@ namespace Il2Cppfbs.clothing
             IntPtr exc = default;
             var ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClothingEntityList_Public_Static_Offset_1_ClothingEntityList_FlatBufferBuilder_0, IntPtr.Zero, (void**) ptr, ref exc);
+            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClothingEntityList_Public_Static_Offset_1_ClothingEntityList_FlatBufferBuilder_0, IntPtr.Zero, (void**) ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return new(__0);
         }

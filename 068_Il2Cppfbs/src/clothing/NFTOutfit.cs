@@ -39,7 +39,7 @@ namespace Il2Cppfbs.clothing
                 void** args = null;
                 // The record is a value type, so the getter needs the unboxed data pointer as its
                 // instance, not the box itself. It takes no arguments, so args stays null.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NFTOutfit.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NFTOutfit.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 // Turns a native exception into a managed one before ptr is read. On failure, ptr
                 // is never converted.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.clothing
                 nint exception = default(nint);
                 void** args = null;
                 // Same call pattern as Id, with a different getter handle.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NFTOutfit.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NFTOutfit.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -74,7 +74,7 @@ namespace Il2Cppfbs.clothing
                 nint exception = default(nint);
                 void** args = null;
                 // Same call pattern as Id, with a different getter handle.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NFTOutfit.NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NFTOutfit.NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -90,7 +90,7 @@ namespace Il2Cppfbs.clothing
                 nint exception = default(nint);
                 void** args = null;
                 // Same call pattern as Id, with a different getter handle.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NFTOutfit.NativeMethodInfoPtr_get_PreviewUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NFTOutfit.NativeMethodInfoPtr_get_PreviewUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }

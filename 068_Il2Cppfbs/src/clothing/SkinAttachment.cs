@@ -40,7 +40,7 @@ namespace Il2Cppfbs.clothing
                 void** args = null;
                 // Instance calls on a value type take the unboxed data pointer. No parameters are
                 // passed, so args is null.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(SkinAttachment.NativeMethodInfoPtr_get_BoneName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(SkinAttachment.NativeMethodInfoPtr_get_BoneName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 // Any native exception is rethrown here, before the returned pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native string comes back as a null managed string.
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.clothing
                 nint exception = default(nint);
                 void** args = null;
                 // Same call pattern as BoneName, using the slot-name getter handle.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(SkinAttachment.NativeMethodInfoPtr_get_SlotName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(SkinAttachment.NativeMethodInfoPtr_get_SlotName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -74,7 +74,7 @@ namespace Il2Cppfbs.clothing
                 nint exception = default(nint);
                 void** args = null;
                 // Same call pattern as BoneName, using the attachment getter handle.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(SkinAttachment.NativeMethodInfoPtr_get_Attachment_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(SkinAttachment.NativeMethodInfoPtr_get_Attachment_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -90,7 +90,7 @@ namespace Il2Cppfbs.clothing
                 nint exception = default(nint);
                 void** args = null;
                 // Same call pattern as BoneName, using the attachment-name getter handle.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(SkinAttachment.NativeMethodInfoPtr_get_AttachmentName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(SkinAttachment.NativeMethodInfoPtr_get_AttachmentName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }

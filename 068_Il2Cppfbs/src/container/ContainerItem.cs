@@ -72,7 +72,7 @@ namespace Il2Cppfbs.container
                 IntPtr exc = default;
                 // This is a value type, so the native getter takes a pointer to the struct data,
                 // which unboxing gives, rather than the boxed object as its receiver.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Container_Public_get_Nullable_1_Container_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Container_Public_get_Nullable_1_Container_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 // A native exception is rethrown here as a managed one, before the result is read,
                 // since the result is not usable when the call failed.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,7 +88,7 @@ namespace Il2Cppfbs.container
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Like Container, the result may hold no value, so check HasValue before reading
                 // Value.
@@ -102,7 +102,7 @@ namespace Il2Cppfbs.container
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The uint comes back boxed, so it is unboxed and read through a pointer; the
                 // count is unsigned and never negative.
@@ -116,7 +116,7 @@ namespace Il2Cppfbs.container
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The uint is unboxed the same way as OwnedAmount; this count is separate from
                 // OwnedAmount.
@@ -130,7 +130,7 @@ namespace Il2Cppfbs.container
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Starred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Starred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result comes back as a boxed bool and is read through the unboxed pointer.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
@@ -143,7 +143,7 @@ namespace Il2Cppfbs.container
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundStarred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundStarred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -155,7 +155,7 @@ namespace Il2Cppfbs.container
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is converted into a new managed string on every read, so cache
                 // it when it is read in a loop.
@@ -169,7 +169,7 @@ namespace Il2Cppfbs.container
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hidden_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hidden_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }

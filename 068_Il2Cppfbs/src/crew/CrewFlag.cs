@@ -58,7 +58,7 @@ public sealed class CrewFlag : Il2CppSystem.ValueType
 			IntPtr zero = IntPtr.Zero;
 			// Instance methods on a native value type need the unboxed data pointer as the
 			// receiver, not the boxed object.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pattern_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref zero);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pattern_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out zero);
 			// A native exception is only reported through the out pointer; this line turns it into
 			// a managed throw before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -78,7 +78,7 @@ public sealed class CrewFlag : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PatternColorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref zero);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PatternColorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(IL2CPP.il2cpp_object_unbox(ptr));
 		}
@@ -90,7 +90,7 @@ public sealed class CrewFlag : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Emblem_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref zero);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Emblem_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native string is copied into a managed string; a null native pointer gives a
 			// null result.
@@ -104,7 +104,7 @@ public sealed class CrewFlag : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmblemColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref zero);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmblemColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -124,7 +124,7 @@ public sealed class CrewFlag : Il2CppSystem.ValueType
 		*(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(data);
 		IntPtr zero = IntPtr.Zero;
 		// A static method, so the receiver passed is IntPtr.Zero.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePatternColorsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**) intPtr, ref zero);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePatternColorsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**) intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*) (IL2CPP.il2cpp_object_unbox(ptr));
 	}
@@ -139,7 +139,7 @@ public sealed class CrewFlag : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCrewFlag_Public_Static_Offset_1_CrewFlag_FlatBufferBuilder_0, IntPtr.Zero, (void**) intPtr, ref zero);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCrewFlag_Public_Static_Offset_1_CrewFlag_FlatBufferBuilder_0, IntPtr.Zero, (void**) intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The raw boxed result is passed straight to the Offset wrapper rather than being unboxed
 		// as in CreatePatternColorsVector.

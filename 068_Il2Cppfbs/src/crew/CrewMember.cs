@@ -46,7 +46,7 @@ public sealed class CrewMember : Il2CppSystem.ValueType
 			IntPtr zero = IntPtr.Zero;
 			// The getter runs on the unboxed struct data, since the native method is an instance
 			// method on a value type.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref zero);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The boxed Nullable result is wrapped as is, without unboxing.
 			return new Il2CppSystem.Nullable<User>(ptr);
@@ -59,7 +59,7 @@ public sealed class CrewMember : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_CrewRank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref zero);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_CrewRank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The boxed enum is unboxed and read as CrewRank, which relies on the managed enum
 			// sharing the native enum's underlying size.

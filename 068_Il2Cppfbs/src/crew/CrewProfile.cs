@@ -92,7 +92,7 @@ namespace Il2Cppfbs.crew
                 void** __args = null;
                 // Instance methods on value types take the unboxed data pointer as "this", not the
                 // boxed object.
-                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
                 // Turns a native exception into a managed one before the result pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The result stays boxed; the Nullable wrapper decides whether a value is present.
@@ -111,7 +111,7 @@ namespace Il2Cppfbs.crew
                 var __method = NativeMethodInfoPtr_get_Description_Public_get_String_0;
                 var __exception = default(IntPtr);
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A null native string converts to a null managed string.
                 return IL2CPP.Il2CppStringToManaged(__result);
@@ -127,7 +127,7 @@ namespace Il2Cppfbs.crew
             var __method = NativeMethodInfoPtr_GetPermissionsArray_Public_Il2CppStructArray_1_CrewPermission_0;
             var __exception = default(IntPtr);
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A zero result means no permissions array and is returned as null, not as an empty
             // array.
@@ -145,7 +145,7 @@ namespace Il2Cppfbs.crew
                 var __method = NativeMethodInfoPtr_get_Rank_Public_get_CrewRank_0;
                 var __exception = default(IntPtr);
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native call returns a boxed enum, so the value is read out of the box; the
                 // result is a copy.
@@ -164,7 +164,7 @@ namespace Il2Cppfbs.crew
                 var __method = NativeMethodInfoPtr_get_CreatedAt_Public_get_Int64_0;
                 var __exception = default(IntPtr);
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Read as a raw 64-bit integer; no unit or epoch is applied here.
                 return *(long*)IL2CPP.il2cpp_object_unbox(__result);
@@ -182,7 +182,7 @@ namespace Il2Cppfbs.crew
                 var __method = NativeMethodInfoPtr_get_PendingJoinRequestsCount_Public_get_UInt16_0;
                 var __exception = default(IntPtr);
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The count is 16-bit unsigned, so it ranges from 0 to 65535.
                 return *(ushort*)IL2CPP.il2cpp_object_unbox(__result);
@@ -200,7 +200,7 @@ namespace Il2Cppfbs.crew
                 var __method = NativeMethodInfoPtr_get_DescriptionLanguage_Public_get_String_0;
                 var __exception = default(IntPtr);
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // May be null when the native getter returns no string.
                 return IL2CPP.Il2CppStringToManaged(__result);

@@ -73,7 +73,7 @@ namespace Il2Cppfbs.crew
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(_bb);
             // Static method, so the instance pointer is zero.
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IntPtr.Zero, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IntPtr.Zero, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The returned boxed struct is wrapped directly, with no null check on the result.
             return new CrewSessionMetadata(__result);
@@ -90,7 +90,7 @@ namespace Il2Cppfbs.crew
             IntPtr* __args = stackalloc IntPtr[2];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(_bb);
             *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IntPtr.Zero, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IntPtr.Zero, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The result is a new box, so the returned wrapper is a different object from obj even
             // when the native code fills obj.
@@ -110,7 +110,7 @@ namespace Il2Cppfbs.crew
                 void** __args = null;
                 // Invoked on the unboxed data pointer because the native getter is a value-type
                 // instance method.
-                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The Nullable wrapper reports whether the crew entry is present.
                 return new Il2CppSystem.Nullable<Crew>(__result);
@@ -128,7 +128,7 @@ namespace Il2Cppfbs.crew
                 var __method = NativeMethodInfoPtr_get_Rank_Public_get_CrewRank_0;
                 var __exception = default(IntPtr);
                 void** __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Unboxes the enum result into a managed copy.
                 return *(CrewRank*)IL2CPP.il2cpp_object_unbox(__result);

@@ -26,7 +26,7 @@ public sealed class EmoteDescriptor : Il2CppSystem.ValueType
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
         // Static method, so the instance argument is IntPtr.Zero; the single slot holds the buffer
         // pointer, which may be zero if _bb is null.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsEmoteDescriptor_Public_Static_EmoteDescriptor_ByteBuffer_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsEmoteDescriptor_Public_Static_EmoteDescriptor_ByteBuffer_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Must run before the result is wrapped: when the native call throws, intPtr2 is not a
         // valid object and must not be used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,7 +41,7 @@ public sealed class EmoteDescriptor : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
         *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsEmoteDescriptor_Public_Static_EmoteDescriptor_ByteBuffer_EmoteDescriptor_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsEmoteDescriptor_Public_Static_EmoteDescriptor_ByteBuffer_EmoteDescriptor_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new EmoteDescriptor(intPtr2);
     }
@@ -58,7 +58,7 @@ public sealed class EmoteDescriptor : Il2CppSystem.ValueType
             // Instance methods of a value type take the unboxed data as their this argument, so
             // passing the boxed pointer would make the getter read the object header as if it were
             // fields.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native string is copied into a managed string; a zero pointer from the runtime
             // gives null, which is how an absent field comes back.
@@ -73,7 +73,7 @@ public sealed class EmoteDescriptor : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -86,7 +86,7 @@ public sealed class EmoteDescriptor : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -99,7 +99,7 @@ public sealed class EmoteDescriptor : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -112,7 +112,7 @@ public sealed class EmoteDescriptor : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopAttributes_Public_get_Nullable_1_ShopAttributes_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopAttributes_Public_get_Nullable_1_ShopAttributes_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The getter returns a boxed Nullable; a missing table in the buffer shows up as a
             // Nullable without a value, not as a null reference.
@@ -127,7 +127,7 @@ public sealed class EmoteDescriptor : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Asset_Public_get_Nullable_1_AssetInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Asset_Public_get_Nullable_1_AssetInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(nint)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // As with ShopAttributes, an absent asset entry comes back as an empty Nullable rather
             // than null.

@@ -57,7 +57,7 @@ public sealed class RenderState : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             methodPtr = NativeMethodInfoPtr_get_State_Public_get_String_0;
             System.IntPtr exception = default;
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
@@ -79,7 +79,7 @@ public sealed class RenderState : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             methodPtr = NativeMethodInfoPtr_get_IsoDirection_Public_get_IsoDirection_0;
             System.IntPtr exception = default;
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2Cppfbs.geometry.IsoDirection*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -102,7 +102,7 @@ public sealed class RenderState : Il2CppSystem.ValueType
         args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         methodPtr = NativeMethodInfoPtr_EndRenderState_Public_Static_Offset_1_RenderState_FlatBufferBuilder_0;
         System.IntPtr exception = default;
-        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, default(System.IntPtr), (void**)args, ref exception);
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, default(System.IntPtr), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // Wraps the raw invoke result in an offset. That offset is only meaningful within the same
         // builder.

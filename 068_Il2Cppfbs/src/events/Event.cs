@@ -107,7 +107,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::System.IntPtr* param = null;
             // The native method runs on the unboxed value, not on the box, because the getter
             // belongs to a value type.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_EventId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_EventId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             // A native exception is stored in obj rather than thrown, so it must be raised here
             // before the result is trusted.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -126,7 +126,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_RoomCodename_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_RoomCodename_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -141,7 +141,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_Title_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_Title_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -156,7 +156,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_HudImageUrl_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_HudImageUrl_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -175,7 +175,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_ContentType_Public_get_AnyEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_ContentType_Public_get_AnyEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             // An enum comes back boxed, so it is unboxed and read at the type's size.
             return *(global::Il2Cppfbs.events.AnyEvent*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -196,7 +196,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
         global::System.IntPtr* param = null;
         // The closed method pointer comes from the per-TTable holder, not from the open pointer
         // fetched in the static constructor.
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         // The result wraps the returned pointer as a native Nullable, so an absent payload is
         // reported through that wrapper rather than as a managed null.
@@ -214,7 +214,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr obj = default(global::System.IntPtr);
         global::System.IntPtr* param = null;
-        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_ContentAsprank_PrankEvent_Public_PrankEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+        global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_ContentAsprank_PrankEvent_Public_PrankEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         return new global::Il2Cppfbs.events.prank.PrankEvent(intPtr);
     }
@@ -231,7 +231,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             // Primitive results come back boxed, so the value is read from the unboxed pointer.
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -247,7 +247,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_EndsIn_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_EndsIn_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -265,7 +265,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.events.EventWallet>(intPtr);
         }
@@ -280,7 +280,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_PartyTimeSecondsRemaining_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_PartyTimeSecondsRemaining_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -298,7 +298,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_PartyTimeBonus_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_PartyTimeBonus_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(float*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -317,7 +317,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_CollectiblesLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_CollectiblesLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -335,7 +335,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_LuckyGachaItemIdsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_LuckyGachaItemIdsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -353,7 +353,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_ThemesLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_ThemesLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -368,7 +368,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_ItemCollectionId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_ItemCollectionId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -386,7 +386,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_EventItemIdsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_EventItemIdsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -401,7 +401,7 @@ public sealed unsafe class Event : global::Il2CppSystem.ValueType
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr obj = default(global::System.IntPtr);
             global::System.IntPtr* param = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_WorldId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref obj);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.events.Event.NativeMethodInfoPtr_get_WorldId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out obj);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }

@@ -35,7 +35,7 @@ namespace Il2Cppfbs.events
                 
                 // The instance is a value type, so the native method receives the unboxed data
                 // pointer, not the boxed object header.
-                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoBox.NativeMethodInfoPtr_get_Text_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoBox.NativeMethodInfoPtr_get_Text_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 // A native exception comes back through exc and is rethrown here as a managed
                 // exception before the return value is used.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ namespace Il2Cppfbs.events
                 
                 // Same calling pattern as Text: unboxed receiver, no arguments, native exception
                 // rethrown before conversion.
-                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoBox.NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoBox.NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
             }

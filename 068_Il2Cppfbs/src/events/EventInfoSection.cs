@@ -32,7 +32,7 @@ namespace Il2Cppfbs.events
                 global::System.IntPtr* ptr = null;
                 
                 // The receiver is passed unboxed because the native type is a value type.
-                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoSection.NativeMethodInfoPtr_get_Title_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoSection.NativeMethodInfoPtr_get_Title_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 // Any native exception is rethrown as managed before the result is read.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
@@ -52,7 +52,7 @@ namespace Il2Cppfbs.events
                 global::System.IntPtr* ptr = null;
                 
                 // Same sequence as Title; only the method handle differs.
-                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoSection.NativeMethodInfoPtr_get_Text_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoSection.NativeMethodInfoPtr_get_Text_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -77,7 +77,7 @@ namespace Il2Cppfbs.events
                 global::System.IntPtr* ptr = null;
                 
                 // The native getter returns its int as a boxed object pointer.
-                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoSection.NativeMethodInfoPtr_get_BoxesLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoSection.NativeMethodInfoPtr_get_BoxesLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxes the returned object and reads the int from its data; this relies on the
                 // native call returning a non-null boxed Int32.
@@ -98,7 +98,7 @@ namespace Il2Cppfbs.events
                 global::System.IntPtr* ptr = null;
                 
                 // Same calling pattern as the other string getters.
-                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoSection.NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EventInfoSection.NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
             }

@@ -67,7 +67,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
                 // The getter takes no arguments, so a null argument array is passed.
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 // This must run before the result is used, because the return pointer is not
                 // meaningful when the native call threw.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeThemeType_Public_get_AnyEventTheme_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeThemeType_Public_get_AnyEventTheme_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The enum comes back boxed, so it is unboxed and dereferenced at the width of
                 // AnyEventTheme. Reading at any other width would misread the value.
@@ -106,7 +106,7 @@ namespace Il2Cppfbs.events
             var il2cpp_object_unbox = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr)0;
             var intPtr2 = (IntPtr*)(void*)null;
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TypeTheme_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TypeTheme_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The Nullable is built around the returned box pointer, so whether it holds a value
             // is decided by the native side.
@@ -122,7 +122,7 @@ namespace Il2Cppfbs.events
             var intPtr2 = (IntPtr*)(void*)null;
             var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_TypeThemeAsstyle_StyleTheme_Public_StyleTheme_0,
-                IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result is wrapped as a StyleTheme object around the returned pointer, with no
             // conversion into a managed copy.
@@ -138,7 +138,7 @@ namespace Il2Cppfbs.events
                 var il2cpp_object_unbox = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr = (IntPtr)0;
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0,IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0,IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr3);
             }
@@ -153,7 +153,7 @@ namespace Il2Cppfbs.events
                 var il2cpp_object_unbox = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr = (IntPtr)0;
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr3);
             }
@@ -168,7 +168,7 @@ namespace Il2Cppfbs.events
                 var il2cpp_object_unbox = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr = (IntPtr)0;
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // StartsIn is read as a 4-byte int from the unboxed result. The unit and reference
                 // point of the value are whatever the native getter returns.
@@ -186,7 +186,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // EndsIn has the same layout as StartsIn, a 4-byte int taken from the unboxed
                 // return box.
@@ -204,7 +204,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeaturedGachasLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeaturedGachasLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // This count and FeaturedItemCollectionsLength come back as 4-byte ints, read
                 // straight from the unboxed box.
@@ -222,7 +222,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeaturedItemCollectionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeaturedItemCollectionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -238,7 +238,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasParticipationTiers_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasParticipationTiers_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Booleans are read as a single byte from the unboxed result. Any nonzero byte
                 // reads as true.
@@ -256,7 +256,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUserTiers_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUserTiers_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -272,7 +272,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasCrewTiers_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasCrewTiers_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -288,7 +288,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemBoostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemBoostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -305,7 +305,7 @@ namespace Il2Cppfbs.events
 
                 var intPtr2 = (IntPtr*)(void*)null;
                 var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ltb_Public_get_Nullable_1_LuckyTokenBoost_0,
-                    IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                    IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The returned pointer is wrapped without being unboxed, so absence of a lucky
                 // token boost shows up through the Nullable wrapper, not as an exception.
@@ -323,7 +323,7 @@ namespace Il2Cppfbs.events
                 var intPtr = (IntPtr)0;
 
                 var intPtr2 = (IntPtr*)(void*)null;
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxParticipationTierTickets_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, ref intPtr);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxParticipationTierTickets_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(il2cpp_object_unbox), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // This value is 8 bytes wide, so reading it through an int pointer instead would
                 // drop the upper half. For example, 5000000000 would come out as 705032704.

@@ -34,7 +34,7 @@ public sealed class TierReward : Il2CppSystem.ValueType
             IntPtr ptr2 = VirtualMethodPointer;
             var ptr = IL2CPP.il2cpp_object_unbox(ptr2);
             var ___parameterArray = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, ref _0_exception___);
+            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, out _0_exception___);
             Il2CppException.RaiseExceptionIfNecessary(_0_exception___);
             return *(uint*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -52,7 +52,7 @@ public sealed class TierReward : Il2CppSystem.ValueType
             IntPtr ptr2 = VirtualMethodPointer;
             var ptr = IL2CPP.il2cpp_object_unbox(ptr2);
             var ___parameterArray = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, ref _0_exception___);
+            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, out _0_exception___);
             Il2CppException.RaiseExceptionIfNecessary(_0_exception___);
             return *(uint*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -70,7 +70,7 @@ public sealed class TierReward : Il2CppSystem.ValueType
             IntPtr ptr2 = VirtualMethodPointer;
             var ptr = IL2CPP.il2cpp_object_unbox(ptr2);
             var ___parameterArray = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, ref _0_exception___);
+            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, out _0_exception___);
             Il2CppException.RaiseExceptionIfNecessary(_0_exception___);
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -88,7 +88,7 @@ public sealed class TierReward : Il2CppSystem.ValueType
             IntPtr ptr2 = VirtualMethodPointer;
             var ptr = IL2CPP.il2cpp_object_unbox(ptr2);
             var ___parameterArray = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, ref _0_exception___);
+            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, out _0_exception___);
             Il2CppException.RaiseExceptionIfNecessary(_0_exception___);
             return IL2CPP.Il2CppStringToManaged(__result);
         }

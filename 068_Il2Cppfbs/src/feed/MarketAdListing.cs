@@ -40,7 +40,7 @@ public sealed class MarketAdListing : Il2CppSystem.ValueType
 			IntPtr* parameters = null;
 			// The listing is a value type, so the managed wrapper holds a boxed copy and the
 			// native getter must be invoked on the unboxed data, not on the box.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out exc);
 			// Rethrows any exception the native getter raised as a managed exception before the
 			// return value is used; on failure the value is never read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public sealed class MarketAdListing : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* parameters = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Seller_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Seller_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call hands back the nullable seller boxed, and the pointer is wrapped as
 			// is; a listing with no seller gives a nullable with no value rather than a null
@@ -75,7 +75,7 @@ public sealed class MarketAdListing : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* parameters = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<global::Il2Cppfbs.item.GameItem>(value);
 		}
@@ -90,7 +90,7 @@ public sealed class MarketAdListing : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* parameters = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondsRemaining_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondsRemaining_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed Int32, so the result is unboxed and read as four
 			// bytes; reading it without unboxing would read the object header instead.

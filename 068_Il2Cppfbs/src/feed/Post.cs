@@ -78,7 +78,7 @@ namespace Il2Cppfbs.feed
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Methods on a value type expect a pointer to the raw struct rather than to the
                 // box, which is why the instance is unboxed before the invoke.
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 // This must run before the result is used. When the native getter throws, the
                 // returned pointer is not a valid result.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -106,7 +106,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_PostType_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_PostType_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Value-type results come back boxed, so the box is opened and the enum is read
                 // from it directly.
@@ -133,7 +133,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Caption_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Caption_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -158,7 +158,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Author_Public_get_Nullable_1_UserStatus_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Author_Public_get_Nullable_1_UserStatus_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The wrapper takes ownership of the boxed Nullable the runtime returned. No
                 // unboxing happens here, unlike the int and bool getters.
@@ -187,7 +187,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CommentsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CommentsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads the int32 out of the boxed result. No range check is applied, so a zero or
                 // negative value is passed through unchanged.
@@ -214,7 +214,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Liked_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Liked_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads the native bool out of the box.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -239,7 +239,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumComments_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumComments_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -263,7 +263,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumLikes_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumLikes_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -287,7 +287,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -311,7 +311,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -335,7 +335,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -359,7 +359,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Room_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Room_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.room.RoomInfo>(ptr);
             }
@@ -383,7 +383,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalPostId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalPostId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -407,7 +407,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumReposts_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumReposts_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -431,7 +431,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalAuthorName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalAuthorName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -455,7 +455,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BgColor_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BgColor_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -479,7 +479,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -503,7 +503,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationFrameTime_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationFrameTime_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -529,7 +529,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClothesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClothesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -555,7 +555,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarketListingsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarketListingsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -582,7 +582,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CarouselMediaUrlsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CarouselMediaUrlsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -607,7 +607,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideComments_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideComments_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -631,7 +631,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pose_Public_get_Nullable_1_Pose_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pose_Public_get_Nullable_1_Pose_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.user.Pose>(ptr);
             }
@@ -655,7 +655,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Edited_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Edited_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -679,7 +679,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPinned_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPinned_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -703,7 +703,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.character.CharacterEntity>(ptr);
             }
@@ -727,7 +727,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_PostState_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_PostState_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(global::Il2Cppfbs.feed.PostState*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -751,7 +751,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_World_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_World_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.world.WorldInfo>(ptr);
             }
@@ -775,7 +775,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldReview_Public_get_Nullable_1_WorldReview_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldReview_Public_get_Nullable_1_WorldReview_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.world.WorldReview>(ptr);
             }
@@ -799,7 +799,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdMetadata_Public_get_Nullable_1_AdMetadata_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdMetadata_Public_get_Nullable_1_AdMetadata_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.ad.AdMetadata>(ptr);
             }
@@ -823,7 +823,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -847,7 +847,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Look_Public_get_Nullable_1_Look_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Look_Public_get_Nullable_1_Look_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.look.Look>(ptr);
             }
@@ -871,7 +871,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOotdPost_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOotdPost_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -895,7 +895,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumViews_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumViews_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -919,7 +919,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumSaves_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumSaves_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -943,7 +943,7 @@ namespace Il2Cppfbs.feed
                 nint exception = default;
                 void** unsafeParams = null;
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSaved_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, ref exception);
+                var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSaved_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), unsafeParams, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }

@@ -55,7 +55,7 @@ public sealed class PostFilter : Il2CppSystem.ValueType
 		// zero instance.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPostFilter_Public_Static_Offset_1_PostFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref obj);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPostFilter_Public_Static_Offset_1_PostFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		// The returned pointer is taken as the offset of the finished table inside the builder.
 		return new Il2CppGoogle.FlatBuffers.Offset<PostFilter>(returnValue);

@@ -54,7 +54,7 @@ public sealed class SearchTagResult : Il2CppSystem.ValueType
 			void** intPtr = null;
 			// Instance methods on a value type take the unboxed data pointer, not the boxed
 			// object, as their target.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref obj);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// A missing string field may come back as a null pointer, so callers should expect
 			// Name to be null.
@@ -73,7 +73,7 @@ public sealed class SearchTagResult : Il2CppSystem.ValueType
 			void** intPtr = null;
 			// A boxed Int32 comes back and is unboxed and dereferenced below to get the plain
 			// value.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref obj);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -90,7 +90,7 @@ public sealed class SearchTagResult : Il2CppSystem.ValueType
 			void** intPtr = null;
 			// Called with the same unboxed target as Name; it takes no arguments, so a null
 			// argument array is passed.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref obj);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return IL2CPP.Il2CppStringToManaged(returnValue);
 		}

@@ -55,7 +55,7 @@ public sealed class UserSuggestion : Il2CppSystem.ValueType
 			void** intPtr = null;
 			// The result is a boxed Nullable of UserStatus; it is wrapped as is, so HasValue must
 			// be checked before the value is read.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_UserStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref obj);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_UserStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.user.UserStatus>(num);
 		}
@@ -72,7 +72,7 @@ public sealed class UserSuggestion : Il2CppSystem.ValueType
 			void** intPtr = null;
 			// Gives only the count of posts; with no Posts accessor it can be used for sizing and
 			// display only.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref obj);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// Reads the int from the unboxed result; an absent vector is expected to give zero
 			// here.

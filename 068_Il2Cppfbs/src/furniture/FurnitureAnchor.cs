@@ -40,7 +40,7 @@ namespace Il2Cppfbs.furniture
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                 var il2cppException = default(nint);
                 var __result = (IntPtr*) null;
-                var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Nullable_1_Vec3_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) __result, ref il2cppException);
+                var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Nullable_1_Vec3_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) __result, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // Built directly from the returned boxed nullable rather than unboxed, since the
                 // native getter returns the Nullable struct as an object.
@@ -60,7 +60,7 @@ namespace Il2Cppfbs.furniture
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                 var il2cppException = default(nint);
                 var __result = (IntPtr*) null;
-                var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvatarState_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) __result, ref il2cppException);
+                var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvatarState_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) __result, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__returnValue);
             }
@@ -75,7 +75,7 @@ namespace Il2Cppfbs.furniture
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                 var il2cppException = default(nint);
                 var __result = (IntPtr*) null;
-                var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsoDirection_Public_get_IsoDirection_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) __result, ref il2cppException);
+                var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsoDirection_Public_get_IsoDirection_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) __result, out il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // The enum is read by reinterpreting the unboxed bytes, so the managed
                 // IsoDirection must keep the native enum's underlying size.

@@ -59,7 +59,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 			// The receiver is unboxed because an instance method on a value type expects a pointer
 			// to the raw struct data, not to the box header. Passing the box itself would shift
 			// every field read.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			// The native exception is rethrown here, before the result pointer is used. After a
 			// throw that pointer is not a valid return value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -75,7 +75,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -93,7 +93,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Nullable_1_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Nullable_1_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The returned pointer is wrapped as is. Whether a value is present is decided by the
 			// native Nullable, not by this wrapper.
@@ -109,7 +109,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderState_Public_get_Nullable_1_RenderState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderState_Public_get_Nullable_1_RenderState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.entity.RenderState>(intPtr2);
 		}
@@ -123,7 +123,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnerId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnerId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -137,7 +137,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Indicator_Public_get_Nullable_1_Indicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Indicator_Public_get_Nullable_1_Indicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.room.indicator.Indicator>(intPtr2);
 		}
@@ -151,7 +151,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Modifiers_Public_get_Nullable_1_FurnitureModifiers_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Modifiers_Public_get_Nullable_1_FurnitureModifiers_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppSystem.Nullable<FurnitureModifiers>(intPtr2);
 		}
@@ -170,7 +170,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// A value-type result comes back boxed, so the result pointer refers to a box and not
 			// to the bool itself.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The unbox step skips the box header so the first byte of the payload is read.
 			// Reading through intPtr2 directly would interpret the header as the bool.
@@ -186,7 +186,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.item.ItemMetadata>(intPtr2);
 		}
@@ -236,7 +236,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		obj[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(positionOffset));
 		// A static method takes no receiver, so IntPtr.Zero stands in for the instance. The void
 		// result needs no conversion.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPosition_Public_Static_Void_FlatBufferBuilder_Offset_1_Vec3_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPosition_Public_Static_Void_FlatBufferBuilder_Offset_1_Vec3_0, IntPtr.Zero, (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -252,7 +252,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		IntPtr* obj = stackalloc IntPtr[2];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		obj[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderStateOffset));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRenderState_Public_Static_Void_FlatBufferBuilder_Offset_1_RenderState_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRenderState_Public_Static_Void_FlatBufferBuilder_Offset_1_RenderState_0, IntPtr.Zero, (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -268,7 +268,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		IntPtr* obj = stackalloc IntPtr[2];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		obj[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(indicatorOffset));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddIndicator_Public_Static_Void_FlatBufferBuilder_Offset_1_Indicator_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddIndicator_Public_Static_Void_FlatBufferBuilder_Offset_1_Indicator_0, IntPtr.Zero, (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -284,7 +284,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		IntPtr* obj = stackalloc IntPtr[2];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		obj[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(modifiersOffset));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddModifiers_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureModifiers_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddModifiers_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureModifiers_0, IntPtr.Zero, (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -300,7 +300,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		IntPtr* obj = stackalloc IntPtr[2];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		obj[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ItemMetadata_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ItemMetadata_0, IntPtr.Zero, (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -320,7 +320,7 @@ public sealed class FurnitureEntity : Il2CppSystem.ValueType
 		// and the native call completes before that point.
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFurnitureEntity_Public_Static_Offset_1_FurnitureEntity_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFurnitureEntity_Public_Static_Offset_1_FurnitureEntity_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The Offset returned as a value type is wrapped around the result pointer. It can be
 		// handed to an enclosing table or used to finish the buffer.

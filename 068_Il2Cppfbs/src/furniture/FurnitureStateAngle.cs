@@ -70,7 +70,7 @@ namespace Il2Cppfbs.furniture
 				nint* args = null;
 				// The getter runs on the unboxed value, not on the box, because a value-type
 				// instance method expects a pointer to the raw struct.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxBounds_Public_get_Nullable_1_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxBounds_Public_get_Nullable_1_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				// Rethrows a native exception as a managed one; without this, an error would
 				// surface as a meaningless result pointer.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.furniture
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				nint* args = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The int comes back boxed, so it is unboxed and read directly from the native
 				// memory.
@@ -106,7 +106,7 @@ namespace Il2Cppfbs.furniture
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				nint* args = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageFilesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageFilesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Same boxed-int read as the anchor count; the count bounds the valid indexes for
 				// the image files.

@@ -25,7 +25,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
             // The struct is a value type, so the instance argument must be the unboxed payload,
             // not the box header. Passing the box itself would make the getter read the header as
             // struct fields.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Starred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Starred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             // A native exception is rethrown here, before the result is touched. On failure ___ret
             // may be null, and unboxing it below would fault.
             Il2CppException.RaiseExceptionIfNecessary(___exc);
@@ -42,7 +42,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // The count is unsigned, so it can never be negative. This class checks no relation
             // between it and the deployed or owned counts.
@@ -57,7 +57,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundDeployedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundDeployedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // Same boxed-return pattern as the other counts. Compare it with AccountBoundAmount
             // only after reading both, because each read is a separate native call.
@@ -72,7 +72,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundStarred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBoundStarred_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             return *(bool*) (IL2CPP.il2cpp_object_unbox(___ret));
         }
@@ -87,7 +87,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
             // that may legitimately return an empty value.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_ItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // The boxed Nullable is wrapped as is, not dereferenced. Callers must check it for a
             // value before reading the ItemMetadata.
@@ -102,7 +102,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // The native string is converted to a managed string on every read. Callers that read
             // it in a loop should keep the result in a local.
@@ -117,7 +117,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hidden_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hidden_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             return *(bool*) (IL2CPP.il2cpp_object_unbox(___ret));
         }
@@ -130,7 +130,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // Owned and deployed counts are separate native reads. Any difference computed between
             // them should use uint arithmetic that cannot wrap below zero.
@@ -145,7 +145,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeployedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeployedAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             return *(uint*) (IL2CPP.il2cpp_object_unbox(___ret));
         }
@@ -158,7 +158,7 @@ public sealed class FurnitureItem : Il2CppSystem.ValueType
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exc = IntPtr.Zero;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpdatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref ___exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpdatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // The value is returned exactly as the native getter supplies it. No unit or epoch
             // conversion happens here.

@@ -56,7 +56,7 @@ namespace Il2Cppfbs.furniture
 				nint* args = null;
 				// Invoked on the unboxed struct because the native getter expects the raw value,
 				// not its box.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string into a managed string; a null native string gives
 				// null here.
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.furniture
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				nint* args = null;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Nullable_1_FurnitureState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Nullable_1_FurnitureState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native nullable pointer is wrapped without checking whether it holds a
 				// state.

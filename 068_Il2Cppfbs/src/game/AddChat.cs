@@ -47,7 +47,7 @@ public sealed class AddChat : Il2CppSystem.ValueType
       var il2cppException = default(IntPtr);
       IntPtr* __4_param = null;
       // The struct is unboxed so its data pointer serves as the instance; no arguments are passed.
-      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, ref il2cppException);
+      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, out il2cppException);
       // Any native exception is rethrown here, before the returned string pointer is converted.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // Copies the native string into a managed string; a zero pointer from the native side is
@@ -66,7 +66,7 @@ public sealed class AddChat : Il2CppSystem.ValueType
       var il2cppException = default(IntPtr);
       IntPtr* __4_param = null;
       // Same call pattern as Message, but returns a boxed value instead of a string.
-      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FromSessionId_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, ref il2cppException);
+      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FromSessionId_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The boxed result is read as four bytes, matching the 32-bit unsigned return of the native
       // getter.
@@ -83,7 +83,7 @@ public sealed class AddChat : Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var il2cppException = default(IntPtr);
       IntPtr* __4_param = null;
-      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelId_Public_get_UInt64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, ref il2cppException);
+      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelId_Public_get_UInt64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // Read as eight bytes, matching the 64-bit native return; a narrower type here would drop
       // the high bits.
@@ -100,7 +100,7 @@ public sealed class AddChat : Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var il2cppException = default(IntPtr);
       IntPtr* __4_param = null;
-      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, ref il2cppException);
+      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // Converted the same way as Message, producing a separate managed copy.
       return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___param);
@@ -116,7 +116,7 @@ public sealed class AddChat : Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var il2cppException = default(IntPtr);
       IntPtr* __4_param = null;
-      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalMessage_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, ref il2cppException);
+      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalMessage_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // Read independently of Message, so the two strings can differ.
       return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___param);

@@ -37,7 +37,7 @@ public sealed class ChangeVoiceStateRequest : Il2CppSystem.ValueType
         IntPtr* ptr2 = stackalloc IntPtr[1];
         *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A static method takes no instance, so IntPtr.Zero is passed as the target.
-        IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndChangeVoiceStateRequest_Public_Static_Offset_1_ChangeVoiceStateRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndChangeVoiceStateRequest_Public_Static_Offset_1_ChangeVoiceStateRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The offset points into the builder's buffer and only has meaning for that builder.
         return new Il2CppGoogle.FlatBuffers.Offset<ChangeVoiceStateRequest>(ptr3);

@@ -25,7 +25,7 @@ public sealed class ChannelCreated : Il2CppSystem.ValueType
             IntPtr ptr = default(IntPtr);
             IntPtr* intPtr = null;
             // Invoked on the unboxed value, as every instance getter on these value types is.
-            IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelInfo_Public_get_Nullable_1_ChannelInfo_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ptr);
+            IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelInfo_Public_get_Nullable_1_ChannelInfo_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new Il2CppSystem.Nullable<ChannelInfo>(ptr2);
         }

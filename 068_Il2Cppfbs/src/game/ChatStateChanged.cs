@@ -26,7 +26,7 @@ public sealed class ChatStateChanged : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// Struct methods are invoked on the unboxed value pointer, not the boxed object, so
 			// the native getter sees the struct's own fields.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlowModeEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc_);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlowModeEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc_);
 			// Raises any native exception before the returned box is touched, so a failed call
 			// never gets dereferenced.
 			Il2CppException.RaiseExceptionIfNecessary(exc_);
@@ -44,7 +44,7 @@ public sealed class ChatStateChanged : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc_ = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlowModeTimeout_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc_);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlowModeTimeout_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc_);
 			Il2CppException.RaiseExceptionIfNecessary(exc_);
 			// The result comes back boxed as a native single and is reinterpreted as a managed
 			// float of the same size.

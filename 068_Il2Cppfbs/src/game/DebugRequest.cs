@@ -27,7 +27,7 @@ public sealed class DebugRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance pointer is zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDebugRequest_Public_Static_Offset_1_DebugRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc_);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDebugRequest_Public_Static_Offset_1_DebugRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc_);
 		Il2CppException.RaiseExceptionIfNecessary(exc_);
 		// The returned pointer is a boxed Offset struct and is wrapped as such.
 		return new Il2CppGoogle.FlatBuffers.Offset<DebugRequest>(intPtr);

@@ -47,7 +47,7 @@ public sealed class DebugResponse : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// The union tag is read through the native getter so its value matches the native
 			// enum.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyDebugResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc_);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyDebugResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc_);
 			Il2CppException.RaiseExceptionIfNecessary(exc_);
 			// The native result is a boxed AnyDebugResponse and is read in place as the managed
 			// enum.
@@ -73,7 +73,7 @@ public sealed class DebugResponse : Il2CppSystem.ValueType
 		IntPtr* intPtr = null;
 		// Uses the per-TTable pointer, not the open generic one, since a generic method must be
 		// made concrete before the runtime can invoke it.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc_);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc_);
 		Il2CppException.RaiseExceptionIfNecessary(exc_);
 		// Wraps the boxed Nullable returned by the runtime without copying it into managed memory.
 		return new Il2CppSystem.Nullable<TTable>(obj);
@@ -87,7 +87,7 @@ public sealed class DebugResponse : Il2CppSystem.ValueType
 		IntPtr exc_ = default(IntPtr);
 		IntPtr* intPtr = null;
 		// Reads the union content as a DumpHeapResponse table directly.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDumpHeapResponse_Public_DumpHeapResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc_);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDumpHeapResponse_Public_DumpHeapResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc_);
 		Il2CppException.RaiseExceptionIfNecessary(exc_);
 		// Wraps whatever pointer the native call returned.
 		return new DumpHeapResponse(obj);

@@ -24,7 +24,7 @@ public sealed class DestroyObject : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// The getter runs against the unboxed struct so it reads this message's own buffer
 			// position.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NetworkId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc_);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NetworkId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc_);
 			Il2CppException.RaiseExceptionIfNecessary(exc_);
 			// NetworkId is unsigned 32-bit; the boxed native value is read at that width.
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(obj);

@@ -112,7 +112,7 @@ namespace Il2Cppfbs.game
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_GetRootAsGameMessage_Public_Static_GameMessage_ByteBuffer_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_GetRootAsGameMessage_Public_Static_GameMessage_ByteBuffer_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This must run before the result is wrapped. On failure intPtr2 does not point to a
 			// valid message.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -133,7 +133,7 @@ namespace Il2Cppfbs.game
 			// Value types are passed as a pointer to their unboxed data, not to the box. A null
 			// obj throws here, before the native call.
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_GetRootAsGameMessage_Public_Static_GameMessage_ByteBuffer_GameMessage_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_GetRootAsGameMessage_Public_Static_GameMessage_ByteBuffer_GameMessage_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new GameMessage(intPtr2);
 		}
@@ -154,7 +154,7 @@ namespace Il2Cppfbs.game
 				IntPtr intPtr = default(IntPtr);
 				// Instance methods on a value type expect the unboxed data address as "this".
 				// Passing the box itself would make the callee read the object header as fields.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_get_ContentType_Public_get_AnyGameMessage_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_get_ContentType_Public_get_AnyGameMessage_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The enum comes back boxed, so it is unboxed and copied out by value. Changing
 				// the returned value does not touch the message.
@@ -175,7 +175,7 @@ namespace Il2Cppfbs.game
 			IntPtr intPtr = default(IntPtr);
 			// The first call for a given TTable builds the closed generic method through
 			// reflection. Later calls with the same TTable reuse the stored pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result is a native Nullable wrapper. An absent union value comes back as an
 			// empty Nullable, not as an exception.
@@ -195,7 +195,7 @@ namespace Il2Cppfbs.game
 			// ContentAs accessor below.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsAddChat_Public_AddChat_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsAddChat_Public_AddChat_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The returned wrapper points at the native result. It stays readable only while the
 			// underlying buffer stays unchanged.
@@ -212,7 +212,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsAddPlayer_Public_AddPlayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsAddPlayer_Public_AddPlayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new AddPlayer(intPtr2);
 		}
@@ -226,7 +226,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsDestroyObject_Public_DestroyObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsDestroyObject_Public_DestroyObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new DestroyObject(intPtr2);
 		}
@@ -240,7 +240,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsInstantiateObject_Public_InstantiateObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsInstantiateObject_Public_InstantiateObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new InstantiateObject(intPtr2);
 		}
@@ -254,7 +254,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsLoadScene_Public_LoadScene_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsLoadScene_Public_LoadScene_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new LoadScene(intPtr2);
 		}
@@ -268,7 +268,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsRemovePlayer_Public_RemovePlayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsRemovePlayer_Public_RemovePlayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new RemovePlayer(intPtr2);
 		}
@@ -282,7 +282,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsStartSession_Public_StartSession_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsStartSession_Public_StartSession_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new StartSession(intPtr2);
 		}
@@ -296,7 +296,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsUpdateOutfit_Public_UpdateOutfit_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsUpdateOutfit_Public_UpdateOutfit_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new UpdateOutfit(intPtr2);
 		}
@@ -310,7 +310,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsChannelDestroyed_Public_ChannelDestroyed_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsChannelDestroyed_Public_ChannelDestroyed_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new ChannelDestroyed(intPtr2);
 		}
@@ -324,7 +324,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsChannelCreated_Public_ChannelCreated_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsChannelCreated_Public_ChannelCreated_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new ChannelCreated(intPtr2);
 		}
@@ -338,7 +338,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerJoinedChannel_Public_PlayerJoinedChannel_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerJoinedChannel_Public_PlayerJoinedChannel_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new PlayerJoinedChannel(intPtr2);
 		}
@@ -352,7 +352,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerLeftChannel_Public_PlayerLeftChannel_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerLeftChannel_Public_PlayerLeftChannel_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new PlayerLeftChannel(intPtr2);
 		}
@@ -366,7 +366,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerJoinedScene_Public_PlayerJoinedScene_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerJoinedScene_Public_PlayerJoinedScene_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new PlayerJoinedScene(intPtr2);
 		}
@@ -380,7 +380,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerLeftScene_Public_PlayerLeftScene_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerLeftScene_Public_PlayerLeftScene_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new PlayerLeftScene(intPtr2);
 		}
@@ -394,7 +394,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPreloadScene_Public_PreloadScene_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPreloadScene_Public_PreloadScene_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new PreloadScene(intPtr2);
 		}
@@ -408,7 +408,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerCharacterChanged_Public_PlayerCharacterChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerCharacterChanged_Public_PlayerCharacterChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new PlayerCharacterChanged(intPtr2);
 		}
@@ -422,7 +422,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsVoiceStateChanged_Public_VoiceStateChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsVoiceStateChanged_Public_VoiceStateChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new VoiceStateChanged(intPtr2);
 		}
@@ -436,7 +436,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsUpdatePlayer_Public_UpdatePlayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsUpdatePlayer_Public_UpdatePlayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new UpdatePlayer(intPtr2);
 		}
@@ -450,7 +450,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsChannelStateChanged_Public_ChannelStateChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsChannelStateChanged_Public_ChannelStateChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new ChannelStateChanged(intPtr2);
 		}
@@ -464,7 +464,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerIndicatorChanged_Public_PlayerIndicatorChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsPlayerIndicatorChanged_Public_PlayerIndicatorChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new PlayerIndicatorChanged(intPtr2);
 		}
@@ -478,7 +478,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsUpdateSpectatorCount_Public_UpdateSpectatorCount_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsUpdateSpectatorCount_Public_UpdateSpectatorCount_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new UpdateSpectatorCount(intPtr2);
 		}
@@ -492,7 +492,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsDebugResponse_Public_DebugResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsDebugResponse_Public_DebugResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new DebugResponse(intPtr2);
 		}
@@ -506,7 +506,7 @@ namespace Il2Cppfbs.game
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsChatStateChanged_Public_ChatStateChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_ContentAsChatStateChanged_Public_ChatStateChanged_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new ChatStateChanged(intPtr2);
 		}
@@ -523,7 +523,7 @@ namespace Il2Cppfbs.game
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_EndGameMessage_Public_Static_Offset_1_GameMessage_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_EndGameMessage_Public_Static_Offset_1_GameMessage_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Offset<GameMessage>(intPtr2);
 		}
@@ -545,7 +545,7 @@ namespace Il2Cppfbs.game
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
 			// The method returns nothing, so the result pointer is ignored and only the exception
 			// slot is checked.
-			IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_FinishGameMessageBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_GameMessage_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(GameMessage.NativeMethodInfoPtr_FinishGameMessageBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_GameMessage_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

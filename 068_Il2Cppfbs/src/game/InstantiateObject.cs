@@ -29,7 +29,7 @@ public sealed class InstantiateObject : Il2CppSystem.ValueType
             IntPtr* intPtr = null;
             // Instance methods of a value type are invoked on the unboxed data pointer, not on the
             // box itself.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(InstantiateObject.NativeMethodInfoPtr_get_PrefabId_Public_get_Nullable_1_ObjectId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(InstantiateObject.NativeMethodInfoPtr_get_PrefabId_Public_get_Nullable_1_ObjectId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             // Turns a native exception into a managed one. It must run before num is used, since
             // num is not a valid result when exc was set.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,7 +48,7 @@ public sealed class InstantiateObject : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(InstantiateObject.NativeMethodInfoPtr_get_NetworkId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(InstantiateObject.NativeMethodInfoPtr_get_NetworkId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Runtime invoke boxes value-type results, so the box is unwrapped and its first four
             // bytes are read as the uint.
@@ -65,7 +65,7 @@ public sealed class InstantiateObject : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(InstantiateObject.NativeMethodInfoPtr_get_Postion_Public_get_Nullable_1_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(InstantiateObject.NativeMethodInfoPtr_get_Postion_Public_get_Nullable_1_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same as PrefabId: an absent position gives an empty Nullable, not null.
             return new Il2CppSystem.Nullable<Il2Cppfbs.geometry.Vec3>(num);
@@ -81,7 +81,7 @@ public sealed class InstantiateObject : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(InstantiateObject.NativeMethodInfoPtr_get_Rotation_Public_get_Nullable_1_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(InstantiateObject.NativeMethodInfoPtr_get_Rotation_Public_get_Nullable_1_Vec3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppSystem.Nullable<Il2Cppfbs.geometry.Vec3>(num);
         }

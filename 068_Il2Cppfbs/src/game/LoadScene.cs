@@ -25,7 +25,7 @@ public sealed class LoadScene : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // Called on the unboxed struct data with no arguments, like every getter in this type.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(LoadScene.NativeMethodInfoPtr_get_SceneId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(LoadScene.NativeMethodInfoPtr_get_SceneId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             // Must run before the result is unboxed, because num is not a valid box after a native
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,7 +43,7 @@ public sealed class LoadScene : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(LoadScene.NativeMethodInfoPtr_get_BaseNetworkId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(LoadScene.NativeMethodInfoPtr_get_BaseNetworkId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same unboxing as SceneId, and a separate native call each time it is read.
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);

@@ -32,7 +32,7 @@ public sealed class ModerateWorldRequest : Il2CppSystem.ValueType
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method, so no instance pointer is passed. A null builder is passed on as a null
         // pointer, and any native failure surfaces through exc.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ModerateWorldRequest.NativeMethodInfoPtr_EndModerateWorldRequest_Public_Static_Offset_1_ModerateWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ModerateWorldRequest.NativeMethodInfoPtr_EndModerateWorldRequest_Public_Static_Offset_1_ModerateWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The offset comes back boxed and is wrapped directly. It is only meaningful within the
         // builder that produced it.

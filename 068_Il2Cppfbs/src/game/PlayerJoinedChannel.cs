@@ -51,7 +51,7 @@ public sealed class PlayerJoinedChannel : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// A value type's instance method needs the unboxed data pointer as its receiver, not
 			// the boxed object; no arguments are passed.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			// Rethrows a native exception as a managed one before the result is read, so the unbox
 			// never touches a failed return.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ public sealed class PlayerJoinedChannel : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// The result is a boxed Nullable, so an absent channel comes back as an empty Nullable
 			// rather than an error.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelInfo_Public_get_Nullable_1_ChannelInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelInfo_Public_get_Nullable_1_ChannelInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<ChannelInfo>(num);
 		}

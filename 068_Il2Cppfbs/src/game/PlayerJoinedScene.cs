@@ -50,7 +50,7 @@ public sealed class PlayerJoinedScene : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// The receiver is the unboxed struct data, as the native instance method expects; the
 			// argument list is empty.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			// Any native exception is raised here, before the boxed result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -67,7 +67,7 @@ public sealed class PlayerJoinedScene : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
 			// Same call pattern as SessionId; the boxed uint result is unboxed and copied.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}

@@ -48,7 +48,7 @@ public sealed class PlayerLeftChannel : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
 			// Passes the unboxed struct data as receiver, with no arguments.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			// Native exceptions are surfaced before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -66,7 +66,7 @@ public sealed class PlayerLeftChannel : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// The getter returns a boxed ulong, so all 8 bytes are read; reading it as uint would
 			// drop the high half.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelId_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelId_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}

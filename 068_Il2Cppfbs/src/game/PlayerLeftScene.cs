@@ -47,7 +47,7 @@ public sealed class PlayerLeftScene : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
 			// Calls the getter on the unboxed struct data, with no arguments.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			// Raises a pending native exception before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -64,7 +64,7 @@ public sealed class PlayerLeftScene : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
 			// Same pattern as SessionId; the boxed uint result is copied out.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneId_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}

@@ -44,7 +44,7 @@ public sealed class PreloadScene : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
 			// The receiver is the unboxed struct data; no arguments.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetId_Public_get_Nullable_1_ObjectId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetId_Public_get_Nullable_1_ObjectId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			// Native exceptions are rethrown before the result is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// An absent asset id yields an empty Nullable, so callers must check HasValue.

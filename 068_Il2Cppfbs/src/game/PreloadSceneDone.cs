@@ -48,7 +48,7 @@ namespace Il2Cppfbs.game
             args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(assetIdOffset));
             System.IntPtr exception = System.IntPtr.Zero;
             // Static method, so the instance pointer is zero.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePreloadSceneDone_Public_Static_Offset_1_PreloadSceneDone_FlatBufferBuilder_Offset_1_ObjectId_0, System.IntPtr.Zero, (void**)args, ref exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePreloadSceneDone_Public_Static_Offset_1_PreloadSceneDone_FlatBufferBuilder_Offset_1_ObjectId_0, System.IntPtr.Zero, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.game.PreloadSceneDone>(result);
         }
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.game
             args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(assetIdOffset));
             System.IntPtr exception = System.IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAssetId_Public_Static_Void_FlatBufferBuilder_Offset_1_ObjectId_0, System.IntPtr.Zero, (void**)args, ref exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAssetId_Public_Static_Void_FlatBufferBuilder_Offset_1_ObjectId_0, System.IntPtr.Zero, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace Il2Cppfbs.game
             System.IntPtr* args = stackalloc System.IntPtr[1];
             args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPreloadSceneDone_Public_Static_Offset_1_PreloadSceneDone_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, ref exception);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPreloadSceneDone_Public_Static_Offset_1_PreloadSceneDone_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.game.PreloadSceneDone>(result);
         }

@@ -38,7 +38,7 @@ namespace Il2Cppfbs.game
                 System.IntPtr exception = System.IntPtr.Zero;
                 // Instance methods of a value type take a pointer to the unboxed struct data, not
                 // to the box.
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native result comes back boxed; it is unboxed and read as a 32-bit unsigned
                 // value.

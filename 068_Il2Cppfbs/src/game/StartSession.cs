@@ -37,7 +37,7 @@ namespace Il2Cppfbs.game
                 System.IntPtr exception = System.IntPtr.Zero;
                 // The getter receives the unboxed struct data, as value-type instance methods
                 // require.
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.game
             {
                 System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = System.IntPtr.Zero;
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSpectator_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSpectator_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed native bool is unboxed and read as a single byte.
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);

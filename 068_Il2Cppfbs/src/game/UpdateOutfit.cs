@@ -36,7 +36,7 @@ namespace Il2Cppfbs.game
                 System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = System.IntPtr.Zero;
                 // Passes the unboxed struct data as the instance, as value-type getters need.
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionId_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.game
             {
                 System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = System.IntPtr.Zero;
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Wraps the boxed native Nullable as returned, without unboxing, so the outfit
                 // struct is read later through the wrapper.
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.game
             {
                 System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = System.IntPtr.Zero;
-                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Same boxed Nullable wrapping as Outfit, read lazily through the wrapper.
                 return new Il2CppSystem.Nullable<Il2Cppfbs.character.CharacterEntity>(result);

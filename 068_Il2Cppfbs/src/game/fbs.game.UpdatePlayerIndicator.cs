@@ -61,7 +61,7 @@ public sealed class UpdatePlayerIndicator : Il2CppSystem.ValueType
 		// Unlike the NotNull variant, this conversion passes a null builder through as a zero
 		// pointer. Any failure then comes from the native side via exc.
 		param[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdatePlayerIndicator_Public_Static_Offset_1_UpdatePlayerIndicator_FlatBufferBuilder_0, (IntPtr)0, (void**)param, ref exc);
+		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdatePlayerIndicator_Public_Static_Offset_1_UpdatePlayerIndicator_FlatBufferBuilder_0, (IntPtr)0, (void**)param, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result pointer is wrapped directly as the typed offset.
 		return new Il2CppGoogle.FlatBuffers.Offset<UpdatePlayerIndicator>(intPtr);

@@ -22,7 +22,7 @@ public sealed class UpdateSpectatorCount : Il2CppSystem.ValueType
 			IntPtr* param = null;
 			// The receiver is the unboxed data address because the native getter is an instance
 			// method on a value type.
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			// Rethrows any native exception before the result is unboxed.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);

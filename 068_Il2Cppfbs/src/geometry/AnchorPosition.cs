@@ -53,7 +53,7 @@ namespace Il2Cppfbs.geometry
                 void* ptr = null;
                 // Passes the unboxed data pointer because this is an instance method on a value
                 // type, with no arguments.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntityId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntityId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -72,7 +72,7 @@ namespace Il2Cppfbs.geometry
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorIx_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnchorIx_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The runtime returns the byte boxed, so it is unboxed and read as exactly one
                 // byte.

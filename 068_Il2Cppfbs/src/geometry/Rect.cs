@@ -26,7 +26,7 @@ public sealed class Rect : Il2CppSystem.ValueType
             void* ptr = null;
             // Instance calls on a value type pass the unboxed data pointer, not the box; passing
             // the box would make the native getter read the object header as fields.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Origin_Public_get_Nullable_1_Vec2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Origin_Public_get_Nullable_1_Vec2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             // Rethrows a native exception as a managed one; it must come before the result is
             // used, since the result is undefined when the call threw.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -48,7 +48,7 @@ public sealed class Rect : Il2CppSystem.ValueType
             void* ptr = null;
             // Same unboxing rule as the origin getter: the native method expects a pointer to the
             // value's fields.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_Nullable_1_Vec2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_Nullable_1_Vec2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // An absent size also comes back as an empty nullable, not as null.
             return new Il2CppSystem.Nullable<global::Il2Cppfbs.geometry.Vec2>(intPtr2);
@@ -90,7 +90,7 @@ public sealed class Rect : Il2CppSystem.ValueType
         // pointer to that offset's value data.
         ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sizeOffset));
         // Static methods take a zero instance pointer.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRect_Public_Static_Offset_1_Rect_FlatBufferBuilder_Offset_1_Vec2_Offset_1_Vec2_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRect_Public_Static_Offset_1_Rect_FlatBufferBuilder_Offset_1_Vec2_Offset_1_Vec2_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Offset<global::Il2Cppfbs.geometry.Rect>(intPtr2);
     }
@@ -110,7 +110,7 @@ public sealed class Rect : Il2CppSystem.ValueType
         };
         // The offset is passed by pointer to its value, not as a boxed object.
         ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(originOffset));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOrigin_Public_Static_Void_FlatBufferBuilder_Offset_1_Vec2_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOrigin_Public_Static_Void_FlatBufferBuilder_Offset_1_Vec2_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -128,7 +128,7 @@ public sealed class Rect : Il2CppSystem.ValueType
             default(IntPtr)
         };
         ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sizeOffset));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSize_Public_Static_Void_FlatBufferBuilder_Offset_1_Vec2_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSize_Public_Static_Void_FlatBufferBuilder_Offset_1_Vec2_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -145,7 +145,7 @@ public sealed class Rect : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtr(builder)
         };
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRect_Public_Static_Offset_1_Rect_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRect_Public_Static_Offset_1_Rect_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Offset<global::Il2Cppfbs.geometry.Rect>(intPtr2);
     }

@@ -26,7 +26,7 @@ public sealed class Vec2 : Il2CppSystem.ValueType
             void* obj = null;
             // Called on the unboxed data pointer because the native getter is a value-type
             // instance method.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref intPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed float; unboxing gives a pointer to its four bytes,
             // which are read directly.
@@ -44,7 +44,7 @@ public sealed class Vec2 : Il2CppSystem.ValueType
             IntPtr intPtr = default(IntPtr);
             void* obj = null;
             // Same pattern as X: the result must be unboxed before it is read as a float.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref intPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reading before the exception check would dereference an undefined result, so the
             // check comes first.
@@ -81,7 +81,7 @@ public sealed class Vec2 : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtr(builder)
         };
         // A zero instance pointer marks a static call.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndVec2_Public_Static_Offset_1_Vec2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndVec2_Public_Static_Offset_1_Vec2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Offset<global::Il2Cppfbs.geometry.Vec2>(intPtr2);
     }

@@ -62,7 +62,7 @@ public sealed class Vec3 : Il2CppSystem.ValueType
       // The instance is unboxed so the native method receives a pointer to the struct data itself,
       // as value-type instance methods expect; the getter takes no arguments, hence the null
       // argument array.
-      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, ref il2cppException);
+      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, out il2cppException);
       // Rethrows any native exception as a managed one before the result is read, so a failed call
       // never reaches the unbox below.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -82,7 +82,7 @@ public sealed class Vec3 : Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var il2cppException = default(IntPtr);
       IntPtr* __4_param = null;
-      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, ref il2cppException);
+      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       return *(float*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___param);
     }
@@ -98,7 +98,7 @@ public sealed class Vec3 : Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var il2cppException = default(IntPtr);
       IntPtr* __4_param = null;
-      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Z_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, ref il2cppException);
+      IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Z_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __4_param, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       return *(float*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___param);
     }
@@ -117,7 +117,7 @@ public sealed class Vec3 : Il2CppSystem.ValueType
     // failure is reported by the native side.
     __4_param[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
     // IntPtr.Zero stands in for the instance because the target method is static.
-    IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndVec3_Public_Static_Offset_1_Vec3_FlatBufferBuilder_0, IntPtr.Zero, (void**) __4_param, ref il2cppException);
+    IntPtr ___param =  Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndVec3_Public_Static_Offset_1_Vec3_FlatBufferBuilder_0, IntPtr.Zero, (void**) __4_param, out il2cppException);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     // Wraps the returned pointer in a managed offset for use with later builder calls.
     return new Il2CppGoogle.FlatBuffers.Offset<Vec3>(___param);

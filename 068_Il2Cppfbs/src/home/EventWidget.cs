@@ -30,7 +30,7 @@ public sealed class EventWidget : Il2CppSystem.ValueType
 			IntPtr* arguments = null;
 			// Unboxes the receiver because struct instance methods take a pointer to the data, not
 			// the box.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// An absent id yields null, not an empty string.
 			return IL2CPP.Il2CppStringToManaged(value);
@@ -46,7 +46,7 @@ public sealed class EventWidget : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_HomeWidgetPositionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_HomeWidgetPositionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returns the raw enum value from the boxed result; unknown values are not rejected.
 			return *(HomeWidgetPositionType*)IL2CPP.il2cpp_object_unbox(value);

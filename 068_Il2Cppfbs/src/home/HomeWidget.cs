@@ -40,7 +40,7 @@ public sealed class HomeWidget : Il2CppSystem.ValueType
 			// HomeWidget is a native value type, so the boxed wrapper is unboxed to pass the raw
 			// struct address as the instance. The argument array is null because the getter takes
 			// no parameters.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WidgetType_Public_get_AnyWidget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WidgetType_Public_get_AnyWidget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
 			// Raise any native exception before touching obj, since obj holds no valid result when
 			// the call threw.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -78,7 +78,7 @@ public sealed class HomeWidget : Il2CppSystem.ValueType
 		System.IntPtr* intPtr = null;
 		// Uses the per-TTable instantiated method, not the open generic pointer, which cannot be
 		// invoked directly.
-		System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Widget_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref arg);
+		System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Widget_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		// The returned pointer is wrapped as is; whether the Nullable holds a value is decided
 		// natively.
@@ -92,7 +92,7 @@ public sealed class HomeWidget : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WidgetAsListWidget_Public_ListWidget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref arg);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WidgetAsListWidget_Public_ListWidget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		// The result is wrapped without checking which kind the union holds, so check WidgetType
 		// first.
@@ -106,7 +106,7 @@ public sealed class HomeWidget : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WidgetAsEventWidget_Public_EventWidget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref arg);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WidgetAsEventWidget_Public_EventWidget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		// The result is wrapped without checking which kind the union holds, so check WidgetType
 		// first.
@@ -120,7 +120,7 @@ public sealed class HomeWidget : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WidgetAsStaticWidget_Public_StaticWidget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref arg);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WidgetAsStaticWidget_Public_StaticWidget_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		// The result is wrapped without checking which kind the union holds, so check WidgetType
 		// first.

@@ -29,7 +29,7 @@ public sealed class HomeWidgetPositionStatic : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// The struct is unboxed to pass its address as the instance. There are no arguments,
 			// so the argument array is null.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
 			// Raise any native exception before obj is unboxed, since obj is not a valid result
 			// after a throw.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -48,7 +48,7 @@ public sealed class HomeWidgetPositionStatic : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// As with X, the boxed uint is copied out, and every read calls native code.
 			return *(uint*)(nint)IL2CPP.il2cpp_object_unbox(obj);

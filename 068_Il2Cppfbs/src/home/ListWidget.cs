@@ -55,7 +55,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 			System.IntPtr exceptionPtr = default;
 			// Because this is a value type, the instance argument must be the unboxed data
 			// pointer, not the box itself; the native getter takes no arguments, hence null.
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			// Any exception raised natively comes back through exceptionPtr and is rethrown here
 			// as a managed exception, so the conversion on the next line never sees a result from
 			// a failed call.
@@ -74,7 +74,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -88,7 +88,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -102,7 +102,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -116,7 +116,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_HomeWidgetPositionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_HomeWidgetPositionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The native getter returns a boxed enum; unboxing yields a pointer to its storage,
 			// which is read as the managed enum. This works only while both enums have the same
@@ -133,7 +133,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -147,7 +147,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowNewIndicator_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowNewIndicator_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// Reads the boxed native boolean through its unboxed storage. The result pointer must
 			// not be null, or this dereference fails.
@@ -163,7 +163,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The native result is wrapped as a pointer to a nullable struct rather than unboxed,
 			// so whether a value is present is decided by that wrapper, not here.
@@ -179,7 +179,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalIconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalIconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -193,7 +193,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -207,7 +207,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GradientColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GradientColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -221,7 +221,7 @@ public sealed class ListWidget : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exceptionPtr = default;
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HeaderImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HeaderImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}

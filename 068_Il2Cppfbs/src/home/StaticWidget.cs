@@ -78,7 +78,7 @@ namespace Il2Cppfbs.home
                 void* ptr = null;
                 // Value-type instance methods take a pointer to the unboxed data, not the boxed
                 // object, so this passes the unboxed address.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native string is turned into a managed string here, so later changes on the
                 // native side do not affect the returned value.
@@ -95,7 +95,7 @@ namespace Il2Cppfbs.home
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -110,7 +110,7 @@ namespace Il2Cppfbs.home
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -125,7 +125,7 @@ namespace Il2Cppfbs.home
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -146,7 +146,7 @@ namespace Il2Cppfbs.home
                 void* ptr = null;
                 // Same call pattern as the string getters. Only the conversion of the result
                 // differs.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Nullable_1_HomeWidgetPositionStatic_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Nullable_1_HomeWidgetPositionStatic_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return new Il2CppSystem.Nullable<HomeWidgetPositionStatic>(intPtr);
             }
@@ -161,7 +161,7 @@ namespace Il2Cppfbs.home
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -180,7 +180,7 @@ namespace Il2Cppfbs.home
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowNewIndicator_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowNewIndicator_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // Reading through the unboxed pointer assumes the boxed bool is non-null. A failed
                 // call has already thrown on the line above.
@@ -201,7 +201,7 @@ namespace Il2Cppfbs.home
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return new Il2CppSystem.Nullable<NullableInt>(intPtr);
             }
@@ -216,7 +216,7 @@ namespace Il2Cppfbs.home
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalIconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalIconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -231,7 +231,7 @@ namespace Il2Cppfbs.home
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalText_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }

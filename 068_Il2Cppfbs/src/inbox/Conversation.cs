@@ -154,7 +154,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             // The null argument array is valid because the getter takes no parameters; the runtime
             // writes any thrown native exception into exc rather than unwinding through managed
             // code.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, intPtr, (void**)ptr, out exc);
             // This check has to come before the result is used, because a failed call leaves the
             // result pointer meaningless.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -174,7 +174,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ConversationType_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ConversationType_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type results come back boxed, so the data is read from the unboxed payload;
             // the cast assumes ConversationType has the same size as the native enum's underlying
@@ -193,7 +193,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DidJoin_Public_get_Boolean_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DidJoin_Public_get_Boolean_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Only the first byte of the boxed payload is read, matching the one-byte native
             // boolean.
@@ -211,7 +211,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasActiveTrade_Public_get_Boolean_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasActiveTrade_Public_get_Boolean_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -227,7 +227,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnreadCount_Public_get_Int32_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnreadCount_Public_get_Int32_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Counts come back as boxed 32-bit ints; the range is whatever the native getter
             // returns and nothing here clamps it.
@@ -249,7 +249,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecentMembersLength_Public_get_Int32_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecentMembersLength_Public_get_Int32_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -265,7 +265,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberCount_Public_get_Int32_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberCount_Public_get_Int32_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -281,7 +281,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastMessage_Public_get_Nullable_1_Message_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastMessage_Public_get_Nullable_1_Message_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed nullable, and this wrapper keeps that pointer;
             // whether a message exists is answered by the wrapper's HasValue, not by a null check
@@ -300,7 +300,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Muted_Public_get_Boolean_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Muted_Public_get_Boolean_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -320,7 +320,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberIdsLength_Public_get_Int32_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberIdsLength_Public_get_Int32_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -336,7 +336,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -355,7 +355,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppSystem.Nullable<Il2Cppfbs.crew.Crew>(intPtr2);
         }
@@ -371,7 +371,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnerId_Public_get_String_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnerId_Public_get_String_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -390,7 +390,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdminIdsLength_Public_get_Int32_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdminIdsLength_Public_get_Int32_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -409,7 +409,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveVoiceCallId_Public_get_String_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveVoiceCallId_Public_get_String_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -425,7 +425,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestPinnedMessage_Public_get_Nullable_1_Message_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestPinnedMessage_Public_get_Nullable_1_Message_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppSystem.Nullable<Message>(intPtr2);
         }
@@ -441,7 +441,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPinned_Public_get_Boolean_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPinned_Public_get_Boolean_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -457,7 +457,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxMemberCount_Public_get_Int32_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxMemberCount_Public_get_Int32_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -477,7 +477,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvitedIdsLength_Public_get_Int32_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvitedIdsLength_Public_get_Int32_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -497,7 +497,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreakInfo_Public_get_Nullable_1_StreakInfo_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreakInfo_Public_get_Nullable_1_StreakInfo_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppSystem.Nullable<Il2Cppfbs.streak.StreakInfo>(intPtr2);
         }
@@ -513,7 +513,7 @@ public sealed class Conversation : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAlert_Public_get_Boolean_0, intPtr, (void**)ptr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAlert_Public_get_Boolean_0, intPtr, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }

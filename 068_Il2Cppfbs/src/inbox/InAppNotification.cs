@@ -43,7 +43,7 @@ public sealed class InAppNotification : Il2CppSystem.ValueType
 			IntPtr intPtr = default;
 			// The native getter runs on the unboxed struct data, so the instance pointer is the
 			// value inside the box and not the box itself.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_Identifier_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_Identifier_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			// Any native exception is rethrown here, before the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native string comes back as null, so a missing field yields null and not an
@@ -60,7 +60,7 @@ public sealed class InAppNotification : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -75,7 +75,7 @@ public sealed class InAppNotification : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default;
 			// An Int32 return arrives boxed, so the count has to be unboxed before it is read.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_RichComponentsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_RichComponentsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads four bytes from the unboxed value; this is valid only because the native
 			// getter returns Int32.
@@ -91,7 +91,7 @@ public sealed class InAppNotification : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -105,7 +105,7 @@ public sealed class InAppNotification : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotification.NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}

@@ -40,7 +40,7 @@ public sealed class InAppNotificationItem : Il2CppSystem.ValueType
 			IntPtr intPtr = default;
 			// Runs the native getter on the unboxed struct, then unboxes its Int32 result. A
 			// native exception is raised before the result is read.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InAppNotificationItem.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InAppNotificationItem.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(ptr));
 		}

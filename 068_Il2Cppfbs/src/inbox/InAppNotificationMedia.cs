@@ -40,7 +40,7 @@ public sealed class InAppNotificationMedia : Il2CppSystem.ValueType
 			IntPtr intPtr = default;
 			// The native getter runs on the unboxed struct, and its boxed Int32 result is unboxed
 			// after the exception check.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InAppNotificationMedia.NativeMethodInfoPtr_get_UrlsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InAppNotificationMedia.NativeMethodInfoPtr_get_UrlsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(ptr));
 		}

@@ -47,7 +47,7 @@ namespace Il2Cppfbs.inbox
 				// The receiver is unboxed because instance methods on native value types take a
 				// pointer to the raw struct rather than to the box. A null argument array is
 				// passed because the getter takes no parameters.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_get_Position_Public_get_InAppNotificationRichComponentPosition_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_get_Position_Public_get_InAppNotificationRichComponentPosition_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				// Any native exception reported through intPtr is rethrown here as a managed
 				// exception, so the unbox below never runs on a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -68,7 +68,7 @@ namespace Il2Cppfbs.inbox
 				void* ptr = null;
 				// Same pattern as Position: the receiver is unboxed and the boxed enum result is
 				// copied out.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_get_ContentType_Public_get_InAppNotificationRichComponentContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_get_ContentType_Public_get_InAppNotificationRichComponentContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(InAppNotificationRichComponentContent*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -85,7 +85,7 @@ namespace Il2Cppfbs.inbox
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed Nullable result is wrapped as is, with no unbox; whether it holds a value
 			// is decided by the native call.
@@ -101,7 +101,7 @@ namespace Il2Cppfbs.inbox
 			void* ptr = null;
 			// Only one native caller uses this, and it reads the content as a user list whatever
 			// ContentType says; the returned wrapper holds the boxed result pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_ContentAsInAppNotificationUser_Public_InAppNotificationUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_ContentAsInAppNotificationUser_Public_InAppNotificationUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new InAppNotificationUser(intPtr2);
 		}
@@ -113,7 +113,7 @@ namespace Il2Cppfbs.inbox
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_ContentAsInAppNotificationMedia_Public_InAppNotificationMedia_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_ContentAsInAppNotificationMedia_Public_InAppNotificationMedia_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new InAppNotificationMedia(intPtr2);
 		}
@@ -125,7 +125,7 @@ namespace Il2Cppfbs.inbox
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_ContentAsInAppNotificationItem_Public_InAppNotificationItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationRichComponent.NativeMethodInfoPtr_ContentAsInAppNotificationItem_Public_InAppNotificationItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new InAppNotificationItem(intPtr2);
 		}

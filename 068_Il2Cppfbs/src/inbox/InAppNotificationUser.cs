@@ -34,7 +34,7 @@ namespace Il2Cppfbs.inbox
 				void* ptr = null;
 				// The receiver is unboxed; the getter takes no arguments, so a null argument array
 				// is passed.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationUser.NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InAppNotificationUser.NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The count is read from the boxed Int32 result. It is a native vector length, so
 				// zero means no users.

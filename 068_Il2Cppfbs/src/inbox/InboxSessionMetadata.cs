@@ -31,7 +31,7 @@ namespace Il2Cppfbs.inbox
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(_bb);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InboxSessionMetadata.NativeMethodInfoPtr_GetRootAsInboxSessionMetadata_Public_Static_InboxSessionMetadata_ByteBuffer_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InboxSessionMetadata.NativeMethodInfoPtr_GetRootAsInboxSessionMetadata_Public_Static_InboxSessionMetadata_ByteBuffer_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Wraps the boxed struct the native call returned.
 			return new InboxSessionMetadata(intPtr2);
@@ -48,7 +48,7 @@ namespace Il2Cppfbs.inbox
 			// The struct argument is passed unboxed, as a pointer into obj's box; unlike the
 			// buffer, obj must not be null.
 			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InboxSessionMetadata.NativeMethodInfoPtr_GetRootAsInboxSessionMetadata_Public_Static_InboxSessionMetadata_ByteBuffer_InboxSessionMetadata_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InboxSessionMetadata.NativeMethodInfoPtr_GetRootAsInboxSessionMetadata_Public_Static_InboxSessionMetadata_ByteBuffer_InboxSessionMetadata_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new InboxSessionMetadata(intPtr2);
 		}

@@ -137,7 +137,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			// box, so the object is unboxed first. The argument array is null because the getter
 			// takes no parameters. Any native exception is written into result instead of being
 			// thrown.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			// This must run before the return value is used. When the native call has thrown,
 			// intPtr does not hold a valid string.
 			Il2CppException.RaiseExceptionIfNecessary(result);
@@ -156,7 +156,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Content_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Content_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -171,7 +171,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -187,7 +187,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			nint result = default(nint);
 			nint* ptr = null;
 			// A value-type return comes back boxed from il2cpp_runtime_invoke.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_MessageType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_MessageType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Unboxes and dereferences the enum value, which copies it out of the native box.
 			return *(MessageType*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -203,7 +203,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -218,7 +218,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Caption_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Caption_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -233,7 +233,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Url_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Url_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -248,7 +248,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WhisperRoomName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WhisperRoomName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -264,7 +264,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TradeChangesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TradeChangesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// The int comes back boxed, so it is unboxed and read by pointer. The result is a
 			// copy, not a live view of the field.
@@ -282,7 +282,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			nint result = default(nint);
 			nint* ptr = null;
 			// Nullable<Tip> is a value type, so the native call returns it boxed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tip_Public_get_Nullable_1_Tip_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tip_Public_get_Nullable_1_Tip_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Wraps the returned box instead of copying its fields. HasValue and Value are read
 			// through the wrapper, so callers should check HasValue before using Value.
@@ -299,7 +299,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomInfo_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomInfo_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Same boxed Nullable wrapping as Tip. RoomInfo lives in the fbs.room namespace, not
 			// in inbox.
@@ -316,7 +316,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeletedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeletedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// The 64-bit result is unboxed and read through a long pointer. Reading it as int
 			// would keep only part of the value.
@@ -333,7 +333,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EditCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EditCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Read the same way as the other int getters, which means a copy of the count at the
 			// time of the call.
@@ -350,7 +350,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -365,7 +365,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PinStatus_Public_get_Nullable_1_PinStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PinStatus_Public_get_Nullable_1_PinStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Returned the same way as Tip: check HasValue before reading Value.
 			return new global::Il2CppSystem.Nullable<PinStatus>(intPtr);
@@ -381,7 +381,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldInfo_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldInfo_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// WorldInfo comes from the fbs.world namespace and is wrapped in the same way as
 			// RoomInfo.
@@ -398,7 +398,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// A plain count read from native code, unboxed and copied like TradeChangesLength.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -414,7 +414,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReactionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReactionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Read in the same manner as MediaLength. Each call invokes native code again, so
 			// callers that loop on it pay for a native call per read.
@@ -431,7 +431,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepliedMessage_Public_get_Nullable_1_RepliedMessage_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepliedMessage_Public_get_Nullable_1_RepliedMessage_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// The replied message is wrapped as a boxed Nullable. An absent reply shows as
 			// HasValue false, not as a null wrapper.
@@ -448,7 +448,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Read in the same manner as the other length getters.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -464,7 +464,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreakMetadata_Public_get_Nullable_1_MessageMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreakMetadata_Public_get_Nullable_1_MessageMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Streak data uses a type from the fbs.streak namespace and is wrapped as a boxed
 			// Nullable like the others.
@@ -481,7 +481,7 @@ public sealed class Message : global::Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint result = default(nint);
 			nint* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Converted the same way as Id and Content.
 			return IL2CPP.Il2CppStringToManaged(intPtr);

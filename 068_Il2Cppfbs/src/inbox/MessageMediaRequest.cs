@@ -47,7 +47,7 @@ public sealed class MessageMediaRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the instance pointer is zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndMessageMediaRequest_Public_Static_Offset_1_MessageMediaRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndMessageMediaRequest_Public_Static_Offset_1_MessageMediaRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// A native exception is raised here, before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed native Offset is wrapped as is.

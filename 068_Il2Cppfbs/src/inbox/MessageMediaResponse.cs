@@ -20,7 +20,7 @@ public sealed class MessageMediaResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// The struct is boxed, so it is unboxed first to hand the native getter a pointer to
 			// the raw struct data as its instance.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MessageMediaResponse.NativeMethodInfoPtr_get_Media_Public_get_Nullable_1_MessageMedia_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MessageMediaResponse.NativeMethodInfoPtr_get_Media_Public_get_Nullable_1_MessageMedia_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			// A native exception comes back through intPtr rather than being thrown, so it has to
 			// be raised here before result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -37,7 +37,7 @@ public sealed class MessageMediaResponse : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MessageMediaResponse.NativeMethodInfoPtr_get_UploadUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MessageMediaResponse.NativeMethodInfoPtr_get_UploadUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native string gives a null managed string. Callers should expect null as well
 			// as empty when no upload URL is set.
@@ -52,7 +52,7 @@ public sealed class MessageMediaResponse : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MessageMediaResponse.NativeMethodInfoPtr_get_ThumbnailUploadUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MessageMediaResponse.NativeMethodInfoPtr_get_ThumbnailUploadUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}

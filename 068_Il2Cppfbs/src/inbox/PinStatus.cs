@@ -20,7 +20,7 @@ public sealed class PinStatus : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// Unboxing passes the raw struct data as the instance the native getter needs, instead
 			// of the box header.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PinStatus.NativeMethodInfoPtr_get_PinnedByUserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PinStatus.NativeMethodInfoPtr_get_PinnedByUserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			// Native failures arrive through intPtr, so this check has to come before result is
 			// unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -35,7 +35,7 @@ public sealed class PinStatus : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PinStatus.NativeMethodInfoPtr_get_PinnedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PinStatus.NativeMethodInfoPtr_get_PinnedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The Int64 comes back boxed and is read straight from the unboxed payload. Its unit
 			// and epoch are whatever the native field holds; nothing is converted here.

@@ -20,7 +20,7 @@ public sealed class RepliedMessage : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// The struct is unboxed so the native getter receives a pointer to the raw struct data
 			// as its instance.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			// Native exceptions are reported through intPtr and have to be rethrown before result
 			// is touched.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -37,7 +37,7 @@ public sealed class RepliedMessage : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_Content_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_Content_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -50,7 +50,7 @@ public sealed class RepliedMessage : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_SenderId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_SenderId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -63,7 +63,7 @@ public sealed class RepliedMessage : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_Type_Public_get_MessageType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_Type_Public_get_MessageType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The enum arrives boxed and is reinterpreted from the unboxed payload. Values outside
 			// the declared MessageType members pass through unchanged.
@@ -78,7 +78,7 @@ public sealed class RepliedMessage : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_IsDeleted_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RepliedMessage.NativeMethodInfoPtr_get_IsDeleted_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The bool is read from the boxed payload. It reports the flag stored on the quoted
 			// message, so Content may still hold text whatever this returns.

@@ -71,7 +71,7 @@ namespace Il2Cppfbs.item
                 IntPtr intPtr = IntPtr.Zero;
                 // The getter is an instance method on a value type, so it receives the unboxed
                 // data pointer, not the boxed object header.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CurrencyCost.NativeMethodInfoPtr_get_Amount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CurrencyCost.NativeMethodInfoPtr_get_Amount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 // Rethrows any native exception as managed before the result is read, because the
                 // return pointer may be zero on failure.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CurrencyCost.NativeMethodInfoPtr_get_Type_Public_get_CurrencyType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CurrencyCost.NativeMethodInfoPtr_get_Type_Public_get_CurrencyType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Read as the enum's underlying value from the boxed result, so the managed enum
                 // layout must match the native one.
@@ -105,7 +105,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CurrencyCost.NativeMethodInfoPtr_get_CustomCurrencyId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CurrencyCost.NativeMethodInfoPtr_get_CustomCurrencyId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A null native string comes back as a null managed string, so an absent id shows
                 // up as null here, not as an exception.
@@ -120,7 +120,7 @@ namespace Il2Cppfbs.item
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CurrencyCost.NativeMethodInfoPtr_EndCurrencyCost_Public_Static_Offset_1_CurrencyCost_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CurrencyCost.NativeMethodInfoPtr_EndCurrencyCost_Public_Static_Offset_1_CurrencyCost_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Wraps the raw boxed result pointer directly instead of unboxing it, so the offset
             // carries whatever that pointer holds.

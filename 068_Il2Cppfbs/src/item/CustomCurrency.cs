@@ -49,7 +49,7 @@ namespace Il2Cppfbs.item
                 IntPtr intPtr = IntPtr.Zero;
                 // Passes the unboxed data pointer because the native getter expects the value
                 // type's own data as its instance.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomCurrency.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomCurrency.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A null native string becomes null here, so callers must handle a missing id.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomCurrency.NativeMethodInfoPtr_get_Amount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomCurrency.NativeMethodInfoPtr_get_Amount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed int result is unboxed and read directly; the result pointer is read
                 // only after the exception check has passed.

@@ -26,7 +26,7 @@ public sealed class DependentColors : Il2CppSystem.ValueType
 			void* intPtr = null;
 			// The native getter runs against the unboxed struct data, not the box header, so that
 			// it sees the record's own fields.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ClothingType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ClothingType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			// The native exception slot must be checked before the result is unboxed, because a
 			// failed call leaves no valid return value.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -45,7 +45,7 @@ public sealed class DependentColors : Il2CppSystem.ValueType
 			IntPtr zero = IntPtr.Zero;
 			void* intPtr = null;
 			// Same call path as Type. Only the returned Int16 differs.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceItemColorIndex_Public_get_Int16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceItemColorIndex_Public_get_Int16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The value is returned as stored, with no range check against the other item's colour
 			// count.
@@ -63,7 +63,7 @@ public sealed class DependentColors : Il2CppSystem.ValueType
 			IntPtr zero = IntPtr.Zero;
 			void* intPtr = null;
 			// Same call path as SourceItemColorIndex, using the target slot's method.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetItemColorIndex_Public_get_Int16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetItemColorIndex_Public_get_Int16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(short*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}

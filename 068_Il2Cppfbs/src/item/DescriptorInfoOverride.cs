@@ -23,7 +23,7 @@ public sealed class DescriptorInfoOverride : Il2CppSystem.ValueType
 			void* intPtr = null;
 			// The getter runs against the unboxed struct data, and the string result comes back as
 			// a native string pointer.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			// Checked before conversion, so a native failure surfaces as a managed exception
 			// rather than a bad pointer.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -43,7 +43,7 @@ public sealed class DescriptorInfoOverride : Il2CppSystem.ValueType
 			IntPtr zero = IntPtr.Zero;
 			void* intPtr = null;
 			// Same call path as Name, except that the result is a boxed enum.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rarity_Public_get_ItemRarity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rarity_Public_get_ItemRarity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The raw enum value is copied out as stored, with no check that it is a defined
 			// ItemRarity.
@@ -61,7 +61,7 @@ public sealed class DescriptorInfoOverride : Il2CppSystem.ValueType
 			IntPtr zero = IntPtr.Zero;
 			void* intPtr = null;
 			// Same call path as Name, using the thumbnail link's method.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -77,7 +77,7 @@ public sealed class DescriptorInfoOverride : Il2CppSystem.ValueType
 			IntPtr zero = IntPtr.Zero;
 			void* intPtr = null;
 			// Same call path as Name, using the full image link's method.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -133,7 +133,7 @@ public sealed class DescriptorInfoOverride : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// The method is static, so no instance pointer is passed.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDescriptorInfoOverride_Public_Static_Offset_1_DescriptorInfoOverride_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDescriptorInfoOverride_Public_Static_Offset_1_DescriptorInfoOverride_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out zero);
 		// A native builder error is raised here, before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The boxed result is wrapped as an offset into the builder's buffer. It is only

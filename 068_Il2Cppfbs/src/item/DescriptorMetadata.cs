@@ -42,7 +42,7 @@ public sealed class DescriptorMetadata : Il2CppSystem.ValueType
 			IntPtr* param = null;
 			// Value-type methods take the unboxed data pointer as their receiver, so the object is
 			// unboxed before the call; passing the boxed pointer would shift every field read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out ptr);
 			// Any native exception is captured in ptr and rethrown here as a managed exception
 			// before the result is used, so a failed call never yields a partly valid value.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -59,7 +59,7 @@ public sealed class DescriptorMetadata : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopAttributes_Public_get_Nullable_1_ShopAttributes_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopAttributes_Public_get_Nullable_1_ShopAttributes_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The returned pointer is wrapped as-is; whether shop attributes are present is
 			// decided by the Nullable itself, not checked here.
@@ -78,7 +78,7 @@ public sealed class DescriptorMetadata : Il2CppSystem.ValueType
 		// throws here before the native call is made.
 		ptr2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(shopAttributesOffset));
 		// Static native methods take a zero receiver pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddShopAttributes_Public_Static_Void_FlatBufferBuilder_Offset_1_ShopAttributes_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddShopAttributes_Public_Static_Void_FlatBufferBuilder_Offset_1_ShopAttributes_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -91,7 +91,7 @@ public sealed class DescriptorMetadata : Il2CppSystem.ValueType
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// This must follow the Add calls for the same record on the same builder, because it
 		// closes the record the builder is currently building.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDescriptorMetadata_Public_Static_Offset_1_DescriptorMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDescriptorMetadata_Public_Static_Offset_1_DescriptorMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new Il2CppGoogle.FlatBuffers.Offset<DescriptorMetadata>(intPtr);
 	}

@@ -357,7 +357,7 @@ namespace Il2Cppfbs.item
 		private unsafe nint InvokeInstance(nint methodPtr)
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 			// A managed exception is raised only when the native call reported one. Otherwise the
 			// raw result pointer is returned unchanged, and it may be zero for reference results
 			// such as strings.
@@ -372,7 +372,7 @@ namespace Il2Cppfbs.item
 		private static unsafe nint InvokeStatic(nint methodPtr, nint* args)
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(methodPtr, (nint)0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(methodPtr, (nint)0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}

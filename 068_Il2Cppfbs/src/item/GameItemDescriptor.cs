@@ -86,7 +86,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
             // The struct's methods are invoked on the unboxed data pointer, not the boxed object,
             // because IL2CPP value-type instance methods expect a pointer to the fields
             // themselves.
-            var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorType_Public_get_GameItemDescriptorType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+            var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorType_Public_get_GameItemDescriptorType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
             // A managed exception raised inside the native call comes back through this out value
             // and is rethrown here; skipping the check would return a garbage result instead.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
@@ -110,7 +110,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IntPtr* savedException = null;
         // The generic method must be called through the pointer closed over TTable; the open
         // pointer kept in the static field cannot be invoked directly.
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Descriptor_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Descriptor_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         // The result is wrapped as a nullable, so an item whose union slot is empty comes back
         // with no value rather than as an error.
@@ -129,7 +129,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsprofileBackground_ProfileBackground_Public_ProfileBackground_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsprofileBackground_ProfileBackground_Public_ProfileBackground_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         // The native method returns the table struct boxed, and the wrapper is built over that
         // boxed copy.
@@ -143,7 +143,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAscontainer_Container_Public_Container_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAscontainer_Container_Public_Container_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         return new Il2Cppfbs.container.Container(returnVal);
     }
@@ -155,7 +155,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsclothing_ClothingDescriptor_Public_ClothingDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsclothing_ClothingDescriptor_Public_ClothingDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         return new Il2Cppfbs.clothing.ClothingDescriptor(returnVal);
     }
@@ -167,7 +167,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsfurniture_FurnitureDescriptor_Public_FurnitureDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsfurniture_FurnitureDescriptor_Public_FurnitureDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         return new Il2Cppfbs.furniture.FurnitureDescriptor(returnVal);
     }
@@ -179,7 +179,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsemote_EmoteDescriptor_Public_EmoteDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsemote_EmoteDescriptor_Public_EmoteDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         return new Il2Cppfbs.emote.EmoteDescriptor(returnVal);
     }
@@ -191,7 +191,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsitem_CustomCurrencyDescriptor_Public_CustomCurrencyDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsitem_CustomCurrencyDescriptor_Public_CustomCurrencyDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         return new CustomCurrencyDescriptor(returnVal);
     }
@@ -203,7 +203,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAscharacter_CharacterDescriptor_Public_CharacterDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAscharacter_CharacterDescriptor_Public_CharacterDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         return new Il2Cppfbs.character.CharacterDescriptor(returnVal);
     }
@@ -215,7 +215,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsevent_Collectible_Public_Collectible_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsevent_Collectible_Public_Collectible_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         return new Il2Cppfbs.events.Collectible(returnVal);
     }
@@ -227,7 +227,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
         IntPtr untypedIl2CppException = default;
         IntPtr* savedException = null;
-        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsset_SetDescriptor_Public_SetDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+        var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsset_SetDescriptor_Public_SetDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
         return new Il2Cppfbs.@set.SetDescriptor(returnVal);
     }
@@ -245,7 +245,7 @@ public sealed unsafe class GameItemDescriptor : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
             IntPtr untypedIl2CppException = default;
             IntPtr* savedException = null;
-            var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DependenciesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, ref untypedIl2CppException);
+            var returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DependenciesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) savedException, out untypedIl2CppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(untypedIl2CppException);
             // The boxed int result is unboxed and read directly, in the same way as the enum
             // getter above.

@@ -21,7 +21,7 @@ namespace Il2Cppfbs.item
             // The wrapper holds a boxed struct, so the call passes the unboxed data pointer as the
             // instance; passing the boxed object itself would make the native method read the
             // object header as struct fields.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorType_Public_get_GameItemDescriptorType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorType_Public_get_GameItemDescriptorType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             // A managed exception thrown on the native side is only reported through exc; this
             // rethrows it here so a failure never returns a garbage value.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Descriptor_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Descriptor_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is wrapped as a nullable around the returned native object, so an absent
             // descriptor shows up as an empty nullable rather than an exception here.
@@ -57,7 +57,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsprofileBackground_ProfileBackground_Public_ProfileBackground_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsprofileBackground_ProfileBackground_Public_ProfileBackground_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.profileBackground.ProfileBackground(ret);
         }
@@ -68,7 +68,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAscontainer_Container_Public_Container_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAscontainer_Container_Public_Container_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.container.Container(ret);
         }
@@ -79,7 +79,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsclothing_ClothingDescriptor_Public_ClothingDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsclothing_ClothingDescriptor_Public_ClothingDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.clothing.ClothingDescriptor(ret);
         }
@@ -90,7 +90,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsfurniture_FurnitureDescriptor_Public_FurnitureDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsfurniture_FurnitureDescriptor_Public_FurnitureDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.furniture.FurnitureDescriptor(ret);
         }
@@ -101,7 +101,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsemote_EmoteDescriptor_Public_EmoteDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsemote_EmoteDescriptor_Public_EmoteDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.emote.EmoteDescriptor(ret);
         }
@@ -112,7 +112,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsitem_CustomCurrencyDescriptor_Public_CustomCurrencyDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsitem_CustomCurrencyDescriptor_Public_CustomCurrencyDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new CustomCurrencyDescriptor(ret);
         }
@@ -123,7 +123,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAscharacter_CharacterDescriptor_Public_CharacterDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAscharacter_CharacterDescriptor_Public_CharacterDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.character.CharacterDescriptor(ret);
         }
@@ -134,7 +134,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsevent_Collectible_Public_Collectible_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsevent_Collectible_Public_Collectible_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.events.Collectible(ret);
         }
@@ -145,7 +145,7 @@ namespace Il2Cppfbs.item
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsset_SetDescriptor_Public_SetDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DescriptorAsset_SetDescriptor_Public_SetDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.set.SetDescriptor(ret);
         }

@@ -55,7 +55,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 			// The getter is an instance method on a value type, so the native call takes a pointer
 			// to the unboxed data as its receiver, not the boxed object. Passing the box itself
 			// would make the native code read the object header as field data.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_NfiMetadata_Public_get_Nullable_1_NFIItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_NfiMetadata_Public_get_Nullable_1_NFIItemMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			// The native runtime reports a thrown exception through this out slot instead of
 			// unwinding into managed code. It has to be checked before the result is used, because
 			// on failure the returned pointer has no meaning.
@@ -75,7 +75,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_NfiTemplateMetadata_Public_get_Nullable_1_NFITemplateMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_NfiTemplateMetadata_Public_get_Nullable_1_NFITemplateMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return new Il2CppSystem.Nullable<NFITemplateMetadata>(num);
 		}
@@ -89,7 +89,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_NftMetadata_Public_get_Nullable_1_NFTMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_NftMetadata_Public_get_Nullable_1_NFTMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return new Il2CppSystem.Nullable<NFTMetadata>(num);
 		}
@@ -103,7 +103,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_PetMetadata_Public_get_Nullable_1_PetMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_PetMetadata_Public_get_Nullable_1_PetMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return new Il2CppSystem.Nullable<PetMetadata>(num);
 		}
@@ -117,7 +117,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_SetMetadata_Public_get_Nullable_1_SetMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_get_SetMetadata_Public_get_Nullable_1_SetMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return new Il2CppSystem.Nullable<SetMetadata>(num);
 		}
@@ -147,7 +147,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		ptr[7] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setMetadataOffset));
 		// The target is a static method, so the instance pointer is zero. The result is a boxed
 		// Offset, which the returned wrapper takes over.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_CreateItemMetadata_Public_Static_Offset_1_ItemMetadata_FlatBufferBuilder_Offset_1_NFIItemMetadata_Offset_1_NFITemplateMetadata_Offset_1_NFTMetadata_Offset_1_RemoteRenderMetadata_Offset_1_DescriptorInfoOverride_Offset_1_PetMetadata_Offset_1_SetMetadata_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_CreateItemMetadata_Public_Static_Offset_1_ItemMetadata_FlatBufferBuilder_Offset_1_NFIItemMetadata_Offset_1_NFITemplateMetadata_Offset_1_NFTMetadata_Offset_1_RemoteRenderMetadata_Offset_1_DescriptorInfoOverride_Offset_1_PetMetadata_Offset_1_SetMetadata_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new Il2CppGoogle.FlatBuffers.Offset<ItemMetadata>(intPtr);
 	}
@@ -170,7 +170,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		// the out slot. The offset, by contrast, is checked on the managed side.
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nfiMetadataOffset));
-		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddNfiMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_NFIItemMetadata_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddNfiMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_NFIItemMetadata_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -182,7 +182,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nfiTemplateMetadataOffset));
-		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddNfiTemplateMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_NFITemplateMetadata_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddNfiTemplateMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_NFITemplateMetadata_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -194,7 +194,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nftMetadataOffset));
-		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddNftMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_NFTMetadata_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddNftMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_NFTMetadata_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -206,7 +206,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(remoteRenderMetadataOffset));
-		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddRemoteRenderMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_RemoteRenderMetadata_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddRemoteRenderMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_RemoteRenderMetadata_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -218,7 +218,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(descriptorInfoOverrideOffset));
-		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddDescriptorInfoOverride_Public_Static_Void_FlatBufferBuilder_Offset_1_DescriptorInfoOverride_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddDescriptorInfoOverride_Public_Static_Void_FlatBufferBuilder_Offset_1_DescriptorInfoOverride_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -230,7 +230,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petMetadataOffset));
-		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddPetMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_PetMetadata_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddPetMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_PetMetadata_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -242,7 +242,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setMetadataOffset));
-		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddSetMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_SetMetadata_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_AddSetMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_SetMetadata_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -259,7 +259,7 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		// EndItemMetadata takes only the builder, so a single argument slot is enough.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_EndItemMetadata_Public_Static_Offset_1_ItemMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_EndItemMetadata_Public_Static_Offset_1_ItemMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new Il2CppGoogle.FlatBuffers.Offset<ItemMetadata>(intPtr);
 	}

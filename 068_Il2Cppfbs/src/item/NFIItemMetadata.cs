@@ -28,7 +28,7 @@ namespace Il2Cppfbs.item
                 // Instance methods on a native value type expect a pointer to the raw struct data,
                 // not the box, so the receiver is unboxed first. There are no arguments, so the
                 // argument array is null.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFIItemMetadata.NativeMethodInfoPtr_get_StackId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFIItemMetadata.NativeMethodInfoPtr_get_StackId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out intPtr);
                 // Any exception raised on the native side arrives in intPtr and is rethrown here
                 // as a managed exception before the result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -50,7 +50,7 @@ namespace Il2Cppfbs.item
                 void** param = null;
                 // A primitive return value comes back from the runtime invoke as a boxed object,
                 // not as a raw value.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFIItemMetadata.NativeMethodInfoPtr_get_ItemNumber_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFIItemMetadata.NativeMethodInfoPtr_get_ItemNumber_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Reads the 4-byte uint out of the box. Reading any other width here would misread
                 // the value.
@@ -69,7 +69,7 @@ namespace Il2Cppfbs.item
                 IntPtr intPtr = default;
                 void** param = null;
                 // Same unboxed-receiver call as StackId, bound to the GiftedBy getter.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFIItemMetadata.NativeMethodInfoPtr_get_GiftedBy_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFIItemMetadata.NativeMethodInfoPtr_get_GiftedBy_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Converted to a managed string. It reflects the giver field only as the native
                 // getter reports it.
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.item
             void** ptr = stackalloc void*[1];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A static method has no receiver, so the instance pointer is IntPtr.Zero.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFIItemMetadata.NativeMethodInfoPtr_EndNFIItemMetadata_Public_Static_Offset_1_NFIItemMetadata_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFIItemMetadata.NativeMethodInfoPtr_EndNFIItemMetadata_Public_Static_Offset_1_NFIItemMetadata_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Wraps the returned native offset value. It is only meaningful with the same builder
             // that produced it.

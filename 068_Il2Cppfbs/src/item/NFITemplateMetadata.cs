@@ -24,7 +24,7 @@ namespace Il2Cppfbs.item
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call, so there is no receiver. Nothing is returned, and the builder's state
             // changes natively.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFITemplateMetadata.NativeMethodInfoPtr_StartNFITemplateMetadata_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFITemplateMetadata.NativeMethodInfoPtr_StartNFITemplateMetadata_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
             // A native failure, for example from the builder's own state checks, surfaces here as
             // a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -39,7 +39,7 @@ namespace Il2Cppfbs.item
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The receiver is IntPtr.Zero because the method is static. The single argument is the
             // builder.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFITemplateMetadata.NativeMethodInfoPtr_EndNFITemplateMetadata_Public_Static_Offset_1_NFITemplateMetadata_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFITemplateMetadata.NativeMethodInfoPtr_EndNFITemplateMetadata_Public_Static_Offset_1_NFITemplateMetadata_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The offset is valid only for the builder passed in.
             return new Il2CppGoogle.FlatBuffers.Offset<NFITemplateMetadata>(intPtr2);

@@ -25,7 +25,7 @@ namespace Il2Cppfbs.item
                 void** param = null;
                 // Value-type instance methods take the unboxed data pointer as their receiver.
                 // There are no arguments.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFTMetadata.NativeMethodInfoPtr_get_TokenId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFTMetadata.NativeMethodInfoPtr_get_TokenId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Yields a new managed copy of the native string.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -43,7 +43,7 @@ namespace Il2Cppfbs.item
                 IntPtr intPtr = default;
                 void** param = null;
                 // Same unboxed-receiver call as TokenId, bound to the Contract getter.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFTMetadata.NativeMethodInfoPtr_get_Contract_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFTMetadata.NativeMethodInfoPtr_get_Contract_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out intPtr);
                 // Rethrows any native exception before the result pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.item
             void** ptr = stackalloc void*[1];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static invoke: the receiver is IntPtr.Zero and the builder is the only argument.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFTMetadata.NativeMethodInfoPtr_EndNFTMetadata_Public_Static_Offset_1_NFTMetadata_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NFTMetadata.NativeMethodInfoPtr_EndNFTMetadata_Public_Static_Offset_1_NFTMetadata_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The offset is meaningful only for this builder's buffer.
             return new Il2CppGoogle.FlatBuffers.Offset<NFTMetadata>(intPtr2);

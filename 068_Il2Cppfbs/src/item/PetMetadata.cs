@@ -31,7 +31,7 @@ public sealed class PetMetadata : Il2CppSystem.ValueType
             IntPtr exc = default;
             // The getter is an instance method on a value type, so it receives the unboxed struct
             // data, not the box itself.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             // A native exception is reported through exc and rethrown here; the result is not read
             // when one occurred.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -66,7 +66,7 @@ public sealed class PetMetadata : Il2CppSystem.ValueType
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         IntPtr exc = default;
         // Static method, so the instance argument is zero.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPetMetadata_Public_Static_Offset_1_PetMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPetMetadata_Public_Static_Offset_1_PetMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned pointer is wrapped unchanged as the offset of the finished table.
         return new Offset<PetMetadata>(value);

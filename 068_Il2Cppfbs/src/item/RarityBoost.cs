@@ -27,7 +27,7 @@ public sealed class RarityBoost : Il2CppSystem.ValueType
             IntPtr exc = default;
             // The getter receives the unboxed struct data because it is an instance method on a
             // value type.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemRarity_Public_get_ItemRarity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemRarity_Public_get_ItemRarity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The enum comes back boxed; its value is read straight from the unboxed data.
             return *(ItemRarity*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -44,7 +44,7 @@ public sealed class RarityBoost : Il2CppSystem.ValueType
             IntPtr exc = default;
             // The boost is returned boxed as well, so it has to be unboxed before its float value
             // can be read.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Boost_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Boost_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }

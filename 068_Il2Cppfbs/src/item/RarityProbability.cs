@@ -28,7 +28,7 @@ public sealed class RarityProbability : Il2CppSystem.ValueType
             IntPtr exc = default;
             // The native getter receives the unboxed struct data, as value-type instance methods
             // do.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemRarity_Public_get_ItemRarity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemRarity_Public_get_ItemRarity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed enum result is unboxed and read in place.
             return *(ItemRarity*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -47,7 +47,7 @@ public sealed class RarityProbability : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Probability_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Probability_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Read as uint, so values range from 0 to 4294967295 and never come back negative.
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -67,7 +67,7 @@ public sealed class RarityProbability : Il2CppSystem.ValueType
             IntPtr exc = default;
             // Same calling pattern as the other getters: the unboxed instance, no arguments,
             // exceptions returned through exc.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Denominator_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Denominator_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -29,7 +29,7 @@ public sealed class SetMetadata : Il2CppSystem.ValueType
             IntPtr exc = default;
             // Called on the unboxed struct data; a native exception is reported through exc and
             // rethrown on the next line.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SetId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SetId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native string maps to null, so a record without an identifier yields null.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -60,7 +60,7 @@ public sealed class SetMetadata : Il2CppSystem.ValueType
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         IntPtr exc = default;
         // Static call, so no instance pointer is passed.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetMetadata_Public_Static_Offset_1_SetMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetMetadata_Public_Static_Offset_1_SetMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Offset<SetMetadata>(value);
     }

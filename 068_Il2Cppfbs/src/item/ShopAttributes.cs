@@ -69,7 +69,7 @@ namespace Il2Cppfbs.item
                 // The struct lives boxed on the native side, and instance methods on a value type
                 // take a pointer to the raw data, so the box is unboxed before it is passed as the
                 // instance. Passing the box itself would shift every field read.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_Cost_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_Cost_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 // Must run before the return value is used: when the native getter throws, the
                 // result pointer is not valid.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_Rarity_Public_get_ItemRarity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_Rarity_Public_get_ItemRarity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Primitive and enum results come back boxed, so the value is read by unboxing and
                 // dereferencing. The pointer type must match the native return width exactly, or
@@ -107,7 +107,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_SellPrice_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_SellPrice_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new global::Il2CppSystem.Nullable<CurrencyCost>(ptr);
             }
@@ -121,7 +121,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_Tradable_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_Tradable_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -135,7 +135,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_ColorTagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_ColorTagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -149,7 +149,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_Exclude_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_Exclude_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -167,7 +167,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_TradableAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_TradableAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(long*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -181,7 +181,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_SignatureImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_SignatureImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the native string into a new managed string, so later changes on either
                 // side are not shared.
@@ -197,7 +197,7 @@ namespace Il2Cppfbs.item
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_ThumbnailSignatureImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_get_ThumbnailSignatureImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -222,7 +222,7 @@ namespace Il2Cppfbs.item
             // Offset is a value type, so the argument slot holds a pointer to its unboxed data and
             // not to the box. A null offset wrapper throws here, before the native call.
             ptr2[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(costOffset));
-            IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_AddCost_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, ptr, ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_AddCost_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, ptr, ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -237,7 +237,7 @@ namespace Il2Cppfbs.item
             void** ptr2 = stackalloc void*[2];
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             ptr2[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sellPriceOffset));
-            IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_AddSellPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, ptr, ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_AddSellPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, ptr, ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -256,7 +256,7 @@ namespace Il2Cppfbs.item
             // Unlike the Offset arguments, the array is a reference type and is passed as its
             // object pointer, not unboxed.
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_CreateColorTagsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ColorTag_0, ptr, ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_CreateColorTagsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ColorTag_0, ptr, ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // VectorOffset comes back boxed. It is unboxed and copied into a managed struct, so
             // the box is not kept.
@@ -276,7 +276,7 @@ namespace Il2Cppfbs.item
             // A single argument slot is enough, because the only argument is the builder.
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_EndShopAttributes_Public_Static_Offset_1_ShopAttributes_FlatBufferBuilder_0, ptr, ptr2, ref ptr);
+            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(ShopAttributes.NativeMethodInfoPtr_EndShopAttributes_Public_Static_Offset_1_ShopAttributes_FlatBufferBuilder_0, ptr, ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The boxed native Offset is wrapped by pointer instead of being copied, unlike the
             // VectorOffset result above.

@@ -74,7 +74,7 @@ namespace Il2Cppfbs.look
 				// Instance calls on this value type pass the unboxed data pointer as the receiver,
 				// not the boxed object; the argument array is null because the getter takes no
 				// arguments.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 				// A native exception comes back through exc rather than unwinding, so it has to be
 				// raised here before the returned pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -92,7 +92,7 @@ namespace Il2Cppfbs.look
 			{
 				void* intPtr = null;
 				IntPtr exc = default(IntPtr);
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result is a nullable wrapper, so an absent outfit shows as a value with
 				// HasValue false rather than as an exception.
@@ -108,7 +108,7 @@ namespace Il2Cppfbs.look
 			{
 				void* intPtr = null;
 				IntPtr exc = default(IntPtr);
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pose_Public_get_Nullable_1_Pose_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pose_Public_get_Nullable_1_Pose_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new Il2CppSystem.Nullable<Pose>(ptr);
 			}
@@ -122,7 +122,7 @@ namespace Il2Cppfbs.look
 			{
 				void* intPtr = null;
 				IntPtr exc = default(IntPtr);
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new Il2CppSystem.Nullable<CharacterEntity>(ptr);
 			}
@@ -136,7 +136,7 @@ namespace Il2Cppfbs.look
 			{
 				void* intPtr = null;
 				IntPtr exc = default(IntPtr);
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProfileBackground_Public_get_Nullable_1_ProfileBackground_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProfileBackground_Public_get_Nullable_1_ProfileBackground_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new Il2CppSystem.Nullable<ProfileBackground>(ptr);
 			}
@@ -159,7 +159,7 @@ namespace Il2Cppfbs.look
 			// throws here before the native call.
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
 			// Static native methods take IntPtr.Zero as the receiver.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -171,7 +171,7 @@ namespace Il2Cppfbs.look
 			IntPtr exc = default(IntPtr);
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(poseOffset));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPose_Public_Static_Void_FlatBufferBuilder_Offset_1_Pose_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPose_Public_Static_Void_FlatBufferBuilder_Offset_1_Pose_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -183,7 +183,7 @@ namespace Il2Cppfbs.look
 			IntPtr exc = default(IntPtr);
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -195,7 +195,7 @@ namespace Il2Cppfbs.look
 			IntPtr exc = default(IntPtr);
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(profileBackgroundOffset));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddProfileBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddProfileBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -210,7 +210,7 @@ namespace Il2Cppfbs.look
 			IntPtr* args = stackalloc IntPtr[1];
 			IntPtr exc = default(IntPtr);
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLook_Public_Static_Offset_1_Look_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLook_Public_Static_Offset_1_Look_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The offset is wrapped from the pointer returned by the native call, so it is valid
 			// only for the builder that produced it.

@@ -29,7 +29,7 @@ namespace Il2Cppfbs.misc
                 IntPtr* __args = stackalloc IntPtr[1];
                 // Instance calls on a value type must receive the unboxed data address, not the
                 // boxed object, or the native getter reads the wrong memory.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_R_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_R_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 // Turns a native exception into a managed one before the boxed result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native runtime hands back a boxed byte; unboxing and dereferencing yields
@@ -47,7 +47,7 @@ namespace Il2Cppfbs.misc
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = default(IntPtr);
                 IntPtr* __args = stackalloc IntPtr[1];
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_G_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_G_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(global::System.Byte*) IL2CPP.il2cpp_object_unbox(__retval);
             }
@@ -62,7 +62,7 @@ namespace Il2Cppfbs.misc
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = default(IntPtr);
                 IntPtr* __args = stackalloc IntPtr[1];
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_B_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_B_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(global::System.Byte*) IL2CPP.il2cpp_object_unbox(__retval);
             }
@@ -77,7 +77,7 @@ namespace Il2Cppfbs.misc
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = default(IntPtr);
                 IntPtr* __args = stackalloc IntPtr[1];
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_A_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_A_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(global::System.Byte*) IL2CPP.il2cpp_object_unbox(__retval);
             }

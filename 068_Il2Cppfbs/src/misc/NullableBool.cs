@@ -76,7 +76,7 @@ namespace Il2Cppfbs.misc
             // native side as an exception.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A static method is invoked with a zero instance pointer.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndNullableBool_Public_Static_Offset_1_NullableBool_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndNullableBool_Public_Static_Offset_1_NullableBool_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The result is the boxed offset object; it is wrapped as it is, without unboxing.
             return new Il2CppGoogle.FlatBuffers.Offset<NullableBool>(__retval);

@@ -24,7 +24,7 @@ namespace Il2Cppfbs.misc
                 IntPtr __exception = default(IntPtr);
                 IntPtr* __args = stackalloc IntPtr[1];
                 // Passes the unboxed data address, since this is an instance call on a value type.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Unboxes the returned boxed float.
                 return *(global::System.Single*) IL2CPP.il2cpp_object_unbox(__retval);

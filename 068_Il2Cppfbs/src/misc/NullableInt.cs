@@ -25,7 +25,7 @@ namespace Il2Cppfbs.misc
                 IntPtr* __args = stackalloc IntPtr[1];
                 // The instance argument must be the unboxed struct address, not the managed
                 // wrapper's object pointer.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The result arrives boxed, and its payload is read as a 4-byte integer.
                 return *(int*) IL2CPP.il2cpp_object_unbox(__retval);
@@ -99,7 +99,7 @@ namespace Il2Cppfbs.misc
             // A null builder becomes a zero pointer; the native call reports the error.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A static call takes no instance, so a zero pointer is passed.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndNullableInt_Public_Static_Offset_1_NullableInt_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndNullableInt_Public_Static_Offset_1_NullableInt_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Wraps the boxed offset that comes back, without unboxing it.
             return new Il2CppGoogle.FlatBuffers.Offset<NullableInt>(__retval);

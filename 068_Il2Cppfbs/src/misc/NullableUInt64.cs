@@ -24,7 +24,7 @@ namespace Il2Cppfbs.misc
                 IntPtr __exception = default(IntPtr);
                 IntPtr* __args = stackalloc IntPtr[1];
                 // Instance calls on a value type take the unboxed data address.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Reads the boxed payload as 8 bytes.
                 return *(global::System.UInt64*) IL2CPP.il2cpp_object_unbox(__retval);

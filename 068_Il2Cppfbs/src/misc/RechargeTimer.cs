@@ -64,7 +64,7 @@ namespace Il2Cppfbs.misc
                 IntPtr* args = null;
                 // The native method runs on the unboxed struct data, not on the box header;
                 // passing the boxed pointer would shift every field read.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextIn_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ret);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextIn_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ret);
                 // Turns a native exception reported through ret into a managed throw, so the unbox
                 // below never sees a failed result.
                 Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -85,7 +85,7 @@ namespace Il2Cppfbs.misc
                 IntPtr* args = null;
                 // Same call pattern as NextIn: the struct is unboxed and passed as the instance,
                 // with no arguments.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ret);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(ushort*)IL2CPP.il2cpp_object_unbox(__result0);
             }
@@ -102,7 +102,7 @@ namespace Il2Cppfbs.misc
                 IntPtr* args = null;
                 // Max is read the same way as Current; nothing here checks that Current stays at
                 // or below Max.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Max_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ret);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Max_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(ushort*)IL2CPP.il2cpp_object_unbox(__result0);
             }
@@ -119,7 +119,7 @@ namespace Il2Cppfbs.misc
                 IntPtr* args = null;
                 // SecondsPerIncrease is read the same way as the other getters and is not checked
                 // for zero here.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondsPerIncrease_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ret);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondsPerIncrease_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(ushort*)IL2CPP.il2cpp_object_unbox(__result0);
             }

@@ -48,7 +48,7 @@ namespace Il2Cppfbs.misc
             var ret = new IntPtr();
             IntPtr* args = null;
             // The instance is passed unboxed, the same as in the other value-type wrappers here.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContentByteBuffer_Public_ByteBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ret);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContentByteBuffer_Public_ByteBuffer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // A null native result gives null rather than a wrapper. Otherwise the pool hands back
             // the managed wrapper for that native object.

@@ -58,7 +58,7 @@ namespace Il2Cppfbs.misc
             {
                 IL2CPP.Il2CppObjectBaseToPtr(_bb), 
             };
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsUBytesArray_Public_Static_UBytesArray_ByteBuffer_0, IntPtr.Zero, (void**)args, ref ret);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsUBytesArray_Public_Static_UBytesArray_ByteBuffer_0, IntPtr.Zero, (void**)args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The result is wrapped as-is, and no null check is made on it.
             return new UBytesArray(__result0);
@@ -74,7 +74,7 @@ namespace Il2Cppfbs.misc
                 IL2CPP.Il2CppObjectBaseToPtr(_bb), 
 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj)), 
             };
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsUBytesArray_Public_Static_UBytesArray_ByteBuffer_UBytesArray_0, IntPtr.Zero, (void**)args, ref ret);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsUBytesArray_Public_Static_UBytesArray_ByteBuffer_UBytesArray_0, IntPtr.Zero, (void**)args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // Wraps the returned pointer; whether this is the same native object as obj is decided
             // by the native method.
@@ -92,7 +92,7 @@ IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj)),
                 IntPtr* args = null;
                 // Per-item access goes through a native Content(int) overload that is resolved but
                 // not wrapped here, so only the count is reachable from this class.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref ret);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The count comes back boxed as an int and is unboxed before it is read.
                 return *(int*)IL2CPP.il2cpp_object_unbox(__result0);

@@ -57,7 +57,7 @@ namespace Il2Cppfbs.mission
                 IntPtr* param = null;
                 // The getter runs on the unboxed struct data, not the box, since value-type
                 // instance methods expect a pointer to the raw fields.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 // A native exception comes back through arg and is rethrown here as a managed
                 // exception before the return value is read.
                 Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -74,7 +74,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 // An int result arrives boxed, so it is unboxed and dereferenced to get the value.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);

@@ -75,7 +75,7 @@ namespace Il2Cppfbs.mission
                 // The native getter receives the unboxed field data as its this pointer, as
                 // value-type methods do. It takes no arguments, so a null parameter array is
                 // passed.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QuestId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QuestId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 // The exception slot is checked before the returned pointer is used, since that
                 // pointer is not a valid result when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -95,7 +95,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
@@ -110,7 +110,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Deeplink_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Deeplink_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
@@ -125,7 +125,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
@@ -140,7 +140,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProgressAt_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProgressAt_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 // The int comes back boxed. Unboxing gives a pointer to its four bytes, which are
                 // read as the value.
@@ -163,7 +163,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProgressMax_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProgressMax_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -178,7 +178,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCollected_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCollected_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 // The boolean is read from the unboxed byte, the same way as the int getters but
                 // through a bool pointer.
@@ -195,7 +195,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg = default;
                 IntPtr* param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpReward_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpReward_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
                 Il2CppException.RaiseExceptionIfNecessary(arg);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }

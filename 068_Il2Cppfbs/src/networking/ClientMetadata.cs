@@ -139,7 +139,7 @@ namespace Il2Cppfbs.networking
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The call is static, so no instance pointer is passed; any managed exception thrown
             // natively comes back through intPtr rather than being raised here.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClientMetadata.NativeMethodInfoPtr_EndClientMetadata_Public_Static_Offset_1_ClientMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClientMetadata.NativeMethodInfoPtr_EndClientMetadata_Public_Static_Offset_1_ClientMetadata_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // This must run before the result is used: if the native call threw, intPtr2 carries
             // no valid return value and wrapping it would hide the failure.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -99,7 +99,7 @@ namespace Il2Cppfbs.networking
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(_bb)
             };
             // Static methods are invoked with a zero instance pointer.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_GetRootAsErrorResponse_Public_Static_ErrorResponse_ByteBuffer_0, IntPtr.Zero, parms, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_GetRootAsErrorResponse_Public_Static_ErrorResponse_ByteBuffer_0, IntPtr.Zero, parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // For a value-type return, the runtime hands back a boxed struct. The wrapper keeps
             // that box as its own storage.
@@ -122,7 +122,7 @@ namespace Il2Cppfbs.networking
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(_bb),
                 (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj))
             };
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_GetRootAsErrorResponse_Public_Static_ErrorResponse_ByteBuffer_ErrorResponse_0, IntPtr.Zero, parms, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_GetRootAsErrorResponse_Public_Static_ErrorResponse_ByteBuffer_ErrorResponse_0, IntPtr.Zero, parms, out exc);
             // Turns a recorded native exception into a managed throw, so no result is built from a
             // failed call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -195,7 +195,7 @@ namespace Il2Cppfbs.networking
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(builder)
             };
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_EndErrorResponse_Public_Static_Offset_1_ErrorResponse_FlatBufferBuilder_0, IntPtr.Zero, parms, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_EndErrorResponse_Public_Static_Offset_1_ErrorResponse_FlatBufferBuilder_0, IntPtr.Zero, parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Wraps the boxed offset the runtime returned for the value-type result.
             return new Il2CppGoogle.FlatBuffers.Offset<ErrorResponse>(ret);
@@ -219,7 +219,7 @@ namespace Il2Cppfbs.networking
             };
             // The method returns void, so ret carries nothing and is never read. Only the
             // exception slot matters.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_AddSuspensionError_Public_Static_Void_FlatBufferBuilder_Offset_1_SuspensionError_0, IntPtr.Zero, parms, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_AddSuspensionError_Public_Static_Void_FlatBufferBuilder_Offset_1_SuspensionError_0, IntPtr.Zero, parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -237,7 +237,7 @@ namespace Il2Cppfbs.networking
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(builder),
                 (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(accessDeniedErrorOffset))
             };
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_AddAccessDeniedError_Public_Static_Void_FlatBufferBuilder_Offset_1_AccessDeniedError_0, IntPtr.Zero, parms, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_AddAccessDeniedError_Public_Static_Void_FlatBufferBuilder_Offset_1_AccessDeniedError_0, IntPtr.Zero, parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -255,7 +255,7 @@ namespace Il2Cppfbs.networking
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(builder),
                 (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(richErrorOffset))
             };
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_AddRichError_Public_Static_Void_FlatBufferBuilder_Offset_1_RichClientError_0, IntPtr.Zero, parms, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_AddRichError_Public_Static_Void_FlatBufferBuilder_Offset_1_RichClientError_0, IntPtr.Zero, parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -275,7 +275,7 @@ namespace Il2Cppfbs.networking
                 void** parms = null;
                 // The instance is passed as the unboxed struct data, not as the box, because
                 // native methods on value types expect a pointer to the fields.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the native string to a managed one. A zero pointer comes back as null,
                 // so callers should allow for a missing message.
@@ -296,7 +296,7 @@ namespace Il2Cppfbs.networking
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** parms = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_Logout_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_Logout_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A bool result comes back boxed. It is unboxed and its single byte read as a
                 // managed bool.
@@ -316,7 +316,7 @@ namespace Il2Cppfbs.networking
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** parms = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_ForcedUpdate_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_ForcedUpdate_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -334,7 +334,7 @@ namespace Il2Cppfbs.networking
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** parms = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_Maintenance_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_Maintenance_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -352,7 +352,7 @@ namespace Il2Cppfbs.networking
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** parms = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_PinAuthRequired_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_PinAuthRequired_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -371,7 +371,7 @@ namespace Il2Cppfbs.networking
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** parms = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_SuspensionError_Public_get_Nullable_1_SuspensionError_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_SuspensionError_Public_get_Nullable_1_SuspensionError_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Wraps the boxed Nullable the runtime returned. A reply without this field still
                 // yields a wrapper object whose HasValue is false, not a null reference.
@@ -391,7 +391,7 @@ namespace Il2Cppfbs.networking
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** parms = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_AccountDeleted_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_AccountDeleted_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -409,7 +409,7 @@ namespace Il2Cppfbs.networking
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** parms = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_AccessDeniedError_Public_get_Nullable_1_AccessDeniedError_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_AccessDeniedError_Public_get_Nullable_1_AccessDeniedError_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<AccessDeniedError>(ret);
             }
@@ -427,7 +427,7 @@ namespace Il2Cppfbs.networking
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** parms = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_RichError_Public_get_Nullable_1_RichClientError_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ErrorResponse.NativeMethodInfoPtr_get_RichError_Public_get_Nullable_1_RichClientError_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<RichClientError>(ret);
             }

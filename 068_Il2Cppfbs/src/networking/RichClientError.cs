@@ -37,7 +37,7 @@ public sealed class RichClientError : Il2CppSystem.ValueType
       IntPtr exceptionPtr = new IntPtr();
       // The value type is unboxed so the native getter receives a pointer to the struct data,
       // which is what an instance method on a value type expects as its receiver.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientError.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientError.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       // Any exception thrown on the native side comes back through exceptionPtr and is raised here
       // as a managed exception, so a failed read never returns a value.
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -54,7 +54,7 @@ public sealed class RichClientError : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientError.NativeMethodInfoPtr_get_ButtonsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientError.NativeMethodInfoPtr_get_ButtonsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // The count comes back boxed, so it is unboxed and read as a 32-bit int.
       return *(int*) IL2CPP.il2cpp_object_unbox(num);
@@ -68,7 +68,7 @@ public sealed class RichClientError : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientError.NativeMethodInfoPtr_get_Color_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientError.NativeMethodInfoPtr_get_Color_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // The returned pointer is wrapped as a native nullable, so an absent colour shows up as an
       // empty nullable rather than a default colour.

@@ -39,7 +39,7 @@ public sealed class RichClientErrorButton : Il2CppSystem.ValueType
       IntPtr exceptionPtr = new IntPtr();
       // The receiver is the unboxed struct data, because the native getter is an instance method
       // on a value type.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // A missing title string comes back as null and not as an empty string.
       return IL2CPP.Il2CppStringToManaged(num);
@@ -53,7 +53,7 @@ public sealed class RichClientErrorButton : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_Deeplink_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_Deeplink_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // The deep link may be null when the server leaves this field out, so check it before
       // routing.
@@ -68,7 +68,7 @@ public sealed class RichClientErrorButton : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_ExternalUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_ExternalUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // Like the deep link, this can be null; a button can carry either link, both, or neither.
       return IL2CPP.Il2CppStringToManaged(num);
@@ -82,7 +82,7 @@ public sealed class RichClientErrorButton : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_TitleColor_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_TitleColor_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // An empty nullable means no title colour was sent, and callers then choose their own
       // default.
@@ -97,7 +97,7 @@ public sealed class RichClientErrorButton : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_BackgroundColor_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_BackgroundColor_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // The background colour is read separately from the title colour, so either one can be
       // present without the other.
@@ -114,7 +114,7 @@ public sealed class RichClientErrorButton : Il2CppSystem.ValueType
       IntPtr exceptionPtr = new IntPtr();
       // A native exception is raised here before the boxed result is read, so the unbox below
       // never runs on a failed call.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_IsCancel_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(RichClientErrorButton.NativeMethodInfoPtr_get_IsCancel_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // The flag comes back boxed and is read as a one-byte bool; a field that was never written
       // reads as false under the FlatBuffers default.

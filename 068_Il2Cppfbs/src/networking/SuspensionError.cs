@@ -34,7 +34,7 @@ public sealed class SuspensionError : Il2CppSystem.ValueType
       // returned pointer is discarded.
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuspensionError.NativeMethodInfoPtr_get_Type_Public_get_SuspensionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuspensionError.NativeMethodInfoPtr_get_Type_Public_get_SuspensionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // The enum is unboxed and read straight as SuspensionType, so any unknown value sent by the
       // server passes through without being checked.
@@ -49,7 +49,7 @@ public sealed class SuspensionError : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuspensionError.NativeMethodInfoPtr_get_ReasonMessage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuspensionError.NativeMethodInfoPtr_get_ReasonMessage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // The reason text can be null when the server does not send one.
       return IL2CPP.Il2CppStringToManaged(num);
@@ -67,7 +67,7 @@ public sealed class SuspensionError : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuspensionError.NativeMethodInfoPtr_get_SuspensionEndsIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuspensionError.NativeMethodInfoPtr_get_SuspensionEndsIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // Read as uint, so the value is never negative; convert it before doing signed arithmetic to
       // avoid wraparound.
@@ -82,7 +82,7 @@ public sealed class SuspensionError : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuspensionError.NativeMethodInfoPtr_get_VerifyAgeUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exceptionPtr);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SuspensionError.NativeMethodInfoPtr_get_VerifyAgeUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
       // The age-check link is null when no URL is sent, so check before opening it.
       return IL2CPP.Il2CppStringToManaged(num);

@@ -44,7 +44,7 @@ namespace Il2Cppfbs.profileBackground
                     // The struct is boxed on the native side, so the getter receives the unboxed
                     // payload address as its instance, not the box itself; passing the box would
                     // shift every field read.
-                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                     // Any native exception thrown by the getter is rethrown here as a managed
                     // exception before the result is used.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -65,7 +65,7 @@ namespace Il2Cppfbs.profileBackground
                 IntPtr exc = default;
                 unsafe
                 {
-                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccountBound_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A native bool comes back boxed, so it is unboxed and read in place; reading
                     // the returned pointer directly would give an address, not the flag.
@@ -84,7 +84,7 @@ namespace Il2Cppfbs.profileBackground
                 IntPtr exc = default;
                 unsafe
                 {
-                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_DescriptorMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metadata_Public_get_Nullable_1_DescriptorMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The nullable is returned boxed and wrapped as is; callers must check
                     // HasValue before reading the metadata, since the record may lack it.
@@ -103,7 +103,7 @@ namespace Il2Cppfbs.profileBackground
                 IntPtr exc = default;
                 unsafe
                 {
-                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Returns null when the record has no asset address.
                     return IL2CPP.Il2CppStringToManaged(___retval);
@@ -121,7 +121,7 @@ namespace Il2Cppfbs.profileBackground
                 IntPtr exc = default;
                 unsafe
                 {
-                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Returns null when the record has no image address.
                     return IL2CPP.Il2CppStringToManaged(___retval);
@@ -139,7 +139,7 @@ namespace Il2Cppfbs.profileBackground
                 IntPtr exc = default;
                 unsafe
                 {
-                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                    var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Returns null when the record has no thumbnail address.
                     return IL2CPP.Il2CppStringToManaged(___retval);
@@ -158,7 +158,7 @@ namespace Il2Cppfbs.profileBackground
             *__args = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(nint*)((nuint)__args + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset));
             // Static native methods take a zero instance pointer.
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_DescriptorMetadata_0, IntPtr.Zero, (void**)__args, ref exc);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_DescriptorMetadata_0, IntPtr.Zero, (void**)__args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -169,7 +169,7 @@ namespace Il2Cppfbs.profileBackground
             IntPtr exc = default;
             nint* __args = stackalloc nint[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndProfileBackground_Public_Static_Offset_1_ProfileBackground_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref exc);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndProfileBackground_Public_Static_Offset_1_ProfileBackground_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<ProfileBackground>(___retval);
         }

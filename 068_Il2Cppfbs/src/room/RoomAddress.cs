@@ -62,7 +62,7 @@ namespace Il2Cppfbs.room {
                 // The getter is an instance method on a value type, so the runtime expects a
                 // pointer to the unboxed data rather than the boxed object; passing the box itself
                 // would shift every field read.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_Id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_Id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 // Any native exception is rethrown here before the result is used, so a failed
                 // read never turns a stale or zero pointer into a string.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -83,7 +83,7 @@ namespace Il2Cppfbs.room {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_Type_Public_get_RoomType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_Type_Public_get_RoomType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime hands back the enum boxed, so the value is read out of the box
                 // rather than taken from the pointer directly.
@@ -98,7 +98,7 @@ namespace Il2Cppfbs.room {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_CodeName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_CodeName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
@@ -111,7 +111,7 @@ namespace Il2Cppfbs.room {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
@@ -128,7 +128,7 @@ namespace Il2Cppfbs.room {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_InstanceId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_get_InstanceId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
@@ -147,7 +147,7 @@ namespace Il2Cppfbs.room {
             *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The method is static, so the instance pointer is zero and the builder goes in the
             // single argument slot.
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_EndRoomAddress_Public_Static_Offset_1_RoomAddress_FlatBufferBuilder_0, (nint)0, (void**)args, ref exception);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.room.RoomAddress.NativeMethodInfoPtr_EndRoomAddress_Public_Static_Offset_1_RoomAddress_FlatBufferBuilder_0, (nint)0, (void**)args, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned offset is only meaningful inside the same builder that produced it; it
             // must be passed to that builder and no other.

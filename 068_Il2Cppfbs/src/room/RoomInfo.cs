@@ -150,7 +150,7 @@ namespace Il2Cppfbs.room
                 // Value-type instance methods take the unboxed data pointer as "this", not the
                 // object header. Passing the boxed pointer here would make the native getter read
                 // the wrong bytes. No argument array is passed because the getter has none.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 // A native exception is reported through ex and not thrown. This call turns it
                 // into a managed exception before the return value is used, so a failed call never
                 // reaches the conversion step.
@@ -169,7 +169,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The result comes back from the runtime as a boxed Nullable, and the wrapper
                 // takes it over by pointer. Callers must check HasValue, because an absent
@@ -186,7 +186,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Owner_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Owner_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return new Il2CppSystem.Nullable<User>(ptr);
             }
@@ -200,7 +200,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccessPolicy_Public_get_AccessPolicy_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccessPolicy_Public_get_AccessPolicy_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Value-type results come back boxed. The value is read by unboxing and
                 // dereferencing as the enum type, so the managed enum must have the same
@@ -217,7 +217,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The boxed int is unboxed and copied out, so the managed value does not depend on
                 // the lifetime of the box.
@@ -233,7 +233,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -247,7 +247,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -261,7 +261,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MusicDispName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MusicDispName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -275,7 +275,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MusicUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MusicUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -289,7 +289,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnerCrew_Public_get_Nullable_1_Crew_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnerCrew_Public_get_Nullable_1_Crew_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return new Il2CppSystem.Nullable<Crew>(ptr);
             }
@@ -303,7 +303,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentLanguage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentLanguage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -317,7 +317,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumRoomBoosts_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumRoomBoosts_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // This is an unsigned count. The cast must stay uint, because reading it as int
                 // would turn values of 2^31 and above into negative numbers, for example
@@ -334,7 +334,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubcategoryKey_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubcategoryKey_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -348,7 +348,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHome_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHome_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native bool is read as a single byte through the unboxed pointer.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -363,7 +363,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowsSpectating_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowsSpectating_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -377,7 +377,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpectatorCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpectatorCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -391,7 +391,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPinned_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPinned_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -405,7 +405,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -419,7 +419,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveFriends_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveFriends_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -433,7 +433,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TopFriendsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TopFriendsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // This is the number of entries in the top-friends vector. The TopFriends accessor
                 // is resolved in the static constructor but has no wrapper here, so this length
@@ -448,7 +448,7 @@ namespace Il2Cppfbs.room
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBadgesArray_Public_Il2CppStructArray_1_DirectoryBadge_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBadgesArray_Public_Il2CppStructArray_1_DirectoryBadge_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             IntPtr ptr2 = ptr;
             // A null native result becomes a managed null. Any other result goes through the
@@ -465,7 +465,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFavorited_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFavorited_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -479,7 +479,7 @@ namespace Il2Cppfbs.room
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Requires18Plus_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Requires18Plus_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -503,7 +503,7 @@ namespace Il2Cppfbs.room
             // As with any FlatBuffers table builder, Add calls belong between starting a table and
             // EndRoomInfo on the same builder. Child offsets must be created before the table is
             // started.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAddress_Public_Static_Void_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAddress_Public_Static_Void_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -515,7 +515,7 @@ namespace Il2Cppfbs.room
             IntPtr* obj = stackalloc IntPtr[2];
             obj[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             obj[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ownerOffset));
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOwner_Public_Static_Void_FlatBufferBuilder_Offset_1_User_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOwner_Public_Static_Void_FlatBufferBuilder_Offset_1_User_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -527,7 +527,7 @@ namespace Il2Cppfbs.room
             IntPtr* obj = stackalloc IntPtr[2];
             obj[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             obj[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ownerCrewOffset));
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOwnerCrew_Public_Static_Void_FlatBufferBuilder_Offset_1_Crew_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOwnerCrew_Public_Static_Void_FlatBufferBuilder_Offset_1_Crew_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -543,7 +543,7 @@ namespace Il2Cppfbs.room
             IntPtr ex = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRoomInfo_Public_Static_Offset_1_RoomInfo_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref ex);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRoomInfo_Public_Static_Offset_1_RoomInfo_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The Offset struct is returned boxed and is wrapped by pointer.
             return new Offset<RoomInfo>(ptr2);

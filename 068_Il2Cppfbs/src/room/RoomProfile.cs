@@ -60,7 +60,7 @@ namespace Il2Cppfbs.room
                 IntPtr exception = IntPtr.Zero;
                 // RoomProfile is a value type, so the instance passed to the native getter is the
                 // unboxed data pointer, not the boxed object header.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Info_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Info_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 // A native exception is rethrown here as a managed one, so ret is never read when
                 // the call failed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -79,7 +79,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CreatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CreatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Primitive results arrive boxed; the payload is read by unboxing and
                 // dereferencing with the exact width of the native return type, here 64 bits.
@@ -96,7 +96,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrivilegesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrivilegesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // This is the element count for the Privileges accessor, whose native method
                 // pointer is resolved but has no wrapper in this type.
@@ -113,7 +113,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LayoutName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LayoutName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a managed string; a null native string is
                 // expected to come back as null, so callers should handle both null and empty.
@@ -130,7 +130,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomDescription_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomDescription_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -145,7 +145,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannedUsersCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannedUsersCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Read as unsigned 32 bits; casting the pointer to a signed or wider type would
                 // misread the boxed value.
@@ -162,7 +162,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanEdit_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanEdit_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -177,7 +177,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanDelete_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanDelete_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -192,7 +192,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DirectoryCategory_Public_get_DirectoryRoomCategory_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DirectoryCategory_Public_get_DirectoryRoomCategory_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The enum is read directly from the boxed payload, so DirectoryRoomCategory must
                 // keep the same underlying size as the native enum.
@@ -209,7 +209,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowsSpectating_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowsSpectating_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -224,7 +224,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionLanguage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptionLanguage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }

@@ -37,7 +37,7 @@ namespace Il2Cppfbs.room
             param[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(_bb);
             IntPtr exception = IntPtr.Zero;
             // Static method, so the instance argument is zero.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsRoomSessionMetadata_Public_Static_RoomSessionMetadata_ByteBuffer_0, IntPtr.Zero, (void**)param, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsRoomSessionMetadata_Public_Static_RoomSessionMetadata_ByteBuffer_0, IntPtr.Zero, (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return new global::Il2Cppfbs.room.RoomSessionMetadata(ret);
         }
@@ -52,7 +52,7 @@ namespace Il2Cppfbs.room
             // before the call.
             param[(int)1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
             IntPtr exception = IntPtr.Zero;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsRoomSessionMetadata_Public_Static_RoomSessionMetadata_ByteBuffer_RoomSessionMetadata_0, IntPtr.Zero, (void**)param, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsRoomSessionMetadata_Public_Static_RoomSessionMetadata_ByteBuffer_RoomSessionMetadata_0, IntPtr.Zero, (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return new global::Il2Cppfbs.room.RoomSessionMetadata(ret);
         }
@@ -69,7 +69,7 @@ namespace Il2Cppfbs.room
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* param = stackalloc IntPtr[(int)1];
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HomeRoomAddress_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HomeRoomAddress_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed native Nullable is wrapped as is, without copying its value out.
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.room.RoomAddress>(ret);

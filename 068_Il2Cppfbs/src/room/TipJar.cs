@@ -42,7 +42,7 @@ public sealed class TipJar : Il2CppSystem.ValueType
             IntPtr arg = default(IntPtr);
             // Instance methods on a value type expect a pointer to the unboxed data, not to the
             // box, so the receiver is unboxed before the invoke.
-            IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             // A native exception comes back through arg rather than unwinding; checking it before
             // using val keeps a failed call from being read as a result.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -60,7 +60,7 @@ public sealed class TipJar : Il2CppSystem.ValueType
             IntPtr arg = default(IntPtr);
             // The native getter returns a boxed Nullable, which is wrapped as is; callers must
             // check HasValue because an absent field yields an empty Nullable rather than null.
-            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoldCollected_Public_get_Nullable_1_CurrencyCost_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoldCollected_Public_get_Nullable_1_CurrencyCost_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.item.CurrencyCost>(ptr);
         }
@@ -76,7 +76,7 @@ public sealed class TipJar : Il2CppSystem.ValueType
             IntPtr arg = default(IntPtr);
             // The uint comes back boxed, so the result is a pointer to a box, not the number
             // itself.
-            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TippersCount_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TippersCount_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             // Unboxing gives the address of the four value bytes, read here as a uint; a count of
             // zero is a normal value, not a missing field.
@@ -92,7 +92,7 @@ public sealed class TipJar : Il2CppSystem.ValueType
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg = default(IntPtr);
-            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomOwner_Public_get_Nullable_1_User_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomOwner_Public_get_Nullable_1_User_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.user.User>(ptr);
         }

@@ -41,7 +41,7 @@ public sealed class TipJarRecentTip : Il2CppSystem.ValueType
             IntPtr arg = default(IntPtr);
             // The receiver must be the unboxed struct address, because value type instance methods
             // take a reference to their data.
-            IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             // Must run before val is used, since a failed native call leaves val undefined.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
@@ -62,7 +62,7 @@ public sealed class TipJarRecentTip : Il2CppSystem.ValueType
             IntPtr arg = default(IntPtr);
             // The boxed Nullable returned here is wrapped without copying its fields into managed
             // memory.
-            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_CurrencyCost_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_CurrencyCost_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.item.CurrencyCost>(ptr);
         }
@@ -80,7 +80,7 @@ public sealed class TipJarRecentTip : Il2CppSystem.ValueType
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg = default(IntPtr);
-            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tipper_Public_get_Nullable_1_User_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tipper_Public_get_Nullable_1_User_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.user.User>(ptr);
         }
@@ -98,7 +98,7 @@ public sealed class TipJarRecentTip : Il2CppSystem.ValueType
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg = default(IntPtr);
-            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TippedAt_Public_get_Int64_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TippedAt_Public_get_Int64_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             // Eight bytes are read from the unboxed result, so the native return type must stay
             // Int64 for this cast to be valid.
@@ -117,7 +117,7 @@ public sealed class TipJarRecentTip : Il2CppSystem.ValueType
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg = default(IntPtr);
-            IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
         }
@@ -135,7 +135,7 @@ public sealed class TipJarRecentTip : Il2CppSystem.ValueType
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg = default(IntPtr);
-            IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageLanguage_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref arg);
+            IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageLanguage_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out arg);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
         }

@@ -38,7 +38,7 @@ public sealed class FreeXpClaimInfo : Il2CppSystem.ValueType
 			IntPtr ptr = default(IntPtr);
 			// The native getter runs on the unboxed struct data, because instance methods on a
 			// value type take a pointer to the raw fields rather than to the box.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextClaimAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextClaimAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			// Turns a native exception into a managed throw before the result pointer is read,
 			// since the result is not valid when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -57,7 +57,7 @@ public sealed class FreeXpClaimInfo : Il2CppSystem.ValueType
 			IntPtr ptr = default(IntPtr);
 			// Same unboxed call pattern as NextClaimAt; only the method pointer and the result
 			// width differ.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentClaimsToday_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentClaimsToday_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The boxed result holds a UInt32, so it is read as 4 unsigned bytes.
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -72,7 +72,7 @@ public sealed class FreeXpClaimInfo : Il2CppSystem.ValueType
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxClaimsPerDay_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxClaimsPerDay_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -42,7 +42,7 @@ public sealed class GallerySection : Il2CppSystem.ValueType
 			IntPtr ptr = default(IntPtr);
 			// The method is invoked with a pointer to the unboxed fields, as value-type instance
 			// methods expect.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			// A native exception is rethrown here, before the returned string pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Copies the native string into a managed string; no native reference is kept after
@@ -60,7 +60,7 @@ public sealed class GallerySection : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
 			// Same pattern as Id, applied to the title getter.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -75,7 +75,7 @@ public sealed class GallerySection : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
 			// Invoked on the unboxed struct data like the other getters.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The result is a boxed Int32 and is read as 4 signed bytes; negative values pass
 			// through as they are.
@@ -92,7 +92,7 @@ public sealed class GallerySection : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
 			// Same pattern as StartsIn, applied to the expiry getter.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Read as a signed 32-bit value with no range check.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -111,7 +111,7 @@ public sealed class GallerySection : Il2CppSystem.ValueType
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CutscenesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CutscenesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The boxed Int32 result is read as is; zero means the section has no cutscenes.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

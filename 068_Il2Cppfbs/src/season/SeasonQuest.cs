@@ -31,7 +31,7 @@ namespace Il2Cppfbs.season
                 IntPtr intPtr = IntPtr.Zero;
                 // The struct's data pointer is passed as the instance, not the boxed object,
                 // because the native getter runs on an unboxed value type.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_QuestId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_QuestId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // Native exceptions come back through intPtr rather than being thrown, so this
                 // check must run before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -49,7 +49,7 @@ namespace Il2Cppfbs.season
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -63,7 +63,7 @@ namespace Il2Cppfbs.season
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_Deeplink_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_Deeplink_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -77,7 +77,7 @@ namespace Il2Cppfbs.season
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -92,7 +92,7 @@ namespace Il2Cppfbs.season
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // The Int32 result is boxed by the runtime and unboxed below.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_ProgressAt_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_ProgressAt_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Value-type results come back boxed, so the box is unboxed and its first four
                 // bytes are read as the int.
@@ -110,7 +110,7 @@ namespace Il2Cppfbs.season
                 IntPtr intPtr = IntPtr.Zero;
                 // Read the same way as ProgressAt: boxed by the runtime, unboxed, then four bytes
                 // read.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_ProgressMax_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_ProgressMax_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
             }
@@ -124,7 +124,7 @@ namespace Il2Cppfbs.season
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_IsCollected_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_IsCollected_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native bool is read as one byte; any nonzero byte counts as true.
                 return *(byte*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer() != 0;
@@ -140,7 +140,7 @@ namespace Il2Cppfbs.season
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // Uses the same unbox-and-read path as the other int properties.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_XpReward_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_XpReward_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
             }
@@ -155,7 +155,7 @@ namespace Il2Cppfbs.season
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // The result is kept as a boxed pointer and handed to the Nullable wrapper.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_StartsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_StartsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Wraps the returned boxed Nullable; whether a value is present is read from that
                 // wrapper, not checked here.
@@ -171,7 +171,7 @@ namespace Il2Cppfbs.season
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Same as StartsIn: the returned Nullable is wrapped without checking for a value.
                 return new Il2CppSystem.Nullable<Il2Cppfbs.misc.NullableInt>(ptr);
@@ -187,7 +187,7 @@ namespace Il2Cppfbs.season
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // Uses the same unbox-and-read path as the other int properties.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_NumOfRepeatableToClaim_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_NumOfRepeatableToClaim_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
             }
@@ -202,7 +202,7 @@ namespace Il2Cppfbs.season
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // Uses the same unbox-and-read path as the other int properties.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
             }
@@ -217,7 +217,7 @@ namespace Il2Cppfbs.season
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // Converted the same way as QuestId; a null native string gives null.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_TemplateId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_TemplateId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -232,7 +232,7 @@ namespace Il2Cppfbs.season
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // Read as one byte, like IsCollected.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_Repeatable_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeasonQuest.NativeMethodInfoPtr_get_Repeatable_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(byte*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer() != 0;
             }

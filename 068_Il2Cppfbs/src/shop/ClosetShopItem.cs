@@ -87,7 +87,7 @@ public sealed class ClosetShopItem : Il2CppSystem.ValueType
             var exc = IntPtr.Zero;
             // The native getters are instance methods on a struct, so they receive the unboxed
             // data pointer, not the boxed object.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             // A native exception comes back through exc instead of unwinding, so it has to be
             // checked and rethrown here, or ret would be used as if valid.
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
@@ -105,7 +105,7 @@ public sealed class ClosetShopItem : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Price_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Price_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             return new Il2CppSystem.Nullable<CurrencyCost>(ret);
         }
@@ -119,7 +119,7 @@ public sealed class ClosetShopItem : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNFI_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNFI_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             // The boolean comes back boxed, so the value is read through the unboxed pointer.
             return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
@@ -134,7 +134,7 @@ public sealed class ClosetShopItem : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMarketplace_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMarketplace_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
         }
@@ -148,7 +148,7 @@ public sealed class ClosetShopItem : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableInGrabId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableInGrabId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             // The native string is converted to a managed copy; a null native string gives null.
             return IL2CPP.Il2CppStringToManaged(ret);
@@ -169,7 +169,7 @@ public sealed class ClosetShopItem : Il2CppSystem.ValueType
         ptrArgs[0] = IL2CPP.Il2CppObjectBaseToPtr(ptrBuilder);
         ptrArgs[1] = ptrItemOffset;
         var exc = IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptrArgs, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptrArgs, out exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
     }
     
@@ -183,7 +183,7 @@ public sealed class ClosetShopItem : Il2CppSystem.ValueType
         ptrArgs[0] = IL2CPP.Il2CppObjectBaseToPtr(ptrBuilder);
         ptrArgs[1] = ptrPriceOffset;
         var exc = IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptrArgs, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptrArgs, out exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
     }
     
@@ -195,7 +195,7 @@ public sealed class ClosetShopItem : Il2CppSystem.ValueType
         var ptrArgs = stackalloc IntPtr[1];
         ptrArgs[0] = IL2CPP.Il2CppObjectBaseToPtr(ptrBuilder);
         var exc = IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClosetShopItem_Public_Static_Offset_1_ClosetShopItem_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptrArgs, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClosetShopItem_Public_Static_Offset_1_ClosetShopItem_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptrArgs, out exc);
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         // The offset comes back boxed and is wrapped directly as the generic offset type.
         return new Offset<ClosetShopItem>(ret);

@@ -54,7 +54,7 @@ public sealed class CurrencyShop : Il2CppSystem.ValueType
             var exc = IntPtr.Zero;
             // The instance getter runs against the unboxed struct data; a native exception is
             // rethrown after the call returns.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Currency_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Currency_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             // An absent currency field gives an empty nullable, so check HasValue before use.
             return new Il2CppSystem.Nullable<CurrencyCost>(ret);
@@ -73,7 +73,7 @@ public sealed class CurrencyShop : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PagesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PagesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             // The int comes back boxed and is read through the unboxed pointer.
             return *(int*)(IL2CPP.il2cpp_object_unbox(ret));

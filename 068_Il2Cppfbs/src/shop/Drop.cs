@@ -93,7 +93,7 @@ namespace Il2Cppfbs.shop
                 // The instance is a value type, so the native method receives a pointer to the
                 // unboxed data rather than the box itself. The exception slot starts at zero and
                 // is filled only when the native call throws.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // This must run before the result is used, because when the call throws the
                 // returned pointer does not hold a valid string.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -111,7 +111,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Type_Public_get_DropType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Type_Public_get_DropType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native getter returns a boxed value; unboxing yields a pointer to the raw
                 // enum, which is read in place. The managed enum must match the native underlying
@@ -128,7 +128,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Emphasis_Public_get_DropEmphasis_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Emphasis_Public_get_DropEmphasis_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(DropEmphasis*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -142,7 +142,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_BannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_BannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -156,7 +156,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -172,7 +172,7 @@ namespace Il2Cppfbs.shop
                 IntPtr intPtr = IntPtr.Zero;
                 // The raw native int is returned unchanged; no unit conversion or range check
                 // happens here.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -186,7 +186,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_EndsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_EndsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -200,7 +200,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_HasExpiration_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_HasExpiration_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -214,7 +214,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -228,7 +228,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_IsNotificationSet_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_IsNotificationSet_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -242,7 +242,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Price_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Price_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The returned pointer is a boxed native Nullable; wrapping it keeps its HasValue
                 // state, so callers must check that state before reading the CurrencyCost.
@@ -258,7 +258,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_TimerEmphasis_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_TimerEmphasis_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -272,7 +272,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_RestocksIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_RestocksIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Two layers of optional value: the outer Nullable can be empty, and the
                 // NullableInt inside it carries its own notion of absence. Both have to be checked
@@ -289,7 +289,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_LinkId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_LinkId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -303,7 +303,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_SaleType_Public_get_LimitedSaleType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_SaleType_Public_get_LimitedSaleType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(LimitedSaleType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -317,7 +317,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Stock_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Stock_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Read as an unsigned 32-bit value, so it can never be negative; a native value of
                 // zero comes back as zero stock.
@@ -333,7 +333,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Sale_Public_get_Nullable_1_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_Sale_Public_get_Nullable_1_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // As with Price, the sale details are present only when the wrapped Nullable
                 // reports a value.
@@ -349,7 +349,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_HighlightedBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Drop.NativeMethodInfoPtr_get_HighlightedBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }

@@ -78,7 +78,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
 			// There are no arguments, so the argument array is null.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			// This must run before the returned pointer is used. When the call has thrown, the
 			// return value is not a valid string.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -97,7 +97,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_AppleId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_AppleId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -114,7 +114,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			void** ptr = null;
 			// The runtime hands back the nullable struct boxed, so the wrapper is built around
 			// that boxed pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_Currency_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_Currency_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The Nullable wrapper is returned as is, and callers must check HasValue themselves.
 			// An absent field in the native data is not turned into a managed null.
@@ -131,7 +131,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_IconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_IconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -148,7 +148,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			void** ptr = null;
 			// The runtime invoke always boxes a primitive return value. The int is read by
 			// unboxing that object and dereferencing its data.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_AdditionalRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_AdditionalRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// This relies on the native getter returning Int32. If the signature changes, this
 			// read would misinterpret the boxed bytes.
@@ -165,7 +165,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_Sale_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_Sale_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -180,7 +180,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_BonusRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_BonusRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -195,7 +195,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_BgImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_BgImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -210,7 +210,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_PremiumRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_PremiumRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -227,7 +227,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			void** ptr = null;
 			// Same pattern as Currency. The result is a boxed nullable of NullableInt, which is
 			// itself a struct wrapper, so a caller unwraps two levels to reach a number.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_SubscriptionGoldProrated_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_SubscriptionGoldProrated_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.misc.NullableInt>(intPtr);
 		}
@@ -242,7 +242,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_AdditionalInfo_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_AdditionalInfo_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -257,7 +257,7 @@ public sealed class IAP : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_PaymentMethodsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IAP.NativeMethodInfoPtr_get_PaymentMethodsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}

@@ -90,7 +90,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 			// A value-type method expects `this` to point at the struct data, not at the box.
 			// Unboxing first skips the object header; passing the boxed pointer would make the
 			// native getter read its table from the wrong address.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_SaleId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_SaleId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// A native exception is reported through exc rather than thrown. It must be checked
 			// before the result is used, because the returned pointer is not valid when exc is
 			// set.
@@ -110,7 +110,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_IAPId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_IAPId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -124,7 +124,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_BgImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_BgImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -138,7 +138,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Primitive results come back boxed, so the box is unboxed and its first four bytes
 			// are read as the int. FlatBuffers vector lengths are 0 when the vector is absent, so
@@ -159,7 +159,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_PriceMultiplier_Public_get_Nullable_1_NullableFloat_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_PriceMultiplier_Public_get_Nullable_1_NullableFloat_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned pointer is a boxed native nullable. It is wrapped as-is with no copy
 			// into managed memory, so HasValue must be checked on the wrapper before reading the
@@ -179,7 +179,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<NullableInt>(ptr);
 		}
@@ -197,7 +197,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_NumAvailable_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_NumAvailable_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<NullableInt>(ptr);
 		}
@@ -215,7 +215,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_MaxAvailable_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_MaxAvailable_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<NullableInt>(ptr);
 		}
@@ -234,7 +234,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_RulesetsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_RulesetsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -252,7 +252,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_RuleNamesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_RuleNamesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -269,7 +269,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_HudHeadPos_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_HudHeadPos_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<NullableInt>(ptr);
 		}
@@ -286,7 +286,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_HudHeadImageUrlV2_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_HudHeadImageUrlV2_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -303,7 +303,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_HudHeadColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_HudHeadColor_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -321,7 +321,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_PremiumRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_PremiumRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -338,7 +338,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_PaymentMethodsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_PaymentMethodsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -356,7 +356,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_StartsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_StartsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<NullableInt>(ptr);
 		}
@@ -374,7 +374,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_BgImageUrlV2_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_BgImageUrlV2_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -392,7 +392,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_GroupId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_GroupId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -410,7 +410,7 @@ public sealed class IAPSaleV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_IsGroupDefault_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IAPSaleV2.NativeMethodInfoPtr_get_IsGroupDefault_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is read as a single bool byte, with the same unboxing pattern as
 			// the int getters.

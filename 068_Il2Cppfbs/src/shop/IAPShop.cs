@@ -48,7 +48,7 @@ public sealed class IAPShop : Il2CppSystem.ValueType
             // The native getter is an instance method on a value type, so it receives the unboxed
             // data pointer, not the boxed object; no arguments are passed, hence the null
             // parameter array.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IapsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref num);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IapsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out num);
             // Must run before the result is touched: if the native call threw, num holds the
             // exception and ptr is not a valid boxed int.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -70,7 +70,7 @@ public sealed class IAPShop : Il2CppSystem.ValueType
         {
             nint num = default;
             void** param = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IapSalesV2Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref num);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IapSalesV2Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -88,7 +88,7 @@ public sealed class IAPShop : Il2CppSystem.ValueType
         {
             nint num = default;
             void** param = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubscriptionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref num);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubscriptionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -106,7 +106,7 @@ public sealed class IAPShop : Il2CppSystem.ValueType
         {
             nint num = default;
             void** param = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PaymentCardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref num);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PaymentCardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
         }

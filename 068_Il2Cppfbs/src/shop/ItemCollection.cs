@@ -90,7 +90,7 @@ namespace Il2Cppfbs.shop
 				// The native getter is an instance method on a value type, so it must receive the
 				// unboxed data pointer rather than the boxed object; passing the box would make
 				// the getter read the object header as record data.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				// Any exception raised inside the native getter is only reported through intPtr,
 				// so this check must run before the result is used, or a failed call would be read
 				// as a valid return.
@@ -109,7 +109,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -123,7 +123,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_BannerImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_BannerImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -141,7 +141,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_BadgesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_BadgesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The runtime returns value-type results boxed, so the int is read from the
 				// unboxed payload; a null result here would be dereferenced without a check.
@@ -161,7 +161,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_SectionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_SectionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -179,7 +179,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_HasExpiration_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_HasExpiration_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -193,7 +193,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -207,7 +207,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_NumFreePurchases_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_NumFreePurchases_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Only one byte is read from the payload, so the count stays within 0 to 255.
 				return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -222,7 +222,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_BackgroundColor_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_BackgroundColor_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boxed Nullable is wrapped as returned, so callers must test HasValue
 				// themselves before reading the colour.
@@ -238,7 +238,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_PrimaryImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_PrimaryImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -252,7 +252,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_SecondaryImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_SecondaryImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -266,7 +266,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_Explanation_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_Explanation_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -280,7 +280,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -294,7 +294,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_LimitedSale_Public_get_LimitedSaleType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_LimitedSale_Public_get_LimitedSaleType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The enum is read with the managed LimitedSaleType layout, which must match the
 				// width of the native enum or the read takes the wrong number of bytes.
@@ -314,7 +314,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_WalletCurrenciesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(ItemCollection.NativeMethodInfoPtr_get_WalletCurrenciesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}

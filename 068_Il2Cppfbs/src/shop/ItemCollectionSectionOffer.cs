@@ -87,7 +87,7 @@ namespace Il2Cppfbs.shop
             // il2cpp_runtime_invoke boxes a value-type return into a new managed object, so
             // callers of primitive getters must unbox the result before reading it; reference
             // returns such as strings come back as the object pointer itself.
-            nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, null, out exception);
             // A native exception is reported only through the out pointer, so this check must run
             // before the result is used, or a failed call would hand back a null or stale pointer.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -39,7 +39,7 @@ namespace Il2Cppfbs.shop
                 IntPtr* __args = null;
                 // The struct is a value type, so the call needs the unboxed address of its data as
                 // the instance, not the boxed object.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exception);
                 // Converts a native exception into a managed one before the result is touched, so
                 // a failed call never returns a value.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -95,7 +95,7 @@ namespace Il2Cppfbs.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Price_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Price_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native method returns a boxed nullable; wrapping it keeps HasValue, so a
                 // listing with no price gives an empty nullable rather than throwing.
@@ -112,7 +112,7 @@ namespace Il2Cppfbs.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.item.GameItem>(__result);
             }
@@ -127,7 +127,7 @@ namespace Il2Cppfbs.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Seller_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Seller_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.user.User>(__result);
             }
@@ -142,7 +142,7 @@ namespace Il2Cppfbs.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CreatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CreatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The int64 arrives boxed; unboxing reads the 8 bytes in place. Units of the
                 // timestamp are whatever the native table stores.
@@ -159,7 +159,7 @@ namespace Il2Cppfbs.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* __args = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiresAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiresAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(System.Int64*) IL2CPP.il2cpp_object_unbox(__result);
             }

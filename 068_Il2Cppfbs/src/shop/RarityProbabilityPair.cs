@@ -40,7 +40,7 @@ namespace Il2Cppfbs.shop
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** __args = null;
                 global::System.IntPtr __exception = default;
-                global::System.IntPtr __resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rarity_Public_get_ItemRarity_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                global::System.IntPtr __resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rarity_Public_get_ItemRarity_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(global::Il2Cppfbs.item.ItemRarity*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__resultPtr);
             }
@@ -55,7 +55,7 @@ namespace Il2Cppfbs.shop
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** __args = null;
                 global::System.IntPtr __exception = default;
-                global::System.IntPtr __resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Probability_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                global::System.IntPtr __resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Probability_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__resultPtr);
             }
@@ -68,7 +68,7 @@ namespace Il2Cppfbs.shop
             void** __args = stackalloc void*[1];
             __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             global::System.IntPtr __exception = default;
-            global::System.IntPtr __resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRarityProbabilityPair_Public_Static_Offset_1_RarityProbabilityPair_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)__args, ref __exception);
+            global::System.IntPtr __resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRarityProbabilityPair_Public_Static_Offset_1_RarityProbabilityPair_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.shop.RarityProbabilityPair>(__resultPtr);
         }

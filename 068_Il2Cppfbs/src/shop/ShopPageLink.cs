@@ -100,7 +100,7 @@ namespace Il2Cppfbs.shop {
                 // The receiver is the unboxed data address, not the object, because the native
                 // getter is a value-type instance method. No arguments are passed, so the argument
                 // array is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_LinkId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_LinkId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 // This must run before intPtr is touched. When the native call throws, exc is set
                 // and the returned pointer is not a valid result. Unboxing or converting it first
                 // would read garbage.
@@ -118,7 +118,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Category_Public_get_ShopPageLinkCategory_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Category_Public_get_ShopPageLinkCategory_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Value-type results come back boxed, so the result is unboxed and read through a
                 // pointer. The cast type must match the native enum's underlying size, or the read
@@ -134,7 +134,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_BannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_BannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -147,7 +147,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -164,7 +164,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The read is a full 4 bytes. For example, a boxed value of 3600 comes back as
                 // 3600 with no conversion or scaling applied here.
@@ -182,7 +182,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_NumFree_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_NumFree_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The cast must stay at byte. Reading it as int would pull three bytes past the
                 // boxed value into the result.
@@ -202,7 +202,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_BadgesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_BadgesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -220,7 +220,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Cost_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Cost_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // This wraps the pointer as it stands, with no copy or unbox here. The Nullable
                 // object reads the native memory behind intPtr.
@@ -239,7 +239,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_HasExpiration_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_HasExpiration_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // This reads exactly one byte as a bool. Any nonzero native byte comes out as
                 // true.
@@ -258,7 +258,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_BackgroundColor_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_BackgroundColor_Public_get_Nullable_1_Color_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<Color>(intPtr);
             }
@@ -271,7 +271,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_PrimaryImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_PrimaryImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -284,7 +284,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_SecondaryImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_SecondaryImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -301,7 +301,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_AdSpin_Public_get_Nullable_1_GachaAdSpin_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_AdSpin_Public_get_Nullable_1_GachaAdSpin_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<GachaAdSpin>(intPtr);
             }
@@ -318,7 +318,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_SaleType_Public_get_LimitedSaleType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_SaleType_Public_get_LimitedSaleType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(LimitedSaleType*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -335,7 +335,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Stock_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Stock_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The read is 4 bytes as uint. Changing it to int reinterprets the top half of the
                 // range as negative numbers.
@@ -354,7 +354,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -367,7 +367,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_SwapRewardsId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_SwapRewardsId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -384,7 +384,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_IsNotificationSet_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_IsNotificationSet_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -400,7 +400,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_TimerEmphasis_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_TimerEmphasis_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -417,7 +417,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Style_Public_get_ShopPageLinkStyle_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Style_Public_get_ShopPageLinkStyle_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(ShopPageLinkStyle*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -430,7 +430,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_BigBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_BigBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -443,7 +443,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_SmallBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_SmallBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -456,7 +456,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_DeepLinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_DeepLinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -473,7 +473,7 @@ namespace Il2Cppfbs.shop {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Sale_Public_get_Nullable_1_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShopPageLink.NativeMethodInfoPtr_get_Sale_Public_get_Nullable_1_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<IAPSaleV2>(intPtr);
             }

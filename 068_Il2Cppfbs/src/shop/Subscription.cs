@@ -71,7 +71,7 @@ public sealed class Subscription : Il2CppSystem.ValueType
                                              Subscription.NativeMethodInfoPtr_get_ProductId_Public_get_String_0,
                                              IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                              null,
-                                             ref exception);
+                                             out exception);
             // A native exception is reported through the out slot and rethrown here, before the
             // return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,7 +94,7 @@ public sealed class Subscription : Il2CppSystem.ValueType
                                              Subscription.NativeMethodInfoPtr_get_Status_Public_get_SubscriptionStatus_0,
                                              IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                              null,
-                                             ref exception);
+                                             out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result is a boxed enum; unboxing and dereferencing copies the raw value,
             // so an undefined status number passes through unchanged.
@@ -115,7 +115,7 @@ public sealed class Subscription : Il2CppSystem.ValueType
                                              Subscription.NativeMethodInfoPtr_get_NextBillingDateIn_Public_get_Nullable_1_NullableInt_0,
                                              IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                              null,
-                                             ref exception);
+                                             out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Wraps the boxed Nullable as returned; whether a billing date is present must be
             // checked on the wrapper, not assumed.
@@ -136,7 +136,7 @@ public sealed class Subscription : Il2CppSystem.ValueType
                                              Subscription.NativeMethodInfoPtr_get_Source_Public_get_String_0,
                                              IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                              null,
-                                             ref exception);
+                                             out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Like ProductId, a missing source yields null rather than an empty string.
             return IL2CPP.Il2CppStringToManaged(ret);

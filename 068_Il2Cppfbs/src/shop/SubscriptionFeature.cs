@@ -75,7 +75,7 @@ public sealed class SubscriptionFeature : Il2CppSystem.ValueType
                                              SubscriptionFeature.NativeMethodInfoPtr_get_DataType_Public_get_AnySubscriptionFeature_0,
                                              IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                              null,
-                                             ref exception);
+                                             out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Raw enum value copied out of the boxed result; check it before choosing a DataAs
             // method.
@@ -99,7 +99,7 @@ public sealed class SubscriptionFeature : Il2CppSystem.ValueType
                                          MethodInfoStoreGeneric_Data_Public_Nullable_1_TTable_0<TTable>.Pointer,
                                          IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                          null,
-                                         ref exception);
+                                         out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // An absent union value comes back as an empty Nullable, not as an exception.
         return new Il2CppSystem.Nullable<TTable>(ret);
@@ -120,7 +120,7 @@ public sealed class SubscriptionFeature : Il2CppSystem.ValueType
                                          SubscriptionFeature.NativeMethodInfoPtr_DataAsSubscriptionGoldStipend_Public_SubscriptionGoldStipend_0,
                                          IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                          null,
-                                         ref exception);
+                                         out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Wraps the returned box directly; the result is a copy of the struct, not a view into
         // this feature.
@@ -141,7 +141,7 @@ public sealed class SubscriptionFeature : Il2CppSystem.ValueType
                                          SubscriptionFeature.NativeMethodInfoPtr_DataAsSubscriptionBonusGoldPacks_Public_SubscriptionBonusGoldPacks_0,
                                          IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                          null,
-                                         ref exception);
+                                         out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new SubscriptionBonusGoldPacks(ret);
     }
@@ -160,7 +160,7 @@ public sealed class SubscriptionFeature : Il2CppSystem.ValueType
                                          SubscriptionFeature.NativeMethodInfoPtr_DataAsSubscriptionSavedOutfits_Public_SubscriptionSavedOutfits_0,
                                          IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                          null,
-                                         ref exception);
+                                         out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new SubscriptionSavedOutfits(ret);
     }
@@ -179,7 +179,7 @@ public sealed class SubscriptionFeature : Il2CppSystem.ValueType
                                          SubscriptionFeature.NativeMethodInfoPtr_DataAsSubscriptionProfileBackgrounds_Public_SubscriptionProfileBackgrounds_0,
                                          IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
                                          null,
-                                         ref exception);
+                                         out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new SubscriptionProfileBackgrounds(ret);
     }

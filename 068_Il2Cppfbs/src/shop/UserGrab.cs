@@ -70,7 +70,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 				// The native getter is an instance method on a value type, so it is invoked on the
 				// unboxed data rather than the box; passing the box pointer itself would make the
 				// native code read the object header as the struct's fields.
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				// Any native exception is rethrown here before the result is touched, so a failed
 				// call never converts a pointer it did not fill in.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -94,7 +94,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CostLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CostLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime returns value-type results boxed, so the int is read from the
 				// unboxed payload; the same pattern repeats for every numeric and enum getter
@@ -117,7 +117,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProbabilitiesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProbabilitiesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -137,7 +137,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -154,7 +154,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_UserGrabState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_UserGrabState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The enum is read straight from the unboxed payload, so UserGrabState must keep
 				// the same underlying size as the native enum or this read takes the wrong number
@@ -174,7 +174,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result is wrapped as a nullable without checking it, so callers must test
 				// HasValue before reading the user; an absent owner yields an empty nullable
@@ -197,7 +197,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EarningsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EarningsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -214,7 +214,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Version is read as a full 64-bit unsigned value; narrowing the cast here would
 				// silently drop its high bits.
@@ -233,7 +233,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// As with Id, a missing room comes back as null, not an empty string.
 				return IL2CPP.Il2CppStringToManaged(num);
@@ -251,7 +251,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(num);
 			}
@@ -268,7 +268,7 @@ public sealed class UserGrab : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			unsafe
 			{
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(num);
 			}

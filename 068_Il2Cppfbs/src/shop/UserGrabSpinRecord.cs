@@ -33,7 +33,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_SpinId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_SpinId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -47,7 +47,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new Il2CppSystem.Nullable<Il2Cppfbs.user.User>(ptr);
 			}
@@ -61,7 +61,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_CostLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_CostLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -75,7 +75,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_ItemsWonLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_ItemsWonLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_SpunIn_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserGrabSpinRecord.NativeMethodInfoPtr_get_SpunIn_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(long*)IL2CPP.il2cpp_object_unbox(ptr);
 			}

@@ -30,7 +30,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserPaymentCardState.NativeMethodInfoPtr_get_CardId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserPaymentCardState.NativeMethodInfoPtr_get_CardId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -44,7 +44,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserPaymentCardState.NativeMethodInfoPtr_get_State_Public_get_PaymentCardState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserPaymentCardState.NativeMethodInfoPtr_get_State_Public_get_PaymentCardState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(PaymentCardState*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserPaymentCardState.NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserPaymentCardState.NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -72,7 +72,7 @@ namespace Il2Cppfbs.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserPaymentCardState.NativeMethodInfoPtr_get_NextResetIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UserPaymentCardState.NativeMethodInfoPtr_get_NextResetIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 			}

@@ -30,7 +30,7 @@ namespace Il2Cppfbs.shop
             var ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A static method has no instance, so the instance is IntPtr.Zero. The argument array
             // is the address of one local holding the builder pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPaymentMethodFree_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPaymentMethodFree_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, out exc);
             // Turns a native exception stored in exc into a managed throw. When that happens the
             // call returns nothing.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,7 +46,7 @@ namespace Il2Cppfbs.shop
         {
             IntPtr exc = default;
             var ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPaymentMethodFree_Public_Static_Offset_1_PaymentMethodFree_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPaymentMethodFree_Public_Static_Offset_1_PaymentMethodFree_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the Offset struct boxed, and this wraps that boxed result.
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.shop.PaymentMethodFree>(result);
@@ -128,7 +128,7 @@ namespace Il2Cppfbs.shop
                 IntPtr exc = default;
                 // Instance methods on a value type take a pointer to the struct data, not to the
                 // box, hence the unbox.
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IAPId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IAPId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -144,7 +144,7 @@ namespace Il2Cppfbs.shop
         {
             IntPtr exc = default;
             var ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPaymentMethodIAP_Public_Static_Offset_1_PaymentMethodIAP_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPaymentMethodIAP_Public_Static_Offset_1_PaymentMethodIAP_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.shop.PaymentMethodIAP>(result);
         }
@@ -218,7 +218,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsdPrice_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsdPrice_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Value-type results come back boxed, so the int is read from the unboxed data.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -236,7 +236,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Link_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Link_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -254,7 +254,7 @@ namespace Il2Cppfbs.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditionalRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -270,7 +270,7 @@ namespace Il2Cppfbs.shop
         {
             IntPtr exc = default;
             var ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPaymentMethodWeb_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPaymentMethodWeb_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -284,7 +284,7 @@ namespace Il2Cppfbs.shop
         {
             IntPtr exc = default;
             var ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPaymentMethodWeb_Public_Static_Offset_1_PaymentMethodWeb_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPaymentMethodWeb_Public_Static_Offset_1_PaymentMethodWeb_FlatBufferBuilder_0, IntPtr.Zero, (void**)&ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.shop.PaymentMethodWeb>(result);
         }

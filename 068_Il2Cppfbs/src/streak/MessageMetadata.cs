@@ -53,7 +53,7 @@ namespace Il2Cppfbs.streak
                 System.IntPtr* intPtr2 = null;
                 // The instance argument is the unboxed struct data, which is what native
                 // value-type methods take.
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreakId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreakId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The result is a native string reference, not a boxed value, so it is converted
                 // rather than unboxed. An absent native string comes back as null.
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.streak
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_StreakStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_StreakStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The enum is read straight from the unboxed result. It relies on StreakStatus
                 // having the same underlying size as the native enum.
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.streak
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed int32 is dereferenced directly. No range check is applied, so any
                 // stored value, including negatives, passes through.

@@ -119,7 +119,7 @@ public sealed unsafe class Activity : Il2CppSystem.ValueType
 		IntPtr exception = default;
 		// Passing null for the argument array is valid only because every getter bound here takes
 		// no parameters.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, out exception);
 		// Rethrows a native exception as a managed one before the result is used, so callers never
 		// read a result from a failed call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -37,7 +37,7 @@ public sealed class ActivityContactFoundMetadata : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** arguments = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Contact_Public_get_Nullable_1_FriendSuggestion_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Contact_Public_get_Nullable_1_FriendSuggestion_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<FriendSuggestion>(result);
 		}

@@ -40,7 +40,7 @@ public sealed class ActivityMarketplaceListingsMetadata : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** arguments = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastItem_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastItem_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.item.GameItem>(result);
 		}
@@ -55,7 +55,7 @@ public sealed class ActivityMarketplaceListingsMetadata : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** arguments = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiredListingsCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiredListingsCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -46,7 +46,7 @@ public sealed class Contact : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
 		// The method is static, so the instance argument is IntPtr.Zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Contact.NativeMethodInfoPtr_CreatePhoneNumbersVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Contact.NativeMethodInfoPtr_CreatePhoneNumbersVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native result comes back boxed, so it is unboxed and copied into a managed
 		// VectorOffset.
@@ -60,7 +60,7 @@ public sealed class Contact : Il2CppSystem.ValueType
 		IntPtr intPtr = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Contact.NativeMethodInfoPtr_EndContact_Public_Static_Offset_1_Contact_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Contact.NativeMethodInfoPtr_EndContact_Public_Static_Offset_1_Contact_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned pointer is wrapped as is, with no unboxing step.
 		return new Offset<Contact>(intPtr2);

@@ -39,7 +39,7 @@ public sealed class ContactSyncState : Il2CppSystem.ValueType
 			IntPtr intPtr = IntPtr.Zero;
 			// The getter belongs to a value type, so the receiver is the unboxed pointer to the
 			// struct data, not the boxed object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ContactSyncState.NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ContactSyncState.NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boolean arrives boxed. Any nonzero byte reads as true.
 			return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
@@ -55,7 +55,7 @@ public sealed class ContactSyncState : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			// Each read makes a new native call. Cache the result if it is read repeatedly.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ContactSyncState.NativeMethodInfoPtr_get_HasData_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ContactSyncState.NativeMethodInfoPtr_get_HasData_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 		}

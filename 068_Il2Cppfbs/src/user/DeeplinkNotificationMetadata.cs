@@ -39,7 +39,7 @@ public sealed class DeeplinkNotificationMetadata : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			// The receiver is passed unboxed because the getter is defined on a value type.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeeplinkNotificationMetadata.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeeplinkNotificationMetadata.NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			// A native exception is rethrown here, before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Converts the native string into a new managed string. A zero pointer yields null, so
@@ -58,7 +58,7 @@ public sealed class DeeplinkNotificationMetadata : Il2CppSystem.ValueType
 			IntPtr intPtr = IntPtr.Zero;
 			// Each read is a separate native call plus a string copy. Cache the value when reading
 			// it in a loop.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeeplinkNotificationMetadata.NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeeplinkNotificationMetadata.NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result pointer gives null rather than an empty string.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -73,7 +73,7 @@ public sealed class DeeplinkNotificationMetadata : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeeplinkNotificationMetadata.NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeeplinkNotificationMetadata.NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null result can occur, so check it before using it as a link target.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);

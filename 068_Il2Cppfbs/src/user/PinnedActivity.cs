@@ -45,7 +45,7 @@ namespace Il2Cppfbs.user
                 IntPtr* ptr2 = null;
                 // The native result comes back boxed, and any native exception is stored in ptr
                 // rather than thrown.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_get_DataType_Public_get_AnyPinnedActivity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_get_DataType_Public_get_AnyPinnedActivity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
                 // The exception check must run before the result is unboxed, because the return
                 // pointer is not usable after a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -68,7 +68,7 @@ namespace Il2Cppfbs.user
             IntPtr* ptr2 = null;
             // The pointer comes from the closed generic store. The open method pointer cached in
             // the static constructor cannot be invoked directly.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.MethodInfoStoreGeneric_Data_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.MethodInfoStoreGeneric_Data_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The boxed Nullable result is wrapped as returned. Callers must check HasValue before
             // reading the value.
@@ -88,7 +88,7 @@ namespace Il2Cppfbs.user
             IntPtr* ptr2 = null;
             // The returned object pointer is wrapped directly and not unboxed, so the wrapper
             // refers to the native boxed struct.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityFollowRequestsCount_Public_PinnedActivityFollowRequestsCount_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityFollowRequestsCount_Public_PinnedActivityFollowRequestsCount_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new PinnedActivityFollowRequestsCount(intPtr);
         }
@@ -100,7 +100,7 @@ namespace Il2Cppfbs.user
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityGrabToClaim_Public_PinnedActivityGrabToClaim_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityGrabToClaim_Public_PinnedActivityGrabToClaim_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new PinnedActivityGrabToClaim(intPtr);
         }
@@ -112,7 +112,7 @@ namespace Il2Cppfbs.user
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityTipJarClaimable_Public_PinnedActivityTipJarClaimable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityTipJarClaimable_Public_PinnedActivityTipJarClaimable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new PinnedActivityTipJarClaimable(intPtr);
         }
@@ -124,7 +124,7 @@ namespace Il2Cppfbs.user
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityMarketplaceClaimable_Public_PinnedActivityMarketplaceClaimable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityMarketplaceClaimable_Public_PinnedActivityMarketplaceClaimable_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new PinnedActivityMarketplaceClaimable(intPtr);
         }
@@ -136,7 +136,7 @@ namespace Il2Cppfbs.user
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityExpiringSubscription_Public_PinnedActivityExpiringSubscription_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityExpiringSubscription_Public_PinnedActivityExpiringSubscription_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new PinnedActivityExpiringSubscription(intPtr);
         }
@@ -148,7 +148,7 @@ namespace Il2Cppfbs.user
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityContactsFound_Public_PinnedActivityContactsFound_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityContactsFound_Public_PinnedActivityContactsFound_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new PinnedActivityContactsFound(intPtr);
         }
@@ -160,7 +160,7 @@ namespace Il2Cppfbs.user
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityInviteeJoined_Public_PinnedActivityInviteeJoined_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityInviteeJoined_Public_PinnedActivityInviteeJoined_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new PinnedActivityInviteeJoined(intPtr);
         }
@@ -172,7 +172,7 @@ namespace Il2Cppfbs.user
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityExpiringGrabCurrency_Public_PinnedActivityExpiringGrabCurrency_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivity.NativeMethodInfoPtr_DataAsPinnedActivityExpiringGrabCurrency_Public_PinnedActivityExpiringGrabCurrency_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new PinnedActivityExpiringGrabCurrency(intPtr);
         }

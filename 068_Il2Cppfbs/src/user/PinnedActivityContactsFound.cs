@@ -32,7 +32,7 @@ namespace Il2Cppfbs.user
                 IntPtr ptr = default(IntPtr);
                 IntPtr* ptr2 = null;
                 // The receiver is the unboxed struct data, and the uint result arrives boxed.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivityContactsFound.NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivityContactsFound.NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
                 // The exception must be raised before the unbox below, because the result pointer
                 // is not valid after a native failure.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default(IntPtr);
                 IntPtr* ptr2 = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivityContactsFound.NativeMethodInfoPtr_get_Contact_Public_get_Nullable_1_FriendSuggestion_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivityContactsFound.NativeMethodInfoPtr_get_Contact_Public_get_Nullable_1_FriendSuggestion_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Wraps the returned pointer without unboxing, unlike the scalar getters.
                 return new Il2CppSystem.Nullable<FriendSuggestion>(intPtr);
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default(IntPtr);
                 IntPtr* ptr2 = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivityContactsFound.NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PinnedActivityContactsFound.NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The boxed bool is read through its unboxed data pointer.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -46,7 +46,7 @@ namespace Il2Cppfbs.user {
         global::System.IntPtr __retval = default;
         // The receiver is unboxed because a value type's instance methods expect a pointer to the
         // raw struct, not to the boxed object.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastUpdateIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __retval);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastUpdateIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out __retval);
         // A managed exception is raised here if the native call threw, so the unbox below never
         // reads a failed result.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__retval);
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.user {
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr __retval = default;
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __retval);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiresIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out __retval);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__retval);
         return *(Int32*)(IL2CPP.il2cpp_object_unbox(__result));
       }
@@ -79,7 +79,7 @@ namespace Il2Cppfbs.user {
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr __retval = default;
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Currency_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __retval);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Currency_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out __retval);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__retval);
         // The boxed Nullable is wrapped rather than unboxed, so an absent cost shows up as a
         // Nullable with no value, not as null.

@@ -36,7 +36,7 @@ namespace Il2Cppfbs.user {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr __retval = default;
         // A null argument array fits because the getter takes no parameters.
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiresInDays_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __retval);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiresInDays_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out __retval);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__retval);
         // The day count is read raw from the box with no range check, so zero or negative values
         // pass through unchanged.

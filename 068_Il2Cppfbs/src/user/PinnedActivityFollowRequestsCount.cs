@@ -40,7 +40,7 @@ namespace Il2Cppfbs.user {
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr __retval = default;
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __retval);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out __retval);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__retval);
         // Read as UInt32 to match the native return type; reading it as Int32 would turn counts
         // above Int32.MaxValue negative.
@@ -57,7 +57,7 @@ namespace Il2Cppfbs.user {
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr __retval = default;
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Follower_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __retval);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Follower_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out __retval);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__retval);
         // The Nullable wrapper keeps a missing follower visible as HasValue false instead of
         // throwing here.
@@ -74,7 +74,7 @@ namespace Il2Cppfbs.user {
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr __retval = default;
-        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref __retval);
+        IntPtr __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out __retval);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__retval);
         // The native bool is one byte in the box, so only that byte is read; any nonzero value
         // counts as true.

@@ -34,7 +34,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_Room_Public_get_Nullable_1_RoomAddress_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_Room_Public_get_Nullable_1_RoomAddress_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.room.RoomAddress>(ret);
@@ -52,7 +52,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_GoldEarned_Public_get_Nullable_1_CurrencyCost_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_GoldEarned_Public_get_Nullable_1_CurrencyCost_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.item.CurrencyCost>(ret);
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_FurnitureId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_FurnitureId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
@@ -88,7 +88,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_FurnitureRenderState_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_FurnitureRenderState_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
@@ -106,7 +106,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_LastUpdateIn_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PinnedActivityTipJarClaimable.NativeMethodInfoPtr_get_LastUpdateIn_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);

@@ -42,7 +42,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pose.NativeMethodInfoPtr_get_AnimationId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pose.NativeMethodInfoPtr_get_AnimationId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
@@ -60,7 +60,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pose.NativeMethodInfoPtr_get_FrameTime_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pose.NativeMethodInfoPtr_get_FrameTime_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -78,7 +78,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pose.NativeMethodInfoPtr_get_FaceDirection_Public_get_IsoDirection_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pose.NativeMethodInfoPtr_get_FaceDirection_Public_get_IsoDirection_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return *(global::Il2Cppfbs.geometry.IsoDirection*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -93,7 +93,7 @@ namespace Il2Cppfbs.user
             nint* IntPtr_ptr = stackalloc nint[1];
             *IntPtr_ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             
-            nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pose.NativeMethodInfoPtr_EndPose_Public_Static_Offset_1_Pose_FlatBufferBuilder_0, (nint)0, (void**)IntPtr_ptr, ref exception);
+            nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pose.NativeMethodInfoPtr_EndPose_Public_Static_Offset_1_Pose_FlatBufferBuilder_0, (nint)0, (void**)IntPtr_ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             
             return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.user.Pose>(ret);

@@ -30,7 +30,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PrivacySettings.NativeMethodInfoPtr_get_ContactSync_Public_get_Nullable_1_ContactSyncState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PrivacySettings.NativeMethodInfoPtr_get_ContactSync_Public_get_Nullable_1_ContactSyncState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.user.ContactSyncState>(ret);
@@ -48,7 +48,7 @@ namespace Il2Cppfbs.user
                 nint exception = default;
                 void** IntPtr_ptr = null;
                 
-                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PrivacySettings.NativeMethodInfoPtr_get_FriendsCanFindMe_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, ref exception);
+                nint ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PrivacySettings.NativeMethodInfoPtr_get_FriendsCanFindMe_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr_ptr, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);

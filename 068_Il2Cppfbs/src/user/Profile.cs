@@ -73,7 +73,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 			// Profile is a value type, so the native getter expects a pointer to the struct's
 			// data. That is why the boxed object is unboxed before it is passed as the instance.
 			// No arguments are passed.
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserStatus_Public_get_Nullable_1_UserStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserStatus_Public_get_Nullable_1_UserStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			// Must come before the result is used. When the native getter throws, ___result is not
 			// a valid object.
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -91,7 +91,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bio_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bio_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The native string is converted into a new managed string. A null native string
 			// pointer gives null.
@@ -111,7 +111,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumFriends_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumFriends_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// Value-type results come back boxed. Unboxing gives a pointer to the raw value, which
 			// is read with the getter's declared type. Reading it as another type would misread
@@ -128,7 +128,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumFollowers_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumFollowers_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -142,7 +142,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumFollowing_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumFollowing_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -156,7 +156,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.crew.Crew>(___result);
 		}
@@ -174,7 +174,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoinedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoinedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(long*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -188,7 +188,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideNewsfeed_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideNewsfeed_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -202,7 +202,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnlinePrivacy_Public_get_PrivacySetting_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnlinePrivacy_Public_get_PrivacySetting_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The enum is read straight from the unboxed result, so its size must match the native
 			// PrivacySetting.
@@ -218,7 +218,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRoomPrivacy_Public_get_PrivacySetting_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRoomPrivacy_Public_get_PrivacySetting_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(Il2Cppfbs.user.PrivacySetting*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -232,7 +232,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideCountry_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideCountry_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -250,7 +250,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CountryCode_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CountryCode_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return IL2CPP.Il2CppStringToManaged(___result);
 		}
@@ -264,7 +264,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pose_Public_get_Nullable_1_Pose_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pose_Public_get_Nullable_1_Pose_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.user.Pose>(___result);
 		}
@@ -278,7 +278,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDeactivated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDeactivated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -296,7 +296,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SocialLinksLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SocialLinksLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -310,7 +310,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideSubscriptionStatus_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideSubscriptionStatus_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -324,7 +324,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideWishlist_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideWishlist_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -342,7 +342,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BioLanguage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BioLanguage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return IL2CPP.Il2CppStringToManaged(___result);
 		}
@@ -360,7 +360,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(___result);
 		}
@@ -374,7 +374,7 @@ public sealed class Profile : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ___exception = default;
-			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideLooks_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+			IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideLooks_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(___result);
 		}

@@ -62,7 +62,7 @@ public sealed class RegistrationEmail : ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the instance pointer is IntPtr.Zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationEmail_Public_Static_Offset_1_RegistrationEmail_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationEmail_Public_Static_Offset_1_RegistrationEmail_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// Must run before the result is used, since the return value is meaningless if the call
 		// threw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -59,7 +59,7 @@ public sealed class RegistrationEmailAndPassword : ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Null instance pointer because the target is static.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationEmailAndPassword_Public_Static_Offset_1_RegistrationEmailAndPassword_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationEmailAndPassword_Public_Static_Offset_1_RegistrationEmailAndPassword_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// Checked before wrapping the result, which is undefined after a native throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<RegistrationEmailAndPassword>(intPtr2);

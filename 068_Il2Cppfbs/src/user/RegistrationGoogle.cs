@@ -53,7 +53,7 @@ public sealed class RegistrationGoogle : ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static target, so no instance pointer is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationGoogle_Public_Static_Offset_1_RegistrationGoogle_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationGoogle_Public_Static_Offset_1_RegistrationGoogle_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// Rethrows a native failure before the offset is built from an invalid return.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<RegistrationGoogle>(intPtr2);

@@ -54,7 +54,7 @@ public sealed class RegistrationPassword : ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// IntPtr.Zero as instance because the method is static.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationPassword_Public_Static_Offset_1_RegistrationPassword_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationPassword_Public_Static_Offset_1_RegistrationPassword_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// Surfaces native exceptions as managed ones before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<RegistrationPassword>(intPtr2);

@@ -64,7 +64,7 @@ public sealed class RegistrationPhoneNumber : ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call, hence no instance pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationPhoneNumber_Public_Static_Offset_1_RegistrationPhoneNumber_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRegistrationPhoneNumber_Public_Static_Offset_1_RegistrationPhoneNumber_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// Must precede wrapping, since the return is invalid after a native throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<RegistrationPhoneNumber>(intPtr2);

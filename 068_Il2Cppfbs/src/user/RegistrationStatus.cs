@@ -102,7 +102,7 @@ namespace Il2Cppfbs.user
 				System.IntPtr* values = null;
 				// This is a value type, so the native instance method expects a pointer to the
 				// unboxed data rather than the box itself.
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Email_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Email_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				// Any native exception comes back in val_2. It must be raised here, before val_1
 				// is used, because val_1 holds no valid result when the call threw.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
@@ -128,7 +128,7 @@ namespace Il2Cppfbs.user
 				System.IntPtr* values = null;
 				// Like every getter here, this unboxes the instance before invoking, for the same
 				// value-type reason as Email.
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasPassword_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasPassword_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				// A bool result comes back boxed, so it is unboxed and read as a single byte.
 				bool val_3 = *(bool*)IL2CPP.il2cpp_object_unbox(val_1);
@@ -150,7 +150,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FacebookName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FacebookName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				string val_3 = IL2CPP.Il2CppStringToManaged(val_1);
 				return val_3;
@@ -167,7 +167,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SnapchatName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SnapchatName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				string val_3 = IL2CPP.Il2CppStringToManaged(val_1);
 				return val_3;
@@ -184,7 +184,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AppleName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AppleName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				string val_3 = IL2CPP.Il2CppStringToManaged(val_1);
 				return val_3;
@@ -201,7 +201,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoogleName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoogleName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				string val_3 = IL2CPP.Il2CppStringToManaged(val_1);
 				return val_3;
@@ -221,7 +221,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromptRegistration_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromptRegistration_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				bool val_3 = *(bool*)IL2CPP.il2cpp_object_unbox(val_1);
 				return val_3;
@@ -238,7 +238,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PhoneNumber_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PhoneNumber_Public_get_String_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				string val_3 = IL2CPP.Il2CppStringToManaged(val_1);
 				return val_3;
@@ -258,7 +258,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmailVerified_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmailVerified_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				bool val_3 = *(bool*)IL2CPP.il2cpp_object_unbox(val_1);
 				return val_3;
@@ -280,7 +280,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifiedEmailRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifiedEmailRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				// The int result is boxed like the bools, so it is unboxed and dereferenced as a
 				// 4-byte integer.
@@ -301,7 +301,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarketingOptedIn_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarketingOptedIn_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				bool val_3 = *(bool*)IL2CPP.il2cpp_object_unbox(val_1);
 				return val_3;
@@ -322,7 +322,7 @@ namespace Il2Cppfbs.user
 				val_1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr val_2 = default(System.IntPtr);
 				System.IntPtr* values = null;
-				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerificationEmailSent_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, ref val_2);
+				val_1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerificationEmailSent_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(val_1), (void**)values, out val_2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val_2);
 				bool val_3 = *(bool*)IL2CPP.il2cpp_object_unbox(val_1);
 				return val_3;

@@ -76,7 +76,7 @@ public sealed class SavedOutfit : Il2CppSystem.ValueType
             IntPtr* param = null;
             // Instance calls on a value type need the unboxed data address as the target, not the
             // boxed object header, or the native getter would read the wrong bytes.
-            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_get_Id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exceptionPtr);
+            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_get_Id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exceptionPtr);
             // Rethrows any native exception as a managed one; without this a native failure would
             // return a garbage pointer silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -98,7 +98,7 @@ public sealed class SavedOutfit : Il2CppSystem.ValueType
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr intPtr;
             IntPtr* param = null;
-            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exceptionPtr);
+            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return new Il2CppSystem.Nullable<global::Il2Cppfbs.clothing.ClothingEntityList>(intPtr);
         }
@@ -118,7 +118,7 @@ public sealed class SavedOutfit : Il2CppSystem.ValueType
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr intPtr;
             IntPtr* param = null;
-            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exceptionPtr);
+            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return new Il2CppSystem.Nullable<global::Il2Cppfbs.character.CharacterEntity>(intPtr);
         }
@@ -139,7 +139,7 @@ public sealed class SavedOutfit : Il2CppSystem.ValueType
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(IntPtr*)((ulong)(long)intPtr + (ulong)1uL * (ulong)(uint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
         // Static call, so the target instance is zero.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)intPtr, ref exceptionPtr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)intPtr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -155,7 +155,7 @@ public sealed class SavedOutfit : Il2CppSystem.ValueType
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(IntPtr*)((ulong)(long)intPtr + (ulong)1uL * (ulong)(uint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset));
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, IntPtr.Zero, (void**)intPtr, ref exceptionPtr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, IntPtr.Zero, (void**)intPtr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -171,7 +171,7 @@ public sealed class SavedOutfit : Il2CppSystem.ValueType
         // A single argument slot for the builder.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_EndSavedOutfit_Public_Static_Offset_1_SavedOutfit_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exceptionPtr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SavedOutfit.NativeMethodInfoPtr_EndSavedOutfit_Public_Static_Offset_1_SavedOutfit_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return new Il2CppFbsBridge.Offset<global::Il2Cppfbs.user.SavedOutfit>(intPtr2);
     }

@@ -63,7 +63,7 @@ public sealed class SocialLink : Il2CppSystem.ValueType
             IntPtr intPtr;
             IntPtr* param = null;
             // Targets the unboxed struct data, as value-type instance calls require.
-            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SocialLink.NativeMethodInfoPtr_get_Type_Public_get_SocialLinkType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exceptionPtr);
+            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SocialLink.NativeMethodInfoPtr_get_Type_Public_get_SocialLinkType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return *(global::Il2Cppfbs.user.SocialLinkType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -82,7 +82,7 @@ public sealed class SocialLink : Il2CppSystem.ValueType
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr intPtr;
             IntPtr* param = null;
-            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SocialLink.NativeMethodInfoPtr_get_Value_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exceptionPtr);
+            intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SocialLink.NativeMethodInfoPtr_get_Value_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -100,7 +100,7 @@ public sealed class SocialLink : Il2CppSystem.ValueType
         // Single argument slot holding the builder pointer.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SocialLink.NativeMethodInfoPtr_EndSocialLink_Public_Static_Offset_1_SocialLink_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exceptionPtr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.user.SocialLink.NativeMethodInfoPtr_EndSocialLink_Public_Static_Offset_1_SocialLink_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return new Il2CppFbsBridge.Offset<global::Il2Cppfbs.user.SocialLink>(intPtr2);
     }

@@ -21,7 +21,7 @@ public sealed class UnseenShopTab : Il2CppSystem.ValueType
             var intPtr = default(IntPtr);
             // Instance methods on a value type expect a pointer to the unboxed data, so this is
             // unboxed before the call; passing the boxed object would shift every field read.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopPageId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopPageId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             // A native exception is returned through intPtr rather than thrown, and this turns it
             // into a managed exception before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -37,7 +37,7 @@ public sealed class UnseenShopTab : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopTabId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopTabId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -51,7 +51,7 @@ public sealed class UnseenShopTab : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnseenContentIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnseenContentIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native getter returns the Int32 boxed as an object, so the value is read by
             // unboxing the result pointer, not by using the pointer itself.

@@ -104,7 +104,7 @@ namespace Il2Cppfbs.user
 				// User is a value type, so the native getter expects a pointer to the raw struct
 				// data, not to the box. That is why the object is unboxed before the call and no
 				// arguments are passed.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				// The native exception is checked before the result pointer is used, because after
 				// a throw that pointer does not refer to a valid return value.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -121,7 +121,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Username_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Username_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -136,7 +136,7 @@ namespace Il2Cppfbs.user
 				IntPtr intPtr = default(IntPtr);
 				// A struct return comes back boxed, and that box pointer is handed on as is to the
 				// Nullable wrapper.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// HasValue on the result shows whether the record has an outfit, so read it before
 				// reading Value.
@@ -151,7 +151,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Privilege_Public_get_Privilege_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Privilege_Public_get_Privilege_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Reads the enum directly from the box data. The managed Privilege must have the
 				// same underlying size as the native one, or the read will be wrong.
@@ -166,7 +166,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_LastActiveIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_LastActiveIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The int returned by the native getter comes back boxed and is read from the box
 				// data.
@@ -181,7 +181,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_HideOnlineStatus_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_HideOnlineStatus_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Native bool is one byte. Any nonzero value counts as true, so both 1 and 255
 				// read as true.
@@ -196,7 +196,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Gender_Public_get_Gender_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Gender_Public_get_Gender_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Same boxed enum read as Privilege. The Gender width must match the native type.
 				return *(Gender*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -210,7 +210,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Badge_Public_get_UserBadge_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Badge_Public_get_UserBadge_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Same boxed enum read. The UserBadge width must match the native type.
 				return *(UserBadge*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -224,7 +224,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_Pet_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Check HasValue first, because a record without a pet gives an empty Nullable.
 				return new Il2CppSystem.Nullable<CharacterEntity>(intPtr2);
@@ -238,7 +238,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_IsBot_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_IsBot_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 			}
@@ -251,7 +251,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_ProfileBackground_Public_get_Nullable_1_ProfileBackground_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_ProfileBackground_Public_get_Nullable_1_ProfileBackground_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Check HasValue first, because a record without a background gives an empty
 				// Nullable.
@@ -266,7 +266,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_IsSubscriber_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_IsSubscriber_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 			}
@@ -279,7 +279,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -292,7 +292,7 @@ namespace Il2Cppfbs.user
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_IsAgeVerifiedAbove18_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_get_IsAgeVerifiedAbove18_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 			}
@@ -309,7 +309,7 @@ namespace Il2Cppfbs.user
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
 			// Static native method, so the instance argument is IntPtr.Zero and the two arguments
 			// are read from the stackalloc array in order.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -320,7 +320,7 @@ namespace Il2Cppfbs.user
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -331,7 +331,7 @@ namespace Il2Cppfbs.user
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(profileBackgroundOffset));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_AddProfileBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_AddProfileBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -342,7 +342,7 @@ namespace Il2Cppfbs.user
 			// Only one argument, the builder, so a single slot is enough.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_EndUser_Public_Static_Offset_1_User_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_EndUser_Public_Static_Offset_1_User_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native Offset<User> comes back boxed, and the pointer is wrapped as is.
 			return new Offset<User>(intPtr2);

@@ -57,7 +57,7 @@ public sealed class UserAccountStatus : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			// Passes the unboxed struct as the receiver, because a value type's instance method
 			// expects its data address, not a boxed object.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserAccountStatus.NativeMethodInfoPtr_get_VerifyAgeRequired_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserAccountStatus.NativeMethodInfoPtr_get_VerifyAgeRequired_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			// A native exception is rethrown here as a managed one instead of letting a boxed
 			// result be read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -74,7 +74,7 @@ public sealed class UserAccountStatus : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserAccountStatus.NativeMethodInfoPtr_get_VerifyAgeCompleted_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserAccountStatus.NativeMethodInfoPtr_get_VerifyAgeCompleted_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
 		}

@@ -49,7 +49,7 @@ public sealed class UserFeature : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// The receiver is the unboxed struct data, as value type instance methods require.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserFeature.NativeMethodInfoPtr_get_ContentType_Public_get_UserFeatureContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserFeature.NativeMethodInfoPtr_get_ContentType_Public_get_UserFeatureContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads the boxed enum result by reinterpreting its payload as UserFeatureContent, so
 			// both sides must share the same underlying size.

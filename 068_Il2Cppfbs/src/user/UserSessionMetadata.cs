@@ -85,7 +85,7 @@ namespace Il2Cppfbs.user {
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)_bb);
             // The method is static, so the instance pointer is zero.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsUserSessionMetadata_Public_Static_UserSessionMetadata_ByteBuffer_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsUserSessionMetadata_Public_Static_UserSessionMetadata_ByteBuffer_0, IntPtr.Zero, (void**)ptr, out exc);
             // This check must come before intPtr is used, because the returned pointer has no
             // meaning when the call threw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -103,7 +103,7 @@ namespace Il2Cppfbs.user {
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)_bb);
             ((IntPtr*)ptr)[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)obj));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsUserSessionMetadata_Public_Static_UserSessionMetadata_ByteBuffer_UserSessionMetadata_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsUserSessionMetadata_Public_Static_UserSessionMetadata_ByteBuffer_UserSessionMetadata_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is a new wrapper around whatever boxed value the native method returned.
             // Writes the native method makes through the unboxed pointer of obj land in obj's own
@@ -123,7 +123,7 @@ namespace Il2Cppfbs.user {
                 void** temp = null;
                 // Instance methods on a value type receive a pointer to the struct's data, not the
                 // boxed object, so the receiver is unboxed first.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUser_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUser_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A Nullable result comes back boxed and is wrapped as it stands. Callers must
                 // check HasValue before reading Value, because the table field may be absent.
@@ -140,7 +140,7 @@ namespace Il2Cppfbs.user {
                 void** temp = null;
                 // This follows the same receiver rules as LocalUser: the receiver is unboxed, and
                 // the boxed Nullable result is wrapped directly.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<Wallet>(intPtr);
             }
@@ -154,7 +154,7 @@ namespace Il2Cppfbs.user {
                 nint exc = default(nint);
                 void** temp = null;
                 // A primitive return value also comes back boxed.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableContentLanguagesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableContentLanguagesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is unboxed and read as a 32-bit count. Valid indices for the matching
                 // language vector run from 0 to this count minus one, so a count of 0 leaves no
@@ -172,7 +172,7 @@ namespace Il2Cppfbs.user {
                 void** temp = null;
                 // The registration status may be absent, so callers must test HasValue before
                 // using the value.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RegistrationStatus_Public_get_Nullable_1_RegistrationStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RegistrationStatus_Public_get_Nullable_1_RegistrationStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<RegistrationStatus>(intPtr);
             }
@@ -186,7 +186,7 @@ namespace Il2Cppfbs.user {
                 nint exc = default(nint);
                 void** temp = null;
                 // The boolean comes back boxed and is read back from its unboxed data below.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PinEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PinEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The value is read as a single byte-sized bool from the boxed result.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -200,7 +200,7 @@ namespace Il2Cppfbs.user {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 nint exc = default(nint);
                 void** temp = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowEnablePinWarning_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowEnablePinWarning_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -214,7 +214,7 @@ namespace Il2Cppfbs.user {
                 nint exc = default(nint);
                 void** temp = null;
                 // This uses the same boxed-bool read as PinEnabled.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAdult_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAdult_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -229,7 +229,7 @@ namespace Il2Cppfbs.user {
                 void** temp = null;
                 // This count bounds the indices of the features vector. For example, a value of 3
                 // allows indices 0, 1 and 2.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeaturesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeaturesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -244,7 +244,7 @@ namespace Il2Cppfbs.user {
                 void** temp = null;
                 // This is the count for the CampaignsV2 vector, read the same way as the other
                 // lengths.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignsV2Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignsV2Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -259,7 +259,7 @@ namespace Il2Cppfbs.user {
                 void** temp = null;
                 // This is the count for the AvailableCampaigns vector. It is separate from
                 // CampaignsV2Length, and the two counts can differ.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableCampaignsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableCampaignsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -273,7 +273,7 @@ namespace Il2Cppfbs.user {
                 nint exc = default(nint);
                 void** temp = null;
                 // This is the count for the Descriptors vector.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -287,7 +287,7 @@ namespace Il2Cppfbs.user {
                 nint exc = default(nint);
                 void** temp = null;
                 // This is the count for the FeatureFlags vector.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeatureFlagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeatureFlagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)temp, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }

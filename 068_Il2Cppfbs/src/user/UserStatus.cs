@@ -49,7 +49,7 @@ namespace Il2Cppfbs.user
 				// boxed object pointer. Passing the box itself would shift every field read.
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-					(void**)args, ref exc);
+					(void**)args, out exc);
 				// Must run before the result is used. A native exception leaves the result pointer
 				// undefined, and this call turns it into a managed throw.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.user
 				IntPtr* args = null;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveRoom_Public_get_Nullable_1_RoomAddress_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-					(void**)args, ref exc);
+					(void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The room is optional. A user with no active room comes back as an empty nullable
 				// rather than null.
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.user
 				IntPtr* args = null;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFollower_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-					(void**)args, ref exc);
+					(void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Value-type results come back boxed, so the bool is read from the unboxed
 				// payload. A null result would be dereferenced without a check.
@@ -108,7 +108,7 @@ namespace Il2Cppfbs.user
 				IntPtr* args = null;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFollowing_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-					(void**)args, ref exc);
+					(void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -125,7 +125,7 @@ namespace Il2Cppfbs.user
 				IntPtr* args = null;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBlocked_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-					(void**)args, ref exc);
+					(void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -142,7 +142,7 @@ namespace Il2Cppfbs.user
 				IntPtr* args = null;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WaitingOnRequest_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-					(void**)args, ref exc);
+					(void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -159,7 +159,7 @@ namespace Il2Cppfbs.user
 				IntPtr* args = null;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSpectating_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-					(void**)args, ref exc);
+					(void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}

@@ -86,7 +86,7 @@ namespace Il2Cppfbs.user
                 System.IntPtr* intPtr2 = null;
                 // The instance passed is the unboxed struct data, not the box. Native value-type
                 // methods expect a pointer to the fields themselves.
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bubbles_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bubbles_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 // Must run before the result is used. When the native call throws, the returned
                 // pointer carries no valid value to unbox.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -105,7 +105,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gold_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gold_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -120,7 +120,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GrabTokens_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GrabTokens_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -135,7 +135,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromoTokens_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromoTokens_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -150,7 +150,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomBoostTokens_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomBoostTokens_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -165,7 +165,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomVoiceTokens_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomVoiceTokens_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -180,7 +180,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PocketCoins_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PocketCoins_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -195,7 +195,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cash_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cash_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -214,7 +214,7 @@ namespace Il2Cppfbs.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default(System.IntPtr);
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomCurrenciesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomCurrenciesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Read as int to match the native return type. Reading it as uint would turn a
                 // negative sentinel into a huge count.

@@ -75,7 +75,7 @@ namespace Il2Cppfbs.world
                 nint instance = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 nint exception = default;
                 // An instance method with no parameters, so the argument array is null.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_All_Public_get_Boolean_0, instance, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_All_Public_get_Boolean_0, instance, null, out exception);
                 // Turns a native exception into a managed throw before the result pointer is read,
                 // since the result is not meaningful when the call failed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -96,7 +96,7 @@ namespace Il2Cppfbs.world
             {
                 nint instance = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Friends_Public_get_Boolean_0, instance, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Friends_Public_get_Boolean_0, instance, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -110,7 +110,7 @@ namespace Il2Cppfbs.world
             {
                 nint instance = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Followers_Public_get_Boolean_0, instance, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Followers_Public_get_Boolean_0, instance, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -124,7 +124,7 @@ namespace Il2Cppfbs.world
             {
                 nint instance = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Boolean_0, instance, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Boolean_0, instance, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -144,7 +144,7 @@ namespace Il2Cppfbs.world
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             nint exception = default;
             // A static method, so the instance pointer is zero.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndOwnedRoomAccess_Public_Static_Offset_1_OwnedRoomAccess_FlatBufferBuilder_0, 0, (void**)arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndOwnedRoomAccess_Public_Static_Offset_1_OwnedRoomAccess_FlatBufferBuilder_0, 0, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Wraps the raw result handle in a typed offset so that it can only be used as an
             // OwnedRoomAccess reference.

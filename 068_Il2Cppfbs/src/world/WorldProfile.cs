@@ -94,7 +94,7 @@ public sealed class WorldProfile : Il2CppSystem.ValueType
     IntPtr exception = IntPtr.Zero;
     // All getters take no arguments, so the argument array is null; the runtime hands back
     // value-type results boxed, which is why callers unbox the returned pointer.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
     // A managed exception thrown by the native getter is rethrown here, so no caller reads a
     // result after a failed call.
     Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -35,7 +35,7 @@ public sealed class WorldReleaseNotes : Il2CppSystem.ValueType
             IntPtr zero = IntPtr.Zero;
             // The native getter runs on the struct's unboxed data, not on the boxed object, so it
             // sees the value's own fields.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CreatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CreatedAt_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             // A native exception comes back in zero and is rethrown here as a managed one before
             // the result is read.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -53,7 +53,7 @@ public sealed class WorldReleaseNotes : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The native string is copied into a managed string; a null native string is handed on
             // as the result.
@@ -70,7 +70,7 @@ public sealed class WorldReleaseNotes : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReleaseNotes_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReleaseNotes_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return IL2CPP.Il2CppStringToManaged(value);
         }

@@ -30,7 +30,7 @@ public sealed class WorldReview : Il2CppSystem.ValueType
             IntPtr zero = IntPtr.Zero;
             // The getter is called on the unboxed struct data so that it reads this value's own
             // table.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LikeStatus_Public_get_LikeStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LikeStatus_Public_get_LikeStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             // Rethrows any native exception before the boxed result is touched.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The enum result is copied straight out of the box, so its managed layout must match
@@ -48,7 +48,7 @@ public sealed class WorldReview : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayTime_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayTime_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // Play time arrives as a boxed unsigned 32-bit value and is read as four bytes.
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(value);

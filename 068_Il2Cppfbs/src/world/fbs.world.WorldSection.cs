@@ -49,7 +49,7 @@ public sealed class WorldSection : Il2CppSystem.ValueType
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
             // Invoked on the unboxed struct data so the getter reads this section's own table.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             // Any exception raised by the native getter is turned into a managed one here.
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // Copies the native string into a managed one; a null result stays null.
@@ -66,7 +66,7 @@ public sealed class WorldSection : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return IL2CPP.Il2CppStringToManaged(value);
         }
@@ -81,7 +81,7 @@ public sealed class WorldSection : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return IL2CPP.Il2CppStringToManaged(value);
         }
@@ -99,7 +99,7 @@ public sealed class WorldSection : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // Read as four bytes from the boxed int the runtime returns.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -115,7 +115,7 @@ public sealed class WorldSection : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_WorldSectionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_WorldSectionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The enum is copied out of the box as is, so the managed enum must share the native
             // underlying size.
@@ -135,7 +135,7 @@ public sealed class WorldSection : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The boxed result is read as a one-byte bool.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -151,7 +151,7 @@ public sealed class WorldSection : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return IL2CPP.Il2CppStringToManaged(value);
         }
@@ -166,7 +166,7 @@ public sealed class WorldSection : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr*)null;
             IntPtr zero = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerLinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerLinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return IL2CPP.Il2CppStringToManaged(value);
         }

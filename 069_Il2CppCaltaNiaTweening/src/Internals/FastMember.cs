@@ -147,7 +147,7 @@ public sealed class FastMember<T, V> : ValueType where T : class
             *intPtr_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
             // The single argument slot holds the result pointer, which is zero when result is
             // null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, out exc);
             // A native exception left in exc is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -208,7 +208,7 @@ public sealed class FastMember<T, V> : ValueType where T : class
             nint exc = default(nint);
             void** intPtr_ = stackalloc void*[1];
             *intPtr_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_V_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref exc);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_V_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A value-type V comes back boxed from the invoke, so it is unboxed; a reference V is
             // wrapped from its pointer.

@@ -1,4 +1,4 @@
-using Highrise.Utilities.Async;
+using JalmeTro.Utilities.Async;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Highrise;
-using Highrise.Assets;
+using JalmeTro.Assets;
 using UnityEngine;
 using String = System.String;
 namespace JalmeTro.Assets;

@@ -31,7 +31,7 @@ namespace Il2CppMicrosoft.CodeAnalysis
             var __exception = default(IntPtr);
             // The native constructor runs on an object already allocated by il2cpp_object_new; a
             // non-zero exception pointer is rethrown as a managed exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

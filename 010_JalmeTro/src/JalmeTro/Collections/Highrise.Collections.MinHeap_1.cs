@@ -52,7 +52,7 @@ namespace JalmeTro.Collections
 				IntPtr exc = default;
 				// The native getter takes no arguments, so a null argument array is passed.
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 				// A native exception is rethrown here as a managed one, before the result is read.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The invoke returns a boxed Int32, so the value is unboxed and read as an int.
@@ -67,7 +67,7 @@ namespace JalmeTro.Collections
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -78,7 +78,7 @@ namespace JalmeTro.Collections
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PeekPriority_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PeekPriority_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float comes back boxed, the same way as Count.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -91,7 +91,7 @@ namespace JalmeTro.Collections
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** ptr = null;
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtractMin_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtractMin_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native return is an object pointer rather than a field address, which is why
 			// these flags differ from the ones in Element.Value.
@@ -105,7 +105,7 @@ namespace JalmeTro.Collections
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -37,7 +37,7 @@ public class OrderedSet<T> : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			// Native exceptions come back through exceptionPtr and must be rethrown before the
 			// result is used, since the result is undefined after a throw.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -58,7 +58,7 @@ public class OrderedSet<T> : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -70,7 +70,7 @@ public class OrderedSet<T> : Il2CppSystem.Object
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(predicate);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Any_Public_Boolean_Func_2_T_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Any_Public_Boolean_Func_2_T_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The native call returns a boxed bool; unboxing reads it in place, so the result pointer
 		// is assumed non-null whenever no exception was raised.
@@ -85,7 +85,7 @@ public class OrderedSet<T> : Il2CppSystem.Object
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(predicate);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_Func_2_T_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_Func_2_T_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The boxed native Int32 is read directly from the unboxed payload.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -97,7 +97,7 @@ public class OrderedSet<T> : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OrderedSet<T>>.NativeClassPtr))
 	{
 		IntPtr exceptionPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

@@ -33,7 +33,7 @@ public class UISingletonView<TView> : UIView where TView : UIView
 			IntPtr intPtr = default(IntPtr);
 			void* intPtr2 = null;
 			// Static getter, so no instance pointer is passed and IntPtr.Zero stands in for this.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Protected_Static_get_TView_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Protected_Static_get_TView_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// May return null when no native instance is set; check HasInstance first when that
 			// matters.
@@ -49,7 +49,7 @@ public class UISingletonView<TView> : UIView where TView : UIView
 		{
 			IntPtr intPtr = default(IntPtr);
 			void* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasInstance_Protected_Static_get_Boolean_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasInstance_Protected_Static_get_Boolean_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxes the native boxed bool returned by the static getter.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -65,7 +65,7 @@ public class UISingletonView<TView> : UIView where TView : UIView
 		void* intPtr2 = null;
 		// Looks up the override on the object's actual native class, so a derived native view's
 		// OnDispose runs instead of this base version.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -76,7 +76,7 @@ public class UISingletonView<TView> : UIView where TView : UIView
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

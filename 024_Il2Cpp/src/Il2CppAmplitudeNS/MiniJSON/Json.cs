@@ -26,7 +26,7 @@ namespace Il2CppAmplitudeNS.MiniJSON
             // side.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
             IntPtr ___exc = IntPtr.Zero;
-            var il2cppPtr = IL2CPP.il2cpp_runtime_invoke(d, IntPtr.Zero, (void**)args, ref ___exc);
+            var il2cppPtr = IL2CPP.il2cpp_runtime_invoke(d, IntPtr.Zero, (void**)args, out ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // Copies the native result into a managed string. A zero result comes back as null.
             return IL2CPP.Il2CppStringToManaged(il2cppPtr);
@@ -88,7 +88,7 @@ namespace Il2CppAmplitudeNS.MiniJSON
                 // Runs the native constructor on the object allocated just above.
                 var d = Serializer.NativeMethodInfoPtr__ctor_Private_Void_0;
                 IntPtr ___exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+                IL2CPP.il2cpp_runtime_invoke(d, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
             }
 
@@ -104,7 +104,7 @@ namespace Il2CppAmplitudeNS.MiniJSON
                 IntPtr ___exc = IntPtr.Zero;
                 // The native side reads its arguments from this array. Its length and order must
                 // match the native signature, here exactly one object.
-                var il2cppPtr = IL2CPP.il2cpp_runtime_invoke(d, IntPtr.Zero, (void**)args, ref ___exc);
+                var il2cppPtr = IL2CPP.il2cpp_runtime_invoke(d, IntPtr.Zero, (void**)args, out ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
                 return IL2CPP.Il2CppStringToManaged(il2cppPtr);
             }
@@ -122,7 +122,7 @@ namespace Il2CppAmplitudeNS.MiniJSON
                 // written.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr ___exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, ref ___exc);
+                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, out ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
             }
 
@@ -136,7 +136,7 @@ namespace Il2CppAmplitudeNS.MiniJSON
                 // Passes the dictionary that the native side writes as a JSON object.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
                 IntPtr ___exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, ref ___exc);
+                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, out ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
             }
 
@@ -150,7 +150,7 @@ namespace Il2CppAmplitudeNS.MiniJSON
                 // Passes the list that the native side writes as a JSON array.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(anArray);
                 IntPtr ___exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, ref ___exc);
+                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, out ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
             }
 
@@ -165,7 +165,7 @@ namespace Il2CppAmplitudeNS.MiniJSON
                 // native method cannot read a managed one.
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(str);
                 IntPtr ___exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, ref ___exc);
+                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, out ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
             }
 
@@ -179,7 +179,7 @@ namespace Il2CppAmplitudeNS.MiniJSON
                 // Handles values that are not a dictionary, list or string, on the native side.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr ___exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, ref ___exc);
+                IL2CPP.il2cpp_runtime_invoke(d, self, (void**)args, out ___exc);
                 Il2CppException.RaiseExceptionIfNecessary(___exc);
             }
 

@@ -31,7 +31,7 @@ public class UIUniversalBannerProgressBar : UIView
         *intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(banner);
         // Static method, so the instance argument is IntPtr.Zero; the banner pointer is the single
         // entry in the argument array.
-        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IntPtr.Zero, (void**)intPtr3, ref intPtr);
+        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IntPtr.Zero, (void**)intPtr3, out intPtr);
         // Any managed exception thrown by the game side is rethrown here before the result is
         // used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -49,7 +49,7 @@ public class UIUniversalBannerProgressBar : UIView
         IntPtr intPtr = default(IntPtr);
         // The method is resolved against the object's runtime class, so an override in a derived
         // game type runs instead of this class's version.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -60,7 +60,7 @@ public class UIUniversalBannerProgressBar : UIView
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // Called directly without virtual lookup, as the underlying method is private.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimateProgress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimateProgress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -70,7 +70,7 @@ public class UIUniversalBannerProgressBar : UIView
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIUniversalBannerProgressBar>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -160,7 +160,7 @@ public class UIUniversalBannerProgressBar : UIView
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlFactory>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

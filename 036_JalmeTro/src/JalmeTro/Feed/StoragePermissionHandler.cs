@@ -81,7 +81,7 @@ public class StoragePermissionHandler : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         IntPtr* args = (IntPtr*)null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReadPermissionGranted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReadPermissionGranted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native bool comes back boxed and is unboxed here; the call result is dereferenced
         // without a zero check.
@@ -95,7 +95,7 @@ public class StoragePermissionHandler : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         IntPtr* args = (IntPtr*)null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWritePermissionGranted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWritePermissionGranted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -111,7 +111,7 @@ public class StoragePermissionHandler : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
         // Whether the callback fires immediately or only after a system prompt is decided by
         // native code; callers should not assume it runs before this returns.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestReadPermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestReadPermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -124,7 +124,7 @@ public class StoragePermissionHandler : Il2CppSystem.Object
         IntPtr* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
         // Same calling pattern as the read request, bound to the write-request method.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestWritePermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestWritePermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -136,7 +136,7 @@ public class StoragePermissionHandler : Il2CppSystem.Object
         IntPtr exception = default(IntPtr);
         IntPtr* args = (IntPtr*)null;
         // No arguments and no return value; only a native exception is surfaced.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenPermissionSettings_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenPermissionSettings_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -147,7 +147,7 @@ public class StoragePermissionHandler : Il2CppSystem.Object
     {
         IntPtr exception = default(IntPtr);
         IntPtr* args = (IntPtr*)null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

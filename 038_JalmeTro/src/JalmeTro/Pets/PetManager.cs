@@ -56,7 +56,7 @@ public class PetManager : Module<PetManager>
         IntPtr intPtr = default(IntPtr);
         // The constructor takes no arguments, so the argument array is null.
         void** value = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
         // A native exception comes back through intPtr and is rethrown here as a managed one, so
         // this check must run before any result is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -76,7 +76,7 @@ public class PetManager : Module<PetManager>
         // pointer.
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctx);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_LoadAsync_Public_Virtual_Final_New_Task_AsyncContext_0, ptr, (void**)ptr2, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_LoadAsync_Public_Virtual_Final_New_Task_AsyncContext_0, ptr, (void**)ptr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr ptr3 = intPtr2;
         global::Il2CppSystem.Threading.Tasks.Task result;
@@ -102,7 +102,7 @@ public class PetManager : Module<PetManager>
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** value = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_Unload_Public_Virtual_Final_New_Void_0, ptr, value, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_Unload_Public_Virtual_Final_New_Void_0, ptr, value, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     
@@ -117,7 +117,7 @@ public class PetManager : Module<PetManager>
         IntPtr intPtr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(pet);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_RegisterPet_Internal_Void_PetAI_0, ptr, (void**)ptr2, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_RegisterPet_Internal_Void_PetAI_0, ptr, (void**)ptr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     
@@ -132,7 +132,7 @@ public class PetManager : Module<PetManager>
         IntPtr intPtr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(pet);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_UnregisterPet_Internal_Void_PetAI_0, ptr, (void**)ptr2, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_UnregisterPet_Internal_Void_PetAI_0, ptr, (void**)ptr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     
@@ -146,7 +146,7 @@ public class PetManager : Module<PetManager>
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** value = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_Think_Private_Void_0, ptr, value, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PetManager.NativeMethodInfoPtr_Think_Private_Void_0, ptr, value, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     

@@ -122,7 +122,7 @@ public class CurrencySuccessModel : Il2CppSystem.Object
 		IntPtr exc = default;
 		// Runs the native constructor on the new object; a native exception is returned in exc and
 		// rethrown as managed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

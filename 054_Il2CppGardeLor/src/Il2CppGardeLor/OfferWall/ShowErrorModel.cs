@@ -67,7 +67,7 @@ public class ShowErrorModel : Il2CppSystem.Object
 		IntPtr exc = default;
 		// Runs the native constructor on the object just allocated; any native exception comes
 		// back in exc and is rethrown as managed on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

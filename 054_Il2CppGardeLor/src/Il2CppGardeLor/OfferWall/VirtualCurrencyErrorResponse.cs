@@ -28,7 +28,7 @@ namespace Il2CppGardeLor.OfferWall
                 System.IntPtr exception = default;
                 // Native methods on a value type expect a pointer to the raw struct data, not to
                 // the box, so the instance is unboxed before the invoke call.
-                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Error_Public_get_OfferWallError_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Error_Public_get_OfferWallError_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The enum result comes back boxed and is read from its unboxed payload.
                 return *(OfferWallError*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -42,7 +42,7 @@ namespace Il2CppGardeLor.OfferWall
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = default;
-                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ServerErrorMessage_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ServerErrorMessage_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Returns null when the native string is null.
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
@@ -57,7 +57,7 @@ namespace Il2CppGardeLor.OfferWall
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = default;
-                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrencyId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrencyId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }

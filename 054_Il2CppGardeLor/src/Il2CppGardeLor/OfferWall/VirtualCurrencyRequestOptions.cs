@@ -26,7 +26,7 @@ namespace Il2CppGardeLor.OfferWall
                 System.IntPtr exception = default;
                 // The native getter on a value type takes a pointer to the data inside the box,
                 // not to the box itself.
-                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToastOnReward_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToastOnReward_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The bool comes back boxed, so its payload is read after unboxing.
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -40,7 +40,7 @@ namespace Il2CppGardeLor.OfferWall
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = default;
-                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrencyId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrencyId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Returns null when the native CurrencyId is null.
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);

@@ -61,7 +61,7 @@ namespace Il2CppGardeLor.OfferWall
                 // The native value type is boxed, so the getter is invoked on the unboxed data
                 // pointer; passing the boxed object itself would hand the method the wrong address
                 // for its instance.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_DeltaOfCoins_Public_get_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, ref zero1);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_DeltaOfCoins_Public_get_Double_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, out zero1);
                 // Turns a native exception reported through zero1 into a managed one before the
                 // result is used; num is not meaningful when an exception was raised.
                 Il2CppException.RaiseExceptionIfNecessary(zero1);
@@ -79,7 +79,7 @@ namespace Il2CppGardeLor.OfferWall
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr zero1 = IntPtr.Zero;
                 IntPtr* ptr = (IntPtr*) null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_LatestTransactionId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, ref zero1);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_LatestTransactionId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, out zero1);
                 Il2CppException.RaiseExceptionIfNecessary(zero1);
                 // The native getter returns a string object directly, so it is converted without
                 // unboxing.
@@ -96,7 +96,7 @@ namespace Il2CppGardeLor.OfferWall
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr zero1 = IntPtr.Zero;
                 IntPtr* ptr = (IntPtr*) null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_CurrencyId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, ref zero1);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_CurrencyId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, out zero1);
                 Il2CppException.RaiseExceptionIfNecessary(zero1);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -111,7 +111,7 @@ namespace Il2CppGardeLor.OfferWall
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr zero1 = IntPtr.Zero;
                 IntPtr* ptr = (IntPtr*) null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_CurrencyName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, ref zero1);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_CurrencyName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, out zero1);
                 Il2CppException.RaiseExceptionIfNecessary(zero1);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -126,7 +126,7 @@ namespace Il2CppGardeLor.OfferWall
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr zero1 = IntPtr.Zero;
                 IntPtr* ptr = (IntPtr*) null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_IsDefault_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, ref zero1);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(VirtualCurrencySuccessfulResponse.NativeMethodInfoPtr_get_IsDefault_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) ptr, out zero1);
                 Il2CppException.RaiseExceptionIfNecessary(zero1);
                 // As with DeltaOfCoins, the boolean comes back boxed and is read from the unboxed
                 // payload.

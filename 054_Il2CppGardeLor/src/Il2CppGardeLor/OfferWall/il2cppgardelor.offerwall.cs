@@ -86,7 +86,7 @@ public class CurrencyErrorModel : Il2CppSystem.Object
 		// array matches the parameterless native constructor.
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// Rethrows any native exception as a managed one before the new object is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

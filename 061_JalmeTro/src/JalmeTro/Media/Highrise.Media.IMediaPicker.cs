@@ -38,7 +38,7 @@ namespace JalmeTro.Media
             IntPtr* ptr = null;
             // Resolves the override on the actual object's class first, since invoking the
             // abstract interface method directly has no body to run.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMediaPicker.NativeMethodInfoPtr_GetSelectedPathsAsync_Public_Abstract_Virtual_New_Task_1_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMediaPicker.NativeMethodInfoPtr_GetSelectedPathsAsync_Public_Abstract_Virtual_New_Task_1_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr2 = intPtr;
             Task<Il2CppStringArray> result;

@@ -73,7 +73,7 @@ namespace JalmeTro.Media
                 // Computed properties go through the native getter instead of a field read. There
                 // are no arguments, so the argument array is null. The runtime returns a boxed
                 // result that is unboxed below.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_Width_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_Width_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
                 // Any exception thrown natively is passed back through the out pointer and thrown
                 // here as a managed exception, before the result is unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -90,7 +90,7 @@ namespace JalmeTro.Media
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_Height_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_Height_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -108,7 +108,7 @@ namespace JalmeTro.Media
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_Rect_Public_get_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_Rect_Public_get_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(RectInt*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -123,7 +123,7 @@ namespace JalmeTro.Media
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_IsVideo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_IsVideo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -138,7 +138,7 @@ namespace JalmeTro.Media
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_IsImageOrGif_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_IsImageOrGif_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -154,7 +154,7 @@ namespace JalmeTro.Media
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rotation));
             // Static method, so the instance pointer is IntPtr.Zero.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_MakeRotation_Public_Static_MediaRotation_Nullable_1_Int32_0, IntPtr.Zero, (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_MakeRotation_Public_Static_MediaRotation_Nullable_1_Int32_0, IntPtr.Zero, (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(MediaRotation*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -165,7 +165,7 @@ namespace JalmeTro.Media
         {
             IntPtr zero = IntPtr.Zero;
             void* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -184,7 +184,7 @@ namespace JalmeTro.Media
                 IntPtr zero = IntPtr.Zero;
                 void* intPtr = null;
                 // Static getter: no instance and no arguments.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_MinVideoDuration_Public_Static_get_Single_0, IntPtr.Zero, (void**)intPtr, ref zero);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MediaMetadata.NativeMethodInfoPtr_get_MinVideoDuration_Public_Static_get_Single_0, IntPtr.Zero, (void**)intPtr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }

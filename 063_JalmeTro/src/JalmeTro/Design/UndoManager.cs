@@ -56,7 +56,7 @@ public class UndoManager : global::JalmeTro.Module<global::JalmeTro.Design.UndoM
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ret = new IntPtr();
             void** args = null;
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stack_Public_Virtual_Final_New_get_UndoStack_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stack_Public_Virtual_Final_New_get_UndoStack_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
             // A managed exception thrown on the native side comes back through ret, not as a
             // thrown exception. It has to be rethrown here before the result is used, or a failed
             // call would look like a null result.
@@ -78,7 +78,7 @@ public class UndoManager : global::JalmeTro.Module<global::JalmeTro.Design.UndoM
             // native setter as a zero pointer. What the native side does with a null stack is not
             // shown.
             __params[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stack_Public_Virtual_Final_New_set_Void_UndoStack_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref ret);
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stack_Public_Virtual_Final_New_set_Void_UndoStack_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out ret);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
     }
@@ -94,7 +94,7 @@ public class UndoManager : global::JalmeTro.Module<global::JalmeTro.Design.UndoM
         // what to do with it. The returned task is a native task wrapper, not a
         // System.Threading.Tasks.Task, so it can't be awaited directly.
         __params[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_IModule_LoadAsync_Private_Virtual_Final_New_Task_AsyncContext_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref ret);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_IModule_LoadAsync_Private_Virtual_Final_New_Task_AsyncContext_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out ret);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         var __resultPointer = __result;
         return __resultPointer == (IntPtr)0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(__resultPointer);
@@ -107,7 +107,7 @@ public class UndoManager : global::JalmeTro.Module<global::JalmeTro.Design.UndoM
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ret = new IntPtr();
         void** args = null;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_IModule_Unload_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_IModule_Unload_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -120,7 +120,7 @@ public class UndoManager : global::JalmeTro.Module<global::JalmeTro.Design.UndoM
         void** args = null;
         // This takes no arguments and returns nothing, so the only failure the caller sees is an
         // exception rethrown from ret.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_Design_IUndo_Undo_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_Design_IUndo_Undo_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -134,7 +134,7 @@ public class UndoManager : global::JalmeTro.Module<global::JalmeTro.Design.UndoM
         // The object to record is passed by pointer, so it is not copied here. A null game object
         // goes through as a zero pointer.
         __params[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject);
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_Design_IUndo_Save_Private_Virtual_Final_New_Void_GameObject_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref ret);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_Design_IUndo_Save_Private_Virtual_Final_New_Void_GameObject_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out ret);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -146,7 +146,7 @@ public class UndoManager : global::JalmeTro.Module<global::JalmeTro.Design.UndoM
         void** args = null;
         // This starts a group of steps on the native side. How the group is closed and how it
         // affects Undo is decided there.
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_Design_IUndo_BeginGroup_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_Design_IUndo_BeginGroup_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -156,7 +156,7 @@ public class UndoManager : global::JalmeTro.Module<global::JalmeTro.Design.UndoM
     {
         var ret = new IntPtr();
         void** args = null;
-        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

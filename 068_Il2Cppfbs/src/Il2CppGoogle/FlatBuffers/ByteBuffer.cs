@@ -89,7 +89,7 @@ public class ByteBuffer : Il2CppSystem.Object
             // Exceptions thrown natively come back through expException and are rethrown in
             // managed code on the next line, so resultPtr is only trusted once that check has
             // passed.
-            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_get_Buffer_Public_get_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref expException);
+            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_get_Buffer_Public_get_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out expException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expException);
             // A zero pointer means the native side returned null; otherwise the pool reuses an
             // existing managed wrapper for that native object where one is found.
@@ -111,7 +111,7 @@ public class ByteBuffer : Il2CppSystem.Object
         // array's native pointer, which is zero when buffer is null.
         nint* expPtr = stackalloc nint[1];
         *expPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(buffer);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) expPtr, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) expPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -122,7 +122,7 @@ public class ByteBuffer : Il2CppSystem.Object
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint expException = default;
-            nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_get_Position_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref expException);
+            nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_get_Position_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out expException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expException);
             // The invoke returns a boxed Int32, so the value is unboxed from the returned object;
             // this assumes the call never yields a null box once no exception was raised.
@@ -138,7 +138,7 @@ public class ByteBuffer : Il2CppSystem.Object
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint expException = default;
-            nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref expException);
+            nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out expException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expException);
             // Same unboxing as Position: the native getter's boxed Int32 is dereferenced directly.
             return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
@@ -154,7 +154,7 @@ public class ByteBuffer : Il2CppSystem.Object
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint expException = default;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref expException);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out expException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expException);
     }
     
@@ -168,7 +168,7 @@ public class ByteBuffer : Il2CppSystem.Object
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint expException = default;
-        nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_ToSizedArray_Public_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref expException);
+        nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_ToSizedArray_Public_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out expException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expException);
         if (resultPtr != 0)
         {
@@ -188,7 +188,7 @@ public class ByteBuffer : Il2CppSystem.Object
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint expException = default;
-        nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_ToFullArray_Public_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref expException);
+        nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ByteBuffer.NativeMethodInfoPtr_ToFullArray_Public_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out expException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expException);
         if (resultPtr != 0)
         {

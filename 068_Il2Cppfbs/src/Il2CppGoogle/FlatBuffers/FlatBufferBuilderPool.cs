@@ -50,7 +50,7 @@ public abstract class FlatBufferBuilderPool : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		// Static method, so the instance argument is zero and there are no arguments.
-		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_FlatBufferBuilder_0, IntPtr.Zero, null, ref exc);
+		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_FlatBufferBuilder_0, IntPtr.Zero, null, out exc);
 		// Turns a native exception into a managed throw before the result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<FlatBufferBuilder>(intPtr) : null;
@@ -68,7 +68,7 @@ public abstract class FlatBufferBuilderPool : Il2CppSystem.Object
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		IntPtr exc = default(IntPtr);
 		// Returns the builder to the shared pool, so the caller should not use it afterwards.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -81,7 +81,7 @@ public abstract class FlatBufferBuilderPool : Il2CppSystem.Object
 		void* ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		IntPtr exc = default(IntPtr);
-		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseSizedByteArray_Public_Static_Il2CppStructArray_1_Byte_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseSizedByteArray_Public_Static_Il2CppStructArray_1_Byte_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<byte>>(intPtr) : null;
 	}

@@ -173,7 +173,7 @@ namespace Il2CppGoogle.FlatBuffers
             // The receiver is resolved with the NotNull variant, so calling any wrapper on a
             // builder whose native pointer is zero fails here rather than passing a null instance
             // into the runtime.
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             // A managed exception thrown inside the native method comes back through the out
             // pointer, not as a return value; this line rethrows it so callers never read a result
             // from a call that failed.

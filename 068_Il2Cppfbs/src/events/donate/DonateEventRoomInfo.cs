@@ -39,7 +39,7 @@ namespace Il2Cppfbs.events.donate
                 // The instance is a boxed value type, so it is unboxed to pass a pointer to its
                 // raw data as the receiver; passing the box itself would shift every field read by
                 // the header size.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackABot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackABot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 // A native exception is reported through exc instead of unwinding, so this check
                 // must come right after the invoke and before ret is touched, since ret is not
                 // meaningful on failure.
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.events.donate
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackANextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackANextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // As with the bot getters, a missing order is an empty Nullable, not null.
                 return new Il2CppSystem.Nullable<DonateOrder>(ret);
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.events.donate
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackBBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackBBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<Avatar>(ret);
             }
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.events.donate
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackBNextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrackBNextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<DonateOrder>(ret);
             }
@@ -101,7 +101,7 @@ namespace Il2Cppfbs.events.donate
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<Avatar>(ret);
             }
@@ -115,7 +115,7 @@ namespace Il2Cppfbs.events.donate
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusBotNextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusBotNextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<DonateOrder>(ret);
             }
@@ -129,7 +129,7 @@ namespace Il2Cppfbs.events.donate
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScavengeCooldown_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScavengeCooldown_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns the ushort boxed; it is read straight from the unboxed
                 // payload, so the full range 0 to 65535 comes through unchanged.
@@ -145,7 +145,7 @@ namespace Il2Cppfbs.events.donate
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndicatorRegularUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndicatorRegularUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converted to a managed string on each access, so repeated reads allocate; a null
                 // native string converts to null.

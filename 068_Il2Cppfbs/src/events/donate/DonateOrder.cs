@@ -74,7 +74,7 @@ public sealed class DonateOrder : Il2CppSystem.ValueType
             System.IntPtr exception = default;
             // The struct is unboxed so the native getter receives a pointer to the raw value,
             // which is what an instance method on a value type expects as its receiver.
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             // Rethrows a native exception as a managed one. This must run before the result is
             // used, since the result is not valid when an exception was raised.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -97,7 +97,7 @@ public sealed class DonateOrder : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             methodPtr = NativeMethodInfoPtr_get_Amount_Public_get_Byte_0;
             System.IntPtr exception = default;
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value-type results boxed. The unbox gives a pointer to the
             // payload, which is read here as a byte.
@@ -120,7 +120,7 @@ public sealed class DonateOrder : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             methodPtr = NativeMethodInfoPtr_get_Tickets_Public_get_UInt32_0;
             System.IntPtr exception = default;
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(uint*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -141,7 +141,7 @@ public sealed class DonateOrder : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             methodPtr = NativeMethodInfoPtr_get_LuckyTokens_Public_get_Byte_0;
             System.IntPtr exception = default;
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(byte*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -162,7 +162,7 @@ public sealed class DonateOrder : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             methodPtr = NativeMethodInfoPtr_get_Level_Public_get_Byte_0;
             System.IntPtr exception = default;
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(byte*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -184,7 +184,7 @@ public sealed class DonateOrder : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             methodPtr = NativeMethodInfoPtr_get_HasExpiration_Public_get_Boolean_0;
             System.IntPtr exception = default;
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -206,7 +206,7 @@ public sealed class DonateOrder : Il2CppSystem.ValueType
             System.IntPtr* args = null;
             methodPtr = NativeMethodInfoPtr_get_ExpiresIn_Public_get_UInt32_0;
             System.IntPtr exception = default;
-            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(uint*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }

@@ -32,7 +32,7 @@ public sealed class StyleContestant : Il2CppSystem.ValueType
             IntPtr ptr2 = VirtualMethodPointer;
             var ptr = IL2CPP.il2cpp_object_unbox(ptr2);
             var ___parameterArray = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, ref _0_exception___);
+            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, out _0_exception___);
             Il2CppException.RaiseExceptionIfNecessary(_0_exception___);
             return *(uint*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -50,7 +50,7 @@ public sealed class StyleContestant : Il2CppSystem.ValueType
             IntPtr ptr2 = VirtualMethodPointer;
             var ptr = IL2CPP.il2cpp_object_unbox(ptr2);
             var ___parameterArray = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, ref _0_exception___);
+            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, out _0_exception___);
             Il2CppException.RaiseExceptionIfNecessary(_0_exception___);
             return new Il2CppSystem.Nullable<Il2Cppfbs.clothing.ClothingEntityList>(__result);
         }
@@ -68,7 +68,7 @@ public sealed class StyleContestant : Il2CppSystem.ValueType
             IntPtr ptr2 = VirtualMethodPointer;
             var ptr = IL2CPP.il2cpp_object_unbox(ptr2);
             var ___parameterArray = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, ref _0_exception___);
+            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, out _0_exception___);
             Il2CppException.RaiseExceptionIfNecessary(_0_exception___);
             return new Il2CppSystem.Nullable<Il2Cppfbs.geometry.Vec3>(__result);
         }
@@ -86,7 +86,7 @@ public sealed class StyleContestant : Il2CppSystem.ValueType
             IntPtr ptr2 = VirtualMethodPointer;
             var ptr = IL2CPP.il2cpp_object_unbox(ptr2);
             var ___parameterArray = stackalloc void*[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, ref _0_exception___);
+            var __result = IL2CPP.il2cpp_runtime_invoke(___used_method, ptr, ___parameterArray, out _0_exception___);
             Il2CppException.RaiseExceptionIfNecessary(_0_exception___);
             return new Il2CppSystem.Nullable<Il2Cppfbs.geometry.Vec3>(__result);
         }

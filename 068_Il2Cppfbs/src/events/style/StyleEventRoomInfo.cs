@@ -37,7 +37,7 @@ public sealed class StyleEventRoomInfo : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndicatorJudgeUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndicatorJudgeUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -52,7 +52,7 @@ public sealed class StyleEventRoomInfo : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndicatorEntryUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndicatorEntryUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -67,7 +67,7 @@ public sealed class StyleEventRoomInfo : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentBaseTickets_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentBaseTickets_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -82,7 +82,7 @@ public sealed class StyleEventRoomInfo : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ComboStreak_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ComboStreak_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -97,7 +97,7 @@ public sealed class StyleEventRoomInfo : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JudgeBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JudgeBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.avatar.Avatar>(intPtr);
 		}
@@ -112,7 +112,7 @@ public sealed class StyleEventRoomInfo : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntryBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntryBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.avatar.Avatar>(intPtr);
 		}

@@ -39,7 +39,7 @@ public sealed class Announcement : Il2CppSystem.ValueType
             // The wrapper is a boxed value type, so the instance pointer passed as "this" is the
             // unboxed struct data, not the box header. The getter takes no arguments, hence the
             // null argument array.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_AnnouncementType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_AnnouncementType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             // Checked before the result is touched: on a native exception the returned pointer is
             // not a valid boxed value and must not be unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public sealed class Announcement : Il2CppSystem.ValueType
         {
             nint exc = default(nint);
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // String results are converted to a managed string here, so later changes on the
             // native side are not seen by the caller.
@@ -73,7 +73,7 @@ public sealed class Announcement : Il2CppSystem.ValueType
         {
             nint exc = default(nint);
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -87,7 +87,7 @@ public sealed class Announcement : Il2CppSystem.ValueType
         {
             nint exc = default(nint);
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -101,7 +101,7 @@ public sealed class Announcement : Il2CppSystem.ValueType
         {
             nint exc = default(nint);
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same unbox-and-copy path as Type; the value is the raw integer the native getter
             // returns, with no unit conversion here.
@@ -120,7 +120,7 @@ public sealed class Announcement : Il2CppSystem.ValueType
             // The Nullable result is kept as the returned native pointer and wrapped, not unboxed,
             // so "no end time" is read through the wrapper's own HasValue rather than a managed
             // null.
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppSystem.Nullable<NullableInt>(value);
         }
@@ -134,7 +134,7 @@ public sealed class Announcement : Il2CppSystem.ValueType
         {
             nint exc = default(nint);
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUnread_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUnread_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }

@@ -29,7 +29,7 @@ public sealed class AnnouncementBar : Il2CppSystem.ValueType
             nint* intPtr = (nint*)null;
             // Passes the unboxed struct data as the instance, as for Announcement; the getter
             // takes no arguments.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestType_Public_get_AnnouncementType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestType_Public_get_AnnouncementType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             // Must run before unboxing: after a native exception the result pointer is not a valid
             // box.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -45,7 +45,7 @@ public sealed class AnnouncementBar : Il2CppSystem.ValueType
         {
             nint exc = default(nint);
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Copied into a managed string at call time; the value does not follow later native
             // changes.
@@ -61,7 +61,7 @@ public sealed class AnnouncementBar : Il2CppSystem.ValueType
         {
             nint exc = default(nint);
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnreadCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnreadCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Read by unboxing the returned int; a count of zero is returned as is, with no
             // special case here.

@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.http
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call: no instance, with the builder as the only argument.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CheckDisplayNameRequest.NativeMethodInfoPtr_EndCheckDisplayNameRequest_Public_Static_Offset_1_CheckDisplayNameRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CheckDisplayNameRequest.NativeMethodInfoPtr_EndCheckDisplayNameRequest_Public_Static_Offset_1_CheckDisplayNameRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The offset points into this builder's buffer and is used only with it.
             return new Offset<CheckDisplayNameRequest>(intPtr2);

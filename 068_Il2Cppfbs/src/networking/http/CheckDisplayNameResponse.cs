@@ -30,7 +30,7 @@ namespace Il2Cppfbs.networking.http
                 IntPtr intPtr = default(IntPtr);
                 // The getter is an instance method on a value type, so it gets the unboxed data as
                 // its instance.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CheckDisplayNameResponse.NativeMethodInfoPtr_get_ResponseCode_Public_get_DisplayNameResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CheckDisplayNameResponse.NativeMethodInfoPtr_get_ResponseCode_Public_get_DisplayNameResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // A native throw becomes a managed exception before the result is unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns a boxed enum; this reads its value out of the box.

@@ -97,7 +97,7 @@ public sealed class CreateUserRequest : Il2CppSystem.ValueType
         // The offset must not be null, but a null builder is passed through as a zero pointer.
         void** intPtr = stackalloc void*[2] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder), (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset)) };
         // Null instance because the native method is static.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserRequest.NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, intPtr, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserRequest.NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, intPtr, out exception);
         // Turns a native exception into a managed one; without this a native failure would be
         // silently ignored.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -109,7 +109,7 @@ public sealed class CreateUserRequest : Il2CppSystem.ValueType
     {
         IntPtr exception = default;
         void** intPtr = stackalloc void*[2] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder), (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset)) };
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserRequest.NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientMetadata_0, IntPtr.Zero, intPtr, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserRequest.NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientMetadata_0, IntPtr.Zero, intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -123,7 +123,7 @@ public sealed class CreateUserRequest : Il2CppSystem.ValueType
     {
         IntPtr exception = default;
         void** intPtr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder) };
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserRequest.NativeMethodInfoPtr_EndCreateUserRequest_Public_Static_Offset_1_CreateUserRequest_FlatBufferBuilder_0, IntPtr.Zero, intPtr, ref exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserRequest.NativeMethodInfoPtr_EndCreateUserRequest_Public_Static_Offset_1_CreateUserRequest_FlatBufferBuilder_0, IntPtr.Zero, intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native result is the boxed offset struct, wrapped rather than unboxed.
         return new Il2CppGoogle.FlatBuffers.Offset<CreateUserRequest>(result);

@@ -54,7 +54,7 @@ public sealed class CreateUserResponse : Il2CppSystem.ValueType
             IntPtr exception = default;
             // Instance getters are called on the unboxed struct data, not the box, since the
             // native method expects the value's address.
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserResponse.NativeMethodInfoPtr_get_ResponseCode_Public_get_CreateUserResponseCodeType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserResponse.NativeMethodInfoPtr_get_ResponseCode_Public_get_CreateUserResponseCodeType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result comes back boxed, so the enum is read out of the box.
             return *(CreateUserResponseCodeType*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -69,7 +69,7 @@ public sealed class CreateUserResponse : Il2CppSystem.ValueType
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserResponse.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserResponse.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Absence of the user table shows up in the Nullable, not as a null reference, so
             // check HasValue before reading the value.
@@ -85,7 +85,7 @@ public sealed class CreateUserResponse : Il2CppSystem.ValueType
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserResponse.NativeMethodInfoPtr_get_SessionToken_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserResponse.NativeMethodInfoPtr_get_SessionToken_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converted to a managed string on every access; repeated reads allocate again.
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
@@ -100,7 +100,7 @@ public sealed class CreateUserResponse : Il2CppSystem.ValueType
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserResponse.NativeMethodInfoPtr_get_DeviceId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreateUserResponse.NativeMethodInfoPtr_get_DeviceId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same conversion as SessionToken; a missing field comes back as whatever the native
             // getter returns for it.

@@ -60,7 +60,7 @@ public sealed class ExchangeCodeForAccessTokenRequest : Il2CppSystem.ValueType
         IntPtr exception = default;
         // One-slot argument array holding just the builder pointer.
         void** intPtr = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder) };
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ExchangeCodeForAccessTokenRequest.NativeMethodInfoPtr_EndExchangeCodeForAccessTokenRequest_Public_Static_Offset_1_ExchangeCodeForAccessTokenRequest_FlatBufferBuilder_0, IntPtr.Zero, intPtr, ref exception);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ExchangeCodeForAccessTokenRequest.NativeMethodInfoPtr_EndExchangeCodeForAccessTokenRequest_Public_Static_Offset_1_ExchangeCodeForAccessTokenRequest_FlatBufferBuilder_0, IntPtr.Zero, intPtr, out exception);
         // Rethrows any native failure, such as ending with no table started.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return new Il2CppGoogle.FlatBuffers.Offset<ExchangeCodeForAccessTokenRequest>(result);

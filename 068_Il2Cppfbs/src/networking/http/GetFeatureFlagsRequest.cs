@@ -45,7 +45,7 @@ public sealed class GetFeatureFlagsRequest : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
 		// Static method, so the instance argument is IntPtr.Zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFeatureFlagsRequest_Public_Static_Offset_1_GetFeatureFlagsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFeatureFlagsRequest_Public_Static_Offset_1_GetFeatureFlagsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The offset is built from the raw result pointer without unboxing it.
 		return new Il2CppGoogle.FlatBuffers.Offset<GetFeatureFlagsRequest>(result);

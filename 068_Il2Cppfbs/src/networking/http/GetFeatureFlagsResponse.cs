@@ -44,7 +44,7 @@ public sealed class GetFeatureFlagsResponse : Il2CppSystem.ValueType
 			IntPtr* args = null;
 			// The getter's receiver is the unboxed struct data, matching how the native value type
 			// expects it.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeatureFlagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeatureFlagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int comes back boxed, so it is unboxed and read as four bytes.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);

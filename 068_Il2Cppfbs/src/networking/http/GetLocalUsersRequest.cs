@@ -52,7 +52,7 @@ public sealed class GetLocalUsersRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetLocalUsersRequest_Public_Static_Offset_1_GetLocalUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetLocalUsersRequest_Public_Static_Offset_1_GetLocalUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned offset is only meaningful within the same builder's buffer.
 		return new Il2CppGoogle.FlatBuffers.Offset<GetLocalUsersRequest>(result);

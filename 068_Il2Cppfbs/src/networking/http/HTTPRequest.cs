@@ -70,7 +70,7 @@ namespace Il2Cppfbs.networking.http
             ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance argument is zero; any native exception lands in ptr
             // instead of unwinding through managed frames.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndHTTPRequest_Public_Static_Offset_1_HTTPRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndHTTPRequest_Public_Static_Offset_1_HTTPRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, out ptr);
             // Must run before the result is used, or a failed call would hand back a pointer to
             // nothing valid.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.networking.http
             // Offset is a value type, so the native call wants a pointer to its unboxed payload
             // rather than to the box; a null offset throws before the call.
             ptr2[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishHTTPRequestBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_HTTPRequest_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishHTTPRequestBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_HTTPRequest_0, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

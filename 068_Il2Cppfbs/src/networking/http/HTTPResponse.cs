@@ -87,7 +87,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         nint* ptr = stackalloc nint[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_bb);
         // Static method, so the instance argument is 0.
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsHTTPResponse_Public_Static_HTTPResponse_ByteBuffer_0, 0, (void**)ptr, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsHTTPResponse_Public_Static_HTTPResponse_ByteBuffer_0, 0, (void**)ptr, out exc);
         // A managed exception thrown on the native side comes back through exc and is rethrown
         // here before the result pointer is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,7 +106,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         nint* ptr = stackalloc nint[2];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_bb);
         *(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(nint)) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsHTTPResponse_Public_Static_HTTPResponse_ByteBuffer_HTTPResponse_0, 0, (void**)ptr, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsHTTPResponse_Public_Static_HTTPResponse_ByteBuffer_HTTPResponse_0, 0, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new HTTPResponse(num);
     }
@@ -124,7 +124,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
             nint* args = null;
             // Instance methods on a value type receive a pointer to the unboxed data as their this
             // argument, not the box.
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_HTTPResponseContent_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_HTTPResponseContent_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The enum comes back boxed; this reads its value straight out of the box's data, so
             // HTTPResponseContent must match the native enum's size.
@@ -142,7 +142,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         nint* args = null;
         // Uses the pointer closed over TTable, built once per TTable by the nested store class on
         // first use, rather than the open definition, which cannot be invoked.
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is a boxed Nullable; whether it has a value depends on the stored content, so
         // callers should check it before reading.
@@ -160,7 +160,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         nint* args = null;
         // The native method reads the union slot as the named table type; it does not check
         // ContentType, so callers should compare ContentType first.
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsnetworking_ErrorResponse_Public_ErrorResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsnetworking_ErrorResponse_Public_ErrorResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The wrapper holds the native box pointer; its fields are read on demand through it.
         return new ErrorResponse(num);
@@ -173,7 +173,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLoginResponse_Public_LoginResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLoginResponse_Public_LoginResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new LoginResponse(num);
     }
@@ -185,7 +185,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateUserResponse_Public_CreateUserResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateUserResponse_Public_CreateUserResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new CreateUserResponse(num);
     }
@@ -197,7 +197,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetLocalUsersResponse_Public_GetLocalUsersResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetLocalUsersResponse_Public_GetLocalUsersResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new GetLocalUsersResponse(num);
     }
@@ -209,7 +209,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCheckUsernameResponse_Public_CheckUsernameResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCheckUsernameResponse_Public_CheckUsernameResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new CheckUsernameResponse(num);
     }
@@ -221,7 +221,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSuggestAvailableUsernameResponseV2_Public_SuggestAvailableUsernameResponseV2_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSuggestAvailableUsernameResponseV2_Public_SuggestAvailableUsernameResponseV2_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new SuggestAvailableUsernameResponseV2(num);
     }
@@ -233,7 +233,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRegistrationOutfitsResponse_Public_GetRegistrationOutfitsResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRegistrationOutfitsResponse_Public_GetRegistrationOutfitsResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new GetRegistrationOutfitsResponse(num);
     }
@@ -245,7 +245,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCheckDisplayNameResponse_Public_CheckDisplayNameResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCheckDisplayNameResponse_Public_CheckDisplayNameResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new CheckDisplayNameResponse(num);
     }
@@ -257,7 +257,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendVerificationCodeResponse_Public_SendVerificationCodeResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendVerificationCodeResponse_Public_SendVerificationCodeResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new SendVerificationCodeResponse(num);
     }
@@ -269,7 +269,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsExchangeCodeForAccessTokenResponse_Public_ExchangeCodeForAccessTokenResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsExchangeCodeForAccessTokenResponse_Public_ExchangeCodeForAccessTokenResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new ExchangeCodeForAccessTokenResponse(num);
     }
@@ -281,7 +281,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFeatureFlagsResponse_Public_GetFeatureFlagsResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFeatureFlagsResponse_Public_GetFeatureFlagsResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new GetFeatureFlagsResponse(num);
     }
@@ -293,7 +293,7 @@ public sealed class HTTPResponse : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* args = null;
-        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetReferralInfoResponse_Public_GetReferralInfoResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetReferralInfoResponse_Public_GetReferralInfoResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new GetReferralInfoResponse(num);
     }

@@ -66,7 +66,7 @@ namespace Il2Cppfbs.networking.http
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The target is static, so the instance argument is zero. The single slot in args
             // carries the builder; a null builder goes in as a zero pointer.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginApple.NativeMethodInfoPtr_EndLoginApple_Public_Static_Offset_1_LoginApple_FlatBufferBuilder_0, (nint)0, (void**)args, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginApple.NativeMethodInfoPtr_EndLoginApple_Public_Static_Offset_1_LoginApple_FlatBufferBuilder_0, (nint)0, (void**)args, out intPtr);
             // Checked before the result is touched, so a native failure surfaces as a managed
             // exception rather than an Offset built from garbage.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

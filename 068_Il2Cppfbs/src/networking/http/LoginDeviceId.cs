@@ -68,7 +68,7 @@ namespace Il2Cppfbs.networking.http
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // This is a static native call, hence the zero instance pointer. The builder in args
             // must be the one the preceding Add calls wrote into.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginDeviceId.NativeMethodInfoPtr_EndLoginDeviceId_Public_Static_Offset_1_LoginDeviceId_FlatBufferBuilder_0, (nint)0, (void**)args, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginDeviceId.NativeMethodInfoPtr_EndLoginDeviceId_Public_Static_Offset_1_LoginDeviceId_FlatBufferBuilder_0, (nint)0, (void**)args, out intPtr);
             // The exception has to be raised before the returned pointer is wrapped. The result is
             // invalid when the call threw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.http
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The zero instance pointer reflects a static method. The builder, passed in the
             // single arg slot, must still hold the table that the Add calls opened.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginFacebook.NativeMethodInfoPtr_EndLoginFacebook_Public_Static_Offset_1_LoginFacebook_FlatBufferBuilder_0, (nint)0, (void**)args, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginFacebook.NativeMethodInfoPtr_EndLoginFacebook_Public_Static_Offset_1_LoginFacebook_FlatBufferBuilder_0, (nint)0, (void**)args, out intPtr);
             // Raises any native exception before the raw result is wrapped in an Offset.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Offset<LoginFacebook>(intPtr2);

@@ -61,7 +61,7 @@ namespace Il2Cppfbs.networking.http
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call, so no instance is passed. The builder is the only argument and must be
             // the one used for the Add calls.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginGoogle.NativeMethodInfoPtr_EndLoginGoogle_Public_Static_Offset_1_LoginGoogle_FlatBufferBuilder_0, (nint)0, (void**)args, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginGoogle.NativeMethodInfoPtr_EndLoginGoogle_Public_Static_Offset_1_LoginGoogle_FlatBufferBuilder_0, (nint)0, (void**)args, out intPtr);
             // A native throw becomes a managed exception here, before the result pointer is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Offset<LoginGoogle>(intPtr2);

@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.http
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A zero instance pointer is passed because the native method is static. The builder
             // must be the one that received the Add calls for this table.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginPassword.NativeMethodInfoPtr_EndLoginPassword_Public_Static_Offset_1_LoginPassword_FlatBufferBuilder_0, (nint)0, (void**)args, ref intPtr);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoginPassword.NativeMethodInfoPtr_EndLoginPassword_Public_Static_Offset_1_LoginPassword_FlatBufferBuilder_0, (nint)0, (void**)args, out intPtr);
             // Must run before the Offset is built, since the returned pointer is meaningless after
             // a native throw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -42,7 +42,7 @@ namespace Il2Cppfbs.networking.http
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call, so the instance pointer is IntPtr.Zero. The result is a boxed Offset,
             // not a raw int.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLoginPhoneNumber_Public_Static_Offset_1_LoginPhoneNumber_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLoginPhoneNumber_Public_Static_Offset_1_LoginPhoneNumber_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             // Must come before the result is used, because intPtr is not meaningful when exc is
             // set.
             Il2CppException.RaiseExceptionIfNecessary(exc);

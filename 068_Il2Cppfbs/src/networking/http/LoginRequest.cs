@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.http
             // itself. A null metadataOffset throws here before the native call.
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset));
             // The void return is ignored; only exc reports failure.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientMetadata_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientMetadata_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.http
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so no instance. The returned pointer is a boxed Offset<LoginRequest>.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLoginRequest_Public_Static_Offset_1_LoginRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLoginRequest_Public_Static_Offset_1_LoginRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             // Checked before wrapping so a failed call never yields an Offset over an invalid
             // pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);

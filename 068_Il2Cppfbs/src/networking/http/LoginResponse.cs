@@ -45,7 +45,7 @@ namespace Il2Cppfbs.networking.http
                 void** ptr = null;
                 // Instance methods of a value type take a pointer to the unboxed data as this. No
                 // arguments, so the argument array is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResponseCode_Public_get_LoginResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResponseCode_Public_get_LoginResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The enum comes back boxed. It is unboxed and dereferenced, so the result is a
                 // copy of the value.
@@ -68,7 +68,7 @@ namespace Il2Cppfbs.networking.http
                 void** ptr = null;
                 // Same unboxed this pattern as ResponseCode. The result pointer is a boxed
                 // Nullable<User>.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Wraps the returned native box directly without copying it into managed memory.
                 return new Il2CppSystem.Nullable<Il2Cppfbs.user.User>(intPtr);
@@ -86,7 +86,7 @@ namespace Il2Cppfbs.networking.http
                 void** ptr = null;
                 // Returns a native string pointer, which is converted to a managed string after
                 // the exception check.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Creates a managed copy, so later changes to the native buffer do not affect the
                 // returned string.
@@ -104,7 +104,7 @@ namespace Il2Cppfbs.networking.http
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
                 // Same call shape as SessionToken: no arguments, with the unboxed struct as this.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }

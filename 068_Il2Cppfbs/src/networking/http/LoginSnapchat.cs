@@ -35,7 +35,7 @@ namespace Il2Cppfbs.networking.http
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call with a zero instance. It finishes the table started in the builder and
             // returns its boxed offset.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLoginSnapchat_Public_Static_Offset_1_LoginSnapchat_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLoginSnapchat_Public_Static_Offset_1_LoginSnapchat_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             // Throws the native exception as managed before the offset is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Offset<LoginSnapchat>(intPtr);

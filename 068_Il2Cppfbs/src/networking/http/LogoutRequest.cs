@@ -60,7 +60,7 @@ public sealed class LogoutRequest : Il2CppSystem.ValueType
         void** __args = stackalloc void*[1];
         __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The instance argument is IntPtr.Zero because the method is static.
-        var __result = IL2CPP.il2cpp_runtime_invoke(LogoutRequest.NativeMethodInfoPtr_EndLogoutRequest_Public_Static_Offset_1_LogoutRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(LogoutRequest.NativeMethodInfoPtr_EndLogoutRequest_Public_Static_Offset_1_LogoutRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return new Offset<LogoutRequest>(__result);
     }

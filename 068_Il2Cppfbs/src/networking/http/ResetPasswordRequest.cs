@@ -55,7 +55,7 @@ public sealed class ResetPasswordRequest : Il2CppSystem.ValueType
         __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(builder);
         // IntPtr.Zero is passed as the instance because the method is static. The builder is the
         // single argument.
-        var __result = IL2CPP.il2cpp_runtime_invoke(ResetPasswordRequest.NativeMethodInfoPtr_EndResetPasswordRequest_Public_Static_Offset_1_ResetPasswordRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(ResetPasswordRequest.NativeMethodInfoPtr_EndResetPasswordRequest_Public_Static_Offset_1_ResetPasswordRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return new Offset<ResetPasswordRequest>(__result);
     }

@@ -57,7 +57,7 @@ public sealed class SendVerificationCodeRequest : Il2CppSystem.ValueType
         __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The call is static, so the instance pointer is IntPtr.Zero and the builder goes in as
         // the only argument.
-        var __result = IL2CPP.il2cpp_runtime_invoke(SendVerificationCodeRequest.NativeMethodInfoPtr_EndSendVerificationCodeRequest_Public_Static_Offset_1_SendVerificationCodeRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(SendVerificationCodeRequest.NativeMethodInfoPtr_EndSendVerificationCodeRequest_Public_Static_Offset_1_SendVerificationCodeRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return new Offset<SendVerificationCodeRequest>(__result);
     }

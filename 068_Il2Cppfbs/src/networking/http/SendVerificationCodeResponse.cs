@@ -40,7 +40,7 @@ public sealed class SendVerificationCodeResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(SendVerificationCodeResponse.NativeMethodInfoPtr_get_Status_Public_get_SendVerificationCodeStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(SendVerificationCodeResponse.NativeMethodInfoPtr_get_Status_Public_get_SendVerificationCodeStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native call returns the enum boxed, so the result is unboxed and read as
             // SendVerificationCodeStatus.
@@ -59,7 +59,7 @@ public sealed class SendVerificationCodeResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(SendVerificationCodeResponse.NativeMethodInfoPtr_get_NextRetryIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(SendVerificationCodeResponse.NativeMethodInfoPtr_get_NextRetryIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(uint*) IL2CPP.il2cpp_object_unbox(__result);
         }

@@ -59,7 +59,7 @@ public sealed class SuggestAvailableUsernameRequestV2 : Il2CppSystem.ValueType
         __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The native method returns void, so the result pointer is not read, and only the
         // exception is checked.
-        var __result = IL2CPP.il2cpp_runtime_invoke(SuggestAvailableUsernameRequestV2.NativeMethodInfoPtr_StartSuggestAvailableUsernameRequestV2_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, __args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(SuggestAvailableUsernameRequestV2.NativeMethodInfoPtr_StartSuggestAvailableUsernameRequestV2_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -71,7 +71,7 @@ public sealed class SuggestAvailableUsernameRequestV2 : Il2CppSystem.ValueType
         var __exception = default(IntPtr);
         void** __args = stackalloc void*[1];
         __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(builder);
-        var __result = IL2CPP.il2cpp_runtime_invoke(SuggestAvailableUsernameRequestV2.NativeMethodInfoPtr_EndSuggestAvailableUsernameRequestV2_Public_Static_Offset_1_SuggestAvailableUsernameRequestV2_FlatBufferBuilder_0, IntPtr.Zero, __args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(SuggestAvailableUsernameRequestV2.NativeMethodInfoPtr_EndSuggestAvailableUsernameRequestV2_Public_Static_Offset_1_SuggestAvailableUsernameRequestV2_FlatBufferBuilder_0, IntPtr.Zero, __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The offset that comes back refers to a position inside this builder and is only
         // meaningful with that builder.

@@ -101,7 +101,7 @@ namespace Il2Cppfbs.networking.socket
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(_bb)
             };
             // Static methods are invoked with a zero instance pointer.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsClientMessage_Public_Static_ClientMessage_ByteBuffer_0, IntPtr.Zero, args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsClientMessage_Public_Static_ClientMessage_ByteBuffer_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed struct, which this wrapper holds directly.
             return new ClientMessage(ret);
@@ -117,7 +117,7 @@ namespace Il2Cppfbs.networking.socket
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(_bb), 
                 (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj))
             };
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsClientMessage_Public_Static_ClientMessage_ByteBuffer_ClientMessage_0, IntPtr.Zero, args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsClientMessage_Public_Static_ClientMessage_ByteBuffer_ClientMessage_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ClientMessage(ret);
         }
@@ -134,7 +134,7 @@ namespace Il2Cppfbs.networking.socket
                 void** args = null;
                 // Instance methods of a value type are invoked on the unboxed data, not on the
                 // box.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is copied into a managed string; a null native string gives
                 // null.
@@ -151,7 +151,7 @@ namespace Il2Cppfbs.networking.socket
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ClientServiceType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ClientServiceType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned enum comes back boxed; it is read by unboxing and dereferencing as
                 // a ClientServiceType, so the managed enum must match the native one in size.
@@ -166,7 +166,7 @@ namespace Il2Cppfbs.networking.socket
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPayloadArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPayloadArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var ptr = ret;
             Il2CppStructArray<byte> obj;
@@ -185,7 +185,7 @@ namespace Il2Cppfbs.networking.socket
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(builder), 
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(data)
             };
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePayloadVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_Byte_0, IntPtr.Zero, args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePayloadVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_Byte_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The vector offset comes back boxed and is copied out by unboxing.
             return *(Il2CppGoogle.FlatBuffers.VectorOffset*)IL2CPP.il2cpp_object_unbox(ret);
@@ -200,7 +200,7 @@ namespace Il2Cppfbs.networking.socket
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(builder)
             };
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientMessage_Public_Static_Offset_1_ClientMessage_FlatBufferBuilder_0, IntPtr.Zero, args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientMessage_Public_Static_Offset_1_ClientMessage_FlatBufferBuilder_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed offset returned natively is wrapped as it is, not unboxed.
             return new Il2CppGoogle.FlatBuffers.Offset<ClientMessage>(ret);
@@ -216,7 +216,7 @@ namespace Il2Cppfbs.networking.socket
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(builder), 
                 (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset))
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientMessageBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientMessage_0, IntPtr.Zero, args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientMessageBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientMessage_0, IntPtr.Zero, args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -46,7 +46,7 @@ namespace Il2Cppfbs.networking.socket {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(_bb);
             var exc = IntPtr.Zero;
             // Static methods are invoked with a zero instance pointer.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerMessage_Public_Static_ServerMessage_ByteBuffer_0, IntPtr.Zero, (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerMessage_Public_Static_ServerMessage_ByteBuffer_0, IntPtr.Zero, (void**) args, out exc);
             // Any native exception is raised here as a managed one, before ret is read, so a
             // failed call never yields a wrapper over a bad pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket {
             // pointer.
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerMessage_Public_Static_ServerMessage_ByteBuffer_ServerMessage_0, IntPtr.Zero, (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerMessage_Public_Static_ServerMessage_ByteBuffer_ServerMessage_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ServerMessage(ret);
         }
@@ -77,7 +77,7 @@ namespace Il2Cppfbs.networking.socket {
                 // Instance methods on a value type receive the unboxed data pointer as their
                 // receiver. Passing the boxed object itself would shift every field read by the
                 // object header.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero native string pointer becomes a managed null, so an absent Id can come
                 // back as null.
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.networking.socket {
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 564190, RefRangeEnd = 564189 + 80, XrefRangeStart = 564190, XrefRangeEnd = 564189 + 80, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 var exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ServerServiceType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ServerServiceType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Value-type results come back boxed. Unboxing and dereferencing copies the enum
                 // value out, so later changes to the box are not seen.
@@ -100,7 +100,7 @@ namespace Il2Cppfbs.networking.socket {
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 568485, RefRangeEnd = 568487 + 1, XrefRangeStart = 568482, XrefRangeEnd = 568484 + 1, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> GetPayloadArray() {
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPayloadArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPayloadArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __result0 = ret;
             // A zero result maps to null, for example when the message carries no payload.
@@ -114,7 +114,7 @@ namespace Il2Cppfbs.networking.socket {
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 563030, RefRangeEnd = 563029 + 35, XrefRangeStart = 563030, XrefRangeEnd = 563029 + 35, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 var exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sequence_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sequence_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same unbox-and-copy as Type; the sequence is an unsigned 32-bit value, 0 to
                 // 4294967295.
@@ -130,7 +130,7 @@ namespace Il2Cppfbs.networking.socket {
             // through the exception check below.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePayloadVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePayloadVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Il2CppGoogle.FlatBuffers.VectorOffset*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -141,7 +141,7 @@ namespace Il2Cppfbs.networking.socket {
             var args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             var exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndServerMessage_Public_Static_Offset_1_ServerMessage_FlatBufferBuilder_0, IntPtr.Zero, (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndServerMessage_Public_Static_Offset_1_ServerMessage_FlatBufferBuilder_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The offset is kept in its boxed form so that it can be unboxed again when passed to
             // FinishServerMessageBuffer.
@@ -156,7 +156,7 @@ namespace Il2Cppfbs.networking.socket {
             // offset must not be null; it is unboxed so that the struct travels by value.
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
             var exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishServerMessageBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ServerMessage_0, IntPtr.Zero, (void**) args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishServerMessageBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ServerMessage_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -224,7 +224,7 @@ namespace Il2Cppfbs.networking.socket.world {
             get {
                 var exc = IntPtr.Zero;
                 // The receiver is the unboxed data pointer, because BannedUser is a value type.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The nested user comes back wrapped in a Nullable, so callers must check HasValue
                 // before reading it when the record has no user.

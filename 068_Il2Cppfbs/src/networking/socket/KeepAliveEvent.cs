@@ -19,7 +19,7 @@ public sealed class KeepAliveEvent : Il2CppSystem.ValueType
         IntPtr exc = default(IntPtr);
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(_bb);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsKeepAliveEvent_Public_Static_KeepAliveEvent_ByteBuffer_0, IntPtr.Zero, (void**)__args, ref exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsKeepAliveEvent_Public_Static_KeepAliveEvent_ByteBuffer_0, IntPtr.Zero, (void**)__args, out exc);
         // Any native exception captured during the call is rethrown as a managed exception before
         // the result is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,7 +37,7 @@ public sealed class KeepAliveEvent : Il2CppSystem.ValueType
         // The native method takes the struct by value, so the boxed wrapper is unboxed to pass a
         // pointer to its data; a null obj throws here instead of reaching native code.
         __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsKeepAliveEvent_Public_Static_KeepAliveEvent_ByteBuffer_KeepAliveEvent_0, IntPtr.Zero, (void**)__args, ref exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsKeepAliveEvent_Public_Static_KeepAliveEvent_ByteBuffer_KeepAliveEvent_0, IntPtr.Zero, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new KeepAliveEvent(__result);
     }
@@ -55,7 +55,7 @@ public sealed class KeepAliveEvent : Il2CppSystem.ValueType
             void** __args = null;
             // Instance calls on a value type need the unboxed data pointer as the receiver, not
             // the boxed object.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A native null string converts to a managed null, so callers should expect null when
             // the field is absent.
@@ -72,7 +72,7 @@ public sealed class KeepAliveEvent : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Spectating_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Spectating_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed boolean, which is unboxed and read directly as a
             // managed bool.
@@ -89,7 +89,7 @@ public sealed class KeepAliveEvent : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** __args = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Like RoomId, this yields null when the native getter returns no string.
             return IL2CPP.Il2CppStringToManaged(__result);
@@ -103,7 +103,7 @@ public sealed class KeepAliveEvent : Il2CppSystem.ValueType
         IntPtr exc = default(IntPtr);
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndKeepAliveEvent_Public_Static_Offset_1_KeepAliveEvent_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndKeepAliveEvent_Public_Static_Offset_1_KeepAliveEvent_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The builder must have an open table for this event, started and filled elsewhere; the
         // returned offset refers into that builder's buffer and is only meaningful with it.

@@ -49,7 +49,7 @@ namespace Il2Cppfbs.room.channel
                 // This is a value type, so the native getter expects a pointer to the raw struct
                 // data as its instance, not the boxed object. Passing the box itself would shift
                 // every field read by the header size.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 // This must run before num is used. When the native call throws, num holds no
                 // valid object, and converting it would read garbage.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceChannelId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceChannelId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -104,7 +104,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelType_Public_get_ChannelType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelType_Public_get_ChannelType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 // Enum results come back boxed. Unboxing gives a pointer to the payload, which is
                 // read as the managed enum. This relies on both sides sharing the same underlying
@@ -124,7 +124,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccessPolicy_Public_get_ChannelAccessPolicy_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccessPolicy_Public_get_ChannelAccessPolicy_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 return *(ChannelAccessPolicy*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -141,7 +141,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tint_Public_get_ChannelTint_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tint_Public_get_ChannelTint_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 return *(ChannelTint*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -158,7 +158,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 // The int comes back boxed. It is read straight from the unboxed payload, so no
                 // managed conversion takes place.
@@ -177,7 +177,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableUInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_Nullable_1_NullableUInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 // Unlike the scalar getters, this result is not unboxed. The boxed native Nullable
                 // is wrapped as is, so HasValue and Value are read through the runtime on later
@@ -197,7 +197,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowedUserIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowedUserIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -214,7 +214,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDefault_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDefault_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 // The native bool is read as one byte from the boxed payload. Any nonzero byte
                 // reads as true.
@@ -233,7 +233,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsProximity_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsProximity_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -250,7 +250,7 @@ namespace Il2Cppfbs.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 val2 = default(global::System.IntPtr);
                 nint* val3 = (nint*)0;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, ref val2);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val3, out val2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val2);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }

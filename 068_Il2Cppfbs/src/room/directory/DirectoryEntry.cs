@@ -48,7 +48,7 @@ namespace Il2Cppfbs.room.directory
                 // The native getter runs on the struct's own data, not on the boxed object, so the
                 // box is unboxed to get a pointer to its fields; passing the box pointer would
                 // shift every field read by the object header.
-                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, ref il2cppMethodInfo);
+                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, out il2cppMethodInfo);
                 // A native exception is only recorded in il2cppMethodInfo; this rethrows it as a
                 // managed exception before the returned pointer is used, since that pointer is not
                 // valid after a failure.
@@ -71,7 +71,7 @@ namespace Il2Cppfbs.room.directory
                 _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this));
                 il2cppMethodInfo = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[(int)0];
-                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_World_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, ref il2cppMethodInfo);
+                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_World_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, out il2cppMethodInfo);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppMethodInfo);
                 // Wraps the pointer to the boxed Nullable that the native call returned; the
                 // wrapper reads from that native object.
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.room.directory
                 _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this));
                 il2cppMethodInfo = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[(int)0];
-                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Room_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, ref il2cppMethodInfo);
+                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Room_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, out il2cppMethodInfo);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppMethodInfo);
                 return new Il2CppSystem.Nullable<RoomInfo>(ptr4);
             }
@@ -105,7 +105,7 @@ namespace Il2Cppfbs.room.directory
                 _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this));
                 il2cppMethodInfo = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[(int)0];
-                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Banner_Public_get_Nullable_1_DirectoryBanner_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, ref il2cppMethodInfo);
+                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Banner_Public_get_Nullable_1_DirectoryBanner_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, out il2cppMethodInfo);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppMethodInfo);
                 return new Il2CppSystem.Nullable<DirectoryBanner>(ptr4);
             }
@@ -121,7 +121,7 @@ namespace Il2Cppfbs.room.directory
                 _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this));
                 il2cppMethodInfo = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[(int)0];
-                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdMetadata_Public_get_Nullable_1_AdMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, ref il2cppMethodInfo);
+                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdMetadata_Public_get_Nullable_1_AdMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, out il2cppMethodInfo);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppMethodInfo);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.ad.AdMetadata>(ptr4);
             }
@@ -137,7 +137,7 @@ namespace Il2Cppfbs.room.directory
                 _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this));
                 il2cppMethodInfo = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[(int)0];
-                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiringLocation_Public_get_Nullable_1_DirectoryExpiringLocation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, ref il2cppMethodInfo);
+                global::System.IntPtr ptr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpiringLocation_Public_get_Nullable_1_DirectoryExpiringLocation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Object)this))), (void**)ptr, out il2cppMethodInfo);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppMethodInfo);
                 return new Il2CppSystem.Nullable<DirectoryExpiringLocation>(ptr4);
             }

@@ -48,7 +48,7 @@ public sealed class DirectoryRoomFilter : Il2CppSystem.ValueType
         // native signature expects.
         void** ptr = stackalloc void*[1] { (void*)intPtr };
         // A static call passes IntPtr.Zero as the instance.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDirectoryRoomFilter_Public_Static_Offset_1_DirectoryRoomFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDirectoryRoomFilter_Public_Static_Offset_1_DirectoryRoomFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned Offset is handed back still wrapping the raw native result pointer.
         return new Il2CppGoogle.FlatBuffers.Offset<DirectoryRoomFilter>(ptr2);

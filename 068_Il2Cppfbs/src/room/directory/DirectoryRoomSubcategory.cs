@@ -46,7 +46,7 @@ public sealed class DirectoryRoomSubcategory : Il2CppSystem.ValueType
             void** ptr = null;
             // The instance getter on a value type takes the unboxed data pointer, which is why the
             // object is unboxed first.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubdirectoryKey_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubdirectoryKey_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
             // Any native exception is thrown before the result is converted to a string.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A missing key converts to a null managed string rather than to an empty one.
@@ -65,7 +65,7 @@ public sealed class DirectoryRoomSubcategory : Il2CppSystem.ValueType
             void** ptr = null;
             // Same calling pattern as the key getter; the localized text comes from native code,
             // so this wrapper has no fallback when a translation is absent.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalizedValue_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalizedValue_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ptr2);
         }

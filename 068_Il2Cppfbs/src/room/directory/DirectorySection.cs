@@ -28,7 +28,7 @@ public sealed class DirectorySection : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_DirectorySectionType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_DirectorySectionType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             Il2Cppfbs.room.directory.DirectorySectionType returnValue;
             returnValue = *(Il2Cppfbs.room.directory.DirectorySectionType*)(IL2CPP.il2cpp_object_unbox(ret));
@@ -47,7 +47,7 @@ public sealed class DirectorySection : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.String returnValue;
             returnValue = IL2CPP.Il2CppStringToManaged(ret);
@@ -66,7 +66,7 @@ public sealed class DirectorySection : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.String returnValue;
             returnValue = IL2CPP.Il2CppStringToManaged(ret);
@@ -85,7 +85,7 @@ public sealed class DirectorySection : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.String returnValue;
             returnValue = IL2CPP.Il2CppStringToManaged(ret);
@@ -106,7 +106,7 @@ public sealed class DirectorySection : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntriesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntriesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.Int32 returnValue;
             returnValue = *(System.Int32*)(IL2CPP.il2cpp_object_unbox(ret));
@@ -125,7 +125,7 @@ public sealed class DirectorySection : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextPageId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextPageId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.String returnValue;
             returnValue = IL2CPP.Il2CppStringToManaged(ret);
@@ -144,7 +144,7 @@ public sealed class DirectorySection : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LanguageFilter_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LanguageFilter_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.Boolean returnValue;
             returnValue = *(System.Boolean*)(IL2CPP.il2cpp_object_unbox(ret));
@@ -165,7 +165,7 @@ public sealed class DirectorySection : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FiltersLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FiltersLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.Int32 returnValue;
             returnValue = *(System.Int32*)(IL2CPP.il2cpp_object_unbox(ret));

@@ -28,7 +28,7 @@ public sealed class DirectorySectionFilter : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SectionId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SectionId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.String returnValue;
             returnValue = IL2CPP.Il2CppStringToManaged(ret);
@@ -47,7 +47,7 @@ public sealed class DirectorySectionFilter : Il2CppSystem.ValueType
             nint instancePointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ret;
             nint outException = default;
-            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, ref outException);
+            ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(instancePointer), (void**)null, out outException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(outException);
             System.String returnValue;
             returnValue = IL2CPP.Il2CppStringToManaged(ret);

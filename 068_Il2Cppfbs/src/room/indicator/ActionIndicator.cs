@@ -45,7 +45,7 @@ namespace Il2Cppfbs.room.indicator
                 IntPtr* intPtr = null;
                 // The value-type instance is passed unboxed; the null argument pointer is correct
                 // because the getter takes no parameters.
-                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Icon_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Icon_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Returns null when the native Icon string is null, so callers should not assume a
                 // non-empty value.
@@ -62,7 +62,7 @@ namespace Il2Cppfbs.room.indicator
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* intPtr = null;
-                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Link_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Link_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Link follows the same rule as Icon: a missing native string arrives as null.
                 return IL2CPP.Il2CppStringToManaged(intPtr1);

@@ -59,7 +59,7 @@ namespace Il2Cppfbs.room.indicator
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* intPtr = null;
-                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyIndicatorContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyIndicatorContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The enum result comes back boxed and is unboxed by reinterpreting its memory as
                 // AnyIndicatorContent, so the managed enum must keep the native underlying size.
@@ -81,7 +81,7 @@ namespace Il2Cppfbs.room.indicator
             IntPtr* intPtr = null;
             // Uses the per-TTable pointer instead of the open generic handle, because invoking an
             // uninstantiated generic method is not possible.
-            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Wraps the returned pointer as a native Nullable; whether it holds a value must be
             // checked on the wrapper.
@@ -97,7 +97,7 @@ namespace Il2Cppfbs.room.indicator
             IntPtr* intPtr = null;
             // The result is not checked against ContentType here, so choosing the wrong ContentAs
             // method still returns a wrapper, whose contents then depend on the native accessor.
-            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserStatusIndicator_Public_UserStatusIndicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserStatusIndicator_Public_UserStatusIndicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A value-type result comes back boxed, so the pointer is passed straight to the
             // wrapper's pointer constructor.
@@ -111,7 +111,7 @@ namespace Il2Cppfbs.room.indicator
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* intPtr = null;
-            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsActionIndicator_Public_ActionIndicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsActionIndicator_Public_ActionIndicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return new ActionIndicator(intPtr1);
         }
@@ -123,7 +123,7 @@ namespace Il2Cppfbs.room.indicator
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* intPtr = null;
-            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserGrabIndicator_Public_UserGrabIndicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserGrabIndicator_Public_UserGrabIndicator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return new UserGrabIndicator(intPtr1);
         }
@@ -139,7 +139,7 @@ namespace Il2Cppfbs.room.indicator
             // code as a null pointer.
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The instance is IntPtr.Zero because EndIndicator is static.
-            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndIndicator_Public_Static_Offset_1_Indicator_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exception);
+            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndIndicator_Public_Static_Offset_1_Indicator_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The resulting Offset wraps the boxed native struct that this call returns.
             return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.room.indicator.Indicator>(intPtr1);

@@ -62,7 +62,7 @@ namespace Il2Cppfbs.room.indicator
                 // still expects an argument array.
                 System.IntPtr* __args = stackalloc System.IntPtr[0];
                 System.IntPtr __exc = default;
-                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanClaim_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(__0), (void**) __args, ref __exc);
+                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanClaim_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(__0), (void**) __args, out __exc);
                 // Rethrows any native exception as a managed one before the return value is read,
                 // so a failed call never dereferences a null result.
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -83,7 +83,7 @@ namespace Il2Cppfbs.room.indicator
                 var __0 = (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* __args = stackalloc System.IntPtr[0];
                 System.IntPtr __exc = default;
-                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanSpin_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(__0), (void**) __args, ref __exc);
+                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanSpin_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(__0), (void**) __args, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
             }
@@ -101,7 +101,7 @@ namespace Il2Cppfbs.room.indicator
                 var __0 = (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* __args = stackalloc System.IntPtr[0];
                 System.IntPtr __exc = default;
-                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(__0), (void**) __args, ref __exc);
+                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(__0), (void**) __args, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(__ret);
             }

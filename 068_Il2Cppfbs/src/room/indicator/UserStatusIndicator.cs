@@ -57,7 +57,7 @@ namespace Il2Cppfbs.room.indicator
                 var __0 = (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr* __args = stackalloc System.IntPtr[0];
                 System.IntPtr __exc = default;
-                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_UserStatusType_0, IL2CPP.il2cpp_object_unbox(__0), (void**) __args, ref __exc);
+                var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_UserStatusType_0, IL2CPP.il2cpp_object_unbox(__0), (void**) __args, out __exc);
                 Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // The enum value comes back boxed and is read through the unboxed pointer.
                 return *(UserStatusType*)IL2CPP.il2cpp_object_unbox(__ret);
@@ -78,7 +78,7 @@ namespace Il2Cppfbs.room.indicator
             // failure then surfaces as a native exception.
             __args[0] = (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A static method, so no instance is passed.
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUserStatusIndicator_Public_Static_Offset_1_UserStatusIndicator_FlatBufferBuilder_0, System.IntPtr.Zero, (void**) __args, ref __exc);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUserStatusIndicator_Public_Static_Offset_1_UserStatusIndicator_FlatBufferBuilder_0, System.IntPtr.Zero, (void**) __args, out __exc);
             // Any native exception is raised before the offset is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             return new Offset<UserStatusIndicator>(__ret);

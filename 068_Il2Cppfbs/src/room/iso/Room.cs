@@ -159,7 +159,7 @@ public sealed class Room : Il2CppSystem.ValueType
 		nint exc = default(nint);
 		// Static calls pass no instance, so the argument array holds only the buffer pointer.
 		nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(_bb) };
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsRoom_Public_Static_Room_ByteBuffer_0, IntPtr.Zero, (void**)args, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsRoom_Public_Static_Room_ByteBuffer_0, IntPtr.Zero, (void**)args, out exc);
 		// The native call reports exceptions through exc instead of unwinding, so this check turns
 		// a non-zero exc into a managed throw before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -182,7 +182,7 @@ public sealed class Room : Il2CppSystem.ValueType
 		// value itself and not an object reference. A null obj throws here, before the native
 		// call.
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsRoom_Public_Static_Room_ByteBuffer_Room_0, IntPtr.Zero, (void**)args, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsRoom_Public_Static_Room_ByteBuffer_Room_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Room(result);
 	}
@@ -202,7 +202,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Info_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Info_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<RoomInfo>(result);
 		}
@@ -217,7 +217,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanModerate_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanModerate_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Primitive results come back boxed, so the value is read from the unboxed data. The
 			// result is the schema default when the field is absent.
@@ -234,7 +234,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanDesign_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanDesign_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -249,7 +249,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFriendsWithOwner_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFriendsWithOwner_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -268,7 +268,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RemoteAvatarsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RemoteAvatarsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int arrives boxed and is read through the unboxed pointer. Reading it as another
 			// width would return garbage.
@@ -290,7 +290,7 @@ public sealed class Room : Il2CppSystem.ValueType
 		// The array is passed as an object reference, not unboxed, because the native side takes
 		// the array itself. A null array becomes a zero pointer.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFurnitureVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_FurnitureEntity_0, IntPtr.Zero, (void**)args, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFurnitureVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_FurnitureEntity_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// VectorOffset is a value type, so the boxed result is dereferenced to copy the struct
 		// out.
@@ -311,7 +311,7 @@ public sealed class Room : Il2CppSystem.ValueType
 		// Offsets are structs passed by address. A null offset wrapper throws here instead of
 		// reaching the native code.
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(localAvatarOffset));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLocalAvatar_Public_Static_Void_FlatBufferBuilder_Offset_1_Avatar_0, IntPtr.Zero, (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLocalAvatar_Public_Static_Void_FlatBufferBuilder_Offset_1_Avatar_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -325,7 +325,7 @@ public sealed class Room : Il2CppSystem.ValueType
 	{
 		nint exc = default(nint);
 		nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRoom_Public_Static_Offset_1_Room_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRoom_Public_Static_Offset_1_Room_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The Offset is wrapped around the returned pointer as it is, unlike the primitive
 		// results, which are dereferenced.
@@ -344,7 +344,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -362,7 +362,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomBoostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomBoostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -380,7 +380,7 @@ public sealed class Room : Il2CppSystem.ValueType
 		nint* args = stackalloc nint[2];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(infoOffset));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddInfo_Public_Static_Void_FlatBufferBuilder_Offset_1_RoomInfo_0, IntPtr.Zero, (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddInfo_Public_Static_Void_FlatBufferBuilder_Offset_1_RoomInfo_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -397,7 +397,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LayoutName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LayoutName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a managed string, and later buffer changes do not
 			// affect it.
@@ -418,7 +418,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FurnitureLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FurnitureLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -437,7 +437,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Backdrop_Public_get_Nullable_1_FurnitureEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Backdrop_Public_get_Nullable_1_FurnitureEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.furniture.FurnitureEntity>(result);
 		}
@@ -455,7 +455,7 @@ public sealed class Room : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalAvatar_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalAvatar_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.avatar.Avatar>(result);
 		}
@@ -472,7 +472,7 @@ public sealed class Room : Il2CppSystem.ValueType
 		nint* args = stackalloc nint[2];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(backdropOffset));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackdrop_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureEntity_0, IntPtr.Zero, (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackdrop_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureEntity_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -489,7 +489,7 @@ public sealed class Room : Il2CppSystem.ValueType
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// The room offset is unboxed and passed by address, as with the other offset arguments.
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishRoomBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_Room_0, IntPtr.Zero, (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishRoomBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_Room_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

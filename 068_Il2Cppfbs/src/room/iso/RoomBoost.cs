@@ -53,7 +53,7 @@ namespace Il2Cppfbs.room.iso
                 // The native type is a value type, so the instance passed to the invoke is the
                 // unboxed data pointer, not the boxed object. There are no arguments, so the
                 // argument array is null.
-                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
                 // Turns a native exception into a managed one before the return value is read,
                 // since the result pointer is meaningless after a throw.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -72,7 +72,7 @@ namespace Il2Cppfbs.room.iso
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* intPtr = null;
-                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndsIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A uint result comes back boxed, so it is unboxed and then dereferenced to copy
                 // the raw 32-bit value.
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.room.iso
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* intPtr = null;
-                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+                IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr1);
             }

@@ -44,7 +44,7 @@ public sealed class Cutscene : Il2CppSystem.ValueType
 			// The receiver is the unboxed data, not the box, because native instance methods on a
 			// value type expect a pointer to the value itself. Il2CppObjectBaseToPtrNotNull throws
 			// if this wrapper holds no native object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			// Must run before the result is used: on a native throw the returned pointer is not a
 			// valid string.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -62,7 +62,7 @@ public sealed class Cutscene : Il2CppSystem.ValueType
 			// Same call pattern as Id: the exception slot is checked before the string is
 			// converted.
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -76,7 +76,7 @@ public sealed class Cutscene : Il2CppSystem.ValueType
 		{
 			// Same call pattern as Id.
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -90,7 +90,7 @@ public sealed class Cutscene : Il2CppSystem.ValueType
 		{
 			// The int result comes back boxed, so its value is read from the box's data.
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpeakersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpeakersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Reads exactly four bytes from the unboxed result; the native return type must stay
 			// Int32.
@@ -106,7 +106,7 @@ public sealed class Cutscene : Il2CppSystem.ValueType
 		{
 			// Same boxed-int read as SpeakersLength.
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CutsceneNodesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CutsceneNodesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -121,7 +121,7 @@ public sealed class Cutscene : Il2CppSystem.ValueType
 			// The enum result comes back boxed; the cast relies on CutsceneStatus having the same
 			// size as the native enum.
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_CutsceneStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_CutsceneStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(CutsceneStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -137,7 +137,7 @@ public sealed class Cutscene : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnlocksIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnlocksIn_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Wraps the returned boxed Nullable pointer without reading it; HasValue must be
 			// checked on the result.

@@ -26,7 +26,7 @@ namespace Il2CppSystem.Runtime.CompilerServices
         {
             var __exception = default(IntPtr);
             // The null argument array matches the native constructor's zero parameters.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -30,7 +30,7 @@ namespace Il2Cppunity.libwebp.Interop {
 			IntPtr __exception = IntPtr.Zero;
 			// Requires a non-null wrapper; the native constructor runs on the object allocated by
 			// this(...).
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception);
 			// A native exception is raised here as a managed one, so a failed construction never
 			// returns silently.
 			if (__exception != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(__exception);

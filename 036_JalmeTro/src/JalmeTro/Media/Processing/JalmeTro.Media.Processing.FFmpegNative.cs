@@ -30,7 +30,7 @@ public class FFmpegNative : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ctx);
 		// Resolves the override on the actual native object before invoking, so a subclass's
 		// Initialize runs rather than the base slot.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Task_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Task_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Turns a native exception captured in exc into a managed throw before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result maps to null instead of a wrapper; otherwise the pool returns a managed
@@ -49,7 +49,7 @@ public class FFmpegNative : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(arguments);
 		// Same virtual dispatch as Initialize; both arguments travel in one pointer array in
 		// declaration order, context first, arguments second.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Task_1_Il2CppStringArray_AsyncContext_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Public_Abstract_Virtual_New_Task_1_Il2CppStringArray_AsyncContext_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (ptr2 == 0) ? null : Il2CppObjectPool.Get<Task<Il2CppStringArray>>(ptr2);
 	}
@@ -62,7 +62,7 @@ public class FFmpegNative : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(output);
 		// Static native methods take a zero instance pointer.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitOutput_Protected_Static_Il2CppStringArray_String_0, 0, (void**)ptr, ref exc);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitOutput_Protected_Static_Il2CppStringArray_String_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (ptr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(ptr2);
 	}
@@ -74,7 +74,7 @@ public class FFmpegNative : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(arguments);
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinArguments_Protected_Static_String_Il2CppStringArray_0, 0, (void**)ptr, ref exc);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinArguments_Protected_Static_String_Il2CppStringArray_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result string is converted back to a managed string.
 		return IL2CPP.Il2CppStringToManaged(ptr2);
@@ -87,7 +87,7 @@ public class FFmpegNative : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(argument);
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Quote_Private_Static_String_String_0, 0, (void**)ptr, ref exc);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Quote_Private_Static_String_String_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(ptr2);
 	}
@@ -99,7 +99,7 @@ public class FFmpegNative : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		// The parameterless native constructor takes no argument array, so null is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

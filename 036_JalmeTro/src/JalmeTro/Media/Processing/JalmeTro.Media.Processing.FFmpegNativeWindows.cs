@@ -71,7 +71,7 @@ public class FFmpegNativeWindows : FFmpegNative
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(ctx);
         // The method is looked up on the live object before invoking, so an override in a native
         // subclass is honoured instead of always running this class's body.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Task_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Task_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         // Any native exception is rethrown here as a managed one before the result is touched, so
         // a failed call never yields a half-built task.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -90,7 +90,7 @@ public class FFmpegNativeWindows : FFmpegNative
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(arguments);
         // Resolved virtually for the same reason as Initialize; the returned task completes with
         // the encoder's output lines.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Public_Virtual_Task_1_Il2CppStringArray_AsyncContext_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Public_Virtual_Task_1_Il2CppStringArray_AsyncContext_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The pooled wrapper is reused for the same native task pointer, so repeated reads do not
         // create extra wrappers.
@@ -102,7 +102,7 @@ public class FFmpegNativeWindows : FFmpegNative
     public unsafe FFmpegNativeWindows() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FFmpegNativeWindows>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // A throwing native constructor surfaces here, after the object was already allocated.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -373,7 +373,7 @@ public class FFmpegNativeWindows : FFmpegNative
             // Unboxing is required because a native struct method expects a pointer to the raw
             // fields, not to the object header; passing the boxed pointer would shift every field
             // read by the header size.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -387,7 +387,7 @@ public class FFmpegNativeWindows : FFmpegNative
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // Same unboxing rule as MoveNext: the receiver must point at the struct's fields, not
             // at its box.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

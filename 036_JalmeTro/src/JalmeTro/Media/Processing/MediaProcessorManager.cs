@@ -99,7 +99,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         nint exc = default(nint);
         // The receiver passed here must be non-null; the NotNull conversion throws before the
         // native call if this wrapper has no native object.
-        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsync_Public_Virtual_Final_New_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsync_Public_Virtual_Final_New_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         // Any exception thrown on the native side comes back through exc, not as a managed throw.
         // This line turns it into a managed exception, so it must run before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -117,7 +117,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         // Methods with no parameters pass a null argument block instead of an empty array.
         nint* intPtr2 = null;
         nint exc = default(nint);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unload_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unload_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -134,7 +134,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         // through to the native method.
         intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(filepath);
         nint exc = default(nint);
-        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMetadata_Public_Virtual_Final_New_Task_1_MediaMetadata_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMetadata_Public_Virtual_Final_New_Task_1_MediaMetadata_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint intPtr4 = intPtr3;
         return (intPtr3 != 0) ? Il2CppObjectPool.Get<Task<MediaMetadata>>(intPtr4) : null;
@@ -160,7 +160,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         // wrapper holding no value, not as null.
         intPtr2[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cropRect));
         nint exc = default(nint);
-        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateThumbnail_Public_Virtual_Final_New_Task_AsyncContext_String_String_MediaMetadata_Nullable_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateThumbnail_Public_Virtual_Final_New_Task_AsyncContext_String_String_MediaMetadata_Nullable_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint intPtr4 = intPtr3;
         return (intPtr3 != 0) ? Il2CppObjectPool.Get<Task>(intPtr4) : null;
@@ -176,7 +176,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* intPtr2 = null;
         nint exc = default(nint);
-        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReadPermissionGranted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReadPermissionGranted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // il2cpp_runtime_invoke returns value-type results boxed. The bool is read from the box's
         // data, so the return pointer is expected to be non-zero.
@@ -190,7 +190,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* intPtr2 = null;
         nint exc = default(nint);
-        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWritePermissionGranted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWritePermissionGranted_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Same boxed-bool unwrapping as the read-permission check.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -208,7 +208,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         nint* intPtr2 = stackalloc nint[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
         nint exc = default(nint);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestReadPermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestReadPermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -220,7 +220,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         nint* intPtr2 = stackalloc nint[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
         nint exc = default(nint);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestWritePermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestWritePermission_Public_Virtual_Final_New_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -234,7 +234,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* intPtr2 = null;
         nint exc = default(nint);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenPermissionSettings_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenPermissionSettings_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -247,7 +247,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         nint exc = default(nint);
         // The constructor is run as an ordinary method invoke on the object allocated by the
         // chained constructor.
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -465,7 +465,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
             // The receiver is the unboxed data pointer, so the native struct method mutates the
             // boxed state in place. Passing the boxed object itself would point the method at the
             // object header instead of the struct fields.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -476,7 +476,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             nint exc = default(nint);
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -627,7 +627,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
             // Same in-place step as the other state machines: the unboxed data pointer is used as
             // the receiver.
             nint exc = default(nint);
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -638,7 +638,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             nint exc = default(nint);
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -813,7 +813,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         {
             nint exc = default(nint);
             // Steps the ProcessMedia state machine in place through its unboxed data.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -824,7 +824,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             nint exc = default(nint);
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -906,7 +906,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         {
             nint exc = default(nint);
             // Steps the gallery-save state machine in place.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -917,7 +917,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             nint exc = default(nint);
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1073,7 +1073,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
         {
             nint exc = default(nint);
             // Steps the trim state machine in place through its unboxed data.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1084,7 +1084,7 @@ public unsafe class MediaProcessorManager : Module<MediaProcessorManager>
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             nint exc = default(nint);
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -56,7 +56,7 @@ namespace JalmeTro.Shop.Offerwalls
         {
             IntPtr intPtr = default;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Any exception thrown on the native side comes back through this out pointer and is
             // rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,7 +73,7 @@ namespace JalmeTro.Shop.Offerwalls
             IntPtr* intPtr2 = null;
             // The virtual method is resolved on the actual native object, so an override in a
             // native subclass runs instead of this class's own body.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -87,7 +87,7 @@ namespace JalmeTro.Shop.Offerwalls
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(identity);
             // The identity is passed as a native pointer in a one-slot argument array; a null
             // identity is passed on as a zero pointer.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetUserIdentity_Public_Virtual_Void_UserIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetUserIdentity_Public_Virtual_Void_UserIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -98,7 +98,7 @@ namespace JalmeTro.Shop.Offerwalls
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowOfferwallAd_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowOfferwallAd_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -113,7 +113,7 @@ namespace JalmeTro.Shop.Offerwalls
                 IntPtr* intPtr2 = null;
                 // The getter is also dispatched virtually, so a native override decides which icon
                 // is returned.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Icon_Public_Virtual_get_AssetReferenceTexture2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Icon_Public_Virtual_get_AssetReferenceTexture2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr4 = intPtr3;
                 AssetReferenceTexture2D assetReferenceTexture2D;

@@ -59,7 +59,7 @@ namespace JalmeTro.Media.Processing
 			// FileType is a value type wrapped in a managed box; the native method expects a
 			// pointer to its raw data, so the box is unboxed first.
 			intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(type));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FFmpegUtils.NativeMethodInfoPtr_GetTemporaryFilePath_Public_Static_String_FileType_0, IntPtr.Zero, (void**)intPtr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FFmpegUtils.NativeMethodInfoPtr_GetTemporaryFilePath_Public_Static_String_FileType_0, IntPtr.Zero, (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The returned native string is turned into a new managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -74,7 +74,7 @@ namespace JalmeTro.Media.Processing
 			// Strings are reference types, so the native string pointer is passed as is, without
 			// unboxing.
 			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(ext);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FFmpegUtils.NativeMethodInfoPtr_GetTemporaryFilePath_Public_Static_String_String_0, IntPtr.Zero, (void**)intPtr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FFmpegUtils.NativeMethodInfoPtr_GetTemporaryFilePath_Public_Static_String_String_0, IntPtr.Zero, (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -86,7 +86,7 @@ namespace JalmeTro.Media.Processing
 			IntPtr zero = IntPtr.Zero;
 			void* intPtr = null;
 			// The native method is private; it is reached only through this invoke.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FFmpegUtils.NativeMethodInfoPtr_TemporaryCachePath_Private_Static_String_0, IntPtr.Zero, (void**)intPtr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FFmpegUtils.NativeMethodInfoPtr_TemporaryCachePath_Private_Static_String_0, IntPtr.Zero, (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -98,7 +98,7 @@ namespace JalmeTro.Media.Processing
 			IntPtr zero = IntPtr.Zero;
 			void* intPtr = null;
 			// There is no return value; only the exception pointer is checked.
-			IL2CPP.il2cpp_runtime_invoke(FFmpegUtils.NativeMethodInfoPtr_ClearTemporaryCache_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(FFmpegUtils.NativeMethodInfoPtr_ClearTemporaryCache_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

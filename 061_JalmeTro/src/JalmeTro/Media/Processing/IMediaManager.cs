@@ -53,7 +53,7 @@ public class IMediaManager : Il2CppObjectBase
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(filepath);
 		// Resolves the override on the actual native object, so an implementing class's method
 		// runs rather than the abstract slot.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMetadata_Public_Abstract_Virtual_New_Task_1_MediaMetadata_AsyncContext_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMetadata_Public_Abstract_Virtual_New_Task_1_MediaMetadata_AsyncContext_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
 		// A native exception comes back through arg and is rethrown here, before the return value
 		// is read.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -78,7 +78,7 @@ public class IMediaManager : Il2CppObjectBase
 		// The nullable rect is boxed and unboxed to pass its raw value; a null cropRect fails here
 		// because the pointer conversion rejects null.
 		ptr[4] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cropRect));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenerateThumbnail_Public_Abstract_Virtual_New_Task_AsyncContext_String_String_MediaMetadata_Nullable_1_RectInt_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenerateThumbnail_Public_Abstract_Virtual_New_Task_AsyncContext_String_String_MediaMetadata_Nullable_1_RectInt_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		nint intPtr2 = intPtr;
 		return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Task>(intPtr2);

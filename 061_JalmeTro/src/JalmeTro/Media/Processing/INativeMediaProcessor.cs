@@ -51,7 +51,7 @@ public class INativeMediaProcessor : Il2CppObjectBase
 		void** ptr = stackalloc void*[2];
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctx);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(filepath);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMetadataTask_Public_Abstract_Virtual_New_Task_1_MediaMetadata_AsyncContext_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMetadataTask_Public_Abstract_Virtual_New_Task_1_MediaMetadata_AsyncContext_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
 		// Native exceptions surface as managed ones here; on that path the returned pointer is
 		// never used.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -74,7 +74,7 @@ public class INativeMediaProcessor : Il2CppObjectBase
 		// The crop value goes through the non-null pointer conversion, so passing null throws
 		// instead of meaning no crop.
 		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cropRect));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenerateVideoThumbnailTask_Public_Abstract_Virtual_New_Task_AsyncContext_String_String_Nullable_1_RectInt_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GenerateVideoThumbnailTask_Public_Abstract_Virtual_New_Task_AsyncContext_String_String_Nullable_1_RectInt_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		nint intPtr2 = intPtr;
 		return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Task>(intPtr2);
@@ -91,7 +91,7 @@ public class INativeMediaProcessor : Il2CppObjectBase
 		ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(outputPath);
 		// As with the video thumbnail, a null cropRect is rejected by the non-null conversion.
 		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cropRect));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GeneratePhotoThumbnailTask_Public_Abstract_Virtual_New_Task_AsyncContext_String_String_Nullable_1_RectInt_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GeneratePhotoThumbnailTask_Public_Abstract_Virtual_New_Task_AsyncContext_String_String_Nullable_1_RectInt_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		nint intPtr2 = intPtr;
 		// A zero result becomes null, not a completed task.

@@ -68,7 +68,7 @@ namespace Il2Cppfbs.networking.socket.crew
             // One slot for the builder; a static native method gets a zero receiver below.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCancelCrewInviteRequest_Public_Static_Offset_1_CancelCrewInviteRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCancelCrewInviteRequest_Public_Static_Offset_1_CancelCrewInviteRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The offset is built from the raw returned pointer, and is only meaningful for the
             // builder that produced it.

@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.crew
             IntPtr exc = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, (IntPtr) 0, (void**) args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, (IntPtr) 0, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.crew.ClientContent>(ret);
         }
@@ -86,7 +86,7 @@ namespace Il2Cppfbs.networking.socket.crew
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(IntPtr*) ((IntPtr) args + 1 * sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, (IntPtr) 0, (void**) args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, (IntPtr) 0, (void**) args, out exc);
             // The native method returns void, so the invoke result is not used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

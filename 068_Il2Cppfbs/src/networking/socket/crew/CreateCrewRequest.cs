@@ -72,7 +72,7 @@ namespace Il2Cppfbs.networking.socket.crew
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(IntPtr*) ((IntPtr) args + 1 * sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(flagOffset));
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFlag_Public_Static_Void_FlatBufferBuilder_Offset_1_CrewFlag_0, (IntPtr) 0, (void**) args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFlag_Public_Static_Void_FlatBufferBuilder_Offset_1_CrewFlag_0, (IntPtr) 0, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.networking.socket.crew
             IntPtr exc = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateCrewRequest_Public_Static_Offset_1_CreateCrewRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateCrewRequest_Public_Static_Offset_1_CreateCrewRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) args, out exc);
             // Any exception thrown by native code surfaces here, so no offset is returned for a
             // failed table.
             Il2CppException.RaiseExceptionIfNecessary(exc);

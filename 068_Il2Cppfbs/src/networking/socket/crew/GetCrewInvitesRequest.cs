@@ -49,7 +49,7 @@ namespace Il2Cppfbs.networking.socket.crew
             // A null builder is passed on as a null pointer, not rejected here.
             param[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance argument is zero.
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewInvitesRequest_Public_Static_Offset_1_GetCrewInvitesRequest_FlatBufferBuilder_0, IntPtr.Zero, param, ref exception);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewInvitesRequest_Public_Static_Offset_1_GetCrewInvitesRequest_FlatBufferBuilder_0, IntPtr.Zero, param, out exception);
             // A native exception is rethrown here as a managed one, so no offset is built from a
             // failed call.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

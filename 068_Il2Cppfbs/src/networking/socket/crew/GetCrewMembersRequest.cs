@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.crew
             // A null builder is passed on as a null pointer, not checked here.
             param[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance argument is zero.
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewMembersRequest_Public_Static_Offset_1_GetCrewMembersRequest_FlatBufferBuilder_0, IntPtr.Zero, param, ref exception);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewMembersRequest_Public_Static_Offset_1_GetCrewMembersRequest_FlatBufferBuilder_0, IntPtr.Zero, param, out exception);
             // A native exception becomes a managed throw, and no offset is returned.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Wraps the returned pointer as the typed offset of this request.

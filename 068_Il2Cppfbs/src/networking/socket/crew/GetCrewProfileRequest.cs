@@ -52,7 +52,7 @@ public sealed class GetCrewProfileRequest : Il2CppSystem.ValueType
 		// static, so no instance is passed.
 		ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// The boxed offset value returned here is handed straight to the Offset wrapper.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewProfileRequest_Public_Static_Offset_1_GetCrewProfileRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewProfileRequest_Public_Static_Offset_1_GetCrewProfileRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
 		return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.crew.GetCrewProfileRequest>(intPtr);
 	}

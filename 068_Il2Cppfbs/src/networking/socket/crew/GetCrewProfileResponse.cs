@@ -43,7 +43,7 @@ public sealed class GetCrewProfileResponse : Il2CppSystem.ValueType
 			void** ptr = null;
 			// This is a value type, so the getter is invoked on the unboxed data and not on the
 			// box. Passing the box would shift every field read.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CrewProfile_Public_get_Nullable_1_CrewProfile_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref val);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CrewProfile_Public_get_Nullable_1_CrewProfile_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out val);
 			// This must run before the result is wrapped. On a native exception, intPtr is not a
 			// valid Nullable.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);

@@ -51,7 +51,7 @@ public sealed class GetJoinRequestsRequest : Il2CppSystem.ValueType
 		// surfaces from the native side.
 		ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// A zero target marks a static call.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetJoinRequestsRequest_Public_Static_Offset_1_GetJoinRequestsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetJoinRequestsRequest_Public_Static_Offset_1_GetJoinRequestsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
 		// Wraps the returned boxed offset. This is only reached when no exception was raised.
 		return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.crew.GetJoinRequestsRequest>(intPtr);

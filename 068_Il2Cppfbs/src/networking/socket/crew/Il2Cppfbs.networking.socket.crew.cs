@@ -48,7 +48,7 @@ public sealed class CreateCrewResponse : Il2CppSystem.ValueType
                 // Instance methods on a value type take a pointer to the unboxed data, not to the
                 // box, so the this pointer is unboxed before the call; a null wrapper throws in
                 // Il2CppObjectBaseToPtrNotNull before any native call.
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // A native exception is only reported through exc; this rethrows it as a managed
                 // exception before the result is used.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ public sealed class CreateCrewResponse : Il2CppSystem.ValueType
                 IntPtr* param = null;
                 // Same unboxed-this call as Crew; the Wallet is optional in the table and comes
                 // back wrapped in a Nullable.
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.user.Wallet>(intPtr);
             }
@@ -137,7 +137,7 @@ public sealed class CrewUpdatedEvent : Il2CppSystem.ValueType
             {
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.crew.Crew>(intPtr);
             }
@@ -158,7 +158,7 @@ public sealed class CrewUpdatedEvent : Il2CppSystem.ValueType
             {
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_CrewRank_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_CrewRank_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns the enum boxed; unboxing and dereferencing copies the
                 // CrewRank value out, so this relies on the managed CrewRank having the same size
@@ -222,7 +222,7 @@ public sealed class DisbandCrewRequest : Il2CppSystem.ValueType
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance pointer is IntPtr.Zero.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartDisbandCrewRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartDisbandCrewRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -236,7 +236,7 @@ public sealed class DisbandCrewRequest : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDisbandCrewRequest_Public_Static_Offset_1_DisbandCrewRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDisbandCrewRequest_Public_Static_Offset_1_DisbandCrewRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The offset is built over the returned pointer rather than unboxed to an int.
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.crew.DisbandCrewRequest>(intPtr);
@@ -333,7 +333,7 @@ public sealed class FindCrewsRequest : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFindCrewsRequest_Public_Static_Offset_1_FindCrewsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFindCrewsRequest_Public_Static_Offset_1_FindCrewsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.crew.FindCrewsRequest>(intPtr);
         }
@@ -393,7 +393,7 @@ public sealed class FindCrewsResponse : Il2CppSystem.ValueType
             {
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CrewProfilesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CrewProfilesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The length comes back boxed and is unboxed here as a 32-bit int; a table without
                 // the vector reads as whatever the native getter returns for an absent field.

@@ -101,7 +101,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			// The instance pointer is unboxed because this is a value type: the native getter
 			// reads the struct's fields directly and would misread a boxed object header.
-			nint num = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the enum boxed, so the value is copied out of the box; the
 			// caller owns a plain copy with no tie to the native object.
@@ -118,7 +118,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		// IntPtr.Zero as the instance because the method is static.
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(_bb);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, intPtr, ref zero);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, intPtr, out zero);
 		// A native exception is stored in the out slot instead of unwinding through managed
 		// frames; this rethrows it as a managed exception before the return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -135,7 +135,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(_bb);
 		*(nint*)((nuint)(nint)intPtr + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, intPtr, ref zero);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new ServerContent(returnValue);
 	}
@@ -152,7 +152,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		nint exc = default(nint);
 		// The instance is passed unboxed because the native method is an instance method on a
 		// value type and expects a pointer to the struct data, not to the boxed object.
-		nint num = IL2CPP.il2cpp_runtime_invoke(ServerContent.MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(ServerContent.MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppSystem.Nullable<TTable>(num);
 	}
@@ -166,7 +166,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		// method called must match ContentType; the code here does not check that.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsCreateCrewResponse_Public_CreateCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsCreateCrewResponse_Public_CreateCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CreateCrewResponse(returnValue);
 	}
@@ -177,7 +177,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsDisbandCrewResponse_Public_DisbandCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsDisbandCrewResponse_Public_DisbandCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new DisbandCrewResponse(returnValue);
 	}
@@ -188,7 +188,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsFindCrewsResponse_Public_FindCrewsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsFindCrewsResponse_Public_FindCrewsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new FindCrewsResponse(returnValue);
 	}
@@ -199,7 +199,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewMembersResponse_Public_GetCrewMembersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewMembersResponse_Public_GetCrewMembersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetCrewMembersResponse(returnValue);
 	}
@@ -210,7 +210,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewActivitiesResponse_Public_GetCrewActivitiesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewActivitiesResponse_Public_GetCrewActivitiesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetCrewActivitiesResponse(returnValue);
 	}
@@ -221,7 +221,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewRoomsResponse_Public_GetCrewRoomsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewRoomsResponse_Public_GetCrewRoomsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetCrewRoomsResponse(returnValue);
 	}
@@ -232,7 +232,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsJoinCrewResponse_Public_JoinCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsJoinCrewResponse_Public_JoinCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new JoinCrewResponse(returnValue);
 	}
@@ -243,7 +243,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsQuitCrewResponse_Public_QuitCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsQuitCrewResponse_Public_QuitCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new QuitCrewResponse(returnValue);
 	}
@@ -254,7 +254,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSendCrewInvitationResponse_Public_SendCrewInvitationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSendCrewInvitationResponse_Public_SendCrewInvitationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SendCrewInvitationResponse(returnValue);
 	}
@@ -265,7 +265,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSetMemberStatusResponse_Public_SetMemberStatusResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSetMemberStatusResponse_Public_SetMemberStatusResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SetMemberStatusResponse(returnValue);
 	}
@@ -276,7 +276,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdateCrewResponse_Public_UpdateCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdateCrewResponse_Public_UpdateCrewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new UpdateCrewResponse(returnValue);
 	}
@@ -287,7 +287,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetJoinRequestsResponse_Public_GetJoinRequestsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetJoinRequestsResponse_Public_GetJoinRequestsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetJoinRequestsResponse(returnValue);
 	}
@@ -298,7 +298,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsNewJoinRequestEvent_Public_NewJoinRequestEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsNewJoinRequestEvent_Public_NewJoinRequestEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new NewJoinRequestEvent(returnValue);
 	}
@@ -309,7 +309,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewProfileResponse_Public_GetCrewProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewProfileResponse_Public_GetCrewProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetCrewProfileResponse(returnValue);
 	}
@@ -320,7 +320,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsCrewUpdatedEvent_Public_CrewUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsCrewUpdatedEvent_Public_CrewUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CrewUpdatedEvent(returnValue);
 	}
@@ -331,7 +331,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewInvitesResponse_Public_GetCrewInvitesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewInvitesResponse_Public_GetCrewInvitesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetCrewInvitesResponse(returnValue);
 	}
@@ -342,7 +342,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsCancelCrewInviteResponse_Public_CancelCrewInviteResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsCancelCrewInviteResponse_Public_CancelCrewInviteResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CancelCrewInviteResponse(returnValue);
 	}

@@ -67,7 +67,7 @@ namespace Il2Cppfbs.networking.socket.crew
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so no instance pointer is passed; the one argument slot holds the
             // builder.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SetMemberStatusRequest.NativeMethodInfoPtr_EndSetMemberStatusRequest_Public_Static_Offset_1_SetMemberStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SetMemberStatusRequest.NativeMethodInfoPtr_EndSetMemberStatusRequest_Public_Static_Offset_1_SetMemberStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
             // Turns a native exception into a managed throw before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Closes the table started on the builder and wraps the returned offset, which is only

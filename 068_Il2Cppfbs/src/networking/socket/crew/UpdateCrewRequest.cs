@@ -74,7 +74,7 @@ namespace Il2Cppfbs.networking.socket.crew
             ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(flagOffset));
             // No return value; the flag slot is recorded in the table the builder currently has
             // open.
-            IL2CPP.il2cpp_runtime_invoke(UpdateCrewRequest.NativeMethodInfoPtr_AddFlag_Public_Static_Void_FlatBufferBuilder_Offset_1_CrewFlag_0, IntPtr.Zero, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(UpdateCrewRequest.NativeMethodInfoPtr_AddFlag_Public_Static_Void_FlatBufferBuilder_Offset_1_CrewFlag_0, IntPtr.Zero, ptr, out intPtr);
             // Rethrows any native failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.networking.socket.crew
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Closes the open table; the fields added before it become part of this request.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateCrewRequest.NativeMethodInfoPtr_EndUpdateCrewRequest_Public_Static_Offset_1_UpdateCrewRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateCrewRequest.NativeMethodInfoPtr_EndUpdateCrewRequest_Public_Static_Offset_1_UpdateCrewRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result is a position in this builder's buffer and has no meaning with another
             // builder.

@@ -78,7 +78,7 @@ public sealed class ClaimCrewChestCycleTierRequest : Il2CppSystem.ValueType
 		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimCrewChestCycleTierRequest_Public_Static_Offset_1_ClaimCrewChestCycleTierRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimCrewChestCycleTierRequest_Public_Static_Offset_1_ClaimCrewChestCycleTierRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out exception);
 		// Native exceptions are rethrown here, before the returned pointer is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new Il2CppGoogle.FlatBuffers.Offset<ClaimCrewChestCycleTierRequest>(val);

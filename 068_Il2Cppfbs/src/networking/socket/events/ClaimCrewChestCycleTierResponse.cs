@@ -42,7 +42,7 @@ public sealed class ClaimCrewChestCycleTierResponse : Il2CppSystem.ValueType
 			// The getter is an instance method on a value type, so it is given the unboxed data
 			// pointer, not the box. Passing the box would make the native code read its header as
 			// if it were the struct fields.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The int comes back boxed. It is unboxed and read after the exception check so that a
 			// failed call is never read.

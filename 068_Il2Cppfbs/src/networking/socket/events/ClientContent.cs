@@ -54,7 +54,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
         // A null builder becomes a null native argument here rather than a managed exception.
         __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method, so the instance argument is default.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, default, __params, ref exc_const);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, default, __params, out exc_const);
         // Rethrows a native exception as a managed one before the result is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(exc_const);
         // The returned pointer is wrapped as the boxed offset.
@@ -71,7 +71,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
         // The offset is unboxed so its raw struct data is passed, because the native method takes
         // the struct by value; a null offset throws before the call.
         __params[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, default, __params, ref exc_const);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, default, __params, out exc_const);
         // The native call returns nothing, so an exception is the only failure signal.
         Il2CppException.RaiseExceptionIfNecessary(exc_const);
     }

@@ -22,7 +22,7 @@ public sealed class CrewEventResult : Il2CppSystem.ValueType
             void** __params = null;
             // Value-type instance methods take the unboxed data pointer, not the box, as their
             // instance argument.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             // A null native string comes back as null.
             return IL2CPP.Il2CppStringToManaged(__result);
@@ -38,7 +38,7 @@ public sealed class CrewEventResult : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc_const = default;
             void** __params = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThemeIx_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThemeIx_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             // The boxed byte result is unboxed and read directly; a null result would be
             // dereferenced here.
@@ -55,7 +55,7 @@ public sealed class CrewEventResult : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc_const = default;
             void** __params = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -73,7 +73,7 @@ public sealed class CrewEventResult : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc_const = default;
             void** __params = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventEndsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventEndsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             // Reads the boxed 32-bit result as a signed int.
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
@@ -89,7 +89,7 @@ public sealed class CrewEventResult : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc_const = default;
             void** __params = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             // Reads the boxed result as unsigned, so it is never negative.
             return *(uint*)IL2CPP.il2cpp_object_unbox(__result);
@@ -105,7 +105,7 @@ public sealed class CrewEventResult : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc_const = default;
             void** __params = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tickets_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tickets_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             // Full 64-bit unsigned read, so large counts are not truncated.
             return *(ulong*)IL2CPP.il2cpp_object_unbox(__result);
@@ -121,7 +121,7 @@ public sealed class CrewEventResult : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc_const = default;
             void** __params = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             // The string is returned exactly as the native accessor gives it, with no checking.
             return IL2CPP.Il2CppStringToManaged(__result);

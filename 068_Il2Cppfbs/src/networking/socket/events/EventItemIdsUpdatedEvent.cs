@@ -21,7 +21,7 @@ public sealed class EventItemIdsUpdatedEvent : Il2CppSystem.ValueType
             IntPtr exc_const = default;
             void** __params = null;
             // Invoked on the unboxed struct data, as value-type instance methods require.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventItemIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventItemIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             // The boxed result is unboxed and read as a signed int.
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);

@@ -21,7 +21,7 @@ public sealed class EventUpdatedEvent : Il2CppSystem.ValueType
             IntPtr exc_const = default;
             void** __params = null;
             // The nullable result comes back boxed and is wrapped without being unboxed.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_Public_get_Nullable_1_Event_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc_const);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_Public_get_Nullable_1_Event_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc_const);
             Il2CppException.RaiseExceptionIfNecessary(exc_const);
             return new(__result);
         }

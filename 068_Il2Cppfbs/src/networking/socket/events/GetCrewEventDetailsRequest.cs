@@ -45,7 +45,7 @@ public sealed class GetCrewEventDetailsRequest : Il2CppSystem.ValueType
         *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Closes the table being built on this builder, so it must follow the matching start and
         // field adds on the same builder.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewEventDetailsRequest_Public_Static_Offset_1_GetCrewEventDetailsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)array, ref exception);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewEventDetailsRequest_Public_Static_Offset_1_GetCrewEventDetailsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)array, out exception);
         nint val2 = exception;
         Il2CppException.RaiseExceptionIfNecessary(val2);
         // The returned native value is wrapped as a typed offset so it can only be used where this

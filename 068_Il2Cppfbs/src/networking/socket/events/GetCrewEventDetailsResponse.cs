@@ -49,7 +49,7 @@ public sealed class GetCrewEventDetailsResponse : Il2CppSystem.ValueType
             void** intPtr = null;
             // Instance accessors on a value type need the unboxed data pointer as their this
             // argument.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             nint val2 = exception;
             Il2CppException.RaiseExceptionIfNecessary(val2);
             // Native string becomes a managed string; a null native string becomes null.
@@ -69,7 +69,7 @@ public sealed class GetCrewEventDetailsResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(IntPtr);
             void** intPtr = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventStartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventStartsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             nint val2 = exception;
             Il2CppException.RaiseExceptionIfNecessary(val2);
             // The int comes back boxed, so it is unboxed and read directly from the box.
@@ -86,7 +86,7 @@ public sealed class GetCrewEventDetailsResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(IntPtr);
             void** intPtr = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventEndsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventEndsIn_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             nint val2 = exception;
             Il2CppException.RaiseExceptionIfNecessary(val2);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
@@ -102,7 +102,7 @@ public sealed class GetCrewEventDetailsResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(IntPtr);
             void** intPtr = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             nint val2 = exception;
             Il2CppException.RaiseExceptionIfNecessary(val2);
             return IL2CPP.Il2CppStringToManaged(val);
@@ -118,7 +118,7 @@ public sealed class GetCrewEventDetailsResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(IntPtr);
             void** intPtr = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThemeBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThemeBannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             nint val2 = exception;
             Il2CppException.RaiseExceptionIfNecessary(val2);
             return IL2CPP.Il2CppStringToManaged(val);
@@ -138,7 +138,7 @@ public sealed class GetCrewEventDetailsResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(IntPtr);
             void** intPtr = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MembersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MembersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             nint val2 = exception;
             Il2CppException.RaiseExceptionIfNecessary(val2);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
@@ -157,7 +157,7 @@ public sealed class GetCrewEventDetailsResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default(IntPtr);
             void** intPtr = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TicketsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TicketsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             nint val2 = exception;
             Il2CppException.RaiseExceptionIfNecessary(val2);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);

@@ -34,7 +34,7 @@ public sealed class GetCrewRecentEventPerformanceRequest : Il2CppSystem.ValueTyp
         void** array = stackalloc void*[1];
         *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static native method, so no instance pointer is passed.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewRecentEventPerformanceRequest_Public_Static_Offset_1_GetCrewRecentEventPerformanceRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)array, ref exception);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCrewRecentEventPerformanceRequest_Public_Static_Offset_1_GetCrewRecentEventPerformanceRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)array, out exception);
         nint val2 = exception;
         Il2CppException.RaiseExceptionIfNecessary(val2);
         // Offset to the finished table, used to finish the buffer or nest it in another message.

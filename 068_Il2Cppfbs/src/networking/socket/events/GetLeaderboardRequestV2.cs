@@ -76,7 +76,7 @@ GetLeaderboardRequestV2.NativeMethodInfoPtr_EndGetLeaderboardRequestV2_Public_St
         // A null builder gives a zero pointer, and that goes to the native side unchecked.
         param_values[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A static method, so the instance argument is IntPtr.Zero.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetLeaderboardRequestV2_Public_Static_Offset_1_GetLeaderboardRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)param_values, ref exception);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetLeaderboardRequestV2_Public_Static_Offset_1_GetLeaderboardRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)param_values, out exception);
         // Rethrows a native exception on the managed side before the result is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.events.GetLeaderboardRequestV2>(ptr);

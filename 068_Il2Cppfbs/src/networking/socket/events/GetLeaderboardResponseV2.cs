@@ -58,7 +58,7 @@ GetLeaderboardResponseV2.NativeMethodInfoPtr_get_LocalTicketsToNextRank_Public_g
             nint* param_values = null;
             // Instance methods on a value type get the unboxed data pointer as "this", not the
             // boxed object.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RanksLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_values, ref exception);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RanksLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_values, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value-type results boxed, so the int is read from the unboxed
             // payload.
@@ -79,7 +79,7 @@ GetLeaderboardResponseV2.NativeMethodInfoPtr_get_LocalTicketsToNextRank_Public_g
             nint exception = default;
             nint* param_values = null;
             // Same unboxed "this" rule as RanksLength.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalRank_Public_get_Nullable_1_Rank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_values, ref exception);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalRank_Public_get_Nullable_1_Rank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_values, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Wraps the returned pointer as is. Callers should check HasValue before reading the
             // Rank.
@@ -101,7 +101,7 @@ GetLeaderboardResponseV2.NativeMethodInfoPtr_get_LocalTicketsToNextRank_Public_g
             nint exception = default;
             nint* param_values = null;
             // The getter runs natively against the unboxed value.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalTicketsToNextRank_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_values, ref exception);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalTicketsToNextRank_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_values, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed 64-bit result is read straight from its payload.
             return *(ulong*)IL2CPP.il2cpp_object_unbox(ptr);

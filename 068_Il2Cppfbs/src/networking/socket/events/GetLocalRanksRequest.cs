@@ -62,7 +62,7 @@ GetLocalRanksRequest.NativeMethodInfoPtr_EndGetLocalRanksRequest_Public_Static_O
         // zero.
         param_values[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A static call, so no instance pointer is passed.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetLocalRanksRequest_Public_Static_Offset_1_GetLocalRanksRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param_values, ref exception);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetLocalRanksRequest_Public_Static_Offset_1_GetLocalRanksRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param_values, out exception);
         // Native exceptions surface here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.events.GetLocalRanksRequest>(ptr);

@@ -26,7 +26,7 @@ public sealed class GetLocalRanksResponse : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetLocalRanksResponse.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_Rank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetLocalRanksResponse.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_Rank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return new Il2CppSystem.Nullable<Il2Cppfbs.events.Rank>(obj);
     }
@@ -40,7 +40,7 @@ public sealed class GetLocalRanksResponse : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetLocalRanksResponse.NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Rank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetLocalRanksResponse.NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Rank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return new Il2CppSystem.Nullable<Il2Cppfbs.events.Rank>(obj);
     }
@@ -54,7 +54,7 @@ public sealed class GetLocalRanksResponse : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetLocalRanksResponse.NativeMethodInfoPtr_get_Entry_Public_get_Nullable_1_Rank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetLocalRanksResponse.NativeMethodInfoPtr_get_Entry_Public_get_Nullable_1_Rank_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return new Il2CppSystem.Nullable<Il2Cppfbs.events.Rank>(obj);
     }

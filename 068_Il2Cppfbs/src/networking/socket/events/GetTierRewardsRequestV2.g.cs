@@ -35,7 +35,7 @@ public sealed class GetTierRewardsRequestV2 : Il2CppSystem.ValueType
       ptr
     };
     IntPtr exception = IntPtr.Zero;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsRequestV2.NativeMethodInfoPtr_EndGetTierRewardsRequestV2_Public_Static_Offset_1_GetTierRewardsRequestV2_FlatBufferBuilder_0, (IntPtr) (void*) null, (void**) intPtr, ref exception);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsRequestV2.NativeMethodInfoPtr_EndGetTierRewardsRequestV2_Public_Static_Offset_1_GetTierRewardsRequestV2_FlatBufferBuilder_0, (IntPtr) (void*) null, (void**) intPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     return new Il2CppGoogle.FlatBuffers.Offset<GetTierRewardsRequestV2>(num);
   }

@@ -28,7 +28,7 @@ public sealed class GetTierRewardsResponseV2 : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsResponseV2.NativeMethodInfoPtr_get_Rank_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsResponseV2.NativeMethodInfoPtr_get_Rank_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(ulong*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -42,7 +42,7 @@ public sealed class GetTierRewardsResponseV2 : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsResponseV2.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsResponseV2.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(int*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -56,7 +56,7 @@ public sealed class GetTierRewardsResponseV2 : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsResponseV2.NativeMethodInfoPtr_get_TicketsToNext_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsResponseV2.NativeMethodInfoPtr_get_TicketsToNext_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(ulong*) IL2CPP.il2cpp_object_unbox(num);
     }
@@ -70,7 +70,7 @@ public sealed class GetTierRewardsResponseV2 : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsResponseV2.NativeMethodInfoPtr_get_Tickets_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetTierRewardsResponseV2.NativeMethodInfoPtr_get_Tickets_Public_get_UInt64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       return *(ulong*) IL2CPP.il2cpp_object_unbox(num);
     }

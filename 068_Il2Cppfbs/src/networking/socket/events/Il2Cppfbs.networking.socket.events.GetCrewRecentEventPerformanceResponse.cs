@@ -37,7 +37,7 @@ namespace Il2Cppfbs.networking.socket.events
                 // Native instance methods on a value type expect a pointer to the unboxed data,
                 // not to the box header.
                 IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultsLength_Public_get_Int32_0, self, (void**)null, ref ex);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultsLength_Public_get_Int32_0, self, (void**)null, out ex);
                 // Rethrows any native exception as a managed one before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The invoke result is a boxed int, so it is unboxed and dereferenced to get the

@@ -82,7 +82,7 @@ namespace Il2Cppfbs.networking.socket.events
             IntPtr* __arg1 = stackalloc IntPtr[1];
             *__arg1 = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance pointer is zero.
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetEventInfoRequest_Public_Static_Offset_1_GetEventInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__arg1, ref ex);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetEventInfoRequest_Public_Static_Offset_1_GetEventInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__arg1, out ex);
             // Surfaces native failures, such as ending a table that was never started, as managed
             // exceptions.
             Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -34,7 +34,7 @@ namespace Il2Cppfbs.networking.socket.events
                 // The getter runs on the unboxed struct data, as native value-type methods
                 // require.
                 IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventInfo_Public_get_Nullable_1_EventInfo_0, self, (void**)null, ref ex);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventInfo_Public_get_Nullable_1_EventInfo_0, self, (void**)null, out ex);
                 // Native exceptions become managed ones before the result is wrapped.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Callers must check HasValue; the event info is empty when the message omits it.

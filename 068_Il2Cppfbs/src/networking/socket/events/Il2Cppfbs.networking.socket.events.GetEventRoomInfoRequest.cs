@@ -78,7 +78,7 @@ namespace Il2Cppfbs.networking.socket.events
             IntPtr* __arg1 = stackalloc IntPtr[1];
             *__arg1 = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call, so no instance pointer is passed.
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetEventRoomInfoRequest_Public_Static_Offset_1_GetEventRoomInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__arg1, ref ex);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetEventRoomInfoRequest_Public_Static_Offset_1_GetEventRoomInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__arg1, out ex);
             // Turns a native failure into a managed exception before the offset is used.
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The offset locates the finished table in the builder's buffer.

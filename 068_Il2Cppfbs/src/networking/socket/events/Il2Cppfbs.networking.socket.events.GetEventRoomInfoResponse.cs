@@ -33,7 +33,7 @@ namespace Il2Cppfbs.networking.socket.events
                 IntPtr ex = IntPtr.Zero;
                 // Native value-type getters take a pointer to the unboxed data.
                 IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventRoomInfo_Public_get_Nullable_1_EventRoomInfo_0, self, (void**)null, ref ex);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventRoomInfo_Public_get_Nullable_1_EventRoomInfo_0, self, (void**)null, out ex);
                 // Raises native exceptions before the result is wrapped.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Empty when the message carries no room info; check HasValue before reading.

@@ -38,7 +38,7 @@ public sealed class IncrementLuckyTokenBoostRequest : Il2CppSystem.ValueType {
 		// pointer is passed in the invoke below.
 		nint* args = stackalloc nint[1];
 		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
-		nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementLuckyTokenBoostRequest.NativeMethodInfoPtr_EndIncrementLuckyTokenBoostRequest_Public_Static_Offset_1_IncrementLuckyTokenBoostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+		nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementLuckyTokenBoostRequest.NativeMethodInfoPtr_EndIncrementLuckyTokenBoostRequest_Public_Static_Offset_1_IncrementLuckyTokenBoostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 		// Rethrows any native exception as a managed one before the result pointer is used.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return new Offset<IncrementLuckyTokenBoostRequest>(resultPtr);

@@ -38,7 +38,7 @@ public sealed class IncrementLuckyTokenBoostResponse : Il2CppSystem.ValueType {
 			// The getter is an instance method on a value type, so it is passed the unboxed struct
 			// data rather than the box; passing the box pointer would make the method read the
 			// object header as fields.
-			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementLuckyTokenBoostResponse.NativeMethodInfoPtr_get_Ltb_Public_get_Nullable_1_LuckyTokenBoost_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, ref exceptionPtr);
+			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementLuckyTokenBoostResponse.NativeMethodInfoPtr_get_Ltb_Public_get_Nullable_1_LuckyTokenBoost_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The result wraps the returned pointer as a native Nullable; callers must check
 			// HasValue, since an absent field comes back as an empty value and not as an
@@ -57,7 +57,7 @@ public sealed class IncrementLuckyTokenBoostResponse : Il2CppSystem.ValueType {
 			nint* args = null;
 			// Same unboxed receiver as Ltb; the wallet is optional in the message and is read the
 			// same way.
-			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementLuckyTokenBoostResponse.NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, ref exceptionPtr);
+			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementLuckyTokenBoostResponse.NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.events.EventWallet>(resultPtr);
 		}

@@ -36,7 +36,7 @@ public sealed class PartyTimeStartedEvent : Il2CppSystem.ValueType {
 			nint* args = null;
 			// The receiver is the unboxed struct data, as the native getter of a value type
 			// expects.
-			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PartyTimeStartedEvent.NativeMethodInfoPtr_get_PartyTimePct_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, ref exceptionPtr);
+			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PartyTimeStartedEvent.NativeMethodInfoPtr_get_PartyTimePct_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The native invoke returns primitive results boxed, so the float is read back out of
 			// the box; reading resultPtr directly would read the object header instead.
@@ -52,7 +52,7 @@ public sealed class PartyTimeStartedEvent : Il2CppSystem.ValueType {
 		{
 			nint exceptionPtr = IntPtr.Zero;
 			nint* args = null;
-			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PartyTimeStartedEvent.NativeMethodInfoPtr_get_PartyTimeDuration_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, ref exceptionPtr);
+			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PartyTimeStartedEvent.NativeMethodInfoPtr_get_PartyTimeDuration_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// Likewise the int comes back boxed and is unboxed before the read.
 			return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);

@@ -43,7 +43,7 @@ public sealed class ReceivedEventRewardsEvent : Il2CppSystem.ValueType {
 			nint* args = null;
 			// The result is a native string pointer, not a boxed value, so it is converted
 			// directly and not unboxed.
-			nint stringPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReceivedEventRewardsEvent.NativeMethodInfoPtr_get_Title_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, ref exceptionPtr);
+			nint stringPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReceivedEventRewardsEvent.NativeMethodInfoPtr_get_Title_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The converter turns the native string into a new managed one; an absent title in the
 			// message therefore reaches the caller as whatever the native getter returns, which is
@@ -61,7 +61,7 @@ public sealed class ReceivedEventRewardsEvent : Il2CppSystem.ValueType {
 			nint exceptionPtr = IntPtr.Zero;
 			nint* args = null;
 			// The unboxed struct is the receiver, as for every instance getter on this value type.
-			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReceivedEventRewardsEvent.NativeMethodInfoPtr_get_ParticipationTickets_Public_get_Nullable_1_NullableInt_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, ref exceptionPtr);
+			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReceivedEventRewardsEvent.NativeMethodInfoPtr_get_ParticipationTickets_Public_get_Nullable_1_NullableInt_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// Wrapped as a native Nullable of NullableInt, so there are two layers of optionality:
 			// whether the field is present at all, and whether the inner value is set.
@@ -81,7 +81,7 @@ public sealed class ReceivedEventRewardsEvent : Il2CppSystem.ValueType {
 		{
 			nint exceptionPtr = IntPtr.Zero;
 			nint* args = null;
-			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReceivedEventRewardsEvent.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, ref exceptionPtr);
+			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReceivedEventRewardsEvent.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)args, out exceptionPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The boxed int result is unboxed before the read, as with every primitive return from
 			// the native invoke.

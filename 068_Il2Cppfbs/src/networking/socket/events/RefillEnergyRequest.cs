@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.events
             void** __args = stackalloc void*[1];
             // Static native method, so no instance is passed and the builder is the only argument.
             __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRefillEnergyRequest_Public_Static_Offset_1_RefillEnergyRequest_FlatBufferBuilder_0, System.IntPtr.Zero, __args, ref ___exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRefillEnergyRequest_Public_Static_Offset_1_RefillEnergyRequest_FlatBufferBuilder_0, System.IntPtr.Zero, __args, out ___exception);
             // A native exception is turned into a managed throw before the result is read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             return new Il2CppGoogle.FlatBuffers.Offset<RefillEnergyRequest>(__result);

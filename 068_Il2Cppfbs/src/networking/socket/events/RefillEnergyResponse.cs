@@ -51,7 +51,7 @@ namespace Il2Cppfbs.networking.socket.events
             void** __args = null;
             // Instance method on a value type, so it is called on the unboxed data rather than on
             // the box itself.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Energy_Public_get_Nullable_1_Energy_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref ___exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Energy_Public_get_Nullable_1_Energy_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out ___exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
             // Wraps the boxed Nullable the native call returned; a missing field gives an empty
             // Nullable, not an exception.

@@ -75,7 +75,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
             void** ptr = null;
             // ServerContent is a value type. Native instance methods on it expect a pointer to the
             // struct's data, not to the box, so the wrapper's pointer is unboxed before the call.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num2);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num2);
             // The exception check must come before the result is unboxed. If the call threw, val
             // is not a valid boxed value.
             Il2CppException.RaiseExceptionIfNecessary(num2);
@@ -146,7 +146,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
         // The native method is static, so the instance pointer passed is IntPtr.Zero.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned pointer is wrapped directly, with no extra native allocation. After any
         // native exception has already been raised.
@@ -168,7 +168,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
         *(ptr + 1UL * (ulong)sizeof(IntPtr)/8UL) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new ServerContent(intPtr);
     }
@@ -202,7 +202,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         // Content is generic on the native side, so there is no single method pointer. The nested
         // store class builds and caches one pointer per TTable the first time that TTable is used
         // here.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(ServerContent.MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num2);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(ServerContent.MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num2);
         Il2CppException.RaiseExceptionIfNecessary(num2);
         // The returned pointer is wrapped as an Il2CppSystem.Nullable<TTable>, and the caller
         // checks whether it holds a value. Nothing here checks that TTable matches ContentType.
@@ -219,7 +219,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         // Each ContentAs accessor reads the union payload as one specific table type. Nothing in
         // this wrapper compares that type with ContentType, so callers check ContentType first and
         // call only the matching accessor.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetEventInfoResponse_Public_GetEventInfoResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetEventInfoResponse_Public_GetEventInfoResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         // The result wraps whatever pointer the native call returns. A mismatched call still
         // yields a wrapper, with no managed error.
@@ -235,7 +235,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         void** ptr = null;
         // Same pattern: the instance is unboxed to a struct pointer, no arguments are passed, and
         // the exception is checked before wrapping.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetEventRoomInfoResponse_Public_GetEventRoomInfoResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetEventRoomInfoResponse_Public_GetEventRoomInfoResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new GetEventRoomInfoResponse(intPtr);
     }
@@ -249,7 +249,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         void** ptr = null;
         // Reads the payload as IncrementLuckyTokenBoostResponse. Valid only when ContentType names
         // that variant.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsIncrementLuckyTokenBoostResponse_Public_IncrementLuckyTokenBoostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsIncrementLuckyTokenBoostResponse_Public_IncrementLuckyTokenBoostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new IncrementLuckyTokenBoostResponse(intPtr);
     }
@@ -263,7 +263,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         void** ptr = null;
         // Reads the payload as GetTierRewardsResponse. A separate V2 accessor exists, so the tag
         // decides which of the two applies.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetTierRewardsResponse_Public_GetTierRewardsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetTierRewardsResponse_Public_GetTierRewardsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new GetTierRewardsResponse(intPtr);
     }
@@ -276,7 +276,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as RefillEnergyResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsRefillEnergyResponse_Public_RefillEnergyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsRefillEnergyResponse_Public_RefillEnergyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new RefillEnergyResponse(intPtr);
     }
@@ -289,7 +289,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as ClaimCrewChestCycleTierResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsClaimCrewChestCycleTierResponse_Public_ClaimCrewChestCycleTierResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsClaimCrewChestCycleTierResponse_Public_ClaimCrewChestCycleTierResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new ClaimCrewChestCycleTierResponse(intPtr);
     }
@@ -303,7 +303,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         void** ptr = null;
         // Reads the payload as GetLeaderboardResponse. ContentAsGetLeaderboardResponseV2 is a
         // separate variant and must not be swapped in for it.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetLeaderboardResponse_Public_GetLeaderboardResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetLeaderboardResponse_Public_GetLeaderboardResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new GetLeaderboardResponse(intPtr);
     }
@@ -316,7 +316,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as StartPartyTimeResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsStartPartyTimeResponse_Public_StartPartyTimeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsStartPartyTimeResponse_Public_StartPartyTimeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new StartPartyTimeResponse(intPtr);
     }
@@ -329,7 +329,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as PartyTimeStartedEvent. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsPartyTimeStartedEvent_Public_PartyTimeStartedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsPartyTimeStartedEvent_Public_PartyTimeStartedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new PartyTimeStartedEvent(intPtr);
     }
@@ -343,7 +343,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         void** ptr = null;
         // The style variants return types from the style namespace, so the fully qualified name
         // tells them apart from same-named types elsewhere.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsstyle_SubmitOutfitResponse_Public_SubmitOutfitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsstyle_SubmitOutfitResponse_Public_SubmitOutfitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.style.SubmitOutfitResponse(intPtr);
     }
@@ -356,7 +356,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as style GetContestantsResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsstyle_GetContestantsResponse_Public_GetContestantsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsstyle_GetContestantsResponse_Public_GetContestantsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.style.GetContestantsResponse(intPtr);
     }
@@ -369,7 +369,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as style JudgeContestantsResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsstyle_JudgeContestantsResponse_Public_JudgeContestantsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsstyle_JudgeContestantsResponse_Public_JudgeContestantsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.style.JudgeContestantsResponse(intPtr);
     }
@@ -383,7 +383,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         void** ptr = null;
         // Reads the payload as style IncrementEntryLuckyTokenBoostResponse, which is distinct from
         // the non-style IncrementLuckyTokenBoostResponse accessor.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsstyle_IncrementEntryLuckyTokenBoostResponse_Public_IncrementEntryLuckyTokenBoostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsstyle_IncrementEntryLuckyTokenBoostResponse_Public_IncrementEntryLuckyTokenBoostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.style.IncrementEntryLuckyTokenBoostResponse(intPtr);
     }
@@ -396,7 +396,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as prank PrankResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsprank_PrankResponse_Public_PrankResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsprank_PrankResponse_Public_PrankResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.prank.PrankResponse(intPtr);
     }
@@ -409,7 +409,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as donate DonateResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsdonate_DonateResponse_Public_DonateResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsdonate_DonateResponse_Public_DonateResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.donate.DonateResponse(intPtr);
     }
@@ -422,7 +422,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as donate ScavengeResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsdonate_ScavengeResponse_Public_ScavengeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsdonate_ScavengeResponse_Public_ScavengeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.donate.ScavengeResponse(intPtr);
     }
@@ -435,7 +435,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as ReceivedEventRewardsEvent. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsReceivedEventRewardsEvent_Public_ReceivedEventRewardsEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsReceivedEventRewardsEvent_Public_ReceivedEventRewardsEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new ReceivedEventRewardsEvent(intPtr);
     }
@@ -448,7 +448,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as EventUpdatedEvent. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsEventUpdatedEvent_Public_EventUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsEventUpdatedEvent_Public_EventUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new EventUpdatedEvent(intPtr);
     }
@@ -461,7 +461,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as ShowCountdownPartyTimePopupEvent. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsShowCountdownPartyTimePopupEvent_Public_ShowCountdownPartyTimePopupEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsShowCountdownPartyTimePopupEvent_Public_ShowCountdownPartyTimePopupEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new ShowCountdownPartyTimePopupEvent(intPtr);
     }
@@ -474,7 +474,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as GetCrewRecentEventPerformanceResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewRecentEventPerformanceResponse_Public_GetCrewRecentEventPerformanceResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewRecentEventPerformanceResponse_Public_GetCrewRecentEventPerformanceResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new GetCrewRecentEventPerformanceResponse(intPtr);
     }
@@ -487,7 +487,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as GetCrewEventDetailsResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewEventDetailsResponse_Public_GetCrewEventDetailsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetCrewEventDetailsResponse_Public_GetCrewEventDetailsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new GetCrewEventDetailsResponse(intPtr);
     }
@@ -501,7 +501,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         void** ptr = null;
         // Reads the payload as GetLeaderboardResponseV2, which is distinct from the version
         // without V2.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetLeaderboardResponseV2_Public_GetLeaderboardResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetLeaderboardResponseV2_Public_GetLeaderboardResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new GetLeaderboardResponseV2(intPtr);
     }
@@ -515,7 +515,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         void** ptr = null;
         // Reads the payload as GetTierRewardsResponseV2, which is distinct from the version
         // without V2.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetTierRewardsResponseV2_Public_GetTierRewardsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetTierRewardsResponseV2_Public_GetTierRewardsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new GetTierRewardsResponseV2(intPtr);
     }
@@ -528,7 +528,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as EventItemIdsUpdatedEvent. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsEventItemIdsUpdatedEvent_Public_EventItemIdsUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsEventItemIdsUpdatedEvent_Public_EventItemIdsUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new EventItemIdsUpdatedEvent(intPtr);
     }
@@ -541,7 +541,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as ootd GetOOTDInfoResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsootd_GetOOTDInfoResponse_Public_GetOOTDInfoResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsootd_GetOOTDInfoResponse_Public_GetOOTDInfoResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.ootd.GetOOTDInfoResponse(intPtr);
     }
@@ -554,7 +554,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as ootd SubmitOOTDResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsootd_SubmitOOTDResponse_Public_SubmitOOTDResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsootd_SubmitOOTDResponse_Public_SubmitOOTDResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.ootd.SubmitOOTDResponse(intPtr);
     }
@@ -567,7 +567,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as GetLocalRanksResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetLocalRanksResponse_Public_GetLocalRanksResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetLocalRanksResponse_Public_GetLocalRanksResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new GetLocalRanksResponse(intPtr);
     }
@@ -580,7 +580,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr num = default(IntPtr);
         void** ptr = null;
         // Reads the payload as ootd CheckOOTDResponse. Valid only for that tag.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsootd_CheckOOTDResponse_Public_CheckOOTDResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsootd_CheckOOTDResponse_Public_CheckOOTDResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new Il2Cppfbs.networking.socket.events.ootd.CheckOOTDResponse(intPtr);
     }

@@ -48,7 +48,7 @@ namespace Il2Cppfbs.networking.socket.events
             // zero through to the native method.
             IntPtr* ptr2 = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
             // Static method, so the instance argument is zero.
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndStartPartyTimeRequest_Public_Static_Offset_1_StartPartyTimeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndStartPartyTimeRequest_Public_Static_Offset_1_StartPartyTimeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, out ptr);
             // Turns a captured native exception into a managed one before the result pointer is
             // used.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -53,7 +53,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
 		// One argument slot for the builder pointer passed to the native static method.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new Offset<ClientContent>(intPtr2);
 	}
@@ -68,7 +68,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// The offset is a value type, so its unboxed data is passed rather than the box pointer.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

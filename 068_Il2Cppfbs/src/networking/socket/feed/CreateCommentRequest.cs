@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			// Static native method, so the instance argument passed below is zero and the builder
 			// is the only argument.
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateCommentRequest_Public_Static_Offset_1_CreateCommentRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateCommentRequest_Public_Static_Offset_1_CreateCommentRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Rethrows a native exception as a managed one before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The invoke result is handed on directly as the constructor argument of the offset

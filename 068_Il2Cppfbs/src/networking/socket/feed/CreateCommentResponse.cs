@@ -48,7 +48,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				void** ptr = null;
 				// A value type's instance method needs the unboxed data pointer as its instance,
 				// not the boxed object.
-				System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comment_Public_get_Nullable_1_Comment_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comment_Public_get_Nullable_1_Comment_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new Il2CppSystem.Nullable<Il2Cppfbs.feed.Comment>(num);
 			}

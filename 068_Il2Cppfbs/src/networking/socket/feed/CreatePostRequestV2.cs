@@ -92,7 +92,7 @@ public sealed class CreatePostRequestV2 : Il2CppSystem.ValueType
 		*(IntPtr*)(ptr + (ulong)(UIntPtr)sizeof(IntPtr) / (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// A null instance pointer is passed because the method is static. Any native exception is
 		// captured in exc instead of unwinding through managed frames.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_CreateFileKeysVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_CreateFileKeysVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows the captured native exception as a managed one before the boxed result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed VectorOffset. Unboxing it and copying the struct out
@@ -113,7 +113,7 @@ public sealed class CreatePostRequestV2 : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(IntPtr*)(ptr + (ulong)(UIntPtr)sizeof(IntPtr) / (ulong)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(clothesOffset));
 		// The returned pointer is ignored because the native method returns void.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_AddClothes_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_AddClothes_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -125,7 +125,7 @@ public sealed class CreatePostRequestV2 : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(IntPtr*)(ptr + (ulong)(UIntPtr)sizeof(IntPtr) / (ulong)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(poseOffset));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_AddPose_Public_Static_Void_FlatBufferBuilder_Offset_1_Pose_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_AddPose_Public_Static_Void_FlatBufferBuilder_Offset_1_Pose_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -137,7 +137,7 @@ public sealed class CreatePostRequestV2 : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(IntPtr*)(ptr + (ulong)(UIntPtr)sizeof(IntPtr) / (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_CreateVisibleUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_CreateVisibleUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(VectorOffset*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -150,7 +150,7 @@ public sealed class CreatePostRequestV2 : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(IntPtr*)(ptr + (ulong)(UIntPtr)sizeof(IntPtr) / (ulong)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -162,7 +162,7 @@ public sealed class CreatePostRequestV2 : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(IntPtr*)(ptr + (ulong)(UIntPtr)sizeof(IntPtr) / (ulong)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(profileBackgroundOffset));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_AddProfileBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_AddProfileBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -177,7 +177,7 @@ public sealed class CreatePostRequestV2 : Il2CppSystem.ValueType
 		IntPtr exc = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_EndCreatePostRequestV2_Public_Static_Offset_1_CreatePostRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostRequestV2.NativeMethodInfoPtr_EndCreatePostRequestV2_Public_Static_Offset_1_CreatePostRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unlike the vector helpers, the returned pointer is wrapped directly instead of being
 		// unboxed and copied.

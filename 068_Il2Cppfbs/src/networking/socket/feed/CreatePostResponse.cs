@@ -36,7 +36,7 @@ public sealed class CreatePostResponse : Il2CppSystem.ValueType
 			IntPtr* ptr = null;
 			// Called on the unboxed value, because the method is an instance member of a value
 			// type and needs its data pointer, not the box.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostResponse.NativeMethodInfoPtr_get_Post_Public_get_Nullable_1_Post_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePostResponse.NativeMethodInfoPtr_get_Post_Public_get_Nullable_1_Post_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// An absent post comes back as an empty Nullable, not as an exception, so callers must
 			// check it has a value.

@@ -53,7 +53,7 @@ public sealed class CreateUploadLinksRequest : Il2CppSystem.ValueType
         *var_1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(var_1 + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
         // Static method, so no instance pointer is passed.
-        var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRequestsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_UploadLinkRequest_0, IntPtr.Zero, var_1,  ref var_0);
+        var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRequestsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_UploadLinkRequest_0, IntPtr.Zero, var_1,  out var_0);
         // Must run before the result is read, because a failed call leaves no valid boxed return
         // value.
         Il2CppException.RaiseExceptionIfNecessary(var_0);
@@ -69,7 +69,7 @@ public sealed class CreateUploadLinksRequest : Il2CppSystem.ValueType
         nint var_0 = default;
         void** var_1 = stackalloc void*[1];
         *var_1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-        var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateUploadLinksRequest_Public_Static_Offset_1_CreateUploadLinksRequest_FlatBufferBuilder_0, IntPtr.Zero, var_1,  ref var_0);
+        var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateUploadLinksRequest_Public_Static_Offset_1_CreateUploadLinksRequest_FlatBufferBuilder_0, IntPtr.Zero, var_1,  out var_0);
         Il2CppException.RaiseExceptionIfNecessary(var_0);
         // Wraps the boxed return object rather than copying out a struct as CreateRequestsVector
         // does.

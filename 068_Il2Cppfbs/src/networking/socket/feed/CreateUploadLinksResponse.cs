@@ -47,7 +47,7 @@ public sealed class CreateUploadLinksResponse : Il2CppSystem.ValueType
             nint var_1 = default;
             // Value-type instance methods take the unboxed data pointer as their receiver, not the
             // boxed object.
-            var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinksLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(var_0), null,  ref var_1);
+            var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinksLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(var_0), null,  out var_1);
             // Native exceptions are rethrown as managed ones before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(var_1);
             // The int result arrives boxed and is read through the unboxed pointer.

@@ -52,7 +52,7 @@ public sealed class DeleteCommentRequest : Il2CppSystem.ValueType
         void** var_1 = stackalloc void*[1];
         *var_1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static call, so the instance argument is zero.
-        var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteCommentRequest_Public_Static_Offset_1_DeleteCommentRequest_FlatBufferBuilder_0, IntPtr.Zero, var_1,  ref var_0);
+        var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteCommentRequest_Public_Static_Offset_1_DeleteCommentRequest_FlatBufferBuilder_0, IntPtr.Zero, var_1,  out var_0);
         // Raises before the return value is wrapped, so a failed call never yields an offset.
         Il2CppException.RaiseExceptionIfNecessary(var_0);
         // The offset wraps the returned boxed object directly.

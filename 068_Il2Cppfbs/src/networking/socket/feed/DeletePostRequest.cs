@@ -47,7 +47,7 @@ public sealed class DeletePostRequest : Il2CppSystem.ValueType
         void** var_1 = stackalloc void*[1];
         *var_1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method, so no instance pointer is given.
-        var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeletePostRequest_Public_Static_Offset_1_DeletePostRequest_FlatBufferBuilder_0, IntPtr.Zero, var_1,  ref var_0);
+        var var_2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeletePostRequest_Public_Static_Offset_1_DeletePostRequest_FlatBufferBuilder_0, IntPtr.Zero, var_1,  out var_0);
         // Must precede wrapping the result.
         Il2CppException.RaiseExceptionIfNecessary(var_0);
         // Wraps the returned boxed object as the offset.

@@ -30,7 +30,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			*arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Static native method, so the instance argument is IntPtr.Zero. The builder is passed
 			// as its native pointer, so it must already wrap a live native FlatBufferBuilder.
-			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FollowUserRequest.NativeMethodInfoPtr_EndFollowUserRequest_Public_Static_Offset_1_FollowUserRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FollowUserRequest.NativeMethodInfoPtr_EndFollowUserRequest_Public_Static_Offset_1_FollowUserRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)arguments, out exception);
 			// Rethrows a native exception as a managed one before the result pointer is used. The
 			// result is invalid when the call failed.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -31,7 +31,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IntPtr exception = default(IntPtr);
 				// The getter is an instance method on a value type, so it is given the unboxed
 				// data pointer rather than the boxed object.
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FollowUserResponse.NativeMethodInfoPtr_get_Outcome_Public_get_FollowOutcomeType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FollowUserResponse.NativeMethodInfoPtr_get_Outcome_Public_get_FollowOutcomeType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The runtime returns the enum boxed, so it is unboxed and read as
 				// FollowOutcomeType. This assumes the native enum has the same underlying size.

@@ -29,7 +29,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			*arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Static native call, so it takes no instance. Its return value is ignored because the
 			// native method returns void.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAnnouncementListRequest.NativeMethodInfoPtr_StartGetAnnouncementListRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)arguments, ref exception);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAnnouncementListRequest.NativeMethodInfoPtr_StartGetAnnouncementListRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -40,7 +40,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAnnouncementListRequest.NativeMethodInfoPtr_EndGetAnnouncementListRequest_Public_Static_Offset_1_GetAnnouncementListRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAnnouncementListRequest.NativeMethodInfoPtr_EndGetAnnouncementListRequest_Public_Static_Offset_1_GetAnnouncementListRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The offset is only valid inside the buffer of the builder that was passed in.
 			return new Offset<GetAnnouncementListRequest>(result);

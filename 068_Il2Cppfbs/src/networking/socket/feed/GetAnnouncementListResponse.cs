@@ -33,7 +33,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IntPtr exception = default(IntPtr);
 				// The instance getter runs on the unboxed struct data, as value-type methods
 				// expect.
-				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAnnouncementListResponse.NativeMethodInfoPtr_get_AnnouncementListLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAnnouncementListResponse.NativeMethodInfoPtr_get_AnnouncementListLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The count comes back boxed and is unboxed as a 32-bit int.
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);

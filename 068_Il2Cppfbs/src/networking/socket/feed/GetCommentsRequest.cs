@@ -54,7 +54,7 @@ public sealed class GetCommentsRequest : Il2CppSystem.ValueType
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCommentsRequest_Public_Static_Offset_1_GetCommentsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCommentsRequest_Public_Static_Offset_1_GetCommentsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned offset is only meaningful inside the builder that produced it.
 		return new Il2CppGoogle.FlatBuffers.Offset<GetCommentsRequest>(intPtr2);

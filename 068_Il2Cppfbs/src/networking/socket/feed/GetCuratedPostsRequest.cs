@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.socket.feed {
             // call is made.
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(filterOffset));
             // Static method, so the instance pointer is IntPtr.Zero.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PostFilter_0, IntPtr.Zero, (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PostFilter_0, IntPtr.Zero, (void**)__args, out exc);
             if (exc != (IntPtr)0) throw new Il2CppException(exc);
         }
 
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.networking.socket.feed {
             IntPtr exc = default;
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCuratedPostsRequest_Public_Static_Offset_1_GetCuratedPostsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCuratedPostsRequest_Public_Static_Offset_1_GetCuratedPostsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out exc);
             if (exc != (IntPtr)0) throw new Il2CppException(exc);
             // The native result is the boxed Offset, which is wrapped without unboxing here.
             return new Offset<GetCuratedPostsRequest>(ret);

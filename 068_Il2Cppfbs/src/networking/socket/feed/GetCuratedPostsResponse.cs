@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.feed {
                 var __args = (IntPtr*) null;
                 // The getter is an instance method on a value type, so it receives the unboxed
                 // data pointer as its instance.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                 if (exc != (IntPtr)0) throw new Il2CppException(exc);
                 // The runtime returns the int boxed; it is unboxed and read as a 32-bit value.
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.feed {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var __args = (IntPtr*) null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                 if (exc != (IntPtr)0) throw new Il2CppException(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }

@@ -44,7 +44,7 @@ namespace Il2Cppfbs.networking.socket.feed {
             // Passes null straight through when builder is null, leaving the native side to fail,
             // which comes back as the exception below.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetExplorePostsRequest_Public_Static_Offset_1_GetExplorePostsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetExplorePostsRequest_Public_Static_Offset_1_GetExplorePostsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out exc);
             if (exc != (IntPtr)0) throw new Il2CppException(exc);
             // Wraps the boxed Offset the runtime returned.
             return new Offset<GetExplorePostsRequest>(ret);

@@ -37,7 +37,7 @@ namespace Il2Cppfbs.networking.socket.feed {
                 var __args = (IntPtr*) null;
                 // The instance call goes through the unboxed struct data, because the native
                 // getter expects a value-type instance pointer.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out exc);
                 if (exc != (IntPtr)0) throw new Il2CppException(exc);
                 // Unboxes the returned Int32 result.
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);

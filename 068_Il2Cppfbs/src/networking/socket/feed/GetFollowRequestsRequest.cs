@@ -82,7 +82,7 @@ public sealed class GetFollowRequestsRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// A zero instance pointer is passed because the native method is static.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFollowRequestsRequest_Public_Static_Offset_1_GetFollowRequestsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFollowRequestsRequest_Public_Static_Offset_1_GetFollowRequestsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows a native failure as a managed exception before the result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<GetFollowRequestsRequest>(result);

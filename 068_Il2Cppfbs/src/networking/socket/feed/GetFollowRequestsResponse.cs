@@ -47,7 +47,7 @@ public sealed class GetFollowRequestsResponse : Il2CppSystem.ValueType
 			void** param = null;
 			// The instance is a value type, so the method gets the unboxed data pointer, not the
 			// boxed object.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			// Rethrows a native failure before the boxed result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the int boxed; unboxing yields a pointer to the four-byte value.

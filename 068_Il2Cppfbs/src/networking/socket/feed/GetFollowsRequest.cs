@@ -77,7 +77,7 @@ public sealed class GetFollowsRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static target, so the instance pointer is zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFollowsRequest_Public_Static_Offset_1_GetFollowsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFollowsRequest_Public_Static_Offset_1_GetFollowsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows a native error before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<GetFollowsRequest>(result);

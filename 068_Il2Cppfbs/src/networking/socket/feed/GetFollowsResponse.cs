@@ -48,7 +48,7 @@ public sealed class GetFollowsResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			void** param = null;
 			// Value-type instance methods take the unboxed data pointer as their receiver.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FollowsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FollowsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result comes back boxed and is read through its unboxed pointer.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -70,7 +70,7 @@ public sealed class GetFollowsResponse : Il2CppSystem.ValueType
 			void** param = null;
 			// Same unboxed-receiver call as for FollowsLength, bound to the descriptor-count
 			// method instead.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			// Rethrows a native failure before the result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);

@@ -71,7 +71,7 @@ public sealed class GetFriendsRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so no instance pointer is passed.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFriendsRequest_Public_Static_Offset_1_GetFriendsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFriendsRequest_Public_Static_Offset_1_GetFriendsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows a native failure before the offset is built.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<GetFriendsRequest>(result);

@@ -43,7 +43,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IntPtr intPtr = IntPtr.Zero;
 				// The receiver is unboxed because the native getter runs on the struct value, not
 				// on the boxed object.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetFriendsResponse.NativeMethodInfoPtr_get_FriendsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetFriendsResponse.NativeMethodInfoPtr_get_FriendsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				// A native exception comes back in intPtr and must be raised here, before the
 				// result pointer is read.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -65,7 +65,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetFriendsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetFriendsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
@@ -82,7 +82,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetFriendsResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetFriendsResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}

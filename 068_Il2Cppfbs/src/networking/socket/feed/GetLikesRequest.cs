@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			IntPtr intPtr = IntPtr.Zero;
 			// A zero instance pointer is passed because the native method is static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetLikesRequest.NativeMethodInfoPtr_EndGetLikesRequest_Public_Static_Offset_1_GetLikesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetLikesRequest.NativeMethodInfoPtr_EndGetLikesRequest_Public_Static_Offset_1_GetLikesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out intPtr);
 			// Raises any native exception before the returned offset is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppGoogle.FlatBuffers.Offset<GetLikesRequest>(intPtr2);

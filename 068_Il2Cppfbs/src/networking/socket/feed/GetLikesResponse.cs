@@ -44,7 +44,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IntPtr intPtr = IntPtr.Zero;
 				// The getter runs on the unboxed struct value, so the receiver pointer is unboxed
 				// first.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetLikesResponse.NativeMethodInfoPtr_get_LikersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetLikesResponse.NativeMethodInfoPtr_get_LikersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				// Any native exception must be raised before the result pointer is dereferenced.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				// Same unbox, invoke and check sequence as LikersLength.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetLikesResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetLikesResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}

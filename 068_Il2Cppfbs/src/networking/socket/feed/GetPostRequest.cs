@@ -40,7 +40,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			IntPtr intPtr = IntPtr.Zero;
 			// A zero instance pointer is passed because the method is static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetPostRequest.NativeMethodInfoPtr_EndGetPostRequest_Public_Static_Offset_1_GetPostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetPostRequest.NativeMethodInfoPtr_EndGetPostRequest_Public_Static_Offset_1_GetPostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out intPtr);
 			// Native exceptions surface here, before the offset is built.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppGoogle.FlatBuffers.Offset<GetPostRequest>(intPtr2);

@@ -38,7 +38,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IntPtr intPtr = IntPtr.Zero;
 				// The getter runs on the unboxed struct, so the receiver is unboxed before the
 				// call.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetPostResponse.NativeMethodInfoPtr_get_Post_Public_get_Nullable_1_Post_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetPostResponse.NativeMethodInfoPtr_get_Post_Public_get_Nullable_1_Post_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				// Raises any native exception before the result is wrapped.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The nullable result is wrapped from the returned pointer rather than read as a

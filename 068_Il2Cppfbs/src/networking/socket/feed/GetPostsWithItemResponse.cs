@@ -37,7 +37,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				void* ptr = null;
 				// The instance is unboxed so the native getter receives a pointer to the struct
 				// data, as value-type instance methods expect; no arguments are passed.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native result comes back boxed, so it is unboxed and read as a 32-bit int.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -53,7 +53,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed boolean is read as a single byte, and any nonzero value counts as
 				// true.

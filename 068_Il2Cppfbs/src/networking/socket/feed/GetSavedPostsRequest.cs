@@ -53,7 +53,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Static method, so the instance pointer is zero.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetSavedPostsRequest_Public_Static_Offset_1_GetSavedPostsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetSavedPostsRequest_Public_Static_Offset_1_GetSavedPostsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed Offset result is wrapped directly without unboxing.
 			return new Offset<GetSavedPostsRequest>(intPtr);

@@ -35,7 +35,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IntPtr exc = default(IntPtr);
 				void* ptr = null;
 				// Passes the unboxed struct pointer as the instance, with no arguments.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed int result is unboxed and read directly.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.socket.feed
 				IntPtr exc = default(IntPtr);
 				void* ptr = null;
 				// The struct is unboxed so the native getter receives the value-type instance.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Reads the boxed bool as one byte; any nonzero value counts as true.
 				return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;

@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			// throws here.
 			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(filterOffset));
 			// Static call, so the instance pointer is zero.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PostFilter_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PostFilter_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -79,7 +79,7 @@ namespace Il2Cppfbs.networking.socket.feed
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTaggedPostsRequest_Public_Static_Offset_1_GetTaggedPostsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTaggedPostsRequest_Public_Static_Offset_1_GetTaggedPostsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Wraps the boxed Offset result without unboxing it.
 			return new Offset<GetTaggedPostsRequest>(intPtr);

@@ -58,7 +58,7 @@ public sealed class GetTaggedPostsResponse : global::Il2CppSystem.ValueType
 			global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception = default;
 			void** args = null;
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TopPostsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TopPostsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -73,7 +73,7 @@ public sealed class GetTaggedPostsResponse : global::Il2CppSystem.ValueType
 			global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception = default;
 			void** args = null;
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecentPostsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecentPostsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -88,7 +88,7 @@ public sealed class GetTaggedPostsResponse : global::Il2CppSystem.ValueType
 			global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception = default;
 			void** args = null;
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagBannedReason_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagBannedReason_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
 		}

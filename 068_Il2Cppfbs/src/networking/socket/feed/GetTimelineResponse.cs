@@ -58,7 +58,7 @@ public sealed class GetTimelineResponse : global::Il2CppSystem.ValueType
 			global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception = default;
 			void** args = null;
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -73,7 +73,7 @@ public sealed class GetTimelineResponse : global::Il2CppSystem.ValueType
 			global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception = default;
 			void** args = null;
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnnouncementBar_Public_get_Nullable_1_AnnouncementBar_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnnouncementBar_Public_get_Nullable_1_AnnouncementBar_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.feed.announcements.AnnouncementBar>(result);
 		}
@@ -88,7 +88,7 @@ public sealed class GetTimelineResponse : global::Il2CppSystem.ValueType
 			global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception = default;
 			void** args = null;
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -53,7 +53,7 @@ public sealed class HidePostFromProfileRequest : global::Il2CppSystem.ValueType
 		global::System.IntPtr exception = default;
 		global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 		args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndHidePostFromProfileRequest_Public_Static_Offset_1_HidePostFromProfileRequest_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)args, ref exception);
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndHidePostFromProfileRequest_Public_Static_Offset_1_HidePostFromProfileRequest_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)args, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new global::Il2CppGoogle.FlatBuffers.Offset<HidePostFromProfileRequest>(result);
 	}

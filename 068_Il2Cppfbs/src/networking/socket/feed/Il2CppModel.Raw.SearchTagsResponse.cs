@@ -66,7 +66,7 @@ namespace Il2Cppfbs.networking.socket.feed
                 IntPtr intPtr = default(IntPtr);
                 // The struct is unboxed so the getter runs on the value itself and not on a boxed
                 // copy's header.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchTagsResponse.NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchTagsResponse.NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // Any native exception is rethrown here before the result pointer is read, since
                 // that pointer is not valid after a failure.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -86,7 +86,7 @@ namespace Il2Cppfbs.networking.socket.feed
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchTagsResponse.NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchTagsResponse.NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -103,7 +103,7 @@ namespace Il2Cppfbs.networking.socket.feed
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchTagsResponse.NativeMethodInfoPtr_get_SuggestedLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchTagsResponse.NativeMethodInfoPtr_get_SuggestedLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -120,7 +120,7 @@ namespace Il2Cppfbs.networking.socket.feed
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchTagsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchTagsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed result is read as a one-byte bool, which matches the native Boolean
                 // layout.

@@ -53,7 +53,7 @@ namespace Il2Cppfbs.networking.socket.feed
             // native code as a zero pointer.
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A static method, so IntPtr.Zero is passed as the instance.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SearchUsersRequest.NativeMethodInfoPtr_EndSearchUsersRequest_Public_Static_Offset_1_SearchUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref arg);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SearchUsersRequest.NativeMethodInfoPtr_EndSearchUsersRequest_Public_Static_Offset_1_SearchUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out arg);
             // Throws before the offset is wrapped if the native call failed.
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return new Offset<SearchUsersRequest>(intPtr);

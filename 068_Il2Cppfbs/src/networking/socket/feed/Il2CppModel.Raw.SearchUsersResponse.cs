@@ -66,7 +66,7 @@ namespace Il2Cppfbs.networking.socket.feed
                 IntPtr intPtr = default(IntPtr);
                 // The getter is invoked on the unboxed struct so it reads the table position
                 // stored in it.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // Native exceptions surface here as managed ones, before the returned pointer is
                 // touched.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -86,7 +86,7 @@ namespace Il2Cppfbs.networking.socket.feed
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -104,7 +104,7 @@ namespace Il2Cppfbs.networking.socket.feed
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_SuggestedLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_SuggestedLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -121,7 +121,7 @@ namespace Il2Cppfbs.networking.socket.feed
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Read as a single-byte bool from the boxed return value.
                 return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -139,7 +139,7 @@ namespace Il2Cppfbs.networking.socket.feed
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SearchUsersResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }

@@ -39,7 +39,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
 		// The native root reader positions the struct at the root table of the buffer. The buffer
 		// must hold a complete ServerContent message, starting at its current position.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new ServerContent(intPtr);
 	}
@@ -57,7 +57,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
 		// A static method takes IntPtr.Zero as its instance argument. The argument array must list
 		// _bb first and obj second, matching the native signature.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped as it is. The result is a separate wrapper, not the obj
 		// passed in.
@@ -83,7 +83,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 			// A value-type instance method must receive a pointer to the unboxed data as its
 			// "this" argument, not the box. Passing the box would make the native method read the
 			// object header as its own fields.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 			// This must run before the unbox below. Otherwise a native exception would surface as
 			// a bad memory read instead of a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -103,7 +103,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		// The method pointer is looked up per closed TTable through the nested generic class. Each
 		// distinct TTable therefore pays the reflection cost once, on first use, and reuses the
 		// pointer after that.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The wrapper is built straight from the returned pointer. Whether it holds a value is
 		// decided by the native Nullable, not by any check here.
@@ -120,7 +120,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		// This follows the same calling pattern as every accessor below. It passes the unboxed
 		// instance, takes no arguments, raises any native exception, and then wraps the returned
 		// pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetTimelineResponse_Public_GetTimelineResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetTimelineResponse_Public_GetTimelineResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result wraps the returned pointer directly. Its validity rests on ContentType having
 		// matched.
@@ -134,7 +134,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCommentsResponse_Public_GetCommentsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCommentsResponse_Public_GetCommentsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetCommentsResponse(intPtr);
 	}
@@ -146,7 +146,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetPostsResponse_Public_GetPostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetPostsResponse_Public_GetPostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetPostsResponse(intPtr);
 	}
@@ -158,7 +158,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateCommentResponse_Public_CreateCommentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateCommentResponse_Public_CreateCommentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CreateCommentResponse(intPtr);
 	}
@@ -170,7 +170,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreatePostResponse_Public_CreatePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreatePostResponse_Public_CreatePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CreatePostResponse(intPtr);
 	}
@@ -182,7 +182,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeletePostResponse_Public_DeletePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeletePostResponse_Public_DeletePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new DeletePostResponse(intPtr);
 	}
@@ -194,7 +194,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteCommentResponse_Public_DeleteCommentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteCommentResponse_Public_DeleteCommentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new DeleteCommentResponse(intPtr);
 	}
@@ -206,7 +206,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLikePostResponse_Public_LikePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLikePostResponse_Public_LikePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new LikePostResponse(intPtr);
 	}
@@ -218,7 +218,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLikeCommentResponse_Public_LikeCommentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLikeCommentResponse_Public_LikeCommentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new LikeCommentResponse(intPtr);
 	}
@@ -230,7 +230,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFollowUserResponse_Public_FollowUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFollowUserResponse_Public_FollowUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new FollowUserResponse(intPtr);
 	}
@@ -242,7 +242,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFollowsResponse_Public_GetFollowsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFollowsResponse_Public_GetFollowsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetFollowsResponse(intPtr);
 	}
@@ -254,7 +254,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetActiveRoomsResponse_Public_GetActiveRoomsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetActiveRoomsResponse_Public_GetActiveRoomsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetActiveRoomsResponse(intPtr);
 	}
@@ -266,7 +266,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetBatchFollowResponse_Public_GetBatchFollowResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetBatchFollowResponse_Public_GetBatchFollowResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetBatchFollowResponse(intPtr);
 	}
@@ -278,7 +278,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFriendsResponse_Public_GetFriendsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFriendsResponse_Public_GetFriendsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetFriendsResponse(intPtr);
 	}
@@ -290,7 +290,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetPostResponse_Public_GetPostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetPostResponse_Public_GetPostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetPostResponse(intPtr);
 	}
@@ -302,7 +302,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserFollowedEvent_Public_UserFollowedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserFollowedEvent_Public_UserFollowedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new UserFollowedEvent(intPtr);
 	}
@@ -314,7 +314,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchRoomsResponse_Public_SearchRoomsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchRoomsResponse_Public_SearchRoomsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SearchRoomsResponse(intPtr);
 	}
@@ -326,7 +326,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchUsersResponse_Public_SearchUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchUsersResponse_Public_SearchUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SearchUsersResponse(intPtr);
 	}
@@ -338,7 +338,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchTagsResponse_Public_SearchTagsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchTagsResponse_Public_SearchTagsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SearchTagsResponse(intPtr);
 	}
@@ -350,7 +350,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUploadMediaResponse_Public_UploadMediaResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUploadMediaResponse_Public_UploadMediaResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new UploadMediaResponse(intPtr);
 	}
@@ -362,7 +362,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetExplorePostsResponse_Public_GetExplorePostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetExplorePostsResponse_Public_GetExplorePostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetExplorePostsResponse(intPtr);
 	}
@@ -374,7 +374,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateRepostResponse_Public_CreateRepostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateRepostResponse_Public_CreateRepostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CreateRepostResponse(intPtr);
 	}
@@ -386,7 +386,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetTaggedPostsResponse_Public_GetTaggedPostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetTaggedPostsResponse_Public_GetTaggedPostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetTaggedPostsResponse(intPtr);
 	}
@@ -398,7 +398,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsReportFeedContentResponse_Public_ReportFeedContentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsReportFeedContentResponse_Public_ReportFeedContentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new ReportFeedContentResponse(intPtr);
 	}
@@ -410,7 +410,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRespondToFollowRequestResponse_Public_RespondToFollowRequestResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRespondToFollowRequestResponse_Public_RespondToFollowRequestResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new RespondToFollowRequestResponse(intPtr);
 	}
@@ -422,7 +422,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFollowRequestsResponse_Public_GetFollowRequestsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFollowRequestsResponse_Public_GetFollowRequestsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetFollowRequestsResponse(intPtr);
 	}
@@ -434,7 +434,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserRequestedFollowEvent_Public_UserRequestedFollowEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserRequestedFollowEvent_Public_UserRequestedFollowEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new UserRequestedFollowEvent(intPtr);
 	}
@@ -446,7 +446,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPromotePostResponse_Public_PromotePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPromotePostResponse_Public_PromotePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new PromotePostResponse(intPtr);
 	}
@@ -458,7 +458,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetLikesResponse_Public_GetLikesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetLikesResponse_Public_GetLikesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetLikesResponse(intPtr);
 	}
@@ -470,7 +470,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRepostsResponse_Public_GetRepostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRepostsResponse_Public_GetRepostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetRepostsResponse(intPtr);
 	}
@@ -482,7 +482,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNewFeedNotificationEvent_Public_NewFeedNotificationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNewFeedNotificationEvent_Public_NewFeedNotificationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new NewFeedNotificationEvent(intPtr);
 	}
@@ -494,7 +494,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateUploadLinksResponse_Public_CreateUploadLinksResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateUploadLinksResponse_Public_CreateUploadLinksResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CreateUploadLinksResponse(intPtr);
 	}
@@ -506,7 +506,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdatePostResponse_Public_UpdatePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdatePostResponse_Public_UpdatePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new UpdatePostResponse(intPtr);
 	}
@@ -518,7 +518,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDesignContestResponse_Public_GetDesignContestResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDesignContestResponse_Public_GetDesignContestResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetDesignContestResponse(intPtr);
 	}
@@ -530,7 +530,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetContestSubmissionsResponse_Public_GetContestSubmissionsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetContestSubmissionsResponse_Public_GetContestSubmissionsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetContestSubmissionsResponse(intPtr);
 	}
@@ -542,7 +542,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetAnnouncementListResponse_Public_GetAnnouncementListResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetAnnouncementListResponse_Public_GetAnnouncementListResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetAnnouncementListResponse(intPtr);
 	}
@@ -554,7 +554,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRemoveFollowerResponse_Public_RemoveFollowerResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRemoveFollowerResponse_Public_RemoveFollowerResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new RemoveFollowerResponse(intPtr);
 	}
@@ -566,7 +566,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTranslateContentResponse_Public_TranslateContentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTranslateContentResponse_Public_TranslateContentResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new TranslateContentResponse(intPtr);
 	}
@@ -578,7 +578,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLogLookImpressionResponse_Public_LogLookImpressionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLogLookImpressionResponse_Public_LogLookImpressionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new LogLookImpressionResponse(intPtr);
 	}
@@ -590,7 +590,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSavedPostsResponse_Public_GetSavedPostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSavedPostsResponse_Public_GetSavedPostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetSavedPostsResponse(intPtr);
 	}
@@ -602,7 +602,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSavePostResponse_Public_SavePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSavePostResponse_Public_SavePostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SavePostResponse(intPtr);
 	}
@@ -614,7 +614,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCuratedPostsResponse_Public_GetCuratedPostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCuratedPostsResponse_Public_GetCuratedPostsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetCuratedPostsResponse(intPtr);
 	}
@@ -626,7 +626,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsHidePostFromProfileResponse_Public_HidePostFromProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsHidePostFromProfileResponse_Public_HidePostFromProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new HidePostFromProfileResponse(intPtr);
 	}
@@ -638,7 +638,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetPostsWithItemResponse_Public_GetPostsWithItemResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetPostsWithItemResponse_Public_GetPostsWithItemResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetPostsWithItemResponse(intPtr);
 	}
@@ -650,7 +650,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNotInterestedInPostResponse_Public_NotInterestedInPostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNotInterestedInPostResponse_Public_NotInterestedInPostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new NotInterestedInPostResponse(intPtr);
 	}

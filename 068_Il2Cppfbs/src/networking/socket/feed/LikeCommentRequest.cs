@@ -73,7 +73,7 @@ namespace Il2Cppfbs.networking.socket.feed
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)builder);
             // A null instance pointer is passed because the target method is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLikeCommentRequest_Public_Static_Offset_1_LikeCommentRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLikeCommentRequest_Public_Static_Offset_1_LikeCommentRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             // A native exception is rethrown here as a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<LikeCommentRequest>(intPtr);

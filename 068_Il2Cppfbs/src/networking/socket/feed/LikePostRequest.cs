@@ -71,7 +71,7 @@ namespace Il2Cppfbs.networking.socket.feed
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)builder);
             // The instance pointer is zero because the target method is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLikePostRequest_Public_Static_Offset_1_LikePostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLikePostRequest_Public_Static_Offset_1_LikePostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             // Any native exception is surfaced here before the returned offset is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<LikePostRequest>(intPtr);

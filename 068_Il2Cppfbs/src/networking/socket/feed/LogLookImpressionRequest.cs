@@ -91,7 +91,7 @@ namespace Il2Cppfbs.networking.socket.feed
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)builder);
             // The method is static, so no instance pointer is given.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLogLookImpressionRequest_Public_Static_Offset_1_LogLookImpressionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLogLookImpressionRequest_Public_Static_Offset_1_LogLookImpressionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             // A native exception is raised in managed code here instead of returning a bad offset.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<LogLookImpressionRequest>(intPtr);

@@ -33,7 +33,7 @@ public sealed class NewFeedNotificationEvent : global::Il2CppSystem.ValueType
 			void* intPtr = null;
 			// The instance is a value type, so the unboxed data pointer is passed as the receiver
 			// rather than the boxed object.
-			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Type_Public_get_FeedNotificationType_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Type_Public_get_FeedNotificationType_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			// Rethrows any native exception as a managed one before the returned box is read.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The result comes back boxed; unboxing yields a pointer to the raw enum value, which
@@ -55,7 +55,7 @@ public sealed class NewFeedNotificationEvent : global::Il2CppSystem.ValueType
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void* intPtr = null;
-			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Sender_Public_get_Nullable_1_User_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Sender_Public_get_Nullable_1_User_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The boxed Nullable is wrapped directly, so callers must check HasValue before
 			// reading the user.
@@ -75,7 +75,7 @@ public sealed class NewFeedNotificationEvent : global::Il2CppSystem.ValueType
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void* intPtr = null;
-			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Post_Public_get_Nullable_1_Post_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Post_Public_get_Nullable_1_Post_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Callers must check HasValue; reading Value on an empty result fails in the native
 			// runtime.
@@ -96,7 +96,7 @@ public sealed class NewFeedNotificationEvent : global::Il2CppSystem.ValueType
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void* intPtr = null;
-			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Comment_Public_get_Nullable_1_Comment_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Comment_Public_get_Nullable_1_Comment_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.feed.Comment>(intPtr2);
 		}
@@ -114,7 +114,7 @@ public sealed class NewFeedNotificationEvent : global::Il2CppSystem.ValueType
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr zero = global::System.IntPtr.Zero;
 			void* intPtr = null;
-			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Toast_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref zero);
+			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NewFeedNotificationEvent.NativeMethodInfoPtr_get_Toast_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out zero);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// A native bool occupies one byte, so it is read through a bool pointer rather than as
 			// an int.

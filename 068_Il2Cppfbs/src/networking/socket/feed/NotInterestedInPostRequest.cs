@@ -30,7 +30,7 @@ public sealed class NotInterestedInPostRequest : global::Il2CppSystem.ValueType
 		// A null array becomes a null pointer, and the native call decides how that is treated.
 		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
 		// The method is static, so no instance pointer is passed.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NotInterestedInPostRequest.NativeMethodInfoPtr_CreateTagsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, default(global::System.IntPtr), (void**)ptr, ref zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NotInterestedInPostRequest.NativeMethodInfoPtr_CreateTagsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, default(global::System.IntPtr), (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		// VectorOffset is a plain struct, so the unboxed result is copied out by value.
 		return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -48,7 +48,7 @@ public sealed class NotInterestedInPostRequest : global::Il2CppSystem.ValueType
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NotInterestedInPostRequest.NativeMethodInfoPtr_CreateReasonsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_NotInterestedReason_0, default(global::System.IntPtr), (void**)ptr, ref zero);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NotInterestedInPostRequest.NativeMethodInfoPtr_CreateReasonsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_NotInterestedReason_0, default(global::System.IntPtr), (void**)ptr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -66,7 +66,7 @@ public sealed class NotInterestedInPostRequest : global::Il2CppSystem.ValueType
 		// A single argument slot is enough for the builder pointer.
 		global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
 		*intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NotInterestedInPostRequest.NativeMethodInfoPtr_EndNotInterestedInPostRequest_Public_Static_Offset_1_NotInterestedInPostRequest_FlatBufferBuilder_0, default(global::System.IntPtr), (void**)intPtr, ref zero);
+		global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NotInterestedInPostRequest.NativeMethodInfoPtr_EndNotInterestedInPostRequest_Public_Static_Offset_1_NotInterestedInPostRequest_FlatBufferBuilder_0, default(global::System.IntPtr), (void**)intPtr, out zero);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Offset is a generic struct proxy, so the boxed result is wrapped as it is rather than
 		// unboxed.

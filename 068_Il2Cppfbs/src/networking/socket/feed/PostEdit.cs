@@ -67,7 +67,7 @@ public sealed class PostEdit : Il2CppSystem.ValueType
         *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(poseOffset));
         // A null instance pointer is passed because the native method is static. The return value
         // is unused because the method returns void.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPose_Public_Static_Void_FlatBufferBuilder_Offset_1_Pose_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPose_Public_Static_Void_FlatBufferBuilder_Offset_1_Pose_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Turns a native exception into a managed one, so failures surface here and not later on.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -83,7 +83,7 @@ public sealed class PostEdit : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(backgroundOffset));
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -95,7 +95,7 @@ public sealed class PostEdit : Il2CppSystem.ValueType
         // EndPostEdit takes only the builder, so a single slot is enough.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPostEdit_Public_Static_Offset_1_PostEdit_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPostEdit_Public_Static_Offset_1_PostEdit_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Builds the managed Offset from the pointer returned by the native call.
         return new global::Il2CppGoogle.FlatBuffers.Offset<PostEdit>(returnValue);

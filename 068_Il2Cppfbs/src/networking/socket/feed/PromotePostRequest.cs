@@ -49,7 +49,7 @@ public sealed class PromotePostRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The instance pointer is zero because the target is static.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPromotePostRequest_Public_Static_Offset_1_PromotePostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPromotePostRequest_Public_Static_Offset_1_PromotePostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Raises any native exception that the call recorded.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native return pointer is wrapped as a typed offset for this table.

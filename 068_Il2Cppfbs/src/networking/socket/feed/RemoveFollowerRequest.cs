@@ -47,7 +47,7 @@ public sealed class RemoveFollowerRequest : Il2CppSystem.ValueType
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static call, so a zero instance pointer is passed. Any native exception is reported
         // through intPtr.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveFollowerRequest_Public_Static_Offset_1_RemoveFollowerRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveFollowerRequest_Public_Static_Offset_1_RemoveFollowerRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Raises the native exception, if one was recorded, before the return value is used.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Wraps the returned pointer as a typed offset for this table.

@@ -26,7 +26,7 @@ public sealed class RespondToFollowRequestRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// A null instance pointer is passed because the native method is static.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRespondToFollowRequestRequest_Public_Static_Offset_1_RespondToFollowRequestRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRespondToFollowRequestRequest_Public_Static_Offset_1_RespondToFollowRequestRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows a native failure as a managed exception before the returned pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result comes back as a pointer and is rewrapped as the offset of the finished

@@ -24,7 +24,7 @@ public sealed class SavePostRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native call, so no instance pointer is given.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSavePostRequest_Public_Static_Offset_1_SavePostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSavePostRequest_Public_Static_Offset_1_SavePostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Native errors surface here as managed exceptions, before the offset is built.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the pointer returned by the native call as this message's offset in the builder.

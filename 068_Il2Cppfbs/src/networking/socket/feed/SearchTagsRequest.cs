@@ -25,7 +25,7 @@ public sealed class SearchTagsRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance pointer is null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchTagsRequest_Public_Static_Offset_1_SearchTagsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchTagsRequest_Public_Static_Offset_1_SearchTagsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native error is raised here before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer becomes this table's offset within the builder.

@@ -49,7 +49,7 @@ public sealed class TranslateContentRequest : Il2CppSystem.ValueType
         // failing here.
         IntPtr* argsPtr = stackalloc IntPtr[1]
         { IL2CPP.Il2CppObjectBaseToPtr(builder) };
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndTranslateContentRequest_Public_Static_Offset_1_TranslateContentRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) argsPtr, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndTranslateContentRequest_Public_Static_Offset_1_TranslateContentRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) argsPtr, out exc);
         // Any native exception is rethrown as a managed one before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Il2CppGoogle.FlatBuffers.Offset<TranslateContentRequest>(ret);

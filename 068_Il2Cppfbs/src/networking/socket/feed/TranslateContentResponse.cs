@@ -38,7 +38,7 @@ public sealed class TranslateContentResponse : Il2CppSystem.ValueType
             void** argsPtr = null;
             // Instance methods on a value type take the address of the unboxed data, not the boxed
             // object, which is why the pointer is unboxed here.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Content_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) argsPtr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Content_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }

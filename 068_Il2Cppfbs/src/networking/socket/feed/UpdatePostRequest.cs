@@ -50,7 +50,7 @@ public sealed class UpdatePostRequest : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtr(builder),
             IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(editOffset))
         };
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEdit_Public_Static_Void_FlatBufferBuilder_Offset_1_PostEdit_0, IntPtr.Zero, (void**) argsPtr, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEdit_Public_Static_Void_FlatBufferBuilder_Offset_1_PostEdit_0, IntPtr.Zero, (void**) argsPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -67,7 +67,7 @@ public sealed class UpdatePostRequest : Il2CppSystem.ValueType
         IntPtr exc = IntPtr.Zero;
         IntPtr* argsPtr = stackalloc IntPtr[1]
         { IL2CPP.Il2CppObjectBaseToPtr(builder) };
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdatePostRequest_Public_Static_Offset_1_UpdatePostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) argsPtr, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdatePostRequest_Public_Static_Offset_1_UpdatePostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) argsPtr, out exc);
         // Native exceptions surface here as managed ones, so the returned offset is only built on
         // success.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -39,7 +39,7 @@ public sealed class UpdatePostResponse : Il2CppSystem.ValueType
             void** argsPtr = null;
             // Called on the unboxed value address because the native type is a struct; the
             // returned box is wrapped as the nullable.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Post_Public_get_Nullable_1_Post_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) argsPtr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Post_Public_get_Nullable_1_Post_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) argsPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppSystem.Nullable<Il2Cppfbs.feed.Post>(ret);
         }

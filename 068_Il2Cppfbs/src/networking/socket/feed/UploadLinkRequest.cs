@@ -91,7 +91,7 @@ public sealed class UploadLinkRequest : Il2CppSystem.ValueType
 		IntPtr exception = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUploadLinkRequest_Public_Static_Offset_1_UploadLinkRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUploadLinkRequest_Public_Static_Offset_1_UploadLinkRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out exception);
 		// A native exception is rethrown here, before the result is read, so a failed call never
 		// produces an offset.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -42,7 +42,7 @@ public sealed class GetPostsRequest : Il2CppSystem.ValueType
 		// object; a null offset wrapper throws here.
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(filterOffset));
 		// A null instance pointer is passed because the target is static.
-		IL2CPP.il2cpp_runtime_invoke(GetPostsRequest.NativeMethodInfoPtr_AddFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PostFilter_0, (IntPtr)0, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetPostsRequest.NativeMethodInfoPtr_AddFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PostFilter_0, (IntPtr)0, ptr, out exc);
 		// Turns a managed exception raised inside the native call into a thrown exception on this
 		// side.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public sealed class GetPostsRequest : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// The result comes back as a boxed Offset object, which the Offset wrapper then takes
 		// ownership of.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsRequest.NativeMethodInfoPtr_EndGetPostsRequest_Public_Static_Offset_1_GetPostsRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsRequest.NativeMethodInfoPtr_EndGetPostsRequest_Public_Static_Offset_1_GetPostsRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<GetPostsRequest>(intPtr);
 	}

@@ -40,7 +40,7 @@ public sealed class GetPostsResponse : Il2CppSystem.ValueType
 			void** obj = null;
 			// Instance methods on a value type need the unboxed struct address as the instance,
 			// not the box pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsResponse.NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsResponse.NativeMethodInfoPtr_get_PostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Int32 result arrives boxed, so it is unboxed and read as int.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -60,7 +60,7 @@ public sealed class GetPostsResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Boolean result is likewise boxed and read through its unboxed address.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -80,7 +80,7 @@ public sealed class GetPostsResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -37,7 +37,7 @@ public sealed class GetPostsWithItemRequest : Il2CppSystem.ValueType
 		// on a null wrapper.
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
 		// Static call, so the instance argument is zero.
-		IL2CPP.il2cpp_runtime_invoke(GetPostsWithItemRequest.NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (IntPtr)0, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetPostsWithItemRequest.NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (IntPtr)0, ptr, out exc);
 		// Rethrows any exception raised by the native builder, for example when no table is being
 		// built.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ public sealed class GetPostsWithItemRequest : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Finishing the table returns its offset boxed; it is wrapped for use as the request root
 		// or inside another table.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsWithItemRequest.NativeMethodInfoPtr_EndGetPostsWithItemRequest_Public_Static_Offset_1_GetPostsWithItemRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetPostsWithItemRequest.NativeMethodInfoPtr_EndGetPostsWithItemRequest_Public_Static_Offset_1_GetPostsWithItemRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<GetPostsWithItemRequest>(intPtr);
 	}

@@ -55,7 +55,7 @@ public sealed class BatchDeleteConversationsRequest : global::Il2CppSystem.Value
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
 		ptr[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
 		// Passing zero as the target marks this as a static invocation.
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.inbox.BatchDeleteConversationsRequest.NativeMethodInfoPtr_CreateConversationIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.inbox.BatchDeleteConversationsRequest.NativeMethodInfoPtr_CreateConversationIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, (IntPtr)0, (void**)ptr, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// VectorOffset comes back boxed, so it is unboxed and read out as a struct.
 		return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -73,7 +73,7 @@ public sealed class BatchDeleteConversationsRequest : global::Il2CppSystem.Value
 		// A single argument slot, holding the builder.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.inbox.BatchDeleteConversationsRequest.NativeMethodInfoPtr_EndBatchDeleteConversationsRequest_Public_Static_Offset_1_BatchDeleteConversationsRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.inbox.BatchDeleteConversationsRequest.NativeMethodInfoPtr_EndBatchDeleteConversationsRequest_Public_Static_Offset_1_BatchDeleteConversationsRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out intPtr);
 		// Rethrows a native exception before the result is wrapped.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed result pointer is wrapped directly as an Offset and is not unboxed here.

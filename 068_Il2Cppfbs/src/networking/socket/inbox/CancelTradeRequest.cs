@@ -48,7 +48,7 @@ public sealed class CancelTradeRequest : global::Il2CppSystem.ValueType
 		// One argument slot, for the builder. The call is static, so it has no target.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.inbox.CancelTradeRequest.NativeMethodInfoPtr_EndCancelTradeRequest_Public_Static_Offset_1_CancelTradeRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.inbox.CancelTradeRequest.NativeMethodInfoPtr_EndCancelTradeRequest_Public_Static_Offset_1_CancelTradeRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out intPtr);
 		// A native exception surfaces here, before the result is used.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed result pointer is wrapped as an Offset as it stands.

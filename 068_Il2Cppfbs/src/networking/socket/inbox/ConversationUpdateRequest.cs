@@ -102,7 +102,7 @@ namespace Il2Cppfbs.networking.socket.inbox
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 			// Static method, so the instance argument is IntPtr.Zero.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_CreateAddedMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_CreateAddedMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Must run before the result is read, since on failure the returned pointer is not a
 			// valid boxed offset.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -120,7 +120,7 @@ namespace Il2Cppfbs.networking.socket.inbox
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_CreateRemovedMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_CreateRemovedMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(VectorOffset*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -134,7 +134,7 @@ namespace Il2Cppfbs.networking.socket.inbox
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_CreatePromotedAdminIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_CreatePromotedAdminIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(VectorOffset*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -148,7 +148,7 @@ namespace Il2Cppfbs.networking.socket.inbox
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_CreateDemotedMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_CreateDemotedMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(VectorOffset*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -162,7 +162,7 @@ namespace Il2Cppfbs.networking.socket.inbox
 			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_EndConversationUpdateRequest_Public_Static_Offset_1_ConversationUpdateRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateRequest.NativeMethodInfoPtr_EndConversationUpdateRequest_Public_Static_Offset_1_ConversationUpdateRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unlike the vector builders, the result is wrapped from the returned pointer instead
 			// of being unboxed and copied.

@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.socket.inbox
 				IntPtr intPtr = default;
 				// Instance getter on a value type, so the unboxed data pointer is passed as the
 				// instance instead of the boxed object.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateResponse.NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConversationUpdateResponse.NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The result is nullable: a response may hold no conversation, so callers must
 				// check it before use.

@@ -88,7 +88,7 @@ public sealed class CreateConversationRequest : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtr(builder),
 			IL2CPP.Il2CppObjectBaseToPtr(data)
 		};
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, out exception);
 		// Rethrows a native exception as a managed one before the result is touched, so a failed
 		// call never unboxes a null result.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -106,7 +106,7 @@ public sealed class CreateConversationRequest : Il2CppSystem.ValueType
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateConversationRequest_Public_Static_Offset_1_CreateConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateConversationRequest_Public_Static_Offset_1_CreateConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Offset is wrapped from the returned pointer as is, without unboxing, unlike the vector
 		// offset above.

@@ -39,7 +39,7 @@ public sealed class CreateConversationResponse : Il2CppSystem.ValueType
 			IntPtr* args = null;
 			// Instance methods of a value type run on the unboxed data, hence the unbox of this
 			// rather than passing the object itself.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.inbox.Conversation>(result);
 		}

@@ -74,7 +74,7 @@ public sealed class CreateMessageMediaRequest : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtr(data)
 		};
 		// Static call, so no target instance is passed.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRequestsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_MessageMediaRequest_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRequestsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_MessageMediaRequest_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The VectorOffset comes back boxed and is copied out of the box.
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -90,7 +90,7 @@ public sealed class CreateMessageMediaRequest : Il2CppSystem.ValueType
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateMessageMediaRequest_Public_Static_Offset_1_CreateMessageMediaRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateMessageMediaRequest_Public_Static_Offset_1_CreateMessageMediaRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned pointer is wrapped directly as the offset of the finished table.
 		return new Il2CppGoogle.FlatBuffers.Offset<CreateMessageMediaRequest>(result);

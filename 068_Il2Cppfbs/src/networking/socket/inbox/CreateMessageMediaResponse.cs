@@ -40,7 +40,7 @@ public sealed class CreateMessageMediaResponse : Il2CppSystem.ValueType
 			IntPtr* args = null;
 			// The getter runs against the unboxed struct data because the native type is a value
 			// type.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResponsesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResponsesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The integer result is boxed by the invoke, so it is read back out of the box.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);

@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call, so the instance pointer is zero. A native exception is written to
             // exceptionPtr rather than thrown, and the next line rethrows it on the managed side.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateVoiceCallRequest_Public_Static_Offset_1_CreateVoiceCallRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateVoiceCallRequest_Public_Static_Offset_1_CreateVoiceCallRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The returned pointer is wrapped as the offset of the finished table inside the
             // builder's buffer.

@@ -46,7 +46,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr exceptionPtr = default(IntPtr);
                 // Instance getters on a value type run against the unboxed data pointer, not the
                 // box header.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // The result stays nullable, so callers must check HasValue before reading the
                 // call.
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr exceptionPtr = default(IntPtr);
                 // Same unboxed-instance invoke; the native string is converted to a managed copy
                 // on the next line.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // A null native pointer converts to a null managed string.
                 return IL2CPP.Il2CppStringToManaged(intPtr);

@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static invoke with a zero instance; a native exception comes back through
             // exceptionPtr and is rethrown below.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteConversationRequest_Public_Static_Offset_1_DeleteConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteConversationRequest_Public_Static_Offset_1_DeleteConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Wraps the offset of the completed table within the builder's buffer.
             return new Offset<Il2Cppfbs.networking.socket.inbox.DeleteConversationRequest>(intPtr);

@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static invoke with no instance; a native exception is returned through exceptionPtr
             // and rethrown on the next line.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteMessageRequest_Public_Static_Offset_1_DeleteMessageRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteMessageRequest_Public_Static_Offset_1_DeleteMessageRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The result is the offset of the finished table in the builder's buffer.
             return new Offset<Il2Cppfbs.networking.socket.inbox.DeleteMessageRequest>(intPtr);

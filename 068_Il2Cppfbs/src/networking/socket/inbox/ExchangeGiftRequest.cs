@@ -79,7 +79,7 @@ public sealed class ExchangeGiftRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Static method, so the instance argument is IntPtr.Zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateGiftsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GiftToExchange_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateGiftsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GiftToExchange_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception
 		// before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -98,7 +98,7 @@ public sealed class ExchangeGiftRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndExchangeGiftRequest_Public_Static_Offset_1_ExchangeGiftRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndExchangeGiftRequest_Public_Static_Offset_1_ExchangeGiftRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped in an Offset without being unboxed, unlike
 		// CreateGiftsVector.

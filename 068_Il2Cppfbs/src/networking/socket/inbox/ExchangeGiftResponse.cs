@@ -44,7 +44,7 @@ public sealed class ExchangeGiftResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// Instance calls on a value type need the unboxed data pointer, not the box, as the
 			// target.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int comes back boxed and is unboxed here. A reply with no rewards reads as 0.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);

@@ -76,7 +76,7 @@ public sealed class FindConversationRequest : Il2CppSystem.ValueType
 		// whole array.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Static call with no instance.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMemberIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrows any native exception before the return value is touched.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxes the VectorOffset result by value.
@@ -94,7 +94,7 @@ public sealed class FindConversationRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFindConversationRequest_Public_Static_Offset_1_FindConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFindConversationRequest_Public_Static_Offset_1_FindConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Checks for a native exception before the result pointer is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<FindConversationRequest>(o);

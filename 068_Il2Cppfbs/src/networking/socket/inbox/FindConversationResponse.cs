@@ -40,7 +40,7 @@ public sealed class FindConversationResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// The target is the unboxed struct data, as value-type instance methods require.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed Nullable is wrapped as it is; check HasValue before reading it.
 			return new Il2CppSystem.Nullable<Il2Cppfbs.inbox.Conversation>(obj);

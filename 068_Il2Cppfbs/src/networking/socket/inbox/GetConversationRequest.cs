@@ -65,7 +65,7 @@ public sealed class GetConversationRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetConversationRequest_Public_Static_Offset_1_GetConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetConversationRequest_Public_Static_Offset_1_GetConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Native exceptions are rethrown here, before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<GetConversationRequest>(o);

@@ -32,7 +32,7 @@ public sealed class GetMessagesResponse : Il2CppSystem.ValueType
             IntPtr objectPointer = IntPtr.Zero;
             // The struct is unboxed first because an instance method on a value type expects a
             // pointer to its raw fields, not to the box header.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessagesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref objectPointer);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessagesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out objectPointer);
             // A native exception is captured in objectPointer and rethrown here as a managed one;
             // without this a failure would read garbage from result.
             Il2CppException.RaiseExceptionIfNecessary(objectPointer);
@@ -52,7 +52,7 @@ public sealed class GetMessagesResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr objectPointer = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MembersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref objectPointer);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MembersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out objectPointer);
             Il2CppException.RaiseExceptionIfNecessary(objectPointer);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -31,7 +31,7 @@ public sealed class GetPinnedMessagesRequest : Il2CppSystem.ValueType
             (void*)IL2CPP.Il2CppObjectBaseToPtr(builder)
         };
         // A static call passes IntPtr.Zero as the instance.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetPinnedMessagesRequest_Public_Static_Offset_1_GetPinnedMessagesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref objectPointer);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetPinnedMessagesRequest_Public_Static_Offset_1_GetPinnedMessagesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out objectPointer);
         Il2CppException.RaiseExceptionIfNecessary(objectPointer);
         // The Offset is built from the raw result pointer returned by the invoke.
         return new Il2CppGoogle.FlatBuffers.Offset<GetPinnedMessagesRequest>(result);

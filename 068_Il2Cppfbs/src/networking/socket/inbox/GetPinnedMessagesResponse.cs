@@ -27,7 +27,7 @@ public sealed class GetPinnedMessagesResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr objectPointer = IntPtr.Zero;
             // Value-type instance methods are invoked on the unboxed payload rather than the box.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessagesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref objectPointer);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessagesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out objectPointer);
             // Turns a captured native exception into a managed throw before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(objectPointer);
             // The int comes back boxed and is read from its payload.

@@ -30,7 +30,7 @@ public sealed class GetTradeRequest : Il2CppSystem.ValueType
             (void*)IL2CPP.Il2CppObjectBaseToPtr(builder)
         };
         // IntPtr.Zero stands in for the instance because the method is static.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTradeRequest_Public_Static_Offset_1_GetTradeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref objectPointer);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTradeRequest_Public_Static_Offset_1_GetTradeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out objectPointer);
         // Native exceptions are rethrown here before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(objectPointer);
         // The offset wrapper is built from the pointer the invoke returned.

@@ -28,7 +28,7 @@ public sealed class GetTradeResponse : Il2CppSystem.ValueType
             IntPtr objectPointer = IntPtr.Zero;
             // Called on the unboxed struct because the native getter is a value-type instance
             // method.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref objectPointer);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out objectPointer);
             // A native failure surfaces as a managed exception here.
             Il2CppException.RaiseExceptionIfNecessary(objectPointer);
             // The boxed Nullable result is wrapped directly.

@@ -50,7 +50,7 @@ public sealed class GetVoiceCallRequest : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Finishes the table that the builder has open; the builder must have started this table
 		// and added its fields first.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetVoiceCallRequest_Public_Static_Offset_1_GetVoiceCallRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetVoiceCallRequest_Public_Static_Offset_1_GetVoiceCallRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native exception is turned into a managed one here, before the returned pointer is
 		// used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -34,7 +34,7 @@ public sealed class GetVoiceCallResponse : Il2CppSystem.ValueType
 			void** param = null;
 			// Getters run on the unboxed value, so the native method sees the struct data itself
 			// rather than the box header.
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref exc);
+			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is nullable; callers should check HasValue, because an absent call field
 			// comes back without a value.
@@ -56,7 +56,7 @@ public sealed class GetVoiceCallResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			void** param = null;
 			// No arguments are passed; the getter only reads the table held in this value.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}

@@ -44,7 +44,7 @@ public sealed class GiftToExchange : Il2CppSystem.ValueType
 		// A null array is passed on to native code as a zero pointer, and the native side decides
 		// how to handle it.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsToExchangeVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsToExchangeVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result is a boxed VectorOffset, so it is unboxed and copied out by value.
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -61,7 +61,7 @@ public sealed class GiftToExchange : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGiftToExchange_Public_Static_Offset_1_GiftToExchange_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGiftToExchange_Public_Static_Offset_1_GiftToExchange_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The offset is returned for use as a field of a parent message or as the buffer root.
 		return new Il2CppGoogle.FlatBuffers.Offset<GiftToExchange>(intPtr);

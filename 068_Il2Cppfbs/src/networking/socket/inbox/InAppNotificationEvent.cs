@@ -30,7 +30,7 @@ public sealed class InAppNotificationEvent : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			void** param = null;
 			// Invoked on the unboxed value so the getter reads the struct fields directly.
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Notification_Public_get_Nullable_1_InAppNotification_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref exc);
+			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Notification_Public_get_Nullable_1_InAppNotification_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Callers should test HasValue; a missing notification yields an empty nullable.
 			return new Il2CppSystem.Nullable<Il2Cppfbs.inbox.InAppNotification>(pointer);

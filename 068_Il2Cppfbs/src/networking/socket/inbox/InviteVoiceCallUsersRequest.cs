@@ -62,7 +62,7 @@ public sealed class InviteVoiceCallUsersRequest : Il2CppSystem.ValueType
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(ptr + (nint)1u * (nint)sizeof(IntPtr) / (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(data);
         // A null instance pointer is passed because the target is static.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // A native exception is reported through intPtr and rethrown here before the result is
         // unboxed, so a failed call never reaches the unbox.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -80,7 +80,7 @@ public sealed class InviteVoiceCallUsersRequest : Il2CppSystem.ValueType
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInviteVoiceCallUsersRequest_Public_Static_Offset_1_InviteVoiceCallUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInviteVoiceCallUsersRequest_Public_Static_Offset_1_InviteVoiceCallUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The returned pointer is wrapped as-is; the Offset wraps the native result rather than
         // unboxing it as CreateUserIdsVector does.

@@ -37,7 +37,7 @@ public sealed class InviteVoiceCallUsersResponse : Il2CppSystem.ValueType
             void* ptr = null;
             // An instance method on a value type needs the unboxed data pointer as its receiver,
             // not the boxed object; the empty argument list is passed as a pointer to a null slot.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), &ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), &ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result stays a Nullable, so callers must check HasValue, since the call field
             // may be absent from the message.

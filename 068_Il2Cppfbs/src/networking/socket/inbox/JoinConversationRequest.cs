@@ -57,7 +57,7 @@ public sealed class JoinConversationRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static call, hence the zero instance pointer.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndJoinConversationRequest_Public_Static_Offset_1_JoinConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndJoinConversationRequest_Public_Static_Offset_1_JoinConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Any native exception surfaces here before the offset is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Il2CppGoogle.FlatBuffers.Offset<JoinConversationRequest>(intPtr2);

@@ -56,7 +56,7 @@ public sealed class JoinVoiceCallRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method invoked with a zero instance pointer and the builder as its only argument.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndJoinVoiceCallRequest_Public_Static_Offset_1_JoinVoiceCallRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndJoinVoiceCallRequest_Public_Static_Offset_1_JoinVoiceCallRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Native exceptions are rethrown before the offset is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Il2CppGoogle.FlatBuffers.Offset<JoinVoiceCallRequest>(intPtr2);

@@ -32,7 +32,7 @@ public sealed class JoinVoiceCallResponse : Il2CppSystem.ValueType
 			void** param = null;
 			// The native getter belongs to a value type, so it gets a pointer to the unboxed
 			// struct data as its instance rather than the boxed object.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out exc);
 			// A native exception comes back through exc and is thrown here as a managed exception,
 			// before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ public sealed class JoinVoiceCallResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			void** param = null;
 			// The getter takes no arguments, which is why param stays null.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}

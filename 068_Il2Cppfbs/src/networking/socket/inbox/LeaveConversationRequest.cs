@@ -31,7 +31,7 @@ public sealed class LeaveConversationRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
 		// The method is static, so the instance pointer is zero.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLeaveConversationRequest_Public_Static_Offset_1_LeaveConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLeaveConversationRequest_Public_Static_Offset_1_LeaveConversationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned offset marks the finished table inside the builder. It is only meaningful
 		// for that same builder.

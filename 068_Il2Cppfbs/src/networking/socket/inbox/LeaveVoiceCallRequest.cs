@@ -30,7 +30,7 @@ public sealed class LeaveVoiceCallRequest : Il2CppSystem.ValueType
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
 		// The call is static, so a zero instance pointer is passed. It closes the table that is
 		// being built in this builder.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLeaveVoiceCallRequest_Public_Static_Offset_1_LeaveVoiceCallRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLeaveVoiceCallRequest_Public_Static_Offset_1_LeaveVoiceCallRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native failure is rethrown here as a managed exception, before any offset is built
 		// from the result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -28,7 +28,7 @@ public sealed class LeaveVoiceCallResponse : Il2CppSystem.ValueType
 			void** param = null;
 			// The instance passed is the unboxed struct data, because the native getter works on a
 			// value type.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result wraps the native Nullable, so the caller has to check whether it holds a
 			// value before reading the call.

@@ -33,7 +33,7 @@ public sealed class MarkAllReadRequest : Il2CppSystem.ValueType
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
 		// The method is static, so the instance pointer is zero. It returns nothing, so only the
 		// exception slot is checked.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartMarkAllReadRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartMarkAllReadRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -48,7 +48,7 @@ public sealed class MarkAllReadRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndMarkAllReadRequest_Public_Static_Offset_1_MarkAllReadRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndMarkAllReadRequest_Public_Static_Offset_1_MarkAllReadRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<MarkAllReadRequest>(ptr2);
 	}

@@ -39,7 +39,7 @@ public sealed class PinnedMessageUpdatedEvent : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// Value-type methods need the unboxed data pointer as "this", so the boxed object is
 			// unboxed before the invoke.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pinned_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pinned_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// A native exception comes back through exc and is rethrown here; the unbox below
 			// would otherwise read an invalid result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public sealed class PinnedMessageUpdatedEvent : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the native string to a managed copy; a null native pointer yields null.
 			return IL2CPP.Il2CppStringToManaged(ptr);
@@ -72,7 +72,7 @@ public sealed class PinnedMessageUpdatedEvent : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_Nullable_1_Message_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_Nullable_1_Message_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Nullable wrapper is built over the returned pointer, so HasValue must be checked
 			// before using the message.
@@ -88,7 +88,7 @@ public sealed class PinnedMessageUpdatedEvent : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpdatedMostRecentlyPinnedMessage_Public_get_Nullable_1_Message_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpdatedMostRecentlyPinnedMessage_Public_get_Nullable_1_Message_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.inbox.Message>(ptr);
 		}

@@ -28,7 +28,7 @@ public sealed class ProcessQueuedRewardsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method: IntPtr.Zero is passed as the instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartProcessQueuedRewardsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartProcessQueuedRewardsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -39,7 +39,7 @@ public sealed class ProcessQueuedRewardsRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndProcessQueuedRewardsRequest_Public_Static_Offset_1_ProcessQueuedRewardsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndProcessQueuedRewardsRequest_Public_Static_Offset_1_ProcessQueuedRewardsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed Offset returned natively is wrapped directly; its value is only meaningful for
 		// the builder that produced it.

@@ -23,7 +23,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The method is static, so no instance pointer is passed; only the builder goes in the
             // argument array.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRedeemGiftRequest_Public_Static_Offset_1_RedeemGiftRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRedeemGiftRequest_Public_Static_Offset_1_RedeemGiftRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The returned pointer is wrapped as an offset into the builder's buffer, valid only
             // for that builder.

@@ -19,7 +19,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 var __exception = System.IntPtr.Zero;
                 // The getter runs on the unboxed value, since a value type's instance method
                 // expects a pointer to its data, not to the box.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native result comes back boxed; unboxing and reading four bytes gives the
                 // count, and zero means no rewards.

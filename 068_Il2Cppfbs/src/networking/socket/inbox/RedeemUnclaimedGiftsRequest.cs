@@ -23,7 +23,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             // This call starts a table in the builder; it must come before
             // EndRedeemUnclaimedGiftsRequest on the same builder, and no other table may be
             // started in between.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartRedeemUnclaimedGiftsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartRedeemUnclaimedGiftsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
             // Turns a native exception into a managed one; the builder may then be left in an
             // unfinished state.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -42,7 +42,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static native method, so the instance pointer is zero and the builder is the only
             // argument.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRedeemUnclaimedGiftsRequest_Public_Static_Offset_1_RedeemUnclaimedGiftsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRedeemUnclaimedGiftsRequest_Public_Static_Offset_1_RedeemUnclaimedGiftsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The offset is only meaningful inside the buffer of the builder passed in.
             return new Il2CppGoogle.FlatBuffers.Offset<RedeemUnclaimedGiftsRequest>(__result);

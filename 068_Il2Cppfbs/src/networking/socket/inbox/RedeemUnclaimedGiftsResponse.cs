@@ -19,7 +19,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 var __exception = System.IntPtr.Zero;
                 // Instance getter on a value type, so the pointer passed is the unboxed data, not
                 // the box itself.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GiftsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GiftsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Unboxes the native int result; zero means the response holds no gifts.
                 return *(int*)IL2CPP.il2cpp_object_unbox(__result);

@@ -20,7 +20,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             // A null builder reaches the native method as a null pointer.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call: zero instance pointer, builder as the sole argument.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchConversationsRequest_Public_Static_Offset_1_SearchConversationsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchConversationsRequest_Public_Static_Offset_1_SearchConversationsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The offset refers into the given builder's buffer and is useless with any other
             // builder.

@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             IntPtr* intPtr = stackalloc IntPtr[checked(2)];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SendMessageRequest.NativeMethodInfoPtr_CreateMediaIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)intPtr, ref ex);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SendMessageRequest.NativeMethodInfoPtr_CreateMediaIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)intPtr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*)IL2CPP.il2cpp_object_unbox((IntPtr)(void*)intPtr2);
         }
@@ -81,7 +81,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             IntPtr ex = default;
             IntPtr* intPtr = stackalloc IntPtr[checked(1)];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SendMessageRequest.NativeMethodInfoPtr_EndSendMessageRequest_Public_Static_Offset_1_SendMessageRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref ex);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SendMessageRequest.NativeMethodInfoPtr_EndSendMessageRequest_Public_Static_Offset_1_SendMessageRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.inbox.SendMessageRequest>(intPtr2);
         }

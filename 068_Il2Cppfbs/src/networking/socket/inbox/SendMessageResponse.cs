@@ -39,7 +39,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SendMessageResponse.NativeMethodInfoPtr_get_Message_Public_get_Nullable_1_Message_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SendMessageResponse.NativeMethodInfoPtr_get_Message_Public_get_Nullable_1_Message_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.inbox.Message>(intPtr);
             }

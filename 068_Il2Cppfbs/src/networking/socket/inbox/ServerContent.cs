@@ -177,7 +177,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(_bb);
         // The method is static, so the instance argument is IntPtr.Zero.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         // Any native exception is rethrown as a managed exception here, before the returned
         // pointer is used. On a fault, no wrapper is created.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -202,7 +202,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         intPtr2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
         // The result is a freshly boxed struct, wrapped as a new object. The caller should use the
         // returned value rather than rely on obj reflecting the result.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new ServerContent(intPtr3);
     }
@@ -225,7 +225,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
             IntPtr* intPtr2 = null;
             // Instance methods on a value type receive a pointer to the unboxed struct data as
             // their receiver, not the box.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             // A native fault surfaces here as a managed exception, and nothing is read from the
             // result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -249,7 +249,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IntPtr* intPtr2 = null;
         // The method pointer is specialised for this TTable. It is computed once per distinct
         // TTable, the first time that type is used here, and then reused.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Wraps the boxed Nullable that the native call returns.
         return new Il2CppSystem.Nullable<TTable>(intPtr3);
@@ -269,7 +269,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         // No arguments; the receiver alone identifies the buffer and position.
         IntPtr* intPtr2 = null;
         // The receiver is the unboxed struct data, as in every accessor in this class.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConversationUpdateResponse_Public_ConversationUpdateResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConversationUpdateResponse_Public_ConversationUpdateResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         // Any native exception is rethrown here, so the constructor below never sees a pointer
         // from a failed call.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -287,7 +287,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetConversationsResponse_Public_GetConversationsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetConversationsResponse_Public_GetConversationsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GetConversationsResponse(intPtr3);
     }
@@ -304,7 +304,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetMessagesResponse_Public_GetMessagesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetMessagesResponse_Public_GetMessagesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GetMessagesResponse(intPtr3);
     }
@@ -316,7 +316,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendMessageResponse_Public_SendMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendMessageResponse_Public_SendMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new SendMessageResponse(intPtr3);
     }
@@ -328,7 +328,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateConversationResponse_Public_CreateConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateConversationResponse_Public_CreateConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new CreateConversationResponse(intPtr3);
     }
@@ -340,7 +340,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteConversationResponse_Public_DeleteConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteConversationResponse_Public_DeleteConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new DeleteConversationResponse(intPtr3);
     }
@@ -352,7 +352,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFindConversationResponse_Public_FindConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFindConversationResponse_Public_FindConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new FindConversationResponse(intPtr3);
     }
@@ -364,7 +364,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetConversationResponse_Public_GetConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetConversationResponse_Public_GetConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GetConversationResponse(intPtr3);
     }
@@ -376,7 +376,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLeaveConversationResponse_Public_LeaveConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLeaveConversationResponse_Public_LeaveConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new LeaveConversationResponse(intPtr3);
     }
@@ -388,7 +388,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTypingIndicatorEvent_Public_TypingIndicatorEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTypingIndicatorEvent_Public_TypingIndicatorEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new TypingIndicatorEvent(intPtr3);
     }
@@ -400,7 +400,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsJoinConversationResponse_Public_JoinConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsJoinConversationResponse_Public_JoinConversationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new JoinConversationResponse(intPtr3);
     }
@@ -412,7 +412,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetTradeResponse_Public_GetTradeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetTradeResponse_Public_GetTradeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GetTradeResponse(intPtr3);
     }
@@ -424,7 +424,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetTradeOfferResponse_Public_SetTradeOfferResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetTradeOfferResponse_Public_SetTradeOfferResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new SetTradeOfferResponse(intPtr3);
     }
@@ -436,7 +436,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetTraderStateResponse_Public_SetTraderStateResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetTraderStateResponse_Public_SetTraderStateResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new SetTraderStateResponse(intPtr3);
     }
@@ -448,7 +448,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartTradeResponse_Public_StartTradeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartTradeResponse_Public_StartTradeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new StartTradeResponse(intPtr3);
     }
@@ -460,7 +460,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCancelTradeResponse_Public_CancelTradeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCancelTradeResponse_Public_CancelTradeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new CancelTradeResponse(intPtr3);
     }
@@ -472,7 +472,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClearGiftResponse_Public_ClearGiftResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClearGiftResponse_Public_ClearGiftResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new ClearGiftResponse(intPtr3);
     }
@@ -484,7 +484,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGiftsResponse_Public_GetGiftsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGiftsResponse_Public_GetGiftsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GetGiftsResponse(intPtr3);
     }
@@ -496,7 +496,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRedeemGiftResponse_Public_RedeemGiftResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRedeemGiftResponse_Public_RedeemGiftResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new RedeemGiftResponse(intPtr3);
     }
@@ -508,7 +508,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGiftsExpiringEvent_Public_GiftsExpiringEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGiftsExpiringEvent_Public_GiftsExpiringEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GiftsExpiringEvent(intPtr3);
     }
@@ -520,7 +520,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNewGiftsEvent_Public_NewGiftsEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNewGiftsEvent_Public_NewGiftsEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new NewGiftsEvent(intPtr3);
     }
@@ -532,7 +532,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchConversationsResponse_Public_SearchConversationsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchConversationsResponse_Public_SearchConversationsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new SearchConversationsResponse(intPtr3);
     }
@@ -544,7 +544,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsMarkAllReadResponse_Public_MarkAllReadResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsMarkAllReadResponse_Public_MarkAllReadResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new MarkAllReadResponse(intPtr3);
     }
@@ -556,7 +556,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBatchDeleteConversationsResponse_Public_BatchDeleteConversationsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBatchDeleteConversationsResponse_Public_BatchDeleteConversationsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new BatchDeleteConversationsResponse(intPtr3);
     }
@@ -572,7 +572,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNewMessageEventV2_Public_NewMessageEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNewMessageEventV2_Public_NewMessageEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new NewMessageEventV2(intPtr3);
     }
@@ -584,7 +584,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTradeUpdateEventV2_Public_TradeUpdateEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTradeUpdateEventV2_Public_TradeUpdateEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new TradeUpdateEventV2(intPtr3);
     }
@@ -599,7 +599,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetPushTokenResponseV2_Public_SetPushTokenResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetPushTokenResponseV2_Public_SetPushTokenResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new SetPushTokenResponseV2(intPtr3);
     }
@@ -611,7 +611,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteMessageResponse_Public_DeleteMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteMessageResponse_Public_DeleteMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new DeleteMessageResponse(intPtr3);
     }
@@ -623,7 +623,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateMessageResponse_Public_UpdateMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateMessageResponse_Public_UpdateMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new UpdateMessageResponse(intPtr3);
     }
@@ -635,7 +635,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsMessageUpdatedEvent_Public_MessageUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsMessageUpdatedEvent_Public_MessageUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new MessageUpdatedEvent(intPtr3);
     }
@@ -647,7 +647,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateVoiceCallResponse_Public_CreateVoiceCallResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateVoiceCallResponse_Public_CreateVoiceCallResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new CreateVoiceCallResponse(intPtr3);
     }
@@ -659,7 +659,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetVoiceCallResponse_Public_GetVoiceCallResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetVoiceCallResponse_Public_GetVoiceCallResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GetVoiceCallResponse(intPtr3);
     }
@@ -671,7 +671,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsJoinVoiceCallResponse_Public_JoinVoiceCallResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsJoinVoiceCallResponse_Public_JoinVoiceCallResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new JoinVoiceCallResponse(intPtr3);
     }
@@ -683,7 +683,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLeaveVoiceCallResponse_Public_LeaveVoiceCallResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLeaveVoiceCallResponse_Public_LeaveVoiceCallResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new LeaveVoiceCallResponse(intPtr3);
     }
@@ -695,7 +695,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsVoiceCallInvitedEvent_Public_VoiceCallInvitedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsVoiceCallInvitedEvent_Public_VoiceCallInvitedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new VoiceCallInvitedEvent(intPtr3);
     }
@@ -707,7 +707,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsVoiceCallUpdatedEvent_Public_VoiceCallUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsVoiceCallUpdatedEvent_Public_VoiceCallUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new VoiceCallUpdatedEvent(intPtr3);
     }
@@ -719,7 +719,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInviteVoiceCallUsersResponse_Public_InviteVoiceCallUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInviteVoiceCallUsersResponse_Public_InviteVoiceCallUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new InviteVoiceCallUsersResponse(intPtr3);
     }
@@ -731,7 +731,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchInviteVoiceCallUsersResponse_Public_SearchInviteVoiceCallUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchInviteVoiceCallUsersResponse_Public_SearchInviteVoiceCallUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new SearchInviteVoiceCallUsersResponse(intPtr3);
     }
@@ -743,7 +743,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateVoiceCallMuteStatusResponse_Public_UpdateVoiceCallMuteStatusResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateVoiceCallMuteStatusResponse_Public_UpdateVoiceCallMuteStatusResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new UpdateVoiceCallMuteStatusResponse(intPtr3);
     }
@@ -755,7 +755,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPinMessageResponse_Public_PinMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPinMessageResponse_Public_PinMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new PinMessageResponse(intPtr3);
     }
@@ -767,7 +767,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetPinnedMessagesResponse_Public_GetPinnedMessagesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetPinnedMessagesResponse_Public_GetPinnedMessagesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GetPinnedMessagesResponse(intPtr3);
     }
@@ -779,7 +779,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPinnedMessageUpdatedEvent_Public_PinnedMessageUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPinnedMessageUpdatedEvent_Public_PinnedMessageUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new PinnedMessageUpdatedEvent(intPtr3);
     }
@@ -791,7 +791,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateMessageMediaResponse_Public_CreateMessageMediaResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateMessageMediaResponse_Public_CreateMessageMediaResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new CreateMessageMediaResponse(intPtr3);
     }
@@ -803,7 +803,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRedeemUnclaimedGiftsResponse_Public_RedeemUnclaimedGiftsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRedeemUnclaimedGiftsResponse_Public_RedeemUnclaimedGiftsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new RedeemUnclaimedGiftsResponse(intPtr3);
     }
@@ -815,7 +815,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetMessageReactionResponse_Public_SetMessageReactionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetMessageReactionResponse_Public_SetMessageReactionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new SetMessageReactionResponse(intPtr3);
     }
@@ -827,7 +827,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetMessageReactionsResponse_Public_GetMessageReactionsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetMessageReactionsResponse_Public_GetMessageReactionsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new GetMessageReactionsResponse(intPtr3);
     }
@@ -839,7 +839,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInAppNotificationEvent_Public_InAppNotificationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInAppNotificationEvent_Public_InAppNotificationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new InAppNotificationEvent(intPtr3);
     }
@@ -851,7 +851,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsExchangeGiftResponse_Public_ExchangeGiftResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsExchangeGiftResponse_Public_ExchangeGiftResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new ExchangeGiftResponse(intPtr3);
     }
@@ -863,7 +863,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConversationStreakUpdatedEvent_Public_ConversationStreakUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConversationStreakUpdatedEvent_Public_ConversationStreakUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new ConversationStreakUpdatedEvent(intPtr3);
     }
@@ -879,7 +879,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsProcessQueuedRewardsResponse_Public_ProcessQueuedRewardsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsProcessQueuedRewardsResponse_Public_ProcessQueuedRewardsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new ProcessQueuedRewardsResponse(intPtr3);
     }

@@ -65,7 +65,7 @@ public sealed class SetMessageReactionRequest : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// A null instance pointer is passed because the target is static; any native exception is
 		// written into zero instead of being thrown.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetMessageReactionRequest_Public_Static_Offset_1_SetMessageReactionRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetMessageReactionRequest_Public_Static_Offset_1_SetMessageReactionRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out zero);
 		// Turns a captured native exception into a managed throw before the result pointer is
 		// used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);

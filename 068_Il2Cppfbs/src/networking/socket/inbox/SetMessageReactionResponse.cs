@@ -39,7 +39,7 @@ public sealed class SetMessageReactionResponse : Il2CppSystem.ValueType
 			void** ptr = null;
 			// Instance methods of a value type need the unboxed data pointer as the receiver, not
 			// the box itself.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReactionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReactionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native int comes back boxed and is unboxed and dereferenced here; a zero count
 			// means the response lists no reactions.

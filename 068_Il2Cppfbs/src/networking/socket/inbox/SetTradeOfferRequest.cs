@@ -65,7 +65,7 @@ public sealed class SetTradeOfferRequest : Il2CppSystem.ValueType
 		// The array is passed as a native reference array pointer; a null data argument is
 		// forwarded to native code as null.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOffersVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOffersVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// VectorOffset is a value type, so the boxed result is unboxed and copied out by value.
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -83,7 +83,7 @@ public sealed class SetTradeOfferRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call: null instance, with the builder as the only argument.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetTradeOfferRequest_Public_Static_Offset_1_SetTradeOfferRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetTradeOfferRequest_Public_Static_Offset_1_SetTradeOfferRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The returned offset is the finished table's position, which is passed to the builder's
 		// finish step or nested in a parent table.

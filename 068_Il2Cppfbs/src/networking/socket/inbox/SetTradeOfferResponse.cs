@@ -38,7 +38,7 @@ public sealed class SetTradeOfferResponse : Il2CppSystem.ValueType
 			void** ptr = null;
 			// Unboxes so the getter runs on this struct's data, the only way a value-type instance
 			// method can reach its own fields.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The Nullable wraps the boxed native result pointer directly, with no copy into
 			// managed memory.

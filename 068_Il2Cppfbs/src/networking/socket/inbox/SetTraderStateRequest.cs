@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             // passes IntPtr.Zero as the instance.
             IntPtr* param = stackalloc IntPtr[1];
             *param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetTraderStateRequest.NativeMethodInfoPtr_EndSetTraderStateRequest_Public_Static_Offset_1_SetTraderStateRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, ref exc);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetTraderStateRequest.NativeMethodInfoPtr_EndSetTraderStateRequest_Public_Static_Offset_1_SetTraderStateRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, out exc);
             // Rethrows any managed-side exception raised inside the native call; without it a
             // failed call would return a meaningless offset.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

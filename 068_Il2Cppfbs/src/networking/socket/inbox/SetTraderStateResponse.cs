@@ -35,7 +35,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr* param = null;
                 // Instance calls on a value type need the unboxed data pointer, not the boxed
                 // object, so the getter reads this struct's own bytes.
-                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetTraderStateResponse.NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetTraderStateResponse.NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Absence of the trade field shows up as an empty Nullable, not as an exception;
                 // check HasValue before reading.

@@ -40,7 +40,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             // Single argument slot for the builder; the static method gets no instance pointer.
             IntPtr* param = stackalloc IntPtr[1];
             *param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StartTradeRequest.NativeMethodInfoPtr_EndStartTradeRequest_Public_Static_Offset_1_StartTradeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, ref exc);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StartTradeRequest.NativeMethodInfoPtr_EndStartTradeRequest_Public_Static_Offset_1_StartTradeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, out exc);
             // Turns a native exception into a managed one so an invalid offset is never returned
             // silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

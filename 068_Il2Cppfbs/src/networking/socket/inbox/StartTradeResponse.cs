@@ -34,7 +34,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr* param = null;
                 // Passes the unboxed struct data as the instance, since the native getter works on
                 // the raw value type.
-                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StartTradeResponse.NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StartTradeResponse.NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A missing trade field comes back as an empty Nullable; callers must test
                 // HasValue.

@@ -37,7 +37,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr exc = default;
                 IntPtr* param = null;
                 // Value-type instance call, so the unboxed pointer is passed as the instance.
-                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TradeUpdateEventV2.NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TradeUpdateEventV2.NativeMethodInfoPtr_get_Trade_Public_get_Nullable_1_Trade_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Empty Nullable when the event has no trade field.
                 return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.inbox.Trade>(ret);
@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr exc = default;
                 IntPtr* param = null;
                 // Same unboxed-instance call as Trade, each read going through the native table.
-                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TradeUpdateEventV2.NativeMethodInfoPtr_get_MessageEvent_Public_get_Nullable_1_NewMessageEventV2_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TradeUpdateEventV2.NativeMethodInfoPtr_get_MessageEvent_Public_get_Nullable_1_NewMessageEventV2_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Check HasValue before use; an absent field yields an empty Nullable.
                 return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.networking.socket.inbox.NewMessageEventV2>(ret);

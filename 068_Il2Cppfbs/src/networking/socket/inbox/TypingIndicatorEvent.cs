@@ -68,7 +68,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr* const_ = null;
                 // Instance methods on a value type take the unboxed data pointer as their
                 // receiver, not the boxed object.
-                returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)const_, ref ___il2cpp_exception);
+                returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)const_, out ___il2cpp_exception);
                 // A native exception is rethrown here, so a failed read never returns a partial
                 // value.
                 Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
@@ -88,7 +88,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr ___il2cpp_exception = default;
                 IntPtr returnValue;
                 IntPtr* const_ = null;
-                returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)const_, ref ___il2cpp_exception);
+                returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)const_, out ___il2cpp_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
                 return IL2CPP.Il2CppStringToManaged(returnValue);
             }
@@ -105,7 +105,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr returnValue;
                 IntPtr* const_ = null;
                 // Same receiver rule as the string getters; the result comes back boxed.
-                returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Show_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)const_, ref ___il2cpp_exception);
+                returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Show_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)const_, out ___il2cpp_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
                 // The boxed bool is read straight from the box's data, so this expects a non-null
                 // result from the getter.
@@ -127,7 +127,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             const_[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             const_[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // Static method, so no receiver is passed.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateReceiverIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)const_, ref ___il2cpp_exception);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateReceiverIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)const_, out ___il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
             // The returned offset is boxed; its value is copied out of the box.
             return *(Il2CppGoogle.FlatBuffers.VectorOffset*)IL2CPP.il2cpp_object_unbox(returnValue);
@@ -144,7 +144,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             IntPtr ___il2cpp_exception = default;
             IntPtr* const_ = stackalloc IntPtr[1];
             const_[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndTypingIndicatorEvent_Public_Static_Offset_1_TypingIndicatorEvent_FlatBufferBuilder_0, IntPtr.Zero, (void**)const_, ref ___il2cpp_exception);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndTypingIndicatorEvent_Public_Static_Offset_1_TypingIndicatorEvent_FlatBufferBuilder_0, IntPtr.Zero, (void**)const_, out ___il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
             // The offset is built from the returned pointer rather than unboxed, unlike the vector
             // offset above.

@@ -60,7 +60,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             IntPtr* const_ = stackalloc IntPtr[1];
             const_[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call, so the receiver is zero; a native failure is raised just below.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateMessageRequest_Public_Static_Offset_1_UpdateMessageRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)const_, ref ___il2cpp_exception);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateMessageRequest_Public_Static_Offset_1_UpdateMessageRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)const_, out ___il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(___il2cpp_exception);
             return new Il2CppGoogle.FlatBuffers.Offset<UpdateMessageRequest>(returnValue);
         }

@@ -56,7 +56,7 @@ public sealed class UpdateVoiceCallMuteStatusRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance argument is zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateVoiceCallMuteStatusRequest.NativeMethodInfoPtr_EndUpdateVoiceCallMuteStatusRequest_Public_Static_Offset_1_UpdateVoiceCallMuteStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateVoiceCallMuteStatusRequest.NativeMethodInfoPtr_EndUpdateVoiceCallMuteStatusRequest_Public_Static_Offset_1_UpdateVoiceCallMuteStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Turns a native exception captured by the invoke into a managed throw before the result
 		// is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -52,7 +52,7 @@ public sealed class UpdateVoiceCallMuteStatusResponse : Il2CppSystem.ValueType
 			void* ptr = null;
 			// Instance methods on a value type need the unboxed data pointer as the receiver, not
 			// the box itself.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateVoiceCallMuteStatusResponse.NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateVoiceCallMuteStatusResponse.NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Wraps the returned native nullable without checking whether it holds a value.
 			return new Il2CppSystem.Nullable<Il2Cppfbs.inbox.VoiceCall>(intPtr2);

@@ -43,7 +43,7 @@ public sealed class VoiceCallUpdatedEvent : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = null;
 			// Receiver is the unboxed struct data, as required for value-type instance methods.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VoiceCallUpdatedEvent.NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VoiceCallUpdatedEvent.NativeMethodInfoPtr_get_Call_Public_get_Nullable_1_VoiceCall_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.inbox.VoiceCall>(intPtr2);
 		}
@@ -62,7 +62,7 @@ public sealed class VoiceCallUpdatedEvent : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VoiceCallUpdatedEvent.NativeMethodInfoPtr_get_DisconnectReason_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VoiceCallUpdatedEvent.NativeMethodInfoPtr_get_DisconnectReason_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}

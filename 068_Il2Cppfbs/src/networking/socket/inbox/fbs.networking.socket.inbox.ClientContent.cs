@@ -46,7 +46,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
         void** ptr = stackalloc void*[1];
         *(IntPtr*)ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A zero instance pointer is used because the method is static.
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref ex);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         // The returned pointer wraps the boxed offset, which is valid only for the builder that
         // made it.
@@ -61,7 +61,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
         void** ptr = stackalloc void*[2];
         *(IntPtr*)ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(IntPtr*)(ptr + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, (void**)ptr, ref ex);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, (void**)ptr, out ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

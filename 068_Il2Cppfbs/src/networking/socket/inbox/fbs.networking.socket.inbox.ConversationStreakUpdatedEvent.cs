@@ -38,7 +38,7 @@ public sealed class ConversationStreakUpdatedEvent : Il2CppSystem.ValueType
             void** ptr = null;
             // Instance getters on a value type receive the unboxed data pointer as their target,
             // not the boxed object.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             // A null native string comes back as null, so callers should be ready for a missing
             // id.
@@ -57,7 +57,7 @@ public sealed class ConversationStreakUpdatedEvent : Il2CppSystem.ValueType
             void** ptr = null;
             // The nullable comes back boxed, and its HasValue must be checked before the streak
             // details are read.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreakInfo_Public_get_Nullable_1_StreakInfo_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreakInfo_Public_get_Nullable_1_StreakInfo_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             return new Il2CppSystem.Nullable<Il2Cppfbs.streak.StreakInfo>(intPtr);
         }

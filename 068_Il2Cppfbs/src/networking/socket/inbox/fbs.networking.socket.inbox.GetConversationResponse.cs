@@ -49,7 +49,7 @@ public sealed class GetConversationResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = IntPtr.Zero;
 			// Instance methods of a value type take the unboxed data pointer, not the boxed
 			// object, as their receiver.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetConversationResponse.NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetConversationResponse.NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			// Turns a native exception written into intPtr into a managed throw, so a failed call
 			// never returns a value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

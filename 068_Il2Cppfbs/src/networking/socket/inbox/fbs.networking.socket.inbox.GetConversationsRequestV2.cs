@@ -50,7 +50,7 @@ public sealed class GetConversationsRequestV2 : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the receiver passed is zero.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetConversationsRequestV2.NativeMethodInfoPtr_EndGetConversationsRequestV2_Public_Static_Offset_1_GetConversationsRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetConversationsRequestV2.NativeMethodInfoPtr_EndGetConversationsRequestV2_Public_Static_Offset_1_GetConversationsRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned pointer wraps the boxed offset value from the native call.
 		return new Il2CppGoogle.FlatBuffers.Offset<GetConversationsRequestV2>(num);

@@ -50,7 +50,7 @@ public sealed class GetGiftsRequestV2 : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call, so no receiver is passed.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetGiftsRequestV2.NativeMethodInfoPtr_EndGetGiftsRequestV2_Public_Static_Offset_1_GetGiftsRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetGiftsRequestV2.NativeMethodInfoPtr_EndGetGiftsRequestV2_Public_Static_Offset_1_GetGiftsRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new Il2CppGoogle.FlatBuffers.Offset<GetGiftsRequestV2>(num);
 	}

@@ -34,7 +34,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 nint exc = default;
                 // A value-type instance method is called on the unboxed data pointer, not on the
                 // boxed object, and takes no arguments.
-                nint obj = IL2CPP.il2cpp_runtime_invoke(MessageUpdatedEvent.NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(MessageUpdatedEvent.NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 // A native exception is rethrown as a managed one before the return value is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native string pointer becomes a null managed string, so callers should
@@ -51,7 +51,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint obj = IL2CPP.il2cpp_runtime_invoke(MessageUpdatedEvent.NativeMethodInfoPtr_get_Message_Public_get_Nullable_1_Message_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(MessageUpdatedEvent.NativeMethodInfoPtr_get_Message_Public_get_Nullable_1_Message_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed Nullable result is wrapped as is; check HasValue before reading
                 // Message, since the field may be absent from the buffer.

@@ -31,7 +31,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint obj = IL2CPP.il2cpp_runtime_invoke(NewGiftsEvent.NativeMethodInfoPtr_get_GiftsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(NewGiftsEvent.NativeMethodInfoPtr_get_GiftsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int result comes back boxed and is read straight from the unboxed payload.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);

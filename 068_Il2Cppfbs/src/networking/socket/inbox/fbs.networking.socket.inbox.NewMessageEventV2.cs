@@ -37,7 +37,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 nint exc = default;
                 // Called on the unboxed instance with no arguments; any native exception is raised
                 // on the next line.
-                nint obj = IL2CPP.il2cpp_runtime_invoke(NewMessageEventV2.NativeMethodInfoPtr_get_Sender_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(NewMessageEventV2.NativeMethodInfoPtr_get_Sender_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Nullable<Il2Cppfbs.user.User>(obj);
             }
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint obj = IL2CPP.il2cpp_runtime_invoke(NewMessageEventV2.NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(NewMessageEventV2.NativeMethodInfoPtr_get_Conversation_Public_get_Nullable_1_Conversation_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Nullable<Il2Cppfbs.inbox.Conversation>(obj);
             }
@@ -71,7 +71,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint obj = IL2CPP.il2cpp_runtime_invoke(NewMessageEventV2.NativeMethodInfoPtr_get_PreviouslyUnread_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(NewMessageEventV2.NativeMethodInfoPtr_get_PreviouslyUnread_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The bool comes back boxed, so it is unboxed and read as a single byte.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);

@@ -38,7 +38,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A zero instance pointer marks the call as static.
-            nint obj2 = IL2CPP.il2cpp_runtime_invoke(PinMessageRequest.NativeMethodInfoPtr_EndPinMessageRequest_Public_Static_Offset_1_PinMessageRequest_FlatBufferBuilder_0, (nint)0, (void**)ptr, ref obj);
+            nint obj2 = IL2CPP.il2cpp_runtime_invoke(PinMessageRequest.NativeMethodInfoPtr_EndPinMessageRequest_Public_Static_Offset_1_PinMessageRequest_FlatBufferBuilder_0, (nint)0, (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The boxed offset struct is wrapped without unboxing; it is only valid with the same
             // builder.

@@ -33,7 +33,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
                 // The call needs the value-type data pointer, so the instance is unboxed first.
-                nint obj = IL2CPP.il2cpp_runtime_invoke(PinMessageResponse.NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                nint obj = IL2CPP.il2cpp_runtime_invoke(PinMessageResponse.NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is a boxed bool read from its unboxed payload; the exception check
                 // above runs first so a failed call never reaches this read.

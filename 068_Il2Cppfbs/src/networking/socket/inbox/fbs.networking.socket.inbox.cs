@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 IntPtr* param = null;
                 // Instance methods of a value type expect a pointer to the unboxed data, not to
                 // the box, so the object is unboxed before being passed as the receiver.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SearchResultsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)param, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SearchResultsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)param, out exc);
                 // Any managed exception raised inside the native getter is rethrown here. Without
                 // this check, a failed call would go on to read a return box that may not exist.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -76,7 +76,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TradesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)param, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TradesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
@@ -93,7 +93,7 @@ namespace Il2Cppfbs.networking.socket.inbox
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroupConversationsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)param, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GroupConversationsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);

@@ -51,7 +51,7 @@ namespace Il2Cppfbs.networking.socket.inbox
             IntPtr* param = stackalloc IntPtr[1];
             *param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
             // A zero instance pointer is passed because the target is a static method.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchInviteVoiceCallUsersRequest_Public_Static_Offset_1_SearchInviteVoiceCallUsersRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)param, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchInviteVoiceCallUsersRequest_Public_Static_Offset_1_SearchInviteVoiceCallUsersRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 
             // The return value stays boxed; the Offset wrapper takes the boxed pointer, not a raw

@@ -41,7 +41,7 @@ public sealed unsafe class InventoryChangeEventV2 : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InventoryChangeEventV2.NativeMethodInfoPtr_get_Source_Public_get_InventoryChangeSource_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InventoryChangeEventV2.NativeMethodInfoPtr_get_Source_Public_get_InventoryChangeSource_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The enum comes back boxed; unboxing and dereferencing copies its value out of the
             // native object.
@@ -58,7 +58,7 @@ public sealed unsafe class InventoryChangeEventV2 : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InventoryChangeEventV2.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InventoryChangeEventV2.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // RewardsLength is a count: for an event with three rewards it returns 3, and zero
             // means there are no rewards.
@@ -75,7 +75,7 @@ public sealed unsafe class InventoryChangeEventV2 : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InventoryChangeEventV2.NativeMethodInfoPtr_get_ShouldUpdateInventory_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InventoryChangeEventV2.NativeMethodInfoPtr_get_ShouldUpdateInventory_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool occupies one byte; any nonzero byte reads as true.
             return *(byte*)IL2CPP.il2cpp_object_unbox(ptr) != 0;

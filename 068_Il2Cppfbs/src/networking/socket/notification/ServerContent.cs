@@ -38,7 +38,7 @@ namespace Il2Cppfbs.networking.socket.notification
             // A null pointer goes in as the instance argument because the method is static. Any
             // managed exception raised on the native side is rethrown on the next line, before the
             // result is wrapped.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The pointer returned by the native call is wrapped without any null check.
             return new ServerContent(ret);
@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.notification
             void** _args = stackalloc void*[2];
             *(IntPtr*)(_args + 0) = IL2CPP.Il2CppObjectBaseToPtr(_bb);
             *(IntPtr*)(_args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ServerContent(ret);
         }
@@ -71,7 +71,7 @@ namespace Il2Cppfbs.networking.socket.notification
                 // Instance calls on a value type take the unboxed data pointer as "this". Passing
                 // the boxed object pointer would make the callee read the object header as struct
                 // fields.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native result comes back boxed. Its payload is copied out as the managed
                 // AnyServerContent value.
@@ -99,7 +99,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native return is wrapped as a Nullable. Whether it has a value depends on the
             // native lookup, so callers check it before reading.
@@ -113,7 +113,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLocationChangeEvent_Public_LocationChangeEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLocationChangeEvent_Public_LocationChangeEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new LocationChangeEvent(ret);
         }
@@ -125,7 +125,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNewMessageEvent_Public_NewMessageEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNewMessageEvent_Public_NewMessageEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new NewMessageEvent(ret);
         }
@@ -137,7 +137,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPushTokenPopupEvent_Public_PushTokenPopupEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPushTokenPopupEvent_Public_PushTokenPopupEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new PushTokenPopupEvent(ret);
         }
@@ -149,7 +149,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsReceivedKarmaEvent_Public_ReceivedKarmaEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsReceivedKarmaEvent_Public_ReceivedKarmaEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ReceivedKarmaEvent(ret);
         }
@@ -161,7 +161,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTradeUpdateEvent_Public_TradeUpdateEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTradeUpdateEvent_Public_TradeUpdateEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new TradeUpdateEvent(ret);
         }
@@ -173,7 +173,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLevelUpEvent_Public_LevelUpEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLevelUpEvent_Public_LevelUpEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new LevelUpEvent(ret);
         }
@@ -185,7 +185,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartedPartyEvent_Public_StartedPartyEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartedPartyEvent_Public_StartedPartyEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new StartedPartyEvent(ret);
         }
@@ -197,7 +197,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInventoryChangeEventV2_Public_InventoryChangeEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInventoryChangeEventV2_Public_InventoryChangeEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new InventoryChangeEventV2(ret);
         }
@@ -209,7 +209,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpamDetectedEventV2_Public_SpamDetectedEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpamDetectedEventV2_Public_SpamDetectedEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SpamDetectedEventV2(ret);
         }
@@ -221,7 +221,7 @@ namespace Il2Cppfbs.networking.socket.notification
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** _args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsMarketplaceItemSoldEvent_Public_MarketplaceItemSoldEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsMarketplaceItemSoldEvent_Public_MarketplaceItemSoldEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)_args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new MarketplaceItemSoldEvent(ret);
         }

@@ -44,7 +44,7 @@ public sealed class SpamDetectedEventV2 : global::Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// The getter is an instance method on a value type, so it receives the unboxed data
 			// address rather than the box. It takes no arguments.
-			IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.notification.SpamDetectedEventV2.NativeMethodInfoPtr_get_SecondsLeft_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref intPtr);
+			IntPtr val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.notification.SpamDetectedEventV2.NativeMethodInfoPtr_get_SecondsLeft_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out intPtr);
 			// An exception raised on the native side is rethrown here, before the result is
 			// touched.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

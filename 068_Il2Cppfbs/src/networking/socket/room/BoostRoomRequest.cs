@@ -32,7 +32,7 @@ public sealed class BoostRoomRequest : Il2CppSystem.ValueType
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBoostRoomRequest_Public_Static_Offset_1_BoostRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBoostRoomRequest_Public_Static_Offset_1_BoostRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Offset<BoostRoomRequest>(intPtr2);
     }

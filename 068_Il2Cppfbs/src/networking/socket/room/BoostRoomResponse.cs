@@ -20,7 +20,7 @@ public sealed class BoostRoomResponse : Il2CppSystem.ValueType
             IntPtr ex = IntPtr.Zero;
             // The struct getter runs on the unboxed data, so the instance pointer passed is the
             // unboxed address, not the box itself.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoostRoomResponse.NativeMethodInfoPtr_get_BoostEndsIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoostRoomResponse.NativeMethodInfoPtr_get_BoostEndsIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
             // Rethrows any native exception as a managed one before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native call returns a boxed uint; unboxing and dereferencing yields the raw
@@ -37,7 +37,7 @@ public sealed class BoostRoomResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoostRoomResponse.NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoostRoomResponse.NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The boxed nullable is wrapped as is; callers must check HasValue before reading the
             // wallet.

@@ -28,7 +28,7 @@ public sealed class ChangeRoomEvent : Il2CppSystem.ValueType
             IntPtr ex = IntPtr.Zero;
             // Passes the unboxed struct address because the native getter is an instance method on
             // a value type.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ChangeRoomEvent.NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ChangeRoomEvent.NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The address field may be absent, so the result is a nullable that callers must check
             // before use.

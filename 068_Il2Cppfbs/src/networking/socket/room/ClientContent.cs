@@ -57,7 +57,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
         // fail.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A static native method, so no instance pointer is passed.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out intPtr);
         // Native exceptions surface here as managed ones, before the offset is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Il2CppGoogle.FlatBuffers.Offset<ClientContent>(num);
@@ -77,7 +77,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
         // The offset is a value type, so its unboxed data is passed; a null offset throws here
         // rather than reaching native code.
         args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-        IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -118,7 +118,7 @@ public sealed class ConnectRoomRequest : Il2CppSystem.ValueType
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method, so the instance argument is zero. Must follow the Add calls on the same
         // builder, since it closes the table they opened.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndConnectRoomRequest_Public_Static_Offset_1_ConnectRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndConnectRoomRequest_Public_Static_Offset_1_ConnectRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exception);
         // Turns a native exception into a managed one before the result is read, so a failed call
         // never yields an Offset.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -80,7 +80,7 @@ public sealed class CreateExperienceInviteRequest : Il2CppSystem.ValueType
         intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(addressOffset));
         // Builds the whole table in one call; the address offset must already be written to this
         // same builder.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCreateExperienceInviteRequest_Public_Static_Offset_1_CreateExperienceInviteRequest_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)intPtr, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCreateExperienceInviteRequest_Public_Static_Offset_1_CreateExperienceInviteRequest_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new Il2CppGoogle.FlatBuffers.Offset<CreateExperienceInviteRequest>(result);
     }
@@ -97,7 +97,7 @@ public sealed class CreateExperienceInviteRequest : Il2CppSystem.ValueType
         // native call.
         intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(addressOffset));
         // The native method returns void; this return value is unused.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAddress_Public_Static_Void_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)intPtr, ref exception);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAddress_Public_Static_Void_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -110,7 +110,7 @@ public sealed class CreateExperienceInviteRequest : Il2CppSystem.ValueType
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Ends the table started for this builder; call it after AddAddress and use the returned
         // offset to finish the buffer.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateExperienceInviteRequest_Public_Static_Offset_1_CreateExperienceInviteRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateExperienceInviteRequest_Public_Static_Offset_1_CreateExperienceInviteRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new Il2CppGoogle.FlatBuffers.Offset<CreateExperienceInviteRequest>(result);
     }

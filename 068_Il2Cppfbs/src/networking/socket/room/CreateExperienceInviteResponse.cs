@@ -36,7 +36,7 @@ public sealed class CreateExperienceInviteResponse : Il2CppSystem.ValueType
             void** intPtr = null;
             // Instance methods on value types need the unboxed data as "this", not the box
             // pointer.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InviteId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InviteId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the native string to a managed one; a missing field comes back as whatever
             // the native getter returns, passed through unchanged.

@@ -126,7 +126,7 @@ public sealed class CreateRoomRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance argument is a zero pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateRoomRequest_Public_Static_Offset_1_CreateRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateRoomRequest_Public_Static_Offset_1_CreateRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A managed exception is raised here if the native call threw, before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<CreateRoomRequest>(intPtr);

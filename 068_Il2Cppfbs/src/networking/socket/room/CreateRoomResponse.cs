@@ -51,7 +51,7 @@ public sealed class CreateRoomResponse : Il2CppSystem.ValueType
 			void** ptr = null;
 			// The getter runs on the unboxed struct data, since a value-type instance method takes
 			// the data pointer, not the box.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Wraps the boxed nullable result; the caller must check it has a value before reading
 			// it.

@@ -64,7 +64,7 @@ public sealed class DeleteRoomRequest : Il2CppSystem.ValueType
 		// Stack slot for the single builder argument passed to the native static call.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteRoomRequest_Public_Static_Offset_1_DeleteRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteRoomRequest_Public_Static_Offset_1_DeleteRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<DeleteRoomRequest>(intPtr);
 	}

@@ -50,7 +50,7 @@ public sealed class DeleteRoomResponse : Il2CppSystem.ValueType
 			void** ptr = null;
 			// Calls the getter on the unboxed struct data, since a value-type instance method
 			// takes the data pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FurnitureLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FurnitureLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native int comes back boxed, so it is unboxed and read as a 32-bit value.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

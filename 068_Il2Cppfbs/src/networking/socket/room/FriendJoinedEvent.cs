@@ -29,7 +29,7 @@ public sealed class FriendJoinedEvent : Il2CppSystem.ValueType
 			IntPtr* intPtr2 = null;
 			// A null argument array is passed because the getter takes no parameters; the struct
 			// is unboxed so the native method sees the value itself rather than the box header.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_User_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 			// Native exceptions come back through the out pointer and are rethrown here, before
 			// the result is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -34,7 +34,7 @@ public sealed class GetBannedUsersRequest : Il2CppSystem.ValueType
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance pointer is IntPtr.Zero.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetBannedUsersRequest_Public_Static_Offset_1_GetBannedUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetBannedUsersRequest_Public_Static_Offset_1_GetBannedUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned pointer is wrapped as the table's offset in the builder; it is only
 		// meaningful for that same builder.

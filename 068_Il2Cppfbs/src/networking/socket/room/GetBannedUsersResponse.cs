@@ -31,7 +31,7 @@ public sealed class GetBannedUsersResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
 			// No arguments, so the argument array is null; the call runs on the unboxed struct.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The Int32 result comes back boxed and is unboxed and read as a 4-byte int; an absent
 			// vector is expected to read as 0.

@@ -32,7 +32,7 @@ public sealed class GetConnectedRoomRequest : Il2CppSystem.ValueType
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// The void result pointer is ignored; only the exception slot is checked.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetConnectedRoomRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetConnectedRoomRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -44,7 +44,7 @@ public sealed class GetConnectedRoomRequest : Il2CppSystem.ValueType
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call, so no instance pointer is passed.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetConnectedRoomRequest_Public_Static_Offset_1_GetConnectedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetConnectedRoomRequest_Public_Static_Offset_1_GetConnectedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned pointer is wrapped as the offset for later use by the same builder.
 		return new Offset<GetConnectedRoomRequest>(intPtr3);

@@ -31,7 +31,7 @@ public sealed class GetConnectedRoomResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
 			// Called on the unboxed struct so the native getter reads the table this value holds.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Wraps the boxed Nullable returned by native code without copying its contents.
 			return new Il2CppSystem.Nullable<Il2Cppfbs.room.RoomAddress>(intPtr3);

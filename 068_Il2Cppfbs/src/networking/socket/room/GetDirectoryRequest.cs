@@ -30,7 +30,7 @@ public sealed class GetDirectoryRequest : Il2CppSystem.ValueType
         (args + 0)[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         (args + 1)[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
         // Static method, so no instance pointer is passed.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, out exception);
         // This check must run before ret is read, because ret is not a usable result when the call
         // threw.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -50,7 +50,7 @@ public sealed class GetDirectoryRequest : Il2CppSystem.ValueType
         IntPtr* args = stackalloc IntPtr[2];
         (args + 0)[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         (args + 1)[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFiltersVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFiltersVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(VectorOffset*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -66,7 +66,7 @@ public sealed class GetDirectoryRequest : Il2CppSystem.ValueType
         IntPtr exception = default;
         IntPtr* args = stackalloc IntPtr[1];
         (args + 0)[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetDirectoryRequest_Public_Static_Offset_1_GetDirectoryRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetDirectoryRequest_Public_Static_Offset_1_GetDirectoryRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new Offset<GetDirectoryRequest>(ret);
     }

@@ -29,7 +29,7 @@ public sealed class GetDirectoryResponse : Il2CppSystem.ValueType
             IntPtr exception = default;
             // Instance methods on a value type take a pointer to the unboxed data, not the box
             // itself.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SectionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SectionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             // A native exception is raised here, before the boxed return value is dereferenced.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed and is copied out.
@@ -48,7 +48,7 @@ public sealed class GetDirectoryResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FiltersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FiltersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }

@@ -76,7 +76,7 @@ public sealed class GetDirectorySectionRequest : Il2CppSystem.ValueType
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// The target is static, so the instance pointer passed is zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionRequest.NativeMethodInfoPtr_CreateFiltersVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionRequest.NativeMethodInfoPtr_CreateFiltersVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, out intPtr);
 		// Rethrows a native failure as a managed exception before the result is unboxed, since the
 		// result is not usable after a failure.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -97,7 +97,7 @@ public sealed class GetDirectorySectionRequest : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionRequest.NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionRequest.NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -109,7 +109,7 @@ public sealed class GetDirectorySectionRequest : Il2CppSystem.ValueType
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionRequest.NativeMethodInfoPtr_EndGetDirectorySectionRequest_Public_Static_Offset_1_GetDirectorySectionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionRequest.NativeMethodInfoPtr_EndGetDirectorySectionRequest_Public_Static_Offset_1_GetDirectorySectionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		
 

@@ -59,7 +59,7 @@ public sealed class GetDirectorySectionResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = IntPtr.Zero;
 			// Value-type methods take the unboxed data as the instance, which is why the boxed
 			// pointer is unboxed first.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionResponse.NativeMethodInfoPtr_get_EntriesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionResponse.NativeMethodInfoPtr_get_EntriesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			
 
@@ -78,7 +78,7 @@ public sealed class GetDirectorySectionResponse : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionResponse.NativeMethodInfoPtr_get_NextPageId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetDirectorySectionResponse.NativeMethodInfoPtr_get_NextPageId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			
 

@@ -55,7 +55,7 @@ public sealed class GetExperienceInviteRequest : Il2CppSystem.ValueType
 		// Passes the builder by its native pointer. A null builder gives a zero pointer, which the
 		// native call receives as is.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetExperienceInviteRequest.NativeMethodInfoPtr_EndGetExperienceInviteRequest_Public_Static_Offset_1_GetExperienceInviteRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetExperienceInviteRequest.NativeMethodInfoPtr_EndGetExperienceInviteRequest_Public_Static_Offset_1_GetExperienceInviteRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out intPtr);
 		// Turns a native failure into a managed exception before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		

@@ -52,7 +52,7 @@ public sealed class GetExperienceInviteResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			// The instance is passed unboxed, because the getter belongs to a value type.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(GetExperienceInviteResponse.NativeMethodInfoPtr_get_Invite_Public_get_Nullable_1_ExperienceInvite_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(GetExperienceInviteResponse.NativeMethodInfoPtr_get_Invite_Public_get_Nullable_1_ExperienceInvite_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			
 

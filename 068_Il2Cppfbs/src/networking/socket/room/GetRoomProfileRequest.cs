@@ -70,7 +70,7 @@ public sealed class GetRoomProfileRequest : Il2CppSystem.ValueType
 		// native method to handle.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetRoomProfileRequest_Public_Static_Offset_1_GetRoomProfileRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetRoomProfileRequest_Public_Static_Offset_1_GetRoomProfileRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Any exception thrown on the native side is rethrown here before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<GetRoomProfileRequest>(value);

@@ -46,7 +46,7 @@ public sealed class GetRoomProfileResponse : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			// Instance methods on a value type expect the unboxed data pointer, not the boxed
 			// object.
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_RoomProfile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_RoomProfile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.room.RoomProfile>(value);
 		}

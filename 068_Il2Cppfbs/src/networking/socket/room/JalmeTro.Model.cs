@@ -25,7 +25,7 @@ namespace Il2Cppfbs.networking.socket.room
 				IntPtr* ptr = null;
 				// The struct is boxed on the managed side, so the native getter needs the unboxed
 				// data pointer as its instance, not the box itself.
-				var ptr0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				var ptr0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				// Any exception thrown inside the native getter comes back through exc and is
 				// rethrown here as a managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,7 +43,7 @@ namespace Il2Cppfbs.networking.socket.room
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				IntPtr* ptr = null;
-				var ptr0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReceiverId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				var ptr0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReceiverId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(ptr0);
 			}
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.networking.socket.room
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				IntPtr* ptr = null;
-				var ptr0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ReactionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				var ptr0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ReactionType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns a boxed enum, so the result is unboxed and read
 				// through a pointer; it is never null here, unlike the string getters.
@@ -75,7 +75,7 @@ namespace Il2Cppfbs.networking.socket.room
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				IntPtr* ptr = null;
-				var ptr0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomReactionId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				var ptr0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomReactionId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The custom reaction id is optional, so this may be null when the event carries
 				// none.

@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.room {
             __params[1] = (IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tipItemOffset)));
             // Static method, so the instance argument is zero. Any managed exception thrown
             // natively comes back through ret instead of unwinding into this frame.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddTipItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr) 0, (void**) __params, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddTipItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr) 0, (void**) __params, out ret);
             // A nonzero ret is a native exception object; it is rethrown as a managed exception so
             // callers see failures from the native side.
             if (ret != (IntPtr) (void*) 0)
@@ -61,7 +61,7 @@ namespace Il2Cppfbs.networking.socket.room {
             __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(builder));
             // For a value-type return, the invoke result is a boxed object pointer; the Offset
             // wrapper is built around that boxed pointer rather than a copied value.
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendReactionRequest_Public_Static_Offset_1_SendReactionRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) __params, ref ret);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendReactionRequest_Public_Static_Offset_1_SendReactionRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) __params, out ret);
             if (ret != (IntPtr) (void*) 0)
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             // The returned offset is only meaningful inside the same builder that produced it; it
@@ -150,7 +150,7 @@ namespace Il2Cppfbs.networking.socket.room {
             // Unboxing yields a pointer to the offset value; a null wrapper throws before the
             // native call.
             __params[1] = (IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr) 0, (void**) __params, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr) 0, (void**) __params, out ret);
             if (ret != (IntPtr) (void*) 0)
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
@@ -160,7 +160,7 @@ namespace Il2Cppfbs.networking.socket.room {
             var ret = default(System.IntPtr);
             var __params = stackalloc System.IntPtr[(int)1];
             __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(builder));
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendTipRequest_Public_Static_Offset_1_SendTipRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) __params, ref ret);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendTipRequest_Public_Static_Offset_1_SendTipRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) __params, out ret);
             if (ret != (IntPtr) (void*) 0)
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             // As with reactions, this offset is valid only within the builder that produced it,

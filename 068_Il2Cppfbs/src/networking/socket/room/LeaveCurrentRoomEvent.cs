@@ -51,7 +51,7 @@ public sealed class LeaveCurrentRoomEvent : Il2CppSystem.ValueType {
     nint exception = default;
     // The call is static, so it passes 0 as the instance. The builder pointer may be zero when
     // builder is null.
-    nint result = IL2CPP.il2cpp_runtime_invoke(endMethodPtr, 0, (void**)args, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(endMethodPtr, 0, (void**)args, out exception);
     // A native exception is rethrown here, so the Offset below is only built when the call
     // succeeds.
     Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -54,7 +54,7 @@ public sealed class LogAdClickRequest : Il2CppSystem.ValueType {
     args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(adMetadataOffset));
     nint exception = default;
     // The native add method returns void, so only the exception slot is checked.
-    IL2CPP.il2cpp_runtime_invoke(addAdMetadataMethodPtr, 0, (void**)args, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(addAdMetadataMethodPtr, 0, (void**)args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -64,7 +64,7 @@ public sealed class LogAdClickRequest : Il2CppSystem.ValueType {
     nint exception = default;
     // The returned pointer is wrapped as an Offset of this request type. Call this only after the
     // fields are added to the same builder.
-    nint result = IL2CPP.il2cpp_runtime_invoke(endMethodPtr, 0, (void**)args, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(endMethodPtr, 0, (void**)args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     return new Il2CppGoogle.FlatBuffers.Offset<LogAdClickRequest>(result);
   }

@@ -54,7 +54,7 @@ public sealed class LogAdImpressionRequest : Il2CppSystem.ValueType {
     nint exception = default;
     // Create builds and finishes the table in one call. Do not combine it with the add and end
     // calls for the same table.
-    nint result = IL2CPP.il2cpp_runtime_invoke(createMethodPtr, 0, (void**)args, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(createMethodPtr, 0, (void**)args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     return new Il2CppGoogle.FlatBuffers.Offset<LogAdImpressionRequest>(result);
   }
@@ -66,7 +66,7 @@ public sealed class LogAdImpressionRequest : Il2CppSystem.ValueType {
     // stay reachable until the invoke returns.
     args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(adMetadataOffset));
     nint exception = default;
-    IL2CPP.il2cpp_runtime_invoke(addAdMetadataMethodPtr, 0, (void**)args, ref exception);
+    IL2CPP.il2cpp_runtime_invoke(addAdMetadataMethodPtr, 0, (void**)args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -76,7 +76,7 @@ public sealed class LogAdImpressionRequest : Il2CppSystem.ValueType {
     nint exception = default;
     // The result is valid only for the builder passed in. Mixing builders makes the offset
     // meaningless.
-    nint result = IL2CPP.il2cpp_runtime_invoke(endMethodPtr, 0, (void**)args, ref exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(endMethodPtr, 0, (void**)args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     return new Il2CppGoogle.FlatBuffers.Offset<LogAdImpressionRequest>(result);
   }

@@ -27,7 +27,7 @@ public sealed class RoomBoostedEvent : Il2CppSystem.ValueType
 			// The struct is unboxed so the native getter receives a pointer to the value itself
 			// rather than to its box; the getter takes no arguments, hence the null argument
 			// array.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out obj);
 			// A native exception is rethrown as a managed one here, before the result pointer is
 			// used.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -50,7 +50,7 @@ public sealed class RoomBoostedEvent : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoostEndsIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoostEndsIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The getter returns a boxed uint, so the result must be unboxed before it is
 			// dereferenced.
@@ -67,7 +67,7 @@ public sealed class RoomBoostedEvent : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoostAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoostAmount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}

@@ -25,7 +25,7 @@ public sealed class SendEmojiReactionRequest : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the instance pointer is zero.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendEmojiReactionRequest_Public_Static_Offset_1_SendEmojiReactionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref obj);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendEmojiReactionRequest_Public_Static_Offset_1_SendEmojiReactionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		// The returned offset is only meaningful within the builder that produced it.
 		return new Il2CppGoogle.FlatBuffers.Offset<SendEmojiReactionRequest>(ptr);

@@ -268,7 +268,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		// which is all il2cpp_runtime_invoke needs.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, (nint)0, (void**)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, (nint)0, (void**)ptr, out exc);
 		// Turns a native exception into a managed one before the result is used. Without this,
 		// intPtr could be zero or garbage after a failed call.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -294,7 +294,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		// A value-type argument is passed as a pointer to its raw data, so obj is unboxed. NotNull
 		// makes a null obj throw on the managed side before the call.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, (nint)0, (void**)ptr, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, (nint)0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new ServerContent(intPtr);
 	}
@@ -317,7 +317,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 			// Instance methods of a value type expect a pointer to the unboxed data as "this", not
 			// the box. Passing the box itself would make the native code read the object header as
 			// the struct.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native null string becomes managed null. A field missing from the message may come
 			// back either way, depending on the native getter.
@@ -338,7 +338,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
 			nint* param = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum comes back boxed. It is read by unboxing and reinterpreting the raw bytes
 			// as the managed AnyServerContent. That only holds while both enums keep the same
@@ -361,7 +361,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		nint* param = null;
 		// Uses the closed generic method cached for this TTable. The first call for each TTable
 		// pays for a reflection lookup; later calls reuse the pointer.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the boxed Nullable that was returned. HasValue must be checked before reading the
 		// value.
@@ -380,7 +380,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInviteUsersResponse_Public_InviteUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInviteUsersResponse_Public_InviteUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The payload is a value type and comes back boxed. The wrapper owns that box, not a view
 		// into this ServerContent.
@@ -398,7 +398,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAvatarEmoteEvent_Public_AvatarEmoteEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAvatarEmoteEvent_Public_AvatarEmoteEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new AvatarEmoteEvent(intPtr);
 	}
@@ -410,7 +410,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateRoomProfileResponse_Public_UpdateRoomProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateRoomProfileResponse_Public_UpdateRoomProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new UpdateRoomProfileResponse(intPtr);
 	}
@@ -422,7 +422,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomProfileResponse_Public_GetRoomProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomProfileResponse_Public_GetRoomProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetRoomProfileResponse(intPtr);
 	}
@@ -434,7 +434,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendKarmaResponse_Public_SendKarmaResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendKarmaResponse_Public_SendKarmaResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SendKarmaResponse(intPtr);
 	}
@@ -446,7 +446,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateRoomResponse_Public_CreateRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateRoomResponse_Public_CreateRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CreateRoomResponse(intPtr);
 	}
@@ -458,7 +458,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetBannedUsersResponse_Public_GetBannedUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetBannedUsersResponse_Public_GetBannedUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetBannedUsersResponse(intPtr);
 	}
@@ -470,7 +470,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteRoomResponse_Public_DeleteRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteRoomResponse_Public_DeleteRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new DeleteRoomResponse(intPtr);
 	}
@@ -485,7 +485,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsChangeRoomEvent_Public_ChangeRoomEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsChangeRoomEvent_Public_ChangeRoomEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new ChangeRoomEvent(intPtr);
 	}
@@ -497,7 +497,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetIdleAnimationResponse_Public_SetIdleAnimationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetIdleAnimationResponse_Public_SetIdleAnimationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SetIdleAnimationResponse(intPtr);
 	}
@@ -509,7 +509,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsIdleAnimationChangedEvent_Public_IdleAnimationChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsIdleAnimationChangedEvent_Public_IdleAnimationChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new IdleAnimationChangedEvent(intPtr);
 	}
@@ -521,7 +521,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendReactionResponse_Public_SendReactionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendReactionResponse_Public_SendReactionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SendReactionResponse(intPtr);
 	}
@@ -533,7 +533,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSentReactionEvent_Public_SentReactionEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSentReactionEvent_Public_SentReactionEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SentReactionEvent(intPtr);
 	}
@@ -545,7 +545,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpamDetectedEvent_Public_SpamDetectedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpamDetectedEvent_Public_SpamDetectedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SpamDetectedEvent(intPtr);
 	}
@@ -557,7 +557,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBoostRoomResponse_Public_BoostRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBoostRoomResponse_Public_BoostRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new BoostRoomResponse(intPtr);
 	}
@@ -569,7 +569,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomBoostedEvent_Public_RoomBoostedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomBoostedEvent_Public_RoomBoostedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new RoomBoostedEvent(intPtr);
 	}
@@ -585,7 +585,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_AcceptSpeakerResponse_Public_AcceptSpeakerResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_AcceptSpeakerResponse_Public_AcceptSpeakerResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.voice.AcceptSpeakerResponse(intPtr);
 	}
@@ -597,7 +597,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_AddLiveTimeResponse_Public_AddLiveTimeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_AddLiveTimeResponse_Public_AddLiveTimeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.voice.AddLiveTimeResponse(intPtr);
 	}
@@ -609,7 +609,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_InviteSpeakerResponse_Public_InviteSpeakerResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_InviteSpeakerResponse_Public_InviteSpeakerResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.voice.InviteSpeakerResponse(intPtr);
 	}
@@ -621,7 +621,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_RemoveSpeakerResponse_Public_RemoveSpeakerResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_RemoveSpeakerResponse_Public_RemoveSpeakerResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.voice.RemoveSpeakerResponse(intPtr);
 	}
@@ -637,7 +637,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_SpeakerInvitationEvent_Public_SpeakerInvitationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_SpeakerInvitationEvent_Public_SpeakerInvitationEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.voice.SpeakerInvitationEvent(intPtr);
 	}
@@ -649,7 +649,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_VoiceTimeUpdatedEvent_Public_VoiceTimeUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_VoiceTimeUpdatedEvent_Public_VoiceTimeUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.voice.VoiceTimeUpdatedEvent(intPtr);
 	}
@@ -661,7 +661,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_ChangeMuteStatusResponse_Public_ChangeMuteStatusResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_ChangeMuteStatusResponse_Public_ChangeMuteStatusResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.voice.ChangeMuteStatusResponse(intPtr);
 	}
@@ -673,7 +673,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_EndLiveResponse_Public_EndLiveResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsvoice_EndLiveResponse_Public_EndLiveResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.voice.EndLiveResponse(intPtr);
 	}
@@ -685,7 +685,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTipReactionEvent_Public_TipReactionEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsTipReactionEvent_Public_TipReactionEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new TipReactionEvent(intPtr);
 	}
@@ -697,7 +697,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCancelQuickChatRoomJoinResponse_Public_CancelQuickChatRoomJoinResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCancelQuickChatRoomJoinResponse_Public_CancelQuickChatRoomJoinResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CancelQuickChatRoomJoinResponse(intPtr);
 	}
@@ -709,7 +709,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsJoinQuickChatRoomResponse_Public_JoinQuickChatRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsJoinQuickChatRoomResponse_Public_JoinQuickChatRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new JoinQuickChatRoomResponse(intPtr);
 	}
@@ -721,7 +721,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateQuickChatRoomProgressEvent_Public_UpdateQuickChatRoomProgressEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateQuickChatRoomProgressEvent_Public_UpdateQuickChatRoomProgressEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new UpdateQuickChatRoomProgressEvent(intPtr);
 	}
@@ -733,7 +733,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendTipResponse_Public_SendTipResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendTipResponse_Public_SendTipResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SendTipResponse(intPtr);
 	}
@@ -749,7 +749,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_GetRecentTipsResponse_Public_GetRecentTipsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_GetRecentTipsResponse_Public_GetRecentTipsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.tip_jar.GetRecentTipsResponse(intPtr);
 	}
@@ -761,7 +761,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_GetTopTippersResponse_Public_GetTopTippersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_GetTopTippersResponse_Public_GetTopTippersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.tip_jar.GetTopTippersResponse(intPtr);
 	}
@@ -773,7 +773,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_ClaimTipJarResponse_Public_ClaimTipJarResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_ClaimTipJarResponse_Public_ClaimTipJarResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.tip_jar.ClaimTipJarResponse(intPtr);
 	}
@@ -785,7 +785,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_GetTipJarResponse_Public_GetTipJarResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_GetTipJarResponse_Public_GetTipJarResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.tip_jar.GetTipJarResponse(intPtr);
 	}
@@ -797,7 +797,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_DeleteRecentTipMessageResponse_Public_DeleteRecentTipMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_DeleteRecentTipMessageResponse_Public_DeleteRecentTipMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.tip_jar.DeleteRecentTipMessageResponse(intPtr);
 	}
@@ -809,7 +809,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_TipJarOwnerUpdateEvent_Public_TipJarOwnerUpdateEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_TipJarOwnerUpdateEvent_Public_TipJarOwnerUpdateEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.tip_jar.TipJarOwnerUpdateEvent(intPtr);
 	}
@@ -821,7 +821,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsChannelMessageEvent_Public_ChannelMessageEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsChannelMessageEvent_Public_ChannelMessageEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new ChannelMessageEvent(intPtr);
 	}
@@ -833,7 +833,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendChannelMessageResponse_Public_SendChannelMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendChannelMessageResponse_Public_SendChannelMessageResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SendChannelMessageResponse(intPtr);
 	}
@@ -849,7 +849,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsworld_LeaveRoomResponse_Public_LeaveRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsworld_LeaveRoomResponse_Public_LeaveRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.world.LeaveRoomResponse(intPtr);
 	}
@@ -861,7 +861,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomModeratedEvent_Public_RoomModeratedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomModeratedEvent_Public_RoomModeratedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new RoomModeratedEvent(intPtr);
 	}
@@ -873,7 +873,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendEmojiReactionResponse_Public_SendEmojiReactionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendEmojiReactionResponse_Public_SendEmojiReactionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new SendEmojiReactionResponse(intPtr);
 	}
@@ -885,7 +885,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDirectoryResponse_Public_GetDirectoryResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDirectoryResponse_Public_GetDirectoryResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetDirectoryResponse(intPtr);
 	}
@@ -897,7 +897,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDirectorySectionResponse_Public_GetDirectorySectionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDirectorySectionResponse_Public_GetDirectorySectionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetDirectorySectionResponse(intPtr);
 	}
@@ -909,7 +909,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateExperienceInviteResponse_Public_CreateExperienceInviteResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateExperienceInviteResponse_Public_CreateExperienceInviteResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new CreateExperienceInviteResponse(intPtr);
 	}
@@ -921,7 +921,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetExperienceInviteResponse_Public_GetExperienceInviteResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetExperienceInviteResponse_Public_GetExperienceInviteResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetExperienceInviteResponse(intPtr);
 	}
@@ -933,7 +933,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetConnectedRoomResponse_Public_GetConnectedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetConnectedRoomResponse_Public_GetConnectedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new GetConnectedRoomResponse(intPtr);
 	}
@@ -945,7 +945,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLogAdClickResponse_Public_LogAdClickResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLogAdClickResponse_Public_LogAdClickResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new LogAdClickResponse(intPtr);
 	}
@@ -957,7 +957,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLogAdImpressionResponse_Public_LogAdImpressionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLogAdImpressionResponse_Public_LogAdImpressionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new LogAdImpressionResponse(intPtr);
 	}
@@ -973,7 +973,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_GetTipOptionsResponse_Public_GetTipOptionsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAstip_jar_GetTipOptionsResponse_Public_GetTipOptionsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.tip_jar.GetTipOptionsResponse(intPtr);
 	}
@@ -989,7 +989,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_JoinChannelResponse_Public_JoinChannelResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_JoinChannelResponse_Public_JoinChannelResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.channel.JoinChannelResponse(intPtr);
 	}
@@ -1001,7 +1001,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_UpdateChannelResponse_Public_UpdateChannelResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_UpdateChannelResponse_Public_UpdateChannelResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.channel.UpdateChannelResponse(intPtr);
 	}
@@ -1013,7 +1013,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_UpdateChannelUserResponse_Public_UpdateChannelUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_UpdateChannelUserResponse_Public_UpdateChannelUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.channel.UpdateChannelUserResponse(intPtr);
 	}
@@ -1025,7 +1025,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_ChannelsUpdatedEvent_Public_ChannelsUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_ChannelsUpdatedEvent_Public_ChannelsUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.channel.ChannelsUpdatedEvent(intPtr);
 	}
@@ -1037,7 +1037,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_ChannelUserChangedEvent_Public_ChannelUserChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_ChannelUserChangedEvent_Public_ChannelUserChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.channel.ChannelUserChangedEvent(intPtr);
 	}
@@ -1049,7 +1049,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* param = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_GetChannelAllowedUsersResponse_Public_GetChannelAllowedUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAschannel_GetChannelAllowedUsersResponse_Public_GetChannelAllowedUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2Cppfbs.networking.socket.room.channel.GetChannelAllowedUsersResponse(intPtr);
 	}

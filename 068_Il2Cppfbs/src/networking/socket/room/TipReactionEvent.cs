@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.socket.room
                 void* ptrToFieldContent = null;
                 // The instance is a boxed value type, so it is unboxed to pass the raw struct
                 // address as the call target.
-                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, ref ptr);
+                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, out ptr);
                 // Must run before the return value is used, because after a native exception that
                 // value is not meaningful.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -79,7 +79,7 @@ namespace Il2Cppfbs.networking.socket.room
                 global::System.IntPtr ptr = default;
                 void* ptrToFieldContent = null;
                 // Same unbox-and-invoke pattern as SenderId, with its own method token.
-                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReceiverId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, ref ptr);
+                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReceiverId_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
             }
@@ -98,7 +98,7 @@ namespace Il2Cppfbs.networking.socket.room
                 void* ptrToFieldContent = null;
                 // The native result is a boxed Nullable, so it is wrapped whole rather than
                 // unboxed here.
-                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TipItem_Public_get_Nullable_1_GameItem_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, ref ptr);
+                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TipItem_Public_get_Nullable_1_GameItem_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Check HasValue on the result before reading the item, since the field can be
                 // absent.
@@ -117,7 +117,7 @@ namespace Il2Cppfbs.networking.socket.room
                 
                 global::System.IntPtr ptr = default;
                 void* ptrToFieldContent = null;
-                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, ref ptr);
+                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
             }
@@ -135,7 +135,7 @@ namespace Il2Cppfbs.networking.socket.room
                 global::System.IntPtr ptr = default;
                 void* ptrToFieldContent = null;
                 // An enum comes back boxed; the raw value is read out of the box below.
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TipType_Public_get_TipType_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TipType_Public_get_TipType_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Dereferences the unboxed payload directly, so this relies on the return being
                 // non-null whenever no exception was raised.
@@ -154,7 +154,7 @@ namespace Il2Cppfbs.networking.socket.room
                 
                 global::System.IntPtr ptr = default;
                 void* ptrToFieldContent = null;
-                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, ref ptr);
+                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrToFieldContent, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
             }

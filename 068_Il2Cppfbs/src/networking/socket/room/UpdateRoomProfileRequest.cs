@@ -93,7 +93,7 @@ namespace Il2Cppfbs.networking.socket.room
             global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
             *ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so a zero instance pointer is passed.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateRoomProfileRequest_Public_Static_Offset_1_UpdateRoomProfileRequest_FlatBufferBuilder_0, (global::System.IntPtr)0, (void**)ptr2, ref ptr);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateRoomProfileRequest_Public_Static_Offset_1_UpdateRoomProfileRequest_FlatBufferBuilder_0, (global::System.IntPtr)0, (void**)ptr2, out ptr);
             // Rethrows a native failure, such as a missing required field, before the offset is
             // used.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

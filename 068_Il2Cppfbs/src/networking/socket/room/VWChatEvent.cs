@@ -40,7 +40,7 @@ public sealed class VWChatEvent : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -55,7 +55,7 @@ public sealed class VWChatEvent : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -70,7 +70,7 @@ public sealed class VWChatEvent : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSystem_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSystem_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -85,7 +85,7 @@ public sealed class VWChatEvent : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WhisperTargetId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WhisperTargetId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -100,7 +100,7 @@ public sealed class VWChatEvent : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReactionId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReactionId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -115,7 +115,7 @@ public sealed class VWChatEvent : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -130,7 +130,7 @@ public sealed class VWChatEvent : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalMessage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalMessage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -144,7 +144,7 @@ public sealed class VWChatEvent : Il2CppSystem.ValueType
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndVWChatEvent_Public_Static_Offset_1_VWChatEvent_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndVWChatEvent_Public_Static_Offset_1_VWChatEvent_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return new Offset<VWChatEvent>(intPtr);
     }

@@ -34,7 +34,7 @@ public sealed unsafe class SetIdleAnimationRequest : Il2CppSystem.ValueType
         // becomes a zero pointer here rather than a managed exception.
         __ARGS[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The instance argument is zero because the target method is static.
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetIdleAnimationRequest_Public_Static_Offset_1_SetIdleAnimationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __ARGS, ref exc);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetIdleAnimationRequest_Public_Static_Offset_1_SetIdleAnimationRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __ARGS, out exc);
         // This must run before the result is used. When the call threw, __result carries no valid
         // offset, and this line raises the native exception as a managed one instead.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -159,7 +159,7 @@ public sealed unsafe class SetIndicatorEvent : Il2CppSystem.ValueType
             // The getter belongs to a value type, so the native side expects a pointer to the raw
             // struct data. Passing the boxed object itself would read past the object header. That
             // is why the object is unboxed first.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native nullable comes back boxed. Absence of the indicator is carried inside the
             // Nullable, not as a null wrapper.
@@ -178,7 +178,7 @@ public sealed unsafe class SetIndicatorEvent : Il2CppSystem.ValueType
             nint exc = default;
             var __method = NativeMethodInfoPtr_get_EntityId_Public_get_String_0;
             // Unboxed for the same reason as in Indicator: the getter runs on the struct's data.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__method, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Copies the native string into a managed string. A zero result, meaning the field is
             // absent, comes back as null.
@@ -203,7 +203,7 @@ public sealed unsafe class SetIndicatorEvent : Il2CppSystem.ValueType
         __ARGS[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(indicatorOffset));
         // Static target, so the instance argument is zero. The returned pointer is ignored because
         // the method is void.
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddIndicator_Public_Static_Void_FlatBufferBuilder_Offset_1_Indicator_0, IntPtr.Zero, (void**) __ARGS, ref exc);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddIndicator_Public_Static_Void_FlatBufferBuilder_Offset_1_Indicator_0, IntPtr.Zero, (void**) __ARGS, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -218,7 +218,7 @@ public sealed unsafe class SetIndicatorEvent : Il2CppSystem.ValueType
         nint exc = default;
         var __ARGS = stackalloc nint[1];
         __ARGS[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetIndicatorEvent_Public_Static_Offset_1_SetIndicatorEvent_FlatBufferBuilder_0, IntPtr.Zero, (void**) __ARGS, ref exc);
+        var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetIndicatorEvent_Public_Static_Offset_1_SetIndicatorEvent_FlatBufferBuilder_0, IntPtr.Zero, (void**) __ARGS, out exc);
         // Raised before the offset is wrapped, so a failed end never yields an offset built from
         // an invalid pointer.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

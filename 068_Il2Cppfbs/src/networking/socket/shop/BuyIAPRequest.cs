@@ -49,7 +49,7 @@ public sealed class BuyIAPRequest : Il2CppSystem.ValueType
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
         // The vector must be built before the table is started, because FlatBuffers forbids
         // building nested objects while a table is open.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSaleIdMapVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_IAPIdSaleIdPair_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSaleIdMapVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_IAPIdSaleIdPair_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns a boxed VectorOffset; it is unboxed and copied out by value.
         return *(Il2CppGoogle.FlatBuffers.VectorOffset*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -64,7 +64,7 @@ public sealed class BuyIAPRequest : Il2CppSystem.ValueType
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Finishes the table started on this builder; call it after the receipt and sale-id map
         // have been added.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuyIAPRequest_Public_Static_Offset_1_BuyIAPRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuyIAPRequest_Public_Static_Offset_1_BuyIAPRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Il2CppGoogle.FlatBuffers.Offset<BuyIAPRequest>(intPtr2);
     }

@@ -44,7 +44,7 @@ namespace Il2Cppfbs.networking.socket.shop {
                 System.IntPtr* args = default;
                 // The instance is a value type, so the getter is invoked on the unboxed data, not
                 // on the box itself.
-                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Code_Public_get_BuyItemCollectionOfferCodeType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, ref ret);
+                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Code_Public_get_BuyItemCollectionOfferCodeType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The native call returns the enum boxed; unboxing and dereferencing reads it as
                 // this enum's underlying value.
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.networking.socket.shop {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ret = default;
                 System.IntPtr* args = default;
-                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Nullable_1_BuyItemCollectionOfferSuccessResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, ref ret);
+                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Nullable_1_BuyItemCollectionOfferSuccessResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The success payload is returned as a boxed nullable; callers must check HasValue
                 // before reading it, as it may be absent when Code reports failure.

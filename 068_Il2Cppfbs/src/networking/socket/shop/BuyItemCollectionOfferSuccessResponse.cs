@@ -50,7 +50,7 @@ namespace Il2Cppfbs.networking.socket.shop {
                 System.IntPtr ret = default;
                 System.IntPtr* args = default;
                 // Called against the unboxed struct data because the native type is a value type.
-                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, ref ret);
+                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The int comes back boxed and is read by unboxing then dereferencing.
                 return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
@@ -67,7 +67,7 @@ namespace Il2Cppfbs.networking.socket.shop {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ret = default;
                 System.IntPtr* args = default;
-                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, ref ret);
+                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.user.Wallet>(returnValue);
             }
@@ -82,7 +82,7 @@ namespace Il2Cppfbs.networking.socket.shop {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ret = default;
                 System.IntPtr* args = default;
-                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GachaBonusRewards_Public_get_Nullable_1_GachaBonusRewards_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, ref ret);
+                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GachaBonusRewards_Public_get_Nullable_1_GachaBonusRewards_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.networking.socket.shop.GachaBonusRewards>(returnValue);
             }

@@ -35,7 +35,7 @@ namespace Il2Cppfbs.networking.socket.shop {
             // Offset is a value type, so its unboxed data is passed, not the box.
             args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
             // Static method, so no instance pointer is supplied.
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuyItemRequest_Public_Static_Offset_1_BuyItemRequest_FlatBufferBuilder_Offset_1_GameItem_0, default, (void**) args, ref ret);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuyItemRequest_Public_Static_Offset_1_BuyItemRequest_FlatBufferBuilder_Offset_1_GameItem_0, default, (void**) args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             // The returned offset is boxed; the wrapper holds that box, and the offset is only
             // meaningful with this builder.
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.shop {
             // Unboxed so the native side receives the offset struct by value; a null offset throws
             // here.
             args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, default, (void**) args, ref ret);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, default, (void**) args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
         
@@ -67,7 +67,7 @@ namespace Il2Cppfbs.networking.socket.shop {
             System.IntPtr ret = default;
             System.IntPtr* args = stackalloc System.IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuyItemRequest_Public_Static_Offset_1_BuyItemRequest_FlatBufferBuilder_0, default, (void**) args, ref ret);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuyItemRequest_Public_Static_Offset_1_BuyItemRequest_FlatBufferBuilder_0, default, (void**) args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.shop.BuyItemRequest>(returnValue);
         }

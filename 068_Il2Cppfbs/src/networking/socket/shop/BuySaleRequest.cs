@@ -73,7 +73,7 @@ namespace Il2Cppfbs.networking.socket.shop
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMethod_Public_Static_Void_FlatBufferBuilder_Offset_1_PaymentMethod_0, 
 				IntPtr.Zero, 
 				(void**)args, 
-				ref exception);
+				out exception);
 			// Native exceptions come back through the out pointer and are rethrown here as managed
 			// ones.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,7 +94,7 @@ namespace Il2Cppfbs.networking.socket.shop
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuySaleRequest_Public_Static_Offset_1_BuySaleRequest_FlatBufferBuilder_0, 
 				IntPtr.Zero, 
 				(void**)args, 
-				ref exception);
+				out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned pointer is wrapped as-is; the Offset is read from whatever the native
 			// call returned.

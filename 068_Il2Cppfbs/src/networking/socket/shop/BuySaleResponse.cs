@@ -83,7 +83,7 @@ namespace Il2Cppfbs.networking.socket.shop
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PurchasedItemsLength_Public_get_Int32_0, 
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), 
 					null, 
-					ref exception);
+					out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The int comes back boxed, so it is unboxed and dereferenced.
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -106,7 +106,7 @@ namespace Il2Cppfbs.networking.socket.shop
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(
 					NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null,
-					ref exception);
+					out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The boxed nullable result is wrapped directly rather than unboxed.
 				return new Il2CppSystem.Nullable<Wallet>(result);
@@ -127,7 +127,7 @@ namespace Il2Cppfbs.networking.socket.shop
 				IntPtr exception = IntPtr.Zero;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IapSalesLength_Public_get_Int32_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null,
-					ref exception);
+					out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Unboxes the boxed Int32 result, the same way as PurchasedItemsLength.
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);

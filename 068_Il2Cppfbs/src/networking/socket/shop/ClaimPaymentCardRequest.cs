@@ -53,7 +53,7 @@ public unsafe sealed class ClaimPaymentCardRequest : global::Il2CppSystem.ValueT
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
         // A zero instance pointer marks a static call.
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClaimPaymentCardRequest.NativeMethodInfoPtr_EndClaimPaymentCardRequest_Public_Static_Offset_1_ClaimPaymentCardRequest_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)ptr, ref exc);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClaimPaymentCardRequest.NativeMethodInfoPtr_EndClaimPaymentCardRequest_Public_Static_Offset_1_ClaimPaymentCardRequest_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)ptr, out exc);
         // A native exception comes back through exc and is rethrown here as a managed exception;
         // without this check a failure would return a garbage result.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -57,7 +57,7 @@ public unsafe sealed class ClaimPaymentCardResponse : global::Il2CppSystem.Value
             global::System.IntPtr* ptr = null;
             // Unboxing gives the address of the struct data, which is what a value type's instance
             // method expects as its receiver.
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClaimPaymentCardResponse.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClaimPaymentCardResponse.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The Int32 comes back boxed and is read straight from the box data; a zero return is
             // a valid count and means the response holds no rewards.
@@ -78,7 +78,7 @@ public unsafe sealed class ClaimPaymentCardResponse : global::Il2CppSystem.Value
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             global::System.IntPtr exc = default;
             global::System.IntPtr* ptr = null;
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClaimPaymentCardResponse.NativeMethodInfoPtr_get_UserState_Public_get_Nullable_1_UserPaymentCardState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClaimPaymentCardResponse.NativeMethodInfoPtr_get_UserState_Public_get_Nullable_1_UserPaymentCardState_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Wraps the returned box directly and makes no copy on the managed side.
             return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.shop.UserPaymentCardState>(result);

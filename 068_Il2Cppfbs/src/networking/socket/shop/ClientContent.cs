@@ -61,7 +61,7 @@ public unsafe sealed class ClientContent : global::Il2CppSystem.ValueType
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
         // Ends the table the builder is working on and returns its offset; this is only valid
         // while a table is open in the builder.
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClientContent.NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)ptr, ref exc);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClientContent.NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)ptr, out exc);
         // Rethrows a native exception so a failed build is not silently ignored.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.shop.ClientContent>(result);
@@ -82,7 +82,7 @@ public unsafe sealed class ClientContent : global::Il2CppSystem.ValueType
         *(ptr + 1) = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)offset));
         // Finishing writes the root reference; after this the buffer is complete and no more
         // tables may be added to it.
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClientContent.NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, global::System.IntPtr.Zero, (void**)ptr, ref exc);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClientContent.NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, global::System.IntPtr.Zero, (void**)ptr, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

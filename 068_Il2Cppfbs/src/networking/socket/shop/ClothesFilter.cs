@@ -49,7 +49,7 @@ public unsafe sealed class ClothesFilter : global::Il2CppSystem.ValueType
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
         // The call returns no value; result is only a placeholder for the invoke signature.
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClothesFilter.NativeMethodInfoPtr_StartClothesFilter_Public_Static_Void_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)ptr, ref exc);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClothesFilter.NativeMethodInfoPtr_StartClothesFilter_Public_Static_Void_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)ptr, out exc);
         // Raises any native exception, for example when a table is already open in the builder.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -61,7 +61,7 @@ public unsafe sealed class ClothesFilter : global::Il2CppSystem.ValueType
         global::System.IntPtr exc = default;
         global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
-        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClothesFilter.NativeMethodInfoPtr_EndClothesFilter_Public_Static_Offset_1_ClothesFilter_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)ptr, ref exc);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.ClothesFilter.NativeMethodInfoPtr_EndClothesFilter_Public_Static_Offset_1_ClothesFilter_FlatBufferBuilder_0, global::System.IntPtr.Zero, (void**)ptr, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The offset only stays meaningful for the builder that produced it.
         return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.shop.ClothesFilter>(result);

@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.shop
             __args[0] = (void*) ___arg1_ptr;
             // Static method, so no instance pointer is passed.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEmotesFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero
-            , __args, ref arg1);
+            , __args, out arg1);
             // Converts a native exception reported through arg1 into a managed throw; without it
             // failures would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(arg1);
@@ -81,7 +81,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // The returned offset is only meaningful for the builder that was passed in, and only
             // after the matching Start call on it.
             var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndEmotesFilter_Public_Static_Offset_1_EmotesFilter_FlatBufferBuilder_0, IntPtr.Zero
-            , __args, ref arg1);
+            , __args, out arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
             return new Il2CppGoogle.FlatBuffers.Offset<EmotesFilter>(___retval);
         }

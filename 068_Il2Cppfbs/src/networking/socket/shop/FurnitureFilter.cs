@@ -56,7 +56,7 @@ namespace Il2Cppfbs.networking.socket.shop
             var __args = stackalloc void*[1];
             __args[0] = (void*) ___arg1_ptr;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartFurnitureFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero
-            , __args, ref arg1);
+            , __args, out arg1);
             // Surfaces any exception the native call reported instead of ignoring it.
             Il2CppException.RaiseExceptionIfNecessary(arg1);
         }
@@ -72,7 +72,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // The result is an offset within the given builder, valid only between the matching
             // Start call and the builder finishing.
             var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFurnitureFilter_Public_Static_Offset_1_FurnitureFilter_FlatBufferBuilder_0, IntPtr.Zero
-            , __args, ref arg1);
+            , __args, out arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
             return new Il2CppGoogle.FlatBuffers.Offset<FurnitureFilter>(___retval);
         }

@@ -26,7 +26,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 void** __args = null;
                 // Instance calls on a value type need the unboxed data pointer as the target, not
                 // the boxed object.
-                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gacha_Public_get_Nullable_1_Gacha_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref arg1);
+                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gacha_Public_get_Nullable_1_Gacha_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out arg1);
                 Il2CppException.RaiseExceptionIfNecessary(arg1);
                 // The result is a nullable, so an absent gacha field surfaces as an empty value
                 // rather than an exception.
@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr arg1 = default;
                 void** __args = null;
-                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref arg1);
+                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out arg1);
                 Il2CppException.RaiseExceptionIfNecessary(arg1);
                 // The boxed int result must be unboxed and dereferenced; returning the pointer
                 // itself would give an address, not the count.

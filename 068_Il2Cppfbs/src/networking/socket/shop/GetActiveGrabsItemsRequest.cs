@@ -58,7 +58,7 @@ namespace Il2Cppfbs.networking.socket.shop
             __args[0] = (void*) ___arg1_ptr;
             // Passing zero as the target is correct only because the method is static.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetActiveGrabsItemsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero
-            , __args, ref arg1);
+            , __args, out arg1);
             // Rethrows any native exception as a managed one so build failures are not lost.
             Il2CppException.RaiseExceptionIfNecessary(arg1);
         }
@@ -74,7 +74,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // Ending without a prior Start call on this builder is undefined for the builder; the
             // offset only applies to that builder's buffer.
             var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetActiveGrabsItemsRequest_Public_Static_Offset_1_GetActiveGrabsItemsRequest_FlatBufferBuilder_0, IntPtr.Zero
-            , __args, ref arg1);
+            , __args, out arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
             return new Il2CppGoogle.FlatBuffers.Offset<GetActiveGrabsItemsRequest>(___retval);
         }

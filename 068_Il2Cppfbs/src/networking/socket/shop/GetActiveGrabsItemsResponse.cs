@@ -28,7 +28,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 void** __args = null;
                 // The unboxed data pointer is passed because the getter is an instance method on a
                 // value type.
-                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref arg1);
+                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out arg1);
                 Il2CppException.RaiseExceptionIfNecessary(arg1);
                 // Unboxes the returned int; zero means the list is empty or absent.
                 return *(int*) IL2CPP.il2cpp_object_unbox(___retval);

@@ -61,7 +61,7 @@ public sealed class GetCashShopRequest : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method: the instance argument is IntPtr.Zero and the only argument is the
 		// builder.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetCashShopRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetCashShopRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -75,7 +75,7 @@ public sealed class GetCashShopRequest : Il2CppSystem.ValueType
 		// The returned pointer is passed straight to the Offset wrapper. It marks the finished
 		// table's position in the builder, and this call has to follow a matching
 		// StartGetCashShopRequest on the same builder.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCashShopRequest_Public_Static_Offset_1_GetCashShopRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCashShopRequest_Public_Static_Offset_1_GetCashShopRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new global::Il2CppGoogle.FlatBuffers.Offset<GetCashShopRequest>(value);
 	}

@@ -43,7 +43,7 @@ public sealed class GetCashShopResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// The unboxed pointer is passed as the instance because the native method expects a
 			// struct this, not the boxed object.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CashShop_Public_get_Nullable_1_CashShop_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CashShop_Public_get_Nullable_1_CashShop_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A missing CashShop field comes back as an empty Nullable rather than null, so
 			// callers must check HasValue.

@@ -66,7 +66,7 @@ public sealed class GetCurrencyShopRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(nint*)((nuint)ptr + (nuint)1 * (nuint)sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCurrenciesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCurrenciesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// VectorOffset comes back boxed, so it is unboxed and copied out by value. A null result
 		// here would mean an invalid read.
@@ -82,7 +82,7 @@ public sealed class GetCurrencyShopRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCurrencyShopRequest_Public_Static_Offset_1_GetCurrencyShopRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCurrencyShopRequest_Public_Static_Offset_1_GetCurrencyShopRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The offset is only meaningful inside the same builder that produced it.
 		return new global::Il2CppGoogle.FlatBuffers.Offset<GetCurrencyShopRequest>(value);

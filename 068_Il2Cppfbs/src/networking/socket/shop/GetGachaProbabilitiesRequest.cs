@@ -49,7 +49,7 @@ namespace Il2Cppfbs.networking.socket.shop
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             __params[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // Static method, so the instance argument is zero.
-            var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesRequest.NativeMethodInfoPtr_CreateSecretItemsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)__params, ref __exception_local);
+            var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesRequest.NativeMethodInfoPtr_CreateSecretItemsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)__params, out __exception_local);
             // Rethrows a native exception as a managed one before the result is touched, because
             // the result is not usable after a failure.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.shop
             var __exception_local = IntPtr.Zero;
             System.IntPtr* __params = stackalloc System.IntPtr[1];
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesRequest.NativeMethodInfoPtr_EndGetGachaProbabilitiesRequest_Public_Static_Offset_1_GetGachaProbabilitiesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, ref __exception_local);
+            var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesRequest.NativeMethodInfoPtr_EndGetGachaProbabilitiesRequest_Public_Static_Offset_1_GetGachaProbabilitiesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, out __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             // The returned object is wrapped as an Offset directly, without unboxing, unlike the
             // VectorOffset returned above.

@@ -40,7 +40,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 void** __params = null;
                 // The native object is a value type, so the method runs on the unboxed data rather
                 // than on the box header.
-                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // The Int32 comes back boxed and is read through the unbox pointer.
                 return *(Int32*)(IL2CPP.il2cpp_object_unbox(__result));
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception_local = IntPtr.Zero;
                 void** __params = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_LocalizedTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_LocalizedTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // Converts the native string to a managed one; a native null result comes back as
                 // null.
@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception_local = IntPtr.Zero;
                 void** __params = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_RarityProbabilitiesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_RarityProbabilitiesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 return *(Int32*)(IL2CPP.il2cpp_object_unbox(__result));
             }
@@ -82,7 +82,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception_local = IntPtr.Zero;
                 void** __params = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_EventTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_EventTitle_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 return IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -95,7 +95,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception_local = IntPtr.Zero;
                 void** __params = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_RarityBoostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaProbabilitiesResponse.NativeMethodInfoPtr_get_RarityBoostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 return *(Int32*)(IL2CPP.il2cpp_object_unbox(__result));
             }

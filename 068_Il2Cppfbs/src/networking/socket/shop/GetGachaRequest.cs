@@ -45,7 +45,7 @@ namespace Il2Cppfbs.networking.socket.shop
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call, so the instance pointer is zero; the native End method finishes the
             // table that the builder currently has open.
-            var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaRequest.NativeMethodInfoPtr_EndGetGachaRequest_Public_Static_Offset_1_GetGachaRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, ref __exception_local);
+            var __result = IL2CPP.il2cpp_runtime_invoke(GetGachaRequest.NativeMethodInfoPtr_EndGetGachaRequest_Public_Static_Offset_1_GetGachaRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, out __exception_local);
             // Any native failure is rethrown here before the result is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.shop.GetGachaRequest>(__result);

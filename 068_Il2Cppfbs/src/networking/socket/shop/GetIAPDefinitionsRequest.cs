@@ -67,7 +67,7 @@ public sealed class GetIAPDefinitionsRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the instance pointer is zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetIAPDefinitionsRequest_Public_Static_Void_FlatBufferBuilder_0, (IntPtr)0, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetIAPDefinitionsRequest_Public_Static_Void_FlatBufferBuilder_0, (IntPtr)0, ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -80,7 +80,7 @@ public sealed class GetIAPDefinitionsRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetIAPDefinitionsRequest_Public_Static_Offset_1_GetIAPDefinitionsRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetIAPDefinitionsRequest_Public_Static_Offset_1_GetIAPDefinitionsRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped as a typed offset for use when finishing the buffer.
 		return new global::Il2CppGoogle.FlatBuffers.Offset<GetIAPDefinitionsRequest>(intPtr);

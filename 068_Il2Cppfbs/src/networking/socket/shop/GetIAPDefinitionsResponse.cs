@@ -39,7 +39,7 @@ public sealed class GetIAPDefinitionsResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// This is an instance method on a value type, so it is given the unboxed data pointer
 			// rather than the boxed object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefinitionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefinitionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed. Unboxing yields a pointer to the int, which is then
 			// read. A count of 0 means no definitions.

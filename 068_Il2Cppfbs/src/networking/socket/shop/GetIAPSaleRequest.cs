@@ -64,7 +64,7 @@ public sealed class GetIAPSaleRequest : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// This is a static native method, so no instance is passed. It closes the table that the
 		// builder currently has open.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetIAPSaleRequest_Public_Static_Offset_1_GetIAPSaleRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetIAPSaleRequest_Public_Static_Offset_1_GetIAPSaleRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The typed offset wraps the pointer the native call returned.
 		return new global::Il2CppGoogle.FlatBuffers.Offset<GetIAPSaleRequest>(intPtr);

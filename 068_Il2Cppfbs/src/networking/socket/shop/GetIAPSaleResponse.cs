@@ -36,7 +36,7 @@ public sealed class GetIAPSaleResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// This is a value-type instance call, so the unboxed data pointer serves as the
 			// instance.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sale_Public_get_Nullable_1_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sale_Public_get_Nullable_1_IAPSaleV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is a nullable wrapper around the returned pointer. Callers must check
 			// HasValue, since the sale can be absent.

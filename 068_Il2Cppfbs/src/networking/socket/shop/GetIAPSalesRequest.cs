@@ -62,7 +62,7 @@ public sealed class GetIAPSalesRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// A static call, so the instance argument is zero. It opens a new table on the builder.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetIAPSalesRequest_Public_Static_Void_FlatBufferBuilder_0, (IntPtr)0, ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetIAPSalesRequest_Public_Static_Void_FlatBufferBuilder_0, (IntPtr)0, ptr, out exc);
 		// This turns a native exception into a managed throw so that a failed Start is never
 		// silently ignored.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ public sealed class GetIAPSalesRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetIAPSalesRequest_Public_Static_Offset_1_GetIAPSalesRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetIAPSalesRequest_Public_Static_Offset_1_GetIAPSalesRequest_FlatBufferBuilder_0, (IntPtr)0, ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped as a typed offset for finishing the message.
 		return new global::Il2CppGoogle.FlatBuffers.Offset<GetIAPSalesRequest>(intPtr);

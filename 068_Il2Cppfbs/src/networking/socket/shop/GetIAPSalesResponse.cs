@@ -39,7 +39,7 @@ namespace Il2Cppfbs.networking.socket.shop
 				IntPtr exception = default(IntPtr);
 				// The receiver is unboxed because the native getter is an instance method of a
 				// value type and expects a pointer to the struct's data, not to the box.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetIAPSalesResponse.NativeMethodInfoPtr_get_SalesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetIAPSalesResponse.NativeMethodInfoPtr_get_SalesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				// A native exception is rethrown here as a managed one, so the unbox below never
 				// runs on a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.socket.shop
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetIAPSalesResponse.NativeMethodInfoPtr_get_ShouldShowAutoPopup_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetIAPSalesResponse.NativeMethodInfoPtr_get_ShouldShowAutoPopup_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Same boxed-return rule as SalesLength, reading one byte as a bool.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);

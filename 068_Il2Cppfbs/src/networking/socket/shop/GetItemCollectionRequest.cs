@@ -36,7 +36,7 @@ namespace Il2Cppfbs.networking.socket.shop
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Zero is passed as the instance because the native method is static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemCollectionRequest.NativeMethodInfoPtr_EndGetItemCollectionRequest_Public_Static_Offset_1_GetItemCollectionRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemCollectionRequest.NativeMethodInfoPtr_EndGetItemCollectionRequest_Public_Static_Offset_1_GetItemCollectionRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The raw returned pointer is wrapped as the offset of the finished table in the
 			// builder's buffer.

@@ -36,7 +36,7 @@ namespace Il2Cppfbs.networking.socket.shop
 				IntPtr exception = default(IntPtr);
 				// The struct receiver is passed unboxed, as the native instance getter expects its
 				// data pointer.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetItemCollectionResponse.NativeMethodInfoPtr_get_Ic_Public_get_Nullable_1_ItemCollection_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetItemCollectionResponse.NativeMethodInfoPtr_get_Ic_Public_get_Nullable_1_ItemCollection_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The boxed nullable is wrapped as returned; callers must check HasValue, since an
 				// absent collection comes back empty rather than as an error.

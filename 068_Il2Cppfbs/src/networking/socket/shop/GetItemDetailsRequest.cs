@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.socket.shop
 			// before any native call.
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
 			// Static native method, hence the zero instance pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsRequest.NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsRequest.NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -53,7 +53,7 @@ namespace Il2Cppfbs.networking.socket.shop
 			// One slot for the builder argument.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsRequest.NativeMethodInfoPtr_EndGetItemDetailsRequest_Public_Static_Offset_1_GetItemDetailsRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsRequest.NativeMethodInfoPtr_EndGetItemDetailsRequest_Public_Static_Offset_1_GetItemDetailsRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The returned pointer is wrapped as the offset of the finished table.
 			return new Offset<GetItemDetailsRequest>(intPtr2);
@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.shop
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
 			// Builds and finishes the whole table in one native call, so no table may be open on
 			// the builder when calling this.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsRequest.NativeMethodInfoPtr_CreateGetItemDetailsRequest_Public_Static_Offset_1_GetItemDetailsRequest_FlatBufferBuilder_Offset_1_GameItem_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsRequest.NativeMethodInfoPtr_CreateGetItemDetailsRequest_Public_Static_Offset_1_GetItemDetailsRequest_FlatBufferBuilder_Offset_1_GameItem_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Wraps the offset of the finished table returned by the native call.
 			return new Offset<GetItemDetailsRequest>(intPtr2);

@@ -117,7 +117,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IntPtr obj = default;
                 // Value-type methods need the unboxed data pointer as "this", not the boxed
                 // object; no arguments are passed, so the argument array is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_AvailableInGrabsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_AvailableInGrabsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 // A native exception is written into obj and rethrown here, so a failed call never
                 // returns a value.
                 Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -138,7 +138,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_InspiredByLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_InspiredByLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -168,7 +168,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_ItemDescription_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_ItemDescription_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 // Converts the native string to a managed one; a null native string gives null, so
                 // callers must handle a missing description.
@@ -184,7 +184,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 // Wraps the boxed native Nullable result; check whether it holds a value before
                 // reading it, because an absent item is returned as an empty Nullable.
@@ -200,7 +200,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_ContainerDetails_Public_get_Nullable_1_ContainerDetails_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_ContainerDetails_Public_get_Nullable_1_ContainerDetails_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 // Returned as a native Nullable; an empty one means the reply carried no container
                 // data.
@@ -216,7 +216,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_OwnerName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_OwnerName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 // A null native string converts to null rather than throwing.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -231,7 +231,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_MarketplaceMetadata_Public_get_Nullable_1_MarketplaceListingMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_MarketplaceMetadata_Public_get_Nullable_1_MarketplaceListingMetadata_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 // Returned as a native Nullable; an empty one means the item has no listing data.
                 return new Il2CppSystem.Nullable<global::Il2Cppfbs.shop.MarketplaceListingMetadata>(intPtr);
@@ -250,7 +250,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_AvailableInSalesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_AvailableInSalesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -268,7 +268,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_GiftedByUserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_GiftedByUserId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -286,7 +286,7 @@ namespace Il2Cppfbs.networking.socket.shop
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_GiftedByUserName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsResponse.NativeMethodInfoPtr_get_GiftedByUserName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }

@@ -24,7 +24,7 @@ public sealed class GetShopItemTabResponse : Il2CppSystem.ValueType
 			var asPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The struct is boxed, so the native instance method is called on the unboxed data
 			// pointer rather than on the box itself.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntriesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(asPointer), null, ref ex);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntriesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(asPointer), null, out ex);
 			// A native exception is rethrown here as a managed one before the result is read.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The runtime hands back the int boxed, so it is unboxed and dereferenced to get the

@@ -23,7 +23,7 @@ public sealed class GetShopOfferDetailsRequest : Il2CppSystem.ValueType
 		nint* array = stackalloc nint[1];
 		*array = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the instance pointer passed is zero.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetShopOfferDetailsRequest_Public_Static_Offset_1_GetShopOfferDetailsRequest_FlatBufferBuilder_0, (nint)0, (void**)array, ref ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetShopOfferDetailsRequest_Public_Static_Offset_1_GetShopOfferDetailsRequest_FlatBufferBuilder_0, (nint)0, (void**)array, out ex);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The returned pointer is wrapped as the offset of the finished table, to be passed to the
 		// builder's finish call or to a parent table.

@@ -23,7 +23,7 @@ public sealed class GetShopOfferDetailsResponse : Il2CppSystem.ValueType
 			var asPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Called on the unboxed struct data, as with other FlatBuffers accessors on value
 			// types.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Details_Public_get_Nullable_1_ShopPageOfferDetails_0, IL2CPP.il2cpp_object_unbox(asPointer), null, ref ex);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Details_Public_get_Nullable_1_ShopPageOfferDetails_0, IL2CPP.il2cpp_object_unbox(asPointer), null, out ex);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The result is a boxed Nullable; it is empty when the buffer omits the details field,
 			// so callers must check HasValue.

@@ -65,7 +65,7 @@ public sealed class GetShopPageRequest : Il2CppSystem.ValueType
 		nint* array = stackalloc nint[1];
 		*array = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Zero instance pointer because the target is static.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetShopPageRequest_Public_Static_Offset_1_GetShopPageRequest_FlatBufferBuilder_0, (nint)0, (void**)array, ref ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetShopPageRequest_Public_Static_Offset_1_GetShopPageRequest_FlatBufferBuilder_0, (nint)0, (void**)array, out ex);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The offset is only valid for the builder that produced it.
 		return new Il2CppGoogle.FlatBuffers.Offset<GetShopPageRequest>(intPtr);

@@ -27,7 +27,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IntPtr* __4_param_ptr = stackalloc IntPtr[0];
                 // The struct is unboxed so the native getter runs against the value's own data
                 // rather than the box header.
-                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Page_Public_get_Nullable_1_ShopPage_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4_param_ptr, ref exception);
+                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Page_Public_get_Nullable_1_ShopPage_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4_param_ptr, out exception);
                 // A managed exception is raised here if the native call reported one, before the
                 // result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* __4_param_ptr = stackalloc IntPtr[0];
-                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TabsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4_param_ptr, ref exception);
+                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TabsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4_param_ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native int comes back boxed and is unboxed before it is returned.
                 return *(Int32*)(IL2CPP.il2cpp_object_unbox(___result));

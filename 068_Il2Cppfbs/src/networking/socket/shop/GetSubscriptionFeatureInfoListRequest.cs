@@ -51,7 +51,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // A null builder passes a null pointer instead of throwing here, so that case is left
             // to the native side.
             __4_param_ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetSubscriptionFeatureInfoListRequest_Public_Static_Offset_1_GetSubscriptionFeatureInfoListRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)__4_param_ptr, ref exception);
+            IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetSubscriptionFeatureInfoListRequest_Public_Static_Offset_1_GetSubscriptionFeatureInfoListRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)__4_param_ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is wrapped as a typed offset into the builder's buffer, and it is only
             // meaningful with that same builder.

@@ -26,7 +26,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IntPtr* __4_param_ptr = stackalloc IntPtr[0];
                 // The struct is unboxed so the getter runs against the value data rather than the
                 // box.
-                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeatureInfoLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4_param_ptr, ref exception);
+                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeatureInfoLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4_param_ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed int result is unboxed before it is returned.
                 return *(Int32*)(IL2CPP.il2cpp_object_unbox(___result));
@@ -65,7 +65,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IntPtr* __4_param_ptr = stackalloc IntPtr[0];
                 // This call uses the Features length getter, which is a separate native method
                 // from FeatureInfoLength.
-                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeaturesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4_param_ptr, ref exception);
+                IntPtr ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FeaturesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4_param_ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Int32*)(IL2CPP.il2cpp_object_unbox(___result));
             }

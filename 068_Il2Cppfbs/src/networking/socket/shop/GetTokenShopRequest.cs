@@ -45,7 +45,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // on to the native method as a null pointer.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetTokenShopRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetTokenShopRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
             // Any exception thrown on the native side is rethrown here as a managed exception, so
             // a failure on the native side does not return normally.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             IntPtr exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTokenShopRequest_Public_Static_Offset_1_GetTokenShopRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTokenShopRequest_Public_Static_Offset_1_GetTokenShopRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<GetTokenShopRequest>(ret);
         }

@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 // a value type.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomBoostTokenICId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomBoostTokenICId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is copied into a managed string. A native null comes back as a
                 // null string, so callers should allow for a missing id.
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 // through its own method token.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomVoiceTokenICId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomVoiceTokenICId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }

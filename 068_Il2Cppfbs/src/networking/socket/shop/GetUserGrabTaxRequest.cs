@@ -39,7 +39,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetUserGrabTaxRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetUserGrabTaxRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
             // A native exception is rethrown here, so a failed start never returns normally.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             IntPtr exc = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetUserGrabTaxRequest_Public_Static_Offset_1_GetUserGrabTaxRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetUserGrabTaxRequest_Public_Static_Offset_1_GetUserGrabTaxRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppGoogle.FlatBuffers.Offset<GetUserGrabTaxRequest>(ret);
         }

@@ -39,7 +39,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IntPtr exc = IntPtr.Zero;
                 // The getter runs on the unboxed value. Its byte result comes back boxed and is
                 // unboxed below.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TaxPercentage_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TaxPercentage_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is a byte, so it can only hold 0 to 255. For example, a value of 15
                 // means fifteen percent, so 15 out of every 100.

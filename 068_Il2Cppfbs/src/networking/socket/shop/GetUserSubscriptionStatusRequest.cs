@@ -32,7 +32,7 @@ public sealed class GetUserSubscriptionStatusRequest : Il2CppSystem.ValueType
         // the null instance argument marks a static call.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetUserSubscriptionStatusRequest.NativeMethodInfoPtr_StartGetUserSubscriptionStatusRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetUserSubscriptionStatusRequest.NativeMethodInfoPtr_StartGetUserSubscriptionStatusRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
         // A native exception is only written into intPtr; this call turns it into a managed throw,
         // so it must follow every invoke.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ public sealed class GetUserSubscriptionStatusRequest : Il2CppSystem.ValueType
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetUserSubscriptionStatusRequest.NativeMethodInfoPtr_EndGetUserSubscriptionStatusRequest_Public_Static_Offset_1_GetUserSubscriptionStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetUserSubscriptionStatusRequest.NativeMethodInfoPtr_EndGetUserSubscriptionStatusRequest_Public_Static_Offset_1_GetUserSubscriptionStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The returned pointer is wrapped as an Offset; it should be passed on while the builder
         // that produced it is still in use.

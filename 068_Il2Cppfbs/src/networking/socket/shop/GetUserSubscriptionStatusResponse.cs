@@ -22,7 +22,7 @@ public sealed class GetUserSubscriptionStatusResponse : Il2CppSystem.ValueType
             IntPtr intPtr = default(IntPtr);
             // Instance methods on a value type need the unboxed data pointer as their target;
             // passing the box itself would shift every field read.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetUserSubscriptionStatusResponse.NativeMethodInfoPtr_get_Subscription_Public_get_Nullable_1_Subscription_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetUserSubscriptionStatusResponse.NativeMethodInfoPtr_get_Subscription_Public_get_Nullable_1_Subscription_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result wraps the native Nullable, so a missing subscription shows up as an empty
             // value and not as a managed null.
@@ -47,7 +47,7 @@ public sealed class GetUserSubscriptionStatusResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetUserSubscriptionStatusResponse.NativeMethodInfoPtr_get_ExtraSubsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetUserSubscriptionStatusResponse.NativeMethodInfoPtr_get_ExtraSubsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns the int boxed; unboxing and dereferencing gives the raw count,
             // and 0 means the response carries no extra subscriptions.

@@ -32,7 +32,7 @@ public sealed class GetUserSupportDetailsRequest : Il2CppSystem.ValueType
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetUserSupportDetailsRequest.NativeMethodInfoPtr_StartGetUserSupportDetailsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetUserSupportDetailsRequest.NativeMethodInfoPtr_StartGetUserSupportDetailsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
         // Without this check a native failure would be silently ignored, and the builder could be
         // left part-way through a table.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ public sealed class GetUserSupportDetailsRequest : Il2CppSystem.ValueType
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetUserSupportDetailsRequest.NativeMethodInfoPtr_EndGetUserSupportDetailsRequest_Public_Static_Offset_1_GetUserSupportDetailsRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetUserSupportDetailsRequest.NativeMethodInfoPtr_EndGetUserSupportDetailsRequest_Public_Static_Offset_1_GetUserSupportDetailsRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The Offset is taken from the raw return pointer of the End call; a builder that has not
         // had Start called on it first gives an unusable offset.

@@ -22,7 +22,7 @@ public sealed class GetUserSupportDetailsResponse : Il2CppSystem.ValueType
             IntPtr intPtr = default(IntPtr);
             // The getter runs against the unboxed struct data, with no arguments, as a value-type
             // instance call.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetUserSupportDetailsResponse.NativeMethodInfoPtr_get_Details_Public_get_Nullable_1_UserSupportDetails_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetUserSupportDetailsResponse.NativeMethodInfoPtr_get_Details_Public_get_Nullable_1_UserSupportDetails_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // An absent Details field comes back as an empty Nullable, so callers should check
             // HasValue before reading it.

@@ -87,7 +87,7 @@ namespace Il2Cppfbs.networking.socket.shop
             *array = IL2CPP.Il2CppObjectBaseToPtr(builder);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The instance argument is zero because the target is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRarityVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ItemRarity_0, IntPtr.Zero, (void**)array, ref asStaticPtr_owner_);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRarityVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ItemRarity_0, IntPtr.Zero, (void**)array, out asStaticPtr_owner_);
             // Must run before the result is read, because the result pointer is not usable when
             // the call has thrown.
             Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
@@ -110,7 +110,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // The offset is passed as a pointer to its unboxed struct data, matching how the
             // native side takes value-type arguments. A null offset wrapper throws here.
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(clothesFilterOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddClothesFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothesFilter_0, IntPtr.Zero, (void**)array, ref asStaticPtr_owner_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddClothesFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothesFilter_0, IntPtr.Zero, (void**)array, out asStaticPtr_owner_);
             Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
         }
 
@@ -125,7 +125,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr* array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(builder);
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(furnitureFilterOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFurnitureFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureFilter_0, IntPtr.Zero, (void**)array, ref asStaticPtr_owner_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFurnitureFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureFilter_0, IntPtr.Zero, (void**)array, out asStaticPtr_owner_);
             Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
         }
 
@@ -140,7 +140,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr* array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(builder);
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(emotesFilterOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEmotesFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_EmotesFilter_0, IntPtr.Zero, (void**)array, ref asStaticPtr_owner_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEmotesFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_EmotesFilter_0, IntPtr.Zero, (void**)array, out asStaticPtr_owner_);
             Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
         }
 
@@ -155,7 +155,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr* array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(builder);
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petsFilterOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPetsFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PetsFilter_0, IntPtr.Zero, (void**)array, ref asStaticPtr_owner_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPetsFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PetsFilter_0, IntPtr.Zero, (void**)array, out asStaticPtr_owner_);
             Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
         }
 
@@ -171,7 +171,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr* array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(builder);
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(minPriceOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMinPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)array, ref asStaticPtr_owner_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMinPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)array, out asStaticPtr_owner_);
             Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
         }
 
@@ -187,7 +187,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr* array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(builder);
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(maxPriceOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMaxPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)array, ref asStaticPtr_owner_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMaxPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)array, out asStaticPtr_owner_);
             Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
         }
 
@@ -204,7 +204,7 @@ namespace Il2Cppfbs.networking.socket.shop
             *array = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The result pointer is handed to the Offset constructor directly, without unboxing,
             // unlike CreateRarityVector.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetWishListRequest_Public_Static_Offset_1_GetWishListRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)array, ref asStaticPtr_owner_);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetWishListRequest_Public_Static_Offset_1_GetWishListRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)array, out asStaticPtr_owner_);
             Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
             return new Offset<GetWishListRequest>(value);
         }

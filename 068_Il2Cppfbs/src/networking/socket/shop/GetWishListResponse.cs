@@ -35,7 +35,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IntPtr asStaticPtr_owner_ = IntPtr.Zero;
                 // Instance methods on a value type are called with a pointer to the unboxed data
                 // as the target.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref asStaticPtr_owner_);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out asStaticPtr_owner_);
                 Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
                 // The native call returns a boxed int, which is unboxed and copied here.
                 return *(int*) IL2CPP.il2cpp_object_unbox(result);
@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr asStaticPtr_owner_ = IntPtr.Zero;
                 // Same unboxed-target call as ItemsLength, but returning a boxed bool.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref asStaticPtr_owner_);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out asStaticPtr_owner_);
                 Il2CppException.RaiseExceptionIfNecessary(asStaticPtr_owner_);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }

@@ -78,7 +78,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // A null builder is passed on as a zero pointer and is not checked here.
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static native method, so the instance argument is zero.
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndIAPIdSaleIdPair_Public_Static_Offset_1_IAPIdSaleIdPair_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, ref __exception_local);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndIAPIdSaleIdPair_Public_Static_Offset_1_IAPIdSaleIdPair_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, out __exception_local);
             // A native exception is rethrown on the managed side before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             // The returned pointer is wrapped as it comes back, without a null check.

@@ -31,7 +31,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 var __params = (void**)null;
                 // Value type methods expect a pointer to the unboxed data, not to the box, so the
                 // instance is unboxed first.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemCollectionId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemCollectionId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // The native string is converted to a new managed string on every call.
                 return IL2CPP.Il2CppStringToManaged(__retval);
@@ -51,7 +51,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IntPtr __exception_local = default;
                 var __params = (void**)null;
                 // Same unboxed instance call as the id getter, with no arguments.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SectionIdx_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SectionIdx_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // The boxed result is unboxed and read as exactly two bytes; reading a wider type
                 // would pick up bytes that are not part of the value.
@@ -71,7 +71,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_local = default;
                 var __params = (void**)null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OfferIdx_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OfferIdx_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 return *(ushort*)IL2CPP.il2cpp_object_unbox(__retval);
             }
@@ -89,7 +89,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_local = default;
                 var __params = (void**)null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stock_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stock_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // Reads four bytes from the unboxed result.
                 return *(uint*)IL2CPP.il2cpp_object_unbox(__retval);
@@ -108,7 +108,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_local = default;
                 var __params = (void**)null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalCollectionStock_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalCollectionStock_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // Unboxed as a 32-bit unsigned value like the stock count.
                 return *(uint*)IL2CPP.il2cpp_object_unbox(__retval);

@@ -27,7 +27,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_local = default;
                 var __params = (void**)null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // Copies the native string into managed memory.
                 return IL2CPP.Il2CppStringToManaged(__retval);
@@ -46,7 +46,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_local = default;
                 var __params = (void**)null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinksLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref __exception_local);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinksLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // Read as a signed 32-bit value from the unboxed result.
                 return *(int*)IL2CPP.il2cpp_object_unbox(__retval);

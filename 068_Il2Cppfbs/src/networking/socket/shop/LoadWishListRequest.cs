@@ -56,7 +56,7 @@ public sealed class LoadWishListRequest : Il2CppSystem.ValueType
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
 		// Static methods are invoked with a zero instance pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartLoadWishListRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartLoadWishListRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native exception is rethrown here as a managed one, so nothing after the call runs on
 		// failure.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,7 +69,7 @@ public sealed class LoadWishListRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLoadWishListRequest_Public_Static_Offset_1_LoadWishListRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLoadWishListRequest_Public_Static_Offset_1_LoadWishListRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The raw return pointer is wrapped as an offset; it is only meaningful inside the same
 		// builder that produced it.

@@ -37,7 +37,7 @@ public sealed class LoadWishListResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// Instance methods on a value type need the unboxed data pointer as the receiver, not
 			// the box.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed, so it is unboxed and read as a 32-bit int; zero means
 			// the vector is empty or absent.

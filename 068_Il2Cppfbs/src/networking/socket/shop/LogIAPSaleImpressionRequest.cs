@@ -59,7 +59,7 @@ public sealed class LogIAPSaleImpressionRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
 		// Finishing must follow a matching start on the same builder, or the native builder
 		// rejects the call and the error surfaces below.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLogIAPSaleImpressionRequest_Public_Static_Offset_1_LogIAPSaleImpressionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndLogIAPSaleImpressionRequest_Public_Static_Offset_1_LogIAPSaleImpressionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<LogIAPSaleImpressionRequest>(intPtr);
 	}

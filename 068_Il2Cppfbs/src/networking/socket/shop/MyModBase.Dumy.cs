@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.shop
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // For a static method the instance argument is IntPtr.Zero. The argument block is an
             // array of pointers, one slot per parameter, here only the builder.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetShopFeaturesRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetShopFeaturesRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -65,7 +65,7 @@ namespace Il2Cppfbs.networking.socket.shop
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The result comes back as a boxed Offset struct pointer, and that box is what the
             // managed Offset wraps.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetShopFeaturesRequest_Public_Static_Offset_1_GetShopFeaturesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetShopFeaturesRequest_Public_Static_Offset_1_GetShopFeaturesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The offset is only meaningful for the builder that produced it, and only until that
             // builder is cleared or reused.
@@ -163,7 +163,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 // The methods belong to a value type, so they expect a pointer to the raw struct
                 // data, not the boxed object. Unboxing supplies that pointer, and the getter takes
                 // no arguments, so the argument block is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuckyWheelEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuckyWheelEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns the bool boxed. Its unboxed data is read as a single bool.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -179,7 +179,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DailyVideosEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DailyVideosEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -194,7 +194,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VideoAdsEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VideoAdsEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -209,7 +209,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OfferWallsEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OfferWallsEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -227,7 +227,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConceptsUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConceptsUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is copied into a managed string, so later changes to the
                 // response buffer do not affect the returned value.
@@ -244,7 +244,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IdeasUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IdeasUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -259,7 +259,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Marketplace_Public_get_Nullable_1_MarketplaceHudFeatureV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Marketplace_Public_get_Nullable_1_MarketplaceHudFeatureV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed Nullable is wrapped as is. When the response has no marketplace entry,
                 // HasValue is false and the value must not be read.
@@ -326,7 +326,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // started. End only closes the table that is currently open.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetShopItemTabRequest_Public_Static_Offset_1_GetShopItemTabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetShopItemTabRequest_Public_Static_Offset_1_GetShopItemTabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The offset names the finished table inside the builder. It is typically passed to
             // the enclosing message or to Finish.

@@ -61,7 +61,7 @@ public sealed class OpenBlindboxGachaRewardsRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
 		// A null array becomes a zero pointer and is passed through unchanged to the native code.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRewardsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRewardsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The vector offset is returned boxed and is copied out by value from the unboxed data.
 		return *(VectorOffset*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -76,7 +76,7 @@ public sealed class OpenBlindboxGachaRewardsRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
 		// The table finished here is only valid inside the buffer of the builder passed in,
 		// alongside the vector made above.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndOpenBlindboxGachaRewardsRequest_Public_Static_Offset_1_OpenBlindboxGachaRewardsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndOpenBlindboxGachaRewardsRequest_Public_Static_Offset_1_OpenBlindboxGachaRewardsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<OpenBlindboxGachaRewardsRequest>(intPtr);
 	}

@@ -26,7 +26,7 @@ public sealed class OpenBlindboxGachaRewardsResponse : Il2CppSystem.ValueType
 			IntPtr exc = default;
 			// The instance is a boxed value type, so it is unboxed to pass the raw struct address
 			// as the native "this"; a null wrapper throws before the call.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpdatedGacha_Public_get_Nullable_1_Gacha_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UpdatedGacha_Public_get_Nullable_1_Gacha_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// Any native exception comes back through exc rather than unwinding, so it must be
 			// checked before the result is used.
 			if (exc != IntPtr.Zero)
@@ -47,7 +47,7 @@ public sealed class OpenBlindboxGachaRewardsResponse : Il2CppSystem.ValueType
 		{
 			IntPtr exc = default;
 			// The native getter returns a boxed int, read directly through the unboxed pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppException(exc);

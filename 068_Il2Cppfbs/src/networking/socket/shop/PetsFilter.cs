@@ -48,7 +48,7 @@ public sealed class PetsFilter : Il2CppSystem.ValueType
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		IntPtr exc = default;
 		// A static method, so the instance argument is zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPetsFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPetsFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppException(exc);
@@ -64,7 +64,7 @@ public sealed class PetsFilter : Il2CppSystem.ValueType
 		IntPtr exc = default;
 		// The returned pointer is a boxed Offset for the finished table, to be passed to the
 		// parent message or to finish the buffer.
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPetsFilter_Public_Static_Offset_1_PetsFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPetsFilter_Public_Static_Offset_1_PetsFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppException(exc);

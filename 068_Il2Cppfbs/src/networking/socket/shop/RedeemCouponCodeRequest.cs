@@ -51,7 +51,7 @@ public sealed class RedeemCouponCodeRequest : Il2CppSystem.ValueType
 		IntPtr exc = default;
 		// Ends the table opened on this builder; it is valid only after the table was started and
 		// its fields were added.
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRedeemCouponCodeRequest_Public_Static_Offset_1_RedeemCouponCodeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRedeemCouponCodeRequest_Public_Static_Offset_1_RedeemCouponCodeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out exc);
 		if (exc != IntPtr.Zero)
 		{
 			throw new Il2CppException(exc);

@@ -23,7 +23,7 @@ public sealed class RedeemCouponCodeResponse : Il2CppSystem.ValueType
 		{
 			IntPtr exc = default;
 			// The struct is unboxed so the native getter receives its raw address as "this".
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Code_Public_get_RedeemCouponCodeResponseCode_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Code_Public_get_RedeemCouponCodeResponseCode_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppException(exc);
@@ -43,7 +43,7 @@ public sealed class RedeemCouponCodeResponse : Il2CppSystem.ValueType
 			IntPtr exc = default;
 			// Success is read separately from Code and may hold no value, so both should be
 			// checked together.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Nullable_1_RedeemCouponCodeSuccessResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Nullable_1_RedeemCouponCodeSuccessResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppException(exc);

@@ -24,7 +24,7 @@ public sealed class RedeemCouponCodeSuccessResponse : Il2CppSystem.ValueType
 		{
 			IntPtr exc = default;
 			// The unboxed struct address is passed as the native "this".
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppException(exc);

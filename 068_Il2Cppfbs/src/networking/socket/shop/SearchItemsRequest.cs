@@ -82,7 +82,7 @@ namespace Il2Cppfbs.networking.socket.shop
             var __exception = default(System.IntPtr);
             var __params = stackalloc void*[1];
             __params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchItemsRequest_Public_Static_Offset_1_SearchItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, ref __exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchItemsRequest_Public_Static_Offset_1_SearchItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The boxed native result is wrapped as a typed offset; it stays meaningful only for
             // the builder that produced it.

@@ -77,7 +77,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 void** __params = null;
                 // Instance methods on a native value type need the unboxed data pointer as their
                 // receiver, not the box itself.
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, ref __exception);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The int comes back boxed; it is unboxed and read directly, so an absent vector
                 // appears as whatever count the native getter returns, for example 0.

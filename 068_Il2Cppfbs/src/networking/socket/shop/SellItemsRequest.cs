@@ -81,7 +81,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // A null array passes a null pointer straight through; whether that is allowed is up
             // to the native method.
             __params[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)__params, ref __exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // VectorOffset is a value type, so the boxed result is unboxed and copied out; the
             // copy is only meaningful for the same builder.
@@ -101,7 +101,7 @@ namespace Il2Cppfbs.networking.socket.shop
             var __exception = default(System.IntPtr);
             var __params = stackalloc void*[1];
             __params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSellItemsRequest_Public_Static_Offset_1_SellItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, ref __exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSellItemsRequest_Public_Static_Offset_1_SellItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.shop.SellItemsRequest>(__result);
         }

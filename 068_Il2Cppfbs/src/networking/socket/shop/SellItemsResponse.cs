@@ -74,7 +74,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 var __exception = default(System.IntPtr);
                 void** __params = null;
                 // Value-type instance call: the receiver is the unboxed data pointer.
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, ref __exception);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native result is a boxed Nullable; wrapping it keeps the has-value flag, so
                 // callers must check it before reading the Wallet.
@@ -95,7 +95,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(System.IntPtr);
                 void** __params = null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, ref __exception);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__params, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A null native string converts to a managed null, so a response with no link
                 // gives null rather than an empty string.

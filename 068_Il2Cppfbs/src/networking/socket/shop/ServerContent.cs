@@ -275,7 +275,7 @@ namespace Il2Cppfbs.networking.socket.shop
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)_bb);
             // IntPtr.Zero is passed as the receiver because the target is static. The result is a
             // boxed ServerContent.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)ptr, out exc);
             // Turns a native exception into a managed throw before the result is wrapped. A failed
             // call therefore never yields a wrapper around an invalid pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -302,7 +302,7 @@ namespace Il2Cppfbs.networking.socket.shop
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)obj));
             // The returned value is a separate boxed result. It is not the obj wrapper the caller
             // passed in.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr, out exc);
             // Any failure inside the native call surfaces here, before wrapping.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ServerContent(intPtr);
@@ -326,7 +326,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 void** parms = null;
                 // The receiver is the unboxed struct address, because instance methods on value
                 // types expect a pointer to the data, not the box.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
                 // Rethrows a native exception before the returned box is dereferenced.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The enum comes back boxed. Unboxing and dereferencing copies out its value, so
@@ -350,7 +350,7 @@ namespace Il2Cppfbs.networking.socket.shop
             void** parms = null;
             // Reading Pointer for a new TTable triggers a one-time MakeGenericMethod for that
             // type. Later calls with the same TTable reuse the cached pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             // A native exception is rethrown before the nullable result is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is a boxed nullable. Whether it holds a value is decided on the native
@@ -373,7 +373,7 @@ namespace Il2Cppfbs.networking.socket.shop
             IntPtr exc = default(IntPtr);
             void** parms = null;
             // The receiver is the unboxed struct address, for the same reason as in ContentType.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyItemCollectionOfferResponse_Public_BuyItemCollectionOfferResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyItemCollectionOfferResponse_Public_BuyItemCollectionOfferResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             // The exception check comes before construction, so a throw leaves no half-built
             // wrapper.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -389,7 +389,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyItemResponse_Public_BuyItemResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyItemResponse_Public_BuyItemResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new BuyItemResponse(intPtr);
         }
@@ -401,7 +401,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClaimKompuGachaRewardsResponse_Public_ClaimKompuGachaRewardsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClaimKompuGachaRewardsResponse_Public_ClaimKompuGachaRewardsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ClaimKompuGachaRewardsResponse(intPtr);
         }
@@ -413,7 +413,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCashShopResponse_Public_GetCashShopResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCashShopResponse_Public_GetCashShopResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetCashShopResponse(intPtr);
         }
@@ -425,7 +425,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGachaResponse_Public_GetGachaResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGachaResponse_Public_GetGachaResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetGachaResponse(intPtr);
         }
@@ -437,7 +437,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetItemCollectionResponse_Public_GetItemCollectionResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetItemCollectionResponse_Public_GetItemCollectionResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetItemCollectionResponse(intPtr);
         }
@@ -449,7 +449,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopPageResponse_Public_GetShopPageResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopPageResponse_Public_GetShopPageResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetShopPageResponse(intPtr);
         }
@@ -461,7 +461,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSellItemsResponse_Public_SellItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSellItemsResponse_Public_SellItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SellItemsResponse(intPtr);
         }
@@ -473,7 +473,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpinGachaResponse_Public_SpinGachaResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpinGachaResponse_Public_SpinGachaResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SpinGachaResponse(intPtr);
         }
@@ -485,7 +485,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyGoldResponse_Public_BuyGoldResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyGoldResponse_Public_BuyGoldResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new BuyGoldResponse(intPtr);
         }
@@ -501,7 +501,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetProgressionRoomsResponse_Public_GetProgressionRoomsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetProgressionRoomsResponse_Public_GetProgressionRoomsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.progression.GetProgressionRoomsResponse(intPtr);
         }
@@ -513,7 +513,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetProgressionRoomInfoResponse_Public_GetProgressionRoomInfoResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetProgressionRoomInfoResponse_Public_GetProgressionRoomInfoResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.progression.GetProgressionRoomInfoResponse(intPtr);
         }
@@ -525,7 +525,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_SpinProgressionGachaResponse_Public_SpinProgressionGachaResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_SpinProgressionGachaResponse_Public_SpinProgressionGachaResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.progression.SpinProgressionGachaResponse(intPtr);
         }
@@ -537,7 +537,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetGalleryInfoResponse_Public_GetGalleryInfoResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetGalleryInfoResponse_Public_GetGalleryInfoResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.progression.GetGalleryInfoResponse(intPtr);
         }
@@ -549,7 +549,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetAvailableDonateItemsResponse_Public_GetAvailableDonateItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetAvailableDonateItemsResponse_Public_GetAvailableDonateItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.progression.GetAvailableDonateItemsResponse(intPtr);
         }
@@ -561,7 +561,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GalleryDonateResponse_Public_GalleryDonateResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GalleryDonateResponse_Public_GalleryDonateResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.progression.GalleryDonateResponse(intPtr);
         }
@@ -573,7 +573,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetDonateOrderResponse_Public_GetDonateOrderResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsprogression_GetDonateOrderResponse_Public_GetDonateOrderResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.progression.GetDonateOrderResponse(intPtr);
         }
@@ -585,7 +585,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetSeenItemsResponse_Public_SetSeenItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetSeenItemsResponse_Public_SetSeenItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SetSeenItemsResponse(intPtr);
         }
@@ -597,7 +597,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopPageLinksResponse_Public_GetShopPageLinksResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopPageLinksResponse_Public_GetShopPageLinksResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetShopPageLinksResponse(intPtr);
         }
@@ -609,7 +609,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyIAPResponse_Public_BuyIAPResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyIAPResponse_Public_BuyIAPResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new BuyIAPResponse(intPtr);
         }
@@ -621,7 +621,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLogIAPSaleImpressionResponse_Public_LogIAPSaleImpressionResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLogIAPSaleImpressionResponse_Public_LogIAPSaleImpressionResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new LogIAPSaleImpressionResponse(intPtr);
         }
@@ -633,7 +633,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetActiveGrabsItemsResponse_Public_GetActiveGrabsItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetActiveGrabsItemsResponse_Public_GetActiveGrabsItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetActiveGrabsItemsResponse(intPtr);
         }
@@ -645,7 +645,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_ClaimUserGrabResponse_Public_ClaimUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_ClaimUserGrabResponse_Public_ClaimUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.user_grab.ClaimUserGrabResponse(intPtr);
         }
@@ -657,7 +657,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_EnableUserGrabResponse_Public_EnableUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_EnableUserGrabResponse_Public_EnableUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.user_grab.EnableUserGrabResponse(intPtr);
         }
@@ -669,7 +669,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_GetUserGrabResponse_Public_GetUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_GetUserGrabResponse_Public_GetUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.user_grab.GetUserGrabResponse(intPtr);
         }
@@ -681,7 +681,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_GetUserGrabSpinHistoryResponse_Public_GetUserGrabSpinHistoryResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_GetUserGrabSpinHistoryResponse_Public_GetUserGrabSpinHistoryResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.user_grab.GetUserGrabSpinHistoryResponse(intPtr);
         }
@@ -693,7 +693,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_SetUserGrabResponse_Public_SetUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_SetUserGrabResponse_Public_SetUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.user_grab.SetUserGrabResponse(intPtr);
         }
@@ -705,7 +705,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_SpinUserGrabResponse_Public_SpinUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_SpinUserGrabResponse_Public_SpinUserGrabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.user_grab.SpinUserGrabResponse(intPtr);
         }
@@ -717,7 +717,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_UserGrabUpdatedEvent_Public_UserGrabUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_UserGrabUpdatedEvent_Public_UserGrabUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.user_grab.UserGrabUpdatedEvent(intPtr);
         }
@@ -729,7 +729,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_NotifyUserGrabOwnerEvent_Public_NotifyUserGrabOwnerEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsuser_grab_NotifyUserGrabOwnerEvent_Public_NotifyUserGrabOwnerEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.user_grab.NotifyUserGrabOwnerEvent(intPtr);
         }
@@ -741,7 +741,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsItemOverrideUpdateEvent_Public_ItemOverrideUpdateEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsItemOverrideUpdateEvent_Public_ItemOverrideUpdateEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ItemOverrideUpdateEvent(intPtr);
         }
@@ -753,7 +753,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAslucky_wheel_GetLuckyWheelResponse_Public_GetLuckyWheelResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAslucky_wheel_GetLuckyWheelResponse_Public_GetLuckyWheelResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.lucky_wheel.GetLuckyWheelResponse(intPtr);
         }
@@ -765,7 +765,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAslucky_wheel_SpinLuckyWheelResponse_Public_SpinLuckyWheelResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAslucky_wheel_SpinLuckyWheelResponse_Public_SpinLuckyWheelResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.lucky_wheel.SpinLuckyWheelResponse(intPtr);
         }
@@ -777,7 +777,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStarItemResponse_Public_StarItemResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStarItemResponse_Public_StarItemResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new StarItemResponse(intPtr);
         }
@@ -789,7 +789,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpinGachaResponseV2_Public_SpinGachaResponseV2_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpinGachaResponseV2_Public_SpinGachaResponseV2_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SpinGachaResponseV2(intPtr);
         }
@@ -801,7 +801,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsdaily_videos_GetDailyVideoRewardResponse_Public_GetDailyVideoRewardResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsdaily_videos_GetDailyVideoRewardResponse_Public_GetDailyVideoRewardResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.daily_videos.GetDailyVideoRewardResponse(intPtr);
         }
@@ -813,7 +813,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsdaily_videos_ClaimDailyVideoRewardResponse_Public_ClaimDailyVideoRewardResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsdaily_videos_ClaimDailyVideoRewardResponse_Public_ClaimDailyVideoRewardResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.daily_videos.ClaimDailyVideoRewardResponse(intPtr);
         }
@@ -825,7 +825,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetIAPSaleResponse_Public_GetIAPSaleResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetIAPSaleResponse_Public_GetIAPSaleResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetIAPSaleResponse(intPtr);
         }
@@ -837,7 +837,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRewardStoreResponse_Public_GetRewardStoreResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRewardStoreResponse_Public_GetRewardStoreResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetRewardStoreResponse(intPtr);
         }
@@ -849,7 +849,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyRewardResponse_Public_BuyRewardResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyRewardResponse_Public_BuyRewardResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new BuyRewardResponse(intPtr);
         }
@@ -861,7 +861,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClaimKompuGachaRewardsResponseV2_Public_ClaimKompuGachaRewardsResponseV2_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClaimKompuGachaRewardsResponseV2_Public_ClaimKompuGachaRewardsResponseV2_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ClaimKompuGachaRewardsResponseV2(intPtr);
         }
@@ -873,7 +873,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetMarketplaceItemsResponse_Public_GetMarketplaceItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetMarketplaceItemsResponse_Public_GetMarketplaceItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.GetMarketplaceItemsResponse(intPtr);
         }
@@ -885,7 +885,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetListingsResponse_Public_GetListingsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetListingsResponse_Public_GetListingsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.GetListingsResponse(intPtr);
         }
@@ -897,7 +897,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetMyListingsResponse_Public_GetMyListingsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetMyListingsResponse_Public_GetMyListingsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.GetMyListingsResponse(intPtr);
         }
@@ -909,7 +909,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_BuyListingResponse_Public_BuyListingResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_BuyListingResponse_Public_BuyListingResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.BuyListingResponse(intPtr);
         }
@@ -921,7 +921,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetListingMetadataResponse_Public_GetListingMetadataResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetListingMetadataResponse_Public_GetListingMetadataResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.GetListingMetadataResponse(intPtr);
         }
@@ -933,7 +933,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_CreateListingResponse_Public_CreateListingResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_CreateListingResponse_Public_CreateListingResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.CreateListingResponse(intPtr);
         }
@@ -945,7 +945,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_CollectListingsPaymentResponse_Public_CollectListingsPaymentResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_CollectListingsPaymentResponse_Public_CollectListingsPaymentResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.CollectListingsPaymentResponse(intPtr);
         }
@@ -957,7 +957,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_RemoveListingResponse_Public_RemoveListingResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_RemoveListingResponse_Public_RemoveListingResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.RemoveListingResponse(intPtr);
         }
@@ -969,7 +969,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRedeemCouponCodeResponse_Public_RedeemCouponCodeResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRedeemCouponCodeResponse_Public_RedeemCouponCodeResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new RedeemCouponCodeResponse(intPtr);
         }
@@ -981,7 +981,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsItemCollectionStockUpdateEvent_Public_ItemCollectionStockUpdateEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsItemCollectionStockUpdateEvent_Public_ItemCollectionStockUpdateEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ItemCollectionStockUpdateEvent(intPtr);
         }
@@ -993,7 +993,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyItemCollectionOfferResponseV2_Public_BuyItemCollectionOfferResponseV2_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyItemCollectionOfferResponseV2_Public_BuyItemCollectionOfferResponseV2_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new BuyItemCollectionOfferResponseV2(intPtr);
         }
@@ -1005,7 +1005,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_RemoveExpiredListingsResponse_Public_RemoveExpiredListingsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_RemoveExpiredListingsResponse_Public_RemoveExpiredListingsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.RemoveExpiredListingsResponse(intPtr);
         }
@@ -1017,7 +1017,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetNewlyAvailableItemsResponse_Public_GetNewlyAvailableItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetNewlyAvailableItemsResponse_Public_GetNewlyAvailableItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.GetNewlyAvailableItemsResponse(intPtr);
         }
@@ -1029,7 +1029,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetFeaturedContentResponse_Public_GetFeaturedContentResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetFeaturedContentResponse_Public_GetFeaturedContentResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.GetFeaturedContentResponse(intPtr);
         }
@@ -1041,7 +1041,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetHotItemsResponse_Public_GetHotItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_GetHotItemsResponse_Public_GetHotItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.GetHotItemsResponse(intPtr);
         }
@@ -1053,7 +1053,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetWishListItemResponse_Public_SetWishListItemResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetWishListItemResponse_Public_SetWishListItemResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SetWishListItemResponse(intPtr);
         }
@@ -1065,7 +1065,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWishListResponse_Public_GetWishListResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWishListResponse_Public_GetWishListResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetWishListResponse(intPtr);
         }
@@ -1077,7 +1077,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLoadWishListResponse_Public_LoadWishListResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLoadWishListResponse_Public_LoadWishListResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new LoadWishListResponse(intPtr);
         }
@@ -1089,7 +1089,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGachaProbabilitiesResponse_Public_GetGachaProbabilitiesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGachaProbabilitiesResponse_Public_GetGachaProbabilitiesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetGachaProbabilitiesResponse(intPtr);
         }
@@ -1101,7 +1101,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGachaSwapRewardsResponse_Public_GetGachaSwapRewardsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGachaSwapRewardsResponse_Public_GetGachaSwapRewardsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetGachaSwapRewardsResponse(intPtr);
         }
@@ -1113,7 +1113,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSwapGachaRewardsResponse_Public_SwapGachaRewardsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSwapGachaRewardsResponse_Public_SwapGachaRewardsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SwapGachaRewardsResponse(intPtr);
         }
@@ -1125,7 +1125,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetItemDetailsResponse_Public_GetItemDetailsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetItemDetailsResponse_Public_GetItemDetailsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetItemDetailsResponse(intPtr);
         }
@@ -1137,7 +1137,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchItemsResponse_Public_SearchItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchItemsResponse_Public_SearchItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SearchItemsResponse(intPtr);
         }
@@ -1149,7 +1149,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetTokenShopResponse_Public_GetTokenShopResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetTokenShopResponse_Public_GetTokenShopResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetTokenShopResponse(intPtr);
         }
@@ -1161,7 +1161,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserSupportDetailsResponse_Public_GetUserSupportDetailsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserSupportDetailsResponse_Public_GetUserSupportDetailsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetUserSupportDetailsResponse(intPtr);
         }
@@ -1173,7 +1173,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetIAPSalesResponse_Public_GetIAPSalesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetIAPSalesResponse_Public_GetIAPSalesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetIAPSalesResponse(intPtr);
         }
@@ -1185,7 +1185,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserGrabTaxResponse_Public_GetUserGrabTaxResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserGrabTaxResponse_Public_GetUserGrabTaxResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetUserGrabTaxResponse(intPtr);
         }
@@ -1197,7 +1197,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopFeaturesResponse_Public_GetShopFeaturesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopFeaturesResponse_Public_GetShopFeaturesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetShopFeaturesResponse(intPtr);
         }
@@ -1209,7 +1209,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUnseenItemsResponse_Public_GetUnseenItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUnseenItemsResponse_Public_GetUnseenItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetUnseenItemsResponse(intPtr);
         }
@@ -1221,7 +1221,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserSubscriptionStatusResponse_Public_GetUserSubscriptionStatusResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserSubscriptionStatusResponse_Public_GetUserSubscriptionStatusResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetUserSubscriptionStatusResponse(intPtr);
         }
@@ -1233,7 +1233,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSubscriptionFeatureInfoListResponse_Public_GetSubscriptionFeatureInfoListResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSubscriptionFeatureInfoListResponse_Public_GetSubscriptionFeatureInfoListResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetSubscriptionFeatureInfoListResponse(intPtr);
         }
@@ -1245,7 +1245,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsworld_BuyWorldProductResponse_Public_BuyWorldProductResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsworld_BuyWorldProductResponse_Public_BuyWorldProductResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.world.BuyWorldProductResponse(intPtr);
         }
@@ -1257,7 +1257,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsworld_GetWorldProductResponse_Public_GetWorldProductResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsworld_GetWorldProductResponse_Public_GetWorldProductResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.world.GetWorldProductResponse(intPtr);
         }
@@ -1269,7 +1269,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetIAPDefinitionsResponse_Public_GetIAPDefinitionsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetIAPDefinitionsResponse_Public_GetIAPDefinitionsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetIAPDefinitionsResponse(intPtr);
         }
@@ -1281,7 +1281,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_RelistAllItemsResponse_Public_RelistAllItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsmarketplace_RelistAllItemsResponse_Public_RelistAllItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.marketplace.RelistAllItemsResponse(intPtr);
         }
@@ -1293,7 +1293,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuySaleResponse_Public_BuySaleResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuySaleResponse_Public_BuySaleResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new BuySaleResponse(intPtr);
         }
@@ -1305,7 +1305,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAscloset_GetClosetShopCategoriesResponse_Public_GetClosetShopCategoriesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAscloset_GetClosetShopCategoriesResponse_Public_GetClosetShopCategoriesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.closet.GetClosetShopCategoriesResponse(intPtr);
         }
@@ -1317,7 +1317,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAscloset_GetClosetShopItemsResponse_Public_GetClosetShopItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAscloset_GetClosetShopItemsResponse_Public_GetClosetShopItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.closet.GetClosetShopItemsResponse(intPtr);
         }
@@ -1329,7 +1329,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAscloset_GetCartPricesResponse_Public_GetCartPricesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAscloset_GetCartPricesResponse_Public_GetCartPricesResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.closet.GetCartPricesResponse(intPtr);
         }
@@ -1341,7 +1341,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAscloset_BuyClosetCartResponse_Public_BuyClosetCartResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAscloset_BuyClosetCartResponse_Public_BuyClosetCartResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.closet.BuyClosetCartResponse(intPtr);
         }
@@ -1353,7 +1353,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDropShopResponse_Public_GetDropShopResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDropShopResponse_Public_GetDropShopResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetDropShopResponse(intPtr);
         }
@@ -1365,7 +1365,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDropShopItemsResponse_Public_GetDropShopItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDropShopItemsResponse_Public_GetDropShopItemsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetDropShopItemsResponse(intPtr);
         }
@@ -1377,7 +1377,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDropShopUpdateEvent_Public_DropShopUpdateEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDropShopUpdateEvent_Public_DropShopUpdateEvent_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new DropShopUpdateEvent(intPtr);
         }
@@ -1389,7 +1389,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetSeenDropsResponse_Public_SetSeenDropsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetSeenDropsResponse_Public_SetSeenDropsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new SetSeenDropsResponse(intPtr);
         }
@@ -1401,7 +1401,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGiftPageResponse_Public_GetGiftPageResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetGiftPageResponse_Public_GetGiftPageResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetGiftPageResponse(intPtr);
         }
@@ -1413,7 +1413,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCurrencyShopResponse_Public_GetCurrencyShopResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCurrencyShopResponse_Public_GetCurrencyShopResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetCurrencyShopResponse(intPtr);
         }
@@ -1425,7 +1425,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopItemTabResponse_Public_GetShopItemTabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopItemTabResponse_Public_GetShopItemTabResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetShopItemTabResponse(intPtr);
         }
@@ -1437,7 +1437,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClaimPaymentCardResponse_Public_ClaimPaymentCardResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClaimPaymentCardResponse_Public_ClaimPaymentCardResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ClaimPaymentCardResponse(intPtr);
         }
@@ -1449,7 +1449,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsbackdrop_GetAvailableBackdropsResponse_Public_GetAvailableBackdropsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsbackdrop_GetAvailableBackdropsResponse_Public_GetAvailableBackdropsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2Cppfbs.networking.socket.shop.backdrop.GetAvailableBackdropsResponse(intPtr);
         }
@@ -1461,7 +1461,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartSteamTransactionResponse_Public_StartSteamTransactionResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartSteamTransactionResponse_Public_StartSteamTransactionResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new StartSteamTransactionResponse(intPtr);
         }
@@ -1473,7 +1473,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSteamConversionBucketsResponse_Public_GetSteamConversionBucketsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSteamConversionBucketsResponse_Public_GetSteamConversionBucketsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetSteamConversionBucketsResponse(intPtr);
         }
@@ -1485,7 +1485,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsOpenBlindboxGachaRewardsResponse_Public_OpenBlindboxGachaRewardsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsOpenBlindboxGachaRewardsResponse_Public_OpenBlindboxGachaRewardsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new OpenBlindboxGachaRewardsResponse(intPtr);
         }
@@ -1497,7 +1497,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsWishGachaItemResponse_Public_WishGachaItemResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsWishGachaItemResponse_Public_WishGachaItemResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new WishGachaItemResponse(intPtr);
         }
@@ -1509,7 +1509,7 @@ namespace Il2Cppfbs.networking.socket.shop
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** parms = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopOfferDetailsResponse_Public_GetShopOfferDetailsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetShopOfferDetailsResponse_Public_GetShopOfferDetailsResponse_0, IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(this)), parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GetShopOfferDetailsResponse(intPtr);
         }

@@ -74,7 +74,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // native side decides what that means.
             ptrs[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
             // Static method, so the instance argument is zero.
-            var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetSeenItemsRequest.NativeMethodInfoPtr_CreateDescriptorIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, ((System.IntPtr)0), (void**)ptrs, ref exc);
+            var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetSeenItemsRequest.NativeMethodInfoPtr_CreateDescriptorIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, ((System.IntPtr)0), (void**)ptrs, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back boxed; unboxing yields the VectorOffset struct copied out of
             // the box.
@@ -93,7 +93,7 @@ namespace Il2Cppfbs.networking.socket.shop
             System.IntPtr* ptrs = stackalloc System.IntPtr[1];
             
             ptrs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetSeenItemsRequest.NativeMethodInfoPtr_EndSetSeenItemsRequest_Public_Static_Offset_1_SetSeenItemsRequest_FlatBufferBuilder_0, ((System.IntPtr)0), (void**)ptrs, ref exc);
+            var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetSeenItemsRequest.NativeMethodInfoPtr_EndSetSeenItemsRequest_Public_Static_Offset_1_SetSeenItemsRequest_FlatBufferBuilder_0, ((System.IntPtr)0), (void**)ptrs, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The offset wraps the returned object pointer directly rather than an unboxed copy.
             return new Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.shop.SetSeenItemsRequest>(__retVal);

@@ -75,7 +75,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 void** ptrs = (void**)(void*)System.IntPtr.Zero;
                 // A value type method needs the unboxed data address as its instance, not the box
                 // itself.
-                var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetSeenItemsResponse.NativeMethodInfoPtr_get_UnseenItemDescriptorIdsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptrs, ref exc);
+                var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetSeenItemsResponse.NativeMethodInfoPtr_get_UnseenItemDescriptorIdsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptrs, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int comes back boxed and is read out of the box.
                 return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retVal);

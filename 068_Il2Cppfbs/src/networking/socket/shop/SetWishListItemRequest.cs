@@ -62,7 +62,7 @@ namespace Il2Cppfbs.networking.socket.shop
             // wrapper throws here.
             ptrs[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
             // Void static method: no return value, zero instance.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetWishListItemRequest.NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, ((System.IntPtr)0), (void**)ptrs, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetWishListItemRequest.NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, ((System.IntPtr)0), (void**)ptrs, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -78,7 +78,7 @@ namespace Il2Cppfbs.networking.socket.shop
             System.IntPtr* ptrs = stackalloc System.IntPtr[1];
             
             ptrs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetWishListItemRequest.NativeMethodInfoPtr_EndSetWishListItemRequest_Public_Static_Offset_1_SetWishListItemRequest_FlatBufferBuilder_0, ((System.IntPtr)0), (void**)ptrs, ref exc);
+            var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetWishListItemRequest.NativeMethodInfoPtr_EndSetWishListItemRequest_Public_Static_Offset_1_SetWishListItemRequest_FlatBufferBuilder_0, ((System.IntPtr)0), (void**)ptrs, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned object pointer is wrapped directly as the typed offset.
             return new Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.shop.SetWishListItemRequest>(__retVal);

@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 void** ptrs = (void**)(void*)System.IntPtr.Zero;
                 // Instance is the unboxed struct data, as the runtime expects for value type
                 // methods.
-                var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetWishListItemResponse.NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_WishListItem_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptrs, ref exc);
+                var __retVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.shop.SetWishListItemResponse.NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_WishListItem_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptrs, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed nullable is wrapped as returned, without unboxing.
                 return new Il2CppSystem.Nullable<Il2Cppfbs.shop.WishListItem>(__retVal);

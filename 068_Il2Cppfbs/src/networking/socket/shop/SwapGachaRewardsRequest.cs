@@ -28,7 +28,7 @@ namespace Il2Cppfbs.networking.socket.shop
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The method pointer is static, so the instance pointer is zero. The method token is
             // resolved once in the static constructor.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSwapGachaRewardsRequest_Public_Static_Offset_1_SwapGachaRewardsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSwapGachaRewardsRequest_Public_Static_Offset_1_SwapGachaRewardsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __args, out exc);
             // This turns a native exception into a managed one before the return value is used.
             // Without it, a failed call would hand back a garbage offset.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.shop
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsToBeSwappedVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**) __args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsToBeSwappedVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**) __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // VectorOffset comes back boxed, so the struct is copied out of the unboxed native
             // memory.

@@ -26,7 +26,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 var __args = (IntPtr*) null;
                 // The struct getter needs the unboxed data pointer as its instance, not the boxed
                 // object pointer.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int comes back boxed, so it is read from the unboxed memory.
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);

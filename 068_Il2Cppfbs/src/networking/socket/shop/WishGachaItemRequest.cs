@@ -21,7 +21,7 @@ namespace Il2Cppfbs.networking.socket.shop
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // This is a static native method, so no instance pointer is passed.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndWishGachaItemRequest_Public_Static_Offset_1_WishGachaItemRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndWishGachaItemRequest_Public_Static_Offset_1_WishGachaItemRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned pointer is wrapped as an Offset rather than unboxed. It is only
             // meaningful with the builder that produced it.

@@ -26,7 +26,7 @@ namespace Il2Cppfbs.networking.socket.shop
                 var __args = (IntPtr*) null;
                 // The getter runs on the unboxed struct data, so the instance is the unboxed
                 // pointer.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gacha_Public_get_Nullable_1_Gacha_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gacha_Public_get_Nullable_1_Gacha_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The Nullable is wrapped around the returned boxed object, so callers get a
                 // native-backed value rather than a managed copy.

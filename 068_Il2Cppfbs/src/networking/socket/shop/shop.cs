@@ -17,7 +17,7 @@ public sealed class GetGachaResponse : Il2CppSystem.ValueType {
         // Instance methods on a value type take a pointer to the raw struct data, not the boxed
         // object, so `this` is unboxed before the call. Passing the boxed pointer would make the
         // native getter read the object header as table data.
-        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGachaResponse.NativeMethodInfoPtr_get_Gacha_Public_get_Nullable_1_Gacha_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, ref ___ReturnException);
+        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGachaResponse.NativeMethodInfoPtr_get_Gacha_Public_get_Nullable_1_Gacha_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, out ___ReturnException);
         // Rethrows any exception the native getter raised, so a failed read never returns a
         // half-built value.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ReturnException);
@@ -86,7 +86,7 @@ public sealed class GetGachaSwapRewardsRequest : Il2CppSystem.ValueType {
             nint* @__args = stackalloc nint[1];
             *(nint*)@__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance pointer is zero.
-            nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGachaSwapRewardsRequest.NativeMethodInfoPtr_EndGetGachaSwapRewardsRequest_Public_Static_Offset_1_GetGachaSwapRewardsRequest_FlatBufferBuilder_0, (nint)0, (void**)@__args, ref ___ReturnException);
+            nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGachaSwapRewardsRequest.NativeMethodInfoPtr_EndGetGachaSwapRewardsRequest_Public_Static_Offset_1_GetGachaSwapRewardsRequest_FlatBufferBuilder_0, (nint)0, (void**)@__args, out ___ReturnException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ReturnException);
             // The offset is relative to the end of this builder's buffer. It is only meaningful
             // with the same builder, for example when passed to Finish or nested in a parent
@@ -134,7 +134,7 @@ public sealed class GetGachaSwapRewardsResponse : Il2CppSystem.ValueType {
         nint* @__args = null;
         // Same unboxing as the other value-type getters: the native accessor expects the raw
         // struct address.
-        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGachaSwapRewardsResponse.NativeMethodInfoPtr_get_SwapTable_Public_get_Nullable_1_GachaSwapRewards_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, ref ___ReturnException);
+        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGachaSwapRewardsResponse.NativeMethodInfoPtr_get_SwapTable_Public_get_Nullable_1_GachaSwapRewards_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, out ___ReturnException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ReturnException);
         // Empty when the message holds no swap table. Check HasValue before reading.
         return new Il2CppSystem.Nullable<Il2Cppfbs.shop.GachaSwapRewards>(__returnValue);
@@ -178,7 +178,7 @@ public sealed class GetGiftPageRequest : Il2CppSystem.ValueType {
             nint* @__args = stackalloc nint[1];
             *(nint*)@__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call, so no instance pointer is passed.
-            nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGiftPageRequest.NativeMethodInfoPtr_EndGetGiftPageRequest_Public_Static_Offset_1_GetGiftPageRequest_FlatBufferBuilder_0, (nint)0, (void**)@__args, ref ___ReturnException);
+            nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGiftPageRequest.NativeMethodInfoPtr_EndGetGiftPageRequest_Public_Static_Offset_1_GetGiftPageRequest_FlatBufferBuilder_0, (nint)0, (void**)@__args, out ___ReturnException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ReturnException);
             return new Offset<GetGiftPageRequest>(__returnValue);
         }
@@ -226,7 +226,7 @@ public sealed class GetGiftPageResponse : Il2CppSystem.ValueType {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ___ReturnException = default;
         nint* @__args = null;
-        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGiftPageResponse.NativeMethodInfoPtr_get_LinksLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, ref ___ReturnException);
+        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGiftPageResponse.NativeMethodInfoPtr_get_LinksLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, out ___ReturnException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ReturnException);
         // Primitive results come back boxed, so the int is read out of the unboxed data.
         return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__returnValue);
@@ -240,7 +240,7 @@ public sealed class GetGiftPageResponse : Il2CppSystem.ValueType {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ___ReturnException = default;
         nint* @__args = null;
-        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGiftPageResponse.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, ref ___ReturnException);
+        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGiftPageResponse.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, out ___ReturnException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ReturnException);
         // Unboxes the returned int the same way as LinksLength.
         return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__returnValue);
@@ -254,7 +254,7 @@ public sealed class GetGiftPageResponse : Il2CppSystem.ValueType {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ___ReturnException = default;
         nint* @__args = null;
-        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGiftPageResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, ref ___ReturnException);
+        nint __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetGiftPageResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)@__args, out ___ReturnException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ReturnException);
         // The boolean is read from the unboxed result of the native getter.
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__returnValue);

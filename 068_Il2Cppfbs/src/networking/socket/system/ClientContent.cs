@@ -48,7 +48,7 @@ public sealed class ClientContent : global::Il2CppSystem.ValueType
     IntPtr* ptrArray = stackalloc IntPtr[1];
     ptrArray[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
     // Static native call, so the instance is zero.
-    var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, (void**) ptrArray, ref exc);
+    var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, (void**) ptrArray, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     // Wraps the boxed native Offset result.
     return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.system.ClientContent>(returnValue);
@@ -70,7 +70,7 @@ public sealed class ClientContent : global::Il2CppSystem.ValueType
     // the offset wrapper has no native object.
     ptrArray[1] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
     // Void method, so the return value is ignored and only exc is checked.
-    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, (void**) ptrArray, ref exc);
+    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClientContent.NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, (void**) ptrArray, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

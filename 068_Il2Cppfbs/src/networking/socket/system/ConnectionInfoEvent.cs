@@ -37,7 +37,7 @@ namespace Il2Cppfbs.networking.socket.system
                 var __argIl2CppExceptionPtr = default(global::System.IntPtr);
                 // The getter is an instance method on a value type, so it receives the unboxed
                 // data pointer as `this`, not the boxed object.
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRestored_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, ref __argIl2CppExceptionPtr);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRestored_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, out __argIl2CppExceptionPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
                 // The runtime hands back a boxed bool; unboxing yields a pointer to the one-byte
                 // value that is read here.

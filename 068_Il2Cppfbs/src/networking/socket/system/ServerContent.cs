@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.system
             var __argIl2CppExceptionPtr = default(global::System.IntPtr);
             // Static call, so no instance pointer is passed; the single argument is passed by the
             // address of its local.
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, default, (void**)&__arg0, ref __argIl2CppExceptionPtr);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, default, (void**)&__arg0, out __argIl2CppExceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
             // The result comes back boxed and is wrapped directly, without unboxing.
             return new global::Il2Cppfbs.networking.socket.system.ServerContent(__returnValue);
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.networking.socket.system
             // before the call.
             __args[1] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
             var __argIl2CppExceptionPtr = default(global::System.IntPtr);
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, default, (void**)__args, ref __argIl2CppExceptionPtr);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, default, (void**)__args, out __argIl2CppExceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
             return new global::Il2Cppfbs.networking.socket.system.ServerContent(__returnValue);
         }
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.networking.socket.system
             {
                 var __thisIl2CppObjectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __argIl2CppExceptionPtr = default(global::System.IntPtr);
-                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, ref __argIl2CppExceptionPtr);
+                var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, out __argIl2CppExceptionPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
                 // The enum arrives boxed; its underlying value is copied out through the unboxed
                 // pointer.
@@ -107,7 +107,7 @@ namespace Il2Cppfbs.networking.socket.system
             var __argIl2CppExceptionPtr = default(global::System.IntPtr);
             // The instantiated method pointer is cached per TTable, so the reflection lookup runs
             // once for each type argument.
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, ref __argIl2CppExceptionPtr);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, out __argIl2CppExceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
             // The boxed nullable result is wrapped as it stands; test HasValue before reading it.
             return new Il2CppSystem.Nullable<TTable>(__returnValue);
@@ -123,7 +123,7 @@ namespace Il2Cppfbs.networking.socket.system
         {
             var __thisIl2CppObjectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __argIl2CppExceptionPtr = default(global::System.IntPtr);
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateClientMetadataQuestion_Public_UpdateClientMetadataQuestion_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, ref __argIl2CppExceptionPtr);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateClientMetadataQuestion_Public_UpdateClientMetadataQuestion_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, out __argIl2CppExceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
             return new global::Il2Cppfbs.networking.socket.system.UpdateClientMetadataQuestion(__returnValue);
         }
@@ -134,7 +134,7 @@ namespace Il2Cppfbs.networking.socket.system
         {
             var __thisIl2CppObjectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __argIl2CppExceptionPtr = default(global::System.IntPtr);
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSessionMetadataEvent_Public_SessionMetadataEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, ref __argIl2CppExceptionPtr);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSessionMetadataEvent_Public_SessionMetadataEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, out __argIl2CppExceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
             return new global::Il2Cppfbs.networking.socket.system.SessionMetadataEvent(__returnValue);
         }
@@ -145,7 +145,7 @@ namespace Il2Cppfbs.networking.socket.system
         {
             var __thisIl2CppObjectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __argIl2CppExceptionPtr = default(global::System.IntPtr);
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpectatorSessionMetadataEvent_Public_SpectatorSessionMetadataEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, ref __argIl2CppExceptionPtr);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpectatorSessionMetadataEvent_Public_SpectatorSessionMetadataEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, out __argIl2CppExceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
             return new global::Il2Cppfbs.networking.socket.system.SpectatorSessionMetadataEvent(__returnValue);
         }
@@ -156,7 +156,7 @@ namespace Il2Cppfbs.networking.socket.system
         {
             var __thisIl2CppObjectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __argIl2CppExceptionPtr = default(global::System.IntPtr);
-            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConnectionInfoEvent_Public_ConnectionInfoEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, ref __argIl2CppExceptionPtr);
+            var __returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConnectionInfoEvent_Public_ConnectionInfoEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__thisIl2CppObjectPtr), (void**)null, out __argIl2CppExceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__argIl2CppExceptionPtr);
             return new global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent(__returnValue);
         }

@@ -58,7 +58,7 @@ public sealed class SessionMetadataEvent : Il2CppSystem.ValueType {
         IntPtr exc = default;
         // The struct is unboxed so the native instance method receives a pointer to the raw value
         // rather than the boxed object header.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
         // Rethrows any native exception as a managed one before the return value is read, since
         // the result is meaningless after a failure.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -82,7 +82,7 @@ public sealed class SessionMetadataEvent : Il2CppSystem.ValueType {
         IntPtr exc = default;
         // Same pattern as the user getter: unbox, invoke, rethrow, then map a zero pointer to
         // null.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInboxSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInboxSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = ret;
         Il2CppStructArray<byte> obj;
@@ -100,7 +100,7 @@ public sealed class SessionMetadataEvent : Il2CppSystem.ValueType {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         // Same pattern as the user getter; a zero result yields null.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCrewSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCrewSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = ret;
         Il2CppStructArray<byte> obj;
@@ -123,7 +123,7 @@ public sealed class SessionMetadataEvent : Il2CppSystem.ValueType {
             IntPtr exc = default;
             // The native call returns the boxed Nullable, which is wrapped directly with no null
             // check, so callers test HasValue rather than comparing to null.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Inventory_Public_get_Nullable_1_Inventory_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Inventory_Public_get_Nullable_1_Inventory_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Il2CppSystem.Nullable<Il2Cppfbs.user.Inventory>(ret);
         }
@@ -135,7 +135,7 @@ public sealed class SessionMetadataEvent : Il2CppSystem.ValueType {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         // Same pattern as the user getter; a zero result yields null.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFeedSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFeedSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = ret;
         Il2CppStructArray<byte> obj;
@@ -153,7 +153,7 @@ public sealed class SessionMetadataEvent : Il2CppSystem.ValueType {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         // Same pattern as the user getter; a zero result yields null.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEventSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEventSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = ret;
         Il2CppStructArray<byte> obj;
@@ -171,7 +171,7 @@ public sealed class SessionMetadataEvent : Il2CppSystem.ValueType {
         IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         // Same pattern as the user getter; a zero result yields null.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRoomSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRoomSessionMetadataArray_Public_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = ret;
         Il2CppStructArray<byte> obj;

@@ -51,7 +51,7 @@ public sealed class UpdateClientMetadataAnswer : Il2CppSystem.ValueType
         ptr[1] = IL2CPP.il2cpp_object_unbox(ptr2);
         // A null instance pointer marks a static call; any managed exception thrown natively comes
         // back through intPtr rather than unwinding.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUpdateClientMetadataAnswer_Public_Static_Offset_1_UpdateClientMetadataAnswer_FlatBufferBuilder_Offset_1_ClientMetadata_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUpdateClientMetadataAnswer_Public_Static_Offset_1_UpdateClientMetadataAnswer_FlatBufferBuilder_Offset_1_ClientMetadata_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Turns a native exception into a managed one before the result is used; without it a
         // failed call would return a garbage offset.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -69,7 +69,7 @@ public sealed class UpdateClientMetadataAnswer : Il2CppSystem.ValueType
         // the create call.
         IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset);
         ptr[1] = IL2CPP.il2cpp_object_unbox(ptr2);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientMetadata_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMetadata_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientMetadata_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -81,7 +81,7 @@ public sealed class UpdateClientMetadataAnswer : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Closes the table started on this builder; call it only after the fields have been added.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateClientMetadataAnswer_Public_Static_Offset_1_UpdateClientMetadataAnswer_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateClientMetadataAnswer_Public_Static_Offset_1_UpdateClientMetadataAnswer_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Il2CppGoogle.FlatBuffers.Offset<UpdateClientMetadataAnswer>(intPtr2);
     }

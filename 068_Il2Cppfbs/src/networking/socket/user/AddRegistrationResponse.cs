@@ -21,7 +21,7 @@ namespace Il2Cppfbs.networking.socket.user
             VirtualMethodPointer = default;
             // The getter takes no arguments, so the argument array is null.
             System.IntPtr* StructArray = null;
-            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RegistrationStatus_Public_get_Nullable_1_RegistrationStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)StructArray, ref VirtualMethodPointer);
+            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RegistrationStatus_Public_get_Nullable_1_RegistrationStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)StructArray, out VirtualMethodPointer);
             // An exception thrown inside the native getter is handed back through
             // VirtualMethodPointer and rethrown here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
@@ -39,7 +39,7 @@ namespace Il2Cppfbs.networking.socket.user
             System.IntPtr VirtualMethodPointer;
             VirtualMethodPointer = default;
             System.IntPtr* StructArray = null;
-            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Error_Public_get_AddRegistrationError_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)StructArray, ref VirtualMethodPointer);
+            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Error_Public_get_AddRegistrationError_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)StructArray, out VirtualMethodPointer);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
             return *(Il2Cppfbs.networking.socket.user.AddRegistrationError*)IL2CPP.il2cpp_object_unbox(RuntimeMethodInfo_0);
         }

@@ -44,7 +44,7 @@ namespace Il2Cppfbs.networking.socket.user
             *Il2CppStructInObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(System.IntPtr*)((byte*)Il2CppStructInObjectPtr+1*System.IntPtr.Size) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
             // The method is static, so the instance pointer is zero.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, ref VirtualMethodPointer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, out VirtualMethodPointer);
             Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
         }
 
@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.socket.user
             System.IntPtr* Il2CppStructInObjectPtr = stackalloc System.IntPtr[2];
             *Il2CppStructInObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(System.IntPtr*)((byte*)Il2CppStructInObjectPtr+1*System.IntPtr.Size) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, ref VirtualMethodPointer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, out VirtualMethodPointer);
             Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
         }
 
@@ -80,7 +80,7 @@ namespace Il2Cppfbs.networking.socket.user
             // End takes only the builder, so a single slot is enough.
             System.IntPtr* Il2CppStructInObjectPtr = stackalloc System.IntPtr[1];
             *Il2CppStructInObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAddSavedOutfitRequest_Public_Static_Offset_1_AddSavedOutfitRequest_FlatBufferBuilder_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, ref VirtualMethodPointer);
+            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAddSavedOutfitRequest_Public_Static_Offset_1_AddSavedOutfitRequest_FlatBufferBuilder_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, out VirtualMethodPointer);
             Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
             // The native result is a boxed Offset. Wrapping its pointer gives a typed handle that
             // can be passed on to whatever finishes the buffer.

@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.socket.user
             *(System.IntPtr*)((byte*)Il2CppStructInObjectPtr+1*System.IntPtr.Size) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
             // A static call, so the instance pointer is zero. A native exception comes back
             // through VirtualMethodPointer.
-            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateAddStorefrontListingRequest_Public_Static_Offset_1_AddStorefrontListingRequest_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, ref VirtualMethodPointer);
+            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateAddStorefrontListingRequest_Public_Static_Offset_1_AddStorefrontListingRequest_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, out VirtualMethodPointer);
             Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
             // Wraps the boxed Offset returned by the native method as a typed handle.
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.user.AddStorefrontListingRequest>(RuntimeMethodInfo_0);
@@ -62,7 +62,7 @@ namespace Il2Cppfbs.networking.socket.user
             System.IntPtr* Il2CppStructInObjectPtr = stackalloc System.IntPtr[2];
             *Il2CppStructInObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(System.IntPtr*)((byte*)Il2CppStructInObjectPtr+1*System.IntPtr.Size) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, ref VirtualMethodPointer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, out VirtualMethodPointer);
             Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
         }
 
@@ -79,7 +79,7 @@ namespace Il2Cppfbs.networking.socket.user
             // The only argument is the builder, so one slot is used.
             System.IntPtr* Il2CppStructInObjectPtr = stackalloc System.IntPtr[1];
             *Il2CppStructInObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAddStorefrontListingRequest_Public_Static_Offset_1_AddStorefrontListingRequest_FlatBufferBuilder_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, ref VirtualMethodPointer);
+            System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAddStorefrontListingRequest_Public_Static_Offset_1_AddStorefrontListingRequest_FlatBufferBuilder_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, out VirtualMethodPointer);
             Il2CppException.RaiseExceptionIfNecessary(VirtualMethodPointer);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.user.AddStorefrontListingRequest>(RuntimeMethodInfo_0);
         }

@@ -30,7 +30,7 @@ public sealed class AgeVerificationChangedEvent : Il2CppSystem.ValueType
         {
             var __this = (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
             IntPtr __exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAgeVerifiedAbove18_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__this), (void**)null, ref __exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAgeVerifiedAbove18_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__this), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(___ret);
         }

@@ -32,7 +32,7 @@ public sealed class AutocompleteUsersRequest : Il2CppSystem.ValueType
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
         IntPtr __exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)__args, ref __exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
         return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -45,7 +45,7 @@ public sealed class AutocompleteUsersRequest : Il2CppSystem.ValueType
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         IntPtr __exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAutocompleteUsersRequest_Public_Static_Offset_1_AutocompleteUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAutocompleteUsersRequest_Public_Static_Offset_1_AutocompleteUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
         return new(ret);
     }

@@ -31,7 +31,7 @@ public sealed class AutocompleteUsersResponse : Il2CppSystem.ValueType
         {
             var __this = (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
             IntPtr __exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(__this), (void**)null, ref __exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(__this), (void**)null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(___ret);
         }

@@ -31,7 +31,7 @@ public sealed class BlockUserRequest : Il2CppSystem.ValueType
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         IntPtr __exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBlockUserRequest_Public_Static_Offset_1_BlockUserRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBlockUserRequest_Public_Static_Offset_1_BlockUserRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exc);
         Il2CppException.RaiseExceptionIfNecessary(__exc);
         return new(ret);
     }

@@ -40,7 +40,7 @@ namespace Il2Cppfbs.networking.socket.user {
 				void** args = null;
 				// The struct is unboxed so the native getter receives a pointer to the value
 				// itself as its instance, which is what a value-type method expects.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_Profile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_Profile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exceptionPtr);
 				// A native exception surfaces here as a managed one; without this check the result
 				// pointer would be used even after a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -36,7 +36,7 @@ namespace Il2Cppfbs.networking.socket.user {
 				void** args = null;
 				// Invoked with no arguments on the unboxed struct, because the getter is an
 				// instance method of a value type.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Campaign_Public_get_Nullable_1_CampaignV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Campaign_Public_get_Nullable_1_CampaignV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exceptionPtr);
 				// Raises any native exception before the result pointer is wrapped.
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// The result may hold no value when the table does not carry a campaign, so

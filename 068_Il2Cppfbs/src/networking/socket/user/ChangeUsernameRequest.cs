@@ -44,7 +44,7 @@ namespace Il2Cppfbs.networking.socket.user {
 			// value-type argument needs.
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(priceOffset));
 			// Static method, so the instance argument is a zero pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.user {
 			IntPtr exceptionPtr = default;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndChangeUsernameRequest_Public_Static_Offset_1_ChangeUsernameRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndChangeUsernameRequest_Public_Static_Offset_1_ChangeUsernameRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The returned offset is only meaningful within the same builder's buffer.
 			return new Offset<ChangeUsernameRequest>(result);

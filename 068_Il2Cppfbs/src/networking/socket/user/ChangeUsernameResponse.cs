@@ -35,7 +35,7 @@ namespace Il2Cppfbs.networking.socket.user {
 				void** args = null;
 				// Getters invoke on the unboxed struct because they are value-type instance
 				// methods.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResponseCode_Public_get_ChangeUsernameResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResponseCode_Public_get_ChangeUsernameResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// The enum comes back boxed; unboxing and reading it by pointer gets the raw
 				// value, so a code outside the managed enum's named values still passes through
@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.user {
 				IntPtr exceptionPtr = default;
 				void** args = null;
 				// Same invoke pattern as the code getter, with an empty argument list.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exceptionPtr);
 				// Any native exception is thrown here, before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// May hold no wallet when the table omits it; callers must check HasValue before

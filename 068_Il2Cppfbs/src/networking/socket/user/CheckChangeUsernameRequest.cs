@@ -61,7 +61,7 @@ public sealed class CheckChangeUsernameRequest : Il2CppSystem.ValueType
 		// One argument slot, holding the builder; the static call passes zero as the instance.
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CheckChangeUsernameRequest.NativeMethodInfoPtr_EndCheckChangeUsernameRequest_Public_Static_Offset_1_CheckChangeUsernameRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CheckChangeUsernameRequest.NativeMethodInfoPtr_EndCheckChangeUsernameRequest_Public_Static_Offset_1_CheckChangeUsernameRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out exc);
 		// A native exception is rethrown here as a managed one before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The invoke result is wrapped as returned; the offset is only meaningful inside the

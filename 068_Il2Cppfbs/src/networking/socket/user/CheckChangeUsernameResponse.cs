@@ -45,7 +45,7 @@ public sealed class CheckChangeUsernameResponse : Il2CppSystem.ValueType
 			void** ptr = null;
 			// Value types are invoked on their unboxed data, so the unboxed pointer is passed as
 			// the instance.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CheckChangeUsernameResponse.NativeMethodInfoPtr_get_ResponseCode_Public_get_ChangeUsernameResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CheckChangeUsernameResponse.NativeMethodInfoPtr_get_ResponseCode_Public_get_ChangeUsernameResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned box is unboxed and its contents reinterpreted as the response code
 			// enum.
@@ -64,7 +64,7 @@ public sealed class CheckChangeUsernameResponse : Il2CppSystem.ValueType
 			void** ptr = null;
 			// Nullable result: the price may be absent, so callers need to check HasValue before
 			// reading it.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(CheckChangeUsernameResponse.NativeMethodInfoPtr_get_ChangePrice_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(CheckChangeUsernameResponse.NativeMethodInfoPtr_get_ChangePrice_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Wraps the returned box pointer directly without copying it.
 			return new Il2CppSystem.Nullable<Il2Cppfbs.item.CurrencyCost>(ptr2);

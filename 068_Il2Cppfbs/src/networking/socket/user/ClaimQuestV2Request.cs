@@ -63,7 +63,7 @@ public sealed class ClaimQuestV2Request : Il2CppSystem.ValueType
 		// The offset struct is passed by its unboxed data; a null offset wrapper throws here
 		// instead of in native code.
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(chapterIdxOffset));
-		IL2CPP.il2cpp_runtime_invoke(ClaimQuestV2Request.NativeMethodInfoPtr_AddChapterIdx_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableInt_0, (IntPtr)0, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ClaimQuestV2Request.NativeMethodInfoPtr_AddChapterIdx_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableInt_0, (IntPtr)0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -76,7 +76,7 @@ public sealed class ClaimQuestV2Request : Il2CppSystem.ValueType
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Same argument layout as AddChapterIdx: builder first, then the unboxed offset.
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(questIdxOffset));
-		IL2CPP.il2cpp_runtime_invoke(ClaimQuestV2Request.NativeMethodInfoPtr_AddQuestIdx_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableInt_0, (IntPtr)0, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ClaimQuestV2Request.NativeMethodInfoPtr_AddQuestIdx_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableInt_0, (IntPtr)0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -88,7 +88,7 @@ public sealed class ClaimQuestV2Request : Il2CppSystem.ValueType
 		// Closes the table currently open in the builder and returns its offset.
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ClaimQuestV2Request.NativeMethodInfoPtr_EndClaimQuestV2Request_Public_Static_Offset_1_ClaimQuestV2Request_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ClaimQuestV2Request.NativeMethodInfoPtr_EndClaimQuestV2Request_Public_Static_Offset_1_ClaimQuestV2Request_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Use this offset with the same builder, as part of the enclosing message.
 		return new Offset<ClaimQuestV2Request>(intPtr);

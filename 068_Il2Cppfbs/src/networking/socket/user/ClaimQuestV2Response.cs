@@ -41,7 +41,7 @@ public sealed class ClaimQuestV2Response : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
 			// Invoked on the unboxed struct data, because the native getter runs on a value type.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ClaimQuestV2Response.NativeMethodInfoPtr_get_Campaign_Public_get_Nullable_1_CampaignV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ClaimQuestV2Response.NativeMethodInfoPtr_get_Campaign_Public_get_Nullable_1_CampaignV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.mission.CampaignV2>(ptr2);
 		}

@@ -29,7 +29,7 @@ public sealed class CreateWebLoginTokenResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// Value-type instance methods take the unboxed data pointer as their receiver, not the
 			// boxed object.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Token_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Token_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			// Turns a native exception from the getter into a managed one before the result is
 			// read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -41,7 +41,7 @@ public sealed class FindFriendsRequest : Il2CppSystem.ValueType
 		// One slot holds the builder pointer, which is passed to the static method.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFindFriendsRequest_Public_Static_Offset_1_FindFriendsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFindFriendsRequest_Public_Static_Offset_1_FindFriendsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The offset is only valid within the builder that produced it.
 		return new Offset<FindFriendsRequest>(intPtr2);

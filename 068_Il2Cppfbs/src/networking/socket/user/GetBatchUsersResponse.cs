@@ -23,7 +23,7 @@ public sealed class GetBatchUsersResponse : Il2CppSystem.ValueType
 			IntPtr val = default(IntPtr);
 			// The struct is unboxed so the native getter sees the value itself, not its box; any
 			// native exception lands in val and is rethrown on the next line.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The native call returns the int boxed, so it is unboxed and read through a pointer.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);

@@ -74,7 +74,7 @@ public sealed class GetBlockedUsersRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance pointer is IntPtr.Zero.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetBlockedUsersRequest_Public_Static_Offset_1_GetBlockedUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetBlockedUsersRequest_Public_Static_Offset_1_GetBlockedUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out val);
 		// Turns a native exception into a managed throw before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The returned pointer is wrapped as the offset of the finished table inside the builder.

@@ -22,7 +22,7 @@ public sealed class GetBlockedUsersResponse : Il2CppSystem.ValueType
 			IntPtr val = default(IntPtr);
 			// Passes the unboxed struct as the instance so the native getter reads this value's
 			// table.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockedUsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockedUsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The int comes back boxed and is unboxed before reading.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
@@ -42,7 +42,7 @@ public sealed class GetBlockedUsersResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			// Native string result; any exception is checked before it is converted.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastBlockedId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastBlockedId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The native string is copied into a managed string.
 			return IL2CPP.Il2CppStringToManaged(val2);

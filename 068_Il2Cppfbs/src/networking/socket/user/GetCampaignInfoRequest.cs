@@ -71,7 +71,7 @@ public sealed class GetCampaignInfoRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call, so no instance pointer is passed.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCampaignInfoRequest_Public_Static_Offset_1_GetCampaignInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCampaignInfoRequest_Public_Static_Offset_1_GetCampaignInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out val);
 		// Rethrows a native exception before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The result is the offset of the finished request inside the builder.

@@ -21,7 +21,7 @@ public sealed class GetCampaignInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			// The unboxed struct is the instance, so the getter reads this value's table.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The count is returned boxed and unboxed here before it is read.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);

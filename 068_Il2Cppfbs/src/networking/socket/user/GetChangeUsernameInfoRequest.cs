@@ -76,7 +76,7 @@ public sealed class GetChangeUsernameInfoRequest : Il2CppSystem.ValueType
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder));
         // Static method, so the instance pointer is zero; the unused result is the void return.
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoRequest.NativeMethodInfoPtr_StartGetChangeUsernameInfoRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref obj);
+        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoRequest.NativeMethodInfoPtr_StartGetChangeUsernameInfoRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
         // Converts a native exception into a managed one before anything else runs.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
     }
@@ -93,7 +93,7 @@ public sealed class GetChangeUsernameInfoRequest : Il2CppSystem.ValueType
         System.IntPtr obj = default(System.IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder));
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoRequest.NativeMethodInfoPtr_EndGetChangeUsernameInfoRequest_Public_Static_Offset_1_GetChangeUsernameInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref obj);
+        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoRequest.NativeMethodInfoPtr_EndGetChangeUsernameInfoRequest_Public_Static_Offset_1_GetChangeUsernameInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         // Wraps the raw returned pointer as a typed offset for later use with the same builder.
         return new Il2CppGoogle.FlatBuffers.Offset<GetChangeUsernameInfoRequest>(intPtr2);

@@ -74,7 +74,7 @@ public sealed class GetChangeUsernameInfoResponse : Il2CppSystem.ValueType
             void* ptr = null;
             // Value-type methods take the unboxed data pointer as their instance, not the boxed
             // object.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoResponse.NativeMethodInfoPtr_get_ReservedUsername_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoResponse.NativeMethodInfoPtr_get_ReservedUsername_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             // Returns null when the native string pointer is zero.
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -91,7 +91,7 @@ public sealed class GetChangeUsernameInfoResponse : Il2CppSystem.ValueType
             System.IntPtr obj = default(System.IntPtr);
             void* ptr = null;
             // The long comes back boxed; unboxing reads the raw eight bytes.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoResponse.NativeMethodInfoPtr_get_ReservedUsernameUntil_Public_get_Int64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoResponse.NativeMethodInfoPtr_get_ReservedUsernameUntil_Public_get_Int64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             // Number unit and epoch are fixed by the native side, not by this wrapper.
             return *(long*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -108,7 +108,7 @@ public sealed class GetChangeUsernameInfoResponse : Il2CppSystem.ValueType
             System.IntPtr obj = default(System.IntPtr);
             void* ptr = null;
             // The native getter returns a boxed nullable, so absence of a price stays observable.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoResponse.NativeMethodInfoPtr_get_NextChangePrice_Public_get_Nullable_1_CurrencyCost_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoResponse.NativeMethodInfoPtr_get_NextChangePrice_Public_get_Nullable_1_CurrencyCost_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             // Check HasValue before reading the cost; an absent field gives an empty nullable.
             return new Il2CppSystem.Nullable<Il2Cppfbs.item.CurrencyCost>(intPtr);
@@ -124,7 +124,7 @@ public sealed class GetChangeUsernameInfoResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr obj = default(System.IntPtr);
             void* ptr = null;
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoResponse.NativeMethodInfoPtr_get_FullChangePrice_Public_get_Nullable_1_CurrencyCost_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetChangeUsernameInfoResponse.NativeMethodInfoPtr_get_FullChangePrice_Public_get_Nullable_1_CurrencyCost_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
             // Check HasValue before reading the cost; an absent field gives an empty nullable.
             return new Il2CppSystem.Nullable<Il2Cppfbs.item.CurrencyCost>(intPtr);

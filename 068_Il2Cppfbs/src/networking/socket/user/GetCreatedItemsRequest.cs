@@ -73,7 +73,7 @@ public sealed class GetCreatedItemsRequest : Il2CppSystem.ValueType
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder));
         // Static method, so the instance pointer is zero.
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetCreatedItemsRequest.NativeMethodInfoPtr_EndGetCreatedItemsRequest_Public_Static_Offset_1_GetCreatedItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref obj);
+        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetCreatedItemsRequest.NativeMethodInfoPtr_EndGetCreatedItemsRequest_Public_Static_Offset_1_GetCreatedItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out obj);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         // Wraps the raw returned pointer as a typed offset.
         return new Il2CppGoogle.FlatBuffers.Offset<GetCreatedItemsRequest>(intPtr2);

@@ -29,7 +29,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             System.IntPtr* Ldstr_param = null;
             // The instance is unboxed because the target is a value type: the native getter
             // expects a pointer to the struct data, not to the boxed object.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_ClothingLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_ClothingLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             // A native exception is rethrown as a managed one; on that path the return value is
             // never read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* Ldstr_param = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_FurnitureLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_FurnitureLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed-return pattern as ClothingLength: the count is read out of the boxed
             // integer.
@@ -73,7 +73,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* Ldstr_param = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_EmotesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_EmotesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed-return pattern: the emote count is read out of the boxed integer.
             return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -93,7 +93,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* Ldstr_param = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_PetsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_PetsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed-return pattern: the pet count is read out of the boxed integer.
             return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -113,7 +113,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* Ldstr_param = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_ProfileBackgroundsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_ProfileBackgroundsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same boxed-return pattern: the profile background count is read out of the boxed
             // integer.
@@ -135,7 +135,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             System.IntPtr exc = default;
             System.IntPtr* Ldstr_param = null;
             // Each length getter passes no arguments, so the argument array stays null.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_AccessoriesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_AccessoriesLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -156,7 +156,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             System.IntPtr* Ldstr_param = null;
             // Same unboxed-instance call as the other length getters, using this property's own
             // method pointer.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_ContainersLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_ContainersLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -177,7 +177,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             System.IntPtr* Ldstr_param = null;
             // Same unboxed-instance call as the other length getters, using this property's own
             // method pointer.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -198,7 +198,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             System.IntPtr* Ldstr_param = null;
             // Same unboxed-instance call as the other length getters, using this property's own
             // method pointer.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_SetsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_SetsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -219,7 +219,7 @@ public sealed class GetInventoryResponse : Il2CppSystem.ValueType
             System.IntPtr* Ldstr_param = null;
             // Same unboxed-instance call as the other length getters, using this property's own
             // method pointer.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_InventoryCollectionsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetInventoryResponse.NativeMethodInfoPtr_get_InventoryCollectionsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)Ldstr_param, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }

@@ -27,7 +27,7 @@ public sealed class GetMiniProfileRequest : Il2CppSystem.ValueType
         System.IntPtr* Ldstr_param = stackalloc System.IntPtr[1];
         *(Ldstr_param + 0) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A static method, so no instance pointer is passed.
-        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetMiniProfileRequest.NativeMethodInfoPtr_EndGetMiniProfileRequest_Public_Static_Offset_1_GetMiniProfileRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)Ldstr_param, ref exc);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetMiniProfileRequest.NativeMethodInfoPtr_EndGetMiniProfileRequest_Public_Static_Offset_1_GetMiniProfileRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)Ldstr_param, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native offset is wrapped as a typed offset; the result is only meaningful
         // after the builder has started this table and added the user id.

@@ -54,7 +54,7 @@ public sealed class GetMiniProfileResponse : Il2CppSystem.ValueType
             nint ___exception = default;
             // Instance methods of a value type expect a pointer to the unboxed data, not the boxed
             // object, so the receiver is unboxed first.
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bio_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bio_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
             // A native exception comes back through the out pointer and is rethrown here; skipping
             // this would hand on an undefined return value.
             Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -72,7 +72,7 @@ public sealed class GetMiniProfileResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception = default;
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crew_Public_get_Nullable_1_Crew_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             // The returned pointer is a boxed native Nullable; it is wrapped directly, so HasValue
             // must be checked before reading Crew.
@@ -88,7 +88,7 @@ public sealed class GetMiniProfileResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception = default;
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_Nullable_1_UserStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_Nullable_1_UserStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             // Same as Crew: an absent status gives a Nullable with no value, not an exception.
             return new Il2CppSystem.Nullable<UserStatus>(___retval);
@@ -103,7 +103,7 @@ public sealed class GetMiniProfileResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception = default;
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideSubscriptionStatus_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HideSubscriptionStatus_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             // Primitive results come back boxed, so the bool is read from the unboxed payload.
             return *(bool*)IL2CPP.il2cpp_object_unbox(___retval);
@@ -118,7 +118,7 @@ public sealed class GetMiniProfileResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception = default;
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             // Count of the descriptors vector; it is zero when the field is absent.
             return *(int*)IL2CPP.il2cpp_object_unbox(___retval);
@@ -133,7 +133,7 @@ public sealed class GetMiniProfileResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ___exception = default;
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BioLanguage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ___exception);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BioLanguage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             return IL2CPP.Il2CppStringToManaged(___retval);
         }

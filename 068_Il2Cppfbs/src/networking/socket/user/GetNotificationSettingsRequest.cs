@@ -51,7 +51,7 @@ public sealed class GetNotificationSettingsRequest : Il2CppSystem.ValueType
         *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
         nint ___exception = default;
         // Static method, so the native call gets a null receiver.
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetNotificationSettingsRequest_Public_Static_Void_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, ref ___exception);
+        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetNotificationSettingsRequest_Public_Static_Void_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, out ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
 
@@ -66,7 +66,7 @@ public sealed class GetNotificationSettingsRequest : Il2CppSystem.ValueType
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
         nint ___exception = default;
-        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetNotificationSettingsRequest_Public_Static_Offset_1_GetNotificationSettingsRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, ref ___exception);
+        var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetNotificationSettingsRequest_Public_Static_Offset_1_GetNotificationSettingsRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, out ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // The offset is counted from the end of the builder's buffer and is valid only for that
         // builder, for example as the root passed to Finish.

@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.user
 				nint*		args = null;
 				// Instance methods on a value type need the unboxed data pointer as "this", not
 				// the boxed object, or the native getter reads the object header as table data.
-				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 // Turns a native exception into a managed one; it must run before the result is
                 // unboxed, because ret is not valid when exc is set.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.networking.socket.user
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
 				nint*		args = null;
-				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InAppEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InAppEnabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -94,7 +94,7 @@ namespace Il2Cppfbs.networking.socket.user
 				nint*		args = null;
 				// Same unboxed-this convention as the other getters; a wrong receiver pointer here
 				// yields a garbage length rather than an error.
-				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SettingsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SettingsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -109,7 +109,7 @@ namespace Il2Cppfbs.networking.socket.user
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
 				nint*		args = null;
-				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SmsOptedIn_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SmsOptedIn_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }

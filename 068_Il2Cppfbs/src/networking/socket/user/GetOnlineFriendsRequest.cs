@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.user
 				nint*		args = stackalloc nint[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 				// Static method, so the instance pointer is IntPtr.Zero.
-				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetOnlineFriendsRequest_Public_Static_Offset_1_GetOnlineFriendsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetOnlineFriendsRequest_Public_Static_Offset_1_GetOnlineFriendsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The offset is built directly from the returned pointer, without unboxing.
 				return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.user.GetOnlineFriendsRequest>(ret);

@@ -42,7 +42,7 @@ namespace Il2Cppfbs.networking.socket.user
                 nint exc = default;
 				nint*		args = null;
 				// Receiver is the unboxed struct data, as required for value-type instance calls.
-				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FriendsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FriendsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.socket.user
 				nint*		args = null;
 				// Same invoke pattern; an exception from the native side is raised before
 				// unboxing.
-				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }

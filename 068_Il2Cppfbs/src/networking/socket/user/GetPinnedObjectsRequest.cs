@@ -48,7 +48,7 @@ namespace Il2Cppfbs.networking.socket.user
 				nint*		args = stackalloc nint[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 				// Static call with no receiver.
-				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetPinnedObjectsRequest_Public_Static_Offset_1_GetPinnedObjectsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+				nint		ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetPinnedObjectsRequest_Public_Static_Offset_1_GetPinnedObjectsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 				// Native failures, such as ending with no open table, surface here as managed
 				// exceptions.
 				Il2CppException.RaiseExceptionIfNecessary(exc);

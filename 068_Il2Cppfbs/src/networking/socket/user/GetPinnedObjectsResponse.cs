@@ -23,7 +23,7 @@ namespace Il2Cppfbs.networking.socket.user {
                 nint* args = null;
                 // The struct is boxed, so the instance call needs the unboxed data pointer as its
                 // receiver rather than the box itself.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetPinnedObjectsResponse.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetPinnedObjectsResponse.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns a boxed int; unboxing gives a pointer to the value,
                 // which is read directly.

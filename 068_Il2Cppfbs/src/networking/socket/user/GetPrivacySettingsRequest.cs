@@ -19,7 +19,7 @@ namespace Il2Cppfbs.networking.socket.user {
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
             // Static native method: the instance argument is zero.
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetPrivacySettingsRequest.NativeMethodInfoPtr_StartGetPrivacySettingsRequest_Public_Static_Void_FlatBufferBuilder_0, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetPrivacySettingsRequest.NativeMethodInfoPtr_StartGetPrivacySettingsRequest_Public_Static_Void_FlatBufferBuilder_0, (nint)0, (void**)args, out exception);
             // Turns any native exception into a managed one; the result is never used because the
             // method returns void.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -31,7 +31,7 @@ namespace Il2Cppfbs.networking.socket.user {
             nint exception = default(nint);
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetPrivacySettingsRequest.NativeMethodInfoPtr_EndGetPrivacySettingsRequest_Public_Static_Offset_1_GetPrivacySettingsRequest_FlatBufferBuilder_0, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetPrivacySettingsRequest.NativeMethodInfoPtr_EndGetPrivacySettingsRequest_Public_Static_Offset_1_GetPrivacySettingsRequest_FlatBufferBuilder_0, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The offset is built from the raw result pointer of the native call.
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.user.GetPrivacySettingsRequest>(result);

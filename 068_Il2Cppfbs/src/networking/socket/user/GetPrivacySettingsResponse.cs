@@ -21,7 +21,7 @@ namespace Il2Cppfbs.networking.socket.user {
                 nint exception = default(nint);
                 nint* args = null;
                 // Called on the unboxed struct data, like the other struct getters.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetPrivacySettingsResponse.NativeMethodInfoPtr_get_Settings_Public_get_Nullable_1_PrivacySettings_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetPrivacySettingsResponse.NativeMethodInfoPtr_get_Settings_Public_get_Nullable_1_PrivacySettings_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Wraps the returned boxed nullable without copying it into managed memory.
                 return new Il2CppSystem.Nullable<Il2Cppfbs.user.PrivacySettings>(result);

@@ -17,7 +17,7 @@ namespace Il2Cppfbs.networking.socket.user {
             nint exception = default(nint);
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRecentUsersRequest.NativeMethodInfoPtr_StartGetRecentUsersRequest_Public_Static_Void_FlatBufferBuilder_0, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRecentUsersRequest.NativeMethodInfoPtr_StartGetRecentUsersRequest_Public_Static_Void_FlatBufferBuilder_0, (nint)0, (void**)args, out exception);
             // A native failure is raised here as a managed exception, before the caller continues
             // building.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -29,7 +29,7 @@ namespace Il2Cppfbs.networking.socket.user {
             nint exception = default(nint);
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRecentUsersRequest.NativeMethodInfoPtr_EndGetRecentUsersRequest_Public_Static_Offset_1_GetRecentUsersRequest_FlatBufferBuilder_0, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRecentUsersRequest.NativeMethodInfoPtr_EndGetRecentUsersRequest_Public_Static_Offset_1_GetRecentUsersRequest_FlatBufferBuilder_0, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The offset wraps the pointer returned by the native call.
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.user.GetRecentUsersRequest>(result);

@@ -26,7 +26,7 @@ namespace Il2Cppfbs.networking.socket.user {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 nint exception = default(nint);
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRecentUsersResponse.NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRecentUsersResponse.NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed int result is unboxed and read in place.
                 return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -43,7 +43,7 @@ namespace Il2Cppfbs.networking.socket.user {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 nint exception = default(nint);
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRecentUsersResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRecentUsersResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Same unboxing read as UsersLength.
                 return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);

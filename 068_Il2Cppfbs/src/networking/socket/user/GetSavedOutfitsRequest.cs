@@ -62,7 +62,7 @@ public sealed class GetSavedOutfitsRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance argument is zero and the builder is the only slot
 		// in the argument array.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetSavedOutfitsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetSavedOutfitsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Turns a native exception into a managed throw before the caller continues with a
 		// half-built table.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -75,7 +75,7 @@ public sealed class GetSavedOutfitsRequest : Il2CppSystem.ValueType
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetSavedOutfitsRequest_Public_Static_Offset_1_GetSavedOutfitsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetSavedOutfitsRequest_Public_Static_Offset_1_GetSavedOutfitsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns a boxed offset, which is wrapped here without unboxing.
 		return new Il2CppGoogle.FlatBuffers.Offset<GetSavedOutfitsRequest>(ptr2);

@@ -26,7 +26,7 @@ public sealed class GetSavedOutfitsResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// Instance methods on a value type need the unboxed data pointer as their receiver,
 			// not the box itself.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SavedOutfitsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SavedOutfitsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The int result comes back boxed; it is unboxed and read directly, so a null result
 			// would fault here.

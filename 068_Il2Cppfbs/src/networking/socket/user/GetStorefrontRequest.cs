@@ -62,7 +62,7 @@ public sealed class GetStorefrontRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance argument is zero and the builder is the only
 		// argument.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetStorefrontRequest_Public_Static_Offset_1_GetStorefrontRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetStorefrontRequest_Public_Static_Offset_1_GetStorefrontRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Turns a native exception into a managed throw before the offset is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new Il2CppGoogle.FlatBuffers.Offset<GetStorefrontRequest>(ptr2);

@@ -71,7 +71,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       nint* args = null;
       // The type is a value type, so the getter runs on the unboxed data pointer and never on the
       // box header. It takes no arguments, which is why the argument array is null.
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnreadConversations_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnreadConversations_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       // Any native exception is rethrown as a managed one before the result is touched. On failure
       // the result pointer is not valid to unbox.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -92,7 +92,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUnseenActivities_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUnseenActivities_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The boxed result is read as a one-byte bool, so the native getter's boolean layout must
       // match the managed one.
@@ -111,7 +111,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnopenedGifts_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnopenedGifts_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The unopened gift count is carried in a single byte and cannot exceed 255.
       return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
@@ -129,7 +129,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnseenMarketplaceActivities_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnseenMarketplaceActivities_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The marketplace activity count is also a single byte, so it is limited to 0 to 255.
       return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
@@ -147,7 +147,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuckyWheelResetHourUTC_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuckyWheelResetHourUTC_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The reset hour is returned exactly as stored. No range check or time zone conversion
       // happens here, so callers must treat it as an hour in UTC themselves.
@@ -166,7 +166,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DailyGiftsResetHourUTC_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DailyGiftsResetHourUTC_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // This is the same raw byte read as the prize wheel reset hour. The daily gift and prize
       // wheel resets are independent values and can differ.
@@ -185,7 +185,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnseenShopTabsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnseenShopTabsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The length is a 32-bit int, unlike the byte counts, because it reports the size of the
       // shop tab vector and not a count capped by the server.
@@ -204,7 +204,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasNewPaymentCard_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasNewPaymentCard_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The new payment card flag and the claimable payment card flag are read separately. One
       // being true says nothing about the other.
@@ -223,7 +223,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasClaimablePaymentCard_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasClaimablePaymentCard_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
     }
@@ -240,7 +240,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnclaimedReferralRewards_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnclaimedReferralRewards_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The unclaimed referral reward count is a single byte, so it is limited to 0 to 255.
       return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
@@ -258,7 +258,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUnseenSeasonRequestItems_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUnseenSeasonRequestItems_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
     }
@@ -275,7 +275,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUnseenAlertMessages_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUnseenAlertMessages_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
     }
@@ -292,7 +292,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUnseenSeasonItems_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasUnseenSeasonItems_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
     }
@@ -309,7 +309,7 @@ public sealed class GetUnseenIndicatorsResponse : global::Il2CppSystem.ValueType
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       nint il2cppException = default;
       nint* args = null;
-      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnseenShopOffers_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref il2cppException);
+      var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumUnseenShopOffers_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out il2cppException);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
       // The unseen shop offer count is a single byte, so it is limited to 0 to 255. It is separate
       // from the shop tab vector length.

@@ -75,7 +75,7 @@ public sealed class GetUserAccountStatusRequest : Il2CppSystem.ValueType
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
 		// Static method, so the instance argument is zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserAccountStatusRequest.NativeMethodInfoPtr_StartGetUserAccountStatusRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserAccountStatusRequest.NativeMethodInfoPtr_StartGetUserAccountStatusRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 		// A native exception is rethrown here as a managed one, so nothing after this runs on
 		// failure.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -92,7 +92,7 @@ public sealed class GetUserAccountStatusRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserAccountStatusRequest.NativeMethodInfoPtr_EndGetUserAccountStatusRequest_Public_Static_Offset_1_GetUserAccountStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserAccountStatusRequest.NativeMethodInfoPtr_EndGetUserAccountStatusRequest_Public_Static_Offset_1_GetUserAccountStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The raw result pointer is wrapped as an Offset; it is only meaningful for the builder it
 		// came from.

@@ -42,7 +42,7 @@ public sealed class GetUserAccountStatusResponse : Il2CppSystem.ValueType
 			void** args = null;
 			// Instance getters on a value type take the unboxed data pointer, not the box, as
 			// "this".
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserAccountStatusResponse.NativeMethodInfoPtr_get_Status_Public_get_Nullable_1_UserAccountStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserAccountStatusResponse.NativeMethodInfoPtr_get_Status_Public_get_Nullable_1_UserAccountStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Nullable wrapper carries whether the reply had a status; check HasValue before
 			// reading Value.

@@ -73,7 +73,7 @@ public sealed class GetUserCreationsRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsRequest.NativeMethodInfoPtr_EndGetUserCreationsRequest_Public_Static_Offset_1_GetUserCreationsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsRequest.NativeMethodInfoPtr_EndGetUserCreationsRequest_Public_Static_Offset_1_GetUserCreationsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 		// Native failures surface here as managed exceptions before any offset is built.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<GetUserCreationsRequest>(intPtr);

@@ -47,7 +47,7 @@ public sealed class GetUserCreationsResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			void** args = null;
 			// The unboxed pointer is passed as "this" because the getter belongs to a value type.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsResponse.NativeMethodInfoPtr_get_DesignedItemsContent_Public_get_Nullable_1_UserDesignedItems_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsResponse.NativeMethodInfoPtr_get_DesignedItemsContent_Public_get_Nullable_1_UserDesignedItems_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Empty when the reply carries no designed items; test HasValue before use.
 			return new Il2CppSystem.Nullable<UserDesignedItems>(intPtr);
@@ -63,7 +63,7 @@ public sealed class GetUserCreationsResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsResponse.NativeMethodInfoPtr_get_RoomsContent_Public_get_Nullable_1_UserRooms_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsResponse.NativeMethodInfoPtr_get_RoomsContent_Public_get_Nullable_1_UserRooms_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Empty when the reply carries no rooms.
 			return new Il2CppSystem.Nullable<UserRooms>(intPtr);
@@ -79,7 +79,7 @@ public sealed class GetUserCreationsResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsResponse.NativeMethodInfoPtr_get_WorldsContent_Public_get_Nullable_1_UserWorlds_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsResponse.NativeMethodInfoPtr_get_WorldsContent_Public_get_Nullable_1_UserWorlds_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Empty when the reply carries no worlds.
 			return new Il2CppSystem.Nullable<UserWorlds>(intPtr);
@@ -95,7 +95,7 @@ public sealed class GetUserCreationsResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsResponse.NativeMethodInfoPtr_get_OwnedRoomsContent_Public_get_Nullable_1_UserOwnedRooms_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetUserCreationsResponse.NativeMethodInfoPtr_get_OwnedRoomsContent_Public_get_Nullable_1_UserOwnedRooms_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Empty when the reply carries no owned rooms.
 			return new Il2CppSystem.Nullable<UserOwnedRooms>(intPtr);

@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.socket.user
       IntPtr* intPtrPtr = stackalloc IntPtr[1];
       *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) builder);
       // Static native method, so the instance pointer is zero.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetUserProfileRequest.NativeMethodInfoPtr_EndGetUserProfileRequest_Public_Static_Offset_1_GetUserProfileRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtrPtr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetUserProfileRequest.NativeMethodInfoPtr_EndGetUserProfileRequest_Public_Static_Offset_1_GetUserProfileRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtrPtr, out exception);
       // Turns a native exception into a managed one before the result is wrapped.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The returned pointer is wrapped as the typed offset of the finished table.

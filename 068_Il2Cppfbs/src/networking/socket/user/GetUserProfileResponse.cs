@@ -48,7 +48,7 @@ namespace Il2Cppfbs.networking.socket.user
         IntPtr exception = IntPtr.Zero;
         // The native getter is an instance method on a value type, so it receives the unboxed data
         // pointer rather than the boxed object.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetUserProfileResponse.NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_Profile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) method, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetUserProfileResponse.NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_Profile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) method, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result may hold no profile, so callers must check it before use.
         return new Il2CppSystem.Nullable<Profile>(num);
@@ -68,7 +68,7 @@ namespace Il2Cppfbs.networking.socket.user
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr* method = (IntPtr*) null;
         IntPtr exception = IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(GetUserProfileResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) method, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(GetUserProfileResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) method, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed int, which is unboxed and read here.
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);

@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.socket.user
       IntPtr* intPtrPtr = stackalloc IntPtr[1];
       *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) builder);
       // Static call, so no instance pointer is passed.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetVWWidgetsRequest.NativeMethodInfoPtr_EndGetVWWidgetsRequest_Public_Static_Offset_1_GetVWWidgetsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtrPtr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetVWWidgetsRequest.NativeMethodInfoPtr_EndGetVWWidgetsRequest_Public_Static_Offset_1_GetVWWidgetsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtrPtr, out exception);
       // A native failure surfaces here as a managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The returned pointer becomes the typed offset of the finished request table.

@@ -40,7 +40,7 @@ namespace Il2Cppfbs.networking.socket.user
         IntPtr exception = IntPtr.Zero;
         // The accessor runs against the unboxed value, as instance methods on native structs
         // expect.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetVWWidgetsResponse.NativeMethodInfoPtr_get_Configuration_Public_get_Nullable_1_WidgetsConfiguration_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) method, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(GetVWWidgetsResponse.NativeMethodInfoPtr_get_Configuration_Public_get_Nullable_1_WidgetsConfiguration_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) method, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // May carry no configuration; check it before reading.
         return new Il2CppSystem.Nullable<WidgetsConfiguration>(num);

@@ -50,7 +50,7 @@ public sealed class GetDescriptorsRequest : Il2CppSystem.ValueType
         __params[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
         // Static call, so the instance pointer is zero; a native exception is rethrown as a
         // managed one before the result is touched.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDescriptorIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, System.IntPtr.Zero, __params, ref exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDescriptorIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, System.IntPtr.Zero, __params, out exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The vector offset comes back boxed and is unboxed and copied out, so the returned value
         // does not depend on the boxed object.
         return *(Il2CppGoogle.FlatBuffers.VectorOffset*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -66,7 +66,7 @@ public sealed class GetDescriptorsRequest : Il2CppSystem.ValueType
         System.IntPtr exc = default;
         var __params = stackalloc void*[1];
         __params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetDescriptorsRequest_Public_Static_Offset_1_GetDescriptorsRequest_FlatBufferBuilder_0, System.IntPtr.Zero, __params, ref exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetDescriptorsRequest_Public_Static_Offset_1_GetDescriptorsRequest_FlatBufferBuilder_0, System.IntPtr.Zero, __params, out exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is wrapped from the returned boxed pointer rather than unboxed, unlike the
         // vector helper above.
         return new Il2CppGoogle.FlatBuffers.Offset<GetDescriptorsRequest>(ret);

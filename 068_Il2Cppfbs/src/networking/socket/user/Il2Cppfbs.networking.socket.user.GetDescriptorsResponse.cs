@@ -38,7 +38,7 @@ public sealed class GetDescriptorsResponse : Il2CppSystem.ValueType
             var __params = default(void**);
             // The instance is a value type, so the native method receives the unboxed data pointer
             // as its instance, not the boxed object.
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, ref exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __params, out exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The int result arrives boxed and is unboxed here; an absent vector is reported by
             // the native side, typically as zero.
             return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);

@@ -43,7 +43,7 @@ public sealed class GetInventoryRequest : Il2CppSystem.ValueType
         var __params = stackalloc void*[1];
         __params[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Native exceptions are raised as managed exceptions before the result is wrapped.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetInventoryRequest_Public_Static_Offset_1_GetInventoryRequest_FlatBufferBuilder_0, System.IntPtr.Zero, __params, ref exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetInventoryRequest_Public_Static_Offset_1_GetInventoryRequest_FlatBufferBuilder_0, System.IntPtr.Zero, __params, out exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Il2CppGoogle.FlatBuffers.Offset<GetInventoryRequest>(ret);
     }
 

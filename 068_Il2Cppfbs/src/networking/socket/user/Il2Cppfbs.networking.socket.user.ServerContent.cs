@@ -33,7 +33,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		// ServerContent is a value type, so the runtime wants a pointer to the struct's fields
 		// rather than the boxed object; unboxing gives that address, and passing the box itself
 		// would make the native method read the object header as data.
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_CreateInviteLinkResponse_Public_CreateInviteLinkResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_CreateInviteLinkResponse_Public_CreateInviteLinkResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		// This must come before the wrapper is built: if the native call threw, the returned
 		// pointer is not a valid object and must not be wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -54,7 +54,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_GetInviteStatusResponse_Public_GetInviteStatusResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_GetInviteStatusResponse_Public_GetInviteStatusResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.invite.GetInviteStatusResponse(num);
 	}
@@ -70,7 +70,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_GetInviteGiftsResponse_Public_GetInviteGiftsResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_GetInviteGiftsResponse_Public_GetInviteGiftsResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.invite.GetInviteGiftsResponse(num);
 	}
@@ -86,7 +86,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_ClaimReferralRewardResponse_Public_ClaimReferralRewardResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_ClaimReferralRewardResponse_Public_ClaimReferralRewardResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.invite.ClaimReferralRewardResponse(num);
 	}
@@ -103,7 +103,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_ReferralRewardClaimableEvent_Public_ReferralRewardClaimableEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinvite_ReferralRewardClaimableEvent_Public_ReferralRewardClaimableEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.invite.ReferralRewardClaimableEvent(num);
 	}
@@ -120,7 +120,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendVerificationEmailResponse_Public_SendVerificationEmailResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSendVerificationEmailResponse_Public_SendVerificationEmailResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new SendVerificationEmailResponse(num);
 	}
@@ -136,7 +136,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsEmailVerifiedEvent_Public_EmailVerifiedEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsEmailVerifiedEvent_Public_EmailVerifiedEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new EmailVerifiedEvent(num);
 	}
@@ -153,7 +153,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetSeasonResponse_Public_GetSeasonResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetSeasonResponse_Public_GetSeasonResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.GetSeasonResponse(num);
 	}
@@ -170,7 +170,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetSeasonQuestsResponse_Public_GetSeasonQuestsResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetSeasonQuestsResponse_Public_GetSeasonQuestsResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.GetSeasonQuestsResponse(num);
 	}
@@ -187,7 +187,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_ClaimSeasonTierResponse_Public_ClaimSeasonTierResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_ClaimSeasonTierResponse_Public_ClaimSeasonTierResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.ClaimSeasonTierResponse(num);
 	}
@@ -203,7 +203,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_SeasonUpdatedEvent_Public_SeasonUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_SeasonUpdatedEvent_Public_SeasonUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.SeasonUpdatedEvent(num);
 	}
@@ -219,7 +219,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetSeasonQuestResponse_Public_GetSeasonQuestResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetSeasonQuestResponse_Public_GetSeasonQuestResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.GetSeasonQuestResponse(num);
 	}
@@ -235,7 +235,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_CutsceneActionResponse_Public_CutsceneActionResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_CutsceneActionResponse_Public_CutsceneActionResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.CutsceneActionResponse(num);
 	}
@@ -251,7 +251,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetSeasonGalleryResponse_Public_GetSeasonGalleryResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetSeasonGalleryResponse_Public_GetSeasonGalleryResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.GetSeasonGalleryResponse(num);
 	}
@@ -267,7 +267,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetCutscenesResponse_Public_GetCutscenesResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_GetCutscenesResponse_Public_GetCutscenesResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.GetCutscenesResponse(num);
 	}
@@ -283,7 +283,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_ClaimSeasonQuestResponse_Public_ClaimSeasonQuestResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_ClaimSeasonQuestResponse_Public_ClaimSeasonQuestResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.ClaimSeasonQuestResponse(num);
 	}
@@ -299,7 +299,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_SeasonQuestUpdatedEvent_Public_SeasonQuestUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_SeasonQuestUpdatedEvent_Public_SeasonQuestUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.SeasonQuestUpdatedEvent(num);
 	}
@@ -315,7 +315,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_PurchaseSeasonTierResponse_Public_PurchaseSeasonTierResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_PurchaseSeasonTierResponse_Public_PurchaseSeasonTierResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.PurchaseSeasonTierResponse(num);
 	}
@@ -331,7 +331,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_ClaimAllSeasonTiersResponse_Public_ClaimAllSeasonTiersResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_ClaimAllSeasonTiersResponse_Public_ClaimAllSeasonTiersResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.ClaimAllSeasonTiersResponse(num);
 	}
@@ -347,7 +347,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserBlockedEvent_Public_UserBlockedEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUserBlockedEvent_Public_UserBlockedEvent_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new UserBlockedEvent(num);
 	}
@@ -363,7 +363,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_ClaimFreeXpResponse_Public_ClaimFreeXpResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsseason_ClaimFreeXpResponse_Public_ClaimFreeXpResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.season.ClaimFreeXpResponse(num);
 	}
@@ -379,7 +379,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
 		var zero = IntPtr.Zero;
 		var asPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** obj = null;
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinventoryCollections_CreateInventoryCollectionResponse_Public_CreateInventoryCollectionResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, ref zero);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsinventoryCollections_CreateInventoryCollectionResponse_Public_CreateInventoryCollectionResponse_0, IL2CPP.il2cpp_object_unbox(asPtr), obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return new global::Il2Cppfbs.networking.socket.user.inventoryCollections.CreateInventoryCollectionResponse(num);
 	}

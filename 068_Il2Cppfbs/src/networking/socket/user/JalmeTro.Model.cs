@@ -137,7 +137,7 @@ namespace Il2Cppfbs.networking.socket.user
             // Static call, so the instance pointer is 0. A null builder is passed as a zero
             // pointer rather than being rejected here, because the NotNull check is not used for
             // the argument.
-            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAckWarningMessageRequest_Public_Static_Offset_1_AckWarningMessageRequest_FlatBufferBuilder_0, 0, (void**)ptr, ref a);
+            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAckWarningMessageRequest_Public_Static_Offset_1_AckWarningMessageRequest_FlatBufferBuilder_0, 0, (void**)ptr, out a);
             // Turns a native exception into a managed throw before the result pointer is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
             // The returned pointer is wrapped as the finished table offset for this message type.
@@ -240,7 +240,7 @@ namespace Il2Cppfbs.networking.socket.user
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
             // Static call with instance pointer 0. A null builder reaches native code as a zero
             // pointer.
-            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndActivateCampaignRequest_Public_Static_Offset_1_ActivateCampaignRequest_FlatBufferBuilder_0, 0, (void**)ptr, ref a);
+            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndActivateCampaignRequest_Public_Static_Offset_1_ActivateCampaignRequest_FlatBufferBuilder_0, 0, (void**)ptr, out a);
             // Turns a native exception into a managed throw before the result pointer is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
             return new Il2CppGoogle.FlatBuffers.Offset<ActivateCampaignRequest>(pointer);
@@ -290,7 +290,7 @@ namespace Il2Cppfbs.networking.socket.user
                 nint* ptr = null;
                 // Instance methods of a value type take a pointer to the unboxed data as "this",
                 // so the boxed object is unboxed before the call.
-                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Campaign_Public_get_Nullable_1_CampaignV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref a);
+                nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Campaign_Public_get_Nullable_1_CampaignV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out a);
                 // Turns a native exception into a managed throw before the result pointer is used.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.mission.CampaignV2>(pointer);
@@ -367,7 +367,7 @@ namespace Il2Cppfbs.networking.socket.user
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
             // Static call with instance pointer 0. A null builder reaches native code as a zero
             // pointer.
-            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAddRegistrationRequest_Public_Static_Offset_1_AddRegistrationRequest_FlatBufferBuilder_0, 0, (void**)ptr, ref a);
+            nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAddRegistrationRequest_Public_Static_Offset_1_AddRegistrationRequest_FlatBufferBuilder_0, 0, (void**)ptr, out a);
             // Turns a native exception into a managed throw before the result pointer is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
             return new Il2CppGoogle.FlatBuffers.Offset<AddRegistrationRequest>(pointer);

@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.user
                 var __exception = new nint();
                 // The type is a value type, so the instance method needs a pointer to the unboxed
                 // data, not the boxed object itself.
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FindFriendsResponse.NativeMethodInfoPtr_get_ResultsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), default(void**), ref __exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FindFriendsResponse.NativeMethodInfoPtr_get_ResultsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), default(void**), out __exception);
                 // If the native call threw, the error is turned into a managed exception here,
                 // before the result is read.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.networking.socket.user
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = new nint();
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FindFriendsResponse.NativeMethodInfoPtr_get_NextPageId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), default(void**), ref __exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FindFriendsResponse.NativeMethodInfoPtr_get_NextPageId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), default(void**), out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // If the native call returns no string, the managed result is null as well.
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result0);
@@ -91,7 +91,7 @@ namespace Il2Cppfbs.networking.socket.user
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = new nint();
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FindFriendsResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), default(void**), ref __exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FindFriendsResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), default(void**), out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
             }
@@ -253,7 +253,7 @@ namespace Il2Cppfbs.networking.socket.user
             var _builder_00 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The method is static, so the instance pointer is zero. The argument array is just
             // the address of the single builder pointer.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GenerateVerifyAgeUrlRequest.NativeMethodInfoPtr_StartGenerateVerifyAgeUrlRequest_Public_Static_Void_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)&_builder_00, ref __exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GenerateVerifyAgeUrlRequest.NativeMethodInfoPtr_StartGenerateVerifyAgeUrlRequest_Public_Static_Void_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)&_builder_00, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -267,7 +267,7 @@ namespace Il2Cppfbs.networking.socket.user
         {
             var __exception = new nint();
             var _builder_00 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GenerateVerifyAgeUrlRequest.NativeMethodInfoPtr_EndGenerateVerifyAgeUrlRequest_Public_Static_Offset_1_GenerateVerifyAgeUrlRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)&_builder_00, ref __exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GenerateVerifyAgeUrlRequest.NativeMethodInfoPtr_EndGenerateVerifyAgeUrlRequest_Public_Static_Offset_1_GenerateVerifyAgeUrlRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)&_builder_00, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The offset is typed to this request so it can only be used where this table is
             // expected.
@@ -330,7 +330,7 @@ namespace Il2Cppfbs.networking.socket.user
                 var __exception = new nint();
                 // The instance method takes the unboxed value's address because the type is a
                 // value type.
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GenerateVerifyAgeUrlResponse.NativeMethodInfoPtr_get_VerifyAgeUrl_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), default(void**), ref __exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GenerateVerifyAgeUrlResponse.NativeMethodInfoPtr_get_VerifyAgeUrl_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), default(void**), out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // If the native call returns no string, the managed result is null as well.
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result0);
@@ -396,7 +396,7 @@ namespace Il2Cppfbs.networking.socket.user
             var _builder_00 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The method is static, so the instance pointer is zero. The builder pointer is the
             // only argument.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAccountDeletionRequest.NativeMethodInfoPtr_StartGetAccountDeletionRequest_Public_Static_Void_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)&_builder_00, ref __exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAccountDeletionRequest.NativeMethodInfoPtr_StartGetAccountDeletionRequest_Public_Static_Void_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)&_builder_00, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -410,7 +410,7 @@ namespace Il2Cppfbs.networking.socket.user
         {
             var __exception = new nint();
             var _builder_00 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAccountDeletionRequest.NativeMethodInfoPtr_EndGetAccountDeletionRequest_Public_Static_Offset_1_GetAccountDeletionRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)&_builder_00, ref __exception);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetAccountDeletionRequest.NativeMethodInfoPtr_EndGetAccountDeletionRequest_Public_Static_Offset_1_GetAccountDeletionRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)&_builder_00, out __exception);
             // A native failure, such as ending without a matching Start, is raised here as a
             // managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

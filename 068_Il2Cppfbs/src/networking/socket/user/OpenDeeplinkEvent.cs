@@ -29,7 +29,7 @@ namespace  Il2Cppfbs.networking.socket.user
 							[CachedScanResults(RefRangeStart = 561990, RefRangeEnd = 562341, XrefRangeStart = 561990, XrefRangeEnd = 562341, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default;
-				IntPtr __RET_POINTER_UNBOXED__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IntPtr __RET_POINTER_UNBOXED__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeeplinkUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(__RET_POINTER_UNBOXED__);
 			}}

@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.socket.user
                 nint* args = null;
                 // Value-type methods expect a pointer to the struct's data rather than to the
                 // boxed object, so the getter runs on the unboxed address of this instance.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_SendVerificationCodeStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_SendVerificationCodeStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 // A native exception is rethrown in managed code before the result pointer is
                 // read, so a failed call never reaches the unbox.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.user
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextRetryIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextRetryIn_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed UInt32 result is unboxed and read directly.
                 return *(uint*)IL2CPP.il2cpp_object_unbox(result);
@@ -137,7 +137,7 @@ namespace Il2Cppfbs.networking.socket.user
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The method is static, so the instance pointer is zero.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendVerificationEmailRequest_Public_Static_Offset_1_SendVerificationEmailRequest_FlatBufferBuilder_0, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendVerificationEmailRequest_Public_Static_Offset_1_SendVerificationEmailRequest_FlatBufferBuilder_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result pointer is wrapped as a typed offset into the builder's buffer for this
             // request table.
@@ -190,7 +190,7 @@ namespace Il2Cppfbs.networking.socket.user
                 nint exception = default;
                 nint* args = null;
                 // Same unboxed-instance call as the other value-type getters.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed Boolean result is unboxed and read as a managed bool.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -50,7 +50,7 @@ namespace  Il2Cppfbs.networking.socket.user
 			IntPtr exception = default;
 			IntPtr* __args = stackalloc IntPtr[1];
 			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			IntPtr __RET_ARG_REGISTER__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveFriendSuggestionRequest_Public_Static_Offset_1_RemoveFriendSuggestionRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) __args, ref exception);
+			IntPtr __RET_ARG_REGISTER__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveFriendSuggestionRequest_Public_Static_Offset_1_RemoveFriendSuggestionRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) __args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Offset<RemoveFriendSuggestionRequest>(__RET_ARG_REGISTER__);
 		}

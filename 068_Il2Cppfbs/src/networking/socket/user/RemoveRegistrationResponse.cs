@@ -29,7 +29,7 @@ namespace  Il2Cppfbs.networking.socket.user
 			[CachedScanResults(RefRangeStart = 570055, RefRangeEnd = 570057, XrefRangeStart = 570049, XrefRangeEnd = 570055, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default;
-				IntPtr __RET_POINTER_UNBOXED__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RegistrationStatus_Public_get_Nullable_1_RegistrationStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IntPtr __RET_POINTER_UNBOXED__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RegistrationStatus_Public_get_Nullable_1_RegistrationStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new Il2CppSystem.Nullable<Il2Cppfbs.user.RegistrationStatus>(__RET_POINTER_UNBOXED__);
 			}}

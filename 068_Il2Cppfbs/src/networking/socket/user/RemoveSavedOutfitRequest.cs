@@ -74,7 +74,7 @@ namespace Il2Cppfbs.networking.socket.user
             *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static routine, so no instance pointer is passed; the builder is the single
             // argument.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveSavedOutfitRequest_Public_Static_Offset_1_RemoveSavedOutfitRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveSavedOutfitRequest_Public_Static_Offset_1_RemoveSavedOutfitRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The returned value is the table's position inside the builder's buffer and only has
             // meaning with that same builder.

@@ -68,7 +68,7 @@ namespace Il2Cppfbs.networking.socket.user
             void** ptr = stackalloc void*[2];
             *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(nint*)((byte*)ptr + (nuint)1u * (nuint)unchecked((uint)sizeof(nint))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRemoveStorefrontListingRequest_Public_Static_Offset_1_RemoveStorefrontListingRequest_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRemoveStorefrontListingRequest_Public_Static_Offset_1_RemoveStorefrontListingRequest_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Rethrows a native failure as a managed exception before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result is a position in this builder's buffer and is only valid with the same
@@ -84,7 +84,7 @@ namespace Il2Cppfbs.networking.socket.user
             void** ptr = stackalloc void*[2];
             *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(nint*)((byte*)ptr + (nuint)1u * (nuint)unchecked((uint)sizeof(nint))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -95,7 +95,7 @@ namespace Il2Cppfbs.networking.socket.user
             IntPtr intPtr = default(nint);
             void** ptr = stackalloc void*[1];
             *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveStorefrontListingRequest_Public_Static_Offset_1_RemoveStorefrontListingRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveStorefrontListingRequest_Public_Static_Offset_1_RemoveStorefrontListingRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2CppGoogle.FlatBuffers.Offset<RemoveStorefrontListingRequest>(num);
         }

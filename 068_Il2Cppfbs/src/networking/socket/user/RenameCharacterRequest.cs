@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.user
             void** ptr = stackalloc void*[2];
             *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(nint*)((byte*)ptr + (nuint)1u * (nuint)unchecked((uint)sizeof(nint))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nametagOffset));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNametag_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterInventoryItem_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNametag_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterInventoryItem_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -58,7 +58,7 @@ namespace Il2Cppfbs.networking.socket.user
             IntPtr intPtr = default(nint);
             void** ptr = stackalloc void*[1];
             *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRenameCharacterRequest_Public_Static_Offset_1_RenameCharacterRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRenameCharacterRequest_Public_Static_Offset_1_RenameCharacterRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The position is relative to this builder's buffer and has no meaning with another
             // builder.

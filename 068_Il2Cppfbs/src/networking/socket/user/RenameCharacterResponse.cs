@@ -29,7 +29,7 @@ public sealed class RenameCharacterResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// The receiver is a value type, so the boxed object is unboxed and the raw struct
 			// address is passed as the instance for the native getter.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exc);
 			// Turns any exception thrown inside the native call into a managed exception before
 			// the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

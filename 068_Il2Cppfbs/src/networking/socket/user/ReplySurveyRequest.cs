@@ -34,7 +34,7 @@ public sealed class ReplySurveyRequest : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
 		IntPtr exc = default(IntPtr);
 		// Zero as the instance pointer marks a static call.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndReplySurveyRequest_Public_Static_Offset_1_ReplySurveyRequest_FlatBufferBuilder_0, 0, (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndReplySurveyRequest_Public_Static_Offset_1_ReplySurveyRequest_FlatBufferBuilder_0, 0, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The offset is rebuilt from the returned boxed pointer, so it is only meaningful for the
 		// builder that produced it.

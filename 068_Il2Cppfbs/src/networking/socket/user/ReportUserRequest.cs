@@ -52,7 +52,7 @@ public sealed class ReportUserRequest : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtr(data)
 		};
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateChatsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, 0, (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateChatsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, 0, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result is a struct, so the boxed return value is unboxed and copied out; reading it
 		// assumes the call did not throw.
@@ -70,7 +70,7 @@ public sealed class ReportUserRequest : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
 		IntPtr exc = default(IntPtr);
 		// Zero instance pointer because the target method is static.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndReportUserRequest_Public_Static_Offset_1_ReportUserRequest_FlatBufferBuilder_0, 0, (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndReportUserRequest_Public_Static_Offset_1_ReportUserRequest_FlatBufferBuilder_0, 0, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<ReportUserRequest>(value);
 	}

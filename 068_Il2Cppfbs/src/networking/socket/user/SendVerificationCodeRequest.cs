@@ -34,7 +34,7 @@ public sealed class SendVerificationCodeRequest : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
 		IntPtr exc = default(IntPtr);
 		// Zero stands for no instance, as the method is static.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendVerificationCodeRequest_Public_Static_Offset_1_SendVerificationCodeRequest_FlatBufferBuilder_0, 0, (void**)intPtr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSendVerificationCodeRequest_Public_Static_Offset_1_SendVerificationCodeRequest_FlatBufferBuilder_0, 0, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The offset is only valid within the builder that produced it.
 		return new Il2CppGoogle.FlatBuffers.Offset<SendVerificationCodeRequest>(value);

@@ -34,7 +34,7 @@ namespace Il2Cppfbs.networking.socket.user {
             // address of the struct's fields, not the boxed object. Unboxing gives that address.
             // Passing the boxed pointer itself would make the method read the object header as if
             // it were the payload fields.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsModerateUserResponse_Public_ModerateUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsModerateUserResponse_Public_ModerateUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             // The exception must be raised before the returned pointer is wrapped. When the native
             // call throws, num2 holds no usable object, and wrapping it first would give the
             // caller a wrapper around nothing.
@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // The unboxed address is taken from the same wrapper again rather than from the check
             // above, so both steps must keep referring to this instance.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetModerationHistoryResponse_Public_GetModerationHistoryResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetModerationHistoryResponse_Public_GetModerationHistoryResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             // Raising here turns a native failure into a managed exception, so the constructor
             // below runs only on success.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // The acknowledgement payload is read the same way as the responses above. Only the
             // method-info pointer and the wrapper type differ.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAckInventoryChangeResponse_Public_AckInventoryChangeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAckInventoryChangeResponse_Public_AckInventoryChangeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new AckInventoryChangeResponse(num2);
         }
@@ -83,7 +83,7 @@ namespace Il2Cppfbs.networking.socket.user {
             // The method-info pointer passed here must match both the name of this accessor and
             // its return type. Pairing a pointer with the wrong wrapper would wrap an object of
             // one type as another.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDailyRewardResponse_Public_GetDailyRewardResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetDailyRewardResponse_Public_GetDailyRewardResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new GetDailyRewardResponse(num2);
         }
@@ -96,7 +96,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // Events carried in this content are read exactly like responses. Nothing in this
             // struct treats the two kinds differently.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsQuestUpdatedEvent_Public_QuestUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsQuestUpdatedEvent_Public_QuestUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new QuestUpdatedEvent(num2);
         }
@@ -109,7 +109,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // The receiver is the unboxed struct address, as in every accessor. Keep the unbox
             // call if this method is changed.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAutocompleteUsersResponse_Public_AutocompleteUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAutocompleteUsersResponse_Public_AutocompleteUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new AutocompleteUsersResponse(num2);
         }
@@ -120,7 +120,7 @@ namespace Il2Cppfbs.networking.socket.user {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             void** value = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAdvertiseStorefrontListingResponse_Public_AdvertiseStorefrontListingResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAdvertiseStorefrontListingResponse_Public_AdvertiseStorefrontListingResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new AdvertiseStorefrontListingResponse(num2);
         }
@@ -133,7 +133,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // The tutorial response and the tutorial event below are separate payload types. Each
             // one has its own native accessor and its own wrapper.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartTutorialResponse_Public_StartTutorialResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartTutorialResponse_Public_StartTutorialResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new StartTutorialResponse(num2);
         }
@@ -146,7 +146,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // This accessor is paired with the event type, not with the response of the same name
             // above. Keep the two pairs apart when editing.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartTutorialEvent_Public_StartTutorialEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsStartTutorialEvent_Public_StartTutorialEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new StartTutorialEvent(num2);
         }
@@ -157,7 +157,7 @@ namespace Il2Cppfbs.networking.socket.user {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             void** value = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFinishTutorialResponse_Public_FinishTutorialResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFinishTutorialResponse_Public_FinishTutorialResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new FinishTutorialResponse(num2);
         }
@@ -171,7 +171,7 @@ namespace Il2Cppfbs.networking.socket.user {
             // The exception slot is passed by reference so the runtime can report a throw without
             // unwinding through managed frames. The check on the next line is the only place that
             // report is read.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClaimQuestResponse_Public_ClaimQuestResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsClaimQuestResponse_Public_ClaimQuestResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new ClaimQuestResponse(num2);
         }
@@ -184,7 +184,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // Each accessor keeps its own local exception slot, so a failure in one call can never
             // be raised by a later one.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCampaignUpdatedEvent_Public_CampaignUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCampaignUpdatedEvent_Public_CampaignUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new CampaignUpdatedEvent(num2);
         }
@@ -195,7 +195,7 @@ namespace Il2Cppfbs.networking.socket.user {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             void** value = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNotifyQuestActionResponse_Public_NotifyQuestActionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNotifyQuestActionResponse_Public_NotifyQuestActionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new NotifyQuestActionResponse(num2);
         }
@@ -208,7 +208,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // As elsewhere, no arguments are passed, because the native method reads only the
             // struct it is invoked on.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNotifyDailyCampaignExpiredResponse_Public_NotifyDailyCampaignExpiredResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsNotifyDailyCampaignExpiredResponse_Public_NotifyDailyCampaignExpiredResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new NotifyDailyCampaignExpiredResponse(num2);
         }
@@ -221,7 +221,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // The three saved-outfit accessors follow the same pattern. They differ only in which
             // native method is invoked and which wrapper is returned.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAddSavedOutfitResponse_Public_AddSavedOutfitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAddSavedOutfitResponse_Public_AddSavedOutfitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new AddSavedOutfitResponse(num2);
         }
@@ -232,7 +232,7 @@ namespace Il2Cppfbs.networking.socket.user {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             void** value = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSavedOutfitsResponse_Public_GetSavedOutfitsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSavedOutfitsResponse_Public_GetSavedOutfitsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new GetSavedOutfitsResponse(num2);
         }
@@ -243,7 +243,7 @@ namespace Il2Cppfbs.networking.socket.user {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             void** value = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRemoveSavedOutfitResponse_Public_RemoveSavedOutfitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRemoveSavedOutfitResponse_Public_RemoveSavedOutfitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new RemoveSavedOutfitResponse(num2);
         }
@@ -256,7 +256,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // The returned pointer is wrapped without any check against zero. Any further checking
             // is left to the wrapper type.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetMiniProfileResponse_Public_GetMiniProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetMiniProfileResponse_Public_GetMiniProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new GetMiniProfileResponse(num2);
         }
@@ -269,7 +269,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // The registration accessors and the popup event accessor each use their own native
             // method-info pointer. They must not share one.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAddRegistrationResponse_Public_AddRegistrationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAddRegistrationResponse_Public_AddRegistrationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new AddRegistrationResponse(num2);
         }
@@ -280,7 +280,7 @@ namespace Il2Cppfbs.networking.socket.user {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             void** value = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRemoveRegistrationResponse_Public_RemoveRegistrationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRemoveRegistrationResponse_Public_RemoveRegistrationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new RemoveRegistrationResponse(num2);
         }
@@ -291,7 +291,7 @@ namespace Il2Cppfbs.networking.socket.user {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             void** value = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRegistrationPopupEvent_Public_RegistrationPopupEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRegistrationPopupEvent_Public_RegistrationPopupEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new RegistrationPopupEvent(num2);
         }
@@ -304,7 +304,7 @@ namespace Il2Cppfbs.networking.socket.user {
             void** value = null;
             // The versioned name is used exactly as it stands for both the native method pointer
             // and the wrapper type. The two must stay in step.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetActivitiesResponseV2_Public_GetActivitiesResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetActivitiesResponseV2_Public_GetActivitiesResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new GetActivitiesResponseV2(num2);
         }
@@ -318,7 +318,7 @@ namespace Il2Cppfbs.networking.socket.user {
             // This is the last accessor in the struct. It keeps the same order of steps as the
             // others: check the receiver, invoke on the unboxed address, raise any native
             // exception, then wrap the result.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsChangeUsernameResponse_Public_ChangeUsernameResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsChangeUsernameResponse_Public_ChangeUsernameResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return new ChangeUsernameResponse(num2);
         }

@@ -33,7 +33,7 @@ namespace Il2Cppfbs.networking.socket.user
             // because ServerContent derives from Il2CppSystem.ValueType and its instance methods
             // expect a pointer to the raw value. Passing the box pointer instead would shift every
             // field read by the object header.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsGetChangeUsernameInfoResponse_Public_GetChangeUsernameInfoResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsGetChangeUsernameInfoResponse_Public_GetChangeUsernameInfoResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             // This must run before the return pointer is wrapped. When the managed side threw,
             // intPtr holds the exception object and intPtr3 carries no usable result, so wrapping
             // first would hand a caller a response built over a meaningless pointer.
@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The unbox step is needed here for the same value-type reason as in every accessor of
             // this struct.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsCheckChangeUsernameResponse_Public_CheckChangeUsernameResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsCheckChangeUsernameResponse_Public_CheckChangeUsernameResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             // The exception is raised before the response wrapper exists, so a failed read leaves
             // nothing half built.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The PIN accessors share the pin sub-namespace for their result types. Their native
             // method pointers are still fields of ServerContent, like all others.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAspin_DisablePinResponse_Public_DisablePinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAspin_DisablePinResponse_Public_DisablePinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.pin.DisablePinResponse(intPtr3);
         }
@@ -86,7 +86,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The instance passed is the unboxed struct, as required for a value-type receiver.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAspin_EnablePinResponse_Public_EnablePinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAspin_EnablePinResponse_Public_EnablePinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.pin.EnablePinResponse(intPtr3);
         }
@@ -99,7 +99,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The result pointer is meaningful only if no exception was reported through intPtr.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAspin_AuthPinResponse_Public_AuthPinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAspin_AuthPinResponse_Public_AuthPinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.pin.AuthPinResponse(intPtr3);
         }
@@ -113,7 +113,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The lost-PIN disable response follows the same invoke and check order as the other
             // PIN accessors.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAspin_DisableLostPinResponse_Public_DisableLostPinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAspin_DisableLostPinResponse_Public_DisableLostPinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.pin.DisableLostPinResponse(intPtr3);
         }
@@ -127,7 +127,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The birthday response is read from the same union slot as every other kind; only the
             // method pointer differs.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSetBirthdayResponse_Public_SetBirthdayResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSetBirthdayResponse_Public_SetBirthdayResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.SetBirthdayResponse(intPtr3);
         }
@@ -141,7 +141,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // This is an event rather than a response, but it is read through the identical
             // zero-argument invoke.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsAgePromptEvent_Public_AgePromptEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsAgePromptEvent_Public_AgePromptEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.AgePromptEvent(intPtr3);
         }
@@ -155,7 +155,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // Warning acknowledgement and the warning event below are separate payload kinds with
             // separate native methods.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsAckWarningMessageResponse_Public_AckWarningMessageResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsAckWarningMessageResponse_Public_AckWarningMessageResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.AckWarningMessageResponse(intPtr3);
         }
@@ -169,7 +169,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The exception check that follows must stay between the invoke and the wrapper
             // construction.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsWarningEvent_Public_WarningEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsWarningEvent_Public_WarningEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.WarningEvent(intPtr3);
         }
@@ -183,7 +183,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The skypass accessors return types from the skypass sub-namespace. Their method-info
             // pointers carry the namespace prefix in the name.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsskypass_CollectSkyPassRewardResponse_Public_CollectSkyPassRewardResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsskypass_CollectSkyPassRewardResponse_Public_CollectSkyPassRewardResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.skypass.CollectSkyPassRewardResponse(intPtr3);
         }
@@ -196,7 +196,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The tier purchase result is wrapped only after the exception check passes.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsskypass_PurchaseTierResponse_Public_PurchaseTierResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsskypass_PurchaseTierResponse_Public_PurchaseTierResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.skypass.PurchaseTierResponse(intPtr3);
         }
@@ -209,7 +209,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The season update arrives as an event payload, read the same way as responses.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsskypass_SkyPassSeasonUpdateEvent_Public_SkyPassSeasonUpdateEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsskypass_SkyPassSeasonUpdateEvent_Public_SkyPassSeasonUpdateEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.skypass.SkyPassSeasonUpdateEvent(intPtr3);
         }
@@ -222,7 +222,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The feature update event uses the same unboxed receiver and null argument array.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsUserFeatureUpdateEvent_Public_UserFeatureUpdateEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsUserFeatureUpdateEvent_Public_UserFeatureUpdateEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.UserFeatureUpdateEvent(intPtr3);
         }
@@ -236,7 +236,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The web login token response is wrapped as-is; no copy of its contents is taken
             // here.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsCreateWebLoginTokenResponse_Public_CreateWebLoginTokenResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsCreateWebLoginTokenResponse_Public_CreateWebLoginTokenResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.CreateWebLoginTokenResponse(intPtr3);
         }
@@ -249,7 +249,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // This follows the same zero-argument invoke pattern as the accessors above.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSubmitNPSResponse_Public_SubmitNPSResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSubmitNPSResponse_Public_SubmitNPSResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.SubmitNPSResponse(intPtr3);
         }
@@ -263,7 +263,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The mute event is read through the shared pattern; the order of invoke, check, then
             // wrap applies.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsMuteEvent_Public_MuteEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsMuteEvent_Public_MuteEvent_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.MuteEvent(intPtr3);
         }
@@ -277,7 +277,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The object pin response is distinct from the account PIN responses in the pin
             // sub-namespace.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSetObjectPinResponse_Public_SetObjectPinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSetObjectPinResponse_Public_SetObjectPinResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.SetObjectPinResponse(intPtr3);
         }
@@ -291,7 +291,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // Created items and user creations below are two different payload kinds with their
             // own method pointers.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsGetCreatedItemsResponse_Public_GetCreatedItemsResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsGetCreatedItemsResponse_Public_GetCreatedItemsResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.GetCreatedItemsResponse(intPtr3);
         }
@@ -303,7 +303,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsGetUserCreationsResponse_Public_GetUserCreationsResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsGetUserCreationsResponse_Public_GetUserCreationsResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.GetUserCreationsResponse(intPtr3);
         }
@@ -316,7 +316,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The profile background response follows the same unbox-then-invoke order.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSetProfileBackgroundResponse_Public_SetProfileBackgroundResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSetProfileBackgroundResponse_Public_SetProfileBackgroundResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.SetProfileBackgroundResponse(intPtr3);
         }
@@ -330,7 +330,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // The inventory response wrapper holds only the pointer; reading items happens through
             // that wrapper later.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsGetInventoryResponse_Public_GetInventoryResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsGetInventoryResponse_Public_GetInventoryResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.GetInventoryResponse(intPtr3);
         }
@@ -344,7 +344,7 @@ namespace Il2Cppfbs.networking.socket.user
             global::System.IntPtr* intPtr2 = default(global::System.IntPtr*);
             // This is the last accessor. Any new payload kind added to the union needs its own
             // method-info field and the same call sequence.
-            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSetAdIdentifiersResponse_Public_SetAdIdentifiersResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.ServerContent.NativeMethodInfoPtr_ContentAsSetAdIdentifiersResponse_Public_SetAdIdentifiersResponse_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new global::Il2Cppfbs.networking.socket.user.SetAdIdentifiersResponse(intPtr3);
         }

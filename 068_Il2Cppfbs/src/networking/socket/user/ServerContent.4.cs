@@ -26,7 +26,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         // ServerContent is a value type, so the native instance method expects a pointer to the
         // unboxed data rather than the boxed object. The argument array is null because the method
         // takes no parameters.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetUnseenIndicatorsResponse_Public_GetUnseenIndicatorsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetUnseenIndicatorsResponse_Public_GetUnseenIndicatorsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         // This must run before the result is used. When the native side threw, the result pointer
         // carries no meaning, and this rethrows the native exception on the managed side.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,7 +47,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         // that a dead wrapper fails before the exception slot is set up.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsShowSourceAttributionPopupEvent_Public_ShowSourceAttributionPopupEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsShowSourceAttributionPopupEvent_Public_ShowSourceAttributionPopupEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ShowSourceAttributionPopupEvent(result);
     }
@@ -62,7 +62,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsPremiumSubExpiredEvent_Public_PremiumSubExpiredEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsPremiumSubExpiredEvent_Public_PremiumSubExpiredEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new PremiumSubExpiredEvent(result);
     }
@@ -76,7 +76,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSetHRPlusBadgeResponse_Public_SetHRPlusBadgeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSetHRPlusBadgeResponse_Public_SetHRPlusBadgeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new SetHRPlusBadgeResponse(result);
     }
@@ -90,7 +90,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdateSavedOutfitResponse_Public_UpdateSavedOutfitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdateSavedOutfitResponse_Public_UpdateSavedOutfitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new UpdateSavedOutfitResponse(result);
     }
@@ -107,7 +107,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         IntPtr exception = default(IntPtr);
         // The exception slot starts at zero and is written only by the runtime on failure. Reusing
         // a nonzero value would raise a stale error.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetAccountDeletionResponse_Public_GetAccountDeletionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetAccountDeletionResponse_Public_GetAccountDeletionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new GetAccountDeletionResponse(result);
     }
@@ -121,7 +121,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsCreateAccountDeletionResponse_Public_CreateAccountDeletionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsCreateAccountDeletionResponse_Public_CreateAccountDeletionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new CreateAccountDeletionResponse(result);
     }
@@ -135,7 +135,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdateAccountDeletionResponse_Public_UpdateAccountDeletionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdateAccountDeletionResponse_Public_UpdateAccountDeletionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new UpdateAccountDeletionResponse(result);
     }
@@ -150,7 +150,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetNotificationSettingsResponse_Public_GetNotificationSettingsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetNotificationSettingsResponse_Public_GetNotificationSettingsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new GetNotificationSettingsResponse(result);
     }
@@ -164,7 +164,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSetNotificationSettingsResponse_Public_SetNotificationSettingsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSetNotificationSettingsResponse_Public_SetNotificationSettingsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new SetNotificationSettingsResponse(result);
     }
@@ -178,7 +178,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsShowSurveyEvent_Public_ShowSurveyEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsShowSurveyEvent_Public_ShowSurveyEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ShowSurveyEvent(result);
     }
@@ -192,7 +192,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsReplySurveyResponse_Public_ReplySurveyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsReplySurveyResponse_Public_ReplySurveyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ReplySurveyResponse(result);
     }
@@ -206,7 +206,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetPrivacySettingsResponse_Public_GetPrivacySettingsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetPrivacySettingsResponse_Public_GetPrivacySettingsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new GetPrivacySettingsResponse(result);
     }
@@ -220,7 +220,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdatePrivacySettingsResponse_Public_UpdatePrivacySettingsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdatePrivacySettingsResponse_Public_UpdatePrivacySettingsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new UpdatePrivacySettingsResponse(result);
     }
@@ -234,7 +234,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsDeleteContactsResponse_Public_DeleteContactsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsDeleteContactsResponse_Public_DeleteContactsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new DeleteContactsResponse(result);
     }
@@ -248,7 +248,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdateContactsResponse_Public_UpdateContactsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsUpdateContactsResponse_Public_UpdateContactsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new UpdateContactsResponse(result);
     }
@@ -262,7 +262,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsFindFriendsResponse_Public_FindFriendsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsFindFriendsResponse_Public_FindFriendsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new FindFriendsResponse(result);
     }
@@ -276,7 +276,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsRemoveFriendSuggestionResponse_Public_RemoveFriendSuggestionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsRemoveFriendSuggestionResponse_Public_RemoveFriendSuggestionResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new RemoveFriendSuggestionResponse(result);
     }
@@ -291,7 +291,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSendVerificationCodeResponse_Public_SendVerificationCodeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsSendVerificationCodeResponse_Public_SendVerificationCodeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new SendVerificationCodeResponse(result);
     }
@@ -305,7 +305,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsVerifyPhoneNumberResponse_Public_VerifyPhoneNumberResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsVerifyPhoneNumberResponse_Public_VerifyPhoneNumberResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new VerifyPhoneNumberResponse(result);
     }
@@ -319,7 +319,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetPinnedObjectsResponse_Public_GetPinnedObjectsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetPinnedObjectsResponse_Public_GetPinnedObjectsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new GetPinnedObjectsResponse(result);
     }
@@ -333,7 +333,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetHomeConfigurationResponse_Public_GetHomeConfigurationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsGetHomeConfigurationResponse_Public_GetHomeConfigurationResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new GetHomeConfigurationResponse(result);
     }
@@ -348,7 +348,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsHomeWidgetsUpdatedEvent_Public_HomeWidgetsUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServerContent.NativeMethodInfoPtr_ContentAsHomeWidgetsUpdatedEvent_Public_HomeWidgetsUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new HomeWidgetsUpdatedEvent(result);
     }

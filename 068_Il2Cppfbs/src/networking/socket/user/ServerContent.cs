@@ -21,7 +21,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         // the native side does with it surfaces through the exception check below.
         __arg1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_bb);
         // Static method, so the instance pointer is zero.
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, System.IntPtr.Zero, (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, System.IntPtr.Zero, (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         // The returned pointer is a boxed native struct and is wrapped as is, without copying its
         // fields into managed memory.
@@ -45,7 +45,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         // box, so the native code writes into the caller's struct storage. A null obj throws here,
         // before the native call is made.
         __arg1[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, System.IntPtr.Zero, (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, System.IntPtr.Zero, (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new Il2Cppfbs.networking.socket.user.ServerContent(____result);
     }
@@ -68,7 +68,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
             var __arg1 = (void**) null;
             // Instance methods on a value type receive the unboxed struct address as their this
             // pointer, not the boxed object.
-            System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+            System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
             // The enum comes back boxed; unboxing yields a pointer to its raw value, which is read
             // directly as the managed enum. This only holds while both enums share the same
@@ -91,7 +91,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         var __arg1 = (void**)null;
         // Generic methods are resolved per TTable through a cached method pointer, so each
         // distinct TTable binds its own native instantiation.
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         // The boxed native Nullable is wrapped rather than unboxed, so HasValue is read from
         // native memory.
@@ -112,7 +112,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserProfileResponse_Public_GetUserProfileResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserProfileResponse_Public_GetUserProfileResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         // Wraps the returned boxed struct; the fields are read lazily from the same buffer, so the
         // ByteBuffer must stay alive and unchanged while the result is used.
@@ -126,7 +126,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetUserOutfitResponse_Public_SetUserOutfitResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetUserOutfitResponse_Public_SetUserOutfitResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new SetUserOutfitResponse(____result);
     }
@@ -138,7 +138,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateProfileResponse_Public_UpdateProfileResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateProfileResponse_Public_UpdateProfileResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new UpdateProfileResponse(____result);
     }
@@ -150,7 +150,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetActivitiesResponse_Public_GetActivitiesResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetActivitiesResponse_Public_GetActivitiesResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new GetActivitiesResponse(____result);
     }
@@ -162,7 +162,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBlockUserResponse_Public_BlockUserResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBlockUserResponse_Public_BlockUserResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new BlockUserResponse(____result);
     }
@@ -174,7 +174,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetPushTokenResponse_Public_SetPushTokenResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetPushTokenResponse_Public_SetPushTokenResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new SetPushTokenResponse(____result);
     }
@@ -186,7 +186,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetOnlineFriendsResponse_Public_GetOnlineFriendsResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetOnlineFriendsResponse_Public_GetOnlineFriendsResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new GetOnlineFriendsResponse(____result);
     }
@@ -198,7 +198,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetPasswordResponse_Public_SetPasswordResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetPasswordResponse_Public_SetPasswordResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new SetPasswordResponse(____result);
     }
@@ -210,7 +210,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetSettingsResponse_Public_SetSettingsResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSetSettingsResponse_Public_SetSettingsResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new SetSettingsResponse(____result);
     }
@@ -222,7 +222,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRecentUsersResponse_Public_GetRecentUsersResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRecentUsersResponse_Public_GetRecentUsersResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new GetRecentUsersResponse(____result);
     }
@@ -234,7 +234,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetBatchUsersResponse_Public_GetBatchUsersResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetBatchUsersResponse_Public_GetBatchUsersResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new GetBatchUsersResponse(____result);
     }
@@ -250,7 +250,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInventoryChangeEvent_Public_InventoryChangeEvent_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsInventoryChangeEvent_Public_InventoryChangeEvent_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new InventoryChangeEvent(____result);
     }
@@ -262,7 +262,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsHomeInventoryUpdateEvent_Public_HomeInventoryUpdateEvent_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsHomeInventoryUpdateEvent_Public_HomeInventoryUpdateEvent_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new HomeInventoryUpdateEvent(____result);
     }
@@ -274,7 +274,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAddStorefrontListingResponse_Public_AddStorefrontListingResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAddStorefrontListingResponse_Public_AddStorefrontListingResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new AddStorefrontListingResponse(____result);
     }
@@ -290,7 +290,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyStorefrontListingSlotResponse_Public_BuyStorefrontListingSlotResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBuyStorefrontListingSlotResponse_Public_BuyStorefrontListingSlotResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new BuyStorefrontListingSlotResponse(____result);
     }
@@ -302,7 +302,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRemoveStorefrontListingResponse_Public_RemoveStorefrontListingResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRemoveStorefrontListingResponse_Public_RemoveStorefrontListingResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new RemoveStorefrontListingResponse(____result);
     }
@@ -314,7 +314,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetStorefrontResponse_Public_GetStorefrontResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetStorefrontResponse_Public_GetStorefrontResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new GetStorefrontResponse(____result);
     }
@@ -326,7 +326,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConnectFacebookResponse_Public_ConnectFacebookResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConnectFacebookResponse_Public_ConnectFacebookResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new ConnectFacebookResponse(____result);
     }
@@ -338,7 +338,7 @@ public sealed partial class ServerContent : Il2CppSystem.ValueType
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ____exceptionPtr = default;
         var __arg1 = (void**) null;
-        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsReportUserResponse_Public_ReportUserResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, ref ____exceptionPtr);
+        System.IntPtr ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsReportUserResponse_Public_ReportUserResponse_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__arg1, out ____exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____exceptionPtr);
         return new ReportUserResponse(____result);
     }

@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.user
             System.IntPtr* ptr = stackalloc System.IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)builder);
             // A zero instance pointer is passed because the native method is static.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetAdIdentifiersRequest.NativeMethodInfoPtr_EndSetAdIdentifiersRequest_Public_Static_Offset_1_SetAdIdentifiersRequest_FlatBufferBuilder_0, (System.IntPtr)System.IntPtr.Zero, (void**)ptr, ref intPtr);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetAdIdentifiersRequest.NativeMethodInfoPtr_EndSetAdIdentifiersRequest_Public_Static_Offset_1_SetAdIdentifiersRequest_FlatBufferBuilder_0, (System.IntPtr)System.IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.user.SetAdIdentifiersRequest>(result);
         }

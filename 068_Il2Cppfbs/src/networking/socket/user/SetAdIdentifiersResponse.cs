@@ -49,7 +49,7 @@ namespace Il2Cppfbs.networking.socket.user
                 System.IntPtr intPtr = default;
                 // The getter takes no arguments, so a null argument array is passed.
                 System.IntPtr* ptr = (System.IntPtr*)null;
-                System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetAdIdentifiersResponse.NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, ref intPtr);
+                System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetAdIdentifiersResponse.NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
             }

@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.socket.user
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)builder);
             // The instance pointer is zero because the native method is static. The builder is the
             // only argument passed.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetBirthdayRequest.NativeMethodInfoPtr_EndSetBirthdayRequest_Public_Static_Offset_1_SetBirthdayRequest_FlatBufferBuilder_0, (System.IntPtr)System.IntPtr.Zero, (void**)ptr, ref intPtr);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SetBirthdayRequest.NativeMethodInfoPtr_EndSetBirthdayRequest_Public_Static_Offset_1_SetBirthdayRequest_FlatBufferBuilder_0, (System.IntPtr)System.IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2CppGoogle.FlatBuffers.Offset<SetBirthdayRequest>(result);
         }

@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.user
             *funcParams = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Returns nothing useful; the result pointer is ignored and only the exception slot is
             // checked.
-            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartSetHRPlusBadgeRequest_Public_Static_Void_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) funcParams, ref il2CppInvokeException);
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartSetHRPlusBadgeRequest_Public_Static_Void_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) funcParams, out il2CppInvokeException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppInvokeException);
         }
 
@@ -81,7 +81,7 @@ namespace Il2Cppfbs.networking.socket.user
             *funcParams = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call with a zero instance argument; a native exception is rethrown on the
             // next line.
-            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetHRPlusBadgeRequest_Public_Static_Offset_1_SetHRPlusBadgeRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) funcParams, ref il2CppInvokeException);
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetHRPlusBadgeRequest_Public_Static_Offset_1_SetHRPlusBadgeRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) funcParams, out il2CppInvokeException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppInvokeException);
             // The boxed result pointer is wrapped as an Offset without unboxing.
             return new Il2CppGoogle.FlatBuffers.Offset<SetHRPlusBadgeRequest>(ptr);

@@ -37,7 +37,7 @@ public sealed class SetNotificationSettingValue : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance pointer is zero.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetNotificationSettingValue_Public_Static_Offset_1_SetNotificationSettingValue_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetNotificationSettingValue_Public_Static_Offset_1_SetNotificationSettingValue_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the returned pointer as the typed offset so it can only be passed where this table
 		// type is expected.

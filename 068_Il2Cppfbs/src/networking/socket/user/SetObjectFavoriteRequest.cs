@@ -39,7 +39,7 @@ public sealed class SetObjectFavoriteRequest : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Zero instance pointer because the native method is static.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetObjectFavoriteRequest_Public_Static_Offset_1_SetObjectFavoriteRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetObjectFavoriteRequest_Public_Static_Offset_1_SetObjectFavoriteRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Typed offset keeps this request from being placed where another table's offset is
 		// expected.

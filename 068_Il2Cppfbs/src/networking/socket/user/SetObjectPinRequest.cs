@@ -26,7 +26,7 @@ public sealed class SetObjectPinRequest : global::Il2CppSystem.ValueType
 		// Native invoke takes an array of argument pointers; one slot holds the builder.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SetObjectPinRequest.NativeMethodInfoPtr_EndSetObjectPinRequest_Public_Static_Offset_1_SetObjectPinRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SetObjectPinRequest.NativeMethodInfoPtr_EndSetObjectPinRequest_Public_Static_Offset_1_SetObjectPinRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out ex);
 		// Turns a native exception reported through ex into a managed throw before the result is
 		// used.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);

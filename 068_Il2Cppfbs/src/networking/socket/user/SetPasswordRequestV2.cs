@@ -24,7 +24,7 @@ public sealed class SetPasswordRequestV2 : global::Il2CppSystem.ValueType
 		// One argument slot, holding the builder pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SetPasswordRequestV2.NativeMethodInfoPtr_EndSetPasswordRequestV2_Public_Static_Offset_1_SetPasswordRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SetPasswordRequestV2.NativeMethodInfoPtr_EndSetPasswordRequestV2_Public_Static_Offset_1_SetPasswordRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out ex);
 		// Native exceptions surface as managed throws before the offset is built.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.user.SetPasswordRequestV2>(num);

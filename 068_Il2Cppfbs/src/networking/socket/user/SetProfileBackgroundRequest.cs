@@ -29,7 +29,7 @@ public sealed class SetProfileBackgroundRequest : global::Il2CppSystem.ValueType
 		// offset wrapper throws here.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(profileBackgroundOffset));
 		// Static method: zero instance pointer, and the void result is ignored.
-		IL2CPP.il2cpp_runtime_invoke(SetProfileBackgroundRequest.NativeMethodInfoPtr_AddProfileBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(SetProfileBackgroundRequest.NativeMethodInfoPtr_AddProfileBackground_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackground_0, IntPtr.Zero, (void**)ptr, out ex);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -43,7 +43,7 @@ public sealed class SetProfileBackgroundRequest : global::Il2CppSystem.ValueType
 		IntPtr ex = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SetProfileBackgroundRequest.NativeMethodInfoPtr_EndSetProfileBackgroundRequest_Public_Static_Offset_1_SetProfileBackgroundRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SetProfileBackgroundRequest.NativeMethodInfoPtr_EndSetProfileBackgroundRequest_Public_Static_Offset_1_SetProfileBackgroundRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out ex);
 		// Native exceptions surface as managed throws before the offset is built.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.user.SetProfileBackgroundRequest>(num);

@@ -40,7 +40,7 @@ namespace Il2Cppfbs.networking.socket.user {
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Static method, so the instance argument is zero; a null builder is passed as a zero
 			// pointer rather than rejected here.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetPushTokenRequest_Public_Static_Offset_1_SetPushTokenRequest_FlatBufferBuilder_0, 0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetPushTokenRequest_Public_Static_Offset_1_SetPushTokenRequest_FlatBufferBuilder_0, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native result is wrapped as an offset into the builder's buffer, meaningful only
 			// for the same builder.

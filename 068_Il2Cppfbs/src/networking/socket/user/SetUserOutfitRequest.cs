@@ -49,7 +49,7 @@ namespace Il2Cppfbs.networking.socket.user {
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
 			args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset));
 			// Static call, so the instance pointer is zero.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSetUserOutfitRequest_Public_Static_Offset_1_SetUserOutfitRequest_FlatBufferBuilder_Offset_1_ClothingEntityList_Offset_1_CharacterEntity_0, 0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSetUserOutfitRequest_Public_Static_Offset_1_SetUserOutfitRequest_FlatBufferBuilder_Offset_1_ClothingEntityList_Offset_1_CharacterEntity_0, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppGoogle.FlatBuffers.Offset<SetUserOutfitRequest>(result);
 		}
@@ -66,7 +66,7 @@ namespace Il2Cppfbs.networking.socket.user {
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Unboxing requires a non-null offset; null throws before the native call.
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, 0, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -80,7 +80,7 @@ namespace Il2Cppfbs.networking.socket.user {
 			nint* args = stackalloc nint[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, 0, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPet_Public_Static_Void_FlatBufferBuilder_Offset_1_CharacterEntity_0, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -94,7 +94,7 @@ namespace Il2Cppfbs.networking.socket.user {
 			nint exception = default;
 			nint* args = stackalloc nint[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetUserOutfitRequest_Public_Static_Offset_1_SetUserOutfitRequest_FlatBufferBuilder_0, 0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetUserOutfitRequest_Public_Static_Offset_1_SetUserOutfitRequest_FlatBufferBuilder_0, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppGoogle.FlatBuffers.Offset<SetUserOutfitRequest>(result);
 		}

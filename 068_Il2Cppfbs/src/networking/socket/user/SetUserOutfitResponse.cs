@@ -35,7 +35,7 @@ namespace Il2Cppfbs.networking.socket.user {
 				// Instance methods on a value type take a pointer to the unboxed data, not to the
 				// box.
 				nint instance = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, instance, (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Outfit_Public_get_Nullable_1_ClothingEntityList_0, instance, (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new Il2CppSystem.Nullable<Il2Cppfbs.clothing.ClothingEntityList>(result);
 			}

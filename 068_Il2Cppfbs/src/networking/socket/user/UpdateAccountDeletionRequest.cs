@@ -68,7 +68,7 @@ public sealed class UpdateAccountDeletionRequest : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
 		// Static method, so the instance argument is zero.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateAccountDeletionRequest_Public_Static_Offset_1_UpdateAccountDeletionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateAccountDeletionRequest_Public_Static_Offset_1_UpdateAccountDeletionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 		// Turns a native exception into a managed one before the result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return new Il2CppGoogle.FlatBuffers.Offset<UpdateAccountDeletionRequest>(resultPtr);

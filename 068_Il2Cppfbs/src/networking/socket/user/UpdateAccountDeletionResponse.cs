@@ -36,7 +36,7 @@ public sealed class UpdateAccountDeletionResponse : Il2CppSystem.ValueType
 			IntPtr exceptionPtr = default(IntPtr);
 			// Instance methods on a value type need the unboxed data pointer, not the boxed
 			// object, as their receiver.
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Deletion_Public_get_Nullable_1_AccountDeletion_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Deletion_Public_get_Nullable_1_AccountDeletion_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The returned pointer wraps the native Nullable; check HasValue before reading Value.
 			return new Il2CppSystem.Nullable<fbu.AccountDeletion>(resultPtr);

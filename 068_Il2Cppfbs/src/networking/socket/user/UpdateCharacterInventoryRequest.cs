@@ -78,7 +78,7 @@ public sealed class UpdateCharacterInventoryRequest : Il2CppSystem.ValueType
 		// The array is passed as a native object pointer; each element must already be an offset
 		// produced by the same builder.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateToBindVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CharacterInventoryItem_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateToBindVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CharacterInventoryItem_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// The native result is a boxed VectorOffset; unboxing and dereferencing copies its value
 		// out before the box can be collected.
@@ -96,7 +96,7 @@ public sealed class UpdateCharacterInventoryRequest : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateToEquipVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CharacterInventoryItem_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateToEquipVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CharacterInventoryItem_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// Copy out of the box as in the bind variant.
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -113,7 +113,7 @@ public sealed class UpdateCharacterInventoryRequest : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateToUnequipVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CharacterInventoryItem_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateToUnequipVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CharacterInventoryItem_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
@@ -130,7 +130,7 @@ public sealed class UpdateCharacterInventoryRequest : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
 		// Static call, so no receiver; the builder is the only argument.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateCharacterInventoryRequest_Public_Static_Offset_1_UpdateCharacterInventoryRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateCharacterInventoryRequest_Public_Static_Offset_1_UpdateCharacterInventoryRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// Wraps the returned pointer as a typed offset, ready to finish the buffer or embed in a
 		// parent table.

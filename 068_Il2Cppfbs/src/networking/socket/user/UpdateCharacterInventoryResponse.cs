@@ -36,7 +36,7 @@ public sealed class UpdateCharacterInventoryResponse : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			// Instance methods on a value type are invoked on the unboxed data, not on the box
 			// header, which is why the pointer is unboxed first.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Nullable_1_CharacterEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// A native exception is rethrown here before the result pointer is wrapped, so a
 			// failed call never yields a half-built Nullable.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

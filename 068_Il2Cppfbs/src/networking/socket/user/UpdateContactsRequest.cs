@@ -35,7 +35,7 @@ public sealed class UpdateContactsRequest : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtr(data)
 		};
 		// A static method, so the instance argument is zero.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateContactsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_Contact_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateContactsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_Contact_0, 0, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The VectorOffset comes back boxed; unboxing and dereferencing copies the struct out by
 		// value.
@@ -53,7 +53,7 @@ public sealed class UpdateContactsRequest : Il2CppSystem.ValueType
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
 		// Static call with one argument, the builder.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateContactsRequest_Public_Static_Offset_1_UpdateContactsRequest_FlatBufferBuilder_0, 0, (void**)ptr, ref exc);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateContactsRequest_Public_Static_Offset_1_UpdateContactsRequest_FlatBufferBuilder_0, 0, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result pointer is wrapped, not copied, so it refers to the native Offset value
 		// returned by the call.

@@ -31,7 +31,7 @@ public sealed class UpdateContactsResponse : Il2CppSystem.ValueType
 			nint exc = default(nint);
 			// Like every getter here, it invokes on the unboxed struct and throws if the native
 			// call throws.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Privacy_Public_get_Nullable_1_PrivacySettings_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Privacy_Public_get_Nullable_1_PrivacySettings_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Wraps the returned pointer; if the privacy field is missing from the table, it is
 			// the Nullable that reports no value, not this getter.
@@ -52,7 +52,7 @@ public sealed class UpdateContactsResponse : Il2CppSystem.ValueType
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactsCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContactsCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The uint comes back boxed; unboxing it and reading through the pointer gives the
 			// plain value.
@@ -72,7 +72,7 @@ public sealed class UpdateContactsResponse : Il2CppSystem.ValueType
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FollowedContactsCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FollowedContactsCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}

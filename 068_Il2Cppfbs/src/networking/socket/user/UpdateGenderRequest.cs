@@ -32,7 +32,7 @@ public sealed class UpdateGenderRequest : Il2CppSystem.ValueType
 		// A single argument slot holds the builder's native pointer.
 		nint* ptr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
 		// A zero instance pointer marks the call as static.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateGenderRequest_Public_Static_Offset_1_UpdateGenderRequest_FlatBufferBuilder_0, 0, (void**)ptr, ref exc);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateGenderRequest_Public_Static_Offset_1_UpdateGenderRequest_FlatBufferBuilder_0, 0, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped as an offset into the builder's buffer and is valid only
 		// for that builder.

@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.socket.user
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
             *(IntPtr*)((nuint)(IntPtr)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)data);
             // Static method, so the instance pointer is IntPtr.Zero.
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdatePrivacySettingsRequest.NativeMethodInfoPtr_CreateUpdatedFieldsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_PrivacySettingsField_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdatePrivacySettingsRequest.NativeMethodInfoPtr_CreateUpdatedFieldsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_PrivacySettingsField_0, IntPtr.Zero, (void**)args, out exceptionPtr);
             // Rethrows a native exception as a managed one, so no garbage result is unboxed after
             // a failure.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -82,7 +82,7 @@ namespace Il2Cppfbs.networking.socket.user
             IntPtr exceptionPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdatePrivacySettingsRequest.NativeMethodInfoPtr_EndUpdatePrivacySettingsRequest_Public_Static_Offset_1_UpdatePrivacySettingsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdatePrivacySettingsRequest.NativeMethodInfoPtr_EndUpdatePrivacySettingsRequest_Public_Static_Offset_1_UpdatePrivacySettingsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The boxed result pointer is wrapped as is, without unboxing, unlike the VectorOffset
             // result above.

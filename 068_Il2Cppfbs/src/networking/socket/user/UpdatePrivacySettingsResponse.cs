@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.user
                 IntPtr* args = (IntPtr*)0;
                 // The native getter is an instance method on a value type. It therefore receives a
                 // pointer to the unboxed struct data, not the box itself.
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdatePrivacySettingsResponse.NativeMethodInfoPtr_get_Privacy_Public_get_Nullable_1_PrivacySettings_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, ref exceptionPtr);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdatePrivacySettingsResponse.NativeMethodInfoPtr_get_Privacy_Public_get_Nullable_1_PrivacySettings_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, out exceptionPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // The returned Nullable is wrapped around the result pointer, not copied field by
                 // field.

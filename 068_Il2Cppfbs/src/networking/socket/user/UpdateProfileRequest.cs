@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.user
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
             *(IntPtr*)((nuint)(IntPtr)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)poseOffset));
             // Static method: no instance pointer is passed. The void return value is ignored.
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateProfileRequest.NativeMethodInfoPtr_AddPose_Public_Static_Void_FlatBufferBuilder_Offset_1_Pose_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateProfileRequest.NativeMethodInfoPtr_AddPose_Public_Static_Void_FlatBufferBuilder_Offset_1_Pose_0, IntPtr.Zero, (void**)args, out exceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -87,7 +87,7 @@ namespace Il2Cppfbs.networking.socket.user
             IntPtr* args = stackalloc IntPtr[2];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
             *(IntPtr*)((nuint)(IntPtr)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)data);
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateProfileRequest.NativeMethodInfoPtr_CreateSocialLinksVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_SocialLink_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateProfileRequest.NativeMethodInfoPtr_CreateSocialLinksVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_SocialLink_0, IntPtr.Zero, (void**)args, out exceptionPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Copies the unboxed VectorOffset out by value. The boxed result is not kept.
             return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -105,7 +105,7 @@ namespace Il2Cppfbs.networking.socket.user
             IntPtr exceptionPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)builder);
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateProfileRequest.NativeMethodInfoPtr_EndUpdateProfileRequest_Public_Static_Offset_1_UpdateProfileRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateProfileRequest.NativeMethodInfoPtr_EndUpdateProfileRequest_Public_Static_Offset_1_UpdateProfileRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exceptionPtr);
             // Checked before the result is wrapped, so a failed End never yields an offset.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return new global::Il2CppGoogle.FlatBuffers.Offset<UpdateProfileRequest>(result);

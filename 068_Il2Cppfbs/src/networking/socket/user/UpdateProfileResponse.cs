@@ -31,7 +31,7 @@ public sealed class UpdateProfileResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// The native getter runs on the unboxed struct data, so the instance pointer passed is
 			// the payload address, not the boxed object header.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_Profile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_Profile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
 			// A missing profile field still yields a Nullable wrapper here; check its HasValue
 			// before reading the value.

@@ -60,7 +60,7 @@ public sealed class UpdateSavedOutfitRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
 		// Static methods are invoked with a zero instance pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUpdateSavedOutfitRequest_Public_Static_Offset_1_UpdateSavedOutfitRequest_FlatBufferBuilder_Offset_1_SavedOutfit_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUpdateSavedOutfitRequest_Public_Static_Offset_1_UpdateSavedOutfitRequest_FlatBufferBuilder_Offset_1_SavedOutfit_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
 		return new Il2CppGoogle.FlatBuffers.Offset<UpdateSavedOutfitRequest>(intPtr2);
 	}
@@ -78,7 +78,7 @@ public sealed class UpdateSavedOutfitRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_SavedOutfit_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOutfit_Public_Static_Void_FlatBufferBuilder_Offset_1_SavedOutfit_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
 	}
 
@@ -94,7 +94,7 @@ public sealed class UpdateSavedOutfitRequest : Il2CppSystem.ValueType
 		// Only the builder is passed, so the argument array has a single slot.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateSavedOutfitRequest_Public_Static_Offset_1_UpdateSavedOutfitRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateSavedOutfitRequest_Public_Static_Offset_1_UpdateSavedOutfitRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
 		return new Il2CppGoogle.FlatBuffers.Offset<UpdateSavedOutfitRequest>(intPtr2);
 	}

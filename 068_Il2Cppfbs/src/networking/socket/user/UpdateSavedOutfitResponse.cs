@@ -28,7 +28,7 @@ public sealed class UpdateSavedOutfitResponse : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// The getter is invoked on the unboxed struct payload; a managed exception from it
 			// lands in intPtr and is rethrown on the next line.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SavedOutfit_Public_get_Nullable_1_SavedOutfit_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SavedOutfit_Public_get_Nullable_1_SavedOutfit_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
 			// When the reply carries no outfit, the Nullable has no value rather than this getter
 			// returning null.

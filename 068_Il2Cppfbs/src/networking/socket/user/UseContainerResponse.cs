@@ -41,7 +41,7 @@ public sealed class UseContainerResponse : Il2CppSystem.ValueType
             nint exception = default;
             // The receiver is the unboxed struct, since IL2CPP instance methods on value types
             // expect a pointer to the data rather than to the box.
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             // Turns a native exception into a managed one before the returned box is read, so a
             // failed call never yields a garbage length.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ public sealed class UseContainerResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -76,7 +76,7 @@ public sealed class UseContainerResponse : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromptSellLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromptSellLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
         }

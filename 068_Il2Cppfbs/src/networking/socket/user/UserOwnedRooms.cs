@@ -46,7 +46,7 @@ public sealed class UserOwnedRooms : Il2CppSystem.ValueType {
       // method expects. Passing the boxed object instead would shift every field read.
       IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldsLength_Public_get_Int32_0, self, null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldsLength_Public_get_Int32_0, self, null, out exception);
       // Turns a native exception into a managed throw before the result is read. Reading first
       // would dereference a null result.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -62,7 +62,7 @@ public sealed class UserOwnedRooms : Il2CppSystem.ValueType {
     get {
       IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, self, null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, self, null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // True means the server has more pages beyond this one; the caller must request the next
       // page to see them.

@@ -42,7 +42,7 @@ public sealed class UserRooms : Il2CppSystem.ValueType {
       // wrapper is unboxed first.
       IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomsLength_Public_get_Int32_0, self, null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomsLength_Public_get_Int32_0, self, null, out exception);
       // Rethrows any native exception here, before the returned box is dereferenced.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The element count of the rooms vector; zero when the server sent no rooms.
@@ -56,7 +56,7 @@ public sealed class UserRooms : Il2CppSystem.ValueType {
     get {
       IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, self, null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, self, null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Paging flag: when true, only part of the list arrived and another request is needed.
       return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -42,7 +42,7 @@ public sealed class UserWorlds : Il2CppSystem.ValueType {
       // NotNull conversion before any native call.
       IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldsLength_Public_get_Int32_0, self, null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldsLength_Public_get_Int32_0, self, null, out exception);
       // Native exceptions surface as managed ones here, so result is only unboxed on success.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The value is read from the boxed Int32 the runtime returned; it is zero for an empty list.
@@ -56,7 +56,7 @@ public sealed class UserWorlds : Il2CppSystem.ValueType {
     get {
       IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, self, null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, self, null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // True means further pages exist beyond the worlds counted by WorldsLength.
       return *(bool*)IL2CPP.il2cpp_object_unbox(result);

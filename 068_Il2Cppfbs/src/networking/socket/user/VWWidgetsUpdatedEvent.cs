@@ -52,7 +52,7 @@ public sealed class VWWidgetsUpdatedEvent : Il2CppSystem.ValueType
 			IntPtr* args = null;
 			// The struct is unboxed so the getter runs against the raw value as its receiver, as
 			// native value-type methods expect.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VWWidgetsUpdatedEvent.NativeMethodInfoPtr_get_Configuration_Public_get_Nullable_1_WidgetsConfiguration_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VWWidgetsUpdatedEvent.NativeMethodInfoPtr_get_Configuration_Public_get_Nullable_1_WidgetsConfiguration_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Absence is reported through the native Nullable rather than through a managed null.
 			return new Il2CppSystem.Nullable<WidgetsConfiguration>(result);

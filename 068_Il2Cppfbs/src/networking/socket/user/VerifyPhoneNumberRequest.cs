@@ -45,7 +45,7 @@ public sealed class VerifyPhoneNumberRequest : Il2CppSystem.ValueType {
     IntPtr exception = IntPtr.Zero;
     // IntPtr.Zero as the instance marks a static call. The builder must already have an open table
     // with the phone number and code added.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndVerifyPhoneNumberRequest_Public_Static_Offset_1_VerifyPhoneNumberRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndVerifyPhoneNumberRequest_Public_Static_Offset_1_VerifyPhoneNumberRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
     // A native failure throws here, so no Offset is built from an invalid result.
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // The returned Offset locates the finished table in the builder's buffer; the builder must

@@ -33,7 +33,7 @@ public sealed class VerifyPhoneNumberResponse : Il2CppSystem.ValueType {
       // The unboxed struct pointer is passed as "this" to the native getter.
       IntPtr self = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccessToken_Public_get_String_0, self, null, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccessToken_Public_get_String_0, self, null, out exception);
       // Native errors are rethrown before the string pointer is converted.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Copies the native string into a managed string; a null native pointer gives null when the

@@ -49,7 +49,7 @@ public sealed class WarningEvent : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
 			// No arguments are passed, so args stays null; the unboxed struct is the receiver.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarningEvent.NativeMethodInfoPtr_get_ReasonMessage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarningEvent.NativeMethodInfoPtr_get_ReasonMessage_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			// A native exception is rethrown here as a managed one, so the string conversion below
 			// never sees a failed call's result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,7 +70,7 @@ public sealed class WarningEvent : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarningEvent.NativeMethodInfoPtr_get_OffenseType_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarningEvent.NativeMethodInfoPtr_get_OffenseType_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Converted the same way as the reason message, so it can also be null.
 			return IL2CPP.Il2CppStringToManaged(result);

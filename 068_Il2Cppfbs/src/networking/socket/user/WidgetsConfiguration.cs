@@ -56,7 +56,7 @@ public sealed class WidgetsConfiguration : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
 			// The getter runs on the unboxed struct with no arguments.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WidgetsConfiguration.NativeMethodInfoPtr_get_WidgetsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WidgetsConfiguration.NativeMethodInfoPtr_get_WidgetsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed Int32 result is unboxed and read as four bytes; an empty or missing list
 			// is expected to give 0.
@@ -76,7 +76,7 @@ public sealed class WidgetsConfiguration : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
 			// Same call pattern as WidgetsLength, but the result is a boxed Boolean.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WidgetsConfiguration.NativeMethodInfoPtr_get_ShowSeasonPhone_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WidgetsConfiguration.NativeMethodInfoPtr_get_ShowSeasonPhone_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native bool occupies one byte, so any nonzero byte counts as true.
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;

@@ -50,7 +50,7 @@ namespace Il2Cppfbs.networking.socket.user
             // reject.
             intPtrArg[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static native methods take no instance, so the target is a null pointer.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, out exc);
             // A managed exception thrown by the native method is rethrown here; the returned
             // pointer must not be used when this throws.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ namespace Il2Cppfbs.networking.socket.user
             // data, not as an object pointer, because the native parameter is a value type.
             intPtrArg[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
             // The native method returns nothing, so the result pointer is not used.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -213,7 +213,7 @@ namespace Il2Cppfbs.networking.socket.user
             IntPtr intPtr = CreateAccountDeletionRequest.NativeMethodInfoPtr_StartCreateAccountDeletionRequest_Public_Static_Void_FlatBufferBuilder_0;
             IntPtr* intPtrArg = stackalloc IntPtr[1];
             intPtrArg[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -225,7 +225,7 @@ namespace Il2Cppfbs.networking.socket.user
             IntPtr intPtr = CreateAccountDeletionRequest.NativeMethodInfoPtr_EndCreateAccountDeletionRequest_Public_Static_Offset_1_CreateAccountDeletionRequest_FlatBufferBuilder_0;
             IntPtr* intPtrArg = stackalloc IntPtr[1];
             intPtrArg[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Offset<CreateAccountDeletionRequest>(intPtr2);
         }
@@ -273,7 +273,7 @@ namespace Il2Cppfbs.networking.socket.user
                 // the unboxed struct data; passing the boxed object pointer would shift every
                 // field read by the object header size.
                 IntPtr target = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(intPtr, target, null, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(intPtr, target, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned wrapper holds the native nullable value as boxed by the runtime, so
                 // it is a copy of what the message held at this call.
@@ -346,7 +346,7 @@ namespace Il2Cppfbs.networking.socket.user
             IntPtr* intPtrArg = stackalloc IntPtr[1];
             intPtrArg[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The result pointer is the boxed native Offset returned by the runtime.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, default, (void**)intPtrArg, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new Offset<CreateWebLoginTokenRequest>(intPtr2);
         }

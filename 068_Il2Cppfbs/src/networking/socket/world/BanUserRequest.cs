@@ -50,7 +50,7 @@ namespace Il2Cppfbs.networking.socket.world
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The zero instance pointer marks a static native call.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBanUserRequest_Public_Static_Offset_1_BanUserRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)intPtr, ref exception);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBanUserRequest_Public_Static_Offset_1_BanUserRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)intPtr, out exception);
             // Rethrows any native exception as a managed one before the result is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The raw return value is wrapped as a typed offset into the builder's buffer.

@@ -45,7 +45,7 @@ namespace Il2Cppfbs.networking.socket.world
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The zero instance pointer means a static call.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCancelOwnedRoomRequest_Public_Static_Offset_1_CancelOwnedRoomRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)intPtr, ref exception);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCancelOwnedRoomRequest_Public_Static_Offset_1_CancelOwnedRoomRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)intPtr, out exception);
             // Any native exception surfaces here as a managed one.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.world.CancelOwnedRoomRequest>(intPtr2);

@@ -53,7 +53,7 @@ namespace Il2Cppfbs.networking.socket.world
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The zero instance pointer marks a static call.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, (IntPtr)0, (void**)intPtr, ref exception);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, (IntPtr)0, (void**)intPtr, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.world.ClientContent>(intPtr2);
         }
@@ -71,7 +71,7 @@ namespace Il2Cppfbs.networking.socket.world
             IntPtr* intPtr = stackalloc IntPtr[2];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             *(IntPtr*)((nuint)(nint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, (IntPtr)0, (void**)intPtr, ref exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, (IntPtr)0, (void**)intPtr, out exception);
             // A native failure while finishing comes back as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -26,7 +26,7 @@ public sealed class CreateOwnedRoomRequest : Il2CppSystem.ValueType
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(accessOffset));
 		// Static method, so the instance argument is IntPtr.Zero; a native exception is written
 		// into intPtr rather than thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAccess_Public_Static_Void_FlatBufferBuilder_Offset_1_OwnedRoomAccess_0, IntPtr.Zero, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAccess_Public_Static_Void_FlatBufferBuilder_Offset_1_OwnedRoomAccess_0, IntPtr.Zero, ptr, out intPtr);
 		// Turns a native exception captured by the invoke into a managed throw; the unused return
 		// of a void method is ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -42,7 +42,7 @@ public sealed class CreateOwnedRoomRequest : Il2CppSystem.ValueType
 		// A null array becomes a null pointer here, and the native vector builder decides how that
 		// is handled.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateModeratorIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateModeratorIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns a boxed VectorOffset, so it is unboxed and copied out by value
 		// before the box can be collected.
@@ -60,7 +60,7 @@ public sealed class CreateOwnedRoomRequest : Il2CppSystem.ValueType
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateOwnedRoomRequest_Public_Static_Offset_1_CreateOwnedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateOwnedRoomRequest_Public_Static_Offset_1_CreateOwnedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned pointer is a boxed Offset owned by the IL2CPP runtime; the wrapper keeps it
 		// rather than copying the int out.

@@ -31,7 +31,7 @@ public sealed class CreateOwnedRoomResponse : Il2CppSystem.ValueType
 			void** ptr = null;
 			// Instance call on a value type, so the unboxed data pointer is passed as the target;
 			// the getter takes no arguments, hence the null argument array.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldInfo_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldInfo_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Result is a boxed Nullable; an absent WorldInfo field in the buffer shows up as a
 			// Nullable without a value, not as null.

@@ -68,7 +68,7 @@ public sealed class DeleteOwnedRoomRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call, so no target instance is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteOwnedRoomRequest_Public_Static_Offset_1_DeleteOwnedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteOwnedRoomRequest_Public_Static_Offset_1_DeleteOwnedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new Offset<DeleteOwnedRoomRequest>(intPtr2);
 	}

@@ -58,7 +58,7 @@ namespace Il2Cppfbs.networking.socket.world
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             var __exception__ = default(IntPtr);
             // Static method, so the instance argument is IntPtr.Zero.
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.world.EditWorldReviewRequest.NativeMethodInfoPtr_EndEditWorldReviewRequest_Public_Static_Offset_1_EditWorldReviewRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception__);
+            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.world.EditWorldReviewRequest.NativeMethodInfoPtr_EndEditWorldReviewRequest_Public_Static_Offset_1_EditWorldReviewRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception__);
             // Rethrows a native exception as a managed one before the return value is read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
             // The offset is wrapped from the returned native pointer.

@@ -49,7 +49,7 @@ namespace Il2Cppfbs.networking.socket.world
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             var __exception__ = default(IntPtr);
             // Static call, so no instance pointer is passed.
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.world.FollowWorldRequest.NativeMethodInfoPtr_EndFollowWorldRequest_Public_Static_Offset_1_FollowWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception__);
+            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.world.FollowWorldRequest.NativeMethodInfoPtr_EndFollowWorldRequest_Public_Static_Offset_1_FollowWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception__);
             // A native exception surfaces here before the result is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return new global::Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.world.FollowWorldRequest>(__ret);

@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.socket.world
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             var __exception__ = default(IntPtr);
             // Static call with IntPtr.Zero as the instance.
-            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.world.GetBannedUsersRequest.NativeMethodInfoPtr_EndGetBannedUsersRequest_Public_Static_Offset_1_GetBannedUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception__);
+            var __ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.world.GetBannedUsersRequest.NativeMethodInfoPtr_EndGetBannedUsersRequest_Public_Static_Offset_1_GetBannedUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception__);
             // A native exception surfaces here before the offset is built.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return new global::Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.world.GetBannedUsersRequest>(__ret);

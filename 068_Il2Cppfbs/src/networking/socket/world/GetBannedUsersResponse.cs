@@ -51,7 +51,7 @@ namespace Il2Cppfbs.networking.socket.world
                     var __exception = default(IntPtr);
                     // Instance getter on a value type, so the call receives the unboxed data
                     // pointer, not the box.
-                    var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                    var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // The int comes back boxed and is read out of the box.
                     return *(int*)IL2CPP.il2cpp_object_unbox(__ret);
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.networking.socket.world
                     IntPtr* __args = null;
                     var __exception = default(IntPtr);
                     // Called on the unboxed data pointer like the other instance getter.
-                    var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextPageId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+                    var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextPageId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // Converts the native string; a null native string becomes a null managed
                     // string.

@@ -81,7 +81,7 @@ public sealed class GetFeaturedWorldsRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static call, so the instance argument is zero.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFeaturedWorldsRequest_Public_Static_Offset_1_GetFeaturedWorldsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFeaturedWorldsRequest_Public_Static_Offset_1_GetFeaturedWorldsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows a native exception as a managed one before the result is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The returned pointer is the raw boxed result, passed to the offset wrapper as is.

@@ -74,7 +74,7 @@ public sealed class GetFollowedWorldsRequestV2 : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A static call, so no instance is passed.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFollowedWorldsRequestV2_Public_Static_Offset_1_GetFollowedWorldsRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFollowedWorldsRequestV2_Public_Static_Offset_1_GetFollowedWorldsRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Native failures surface here as managed exceptions.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Il2CppGoogle.FlatBuffers.Offset<GetFollowedWorldsRequestV2>(intPtr2);

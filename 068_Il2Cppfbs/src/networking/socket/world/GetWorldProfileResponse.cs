@@ -40,7 +40,7 @@ public sealed class GetWorldProfileResponse : Il2CppSystem.ValueType
             IntPtr* intPtr = null;
             // A null argument array is passed because the getter takes no parameters; the instance
             // is the unboxed struct, not the box.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_WorldProfile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profile_Public_get_Nullable_1_WorldProfile_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             // A native exception is rethrown here, so no result is read after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A profile absent from the message arrives as an empty nullable rather than as an

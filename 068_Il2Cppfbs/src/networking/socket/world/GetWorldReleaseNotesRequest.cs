@@ -48,7 +48,7 @@ public sealed class GetWorldReleaseNotesRequest : Il2CppSystem.ValueType
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A zero instance pointer is passed because the method is static.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetWorldReleaseNotesRequest_Public_Static_Offset_1_GetWorldReleaseNotesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetWorldReleaseNotesRequest_Public_Static_Offset_1_GetWorldReleaseNotesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The offset refers into this builder's buffer and is meaningful only for that builder.
         return new Il2CppGoogle.FlatBuffers.Offset<GetWorldReleaseNotesRequest>(result);

@@ -43,7 +43,7 @@ public sealed class GetWorldReleaseNotesResponse : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // The getter returns a boxed int; the instance passed is the unboxed struct.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReleaseNotesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReleaseNotesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             // Rethrows a native exception before the boxed result is read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the int out of the returned box.
@@ -63,7 +63,7 @@ public sealed class GetWorldReleaseNotesResponse : Il2CppSystem.ValueType
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // Same call shape as the length getter, with no arguments.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the boolean out of the returned box.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);

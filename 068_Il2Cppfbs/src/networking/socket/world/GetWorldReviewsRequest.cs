@@ -44,7 +44,7 @@ public sealed class GetWorldReviewsRequest : Il2CppSystem.ValueType
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method, so the instance pointer is zero.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetWorldReviewsRequest_Public_Static_Offset_1_GetWorldReviewsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetWorldReviewsRequest_Public_Static_Offset_1_GetWorldReviewsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The offset is valid only within this builder's buffer.
         return new Il2CppGoogle.FlatBuffers.Offset<GetWorldReviewsRequest>(result);

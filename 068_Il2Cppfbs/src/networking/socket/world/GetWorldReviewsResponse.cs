@@ -30,7 +30,7 @@ namespace Il2Cppfbs.networking.socket.world
                 // The getter runs on the unboxed struct data, not on the box, because the native
                 // method is an instance method of a value type and expects a pointer to its
                 // fields.
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReviewPostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReviewPostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime hands back a boxed Int32, so the value is read through the unboxed
                 // pointer; a count of zero means the response holds no review posts.
@@ -48,7 +48,7 @@ namespace Il2Cppfbs.networking.socket.world
                 void** args = null;
                 // Same unbox rule as the other getters: the instance pointer must address the
                 // struct fields, not the object header.
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed Boolean result is read in place; it is true when the server reports
                 // further pages beyond this one.
@@ -66,7 +66,7 @@ namespace Il2Cppfbs.networking.socket.world
                 void** args = null;
                 // Counts the special-post strings separately from the review posts; the two
                 // lengths are independent.
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialPostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialPostsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }

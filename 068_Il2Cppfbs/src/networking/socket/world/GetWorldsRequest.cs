@@ -43,7 +43,7 @@ namespace Il2Cppfbs.networking.socket.world
             // Closes the table that the builder has open; page, page size and section id must
             // already have been added through the builder, or they are absent from the finished
             // request.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetWorldsRequest_Public_Static_Offset_1_GetWorldsRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**) args, ref exc);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetWorldsRequest_Public_Static_Offset_1_GetWorldsRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime result is wrapped directly as an offset into the builder's buffer; it is
             // only meaningful with that same builder.

@@ -27,7 +27,7 @@ namespace Il2Cppfbs.networking.socket.world
                 void** args = null;
                 // Invoked on the unboxed struct data because the native getter is a value-type
                 // instance method.
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads the boxed Int32 result in place; zero means no world entries in this page.
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
@@ -44,7 +44,7 @@ namespace Il2Cppfbs.networking.socket.world
                 // after the call.
                 System.IntPtr exc = default;
                 void** args = null;
-                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exc);
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // True when the server has more pages of worlds past this response.
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);

@@ -52,7 +52,7 @@ public sealed class ConnectWorldRequest : Il2CppSystem.ValueType {
     *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
     *(IntPtr*)((nuint)(nint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)addressOffset));
     // Static method, so the instance argument is zero.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAddress_Public_Static_Void_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)ptr, ref exc);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAddress_Public_Static_Void_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)ptr, out exc);
     // A native exception is only recorded in exc by the invoke; this rethrows it on the managed
     // side, and skipping it would let failures pass silently.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ public sealed class ConnectWorldRequest : Il2CppSystem.ValueType {
     IntPtr exc = default;
     IntPtr* ptr = stackalloc IntPtr[1];
     *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndConnectWorldRequest_Public_Static_Offset_1_ConnectWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndConnectWorldRequest_Public_Static_Offset_1_ConnectWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The returned pointer is wrapped as the offset of the finished table; it must come from the
     // same builder that received the Add calls.

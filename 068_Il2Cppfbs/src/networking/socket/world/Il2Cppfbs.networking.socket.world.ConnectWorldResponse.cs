@@ -42,7 +42,7 @@ public sealed class ConnectWorldResponse : Il2CppSystem.ValueType {
       IntPtr* ptr = null;
       // The getters are instance methods on a value type, so the unboxed data pointer is passed as
       // the instance and no argument array is needed, hence the null ptr.
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_Nullable_1_RoomAddress_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The result wraps a nullable, so an absent address in the message comes back with HasValue
       // false rather than as an exception.
@@ -57,7 +57,7 @@ public sealed class ConnectWorldResponse : Il2CppSystem.ValueType {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
       IntPtr exc = default;
       IntPtr* ptr = null;
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ManifestUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ManifestUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A null native string converts to a null managed string, so callers must handle null when
       // the field was not written.
@@ -72,7 +72,7 @@ public sealed class ConnectWorldResponse : Il2CppSystem.ValueType {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
       IntPtr exc = default;
       IntPtr* ptr = null;
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Url_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Url_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Same conversion as ManifestUrl; a missing connection link gives null, not an empty string.
       return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -86,7 +86,7 @@ public sealed class ConnectWorldResponse : Il2CppSystem.ValueType {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
       IntPtr exc = default;
       IntPtr* ptr = null;
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_get_Nullable_1_WorldInstance_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_get_Nullable_1_WorldInstance_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Absent world instance yields a nullable without a value; check HasValue before reading it.
       return new Il2CppSystem.Nullable<Il2Cppfbs.world.WorldInstance>(intPtr2);

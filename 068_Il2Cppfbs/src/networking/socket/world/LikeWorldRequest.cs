@@ -24,7 +24,7 @@ namespace Il2Cppfbs.networking.socket.world
 			IntPtr intPtr = IntPtr.Zero;
 			// Static call, so the instance argument is IntPtr.Zero. A native exception is reported
 			// through intPtr instead of being thrown.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LikeWorldRequest.NativeMethodInfoPtr_EndLikeWorldRequest_Public_Static_Offset_1_LikeWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LikeWorldRequest.NativeMethodInfoPtr_EndLikeWorldRequest_Public_Static_Offset_1_LikeWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Checked first, because intPtr2 carries no usable result once the native call has
 			// thrown.
 			if (intPtr != IntPtr.Zero)

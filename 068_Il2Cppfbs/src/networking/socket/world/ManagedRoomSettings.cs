@@ -25,7 +25,7 @@ namespace Il2Cppfbs.networking.socket.world
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 			IntPtr intPtr = IntPtr.Zero;
 			// Static call with no instance pointer. A native exception comes back through intPtr.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ManagedRoomSettings.NativeMethodInfoPtr_CreateDesignerIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ManagedRoomSettings.NativeMethodInfoPtr_CreateDesignerIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Rethrown before the unbox, since intPtr2 does not hold a boxed VectorOffset when the
 			// call failed.
 			if (intPtr != IntPtr.Zero)
@@ -44,7 +44,7 @@ namespace Il2Cppfbs.networking.socket.world
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ManagedRoomSettings.NativeMethodInfoPtr_EndManagedRoomSettings_Public_Static_Offset_1_ManagedRoomSettings_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ManagedRoomSettings.NativeMethodInfoPtr_EndManagedRoomSettings_Public_Static_Offset_1_ManagedRoomSettings_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			if (intPtr != IntPtr.Zero)
 			{
 				throw new Il2CppException(intPtr);

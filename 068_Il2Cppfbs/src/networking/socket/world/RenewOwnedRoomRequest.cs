@@ -23,7 +23,7 @@ namespace Il2Cppfbs.networking.socket.world
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			IntPtr intPtr = IntPtr.Zero;
 			// No instance pointer for a static call. A native exception is returned in intPtr.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RenewOwnedRoomRequest.NativeMethodInfoPtr_EndRenewOwnedRoomRequest_Public_Static_Offset_1_RenewOwnedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RenewOwnedRoomRequest.NativeMethodInfoPtr_EndRenewOwnedRoomRequest_Public_Static_Offset_1_RenewOwnedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Must run before intPtr2 is used, because it has no valid result after a native
 			// exception.
 			if (intPtr != IntPtr.Zero)

@@ -25,7 +25,7 @@ namespace Il2Cppfbs.networking.socket.world
 	            // This is an instance method on a value type, so the runtime takes the unboxed
 	            // data address as this. The argument list is null because the getter takes no
 	            // parameters.
-	            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RenewOwnedRoomResponse.NativeMethodInfoPtr_get_WorldInfo_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+	            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RenewOwnedRoomResponse.NativeMethodInfoPtr_get_WorldInfo_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 	            // Native exceptions are rethrown here before the result pointer is wrapped.
 	            if (intPtr != IntPtr.Zero)
 	            {

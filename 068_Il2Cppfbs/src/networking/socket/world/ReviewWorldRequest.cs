@@ -26,7 +26,7 @@ public sealed class ReviewWorldRequest : Il2CppSystem.ValueType
 		IntPtr* parms = stackalloc IntPtr[1];
 		*parms = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the instance argument is IntPtr.Zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReviewWorldRequest.NativeMethodInfoPtr_EndReviewWorldRequest_Public_Static_Offset_1_ReviewWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)parms, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReviewWorldRequest.NativeMethodInfoPtr_EndReviewWorldRequest_Public_Static_Offset_1_ReviewWorldRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)parms, out exc);
 		// Turns a native exception into a managed throw before the result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<ReviewWorldRequest>(result);

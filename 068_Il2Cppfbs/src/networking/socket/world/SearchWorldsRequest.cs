@@ -17,7 +17,7 @@ public sealed class SearchWorldsRequest : Il2CppSystem.ValueType
 		IntPtr* parms = stackalloc IntPtr[1];
 		*parms = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native call, hence no instance pointer.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsRequest.NativeMethodInfoPtr_EndSearchWorldsRequest_Public_Static_Offset_1_SearchWorldsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)parms, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsRequest.NativeMethodInfoPtr_EndSearchWorldsRequest_Public_Static_Offset_1_SearchWorldsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<SearchWorldsRequest>(result);
 	}

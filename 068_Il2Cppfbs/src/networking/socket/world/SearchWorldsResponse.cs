@@ -23,7 +23,7 @@ public sealed class SearchWorldsResponse : Il2CppSystem.ValueType
 			IntPtr* parms = null;
 			// Instance methods of a value type take the unboxed data pointer as the instance, not
 			// the boxed object.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsResponse.NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsResponse.NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed int; unboxing reads its value.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -41,7 +41,7 @@ public sealed class SearchWorldsResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* parms = null;
 			// Passes the unboxed value as the instance, as required for value-type methods.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsResponse.NativeMethodInfoPtr_get_SuggestedTagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsResponse.NativeMethodInfoPtr_get_SuggestedTagsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -58,7 +58,7 @@ public sealed class SearchWorldsResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* parms = null;
 			// Same unboxed-instance convention as the other getters.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is a boxed Boolean; reading it as bool depends on that layout.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -76,7 +76,7 @@ public sealed class SearchWorldsResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* parms = null;
 			// Unboxed instance pointer, as for the other getters.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsResponse.NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SearchWorldsResponse.NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}

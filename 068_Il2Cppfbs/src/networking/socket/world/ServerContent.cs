@@ -122,7 +122,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		obj[0] = IL2CPP.Il2CppObjectBaseToPtr(_bb);
 		// The method is static, so no instance pointer is passed. The runtime writes any thrown
 		// native exception into ptr rather than throwing it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)obj, out ptr);
 		// Has to run before intPtr is used, because when a native exception was raised the
 		// returned pointer is not a valid result.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -142,7 +142,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		// Instance data of a value type is passed as a pointer to the unboxed fields, not the box.
 		// This argument goes through the NotNull conversion, while the buffer argument does not.
 		ptr2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new ServerContent(intPtr);
 	}
@@ -163,7 +163,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 			IntPtr ptr = default(IntPtr);
 			// Instance methods of a value type receive the unboxed data pointer as this, so the
 			// box itself is never passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The enum comes back boxed. It is unboxed and read directly as AnyServerContent, so
 			// the managed enum has to keep the native underlying size.
@@ -183,7 +183,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 		IntPtr ptr = default(IntPtr);
 		// The handle is taken from a static field of a class that is generic over TTable. The
 		// lookup therefore runs once per type argument, on first use, not once per call.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The result is a boxed Nullable. An empty union comes back as a Nullable without a value,
 		// not as an exception.
@@ -200,7 +200,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConnectWorldResponse_Public_ConnectWorldResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConnectWorldResponse_Public_ConnectWorldResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The wrapper keeps the box pointer returned by native code. The table it describes still
 		// reads from the same ByteBuffer as this struct.
@@ -213,7 +213,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldProfileResponse_Public_GetWorldProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldProfileResponse_Public_GetWorldProfileResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetWorldProfileResponse(intPtr);
 	}
@@ -224,7 +224,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchWorldsResponse_Public_SearchWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchWorldsResponse_Public_SearchWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new SearchWorldsResponse(intPtr);
 	}
@@ -235,7 +235,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFeaturedWorldsResponse_Public_GetFeaturedWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFeaturedWorldsResponse_Public_GetFeaturedWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetFeaturedWorldsResponse(intPtr);
 	}
@@ -246,7 +246,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFollowedWorldsResponse_Public_GetFollowedWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFollowedWorldsResponse_Public_GetFollowedWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetFollowedWorldsResponse(intPtr);
 	}
@@ -257,7 +257,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldFollowersResponse_Public_GetWorldFollowersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldFollowersResponse_Public_GetWorldFollowersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetWorldFollowersResponse(intPtr);
 	}
@@ -268,7 +268,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFollowWorldResponse_Public_FollowWorldResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFollowWorldResponse_Public_FollowWorldResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new FollowWorldResponse(intPtr);
 	}
@@ -279,7 +279,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLikeWorldResponse_Public_LikeWorldResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsLikeWorldResponse_Public_LikeWorldResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new LikeWorldResponse(intPtr);
 	}
@@ -290,7 +290,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsReviewWorldResponse_Public_ReviewWorldResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsReviewWorldResponse_Public_ReviewWorldResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new ReviewWorldResponse(intPtr);
 	}
@@ -301,7 +301,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsEditWorldReviewResponse_Public_EditWorldReviewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsEditWorldReviewResponse_Public_EditWorldReviewResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new EditWorldReviewResponse(intPtr);
 	}
@@ -312,7 +312,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldReviewsResponse_Public_GetWorldReviewsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldReviewsResponse_Public_GetWorldReviewsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetWorldReviewsResponse(intPtr);
 	}
@@ -323,7 +323,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldReleaseNotesResponse_Public_GetWorldReleaseNotesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldReleaseNotesResponse_Public_GetWorldReleaseNotesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetWorldReleaseNotesResponse(intPtr);
 	}
@@ -334,7 +334,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFollowedWorldsResponseV2_Public_GetFollowedWorldsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetFollowedWorldsResponseV2_Public_GetFollowedWorldsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetFollowedWorldsResponseV2(intPtr);
 	}
@@ -345,7 +345,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateOwnedRoomResponse_Public_CreateOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCreateOwnedRoomResponse_Public_CreateOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new CreateOwnedRoomResponse(intPtr);
 	}
@@ -356,7 +356,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateOwnedRoomResponse_Public_UpdateOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUpdateOwnedRoomResponse_Public_UpdateOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new UpdateOwnedRoomResponse(intPtr);
 	}
@@ -367,7 +367,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRenewOwnedRoomResponse_Public_RenewOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRenewOwnedRoomResponse_Public_RenewOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new RenewOwnedRoomResponse(intPtr);
 	}
@@ -378,7 +378,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCancelOwnedRoomResponse_Public_CancelOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsCancelOwnedRoomResponse_Public_CancelOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new CancelOwnedRoomResponse(intPtr);
 	}
@@ -389,7 +389,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteOwnedRoomResponse_Public_DeleteOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeleteOwnedRoomResponse_Public_DeleteOwnedRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new DeleteOwnedRoomResponse(intPtr);
 	}
@@ -400,7 +400,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBanUserResponse_Public_BanUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBanUserResponse_Public_BanUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new BanUserResponse(intPtr);
 	}
@@ -411,7 +411,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUnbanUserResponse_Public_UnbanUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsUnbanUserResponse_Public_UnbanUserResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new UnbanUserResponse(intPtr);
 	}
@@ -422,7 +422,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetBannedUsersResponse_Public_GetBannedUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetBannedUsersResponse_Public_GetBannedUsersResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetBannedUsersResponse(intPtr);
 	}
@@ -433,7 +433,7 @@ public sealed class ServerContent : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldsResponse_Public_GetWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetWorldsResponse_Public_GetWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new GetWorldsResponse(intPtr);
 	}

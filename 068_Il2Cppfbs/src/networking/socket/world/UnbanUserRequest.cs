@@ -79,7 +79,7 @@ public sealed class UnbanUserRequest : Il2CppSystem.ValueType
         // invoke below.
         var __args = stackalloc nint[1];
         __args[0] = builderPtr;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUnbanUserRequest_Public_Static_Offset_1_UnbanUserRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUnbanUserRequest_Public_Static_Offset_1_UnbanUserRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
         // A native exception is reported through the out pointer and rethrown here as a managed
         // exception before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -107,7 +107,7 @@ public sealed class UpdateOwnedRoomRequest : Il2CppSystem.ValueType
         __args[1] = (nint)IL2CPP.il2cpp_object_unbox(accessOffsetPtr);
         // Static method, so the instance argument is zero; the result is discarded because the
         // native method returns void.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAccess_Public_Static_Void_FlatBufferBuilder_Offset_1_OwnedRoomAccess_0, IntPtr.Zero, (void**)__args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAccess_Public_Static_Void_FlatBufferBuilder_Offset_1_OwnedRoomAccess_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -127,7 +127,7 @@ public sealed class UpdateOwnedRoomRequest : Il2CppSystem.ValueType
         // Passes a pointer to the unboxed offset value, as the native invoke requires for
         // value-type arguments.
         __args[1] = (nint)IL2CPP.il2cpp_object_unbox(managedRoomSettingsOffsetPtr);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddManagedRoomSettings_Public_Static_Void_FlatBufferBuilder_Offset_1_ManagedRoomSettings_0, IntPtr.Zero, (void**)__args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddManagedRoomSettings_Public_Static_Void_FlatBufferBuilder_Offset_1_ManagedRoomSettings_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -143,7 +143,7 @@ public sealed class UpdateOwnedRoomRequest : Il2CppSystem.ValueType
         var builderPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         var __args = stackalloc nint[1];
         __args[0] = builderPtr;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateOwnedRoomRequest_Public_Static_Offset_1_UpdateOwnedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateOwnedRoomRequest_Public_Static_Offset_1_UpdateOwnedRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The returned pointer is a boxed offset, wrapped as is without unboxing.
         return new Il2CppGoogle.FlatBuffers.Offset<UpdateOwnedRoomRequest>(__result);

@@ -34,7 +34,7 @@ public sealed class UpdateOwnedRoomResponse : Il2CppSystem.ValueType
             var __args = (void**)null;
             // An instance method on a value type takes the unboxed data pointer as its instance
             // argument, not the box.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldInfo_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldInfo_Public_get_Nullable_1_WorldInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The result is a boxed Nullable; callers must check HasValue, since the world details
             // may be missing from the message.

@@ -69,7 +69,7 @@ public sealed class DonateRequest : Il2CppSystem.ValueType
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDonateRequest_Public_Static_Offset_1_DonateRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDonateRequest_Public_Static_Offset_1_DonateRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 		// A native failure is raised here before any offset is returned.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new Offset<DonateRequest>(result);

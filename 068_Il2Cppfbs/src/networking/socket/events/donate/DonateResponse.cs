@@ -67,7 +67,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IntPtr* param = null;
 			// Native instance methods on value types expect a pointer to the unboxed data, not the
 			// box, hence the unbox of this.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			// Must run before the result is read; on a native exception the returned pointer is
 			// not a valid boxed int.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -89,7 +89,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TicketsWon_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TicketsWon_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -108,7 +108,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tickets_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tickets_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -127,7 +127,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RanksAdvanced_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RanksAdvanced_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -142,7 +142,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -163,7 +163,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IntPtr* param = null;
 			// Result is kept as a raw pointer, not unboxed, because the Nullable wrapper takes
 			// ownership of the boxed struct.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.events.donate.DonateOrder>(value);
 		}
@@ -181,7 +181,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.events.EventWallet>(value);
 		}
@@ -200,7 +200,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.avatar.Avatar>(value);
 		}
@@ -215,7 +215,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusBotNextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusBotNextOrder_Public_get_Nullable_1_DonateOrder_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.events.donate.DonateOrder>(value);
 		}
@@ -230,7 +230,7 @@ public sealed class DonateResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextBot_Public_get_Nullable_1_Avatar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.avatar.Avatar>(value);
 		}

@@ -46,7 +46,7 @@ public sealed class ScavengeRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)(object)builder);
 		// Static method, so the instance pointer is zero.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndScavengeRequest_Public_Static_Offset_1_ScavengeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndScavengeRequest_Public_Static_Offset_1_ScavengeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The offset is kept as a boxed value; it stays valid only for the builder that produced
 		// it.

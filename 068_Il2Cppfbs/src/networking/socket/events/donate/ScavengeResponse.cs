@@ -51,7 +51,7 @@ namespace Il2Cppfbs.networking.socket.events.donate
                 IntPtr* args = stackalloc IntPtr[0];
                 // The receiver is unboxed because the native getter runs on a struct and expects a
                 // pointer to its data, not to the box.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
                 // A native exception is rethrown here as a managed one before the return value is
                 // read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,7 +69,7 @@ namespace Il2Cppfbs.networking.socket.events.donate
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* args = stackalloc IntPtr[0];
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned pointer is wrapped as is; whether the wallet is present is read
                 // from the Nullable, not from this call.

@@ -50,7 +50,7 @@ namespace Il2Cppfbs.networking.socket.events.ootd
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A static method, so the instance pointer is zero.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCheckOOTDRequest_Public_Static_Offset_1_CheckOOTDRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCheckOOTDRequest_Public_Static_Offset_1_CheckOOTDRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned offset is wrapped without unboxing, as a managed Offset handle.
             return new Il2CppGoogle.FlatBuffers.Offset<CheckOOTDRequest>(result);

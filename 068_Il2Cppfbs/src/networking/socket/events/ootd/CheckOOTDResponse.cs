@@ -42,7 +42,7 @@ namespace Il2Cppfbs.networking.socket.events.ootd
                 IntPtr exception = default;
                 IntPtr** args = null;
                 // The struct is unboxed so the native getter receives the raw value address.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads the bool from the boxed result after any native exception has been
                 // rethrown.

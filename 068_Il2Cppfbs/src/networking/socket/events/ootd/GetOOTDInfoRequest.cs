@@ -48,7 +48,7 @@ public sealed class GetOOTDInfoRequest : Il2CppSystem.ValueType
 		// instance pointer is passed.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetOOTDInfoRequest_Public_Static_Offset_1_GetOOTDInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetOOTDInfoRequest_Public_Static_Offset_1_GetOOTDInfoRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// This must run before the result is wrapped: a native exception leaves the returned
 		// pointer undefined, so wrapping it first would hand back a bad offset.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

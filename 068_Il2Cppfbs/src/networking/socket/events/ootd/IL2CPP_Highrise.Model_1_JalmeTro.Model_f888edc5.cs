@@ -89,7 +89,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			// Instance methods on a value type take a pointer to the unboxed data as "this", which
 			// is why the object is unboxed here. The null argument array is passed because the
 			// getter takes no parameters.
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hashtag_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Hashtag_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			// A native exception comes back through ex and is rethrown as a managed one here, so a
 			// failed call never reaches the conversion below.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -112,7 +112,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The int result arrives boxed, so it is unboxed and read in place. The value is a
 			// count of entries and can be zero when the list is absent.
@@ -132,7 +132,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmoteIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmoteIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -150,7 +150,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ForcedItemIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ForcedItemIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -168,7 +168,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ForcedEmoteIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ForcedEmoteIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -186,7 +186,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Caption_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Caption_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -204,7 +204,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InheritedTypesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InheritedTypesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -222,7 +222,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StarterIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StarterIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -240,7 +240,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -258,7 +258,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VersionHash_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VersionHash_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -276,7 +276,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -294,7 +294,7 @@ public sealed class GetOOTDInfoResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default;
 			Il2CppMethodInfo* methodInfo = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, ref ex);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)methodInfo, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}

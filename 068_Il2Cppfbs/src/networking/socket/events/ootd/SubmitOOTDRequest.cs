@@ -93,7 +93,7 @@ public sealed class SubmitOOTDRequest : Il2CppSystem.ValueType
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(clothesOffset));
 		// The method is static, so the instance pointer is zero. It must be called between the
 		// builder's table start and EndSubmitOOTDRequest.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddClothes_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddClothes_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothingEntityList_0, IntPtr.Zero, (void**)args, out exception);
 		// Rethrows a native exception as a managed one, so a failed add is never silent.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -108,7 +108,7 @@ public sealed class SubmitOOTDRequest : Il2CppSystem.ValueType
 		// Same unboxed passing as for clothes. The colour offset must already be built in the same
 		// builder.
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(backgroundColorOffset));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackgroundColor_Public_Static_Void_FlatBufferBuilder_Offset_1_Color_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackgroundColor_Public_Static_Void_FlatBufferBuilder_Offset_1_Color_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -119,7 +119,7 @@ public sealed class SubmitOOTDRequest : Il2CppSystem.ValueType
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSubmitOOTDRequest_Public_Static_Offset_1_SubmitOOTDRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSubmitOOTDRequest_Public_Static_Offset_1_SubmitOOTDRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned pointer is the boxed Offset struct, wrapped as is.
 		return new Offset<SubmitOOTDRequest>(result);

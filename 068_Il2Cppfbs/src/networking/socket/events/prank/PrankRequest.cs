@@ -48,7 +48,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
             var ptrArray = stackalloc IntPtr[1];
             ptrArray[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Zero instance pointer because the native method is static.
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPrankRequest_Public_Static_Offset_1_PrankRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPrankRequest_Public_Static_Offset_1_PrankRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptrArray, out exc);
             // Checked before the return pointer is wrapped, so a failed native call never returns
             // an offset.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -74,7 +74,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 // The instance is unboxed because the native getter is a struct method that
                 // expects the address of the raw value, not the boxed object. The getter takes no
                 // arguments, so args stays null.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 // A native exception arrives through the out pointer and is rethrown here as a
                 // managed exception, so the result below is never read after a failure.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -97,7 +97,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -115,7 +115,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StageIx_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StageIx_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -133,7 +133,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TicketsWon_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TicketsWon_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(long*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -151,7 +151,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tickets_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tickets_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(long*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -170,7 +170,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RanksAdvanced_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RanksAdvanced_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -185,7 +185,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -203,7 +203,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextPrankChance_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextPrankChance_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -221,7 +221,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentStreak_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentStreak_Public_get_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -239,7 +239,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentStreakBonus_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentStreakBonus_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -258,7 +258,7 @@ namespace Il2Cppfbs.networking.socket.events.prank
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed Nullable pointer is wrapped as it is rather than unboxed, because
                 // Nullable is itself a managed wrapper over the native value.

@@ -46,7 +46,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             // One argument: the builder's native pointer, zero if the builder is null.
             IntPtr* ptr2 = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
             // Static native method, so no instance pointer is passed.
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetContestantsRequest_Public_Static_Offset_1_GetContestantsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetContestantsRequest_Public_Static_Offset_1_GetContestantsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, out ptr);
             // Raise before wrapping the result so a failed call never yields an offset.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new Offset<GetContestantsRequest>(ptr3);

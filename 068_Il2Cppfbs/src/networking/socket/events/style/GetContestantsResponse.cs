@@ -28,7 +28,7 @@ namespace Il2Cppfbs.networking.socket.events.style
                 IntPtr* ptr2 = null;
                 // Instance calls on a value type need the unboxed data pointer, not the box
                 // itself, as the this argument.
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantA_Public_get_Nullable_1_StyleContestant_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantA_Public_get_Nullable_1_StyleContestant_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
                 // A native exception surfaces here, before the result is wrapped.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Wraps the returned native pointer; check HasValue before reading the contestant.
@@ -47,7 +47,7 @@ namespace Il2Cppfbs.networking.socket.events.style
                 IntPtr ptr = default;
                 IntPtr* ptr2 = null;
                 // Same unboxed-instance call as ContestantA, through the ContestantB accessor.
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantB_Public_get_Nullable_1_StyleContestant_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref ptr);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantB_Public_get_Nullable_1_StyleContestant_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new Il2CppSystem.Nullable<StyleContestant>(ptr3);
             }

@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             // Single argument slot for the builder's native pointer.
             IntPtr* ptr2 = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
             // Static call, so the instance pointer is zero.
-            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndIncrementEntryLuckyTokenBoostRequest_Public_Static_Offset_1_IncrementEntryLuckyTokenBoostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndIncrementEntryLuckyTokenBoostRequest_Public_Static_Offset_1_IncrementEntryLuckyTokenBoostRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr2, out ptr);
             // Raise before wrapping so a failed End produces no offset.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new Offset<IncrementEntryLuckyTokenBoostRequest>(ptr3);

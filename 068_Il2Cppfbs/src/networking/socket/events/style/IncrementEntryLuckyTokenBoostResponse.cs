@@ -74,7 +74,7 @@ namespace Il2Cppfbs.networking.socket.events.style
                 global::System.IntPtr* ptr = null;
                 // Value-type instance methods take the unboxed data pointer as "this"; passing the
                 // boxed object would shift every field read by the header size.
-                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementEntryLuckyTokenBoostResponse.NativeMethodInfoPtr_get_Ltb_Public_get_Nullable_1_LuckyTokenBoost_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, ref intPtr);
+                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementEntryLuckyTokenBoostResponse.NativeMethodInfoPtr_get_Ltb_Public_get_Nullable_1_LuckyTokenBoost_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out intPtr);
                 // Rethrows any native exception as a managed one; without it a failed call would
                 // return a meaningless pointer.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -93,7 +93,7 @@ namespace Il2Cppfbs.networking.socket.events.style
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr intPtr = default(global::System.IntPtr);
                 global::System.IntPtr* ptr = null;
-                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementEntryLuckyTokenBoostResponse.NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, ref intPtr);
+                global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IncrementEntryLuckyTokenBoostResponse.NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.events.EventWallet>(ptr2);
             }

@@ -64,7 +64,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) builder);
 
             // A zero instance pointer marks a static call.
-            global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(JudgeContestantsRequest.NativeMethodInfoPtr_EndJudgeContestantsRequest_Public_Static_Offset_1_JudgeContestantsRequest_FlatBufferBuilder_0, (global::System.IntPtr) 0, (void**) ptr, ref intPtr);
+            global::System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(JudgeContestantsRequest.NativeMethodInfoPtr_EndJudgeContestantsRequest_Public_Static_Offset_1_JudgeContestantsRequest_FlatBufferBuilder_0, (global::System.IntPtr) 0, (void**) ptr, out intPtr);
 
             // Any native failure, such as ending without a started table, surfaces here as a
             // managed exception.

@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.events.style
                 // The native getter is an instance method on a value type, so it takes a pointer
                 // to the unboxed data, not the object header. The argument list is null because
                 // the getter takes no parameters.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventWallet_Public_get_Nullable_1_EventWallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 // Turns a native exception into a managed throw. It has to run before ret is used,
                 // because ret is not meaningful when the call failed.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantA_Public_get_Nullable_1_StyleContestant_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantA_Public_get_Nullable_1_StyleContestant_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Contestant A may be absent in the buffer. Check HasValue as with the wallet.
                 return new Il2CppSystem.Nullable<Il2Cppfbs.events.style.StyleContestant>(ret);
@@ -85,7 +85,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantB_Public_get_Nullable_1_StyleContestant_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantB_Public_get_Nullable_1_StyleContestant_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Contestant B may be absent, independently of A.
                 return new Il2CppSystem.Nullable<Il2Cppfbs.events.style.StyleContestant>(ret);
@@ -104,7 +104,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantAIsWinner_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContestantAIsWinner_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns primitives boxed. Unbox, then read exactly one bool. The
                 // pointer type must match the native return type, or neighbouring bytes are read.
@@ -119,7 +119,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousUsernameA_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousUsernameA_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Copies the native string into a managed string. Each call decodes and allocates
                 // again, so store the result when reading it in a loop.
@@ -135,7 +135,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousPctA_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousPctA_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Read as a 32-bit int to match the native Int32 return. Each access calls into
                 // the runtime again.
@@ -151,7 +151,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousUsernameB_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousUsernameB_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -165,7 +165,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousPctB_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousPctB_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same layout as PreviousPctA, but for side B.
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
@@ -184,7 +184,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TicketsWon_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TicketsWon_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Read as long. Reading int here would drop the high half.
                 return *(long*) IL2CPP.il2cpp_object_unbox(ret);
@@ -203,7 +203,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tickets_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tickets_Public_get_Int64_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(long*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -217,7 +217,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RanksAdvanced_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RanksAdvanced_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Rank steps gained by this result. Rank below holds the resulting rank.
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
@@ -232,7 +232,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rank_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -246,7 +246,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Combo_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Combo_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -264,7 +264,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionRewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -282,7 +282,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentBaseTickets_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentBaseTickets_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Read as uint to match the native UInt32 return.
                 return *(uint*) IL2CPP.il2cpp_object_unbox(ret);

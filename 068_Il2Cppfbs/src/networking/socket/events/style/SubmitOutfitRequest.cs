@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             ptrArray[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             ptrArray[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // Static method, so the instance pointer passed is zero.
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOutfitVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_ClothingEntity_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOutfitVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_ClothingEntity_0, IntPtr.Zero, (void**)ptrArray, out exc);
             // Rethrows a native failure as a managed exception before the returned pointer is
             // touched, since that pointer is not usable after a throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.networking.socket.events.style
             System.IntPtr exc = default;
             var ptrArray = stackalloc IntPtr[1];
             ptrArray[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSubmitOutfitRequest_Public_Static_Offset_1_SubmitOutfitRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSubmitOutfitRequest_Public_Static_Offset_1_SubmitOutfitRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptrArray, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unlike the vector call, the boxed return pointer itself is wrapped rather than
             // unboxed and copied.

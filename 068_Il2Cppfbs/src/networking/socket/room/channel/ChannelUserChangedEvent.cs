@@ -26,7 +26,7 @@ public sealed class ChannelUserChangedEvent : Il2CppSystem.ValueType
 			IntPtr ptr = default(IntPtr);
 			void** intPtr = default(void**);
 			// The struct is unboxed so the native getter reads this value's own table.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChannelUserChangedEvent.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_ChannelUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChannelUserChangedEvent.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_ChannelUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The boxed native Nullable result is wrapped directly. Callers must check HasValue,
 			// because the user field may be absent from the buffer.

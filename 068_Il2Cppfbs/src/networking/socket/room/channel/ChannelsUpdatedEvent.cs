@@ -32,7 +32,7 @@ public sealed class ChannelsUpdatedEvent : Il2CppSystem.ValueType
 			void** intPtr = default(void**);
 			// The struct is unboxed so the native getter runs against the value's own fields, not
 			// the box header.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChannelsUpdatedEvent.NativeMethodInfoPtr_get_ChannelsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChannelsUpdatedEvent.NativeMethodInfoPtr_get_ChannelsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native result comes back boxed; unboxing and dereferencing yields the raw int
 			// count.

@@ -41,7 +41,7 @@ public sealed class GetChannelAllowedUsersRequest : Il2CppSystem.ValueType
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// IntPtr.Zero is passed as the instance because the method is static.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetChannelAllowedUsersRequest.NativeMethodInfoPtr_EndGetChannelAllowedUsersRequest_Public_Static_Offset_1_GetChannelAllowedUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetChannelAllowedUsersRequest.NativeMethodInfoPtr_EndGetChannelAllowedUsersRequest_Public_Static_Offset_1_GetChannelAllowedUsersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// Wraps the boxed Offset that the native method returns.
 		return new Il2CppGoogle.FlatBuffers.Offset<GetChannelAllowedUsersRequest>(intPtr);

@@ -31,7 +31,7 @@ public sealed class GetChannelAllowedUsersResponse : Il2CppSystem.ValueType
 			IntPtr ptr = default(IntPtr);
 			void** intPtr = default(void**);
 			// Unboxing passes the struct data, not the box header, as the native this-pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetChannelAllowedUsersResponse.NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetChannelAllowedUsersResponse.NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Reads the boxed int count. Zero means an empty page, which may still come with
 			// HasMore set to true.
@@ -48,7 +48,7 @@ public sealed class GetChannelAllowedUsersResponse : Il2CppSystem.ValueType
 			IntPtr ptr = default(IntPtr);
 			void** intPtr = default(void**);
 			// The struct is unboxed for the same reason as in UsersLength.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetChannelAllowedUsersResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, ref ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetChannelAllowedUsersResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Reads the boxed native bool. A caller that pages through results should keep
 			// requesting until this is false.

@@ -42,7 +42,7 @@ public sealed class JoinChannelRequest : Il2CppSystem.ValueType
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the instance pointer is IntPtr.Zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JoinChannelRequest.NativeMethodInfoPtr_EndJoinChannelRequest_Public_Static_Offset_1_JoinChannelRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JoinChannelRequest.NativeMethodInfoPtr_EndJoinChannelRequest_Public_Static_Offset_1_JoinChannelRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// Wraps the boxed Offset result from the native call.
 		return new Il2CppGoogle.FlatBuffers.Offset<JoinChannelRequest>(intPtr);

@@ -21,7 +21,7 @@ namespace Il2Cppfbs.networking.socket.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___0 = (IntPtr*)null;
                 var ___1_ex = default(IntPtr);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_ChannelUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___0, ref ___1_ex);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_Nullable_1_ChannelUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___0, out ___1_ex);
                 Il2CppException.RaiseExceptionIfNecessary(___1_ex);
                 return new Il2CppSystem.Nullable<ChannelUser>(__result);
             }
@@ -36,7 +36,7 @@ namespace Il2Cppfbs.networking.socket.room.channel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___0 = (IntPtr*)null;
                 var ___1_ex = default(IntPtr);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___0, ref ___1_ex);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceToken_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___0, out ___1_ex);
                 Il2CppException.RaiseExceptionIfNecessary(___1_ex);
                 return IL2CPP.Il2CppStringToManaged(__result);
             }

@@ -19,7 +19,7 @@ namespace Il2Cppfbs.networking.socket.room.channel
             ___0[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             ___0[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
             var ___1_ex = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInvitedUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)___0, ref ___1_ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInvitedUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)___0, out ___1_ex);
             Il2CppException.RaiseExceptionIfNecessary(___1_ex);
             return *(VectorOffset*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -32,7 +32,7 @@ namespace Il2Cppfbs.networking.socket.room.channel
             ___0[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             ___0[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
             var ___1_ex = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRemovedUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)___0, ref ___1_ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRemovedUserIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)___0, out ___1_ex);
             Il2CppException.RaiseExceptionIfNecessary(___1_ex);
             return *(VectorOffset*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -44,7 +44,7 @@ namespace Il2Cppfbs.networking.socket.room.channel
             IntPtr* ___0 = stackalloc IntPtr[1];
             ___0[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             var ___1_ex = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateChannelRequest_Public_Static_Offset_1_UpdateChannelRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)___0, ref ___1_ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUpdateChannelRequest_Public_Static_Offset_1_UpdateChannelRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)___0, out ___1_ex);
             Il2CppException.RaiseExceptionIfNecessary(___1_ex);
             return new Offset<UpdateChannelRequest>(__result);
         }

@@ -72,7 +72,7 @@ public sealed unsafe class UpdateChannelUserRequest : Il2CppSystem.ValueType
         void* intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)isSpeakerOffset));
         *(nint*)((byte*)ptr + num * (nint)(uint)sizeof(nint)) = (nint)intPtr;
         // The instance argument is IntPtr.Zero because the target method is static.
-        IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserRequest.NativeMethodInfoPtr_AddIsSpeaker_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableBool_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserRequest.NativeMethodInfoPtr_AddIsSpeaker_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableBool_0, IntPtr.Zero, (void**)ptr, out exc);
         // A native exception is reported through exc and turned into a managed throw here; without
         // this check a failed add would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,7 +88,7 @@ public sealed unsafe class UpdateChannelUserRequest : Il2CppSystem.ValueType
         nint num = 1;
         void* intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)isMutedOffset));
         *(nint*)((byte*)ptr + num * (nint)(uint)sizeof(nint)) = (nint)intPtr;
-        IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserRequest.NativeMethodInfoPtr_AddIsMuted_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableBool_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserRequest.NativeMethodInfoPtr_AddIsMuted_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableBool_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -102,7 +102,7 @@ public sealed unsafe class UpdateChannelUserRequest : Il2CppSystem.ValueType
         nint num = 1;
         void* intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)isDeafenedOffset));
         *(nint*)((byte*)ptr + num * (nint)(uint)sizeof(nint)) = (nint)intPtr;
-        IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserRequest.NativeMethodInfoPtr_AddIsDeafened_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableBool_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserRequest.NativeMethodInfoPtr_AddIsDeafened_Public_Static_Void_FlatBufferBuilder_Offset_1_NullableBool_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -115,7 +115,7 @@ public sealed unsafe class UpdateChannelUserRequest : Il2CppSystem.ValueType
         // isMuted and isDeafened fields must already have been added to the same builder.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserRequest.NativeMethodInfoPtr_EndUpdateChannelUserRequest_Public_Static_Offset_1_UpdateChannelUserRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserRequest.NativeMethodInfoPtr_EndUpdateChannelUserRequest_Public_Static_Offset_1_UpdateChannelUserRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The raw return pointer is wrapped as-is; it is the boxed Offset that the native End call
         // returns.

@@ -44,7 +44,7 @@ public sealed unsafe class UpdateChannelUserResponse : Il2CppSystem.ValueType
             void** args = null;
             // Instance getters on a value type receive the unboxed data pointer as "this", not the
             // box itself.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserResponse.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_ChannelUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UpdateChannelUserResponse.NativeMethodInfoPtr_get_User_Public_get_Nullable_1_ChannelUser_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is a boxed Nullable, so when the reply carries no user the value has no
             // content rather than being a null reference.

@@ -50,7 +50,7 @@ public sealed class AnchorHitRequest : global::Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the receiver is IntPtr.Zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAnchorHitRequest_Public_Static_Offset_1_AnchorHitRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAnchorHitRequest_Public_Static_Offset_1_AnchorHitRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is passed straight to the Offset wrapper constructor without being
 		// unboxed here.

@@ -65,7 +65,7 @@ public sealed class CategorySubcategoryMapping : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// Instance methods of a value type expect the unboxed data pointer as their receiver,
 			// so the box is unboxed before invoking.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Category_Public_get_DirectoryRoomCategory_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Category_Public_get_DirectoryRoomCategory_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			// A native exception reported through exc is rethrown here as a managed exception; the
 			// result pointer must not be read when one occurred.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -83,7 +83,7 @@ public sealed class CategorySubcategoryMapping : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubcategoriesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubcategoriesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native length comes back boxed; the int is read straight from its unboxed data.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -63,7 +63,7 @@ public sealed class ChangeRoomPrivilegeRequest : Il2CppSystem.ValueType
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native method, so the receiver is IntPtr.Zero; the builder must already have
 		// started this table and added its fields.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndChangeRoomPrivilegeRequest_Public_Static_Offset_1_ChangeRoomPrivilegeRequest_FlatBufferBuilder_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndChangeRoomPrivilegeRequest_Public_Static_Offset_1_ChangeRoomPrivilegeRequest_FlatBufferBuilder_0, IntPtr.Zero, intPtr, out exc);
 		// Rethrows any native exception before the result is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the returned boxed pointer as a managed Offset for use by the enclosing message.

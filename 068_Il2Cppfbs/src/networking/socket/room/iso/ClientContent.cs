@@ -60,7 +60,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static native call, so no receiver; the builder must be inside this table's build.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClientContent_Public_Static_Offset_1_ClientContent_FlatBufferBuilder_0, IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Offset<ClientContent>(intPtr2);
 	}
@@ -79,7 +79,7 @@ public sealed class ClientContent : Il2CppSystem.ValueType
 		intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
 		// Finishing makes this offset the buffer's root; the native call's return is unused
 		// because the method is void.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishClientContentBuffer_Public_Static_Void_FlatBufferBuilder_Offset_1_ClientContent_0, IntPtr.Zero, intPtr, out exc);
 		// Any native exception surfaces here, after the builder may already have been changed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -44,7 +44,7 @@ public sealed class DeployRoomStructuresRequest : Il2CppSystem.ValueType
         // The array is passed as a reference object, so a null array becomes a null pointer handed
         // to the native call.
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateStructuresVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_FurnitureEntity_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateStructuresVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_FurnitureEntity_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // VectorOffset is read straight from the unboxed result, which only works while its
         // managed layout matches the native struct.
@@ -61,7 +61,7 @@ public sealed class DeployRoomStructuresRequest : Il2CppSystem.ValueType
         // The offset is a value type: it is passed as a pointer to its unboxed data, and a null
         // wrapper throws here before the native call.
         ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(backdropOffset));
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackdrop_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureEntity_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackdrop_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureEntity_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -76,7 +76,7 @@ public sealed class DeployRoomStructuresRequest : Il2CppSystem.ValueType
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeployRoomStructuresRequest_Public_Static_Offset_1_DeployRoomStructuresRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeployRoomStructuresRequest_Public_Static_Offset_1_DeployRoomStructuresRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The offset is wrapped from the returned pointer rather than unboxed as VectorOffset is
         // above, so the two results are held in different ways.

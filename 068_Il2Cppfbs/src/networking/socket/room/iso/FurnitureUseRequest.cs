@@ -29,7 +29,7 @@ public sealed unsafe class FurnitureUseRequest : Il2CppSystem.ValueType {
 		System.IntPtr exception = default;
 		System.IntPtr* arguments = stackalloc System.IntPtr[1];
 		arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFurnitureUseRequest_Public_Static_Offset_1_FurnitureUseRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)arguments, ref exception);
+		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFurnitureUseRequest_Public_Static_Offset_1_FurnitureUseRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new Il2CppGoogle.FlatBuffers.Offset<FurnitureUseRequest>(result);
 	}

@@ -77,7 +77,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 global::System.IntPtr exception = default;
                 global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                    NativeMethodInfoPtr_get_Roll_Public_get_Byte_0, instance, (void**)null, ref exception);
+                    NativeMethodInfoPtr_get_Roll_Public_get_Byte_0, instance, (void**)null, out exception);
                 // Checked before the result is touched: if the call failed, result is not a valid
                 // box.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

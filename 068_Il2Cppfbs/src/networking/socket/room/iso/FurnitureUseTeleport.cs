@@ -78,7 +78,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 global::System.IntPtr exception = default;
                 global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                    NativeMethodInfoPtr_get_DestinationRoomId_Public_get_String_0, instance, (void**)null, ref exception);
+                    NativeMethodInfoPtr_get_DestinationRoomId_Public_get_String_0, instance, (void**)null, out exception);
                 // Any native exception is rethrown here, before the string pointer is converted.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed one, so the caller does not depend on
@@ -108,7 +108,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 global::System.IntPtr exception = default;
                 global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                    NativeMethodInfoPtr_get_DestinationPosition_Public_get_Nullable_1_Vec3_0, instance, (void**)null, ref exception);
+                    NativeMethodInfoPtr_get_DestinationPosition_Public_get_Nullable_1_Vec3_0, instance, (void**)null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed nullable is wrapped as-is. Callers must check that it has a value
                 // before reading the Vec3.
@@ -133,7 +133,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 global::System.IntPtr exception = default;
                 global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                    NativeMethodInfoPtr_get_DestinationTeleporterId_Public_get_String_0, instance, (void**)null, ref exception);
+                    NativeMethodInfoPtr_get_DestinationTeleporterId_Public_get_String_0, instance, (void**)null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converted the same way as the room id, so the result is a managed copy.
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);

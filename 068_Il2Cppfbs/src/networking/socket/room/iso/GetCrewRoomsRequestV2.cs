@@ -86,7 +86,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             global::System.IntPtr exception = default;
             global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_EndGetCrewRoomsRequestV2_Public_Static_Offset_1_GetCrewRoomsRequestV2_FlatBufferBuilder_0,
-                global::System.IntPtr.Zero, (void**)arguments, ref exception);
+                global::System.IntPtr.Zero, (void**)arguments, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned offset refers to a position in that builder's buffer and is only valid
             // with that same builder.

@@ -82,7 +82,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 global::System.IntPtr exception = default;
                 global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                    NativeMethodInfoPtr_get_WorldsLength_Public_get_Int32_0, instance, (void**)null, ref exception);
+                    NativeMethodInfoPtr_get_WorldsLength_Public_get_Int32_0, instance, (void**)null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The int comes back boxed and is read from the unboxed payload, after the
                 // exception check.
@@ -111,7 +111,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 global::System.IntPtr exception = default;
                 global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-                    NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, instance, (void**)null, ref exception);
+                    NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, instance, (void**)null, out exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boolean comes back boxed and is read from its unboxed payload.
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);

@@ -46,7 +46,7 @@ public sealed class GetRoomDirectoryCategoriesRequest : Il2CppSystem.ValueType
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method, so the instance argument is zero.
-        System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryCategoriesRequest.NativeMethodInfoPtr_StartGetRoomDirectoryCategoriesRequest_Public_Static_Void_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+        System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryCategoriesRequest.NativeMethodInfoPtr_StartGetRoomDirectoryCategoriesRequest_Public_Static_Void_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)ptr, out exc);
         // Turns a native exception into a managed throw, so the call never fails silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -62,7 +62,7 @@ public sealed class GetRoomDirectoryCategoriesRequest : Il2CppSystem.ValueType
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryCategoriesRequest.NativeMethodInfoPtr_EndGetRoomDirectoryCategoriesRequest_Public_Static_Offset_1_GetRoomDirectoryCategoriesRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+        System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryCategoriesRequest.NativeMethodInfoPtr_EndGetRoomDirectoryCategoriesRequest_Public_Static_Offset_1_GetRoomDirectoryCategoriesRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native return value is passed to the Offset wrapper as it is.
         Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryCategoriesRequest> result = new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryCategoriesRequest>(ptr2);

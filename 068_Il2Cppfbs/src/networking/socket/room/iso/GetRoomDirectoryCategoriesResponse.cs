@@ -30,7 +30,7 @@ public sealed class GetRoomDirectoryCategoriesResponse : Il2CppSystem.ValueType
             System.IntPtr* ptr = null;
             // Instance methods on a value type need the unboxed data pointer as the instance, not
             // the boxed object.
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryCategoriesResponse.NativeMethodInfoPtr_get_MappingsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryCategoriesResponse.NativeMethodInfoPtr_get_MappingsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The int result comes back boxed and is read straight from the unboxed payload.
             return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);

@@ -61,7 +61,7 @@ public sealed class GetRoomDirectoryRequestV4 : Il2CppSystem.ValueType
         System.IntPtr* ptr = stackalloc System.IntPtr[2];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(System.IntPtr*)((nuint)(nint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-        System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryRequestV4.NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+        System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryRequestV4.NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, System.IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The VectorOffset comes back boxed and is copied out of the unboxed payload.
         return *(Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -79,7 +79,7 @@ public sealed class GetRoomDirectoryRequestV4 : Il2CppSystem.ValueType
         System.IntPtr* ptr = stackalloc System.IntPtr[2];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(System.IntPtr*)((nuint)(nint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(categoryFilterOffset));
-        System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryRequestV4.NativeMethodInfoPtr_AddCategoryFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_DirectoryRoomFilter_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+        System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryRequestV4.NativeMethodInfoPtr_AddCategoryFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_DirectoryRoomFilter_0, System.IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -94,7 +94,7 @@ public sealed class GetRoomDirectoryRequestV4 : Il2CppSystem.ValueType
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryRequestV4.NativeMethodInfoPtr_EndGetRoomDirectoryRequestV4_Public_Static_Offset_1_GetRoomDirectoryRequestV4_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+        System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetRoomDirectoryRequestV4.NativeMethodInfoPtr_EndGetRoomDirectoryRequestV4_Public_Static_Offset_1_GetRoomDirectoryRequestV4_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native return value is passed to the Offset wrapper unchanged.
         Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryRequestV4> result = new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryRequestV4>(ptr2);

@@ -69,7 +69,7 @@ public sealed class GetRoomDirectoryResponseV4 : Il2CppSystem.ValueType {
             IntPtr* __args = stackalloc IntPtr[0 + 1];
             // The native type is a value type, so its instance methods receive the unboxed field
             // data and not the box itself.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_RoomsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_RoomsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
             // A native exception is rethrown as a managed one before the result is used, so a
             // failed call never reaches the unbox below.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -90,7 +90,7 @@ public sealed class GetRoomDirectoryResponseV4 : Il2CppSystem.ValueType {
         {
             IntPtr __exception = default;
             IntPtr* __args = stackalloc IntPtr[0 + 1];
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_EventBanner_Public_get_Nullable_1_DirectoryRoomBanner_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_EventBanner_Public_get_Nullable_1_DirectoryRoomBanner_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return new Il2CppSystem.Nullable<Il2Cppfbs.room.directory.DirectoryRoomBanner>(__result);
         }
@@ -107,7 +107,7 @@ public sealed class GetRoomDirectoryResponseV4 : Il2CppSystem.ValueType {
             IntPtr __exception = default;
             IntPtr* __args = stackalloc IntPtr[0 + 1];
             // Invoked on the unboxed instance data, the same way as the other length getters.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_PublicRoomsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_PublicRoomsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -122,7 +122,7 @@ public sealed class GetRoomDirectoryResponseV4 : Il2CppSystem.ValueType {
         {
             IntPtr __exception = default;
             IntPtr* __args = stackalloc IntPtr[0 + 1];
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_ContinuePlayingLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_ContinuePlayingLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -137,7 +137,7 @@ public sealed class GetRoomDirectoryResponseV4 : Il2CppSystem.ValueType {
         {
             IntPtr __exception = default;
             IntPtr* __args = stackalloc IntPtr[0 + 1];
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_FriendsRoomsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomDirectoryResponseV4.NativeMethodInfoPtr_get_FriendsRoomsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(__result);
         }

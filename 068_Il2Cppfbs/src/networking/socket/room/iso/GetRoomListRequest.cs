@@ -52,7 +52,7 @@ public sealed class GetRoomListRequest : Il2CppSystem.ValueType {
         // receives null.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The method is static, so no instance pointer is passed.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomListRequest.NativeMethodInfoPtr_EndGetRoomListRequest_Public_Static_Offset_1_GetRoomListRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, ref __exception);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(Il2Cppfbs.networking.socket.room.iso.GetRoomListRequest.NativeMethodInfoPtr_EndGetRoomListRequest_Public_Static_Offset_1_GetRoomListRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Wraps the returned boxed offset. Pass it to the builder's finish step, or store it in a
         // parent table.

@@ -39,7 +39,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                 IntPtr intPtr = default;
                 // The receiver is unboxed because the native getter expects a pointer to the
                 // struct data, not to a boxed object.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetRoomListResponse.NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetRoomListResponse.NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // Native exceptions come back through the out pointer and are rethrown here before
                 // the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -61,7 +61,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetRoomListResponse.NativeMethodInfoPtr_get_TotalRooms_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetRoomListResponse.NativeMethodInfoPtr_get_TotalRooms_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -75,7 +75,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetRoomListResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetRoomListResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boolean result arrives boxed like the int getters and is read the same way.
                 return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));

@@ -66,7 +66,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static native method, so the instance argument is zero.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetRoomTeleportsRequest.NativeMethodInfoPtr_EndGetRoomTeleportsRequest_Public_Static_Offset_1_GetRoomTeleportsRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(GetRoomTeleportsRequest.NativeMethodInfoPtr_EndGetRoomTeleportsRequest_Public_Static_Offset_1_GetRoomTeleportsRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out exc);
             // Rethrows a native failure before the returned value is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Wraps the value returned by the native end call as a typed table offset; it is

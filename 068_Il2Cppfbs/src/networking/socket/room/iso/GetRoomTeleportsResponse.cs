@@ -35,7 +35,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                 IntPtr intPtr = default;
                 // Unboxes the receiver, since the native getter works on struct data rather than a
                 // boxed object.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetRoomTeleportsResponse.NativeMethodInfoPtr_get_TeleportsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetRoomTeleportsResponse.NativeMethodInfoPtr_get_TeleportsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // A native exception is rethrown here, before the boxed result is read.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The count comes back boxed and is copied out as an int.

@@ -44,7 +44,7 @@ public sealed class GetUserRoomsRequest : Il2CppSystem.ValueType
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)builder)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetUserRoomsRequest_Public_Static_Offset_1_GetUserRoomsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetUserRoomsRequest_Public_Static_Offset_1_GetUserRoomsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<GetUserRoomsRequest>(intPtr);
 	}

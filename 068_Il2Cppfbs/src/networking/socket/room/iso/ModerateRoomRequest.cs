@@ -56,7 +56,7 @@ public sealed class ModerateRoomRequest : Il2CppSystem.ValueType
         IntPtr exception = default;
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndModerateRoomRequest_Public_Static_Offset_1_ModerateRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndModerateRoomRequest_Public_Static_Offset_1_ModerateRoomRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
         // A native exception is rethrown here as a managed one, so a failed call never returns a
         // half-built offset.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -50,7 +50,7 @@ public sealed class PickupFurnitureRequest : Il2CppSystem.ValueType
         IntPtr exception = default;
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPickupFurnitureRequest_Public_Static_Offset_1_PickupFurnitureRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPickupFurnitureRequest_Public_Static_Offset_1_PickupFurnitureRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
         // Turns any native exception into a managed one before a result is built from the return
         // value.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -26,7 +26,7 @@ public sealed class PickupFurnitureResponse : Il2CppSystem.ValueType
             IntPtr exception = default;
             // This is an instance method on a value type, so it is passed the unboxed data pointer
             // rather than the boxed object.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FurnitureLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FurnitureLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed and is read directly from its unboxed storage.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);

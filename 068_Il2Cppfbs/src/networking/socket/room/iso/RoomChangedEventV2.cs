@@ -50,7 +50,7 @@ public sealed class RoomChangedEventV2 : Il2CppSystem.ValueType
 			IntPtr num = default;
 			// A value type is passed to the native getter as its unboxed address, so the method
 			// reads this instance's own data in place.
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_ChangedFurnitureLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_ChangedFurnitureLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			// Native exceptions come back through num and are rethrown here as managed exceptions
 			// before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -70,7 +70,7 @@ public sealed class RoomChangedEventV2 : Il2CppSystem.ValueType
 			IntPtr num = default;
 			// The native getter returns a boxed Nullable, which is wrapped as is; whether RoomInfo
 			// exists is left for the caller to test.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_RoomInfo_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_RoomInfo_Public_get_Nullable_1_RoomInfo_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.room.RoomInfo>(intPtr);
 		}
@@ -84,7 +84,7 @@ public sealed class RoomChangedEventV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_CanDesign_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_CanDesign_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The boolean is read as one byte and compared with zero, so any nonzero byte counts
 			// as true.
@@ -100,7 +100,7 @@ public sealed class RoomChangedEventV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_CanModerate_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_CanModerate_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(sbyte*)((int*)IL2CPP.il2cpp_object_unbox(new IntPtr(ptr))) != 0;
 		}
@@ -114,7 +114,7 @@ public sealed class RoomChangedEventV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)((int*)IL2CPP.il2cpp_object_unbox(new IntPtr(ptr)));
 		}
@@ -128,7 +128,7 @@ public sealed class RoomChangedEventV2 : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_Backdrop_Public_get_Nullable_1_FurnitureEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomChangedEventV2.NativeMethodInfoPtr_get_Backdrop_Public_get_Nullable_1_FurnitureEntity_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.furniture.FurnitureEntity>(intPtr);
 		}

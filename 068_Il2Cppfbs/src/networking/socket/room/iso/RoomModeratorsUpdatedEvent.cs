@@ -40,7 +40,7 @@ public sealed class RoomModeratorsUpdatedEvent : Il2CppSystem.ValueType
 			IntPtr num = default;
 			// The string getter runs on the unboxed struct address, reading from the table this
 			// instance holds.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomModeratorsUpdatedEvent.NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomModeratorsUpdatedEvent.NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			// Raised before the string conversion so a failed native call never yields a
 			// half-built result.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -57,7 +57,7 @@ public sealed class RoomModeratorsUpdatedEvent : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomModeratorsUpdatedEvent.NativeMethodInfoPtr_get_ModeratorIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
+			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(RoomModeratorsUpdatedEvent.NativeMethodInfoPtr_get_ModeratorIdsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Number of moderator ids in the event; zero when the list is empty.
 			return *(int*)((int*)IL2CPP.il2cpp_object_unbox(new IntPtr(ptr)));

@@ -49,7 +49,7 @@ public sealed class SearchRoomsRequestV2 : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(IntPtr*)((ulong)ptr + (ulong)((long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// IntPtr.Zero as the instance marks a static call.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SearchRoomsRequestV2.NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SearchRoomsRequestV2.NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The VectorOffset struct comes back boxed and is copied out after unboxing.
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*)((int*)IL2CPP.il2cpp_object_unbox(num2));
@@ -67,7 +67,7 @@ public sealed class SearchRoomsRequestV2 : Il2CppSystem.ValueType
 		// One argument slot, holding only the builder.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SearchRoomsRequestV2.NativeMethodInfoPtr_EndSearchRoomsRequestV2_Public_Static_Offset_1_SearchRoomsRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SearchRoomsRequestV2.NativeMethodInfoPtr_EndSearchRoomsRequestV2_Public_Static_Offset_1_SearchRoomsRequestV2_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The returned pointer is wrapped as the typed offset, not unboxed.
 		return new Il2CppGoogle.FlatBuffers.Offset<SearchRoomsRequestV2>(num2);

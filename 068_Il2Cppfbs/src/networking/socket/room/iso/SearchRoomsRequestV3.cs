@@ -66,7 +66,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             *(param + sizeof(IntPtr) / sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
             // Static method, so the instance argument is zero; any managed exception thrown
             // natively comes back through val instead of unwinding here.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)param, ref val);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateContentLanguagesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)param, out val);
             // Rethrow before reading the result, because intPtr is not a valid boxed value when
             // the call failed.
             Il2CppException.RaiseExceptionIfNecessary(val);
@@ -86,7 +86,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IntPtr val = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchRoomsRequestV3_Public_Static_Offset_1_SearchRoomsRequestV3_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, ref val);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSearchRoomsRequestV3_Public_Static_Offset_1_SearchRoomsRequestV3_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // The returned pointer is the boxed Offset, wrapped without unboxing.
             return new Il2CppGoogle.FlatBuffers.Offset<SearchRoomsRequestV3>(intPtr);

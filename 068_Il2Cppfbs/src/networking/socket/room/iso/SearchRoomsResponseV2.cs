@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                 void** ptr = null;
                 // Instance method on a value type, so the unboxed data pointer is passed as this,
                 // not the box itself; the getter takes no arguments, hence the null argument list.
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref val);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out val);
                 // Check for a native exception before unboxing, as intPtr is unusable after a
                 // failure.
                 Il2CppException.RaiseExceptionIfNecessary(val);
@@ -79,7 +79,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                 void** ptr = null;
                 // Passes the unboxed struct as this because the target is a value type instance
                 // method.
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref val);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 // Boxed Int32 count of the recent entries, read out by value.
                 return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);

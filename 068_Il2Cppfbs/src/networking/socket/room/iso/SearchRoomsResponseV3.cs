@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                 IntPtr val = default(IntPtr);
                 void** ptr = null;
                 // The value type method gets the unboxed struct as this and no arguments.
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref val);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out val);
                 // Rethrow any native exception before touching the result pointer.
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 // Count of matching worlds, unboxed from the returned Int32.
@@ -73,7 +73,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                 IntPtr val = default(IntPtr);
                 void** ptr = null;
                 // Invoked on the unboxed struct data since the getter belongs to a value type.
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref val);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecentLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 // Count of recent worlds, unboxed from the returned Int32.
                 return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);

@@ -243,7 +243,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(_bb);
             // The method is static, so the instance argument is zero. The result is a boxed
             // message value.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Turns a native exception into a managed one before the result is wrapped. On
             // failure, no wrapper is returned.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -264,7 +264,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             // A value-type argument is passed as a pointer to its unboxed data, not as the boxed
             // object. A null obj throws here before any native call is made.
             ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
-            IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Wraps the boxed value that the native method returns. Whether that shares storage
             // with obj depends on the native side, so callers should use the returned wrapper.
@@ -306,7 +306,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                 void** ptr = null;
                 // An instance method on a value type gets the unboxed data pointer as its this
                 // argument. That is why every instance call below unboxes first.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Converts the native string to a managed copy. A zero pointer, as for an absent
                 // field, comes back as null.
@@ -328,7 +328,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = null;
                 // The enum comes back boxed even though it is a plain value.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Reads the enum straight out of the box. This relies on AnyServerContent having
                 // the same size as the native enum.
@@ -351,7 +351,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             // Takes the method pointer from the per-type store instead of the open method pointer.
             // The open generic method has no concrete TTable, so the closed one has to be used for
             // the call.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Content_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Wraps the returned boxed Nullable directly. Whether it holds a value is read through
             // the Nullable wrapper, not by comparing against null.
@@ -370,7 +370,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
             // No arguments. The this argument is the unboxed message, as in every accessor.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConnectRoomResponse_Public_ConnectRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsConnectRoomResponse_Public_ConnectRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             // A native failure is raised here, so the wrapper on the next line is only built after
             // a successful call.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -390,7 +390,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_AvatarChangedEvent_Public_AvatarChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_AvatarChangedEvent_Public_AvatarChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new AvatarChangedEvent(obj);
         }
@@ -405,7 +405,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_AvatarJoinedEvent_Public_AvatarJoinedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_AvatarJoinedEvent_Public_AvatarJoinedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new AvatarJoinedEvent(obj);
         }
@@ -421,7 +421,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_AvatarLeftEvent_Public_AvatarLeftEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_AvatarLeftEvent_Public_AvatarLeftEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new AvatarLeftEvent(obj);
         }
@@ -436,7 +436,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_VWChatEvent_Public_VWChatEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_VWChatEvent_Public_VWChatEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new VWChatEvent(obj);
         }
@@ -451,7 +451,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_SetIndicatorEvent_Public_SetIndicatorEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_SetIndicatorEvent_Public_SetIndicatorEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new SetIndicatorEvent(obj);
         }
@@ -467,7 +467,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomChangedEvent_Public_RoomChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomChangedEvent_Public_RoomChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new RoomChangedEvent(obj);
         }
@@ -482,7 +482,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFloorHitEvent_Public_FloorHitEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFloorHitEvent_Public_FloorHitEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new FloorHitEvent(obj);
         }
@@ -497,7 +497,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomTemplatesResponse_Public_GetRoomTemplatesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomTemplatesResponse_Public_GetRoomTemplatesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetRoomTemplatesResponse(obj);
         }
@@ -512,7 +512,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetKarmaListResponse_Public_GetKarmaListResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetKarmaListResponse_Public_GetKarmaListResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetKarmaListResponse(obj);
         }
@@ -527,7 +527,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsShowKarmaButtonEvent_Public_ShowKarmaButtonEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsShowKarmaButtonEvent_Public_ShowKarmaButtonEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new ShowKarmaButtonEvent(obj);
         }
@@ -543,7 +543,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomDirectoryResponse_Public_GetRoomDirectoryResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomDirectoryResponse_Public_GetRoomDirectoryResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetRoomDirectoryResponse(obj);
         }
@@ -558,7 +558,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeployRoomStructuresResponse_Public_DeployRoomStructuresResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsDeployRoomStructuresResponse_Public_DeployRoomStructuresResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new DeployRoomStructuresResponse(obj);
         }
@@ -573,7 +573,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomListResponse_Public_GetRoomListResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomListResponse_Public_GetRoomListResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetRoomListResponse(obj);
         }
@@ -588,7 +588,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPickupFurnitureResponse_Public_PickupFurnitureResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsPickupFurnitureResponse_Public_PickupFurnitureResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new PickupFurnitureResponse(obj);
         }
@@ -603,7 +603,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsModerateRoomResponse_Public_ModerateRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsModerateRoomResponse_Public_ModerateRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new ModerateRoomResponse(obj);
         }
@@ -619,7 +619,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_CreatePartyResponse_Public_CreatePartyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_CreatePartyResponse_Public_CreatePartyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.CreatePartyResponse(obj);
         }
@@ -634,7 +634,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_EditPartyResponse_Public_EditPartyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_EditPartyResponse_Public_EditPartyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.EditPartyResponse(obj);
         }
@@ -649,7 +649,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_EndPartyResponse_Public_EndPartyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_EndPartyResponse_Public_EndPartyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.EndPartyResponse(obj);
         }
@@ -664,7 +664,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GavePartyHeartEvent_Public_GavePartyHeartEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GavePartyHeartEvent_Public_GavePartyHeartEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.GavePartyHeartEvent(obj);
         }
@@ -679,7 +679,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetPartiesResponse_Public_GetPartiesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetPartiesResponse_Public_GetPartiesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.GetPartiesResponse(obj);
         }
@@ -694,7 +694,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetPartyDetailsResponse_Public_GetPartyDetailsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetPartyDetailsResponse_Public_GetPartyDetailsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.GetPartyDetailsResponse(obj);
         }
@@ -709,7 +709,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetPartyLeaderboardResponse_Public_GetPartyLeaderboardResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetPartyLeaderboardResponse_Public_GetPartyLeaderboardResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.GetPartyLeaderboardResponse(obj);
         }
@@ -724,7 +724,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetPartyResponse_Public_GetPartyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetPartyResponse_Public_GetPartyResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.GetPartyResponse(obj);
         }
@@ -739,7 +739,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GivePartyHeartResponse_Public_GivePartyHeartResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GivePartyHeartResponse_Public_GivePartyHeartResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.GivePartyHeartResponse(obj);
         }
@@ -754,7 +754,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_PartyUpdatedEvent_Public_PartyUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_PartyUpdatedEvent_Public_PartyUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.PartyUpdatedEvent(obj);
         }
@@ -769,7 +769,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetDefaultPartyOptionsResponse_Public_GetDefaultPartyOptionsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_GetDefaultPartyOptionsResponse_Public_GetDefaultPartyOptionsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.GetDefaultPartyOptionsResponse(obj);
         }
@@ -784,7 +784,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_ChangeHostResponse_Public_ChangeHostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsparty_ChangeHostResponse_Public_ChangeHostResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new Il2Cppfbs.networking.socket.room.iso.party.ChangeHostResponse(obj);
         }
@@ -799,7 +799,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomTeleportsResponse_Public_GetRoomTeleportsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomTeleportsResponse_Public_GetRoomTeleportsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetRoomTeleportsResponse(obj);
         }
@@ -814,7 +814,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFurnitureUseEvent_Public_FurnitureUseEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFurnitureUseEvent_Public_FurnitureUseEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new FurnitureUseEvent(obj);
         }
@@ -829,7 +829,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAnchorHitEvent_Public_AnchorHitEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAnchorHitEvent_Public_AnchorHitEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new AnchorHitEvent(obj);
         }
@@ -844,7 +844,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFloorHitResponse_Public_FloorHitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFloorHitResponse_Public_FloorHitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new FloorHitResponse(obj);
         }
@@ -859,7 +859,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAnchorHitResponse_Public_AnchorHitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsAnchorHitResponse_Public_AnchorHitResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new AnchorHitResponse(obj);
         }
@@ -874,7 +874,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsChangeRoomPrivilegeResponse_Public_ChangeRoomPrivilegeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsChangeRoomPrivilegeResponse_Public_ChangeRoomPrivilegeResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new ChangeRoomPrivilegeResponse(obj);
         }
@@ -889,7 +889,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchRoomsResponseV2_Public_SearchRoomsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchRoomsResponseV2_Public_SearchRoomsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new SearchRoomsResponseV2(obj);
         }
@@ -904,7 +904,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFurnitureUseResponse_Public_FurnitureUseResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFurnitureUseResponse_Public_FurnitureUseResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new FurnitureUseResponse(obj);
         }
@@ -919,7 +919,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFurnitureUseEventV2_Public_FurnitureUseEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsFurnitureUseEventV2_Public_FurnitureUseEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new FurnitureUseEventV2(obj);
         }
@@ -934,7 +934,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomChangedEventV2_Public_RoomChangedEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomChangedEventV2_Public_RoomChangedEventV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new RoomChangedEventV2(obj);
         }
@@ -949,7 +949,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomDirectoryResponseV2_Public_GetRoomDirectoryResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomDirectoryResponseV2_Public_GetRoomDirectoryResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetRoomDirectoryResponseV2(obj);
         }
@@ -964,7 +964,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBanRoomFromDirectoryResponse_Public_BanRoomFromDirectoryResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsBanRoomFromDirectoryResponse_Public_BanRoomFromDirectoryResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new BanRoomFromDirectoryResponse(obj);
         }
@@ -979,7 +979,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomDirectoryCategoriesResponse_Public_GetRoomDirectoryCategoriesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomDirectoryCategoriesResponse_Public_GetRoomDirectoryCategoriesResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetRoomDirectoryCategoriesResponse(obj);
         }
@@ -994,7 +994,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpectatorCountChangedEvent_Public_SpectatorCountChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSpectatorCountChangedEvent_Public_SpectatorCountChangedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new SpectatorCountChangedEvent(obj);
         }
@@ -1009,7 +1009,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSpectatorListResponse_Public_GetSpectatorListResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetSpectatorListResponse_Public_GetSpectatorListResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetSpectatorListResponse(obj);
         }
@@ -1024,7 +1024,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomDirectoryResponseV4_Public_GetRoomDirectoryResponseV4_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomDirectoryResponseV4_Public_GetRoomDirectoryResponseV4_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetRoomDirectoryResponseV4(obj);
         }
@@ -1039,7 +1039,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomResponse_Public_GetRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetRoomResponse_Public_GetRoomResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetRoomResponse(obj);
         }
@@ -1054,7 +1054,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomModeratorsUpdatedEvent_Public_RoomModeratorsUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsRoomModeratorsUpdatedEvent_Public_RoomModeratorsUpdatedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new RoomModeratorsUpdatedEvent(obj);
         }
@@ -1069,7 +1069,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_FriendJoinedEvent_Public_FriendJoinedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsroom_FriendJoinedEvent_Public_FriendJoinedEvent_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new FriendJoinedEvent(obj);
         }
@@ -1084,7 +1084,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCrewRoomsResponseV2_Public_GetCrewRoomsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetCrewRoomsResponseV2_Public_GetCrewRoomsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetCrewRoomsResponseV2(obj);
         }
@@ -1099,7 +1099,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchRoomsResponseV3_Public_SearchRoomsResponseV3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsSearchRoomsResponseV3_Public_SearchRoomsResponseV3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new SearchRoomsResponseV3(obj);
         }
@@ -1114,7 +1114,7 @@ namespace Il2Cppfbs.networking.socket.room.iso
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserRoomsResponse_Public_GetUserRoomsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContentAsGetUserRoomsResponse_Public_GetUserRoomsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return new GetUserRoomsResponse(obj);
         }

@@ -50,7 +50,7 @@ public sealed class FloorHitEvent : Il2CppSystem.ValueType
             // The getter is an instance method on a value type, so the call receives the unboxed
             // data pointer of this object. Passing the boxed pointer would shift every field read
             // by the object header size.
-            var memoryAddress2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloorHitEvent.NativeMethodInfoPtr_get_UserId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref il2cpp_method_invoke_result);
+            var memoryAddress2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloorHitEvent.NativeMethodInfoPtr_get_UserId_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out il2cpp_method_invoke_result);
             // Turns a native exception reported by the invoke into a managed throw. It must run
             // before the result is used, because the result is not meaningful when an exception
             // was raised.
@@ -70,7 +70,7 @@ public sealed class FloorHitEvent : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cpp_method_invoke_result = default(global::System.IntPtr);
             var ptr = (byte*)null;
-            var memoryAddress2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloorHitEvent.NativeMethodInfoPtr_get_Location_Public_get_Nullable_1_Vec3_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref il2cpp_method_invoke_result);
+            var memoryAddress2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloorHitEvent.NativeMethodInfoPtr_get_Location_Public_get_Nullable_1_Vec3_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out il2cpp_method_invoke_result);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_result);
             // The Nullable wrapper is built around the returned pointer rather than dereferenced
             // here. An absent location stays representable and is not turned into a default Vec3
@@ -88,7 +88,7 @@ public sealed class FloorHitEvent : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cpp_method_invoke_result = default(global::System.IntPtr);
             var ptr = (byte*)null;
-            var memoryAddress2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloorHitEvent.NativeMethodInfoPtr_get_FaceDirection_Public_get_IsoDirection_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref il2cpp_method_invoke_result);
+            var memoryAddress2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloorHitEvent.NativeMethodInfoPtr_get_FaceDirection_Public_get_IsoDirection_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out il2cpp_method_invoke_result);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_result);
             // IsoDirection comes back boxed from il2cpp_runtime_invoke, so the result must be
             // unboxed and dereferenced. Reading memoryAddress2 directly as the enum would read the
@@ -182,7 +182,7 @@ public sealed class FloorHitRequest : Il2CppSystem.ValueType
         // The builder goes through the null-tolerant conversion. A null builder reaches native
         // code as a zero pointer, and any resulting native exception is rethrown below.
         vars[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        var memoryAddress = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloorHitRequest.NativeMethodInfoPtr_EndFloorHitRequest_Public_Static_Offset_1_FloorHitRequest_FlatBufferBuilder_0, (global::System.IntPtr)0, (void**)vars, ref il2cpp_method_invoke_result);
+        var memoryAddress = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloorHitRequest.NativeMethodInfoPtr_EndFloorHitRequest_Public_Static_Offset_1_FloorHitRequest_FlatBufferBuilder_0, (global::System.IntPtr)0, (void**)vars, out il2cpp_method_invoke_result);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_result);
         // The Offset is wrapped around the returned pointer. It refers to a position in this
         // builder's buffer and only means something inside that same builder.
@@ -273,7 +273,7 @@ public sealed class FurnitureUseChangeAppearance : Il2CppSystem.ValueType
             var ptr = (byte*)null;
             // Same unboxed-instance call as the other string getters. Passing the boxed pointer
             // would misread the fields.
-            var memoryAddress2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FurnitureUseChangeAppearance.NativeMethodInfoPtr_get_State_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref il2cpp_method_invoke_result);
+            var memoryAddress2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FurnitureUseChangeAppearance.NativeMethodInfoPtr_get_State_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out il2cpp_method_invoke_result);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_result);
             // A native null string comes back as a managed null, so State may be null when the
             // field is absent.

@@ -62,7 +62,7 @@ namespace Il2Cppfbs.networking.socket.room.tip_jar
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             System.IntPtr exception = System.IntPtr.Zero;
             // A static call, so the instance argument is zero.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimTipJarRequest_Public_Static_Offset_1_ClaimTipJarRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)arguments, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimTipJarRequest_Public_Static_Offset_1_ClaimTipJarRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)arguments, out exception);
             // Rethrows a native exception before the result is used, so a failed End never returns
             // an offset.
             Il2CppException.RaiseExceptionIfNecessary(exception);

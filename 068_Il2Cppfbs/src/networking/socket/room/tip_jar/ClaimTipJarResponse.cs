@@ -50,7 +50,7 @@ namespace Il2Cppfbs.networking.socket.room.tip_jar
                 System.IntPtr exception = System.IntPtr.Zero;
                 // The struct is unboxed so the getter receives the value's data address as its
                 // instance.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClaimedItem_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClaimedItem_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
                 // A native exception is raised before the nullable result is wrapped.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // An absent item yields a Nullable without a value, not a null reference, so

@@ -58,7 +58,7 @@ namespace Il2Cppfbs.networking.socket.room.tip_jar
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
             System.IntPtr exception = System.IntPtr.Zero;
             // A static call, so the instance pointer is zero.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteRecentTipMessageRequest_Public_Static_Offset_1_DeleteRecentTipMessageRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)arguments, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndDeleteRecentTipMessageRequest_Public_Static_Offset_1_DeleteRecentTipMessageRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)arguments, out exception);
             // Native failures surface here as managed exceptions, and no offset is returned.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The offset refers to the position of the table inside this builder and means nothing

@@ -48,7 +48,7 @@ public sealed class GetRecentTipsRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the instance argument is IntPtr.Zero and the builder is the only entry
 		// in the argument array.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetRecentTipsRequest_Public_Static_Offset_1_GetRecentTipsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetRecentTipsRequest_Public_Static_Offset_1_GetRecentTipsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A managed exception thrown natively is only recorded in exc; this rethrows it here,
 		// before the result pointer is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -49,7 +49,7 @@ public sealed class GetTipJarRequest : Il2CppSystem.ValueType
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// The pointer array holds one entry because the only argument is the builder; a null
 		// builder is passed on as a zero pointer.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTipJarRequest_Public_Static_Offset_1_GetTipJarRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTipJarRequest_Public_Static_Offset_1_GetTipJarRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<GetTipJarRequest>(obj);
 	}

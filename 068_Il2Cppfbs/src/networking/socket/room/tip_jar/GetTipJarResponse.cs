@@ -28,7 +28,7 @@ public sealed class GetTipJarResponse : Il2CppSystem.ValueType
 			IntPtr exc = IntPtr.Zero;
 			// The this argument is the unboxed struct data because the native getter is an
 			// instance member of a value type.
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TipJar_Public_get_Nullable_1_TipJar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TipJar_Public_get_Nullable_1_TipJar_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is a nullable wrapper; callers must check for a value, since a reply
 			// without a tip jar yields an empty nullable rather than an exception.

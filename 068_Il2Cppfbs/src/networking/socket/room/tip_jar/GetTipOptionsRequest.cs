@@ -38,7 +38,7 @@ public sealed class GetTipOptionsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// The void native call returns nothing useful, so only the exception slot is checked.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetTipOptionsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetTipOptionsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -49,7 +49,7 @@ public sealed class GetTipOptionsRequest : Il2CppSystem.ValueType
 		IntPtr exc = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTipOptionsRequest_Public_Static_Offset_1_GetTipOptionsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetTipOptionsRequest_Public_Static_Offset_1_GetTipOptionsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<GetTipOptionsRequest>(obj);
 	}

@@ -27,7 +27,7 @@ public sealed class GetTopTippersRequest : Il2CppSystem.ValueType
 		*intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// This is a static native method, so the instance argument is zero. The builder pointer is
 		// the only argument, passed through the one-slot array above.
-		nint num1 = IL2CPP.il2cpp_runtime_invoke(GetTopTippersRequest.NativeMethodInfoPtr_EndGetTopTippersRequest_Public_Static_Offset_1_GetTopTippersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr1, ref value);
+		nint num1 = IL2CPP.il2cpp_runtime_invoke(GetTopTippersRequest.NativeMethodInfoPtr_EndGetTopTippersRequest_Public_Static_Offset_1_GetTopTippersRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr1, out value);
 		// A native exception is reported through value, not thrown. This check must come before
 		// the result is used, because num1 is not meaningful when the call failed.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -121,7 +121,7 @@ public sealed class GetTipOptionsResponse : Il2CppSystem.ValueType
 			// The getter runs on the unboxed pointer because the native type is a value type. Its
 			// instance methods expect the address of the struct data, not the boxed object header,
 			// so passing the wrapper pointer directly would read the wrong memory.
-			nint num1 = IL2CPP.il2cpp_runtime_invoke(GetTipOptionsResponse.NativeMethodInfoPtr_get_OptionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+			nint num1 = IL2CPP.il2cpp_runtime_invoke(GetTipOptionsResponse.NativeMethodInfoPtr_get_OptionsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The native call returns the int boxed. It is unboxed and dereferenced here, so the
 			// caller gets a plain copy rather than a live view of the buffer.
@@ -182,7 +182,7 @@ public sealed class GetTopTippersResponse : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint value = default;
-			nint num1 = IL2CPP.il2cpp_runtime_invoke(GetTopTippersResponse.NativeMethodInfoPtr_get_TopTippersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+			nint num1 = IL2CPP.il2cpp_runtime_invoke(GetTopTippersResponse.NativeMethodInfoPtr_get_TopTippersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// This is the length of the top-tipper list on this page. Valid indexes run from 0 to
 			// length minus 1, and zero means an empty page.
@@ -200,7 +200,7 @@ public sealed class GetTopTippersResponse : Il2CppSystem.ValueType
 			nint value = default;
 			// HasMore is read from the same table as the tipper list. A page with zero entries can
 			// still report more when the native value says so.
-			nint num1 = IL2CPP.il2cpp_runtime_invoke(GetTopTippersResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+			nint num1 = IL2CPP.il2cpp_runtime_invoke(GetTopTippersResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The native bool comes back boxed as a single byte. Any nonzero byte counts as true,
 			// so only that one byte is read and never a wider integer.
@@ -261,7 +261,7 @@ public sealed class TipJarOwnerUpdateEvent : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint value = default;
-			nint num1 = IL2CPP.il2cpp_runtime_invoke(TipJarOwnerUpdateEvent.NativeMethodInfoPtr_get_TipJarId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+			nint num1 = IL2CPP.il2cpp_runtime_invoke(TipJarOwnerUpdateEvent.NativeMethodInfoPtr_get_TipJarId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The native string is copied into a managed string. Later reads call the native
 			// getter again instead of caching the value.
@@ -277,7 +277,7 @@ public sealed class TipJarOwnerUpdateEvent : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint value = default;
-			nint num1 = IL2CPP.il2cpp_runtime_invoke(TipJarOwnerUpdateEvent.NativeMethodInfoPtr_get_GoldEarned_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+			nint num1 = IL2CPP.il2cpp_runtime_invoke(TipJarOwnerUpdateEvent.NativeMethodInfoPtr_get_GoldEarned_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The raw result pointer is wrapped as a nullable currency cost. Callers must check
 			// whether it has a value before using it, because the field may be absent.
@@ -293,7 +293,7 @@ public sealed class TipJarOwnerUpdateEvent : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint value = default;
-			nint num1 = IL2CPP.il2cpp_runtime_invoke(TipJarOwnerUpdateEvent.NativeMethodInfoPtr_get_FurnitureRenderState_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+			nint num1 = IL2CPP.il2cpp_runtime_invoke(TipJarOwnerUpdateEvent.NativeMethodInfoPtr_get_FurnitureRenderState_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The render state is returned as a string exactly as the native getter gives it. It
 			// is not parsed here.
@@ -309,7 +309,7 @@ public sealed class TipJarOwnerUpdateEvent : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint value = default;
-			nint num1 = IL2CPP.il2cpp_runtime_invoke(TipJarOwnerUpdateEvent.NativeMethodInfoPtr_get_TippersCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref value);
+			nint num1 = IL2CPP.il2cpp_runtime_invoke(TipJarOwnerUpdateEvent.NativeMethodInfoPtr_get_TippersCount_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The count is unsigned, so it is never negative. Casting it to int for values above
 			// int.MaxValue would wrap around.

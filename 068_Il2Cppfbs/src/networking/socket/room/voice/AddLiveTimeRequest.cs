@@ -51,7 +51,7 @@ public sealed class AddLiveTimeRequest : Il2CppSystem.ValueType
         *param = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A zero instance pointer marks a static call; the builder must be mid-table, or the
         // native end call fails.
-        var returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAddLiveTimeRequest_Public_Static_Offset_1_AddLiveTimeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, ref intPtr);
+        var returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAddLiveTimeRequest_Public_Static_Offset_1_AddLiveTimeRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, out intPtr);
         // Turns a native exception into a managed one before the returned pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Il2CppGoogle.FlatBuffers.Offset<AddLiveTimeRequest>(returnedPtr);

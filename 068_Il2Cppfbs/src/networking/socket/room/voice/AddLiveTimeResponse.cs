@@ -39,7 +39,7 @@ public sealed class AddLiveTimeResponse : Il2CppSystem.ValueType
             IntPtr* param = null;
             // The getter is an instance method on a value type, so it receives the unboxed data
             // pointer and no arguments.
-            var returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref intPtr);
+            var returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result may be an empty Nullable when the wallet field is absent, so check
             // HasValue before reading it.

@@ -47,7 +47,7 @@ public sealed class EndLiveRequest : Il2CppSystem.ValueType
         *param = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A static call, so no instance is passed; the builder must have a table open, or the
         // native call raises an error.
-        var returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndEndLiveRequest_Public_Static_Offset_1_EndLiveRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, ref intPtr);
+        var returnedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndEndLiveRequest_Public_Static_Offset_1_EndLiveRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)param, out intPtr);
         // Raises a native exception as a managed one before the offset is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return new Il2CppGoogle.FlatBuffers.Offset<EndLiveRequest>(returnedPtr);

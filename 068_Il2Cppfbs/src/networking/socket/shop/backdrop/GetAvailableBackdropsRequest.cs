@@ -65,7 +65,7 @@ namespace Il2Cppfbs.networking.socket.shop.backdrop
 			*intPtrPtr0 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 
 			// Static call: null instance, builder as the only argument.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetAvailableBackdropsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**) intPtrPtr0, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetAvailableBackdropsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**) intPtrPtr0, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -83,7 +83,7 @@ namespace Il2Cppfbs.networking.socket.shop.backdrop
 			IntPtr exc = IntPtr.Zero;
 			*intPtrPtr0 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetAvailableBackdropsRequest_Public_Static_Offset_1_GetAvailableBackdropsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) intPtrPtr0, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetAvailableBackdropsRequest_Public_Static_Offset_1_GetAvailableBackdropsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) intPtrPtr0, out exc);
 			// A native exception surfaces here before the result is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Offset<GetAvailableBackdropsRequest>(ptr);

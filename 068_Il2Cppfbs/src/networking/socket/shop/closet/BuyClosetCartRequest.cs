@@ -56,7 +56,7 @@ public sealed class BuyClosetCartRequest : Il2CppSystem.ValueType
         // The array is passed as its native pointer; the builder copies the offsets into its
         // buffer during the call.
         obj[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCartVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_ClosetShopItem_0, (nint)0, obj, ref intPtr);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCartVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_ClosetShopItem_0, (nint)0, obj, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The result comes back boxed, so it is unboxed and copied out as a VectorOffset value.
         return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -70,7 +70,7 @@ public sealed class BuyClosetCartRequest : Il2CppSystem.ValueType
         void** obj = stackalloc void*[1];
         *obj = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
         // Static call, so the instance argument is zero and the builder is the only argument.
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuyClosetCartRequest_Public_Static_Offset_1_BuyClosetCartRequest_FlatBufferBuilder_0, (nint)0, obj, ref intPtr);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuyClosetCartRequest_Public_Static_Offset_1_BuyClosetCartRequest_FlatBufferBuilder_0, (nint)0, obj, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The returned offset is valid only for this builder's buffer and is what gets passed on
         // to finish or nest the message.

@@ -23,7 +23,7 @@ public sealed class BuyClosetCartResponse : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result_Public_get_BuyClosetCartResult_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result_Public_get_BuyClosetCartResult_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(BuyClosetCartResult*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -38,7 +38,7 @@ public sealed class BuyClosetCartResponse : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Nullable_1_BuyClosetCartResponseSuccess_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Success_Public_get_Nullable_1_BuyClosetCartResponseSuccess_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			return new Il2CppSystem.Nullable<BuyClosetCartResponseSuccess>(intPtr);
 		}
@@ -53,7 +53,7 @@ public sealed class BuyClosetCartResponse : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Error_Public_get_Nullable_1_BuyClosetCartResponseError_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref value);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Error_Public_get_Nullable_1_BuyClosetCartResponseError_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			return new Il2CppSystem.Nullable<BuyClosetCartResponseError>(intPtr);
 		}

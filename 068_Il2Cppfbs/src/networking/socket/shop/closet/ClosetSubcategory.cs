@@ -38,7 +38,7 @@ public sealed class ClosetSubcategory : Il2CppSystem.ValueType
             IntPtr* intPtr2 = null;
             // The instance is unboxed before the call because the native getter takes the raw
             // struct as its "this", not the boxed object.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             // A native exception comes back through the out pointer, not as a thrown error. It has
             // to be raised here, or a failed read would return a garbage string.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -59,7 +59,7 @@ public sealed class ClosetSubcategory : Il2CppSystem.ValueType
             IntPtr* intPtr2 = null;
             // The call pattern matches Id. Only the method pointer differs, so a fix to one getter
             // belongs in both.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(result);
         }

@@ -41,7 +41,7 @@ public sealed class GetCartPricesRequest : Il2CppSystem.ValueType
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(IntPtr*)((nuint)(nint)intPtr2 + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(data);
         // IntPtr.Zero is passed as the target because the native method is static.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The result comes back boxed. The VectorOffset is read straight from the unboxed bytes,
         // so its layout must match the native struct.
@@ -58,7 +58,7 @@ public sealed class GetCartPricesRequest : Il2CppSystem.ValueType
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Ending a table without a matching start inside the native builder makes it throw, and
         // that error surfaces at the next line.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCartPricesRequest_Public_Static_Offset_1_GetCartPricesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetCartPricesRequest_Public_Static_Offset_1_GetCartPricesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // This wraps the raw boxed result pointer and does not unbox it, unlike CreateItemsVector.
         return new Offset<GetCartPricesRequest>(ptr);

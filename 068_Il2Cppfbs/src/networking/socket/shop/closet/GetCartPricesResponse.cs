@@ -36,7 +36,7 @@ public sealed class GetCartPricesResponse : Il2CppSystem.ValueType
             IntPtr* intPtr2 = null;
             // The native getter runs on the unboxed struct, so the value passed as "this" is the
             // raw table data.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             // Native exceptions arrive through the out pointer and must be raised before the
             // result box is touched.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

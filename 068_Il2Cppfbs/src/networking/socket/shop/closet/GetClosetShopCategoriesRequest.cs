@@ -36,7 +36,7 @@ public sealed class GetClosetShopCategoriesRequest : Il2CppSystem.ValueType
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The returned pointer is unused because the native method returns void.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetClosetShopCategoriesRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetClosetShopCategoriesRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         // Skipping this check would hide a native failure, for example starting a table while
         // another one is still open.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -50,7 +50,7 @@ public sealed class GetClosetShopCategoriesRequest : Il2CppSystem.ValueType
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // End must follow Start on the same builder, or the native builder rejects it.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetClosetShopCategoriesRequest_Public_Static_Offset_1_GetClosetShopCategoriesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetClosetShopCategoriesRequest_Public_Static_Offset_1_GetClosetShopCategoriesRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The raw result pointer is wrapped as a boxed Offset without unboxing it.
         return new Offset<GetClosetShopCategoriesRequest>(ptr);

@@ -36,7 +36,7 @@ public sealed class GetClosetShopCategoriesResponse : Il2CppSystem.ValueType
             IntPtr* intPtr2 = null;
             // The getter is called on the unboxed struct. A null builder or table pointer fails
             // early in Il2CppObjectBaseToPtrNotNull.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CategoriesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CategoriesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed int is read from its unboxed bytes. A reply without a categories vector
             // yields zero.

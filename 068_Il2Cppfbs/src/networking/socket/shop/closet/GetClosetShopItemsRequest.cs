@@ -100,7 +100,7 @@ namespace Il2Cppfbs.networking.socket.shop.closet
 			*(intPtrPtr0 + 1) = IL2CPP.Il2CppObjectBaseToPtr(data);
 
 			// The method is static, so the instance pointer is IntPtr.Zero.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRarityVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ItemRarity_0, IntPtr.Zero, (void**) intPtrPtr0, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRarityVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ItemRarity_0, IntPtr.Zero, (void**) intPtrPtr0, out exc);
 			// Rethrows any native exception as a managed one before the result pointer is read. On
 			// failure the unbox below is never reached.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -129,7 +129,7 @@ namespace Il2Cppfbs.networking.socket.shop.closet
 			*intPtrPtr0 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			*(intPtrPtr0 + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(minPriceOffset));
 
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMinPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**) intPtrPtr0, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMinPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**) intPtrPtr0, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -147,7 +147,7 @@ namespace Il2Cppfbs.networking.socket.shop.closet
 			*intPtrPtr0 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			*(intPtrPtr0 + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(maxPriceOffset));
 
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMaxPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**) intPtrPtr0, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMaxPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**) intPtrPtr0, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -167,7 +167,7 @@ namespace Il2Cppfbs.networking.socket.shop.closet
 			IntPtr exc = IntPtr.Zero;
 			*intPtrPtr0 = IL2CPP.Il2CppObjectBaseToPtr(builder);
 
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetClosetShopItemsRequest_Public_Static_Offset_1_GetClosetShopItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) intPtrPtr0, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetClosetShopItemsRequest_Public_Static_Offset_1_GetClosetShopItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) intPtrPtr0, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The wrapper holds the boxed result pointer returned by the runtime.
 			return new Offset<GetClosetShopItemsRequest>(ptr);

@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.socket.shop.closet
 				// For an instance method on a value type, the native "this" is the unboxed data
 				// pointer, not the box. No argument array is needed.
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, 
-					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The int result arrives boxed and is read back through the unboxed pointer.
@@ -62,7 +62,7 @@ namespace Il2Cppfbs.networking.socket.shop.closet
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastPage_Public_get_String_0, 
-					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Converts the native string to a managed string so callers do not hold native

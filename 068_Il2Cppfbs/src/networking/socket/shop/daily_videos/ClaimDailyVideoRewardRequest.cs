@@ -42,7 +42,7 @@ public sealed class ClaimDailyVideoRewardRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static native method, so no receiver is passed.
-        IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimDailyVideoRewardRequest_Public_Static_Offset_1_ClaimDailyVideoRewardRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref asyncException);
+        IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimDailyVideoRewardRequest_Public_Static_Offset_1_ClaimDailyVideoRewardRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out asyncException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
         // The returned pointer is boxed; it is wrapped in an Offset without being unboxed.
         return new Il2CppGoogle.FlatBuffers.Offset<ClaimDailyVideoRewardRequest>(value);

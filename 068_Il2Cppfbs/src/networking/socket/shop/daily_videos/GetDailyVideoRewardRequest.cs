@@ -50,7 +50,7 @@ public sealed class GetDailyVideoRewardRequest : Il2CppSystem.ValueType
         *obj = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
         // Native exceptions are not thrown through the invoke; they come back in intPtr and are
         // rethrown as managed exceptions on the next line.
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetDailyVideoRewardRequest_Public_Static_Void_FlatBufferBuilder_0, (nint)0, obj, ref intPtr);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetDailyVideoRewardRequest_Public_Static_Void_FlatBufferBuilder_0, (nint)0, obj, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -63,7 +63,7 @@ public sealed class GetDailyVideoRewardRequest : Il2CppSystem.ValueType
         *obj = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
         // Must be called on the builder that received the matching Start call, with no other table
         // started in between, because End closes whatever table is open.
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetDailyVideoRewardRequest_Public_Static_Offset_1_GetDailyVideoRewardRequest_FlatBufferBuilder_0, (nint)0, obj, ref intPtr);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetDailyVideoRewardRequest_Public_Static_Offset_1_GetDailyVideoRewardRequest_FlatBufferBuilder_0, (nint)0, obj, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The raw return pointer is wrapped directly as the offset rather than unboxed, unlike the
         // value-returning getters in the other types.

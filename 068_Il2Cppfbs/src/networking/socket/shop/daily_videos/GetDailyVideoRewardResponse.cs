@@ -44,7 +44,7 @@ public sealed class GetDailyVideoRewardResponse : Il2CppSystem.ValueType
             IntPtr intPtr = default(IntPtr);
             // The getter runs on the unboxed value inside the native object, so the instance
             // argument is the unboxed data pointer, not the object pointer.
-            IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResetsIn_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref intPtr);
+            IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResetsIn_Public_get_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed uint; unboxing yields a pointer to its data, which
             // is read directly.
@@ -66,7 +66,7 @@ public sealed class GetDailyVideoRewardResponse : Il2CppSystem.ValueType
             IntPtr intPtr = default(IntPtr);
             // Same unboxed-instance call pattern as ResetsIn; the boxed int result is unboxed
             // before reading.
-            IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref intPtr);
+            IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
         }

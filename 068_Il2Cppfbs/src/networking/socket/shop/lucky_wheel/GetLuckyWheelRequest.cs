@@ -57,7 +57,7 @@ namespace Il2Cppfbs.networking.socket.shop.lucky_wheel
             // A null builder is passed on as a zero pointer, so the native side decides how to
             // fail.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetLuckyWheelRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, __args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetLuckyWheelRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -72,7 +72,7 @@ namespace Il2Cppfbs.networking.socket.shop.lucky_wheel
             IntPtr exc = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetLuckyWheelRequest_Public_Static_Offset_1_GetLuckyWheelRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetLuckyWheelRequest_Public_Static_Offset_1_GetLuckyWheelRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, out exc);
             // Native exceptions become managed ones here, so no offset is returned after a failed
             // End.
             Il2CppException.RaiseExceptionIfNecessary(exc);

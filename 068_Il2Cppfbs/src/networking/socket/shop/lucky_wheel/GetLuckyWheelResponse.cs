@@ -33,7 +33,7 @@ public sealed class GetLuckyWheelResponse : Il2CppSystem.ValueType
             IntPtr* ex = null;
             // An instance method on a value type needs the unboxed struct address as its receiver,
             // not the boxed object pointer.
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, ref asyncException);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, out asyncException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
             // The runtime returns a boxed result; unboxing and dereferencing yields the raw int,
             // which is the number of rewards the Rewards accessor can be indexed with.
@@ -54,7 +54,7 @@ public sealed class GetLuckyWheelResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr asyncException = default(IntPtr);
             IntPtr* ex = null;
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextLuckyWheelSpinIn_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, ref asyncException);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextLuckyWheelSpinIn_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, out asyncException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
             return *(uint*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
         }
@@ -69,7 +69,7 @@ public sealed class GetLuckyWheelResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr asyncException = default(IntPtr);
             IntPtr* ex = null;
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextLuckyWheelSpinType_Public_get_LuckyWheelSpinType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, ref asyncException);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextLuckyWheelSpinType_Public_get_LuckyWheelSpinType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, out asyncException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
             // The enum is read by reinterpreting the unboxed bytes, so the managed enum must share
             // the native underlying type and size.

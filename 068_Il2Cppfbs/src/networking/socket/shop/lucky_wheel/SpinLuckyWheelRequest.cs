@@ -37,7 +37,7 @@ public sealed class SpinLuckyWheelRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method, so the receiver passed to the runtime is IntPtr.Zero.
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartSpinLuckyWheelRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref asyncException);
+        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartSpinLuckyWheelRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out asyncException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
     }
 
@@ -52,7 +52,7 @@ public sealed class SpinLuckyWheelRequest : Il2CppSystem.ValueType
         IntPtr asyncException = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSpinLuckyWheelRequest_Public_Static_Offset_1_SpinLuckyWheelRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref asyncException);
+        IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSpinLuckyWheelRequest_Public_Static_Offset_1_SpinLuckyWheelRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out asyncException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
         // The boxed result pointer is handed to Offset as is; it is not unboxed here.
         return new Il2CppGoogle.FlatBuffers.Offset<SpinLuckyWheelRequest>(value);

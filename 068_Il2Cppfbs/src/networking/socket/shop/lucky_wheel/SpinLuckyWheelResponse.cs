@@ -34,7 +34,7 @@ public sealed class SpinLuckyWheelResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr asyncException = default(IntPtr);
             IntPtr* ex = null;
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WonReward_Public_get_Nullable_1_GameItem_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, ref asyncException);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WonReward_Public_get_Nullable_1_GameItem_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, out asyncException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
             // The boxed Nullable pointer is wrapped directly, without unboxing, unlike the scalar
             // getters below.
@@ -54,7 +54,7 @@ public sealed class SpinLuckyWheelResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr asyncException = default(IntPtr);
             IntPtr* ex = null;
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WonRewardIndex_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, ref asyncException);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WonRewardIndex_Public_get_Byte_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, out asyncException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
             // Raw byte read from the unboxed result; no range check against any reward count is
             // done here.
@@ -75,7 +75,7 @@ public sealed class SpinLuckyWheelResponse : Il2CppSystem.ValueType
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr asyncException = default(IntPtr);
             IntPtr* ex = null;
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextLuckyWheelSpinInV2_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, ref asyncException);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextLuckyWheelSpinInV2_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, out asyncException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
             return *(uint*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
         }
@@ -95,7 +95,7 @@ public sealed class SpinLuckyWheelResponse : Il2CppSystem.ValueType
             IntPtr asyncException = default(IntPtr);
             IntPtr* ex = null;
             // Instance call on a value type: the receiver is the unboxed struct address.
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextLuckyWheelSpinType_Public_get_LuckyWheelSpinType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, ref asyncException);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextLuckyWheelSpinType_Public_get_LuckyWheelSpinType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ex, out asyncException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asyncException);
             return *(Il2Cppfbs.shop.LuckyWheelSpinType*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
         }

@@ -36,7 +36,7 @@ public sealed class BuyListingRequest : Il2CppSystem.ValueType
         // is zero.
         System.IntPtr* args = stackalloc System.IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuyListingRequest_Public_Static_Offset_1_BuyListingRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, ref exception);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndBuyListingRequest_Public_Static_Offset_1_BuyListingRequest_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, out exception);
         // Turns a native exception into a managed one before the result pointer is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The returned pointer is wrapped as is; the offset is only meaningful for the builder

@@ -46,7 +46,7 @@ public sealed class BuyListingResponse : Il2CppSystem.ValueType
             System.IntPtr exception = default(System.IntPtr);
             // The getter runs on the unboxed struct data, since the native method takes a
             // value-type receiver.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result_Public_get_Nullable_1_BuyListingResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result_Public_get_Nullable_1_BuyListingResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             // A native exception is rethrown here, before the result pointer is wrapped.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppSystem.Nullable<Il2Cppfbs.networking.socket.shop.marketplace.BuyListingResult>(result);

@@ -36,7 +36,7 @@ public sealed class BuyListingResult : Il2CppSystem.ValueType
             System.IntPtr exception = default(System.IntPtr);
             // Called on the unboxed struct because the native getter expects the value itself, not
             // the box.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrencyCost_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrencyCost_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppSystem.Nullable<Il2Cppfbs.item.CurrencyCost>(result);
         }
@@ -55,7 +55,7 @@ public sealed class BuyListingResult : Il2CppSystem.ValueType
             System.IntPtr exception = default(System.IntPtr);
             // Same unboxed call pattern as the cost getter; the result wraps a native nullable
             // struct.
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return new Il2CppSystem.Nullable<Il2Cppfbs.item.GameItem>(result);
         }

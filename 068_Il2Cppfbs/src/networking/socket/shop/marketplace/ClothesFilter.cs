@@ -38,7 +38,7 @@ public sealed class ClothesFilter : Il2CppSystem.ValueType
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A null array passes a zero pointer; how the native side handles that is up to it.
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSubtypesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ClothingType_0, System.IntPtr.Zero, (void**)args, ref exception);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSubtypesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ClothingType_0, System.IntPtr.Zero, (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result comes back boxed, so it is unboxed and copied out as a VectorOffset value.
         return *(Il2CppGoogle.FlatBuffers.VectorOffset*)IL2CPP.il2cpp_object_unbox(result);
@@ -56,7 +56,7 @@ public sealed class ClothesFilter : Il2CppSystem.ValueType
         // One argument slot for the builder; the static call passes no instance.
         System.IntPtr* args = stackalloc System.IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClothesFilter_Public_Static_Offset_1_ClothesFilter_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, ref exception);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClothesFilter_Public_Static_Offset_1_ClothesFilter_FlatBufferBuilder_0, System.IntPtr.Zero, (void**)args, out exception);
         // Rethrows any native exception before the offset is built.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.shop.marketplace.ClothesFilter>(result);

@@ -29,7 +29,7 @@ public sealed class CollectListingsPaymentRequest : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtr(data)
         };
         // A null instance pointer is passed because the native method is static.
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateListingIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)__params, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateListingIdsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_StringOffset_0, IntPtr.Zero, (void**)__params, out exception);
         // A native exception is rethrown here as a managed one, so the unbox below runs only on
         // success.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -48,7 +48,7 @@ public sealed class CollectListingsPaymentRequest : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtr(builder)
         };
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCollectListingsPaymentRequest_Public_Static_Offset_1_CollectListingsPaymentRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCollectListingsPaymentRequest_Public_Static_Offset_1_CollectListingsPaymentRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boxed result pointer is wrapped as is rather than unboxed.
         return new Offset<CollectListingsPaymentRequest>(result);

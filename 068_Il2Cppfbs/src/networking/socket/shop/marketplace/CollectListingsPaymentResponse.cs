@@ -24,7 +24,7 @@ public sealed class CollectListingsPaymentResponse : Il2CppSystem.ValueType
             IntPtr exception = default;
             // The getter runs on the unboxed value, so the native code sees the struct data rather
             // than the box header.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrencyEarned_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrencyEarned_Public_get_Nullable_1_CurrencyCost_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is wrapped as a nullable, so callers must check for a value before
             // reading it.

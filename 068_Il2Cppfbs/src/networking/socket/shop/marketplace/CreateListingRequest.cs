@@ -29,7 +29,7 @@ public sealed class CreateListingRequest : Il2CppSystem.ValueType
             IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset))
         };
         // Static call, so no instance pointer is passed; the native method returns nothing.
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)__params, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)__params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -44,7 +44,7 @@ public sealed class CreateListingRequest : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtr(builder),
             IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(priceOffset))
         };
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)__params, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)__params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -59,7 +59,7 @@ public sealed class CreateListingRequest : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtr(builder)
         };
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateListingRequest_Public_Static_Offset_1_CreateListingRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateListingRequest_Public_Static_Offset_1_CreateListingRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)__params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boxed result pointer is wrapped directly without unboxing.
         return new Offset<CreateListingRequest>(result);

@@ -23,7 +23,7 @@ public sealed class CreateListingResponse : Il2CppSystem.ValueType
         {
             IntPtr exception = default;
             // Invoked on the unboxed struct data so the native getter reads the right fields.
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Listing_Public_get_Nullable_1_MyListing_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Listing_Public_get_Nullable_1_MyListing_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Callers must check HasValue before using the listing.
             return new Il2CppSystem.Nullable<Il2Cppfbs.shop.MyListing>(result);

@@ -47,7 +47,7 @@ public sealed class EmotesFilter : Il2CppSystem.ValueType
     };
     // A static native method is invoked with a null instance pointer; any native exception comes
     // back through exc.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEmotesFilter_Public_Static_Void_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartEmotesFilter_Public_Static_Void_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out exc);
     // Turns a native exception into a managed one before the result is used.
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -63,7 +63,7 @@ public sealed class EmotesFilter : Il2CppSystem.ValueType
     };
     // End must follow StartEmotesFilter on the same builder; the returned offset refers to the
     // table just closed.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndEmotesFilter_Public_Static_Offset_1_EmotesFilter_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndEmotesFilter_Public_Static_Offset_1_EmotesFilter_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return new Offset<EmotesFilter>(intPtr);
   }

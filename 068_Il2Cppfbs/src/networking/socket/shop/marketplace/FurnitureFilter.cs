@@ -53,7 +53,7 @@ public sealed class FurnitureFilter : Il2CppSystem.ValueType
     };
     // The vector must be built before the table is started, because the builder cannot nest a
     // vector inside an open table.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSubtypesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_FurnitureType_0, (IntPtr)0, (void**)ptr, ref exc);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSubtypesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_FurnitureType_0, (IntPtr)0, (void**)ptr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The result comes back boxed; it is unboxed and copied out as a VectorOffset value.
     return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -70,7 +70,7 @@ public sealed class FurnitureFilter : Il2CppSystem.ValueType
     };
     // Closes the table on this builder; the subtypes offset must already have been added while the
     // table was open.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFurnitureFilter_Public_Static_Offset_1_FurnitureFilter_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndFurnitureFilter_Public_Static_Offset_1_FurnitureFilter_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // Wraps the raw returned pointer as a typed offset for use by the enclosing message.
     return new Offset<FurnitureFilter>(intPtr);

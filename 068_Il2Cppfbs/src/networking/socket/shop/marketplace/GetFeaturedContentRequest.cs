@@ -46,7 +46,7 @@ public sealed class GetFeaturedContentRequest : Il2CppSystem.ValueType
     };
     // Opens a table on the builder; EndGetFeaturedContentRequest must be called on the same
     // builder before another table starts.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetFeaturedContentRequest_Public_Static_Void_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetFeaturedContentRequest_Public_Static_Void_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out exc);
     // Rethrows any native exception before the method returns.
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -61,7 +61,7 @@ public sealed class GetFeaturedContentRequest : Il2CppSystem.ValueType
       (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder)
     };
     // With no fields added between Start and End, the table that is produced is empty.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFeaturedContentRequest_Public_Static_Offset_1_GetFeaturedContentRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, ref exc);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetFeaturedContentRequest_Public_Static_Offset_1_GetFeaturedContentRequest_FlatBufferBuilder_0, (IntPtr)0, (void**)ptr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The offset is used when finishing the buffer or when nesting the request in an outer
     // message.

@@ -37,7 +37,7 @@ public sealed class GetFeaturedContentResponse : Il2CppSystem.ValueType
       void** ptr = null;
       // The instance is a value type, so the unboxed data pointer is passed as this rather than
       // the box.
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HotItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HotItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The int result comes back boxed and is read out of the box; an absent vector is expected
       // to give zero.
@@ -57,7 +57,7 @@ public sealed class GetFeaturedContentResponse : Il2CppSystem.ValueType
       IntPtr exc = default(IntPtr);
       void** ptr = null;
       // As with HotItemsLength, the getter runs on the unboxed struct data.
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GachasLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GachasLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Use this count to bound gacha indices; entries past it are not in the buffer.
       return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

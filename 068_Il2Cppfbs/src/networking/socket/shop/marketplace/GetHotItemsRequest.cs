@@ -37,7 +37,7 @@ public sealed class GetHotItemsRequest : Il2CppSystem.ValueType
         IntPtr exception = default;
         var __params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetHotItemsRequest_Public_Static_Offset_1_GetHotItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __params, ref exception);
+        var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetHotItemsRequest_Public_Static_Offset_1_GetHotItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __params, out exception);
         // Must run before the result is used, since a failed call leaves the return pointer
         // meaningless.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -33,7 +33,7 @@ public sealed class GetHotItemsResponse : Il2CppSystem.ValueType
             var __params = (void**) null;
             // Getters on a value type need the unboxed data pointer as the instance, not the boxed
             // object.
-            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref exception);
+            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed, so it is unboxed and read back as a 32-bit value.
             return *(int*) IL2CPP.il2cpp_object_unbox(__return);
@@ -52,7 +52,7 @@ public sealed class GetHotItemsResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             var __params = (void**) null;
-            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref exception);
+            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boolean result also comes back boxed and is read through the unboxed pointer.
             return *(bool*) IL2CPP.il2cpp_object_unbox(__return);

@@ -38,7 +38,7 @@ public sealed class GetListingMetadataRequest : Il2CppSystem.ValueType
         // rather than the boxed object.
         __params[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
         // Static call: instance pointer is IntPtr.Zero and the void result is ignored.
-        var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**) __params, ref exception);
+        var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**) __params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -55,7 +55,7 @@ public sealed class GetListingMetadataRequest : Il2CppSystem.ValueType
         // reaches the native call as zero.
         var __params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetListingMetadataRequest_Public_Static_Offset_1_GetListingMetadataRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __params, ref exception);
+        var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetListingMetadataRequest_Public_Static_Offset_1_GetListingMetadataRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) __params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Wraps the boxed Offset pointer returned by the runtime.
         return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.shop.marketplace.GetListingMetadataRequest>(__return);

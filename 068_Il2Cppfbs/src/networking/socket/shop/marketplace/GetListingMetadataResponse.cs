@@ -37,7 +37,7 @@ public sealed class GetListingMetadataResponse : Il2CppSystem.ValueType
             IntPtr exception = default;
             var __params = (void**) null;
             // The instance is passed unboxed because the native getter runs on the struct data.
-            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ListingsCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref exception);
+            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ListingsCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int arrives boxed, so it is unboxed and dereferenced.
             return *(int*) IL2CPP.il2cpp_object_unbox(__return);
@@ -56,7 +56,7 @@ public sealed class GetListingMetadataResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             var __params = (void**) null;
-            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FloorPricesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref exception);
+            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FloorPricesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*) IL2CPP.il2cpp_object_unbox(__return);
         }
@@ -74,7 +74,7 @@ public sealed class GetListingMetadataResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             var __params = (void**) null;
-            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvgPricesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref exception);
+            var __return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvgPricesLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*) IL2CPP.il2cpp_object_unbox(__return);
         }

@@ -84,7 +84,7 @@ public sealed class GetListingsRequest : Il2CppSystem.ValueType
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
 		// Static method, so the instance argument is zero; any native exception comes back through
 		// val instead of unwinding.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsRequest.NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsRequest.NativeMethodInfoPtr_AddItem_Public_Static_Void_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -97,7 +97,7 @@ public sealed class GetListingsRequest : Il2CppSystem.ValueType
 		// native side that reacts to it.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsRequest.NativeMethodInfoPtr_EndGetListingsRequest_Public_Static_Offset_1_GetListingsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsRequest.NativeMethodInfoPtr_EndGetListingsRequest_Public_Static_Offset_1_GetListingsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The return value is the boxed offset produced by the native call, wrapped without
 		// copying on the managed side.

@@ -37,7 +37,7 @@ public sealed class GetListingsResponse : Il2CppSystem.ValueType
 			IntPtr val = default(IntPtr);
 			// The instance argument is the unboxed struct pointer, because the native getter
 			// expects value-type this, not a boxed object.
-			IntPtr driftPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsResponse.NativeMethodInfoPtr_get_ListingsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref val);
+			IntPtr driftPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsResponse.NativeMethodInfoPtr_get_ListingsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The runtime returns primitives boxed, so the int is read from the unboxed payload; a
 			// zero-length vector gives 0 rather than failing.
@@ -53,7 +53,7 @@ public sealed class GetListingsResponse : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr driftPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref val);
+			IntPtr driftPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The bool is read from the boxed payload in the same way; true means the server holds
 			// further pages beyond this one.
@@ -69,7 +69,7 @@ public sealed class GetListingsResponse : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr driftPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref val);
+			IntPtr driftPtr = IL2CPP.il2cpp_runtime_invoke(GetListingsResponse.NativeMethodInfoPtr_get_DescriptorsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// Counts descriptors separately from listings, so the two lengths can differ and
 			// neither should be used to index the other vector.

@@ -62,7 +62,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Static method, so the instance argument is IntPtr.Zero; argument slots must match the
 		// native signature order: builder first, then the array.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_CreateRarityVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ItemRarity_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_CreateRarityVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ItemRarity_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A managed exception thrown natively comes back through exc and is rethrown here before
 		// the result is touched, so a failed call never reaches the unbox below.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -83,7 +83,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_CreateColorTagVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ColorTag_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_CreateColorTagVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppStructArray_1_ColorTag_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(Il2CppGoogle.FlatBuffers.VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -103,7 +103,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		// the boxed object; unboxing yields that data pointer. The NotNull conversion throws if
 		// the offset wrapper is null, since there is no default to pass.
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(clothesFilterOffset));
-		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddClothesFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothesFilter_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddClothesFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_ClothesFilter_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -115,7 +115,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(furnitureFilterOffset));
-		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddFurnitureFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureFilter_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddFurnitureFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_FurnitureFilter_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -127,7 +127,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(emotesFilterOffset));
-		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddEmotesFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_EmotesFilter_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddEmotesFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_EmotesFilter_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -139,7 +139,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petsFilterOffset));
-		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddPetsFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PetsFilter_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddPetsFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_PetsFilter_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -155,7 +155,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(minPriceOffset));
-		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddMinPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddMinPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -171,7 +171,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(maxPriceOffset));
-		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddMaxPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddMaxPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -183,7 +183,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(profileBackgroundsFilterOffset));
-		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddProfileBackgroundsFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackgroundsFilter_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddProfileBackgroundsFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_ProfileBackgroundsFilter_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -195,7 +195,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setsFilterOffset));
-		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddSetsFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_SetsFilter_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_AddSetsFilter_Public_Static_Void_FlatBufferBuilder_Offset_1_SetsFilter_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -210,7 +210,7 @@ public sealed class GetMarketplaceItemsRequest : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_EndGetMarketplaceItemsRequest_Public_Static_Offset_1_GetMarketplaceItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsRequest.NativeMethodInfoPtr_EndGetMarketplaceItemsRequest_Public_Static_Offset_1_GetMarketplaceItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unlike the vector helpers, the returned pointer is handed to the Offset wrapper as it
 		// stands rather than unboxed here, so the wrapper is built around the boxed native result.

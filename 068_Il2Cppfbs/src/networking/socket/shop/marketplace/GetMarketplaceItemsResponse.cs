@@ -61,7 +61,7 @@ public sealed class GetMarketplaceItemsResponse : Il2CppSystem.ValueType
 			IntPtr* intPtr = null;
 			// The receiver is unboxed because the native type is a value type, so instance methods
 			// expect a pointer to its data, not to the box.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsResponse.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsResponse.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			// Turns a native exception into a managed one before the returned box is touched,
 			// because after a failure the result is not valid.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -79,7 +79,7 @@ public sealed class GetMarketplaceItemsResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsResponse.NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -97,7 +97,7 @@ public sealed class GetMarketplaceItemsResponse : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsResponse.NativeMethodInfoPtr_get_LastEsIndex_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GetMarketplaceItemsResponse.NativeMethodInfoPtr_get_LastEsIndex_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}

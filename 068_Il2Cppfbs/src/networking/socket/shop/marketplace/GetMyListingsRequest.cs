@@ -60,7 +60,7 @@ public sealed class GetMyListingsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// A zero instance pointer is passed because the target is a static method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetMyListingsRequest.NativeMethodInfoPtr_EndGetMyListingsRequest_Public_Static_Offset_1_GetMyListingsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetMyListingsRequest.NativeMethodInfoPtr_EndGetMyListingsRequest_Public_Static_Offset_1_GetMyListingsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result pointer is wrapped as a typed offset with no further checks.
 		return new Offset<GetMyListingsRequest>(intPtr);

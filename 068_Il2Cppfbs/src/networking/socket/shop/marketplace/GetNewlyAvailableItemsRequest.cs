@@ -54,7 +54,7 @@ public sealed class GetNewlyAvailableItemsRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// A static native method, so the instance pointer is zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetNewlyAvailableItemsRequest.NativeMethodInfoPtr_EndGetNewlyAvailableItemsRequest_Public_Static_Offset_1_GetNewlyAvailableItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetNewlyAvailableItemsRequest.NativeMethodInfoPtr_EndGetNewlyAvailableItemsRequest_Public_Static_Offset_1_GetNewlyAvailableItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The offset is only valid within the builder that produced it.
 		return new Offset<GetNewlyAvailableItemsRequest>(intPtr);

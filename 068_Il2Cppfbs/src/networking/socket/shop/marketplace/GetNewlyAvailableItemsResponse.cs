@@ -30,7 +30,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 				// Static arguments are empty (null) because the getter takes no parameters. Any
 				// native exception is written into the exception pointer instead of unwinding
 				// through this frame.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetNewlyAvailableItemsResponse.NativeMethodInfoPtr_get_Gacha_Public_get_Nullable_1_MarketplaceGacha_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetNewlyAvailableItemsResponse.NativeMethodInfoPtr_get_Gacha_Public_get_Nullable_1_MarketplaceGacha_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				// Turns a captured native exception into a managed throw, so the Nullable below is
 				// never built from a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -50,7 +50,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 				IntPtr exception = default(IntPtr);
 				// The native getter returns its Int32 boxed, so the result has to be unboxed
 				// before it is read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetNewlyAvailableItemsResponse.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetNewlyAvailableItemsResponse.NativeMethodInfoPtr_get_ItemsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Reads the four bytes inside the box. This is valid only because the getter's
 				// declared return type is Int32.

@@ -30,7 +30,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 			IntPtr exception = default(IntPtr);
 			// The method is static, so the instance pointer is zero and the builder is the only
 			// argument.
-			IL2CPP.il2cpp_runtime_invoke(PetsFilter.NativeMethodInfoPtr_StartPetsFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(PetsFilter.NativeMethodInfoPtr_StartPetsFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 			// Rethrows a native failure as a managed exception before the caller can go on
 			// building.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,7 +43,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PetsFilter.NativeMethodInfoPtr_EndPetsFilter_Public_Static_Offset_1_PetsFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PetsFilter.NativeMethodInfoPtr_EndPetsFilter_Public_Static_Offset_1_PetsFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native result is a boxed Offset, wrapped directly rather than unboxed.
 			return new Offset<PetsFilter>(intPtr);

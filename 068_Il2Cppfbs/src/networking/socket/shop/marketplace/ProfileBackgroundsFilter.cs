@@ -30,7 +30,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 			IntPtr exception = default(IntPtr);
 			// Static native method: the instance slot is zero and the single argument slot holds
 			// the builder.
-			IL2CPP.il2cpp_runtime_invoke(ProfileBackgroundsFilter.NativeMethodInfoPtr_StartProfileBackgroundsFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ProfileBackgroundsFilter.NativeMethodInfoPtr_StartProfileBackgroundsFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 			// A failure inside the builder surfaces here as a managed exception, leaving the table
 			// open on the builder.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,7 +43,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ProfileBackgroundsFilter.NativeMethodInfoPtr_EndProfileBackgroundsFilter_Public_Static_Offset_1_ProfileBackgroundsFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ProfileBackgroundsFilter.NativeMethodInfoPtr_EndProfileBackgroundsFilter_Public_Static_Offset_1_ProfileBackgroundsFilter_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The offset comes back boxed and is wrapped as is.
 			return new Offset<ProfileBackgroundsFilter>(intPtr);

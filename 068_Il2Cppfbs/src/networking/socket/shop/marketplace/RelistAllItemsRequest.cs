@@ -28,7 +28,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 			*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			IntPtr exception = default(IntPtr);
 			// Invoked as a static method with a zero instance pointer.
-			IL2CPP.il2cpp_runtime_invoke(RelistAllItemsRequest.NativeMethodInfoPtr_StartRelistAllItemsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(RelistAllItemsRequest.NativeMethodInfoPtr_StartRelistAllItemsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 			// Native exceptions are rethrown here, so a failed start does not go unnoticed when
 			// End is called later.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RelistAllItemsRequest.NativeMethodInfoPtr_EndRelistAllItemsRequest_Public_Static_Offset_1_RelistAllItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RelistAllItemsRequest.NativeMethodInfoPtr_EndRelistAllItemsRequest_Public_Static_Offset_1_RelistAllItemsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Wraps the boxed Offset returned by the runtime without unboxing it.
 			return new Offset<RelistAllItemsRequest>(intPtr);

@@ -31,7 +31,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 				IntPtr exception = default(IntPtr);
 				// Value-type receiver: the method runs on the unboxed data, not on the boxed
 				// object.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RelistAllItemsResponse.NativeMethodInfoPtr_get_NumRequested_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RelistAllItemsResponse.NativeMethodInfoPtr_get_NumRequested_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Unboxes the returned Int32 and reads it.
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -50,7 +50,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				// No arguments are passed. The exception slot receives any native failure.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RelistAllItemsResponse.NativeMethodInfoPtr_get_NumRelisted_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RelistAllItemsResponse.NativeMethodInfoPtr_get_NumRelisted_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}

@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance argument is IntPtr.Zero.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveListingRequest_Public_Static_Offset_1_RemoveListingRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndRemoveListingRequest_Public_Static_Offset_1_RemoveListingRequest_FlatBufferBuilder_0, IntPtr.Zero, __args, out exc);
             // Rethrows a managed exception that the native call raised; without this step a failed
             // call would hand back a bad offset silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -51,7 +51,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
                 void** __args = null;
                 // An instance method on a value type needs the unboxed struct address as its
                 // target, not the boxed object pointer.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A listing removed with no item should come back as a Nullable with no value, so
                 // check HasValue before reading it.

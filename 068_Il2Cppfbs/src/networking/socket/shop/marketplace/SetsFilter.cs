@@ -55,7 +55,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
             // The void return value is ignored; the only thing checked afterwards is the exception
             // slot.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartSetsFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, __args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartSetsFilter_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, __args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -70,7 +70,7 @@ namespace Il2Cppfbs.networking.socket.shop.marketplace
             IntPtr exc = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetsFilter_Public_Static_Offset_1_SetsFilter_FlatBufferBuilder_0, IntPtr.Zero, __args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetsFilter_Public_Static_Offset_1_SetsFilter_FlatBufferBuilder_0, IntPtr.Zero, __args, out exc);
             // Failures inside the builder, such as ending with no table open, surface here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -30,7 +30,7 @@ namespace Il2Cppfbs.networking.socket.shop.user_grab
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) builder);
       IntPtr exception = IntPtr.Zero;
       // A zero instance pointer is passed because the native method is static.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClaimUserGrabRequest.NativeMethodInfoPtr_EndClaimUserGrabRequest_Public_Static_Offset_1_ClaimUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) args, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClaimUserGrabRequest.NativeMethodInfoPtr_EndClaimUserGrabRequest_Public_Static_Offset_1_ClaimUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) args, out exception);
       // Rethrows a native exception as a managed one before the result is used, so a failed call
       // never yields an offset.
       Il2CppException.RaiseExceptionIfNecessary(exception);

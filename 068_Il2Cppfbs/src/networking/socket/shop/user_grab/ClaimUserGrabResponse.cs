@@ -26,7 +26,7 @@ namespace Il2Cppfbs.networking.socket.shop.user_grab
         IntPtr exception = IntPtr.Zero;
         // Instance getters on a value type need the unboxed data pointer as their target, not the
         // boxed object pointer.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClaimUserGrabResponse.NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClaimUserGrabResponse.NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result is wrapped as a nullable, so a reply with no wallet comes back as an empty
         // value rather than an error.
@@ -41,7 +41,7 @@ namespace Il2Cppfbs.networking.socket.shop.user_grab
         // This call only checks that the wrapper is not null; its returned pointer is discarded.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClaimUserGrabResponse.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClaimUserGrabResponse.NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native int comes back boxed, so it is unboxed and read as four bytes.
         return *(int*) IL2CPP.il2cpp_object_unbox(result);

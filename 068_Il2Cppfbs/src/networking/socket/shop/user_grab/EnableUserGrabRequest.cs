@@ -29,7 +29,7 @@ namespace Il2Cppfbs.networking.socket.shop.user_grab
       IntPtr exception = IntPtr.Zero;
       // Finishes the table on the builder; the id string offset must have been created before the
       // table was started, as FlatBuffers forbids nesting.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EnableUserGrabRequest.NativeMethodInfoPtr_EndEnableUserGrabRequest_Public_Static_Offset_1_EnableUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) args, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EnableUserGrabRequest.NativeMethodInfoPtr_EndEnableUserGrabRequest_Public_Static_Offset_1_EnableUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The offset is only valid within the builder that produced it.
       return new Offset<EnableUserGrabRequest>(result);

@@ -23,7 +23,7 @@ namespace Il2Cppfbs.networking.socket.shop.user_grab
         IntPtr exception = IntPtr.Zero;
         // The getter runs against the unboxed struct data, so the native side reads this table's
         // own buffer position.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EnableUserGrabResponse.NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EnableUserGrabResponse.NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Empty when the reply omitted the offer, so callers must check HasValue before reading
         // it.

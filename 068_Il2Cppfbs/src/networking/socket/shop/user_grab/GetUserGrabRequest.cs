@@ -27,7 +27,7 @@ namespace Il2Cppfbs.networking.socket.shop.user_grab
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) builder);
       IntPtr exception = IntPtr.Zero;
       // Static call, so no target instance is given and the builder is the only argument.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetUserGrabRequest.NativeMethodInfoPtr_EndGetUserGrabRequest_Public_Static_Offset_1_GetUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) args, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetUserGrabRequest.NativeMethodInfoPtr_EndGetUserGrabRequest_Public_Static_Offset_1_GetUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // Native exceptions are raised before this line, so the offset is only built from a
       // completed call.

@@ -26,7 +26,7 @@ public sealed class GetUserGrabResponse : Il2CppSystem.ValueType
             IntPtr exception = default(IntPtr);
             // Instance methods on a native value type expect the unboxed data pointer, not the
             // box, so the object is unboxed before the call.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             // A native exception is only reported through the out pointer; this turns it into a
             // managed throw before the result is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -33,7 +33,7 @@ public sealed class GetUserGrabSpinHistoryRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // A zero instance pointer is passed because the method is static.
-        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetUserGrabSpinHistoryRequest.NativeMethodInfoPtr_EndGetUserGrabSpinHistoryRequest_Public_Static_Offset_1_GetUserGrabSpinHistoryRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetUserGrabSpinHistoryRequest.NativeMethodInfoPtr_EndGetUserGrabSpinHistoryRequest_Public_Static_Offset_1_GetUserGrabSpinHistoryRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The returned offset is only meaningful with the same builder that produced it.
         return new Il2CppGoogle.FlatBuffers.Offset<GetUserGrabSpinHistoryRequest>(result);

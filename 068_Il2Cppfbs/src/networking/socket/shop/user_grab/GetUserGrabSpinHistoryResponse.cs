@@ -32,7 +32,7 @@ public sealed class GetUserGrabSpinHistoryResponse : Il2CppSystem.ValueType
             IntPtr exception = default(IntPtr);
             // The getter runs on the unboxed struct data, as native instance methods on value
             // types require.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpinsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpinsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed, so it is unboxed and read in place; this assumes the
             // native call never returns null for an int.

@@ -96,7 +96,7 @@ public sealed class SetUserGrabRequest : Il2CppSystem.ValueType
 		*(nint*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// A static method, so the instance pointer is zero; any managed exception thrown natively
 		// comes back through intPtr instead of unwinding here.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCostVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCostVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result arrives boxed, so it is unboxed and copied out as the struct value.
 		return *(VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -114,7 +114,7 @@ public sealed class SetUserGrabRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[2];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(nint*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateProbabilitiesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_RarityProbabilityPair_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateProbabilitiesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_RarityProbabilityPair_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -130,7 +130,7 @@ public sealed class SetUserGrabRequest : Il2CppSystem.ValueType
 		void** ptr = stackalloc void*[2];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		*(nint*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -146,7 +146,7 @@ public sealed class SetUserGrabRequest : Il2CppSystem.ValueType
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetUserGrabRequest_Public_Static_Offset_1_SetUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetUserGrabRequest_Public_Static_Offset_1_SetUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The offset comes back as a raw pointer value and is wrapped directly rather than
 		// unboxed.

@@ -55,7 +55,7 @@ public sealed class SetUserGrabResponse : Il2CppSystem.ValueType
 			void** args = null;
 			// The getter runs on the unboxed struct data, not the box header, because the native
 			// method takes a value-type receiver.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppSystem.Nullable<UserGrab>(value);
 		}

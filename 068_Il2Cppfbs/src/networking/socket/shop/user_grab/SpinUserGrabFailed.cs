@@ -53,7 +53,7 @@ public sealed class SpinUserGrabFailed : Il2CppSystem.ValueType
 			void** args = null;
 			// Invoked against the unboxed value because the receiver is a struct; a native
 			// exception surfaces through intPtr.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reason_Public_get_SpinUserGrabFailedReason_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reason_Public_get_SpinUserGrabFailedReason_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The enum comes back boxed and is read from its unboxed payload.
 			return *(SpinUserGrabFailedReason*)(void*)IL2CPP.il2cpp_object_unbox(obj);

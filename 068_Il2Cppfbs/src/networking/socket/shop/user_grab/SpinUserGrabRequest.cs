@@ -64,7 +64,7 @@ public sealed class SpinUserGrabRequest : Il2CppSystem.ValueType
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call, so no instance is passed; failures come back through intPtr and are
 		// rethrown on the next line.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSpinUserGrabRequest_Public_Static_Offset_1_SpinUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSpinUserGrabRequest_Public_Static_Offset_1_SpinUserGrabRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned pointer value is wrapped straight into the offset type.
 		return new Offset<SpinUserGrabRequest>(value);

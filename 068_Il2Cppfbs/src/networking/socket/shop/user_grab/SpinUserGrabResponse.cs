@@ -38,7 +38,7 @@ public sealed class SpinUserGrabResponse : global::Il2CppSystem.ValueType
 		{
 			nint num = default(nint);
 			IntPtr* exc = default(IntPtr*);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultType_Public_get_SpinUserGrabResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultType_Public_get_SpinUserGrabResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(global::Il2Cppfbs.networking.socket.shop.user_grab.SpinUserGrabResult*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -59,7 +59,7 @@ public sealed class SpinUserGrabResponse : global::Il2CppSystem.ValueType
 	{
 		nint num = default(nint);
 		IntPtr* exc = default(IntPtr*);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Result_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Result_Public_Nullable_1_TTable_0<TTable>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		return new global::Il2CppSystem.Nullable<TTable>(intPtr);
 	}
@@ -70,7 +70,7 @@ public sealed class SpinUserGrabResponse : global::Il2CppSystem.ValueType
 	{
 		nint num = default(nint);
 		IntPtr* exc = default(IntPtr*);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResultAsSpinUserGrabSuccess_Public_SpinUserGrabSuccess_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResultAsSpinUserGrabSuccess_Public_SpinUserGrabSuccess_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		return new global::Il2Cppfbs.networking.socket.shop.user_grab.SpinUserGrabSuccess(intPtr);
 	}
@@ -81,7 +81,7 @@ public sealed class SpinUserGrabResponse : global::Il2CppSystem.ValueType
 	{
 		nint num = default(nint);
 		IntPtr* exc = default(IntPtr*);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResultAsSpinUserGrabFailed_Public_SpinUserGrabFailed_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResultAsSpinUserGrabFailed_Public_SpinUserGrabFailed_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		return new global::Il2Cppfbs.networking.socket.shop.user_grab.SpinUserGrabFailed(intPtr);
 	}

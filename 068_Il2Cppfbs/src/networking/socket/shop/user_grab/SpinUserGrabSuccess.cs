@@ -37,7 +37,7 @@ public sealed class SpinUserGrabSuccess : global::Il2CppSystem.ValueType
 		{
 			nint num = default(nint);
 			IntPtr* exc = default(IntPtr*);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -51,7 +51,7 @@ public sealed class SpinUserGrabSuccess : global::Il2CppSystem.ValueType
 		{
 			nint num = default(nint);
 			IntPtr* exc = default(IntPtr*);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.user.Wallet>(intPtr);
 		}
@@ -65,7 +65,7 @@ public sealed class SpinUserGrabSuccess : global::Il2CppSystem.ValueType
 		{
 			nint num = default(nint);
 			IntPtr* exc = default(IntPtr*);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.shop.UserGrab>(intPtr);
 		}

@@ -33,7 +33,7 @@ public sealed class UserGrabUpdatedEvent : global::Il2CppSystem.ValueType
 		{
 			nint num = default(nint);
 			IntPtr* exc = default(IntPtr*);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Grab_Public_get_Nullable_1_UserGrab_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.shop.UserGrab>(intPtr);
 		}
@@ -47,7 +47,7 @@ public sealed class UserGrabUpdatedEvent : global::Il2CppSystem.ValueType
 		{
 			nint num = default(nint);
 			IntPtr* exc = default(IntPtr*);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpinRecord_Public_get_Nullable_1_UserGrabSpinRecord_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpinRecord_Public_get_Nullable_1_UserGrabSpinRecord_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)exc, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.shop.UserGrabSpinRecord>(intPtr);
 		}

@@ -47,7 +47,7 @@ public sealed class CreateInventoryCollectionRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsToAddVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsToAddVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// VectorOffset is a blittable struct, so it is copied straight out of the boxed result.
 		return *(VectorOffset*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -64,7 +64,7 @@ public sealed class CreateInventoryCollectionRequest : Il2CppSystem.ValueType
 		IntPtr val = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)builder);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateInventoryCollectionRequest_Public_Static_Offset_1_CreateInventoryCollectionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCreateInventoryCollectionRequest_Public_Static_Offset_1_CreateInventoryCollectionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The boxed Offset pointer is wrapped as a managed Offset.
 		return new Offset<CreateInventoryCollectionRequest>(intPtr);

@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.user.inventoryCollections
             *param_1 = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance argument is IntPtr.Zero. The argument array holds one
             // slot per native parameter, in order.
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetInventoryCollectionIconsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**) param_1, ref exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGetInventoryCollectionIconsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**) param_1, out exc);
             // Throws a managed exception for any native exception before anything else runs. The
             // native call's return value is not read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ namespace Il2Cppfbs.networking.socket.user.inventoryCollections
             var param_1 = stackalloc IntPtr[1];
             *param_1 = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // A null builder is passed to the native method as a zero pointer.
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetInventoryCollectionIconsRequest_Public_Static_Offset_1_GetInventoryCollectionIconsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) param_1, ref exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetInventoryCollectionIconsRequest_Public_Static_Offset_1_GetInventoryCollectionIconsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Wraps the native result pointer. It is only used once the exception check has
             // passed.

@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.user.inventoryCollections
                 IntPtr exc = IntPtr.Zero;
                 // Instance methods of a value type take a pointer to the unboxed struct data, not
                 // the boxed object, so this is unboxed before the call.
-                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconUrlsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                var ___retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconUrlsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int result comes back boxed. It is read from the unboxed data, and only
                 // after the exception check.

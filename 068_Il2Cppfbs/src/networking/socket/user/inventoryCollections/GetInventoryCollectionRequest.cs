@@ -52,7 +52,7 @@ namespace Il2Cppfbs.networking.socket.user.inventoryCollections
             *param_1 = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call: the instance is IntPtr.Zero and the builder is the only argument.
             // FlatBuffers requires this builder to have an open table.
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetInventoryCollectionRequest_Public_Static_Offset_1_GetInventoryCollectionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) param_1, ref exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetInventoryCollectionRequest_Public_Static_Offset_1_GetInventoryCollectionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) param_1, out exc);
             // Native failures, such as ending a table that was never started, surface here as
             // managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);

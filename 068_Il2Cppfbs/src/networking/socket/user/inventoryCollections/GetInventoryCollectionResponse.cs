@@ -49,7 +49,7 @@ namespace Il2Cppfbs.networking.socket.user.inventoryCollections
                 IntPtr exc = IntPtr.Zero;
                 // The struct is passed unboxed as the instance, as native value-type methods
                 // expect. The first NotNull call above fails fast on a null pointer.
-                var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CollectionItems_Public_get_Nullable_1_InventoryView_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, ref exc);
+                var retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CollectionItems_Public_get_Nullable_1_InventoryView_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exc);
                 // Throws before the result is wrapped, so a failed call never yields a Nullable.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native Nullable is wrapped as-is. Callers must check it for a value before

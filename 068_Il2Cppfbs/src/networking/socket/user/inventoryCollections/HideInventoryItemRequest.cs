@@ -54,7 +54,7 @@ namespace Il2Cppfbs.networking.socket.user.inventoryCollections
             param_1[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The builder and the array go to the native method in declaration order. Null
             // arguments are passed as zero pointers.
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsToHideVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**) param_1, ref exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemsToHideVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**) param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // VectorOffset is a value type. The result is copied out of the boxed return after the
             // exception check.
@@ -72,7 +72,7 @@ namespace Il2Cppfbs.networking.socket.user.inventoryCollections
             var param_1 = stackalloc IntPtr[1];
             *param_1 = IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call with the builder as the only argument. The instance is IntPtr.Zero.
-            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndHideInventoryItemRequest_Public_Static_Offset_1_HideInventoryItemRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) param_1, ref exc);
+            IntPtr retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndHideInventoryItemRequest_Public_Static_Offset_1_HideInventoryItemRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) param_1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The offset wraps the native result pointer and refers only into this builder's
             // buffer.

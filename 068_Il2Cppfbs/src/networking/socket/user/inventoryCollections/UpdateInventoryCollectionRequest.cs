@@ -61,7 +61,7 @@ public sealed class UpdateInventoryCollectionRequest : global::Il2CppSystem.Valu
     ptrArray[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
     ptrArray[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
     // The instance argument is zero because the native method is static.
-    var ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionRequest.NativeMethodInfoPtr_CreateItemsToAddVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**) ptrArray, ref exc);
+    var ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionRequest.NativeMethodInfoPtr_CreateItemsToAddVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**) ptrArray, out exc);
     // A native exception is reported through exc rather than thrown. It must be raised here,
     // before the result is used, since ptr is not meaningful after a failure.
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -84,7 +84,7 @@ public sealed class UpdateInventoryCollectionRequest : global::Il2CppSystem.Valu
     ptrArray[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
     ptrArray[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
     // Static call, so there is no instance pointer.
-    var ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionRequest.NativeMethodInfoPtr_CreateItemsToRemoveVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**) ptrArray, ref exc);
+    var ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionRequest.NativeMethodInfoPtr_CreateItemsToRemoveVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**) ptrArray, out exc);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     return *(global::Il2CppGoogle.FlatBuffers.VectorOffset*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
   }
@@ -102,7 +102,7 @@ public sealed class UpdateInventoryCollectionRequest : global::Il2CppSystem.Valu
     ptrArray[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
     // The boxed native result is passed straight to the Offset wrapper constructor without being
     // unboxed.
-    var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionRequest.NativeMethodInfoPtr_EndUpdateInventoryCollectionRequest_Public_Static_Offset_1_UpdateInventoryCollectionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) ptrArray, ref exc);
+    var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionRequest.NativeMethodInfoPtr_EndUpdateInventoryCollectionRequest_Public_Static_Offset_1_UpdateInventoryCollectionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**) ptrArray, out exc);
     // Raise before wrapping, so that no Offset is ever built from a failed call.
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.user.inventoryCollections.UpdateInventoryCollectionRequest>(returnValue);

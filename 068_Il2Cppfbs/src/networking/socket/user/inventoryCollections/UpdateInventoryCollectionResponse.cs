@@ -46,7 +46,7 @@ public sealed class UpdateInventoryCollectionResponse : global::Il2CppSystem.Val
       IntPtr* ptrArray = null;
       // Instance methods on a value type expect a pointer to the raw struct data, not to the box,
       // so this is unboxed before it is passed as the instance.
-      var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionResponse.NativeMethodInfoPtr_get_Collection_Public_get_Nullable_1_InventoryCollection_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) ptrArray, ref exc);
+      var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionResponse.NativeMethodInfoPtr_get_Collection_Public_get_Nullable_1_InventoryCollection_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) ptrArray, out exc);
       // Must run before returnValue is wrapped, since a failed call leaves it meaningless.
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       // Wraps the boxed Nullable the native getter returned.
@@ -68,7 +68,7 @@ public sealed class UpdateInventoryCollectionResponse : global::Il2CppSystem.Val
       IntPtr exc = IntPtr.Zero;
       IntPtr* ptrArray = null;
       // The struct data is unboxed to serve as the instance, as in Collection.
-      var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionResponse.NativeMethodInfoPtr_get_CollectionItems_Public_get_Nullable_1_InventoryView_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) ptrArray, ref exc);
+      var returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UpdateInventoryCollectionResponse.NativeMethodInfoPtr_get_CollectionItems_Public_get_Nullable_1_InventoryView_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this)), (void**) ptrArray, out exc);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       // The boxed Nullable result is wrapped without being copied out first.
       return new global::Il2CppSystem.Nullable<global::Il2Cppfbs.user.InventoryView>(returnValue);

@@ -33,7 +33,7 @@ public sealed class ClaimReferralRewardRequest : Il2CppSystem.ValueType
         var __4 = stackalloc IntPtr[1];
         *(IntPtr*) (__4 + (IntPtr) 0 * (IntPtr) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static native call, so no receiver is given; exceptions are reported through __0.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimReferralRewardRequest_Public_Static_Offset_1_ClaimReferralRewardRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) __4, ref __0);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimReferralRewardRequest_Public_Static_Offset_1_ClaimReferralRewardRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) __4, out __0);
         // Rethrows a native exception before the result is wrapped, so a failed build never yields
         // an Offset.
         Il2CppException.RaiseExceptionIfNecessary(__0);

@@ -37,7 +37,7 @@ public sealed class ClaimReferralRewardResponse : Il2CppSystem.ValueType
             var __4 = (IntPtr*)null;
             // Receiver is the unboxed struct because the native getter is an instance method on a
             // value type.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_Nullable_1_ReferralStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4, ref __0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_Nullable_1_ReferralStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4, out __0);
             Il2CppException.RaiseExceptionIfNecessary(__0);
             // Wraps the boxed Nullable result without unboxing it here.
             return new Il2CppSystem.Nullable<ReferralStatus>(__result);;
@@ -57,7 +57,7 @@ public sealed class ClaimReferralRewardResponse : Il2CppSystem.ValueType
             var __0 = (IntPtr)0;
             var __4 = (IntPtr*)null;
             // Same unboxed-receiver convention as Status, with no arguments.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reward_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4, ref __0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reward_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4, out __0);
             Il2CppException.RaiseExceptionIfNecessary(__0);
             return new Il2CppSystem.Nullable<Il2Cppfbs.item.GameItem>(__result);;
         }

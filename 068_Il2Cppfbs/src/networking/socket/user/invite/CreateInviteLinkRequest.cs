@@ -51,7 +51,7 @@ public sealed class CreateInviteLinkRequest : Il2CppSystem.ValueType
         *(ptr) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         *(IntPtr*)((nuint)ptr + (nuint)checked((nuint)(1u) * (nuint)sizeof(IntPtr))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
         // The method is static, so the instance pointer is zero; the result comes back boxed.
-        System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.CreateInviteLinkRequest.NativeMethodInfoPtr_CreateRewardsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.CreateInviteLinkRequest.NativeMethodInfoPtr_CreateRewardsVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows a native exception as a managed one before the boxed result is read.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Copies the vector offset out of the boxed result; this dereferences the return pointer
@@ -70,7 +70,7 @@ public sealed class CreateInviteLinkRequest : Il2CppSystem.ValueType
         global::System.IntPtr intPtr = default(global::System.IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *(ptr) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-        System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.CreateInviteLinkRequest.NativeMethodInfoPtr_EndCreateInviteLinkRequest_Public_Static_Offset_1_CreateInviteLinkRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.CreateInviteLinkRequest.NativeMethodInfoPtr_EndCreateInviteLinkRequest_Public_Static_Offset_1_CreateInviteLinkRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The offset wraps the raw pointer the native call returns; no unboxing happens here,
         // unlike in CreateRewardsVector.

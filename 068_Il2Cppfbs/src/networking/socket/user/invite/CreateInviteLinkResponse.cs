@@ -41,7 +41,7 @@ public sealed class CreateInviteLinkResponse : Il2CppSystem.ValueType
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             // This is an instance method on a value type, so the unboxed data pointer is passed as
             // the target instead of the boxed object.
-            System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.CreateInviteLinkResponse.NativeMethodInfoPtr_get_Link_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+            System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.CreateInviteLinkResponse.NativeMethodInfoPtr_get_Link_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Converts the native string into a managed string; a null native string comes back as
             // null.

@@ -46,7 +46,7 @@ public sealed class GetInviteGiftsRequest : Il2CppSystem.ValueType
         *(ptr) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The method is static and returns nothing, so the target is zero and the result is
         // ignored.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteGiftsRequest.NativeMethodInfoPtr_StartGetInviteGiftsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteGiftsRequest.NativeMethodInfoPtr_StartGetInviteGiftsRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows a native failure, for example one raised because the builder is already inside
         // another table.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -64,7 +64,7 @@ public sealed class GetInviteGiftsRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *(ptr) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The builder is the only argument; the target is zero because the method is static.
-        System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteGiftsRequest.NativeMethodInfoPtr_EndGetInviteGiftsRequest_Public_Static_Offset_1_GetInviteGiftsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteGiftsRequest.NativeMethodInfoPtr_EndGetInviteGiftsRequest_Public_Static_Offset_1_GetInviteGiftsRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Wraps the raw return pointer directly as the offset value.
         return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.user.invite.GetInviteGiftsRequest>((nint)intPtr2);

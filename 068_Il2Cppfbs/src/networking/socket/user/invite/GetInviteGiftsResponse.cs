@@ -44,7 +44,7 @@ public sealed class GetInviteGiftsResponse : Il2CppSystem.ValueType
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             // The unboxed data pointer is passed as the target, because the getter is an instance
             // method on a value type.
-            System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteGiftsResponse.NativeMethodInfoPtr_get_InviteGiftsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+            System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteGiftsResponse.NativeMethodInfoPtr_get_InviteGiftsLength_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
             // Rethrows a native failure before the boxed int is read.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the count out of the boxed int; this is zero when the list is missing from the

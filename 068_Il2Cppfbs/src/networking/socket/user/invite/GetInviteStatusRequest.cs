@@ -45,7 +45,7 @@ public sealed class GetInviteStatusRequest : Il2CppSystem.ValueType
         *(ptr) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // This is a static call with no return value, so the target is zero and the result is
         // discarded.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteStatusRequest.NativeMethodInfoPtr_StartGetInviteStatusRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteStatusRequest.NativeMethodInfoPtr_StartGetInviteStatusRequest_Public_Static_Void_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows a native error, for example one raised when a table is started while another is
         // still open.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -62,7 +62,7 @@ public sealed class GetInviteStatusRequest : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[1];
         *(ptr) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
         // The builder is the only argument and the target is zero, because the method is static.
-        System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteStatusRequest.NativeMethodInfoPtr_EndGetInviteStatusRequest_Public_Static_Offset_1_GetInviteStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cppfbs.networking.socket.user.invite.GetInviteStatusRequest.NativeMethodInfoPtr_EndGetInviteStatusRequest_Public_Static_Offset_1_GetInviteStatusRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The raw return pointer is used directly as the offset.
         return new global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.networking.socket.user.invite.GetInviteStatusRequest>((nint)intPtr2);

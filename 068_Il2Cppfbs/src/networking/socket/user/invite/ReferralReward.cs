@@ -37,7 +37,7 @@ public sealed class ReferralReward : Il2CppSystem.ValueType
 			IntPtr val = default(IntPtr);
 			// The native getter is an instance method on a value type, so it receives the unboxed
 			// struct address rather than the boxed object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			// A native exception comes back through val and is rethrown here, so no result is read
 			// after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -55,7 +55,7 @@ public sealed class ReferralReward : Il2CppSystem.ValueType
 			IntPtr val = default(IntPtr);
 			// The nullable comes back boxed and is wrapped as is; a missing reward shows up as an
 			// empty Nullable, not as a null reference.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reward_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reward_Public_get_Nullable_1_GameItem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.item.GameItem>(intPtr);
 		}
@@ -69,7 +69,7 @@ public sealed class ReferralReward : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AwardsAt_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AwardsAt_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// Primitive results arrive boxed, so the value is read from the unboxed payload;
 			// ushort caps the threshold at 65535.
@@ -85,7 +85,7 @@ public sealed class ReferralReward : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClaimed_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClaimed_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(source);
 		}

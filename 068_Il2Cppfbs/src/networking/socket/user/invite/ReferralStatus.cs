@@ -35,7 +35,7 @@ public sealed class ReferralStatus : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumRecruited_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NumRecruited_Public_get_UInt16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// Unsigned 16-bit, so the count is never negative and can go no higher than 65535.
 			return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(source);
@@ -54,7 +54,7 @@ public sealed class ReferralStatus : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref val);
+			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(source);
 		}

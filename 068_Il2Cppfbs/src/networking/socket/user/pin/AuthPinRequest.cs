@@ -49,7 +49,7 @@ public sealed class AuthPinRequest : Il2CppSystem.ValueType
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		nint ptr = default;
 		// Static method, so the target instance is 0.
-		nint num = IL2CPP.il2cpp_runtime_invoke(AuthPinRequest.NativeMethodInfoPtr_EndAuthPinRequest_Public_Static_Offset_1_AuthPinRequest_FlatBufferBuilder_0, (nint)0, (void**)args, ref ptr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(AuthPinRequest.NativeMethodInfoPtr_EndAuthPinRequest_Public_Static_Offset_1_AuthPinRequest_FlatBufferBuilder_0, (nint)0, (void**)args, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The returned offset only has meaning within this builder's buffer.
 		return new Offset<AuthPinRequest>(num);

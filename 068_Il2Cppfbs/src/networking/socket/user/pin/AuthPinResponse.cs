@@ -42,7 +42,7 @@ public sealed class AuthPinResponse : Il2CppSystem.ValueType
 			nint ptr = default;
 			// A nonzero ptr after this call means the getter threw. The next line rethrows it
 			// before the boxed result is touched.
-			nint value = IL2CPP.il2cpp_runtime_invoke(AuthPinResponse.NativeMethodInfoPtr_get_ResponseCode_Public_get_AuthPinResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ptr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(AuthPinResponse.NativeMethodInfoPtr_get_ResponseCode_Public_get_AuthPinResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The runtime returns the enum boxed. Unboxing gives the address of the value, which
 			// is then read.

@@ -46,7 +46,7 @@ public sealed class DisableLostPinRequest : Il2CppSystem.ValueType
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		nint ptr = default;
-		IL2CPP.il2cpp_runtime_invoke(DisableLostPinRequest.NativeMethodInfoPtr_StartDisableLostPinRequest_Public_Static_Void_FlatBufferBuilder_0, (nint)0, (void**)args, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(DisableLostPinRequest.NativeMethodInfoPtr_StartDisableLostPinRequest_Public_Static_Void_FlatBufferBuilder_0, (nint)0, (void**)args, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -62,7 +62,7 @@ public sealed class DisableLostPinRequest : Il2CppSystem.ValueType
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		nint ptr = default;
 		// Static method, so the target instance is 0.
-		nint num = IL2CPP.il2cpp_runtime_invoke(DisableLostPinRequest.NativeMethodInfoPtr_EndDisableLostPinRequest_Public_Static_Offset_1_DisableLostPinRequest_FlatBufferBuilder_0, (nint)0, (void**)args, ref ptr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(DisableLostPinRequest.NativeMethodInfoPtr_EndDisableLostPinRequest_Public_Static_Offset_1_DisableLostPinRequest_FlatBufferBuilder_0, (nint)0, (void**)args, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new Offset<DisableLostPinRequest>(num);
 	}

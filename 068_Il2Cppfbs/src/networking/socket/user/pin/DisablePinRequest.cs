@@ -49,7 +49,7 @@ public sealed class DisablePinRequest : Il2CppSystem.ValueType
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		nint ptr = default;
 		// No instance is needed for a static method, so the target is 0.
-		nint num = IL2CPP.il2cpp_runtime_invoke(DisablePinRequest.NativeMethodInfoPtr_EndDisablePinRequest_Public_Static_Offset_1_DisablePinRequest_FlatBufferBuilder_0, (nint)0, (void**)args, ref ptr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(DisablePinRequest.NativeMethodInfoPtr_EndDisablePinRequest_Public_Static_Offset_1_DisablePinRequest_FlatBufferBuilder_0, (nint)0, (void**)args, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return new Offset<DisablePinRequest>(num);
 	}

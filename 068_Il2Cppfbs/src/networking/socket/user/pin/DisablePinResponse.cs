@@ -35,7 +35,7 @@ public sealed class DisablePinResponse : Il2CppSystem.ValueType
             // An instance method on a value type needs the unboxed struct data as its receiver,
             // not the boxed object; a null argument array is passed because the getter takes no
             // parameters.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResponseCode_Public_get_AuthPinResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4, ref __0);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResponseCode_Public_get_AuthPinResponseCodeType_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__4, out __0);
             // Any native exception comes back through __0 and is rethrown as a managed exception
             // before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(__0);

@@ -33,7 +33,7 @@ public sealed class EnablePinRequest : Il2CppSystem.ValueType
         var __4 = stackalloc IntPtr[1];
         *(IntPtr*) (__4 + (IntPtr) 0 * (IntPtr) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Static method, so the instance argument is zero.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndEnablePinRequest_Public_Static_Offset_1_EnablePinRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) __4, ref __0);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndEnablePinRequest_Public_Static_Offset_1_EnablePinRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) __4, out __0);
         Il2CppException.RaiseExceptionIfNecessary(__0);
         // The returned pointer wraps the boxed Offset value produced by the native call.
         return new Il2CppGoogle.FlatBuffers.Offset<EnablePinRequest>(__result);;

@@ -40,7 +40,7 @@ public sealed unsafe class ClaimAllSeasonTiersRequest : Il2CppSystem.ValueType
         System.IntPtr exception = default;
         System.IntPtr* args = stackalloc System.IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimAllSeasonTiersRequest_Public_Static_Offset_1_ClaimAllSeasonTiersRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) args, ref exception);
+        System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimAllSeasonTiersRequest_Public_Static_Offset_1_ClaimAllSeasonTiersRequest_FlatBufferBuilder_0, (IntPtr) 0, (void**) args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.user.season.ClaimAllSeasonTiersRequest>(result);
     }

@@ -41,7 +41,7 @@ public sealed unsafe class ClaimAllSeasonTiersResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception = default;
             System.IntPtr* __args = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref __exception);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return new Il2CppSystem.Nullable<Il2Cppfbs.season.Season>(__result);
         }
@@ -62,7 +62,7 @@ public sealed unsafe class ClaimAllSeasonTiersResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception = default;
             System.IntPtr* __args = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref __exception);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(Int32*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -83,7 +83,7 @@ public sealed unsafe class ClaimAllSeasonTiersResponse : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception = default;
             System.IntPtr* __args = null;
-            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, ref __exception);
+            System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return new Il2CppSystem.Nullable<Il2Cppfbs.user.Wallet>(__result);
         }

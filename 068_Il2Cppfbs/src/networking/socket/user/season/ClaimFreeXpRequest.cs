@@ -60,7 +60,7 @@ public sealed class ClaimFreeXpRequest : Il2CppSystem.ValueType
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// A null instance pointer is passed because the target is static.
-		global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimFreeXpRequest_Public_Static_Offset_1_ClaimFreeXpRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimFreeXpRequest_Public_Static_Offset_1_ClaimFreeXpRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Any managed exception thrown natively arrives in intPtr and is rethrown here before the
 		// result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -32,7 +32,7 @@ public sealed class ClaimFreeXpResponse : Il2CppSystem.ValueType
 			void** value = null;
 			// Instance getters on a value type take the unboxed data pointer, not the boxed
 			// object, as their target.
-			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref intPtr);
+			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out intPtr);
 			// A native exception surfaces here rather than as a bad return value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result stays nullable; callers must check HasValue, since the season may be

@@ -59,7 +59,7 @@ public sealed class ClaimSeasonQuestRequest : Il2CppSystem.ValueType
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// IntPtr.Zero is the instance argument because End is static.
-		global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimSeasonQuestRequest_Public_Static_Offset_1_ClaimSeasonQuestRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimSeasonQuestRequest_Public_Static_Offset_1_ClaimSeasonQuestRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Rethrows a native exception before the returned offset is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned offset only has meaning inside the same builder that produced it.

@@ -45,7 +45,7 @@ public sealed class ClaimSeasonQuestResponse : Il2CppSystem.ValueType
 			void** value = null;
 			// The getter runs on the unboxed struct data, which is how value-type instance methods
 			// expect their target.
-			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref intPtr);
+			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// May be empty when the reply carries no season; check HasValue before reading Value.
 			return new Il2CppSystem.Nullable<global::Il2Cppfbs.season.Season>(intPtr2);
@@ -63,7 +63,7 @@ public sealed class ClaimSeasonQuestResponse : Il2CppSystem.ValueType
 			void** value = null;
 			// Story and daily quests are separate groups, and each can be absent independently of
 			// the other.
-			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StoryQuests_Public_get_Nullable_1_QuestGroup_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref intPtr);
+			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StoryQuests_Public_get_Nullable_1_QuestGroup_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new Il2CppSystem.Nullable<global::Il2Cppfbs.season.QuestGroup>(intPtr2);
 		}
@@ -79,7 +79,7 @@ public sealed class ClaimSeasonQuestResponse : Il2CppSystem.ValueType
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
 			void** value = null;
 			// Same unboxed-target call as StoryQuests, bound to its own token.
-			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DailyQuests_Public_get_Nullable_1_QuestGroup_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref intPtr);
+			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DailyQuests_Public_get_Nullable_1_QuestGroup_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Callers should check HasValue, since an empty daily group shows up as no value
 			// rather than as an error.
@@ -97,7 +97,7 @@ public sealed class ClaimSeasonQuestResponse : Il2CppSystem.ValueType
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
 			void** value = null;
 			// With no arguments the value pointer stays null; the int result comes back boxed.
-			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref intPtr);
+			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed int is unboxed and read directly; a reply with no rewards gives 0.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -114,7 +114,7 @@ public sealed class ClaimSeasonQuestResponse : Il2CppSystem.ValueType
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
 			void** value = null;
 			// Reads the wallet from the same unboxed struct target.
-			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, ref intPtr);
+			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The wallet is optional in the reply, so a missing one is an empty Nullable and not
 			// an exception.

@@ -46,7 +46,7 @@ public sealed class ClaimSeasonTierRequest : Il2CppSystem.ValueType
     IntPtr* args = stackalloc IntPtr[1];
     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
     // A static call has no instance, so the target passed is zero.
-    IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimSeasonTierRequest_Public_Static_Offset_1_ClaimSeasonTierRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+    IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndClaimSeasonTierRequest_Public_Static_Offset_1_ClaimSeasonTierRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
     // Any managed exception raised on the native side is rethrown here, before the result is
     // wrapped.
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -40,7 +40,7 @@ public sealed class ClaimSeasonTierResponse : Il2CppSystem.ValueType
       IntPtr exception = IntPtr.Zero;
       // Instance methods of a value type expect a pointer to the raw struct data, so the boxed
       // object is unboxed before the call.
-      IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), null, ref exception);
+      IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), null, out exception);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       // The boxed Nullable from the native side is wrapped as is.
       return new Il2CppSystem.Nullable<Il2Cppfbs.season.Season>(result);
@@ -58,7 +58,7 @@ public sealed class ClaimSeasonTierResponse : Il2CppSystem.ValueType
     {
       IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), null, ref exception);
+      IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), null, out exception);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       // The int comes back boxed, so it is unboxed and read straight from the box's data.
       return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -76,7 +76,7 @@ public sealed class ClaimSeasonTierResponse : Il2CppSystem.ValueType
     {
       IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception = IntPtr.Zero;
-      IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), null, ref exception);
+      IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(self), null, out exception);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       return new Il2CppSystem.Nullable<Il2Cppfbs.user.Wallet>(result);
     }

@@ -37,7 +37,7 @@ public sealed class CutsceneActionRequest : Il2CppSystem.ValueType
     IntPtr* args = stackalloc IntPtr[1];
     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
     // A static call, so the instance is zero and only the builder is passed in the argument slot.
-    IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCutsceneActionRequest_Public_Static_Offset_1_CutsceneActionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+    IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndCutsceneActionRequest_Public_Static_Offset_1_CutsceneActionRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     return new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.networking.socket.user.season.CutsceneActionRequest>(result);
   }

@@ -28,7 +28,7 @@ public sealed class GetSeasonQuestResponse : Il2CppSystem.ValueType
 			nint exception = default;
 			// The getter is an instance method on a value type, so it gets the unboxed data
 			// pointer instead of the boxed object.
-			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Quest_Public_get_Nullable_1_SeasonQuest_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Quest_Public_get_Nullable_1_SeasonQuest_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 			// A native exception surfaces here before the result is wrapped.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.season.SeasonQuest>(result);

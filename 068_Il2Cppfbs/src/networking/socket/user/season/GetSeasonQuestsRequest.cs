@@ -31,7 +31,7 @@ public sealed class GetSeasonQuestsRequest : Il2CppSystem.ValueType
 		nint* arguments = stackalloc nint[1];
 		*arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static method, so the instance argument is zero.
-		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetSeasonQuestsRequest_Public_Static_Offset_1_GetSeasonQuestsRequest_FlatBufferBuilder_0, 0, (void**)arguments, ref exception);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndGetSeasonQuestsRequest_Public_Static_Offset_1_GetSeasonQuestsRequest_FlatBufferBuilder_0, 0, (void**)arguments, out exception);
 		// A native exception is rethrown in managed code before the result is wrapped, so a failed
 		// call never yields an offset.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

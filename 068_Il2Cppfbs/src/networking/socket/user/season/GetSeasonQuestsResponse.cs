@@ -32,7 +32,7 @@ public sealed class GetSeasonQuestsResponse : Il2CppSystem.ValueType
 			nint exception = default;
 			// The getter is an instance method on a value type, so it gets the unboxed data
 			// pointer instead of the boxed object.
-			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Story_Public_get_Nullable_1_QuestGroup_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Story_Public_get_Nullable_1_QuestGroup_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 			// A native exception surfaces here before the result is wrapped.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.season.QuestGroup>(result);
@@ -48,7 +48,7 @@ public sealed class GetSeasonQuestsResponse : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			// Same unboxed-instance call as Story, with Daily's own method pointer.
-			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Daily_Public_get_Nullable_1_QuestGroup_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Daily_Public_get_Nullable_1_QuestGroup_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<Il2Cppfbs.season.QuestGroup>(result);
 		}
@@ -66,7 +66,7 @@ public sealed class GetSeasonQuestsResponse : Il2CppSystem.ValueType
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			// The boolean comes back boxed, so it is unboxed and read as a single byte.
-			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasNew_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+			nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasNew_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// This dereference would fail if the native call returned a null pointer instead of a
 			// boxed value.

@@ -44,7 +44,7 @@ public sealed class GetSeasonResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// The value is unboxed so the native getter runs on the struct itself, as instance
 			// methods on value types expect.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Nullable has no value when the reply carries no season, so callers must check
 			// HasValue before using it.

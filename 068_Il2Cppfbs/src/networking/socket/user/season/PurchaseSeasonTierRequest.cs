@@ -85,7 +85,7 @@ public sealed class PurchaseSeasonTierRequest : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call: no instance pointer, one argument slot holding the builder.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPurchaseSeasonTierRequest_Public_Static_Offset_1_PurchaseSeasonTierRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPurchaseSeasonTierRequest_Public_Static_Offset_1_PurchaseSeasonTierRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppGoogle.FlatBuffers.Offset<PurchaseSeasonTierRequest>(intPtr);
 	}

@@ -52,7 +52,7 @@ public sealed class PurchaseSeasonTierResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// The getter runs against the unboxed struct, so this proxy's pointer must refer to a
 			// boxed native value.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Season>(intPtr);
 		}
@@ -69,7 +69,7 @@ public sealed class PurchaseSeasonTierResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// A length of 0 means no rewards were granted, and no Rewards index should then be
 			// read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result comes back boxed from the invoke and is unboxed here to read the raw
 			// 32-bit value.
@@ -87,7 +87,7 @@ public sealed class PurchaseSeasonTierResponse : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// Wallet may be absent from the reply; check HasValue on the Nullable before reading
 			// balances.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<Wallet>(intPtr);
 		}

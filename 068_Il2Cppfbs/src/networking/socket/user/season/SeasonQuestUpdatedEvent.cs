@@ -44,7 +44,7 @@ public sealed class SeasonQuestUpdatedEvent : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			// The getter is invoked on the unboxed struct pointer; any native exception is
 			// rethrown just after.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Quest_Public_get_Nullable_1_SeasonQuest_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Quest_Public_get_Nullable_1_SeasonQuest_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.Nullable<SeasonQuest>(intPtr);
 		}

@@ -47,7 +47,7 @@ public sealed class SeasonUpdatedEvent : Il2CppSystem.ValueType
 			nint ptr = default;
 			// An instance method of a value type runs on the unboxed data rather than the box, so
 			// the unboxed pointer is passed as the target.
-			nint result = IL2CPP.il2cpp_runtime_invoke(SeasonUpdatedEvent.NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(SeasonUpdatedEvent.NativeMethodInfoPtr_get_Season_Public_get_Nullable_1_Season_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ptr);
 			// A nonzero ptr means the native call threw. It is rethrown here before the result is
 			// used.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);

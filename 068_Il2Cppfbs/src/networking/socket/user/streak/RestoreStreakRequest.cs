@@ -59,7 +59,7 @@ public sealed class RestoreStreakRequest : Il2CppSystem.ValueType
 		// Offset is a value type, so its unboxed data is passed rather than the box itself.
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(priceOffset));
 		// A zero receiver is passed because the native method is static.
-		IL2CPP.il2cpp_runtime_invoke(RestoreStreakRequest.NativeMethodInfoPtr_AddPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(RestoreStreakRequest.NativeMethodInfoPtr_AddPrice_Public_Static_Void_FlatBufferBuilder_Offset_1_CurrencyCost_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -73,7 +73,7 @@ public sealed class RestoreStreakRequest : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Static call, so the receiver is zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(RestoreStreakRequest.NativeMethodInfoPtr_EndRestoreStreakRequest_Public_Static_Offset_1_RestoreStreakRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(RestoreStreakRequest.NativeMethodInfoPtr_EndRestoreStreakRequest_Public_Static_Offset_1_RestoreStreakRequest_FlatBufferBuilder_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result is wrapped as a typed offset for use when finishing the outer buffer.
 		return new Offset<RestoreStreakRequest>(result);

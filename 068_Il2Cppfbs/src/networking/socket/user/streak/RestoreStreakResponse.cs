@@ -48,7 +48,7 @@ public sealed class RestoreStreakResponse : Il2CppSystem.ValueType
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
 			// A parameterless getter invoked on the unboxed struct.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RestoreStreakResponse.NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(RestoreStreakResponse.NativeMethodInfoPtr_get_Wallet_Public_get_Nullable_1_Wallet_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The wallet can be absent, so check HasValue on the returned Nullable before using
 			// it.
