@@ -2,6 +2,7 @@ using System;
 using Il2CppGoogle.FlatBuffers;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

@@ -16,4 +16,16 @@ public class ActivitiesProvider : Il2CppSystem.Object
 	public ActivitiesProvider(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	public class DataLoaded : Il2CppSystem.ValueType
+	{
+		static DataLoaded()
+		{
+			Il2CppClassPointerStore<ActivitiesProvider.DataLoaded>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActivitiesProvider>.NativeClassPtr, "DataLoaded");
+		}
+
+		public DataLoaded(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
 }

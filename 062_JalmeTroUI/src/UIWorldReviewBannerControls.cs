@@ -39,7 +39,7 @@ namespace JalmeTro.UI
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 755597, XrefRangeEnd = 755604, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe global::JalmeTro.UI.UIWorldReviewBannerControls Instantiate(global::JalmeTro.WorldReviewBanner banner)
+        public static unsafe global::JalmeTro.UI.UIWorldReviewBannerControls Instantiate(global::JalmeTro.UI.WorldReviewBanner banner)
         {
             global::System.IntPtr exception;
             global::System.IntPtr* args = stackalloc global::System.IntPtr[1]
@@ -158,7 +158,7 @@ namespace JalmeTro.UI
             }
         }
 
-        public unsafe global::JalmeTro.WorldReviewBanner _banner
+        public unsafe global::JalmeTro.UI.WorldReviewBanner _banner
         {
             get
             {

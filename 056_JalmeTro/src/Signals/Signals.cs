@@ -186,7 +186,7 @@ public sealed class OwnedRoomUpdated : Il2CppSystem.ValueType
     {
     }
 
-    public unsafe JalmeTro.Profiles.WorldInfo WorldInfo
+    public unsafe JalmeTro.WorldInfo WorldInfo
     {
         get
         {
@@ -255,7 +255,7 @@ public sealed class OwnedRoomSubscriptionUpdated : Il2CppSystem.ValueType
     {
     }
 
-    public unsafe JalmeTro.Profiles.WorldInfo WorldInfo
+    public unsafe JalmeTro.WorldInfo WorldInfo
     {
         get
         {
