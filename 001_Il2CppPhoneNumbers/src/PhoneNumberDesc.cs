@@ -19,4 +19,20 @@ public class PhoneNumberDesc : Il2CppSystem.Object
     public PhoneNumberDesc(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// Builds a PhoneNumberDesc field by field (the metadata loader fills one per region, format or number type).
+    /// </summary>
+    public sealed class Builder : Il2CppSystem.Object
+    {
+        static Builder()
+        {
+            Il2CppClassPointerStore<Builder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PhoneNumberDesc>.NativeClassPtr, "Builder");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Builder>.NativeClassPtr);
+        }
+
+        public Builder(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -114,7 +114,7 @@ public unsafe abstract class DeepLinkExecutorGlue : Il2CppSystem.Object
     }
 
     // Highrise.Lua.Glue.DeepLinkExecutorGlue/DeepLinkExecutorLuaPropertyValue
-    public unsafe class DeepLinkExecutorLuaPropertyValue : global::JalmeTro.Client.UnityObjectLuaPropertyValue<global::JalmeTro.Client.DeepLinkExecutor>
+    public unsafe class DeepLinkExecutorLuaPropertyValue : global::JalmeTro.Lua.UnityObjectLuaPropertyValue<global::JalmeTro.Client.DeepLinkExecutor>
     {
         /// <summary>
         /// Resolves the override through the object's virtual table, so a subclass's Clone runs if
@@ -122,7 +122,7 @@ public unsafe abstract class DeepLinkExecutorGlue : Il2CppSystem.Object
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392272, XrefRangeEnd = 392280, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override global::JalmeTro.Client.LuaPropertyValue Clone()
+        public override global::JalmeTro.Lua.LuaPropertyValue Clone()
         {
             // Throws early on a wrapper whose native pointer is null, before any call is made.
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -134,7 +134,7 @@ public unsafe abstract class DeepLinkExecutorGlue : Il2CppSystem.Object
             nint __3_objectPointer = ret3;
             // A zero pointer maps to null; otherwise the object pool returns the wrapper for that
             // native object.
-            return __3_objectPointer == default ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Client.LuaPropertyValue>(__3_objectPointer);
+            return __3_objectPointer == default ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaPropertyValue>(__3_objectPointer);
         }
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_DeepLinkExecutor_0;
@@ -174,14 +174,14 @@ public unsafe abstract class DeepLinkExecutorGlue : Il2CppSystem.Object
     }
 
     // Highrise.Lua.Glue.DeepLinkExecutorGlue/DeepLinkExecutorArrayLuaPropertyValue
-    public unsafe class DeepLinkExecutorArrayLuaPropertyValue : global::JalmeTro.Client.ArrayLuaPropertyValue<global::JalmeTro.Client.DeepLinkExecutor>
+    public unsafe class DeepLinkExecutorArrayLuaPropertyValue : global::JalmeTro.Lua.ArrayLuaPropertyValue<global::JalmeTro.Client.DeepLinkExecutor>
     {
         /// <summary>
         /// Same virtual dispatch as the single-value Clone, returning the list-valued copy.
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392284, XrefRangeEnd = 392292, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override global::JalmeTro.Client.LuaPropertyValue Clone()
+        public override global::JalmeTro.Lua.LuaPropertyValue Clone()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* __3_native = null;
@@ -189,7 +189,7 @@ public unsafe abstract class DeepLinkExecutorGlue : Il2CppSystem.Object
             var ret3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__3_native, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             nint __3_objectPointer = ret3;
-            return __3_objectPointer == default ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Client.LuaPropertyValue>(__3_objectPointer);
+            return __3_objectPointer == default ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Lua.LuaPropertyValue>(__3_objectPointer);
         }
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_List_1_DeepLinkExecutor_0;

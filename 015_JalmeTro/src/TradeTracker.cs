@@ -14,7 +14,7 @@ namespace JalmeTro;
 /// Managed proxy for the native TradeTracker module. Every member forwards to the native object
 /// this wrapper points at, so the wrapper holds no trade state of its own.
 /// </summary>
-public class TradeTracker : global::Il2Cppcom.pz.core.module.Module<global::JalmeTro.TradeTracker>
+public class TradeTracker : global::JalmeTro.Module<global::JalmeTro.TradeTracker>
 {
     /// <summary>
     /// Binds the native class, runs its static initializer, then caches field and method handles.
@@ -41,7 +41,7 @@ public class TradeTracker : global::Il2Cppcom.pz.core.module.Module<global::Jalm
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 528209, XrefRangeEnd = 528226, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe virtual global::Il2CppSystem.Threading.Tasks.Task Highrise_IModule_LoadAsync(global::Il2Cppcom.pz.core.async.AsyncContext context)
+    public unsafe virtual global::Il2CppSystem.Threading.Tasks.Task Highrise_IModule_LoadAsync(global::JalmeTro.AsyncContext context)
     {
         // Receives the native exception pointer. It is checked right after the invoke so a native
         // throw surfaces as a managed exception.
@@ -58,7 +58,7 @@ public class TradeTracker : global::Il2Cppcom.pz.core.module.Module<global::Jalm
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 528232, RefRangeEnd = 528234, XrefRangeStart = 528226, XrefRangeEnd = 528232, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void StartTradeTrackingIfNeeded(string partnerId, global::JalmeTro.Lib.Analytics.Source.Trade trade)
+    public unsafe void StartTradeTrackingIfNeeded(string partnerId, global::JalmeTro.Trade trade)
     {
         nint num;
         // The argument slots follow the native parameter order: the partner id first, then the
@@ -83,7 +83,7 @@ public class TradeTracker : global::Il2Cppcom.pz.core.module.Module<global::Jalm
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 528239, XrefRangeEnd = 528245, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void OnTradeUpdated(global::JalmeTro.Lib.Analytics.Source.TradeUpdated signal)
+    public unsafe void OnTradeUpdated(global::JalmeTro.TradeUpdated signal)
     {
         nint num;
         nint* ptr = stackalloc nint[1];

@@ -19,7 +19,7 @@ namespace JalmeTro
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 532673, XrefRangeEnd = 532692, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe virtual global::Il2CppSystem.Threading.Tasks.Task Highrise_IModule_LoadAsync(global::Il2Cppcom.pz.core.async.AsyncContext context)
+		public unsafe virtual global::Il2CppSystem.Threading.Tasks.Task Highrise_IModule_LoadAsync(global::JalmeTro.AsyncContext context)
 		{
 			IntPtr intPtr;
 			// A single argument slot is used. A null context is passed as a zero pointer, not
@@ -36,7 +36,7 @@ namespace JalmeTro
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 532727, RefRangeEnd = 532728, XrefRangeStart = 532710, XrefRangeEnd = 532727, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cppcom.pz.highrise.core.User>, bool>> GetMessageReactions(global::Il2Cppcom.pz.core.async.AsyncContext ctx, string messageId, string reactionId, string lastUserId)
+		public unsafe global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.User>, bool>> GetMessageReactions(global::JalmeTro.AsyncContext ctx, string messageId, string reactionId, string lastUserId)
 		{
 			IntPtr intPtr;
 			// The argument slots must follow the native parameter order: context, messageId,
@@ -51,7 +51,7 @@ namespace JalmeTro
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UniversalReactionManager.NativeMethodInfoPtr_GetMessageReactions_Public_Task_1_ValueTuple_2_Il2CppReferenceArray_1_User_Boolean_AsyncContext_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Rethrows a pending native exception before the result pointer is touched.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cppcom.pz.highrise.core.User>, bool>>>(intPtr2);
+			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.User>, bool>>>(intPtr2);
 		}
 
 		[CallerCount(2)]
@@ -87,7 +87,7 @@ namespace JalmeTro
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 532854, XrefRangeEnd = 532872, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe virtual global::Il2CppSystem.Threading.Tasks.Task<bool> SendVWReaction(global::Il2Cppcom.pz.core.async.AsyncContext ctx, string reactionId, string userId, string roomId)
+		public unsafe virtual global::Il2CppSystem.Threading.Tasks.Task<bool> SendVWReaction(global::JalmeTro.AsyncContext ctx, string reactionId, string userId, string roomId)
 		{
 			IntPtr intPtr;
 			// Argument order must match the native signature: context, reactionId, userId, roomId.
@@ -534,14 +534,14 @@ namespace JalmeTro
 				}
 			}
 
-			public unsafe global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cppcom.pz.highrise.core.User>, bool>> __t__builder
+			public unsafe global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.User>, bool>> __t__builder
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(this) + (int)IL2CPP.il2cpp_field_get_offset(UniversalReactionManager._GetMessageReactions_d__5.NativeFieldInfoPtr___t__builder));
 					// The builder is a struct, so this returns a copy. Calling SetResult or
 					// similar on it would not complete the task the native method returned.
-					return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cppcom.pz.highrise.core.User>, bool>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cppcom.pz.highrise.core.User>, bool>>>.NativeClassPtr, intPtr));
+					return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.User>, bool>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.ValueTuple<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.User>, bool>>>.NativeClassPtr, intPtr));
 				}
 			}
 
@@ -590,13 +590,13 @@ namespace JalmeTro
 				}
 			}
 
-			public unsafe global::Il2Cppcom.pz.core.async.AsyncContext ctx
+			public unsafe global::JalmeTro.AsyncContext ctx
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(this) + (int)IL2CPP.il2cpp_field_get_offset(UniversalReactionManager._GetMessageReactions_d__5.NativeFieldInfoPtr_ctx));
 					IntPtr i = *(IntPtr*)intPtr;
-					return (i == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2Cppcom.pz.core.async.AsyncContext>(i);
+					return (i == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::JalmeTro.AsyncContext>(i);
 				}
 				set
 				{
@@ -789,13 +789,13 @@ namespace JalmeTro
 				}
 			}
 
-			public unsafe global::Il2Cppcom.pz.core.async.AsyncContext ctx
+			public unsafe global::JalmeTro.AsyncContext ctx
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(this) + (int)IL2CPP.il2cpp_field_get_offset(UniversalReactionManager._SendVWReaction_d__10.NativeFieldInfoPtr_ctx));
 					IntPtr i = *(IntPtr*)intPtr;
-					return (i == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2Cppcom.pz.core.async.AsyncContext>(i);
+					return (i == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::JalmeTro.AsyncContext>(i);
 				}
 				set
 				{
@@ -975,13 +975,13 @@ namespace JalmeTro
 				}
 			}
 
-			public unsafe global::Il2Cppcom.pz.core.async.AsyncContext ctx
+			public unsafe global::JalmeTro.AsyncContext ctx
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(this) + (int)IL2CPP.il2cpp_field_get_offset(UniversalReactionManager._SetMessageReactionAsync_d__4.NativeFieldInfoPtr_ctx));
 					IntPtr i = *(IntPtr*)intPtr;
-					return (i == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2Cppcom.pz.core.async.AsyncContext>(i);
+					return (i == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::JalmeTro.AsyncContext>(i);
 				}
 				set
 				{

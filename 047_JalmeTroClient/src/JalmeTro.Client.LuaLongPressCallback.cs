@@ -10,7 +10,7 @@ namespace JalmeTro.Client
     /// Wraps the native long-press callback. Its handler receives a LongPressEndedEvent, and it
     /// carries the same Sound and Haptic flags as the tap callback.
     /// </summary>
-    public class LuaLongPressCallback : JalmeTro.Client.LuaCallback<JalmeTro.Client.LongPressEndedEvent>
+    public class LuaLongPressCallback : JalmeTro.Client.LuaCallback<JalmeTro.LongPressEndedEvent>
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_Sound;
 
@@ -72,7 +72,7 @@ namespace JalmeTro.Client
             }
         }
 
-        public override unsafe void Handler(JalmeTro.Client.LongPressEndedEvent arg)
+        public override unsafe void Handler(JalmeTro.LongPressEndedEvent arg)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr val;

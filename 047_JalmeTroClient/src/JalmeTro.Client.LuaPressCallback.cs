@@ -10,7 +10,7 @@ namespace JalmeTro.Client
     /// Wraps the native tap callback, which takes PressEvent arguments and carries the Sound and
     /// Haptic flags.
     /// </summary>
-    public class LuaPressCallback : JalmeTro.Client.LuaCallback<JalmeTro.Client.PressEvent>
+    public class LuaPressCallback : JalmeTro.Client.LuaCallback<JalmeTro.PressEvent>
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_Sound;
 
@@ -73,7 +73,7 @@ namespace JalmeTro.Client
             }
         }
 
-        public override unsafe void Handler(JalmeTro.Client.PressEvent arg)
+        public override unsafe void Handler(JalmeTro.PressEvent arg)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr val;

@@ -91,13 +91,13 @@ namespace JalmeTro.Client
                     }
                 }
 
-                public unsafe global::JalmeTro.Client.AsyncContext ctx
+                public unsafe global::JalmeTro.AsyncContext ctx
                 {
                     get
                     {
                         nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Client.UIService.__c__DisplayClass66_0.__OpenMiniProfile_b__0_d.NativeFieldInfoPtr_ctx);
                         IntPtr intPtr = *(nint*)num;
-                        return (intPtr == (IntPtr)0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Client.AsyncContext>(intPtr);
+                        return (intPtr == (IntPtr)0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.AsyncContext>(intPtr);
                     }
                     set
                     {
@@ -121,7 +121,7 @@ namespace JalmeTro.Client
                     }
                 }
 
-                public unsafe global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::JalmeTro.Client.MiniProfile> __u__1
+                public unsafe global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::JalmeTro.MiniProfile> __u__1
                 {
                     get
                     {
@@ -129,7 +129,7 @@ namespace JalmeTro.Client
                         // The awaiter is copied into a fresh box in the same way. Reading it twice
                         // gives two independent copies, and neither one writes back to the stored
                         // field.
-                        return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::JalmeTro.Client.MiniProfile>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::JalmeTro.Client.MiniProfile>>.NativeClassPtr, num));
+                        return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::JalmeTro.MiniProfile>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::JalmeTro.MiniProfile>>.NativeClassPtr, num));
                     }
                 }
 
@@ -216,7 +216,7 @@ namespace JalmeTro.Client
 
             private static readonly nint NativeMethodInfoPtr__OpenCloset_b__0_Internal_Void_Outfit_0;
 
-            public unsafe Il2CppSystem.Action<global::JalmeTro.Client.CharacterOutfit> outfitSaved
+            public unsafe Il2CppSystem.Action<global::JalmeTro.CharacterOutfit> outfitSaved
             {
                 get
                 {
@@ -224,7 +224,7 @@ namespace JalmeTro.Client
                     IntPtr intPtr = *(nint*)num;
                     // A zero slot gives null here, so callers must handle a delegate that was
                     // never set.
-                    return (intPtr == (IntPtr)0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<global::JalmeTro.Client.CharacterOutfit>>(intPtr);
+                    return (intPtr == (IntPtr)0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<global::JalmeTro.CharacterOutfit>>(intPtr);
                 }
                 set
                 {
@@ -285,7 +285,7 @@ namespace JalmeTro.Client
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 329460L, XrefRangeEnd = 329462L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void _OpenCloset_b__0(global::JalmeTro.Client.Outfit x)
+            public unsafe void _OpenCloset_b__0(global::JalmeTro.Outfit x)
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 IntPtr num = default(IntPtr);
@@ -354,7 +354,7 @@ namespace JalmeTro.Client
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 329487L, XrefRangeEnd = 329498L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe global::Il2CppSystem.Threading.Tasks.Task _GetNameFromId_b__0(global::JalmeTro.Client.AsyncContext ctx)
+            public unsafe global::Il2CppSystem.Threading.Tasks.Task _GetNameFromId_b__0(global::JalmeTro.AsyncContext ctx)
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 IntPtr num = default(IntPtr);

@@ -18,5 +18,21 @@ namespace JalmeTro.Client
         public WorldScene(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// An agent saved with the scene: its id and where it stands.
+        /// </summary>
+        public sealed class SerializedAgent : Il2CppSystem.ValueType
+        {
+            static SerializedAgent()
+            {
+                Il2CppClassPointerStore<SerializedAgent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WorldScene>.NativeClassPtr, "SerializedAgent");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SerializedAgent>.NativeClassPtr);
+            }
+
+            public SerializedAgent(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace JalmeTro.Inbox
         public sealed partial class __c : global::Il2CppSystem.Object
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-            public unsafe global::JalmeTro.Inbox.Models.Message.MessageMedia _UploadMediaMessageAsync_b__14_1(global::JalmeTro.Inbox.PendingMediaUploadTask t)
+            public unsafe global::JalmeTro.Inbox.MessageMedia _UploadMediaMessageAsync_b__14_1(global::JalmeTro.Inbox.PendingMediaUploadTask t)
             {
                 // Throws if this wrapper has no native object, before any argument is prepared.
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -21,7 +21,7 @@ namespace JalmeTro.Inbox
                 // Rethrows a native exception as a managed one before the return value is used.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr3);
                 global::System.IntPtr intPtr5 = intPtr4;
-                global::JalmeTro.Inbox.Models.Message.MessageMedia result;
+                global::JalmeTro.Inbox.MessageMedia result;
                 // A zero pointer from the native side maps to null instead of a wrapper.
                 if (intPtr4 == global::System.IntPtr.Zero)
                 {
@@ -31,7 +31,7 @@ namespace JalmeTro.Inbox
                 {
                     // The pool hands back a wrapper for this native pointer, so callers can
                     // compare results by the object they wrap.
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Inbox.Models.Message.MessageMedia>(intPtr5);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Inbox.MessageMedia>(intPtr5);
                 }
                 return result;
             }
@@ -77,21 +77,21 @@ namespace JalmeTro.Inbox
             /// Cached delegate kept in a native static field; the getter returns null while the
             /// field holds a zero pointer.
             /// </summary>
-            public unsafe static global::Il2CppSystem.Func<global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse, global::JalmeTro.Inbox.Models.Message.MessageMedia> __9__9_0
+            public unsafe static global::Il2CppSystem.Func<global::JalmeTro.Inbox.MessageMediaResponse, global::JalmeTro.Inbox.MessageMedia> __9__9_0
             {
                 get
                 {
                     global::System.IntPtr intPtr;
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::JalmeTro.Inbox.InboxMediaManager.__c.NativeFieldInfoPtr___9__9_0, (void*)(&intPtr));
                     global::System.IntPtr ptr = intPtr;
-                    global::Il2CppSystem.Func<global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse, global::JalmeTro.Inbox.Models.Message.MessageMedia> result;
+                    global::Il2CppSystem.Func<global::JalmeTro.Inbox.MessageMediaResponse, global::JalmeTro.Inbox.MessageMedia> result;
                     if (ptr == global::System.IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse, global::JalmeTro.Inbox.Models.Message.MessageMedia>>(ptr);
+                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::JalmeTro.Inbox.MessageMediaResponse, global::JalmeTro.Inbox.MessageMedia>>(ptr);
                     }
                     return result;
                 }
@@ -104,21 +104,21 @@ namespace JalmeTro.Inbox
             /// <summary>
             /// Cached delegate pairing a request with its response; reads as null while unset.
             /// </summary>
-            public unsafe static global::Il2CppSystem.Func<global::JalmeTro.InboxCore.Bridge.ToServer.Media.MessageMediaRequest, global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse, global::Il2CppSystem.ValueTuple<global::JalmeTro.InboxCore.Bridge.ToServer.Media.MessageMediaRequest, global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse>> __9__12_1
+            public unsafe static global::Il2CppSystem.Func<global::JalmeTro.Inbox.MessageMediaRequest, global::JalmeTro.Inbox.MessageMediaResponse, global::Il2CppSystem.ValueTuple<global::JalmeTro.Inbox.MessageMediaRequest, global::JalmeTro.Inbox.MessageMediaResponse>> __9__12_1
             {
                 get
                 {
                     global::System.IntPtr intPtr;
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::JalmeTro.Inbox.InboxMediaManager.__c.NativeFieldInfoPtr___9__12_1, (void*)(&intPtr));
                     global::System.IntPtr ptr = intPtr;
-                    global::Il2CppSystem.Func<global::JalmeTro.InboxCore.Bridge.ToServer.Media.MessageMediaRequest, global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse, global::Il2CppSystem.ValueTuple<global::JalmeTro.InboxCore.Bridge.ToServer.Media.MessageMediaRequest, global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse>> result;
+                    global::Il2CppSystem.Func<global::JalmeTro.Inbox.MessageMediaRequest, global::JalmeTro.Inbox.MessageMediaResponse, global::Il2CppSystem.ValueTuple<global::JalmeTro.Inbox.MessageMediaRequest, global::JalmeTro.Inbox.MessageMediaResponse>> result;
                     if (ptr == global::System.IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::JalmeTro.InboxCore.Bridge.ToServer.Media.MessageMediaRequest, global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse, global::Il2CppSystem.ValueTuple<global::JalmeTro.InboxCore.Bridge.ToServer.Media.MessageMediaRequest, global::JalmeTro.InboxCore.Bridge.ToClient.Pager.MessageMediaResponse>>>(ptr);
+                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::JalmeTro.Inbox.MessageMediaRequest, global::JalmeTro.Inbox.MessageMediaResponse, global::Il2CppSystem.ValueTuple<global::JalmeTro.Inbox.MessageMediaRequest, global::JalmeTro.Inbox.MessageMediaResponse>>>(ptr);
                     }
                     return result;
                 }
@@ -131,21 +131,21 @@ namespace JalmeTro.Inbox
             /// <summary>
             /// Cached delegate from an upload task to its media; reads as null while unset.
             /// </summary>
-            public unsafe static global::Il2CppSystem.Func<global::JalmeTro.Inbox.PendingMediaUploadTask, global::JalmeTro.Inbox.Models.Message.MessageMedia> __9__14_1
+            public unsafe static global::Il2CppSystem.Func<global::JalmeTro.Inbox.PendingMediaUploadTask, global::JalmeTro.Inbox.MessageMedia> __9__14_1
             {
                 get
                 {
                     global::System.IntPtr intPtr;
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::JalmeTro.Inbox.InboxMediaManager.__c.NativeFieldInfoPtr___9__14_1, (void*)(&intPtr));
                     global::System.IntPtr ptr = intPtr;
-                    global::Il2CppSystem.Func<global::JalmeTro.Inbox.PendingMediaUploadTask, global::JalmeTro.Inbox.Models.Message.MessageMedia> result;
+                    global::Il2CppSystem.Func<global::JalmeTro.Inbox.PendingMediaUploadTask, global::JalmeTro.Inbox.MessageMedia> result;
                     if (ptr == global::System.IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::JalmeTro.Inbox.PendingMediaUploadTask, global::JalmeTro.Inbox.Models.Message.MessageMedia>>(ptr);
+                        result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<global::JalmeTro.Inbox.PendingMediaUploadTask, global::JalmeTro.Inbox.MessageMedia>>(ptr);
                     }
                     return result;
                 }
@@ -190,7 +190,7 @@ namespace JalmeTro.Inbox
 
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556177, XrefRangeEnd = 556179, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.inbox.MessageMediaRequest> _CreateMessageMediaAsync_b__0(global::JalmeTro.InboxCore.Bridge.ToServer.Media.MessageMediaRequest r)
+            public unsafe global::Il2CppGoogle.FlatBuffers.Offset<global::Il2Cppfbs.inbox.MessageMediaRequest> _CreateMessageMediaAsync_b__0(global::JalmeTro.Inbox.MessageMediaRequest r)
             {
                 // Throws if this wrapper has no native object.
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -307,7 +307,7 @@ namespace JalmeTro.Inbox
 
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556184, XrefRangeEnd = 556186, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _RemovePendingMessage_b__0(global::JalmeTro.InboxCore.Core.PendingMessage it)
+            public unsafe bool _RemovePendingMessage_b__0(global::JalmeTro.Inbox.PendingMessage it)
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
@@ -324,7 +324,7 @@ namespace JalmeTro.Inbox
 
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556186, XrefRangeEnd = 556188, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _RemovePendingMessage_b__1(global::JalmeTro.InboxCore.Core.PendingMessage it)
+            public unsafe bool _RemovePendingMessage_b__1(global::JalmeTro.Inbox.PendingMessage it)
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
@@ -402,7 +402,7 @@ namespace JalmeTro.Inbox
 
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe bool _GetPendingMessage_b__0(global::JalmeTro.InboxCore.Core.PendingMessage it)
+            public unsafe bool _GetPendingMessage_b__0(global::JalmeTro.Inbox.PendingMessage it)
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];

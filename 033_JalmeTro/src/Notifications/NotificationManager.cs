@@ -378,7 +378,7 @@ public class NotificationManager : Module<NotificationManager>
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 596752, XrefRangeEnd = 596758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void Highrise_INotificationManager_QueueItemQuantityChangeBanner(global::JalmeTro.Items.GameItem itemChange)
+    public virtual unsafe void Highrise_INotificationManager_QueueItemQuantityChangeBanner(global::JalmeTro.GameItem itemChange)
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[1];

@@ -18,5 +18,14 @@ namespace JalmeTro.Plaza
         public PlazaCharacter(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// What a plaza character does while idle: walk between anchors and play emotes, or only play emotes.
+        /// </summary>
+        public enum Behavior
+        {
+            MoveAndPlayEmotes = 0,
+            PlayEmotes = 1,
+        }
     }
 }

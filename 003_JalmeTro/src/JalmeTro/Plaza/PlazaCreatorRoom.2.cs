@@ -8,9 +8,9 @@ using UnityEngine;
 
 namespace JalmeTro.Plaza
 {
-    public partial class PlazaCreatorRoom : global::JalmeTro.Plaza.VirtualScene
+    public partial class PlazaCreatorRoom : global::JalmeTro.VirtualScene
     {
-        public virtual unsafe global::JalmeTro.Plaza.EmoteItem LoopingEmote
+        public virtual unsafe global::JalmeTro.EmoteItem LoopingEmote
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount((int)0)]
             get
@@ -27,20 +27,20 @@ namespace JalmeTro.Plaza
                 // failures as ordinary throws.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 var __returnValue = __result0;
-                global::JalmeTro.Plaza.EmoteItem __result1;
+                global::JalmeTro.EmoteItem __result1;
                 // A zero pointer means the native getter returned null; it maps to a null wrapper
                 // instead of going through the object pool.
                 if (__result0 == global::System.IntPtr.Zero)
                     __result1 = default;
                 else
-                    __result1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Plaza.EmoteItem>(__result0);
+                    __result1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.EmoteItem>(__result0);
                 // Non-null results come from Il2CppObjectPool, so repeated reads of the same
                 // native object can yield the same wrapper rather than a fresh one each time.
                 return __result1;
             }
         }
 
-        public virtual unsafe global::Il2CppSystem.Collections.Generic.List<global::JalmeTro.Plaza.RoomBoost> Boosts
+        public virtual unsafe global::Il2CppSystem.Collections.Generic.List<global::JalmeTro.RoomBoost> Boosts
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount((int)0)]
             get
@@ -53,11 +53,11 @@ namespace JalmeTro.Plaza
                 var __result0 = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.Plaza.PlazaCreatorRoom.NativeMethodInfoPtr_get_Boosts_Public_Virtual_Final_New_get_List_1_RoomBoost_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)__args, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 var __returnValue = __result0;
-                global::Il2CppSystem.Collections.Generic.List<global::JalmeTro.Plaza.RoomBoost> __result1;
+                global::Il2CppSystem.Collections.Generic.List<global::JalmeTro.RoomBoost> __result1;
                 if (__result0 == global::System.IntPtr.Zero)
                     __result1 = default;
                 else
-                    __result1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::JalmeTro.Plaza.RoomBoost>>(__result0);
+                    __result1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::JalmeTro.RoomBoost>>(__result0);
                 return __result1;
             }
         }
@@ -70,7 +70,7 @@ namespace JalmeTro.Plaza
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519733, XrefRangeEnd = 519738, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [global::Il2CppInterop.Common.Attributes.CallerCount((int)0)]
-        public virtual unsafe void add_PlayerJoined(global::Il2CppSystem.Action<global::JalmeTro.Plaza.IPlayer> value)
+        public virtual unsafe void add_PlayerJoined(global::Il2CppSystem.Action<global::JalmeTro.IPlayer> value)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var __exception = default(global::System.IntPtr);
@@ -89,7 +89,7 @@ namespace JalmeTro.Plaza
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519738, XrefRangeEnd = 519743, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [global::Il2CppInterop.Common.Attributes.CallerCount((int)0)]
-        public virtual unsafe void remove_PlayerJoined(global::Il2CppSystem.Action<global::JalmeTro.Plaza.IPlayer> value)
+        public virtual unsafe void remove_PlayerJoined(global::Il2CppSystem.Action<global::JalmeTro.IPlayer> value)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var __exception = default(global::System.IntPtr);
@@ -105,7 +105,7 @@ namespace JalmeTro.Plaza
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519743, XrefRangeEnd = 519748, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [global::Il2CppInterop.Common.Attributes.CallerCount((int)0)]
-        public virtual unsafe void add_PlayerLeft(global::Il2CppSystem.Action<global::JalmeTro.Plaza.IPlayer> value)
+        public virtual unsafe void add_PlayerLeft(global::Il2CppSystem.Action<global::JalmeTro.IPlayer> value)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var __exception = default(global::System.IntPtr);
@@ -121,7 +121,7 @@ namespace JalmeTro.Plaza
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 519748, XrefRangeEnd = 519753, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [global::Il2CppInterop.Common.Attributes.CallerCount((int)0)]
-        public virtual unsafe void remove_PlayerLeft(global::Il2CppSystem.Action<global::JalmeTro.Plaza.IPlayer> value)
+        public virtual unsafe void remove_PlayerLeft(global::Il2CppSystem.Action<global::JalmeTro.IPlayer> value)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var __exception = default(global::System.IntPtr);
@@ -131,7 +131,7 @@ namespace JalmeTro.Plaza
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
-        public virtual unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::JalmeTro.Plaza.IPlayer> Players
+        public virtual unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::JalmeTro.IPlayer> Players
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount((int)0)]
             get
@@ -144,18 +144,18 @@ namespace JalmeTro.Plaza
                 var __result0 = (nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.Plaza.PlazaCreatorRoom.NativeMethodInfoPtr_get_Players_Public_Virtual_Final_New_get_IEnumerable_1_IPlayer_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)__args, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 var __returnValue = __result0;
-                global::Il2CppSystem.Collections.Generic.IEnumerable<global::JalmeTro.Plaza.IPlayer> __result1;
+                global::Il2CppSystem.Collections.Generic.IEnumerable<global::JalmeTro.IPlayer> __result1;
                 if (__result0 == global::System.IntPtr.Zero)
                     __result1 = default;
                 else
-                    __result1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::JalmeTro.Plaza.IPlayer>>(__result0);
+                    __result1 = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::JalmeTro.IPlayer>>(__result0);
                 return __result1;
             }
         }
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 4010, RefRangeEnd = 21881, XrefRangeStart = 4010, XrefRangeEnd = 21881, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [global::Il2CppInterop.Common.Attributes.CallerCount((int)17871)]
-        public virtual unsafe void SendChat(global::JalmeTro.Plaza.User fromUser, global::JalmeTro.Plaza.User toUser, string message)
+        public virtual unsafe void SendChat(global::JalmeTro.User fromUser, global::JalmeTro.User toUser, string message)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var __exception = default(global::System.IntPtr);
@@ -173,7 +173,7 @@ namespace JalmeTro.Plaza
 
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 4010, RefRangeEnd = 21881, XrefRangeStart = 4010, XrefRangeEnd = 21881, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [global::Il2CppInterop.Common.Attributes.CallerCount((int)17871)]
-        public virtual unsafe void SidebarPlayerTapped(global::JalmeTro.Plaza.IPlayer player)
+        public virtual unsafe void SidebarPlayerTapped(global::JalmeTro.IPlayer player)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             var __exception = default(global::System.IntPtr);
@@ -404,7 +404,7 @@ namespace JalmeTro.Plaza
             }
         }
 
-        public unsafe global::JalmeTro.Plaza.VirtualCamera _panningCamera
+        public unsafe global::JalmeTro.VirtualCamera _panningCamera
         {
             get
             {
@@ -412,11 +412,11 @@ namespace JalmeTro.Plaza
                 // from its own field offset, so they are independent references.
                 var __pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Plaza.PlazaCreatorRoom.NativeFieldInfoPtr__panningCamera);
                 var __field_value = *(global::System.IntPtr*)__pointer;
-                global::JalmeTro.Plaza.VirtualCamera __result;
+                global::JalmeTro.VirtualCamera __result;
                 if (__field_value == global::System.IntPtr.Zero)
                     __result = default;
                 else
-                    __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Plaza.VirtualCamera>(__field_value);
+                    __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.VirtualCamera>(__field_value);
                 return __result;
             }
 
@@ -427,17 +427,17 @@ namespace JalmeTro.Plaza
             }
         }
 
-        public unsafe global::JalmeTro.Plaza.VirtualCamera _referralFocusCamera
+        public unsafe global::JalmeTro.VirtualCamera _referralFocusCamera
         {
             get
             {
                 var __pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Plaza.PlazaCreatorRoom.NativeFieldInfoPtr__referralFocusCamera);
                 var __field_value = *(global::System.IntPtr*)__pointer;
-                global::JalmeTro.Plaza.VirtualCamera __result;
+                global::JalmeTro.VirtualCamera __result;
                 if (__field_value == global::System.IntPtr.Zero)
                     __result = default;
                 else
-                    __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Plaza.VirtualCamera>(__field_value);
+                    __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.VirtualCamera>(__field_value);
                 return __result;
             }
 
@@ -448,17 +448,17 @@ namespace JalmeTro.Plaza
             }
         }
 
-        public unsafe global::JalmeTro.Plaza.VirtualCamera _selectionFocusCamera
+        public unsafe global::JalmeTro.VirtualCamera _selectionFocusCamera
         {
             get
             {
                 var __pointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Plaza.PlazaCreatorRoom.NativeFieldInfoPtr__selectionFocusCamera);
                 var __field_value = *(global::System.IntPtr*)__pointer;
-                global::JalmeTro.Plaza.VirtualCamera __result;
+                global::JalmeTro.VirtualCamera __result;
                 if (__field_value == global::System.IntPtr.Zero)
                     __result = default;
                 else
-                    __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Plaza.VirtualCamera>(__field_value);
+                    __result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.VirtualCamera>(__field_value);
                 return __result;
             }
 

@@ -75,7 +75,7 @@ namespace JalmeTro.Assets {
             }
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public virtual unsafe JalmeTro.Assets.AsyncTask<TAsset> LoadAssetAsync<TAsset>(System.String url) where TAsset : JalmeTro.Assets.Asset {
+        public virtual unsafe JalmeTro.AsyncTask<TAsset> LoadAssetAsync<TAsset>(System.String url) where TAsset : JalmeTro.Assets.Asset {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint a;
             // One slot for one argument. The runtime reads arguments from this pointer array in
@@ -90,10 +90,10 @@ namespace JalmeTro.Assets {
             nint b = d;
             // A zero result maps to null. Any other result is wrapped through the object pool, so
             // the same native task is given the same managed wrapper.
-            return b == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JalmeTro.Assets.AsyncTask<TAsset>>(b);
+            return b == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JalmeTro.AsyncTask<TAsset>>(b);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public virtual unsafe JalmeTro.Assets.AsyncTask<TAsset> LoadAssetAsync<TAsset>(System.String url, JalmeTro.Assets.LoadAssetAsyncDelegate loadAssetAsync) where TAsset : JalmeTro.Assets.Asset {
+        public virtual unsafe JalmeTro.AsyncTask<TAsset> LoadAssetAsync<TAsset>(System.String url, JalmeTro.Assets.LoadAssetAsyncDelegate loadAssetAsync) where TAsset : JalmeTro.Assets.Asset {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint a;
             // Two slots, filled in parameter order: url first, then the custom loader delegate.
@@ -104,7 +104,7 @@ namespace JalmeTro.Assets {
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
             nint b = d;
             // Zero maps to null. Otherwise the returned native task is wrapped for TAsset.
-            return b == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JalmeTro.Assets.AsyncTask<TAsset>>(b);
+            return b == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JalmeTro.AsyncTask<TAsset>>(b);
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         public virtual unsafe JalmeTro.Assets.Asset AddAsset(JalmeTro.Assets.Asset asset, System.String url) {

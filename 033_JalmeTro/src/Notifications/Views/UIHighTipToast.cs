@@ -58,7 +58,7 @@ public partial class UIHighTipToast : UIToast
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 597236, RefRangeEnd = 597237, XrefRangeStart = 597209, XrefRangeEnd = 597236, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe static UIHighTipToast Instantiate(JalmeTro.Runtime.Runtime.Toasts.HighTipToast toast)
+    public unsafe static UIHighTipToast Instantiate(JalmeTro.Notifications.HighTipToast toast)
     {
         // One argument slot for the native call; a null toast is passed on as a zero pointer.
         IntPtr* args = stackalloc IntPtr[1];

@@ -16,7 +16,7 @@ namespace JalmeTro.Client.Characters.Tasks
     /// memory or calls native code. Nothing is stored on the managed side except the static field
     /// and method handles.
     /// </summary>
-    public class MoveTo2D : global::JalmeTro.Client.Characters.Tasks.CharacterTask
+    public class MoveTo2D : global::JalmeTro.Client.Characters.CharacterTask
     {
         /// <summary>
         /// Wraps a native object that already exists. The native constructor is not run, so the
@@ -55,7 +55,7 @@ namespace JalmeTro.Client.Characters.Tasks
             }
         }
     
-        public unsafe global::JalmeTro.Client.Characters.Tasks.CharacterTask _offMeshLinkTask
+        public unsafe global::JalmeTro.Client.Characters.CharacterTask _offMeshLinkTask
         {
         
             get
@@ -65,7 +65,7 @@ namespace JalmeTro.Client.Characters.Tasks
                 return *(nint*)intPtr switch
                 {
                     0 => null,
-                    var intPtr2 => global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Client.Characters.Tasks.CharacterTask>(intPtr2),
+                    var intPtr2 => global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Client.Characters.CharacterTask>(intPtr2),
                 };
             }
         
@@ -78,7 +78,7 @@ namespace JalmeTro.Client.Characters.Tasks
             }
         }
     
-        public unsafe global::JalmeTro.Client.Characters.Tasks.CharacterTask _jumpTask
+        public unsafe global::JalmeTro.Client.Characters.CharacterTask _jumpTask
         {
         
             get
@@ -88,7 +88,7 @@ namespace JalmeTro.Client.Characters.Tasks
                 return *(nint*)intPtr switch
                 {
                     0 => null,
-                    var intPtr2 => global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Client.Characters.Tasks.CharacterTask>(intPtr2),
+                    var intPtr2 => global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Client.Characters.CharacterTask>(intPtr2),
                 };
             }
         

@@ -1,0 +1,9 @@
+namespace Il2CppAgora.Rtc
+{
+    /// <summary>
+    /// The values of the native Agora.Rtc.AUDIO_ENCODED_FRAME_OBSERVER_POSITION; no caller names a member yet, so only the type is declared.
+    /// </summary>
+    public enum AUDIO_ENCODED_FRAME_OBSERVER_POSITION : int
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Il2CppAgora.Rtc
+{
+    /// <summary>
+    /// The values of the native Agora.Rtc.AUDIO_SOURCE_TYPE; no caller names a member yet, so only the type is declared.
+    /// </summary>
+    public enum AUDIO_SOURCE_TYPE : int
+    {
+    }
+}
