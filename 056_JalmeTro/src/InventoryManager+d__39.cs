@@ -383,7 +383,7 @@ namespace JalmeTro
             /// <summary>
             /// The context is a value type held inline in this object, and no setter is offered.
             /// </summary>
-            public unsafe InventoryManager.AddItemContext context
+            public unsafe AddItemContext context
             {
                 get
                 {
@@ -395,7 +395,7 @@ namespace JalmeTro
                 }
             }
 
-            public unsafe InventoryManager.AddItemContext __3__context
+            public unsafe AddItemContext __3__context
             {
                 get
                 {

@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-using Highrise;
+using JalmeTro;
 using Il2CppGoogle.FlatBuffers;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

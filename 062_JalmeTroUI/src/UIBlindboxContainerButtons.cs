@@ -223,7 +223,7 @@ namespace JalmeTro.UI {
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 796718, XrefRangeEnd = 796720, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void OnNestedRewardFlowFinishedWithItems(Il2CppSystem.Collections.Generic.IEnumerable<JalmeTro.RewardItem> nestedRewards) {
+        public unsafe void OnNestedRewardFlowFinishedWithItems(Il2CppSystem.Collections.Generic.IEnumerable<JalmeTro.UI.RewardItem> nestedRewards) {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The argument array is on the stack and only needs to live for the duration of the
             // invoke call.

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UIElements;
 using AsyncContext = JalmeTro.AsyncContext;
-using SeasonQuestDisplayItem = JalmeTro.SeasonQuestDisplayItem;
+using SeasonQuestDisplayItem = JalmeTro.UI.SeasonQuestDisplayItem;
 
 namespace JalmeTro.UI
 {

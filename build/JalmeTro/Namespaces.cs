@@ -554,3 +554,4 @@ namespace JalmeTro.ValueObject { }
 namespace JalmeTro.VirtualWorld.Items { }
 namespace JalmeTro.Web { }
 namespace LuaGenerated { }
+namespace Il2Cppfbs.networking.socket.@base { }

@@ -164,7 +164,7 @@ namespace JalmeTro.Event
 
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 236256, RefRangeEnd = 236258, XrefRangeStart = 236254, XrefRangeEnd = 236256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public System.Boolean IsEventRoom(JalmeTro.Game.RoomAddress address)
+        public System.Boolean IsEventRoom(JalmeTro.RoomAddress address)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];
@@ -300,7 +300,7 @@ namespace JalmeTro.Event
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 236464, RefRangeEnd = 236465, XrefRangeStart = 236449, XrefRangeEnd = 236464, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public Il2CppSystem.Threading.Tasks.Task<JalmeTro.Event.EventInfo> GetActiveEventInfoAsync(JalmeTro.Event.AsyncContext ctx)
+        public Il2CppSystem.Threading.Tasks.Task<JalmeTro.Event.EventInfo> GetActiveEventInfoAsync(JalmeTro.AsyncContext ctx)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];

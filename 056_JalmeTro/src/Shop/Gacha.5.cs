@@ -218,7 +218,7 @@ public partial class Gacha : Il2CppSystem.Object
 	/// rarity values inline, so reading an element copies the value rather than returning a
 	/// reference.
 	/// </summary>
-	public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<global::JalmeTro.Model.ItemRarity> _SwappableRarities_k__BackingField
+	public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<global::JalmeTro.ItemRarity> _SwappableRarities_k__BackingField
 	{
 		get
 		{

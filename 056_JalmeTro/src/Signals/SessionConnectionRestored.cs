@@ -34,7 +34,7 @@ public sealed class SessionConnectionRestored : global::Il2CppSystem.ValueType
     /// Read-only; each read makes a copy, so changes to the returned value never reach this
     /// instance.
     /// </summary>
-    public unsafe global::JalmeTro.Signals.LostConnection LostConnection
+    public unsafe global::JalmeTro.LostConnection LostConnection
     {
         get
         {

@@ -127,7 +127,7 @@ public sealed class RoomProfileUpdated : Il2CppSystem.ValueType
     {
     }
 
-    public unsafe JalmeTro.Profiles.RoomProfile RoomProfile
+    public unsafe JalmeTro.RoomProfile RoomProfile
     {
         get
         {

@@ -16,4 +16,16 @@ public class UIDonateIndicator : UIRoomIndicator
 	public UIDonateIndicator(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	public class DonateConfiguration : Il2CppSystem.Object
+	{
+		static DonateConfiguration()
+		{
+			Il2CppClassPointerStore<UIDonateIndicator.DonateConfiguration>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIDonateIndicator>.NativeClassPtr, "DonateConfiguration");
+		}
+
+		public DonateConfiguration(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
 }

@@ -114,7 +114,7 @@ namespace JalmeTro.VirtualWorld
         /// <summary>
         /// The getter returns null when no previous emote is recorded on the native side.
         /// </summary>
-        public virtual unsafe JalmeTro.VirtualWorld.EmoteItem PreviouslyPlayingEmote
+        public virtual unsafe JalmeTro.EmoteItem PreviouslyPlayingEmote
         {
             [CallerCount(0)]
             get
@@ -400,7 +400,7 @@ namespace JalmeTro.VirtualWorld
         /// UserNameBadge is read as a value type, and the native side reads this getter from
         /// sixteen places.
         /// </summary>
-        public unsafe JalmeTro.VirtualWorld.UserNameBadge NameBadge
+        public unsafe JalmeTro.UserNameBadge NameBadge
         {
             [CallerCount(16)]
             [CachedScanResults(RefRangeStart = 202003, RefRangeEnd = 202019, XrefRangeStart = 201999, XrefRangeEnd = 202003, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -422,7 +422,7 @@ namespace JalmeTro.VirtualWorld
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202024, XrefRangeEnd = 202036, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public virtual unsafe bool CanManageVoiceSpeaker(JalmeTro.Model.IPlayer speaker, JalmeTro.Model.IRoom room)
+        public virtual unsafe bool CanManageVoiceSpeaker(JalmeTro.IPlayer speaker, JalmeTro.IRoom room)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;

@@ -59,7 +59,7 @@ namespace JalmeTro.VirtualWorld {
           }
         }
 
-        public unsafe JalmeTro.VirtualWorld.AsyncContext ctx {
+        public unsafe JalmeTro.AsyncContext ctx {
           get {
             IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull( this ) + (int) IL2CPP.il2cpp_field_get_offset( NativeFieldInfoPtr_ctx ));
             
@@ -211,7 +211,7 @@ namespace JalmeTro.VirtualWorld {
         }
       }
 
-      public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<JalmeTro.VirtualWorld.EmoteAsset> __u__1 {
+      public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<JalmeTro.EmoteAsset> __u__1 {
         get {
           IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull( this ) + (int) IL2CPP.il2cpp_field_get_offset( NativeFieldInfoPtr___u__1 ));
           

@@ -229,7 +229,7 @@ namespace JalmeTro.VirtualWorld
         /// Backing field of an auto-property. Writing it directly skips whatever logic the native
         /// property's setter runs.
         /// </summary>
-        public unsafe JalmeTro.VirtualWorld.FurnitureAsset _Asset_k__BackingField {
+        public unsafe JalmeTro.FurnitureAsset _Asset_k__BackingField {
             get {
                 var __this = (Il2CppObjectBase)this;
                 var __field_intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Asset_k__BackingField));
@@ -320,7 +320,7 @@ namespace JalmeTro.VirtualWorld
         /// Reference backing field. Like the other object fields, the setter goes through the write
         /// barrier, and the getter returns null when the native pointer is zero.
         /// </summary>
-        public unsafe JalmeTro.VirtualWorld.FurnitureDescriptor _Descriptor_k__BackingField {
+        public unsafe JalmeTro.FurnitureDescriptor _Descriptor_k__BackingField {
             get {
                 var __this = (Il2CppObjectBase)this;
                 var __field_intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Descriptor_k__BackingField));

@@ -16,4 +16,14 @@ public class WishCardReveal : JalmeTro.UI.BoxCardReveal
 	public WishCardReveal(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	public enum WishCardRevealState
+	{
+		Idle,
+		Revealing,
+		StandardRevealComplete,
+		WishRevealing,
+		Complete,
+		Dismiss
+	}
 }

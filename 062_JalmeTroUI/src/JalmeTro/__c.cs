@@ -39,7 +39,7 @@ using JalmeTro.Editor.Data;
 using JalmeTro.Editor.Naming;
 using JalmeTro.Editor.Preview;
 using JalmeTro.Editor.Todo;
-using JalmeTro.Effects;
+using static JalmeTro.Effects;
 using JalmeTro.Experiments;
 using JalmeTro.Experiments.Core;
 using JalmeTro.Experiments.Running;

@@ -79,7 +79,7 @@ public class RetentionSessionCountEvent : global::Il2CppSystem.Object
 	{
 	}
 
-	public unsafe global::JalmeTro.Analytics.Retention.RetentionDayLevel _day
+	public unsafe global::JalmeTro.RetentionDayLevel _day
 	{
 		get
 		{
@@ -96,7 +96,7 @@ public class RetentionSessionCountEvent : global::Il2CppSystem.Object
 		}
 	}
 
-	public unsafe global::JalmeTro.Analytics.Retention.SessionCountRetentionLevel _count
+	public unsafe global::JalmeTro.SessionCountRetentionLevel _count
 	{
 		get
 		{

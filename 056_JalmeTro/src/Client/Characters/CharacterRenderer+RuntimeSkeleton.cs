@@ -40,7 +40,7 @@ namespace JalmeTro.Client.Characters
             /// managed wrapper for that native object. The setter goes through the GC write barrier
             /// because it stores a managed reference into native memory, and null stores zero.
             /// </summary>
-            public global::JalmeTro.Client.Characters.CharacterSkeleton Skeleton { get => *(nint*) ((byte*) this.Pointer + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skeleton)) is var __value && __value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.Client.Characters.CharacterSkeleton>(__value); set { nint pointer = this.Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skeleton)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            public global::JalmeTro.CharacterSkeleton Skeleton { get => *(nint*) ((byte*) this.Pointer + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skeleton)) is var __value && __value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.CharacterSkeleton>(__value); set { nint pointer = this.Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skeleton)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
             /// <summary>
             /// Same reference handling as Skeleton: null maps to zero both ways, and writes use the
             /// write barrier so the collector sees the new reference.

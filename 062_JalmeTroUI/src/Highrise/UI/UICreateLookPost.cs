@@ -15,7 +15,7 @@ using JalmeTro.Networking.GraphQL.Generated;
 using JalmeTro.OOTDFeature;
 using JalmeTro.OOTDFeature.Mentions;
 using JalmeTro.Palette.Avatar;
-using Highrise.UI;
+using JalmeTro.UI;
 using JalmeTro.UI.AvatarPipelineHelpers;
 using JalmeTro.UI.FullBodyGeneration;
 using JalmeTro.UI.GraphQL;
