@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using JalmeTro.UI;
 using static global::JalmeTro.Lua.LuaInterop;
+using State = global::JalmeTro.Lua.LuaInterop.State;
 using JalmeTro.Client;
 namespace JalmeTro.Lua.Glue
 {

@@ -12,7 +12,7 @@ namespace JalmeTro
 	/// <summary>
 	/// Managed entry points that forward item grouping to the native runtime.
 	/// </summary>
-	public static class GameItemExtensions
+	public static partial class GameItemExtensions
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 539981, RefRangeEnd = 539983, XrefRangeStart = 539907, XrefRangeEnd = 539981, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

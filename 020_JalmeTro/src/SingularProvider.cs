@@ -328,7 +328,7 @@ public class SingularProvider : AnalyticsProvider
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 107710, XrefRangeEnd = 107715, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void RoomLoaded(Room room)
+	public unsafe override void RoomLoaded(VirtualWorld.Room room)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr* ptr = stackalloc IntPtr[1];

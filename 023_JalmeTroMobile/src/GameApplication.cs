@@ -4,9 +4,11 @@ using Il2CppInterop.Runtime;
 namespace JalmeTro.UI
 {
     /// <summary>
-    /// Managed view of the native class Highrise.UI.GameApplication; its members forward to the native object.
+    /// The game's application: the UI application that the platform applications (mobile, desktop)
+    /// derive from. Managed view of the native class Highrise.UI.GameApplication; its members
+    /// forward to the native object.
     /// </summary>
-    public class GameApplication : Il2CppSystem.Object
+    public class GameApplication : UIApplication<GameApplication>
     {
         static GameApplication()
         {

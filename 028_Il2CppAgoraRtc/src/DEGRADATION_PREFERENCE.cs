@@ -3,6 +3,7 @@ namespace Il2CppAgora.Rtc
     /// <summary>
     /// The values of the native Agora.Rtc.DEGRADATION_PREFERENCE; no caller names a member yet, so only the type is declared.
     /// </summary>
+    [Il2CppInterop.Common.Attributes.OriginalNameAttribute("agora.dll", "Agora.Rtc", "DEGRADATION_PREFERENCE")]
     public enum DEGRADATION_PREFERENCE : int
     {
     }

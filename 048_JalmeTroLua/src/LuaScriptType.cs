@@ -4,6 +4,7 @@ namespace JalmeTro.Lua;
 /// Where a script runs and what it is: on the client, on the server, on both, as UI, as a module,
 /// as a scriptable object, or as a guest script. The values are the native enum's.
 /// </summary>
+[Il2CppInterop.Common.Attributes.OriginalNameAttribute("com.pz.highrise.lua.dll", "Highrise.Lua", "LuaScriptType")]
 public enum LuaScriptType
 {
     Client = 0,

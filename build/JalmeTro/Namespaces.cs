@@ -113,10 +113,7 @@ namespace Il2CppCPBounty { }
 namespace Il2CppDependencies { }
 namespace Il2Cppfbs.events.prank { }
 namespace Il2Cppfbs.FlatBuffers { }
-namespace Il2CppFbs.Networking.Socket.Notification.Placeholder { }
-namespace Il2CppFbs.networking.socket.shop.marketplace { }
 namespace Il2Cppfbs.networking.socket.storage { }
-namespace Il2CppFbs.shop { }
 namespace Il2CppfbsUnions { }
 namespace Il2CppFeed.Composer { }
 namespace Il2CppFeed.Group { }
@@ -125,11 +122,6 @@ namespace Il2CppFeed.Looks.Trending { }
 namespace Il2CppFeed.Swimlane { }
 namespace Il2CppFeed.Swimlane.Post { }
 namespace Il2CppFirebase { }
-namespace Il2CppFurniture { }
-namespace Il2CppFurniture.Description { }
-namespace Il2CppFurniture.Entities { }
-namespace Il2CppFurniture.Entities.Descriptors { }
-namespace Il2CppFurniture.Personalization { }
 namespace Il2CppFusion { }
 namespace Il2cppjavascriptobjectlibrary { }
 namespace Il2CppLODBObjectsEnums { }
@@ -443,8 +435,6 @@ namespace JalmeTro.UI.LookPost { }
 namespace JalmeTro.UI.NameCard { }
 namespace JalmeTro.UI.Overlay { }
 namespace JalmeTro.UI.Photo { }
-namespace JalmeTro.UI.Shop { }
-namespace JalmeTro.UI.Shop.Descriptors { }
 namespace JalmeTro.UI.Shops.BuildingShop { }
 namespace JalmeTro.UI.Shops.ShopCategory { }
 namespace JalmeTro.UI.Shops.ShopPreview { }
@@ -475,7 +465,6 @@ namespace JalmeTro.VoiceChat.UI { }
 namespace JalmeTro.World { }
 namespace Microsoft.CodeAnalysis { }
 namespace MoreMountains.Feedbacks { }
-namespace Player { }
 namespace pz.core { }
 namespace pz.core.async { }
 namespace pz.core.collections { }
@@ -555,3 +544,8 @@ namespace JalmeTro.VirtualWorld.Items { }
 namespace JalmeTro.Web { }
 namespace LuaGenerated { }
 namespace Il2Cppfbs.networking.socket.@base { }
+namespace Il2Cppfbs.furniture.Description { }
+namespace Il2Cppfbs.furniture.Entities { }
+namespace Il2Cppfbs.furniture.Entities.Descriptors { }
+namespace Il2Cppfbs.furniture.Personalization { }
+namespace Il2Cppfbs.networking.socket.notification.placeholder { }

@@ -2,7 +2,7 @@ using Il2Cppcom.pz.core;
 using Il2Cppcom.pz.core.module;
 using Il2CppInterop.Common.Attributes;
 
-namespace Highrise;
+namespace JalmeTro;
 
 public partial class SeasonPassManager : Module<SeasonPassManager> {
 	/// <summary>

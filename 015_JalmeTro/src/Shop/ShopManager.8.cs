@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 using Il2Cppfbs.networking.socket.shop;
-using JalmeTro.Analytics.Events.ShopTracking;
+using static JalmeTro.Analytics.Events.ShopTracking;
 namespace JalmeTro.Shop
 {
     public partial class ShopManager : Module<ShopManager>

@@ -17,7 +17,7 @@ namespace JalmeTro.Shop;
 /// Binds the native shop manager. Its nested types wrap pending shop operations so outside code can
 /// read or change their saved state and push them forward.
 /// </summary>
-public class ShopManager : Module<ShopManager>
+public partial class ShopManager : Module<ShopManager>
 {
 	/// <summary>
 	/// Pending offer-details lookup. It keeps the target page and offer id across awaits and

@@ -3,6 +3,7 @@ namespace Il2CppAgora.Rtc.LitJson
     /// <summary>
     /// The values of the native Agora.Rtc.LitJson.JsonType: which kind of JSON value a JsonData holds.
     /// </summary>
+    [Il2CppInterop.Common.Attributes.OriginalNameAttribute("agora.dll", "Agora.Rtc.LitJson", "JsonType")]
     public enum JsonType : int
     {
         None = 0,

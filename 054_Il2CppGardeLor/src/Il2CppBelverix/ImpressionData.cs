@@ -17,5 +17,15 @@ namespace Il2CppBelverix
         public ImpressionData(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>How exact the reported impression price is. No caller names a member yet.</summary>
+        public enum PriceAccuracy
+        {
+        }
+
+        /// <summary>The kind of ad placement an impression came from. No caller names a member yet.</summary>
+        public enum PlacementType
+        {
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace JalmeTro.Plaza
     /// shared by all instances. Each handle's name must keep matching the native member it
     /// resolves, or a lookup by that name will not find it.
     /// </summary>
-    public class PlazaCreatorRoom : VirtualScene
+    public partial class PlazaCreatorRoom : VirtualScene
     {
         /// <summary>
         /// Field handles follow the native field names with a "NativeFieldInfoPtr_" prefix. The

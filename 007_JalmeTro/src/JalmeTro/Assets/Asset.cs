@@ -7,7 +7,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Highrise;
+using JalmeTro;
 using JalmeTro.Assets;
 using UnityEngine;
 using String = System.String;

@@ -407,7 +407,7 @@ namespace JalmeTro.Analytics.Providers
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 108343, XrefRangeEnd = 108349, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override void RoomLoaded(Room room)
+		public unsafe override void RoomLoaded(VirtualWorld.Room room)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);

@@ -4,6 +4,7 @@ namespace Il2CppOneSignalSDK.Debug.Models
     /// The values of the native OneSignalSDK.Debug.Models.LogLevel: how much the SDK logs, and from
     /// which level it shows alerts.
     /// </summary>
+    [Il2CppInterop.Common.Attributes.OriginalNameAttribute("OneSignal.Core.dll", "OneSignalSDK.Debug.Models", "LogLevel")]
     public enum LogLevel : int
     {
         None = 0,

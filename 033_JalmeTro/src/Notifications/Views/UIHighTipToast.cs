@@ -3,7 +3,7 @@ using JalmeTro.Notifications.Runtime.Toasts;
 using JalmeTro.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using HighTipToast = JalmeTro.Runtime.Runtime.Toasts.HighTipToast;
+using HighTipToast = JalmeTro.Notifications.HighTipToast;
 
 namespace JalmeTro.Notifications.Views;
 

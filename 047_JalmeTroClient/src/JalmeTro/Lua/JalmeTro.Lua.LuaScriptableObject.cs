@@ -1,6 +1,6 @@
 using System;
 using JalmeTro.Client;
-using JalmeTro.Client.GameInterop;
+using static JalmeTro.Client.GameInterop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
-#if NET6_0 || NET35_BACKPORT_OR_GREATER
+#if NET6_0_OR_GREATER || NET35_BACKPORT_OR_GREATER
 using System.Diagnostics.CodeAnalysis;
 #endif
 
