@@ -738,7 +738,7 @@ namespace Highrise.UI
                         OriginAppName = ProductSettings.Highrise,
                         ModalController = new BaseModalController(Highrise.UI.Game.Instance.ActiveContainer())
                         {
-                            animation = UIPopup.Animation.Zoom
+                            animation = UIPopup.Animation.SlideAndFadeBottom
                         }
                     };
 
@@ -1049,12 +1049,12 @@ namespace Highrise.UI
         public virtual void OpenInInbox(UIView content) { }
         public virtual void ShowGifts() { }
         public virtual void OpenInShop(UIView content) { }
-        public abstract UIPopup OpenInFullScreen(UIView view, UIPopup.ShouldCloseDelegate shouldClose = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.Fade, bool canBeQueued = false, bool hideBackground = true, bool preventContainerHiding = false, PopupNavControllerStyle navControllerStyle = PopupNavControllerStyle.Alert, PopupConfig config = default, UICommonNavigation commonNavigation = null);
+        public abstract UIPopup OpenInFullScreen(UIView view, UIPopup.ShouldCloseDelegate shouldClose = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.FadeIn, bool canBeQueued = false, bool hideBackground = true, bool preventContainerHiding = false, PopupNavControllerStyle navControllerStyle = PopupNavControllerStyle.Alert, PopupConfig config = default, UICommonNavigation commonNavigation = null);
         public virtual void OpenInFeed(UIView content) { }
-        public abstract UIView OpenModal(UIView view, bool createNavController, WalletConfig? walletConfig = null, UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.Fade, bool canBeQueued = false, bool preventContainerHiding = false, PopupConfig config = default, bool closeOnBackgroundClick = true, UICommonNavigation commonNavigation = null);
-        public abstract UIView OpenPopup(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.Zoom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
-        public abstract UIView OpenAlert(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.Zoom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
-        public abstract UIView OpenPopover(UIView view, VisualElement origin, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.Zoom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
+        public abstract UIView OpenModal(UIView view, bool createNavController, WalletConfig? walletConfig = null, UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.FadeIn, bool canBeQueued = false, bool preventContainerHiding = false, PopupConfig config = default, bool closeOnBackgroundClick = true, UICommonNavigation commonNavigation = null);
+        public abstract UIView OpenPopup(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
+        public abstract UIView OpenAlert(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
+        public abstract UIView OpenPopover(UIView view, VisualElement origin, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
         public virtual void LockNavigation() { }
         public virtual void UnlockNavigation() { }
         public virtual void OpenHamburgerMenu() { }

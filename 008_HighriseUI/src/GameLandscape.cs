@@ -666,7 +666,7 @@ namespace Highrise.UI
         
         public override UIView OpenPopup(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, 
             UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null,
-            UIPopup.Animation animation = UIPopup.Animation.Pop, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null)
+            UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null)
         {
             var popup = OpenInModal(view, walletConfig, closeOnBackgroundClick:closeOnBackgroundClick, dimBackground: dimBackground, 
                 shouldClose: shouldClose, onClosed: onClosed, parentView: parentView,  animation: animation, isAlert: false,  canBeQueued: canBeQueued, 
@@ -676,7 +676,7 @@ namespace Highrise.UI
         }
         public override UIView OpenAlert(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, 
             UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, 
-            UIPopup.Animation animation = UIPopup.Animation.Pop, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null)
+            UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null)
         {
             var popup = OpenInModal(view, walletConfig, closeOnBackgroundClick, dimBackground, null,
                 onClosed,  parentView, animation,
@@ -686,7 +686,7 @@ namespace Highrise.UI
 
         public override UIView OpenPopover(UIView view, VisualElement origin, WalletConfig? walletConfig = null, 
             bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null,
-            VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.Pop, bool canBeQueued = true, PopupConfig config = default, 
+            VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, 
             UICommonNavigation commonNavigation = null)
         {
             var popup = OpenInPopover(view, origin, walletConfig, closeOnBackgroundClick, dimBackground, null, onClosed, 

@@ -516,7 +516,7 @@ namespace Highrise.UI
                     new UIUserProfilePopOver(signal.Entity),
                     signal.ParentView,
                     dimBackground: false,
-                    animation: UIPopup.Animation.InFromBottom,
+                    animation: UIPopup.Animation.SlideInBottom,
                     canBeQueued: true,
                     config: popupConfig);
             }
@@ -526,7 +526,7 @@ namespace Highrise.UI
             UIView view,
             UIPopup.ShouldCloseDelegate shouldClose = null,
             VisualElement parentView = null,
-            UIPopup.Animation animation = UIPopup.Animation.InFromRight,
+            UIPopup.Animation animation = UIPopup.Animation.SlideInRight,
             bool canBeQueued = false,
             bool hideBackground = true,
             bool preventContainerHiding = false,
@@ -579,7 +579,7 @@ namespace Highrise.UI
             UIPopup.ShouldCloseDelegate shouldClose = null,
             UIPopup.OnClosedDelegate onClosed = null,
             VisualElement parentView = null,
-            UIPopup.Animation animation = UIPopup.Animation.InFromRight,
+            UIPopup.Animation animation = UIPopup.Animation.SlideInRight,
             bool canBeQueued = false,
             bool preventContainerHiding = false,
             PopupConfig config = default,

@@ -12,6 +12,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
+using Cursor = UnityEngine.Cursor;
 
 namespace Highrise.UI
 {

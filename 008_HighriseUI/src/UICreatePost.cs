@@ -6,6 +6,7 @@ using Highrise.Lib.Gql.Schemas;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.Studio;
+using CaltaNia.Tweening;
 
 namespace Highrise.UI
 {

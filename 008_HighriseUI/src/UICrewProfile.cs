@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UICrewMemberList = Peltabex.UI.UICrewMemberList;
+using CaltaNia.Tweening;
 
 namespace Highrise.UI
 {

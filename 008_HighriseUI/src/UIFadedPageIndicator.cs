@@ -6,6 +6,7 @@ using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using EasingFunction = UnityEngine.UIElements.EasingFunction;
 
 namespace Highrise.UI
 {

@@ -7,6 +7,7 @@ using Debug = UnityEngine.Debug;
 using Highrise;
 using Highrise.UI.Analytics;
 using Highrise.Lib.Analytics;
+using CaltaNia.Tweening;
 
 namespace Highrise.UI {
 

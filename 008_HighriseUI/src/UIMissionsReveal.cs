@@ -2,6 +2,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Debug = UnityEngine.Debug;
+using CaltaNia.Tweening;
 
 namespace Highrise.UI
 {

@@ -33,6 +33,21 @@ namespace Highrise.UI
             set => _clearButton.style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
         }
 
+        /// <summary>
+        /// The field's text.
+        /// </summary>
+        public string Text
+        {
+            get => value;
+            set => this.value = value;
+        }
+
+        public string Value
+        {
+            get => value;
+            set => this.value = value;
+        }
+
         public bool ShowSearchIcon
         {
             get => _searchIcon.style.display.value != DisplayStyle.None;
@@ -59,7 +74,66 @@ namespace Highrise.UI
             ShowSearchIcon = false;
             ShowClearButton = false;
             this.RegisterValueChangedCallback(OnPlaceholderChange);
+            RegisterCallback<KeyDownEvent>(OnKeyDown);
             UpdatePlaceholder();
+        }
+
+        /// <summary>
+        /// Longer values are cut to the input length limit, and a ValueRejectedEvent tells the
+        /// listeners what was given.
+        /// </summary>
+        public override string value
+        {
+            get => base.value;
+            set
+            {
+                if (value != null && maxLength >= 0 && value.Length > maxLength)
+                {
+                    using (var evt = ValueRejectedEvent.GetPooled(this, value))
+                    {
+                        SendEvent(evt);
+                    }
+                }
+
+                base.value = value;
+            }
+        }
+
+        /// <summary>
+        /// Return (with or without Shift) and Backspace are told to the listeners as their own
+        /// events.
+        /// </summary>
+        private void OnKeyDown(KeyDownEvent evt)
+        {
+            switch (evt.keyCode)
+            {
+                case UnityEngine.KeyCode.Return:
+                case UnityEngine.KeyCode.KeypadEnter:
+                    if (evt.shiftKey)
+                    {
+                        using (var shiftReturn = ShiftReturnEvent.GetPooled())
+                        {
+                            shiftReturn.target = this;
+                            SendEvent(shiftReturn);
+                        }
+                    }
+                    else
+                    {
+                        using (var returnEvent = ReturnEvent.GetPooled())
+                        {
+                            returnEvent.target = this;
+                            SendEvent(returnEvent);
+                        }
+                    }
+                    break;
+                case UnityEngine.KeyCode.Backspace:
+                    using (var backspace = BackspaceEvent.GetPooled())
+                    {
+                        backspace.target = this;
+                        SendEvent(backspace);
+                    }
+                    break;
+            }
         }
 
         public void SetPlaceholderText(string str)

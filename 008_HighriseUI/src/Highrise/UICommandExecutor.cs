@@ -1862,7 +1862,7 @@ namespace Highrise
 		/// view.popup is linked before the push, so the view can reach its popup as soon as it is
 		/// shown.
 		/// </summary>
-		private static UIPopup OpenScreen(UIView view, bool canBeQueued = false, UIPopup.Animation animation = UIPopup.Animation.Fade, PopupConfig config = default, UIPopup.ShouldCloseDelegate shouldClose = null)
+		private static UIPopup OpenScreen(UIView view, bool canBeQueued = false, UIPopup.Animation animation = UIPopup.Animation.FadeIn, PopupConfig config = default, UIPopup.ShouldCloseDelegate shouldClose = null)
 		{
 			UIController uiController = Highrise.Client.Get<UIController>();
 			UIPopup popup = uiController.CreatePopup();
@@ -2643,7 +2643,7 @@ namespace Highrise
 			Execute(new TakeRoomSnapshot() { OnClosed = onClosed });
 		}
 
-		private void OpenProfile(User user, bool changeToProfileTab, UserProfileMode mode = UserProfileMode.Summary, UIPopup.Animation animation = UIPopup.Animation.Slide)
+		private void OpenProfile(User user, bool changeToProfileTab, UserProfileMode mode = UserProfileMode.Summary, UIPopup.Animation animation = UIPopup.Animation.SlideInRight)
 		{
 			QueuedAction(() =>
 			{

@@ -1,9 +1,7 @@
 using CaltaNia.Tweening;
 using Unity.Mathematics;
-using static Peltabex.UI.IUpdatableCell;
 using static UnityEngine.UIElements.VisualElement;
 using Debug = UnityEngine.Debug;
-using static Peltabex.UI.UICollectionCell;
 
 namespace Peltabex.UI
 {

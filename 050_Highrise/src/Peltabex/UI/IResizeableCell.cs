@@ -3,7 +3,6 @@ using CaltaNia.Tweening;
 using Unity.Mathematics;
 using static Peltabex.UI.IResizeableCell;
 using Debug = UnityEngine.Debug;
-using static Peltabex.UI.UICollectionCell;
 using static UnityEngine.UIElements.VisualElement;
 
 namespace Peltabex.UI
@@ -25,6 +24,11 @@ namespace Peltabex.UI
         public bool CellSizeUpdateInProgress { get; set; }
 
         void UpdateResizeableCell();
+
+        /// <summary>
+        /// A resizeable cell updates what it shows through UpdateResizeableCell.
+        /// </summary>
+        void IUpdatableCell.UpdateCell() => UpdateResizeableCell();
 
         /// <summary>
         /// Called by the cell itself when it needs the parent

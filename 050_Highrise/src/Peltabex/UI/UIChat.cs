@@ -14,6 +14,7 @@ using Color = UnityEngine.Color;
 using CursorLockMode = UnityEngine.CursorLockMode;
 using Font = UnityEngine.Font;
 using Rect = UnityEngine.Rect;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {

@@ -3,6 +3,7 @@ using Peltabex.AvatarEditor;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using static Peltabex.UI.Item.UnityItemExtension;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {

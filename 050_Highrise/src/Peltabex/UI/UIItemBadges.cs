@@ -6,6 +6,7 @@ using static Peltabex.ServerAPI;
 using fbs.asset_metadata;
 using Peltabex.AvatarEditor;
 using static Peltabex.AnimationManager;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {

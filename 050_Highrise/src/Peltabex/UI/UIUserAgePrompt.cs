@@ -1,6 +1,7 @@
 using System;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Highrise.UI;
 
 namespace Peltabex.UI
 {
