@@ -1049,12 +1049,12 @@ namespace Highrise.UI
         public virtual void OpenInInbox(UIView content) { }
         public virtual void ShowGifts() { }
         public virtual void OpenInShop(UIView content) { }
-        public abstract UIPopup OpenInFullScreen(UIView view, UIPopup.ShouldCloseDelegate shouldClose = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.FadeIn, bool canBeQueued = false, bool hideBackground = true, bool preventContainerHiding = false, PopupNavControllerStyle navControllerStyle = PopupNavControllerStyle.Alert, PopupConfig config = default, UICommonNavigation commonNavigation = null);
+        public abstract UIPopup OpenInFullScreen(UIView view, UIPopup.ShouldCloseDelegate shouldClose = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.FadeIn, bool canBeQueued = false, bool hideBackground = true, bool preventContainerHiding = false, PopupNavControllerStyle navControllerStyle = PopupNavControllerStyle.Default, PopupConfig config = default, UICommonNavigation commonNavigation = default);
         public virtual void OpenInFeed(UIView content) { }
-        public abstract UIView OpenModal(UIView view, bool createNavController, WalletConfig? walletConfig = null, UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.FadeIn, bool canBeQueued = false, bool preventContainerHiding = false, PopupConfig config = default, bool closeOnBackgroundClick = true, UICommonNavigation commonNavigation = null);
-        public abstract UIView OpenPopup(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
-        public abstract UIView OpenAlert(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
-        public abstract UIView OpenPopover(UIView view, VisualElement origin, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null);
+        public abstract UIView OpenModal(UIView view, bool createNavController, WalletConfig? walletConfig = null, UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.FadeIn, bool canBeQueued = false, bool preventContainerHiding = false, PopupConfig config = default, bool closeOnBackgroundClick = true, UICommonNavigation commonNavigation = default);
+        public abstract UIView OpenPopup(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = default);
+        public abstract UIView OpenAlert(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = default);
+        public abstract UIView OpenPopover(UIView view, VisualElement origin, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = default);
         public virtual void LockNavigation() { }
         public virtual void UnlockNavigation() { }
         public virtual void OpenHamburgerMenu() { }
@@ -1067,7 +1067,7 @@ namespace Highrise.UI
         public abstract void CloseSeasonPhone();
         public abstract void ShowDirectory();
         public virtual void ClearWholeNavigationStack() { }
-        public abstract void OpenLocalProfile(UserProfileMode mode = UserProfileMode.Top);
+        public abstract void OpenLocalProfile(UserProfileMode mode = UserProfileMode.Default);
         public abstract void ShowFeed(Highrise.Feed.FeedTab? tab);
         public abstract void ShowInbox();
         public abstract void ShowWorld();
@@ -1137,13 +1137,13 @@ namespace Highrise.UI
         public void JoinRoom(
             RoomAddress address,
             string deepLinkUrl = null,
-            ExperienceInvite experienceInvite = null,
+            ExperienceInvite experienceInvite = default,
             bool rejoining = false,
             bool suppressInviting = false,
             LoadingInfo? loadingInfo = default,
             bool showLoading = true,
             string password = null,
-            AccessPolicy accessPolicy = AccessPolicy.Default)
+            AccessPolicy accessPolicy = AccessPolicy.Everyone)
         {
             var arguments = new JoinRoomArguments
             {

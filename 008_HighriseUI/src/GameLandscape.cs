@@ -610,7 +610,7 @@ namespace Highrise.UI
         }
 
         public override UIPopup OpenInFullScreen(UIView view, UIPopup.ShouldCloseDelegate shouldClose = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.None, bool canBeQueued = false, 
-            bool hideBackground = true, bool preventContainerHiding = false, PopupNavControllerStyle navigationStyle = PopupNavControllerStyle.Cozy, PopupConfig config = default, UICommonNavigation commonNavigation = null)
+            bool hideBackground = true, bool preventContainerHiding = false, PopupNavControllerStyle navigationStyle = PopupNavControllerStyle.Default, PopupConfig config = default, UICommonNavigation commonNavigation = default)
         {
             // The config parameter is ignored here, and a new PopupConfig is built from the
             // individual arguments.
@@ -626,7 +626,7 @@ namespace Highrise.UI
         
         public override UIView OpenModal(UIView view, bool createNavController, WalletConfig? walletConfig = null, 
             UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.None, 
-            bool canBeQueued = false, bool preventContainerHiding = false, PopupConfig config = default, bool closeOnBackgroundClick = true,UICommonNavigation commonNavigation = null)
+            bool canBeQueued = false, bool preventContainerHiding = false, PopupConfig config = default, bool closeOnBackgroundClick = true,UICommonNavigation commonNavigation = default)
         {
             // The view is registered as an open popup before the modal is created. It is
             // unregistered when the popup's onClosed fires.
@@ -656,7 +656,7 @@ namespace Highrise.UI
 
             var popup = createNavController
                 ? OpenInFullscreenWithNavController(view, walletConfig, shouldClose, onClosed, parentView, animation, canBeQueued, config, closeOnBackgroundClick: closeOnBackgroundClick, commonNavigation:commonNavigation)
-                : OpenInFullScreen(view, shouldClose, parentView, animation, canBeQueued, false, preventContainerHiding, PopupNavControllerStyle.Modern, config, commonNavigation:  commonNavigation);
+                : OpenInFullScreen(view, shouldClose, parentView, animation, canBeQueued, false, preventContainerHiding, PopupNavControllerStyle.Default, config, commonNavigation:  commonNavigation);
 
             // This pairs with OpenPopup above so the registration does not outlive the popup.
             popup.onClosed += _ =>  GameClient.UI.ClosePopup(view);
@@ -666,7 +666,7 @@ namespace Highrise.UI
         
         public override UIView OpenPopup(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, 
             UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null,
-            UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null)
+            UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = default)
         {
             var popup = OpenInModal(view, walletConfig, closeOnBackgroundClick:closeOnBackgroundClick, dimBackground: dimBackground, 
                 shouldClose: shouldClose, onClosed: onClosed, parentView: parentView,  animation: animation, isAlert: false,  canBeQueued: canBeQueued, 
@@ -676,7 +676,7 @@ namespace Highrise.UI
         }
         public override UIView OpenAlert(UIView view, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, 
             UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, 
-            UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = null)
+            UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = default)
         {
             var popup = OpenInModal(view, walletConfig, closeOnBackgroundClick, dimBackground, null,
                 onClosed,  parentView, animation,
@@ -687,7 +687,7 @@ namespace Highrise.UI
         public override UIView OpenPopover(UIView view, VisualElement origin, WalletConfig? walletConfig = null, 
             bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null,
             VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, 
-            UICommonNavigation commonNavigation = null)
+            UICommonNavigation commonNavigation = default)
         {
             var popup = OpenInPopover(view, origin, walletConfig, closeOnBackgroundClick, dimBackground, null, onClosed, 
                 parentView, animation, canBeQueued, config, commonNavigation:commonNavigation);
@@ -700,7 +700,7 @@ namespace Highrise.UI
             UIWindow.PushNavigation(view, new PushNavigationConfig() { isFullScreen = true, useDetailView = true });
         }
 
-        private void OpenNavigationInVW(UIView view, UIPopup.OnClosedDelegate onClosed, UIPopup.ShouldCloseDelegate shouldClose, UICommonNavigation commonNavigation = null)
+        private void OpenNavigationInVW(UIView view, UIPopup.OnClosedDelegate onClosed, UIPopup.ShouldCloseDelegate shouldClose, UICommonNavigation commonNavigation = default)
         {
             // The world is shown first so the pushed view lands in the world's navigation stack.
             // Pushing closes all popups before the full-screen detail view is added.

@@ -530,7 +530,7 @@ namespace Highrise.UI
             bool canBeQueued = false,
             bool hideBackground = true,
             bool preventContainerHiding = false,
-            PopupNavControllerStyle navControllerStyle = PopupNavControllerStyle.Full,
+            PopupNavControllerStyle navControllerStyle = PopupNavControllerStyle.Default,
             PopupConfig config = default,
             UICommonNavigation commonNavigation = new())
         {
@@ -785,7 +785,7 @@ namespace Highrise.UI
             CloseAllPopupsToIndex(index);
         }
 
-        public override void OpenLocalProfile(UserProfileMode mode = UserProfileMode.View)
+        public override void OpenLocalProfile(UserProfileMode mode = UserProfileMode.Default)
         {
             SelectTab(_tabProfile);
         }

@@ -172,7 +172,7 @@ namespace Highrise.UI
 			UpdateAllTabsAppearances();
         }
 
-        private void UpdateTabsAppearance() {
+        public void UpdateTabsAppearance() {
             if (_discover == null || _following == null)
                 return;
 

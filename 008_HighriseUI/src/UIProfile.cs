@@ -89,7 +89,7 @@ namespace Highrise.UI
         private AsyncContext _backgroundSaveContext;
         private AsyncContext _emoteSaveContext;
 
-        public static UIProfile Instantiate(User user, UserProfileMode mode = UserProfileMode.Profile, bool isMainTab = false)
+        public static UIProfile Instantiate(User user, UserProfileMode mode = UserProfileMode.Default, bool isMainTab = false)
         {
             var profile = new UIProfile().BindUser(user, isMainTab);
             profile._profileMode = mode;

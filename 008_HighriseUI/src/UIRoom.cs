@@ -354,7 +354,7 @@ namespace Highrise.UI
             UpdateTabsAppearance();
         }
 
-        private void UpdateTabsAppearance()
+        public void UpdateTabsAppearance()
         {
             var works = context.Synergy.Inventory.GetCount("furniture_game_self_10");
             // The tab layout needs both the access right and at least one of the item in

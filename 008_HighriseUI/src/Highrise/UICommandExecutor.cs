@@ -2643,7 +2643,7 @@ namespace Highrise
 			Execute(new TakeRoomSnapshot() { OnClosed = onClosed });
 		}
 
-		private void OpenProfile(User user, bool changeToProfileTab, UserProfileMode mode = UserProfileMode.Summary, UIPopup.Animation animation = UIPopup.Animation.SlideInRight)
+		private void OpenProfile(User user, bool changeToProfileTab, UserProfileMode mode = UserProfileMode.Default, UIPopup.Animation animation = UIPopup.Animation.SlideInRight)
 		{
 			QueuedAction(() =>
 			{
