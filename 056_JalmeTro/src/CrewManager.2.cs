@@ -15,7 +15,7 @@ using Il2Cppfbs.crew;
 using Il2Cppfbs.networking.socket.crew;
 using JalmeTro.NetcodeCore;
 using Il2CppSystem.Threading.Tasks;
-using Module = Il2Cppcom.pz.core.module.Module<JalmeTro.CrewManager>;
+using Module = JalmeTro.Module<JalmeTro.CrewManager>;
 
 namespace JalmeTro;
 

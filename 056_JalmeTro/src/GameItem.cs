@@ -7,11 +7,11 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-using Il2CppFurniture;
-using Il2CppFurniture.Entities;
-using Il2CppFurniture.Entities.Descriptors;
-using Il2CppFurniture.Personalization;
-using Il2CppFurniture.Description;
+using Il2Cppfbs.furniture;
+using Il2Cppfbs.furniture.Entities;
+using Il2Cppfbs.furniture.Entities.Descriptors;
+using Il2Cppfbs.furniture.Personalization;
+using Il2Cppfbs.furniture.Description;
 using Il2CppAvatar;
 using Il2CppAvatar.Optimizer;
 using Il2CppAvatar.Entities;

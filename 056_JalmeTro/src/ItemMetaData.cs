@@ -124,9 +124,9 @@ namespace JalmeTro
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(5)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 146870, RefRangeEnd = 146875,
             XrefRangeStart = 146866, XrefRangeEnd = 146870, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe ItemMetaData(Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.NFTMetadata> nftData,
+        public unsafe ItemMetaData(Il2CppSystem.Nullable<JalmeTro.NFTMetadata> nftData,
             Il2CppSystem.Nullable<Il2Cppfbs.item.NFITemplateMetadata> nfiTemplate,
-            Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.NFIItemMetadata> nfiItemData) : this(
+            Il2CppSystem.Nullable<JalmeTro.NFIItemMetadata> nfiItemData) : this(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.ItemMetaData>.NativeClassPtr))
         {
@@ -152,7 +152,7 @@ namespace JalmeTro
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 146880, RefRangeEnd = 146881,
             XrefRangeStart = 146875, XrefRangeEnd = 146880, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe ItemMetaData(Il2Cppcom.pz.highrise.model.PetMetadata petMetadata) : this(
+        public unsafe ItemMetaData(JalmeTro.PetMetadata petMetadata) : this(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.ItemMetaData>.NativeClassPtr))
         {
@@ -169,7 +169,7 @@ namespace JalmeTro
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 146886, RefRangeEnd = 146887,
             XrefRangeStart = 146881, XrefRangeEnd = 146886, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe ItemMetaData(Il2Cppcom.pz.highrise.model.SetMetadata setMetadata) : this(
+        public unsafe ItemMetaData(JalmeTro.SetMetadata setMetadata) : this(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.ItemMetaData>.NativeClassPtr))
         {
@@ -252,7 +252,7 @@ namespace JalmeTro
         {
         }
 
-        public unsafe Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.NFTMetadata> NFTData
+        public unsafe Il2CppSystem.Nullable<JalmeTro.NFTMetadata> NFTData
         {
             get
             {
@@ -263,10 +263,10 @@ namespace JalmeTro
                                       JalmeTro.ItemMetaData.NativeFieldInfoPtr_NFTData));
                 // Boxing the field copies it into a new native box, so changes made to the result
                 // do not write back into this object.
-                return new Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.NFTMetadata>(
+                return new Il2CppSystem.Nullable<JalmeTro.NFTMetadata>(
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(
                         Il2CppInterop.Runtime
-                            .Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.NFTMetadata>>.NativeClassPtr,
+                            .Il2CppClassPointerStore<Il2CppSystem.Nullable<JalmeTro.NFTMetadata>>.NativeClassPtr,
                         num));
             }
         }
@@ -286,47 +286,47 @@ namespace JalmeTro
             }
         }
 
-        public unsafe Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.NFIItemMetadata> NFIItemData
+        public unsafe Il2CppSystem.Nullable<JalmeTro.NFIItemMetadata> NFIItemData
         {
             get
             {
                 nint num = (nint)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
                                       JalmeTro.ItemMetaData.NativeFieldInfoPtr_NFIItemData));
-                return new Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.NFIItemMetadata>(
+                return new Il2CppSystem.Nullable<JalmeTro.NFIItemMetadata>(
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(
                         Il2CppInterop.Runtime
-                            .Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.NFIItemMetadata>>.NativeClassPtr,
+                            .Il2CppClassPointerStore<Il2CppSystem.Nullable<JalmeTro.NFIItemMetadata>>.NativeClassPtr,
                         num));
             }
         }
 
-        public unsafe Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.PetMetadata> PetMetadata
+        public unsafe Il2CppSystem.Nullable<JalmeTro.PetMetadata> PetMetadata
         {
             get
             {
                 nint num = (nint)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
                                       JalmeTro.ItemMetaData.NativeFieldInfoPtr_PetMetadata));
-                return new Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.PetMetadata>(
+                return new Il2CppSystem.Nullable<JalmeTro.PetMetadata>(
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(
                         Il2CppInterop.Runtime
-                            .Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.PetMetadata>>.NativeClassPtr,
+                            .Il2CppClassPointerStore<Il2CppSystem.Nullable<JalmeTro.PetMetadata>>.NativeClassPtr,
                         num));
             }
         }
 
-        public unsafe Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.SetMetadata> SetMetadata
+        public unsafe Il2CppSystem.Nullable<JalmeTro.SetMetadata> SetMetadata
         {
             get
             {
                 nint num = (nint)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                   (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
                                       JalmeTro.ItemMetaData.NativeFieldInfoPtr_SetMetadata));
-                return new Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.SetMetadata>(
+                return new Il2CppSystem.Nullable<JalmeTro.SetMetadata>(
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(
                         Il2CppInterop.Runtime
-                            .Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppcom.pz.highrise.model.SetMetadata>>.NativeClassPtr,
+                            .Il2CppClassPointerStore<Il2CppSystem.Nullable<JalmeTro.SetMetadata>>.NativeClassPtr,
                         num));
             }
         }

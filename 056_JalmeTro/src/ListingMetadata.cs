@@ -1,6 +1,6 @@
 using System;
-using Il2CppFbs.networking.socket.shop.marketplace;
-using Il2CppFbs.shop;
+using Il2Cppfbs.networking.socket.shop.marketplace;
+using Il2Cppfbs.shop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -16,4 +16,10 @@ public class UIFindFriends : UINavigationView
 	public UIFindFriends(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	public enum UIFindFriendsMode
+	{
+		Default = 0,
+		Registration = 1
+	}
 }

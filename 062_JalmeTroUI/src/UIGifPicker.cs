@@ -1,5 +1,5 @@
 using System;
-using Il2CppFbs.Networking.Socket.Notification.Placeholder;
+using Il2Cppfbs.networking.socket.notification.placeholder;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,8 +1,8 @@
 using System;
 using JalmeTro;
 using JalmeTro.Model;
-using JalmeTro.UI.Shop;
-using JalmeTro.UI.Shop.Descriptors;
+using JalmeTro.Shop;
+using JalmeTro.Descriptors;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

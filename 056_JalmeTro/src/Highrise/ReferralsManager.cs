@@ -15,7 +15,7 @@ using Highrise.Reflection;
 using Highrise.UI.HUD;
 using Networking;
 using Networking.Lobby;
-using Player;
+using static JalmeTro.Client.Player;
 using Sound;
 using Highrise.ClubHouse;
 using UI;
