@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using Highrise.Client.UI;
 using Highrise.PerfUtil;
 using Highrise.Plaza.ClientModules.UI;
-using Highrise.Settings;
+using static Highrise.Settings;
 using Highrise.Signals;
 using CaltaNia.Tweening;
 using UnityEngine;
@@ -18,7 +18,7 @@ namespace Highrise
 		/// <summary>
 		/// Manages game performance based on target frame rate and processes required by client modules
 		/// </summary>
-		public class PerformanceManager : Module<PerformanceManager>
+		public class PerformanceManager : Module<PerformanceManager>, IModule
 		{
 				/// <summary>
 				/// Number of frames after a level's stamp during which CheckPerformanceLevel
@@ -108,9 +108,9 @@ namespace Highrise
 				/// </summary>
 				public bool IsLowOnMemory { get; private set; }
 
-				public override Task LoadAsync( AsyncContext ctx )
+				public Task LoadAsync( AsyncContext ctx )
 				{
-						var task = base.LoadAsync( ctx );
+						var task = Task.CompletedTask;
 
 						// Create performance settings
 						PerformanceSettings settings = App.GetFactory<PerformanceSettings>().Build();

@@ -7,6 +7,7 @@ using fbs.networking.socket.user;
 using fbs.user;
 using static pzsdk.PlayerClient;
 using UnityEngine;
+using Highrise.Notifications;
 
 namespace Peltabex.Notifications
 {

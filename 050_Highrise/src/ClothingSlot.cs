@@ -1,0 +1,69 @@
+using System;
+using Highrise.Imaging;
+using UnityEngine;
+
+namespace Highrise
+{
+    /// <summary>
+    /// One drawable slot of a clothing asset: which side of the character it sits on, its name,
+    /// the rectangle it covers in the asset, and its image (an SVG or raw bytes that the asset
+    /// keeps alive). Disposing the slot releases its SVG.
+    /// </summary>
+    public class ClothingSlot : IDisposable
+    {
+        public const string Slot1 = "slot1";
+        public const string Slot2 = "slot2";
+
+        public uint Id { get; protected set; }
+
+        public string Name { get; protected set; }
+
+        public string SlotName { get; protected set; }
+
+        public CharacterSide Side { get; protected set; }
+
+        public Svg Svg { get; protected set; }
+
+        public RectInt Bounds { get; protected set; }
+
+        /// <summary>
+        /// Points into memory the owning asset keeps; valid until the asset (or this slot) is
+        /// disposed.
+        /// </summary>
+        public UnsafeSpan<byte> Data { get; protected set; }
+
+        public int EstimatedSizeInBytes { get; protected set; }
+
+        protected ClothingSlot()
+        {
+        }
+
+        public ClothingSlot(uint id, string name, string slotName, CharacterSide side, RectInt bounds, Svg svg = null, UnsafeSpan<byte> data = default)
+        {
+            Id = id;
+            Name = name;
+            SlotName = slotName;
+            Side = side;
+            Bounds = bounds;
+            Svg = svg;
+            Data = data;
+            EstimatedSizeInBytes = data.Length;
+        }
+
+        public virtual void Dispose()
+        {
+            Svg?.Dispose();
+            Svg = null;
+            Data = default;
+            EstimatedSizeInBytes = 0;
+        }
+
+        /// <summary>
+        /// A slot answers to its name; subclasses may match on something else.
+        /// </summary>
+        public virtual bool CompareName(string compareTo)
+        {
+            return compareTo == Name;
+        }
+    }
+}

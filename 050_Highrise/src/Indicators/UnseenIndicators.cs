@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using fbs.networking.socket.user;
+
+namespace Highrise.Indicators
+{
+	/// <summary>
+	/// What the player has not seen yet: unread conversations, unopened gifts, new activities,
+	/// marketplace listings and the unseen shop items by page and tab. A value: every change
+	/// returns a new one, which callers keep.
+	/// </summary>
+	public struct UnseenIndicators : IEquatable<UnseenIndicators>
+	{
+		readonly UnseenShopIndicators _shop;
+
+		public int UnreadConversations { get; private set; }
+
+		public int UnopenedGifts { get; private set; }
+
+		public bool HasUnseenActivities { get; private set; }
+
+		public int UnseenMyMarketplaceListings { get; private set; }
+
+		public bool HasNewPaymentCard { get; private set; }
+
+		public bool HasClaimablePaymentCard { get; private set; }
+
+		public UnseenIndicators(GetUnseenIndicatorsResponse response)
+		{
+			UnreadConversations = response.NumUnreadConversations;
+			UnopenedGifts = response.NumUnopenedGifts;
+			HasUnseenActivities = response.HasUnseenActivities;
+			UnseenMyMarketplaceListings = response.NumUnseenMarketplaceActivities;
+			HasNewPaymentCard = response.HasNewPaymentCard;
+			HasClaimablePaymentCard = response.HasClaimablePaymentCard;
+			_shop = new UnseenShopIndicators(response);
+		}
+
+		UnseenIndicators(UnseenIndicators other, UnseenShopIndicators shop)
+		{
+			this = other;
+			_shop = shop;
+		}
+
+		public static UnseenIndicators Empty() => new UnseenIndicators(default, UnseenShopIndicators.Empty());
+
+		/// <summary>
+		/// Whether the shop item is still unseen.
+		/// </summary>
+		public bool Contains(ShopUnseenItem item) => _shop.HasUnseenItem(item);
+
+		public bool HasUnseenItem(ShopUnseenItem item) => _shop.HasUnseenItem(item);
+
+		public UnseenIndicators RemoveSeenItems(IEnumerable<ShopUnseenItem> seenItems)
+			=> new UnseenIndicators(this, _shop.RemoveSeenItems(seenItems));
+
+
+
+
+		public bool Equals(UnseenIndicators other)
+			=> UnreadConversations == other.UnreadConversations
+			&& UnopenedGifts == other.UnopenedGifts
+			&& HasUnseenActivities == other.HasUnseenActivities
+			&& UnseenMyMarketplaceListings == other.UnseenMyMarketplaceListings
+			&& HasNewPaymentCard == other.HasNewPaymentCard
+			&& HasClaimablePaymentCard == other.HasClaimablePaymentCard
+			&& _shop.Equals(other._shop);
+
+		public override bool Equals(object obj) => obj is UnseenIndicators other && Equals(other);
+
+		public override int GetHashCode()
+			=> HashCode.Combine(UnreadConversations, UnopenedGifts, HasUnseenActivities, UnseenMyMarketplaceListings, HasNewPaymentCard, HasClaimablePaymentCard, _shop);
+	}
+}

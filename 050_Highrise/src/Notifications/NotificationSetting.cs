@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using fbs.user;
+
+namespace Highrise.Notifications
+{
+    /// <summary>
+    /// One notification the player can switch: its identifier, the value chosen, the text shown
+    /// for it, and which values (off, from follows, on) the server allows for it.
+    /// </summary>
+    public class NotificationSetting
+    {
+        /// <summary>
+        /// The allowed values as the server sends them: NotificationSettingValue flags or-ed together.
+        /// </summary>
+        readonly uint _allowedValues;
+
+        public string Identifier { get; }
+
+        public NotificationSettingValue Value { get; set; }
+
+        public string DisplayName { get; }
+
+        public string Example { get; }
+
+        public NotificationSetting(NotificationSettingV2 setting)
+        {
+            Identifier = setting.Identifier;
+            Value = setting.Value;
+            DisplayName = setting.Display;
+            Example = setting.Example;
+            _allowedValues = setting.AllowedValues;
+        }
+
+        public NotificationSetting()
+        {
+        }
+
+        /// <summary>
+        /// The values the player may pick, in the order of the enum.
+        /// </summary>
+        public NotificationSettingValue[] AllowedValues
+        {
+            get
+            {
+                var values = new List<NotificationSettingValue>();
+                foreach (NotificationSettingValue value in new[] { NotificationSettingValue.Off, NotificationSettingValue.FromFollows, NotificationSettingValue.On })
+                {
+                    if ((_allowedValues & (uint)value) != 0)
+                        values.Add(value);
+                }
+                return values.ToArray();
+            }
+        }
+    }
+}

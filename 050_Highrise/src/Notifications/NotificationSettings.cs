@@ -1,0 +1,52 @@
+using System;
+using System.Linq;
+using fbs.networking.socket.user;
+using fbs.user;
+
+namespace Highrise.Notifications
+{
+    /// <summary>
+    /// The player's notification settings as the server last sent them: the push, in-app and SMS
+    /// switches and the per-notification settings, by group.
+    /// </summary>
+    public class NotificationSettings
+    {
+        public bool PushEnabled { get; set; }
+
+        public bool InAppEnabled { get; set; }
+
+        public bool SmsOptedIn { get; set; }
+
+        public NotificationSettingGroup[] Groups { get; }
+
+        public NotificationSettings(GetNotificationSettingsResponse response)
+            : this(response.PushEnabled, response.InAppEnabled, response.SmsOptedIn, response.SettingsLength, i => response.Settings(i))
+        {
+        }
+
+        public NotificationSettings(SetNotificationSettingsResponse response)
+            : this(response.PushEnabled, response.InAppEnabled, response.SmsOptedIn, response.SettingsLength, i => response.Settings(i))
+        {
+        }
+
+        NotificationSettings(bool pushEnabled, bool inAppEnabled, bool smsOptedIn, int groupCount, Func<int, fbs.user.NotificationSettingGroup?> group)
+        {
+            PushEnabled = pushEnabled;
+            InAppEnabled = inAppEnabled;
+            SmsOptedIn = smsOptedIn;
+            Groups = new NotificationSettingGroup[groupCount];
+            for (int i = 0; i < groupCount; i++)
+                Groups[i] = new NotificationSettingGroup(group(i).GetValueOrDefault());
+        }
+
+        /// <summary>
+        /// Neither push nor in-app notifications reach the player.
+        /// </summary>
+        public bool AreNotificationsOff => !PushEnabled && !InAppEnabled;
+
+        /// <summary>
+        /// Every single notification is switched off.
+        /// </summary>
+        public bool AreSettingsOff => Groups.SelectMany(g => g.Settings).All(s => s.Value == NotificationSettingValue.Off);
+    }
+}
