@@ -8,7 +8,7 @@ namespace Il2CppCaltaNia.Tweening;
 /// Generic base class for color providers such as ColorMemberProvider. Native pointers are resolved
 /// separately for each TTarget.
 /// </summary>
-public class ColorProvider<TTarget> : TweenProvider<TTarget> where TTarget : class
+public partial class ColorProvider<TTarget> : TweenProvider<TTarget> where TTarget : class
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_Evalulate_FamOrAssem_Virtual_Final_Variant_Variant_Variant_Single_UInt32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_GetValue_FamOrAssem_Virtual_Final_Variant_TTarget_UInt32_0;

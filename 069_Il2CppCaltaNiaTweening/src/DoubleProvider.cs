@@ -12,7 +12,7 @@ namespace Il2CppCaltaNia.Tweening
     /// il2cpp_runtime_invoke on the pointer held by the base wrapper, so no logic runs in managed
     /// code.
     /// </summary>
-    public class DoubleProvider<TTarget> : TweenProvider<TTarget> where TTarget : class
+    public partial class DoubleProvider<TTarget> : TweenProvider<TTarget> where TTarget : class
     {
         private static readonly IntPtr NativeMethodInfoPtr_Evalulate_FamOrAssem_Virtual_Final_Variant_Variant_Variant_Single_UInt32_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetValue_FamOrAssem_Virtual_Final_Variant_TTarget_UInt32_0;

@@ -11,7 +11,7 @@ namespace Il2CppCaltaNia.Tweening
     /// Managed proxy for the native generic FloatProvider class, the single precision counterpart
     /// of DoubleProvider; calls go to native code and no interpolation runs here.
     /// </summary>
-    public class FloatProvider<TTarget> : TweenProvider<TTarget> where TTarget : class
+    public partial class FloatProvider<TTarget> : TweenProvider<TTarget> where TTarget : class
     {
         private static readonly IntPtr NativeMethodInfoPtr_Evalulate_FamOrAssem_Virtual_Final_Variant_Variant_Variant_Single_UInt32_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetValue_FamOrAssem_Virtual_Final_Variant_TTarget_UInt32_0;

@@ -11,7 +11,7 @@ namespace Il2CppCaltaNia.Tweening;
 /// Managed view of the generic class IntProvider`1 in the game; each closed TTarget gets its own
 /// native class pointer and method handles.
 /// </summary>
-public unsafe class IntProvider<TTarget> : Il2CppCaltaNia.Tweening.TweenProvider<TTarget> where TTarget : class
+public unsafe partial class IntProvider<TTarget> : Il2CppCaltaNia.Tweening.TweenProvider<TTarget> where TTarget : class
 {
     /// <summary>
     /// Wraps an existing native object; no native constructor runs, so the pointer must already

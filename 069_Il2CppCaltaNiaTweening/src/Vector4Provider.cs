@@ -13,7 +13,7 @@ namespace Il2CppCaltaNia.Tweening;
 /// Managed wrapper over the native generic Vector4Provider class, closed over TTarget; it mirrors
 /// Vector3Provider with Vector4 values.
 /// </summary>
-public class Vector4Provider<TTarget> : TweenProvider<TTarget> where TTarget : class
+public partial class Vector4Provider<TTarget> : TweenProvider<TTarget> where TTarget : class
 {
     [CallerCount(9)]
     [CachedScanResults(RefRangeStart = 1090137, RefRangeEnd = 1090146, XrefRangeStart = 1090137, XrefRangeEnd = 1090146, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
