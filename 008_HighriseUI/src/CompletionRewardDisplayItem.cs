@@ -33,7 +33,7 @@ namespace Highrise.UI
 
 			// A default reward type is treated as Spin.
 			if (RewardType == default)
-				RewardType = GachaBonusRewardType.Spin;
+				RewardType = GachaBonusRewardType.SpinProgress;
 		}
 
 		public void IncrementProgress() => ProgressAt++;
@@ -46,6 +46,6 @@ namespace Highrise.UI
 		private int CurrentProgress() => ProgressAt % ProgressMax;
 
 		public bool IsProgressComplete() => RewardsRemaining() <= 0;
-		public bool IsSpinReward() => RewardType == GachaBonusRewardType.Spin;
+		public bool IsSpinReward() => RewardType == GachaBonusRewardType.SpinProgress;
 	}
 }

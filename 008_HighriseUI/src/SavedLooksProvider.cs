@@ -12,7 +12,7 @@ namespace Highrise.UI
 			[JetBrains.Annotations.CanBeNull] System.Func<AsyncContext, string, int, Task<(Post[], bool)>> fetch,
 			System.Action<UIFeedPostDisplayItem> onCellClick,
 			System.Action onDiscoverLooks
-		) : base(fetch: null)
+		) : base(fetch)
 		{
 			_onCellClick = onCellClick;
 			_onDiscoverLooks = onDiscoverLooks;

@@ -34,7 +34,7 @@ namespace Highrise.UI
         /// Cells are recycled only when the owning view is disposed, not as they scroll out of
         /// sight.
         /// </summary>
-        CellRecycleStrategy IRecyclableCell.RecycleStrategy => CellRecycleStrategy.OnViewDispose;
+        CellRecycleStrategy IRecyclableCell.RecycleStrategy => CellRecycleStrategy.Hide;
 
         /// <summary>
         /// The outfit, selection and color sources are shared by every cell of one grid.

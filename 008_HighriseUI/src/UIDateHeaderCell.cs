@@ -22,7 +22,7 @@ namespace Highrise.UI
         /// </summary>
         public void Bind(DateHeaderDisplayItem item)
         {
-            _date.text = item.Date;
+            _date.text = item.Date.ToLongDateString();
         }
 
         public UIDateHeaderCell() : base() { }

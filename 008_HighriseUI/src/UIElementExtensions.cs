@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -12,6 +13,21 @@ namespace Highrise.UI
         /// Class that hides an element by style sheet.
         /// </summary>
         public const string UssHidden = "hidden";
+
+        /// <summary>
+        /// Class of an element styled as a button.
+        /// </summary>
+        public const string UssButton = "button";
+
+        /// <summary>
+        /// The click action of each element given one through OnClick.
+        /// </summary>
+        private static readonly ConditionalWeakTable<VisualElement, ClickAction> ClickActions = new();
+
+        private sealed class ClickAction
+        {
+            public Action Action;
+        }
 
         /// <summary>
         /// Puts the element in the layout when visible, takes it out of the layout otherwise.
@@ -41,19 +57,36 @@ namespace Highrise.UI
             element.style.visibility = visible ? Visibility.Visible : Visibility.Hidden;
         }
 
+        /// <summary>
+        /// Shows or hides the element both ways: in or out of the layout, and visible or not.
+        /// </summary>
+        public static void SetVisibleWithDisplay(this VisualElement element, bool visible)
+        {
+            element.SetDisplay(visible);
+            element.SetVisibility(visible);
+        }
+
         public static void AddClass(this VisualElement element, string className) => element.AddToClassList(className);
 
         /// <summary>
-        /// Runs the action each time the element is clicked or tapped.
+        /// Runs the action each time the element is clicked or tapped, in place of the action given
+        /// before; null leaves the element without one.
         /// </summary>
         public static void OnClick(this VisualElement element, Action action)
         {
-            element.RegisterCallback<ClickEvent>(_ => action?.Invoke());
-        }
+            if (!ClickActions.TryGetValue(element, out var click))
+            {
+                if (action == null)
+                {
+                    return;
+                }
 
-        public static void OnClick(this VisualElement element, EventCallback<ClickEvent> callback)
-        {
-            element.RegisterCallback(callback);
+                click = new ClickAction();
+                ClickActions.Add(element, click);
+                element.RegisterCallback<ClickEvent>(_ => click.Action?.Invoke());
+            }
+
+            click.Action = action;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Highrise.UI
             Func<AsyncContext, string, Task<(Post[], bool)>> fetch,
             Action<UIPostThumbnailCell, UIFeedPostDisplayItem> configureCell,
             UIView emptyView)
-            : base(null)
+            : base(fetch)
         {
         }
 

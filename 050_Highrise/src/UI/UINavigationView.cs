@@ -19,7 +19,7 @@ namespace Highrise.UI
 		/// <summary>
 		/// Created lazily on first access and then kept for the view's lifetime.
 		/// </summary>
-		public UINavigationItem NavigationItem => _navigation ??= new UINavigationItem(this);
+		public UINavigationItem NavigationItem => _navigation ??= new UINavigationItem();
 		protected virtual bool HasBackground => false;
 		public System.Action CloseOverride;
 

@@ -22,7 +22,7 @@ namespace Highrise.Notifications
         /// <param name="message">The message displayed in a button.</param>
         /// <param name="clickAction">The action to perform upon button click.</param>
         /// <param name="clearQueue">If to clear the notification queue before displaying this toast.</param>
-        public ButtonToast(string message, Action clickAction, bool clearQueue = false) : base(clearQueue)
+        public ButtonToast(string message, Action clickAction, bool clearQueue = false) : base(message, clearQueue)
         {
             ButtonMessage = message;
             _clickAction = clickAction;

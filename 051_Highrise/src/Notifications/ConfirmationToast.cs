@@ -9,7 +9,7 @@ namespace Highrise.Notifications
     {
         /// <param name="message">The message displayed in a button</param>
         /// <param name="onClick">The action to perform upon button click.</param>
-        public ConfirmationToast(string message, bool clearQueue = false, Action onClick = null) : base(clearQueue)
+        public ConfirmationToast(string message, bool clearQueue = false, Action onClick = null) : base(message, clearQueue)
         {
             ButtonMessage = message;
             // onClick may be null; callers that invoke OnClick must allow for that.

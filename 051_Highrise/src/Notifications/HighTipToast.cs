@@ -18,7 +18,7 @@ namespace Highrise.Notifications
 		/// <summary>
 		/// Builds a text-only tip; Item and SenderName stay null here.
 		/// </summary>
-		public HighTipToast(string message, bool clearQueue = false) : base(clearQueue)
+		public HighTipToast(string message, bool clearQueue = false) : base(message, clearQueue)
 		{
 			ButtonMessage = message;
 		}
@@ -26,7 +26,7 @@ namespace Highrise.Notifications
 		/// <summary>
 		/// Builds an item tip; ButtonMessage is never set by this constructor.
 		/// </summary>
-		public HighTipToast(GameItem itemTipped, string senderName) : base()
+		public HighTipToast(GameItem itemTipped, string senderName) : base(null)
 		{
 			Item = itemTipped;
 			SenderName = senderName;

@@ -10,6 +10,24 @@ namespace Highrise.Notifications {
 		private string _message;
 		protected Action OnClick;
 
+		/// <summary>
+		/// The toast's text, as an alert toast shows it.
+		/// </summary>
+		public string AlertMessage
+		{
+			get => _message;
+			protected set => _message = value;
+		}
+
+		/// <summary>
+		/// The toast's text, as a button toast shows it on its button.
+		/// </summary>
+		public string ButtonMessage
+		{
+			get => _message;
+			protected set => _message = value;
+		}
+
 		public override NotificationType GetNotificationType() => NotificationType.Toast;
 
 		internal override UIView InstantiateView() => InstantiateToastView();

@@ -12,7 +12,7 @@ namespace Highrise.Notifications
 		/// <summary>
 		/// Message is kept on this class; it is not passed to the base constructor.
 		/// </summary>
-		public UserToast(string message, User user) : base()
+		public UserToast(string message, User user) : base(message)
 		{
 			User = user;
 			Message = message;

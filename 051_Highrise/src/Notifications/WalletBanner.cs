@@ -30,6 +30,28 @@ namespace Highrise.Notifications {
 			AddItem(earned);
 		}
 		
+		/// <summary>
+		/// Adds the item's amount to the gold or the bubbles total, by the item's type; other items
+		/// change neither.
+		/// </summary>
+		private void AddItem(GameItem item)
+		{
+			if (item == null)
+			{
+				return;
+			}
+
+			switch (item.Type)
+			{
+				case fbs.item.GameItemType.Gold:
+					GoldEarned += item.Amount;
+					break;
+				case fbs.item.GameItemType.Bubbles:
+					BubblesEarned += item.Amount;
+					break;
+			}
+		}
+
 		protected override UIBannerContent InstantiateBannerContent()
 		{
 			return null;

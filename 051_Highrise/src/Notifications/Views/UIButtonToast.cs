@@ -30,7 +30,7 @@ namespace Highrise.Notifications.Views
         /// </summary>
         public static UIButtonToast Instantiate(ButtonToast toast, UIView parentObject = null)
         {
-            var view = UI.UI.Instantiate<UIButtonToast>();
+            var view = UIView.Instantiate<UIButtonToast>();
 
             view.Setup(toast);
 
