@@ -16,7 +16,7 @@ using Highrise.Lua.Unity.Extensions;
 using Highrise.Signals;
 using Highrise.UI;
 using MoonSharp.Interpreter;
-using NativeImage = unity_webp.NativeImage;
+using NativeImage = Highrise.NativeImage;
 using UnityEngine;
 using UnityEngine.Animations;
 using UnityEngine.AddressableAssets;

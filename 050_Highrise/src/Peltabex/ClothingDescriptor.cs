@@ -4,6 +4,7 @@ using fbs.clothing;
 using fbs.item;
 using fbs.user;
 using UnityEngine;
+using ClothingSlot = Highrise.ClothingSlot;
 
 namespace Peltabex
 {

@@ -25,6 +25,7 @@ using Transform = UnityEngine.Transform;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 
+using RoomBoost = Highrise.RoomBoost;
 namespace Peltabex.VirtualWorld
 {
     /// <summary>
