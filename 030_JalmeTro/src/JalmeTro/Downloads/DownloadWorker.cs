@@ -17,5 +17,16 @@ namespace JalmeTro.Downloads
         public DownloadWorker(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// A new worker for the download queue: allocates the native object and runs its
+        /// parameterless constructor.
+        /// </summary>
+        public unsafe DownloadWorker() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DownloadWorker>.NativeClassPtr))
+        {
+            IntPtr ctor = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<DownloadWorker>.NativeClassPtr, ".ctor", 0);
+            IL2CPP.il2cpp_runtime_invoke(ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }
