@@ -19,7 +19,7 @@ using Module = JalmeTro.Module<JalmeTro.CrewManager>;
 
 namespace JalmeTro;
 
-public partial class CrewManager : Module
+public partial class CrewManager : Module<CrewManager>
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123075, XrefRangeEnd = 123109, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

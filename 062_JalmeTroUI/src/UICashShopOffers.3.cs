@@ -25,7 +25,7 @@ using Il2CppPz.Core.Module;
 using Il2CppPz.Core.ObjectId;
 using Il2CppPz.Core.UI;
 using JalmeTro;
-using JalmeTro.Game.Client;
+using JalmeTro;
 using JalmeTro.Haptics;
 using JalmeTro.Model;
 using JalmeTro.Notifications;

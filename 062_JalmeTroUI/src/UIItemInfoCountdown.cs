@@ -1,6 +1,6 @@
 using System;
 using Il2Cpp;
-using JalmeTro.Data;
+using JalmeTro;
 using JalmeTro.Notifications;
 using Il2CppTMPro;
 using UnityEngine;

@@ -2,7 +2,7 @@ using System;
 using _3;
 using _4;
 using _8;
-using JalmeTro.Game.Text;
+using JalmeTro;
 using JalmeTro.Haptics;
 using JalmeTro.Marketplace.UI;
 using JalmeTro.UIToolkit;

@@ -5,7 +5,7 @@ using JalmeTro;
 using JalmeTro.Analytics.Events;
 using JalmeTro.AssetManagement;
 using JalmeTro.Client;
-using JalmeTro.Game;
+using JalmeTro;
 using JalmeTro.Logic;
 using JalmeTro.Model;
 using JalmeTro.Notifications;

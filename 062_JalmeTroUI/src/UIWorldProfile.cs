@@ -7,7 +7,7 @@ using Il2CppPZ.Core;
 using Il2CppPZ.Core.Async;
 using Il2CppPZ.Core.SocialInterface;
 using JalmeTro;
-using JalmeTro.Game.Client;
+using JalmeTro;
 using JalmeTro.Model;
 using JalmeTro.UI;
 using JalmeTro.UI.Internal;

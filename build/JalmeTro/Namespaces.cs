@@ -214,7 +214,6 @@ namespace JalmeTro.AssetManagement { }
 namespace JalmeTro.Audio { }
 namespace JalmeTro.Audio.Query { }
 namespace JalmeTro.AV { }
-namespace JalmeTro.Avatar { }
 namespace JalmeTro.Blocks { }
 namespace JalmeTro.Building { }
 namespace JalmeTro.Building.Properties { }
@@ -251,7 +250,6 @@ namespace JalmeTro.Creator { }
 namespace JalmeTro.Currency { }
 namespace JalmeTro.Cutscenes { }
 namespace JalmeTro.Cutscenes.Android { }
-namespace JalmeTro.Data { }
 namespace JalmeTro.Debuggers { }
 namespace JalmeTro.Delegates { }
 namespace JalmeTro.DesignerGame { }
@@ -267,17 +265,11 @@ namespace JalmeTro.Emotes { }
 namespace JalmeTro.Experiments { }
 namespace JalmeTro.Experiments.Core { }
 namespace JalmeTro.Experiments.Running { }
-namespace JalmeTro.Game { }
-namespace JalmeTro.Game.Client { }
-namespace JalmeTro.Game.Client.UI { }
-namespace JalmeTro.Game.HUD { }
-namespace JalmeTro.Game.Text { }
 namespace JalmeTro.Gameplay { }
 namespace JalmeTro.Gameplay.Avatar { }
 namespace JalmeTro.Gameplay.Building { }
 namespace JalmeTro.Gameplay.ObjectUtils { }
 namespace JalmeTro.Gameplay.QueryOld { }
-namespace JalmeTro.Gif { }
 namespace JalmeTro.Gifting { }
 namespace JalmeTro.Gifting.UI { }
 namespace JalmeTro.Highjump.Share { }
@@ -335,7 +327,6 @@ namespace JalmeTro.LiveOps.Quests { }
 namespace JalmeTro.LiveOps.Quests.Core { }
 namespace JalmeTro.LiveOps.Steam { }
 namespace JalmeTro.LiveOps.WhatsNew { }
-namespace JalmeTro.Location { }
 namespace JalmeTro.Locations { }
 namespace JalmeTro.Locations.Action { }
 namespace JalmeTro.Locations.Blocks { }
@@ -390,9 +381,6 @@ namespace JalmeTro.PackageShop { }
 namespace JalmeTro.Palette.Avatar { }
 namespace JalmeTro.Particles { }
 namespace JalmeTro.PerformReporting { }
-namespace JalmeTro.Player { }
-namespace JalmeTro.Player.ActivityGroups { }
-namespace JalmeTro.Player.Headered { }
 namespace JalmeTro.PlayerSystem { }
 namespace JalmeTro.Presentation.Characters { }
 namespace JalmeTro.Profiles { }
@@ -400,7 +388,6 @@ namespace JalmeTro.Questing { }
 namespace JalmeTro.QuestNS { }
 namespace JalmeTro.QuestSystem { }
 namespace JalmeTro.RenderingEffects.Data { }
-namespace JalmeTro.Room { }
 namespace JalmeTro.Rooms.State { }
 namespace JalmeTro.Rooms.State.Infos { }
 namespace JalmeTro.Scene { }

@@ -1,6 +1,6 @@
 using System;
 using Il2Cppfbs.feed;
-using JalmeTro.Data;
+using JalmeTro;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

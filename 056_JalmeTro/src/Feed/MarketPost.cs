@@ -1,6 +1,6 @@
 using System;
 using Il2Cppfbs.feed;
-using JalmeTro.Data;
+using JalmeTro;
 using JalmeTro.Marketplace.Models;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppGoogle.FlatBuffers;
 using JalmeTro.Background;
-using JalmeTro.Data;
+using JalmeTro;
 using JalmeTro.Descriptors;
 using JalmeTro.Model;
 using JalmeTro.Outfits;

@@ -1,9 +1,9 @@
 using JalmeTro.AdaptiveUI;
-using JalmeTro.Avatar;
+using JalmeTro;
 using JalmeTro.Client;
 using JalmeTro.EmojisPicker;
 using JalmeTro.EmojiService;
-using JalmeTro.Gif;
+using JalmeTro.Lib.Gif;
 using JalmeTro.Highjump.Share;
 using JalmeTro.Highjump.Share.Model;
 using JalmeTro.Lib.FeatureToggle;
