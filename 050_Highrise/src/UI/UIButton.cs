@@ -24,12 +24,25 @@ namespace Highrise.UI {
 		public const string UssButtonContent = "button__content";
 		protected VisualElement _content;
 		// Children added to this button go to the returned container, not to the button itself.
-		public override VisualElement contentContainer { get { return default(VisualElement); } }
-		public UIButton () { }
+		public override VisualElement contentContainer { get { return _content ?? this; } }
+		public UIButton () {
+			AddToClassList(UssButton);
+			_content = new VisualElement { name = "content" };
+			_content.AddToClassList(UssButtonContent);
+			hierarchy.Add(_content);
+		}
 		[LuaIgnoreAttribute]
-		public UIButton (LocalizedString text) { }
-		public UIButton (String text) { }
+		public UIButton (LocalizedString text) : this((string)text) { }
+		public UIButton (String text) : this() {
+			Add(new Label(text));
+		}
 		[LuaIgnoreAttribute]
-		public static UIButton FromImageClass (string imageClass) { return default(UIButton); }
+		public static UIButton FromImageClass (string imageClass) {
+			var button = new UIButton();
+			var image = new Image();
+			image.AddToClassList(imageClass);
+			button.Add(image);
+			return button;
+		}
 	}
 }
