@@ -904,14 +904,14 @@ namespace JalmeTro
 				}
 			}
 
-			public unsafe global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cppcom.pz.highrise.core.report.ReactionStatus>> __t__builder
+			public unsafe global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.ReactionStatus>> __t__builder
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(this) + (int)IL2CPP.il2cpp_field_get_offset(UniversalReactionManager._SetMessageReactionAsync_d__4.NativeFieldInfoPtr___t__builder));
 					// The builder comes back as a copy of the struct field, so operating on it
 					// does not affect the native task.
-					return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cppcom.pz.highrise.core.report.ReactionStatus>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2Cppcom.pz.highrise.core.report.ReactionStatus>>>.NativeClassPtr, intPtr));
+					return new global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.ReactionStatus>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.ReactionStatus>>>.NativeClassPtr, intPtr));
 				}
 			}
 
