@@ -1,4 +1,4 @@
-using Highrise.FilterTypes;
+using static Highrise.FilterTypes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using System;
-using Highrise.FilterTypes;
+using static Highrise.FilterTypes;
 using Highrise.Client;
 using UnityEngine;
 using UnityEngine.UIElements;

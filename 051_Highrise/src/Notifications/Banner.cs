@@ -15,7 +15,7 @@ namespace Highrise.Notifications
 		public override NotificationType GetNotificationType() => NotificationType.Banner;
 
 		internal override UIView InstantiateView() {
-			_uiBanner = UIBanner.Instantiate(this);
+			_uiBanner = UIBanner.Instantiate(InstantiateBannerContent());
 			return _uiBanner;
 		}
 

@@ -13,8 +13,8 @@ namespace Peltabex.UI.Extensions
 
         public static UICompoundBannerCell Instantiate()
         {
-            // Creation goes through the extensions registry rather than a constructor.
-            return UIExtensionsRegistry.Instantiate_UICompoundBannerCell();
+            // Built from its layout through the view factory rather than a constructor.
+            return Instantiate<UICompoundBannerCell>();
         }
 
         /// <summary>
