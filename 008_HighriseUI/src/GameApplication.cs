@@ -128,7 +128,7 @@ namespace Highrise.UI
             ExceptionHandler.RemoveExceptionFilter<ServerErrorException>(OnServerErrorException);
             ExceptionHandler.RemoveExceptionFilter<RichErrorException>(OnRichServerErrorException);
 
-            await base.LoadAsync(ctx);
+            await Task.CompletedTask; // the base LoadAsync is abstract: UIApplication has no load of its own to run
         }
         
         private void SetupArtTool()

@@ -10,7 +10,7 @@ namespace Highrise
     /// fixed for the process (machine and process), and a 3-byte counter. Ids generated later
     /// compare greater; the text form is 24 lowercase hex digits.
     /// </summary>
-    public struct ObjectId : IComparable<ObjectId>, IEquatable<ObjectId>
+    public partial struct ObjectId : IComparable<ObjectId>, IEquatable<ObjectId>
     {
         /// <summary>
         /// Bytes 0 to 3: the timestamp.

@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// </summary>
     public abstract class UIApplication<TApplication> : UIApplication where TApplication : UIApplication
     {
-        public static new TApplication Instance => UIApplication.Instance as TApplication;
+        public static new TApplication Instance => _instance as TApplication;
 
         protected UIApplication()
         {

@@ -347,7 +347,7 @@ namespace Highrise.UI
             await CoreData.LoadAsync();
             
             StabilityStats.TrackMemory("before_refreshing_navigation");
-            await Navigation.Refresh();
+            await AppNavigation.Refresh();
 
             await Task.WhenAll(MyProfile.Current.LoadAsync(), MyProfile.Current.GetEquipment(), MyInventory.Current.GetInventoryAsync());
 

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Keeps the application's top-level views ordered by their SortOrder among their siblings.
+    /// </summary>
+    public static class ViewCoordinator
+    {
+        private static readonly List<UIView> _views = new List<UIView>();
+
+        public static IReadOnlyList<UIView> Views => _views;
+
+        public static void AddView(UIView view)
+        {
+            _views.Remove(view);
+            _views.Add(view);
+            // Stable: views of equal sort order keep the order they were added in.
+            foreach (UIView v in _views.OrderBy(v => v.SortOrder).ToList())
+                if (v.parent != null)
+                    v.BringToFront();
+        }
+
+        public static void Cleanup()
+        {
+            foreach (UIView view in _views)
+                view.RemoveFromHierarchy();
+            _views.Clear();
+        }
+    }
+}
