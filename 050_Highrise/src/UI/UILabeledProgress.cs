@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Vector2 = UnityEngine.Vector2;
+using EasingFunction = CaltaNia.Tweening.EasingFunction;
 
 namespace Highrise.UI
 {

@@ -4,6 +4,7 @@ using CaltaNia.Tweening;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.UIElements;
+using EasingFunction = CaltaNia.Tweening.EasingFunction;
 
 namespace Highrise.UI
 {
