@@ -13,6 +13,8 @@ public abstract class Item : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr_get_StackId_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_ImageUrl_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_Rarity_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_NonTradableCount_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_InUseCount_0;
 
 	static Item()
 	{
@@ -24,6 +26,8 @@ public abstract class Item : Il2CppSystem.Object
 		NativeMethodInfoPtr_get_StackId_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Item>.NativeClassPtr, "get_StackId", 0);
 		NativeMethodInfoPtr_get_ImageUrl_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Item>.NativeClassPtr, "get_ImageUrl", 0);
 		NativeMethodInfoPtr_get_Rarity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Item>.NativeClassPtr, "get_Rarity", 0);
+		NativeMethodInfoPtr_get_NonTradableCount_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Item>.NativeClassPtr, "get_NonTradableCount", 0);
+		NativeMethodInfoPtr_get_InUseCount_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Item>.NativeClassPtr, "get_InUseCount", 0);
 	}
 
 	public Item(IntPtr pointer) : base(pointer)
@@ -87,6 +91,26 @@ public abstract class Item : Il2CppSystem.Object
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Rarity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ItemRarity*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public virtual unsafe int NonTradableCount
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_NonTradableCount_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public virtual unsafe int InUseCount
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InUseCount_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 }

@@ -69,13 +69,13 @@ namespace JalmeTro
             }
         }
 
-        public unsafe Il2Cppcom.pz.core.CurrencyCost UncollectedSum
+        public unsafe JalmeTro.CurrencyCost UncollectedSum
         {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(13)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 62832, RefRangeEnd = 62845, XrefRangeStart = 62832, XrefRangeEnd = 62845, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                Il2Cppcom.pz.core.CurrencyCost returnValue;
+                JalmeTro.CurrencyCost returnValue;
                 System.IntPtr exc = default;
                 System.IntPtr* param_1 = default;
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UncollectedSum_Public_get_CurrencyCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_1, out exc);
@@ -83,7 +83,7 @@ namespace JalmeTro
                 var returnIl2CppObject = ret;
                 // CurrencyCost is handled as a reference, so a zero pointer gives null rather than
                 // an empty sum.
-                returnValue = returnIl2CppObject == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cppcom.pz.core.CurrencyCost>(returnIl2CppObject);
+                returnValue = returnIl2CppObject == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.CurrencyCost>(returnIl2CppObject);
                 return returnValue;
             }
         }
@@ -176,13 +176,13 @@ namespace JalmeTro
             }
         }
 
-        public unsafe Il2Cppcom.pz.core.CurrencyCost _UncollectedSum_k__BackingField
+        public unsafe JalmeTro.CurrencyCost _UncollectedSum_k__BackingField
         {
             get
             {
                 var ptr = (System.IntPtr) ((byte*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UncollectedSum_k__BackingField));
                 var returnIl2CppObject = *(System.IntPtr*) ptr;
-                return returnIl2CppObject == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cppcom.pz.core.CurrencyCost>(returnIl2CppObject);
+                return returnIl2CppObject == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.CurrencyCost>(returnIl2CppObject);
             }
 
             set
