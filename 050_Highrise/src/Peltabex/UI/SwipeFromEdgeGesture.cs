@@ -2,6 +2,8 @@ using System;
 using Peltabex.Lua;
 using UnityEngine.UIElements;
 using Debug = UnityEngine.Debug;
+using Gesture = Highrise.Gesture;
+using Touch = UnityEngine.Touch;
 
 namespace Peltabex.UI
 {
@@ -29,7 +31,7 @@ namespace Peltabex.UI
         /// Begin validates the first touch; every later phase refreshes the last position and
         /// velocity before deciding whether to end, cancel or report a change.
         /// </summary>
-        protected override GestureState Update(GestureUpdatePhase phase, in Touch primary, ArraySegment<Touch> touches)
+        protected override GestureState Update(GestureUpdatePhase phase, Touch primary, ArraySegment<Touch> touches)
         {
             if (phase == GestureUpdatePhase.Begin)
             {
