@@ -38,4 +38,82 @@ public partial class Game
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	public virtual unsafe void LockNavigation()
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "LockNavigation", 0);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void UnlockNavigation()
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "UnlockNavigation", 0);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void ClearWholeNavigationStack()
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "ClearWholeNavigationStack", 0);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void OpenHamburgerMenu()
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "OpenHamburgerMenu", 0);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void CloseHamburgerMenu()
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "CloseHamburgerMenu", 0);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void ShowGifts()
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "ShowGifts", 0);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void ClosePopupsAndPushToNavigationStack(UIView view)
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "ClosePopupsAndPushToNavigationStack", 1);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(view);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void OpenInFeed(UIView content)
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "OpenInFeed", 1);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(content);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void OpenInInbox(UIView content)
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "OpenInInbox", 1);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(content);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void OpenInShop(UIView content)
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Game>.NativeClassPtr, "OpenInShop", 1);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(content);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }
