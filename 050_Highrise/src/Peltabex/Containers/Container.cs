@@ -2,6 +2,7 @@ using fbs.container;
 using System;
 using System.IO.Compression;
 using Pz.Message.Map.Peltabex;
+using GameItem = Highrise.GameItem;
 
 namespace Peltabex.Containers
 {

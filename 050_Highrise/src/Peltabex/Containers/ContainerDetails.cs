@@ -5,6 +5,7 @@ using System.Linq;
 using System.Collections.Generic;
 using fbs.container;
 using Pz.Message.Map.Peltabex;
+using GameItem = Highrise.GameItem;
 
 namespace Peltabex.Containers
 {

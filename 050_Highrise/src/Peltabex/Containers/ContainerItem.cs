@@ -3,6 +3,7 @@ using System.IO.Compression;
 using fbs.container;
 using Pz.Message.Map.Peltabex;
 using UnityEngine;
+using GameItem = Highrise.GameItem;
 
 namespace Peltabex.Containers
 {

@@ -3,6 +3,7 @@ using Peltabex.Layer;
 using System;
 using Google.FlatBuffers;
 using Peltabex.Content;
+using GameItem = Highrise.GameItem;
 
 namespace Peltabex.Shop
 {

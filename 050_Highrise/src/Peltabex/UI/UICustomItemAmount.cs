@@ -4,6 +4,7 @@ using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using static Peltabex.UI.Item.UnityItemExtension;
 using Highrise.UI;
+using GameItem = Highrise.GameItem;
 
 namespace Peltabex.UI
 {

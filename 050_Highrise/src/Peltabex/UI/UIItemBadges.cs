@@ -7,6 +7,7 @@ using fbs.asset_metadata;
 using Peltabex.AvatarEditor;
 using static Peltabex.AnimationManager;
 using Highrise.UI;
+using GameItem = Highrise.GameItem;
 
 namespace Peltabex.UI
 {
