@@ -1,0 +1,71 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace JalmeTro.UI;
+
+/// <summary>The virtual members of the native Highrise.UI.UIOutfitDesigner that the closet overrides; each call is dispatched virtually on the native object.</summary>
+public partial class UIOutfitDesigner
+{
+	public virtual unsafe JalmeTro.Outfit Outfit
+	{
+		get
+		{
+			IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIOutfitDesigner>.NativeClassPtr, "get_Outfit", 0);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.Outfit>(result);
+		}
+		set
+		{
+			IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIOutfitDesigner>.NativeClassPtr, "set_Outfit", 1);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	public virtual unsafe JalmeTro.PetItem PetItem
+	{
+		get
+		{
+			IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIOutfitDesigner>.NativeClassPtr, "get_PetItem", 0);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.PetItem>(result);
+		}
+	}
+
+	public virtual unsafe bool ArePremiumColorsAllowed
+	{
+		get
+		{
+			IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIOutfitDesigner>.NativeClassPtr, "get_ArePremiumColorsAllowed", 0);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public virtual unsafe bool OverrideCanSaveOutfit
+	{
+		get
+		{
+			IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIOutfitDesigner>.NativeClassPtr, "get_OverrideCanSaveOutfit", 0);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public virtual unsafe bool ValidateClothing(JalmeTro.ClothingEntity entity)
+	{
+		IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIOutfitDesigner>.NativeClassPtr, "ValidateClothing", 1);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(entity);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+}
