@@ -1,13 +1,12 @@
 using System;
-using Highrise.Imaging;
 using UnityEngine;
 
 namespace Highrise
 {
     /// <summary>
     /// One drawable slot of a clothing asset: which side of the character it sits on, its name,
-    /// the rectangle it covers in the asset, and its image (an SVG or raw bytes that the asset
-    /// keeps alive). Disposing the slot releases its SVG.
+    /// the rectangle it covers in the asset, and its image bytes, which the asset keeps alive.
+    /// Disposing the slot lets go of them.
     /// </summary>
     public class ClothingSlot : IDisposable
     {
@@ -21,8 +20,6 @@ namespace Highrise
         public string SlotName { get; protected set; }
 
         public CharacterSide Side { get; protected set; }
-
-        public Svg Svg { get; protected set; }
 
         public RectInt Bounds { get; protected set; }
 
@@ -38,22 +35,19 @@ namespace Highrise
         {
         }
 
-        public ClothingSlot(uint id, string name, string slotName, CharacterSide side, RectInt bounds, Svg svg = null, UnsafeSpan<byte> data = default)
+        public ClothingSlot(uint id, string name, string slotName, CharacterSide side, RectInt bounds, UnsafeSpan<byte> data = default)
         {
             Id = id;
             Name = name;
             SlotName = slotName;
             Side = side;
             Bounds = bounds;
-            Svg = svg;
             Data = data;
             EstimatedSizeInBytes = data.Length;
         }
 
         public virtual void Dispose()
         {
-            Svg?.Dispose();
-            Svg = null;
             Data = default;
             EstimatedSizeInBytes = 0;
         }
