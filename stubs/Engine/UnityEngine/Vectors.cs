@@ -174,6 +174,11 @@ namespace UnityEngine
 			normal = Normalize(normal);
 			tangent = Normalize(tangent - Project(tangent, normal));
 		}
+		public static void OrthoNormalize(ref Vector3 normal, ref Vector3 tangent, ref Vector3 binormal)
+		{
+			OrthoNormalize(ref normal, ref tangent);
+			binormal = Normalize(binormal - Project(binormal, normal) - Project(binormal, tangent));
+		}
 		public static Vector3 Slerp(Vector3 a, Vector3 b, float t) => SlerpUnclamped(a, b, Mathf.Clamp01(t));
 		public static Vector3 SlerpUnclamped(Vector3 a, Vector3 b, float t)
 		{
