@@ -118,6 +118,8 @@ namespace UnityEngine
         }
 
         public CustomYieldInstruction(IntPtr pointer) : base(pointer) { }
+
+        public virtual bool keepWaiting => false;
     }
 
     public class WaitForSeconds : YieldInstruction

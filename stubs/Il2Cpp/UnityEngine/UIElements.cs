@@ -38,6 +38,9 @@ namespace UnityEngine.UIElements
 
         public VisualElement() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VisualElement>.NativeClassPtr)) { }
 
+        // Where children are added: the element itself unless a subclass hosts them in another element.
+        public virtual VisualElement contentContainer => this;
+
         // The element tree: the children of each native element and each child's parent, by pointer.
         private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<IntPtr>> Children = new();
         private static readonly System.Collections.Generic.Dictionary<IntPtr, IntPtr> Parents = new();
@@ -656,6 +659,9 @@ namespace UnityEngine.UIElements
         public UxmlTraits(IntPtr pointer) : base(pointer) { }
 
         public UxmlTraits() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr)) { }
+
+        // The native Init has no body to run here; subclasses override it and call it first.
+        public virtual void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc) { }
     }
 
     public class UxmlFactory<TCreatedType, TTraits> : Il2CppSystem.Object
