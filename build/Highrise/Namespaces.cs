@@ -1194,3 +1194,5 @@ namespace Lean.Pool { }
 namespace MoreMountains.Feedbacks { }
 namespace UnityAsync { }
 namespace UnityEngine.UIElements.Extensions { }
+namespace MessagePack { }
+namespace MoonSharp.Interpreter { }
