@@ -1,12 +1,12 @@
-global using System;
-global using System.Linq;
-global using System.Collections;
-global using System.Collections.Generic;
 global using Il2CppInterop.Runtime.Attributes;
 global using Il2CppInterop.Runtime;
 global using Il2CppInterop.Runtime.InteropTypes.Arrays;
 global using Il2CppInterop.Runtime.Runtime;
 global using Il2CppInterop.Runtime.InteropTypes;
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
 namespace JalmeTro;
 
 public unsafe partial class PlistNode

@@ -1,3 +1,4 @@
+using System;
 using JalmeTro.Shop;
 using JalmeTro.Model;
 using Il2CppInterop.Common;
