@@ -308,27 +308,5 @@ namespace JalmeTro.UI
 				}
 			}
 		}
-
-		[ObfuscatedName("Highrise.UI.UIInviteVoiceCallSheet+<InviteUsersAsync>d__42")]
-		public sealed partial class _InviteUsersAsync_d__42 : Il2CppSystem.ValueType
-		{
-			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
-
-			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
-
-			private static readonly System.IntPtr NativeFieldInfoPtr_remote;
-
-			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
-
-			private static readonly System.IntPtr NativeFieldInfoPtr_userIds;
-
-			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
-
-			private static readonly System.IntPtr NativeFieldInfoPtr___u__2;
-
-			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
-
-			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
-		}
 	}
 }

@@ -8,34 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace JalmeTro.UI {
     public partial class UIConversations : UIView {
-        /// <summary>
-        /// Native handles for the fields and methods below. They must be filled in before any
-        /// member is used, since each accessor passes them straight to the runtime.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr_UssConversations;
-        private static readonly IntPtr NativeFieldInfoPtr_UssConversationsEditMode;
-        private static readonly IntPtr NativeFieldInfoPtr_CollectionFadeInOutDuration;
-        private static readonly IntPtr NativeFieldInfoPtr__conversationsProvider;
-        private static readonly IntPtr NativeFieldInfoPtr__searchProvider;
-        private static readonly IntPtr NativeFieldInfoPtr__recommendedSection;
-        private static readonly IntPtr NativeFieldInfoPtr__suggestionsContainer;
-        private static readonly IntPtr NativeFieldInfoPtr__searchContainer;
-        private static readonly IntPtr NativeFieldInfoPtr__pullToRefresh;
-        private static readonly IntPtr NativeFieldInfoPtr__conversationsCollection;
-        private static readonly IntPtr NativeFieldInfoPtr__friendsList;
-        private static readonly IntPtr NativeFieldInfoPtr__friendsListSection;
-        private static readonly IntPtr NativeFieldInfoPtr__conversations;
-        private static readonly IntPtr NativeFieldInfoPtr__searchCells;
-        private static readonly IntPtr NativeFieldInfoPtr__readAll;
-        private static readonly IntPtr NativeFieldInfoPtr__deleteConversations;
-        private static readonly IntPtr NativeFieldInfoPtr__searchInput;
-        private static readonly IntPtr NativeFieldInfoPtr__cancelSearchButton;
-        private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Virtual_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_OnRequestOpenConversation_Private_Void_RequestOpenConversation_0;
-        private static readonly IntPtr NativeMethodInfoPtr_FadeInAnimation_Private_Static_Tween_VisualElement_0;
-        private static readonly IntPtr NativeMethodInfoPtr_FadeOutAnimation_Private_Static_Tween_VisualElement_0;
-        private static readonly IntPtr NativeMethodInfoPtr__Bind_b__31_0_Private_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr__ReadAll_b__57_0_Private_Task_AsyncContext_0;
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 665555, XrefRangeEnd = 665557, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -16,22 +16,15 @@ namespace JalmeTro.UI;
 /// type and reaches its fields and methods through pointers resolved once, in the static
 /// constructor, before any member is used.
 /// </summary>
-public class UIGacha : UINavigationView
+public partial class UIGacha : UINavigationView
 {
     /// <summary>
     /// Holds the drawer and owning view captured by one UIGacha method. It has no static
     /// constructor here, so its field pointers are only usable if they are set before the getters
     /// or setters run.
     /// </summary>
-    [ObfuscatedName("Highrise.UI.UIGacha+<>c__DisplayClass31_0")]
-    public sealed class __c__DisplayClass31_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass31_0 : Il2CppSystem.Object
     {
-        private static readonly nint NativeFieldInfoPtr_drawer;
-
-        private static readonly nint NativeFieldInfoPtr___4__this;
-
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
         public unsafe UIBottomDrawer drawer
         {
             get

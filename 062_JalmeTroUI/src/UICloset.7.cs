@@ -60,13 +60,6 @@ public partial class UICloset : UIOutfitDesigner
     private static readonly IntPtr NativeFieldInfoPtr__baseHalfExpandedRatio;
 
     /// <summary>
-    /// This auto-property overrides the base Outfit and keeps its value in a compiler-made managed
-    /// backing field. Unlike the members below, it never reads or writes the native object, so the
-    /// native side does not see values set here.
-    /// </summary>
-    public override unsafe Outfit Outfit { get; set; }
-
-    /// <summary>
     /// Reference-typed native fields all follow the same pattern. The getter reads the raw pointer
     /// stored in the object and maps it to a pooled managed wrapper. The setter stores the new
     /// pointer through the garbage collector's write barrier.

@@ -134,11 +134,9 @@ public unsafe partial class UICrewMemberList : UINavigationView
     
     /// <summary>
     /// These auto-properties keep their values in managed memory only; reading or writing them
-    /// never touches the native _profile and similar fields, even though the matching field handles
+    /// never touches the native _members and similar fields, even though the matching field handles
     /// are resolved above.
     /// </summary>
-    public global::JalmeTro.CrewProfile _profile { get; set; }
-    
     public global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::JalmeTro.CrewMember> _members { get; set; }
     
     /// <summary>

@@ -9,10 +9,10 @@ using UnityEngine;
 
 namespace JalmeTro.UI;
 
-public class UIInviteVoiceCallSheet : UIView
+public partial class UIInviteVoiceCallSheet : UIView
 {
 	[ObfuscatedName("Highrise.UI.UIInviteVoiceCallSheet+<InviteUsersAsync>d__42")]
-	public sealed class _InviteUsersAsync_d__42 : Il2CppSystem.ValueType
+	public sealed partial class _InviteUsersAsync_d__42 : Il2CppSystem.ValueType
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 

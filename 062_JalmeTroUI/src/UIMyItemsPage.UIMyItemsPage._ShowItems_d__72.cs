@@ -10,16 +10,8 @@ public partial class UIMyItemsPage : UINavigationView
     /// used to bind this type to its native class.
     /// </summary>
     [Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.UI.UIMyItemsPage+<ShowItems>d__72")]
-    public sealed class _ShowItems_d__72 : Il2CppSystem.ValueType
+    public sealed partial class _ShowItems_d__72 : Il2CppSystem.ValueType
     {
-        private static readonly nint NativeFieldInfoPtr___8__1;
-
-        private static readonly nint NativeFieldInfoPtr_scrollOffset;
-
-        private static readonly nint NativeFieldInfoPtr___7__wrap1;
-
-        private static readonly nint NativeFieldInfoPtr___u__1;
-
         public unsafe UIMyItemsPage.__c__DisplayClass72_0 __8__1
         {
             get

@@ -142,7 +142,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 	/// instance.
 	/// </summary>
 	[ObfuscatedName("Highrise.UI.UIRoomInfoSlideup+<>c__DisplayClass103_0")]
-	public sealed class __c__DisplayClass103_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass103_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_roomId;
 
@@ -248,7 +248,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 		/// boxed form.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.UIRoomInfoSlideup+<>c__DisplayClass103_0+<<PickUpAllFurniture>b__0>d")]
-		public sealed class __PickUpAllFurniture_b__0_d : Il2CppSystem.ValueType
+		public sealed partial class __PickUpAllFurniture_b__0_d : Il2CppSystem.ValueType
 		{
 			private static readonly nint NativeFieldInfoPtr___1__state;
 

@@ -20,7 +20,6 @@ namespace JalmeTro.UI {
         /// rather than set from this side.
         /// </summary>
         private static readonly nint NativeFieldInfoPtr_CooldownDuration;
-        public static unsafe int CooldownDuration { get; }
         
         /// <summary>
         /// USS class names applied to the panel and to the trader status icons for the unlocked,
@@ -28,16 +27,12 @@ namespace JalmeTro.UI {
         /// every panel.
         /// </summary>
         private static readonly nint NativeFieldInfoPtr_UssTrade;
-        public static unsafe string UssTrade { get; set; }
         
         private static readonly nint NativeFieldInfoPtr_UssTradeIconUnlocked;
-        public static unsafe string UssTradeIconUnlocked { get; set; }
         
         private static readonly nint NativeFieldInfoPtr_UssTradeIconLocked;
-        public static unsafe string UssTradeIconLocked { get; set; }
         
         private static readonly nint NativeFieldInfoPtr_UssTradeIconAccepted;
-        public static unsafe string UssTradeIconAccepted { get; set; }
         
         /// <summary>
         /// Each property below reads and writes the native field directly through the matching
@@ -45,137 +40,76 @@ namespace JalmeTro.UI {
         /// native code that uses the same object.
         /// </summary>
         private static readonly nint NativeFieldInfoPtr__traderOneName;
-        /// <summary>
-        /// The "One" and "Two" fields come in pairs, one set for each side of the trade: name,
-        /// items, status container and icon.
-        /// </summary>
-        public unsafe UnityEngine.UIElements.Label _traderOneName { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__traderTwoName;
-        public unsafe UnityEngine.UIElements.Label _traderTwoName { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__traderOneItems;
-        public unsafe UICollectionSection _traderOneItems { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__traderTwoItems;
-        public unsafe UICollectionSection _traderTwoItems { get; set; }
         
         /// <summary>
         /// Exactly one of these two views is meant to show at a time: the empty state offering to
         /// start a trade, or the active trade with both item lists.
         /// </summary>
         private static readonly nint NativeFieldInfoPtr__noTradeView;
-        public unsafe UnityEngine.UIElements.VisualElement _noTradeView { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__activeTradeView;
-        public unsafe UnityEngine.UIElements.VisualElement _activeTradeView { get; set; }
         
         /// <summary>
         /// Start and cancel are separate elements. The main action button below changes its label
         /// and icon with _tradeButtonState.
         /// </summary>
         private static readonly nint NativeFieldInfoPtr__startATradeButton;
-        public unsafe UnityEngine.UIElements.VisualElement _startATradeButton { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__cancelTradeButton;
-        public unsafe UnityEngine.UIElements.VisualElement _cancelTradeButton { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__actionButtonLabel;
-        public unsafe UILabel _actionButtonLabel { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__actionButtonIcon;
-        public unsafe UnityEngine.UIElements.Image _actionButtonIcon { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__actionButton;
-        public unsafe UIButton _actionButton { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__waitingToCollectLabel;
-        public unsafe UILabel _waitingToCollectLabel { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__warningLabel;
-        public unsafe UILabel _warningLabel { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__buttonContainer;
-        public unsafe UnityEngine.UIElements.VisualElement _buttonContainer { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__traderOneStatusContainer;
-        public unsafe UnityEngine.UIElements.VisualElement _traderOneStatusContainer { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__traderTwoStatusContainer;
-        public unsafe UnityEngine.UIElements.VisualElement _traderTwoStatusContainer { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__traderOneIcon;
-        public unsafe UnityEngine.UIElements.VisualElement _traderOneIcon { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__traderTwoIcon;
-        public unsafe UnityEngine.UIElements.VisualElement _traderTwoIcon { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__otherUser;
-        public unsafe User _otherUser { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__conversation;
-        public unsafe JalmeTro.Inbox.Conversation _conversation { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__activeTrade;
-        public unsafe JalmeTro.Trade _activeTrade { get; set; }
         
         /// <summary>
         /// Read-only from this side. The native code sets it when the next state action is
         /// prepared, and it can be empty when there is no step to offer.
         /// </summary>
         private static readonly nint NativeFieldInfoPtr__nextTraderState;
-        public unsafe Il2CppSystem.Nullable<Il2Cppfbs.inbox.TraderState> _nextTraderState { get; }
         
         private static readonly nint NativeFieldInfoPtr__tradeToken;
-        /// <summary>
-        /// Token passed in through Bind(User, Conversation, String) and held for later trade calls.
-        /// </summary>
-        public unsafe string _tradeToken { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__tradeButtonState;
-        public unsafe UITrade.TradeButtonState _tradeButtonState { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__cooldownItem;
-        /// <summary>
-        /// Handle to the scheduled UI item that drives the cooldown ticks. It must be stopped when
-        /// the cooldown ends or the panel is disposed, or the ticks keep running against a dead
-        /// view.
-        /// </summary>
-        public unsafe UnityEngine.UIElements.IVisualElementScheduledItem _cooldownItem { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__cooldownStart;
-        /// <summary>
-        /// Start time for the elapsed-time check. With a 3 second duration, a tick 1.2 seconds
-        /// after the start leaves 1.8 seconds on the button.
-        /// </summary>
-        public unsafe Il2CppSystem.DateTime _cooldownStart { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__cooldownOriginalString;
-        /// <summary>
-        /// The label text before the cooldown replaced it, restored when the cooldown stops.
-        /// </summary>
-        public unsafe string _cooldownOriginalString { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__hasPendingCooldown;
-        /// <summary>
-        /// Marks a cooldown that was asked for but not yet started, for example while the panel is
-        /// not on display.
-        /// </summary>
-        public unsafe bool _hasPendingCooldown { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__context;
-        /// <summary>
-        /// Context for the running async trade request. It is shared with the native lambda bodies
-        /// and ends with the panel.
-        /// </summary>
-        public unsafe AsyncContext _context { get; set; }
         
         private static readonly nint NativeFieldInfoPtr__tradeActionInProgress;
-        /// <summary>
-        /// Guards against a second start, cancel or accept while one request is still waiting on
-        /// the server. Clearing it early allows duplicate requests.
-        /// </summary>
-        public unsafe bool _tradeActionInProgress { get; set; }
         
         private static readonly nint NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0;
         

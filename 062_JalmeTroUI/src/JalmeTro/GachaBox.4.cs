@@ -16,7 +16,7 @@ namespace JalmeTro
     /// native field or method found through the pointer fields at the bottom, and instances share
     /// the object's native address with the base wrapper.
     /// </summary>
-    public class GachaBox : CardRevealHandler
+    public partial class GachaBox : CardRevealHandler
     {
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 611292, RefRangeEnd = 611293, XrefRangeStart = 611283, XrefRangeEnd = 611292, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
