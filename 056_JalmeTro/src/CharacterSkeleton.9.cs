@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.Runtime;
 namespace JalmeTro;
 public partial class CharacterSkeleton : Asset
 {
-	[ObfuscatedName("Highrise.CharacterSkeleton+<GetPalettes>d__94")]
 	public sealed partial class _GetPalettes_d__94 : Il2CppSystem.Object
 	{
 		public unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2Cppfbs.clothing.ClothingType> clothingTypes

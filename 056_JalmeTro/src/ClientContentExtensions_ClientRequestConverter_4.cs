@@ -5,12 +5,7 @@ namespace JalmeTro {
 			/// Wrapper for the compiler-generated closure holder of the converter; __9 is its
 			/// singleton instance.
 			/// </summary>
-			[System.Serializable]
-			[Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.ClientContentExtensions+ClientRequestConverter`1+<>c")]
-			public sealed class __c : Il2CppSystem.Object {
-				private static readonly System.IntPtr NativeFieldInfoPtr___9;
-				private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-				private static readonly System.IntPtr NativeMethodInfoPtr___cctor_b__6_1_Internal_ClientRequest_Offset_1_TRequest_FlatBufferBuilder_0;
+			public sealed partial class __c : Il2CppSystem.Object {
 				[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				[Il2CppInterop.Common.Attributes.CallerCount(2697)]
 				public unsafe __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClientContentExtensions.ClientRequestConverter<TRequest>.__c>.NativeClassPtr)) {

@@ -12,43 +12,14 @@ public static partial class GameItemExtensions
     /// This singleton holds the lambda bodies used by ToGameItemList and GetAnimationOverrides,
     /// plus cached delegate instances for them.
     /// </summary>
-    [Serializable]
-    [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Highrise.GameItemExtensions+<>c")]
-    public sealed class __c : Il2CppSystem.Object
+    public sealed partial class __c : Il2CppSystem.Object
     {
-        private static readonly nint NativeFieldInfoPtr___9;
         private static readonly nint NativeFieldInfoPtr___9__18_0;
         private static readonly nint NativeFieldInfoPtr___9__19_0;
         private static readonly nint NativeFieldInfoPtr___9__19_1;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr__ToGameItemList_b__18_0_Internal_GameItem_GachaReward_0;
         private static readonly nint NativeMethodInfoPtr__GetAnimationOverrides_b__19_0_Internal_GameItem_ClothingEntityDescriptor_0;
         private static readonly nint NativeMethodInfoPtr__GetAnimationOverrides_b__19_1_Internal_CharacterAnimationType_String_0;
-
-        /// <summary>
-        /// This wraps an existing native object. It allocates nothing and runs no constructor.
-        /// </summary>
-        public __c(System.IntPtr pointer) : base(pointer) { }
-
-        public static unsafe GameItemExtensions.__c __9
-        {
-            get
-            {
-                nint __localValue;
-                // The static field holds an object pointer, so a pointer-sized local receives it.
-                IL2CPP.il2cpp_field_static_get_value(GameItemExtensions.__c.NativeFieldInfoPtr___9, &__localValue);
-                var result = __localValue;
-                // A zero field reads as null, meaning the singleton does not exist yet.
-                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameItemExtensions.__c>(result);
-            }
-
-            set
-            {
-                // Assigning null stores a zero pointer, which clears the shared instance for every
-                // caller.
-                IL2CPP.il2cpp_field_static_set_value(GameItemExtensions.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
-        }
 
         public static unsafe Il2CppSystem.Func<JalmeTro.Shop.GachaReward, GameItem> __9__18_0
         {
@@ -105,18 +76,6 @@ public static partial class GameItemExtensions
                 // Replacing it affects every later read of this cached delegate.
                 IL2CPP.il2cpp_field_static_set_value(GameItemExtensions.__c.NativeFieldInfoPtr___9__19_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(2697)]
-        [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameItemExtensions.__c>.NativeClassPtr))
-        {
-            // The native object is allocated first, through the chained constructor, and then its
-            // native constructor runs with this object as the instance.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
-            // If the native constructor throws, the wrapper already exists but its object was not
-            // fully initialized.
-            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

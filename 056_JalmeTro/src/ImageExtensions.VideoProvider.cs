@@ -13,7 +13,6 @@ public static partial class ImageExtensions
 {
 	public partial class VideoProvider : ImageExtensions.ImageProvider
 	{
-		[ObfuscatedName("Highrise.ImageExtensions+VideoProvider+<LoadImageAsync>d__15")]
 		public sealed partial class _LoadImageAsync_d__15 : Il2CppSystem.ValueType
 		{
 			public unsafe ImageExtensions.VideoProvider __4__this

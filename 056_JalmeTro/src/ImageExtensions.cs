@@ -11,9 +11,6 @@ public static partial class ImageExtensions
     /// Native field and method handles for the Il2Cpp ImageExtensions class, resolved once and used
     /// by every wrapper below; a wrong handle makes il2cpp_runtime_invoke call the wrong method.
     /// </summary>
-    private static readonly nint NativeFieldInfoPtr_DisableImageLoading;
-    private static readonly nint NativeFieldInfoPtr_UssOnHeadItemClass;
-    private static readonly nint NativeFieldInfoPtr_UssProfileBackgroundItemClass;
     private static readonly nint NativeMethodInfoPtr_Load_Public_Static_Void_UIImage_ImageAsset_0;
     private static readonly nint NativeMethodInfoPtr_Load_Public_Static_Void_UIImage_AssetReference_ImageResizeMode_ImageCropArea_Nullable_1_ImageMask_0;
     private static readonly nint NativeMethodInfoPtr_Load_Public_Static_Void_UIImage_CharacterOutfit_String_IsoDirection_CharacterBackground_ImageQuality_0;
@@ -62,8 +59,6 @@ public static partial class ImageExtensions
     private static readonly nint NativeMethodInfoPtr_HasAudio_Public_Static_Boolean_Image_0;
     private static readonly nint NativeMethodInfoPtr_IsVideoPlaying_Public_Static_Boolean_Image_0;
     private static readonly nint NativeMethodInfoPtr_IsDisplayingVideo_Public_Static_Boolean_Image_0;
-    private static readonly nint NativeMethodInfoPtr_GetVideoDuration_Public_Static_Double_Image_0;
-    private static readonly nint NativeMethodInfoPtr_GetVideoProvider_Private_Static_VideoProvider_Image_0;
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 135639, XrefRangeEnd = 135654, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

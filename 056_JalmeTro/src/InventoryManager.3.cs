@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace JalmeTro;
 
-public class InventoryManager : Module<InventoryManager>
+public partial class InventoryManager : Module<InventoryManager>
 {
     private static readonly nint NativeMethodInfoPtr_GetItemCount_Public_Virtual_Final_New_Int32_CurrencyCost_0;
 

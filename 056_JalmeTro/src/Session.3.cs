@@ -368,42 +368,4 @@ public partial class Session : Module<Session>
 			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr__socketRequestTimeout)) = value;
 		}
 	}
-
-	/// <summary>
-	/// Native field and method handles are static and read-only, so every accessor assumes they
-	/// were set before first use.
-	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr__keepAliveInterval;
-
-	private static readonly IntPtr NativeFieldInfoPtr__keepAliveTimeout;
-
-	private static readonly IntPtr NativeFieldInfoPtr__socketRequestTimeout;
-
-	private static readonly IntPtr NativeMethodInfoPtr_HandleException_Private_Boolean_Exception_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_ErrorResponseToException_Private_Static_Exception_Type_ErrorResponse_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_ThrowErrorResponse_Private_Static_Void_Type_ErrorResponse_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnSessionMetadataEvent_Private_Void_ServerMessage_1_SessionMetadataEvent_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnConnectionInfoEvent_Private_Void_ServerMessage_1_ConnectionInfoEvent_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PauseRoomEvents_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_ResumeRoomEvents_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_EnqueueMessages_Private_Task_AsyncContext_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_DoSendKeepAlive_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_DequeueMessages_Private_Task_AsyncContext_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_TryHandleServerMessage_Private_Void_ServerMessage_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CheckSocketConnection_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_String_ErrorResponse_PDM_0;
 }

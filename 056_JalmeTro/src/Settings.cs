@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace JalmeTro
 {
-	public class Settings : Module<Settings>
+	public partial class Settings : Module<Settings>
 	{
 		public static IntPtr NativeFieldInfoPtr_DefaultVolume { get; }
 		public static IntPtr NativeFieldInfoPtr_ReducedVolume { get; }

@@ -359,7 +359,7 @@ namespace JalmeTro
                 return val;
             }
         }
-        public static unsafe LocalizedString get_daily_gift
+        public static unsafe LocalizedString get_daily_gift_
         {
             get
             {

@@ -926,7 +926,7 @@ public abstract partial class Strings : Il2CppSystem.Object
     /// <summary>
     /// Product wording lives in the native data. No literal text appears in managed code.
     /// </summary>
-    public static unsafe LocalizedString get_highrise_plus
+    public static unsafe LocalizedString get_highrise_plus_
     {
         get
         {

@@ -209,7 +209,7 @@ public abstract partial class Strings : Il2CppSystem.Object
         }
     }
 
-    public static unsafe JalmeTro.Localization.LocalizedString get_x_amount
+    public static unsafe JalmeTro.Localization.LocalizedString get_x_amount_
     {
         get
         {
@@ -371,7 +371,7 @@ public abstract partial class Strings : Il2CppSystem.Object
         }
     }
 
-    public static unsafe JalmeTro.Localization.LocalizedString get_amount
+    public static unsafe JalmeTro.Localization.LocalizedString get_amount_
     {
         get
         {

@@ -12,7 +12,7 @@ namespace JalmeTro
     /// through its cached method-info pointer, so behaviour lives in the native implementation and
     /// this class only marshals arguments and results.
     /// </summary>
-    public class UserManager : Module<UserManager>
+    public partial class UserManager : Module<UserManager>
     {
         /// <summary>
         /// These method-info pointers are static readonly and are read by every call below; the

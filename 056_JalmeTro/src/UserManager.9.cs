@@ -329,7 +329,6 @@ public partial class UserManager : Module<UserManager>
         }
     }
 
-    [Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.UserManager+<GetBatchUsers>d__75")]
     public sealed partial class _GetBatchUsers_d__75 : Il2CppSystem.ValueType
     {
         private static readonly IntPtr NativeFieldInfoPtr___1__state;

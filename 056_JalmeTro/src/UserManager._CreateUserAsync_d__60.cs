@@ -20,8 +20,7 @@ public partial class UserManager : Module<UserManager>
     /// CreateUserResponseCodeType. Its fields hold the user info, context, language, a FlatBuffers
     /// builder and the offsets built with it.
     /// </summary>
-    [ObfuscatedName("Highrise.UserManager+<CreateUserAsync>d__60")]
-    public sealed class _CreateUserAsync_d__60 : Il2CppSystem.ValueType
+    public sealed partial class _CreateUserAsync_d__60 : Il2CppSystem.ValueType
     {
         private static readonly nint NativeFieldInfoPtr___1__state;
 

@@ -309,31 +309,5 @@ namespace JalmeTro
                 }
             }
         }
-        
-        [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Highrise.WorldDirectoryManager+<GetWorldPostsAsync>d__13")]
-        public sealed partial class _GetWorldPostsAsync_d__13 : Il2CppSystem.ValueType
-        {
-            /// <summary>
-            /// Field and method handles for the posts task, read the same way as for the followers
-            /// task; lastPostId holds the post to page after.
-            /// </summary>
-            private static readonly nint NativeFieldInfoPtr___1__state;
-            
-            private static readonly nint NativeFieldInfoPtr___t__builder;
-            
-            private static readonly nint NativeFieldInfoPtr_worldId;
-            
-            private static readonly nint NativeFieldInfoPtr_lastPostId;
-            
-            private static readonly nint NativeFieldInfoPtr_ctx;
-            
-            private static readonly nint NativeFieldInfoPtr___8__1;
-            
-            private static readonly nint NativeFieldInfoPtr___u__1;
-            
-            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
-            
-            private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
-        }
     }
 }

@@ -18,7 +18,7 @@ namespace JalmeTro
     /// Managed wrapper over the native module; each method packs its arguments into a pointer
     /// array, invokes the native method and wraps the returned task.
     /// </summary>
-    public class WorldDirectoryManager : Module<WorldDirectoryManager>
+    public partial class WorldDirectoryManager : Module<WorldDirectoryManager>
     {
         /// <summary>
         /// Nested native type holding the cached lambda used inside GetLatestWorldPostAsync.

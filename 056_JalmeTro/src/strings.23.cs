@@ -399,7 +399,7 @@ namespace JalmeTro
             get { JalmeTro.Localization.LocalizedString result; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_meet_people, &result); return result; }
         }
 
-        public static unsafe JalmeTro.Localization.LocalizedString get_outfits
+        public static unsafe JalmeTro.Localization.LocalizedString get_outfits_
         {
             get { JalmeTro.Localization.LocalizedString result; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_get_outfits, &result); return result; }
         }

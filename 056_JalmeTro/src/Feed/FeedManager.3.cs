@@ -20,7 +20,6 @@ namespace JalmeTro.Feed
 {
 	public partial class FeedManager : Module<FeedManager>
 	{
-		[ObfuscatedName("Highrise.Feed.FeedManager+<>c__DisplayClass23_0")]
 		public sealed partial class __c__DisplayClass23_0 : Il2CppSystem.Object
 		{
 			public unsafe Il2CppGoogle.FlatBuffers.FlatBufferBuilder fbb

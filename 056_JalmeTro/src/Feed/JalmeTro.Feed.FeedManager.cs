@@ -8,37 +8,6 @@ namespace JalmeTro.Feed;
 public partial class FeedManager : Module<FeedManager>
 {
     /// <summary>
-    /// Each field holds the native method handle that one wrapper below invokes. The name spells
-    /// out the return and parameter types so overloads stay distinct, and each wrapper must use the
-    /// field whose signature matches its own argument list.
-    /// </summary>
-    private static readonly nint NativeMethodInfoPtr_GetFeedExplorePostsAsync_Public_Task_1_Il2CppReferenceArray_1_Post_AsyncContext_String_0;
-    
-    private static readonly nint NativeMethodInfoPtr_GetSavedPostsAsync_Public_Task_1_ValueTuple_2_Il2CppReferenceArray_1_Post_Boolean_AsyncContext_String_0;
-    
-    private static readonly nint NativeMethodInfoPtr_GetLikesAsync_Public_Task_1_Il2CppReferenceArray_1_UserStatus_AsyncContext_String_String_String_0;
-    
-    private static readonly nint NativeMethodInfoPtr_GetAnnouncementsAsync_Public_Task_1_Il2CppReferenceArray_1_Announcement_AsyncContext_0;
-    
-    private static readonly nint NativeMethodInfoPtr_DeletePostAsync_Public_Task_1_DeletePostResponse_AsyncContext_Post_0;
-    
-    private static readonly nint NativeMethodInfoPtr_GetPostAsync_Public_Task_1_Post_AsyncContext_String_0;
-    
-    private static readonly nint NativeMethodInfoPtr_UpdateLookPostAsync_Public_Task_AsyncContext_UserPost_String_Pose_ProfileBackground_Il2CppReferenceArray_1_UploadLink_0;
-    
-    private static readonly nint NativeMethodInfoPtr_UploadLinksRequestAsync_Public_Task_1_Il2CppReferenceArray_1_UploadLink_AsyncContext_Il2CppReferenceArray_1_UploadLinkData_0;
-    
-    private static readonly nint NativeMethodInfoPtr_EditTextPostAsync_Public_Task_1_Post_AsyncContext_UserPost_String_Nullable_1_Color_Pose_0;
-    
-    private static readonly nint NativeMethodInfoPtr_EditMediaPostAsync_Public_Task_1_Post_AsyncContext_UserPost_String_0;
-    
-    private static readonly nint NativeMethodInfoPtr_DeleteCommentAsync_Public_Task_AsyncContext_Comment_0;
-    
-    private static readonly nint NativeMethodInfoPtr_DeletePost_Public_Void_Post_0;
-    
-    private static readonly nint NativeMethodInfoPtr_GetComment_Public_Comment_Comment_Post_0;
-    
-    /// <summary>
     /// The caller count and scan ranges are static metadata read by the interop layer. Calls do not
     /// depend on them.
     /// </summary>

@@ -11,7 +11,7 @@ namespace JalmeTro.Shop;
 /// Managed wrapper over a native gacha object. Nothing here stores game state; the class holds only
 /// static handles that reach the native fields and methods.
 /// </summary>
-public class Gacha : Il2CppSystem.Object
+public partial class Gacha : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Each field handle is a pointer-sized native value. Being static readonly, it is shared by

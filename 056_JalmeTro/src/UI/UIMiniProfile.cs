@@ -10,7 +10,7 @@ namespace JalmeTro.UI
     /// every read or write of User crosses into the native runtime through handles resolved once,
     /// when the type is first used.
     /// </summary>
-    public class UIMiniProfile : UIView
+    public partial class UIMiniProfile : UIView
     {
         /// <summary>
         /// The user the panel currently shows. A native null reads back as null, and setting null

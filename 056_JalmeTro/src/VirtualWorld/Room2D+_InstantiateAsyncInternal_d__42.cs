@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 namespace JalmeTro.VirtualWorld;
 public partial class Room2D
 {
-    [ObfuscatedName("Highrise.VirtualWorld.Room2D+<InstantiateAsyncInternal>d__42")]
     public sealed partial class _InstantiateAsyncInternal_d__42 : Il2CppSystem.ValueType
     {
         /// <summary>

@@ -255,7 +255,7 @@ namespace JalmeTro.VirtualWorld
             }
         }
 
-        public unsafe string LayoutName
+        public unsafe string _LayoutName_k__BackingField
         {
             get
             {
@@ -271,7 +271,7 @@ namespace JalmeTro.VirtualWorld
             }
         }
 
-        public unsafe RoomLayout Layout
+        public unsafe RoomLayout _Layout_k__BackingField
         {
             get
             {
@@ -288,7 +288,7 @@ namespace JalmeTro.VirtualWorld
             }
         }
 
-        public unsafe BoundsInt DesignBounds
+        public unsafe BoundsInt _DesignBounds_k__BackingField
         {
             get
             {
@@ -305,7 +305,7 @@ namespace JalmeTro.VirtualWorld
             }
         }
 
-        public unsafe Il2CppSystem.Nullable<FurnitureEntity> Backdrop
+        public unsafe Il2CppSystem.Nullable<FurnitureEntity> _Backdrop_k__BackingField
         {
             get
             {

@@ -149,36 +149,6 @@ public partial class UIFurniturePicker : UIView
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr__accountBoundButton;
-
-	private static readonly IntPtr NativeFieldInfoPtr__colorPicker;
-
-	private static readonly IntPtr NativeFieldInfoPtr__decorTypePicker;
-
-	private static readonly IntPtr NativeFieldInfoPtr__wallTypePicker;
-
-	private static readonly IntPtr NativeFieldInfoPtr__interactiveTypePicker;
-
-	private static readonly IntPtr NativeFieldInfoPtr__seenDescriptorIds;
-
-	private static readonly IntPtr NativeFieldInfoPtr__colorTags;
-
-	private static readonly IntPtr NativeFieldInfoPtr__filteredItems;
-
-	private static readonly IntPtr NativeFieldInfoPtr__delegate;
-
-	private static readonly IntPtr NativeFieldInfoPtr__furnitureTypeFilter;
-
-	private static readonly IntPtr NativeFieldInfoPtr__cancelled;
-
-	private static readonly IntPtr NativeFieldInfoPtr__filterInteractive;
-
-	private static readonly IntPtr NativeFieldInfoPtr__searchQuery;
-
-	private static readonly IntPtr NativeFieldInfoPtr__currentTab;
-
-	private static readonly IntPtr NativeFieldInfoPtr__tabItems;
-
 	public unsafe VisualElement _accountBoundButton
 	{
 		get
