@@ -523,7 +523,6 @@ namespace JalmeTro.Lua.Runtime { }
 namespace JalmeTro.Lua.UIAbstraction { }
 namespace JalmeTro.Notifications.Runtime.Toasts { }
 namespace JalmeTro.Party { }
-namespace JalmeTro.Room.Trading { }
 namespace JalmeTro.ShoppingItem.Resources { }
 namespace JalmeTro.Utilities.Async { }
 namespace JalmeTro.ValueObject { }

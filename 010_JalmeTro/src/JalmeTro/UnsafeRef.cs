@@ -9,7 +9,6 @@ namespace JalmeTro;
 
 // Namespace: Highrise
 public sealed class UnsafeRef<T> : Il2CppSystem.ValueType
-	where T : unmanaged
 {
 	// Fields
 	private static readonly IntPtr NativeFieldInfoPtr__ptr;

@@ -10,7 +10,6 @@ namespace JalmeTro;
 
 // Namespace: Highrise
 public sealed class UnsafeSpan<T> : Il2CppSystem.ValueType
-	where T : unmanaged
 {
 	// Fields
 	private static readonly IntPtr NativeFieldInfoPtr__ptr;

@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes
@@ -204,9 +205,14 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		public static implicit operator Il2CppStructArray<T>(T[] array) => array == null ? null : new Il2CppStructArray<T>(array);
 	}
 
-	/// <summary>A native array of object references.</summary>
-	public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
+	/// <summary>
+	/// A native array of object references. Wrapper elements are their native objects; a plain managed
+	/// element (World B names arrays of its own managed classes too) is held by a handle in its slot.
+	/// </summary>
+	public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : class
 	{
+		private static readonly bool Wraps = typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) || typeof(T).IsInterface;
+
 		public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
 
 		public Il2CppReferenceArray(long size) : base(AllocateArray(size, IntPtr.Size)) { }
@@ -224,9 +230,19 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 			get
 			{
 				IntPtr element = *(IntPtr*)ElementAddress(index, IntPtr.Size);
-				return element == IntPtr.Zero ? null : Runtime.Il2CppObjectPool.Get<T>(element);
+				if (element == IntPtr.Zero) return null;
+				return Wraps ? Runtime.Il2CppObjectPool.Get<T>(element) : (T)GCHandle.FromIntPtr(element).Target;
 			}
-			set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			set
+			{
+				IntPtr* slot = (IntPtr*)ElementAddress(index, IntPtr.Size);
+				if (Wraps) *slot = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
+				else
+				{
+					if (*slot != IntPtr.Zero) GCHandle.FromIntPtr(*slot).Free();
+					*slot = value == null ? IntPtr.Zero : GCHandle.ToIntPtr(GCHandle.Alloc(value));
+				}
+			}
 		}
 
 		public static implicit operator Il2CppReferenceArray<T>(T[] array) => array == null ? null : new Il2CppReferenceArray<T>(array);

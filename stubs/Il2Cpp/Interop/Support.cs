@@ -1,5 +1,5 @@
 // Stand-in for Il2CppInterop's attributes (Common.Attributes, Runtime.Attributes), Il2CppType and
-// DelegateSupport, over the stand-in IL2CPP registry.
+// DelegateSupport, over the stand-in IL2CPP registry; HostCall runs the host wrappers' own virtuals.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -31,7 +31,8 @@ namespace Il2CppInterop.Common.Attributes
 	}
 
 	/// <summary>The obfuscated native name that the wrapper member was given a readable name for.</summary>
-	[AttributeUsage(AttributeTargets.All, Inherited = false)]
+	/// <remarks>Pieces of one partial wrapper class each carry it, so it may stand more than once.</remarks>
+	[AttributeUsage(AttributeTargets.All, Inherited = false, AllowMultiple = true)]
 	public class ObfuscatedNameAttribute : Attribute
 	{
 		public readonly string ObfuscatedName;
@@ -98,6 +99,35 @@ namespace Il2CppInterop.Runtime
 		{
 			lock (Targets) return Targets.TryGetValue(nativeDelegate, out Delegate d) ? d : null;
 		}
+	}
+}
+
+namespace Il2CppInterop.Runtime
+{
+	/// <summary>
+	/// The host classes' own virtual members, called as their wrappers call them: the method handle by
+	/// name from the stand-in registry, resolved on the object, run through il2cpp_runtime_invoke (which
+	/// has no native body to run, so results are null and values read from them are zeros).
+	/// </summary>
+	internal static unsafe class HostCall
+	{
+		public static IntPtr Invoke(Il2CppObjectBase self, IntPtr klass, string method, params IntPtr[] args)
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(self);
+			IntPtr handle = IL2CPP.il2cpp_class_get_method_from_name(klass, method, args.Length);
+			fixed (IntPtr* a = args)
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, handle), obj, a, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return result;
+			}
+		}
+
+		/// <summary>The value a call returned boxed (zeros for a null result).</summary>
+		public static T Value<T>(IntPtr result) where T : unmanaged => *(T*)IL2CPP.il2cpp_object_unbox(result);
+
+		/// <summary>The wrapper of an object a call returned (null for a null result).</summary>
+		public static T Object<T>(IntPtr result) where T : Il2CppObjectBase => result == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(result);
 	}
 }
 

@@ -15,6 +15,17 @@ namespace Il2CppNewtonsoft.Json
         }
 
         public JsonConverter(IntPtr pointer) : base(pointer) { }
+
+        // Whether the converter handles objects of the type, and reading and writing one; subclasses
+        // override them.
+        public virtual bool CanConvert(Il2CppSystem.Type objectType)
+            => HostCall.Value<bool>(HostCall.Invoke(this, Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, "CanConvert", IL2CPP.Il2CppObjectBaseToPtr(objectType)));
+
+        public virtual Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer)
+            => HostCall.Object<Il2CppSystem.Object>(HostCall.Invoke(this, Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, "ReadJson", IL2CPP.Il2CppObjectBaseToPtr(reader), IL2CPP.Il2CppObjectBaseToPtr(objectType), IL2CPP.Il2CppObjectBaseToPtr(existingValue), IL2CPP.Il2CppObjectBaseToPtr(serializer)));
+
+        public virtual void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer)
+            => HostCall.Invoke(this, Il2CppClassPointerStore<JsonConverter>.NativeClassPtr, "WriteJson", IL2CPP.Il2CppObjectBaseToPtr(writer), IL2CPP.Il2CppObjectBaseToPtr(value), IL2CPP.Il2CppObjectBaseToPtr(serializer));
     }
 
     public class JsonReader : Il2CppSystem.Object

@@ -240,6 +240,19 @@ namespace Il2CppSystem.IO
         }
 
         public BinaryReader(IntPtr pointer) : base(pointer) { }
+
+        // The reads of fixed-size integers; subclasses override them (another byte order, say).
+        public virtual short ReadInt16() => HostCall.Value<short>(HostCall.Invoke(this, Il2CppClassPointerStore<BinaryReader>.NativeClassPtr, "ReadInt16"));
+
+        public virtual int ReadInt32() => HostCall.Value<int>(HostCall.Invoke(this, Il2CppClassPointerStore<BinaryReader>.NativeClassPtr, "ReadInt32"));
+
+        public virtual long ReadInt64() => HostCall.Value<long>(HostCall.Invoke(this, Il2CppClassPointerStore<BinaryReader>.NativeClassPtr, "ReadInt64"));
+
+        public virtual ushort ReadUInt16() => HostCall.Value<ushort>(HostCall.Invoke(this, Il2CppClassPointerStore<BinaryReader>.NativeClassPtr, "ReadUInt16"));
+
+        public virtual uint ReadUInt32() => HostCall.Value<uint>(HostCall.Invoke(this, Il2CppClassPointerStore<BinaryReader>.NativeClassPtr, "ReadUInt32"));
+
+        public virtual ulong ReadUInt64() => HostCall.Value<ulong>(HostCall.Invoke(this, Il2CppClassPointerStore<BinaryReader>.NativeClassPtr, "ReadUInt64"));
     }
 
     public class BinaryWriter : Il2CppSystem.Object
@@ -385,6 +398,16 @@ namespace Il2CppSystem.Net
         }
 
         public IPAddress(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class WebCompletionSource<T> : Il2CppSystem.Object
+    {
+        static WebCompletionSource()
+        {
+            Il2CppClassPointerStore<WebCompletionSource<T>>.NativeClassPtr = Il2CppSystem.NativeNames.Generic("System.dll", "System.Net", "WebCompletionSource`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
+
+        public WebCompletionSource(IntPtr pointer) : base(pointer) { }
     }
 
     public class IPHostEntry : Il2CppSystem.Object

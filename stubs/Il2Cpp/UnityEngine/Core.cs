@@ -978,6 +978,10 @@ namespace UnityEngine.Networking
         }
 
         public CertificateHandler(IntPtr pointer) : base(pointer) { }
+
+        // Whether the server's certificate is accepted; subclasses override it with their own check.
+        public virtual bool ValidateCertificate(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> certificateData)
+            => HostCall.Value<bool>(HostCall.Invoke(this, Il2CppClassPointerStore<CertificateHandler>.NativeClassPtr, "ValidateCertificate", IL2CPP.Il2CppObjectBaseToPtr(certificateData)));
     }
 }
 

@@ -15,6 +15,10 @@ namespace UnityEngine.UIElements
         }
 
         public CallbackEventHandler(IntPtr pointer) : base(pointer) { }
+
+        // The handler's default action for an event sent to it; wrappers of subclasses override it.
+        public virtual void ExecuteDefaultAction(EventBase evt)
+            => HostCall.Invoke(this, Il2CppClassPointerStore<CallbackEventHandler>.NativeClassPtr, "ExecuteDefaultAction", IL2CPP.Il2CppObjectBaseToPtr(evt));
     }
 
     public class Focusable : CallbackEventHandler
@@ -145,12 +149,23 @@ namespace UnityEngine.UIElements
 
     public class TextElement : BindableElement
     {
+        private static readonly IntPtr NativeFieldInfoPtr_m_Text;
+
         static TextElement()
         {
             Il2CppClassPointerStore<TextElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "TextElement");
+            NativeFieldInfoPtr_m_Text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextElement>.NativeClassPtr, "m_Text");
         }
 
         public TextElement(IntPtr pointer) : base(pointer) { }
+
+        // The text lives in the native object's m_Text field, so a value set reads back; subclasses
+        // override it.
+        public virtual unsafe string text
+        {
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Text)));
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Text), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
 
         public new class UxmlTraits : BindableElement.UxmlTraits
         {
@@ -417,6 +432,14 @@ namespace UnityEngine.UIElements
         }
 
         public Manipulator(IntPtr pointer) : base(pointer) { }
+
+        // Called when the manipulator is set on its target element and when it is taken off;
+        // subclasses override them to add and remove their callbacks.
+        public virtual void RegisterCallbacksOnTarget()
+            => HostCall.Invoke(this, Il2CppClassPointerStore<Manipulator>.NativeClassPtr, "RegisterCallbacksOnTarget");
+
+        public virtual void UnregisterCallbacksFromTarget()
+            => HostCall.Invoke(this, Il2CppClassPointerStore<Manipulator>.NativeClassPtr, "UnregisterCallbacksFromTarget");
     }
 
     public class MouseManipulator : Manipulator
@@ -457,6 +480,9 @@ namespace UnityEngine.UIElements
         }
 
         public EventBase(IntPtr pointer) : base(pointer) { }
+
+        // Resets the event's state for reuse from the event pool; subclasses override it.
+        public virtual void Init() => HostCall.Invoke(this, Il2CppClassPointerStore<EventBase>.NativeClassPtr, "Init");
     }
 
     public class EventBase<T> : EventBase
@@ -662,6 +688,10 @@ namespace UnityEngine.UIElements
 
         // The native Init has no body to run here; subclasses override it and call it first.
         public virtual void Init(VisualElement ve, IUxmlAttributes bag, CreationContext cc) { }
+
+        // The kinds of child elements that UXML may nest in the element; subclasses override it.
+        public virtual Il2CppSystem.Collections.Generic.IEnumerable<UxmlChildElementDescription> uxmlChildElementsDescription
+            => HostCall.Object<Il2CppSystem.Collections.Generic.IEnumerable<UxmlChildElementDescription>>(HostCall.Invoke(this, Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr, "get_uxmlChildElementsDescription"));
     }
 
     public class UxmlFactory<TCreatedType, TTraits> : Il2CppSystem.Object
@@ -672,6 +702,16 @@ namespace UnityEngine.UIElements
         }
 
         public UxmlFactory(IntPtr pointer) : base(pointer) { }
+
+        // Makes the element that a UXML tag names: a new native object of TCreatedType's class, with
+        // a TTraits of its own run over it; subclasses override it.
+        public virtual VisualElement Create(IUxmlAttributes bag, CreationContext cc)
+        {
+            var element = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VisualElement>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TCreatedType>.NativeClassPtr));
+            var traits = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UxmlTraits>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TTraits>.NativeClassPtr));
+            traits.Init(element, bag, cc);
+            return element;
+        }
     }
 
     public class UxmlAttributeDescription : Il2CppSystem.Object

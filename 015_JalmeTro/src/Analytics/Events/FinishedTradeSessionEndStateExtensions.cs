@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using JalmeTro;
-using JalmeTro.Room.Trading;
+using Il2Cppfbs.inbox;
 
 namespace JalmeTro.Analytics.Events;
 

@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppType = Il2CppInterop.Runtime.Runtime.Il2CppType;
+using Il2CppType = Il2CppInterop.Runtime.Il2CppType;
 
 namespace Il2CppOneSignalSDK.InAppMessages.Models;
 
