@@ -48,7 +48,8 @@ namespace Peltabex.Lua {
 	}
 
 	public enum LuaScriptType {
-		Client, Server, ClientAndServer, UI, Module, ScriptableObject, GuestScript
+		Client, Server, ClientAndServer, UI, Module, ScriptableObject, GuestScript,
+		None, Shared, All, Always, World, Spectator, TrustedAuthor, Maestro, Sandbox, NONE = None
 	}
 
 	/// <summary>

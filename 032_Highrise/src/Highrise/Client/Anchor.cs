@@ -1,7 +1,8 @@
 using System;
 using System.ComponentModel;
 using Highrise.Lua;
-using Highrise.Module;
+using Peltabex.Lua;
+using static Highrise.Module;
 using Highrise.Client.Characters;
 using static Highrise.Client.GameInterop;
 using UnityEngine;

@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using Highrise.Lua;
 using UnityEngine;
 using Highrise.Client.UI;
+using Peltabex.Client;
 
 namespace Highrise.Client
 {

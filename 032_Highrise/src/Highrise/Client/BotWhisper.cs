@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using Highrise.Lua;
+using Peltabex.Lua;
 
 namespace Highrise.Client
 {

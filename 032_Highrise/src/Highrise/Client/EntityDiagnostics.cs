@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using Highrise.Lua;
+using Peltabex.Lua;
 using UnityEngine;
 
 namespace Highrise.Client

@@ -5,6 +5,7 @@ using com.pz.core.assets;
 using com.pz.core.solidobjects;
 using fbs.geometry;
 using Highrise.Lua;
+using Peltabex.Lua;
 using JetBrains.Annotations;
 
 namespace Highrise.Client

@@ -1,6 +1,7 @@
 using System;
 using Highrise.Lua;
 using Highrise.UI;
+using Peltabex.Client;
 
 namespace Highrise.Client
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Lua;
+using Peltabex.Lua;
 using Highrise.VirtualWorld;
 using Highrise.VirtualWorld.Model;
 using JetBrains.Annotations;

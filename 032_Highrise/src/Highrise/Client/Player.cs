@@ -14,6 +14,7 @@ using ChannelInfo = Highrise.Client.Chat.ChannelInfo;
 using Highrise.Client.Characters;
 using Highrise.Client.VoiceChat;
 using Highrise.Lua;
+using Peltabex.Lua;
 using Highrise.Lua.Generated;
 using Highrise.Lua.Generated.Model;
 using Highrise.Lua.Generated.UnityEngine;

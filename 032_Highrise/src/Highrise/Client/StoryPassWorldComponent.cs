@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using Highrise.Client;
 using Highrise.Lua;
+using Peltabex.Lua;
 using UnityEngine;
 
 namespace Highrise.Client

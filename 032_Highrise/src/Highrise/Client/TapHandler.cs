@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Scripting;
+using Peltabex.Client;
 
 namespace Highrise.Client
 {

@@ -1,6 +1,7 @@
 using System;
 using Highrise.UI;
 using UnityEngine;
+using Peltabex.Client;
 
 namespace Highrise.Client
 {

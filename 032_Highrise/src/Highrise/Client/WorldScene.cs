@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using com.pz.core;
 using Highrise.Lua;
+using Peltabex.Lua;
 using Highrise.Localization;
 using UnityEngine.SceneManagement;
 using UnityEngine;

@@ -44,7 +44,7 @@ namespace Peltabex.Client
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         [AOT.MonoPInvokeCallback(typeof(GameInterop.IntValueChangedDelegate))]
-        private static  unsafe  void OnValueChanged(global::Peltabex.Lua.LuaInterop.State* state, GameInterop.ObjectRef* objectRef, int newValue, int oldValue)
+        private static  unsafe  void OnValueChanged(global::Highrise.Lua.LuaInterop.State* state, GameInterop.ObjectRef* objectRef, int newValue, int oldValue)
         {
             // Native changes reach the managed Value only here; refs that don't resolve to an
             // IntValue are ignored.

@@ -10,6 +10,8 @@ using Peltabex.Model;
 using Peltabex.UI;
 using UnityEngine;
 using Object = UnityEngine.Object;
+using Highrise.Lua;
+using Highrise.UI;
 
 namespace Peltabex.Client
 {

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine.Scripting;
+using Highrise.Lua;
 
 namespace Peltabex.Client {
   /// <summary>

@@ -3,6 +3,7 @@ using System;
 using UnityEngine;
 
 using Highrise.Client;
+using Highrise.Lua;
 
 namespace Peltabex.Client {
   /// <summary>

@@ -40,7 +40,7 @@ namespace Peltabex.Client {
     internal void PushObject(GameClient client, object obj) {
     }
 
-    internal unsafe void PushObject(Lua.LuaInterop.State* state, object obj) {
+    internal unsafe void PushObject(global::Highrise.Lua.LuaInterop.State* state, object obj) {
     }
 
     internal void RegisterNetworkObject(object obj) {
@@ -65,7 +65,7 @@ namespace Peltabex.Client {
     /// <summary>
     /// Finds the registry that belongs to a given Lua state.
     /// </summary>
-    public static unsafe ObjectRegistry Get(Lua.LuaInterop.State* state) {
+    public static unsafe ObjectRegistry Get(global::Highrise.Lua.LuaInterop.State* state) {
       return null;
     }
   }

@@ -9,6 +9,7 @@ using UnityEngine.Serialization;
 using Highrise;
 using static Highrise.Client.GameInterop;
 using Highrise.Lua;
+using Peltabex.Lua;
 using Highrise.Characters;
 using Peltabex.Client.Characters;
 using Highrise.VirtualWorld.AI.Navigation;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Highrise.Lua;
+using Peltabex.Lua;
 
 namespace Highrise.Client.Chat;
 

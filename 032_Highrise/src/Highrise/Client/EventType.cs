@@ -1,0 +1,13 @@
+namespace Highrise.Client
+{
+    /// <summary>The kinds of event that the client's services raise to scripts.</summary>
+    public enum EventType
+    {
+        TextMessageReceived,
+        WhisperReceived,
+        PlayerJoinedChannel,
+        PlayerLeftChannel,
+        ChannelDestroyed,
+        VoiceChannelActiveChannelChanged,
+    }
+}
