@@ -6,7 +6,6 @@ using Highrise.Client;
 using Highrise.Networking;
 using Highrise.Haptics;
 using Highrise.Analytics;
-using ContentPageType = Highrise.UI.UserSettingsMenu.ContentPageType;
 using static Highrise.PhoneNumberRegistrationAnalytics;
 using static Highrise.PhoneNumberAnalytics;
 

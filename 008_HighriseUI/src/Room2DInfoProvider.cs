@@ -5,7 +5,6 @@ using Highrise.Signals;
 using Highrise.Lib.Gameplay;
 using UnityEngine;
 using UnityEngine.UIElements;
-using UIElement = Highrise.Lib.Gameplay.UI.UIElement;
 using VisualElement = UnityEngine.UIElements.VisualElement;
 
 namespace Highrise.UI

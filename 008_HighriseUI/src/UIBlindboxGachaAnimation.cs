@@ -12,7 +12,6 @@ using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UIElements;
-using BlindboxRarity = fbs.networking.socket.shop.BlindboxRarity;
 using Time = UnityEngine.Time;
 using Highrise.Haptics;
 using UnityEngine.Video;

@@ -1,5 +1,4 @@
 using System;
-using Highrise.Item.Shop;
 using Highrise.Services;
 using Highrise.Shop;
 using ELROTIX.Core;

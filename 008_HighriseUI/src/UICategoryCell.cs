@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UIElements;
 
-using GameResources = Highrise.Client.Localization.Generated.Resources;
 
 namespace Highrise.UI
 {

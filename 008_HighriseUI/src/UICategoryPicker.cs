@@ -3,7 +3,6 @@ using fbs.room.directory;
 using UnityEngine;
 using UnityEngine.UIElements;
 
-using GameResources = Highrise.Client.Localization.Generated.Resources;
 
 namespace Highrise.UI
 {

@@ -10,7 +10,7 @@ using Highrise.Notifications;
 using Highrise.Lib.Extensions;
 using Highrise.Economy;
 using Highrise.Signals;
-using PlayerPrefs = Highrise.Client.PlayerPrefs;
+using PlayerPrefs = UnityEngine.PlayerPrefs;
 using UnityEngine;
 using UnityEngine.UIElements;
 

@@ -21,7 +21,7 @@ using Highrise.Signals;
 using UnityEngine;
 using UnityEngine.Scripting;
 
-using PlayerPrefs = Highrise.Client.PlayerPrefs;
+using PlayerPrefs = UnityEngine.PlayerPrefs;
 
 namespace Highrise.UI
 {

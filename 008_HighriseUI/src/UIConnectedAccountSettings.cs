@@ -7,6 +7,7 @@ using Highrise.RevLog;
 using Highrise.V3.Networking;
 using UnityEngine;
 using UnityEngine.UIElements;
+using RegistrationStatus = fbs.user.RegistrationStatus;
 
 namespace Highrise.UI
 {

@@ -19,7 +19,7 @@ using Highrise.Messaging;
 using static Highrise.Settings;
 using UnityEngine;
 using UnityEngine.UIElements;
-using Logger = fbs.core.debug.Logger;
+using Logger = Peltabex.Log;
 using Highrise.Logging;
 
 namespace Highrise.UI

@@ -10,6 +10,7 @@ using Highrise.Client.UI;
 using Highrise.Lib.UI;
 using Highrise.Signals;
 using Highrise.Signals;
+using RegistrationStatus = fbs.user.RegistrationStatus;
 
 namespace Highrise.UI
 {

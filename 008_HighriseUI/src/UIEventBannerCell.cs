@@ -1,4 +1,5 @@
 using UnityEngine.UIElements;
+using DirectoryRoomBanner = fbs.room.directory.DirectoryRoomBanner;
 
 namespace Highrise.UI
 {

@@ -4,7 +4,6 @@ using Highrise.Client;
 using Highrise.Indicators;
 using Highrise.Lua;
 using Highrise.Navigation;
-using Highrise.Platform.User;
 using Highrise.UI.Modals;
 using UnityEngine.UIElements;
 using Point = Highrise.UI.Platform.Point;

@@ -8,6 +8,7 @@ using Highrise.UI.Menus;
 
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Highrise.Creations;
 
 namespace Highrise.UI
 {

@@ -5,6 +5,7 @@ using Highrise.Client.Pets;
 using Highrise.Thumbnails;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using CharacterDescriptor = fbs.character.CharacterDescriptor;
 
 namespace Highrise.UI
 {

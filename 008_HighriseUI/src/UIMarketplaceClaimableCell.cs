@@ -3,6 +3,7 @@ using Highrise.Client;
 using Highrise.Lib.Chat;
 using TalveDor;
 using UnityEngine.UIElements;
+using PinnedActivityMarketplaceClaimable = fbs.user.PinnedActivityMarketplaceClaimable;
 
 namespace Highrise.UI
 {

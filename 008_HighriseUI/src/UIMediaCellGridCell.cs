@@ -7,7 +7,6 @@ using Highrise.Lib.Gif;
 using Highrise.Localization;
 using Highrise.Media;
 using static Highrise.Platform;
-using Highrise.Platform.Video;
 using Highrise.Service;
 using CaltaNia.Tweening;
 using UnityEngine;

@@ -13,6 +13,7 @@ using String = System.String;
 using Highrise.Media;
 using Highrise.Media.Processing;
 using Image = UnityEngine.UIElements.Image;
+using Peltabex.Media.Processing;
 
 namespace Highrise.UI
 {

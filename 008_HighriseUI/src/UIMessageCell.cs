@@ -9,6 +9,7 @@ using Highrise.Tweening;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.Lib.Gameplay;
+using RepliedMessage = fbs.inbox.RepliedMessage;
 
 namespace Highrise.UI
 {

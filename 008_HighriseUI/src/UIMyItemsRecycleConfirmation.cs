@@ -7,7 +7,6 @@ using Highrise.UI.Bindings;
 using UnityEngine.UIElements;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Account = Highrise.Client.Account;
 
 namespace Highrise.UI
 {

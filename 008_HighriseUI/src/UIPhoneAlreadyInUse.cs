@@ -4,7 +4,6 @@ using Highrise.Networking;
 using UnityEngine.UIElements;
 using UnityEngine;
 using System.Linq;
-using ContentPageType = Highrise.UI.UserSettingsMenu.ContentPageType;
 using static Highrise.PhoneNumberAnalytics;
 using static Highrise.PhoneNumberRegistrationAnalytics;
 using Highrise.Analytics;

@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Bindings = Highrise.UI.Pages.UserLogin.Direct.UIPhoneLoginBindings;
+using SendVerificationCodeResponse = fbs.networking.http.SendVerificationCodeResponse;
 
 namespace Highrise.UI
 {

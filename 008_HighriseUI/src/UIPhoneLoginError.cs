@@ -4,6 +4,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.UI.Pages;
 using Highrise.UI.Pages.UserLogin.Direct;
+using SendVerificationCodeResponse = fbs.networking.http.SendVerificationCodeResponse;
 
 namespace Highrise.UI {
     /// <summary>

@@ -10,7 +10,6 @@ using Highrise.Feed;
 using Highrise.UI.Catalog;
 using static Highrise.ObjectId;
 using static Highrise.Settings;
-using AudioSettings = Highrise.Client.AudioSettings;
 
 using Highrise.Lib.Json;
 using fbs.gameserver;

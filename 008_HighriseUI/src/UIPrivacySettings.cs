@@ -4,6 +4,7 @@ using UnityEngine.UIElements;
 using Highrise.Localization;
 using Highrise.Client;
 using Highrise.Signals;
+using UserAccountStatus = fbs.user.UserAccountStatus;
 
 namespace Highrise.UI
 {

@@ -2,6 +2,7 @@ using I2.Loc;
 using CaltaNia;
 using UnityEngine;
 using UnityEngine.UIElements;
+using DirectoryRoomBanner = fbs.room.directory.DirectoryRoomBanner;
 
 namespace Highrise.UI {
     /// <summary>

@@ -4,7 +4,6 @@ using TalveDor;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using Random = Highrise.Lib.Tutorial.Random;
 
 namespace Highrise.UI
 {

@@ -9,10 +9,8 @@ using para.Async;
 using para.UI;
 
 using Highrise.Studio;
-using DataProviderContext = Highrise.Client.DataProviderContext;
 using AnalyticsEvent = para.Analytics.AnalyticsEvent;
-using IDirectoryProviderEntry = Highrise.Client.IDirectoryProviderEntry;
-using ErrorCode = Highrise.Client.ErrorCode;
+using IDirectoryProviderEntry = Highrise.UI.IDirectoryProviderEntry;
 using UIChoiceDialogArgs = Highrise.Client.UIChoiceDialogArgs;
 using UIElementLocation = Highrise.Client.UIElementLocation;
 

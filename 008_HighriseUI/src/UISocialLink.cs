@@ -3,6 +3,7 @@ using Highrise.Client;
 using Highrise.Inbox;
 using Highrise.Localization;
 using UnityEngine;
+using SocialLink = fbs.user.SocialLink;
 
 namespace Highrise.UI
 {

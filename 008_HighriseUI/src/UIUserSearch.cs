@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Linq;
 using Highrise.Social.UI;
 
-using UIPost = Highrise.Feed.UI.UIFeedPostBase;
 using UnityEngine.ResourceManagement.AsyncOperations;
 
 namespace Highrise.UI

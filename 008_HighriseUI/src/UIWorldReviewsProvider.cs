@@ -6,7 +6,6 @@ using Highrise.Client.UI.Theme;
 using Highrise.UI.Controllers;
 using Highrise.UI.UIWorldPopups;
 using JetBrains.Annotations;
-using World = Highrise.Feed.World;
 using Post = Highrise.Feed.TextPost;
 
 namespace Highrise.UI

@@ -1196,3 +1196,17 @@ namespace UnityAsync { }
 namespace UnityEngine.UIElements.Extensions { }
 namespace MessagePack { }
 namespace MoonSharp.Interpreter { }
+namespace fbs.Common { }
+namespace fbs.game.data { }
+namespace fbs.networking.socket.shared { }
+namespace fbs.shared.enums { }
+namespace Highrise.Collections { }
+namespace Highrise.Rendering { }
+namespace Highrise.Server.Attributes { }
+namespace Highrise.Server.Utils { }
+namespace Module.Async { }
+namespace Zenject { }
+namespace FlowCanvas.Nodes { }
+namespace GGUtil { }
+namespace ImgMediaPicker { }
+namespace PolyAndCode.UI { }

@@ -16,7 +16,7 @@ namespace Highrise.UI
 		Task<GameItem[]> SearchItemsAsync(string query, int page);
 
 		[Token(Token = "0x60033C3")]
-		Task<Shop.IapItem[]> GetSubscriptionProductsAsync(AsyncContext ctx);
+		Task<Highrise.Shop.IapItem[]> GetSubscriptionProductsAsync(AsyncContext ctx);
 
 		[Token(Token = "0x60033C4")]
 		Task<ItemDetails> GetItemDetailsAsync(AsyncContext context, GameItem item);

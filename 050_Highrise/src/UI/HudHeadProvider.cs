@@ -211,12 +211,12 @@ namespace Highrise.UI
 
 	public class SaleHudHeadProvider : ExpiringWidgetProvider
 	{
-		private Shop.IAPSaleV2 _sale;
+		private Highrise.Shop.IAPSaleV2 _sale;
 
 		/// <summary>
 		/// A null title is passed because GetTitle reads the label from the sale.
 		/// </summary>
-		public SaleHudHeadProvider(Shop.IAPSaleV2 sale) : base(null)
+		public SaleHudHeadProvider(Highrise.Shop.IAPSaleV2 sale) : base(null)
 		{
 			_sale = sale;
 		}

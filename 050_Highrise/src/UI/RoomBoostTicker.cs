@@ -59,7 +59,7 @@ namespace Highrise.UI
             autoRefreshItem.Pause();
         }
 
-        private void OnRoomBoosted(Signals.RoomBoosted roomBoosted)
+        private void OnRoomBoosted(Highrise.Signals.RoomBoosted roomBoosted)
         {
             this.OnBoostTickerUpdated();
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CaltaNia.Tweening;
 using Highrise.Client;
-using Highrise.UI.Animation;
 using Highrise.VirtualWorld;
 using TMPro;
 using UnityEngine;

@@ -1,7 +1,6 @@
 using System;
 using Highrise.Localization;
 using Highrise.Lua;
-using Highrise.ObjectId;
 using Highrise.Utility;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -69,7 +69,7 @@ namespace Highrise.UI
             Game.Instance.PushView(eventInfo);
         }
         
-        private void OnRoomLoaded(Signals.RoomLoaded signal)
+        private void OnRoomLoaded(Highrise.Signals.RoomLoaded signal)
         {
             Refresh(signal.Room);
         }
@@ -119,7 +119,7 @@ namespace Highrise.UI
             Island.CurrentEvent?.JoinCurrentWallPanel(null);
         }
 
-        private void OnEventWalletUpdated(Signals.EventWalletUpdated signal)
+        private void OnEventWalletUpdated(Highrise.Signals.EventWalletUpdated signal)
         {
             Refresh(signal.CurrentRoom);
         }

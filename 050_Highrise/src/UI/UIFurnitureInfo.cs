@@ -17,7 +17,7 @@ namespace Highrise.UI {
 
     private FurnitureItem _item;
     private FurnitureAsset _asset;
-    private VirtualWorld.FurnitureState _state;
+    private Highrise.VirtualWorld.FurnitureState _state;
     
     private AsyncContext _assetContext;
     

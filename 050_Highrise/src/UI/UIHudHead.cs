@@ -6,7 +6,6 @@ using UnityEngine.UIElements;
 using Highrise.Client;
 using Highrise.Client.Cosmetics;
 using Highrise.Client.Services;
-using Highrise.Lua.Unity;
 using CaltaNia.Tweening;
 using VK.VersionExtractor;
 using Highrise.Lua;

@@ -939,7 +939,7 @@ namespace Highrise.UI
             return SetCard();
         }
 
-        public UIItemCard Bind(Shop.ShopItemEntry entry)
+        public UIItemCard Bind(Highrise.Shop.ShopItemEntry entry)
         {
             if (entry == null) return null;
 
@@ -1081,7 +1081,7 @@ namespace Highrise.UI
             return itemCard.Bind(item);
         }
 
-        public static UIItemCard Instantiate(Shop.ShopItemEntry item, UIItemCardOptions options = UIItemCardOptions.Default)
+        public static UIItemCard Instantiate(Highrise.Shop.ShopItemEntry item, UIItemCardOptions options = UIItemCardOptions.Default)
         {
             var itemCard = Instantiate(options);
 

@@ -9,7 +9,6 @@ using UnityEngine.Scripting;
 using GuestFeedback = Highrise.UI.UniversalReactions.GuestFeedback;
 using UnityEngine;
 using Highrise.Lua;
-using Highrise.Lua.Unity;
 using HighriseLevelStreamer = Highrise.Client.Assets.HighriseLevelStreamer;
 
 namespace Highrise.UI

@@ -252,7 +252,7 @@ namespace Highrise.UI
             _search.Blur();
         }
 
-        private void HandlePlaybackError(Signals.RadioError signal)
+        private void HandlePlaybackError(Highrise.Signals.RadioError signal)
         {
             _muteToggle.text = string.Empty;
         }

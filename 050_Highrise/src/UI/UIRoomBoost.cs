@@ -6,7 +6,6 @@ using Highrise.Client;
 using Highrise.Client.Services;
 using Highrise.Lua;
 using Highrise.Lua.Generated.Highrise.RoomsSDK;
-using Highrise.UI.LuaInterop.LuaMethodsGenerated;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;

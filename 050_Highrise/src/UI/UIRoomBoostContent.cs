@@ -1,13 +1,10 @@
 using Highrise.Client;
-using Highrise.Lua.Unity.Containers;
 using Highrise.Lua;
 using System;
 using Highrise.Client.Cosmetics;
 using Highrise.Client.Services;
 using Highrise.Lua.Generated;
 using Highrise.Lua.Generated.Highrise.RoomsSDK;
-using Highrise.UI.LuaInterop;
-using Highrise.UI.LuaInterop.LuaMethodsGenerated;
 using Highrise.Views;
 using CaltaNia.Tweening;
 using UnityEngine;
@@ -25,7 +22,7 @@ namespace Highrise.UI
         [Bind] private UILabel _descriptionLabel;
         [Bind] private UILabel _timerLabel;
 
-        public void PresentDescription(Localization.LocalizedString description)
+        public void PresentDescription(Highrise.Localization.LocalizedString description)
         {
             _descriptionLabel.text = description;
         }

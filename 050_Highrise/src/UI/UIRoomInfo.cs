@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using UnityEngine.UIElements;
 using Highrise.Client;
 using Highrise.Lua.Generated;
-using Highrise.Lua.Unity.Containers;
 using UnityEngine.Scripting;
 using Zenject;
 using Highrise.Client.Analytics;
@@ -17,8 +16,6 @@ using Highrise.Lua.Generated.Highrise.RoomsSDK;
 using Highrise.Signals;
 using Highrise.SFX;
 using Highrise.UI.InRoomUI;
-using Highrise.UI.LuaInterop.LuaMethodsGenerated;
-using Highrise.UI.LuaInterop;
 
 namespace Highrise.UI
 {

@@ -204,7 +204,7 @@ namespace Highrise.UI
         /// Any change to the room's channels closes the screen, which is also how a successful add
         /// ends it.
         /// </summary>
-        private void OnRoomChannelsUpdated(Signals.RoomChannelsUpdated signal)
+        private void OnRoomChannelsUpdated(Highrise.Signals.RoomChannelsUpdated signal)
         {
             Close();
         }

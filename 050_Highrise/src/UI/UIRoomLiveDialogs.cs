@@ -2,8 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Highrise.Lua;
 using Highrise.Model;
-using Highrise.Platform;
-using Highrise.Platform.UI;
 using Newtonsoft.Json;
 using CaltaNia.Tweening;
 using UnityEngine.UIElements;

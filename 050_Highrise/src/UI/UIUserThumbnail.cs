@@ -109,7 +109,7 @@ namespace Highrise.UI
         /// Applies a profile update only to the user currently shown; updates for other ids or
         /// without a profile are ignored.
         /// </summary>
-        void OnUserUpdated(Signals.UserUpdated signal)
+        void OnUserUpdated(Highrise.Signals.UserUpdated signal)
         {
             // Only react on updates to the user and if the signal included the full profile
             if (_user == null || _user.Id != signal.userId || signal.profile == null)

@@ -1,5 +1,4 @@
 using System;
-using PubSubTypes = Highrise.PubSub.Types;
 using Highrise.Services;
 using Highrise.Lib.Chat;
 using fbs.networking.http;

@@ -9,7 +9,6 @@ using UnityEngine.SceneManagement;
 using Highrise.Client.FriendEvents;
 using Highrise.Lib.Chat;
 using Highrise.Lib;
-using Types = Highrise.UI.Types;
 using Highrise.Analytics;
 using Highrise.Plaza;
 
