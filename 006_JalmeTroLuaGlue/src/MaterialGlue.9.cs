@@ -10,11 +10,8 @@ namespace JalmeTro.Lua.Glue;
 
 public abstract partial class MaterialGlue : Il2CppSystem.Object
 {
-    public class MaterialArrayLuaPropertyValue : ArrayLuaPropertyValue<Material>
+    public partial class MaterialArrayLuaPropertyValue : ArrayLuaPropertyValue<Material>
     {
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_Material_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Virtual_LuaPropertyValue_0;
-
         static MaterialArrayLuaPropertyValue()
         {
             Il2CppClassPointerStore<MaterialArrayLuaPropertyValue>.NativeClassPtr =

@@ -43,7 +43,7 @@ namespace JalmeTro
 
 		[Serializable]
 		[ObfuscatedName("Highrise.GameItemExtensions+<>c")]
-		public sealed class __c : Il2CppSystem.Object
+		public sealed partial class __c : Il2CppSystem.Object
 		{
 			[CallerCount(2697)]
 			[CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -16,13 +16,8 @@ using UnityEngine;
 public partial class SeasonPassManager : Module<SeasonPassManager>
 {
     [ObfuscatedName("Highrise.SeasonPassManager\u002B<>c__DisplayClass20_0")]
-    public sealed class __c__DisplayClass20_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass20_0 : Il2CppSystem.Object
     {
-        private static readonly nint NativeFieldInfoPtr_tier;
-        private static readonly nint NativeFieldInfoPtr_response;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr__ClaimSeasonTierAsync_b__0_Internal_Boolean_SeasonSectionTier_0;
-        private static readonly nint NativeMethodInfoPtr__ClaimSeasonTierAsync_b__1_Internal_GameItem_Int32_0;
         public unsafe SeasonSectionTier tier
         {
             get

@@ -12,7 +12,7 @@ namespace JalmeTro;
 /// Managed wrapper over the native Highrise.UserGrabManager: every member forwards to the native
 /// object through cached field offsets and method handles, so this class keeps no state of its own.
 /// </summary>
-public class UserGrabManager : Module<UserGrabManager>
+public partial class UserGrabManager : Module<UserGrabManager>
 {
     private static readonly nint NativeFieldInfoPtr__userGrabTaxPercentage;
     private static readonly nint NativeMethodInfoPtr_Highrise_IModule_LoadAsync_Private_Virtual_Final_New_Task_AsyncContext_0;
@@ -28,22 +28,6 @@ public class UserGrabManager : Module<UserGrabManager>
     private static readonly nint NativeMethodInfoPtr_PreloadCurrencyIds_Private_IEnumerable_1_String_Nullable_1_UserGrab_Nullable_1_UserGrabSpinRecord_0;
     private static readonly nint NativeMethodInfoPtr_GetTaxPercentageAsync_Public_Task_1_Int32_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-    /// <summary>
-    /// Reads and writes native memory directly at the object's address plus the field offset, with
-    /// no invoke call and no bounds or null checks.
-    /// </summary>
-    public unsafe int _userGrabTaxPercentage
-    {
-        get
-        {
-            return *(int*)(Pointer + NativeFieldInfoPtr__userGrabTaxPercentage);
-        }
-        set
-        {
-            *(int*)(Pointer + NativeFieldInfoPtr__userGrabTaxPercentage) = value;
-        }
-    }
 
     /// <summary>
     /// The order matters: the class pointer is resolved first and the native static constructor

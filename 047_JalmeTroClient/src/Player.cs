@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2Cppfbs.game;
 using UnityEngine;
+using ChannelInfo = JalmeTro.Client.Chat.ChannelInfo;
 
 namespace JalmeTro.Client
 {

@@ -121,7 +121,6 @@ namespace Il2CppFeed.Group.Post { }
 namespace Il2CppFeed.Looks.Trending { }
 namespace Il2CppFeed.Swimlane { }
 namespace Il2CppFeed.Swimlane.Post { }
-namespace Il2CppFirebase { }
 namespace Il2CppFusion { }
 namespace Il2cppjavascriptobjectlibrary { }
 namespace Il2CppLODBObjectsEnums { }
@@ -259,6 +258,7 @@ namespace JalmeTro.Editor.Data { }
 namespace JalmeTro.Editor.Naming { }
 namespace JalmeTro.Editor.Preview { }
 namespace JalmeTro.Editor.Todo { }
+namespace JalmeTro.Effects { }
 namespace JalmeTro.EmojiService { }
 namespace JalmeTro.EmojisPicker { }
 namespace JalmeTro.Emotes { }

@@ -288,7 +288,7 @@ public partial class ShopManager : Module<ShopManager>
 	}
 
 	[ObfuscatedName("Highrise.Shop.ShopManager+<SwapGachaRewardsAsync>d__72")]
-	public sealed class _SwapGachaRewardsAsync_d__72 : ValueType
+	public sealed partial class _SwapGachaRewardsAsync_d__72 : ValueType
 	{
 		static _SwapGachaRewardsAsync_d__72()
 		{

@@ -13,43 +13,6 @@ public partial class ShopManager : Module<ShopManager>
 	[ObfuscatedName("Highrise.Shop.ShopManager+<SwapGachaRewardsAsync>d__72")]
 	public sealed partial class _SwapGachaRewardsAsync_d__72 : Il2CppSystem.ValueType
 	{
-		public unsafe Il2CppReferenceArray<GameItem> itemsToSwap
-		{
-			get
-			{
-				// Reads the reference stored at this field's runtime offset inside the native
-				// object. The offset is looked up on every access instead of being fixed at build
-				// time.
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemsToSwap))).ToPointer();
-				// A zero pointer means the native field is null. It is returned as null rather
-				// than wrapped, so callers must check for null.
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<GameItem>>(intPtr);
-			}
-			set
-			{
-				// Resolving this object's pointer up front throws if the wrapper has no native
-				// object behind it.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				// The store goes through the GC write barrier so the collector sees the new
-				// reference. Writing the pointer into memory directly would bypass that tracking.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemsToSwap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
-			}
-		}
-
-		public unsafe AsyncContext ctx
-		{
-			get
-			{
-				IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)((byte*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx))).ToPointer();
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<AsyncContext>(intPtr);
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
-			}
-		}
-
 		public unsafe __c__DisplayClass72_0 __8__1
 		{
 			get

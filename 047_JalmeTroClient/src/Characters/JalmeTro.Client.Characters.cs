@@ -78,7 +78,7 @@ namespace JalmeTro.Client.Characters
 			}
 		}
 
-		public virtual unsafe bool IsMoving
+		public virtual unsafe bool Highrise_IPetController_IsMoving
 		{
 			[CallerCount(1)]
 			[CachedScanResults(RefRangeStart = 335181, RefRangeEnd = 335182, XrefRangeStart = 335181, XrefRangeEnd = 335182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

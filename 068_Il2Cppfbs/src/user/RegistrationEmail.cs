@@ -16,7 +16,7 @@ namespace Il2Cppfbs.user;
 /// Wrapper over the native fbs.user RegistrationEmail struct; every call goes through the IL2CPP
 /// runtime, so the native class must exist in Highrise.Model.dll.
 /// </summary>
-public sealed class RegistrationEmail : ValueType
+public sealed class RegistrationEmail : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr___p;
 

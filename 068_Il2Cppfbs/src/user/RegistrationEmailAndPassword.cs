@@ -16,7 +16,7 @@ namespace Il2Cppfbs.user;
 /// Wrapper over the native fbs.user RegistrationEmailAndPassword struct, carrying email and
 /// password string offsets.
 /// </summary>
-public sealed class RegistrationEmailAndPassword : ValueType
+public sealed class RegistrationEmailAndPassword : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr___p;
 

@@ -16,7 +16,7 @@ namespace Il2Cppfbs.user;
 /// Wrapper over the native fbs.user RegistrationGoogle struct, which holds only an access token
 /// string offset.
 /// </summary>
-public sealed class RegistrationGoogle : ValueType
+public sealed class RegistrationGoogle : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr___p;
 

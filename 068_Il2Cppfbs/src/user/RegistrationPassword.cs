@@ -16,7 +16,7 @@ namespace Il2Cppfbs.user;
 /// Wrapper over the native fbs.user RegistrationPassword struct, holding a single password string
 /// offset.
 /// </summary>
-public sealed class RegistrationPassword : ValueType
+public sealed class RegistrationPassword : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr___p;
 

@@ -16,7 +16,7 @@ namespace Il2Cppfbs.user;
 /// Wrapper over the native fbs.user RegistrationPhoneNumber struct, with phone number, access token
 /// and an SMS opt-in flag.
 /// </summary>
-public sealed class RegistrationPhoneNumber : ValueType
+public sealed class RegistrationPhoneNumber : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr___p;
 

@@ -1,5 +1,5 @@
 // Stand-in for the interop side of the outside plug-in assemblies World B names (AVPro Video, Apple
-// sign-in): the wrapper classes it uses.
+// sign-in, Firebase): the wrapper classes it uses.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -49,5 +49,18 @@ namespace Il2CppAppleAuth.Interfaces
         }
 
         public ICredential(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppFirebase
+{
+    public class FirebaseApp : Il2CppSystem.Object
+    {
+        static FirebaseApp()
+        {
+            Il2CppClassPointerStore<FirebaseApp>.NativeClassPtr = IL2CPP.GetIl2CppClass("Firebase.App.dll", "Firebase", "FirebaseApp");
+        }
+
+        public FirebaseApp(IntPtr pointer) : base(pointer) { }
     }
 }

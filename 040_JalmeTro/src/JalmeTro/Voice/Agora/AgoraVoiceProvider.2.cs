@@ -381,7 +381,7 @@ public partial class AgoraVoiceProvider : VoiceProvider
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 107630, XrefRangeEnd = 107635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2CppSystem.Nullable<global::JalmeTro.Voice.Agora.SpeakingUser> _UpdateSpeaking_b__47_0(global::Il2CppAgora.Rtc.AudioVolumeInfo s)
+	public unsafe Il2CppSystem.Nullable<global::JalmeTro.Voice.SpeakingUser> _UpdateSpeaking_b__47_0(global::Il2CppAgora.Rtc.AudioVolumeInfo s)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr num = default(IntPtr);
@@ -393,6 +393,6 @@ public partial class AgoraVoiceProvider : VoiceProvider
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		// The result is built from the returned pointer as it stands; unlike the Task-returning
 		// methods, it is not checked for zero first.
-		return new Il2CppSystem.Nullable<global::JalmeTro.Voice.Agora.SpeakingUser>(intPtr);
+		return new Il2CppSystem.Nullable<global::JalmeTro.Voice.SpeakingUser>(intPtr);
 	}
 }
