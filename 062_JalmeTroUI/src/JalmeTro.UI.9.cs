@@ -8,6 +8,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
 using JalmeTro.Inbox;
 using Il2Cppfbs.inbox;
+using MessageMedia = JalmeTro.Inbox.MessageMedia;
 using UnityEngine.Networking;
 
 namespace JalmeTro.UI

@@ -23,6 +23,7 @@ public partial class UIGacha : UINavigationView
     /// constructor here, so its field pointers are only usable if they are set before the getters
     /// or setters run.
     /// </summary>
+    [ObfuscatedName("Highrise.UI.UIGacha+<>c__DisplayClass31_0")]
     public sealed partial class __c__DisplayClass31_0 : Il2CppSystem.Object
     {
         public unsafe UIBottomDrawer drawer

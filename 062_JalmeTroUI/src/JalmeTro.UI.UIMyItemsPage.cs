@@ -136,6 +136,7 @@ public partial class UIMyItemsPage : UINavigationView
         }
     }
 
+    [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Highrise.UI.UIMyItemsPage+<ShowItems>d__72")]
     public sealed partial class _ShowItems_d__72 : Il2CppSystem.ValueType
     {
         private static readonly nint NativeFieldInfoPtr___1__state;

@@ -10,6 +10,7 @@ namespace JalmeTro.UI;
 
 public partial class UIBlindboxGacha : UINavigationView
 {
+	[Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.UI.UIBlindboxGacha+<>c__DisplayClass59_0")]
 	public sealed partial class __c__DisplayClass59_0 : Il2CppSystem.Object
 	{
 		[Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.UI.UIBlindboxGacha+<>c__DisplayClass59_0+<<Setup>b__0>d")]

@@ -40,8 +40,10 @@ namespace JalmeTro.UI;
 
 public partial class UIConversationInfo : UINavigationView
 {
+    [Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.UI.UIConversationInfo+<>c__DisplayClass54_0")]
     public sealed partial class __c__DisplayClass54_0 : Il2CppSystem.Object
     {
+        [Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.UI.UIConversationInfo+<>c__DisplayClass54_0+<<UpdateConversation>b__0>d")]
         public sealed partial class __UpdateConversation_b__0_d : Il2CppSystem.ValueType
         {
             public unsafe JalmeTro.AsyncContext ctx

@@ -4,7 +4,7 @@ namespace JalmeTro.UI;
 /// Managed view of a native generic cell; each closed T gets its own static state, so native class
 /// and method pointers are resolved once per T.
 /// </summary>
-public class UIEventLeaderboardCell<T> : UIRecyclableCell where T : UIEventLeaderboardDisplayItem
+public partial class UIEventLeaderboardCell<T> : UIRecyclableCell where T : UIEventLeaderboardDisplayItem
 {
 private static readonly nint NativeMethodInfoPtr_BindItem_Public_Abstract_Virtual_New_Void_T_0;
 

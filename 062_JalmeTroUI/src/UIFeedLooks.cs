@@ -1,6 +1,7 @@
 using System;
 using Il2Cppfbs.feed;
 using JalmeTro.Feed;
+using Post = JalmeTro.Feed.Post;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -2,6 +2,7 @@ using System;
 using Il2Cppfbs.feed;
 using JalmeTro;
 using JalmeTro.Feed;
+using Post = JalmeTro.Feed.Post;
 using JalmeTro.Signals;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -3,6 +3,7 @@ namespace JalmeTro.UI
 {
     public unsafe partial class UIGachaAnimation : UINavigationView
     {
+        [Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.UI.UIGachaAnimation+<<RequestItemsSwap>b__75_0>d")]
         public sealed unsafe partial class __RequestItemsSwap_b__75_0_d : Il2CppSystem.ValueType
         {
             public int __1__state

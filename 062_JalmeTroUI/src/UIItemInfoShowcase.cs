@@ -115,7 +115,7 @@ namespace JalmeTro.UI
         /// <summary>
         /// UXML factory that lets layouts instantiate this view by its element name.
         /// </summary>
-        public class UxmlFactory : UIView.UxmlViewFactory<global::JalmeTro.UI.UIItemInfoShowcase, UnityEngine.UIElements.VisualElement.UxmlTraits>
+        public class UxmlFactory : UxmlViewFactory<global::JalmeTro.UI.UIItemInfoShowcase, UnityEngine.UIElements.VisualElement.UxmlTraits>
         {
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -10,7 +10,7 @@ using JalmeTro.JuicyCore;
 using JalmeTro.Localization;
 using JalmeTro.Model;
 using static JalmeTro.Module;
-using JalmeTro.Module.Extensions;
+using JalmeTro;
 using JalmeTro.Notifications;
 using JalmeTro.Shop;
 using JalmeTro.UI;

@@ -28,7 +28,7 @@ public partial class UIMarketplaceHotItems : UINavigationView
 	/// UXML factory that lets UI Toolkit create this view from markup; its constructor runs the
 	/// native UxmlFactory constructor.
 	/// </summary>
-	public class UxmlFactory : UIView.UxmlViewFactory<UIMarketplaceHotItems, UnityEngine.UIElements.VisualElement.UxmlTraits>
+	public class UxmlFactory : UxmlViewFactory<UIMarketplaceHotItems, UnityEngine.UIElements.VisualElement.UxmlTraits>
 	{
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -365,7 +365,7 @@ namespace JalmeTro.UI
 		/// This factory lets UXML markup create this view through the view base factory with the
 		/// default traits.
 		/// </summary>
-		public new class UxmlFactory : UIView.UxmlViewFactory<UIReferralsGiftSelection, VisualElement.UxmlTraits>
+		public new class UxmlFactory : UxmlViewFactory<UIReferralsGiftSelection, VisualElement.UxmlTraits>
 		{
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

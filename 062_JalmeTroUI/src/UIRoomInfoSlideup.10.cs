@@ -19,6 +19,7 @@ namespace JalmeTro.UI;
 
 public partial class UIRoomInfoSlideup : UINavigationView
 {
+	[ObfuscatedName("Highrise.UI.UIRoomInfoSlideup+<>c__DisplayClass95_0")]
 	public sealed partial class __c__DisplayClass95_0 : Il2CppSystem.Object
 	{
 		public unsafe string roomId

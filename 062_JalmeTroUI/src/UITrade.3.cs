@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UIElements;
 using JalmeTro.Inbox;
 using Il2Cppfbs.inbox;
+using Conversation = JalmeTro.Inbox.Conversation;
 
 namespace JalmeTro.UI
 {

@@ -32,7 +32,7 @@ using Il2CppSystem.Text;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UIElements;
-using Avatar = JalmeTro.Avatar;
+using Avatar = JalmeTro;
 using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;
 using Type = Il2CppSystem.Type;

@@ -10,6 +10,7 @@ namespace JalmeTro;
 
 public partial class GachaBox : CardRevealHandler
 {
+	[ObfuscatedName("Highrise.GachaBox+<UpdateGlowPosition>d__145")]
 	public sealed partial class _UpdateGlowPosition_d__145 : Il2CppSystem.Object
 	{
 		public unsafe Il2CppSystem.Object ch

@@ -234,6 +234,7 @@ namespace JalmeTro
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
         }
 
+        [ObfuscatedName("Highrise.GachaBox+<ScaleUpGlow>d__111")]
         public sealed partial class _ScaleUpGlow_d__111 : Il2CppSystem.Object
         {
             /// <summary>

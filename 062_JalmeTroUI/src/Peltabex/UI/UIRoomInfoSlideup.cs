@@ -2,7 +2,7 @@ using JalmeTro.UI.Animation;
 using JalmeTro.Client;
 using JalmeTro.Logging;
 using Il2CppCaltaNia.Tweening;
-using Player;
+using static JalmeTro.Client.Player;
 using UnityEngine;
 using JalmeTro.Lib.Chat;
 using System;

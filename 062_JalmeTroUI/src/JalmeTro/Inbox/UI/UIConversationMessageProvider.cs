@@ -12,6 +12,7 @@ using Il2CppSystem.Linq;
 using Il2CppSystem.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2Cppfbs.streak;
+using StreakInfo = JalmeTro.Streaks.StreakInfo;
 using UnityEngine.UIElements;
 
 namespace JalmeTro.Inbox.UI;
