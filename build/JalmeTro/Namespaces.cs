@@ -111,7 +111,6 @@ namespace Il2CppCore.UI { }
 namespace Il2CppCPActor { }
 namespace Il2CppCPBounty { }
 namespace Il2CppDependencies { }
-namespace Il2Cppfbs.events.prank { }
 namespace Il2Cppfbs.FlatBuffers { }
 namespace Il2Cppfbs.networking.socket.storage { }
 namespace Il2CppfbsUnions { }

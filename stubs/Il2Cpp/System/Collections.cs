@@ -402,6 +402,16 @@ namespace Il2CppSystem.Collections.Specialized
 
 namespace Il2CppSystem.Linq
 {
+    public class ILookup<TKey, TElement> : Il2CppSystem.Object
+    {
+        static ILookup()
+        {
+            Il2CppClassPointerStore<ILookup<TKey, TElement>>.NativeClassPtr = Il2CppSystem.NativeNames.Generic("System.Core.dll", "System.Linq", "ILookup`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TElement>.NativeClassPtr);
+        }
+
+        public ILookup(IntPtr pointer) : base(pointer) { }
+    }
+
     public class IGrouping<TKey, TElement> : Il2CppSystem.Object
     {
         static IGrouping()

@@ -66,6 +66,16 @@ namespace Il2CppSystem
         }
 
         public ArraySegment(IntPtr pointer) : base(pointer) { }
+
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ArraySegment<T>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class Span<T> : Il2CppSystem.ValueType

@@ -530,6 +530,16 @@ namespace UnityEngine
         }
 
         public ParticleSystem(IntPtr pointer) : base(pointer) { }
+
+        public class MainModule : Il2CppSystem.ValueType
+        {
+            static MainModule()
+            {
+                Il2CppClassPointerStore<MainModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "MainModule");
+            }
+
+            public MainModule(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class ParticleSystemForceField : Behaviour
