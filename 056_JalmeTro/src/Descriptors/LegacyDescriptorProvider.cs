@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Il2CppGoogle.FlatBuffers;
 using static JalmeTro.Outfit;
-using JalmeTro.Outfit.Customization;
 using JalmeTro.Model;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -201,7 +201,7 @@ public class MediaPost : UserPost
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 233440L, XrefRangeEnd = 233442L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void Update(Post post)
+    public unsafe override void Update(Il2Cppfbs.feed.Post post)
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];

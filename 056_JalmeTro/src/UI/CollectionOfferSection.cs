@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2Cppfbs.shop;
 using JalmeTro.Shop;
+using ItemCollectionSection = JalmeTro.Shop.ItemCollectionSection;
 
 namespace JalmeTro.UI;
 

@@ -95,7 +95,7 @@ public class IResizeableCell : Il2CppObjectBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 267211, XrefRangeEnd = 267223, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Highrise_UI_IUpdatableCell_UpdateCell()
+	public unsafe void Highrise_UI_IUpdatableCell_UpdateCell()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exc;

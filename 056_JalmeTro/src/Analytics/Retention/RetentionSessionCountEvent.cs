@@ -79,34 +79,34 @@ public class RetentionSessionCountEvent : global::Il2CppSystem.Object
 	{
 	}
 
-	public unsafe global::JalmeTro.RetentionDayLevel _day
+	public unsafe global::JalmeTro.Analytics.RetentionDayLevel _day
 	{
 		get
 		{
 			// The field offset is asked of the runtime on each access instead of being hard-coded,
 			// so a change in native layout is still followed.
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Analytics.Retention.RetentionSessionCountEvent.NativeFieldInfoPtr__day);
-			return *(global::JalmeTro.Analytics.Retention.RetentionDayLevel*)(void*)intPtr;
+			return *(global::JalmeTro.Analytics.RetentionDayLevel*)(void*)intPtr;
 		}
 		// Written in place with no write barrier, which this value-type field does not need
 		// because it holds no object reference.
 		set
 		{
-			*(global::JalmeTro.Analytics.Retention.RetentionDayLevel*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Analytics.Retention.RetentionSessionCountEvent.NativeFieldInfoPtr__day)) = value;
+			*(global::JalmeTro.Analytics.RetentionDayLevel*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Analytics.Retention.RetentionSessionCountEvent.NativeFieldInfoPtr__day)) = value;
 		}
 	}
 
-	public unsafe global::JalmeTro.SessionCountRetentionLevel _count
+	public unsafe global::JalmeTro.Analytics.SessionCountRetentionLevel _count
 	{
 		get
 		{
 			// Same pattern as the day field: runtime offset plus a direct read of the value type.
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Analytics.Retention.RetentionSessionCountEvent.NativeFieldInfoPtr__count);
-			return *(global::JalmeTro.Analytics.Retention.SessionCountRetentionLevel*)(void*)intPtr;
+			return *(global::JalmeTro.Analytics.SessionCountRetentionLevel*)(void*)intPtr;
 		}
 		set
 		{
-			*(global::JalmeTro.Analytics.Retention.SessionCountRetentionLevel*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Analytics.Retention.RetentionSessionCountEvent.NativeFieldInfoPtr__count)) = value;
+			*(global::JalmeTro.Analytics.SessionCountRetentionLevel*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Analytics.Retention.RetentionSessionCountEvent.NativeFieldInfoPtr__count)) = value;
 		}
 	}
 }

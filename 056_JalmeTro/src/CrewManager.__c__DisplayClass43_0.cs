@@ -1,0 +1,24 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace JalmeTro;
+
+public partial class CrewManager
+{
+	/// <summary>Wrapper over the native closure class Highrise.CrewManager+&lt;&gt;c__DisplayClass43_0, the variables that one of the manager's lambdas captures; its async state machine holds it.</summary>
+	[ObfuscatedName("Highrise.CrewManager+<>c__DisplayClass43_0")]
+	public sealed class __c__DisplayClass43_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass43_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CrewManager>.NativeClassPtr, "<>c__DisplayClass43_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass43_0(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
