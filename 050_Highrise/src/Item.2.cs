@@ -8,15 +8,13 @@ namespace Highrise
 	{
 		public TDescriptor Descriptor { get; }
 
-		/// <summary>
-		/// Both constructors pass null to the base constructor that takes a descriptor id.
-		/// </summary>
-		public Item(string descriptorId) : base((string)null)
+		public Item(string descriptorId) : base(descriptorId)
 		{
 		}
 
-		public Item(TDescriptor typedDescriptor) : base((string)null)
+		public Item(TDescriptor typedDescriptor) : base(typedDescriptor)
 		{
+			Descriptor = typedDescriptor;
 		}
 	}
 }

@@ -118,14 +118,13 @@ namespace Highrise {
             set => _isHidden = value;
         }
 
-        /// <summary>
-        /// Neither constructor stores its argument, so DescriptorId stays null until something sets
-        /// it privately.
-        /// </summary>
         protected Item(string descriptorId) {
+            _descriptorId = descriptorId;
         }
 
         protected Item(IItemDescriptor descriptor) {
+            Descriptor = descriptor;
+            _descriptorId = descriptor?.Id;
         }
 
         public GameItem ToGameItem() {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Peltabex.Lua;
 using UnityEngine;
+using ClothingItem = Highrise.ClothingItem;
 
 namespace Peltabex
 {

@@ -5,6 +5,7 @@ using fbs.item;
 using fbs.user;
 using UnityEngine;
 using ClothingSlot = Highrise.ClothingSlot;
+using IItemDescriptor = Highrise.IItemDescriptor;
 
 namespace Peltabex
 {

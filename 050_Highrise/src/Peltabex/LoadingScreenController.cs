@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using User = Highrise.User;
 
 namespace Peltabex
 {

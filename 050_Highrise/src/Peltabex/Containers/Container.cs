@@ -3,6 +3,9 @@ using System;
 using System.IO.Compression;
 using Pz.Message.Map.Peltabex;
 using GameItem = Highrise.GameItem;
+using IItemDescriptor = Highrise.IItemDescriptor;
+using DescriptorMetadata = Highrise.DescriptorMetadata;
+using ItemRarity = Highrise.ItemRarity;
 
 namespace Peltabex.Containers
 {

@@ -4,6 +4,8 @@ using System;
 using Google.FlatBuffers;
 using Peltabex.Content;
 using GameItem = Highrise.GameItem;
+using CurrencyCost = Highrise.CurrencyCost;
+using ClothingItem = Highrise.ClothingItem;
 
 namespace Peltabex.Shop
 {

@@ -1,6 +1,7 @@
 using Peltabex.Shop;
 using System.Linq;
 using fbs.shop;
+using CollectionOfferItem = Highrise.Shop.CollectionOfferItem;
 
 namespace Peltabex.UI
 {

@@ -15,6 +15,7 @@ using CursorLockMode = UnityEngine.CursorLockMode;
 using Font = UnityEngine.Font;
 using Rect = UnityEngine.Rect;
 using Highrise.UI;
+using User = Highrise.User;
 
 namespace Peltabex.UI
 {

@@ -7,6 +7,7 @@ using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.UI;
+using User = Highrise.User;
 
 namespace Peltabex.UI
 {

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using Peltabex.Shop;
+using Item = Highrise.Item;
+using RoomAssetItem = Highrise.RoomAssetItem;
 
 namespace Peltabex.UI.Design
 {

@@ -1,0 +1,103 @@
+using System;
+
+namespace Highrise
+{
+    /// <summary>
+    /// An owned item that can be placed in a room, with how many of it the user has. Items of the
+    /// same descriptor and binding share one stack; one that carries its own stack id (a character
+    /// with its outfit) is a stack of its own.
+    /// </summary>
+    public class RoomAssetItem : IEquatable<RoomAssetItem>
+    {
+        private readonly string _stackId;
+
+        /// <summary>
+        /// The game item, when the asset came from one; null for one built from ids.
+        /// </summary>
+        public GameItem Item { get; private set; }
+
+        public string Id { get; }
+
+        public int Amount { get; }
+
+        public bool IsAccountBound { get; }
+
+        public string StackId => GetStackId();
+
+        /// <summary>
+        /// What a placed character wears; null for furniture.
+        /// </summary>
+        public CharacterOutfit CharacterOutfit => GetOutfit();
+
+        private readonly CharacterOutfit _outfit;
+
+        public RoomAssetItem(FurnitureEntity entity) : this(entity.DescriptorId, entity.AccountBound)
+        {
+        }
+
+        public RoomAssetItem(GameItem item) : this(item.Id, item.IsAccountBound, null, item.Amount)
+        {
+            Item = item;
+        }
+
+        public RoomAssetItem(Item item, int amount) : this(item.DescriptorId, item.IsAccountBound, item.StackId, amount)
+        {
+            Item = new GameItem(item, amount);
+        }
+
+        public RoomAssetItem(string id, bool accountBound, string stackId, int amount)
+        {
+            Id = id;
+            IsAccountBound = accountBound;
+            _stackId = stackId;
+            Amount = amount;
+        }
+
+        public RoomAssetItem(string id, bool accountBound) : this(id, accountBound, null, 1)
+        {
+        }
+
+        public RoomAssetItem(string id, bool accountBound, string stackId, CharacterOutfit outfit) : this(id, accountBound, stackId, 1)
+        {
+            _outfit = outfit;
+        }
+
+        private string GetStackId()
+        {
+            return _stackId ?? (IsAccountBound ? Id + ":bound" : Id);
+        }
+
+        private CharacterOutfit GetOutfit()
+        {
+            return _outfit;
+        }
+
+        public virtual bool Equals(RoomAssetItem other)
+        {
+            return other is not null
+                && string.Equals(Id, other.Id, StringComparison.Ordinal)
+                && IsAccountBound == other.IsAccountBound
+                && string.Equals(StackId, other.StackId, StringComparison.Ordinal);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is RoomAssetItem other && Equals(other);
+        }
+
+        public override int GetHashCode()
+        {
+            return HashCode.Combine(Id, IsAccountBound, StackId);
+        }
+
+        public static bool operator ==(RoomAssetItem left, RoomAssetItem right)
+        {
+            return left is null ? right is null : left.Equals(right);
+        }
+
+        public static bool operator !=(RoomAssetItem left, RoomAssetItem right)
+        {
+            return !(left == right);
+        }
+    }
+}

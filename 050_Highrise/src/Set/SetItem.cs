@@ -1,0 +1,35 @@
+namespace Highrise.Set
+{
+	/// <summary>
+	/// An owned set: its descriptor bundles outfit pieces, emotes and backgrounds. The binding and
+	/// metadata come from the game item it was made from.
+	/// </summary>
+	public class SetItem : Item<SetDescriptor>
+	{
+		private readonly ItemMetaData _metadata;
+
+		private readonly bool _accountBound;
+
+		public override ItemMetaData Metadata => _metadata;
+
+		public override bool IsAccountBound => _accountBound;
+
+		public override ItemType Type => ItemType.Set;
+
+		public override string ImageUrl => Descriptor?.ImageUrl;
+
+		public SetItem(GameItem gameItem) : base(gameItem.Descriptor as SetDescriptor)
+		{
+			_metadata = gameItem.Metadata;
+			_accountBound = gameItem.IsAccountBound;
+		}
+
+		/// <summary>
+		/// The set's clothing, worn with the current outfit's pet (none without a current outfit).
+		/// </summary>
+		public Outfit CreateOutfit(Outfit currentOutfit = null)
+		{
+			return new Outfit(Descriptor?.Clothing ?? new ClothingEntity[0], currentOutfit?.Pet);
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using fbs.shop;
+
+namespace Highrise.Shop
+{
+    /// <summary>
+    /// One offer of a shop collection with where it stands (section and position in it) and its
+    /// stock state at the time it was built. A value type: a copy does not follow later stock
+    /// changes of the offer.
+    /// </summary>
+    public struct CollectionOfferItem
+    {
+        public ItemCollectionSectionOffer Offer;
+
+        public int SectionIndex;
+
+        public int OfferIndex;
+
+        public bool HasLimitedStock;
+
+        public bool IsSoldOut;
+
+        /// <summary>
+        /// Stock is limited when the collection sells it as a limited-stock item and the offer
+        /// itself is not unlimited; such an offer is sold out once none remain.
+        /// </summary>
+        public CollectionOfferItem(ItemCollectionSectionOffer offer, int sectionIndex, int offerIndex, LimitedSaleType saleType)
+        {
+            Offer = offer;
+            SectionIndex = sectionIndex;
+            OfferIndex = offerIndex;
+            HasLimitedStock = saleType == LimitedSaleType.LimitedStockItem && offer != null && !offer.IsUnlimitedStock;
+            IsSoldOut = HasLimitedStock && offer.LimitedStockRemaining == 0;
+        }
+
+        /// <summary>
+        /// False when sold out or when the per-period purchase cap is used up.
+        /// </summary>
+        public bool CanPurchaseMore()
+        {
+            if (Offer == null || IsSoldOut)
+            {
+                return false;
+            }
+            var limit = Offer.MaxPurchasableConfiguration;
+            return limit == null || limit.MaxPurchasablePerPeriod == 0 || limit.PurchasesRemaining > 0;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+
+namespace Highrise
+{
+    /// <summary>
+    /// The local account's standing as the server last reported it: whether the user must verify
+    /// their age and whether they have done so. Compared by value, so an update that changes
+    /// nothing can be told apart.
+    /// </summary>
+    public class UserAccountStatus : IEquatable<UserAccountStatus>
+    {
+        public bool VerifyAgeRequired { get; }
+
+        public bool VerifyAgeCompleted { get; }
+
+        public UserAccountStatus(fbs.user.UserAccountStatus fbs)
+        {
+            VerifyAgeRequired = fbs.VerifyAgeRequired;
+            VerifyAgeCompleted = fbs.VerifyAgeCompleted;
+        }
+
+        public virtual bool Equals(UserAccountStatus other)
+        {
+            return other is not null
+                && VerifyAgeRequired == other.VerifyAgeRequired
+                && VerifyAgeCompleted == other.VerifyAgeCompleted;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is UserAccountStatus other && Equals(other);
+        }
+
+        public override int GetHashCode()
+        {
+            return HashCode.Combine(VerifyAgeRequired, VerifyAgeCompleted);
+        }
+
+        public static bool operator ==(UserAccountStatus left, UserAccountStatus right)
+        {
+            return left is null ? right is null : left.Equals(right);
+        }
+
+        public static bool operator !=(UserAccountStatus left, UserAccountStatus right)
+        {
+            return !(left == right);
+        }
+    }
+}
