@@ -17,6 +17,11 @@ public partial class MarketplaceManager : Module<MarketplaceManager>
 {
 	public sealed partial class _BuyListingAsync_d__19 : ValueType
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeFieldInfoPtr___4__this;
+		internal static nint NativeFieldInfoPtr__result_5__2;
+		internal static nint NativeFieldInfoPtr___u__1;
+		internal static nint NativeFieldInfoPtr___u__2;
 		public unsafe MarketplaceManager __4__this
 		{
 			get

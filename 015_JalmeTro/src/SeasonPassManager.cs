@@ -7,6 +7,13 @@ namespace JalmeTro
 {
     public partial class SeasonPassManager : Module<SeasonPassManager>
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeFieldInfoPtr__currentSeason;
+        internal static nint NativeFieldInfoPtr__showPhoneOnScreen;
+        internal static nint NativeFieldInfoPtr__lastRemoteShowPhoneOnScreen;
+        internal static nint NativeMethodInfoPtr__OnNewUserJourneyChanged_b__47_0_Private_Void_Season_0;
+        internal static nint NativeFieldInfoPtr__loadContext;
+        internal static nint NativeFieldInfoPtr__worldProfileLoadContext;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 535672, XrefRangeEnd = 535674, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void _OnNewUserJourneyChanged_b__47_0(Season season)

@@ -15,6 +15,18 @@ namespace JalmeTro
 	{
 		public sealed partial class _GetUserGrabAsync_d__3 : Il2CppSystem.ValueType
 		{
+			// Native handles that this class's static constructor looks up and its members use.
+			internal static nint NativeFieldInfoPtr_ctx;
+			internal static nint NativeFieldInfoPtr___4__this;
+			internal static nint NativeFieldInfoPtr__response_5__2;
+			internal static nint NativeFieldInfoPtr__descriptorProvider_5__3;
+			internal static nint NativeFieldInfoPtr___u__1;
+			internal static nint NativeFieldInfoPtr___u__2;
+			internal static nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+			internal static nint NativeFieldInfoPtr___1__state;
+			internal static nint NativeFieldInfoPtr___t__builder;
+			internal static nint NativeFieldInfoPtr_grabId;
 			static _GetUserGrabAsync_d__3()
 			{
 				// The class pointer must be stored first, because every field and method lookup

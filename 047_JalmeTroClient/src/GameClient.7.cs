@@ -9,6 +9,9 @@ namespace JalmeTro.Client
         {
             public sealed partial class __HandlePreloadScene_b__0_d : Il2CppSystem.ValueType
             {
+                // Native handles that this class's static constructor looks up and its members use.
+                internal static nint NativeFieldInfoPtr___u__1;
+                internal static nint NativeFieldInfoPtr___u__2;
                 public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter __u__1
                 {
                     get

@@ -12,6 +12,14 @@ namespace JalmeTro.Client
 		{
 			public sealed partial class __GetNamesFromIds_b__0_d : Il2CppSystem.ValueType
 			{
+				// Native handles that this class's static constructor looks up and its members use.
+				internal static nint NativeFieldInfoPtr_ctx;
+				internal static nint NativeFieldInfoPtr___4__this;
+				internal static nint NativeFieldInfoPtr___u__1;
+				internal static nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+				internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+				internal static nint NativeFieldInfoPtr___1__state;
+				internal static nint NativeFieldInfoPtr___t__builder;
 				/// <summary>
 				/// Advances the native state machine by one step. It has no managed logic of its
 				/// own.

@@ -10,6 +10,13 @@ public partial class UIService : Il2CppSystem.Object
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Highrise.Client.UIService+<>c__DisplayClass90_0")]
 	public sealed partial class __c__DisplayClass90_0 : Il2CppSystem.Object
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeMethodInfoPtr__GetItemCard_b__0_Internal_Task_AsyncContext_0;
+		internal static nint NativeFieldInfoPtr_id;
+		internal static nint NativeFieldInfoPtr_card;
+		internal static nint NativeFieldInfoPtr_accountBound;
+		internal static nint NativeFieldInfoPtr_amount;
+		internal static nint NativeMethodInfoPtr__ctor_Public_Void_0;
 		//
 		// Fields
 		//

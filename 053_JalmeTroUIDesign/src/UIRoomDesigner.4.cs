@@ -15,6 +15,11 @@ public partial class UIRoomDesigner : UIView
 	{
 		public sealed partial class __Save_b__0_d : Il2CppSystem.ValueType
 		{
+			// Native handles that this class's static constructor looks up and its members use.
+			internal static nint NativeFieldInfoPtr___1__state;
+			internal static nint NativeFieldInfoPtr___t__builder;
+			internal static nint NativeFieldInfoPtr___4__this;
+			internal static nint NativeFieldInfoPtr___u__1;
 			/// <summary>
 			/// The state of the async state machine behind the Save lambda; writing it from outside
 			/// changes where the next resume picks up.

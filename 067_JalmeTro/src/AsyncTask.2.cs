@@ -10,6 +10,86 @@ namespace JalmeTro
 {
     public partial class AsyncTask<T> : Il2CppSystem.Object
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeMethodInfoPtr_Then_Internal_AsyncTask_1_VoidResult_Action_1_T_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_Then_Public_AsyncTask_1_VoidResult_Action_1_T_0;
+        internal static nint NativeMethodInfoPtr_ThenOnMain_Public_AsyncTask_1_VoidResult_Action_1_T_0;
+        internal static nint NativeMethodInfoPtr_ThenOnWorker_Public_AsyncTask_1_VoidResult_Action_1_T_0;
+        internal static nint NativeMethodInfoPtr_Tap_Internal_AsyncTask_1_T_Action_1_AsyncTask_1_T_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_Tap_Public_AsyncTask_1_T_Action_1_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_TapOnMain_Public_AsyncTask_1_T_Action_1_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_TapOnWorkerThread_Public_AsyncTask_1_T_Action_1_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_RecoverExecute_Public_AsyncTask_1_T_Func_2_Exception_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_RecoverReturn_Public_AsyncTask_1_T_Func_2_Exception_T_0;
+        internal static nint NativeMethodInfoPtr_get_IsSuccess_Public_get_Boolean_0;
+        internal static nint NativeMethodInfoPtr_get_IsFaulted_Public_get_Boolean_0;
+        internal static nint NativeMethodInfoPtr__ctor_Private_Void_AsyncChainCancellationToken_0;
+        internal static nint NativeMethodInfoPtr__ctor_Internal_Void_RunTask_T_IAsyncTaskDispatcher_AsyncChainCancellationToken_0;
+        internal static nint NativeMethodInfoPtr_Start_Private_Void_RunTask_T_0;
+        internal static nint NativeMethodInfoPtr_Cancel_Public_Virtual_Final_New_Boolean_0;
+        internal static nint NativeMethodInfoPtr_CancelChain_Public_Void_0;
+        internal static nint NativeMethodInfoPtr_SetException_Public_Boolean_Exception_0;
+        internal static nint NativeMethodInfoPtr_Observe_Public_AsyncTaskObservationToken_Action_1_T_Action_1_Exception_0;
+        internal static nint NativeMethodInfoPtr_ObserveInternal_Private_AsyncTaskObservationToken_Action_1_T_Action_1_Exception_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_RemoveObserver_Private_Void_AsyncTaskObservationToken_0;
+        internal static nint NativeMethodInfoPtr_get_IsCompleted_Public_Virtual_Final_New_get_Boolean_0;
+        internal static nint NativeMethodInfoPtr_Notify_Private_Void_0;
+        internal static nint NativeMethodInfoPtr_NotifyObserverInternal_Private_Void_AsyncTaskObserver_T_0;
+        internal static nint NativeMethodInfoPtr_DisposeResult_Public_Void_0;
+        internal static nint NativeMethodInfoPtr_WaitAllInternal_Internal_Static_AsyncTask_1_Il2CppReferenceArray_1_AsyncTask_1_T_IEnumerable_1_AsyncTask_1_T_IAsyncTaskDispatcher_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_CancelTasks_Private_Static_Void_IAsyncTaskDispatcher_Il2CppReferenceArray_1_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_get_Result_Public_get_T_0;
+        internal static nint NativeMethodInfoPtr_get_Error_Public_get_Exception_0;
+        internal static nint NativeMethodInfoPtr_set_Error_Private_set_Void_Exception_0;
+        internal static nint NativeMethodInfoPtr_get_IsCancelled_Public_Virtual_Final_New_get_Boolean_0;
+        internal static nint NativeFieldInfoPtr__CancellationToken_k__BackingField;
+        internal static nint NativeFieldInfoPtr__IsCompleted_k__BackingField;
+        internal static nint NativeFieldInfoPtr__Result_k__BackingField;
+        internal static nint NativeFieldInfoPtr__Error_k__BackingField;
+        internal static nint NativeFieldInfoPtr__IsCancelled_k__BackingField;
+        internal static nint NativeFieldInfoPtr__observers;
+        internal static nint NativeFieldInfoPtr__chain;
+        internal static nint NativeFieldInfoPtr__jobInProgress;
+        internal static nint NativeMethodInfoPtr__Start_b__72_1_Private_Void_Exception_0;
+        internal static nint NativeFieldInfoPtr__lock;
+        internal static nint NativeMethodInfoPtr_ThenReturnOnWorkerThread_Public_AsyncTask_1_U_Func_2_T_U_0;
+        internal static nint NativeMethodInfoPtr_ThenExecute_Public_AsyncTask_1_U_Func_2_T_AsyncTask_1_U_0;
+        internal static nint NativeMethodInfoPtr_ThenExecuteOnMain_Public_AsyncTask_1_U_Func_2_T_AsyncTask_1_U_0;
+        internal static nint NativeMethodInfoPtr_ThenExecuteOnWorkerThread_Public_AsyncTask_1_U_Func_2_T_AsyncTask_1_U_0;
+        internal static nint NativeMethodInfoPtr_ThenExecute_Internal_AsyncTask_1_U_Func_2_T_AsyncTask_1_U_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_ThenReturn_Internal_AsyncTask_1_U_Func_2_T_U_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_TransformInternal_Private_AsyncTask_1_U_Func_2_AsyncTask_1_T_AsyncTask_1_U_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_ThenReturn_Public_AsyncTask_1_U_Func_2_T_U_0;
+        internal static nint NativeMethodInfoPtr_ThenReturnOnMain_Public_AsyncTask_1_U_Func_2_T_U_0;
+        internal static nint NativeMethodInfoPtr_set_IsCancelled_Private_set_Void_Boolean_0;
+        internal static nint NativeMethodInfoPtr_OnJobFinished_Private_Void_T_Exception_0;
+        internal static nint NativeMethodInfoPtr_SetResult_Public_Boolean_T_0;
+        internal static nint NativeMethodInfoPtr_DisposeResultInternal_Private_Void_T_0;
+        internal static nint NativeMethodInfoPtr__Start_b__72_0_Private_Void_T_0;
+        internal static nint NativeMethodInfoPtr_RecoverExecute_Internal_AsyncTask_1_T_Func_2_Exception_AsyncTask_1_T_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_RecoverReturn_Internal_AsyncTask_1_T_Func_2_Exception_T_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_Chain_Private_Void_Action_2_T_Exception_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_Pending_Public_Static_AsyncTask_1_T_AsyncChainCancellationToken_0;
+        internal static nint NativeMethodInfoPtr_Completed_Public_Static_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_Completed_Public_Static_AsyncTask_1_T_T_0;
+        internal static nint NativeMethodInfoPtr_Failed_Public_Static_AsyncTask_1_T_Exception_0;
+        internal static nint NativeMethodInfoPtr_Create_Public_Static_AsyncTask_1_T_Func_1_T_0;
+        internal static nint NativeMethodInfoPtr_CreateOnMainThread_Public_Static_AsyncTask_1_T_Func_1_T_0;
+        internal static nint NativeMethodInfoPtr_CreateOnWorkerThread_Public_Static_AsyncTask_1_T_Func_1_T_0;
+        internal static nint NativeMethodInfoPtr_Create_Public_Static_AsyncTask_1_T_Func_1_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_CreateOnMainThread_Public_Static_AsyncTask_1_T_Func_1_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_CreateOnWorkerThread_Public_Static_AsyncTask_1_T_Func_1_AsyncTask_1_T_0;
+        internal static nint NativeMethodInfoPtr_CreateFromSystemTaskOnMain_Public_Static_AsyncTask_1_T_Func_1_Task_1_T_0;
+        internal static nint NativeMethodInfoPtr_CreateInternal_Internal_Static_AsyncTask_1_T_Func_1_T_IAsyncTaskDispatcher_0;
+        internal static nint NativeMethodInfoPtr_CreateInternal_Internal_Static_AsyncTask_1_T_Func_1_AsyncTask_1_T_IAsyncTaskDispatcher_AsyncChainCancellationToken_0;
+        internal static nint NativeMethodInfoPtr_CreateFromSystemTask_Private_Static_AsyncTask_1_T_Func_1_Task_1_T_SystemTaskRunner_T_0;
+        internal static nint NativeMethodInfoPtr_CreateFromCoroutine_Public_Static_AsyncTask_1_T_Func_3_Action_1_T_Action_1_Exception_IEnumerator_0;
+        internal static nint NativeMethodInfoPtr_CreateFrameDelay_Public_Static_AsyncTask_1_VoidResult_Int32_0;
+        internal static nint NativeMethodInfoPtr_CreateDelay_Public_Static_AsyncTask_1_VoidResult_Int32_0;
+        internal static nint NativeMethodInfoPtr_get_CancellationToken_Public_Virtual_Final_New_get_AsyncChainCancellationToken_0;
+        internal static nint NativeMethodInfoPtr_set_CancellationToken_Private_set_Void_AsyncChainCancellationToken_0;
+        internal static nint NativeMethodInfoPtr_set_IsCompleted_Private_set_Void_Boolean_0;
+        internal static nint NativeMethodInfoPtr_set_Result_Private_set_Void_T_0;
         /// <summary>
         /// Each wrapper packs its arguments into a native argument array in the order of the native
         /// signature, invokes the native method on this task, and wraps the returned pointer. Here

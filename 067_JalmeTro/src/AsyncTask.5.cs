@@ -11,6 +11,9 @@ public partial class AsyncTask<T> : Il2CppSystem.Object
 {
     public sealed partial class __c__DisplayClass86_0 : Il2CppSystem.Object
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeMethodInfoPtr__CancelTasks_b__0_Internal_Void_0;
+        internal static nint NativeFieldInfoPtr_tasks;
         /// <summary>
         /// Managed wrapper over a native closure class that holds the task array a cancel callback
         /// works on; every member goes through native pointers rather than managed fields.

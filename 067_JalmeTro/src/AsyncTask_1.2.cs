@@ -10,6 +10,8 @@ public partial class AsyncTask<T> : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass33_0 : Il2CppSystem.Object
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeFieldInfoPtr_result;
 		public unsafe Il2CppSystem.Func<T> result
 		{
 			get

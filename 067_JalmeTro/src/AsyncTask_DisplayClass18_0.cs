@@ -19,6 +19,9 @@ public unsafe partial class AsyncTask<T> {
 	public sealed unsafe partial class
 	__c__DisplayClass18_0 : Il2CppSystem.Object
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeMethodInfoPtr__RecoverExecute_b__0_Internal_AsyncTask_1_T_AsyncTask_1_T_0;
+		internal static nint NativeFieldInfoPtr_recover;
 		// Highrise.AsyncTask<T> Highrise.AsyncTask`1/<>c__DisplayClass18_0::<RecoverExecute>b__0(Highrise.AsyncTask<T> task)
 		///<summary>AsyncTask<T>  AsyncTask_1<`T>::_RecoverExecute_b__0(AsyncTask_1<`T> task)</summary>
 		[CallerCount(0)]

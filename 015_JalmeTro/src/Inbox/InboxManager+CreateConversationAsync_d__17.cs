@@ -17,6 +17,17 @@ namespace JalmeTro.Inbox
     {
         public sealed partial class _CreateConversationAsync_d__17 : Il2CppSystem.ValueType
         {
+            // Native handles that this class's static constructor looks up and its members use.
+            internal static nint NativeFieldInfoPtr_message;
+            internal static nint NativeFieldInfoPtr_ctx;
+            internal static nint NativeFieldInfoPtr___4__this;
+            internal static nint NativeFieldInfoPtr__response_5__2;
+            internal static nint NativeFieldInfoPtr___u__1;
+            internal static nint NativeFieldInfoPtr___u__2;
+            internal static nint NativeFieldInfoPtr___1__state;
+            internal static nint NativeFieldInfoPtr___t__builder;
+            internal static nint NativeFieldInfoPtr_userIds;
+            internal static nint NativeFieldInfoPtr_messageType;
             /// <summary>
             /// Reads and writes the native state machine's resume point directly, with no range
             /// check; changing it while the step is suspended changes where the next native

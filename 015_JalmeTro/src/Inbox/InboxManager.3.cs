@@ -15,6 +15,8 @@ namespace JalmeTro.Inbox
 	{
 		public sealed partial class __c__DisplayClass14_0 : Il2CppSystem.Object
 		{
+			// Native handles that this class's static constructor looks up and its members use.
+			internal static nint NativeFieldInfoPtr_fbb;
 			/// <summary>
 			/// Reads the native reference slot directly at the field's runtime offset; a zero slot
 			/// yields null, so no empty wrapper is ever made around a missing builder.

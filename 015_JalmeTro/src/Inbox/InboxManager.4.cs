@@ -112,6 +112,12 @@ namespace JalmeTro.Inbox
 
         public sealed partial class __c__DisplayClass39_0 : Il2CppSystem.Object
         {
+            // Native handles that this class's static constructor looks up and its members use.
+            internal static nint NativeFieldInfoPtr_fbb;
+            internal static nint NativeFieldInfoPtr_result;
+            internal static nint NativeMethodInfoPtr__ExchangeGiftsAsync_b__0_Internal_Offset_1_GiftToExchange_KeyValuePair_2_String_Il2CppReferenceArray_1_GameItem_0;
+            internal static nint NativeFieldInfoPtr___9__3;
+            internal static nint NativeMethodInfoPtr__ExchangeGiftsAsync_b__3_Internal_Offset_1_GameItem_GameItem_0;
             public __c__DisplayClass39_0(IntPtr pointer)
                 : base(pointer)
             {

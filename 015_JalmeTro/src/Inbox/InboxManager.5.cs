@@ -10,6 +10,8 @@ public partial class InboxManager : global::JalmeTro.Module<global::JalmeTro.Inb
 {
     public sealed partial class _FetchTradeAsync_d__25 : global::Il2CppSystem.ValueType
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeFieldInfoPtr___u__1;
         public unsafe global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2Cppfbs.networking.socket.inbox.GetTradeResponse> __u__1
         {
             get

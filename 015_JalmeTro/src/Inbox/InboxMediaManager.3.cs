@@ -9,6 +9,8 @@ public partial class InboxMediaManager : Module<InboxMediaManager>
 {
     public sealed partial class _UploadMediaFileAsync_d__15 : Il2CppSystem.ValueType
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeFieldInfoPtr___u__1;
         public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter __u__1
         {
             get

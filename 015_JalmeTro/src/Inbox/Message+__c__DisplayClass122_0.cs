@@ -13,6 +13,9 @@ namespace JalmeTro.Inbox
     {
         public sealed partial class __c__DisplayClass122_0 : Il2CppSystem.Object
         {
+            // Native handles that this class's static constructor looks up and its members use.
+            internal static nint NativeMethodInfoPtr__IconForKey_b__0_Internal_Boolean_TradeMessage_0;
+            internal static nint NativeFieldInfoPtr_key;
             /// <summary>
             /// Invokes the native predicate that takes one TradeMessage and reports whether it
             /// matches the captured key; the result comes back boxed.

@@ -12,6 +12,18 @@ public partial class Message : Il2CppSystem.Object
 {
 	public partial class TradeMessage : Il2CppSystem.Object
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeFieldInfoPtr__getLocalUserMessage;
+		internal static nint NativeFieldInfoPtr__getOtherUserMessage;
+		internal static nint NativeFieldInfoPtr__Key_k__BackingField;
+		internal static nint NativeFieldInfoPtr_Created;
+		internal static nint NativeFieldInfoPtr_Updated;
+		internal static nint NativeFieldInfoPtr_Unlocked;
+		internal static nint NativeFieldInfoPtr_Locked;
+		internal static nint NativeFieldInfoPtr_Accepted;
+		internal static nint NativeFieldInfoPtr_Cancelled;
+		internal static nint NativeFieldInfoPtr_Collected;
+		internal static nint NativeFieldInfoPtr_AllMessages;
 		[Serializable]
 		[ObfuscatedName("Highrise.Inbox.Message+TradeMessage+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object

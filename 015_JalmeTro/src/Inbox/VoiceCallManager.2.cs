@@ -8,6 +8,13 @@ public partial class VoiceCallManager : Module<VoiceCallManager>
 {
 	public sealed partial class _UpdateVoiceCall_d__38 : Il2CppSystem.ValueType
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeFieldInfoPtr___u__1;
+		internal static nint NativeFieldInfoPtr___1__state;
+		internal static nint NativeFieldInfoPtr___t__builder;
+		internal static nint NativeFieldInfoPtr___4__this;
+		internal static nint NativeFieldInfoPtr_retainActiveChannel;
+		internal static nint NativeFieldInfoPtr_call;
 		/// <summary>
 		/// State slot of the async state machine behind UpdateVoiceCall; the runtime reads it to
 		/// decide where to resume, so writing it redirects or ends the pending call.

@@ -13,6 +13,18 @@ namespace JalmeTro.Shop
         [ObfuscatedName("Highrise.Shop.GachaButton+<GachaGoldButtons>d__25")]
         public sealed partial class _GachaGoldButtons_d__25 : Object
         {
+            // Native handles that this class's static constructor looks up and its members use.
+            internal static nint NativeFieldInfoPtr___2__current;
+            internal static nint NativeFieldInfoPtr___l__initialThreadId;
+            internal static nint NativeFieldInfoPtr_inventoryStateReader;
+            internal static nint NativeFieldInfoPtr___3__inventoryStateReader;
+            internal static nint NativeFieldInfoPtr_costs;
+            internal static nint NativeFieldInfoPtr___3__costs;
+            internal static nint NativeFieldInfoPtr_pityRewards;
+            internal static nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            internal static nint NativeFieldInfoPtr___3__pityRewards;
+            internal static nint NativeFieldInfoPtr___7__wrap1;
+            internal static nint NativeFieldInfoPtr___1__state;
             /// <summary>
             /// Asks the native enumerable for a fresh enumerator. The native method decides whether
             /// to hand back this same object or a new one, so callers must not assume the returned

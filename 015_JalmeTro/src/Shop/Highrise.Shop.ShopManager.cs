@@ -8,6 +8,13 @@ public partial class ShopManager : Module<ShopManager>
 {
 	public sealed partial class _GetLuckyWheel_d__50 : Il2CppSystem.ValueType
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+		internal static nint NativeFieldInfoPtr___1__state;
+		internal static nint NativeFieldInfoPtr___t__builder;
+		internal static nint NativeFieldInfoPtr_context;
+		internal static nint NativeFieldInfoPtr___u__1;
 		/// <summary>
 		/// Index of the native async state machine's current step. The field's byte offset is
 		/// looked up at run time on every access, so no layout is assumed at compile time.

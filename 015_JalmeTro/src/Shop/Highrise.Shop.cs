@@ -15,6 +15,17 @@ namespace JalmeTro.Shop {
 		/// A type that represents the Il2Cpp type Highrise.Shop.IapManager/<>c
 		/// </summary>
 		public sealed partial class __c : Il2CppSystem.Object {
+			// Native handles that this class's static constructor looks up and its members use.
+			internal static nint NativeFieldInfoPtr___9__54_0;
+			internal static nint NativeFieldInfoPtr___9__54_3;
+			internal static nint NativeFieldInfoPtr___9__54_4;
+			internal static nint NativeMethodInfoPtr__SynchroniseRemoteIapDefinitionsAsync_b__54_4_Internal_ProductDefinition_IAPDefinition_0;
+			internal static nint NativeFieldInfoPtr___9;
+			internal static nint NativeFieldInfoPtr___9__31_0;
+			internal static nint NativeFieldInfoPtr___9__31_1;
+			internal static nint NativeFieldInfoPtr___9__41_0;
+			internal static nint NativeFieldInfoPtr___9__46_0;
+			internal static nint NativeFieldInfoPtr___9__46_2;
 
 			/// <summary>
 			/// Singleton instance of the lambda holder, kept in a native static field; a zero

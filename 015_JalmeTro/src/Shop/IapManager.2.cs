@@ -7,6 +7,50 @@ namespace JalmeTro.Shop
 {
     public partial class IapManager : Module<IapManager>
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeFieldInfoPtr__sessionIsActive;
+        internal static nint NativeFieldInfoPtr__purchaseUpdateContext;
+        internal static nint NativeFieldInfoPtr_SteamStoreIdSuffixes;
+        internal static nint NativeFieldInfoPtr__lastPurchaseUpdate;
+        internal static nint NativeFieldInfoPtr__pendingPurchases;
+        internal static nint NativeFieldInfoPtr__currentSaleId;
+        internal static nint NativeFieldInfoPtr__pendingSubscriptionChange;
+        internal static nint NativeFieldInfoPtr_SubscriptionUpgradeStrategy;
+        internal static nint NativeMethodInfoPtr_GetSubscriptionInfo_Private_SubscriptionInfo_String_0;
+        internal static nint NativeMethodInfoPtr_FindActiveSubscriptionInfo_Public_SubscriptionInfo_0;
+        internal static nint NativeMethodInfoPtr_PurchaseProduct_Public_Void_String_String_String_0;
+        internal static nint NativeMethodInfoPtr_InitiatePurchase_Private_Void_Product_String_String_0;
+        internal static nint NativeMethodInfoPtr_HandleError_Private_Void_String_String_0;
+        internal static nint NativeMethodInfoPtr_SendIapLog_Private_Static_Void_String_0;
+        internal static nint NativeFieldInfoPtr__IsPurchaseInProgress_k__BackingField;
+        internal static nint NativeMethodInfoPtr_SynchroniseRemoteIapDefinitions_Private_Void_0;
+        internal static nint NativeMethodInfoPtr_SynchroniseRemoteIapDefinitionsAsync_Private_Task_0;
+        internal static nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static nint NativeMethodInfoPtr__FindActiveSubscriptionInfo_b__46_1_Private_SubscriptionInfo_Product_0;
+        internal static nint NativeMethodInfoPtr__SynchroniseRemoteIapDefinitions_b__53_0_Private_Task_0;
+        internal static nint NativeFieldInfoPtr__refreshIntervalInMinutes;
+        internal static nint NativeFieldInfoPtr__storeController;
+        internal static nint NativeFieldInfoPtr__appleConfiguration;
+        internal static nint NativeFieldInfoPtr__appleExtensions;
+        internal static nint NativeFieldInfoPtr__googleExtensions;
+        internal static nint NativeMethodInfoPtr_AcknowledgePurchase_Private_Void_ReceiptValidationResult_PurchaseEventArgs_0;
+        internal static nint NativeMethodInfoPtr_HandleAcknowledgedSalePurchase_Private_Static_Void_IAPSaleV2_ReceiptValidationResult_PurchaseEventArgs_PurchaseIapResult_0;
+        internal static nint NativeMethodInfoPtr_HandleAcknowledgedIapProductPurchase_Private_Static_Void_IapItem_ReceiptValidationResult_PurchaseEventArgs_PurchaseIapResult_0;
+        internal static nint NativeMethodInfoPtr_GetSale_Private_IAPSaleV2_PurchaseEventArgs_String_0;
+        internal static nint NativeMethodInfoPtr_GetIapItem_Private_Task_1_Nullable_1_IapItem_AsyncContext_PurchaseEventArgs_0;
+        internal static nint NativeMethodInfoPtr_GetAdditionalIapItems_Private_IEnumerable_1_IapItem_CashShop_0;
+        internal static nint NativeMethodInfoPtr_ValidateReceipt_Private_Static_ReceiptValidationResult_PurchaseEventArgs_0;
+        internal static nint NativeMethodInfoPtr_ParseSignature_Private_Static_String_String_0;
+        internal static nint NativeMethodInfoPtr_GetAllProducts_Public_Il2CppReferenceArray_1_Product_0;
+        internal static nint NativeMethodInfoPtr_GetProduct_Public_Product_String_0;
+        internal static nint NativeMethodInfoPtr_PurchaseGoldPack_Public_Void_GoldPackItem_0;
+        internal static nint NativeMethodInfoPtr_BuyProduct_Public_Void_Product_String_0;
+        internal static nint NativeMethodInfoPtr_UpgradeSubscription_Public_Void_Product_Product_Nullable_1_IapItem_0;
+        internal static nint NativeMethodInfoPtr_OnInitialized_Public_Virtual_Final_New_Void_IStoreController_IExtensionProvider_0;
+        internal static nint NativeMethodInfoPtr_ProcessPurchase_Public_Virtual_Final_New_PurchaseProcessingResult_PurchaseEventArgs_0;
+        internal static nint NativeMethodInfoPtr_TryAcknowledgeNextPendingPurchase_Private_Void_0;
+        internal static nint NativeMethodInfoPtr_AttemptToAcknowledgePurchase_Private_Void_ReceiptValidationResult_PurchaseEventArgs_0;
+        internal static nint NativeMethodInfoPtr_IsPurchasePending_Private_Boolean_PurchaseEventArgs_0;
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, string> SteamStoreIdSuffixes {
             get {
                 nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SteamStoreIdSuffixes));

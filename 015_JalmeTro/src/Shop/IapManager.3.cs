@@ -5,6 +5,10 @@ public partial class IapManager : JalmeTro.Module<JalmeTro.Shop.IapManager>
     [Il2CppInterop.Common.Attributes.ObfuscatedName("Highrise.Shop.IapManager+<SynchroniseRemoteIapDefinitionsAsync>d__54")]
     public sealed partial class _SynchroniseRemoteIapDefinitionsAsync_d__54 : Il2CppSystem.ValueType
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeFieldInfoPtr__newProductIds_5__3;
+        internal static nint NativeFieldInfoPtr___u__1;
+        internal static nint NativeFieldInfoPtr___u__2;
         /// <summary>
         /// String field of the async state machine; reads and writes use the same
         /// offset-and-write-barrier pattern as other string fields.

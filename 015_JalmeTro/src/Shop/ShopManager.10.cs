@@ -11,6 +11,13 @@ namespace JalmeTro.Shop
     {
         public sealed partial class _GetGiftPage_d__84 : Il2CppSystem.ValueType
         {
+            // Native handles that this class's static constructor looks up and its members use.
+            internal static nint NativeFieldInfoPtr___1__state;
+            internal static nint NativeFieldInfoPtr___t__builder;
+            internal static nint NativeFieldInfoPtr_page;
+            internal static nint NativeFieldInfoPtr___u__1;
+            internal static nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 546818, XrefRangeEnd = 546855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void MoveNext()

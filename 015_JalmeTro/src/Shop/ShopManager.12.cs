@@ -13,6 +13,15 @@ namespace JalmeTro.Shop
 	{
 		public sealed partial class _SearchItemsAsync_d__76 : ValueType
 		{
+			// Native handles that this class's static constructor looks up and its members use.
+			internal static nint NativeFieldInfoPtr___8__1;
+			internal static nint NativeFieldInfoPtr___u__1;
+			internal static nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+			internal static nint NativeFieldInfoPtr___1__state;
+			internal static nint NativeFieldInfoPtr___t__builder;
+			internal static nint NativeFieldInfoPtr_query;
+			internal static nint NativeFieldInfoPtr_page;
 			static _SearchItemsAsync_d__76()
 			{
 				// The nested type is looked up by its native name under ShopManager's class

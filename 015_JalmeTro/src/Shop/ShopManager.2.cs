@@ -15,6 +15,84 @@ namespace JalmeTro.Shop
 {
     public unsafe partial class ShopManager : JalmeTro.Module<ShopManager>
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeMethodInfoPtr_BuyItem_Public_Task_AsyncContext_GameItem_0;
+        internal static nint NativeMethodInfoPtr_SellGoldBars_Public_Task_AsyncContext_Il2CppReferenceArray_1_GameItem_0;
+        internal static nint NativeMethodInfoPtr_GetDailyVideoRewardList_Public_Task_1_DailyVideoRewardList_AsyncContext_0;
+        internal static nint NativeMethodInfoPtr_ClaimDailyVideoReward_Public_Task_1_Boolean_AsyncContext_DailyVideoReward_0;
+        internal static nint NativeMethodInfoPtr_GetLuckyWheel_Public_Task_1_LuckyWheel_AsyncContext_0;
+        internal static nint NativeMethodInfoPtr_OnItemCollectionStockUpdate_Private_Void_ServerMessage_1_ItemCollectionStockUpdateEvent_0;
+        internal static nint NativeMethodInfoPtr_RedeemPromoCode_Public_Task_1_RedeemCouponCodeResponse_AsyncContext_String_0;
+        internal static nint NativeMethodInfoPtr_GetIapSale_Public_Task_1_IAPSaleV2_AsyncContext_String_0;
+        internal static nint NativeMethodInfoPtr_SellItems_Public_Task_1_String_AsyncContext_IEnumerable_1_GameItem_0;
+        internal static nint NativeMethodInfoPtr_UpdateSales_Private_Void_IEnumerable_1_IAPSaleV2_0;
+        internal static nint NativeMethodInfoPtr_AddToWishlist_Public_Task_1_WishlistItem_GameItem_0;
+        internal static nint NativeMethodInfoPtr_ShowSavedItems_Private_Void_0;
+        internal static nint NativeMethodInfoPtr_MakePurchase_Public_Task_PaymentMethod_String_Nullable_1_DropAnalyticsData_String_0;
+        internal static nint NativeMethodInfoPtr_GetRemoteRoot_Private_String_0;
+        internal static nint NativeMethodInfoPtr_BuyRegularSale_Private_Task_String_PaymentMethod_Nullable_1_DropAnalyticsData_0;
+        internal static nint NativeMethodInfoPtr_HandleBuyIapResponse_Private_Void_BuyIAPResponse_0;
+        internal static nint NativeMethodInfoPtr_LogSaleImpression_Public_Task_SaleAnalyticsData_0;
+        internal static nint NativeMethodInfoPtr_get_ShouldLogSaleImpression_Private_get_Boolean_0;
+        internal static nint NativeMethodInfoPtr_GetGachaProbabilitiesAsync_Public_Task_1_GachaProbabilitiesResponse_AsyncContext_Gacha_0;
+        internal static nint NativeMethodInfoPtr_GetSwappableRarities_Public_Task_1_Il2CppStructArray_1_ItemRarity_AsyncContext_Gacha_0;
+        internal static nint NativeMethodInfoPtr_RemoveFromWishlist_Public_Task_GameItem_0;
+        internal static nint NativeMethodInfoPtr_GetGachaSwapRewardsAsync_Public_Task_1_GachaSwapRewards_AsyncContext_String_0;
+        internal static nint NativeMethodInfoPtr_SwapGachaRewardsAsync_Public_Task_1_Il2CppReferenceArray_1_GameItem_AsyncContext_String_String_Il2CppReferenceArray_1_GameItem_0;
+        internal static nint NativeMethodInfoPtr_GetTokenShopAsync_Public_Task_1_TokenShop_0;
+        internal static nint NativeMethodInfoPtr_GetIAPSalesAsync_Private_Task_1_IAPSalesResponse_0;
+        internal static nint NativeMethodInfoPtr_GetShopFeaturesAsync_Public_Task_1_ShopFeatures_0;
+        internal static nint NativeMethodInfoPtr_GetSubscriptionProductsAsync_Public_Virtual_Final_New_Task_1_Il2CppReferenceArray_1_IapItem_AsyncContext_0;
+        internal static nint NativeMethodInfoPtr_CheckIfItemIsOnWishlist_Public_Task_1_Boolean_AsyncContext_GameItem_0;
+        internal static nint NativeMethodInfoPtr_IsItemOnWishlist_Private_Boolean_GameItem_0;
+        internal static nint NativeMethodInfoPtr_LoadWishlist_Private_Task_1_List_1_WishlistItemSimple_AsyncContext_0;
+        internal static nint NativeMethodInfoPtr_GetItemDetailsAsync_Public_Virtual_Final_New_Task_1_ItemDetails_AsyncContext_GameItem_0;
+        internal static nint NativeMethodInfoPtr_GetCurrenciesShopLinks_Public_Task_1_Il2CppReferenceArray_1_ShopPageLink_Il2CppReferenceArray_1_CurrencyCost_0;
+        internal static nint NativeMethodInfoPtr_ClaimPaymentCardAsync_Public_Task_1_ClaimPaymentCardResult_String_0;
+        internal static nint NativeMethodInfoPtr_OpenBlindboxGachaRewardsAsync_Public_Static_Task_1_BlindboxOpenRewardResult_AsyncContext_String_IEnumerable_1_GameItem_0;
+        internal static nint NativeMethodInfoPtr_OnSalePurchased_Private_Void_SalePurchased_0;
+        internal static nint NativeMethodInfoPtr_OnInAppPurchaseFlowEnded_Private_Void_InAppPurchaseFlowEnded_0;
+        internal static nint NativeMethodInfoPtr_WishGachaRewardAsync_Public_Task_1_Gacha_String_String_0;
+        internal static nint NativeMethodInfoPtr_ScheduleFreeBlindBoxLocalNotification_Private_Void_ShopPage_0;
+        internal static nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static nint NativeMethodInfoPtr__OnSessionBegin_b__36_0_Private_Task_AsyncContext_0;
+        internal static nint NativeMethodInfoPtr_Method_Internal_Static_Offset_1_ClothesFilter_byref___c__DisplayClass64_0_0;
+        internal static nint NativeMethodInfoPtr_Method_Internal_Static_Offset_1_FurnitureFilter_byref___c__DisplayClass64_0_0;
+        internal static nint NativeMethodInfoPtr_Method_Internal_Static_Offset_1_PetsFilter_byref___c__DisplayClass64_0_0;
+        internal static nint NativeMethodInfoPtr_GetClosetShopCategoriesAsync_Public_Task_1_Il2CppReferenceArray_1_ClosetCategory_AsyncContext_0;
+        internal static nint NativeMethodInfoPtr_Method_Internal_Static_Offset_1_EmotesFilter_byref___c__DisplayClass64_0_0;
+        internal static nint NativeMethodInfoPtr_Method_Internal_Static_String_CurrencyCost_0;
+        internal static nint NativeFieldInfoPtr__saleImpressionSampleRate;
+        internal static nint NativeFieldInfoPtr__Sales_k__BackingField;
+        internal static nint NativeMethodInfoPtr_PurchaseCartAsync_Public_Task_1_BuyClosetCartResponse_IEnumerable_1_ClosetItem_0;
+        internal static nint NativeMethodInfoPtr_GetCartPricesAsync_Public_Task_1_Il2CppReferenceArray_1_ClosetItem_IEnumerable_1_GameItem_0;
+        internal static nint NativeFieldInfoPtr__saleImpressionsLogged;
+        internal static nint NativeFieldInfoPtr__random;
+        internal static nint NativeFieldInfoPtr__tokenShop;
+        internal static nint NativeFieldInfoPtr__salesContext;
+        internal static nint NativeFieldInfoPtr__shopFeatures;
+        internal static nint NativeFieldInfoPtr__GiftingUserId_k__BackingField;
+        internal static nint NativeFieldInfoPtr__purchaseInProgress;
+        internal static nint NativeFieldInfoPtr__wishlist;
+        internal static nint NativeFieldInfoPtr__wasWishlistLoaded;
+        internal static nint NativeMethodInfoPtr_set_GiftingUserId_Public_Virtual_Final_New_set_Void_String_0;
+        internal static nint NativeMethodInfoPtr_get_IsCashShopEnabled_Public_get_Boolean_0;
+        internal static nint NativeMethodInfoPtr_Highrise_IModule_LoadAsync_Private_Virtual_Final_New_Task_AsyncContext_0;
+        internal static nint NativeMethodInfoPtr_Highrise_IModule_Unload_Private_Virtual_Final_New_Void_0;
+        internal static nint NativeMethodInfoPtr_GetGachaAsync_Public_Task_1_Gacha_AsyncContext_String_0;
+        internal static nint NativeMethodInfoPtr_GetItemCollectionAsync_Public_Task_1_ItemCollection_AsyncContext_String_0;
+        internal static nint NativeMethodInfoPtr_RequestBuyItemAsync_Public_Task_1_GameItem_AsyncContext_Item_0;
+        internal static nint NativeMethodInfoPtr_ReportPurchaseButtonTap_Public_Void_PaymentMethod_0;
+        internal static nint NativeMethodInfoPtr_OnSessionEnd_Private_Void_SessionEnd_0;
+        internal static nint NativeMethodInfoPtr_GetCashShop_Public_Task_1_CashShop_AsyncContext_0;
+        internal static nint NativeMethodInfoPtr_get_Sales_Public_get_Il2CppReferenceArray_1_IAPSaleV2_0;
+        internal static nint NativeMethodInfoPtr_BuyIapItem_Public_Task_1_PurchaseIapResult_AsyncContext_String_0;
+        internal static nint NativeMethodInfoPtr_BuyIapSale_Public_Task_1_PurchaseIapResult_AsyncContext_IapIdSaleIdPair_String_0;
+        internal static nint NativeMethodInfoPtr_get_SaleImpressionSampleRate_Public_get_Int32_0;
+        internal static nint NativeMethodInfoPtr_set_Sales_Private_set_Void_Il2CppReferenceArray_1_IAPSaleV2_0;
+        internal static nint NativeMethodInfoPtr_get_PurchaseInProgress_Public_get_Nullable_1_ValueTuple_2_PaymentMethod_String_0;
+        internal static nint NativeMethodInfoPtr_set_PurchaseInProgress_Public_set_Void_Nullable_1_ValueTuple_2_PaymentMethod_String_0;
+        internal static nint NativeMethodInfoPtr_get_GiftingUserId_Public_Virtual_Final_New_get_String_0;
         [CallerCount(3)]
         [CachedScanResults(RefRangeStart = 549390, RefRangeEnd = 549393, XrefRangeStart = 549376, XrefRangeEnd = 549390, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public Il2CppSystem.Threading.Tasks.Task MakePurchase(JalmeTro.Shop.PaymentMethod method, string saleId, Il2CppSystem.Nullable<JalmeTro.Analytics.Events.ShopTracking.DropAnalyticsData> dropAnalyticsData, string description = default)

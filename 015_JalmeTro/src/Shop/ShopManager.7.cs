@@ -18,6 +18,8 @@ public partial class ShopManager : Module<ShopManager>
 {
 	public sealed partial class __c__DisplayClass59_0 : Il2CppSystem.Object
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeFieldInfoPtr_item;
 		public unsafe GameItem item
 		{
 			get

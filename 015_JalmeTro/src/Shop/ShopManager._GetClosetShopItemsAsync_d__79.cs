@@ -11,6 +11,22 @@ namespace JalmeTro.Shop
     {
         public sealed partial class _GetClosetShopItemsAsync_d__79 : Il2CppSystem.ValueType
         {
+            // Native handles that this class's static constructor looks up and its members use.
+            internal static nint NativeFieldInfoPtr_rarities;
+            internal static nint NativeFieldInfoPtr_colors;
+            internal static nint NativeFieldInfoPtr_categoryId;
+            internal static nint NativeFieldInfoPtr_subcategoryId;
+            internal static nint NativeFieldInfoPtr_lastItemId;
+            internal static nint NativeFieldInfoPtr_query;
+            internal static nint NativeFieldInfoPtr_sortOption;
+            internal static nint NativeFieldInfoPtr_currencyFilter;
+            internal static nint NativeFieldInfoPtr_gender;
+            internal static nint NativeFieldInfoPtr_minPrice;
+            internal static nint NativeFieldInfoPtr_maxPrice;
+            internal static nint NativeFieldInfoPtr___u__1;
+            internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+            internal static nint NativeFieldInfoPtr___1__state;
+            internal static nint NativeFieldInfoPtr___t__builder;
             /// <summary>
             /// Forwards a builder-supplied state machine to the native SetStateMachine. Nothing in
             /// the managed wrapper changes; any effect happens only on the native side.

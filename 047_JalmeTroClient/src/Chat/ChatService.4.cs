@@ -15,6 +15,13 @@ namespace JalmeTro.Client.Chat
         {
             public sealed partial class __DisplayBotMessage_b__0_d : Il2CppSystem.ValueType
             {
+                // Native handles that this class's static constructor looks up and its members use.
+                internal static nint NativeFieldInfoPtr___1__state;
+                internal static nint NativeFieldInfoPtr___t__builder;
+                internal static nint NativeFieldInfoPtr_ctx;
+                internal static nint NativeFieldInfoPtr___4__this;
+                internal static nint NativeFieldInfoPtr___u__1;
+                internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
                 /// <summary>
                 /// Reads and writes the native state-machine slot in place at the field offset the
                 /// runtime reports, so a change is seen by the native MoveNext on its next step.

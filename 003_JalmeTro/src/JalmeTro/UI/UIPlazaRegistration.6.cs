@@ -20,6 +20,11 @@ public partial class UIPlazaRegistration :
     public sealed partial class _LoadReferralCharacter_d__58 : 
         global::Il2CppSystem.ValueType
     {
+        // Native handles that this class's static constructor looks up and its members use.
+        internal static nint NativeFieldInfoPtr_referralCode;
+        internal static nint NativeFieldInfoPtr___4__this;
+        internal static nint NativeFieldInfoPtr___u__1;
+        internal static nint NativeFieldInfoPtr___u__2;
         /// <summary>
         /// Nested wrapper for the referral-code loading state machine. Each property reads or
         /// writes the native field in place, at an offset looked up from its field info on every

@@ -6,6 +6,15 @@ namespace JalmeTro.UI
 		{
 			public sealed partial class __RunAsync_b__0_d : Il2CppSystem.ValueType
 			{
+				// Native handles that this class's static constructor looks up and its members use.
+				internal static nint NativeFieldInfoPtr___t__builder;
+				internal static nint NativeFieldInfoPtr___4__this;
+				internal static nint NativeFieldInfoPtr_ctx;
+				internal static nint NativeFieldInfoPtr__modalBlocker_5__2;
+				internal static nint NativeFieldInfoPtr___u__1;
+				internal static nint NativeFieldInfoPtr___1__state;
+				internal static nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+				internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 				static __RunAsync_b__0_d()
 				{
 					// The nested class is looked up by its native metadata name, so this name must

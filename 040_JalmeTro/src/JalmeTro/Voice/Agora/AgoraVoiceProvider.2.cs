@@ -13,6 +13,33 @@ namespace JalmeTro.Voice.Agora;
 
 public partial class AgoraVoiceProvider : VoiceProvider
 {
+	// Native handles that this class's static constructor looks up and its members use.
+	internal static nint NativeFieldInfoPtr__speaker;
+	internal static nint NativeFieldInfoPtr__muted;
+	internal static nint NativeFieldInfoPtr__queue;
+	internal static nint NativeFieldInfoPtr__processQueueContext;
+	internal static nint NativeFieldInfoPtr__usersSpeakingCallback;
+	internal static nint NativeFieldInfoPtr__proximityChatCallback;
+	internal static nint NativeMethodInfoPtr_EnableProximityChat_Public_Virtual_Void_0;
+	internal static nint NativeMethodInfoPtr_DisableProximityChat_Public_Virtual_Void_0;
+	internal static nint NativeFieldInfoPtr_LandscapeResolution;
+	internal static nint NativeMethodInfoPtr_UpdateAudioFrameObserver_Private_Void_0;
+	internal static nint NativeMethodInfoPtr_ProximityLoop_Private_Task_0;
+	internal static nint NativeMethodInfoPtr_InitializeVideoBroadcasting_Private_Void_0;
+	internal static nint NativeMethodInfoPtr_StartPreview_Public_Virtual_Void_0;
+	internal static nint NativeMethodInfoPtr_StopPreview_Public_Virtual_Void_0;
+	internal static nint NativeMethodInfoPtr_StartBroadcasting_Public_Virtual_Void_0;
+	internal static nint NativeMethodInfoPtr_StopBroadcasting_Public_Virtual_Void_0;
+	internal static nint NativeMethodInfoPtr_UseNextWebcam_Public_Virtual_Void_0;
+	internal static nint NativeFieldInfoPtr_VideoFrameRate;
+	internal static nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static nint NativeMethodInfoPtr__ProcessQueue_b__36_0_Private_Task_AsyncContext_0;
+	internal static nint NativeMethodInfoPtr__UpdateClientRole_b__45_0_Private_Task_0;
+	internal static nint NativeMethodInfoPtr__UpdateSpeaking_b__47_0_Private_Nullable_1_SpeakingUser_AudioVolumeInfo_0;
+	internal static nint NativeFieldInfoPtr_ProximityRefreshIntervalMs;
+	internal static nint NativeFieldInfoPtr__appId;
+	internal static nint NativeFieldInfoPtr__volumeUpdateInterval;
+	internal static nint NativeFieldInfoPtr__engine;
 	public static unsafe Vector2 LandscapeResolution
 	{
 		get

@@ -10,6 +10,13 @@ public partial class AgoraVoiceProvider : VoiceProvider
 {
 	public sealed partial class _ProximityLoop_d__62 : Il2CppSystem.ValueType
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeFieldInfoPtr__proximityUserIds_5__2;
+		internal static nint NativeFieldInfoPtr___u__1;
+		internal static nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+		internal static nint NativeFieldInfoPtr___1__state;
+		internal static nint NativeFieldInfoPtr___t__builder;
+		internal static nint NativeFieldInfoPtr___4__this;
 		public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 		{
 			// Throws on a null wrapper before any native call is made.
