@@ -177,6 +177,13 @@ namespace Agora.Rtc
 		}
 	}
 
+	/// <summary>A remote user's id and account name, as the SDK reports them.</summary>
+	public class UserInfo
+	{
+		public uint uid;
+		public string userAccount;
+	}
+
 	public class AudioVolumeInfo
 	{
 		public uint uid;

@@ -22,7 +22,7 @@ namespace CaltaNia.Tweening
 	/// runs its update with the eased progress for its duration, repeats its loops and then completes.
 	/// A sequence runs its children one after another, a parallel group all at once.
 	/// </summary>
-	public class Tween : IEnumerator
+	public partial class Tween : IEnumerator
 	{
 		public enum State { Idle, Delayed, Running, Paused, Completed, Stopped }
 
@@ -195,7 +195,7 @@ namespace CaltaNia.Tweening
 					Restart(_loopType == LoopType.Yoyo);
 					return false;
 				}
-				Finish();
+				EndRun();
 				return true;
 			}
 			return false;
@@ -219,6 +219,7 @@ namespace CaltaNia.Tweening
 
 		bool StepSequence(float dt)
 		{
+			_elapsed += dt;
 			while (_childIndex < _children.Count)
 			{
 				if (!_children[_childIndex].Step(dt)) return false;
@@ -230,6 +231,7 @@ namespace CaltaNia.Tweening
 
 		bool StepParallel(float dt)
 		{
+			_elapsed += dt;
 			bool all = true;
 			foreach (var child in _children)
 			{
@@ -258,7 +260,7 @@ namespace CaltaNia.Tweening
 			foreach (var child in _children) child.ResetState();
 		}
 
-		void Finish()
+		void EndRun()
 		{
 			CurrentState = State.Completed;
 			Unregister(this);
@@ -347,7 +349,7 @@ namespace CaltaNia.Tweening
 				_elapsed = _duration;
 				Apply(1f);
 			}
-			Finish();
+			EndRun();
 		}
 
 		public Tween Reset()
@@ -462,12 +464,22 @@ namespace CaltaNia.Tweening
 
 		public Tween OnStart(Action action) { _onStart += action; return this; }
 		public Tween OnStart(Action<Tween> action) { _onStart += () => action(this); return this; }
-		public Tween OnUpdate(Action action) { _onUpdate += action; return this; }
-		public Tween OnUpdate(Action<Tween> action) { _onUpdateTween += action; return this; }
-		public Tween OnUpdate(Action<float> action) { _onUpdate += () => action(EasedProgress); return this; }
-		public Tween OnUpdate(Action<Tween, float> action) { _onUpdateTween += t => action(t, t.EasedProgress); return this; }
-		public Tween OnComplete(Action action) { _onComplete += action; return this; }
-		public Tween OnComplete(Action<Tween> action) { _onComplete += () => action(this); return this; }
+		/// <summary>Adds an update callback that gets the eased progress; null removes every update callback.
+		/// The other callback shapes are extensions (TweenCallbacks), so a null or a one-parameter lambda picks this one.</summary>
+		public Tween OnUpdate(Action<float> action)
+		{
+			if (action == null) { _onUpdate = null; _onUpdateTween = null; }
+			else _onUpdate += () => action(EasedProgress);
+			return this;
+		}
+		internal Tween AddUpdate(Action<Tween> action) { _onUpdateTween += action; return this; }
+		/// <summary>Adds a completion callback; null removes every completion callback.</summary>
+		public Tween OnComplete(Action action)
+		{
+			if (action == null) _onComplete = null;
+			else _onComplete += action;
+			return this;
+		}
 		public Tween SetOnComplete(Action action) => OnComplete(action);
 		public Tween WithCompletionAction(Action action) => OnComplete(action);
 		public Tween OnEnd(Action action) { _onEnd += action; return this; }
@@ -478,7 +490,7 @@ namespace CaltaNia.Tweening
 		public Tween OnStop(Action<Tween> action) { _onStop += () => action(this); return this; }
 
 		/// <summary>Adds an action that runs when this tween reaches this point: for a single tween, at its end.</summary>
-		public Tween Do(Action<Tween> action) => OnComplete(action);
+		public Tween Do(Action<Tween> action) => this.OnComplete(action);
 		public Tween Do(Action action) => OnComplete(action);
 
 		// ---- chaining ----
