@@ -11,7 +11,7 @@ using Highrise.Assets;
 using Highrise.Caching;
 using Highrise.Characters;
 using Highrise.Descriptors;
-using Highrise.Platform;
+using static Highrise.Platform;
 using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.Device;

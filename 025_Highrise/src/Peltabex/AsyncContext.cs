@@ -12,7 +12,7 @@ namespace Peltabex
     /// Runs one delegate as a cancellable unit of work; once its task finishes (or right away if it
     /// never ran) Dispose marks it completed and frees its cancellation source.
     /// </summary>
-    public class AsyncContext
+    public partial class AsyncContext
     {
         internal static readonly AsyncLocal<AsyncContext> s_current = new AsyncLocal<AsyncContext>();
         internal static readonly AsyncLocal<bool> s_queued = new AsyncLocal<bool>();
@@ -69,7 +69,7 @@ namespace Peltabex
         /// </summary>
         public string Status { get; private set; }
 
-        private AsyncContext()
+        public AsyncContext()
         {
             id = _nextId++;
             _cancellationSource = new CancellationTokenSource();
@@ -117,13 +117,20 @@ namespace Peltabex
         /// If the task is still running, disposal is deferred to a continuation on that task, so
         /// the cancellation source is never disposed while the work may still read its token.
         /// </summary>
-        void Dispose()
+        public void Dispose()
         {
             if (_disposed)
             {
                 return;
             }
             var task = _task;
+            // Work still running (or a context that never ran) is cancelled at once, so nothing
+            // keeps using the context after its owner let it go.
+            if ((task == null || !task.IsCompleted) && !_cancelled)
+            {
+                _cancelled = true;
+                _cancellationSource.Cancel();
+            }
             if (task != null && !task.IsCompleted)
             {
                 task.ContinueWith(delegate(Task t)

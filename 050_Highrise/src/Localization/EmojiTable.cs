@@ -1,6 +1,6 @@
 using Highrise;
 using Highrise.UI;
-using Highrise.UI.EmojiUtils;
+using static Highrise.UI.EmojiUtils;
 using System.Collections.Generic;
 using UnityEngine;
 namespace Highrise.Localization {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Highrise.Model;
-using Highrise.Platform.Api;
+// using Highrise.Platform.Api;
 using Highrise.Signals;
 using Highrise.Urls;
 using Highrise.Utility.Urls;

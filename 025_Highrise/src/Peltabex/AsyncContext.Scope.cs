@@ -1,0 +1,88 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Peltabex
+{
+    /// <summary>
+    /// A context used as a scope: its owner creates it, runs work in it and disposes it, which
+    /// cancels whatever is still running.
+    /// </summary>
+    public partial class AsyncContext
+    {
+        public bool IsCanceled => IsCancelled;
+
+        public bool IsDisposed => IsCompleted;
+
+        public CancellationToken Token => CancellationToken;
+
+        /// <summary>
+        /// A new context, not yet running anything.
+        /// </summary>
+        public static AsyncContext New()
+        {
+            return new AsyncContext();
+        }
+
+        /// <summary>
+        /// A new context for work on the main thread that the user is waiting on.
+        /// </summary>
+        public static AsyncContext Foreground()
+        {
+            return new AsyncContext();
+        }
+
+        /// <summary>
+        /// Runs the work as this context's task, with Current set to this context; the context
+        /// completes when the work ends. Cancelled contexts run nothing.
+        /// </summary>
+        public void Async(Func<Task> action)
+        {
+            if (_cancelled || _disposed)
+            {
+                return;
+            }
+            _task = RunInContextAsync(action);
+            _task.ContinueWith(delegate(Task t)
+            {
+                Dispose();
+            }, TaskContinuationOptions.ExecuteSynchronously);
+        }
+
+        public void Async(Action action)
+        {
+            Async(delegate
+            {
+                action();
+                return Task.CompletedTask;
+            });
+        }
+
+        private async Task RunInContextAsync(Func<Task> action)
+        {
+            s_current.Value = this;
+            await action();
+        }
+
+        /// <summary>
+        /// Awaiting the result continues on the main thread.
+        /// </summary>
+        public SwitchToMainThreadAwaiter OnMainThread()
+        {
+            return SwitchToMainThread();
+        }
+
+        /// <summary>
+        /// Names the step the work has reached, as Report does.
+        /// </summary>
+        public void Push(string step)
+        {
+            Report(step);
+        }
+
+        public void ThrowIfCanceled()
+        {
+            ThrowIfCancelled();
+        }
+    }
+}
