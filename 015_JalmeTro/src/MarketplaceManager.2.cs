@@ -269,6 +269,10 @@ namespace JalmeTro
 [ObfuscatedName("Highrise.MarketplaceManager+<>c")]
 public sealed partial class __c : Il2CppSystem.Object
 {
+    public __c(nint pointer) : base(pointer)
+    {
+    }
+
     private static readonly nint NativeFieldInfoPtr___9;
     private static readonly nint NativeFieldInfoPtr___9__7_1;
     private static readonly nint NativeFieldInfoPtr___9__8_0;

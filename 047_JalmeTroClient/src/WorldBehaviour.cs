@@ -97,7 +97,7 @@ public class WorldBehaviour : MonoBehaviour
     /// <summary>
     /// Read-only here; null when the native getter returns a zero pointer.
     /// </summary>
-    public GameClient Client
+    public unsafe GameClient Client
     {
         [CallerCount(69)]
         [CachedScanResults(RefRangeStart = 330431, RefRangeEnd = 330500, XrefRangeStart = 330427, XrefRangeEnd = 330431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -115,7 +115,7 @@ public class WorldBehaviour : MonoBehaviour
     /// <summary>
     /// Read-only here; null when the native getter returns a zero pointer.
     /// </summary>
-    public LuaVM VM
+    public unsafe LuaVM VM
     {
         [CallerCount(35)]
         [CachedScanResults(RefRangeStart = 330504, RefRangeEnd = 330539, XrefRangeStart = 330500, XrefRangeEnd = 330504, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

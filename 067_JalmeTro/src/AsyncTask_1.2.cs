@@ -351,6 +351,10 @@ public partial class AsyncTask<T> : Il2CppSystem.Object
 	[ObfuscatedName("Highrise.AsyncTask`1+<>c__DisplayClass36_0")]
 	public sealed partial class __c__DisplayClass36_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass36_0(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_context;
 
 		private static readonly IntPtr NativeFieldInfoPtr_runner;

@@ -22,6 +22,10 @@ public unsafe partial class AsyncTask<T> {
 	
 	 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass20_0(nint pointer) : base(pointer)
+		{
+		}
+
 		// System.Func`2<Highrise.AsyncTask`1<T>,Highrise.AsyncTask`1<U>> Highrise.AsyncTask`1/<>c__DisplayClass20_0::taskTransform
 		private static readonly nint NativeFieldInfoPtr_taskTransform;
 

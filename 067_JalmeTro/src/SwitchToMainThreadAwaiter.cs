@@ -71,6 +71,21 @@ public partial struct SwitchToMainThreadAwaiter : INotifyCompletion
       OnCompleted((Il2CppSystem.Action)continuation);
   }
 
+  /// <summary>
+  /// The native OnCompleted: hands the continuation to the native awaiter, called on this
+  /// struct's own data.
+  /// </summary>
+  public unsafe void OnCompleted(Il2CppSystem.Action continuation)
+  {
+      nint* args = stackalloc nint[1];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(continuation);
+      fixed (SwitchToMainThreadAwaiter* self = &this)
+      {
+          IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_Action_0, (nint)self, (void**)args, out nint exc);
+          Il2CppException.RaiseExceptionIfNecessary(exc);
+      }
+  }
+
   [Serializable]
   [ObfuscatedName("Highrise.SwitchToMainThreadAwaiter+<>c")]
   public sealed class __c : Il2CppSystem.Object

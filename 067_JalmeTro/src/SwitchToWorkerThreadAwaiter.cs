@@ -40,4 +40,19 @@ public partial struct SwitchToWorkerThreadAwaiter : INotifyCompletion
   {
       OnCompleted((Il2CppSystem.Action)continuation);
   }
+
+  /// <summary>
+  /// The native OnCompleted: hands the continuation to the native awaiter, called on this
+  /// struct's own data.
+  /// </summary>
+  public unsafe void OnCompleted(Il2CppSystem.Action continuation)
+  {
+      nint* args = stackalloc nint[1];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr(continuation);
+      fixed (SwitchToWorkerThreadAwaiter* self = &this)
+      {
+          IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_Action_0, (nint)self, (void**)args, out nint exc);
+          Il2CppException.RaiseExceptionIfNecessary(exc);
+      }
+  }
 }

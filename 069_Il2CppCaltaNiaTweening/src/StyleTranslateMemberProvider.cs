@@ -35,7 +35,7 @@ namespace Il2CppCaltaNia.Tweening
                 NativeMethodInfoPtr_Get_Public_Static_StyleTranslateMemberProvider_1_TTarget_String_0,
                 (nint) 0,
                 (void**) args,
-                ref exc
+                out exc
             );
             // Native exceptions are only captured into exc by the invoke. This rethrows them as
             // managed exceptions, so it must run before the result is used.

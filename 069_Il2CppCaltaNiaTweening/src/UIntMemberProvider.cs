@@ -33,7 +33,7 @@ namespace Il2CppCaltaNia.Tweening
                 NativeMethodInfoPtr_Get_Public_Static_UIntMemberProvider_1_TTarget_String_0,
                 (nint) 0,
                 (void**) args,
-                ref exc
+                out exc
             );
             // Must run before the result is inspected, since a thrown native exception leaves the
             // result meaningless.

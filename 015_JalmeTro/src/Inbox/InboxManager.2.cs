@@ -116,6 +116,10 @@ public partial class InboxManager : Module<InboxManager>
 	[ObfuscatedName("Highrise.Inbox.InboxManager+<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 
 		private static readonly IntPtr NativeFieldInfoPtr___9__6_2;

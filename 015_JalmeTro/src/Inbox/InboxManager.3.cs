@@ -275,6 +275,10 @@ namespace JalmeTro.Inbox
 		[ObfuscatedName("Highrise.Inbox.InboxManager+<>c__DisplayClass23_0")]
 		public sealed partial class __c__DisplayClass23_0 : Il2CppSystem.Object
 		{
+			public __c__DisplayClass23_0(nint pointer) : base(pointer)
+			{
+			}
+
 			[CallerCount(2697)]
 			[CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			unsafe public __c__DisplayClass23_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JalmeTro.Inbox.InboxManager.__c__DisplayClass23_0>.NativeClassPtr))

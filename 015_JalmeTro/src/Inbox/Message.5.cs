@@ -28,6 +28,10 @@ public partial class Message : Il2CppSystem.Object
 		[ObfuscatedName("Highrise.Inbox.Message+TradeMessage+<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			public __c(nint pointer) : base(pointer)
+			{
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr___9;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

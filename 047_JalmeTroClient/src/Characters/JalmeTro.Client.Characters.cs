@@ -9,6 +9,8 @@ namespace JalmeTro.Client.Characters
 {
 	public partial class Character : JalmeTro.Client.NetworkBehaviour
 	{
+		// Native handles that this class's static constructor looks up and its members use.
+		internal static nint NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Reads pet-follow state through the native interface getter, not a cached field, so each
 		/// read reflects the current native value.

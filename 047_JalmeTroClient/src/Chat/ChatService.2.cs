@@ -204,6 +204,10 @@ namespace JalmeTro.Client.Chat
         /// The native object is allocated by the chained constructor first; the native constructor
         /// then runs on it with the client pointer, which may be zero if client is null.
         /// </summary>
+        public ChatService(IntPtr pointer) : base(pointer)
+        {
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 333942, RefRangeEnd = 333943, XrefRangeStart = 333860, XrefRangeEnd = 333942)]
         public unsafe ChatService(GameClient client) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChatService>.NativeClassPtr))

@@ -106,7 +106,7 @@ public sealed class InstantiateObject : Il2CppSystem.ValueType
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset counts from the start of the boxed object, header included. That is
             // why it is added to the object pointer and not to the unboxed data.
-            uint num = IL2CPP.il2cpp_field_get_offset(InstantiateObject.NativeFieldInfoPtr___p);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(InstantiateObject.NativeFieldInfoPtr___p);
             // Boxing copies the field bytes into a new Table, so changes to the returned Table
             // never reach this object.
             return new Il2CppGoogle.FlatBuffers.Table(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, intPtr + (int)num));

@@ -63,7 +63,7 @@ public sealed class LoadScene : Il2CppSystem.ValueType
         get
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint num = IL2CPP.il2cpp_field_get_offset(LoadScene.NativeFieldInfoPtr___p);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(LoadScene.NativeFieldInfoPtr___p);
             // Returns a boxed copy of the field, not a live reference into this message.
             return new Il2CppGoogle.FlatBuffers.Table(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, intPtr + (int)num));
         }

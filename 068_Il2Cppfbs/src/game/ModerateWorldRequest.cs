@@ -56,7 +56,7 @@ public sealed class ModerateWorldRequest : Il2CppSystem.ValueType
         {
             // Throws if the wrapper has no native object.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint num = IL2CPP.il2cpp_field_get_offset(ModerateWorldRequest.NativeFieldInfoPtr___p);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(ModerateWorldRequest.NativeFieldInfoPtr___p);
             // Copies the field into a new boxed Table, so edits to the result do not change this
             // request.
             return new Il2CppGoogle.FlatBuffers.Table(IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, intPtr + (int)num));

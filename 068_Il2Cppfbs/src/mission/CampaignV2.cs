@@ -73,7 +73,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserCampaignId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserCampaignId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -88,7 +88,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -103,7 +103,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -118,7 +118,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -133,7 +133,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CycleInDays_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CycleInDays_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -148,7 +148,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartedAt_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartedAt_Public_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -163,7 +163,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpCollected_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpCollected_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -178,7 +178,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rewards_Public_get_Nullable_1_CampaignRewards_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rewards_Public_get_Nullable_1_CampaignRewards_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return new Il2CppSystem.Nullable<CampaignRewards>(intPtr2);
             }
@@ -193,7 +193,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardIntervalsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RewardIntervalsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -208,7 +208,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChaptersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChaptersLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }

@@ -49,7 +49,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartedAt_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartedAt_Public_get_Nullable_1_NullableInt_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return new Il2CppSystem.Nullable<Il2Cppfbs.misc.NullableInt>(intPtr2);
             }
@@ -64,7 +64,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnlockNextThresholdHours_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnlockNextThresholdHours_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -79,7 +79,7 @@ namespace Il2Cppfbs.mission
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QuestsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QuestsLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }

@@ -121,6 +121,12 @@ public static unsafe class IL2CPP
 		*(IntPtr*)targetAddress = val;
 	}
 
+	/// <summary>The same store, for callers that hold the field's address as a pointer.</summary>
+	public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, void* targetAddress, IntPtr val)
+	{
+		*(IntPtr*)targetAddress = val;
+	}
+
 	public static IntPtr il2cpp_class_get_type(IntPtr klass) => klass == IntPtr.Zero ? IntPtr.Zero : Il2CppRegistry.ClassOf(klass).TypeHandle;
 
 	public static IntPtr il2cpp_class_from_type(IntPtr type) => type == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)type;

@@ -7,6 +7,8 @@ namespace JalmeTro.UI;
 
 public partial class UIPlazaRegistration : UIView
 {
+    // Native handles that this class's static constructor looks up and its members use.
+    internal static nint NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Each get builds a new managed string from the native field, and each set writes a newly
     /// created native string. Changes on either side show up only through these accessors.

@@ -17,13 +17,13 @@ namespace Il2Cppfbs.networking.socket.system
         {
             // The class must be resolved and initialized before any field or method lookup below,
             // because those lookups take this class pointer.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"Highrise.Model.dll", @"fbs.networking.socket.system", @"ConnectionInfoEvent");
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr);
-            NativeFieldInfoPtr___p = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr, "__p");
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"Highrise.Model.dll", @"fbs.networking.socket.system", @"ConnectionInfoEvent");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr);
+            NativeFieldInfoPtr___p = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr, "__p");
             // Methods are found by metadata token, so these numbers must match the loaded
             // assembly; a mismatch binds the wrong method or none.
-            NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr, 100666200);
-            NativeMethodInfoPtr_get_IsRestored_Public_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr, 100666201);
+            NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr, 100666200);
+            NativeMethodInfoPtr_get_IsRestored_Public_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr, 100666201);
         }
 
         public bool IsRestored
@@ -50,7 +50,7 @@ namespace Il2Cppfbs.networking.socket.system
         }
 
         // System.Void fbs.networking.socket.system.ConnectionInfoEvent::.ctor()
-        public ConnectionInfoEvent() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr))
+        public ConnectionInfoEvent() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ConnectionInfoEvent>.NativeClassPtr))
         {
         }
 
@@ -63,7 +63,7 @@ namespace Il2Cppfbs.networking.socket.system
             get
             {
                 var __thisIl2CppObjectPtr = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___p));
-                return new global::Il2CppGoogle.FlatBuffers.Table(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, __thisIl2CppObjectPtr));
+                return new global::Il2CppGoogle.FlatBuffers.Table(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, __thisIl2CppObjectPtr));
             }
         }
     }

@@ -25,21 +25,21 @@ namespace Il2Cppfbs.networking.socket.system
         {
             // Class resolution and static init must run first; every token lookup below depends on
             // this pointer.
-            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"Highrise.Model.dll", @"fbs.networking.socket.system", @"ServerContent");
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr);
-            NativeFieldInfoPtr___p = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, "__p");
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"Highrise.Model.dll", @"fbs.networking.socket.system", @"ServerContent");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr);
+            NativeFieldInfoPtr___p = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, "__p");
             // Each token must match the native method whose name the field carries. Reordering
             // these lines is harmless, but changing a number rebinds the accessor.
-            NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666202);
-            NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666203);
-            NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666204);
-            NativeMethodInfoPtr___assign_Public_ServerContent_Int32_ByteBuffer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666205);
-            NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666206);
-            NativeMethodInfoPtr_Content_Public_Nullable_1_TTable_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666207);
-            NativeMethodInfoPtr_ContentAsUpdateClientMetadataQuestion_Public_UpdateClientMetadataQuestion_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666208);
-            NativeMethodInfoPtr_ContentAsSessionMetadataEvent_Public_SessionMetadataEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666209);
-            NativeMethodInfoPtr_ContentAsSpectatorSessionMetadataEvent_Public_SpectatorSessionMetadataEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666210);
-            NativeMethodInfoPtr_ContentAsConnectionInfoEvent_Public_ConnectionInfoEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666211);
+            NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666202);
+            NativeMethodInfoPtr_GetRootAsServerContent_Public_Static_ServerContent_ByteBuffer_ServerContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666203);
+            NativeMethodInfoPtr___init_Public_Virtual_Final_New_Void_Int32_ByteBuffer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666204);
+            NativeMethodInfoPtr___assign_Public_ServerContent_Int32_ByteBuffer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666205);
+            NativeMethodInfoPtr_get_ContentType_Public_get_AnyServerContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666206);
+            NativeMethodInfoPtr_Content_Public_Nullable_1_TTable_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666207);
+            NativeMethodInfoPtr_ContentAsUpdateClientMetadataQuestion_Public_UpdateClientMetadataQuestion_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666208);
+            NativeMethodInfoPtr_ContentAsSessionMetadataEvent_Public_SessionMetadataEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666209);
+            NativeMethodInfoPtr_ContentAsSpectatorSessionMetadataEvent_Public_SpectatorSessionMetadataEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666210);
+            NativeMethodInfoPtr_ContentAsConnectionInfoEvent_Public_ConnectionInfoEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr, 100666211);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(39)]
@@ -169,7 +169,7 @@ namespace Il2Cppfbs.networking.socket.system
         }
 
         // System.Void fbs.networking.socket.system.ServerContent::.ctor()
-        public ServerContent() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr))
+        public ServerContent() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr))
         {
         }
 
@@ -182,7 +182,7 @@ namespace Il2Cppfbs.networking.socket.system
             get
             {
                 var __thisIl2CppObjectPtr = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___p));
-                return new global::Il2CppGoogle.FlatBuffers.Table(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, __thisIl2CppObjectPtr));
+                return new global::Il2CppGoogle.FlatBuffers.Table(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppGoogle.FlatBuffers.Table>.NativeClassPtr, __thisIl2CppObjectPtr));
             }
         }
 
@@ -196,7 +196,7 @@ namespace Il2Cppfbs.networking.socket.system
             /// TTable needs a registered native class pointer; otherwise the type handle lookup
             /// fails and the type initializer throws.
             /// </summary>
-            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Content_Public_Nullable_1_TTable_0, global::Il2CppInterop.Runtime.Il2CppClassPointerStore<@global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TTable>.NativeClassPtr)) }))));
+            internal static global::System.IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Content_Public_Nullable_1_TTable_0, global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cppfbs.networking.socket.system.ServerContent>.NativeClassPtr)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<TTable>.NativeClassPtr)) }))));
         }
     }
 }

@@ -71,7 +71,7 @@ namespace Il2Cppfbs.networking.socket.user
             // One slot per native parameter, in declaration order; the stack buffer lives only for
             // this call.
             var funcParams = stackalloc void*[1];
-            *funcParams = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
+            *funcParams = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static method, so the instance argument is zero.
             var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetContentNotificationRequest_Public_Static_Offset_1_SetContentNotificationRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) funcParams, out il2CppInvokeException);
             // Rethrows any exception the native call reported as a managed exception before the

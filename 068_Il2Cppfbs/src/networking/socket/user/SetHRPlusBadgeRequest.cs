@@ -61,7 +61,7 @@ namespace Il2Cppfbs.networking.socket.user
             var il2CppInvokeException = default(System.IntPtr);
             // Single parameter slot holding the builder pointer.
             var funcParams = stackalloc void*[1];
-            *funcParams = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
+            *funcParams = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Returns nothing useful; the result pointer is ignored and only the exception slot is
             // checked.
             var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartSetHRPlusBadgeRequest_Public_Static_Void_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) funcParams, out il2CppInvokeException);
@@ -78,7 +78,7 @@ namespace Il2Cppfbs.networking.socket.user
         {
             var il2CppInvokeException = default(System.IntPtr);
             var funcParams = stackalloc void*[1];
-            *funcParams = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
+            *funcParams = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call with a zero instance argument; a native exception is rethrown on the
             // next line.
             var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetHRPlusBadgeRequest_Public_Static_Offset_1_SetHRPlusBadgeRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) funcParams, out il2CppInvokeException);

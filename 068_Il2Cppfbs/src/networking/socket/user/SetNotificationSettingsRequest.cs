@@ -76,8 +76,8 @@ namespace Il2Cppfbs.networking.socket.user
             var il2CppInvokeException = default(System.IntPtr);
             // Two slots, in parameter order: builder, then the offset array.
             var funcParams = stackalloc void*[2];
-            *funcParams = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
-            *(funcParams + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+            *funcParams = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
+            *(funcParams + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
             var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateValuesVector_Public_Static_VectorOffset_FlatBufferBuilder_Il2CppReferenceArray_1_Offset_1_SetNotificationSettingValue_0, (System.IntPtr) 0, (void**) funcParams, out il2CppInvokeException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2CppInvokeException);
             // VectorOffset comes back boxed, so it is unboxed and copied out by value, unlike the
@@ -95,7 +95,7 @@ namespace Il2Cppfbs.networking.socket.user
         {
             var il2CppInvokeException = default(System.IntPtr);
             var funcParams = stackalloc void*[1];
-            *funcParams = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
+            *funcParams = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Static call with a zero instance pointer; a native exception is rethrown right
             // after.
             var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSetNotificationSettingsRequest_Public_Static_Offset_1_SetNotificationSettingsRequest_FlatBufferBuilder_0, (System.IntPtr) 0, (void**) funcParams, out il2CppInvokeException);
