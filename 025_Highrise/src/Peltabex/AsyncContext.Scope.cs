@@ -10,11 +10,49 @@ namespace Peltabex
     /// </summary>
     public partial class AsyncContext
     {
+        /// <summary>
+        /// The slot that an entered context holds until it is disposed.
+        /// </summary>
+        private SemaphoreSlim _heldSlot;
+
+        /// <summary>
+        /// Bounds how many contexts entered from this one run at once; null bounds nothing.
+        /// </summary>
+        public SemaphoreSlim SemaphoreSlim { get; set; }
+
         public bool IsCanceled => IsCancelled;
 
         public bool IsDisposed => IsCompleted;
 
         public CancellationToken Token => CancellationToken;
+
+        public AsyncContext(SemaphoreSlim semaphore) : this()
+        {
+            SemaphoreSlim = semaphore;
+        }
+
+        /// <summary>
+        /// Waits for a slot of this context's semaphore and returns a child context that holds it
+        /// until disposed. The child is cancelled with this context.
+        /// </summary>
+        public async Task<AsyncContext> EnterAsync()
+        {
+            var semaphore = SemaphoreSlim;
+            if (semaphore != null)
+            {
+                await semaphore.WaitAsync(CancellationToken);
+            }
+            var entered = new AsyncContext();
+            entered._cancellationSource.Dispose();
+            entered._cancellationSource = CancellationTokenSource.CreateLinkedTokenSource(CancellationToken);
+            entered._heldSlot = semaphore;
+            return entered;
+        }
+
+        private void OnDisposed()
+        {
+            Interlocked.Exchange(ref _heldSlot, null)?.Release();
+        }
 
         /// <summary>
         /// A new context, not yet running anything.

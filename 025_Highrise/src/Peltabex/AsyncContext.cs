@@ -146,6 +146,7 @@ namespace Peltabex
                 Debug.LogException(task.Exception);
             }
             _disposed = true;
+            OnDisposed();
             _cancellationSource.Dispose();
         }
 

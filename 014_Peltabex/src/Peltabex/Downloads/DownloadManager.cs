@@ -5,8 +5,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
-using Peltabex.File;
-using Peltabex.Threading.Async;
+// using Peltabex.File;
+// using Peltabex.Threading.Async;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Profiling;
@@ -52,8 +52,8 @@ namespace Peltabex.Downloads
 		public long MinRequestTime => _minRequestTime;
 
 		/// <summary>
-		/// Corruption is retried recursively with retryCount+1; the other listed failures are
-		/// returned as results, not thrown.
+		/// Corruption is retried recursively with retryCount+1; the other listed failures, and
+		/// corruption past the retries, fail the returned task.
 		/// </summary>
 		public async AsyncTask<VoidResult> DownloadAsyncTask(string url, string cachePath, MD5HashProvider hashProvider = null, DownloadProgressDelegate progressDelegate = null, int retryCount = 0)
 		{
@@ -73,35 +73,26 @@ namespace Peltabex.Downloads
 					stringWriter.WriteLine(innerException.GetType().FullName + "::[" + innerException.Message + "]");
 					stringWriter.WriteLine(innerException.StackTrace);
 					DebugUtils.Log(stringWriter.ToString());
-					// Undo the counts from the failed attempt so the retry is not tallied twice;
-					// with no hash provider the byte count is left unchanged.
-					_trackedBytes -= hashProvider?.ExpectedSize ?? 0;
+					// Undo the counts from the failed attempt so the retry is not tallied twice.
+					_trackedBytes -= ForgetTrackedBytes(url);
 					_trackedDownloads--;
 					// The corrupt cached file is removed before the retry writes a new one.
 					_fileManager.Delete(cachePath);
-					// The hash state is cleared so the retry is checked from scratch.
-					hashProvider?.Reset();
 					return await DownloadAsyncTask(url, cachePath, hashProvider, progressDelegate, retryCount + 1);
 				}
-				// The provider is returned only on final outcomes, so it stays in use across
-				// retries.
-				hashProvider?.Return();
-				return ex;
+				throw;
 			}
 			catch (FileNotFoundException ex2)
 			{
-				hashProvider?.Return();
-				return ex2;
+				throw;
 			}
 			catch (DownloadNotFoundException ex3)
 			{
-				hashProvider?.Return();
-				return ex3;
+				throw;
 			}
 			catch (DownloadNotAvailableException ex4)
 			{
-				hashProvider?.Return();
-				return ex4;
+				throw;
 			}
 		}
 
