@@ -12,7 +12,7 @@ using Highrise.Assets;
 using Highrise.Desync;
 using Highrise.Imaging;
 using Highrise.Signals;
-using Highrise.Threading;
+// using Highrise.Threading;
 using Highrise.Utility;
 using UnityEngine;
 using DesyncException = Highrise.Desync.DesyncException;

@@ -1,6 +1,6 @@
 using System.Linq;
 using Highrise.Client;
-using Highrise.Status;
+// using Highrise.Status;
 
 namespace Highrise {
     public class GetUserInvitesResponse {

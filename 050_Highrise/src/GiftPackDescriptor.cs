@@ -1,6 +1,6 @@
 using Highrise.Lua.Client;
 using Highrise.Lua.Generated;
-using Highrise.Lua.Gift;
+// using Highrise.Lua.Gift;
 
 namespace Highrise
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Highrise.Async;
+// using Highrise.Async;
 using Highrise.Hooks;
 using Highrise.Localization;
 using Highrise.Logging;

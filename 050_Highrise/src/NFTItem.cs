@@ -4,7 +4,7 @@ using fbs.clothing;
 using Google.FlatBuffers;
 using Highrise.Cache;
 using Highrise.Client;
-using Highrise.Data;
+// using Highrise.Data;
 using Highrise.Descriptors;
 using Highrise.Localization;
 using Highrise.Lua;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Google.FlatBuffers;
 using Highrise.Descriptors;
-using Highrise.Debug;
+// using Highrise.Debug;
 using Highrise.Lua;
 using UnityEngine;
 using Newtonsoft.Json;

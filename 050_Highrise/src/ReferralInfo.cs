@@ -1,5 +1,5 @@
 using Highrise.Client;
-using Highrise.Status;
+// using Highrise.Status;
 
 namespace Highrise {
     public class ReferralInfo {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using fbs.profileBackground;
 using Google.FlatBuffers;
-using Highrise.Lua.Unity;
+// using Highrise.Lua.Unity;
 using UnityEngine;
 
 namespace Highrise.Background

@@ -1,6 +1,6 @@
 using fbs.profileBackground;
 using Google.FlatBuffers;
-using Highrise.Lua.Unity;
+// using Highrise.Lua.Unity;
 
 namespace Highrise.Background
 {

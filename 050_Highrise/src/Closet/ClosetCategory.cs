@@ -1,5 +1,5 @@
 using System.Linq;
-using Highrise.Metadata.Items;
+// using Highrise.Metadata.Items;
 
 namespace Highrise.Closet
 {

@@ -14,7 +14,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Template;
 using UnityEngine;
-using Utils;
+// using Utils;
 using Object = UnityEngine.Object;
 using UnityEngine.UI;
 /// <summary>

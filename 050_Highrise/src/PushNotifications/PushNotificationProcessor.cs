@@ -14,7 +14,7 @@ using System.Collections.Generic;
 using Template;
 using UnityEngine;
 using UnityEngine.UI;
-using Utils;
+// using Utils;
 using Object = UnityEngine.Object;
 public static class PushNotificationProcessor {
     // Fields

@@ -1,6 +1,6 @@
-using Highrise.Gacha;
+// using Highrise.Gacha;
 using Highrise.Lua.Shop;
-using Highrise.Lua.Unity;
+// using Highrise.Lua.Unity;
 using CaltaNia.Lua;
 using Highrise.Utilities;
 

@@ -1,4 +1,4 @@
-using Peltabex.Client.Profile;
+// using Peltabex.Client.Profile;
 using Peltabex.Shop;
 using System;
 using System.Linq;

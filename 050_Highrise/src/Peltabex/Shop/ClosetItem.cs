@@ -1,5 +1,5 @@
 using Peltabex.Descriptors;
-using Peltabex.Layer;
+// using Peltabex.Layer;
 using System;
 using Google.FlatBuffers;
 using Peltabex.Content;
