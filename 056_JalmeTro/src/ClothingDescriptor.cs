@@ -183,7 +183,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			// The getter takes no arguments, so a null argument array is passed. The native
 			// exception, if any, is written into ptr.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderData_Public_get_LegacyClothingRenderData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenderData_Public_get_LegacyClothingRenderData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			// Must run before ptr2 is used, because a thrown native exception leaves the return
 			// value meaningless.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -202,7 +202,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			// because the native method gets the pointer value itself.
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RenderData_Private_set_Void_LegacyClothingRenderData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RenderData_Private_set_Void_LegacyClothingRenderData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -218,7 +218,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRestricted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRestricted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Boolean results arrive boxed and are read from the unboxed payload.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -236,7 +236,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ForCreator_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ForCreator_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -254,7 +254,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkedId_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkedId_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A zero native string pointer converts to null.
 			return IL2CPP.Il2CppStringToManaged(ptr2);
@@ -267,7 +267,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LinkedId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LinkedId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -283,7 +283,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -300,7 +300,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetVersion_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AssetVersion_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -313,7 +313,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBuiltIn_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBuiltIn_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -326,7 +326,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHidden_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHidden_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -339,7 +339,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHumanoid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHumanoid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -356,7 +356,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BuiltInPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BuiltInPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -368,7 +368,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BuiltInPath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BuiltInPath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -380,7 +380,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RequiresOwnership_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RequiresOwnership_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -397,7 +397,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopAttributes_Public_Virtual_Final_New_get_ShopAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopAttributes_Public_Virtual_Final_New_get_ShopAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShopAttributes>(ptr2);
 		}
@@ -409,7 +409,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value!);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShopAttributes_Private_set_Void_ShopAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShopAttributes_Private_set_Void_ShopAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -426,7 +426,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_ItemDescriptorType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_ItemDescriptorType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The enum is read straight from the boxed payload, so its size must match the native
 			// enum.
@@ -445,7 +445,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rarity_Public_Virtual_Final_New_get_ItemRarity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rarity_Public_Virtual_Final_New_get_ItemRarity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(ItemRarity*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -461,7 +461,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gender_Public_get_Gender_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Gender_Public_get_Gender_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(Gender*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -479,7 +479,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColorTags_Public_get_IEnumerable_1_ColorTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColorTags_Public_get_IEnumerable_1_ColorTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A zero pointer gives null instead of an empty sequence.
 			return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2Cppfbs.item.ColorTag>>(ptr2);
@@ -497,7 +497,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -509,7 +509,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -525,7 +525,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -537,7 +537,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -553,7 +553,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClothingType_Public_get_ClothingType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClothingType_Public_get_ClothingType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(Il2Cppfbs.clothing.ClothingType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -570,7 +570,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTradable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTradable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -587,7 +587,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -599,7 +599,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CharacterId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CharacterId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -614,7 +614,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ThumbnailUrl_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -626,7 +626,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ThumbnailUrl_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ThumbnailUrl_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -641,7 +641,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -653,7 +653,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ImageUrl_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ImageUrl_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -668,7 +668,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSkeletonId_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSkeletonId_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -680,7 +680,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ItemSkeletonId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ItemSkeletonId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -697,7 +697,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationOverrides_Public_Virtual_Final_New_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationOverrides_Public_Virtual_Final_New_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A zero pointer gives null, so callers must tell a missing list apart from an empty
 			// one.
@@ -711,7 +711,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value!);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AnimationOverrides_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AnimationOverrides_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -726,7 +726,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StyleCount_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StyleCount_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -743,7 +743,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMultiStyle_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMultiStyle_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -865,7 +865,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		obj[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)raw));
 		// The native method may change many backing fields at once, so values read earlier through
 		// this wrapper can be out of date afterwards.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_String_ClothingDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_String_ClothingDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 		// Rethrows any native exception as a managed one before the method returns, so a failed
 		// update never looks like a success.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -887,7 +887,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		// omitting it passes no filter.
 		obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)filter!);
 		// Returns a pointer to a native array, or zero if the native method returned null.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSlots_Public_Il2CppReferenceArray_1_ClothingSlot_NativeZipArchive_Func_2_ClothingSlot_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSlots_Public_Il2CppReferenceArray_1_ClothingSlot_NativeZipArchive_Func_2_ClothingSlot_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// A zero result maps to null, so callers must handle a missing array as well as an empty
 		// one.
@@ -905,7 +905,7 @@ public class ClothingDescriptor : Il2CppSystem.Object
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)descriptor);
 		// IntPtr.Zero stands in for the instance because the target is static.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPetClothingItem_Public_Static_Boolean_IItemDescriptor_0, IntPtr.Zero, obj, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPetClothingItem_Public_Static_Boolean_IItemDescriptor_0, IntPtr.Zero, obj, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The runtime returns value results boxed, so the bool is read from the unboxed data. This
 		// is only valid after the exception check above, since a throwing call leaves nothing to

@@ -48,7 +48,7 @@ public class ConfirmBlockingUser : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr num = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out num);
 			// Turns a native exception reported through num into a managed throw, so a failed call
 			// never returns a half-read value.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -68,7 +68,7 @@ public class ConfirmBlockingUser : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr num = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -87,7 +87,7 @@ public class ConfirmBlockingUser : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(userId);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(message);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -146,7 +146,7 @@ public partial class CrewManager : Module<CrewManager>
 			IntPtr exception = IntPtr.Zero;
 			// A value type's instance method takes the unboxed data pointer, not the boxed object,
 			// so the native code mutates the fields in place.
-			IL2CPP.il2cpp_runtime_invoke(_GetInvitedUsers_d__44.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(_GetInvitedUsers_d__44.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 			// Rethrows a native exception as a managed one; without this line a native failure
 			// would be swallowed silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -162,7 +162,7 @@ public partial class CrewManager : Module<CrewManager>
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(_GetInvitedUsers_d__44.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(_GetInvitedUsers_d__44.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

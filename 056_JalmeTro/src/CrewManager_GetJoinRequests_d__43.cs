@@ -125,7 +125,7 @@ public partial class CrewManager : Module<CrewManager>
 			IntPtr exception = IntPtr.Zero;
 			// Passes the unboxed pointer so the native MoveNext works on this instance's own
 			// fields, not on a copy.
-			IL2CPP.il2cpp_runtime_invoke(_GetJoinRequests_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(_GetJoinRequests_d__43.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 			// Turns any native exception into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -139,7 +139,7 @@ public partial class CrewManager : Module<CrewManager>
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(_GetJoinRequests_d__43.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(_GetJoinRequests_d__43.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -44,7 +44,7 @@ public sealed class FollowedWorldsResponse : Il2CppSystem.ValueType
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr))
 		{
 			nint result = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -119,7 +119,7 @@ public sealed class FollowedWorldsResponse : Il2CppSystem.ValueType
 		nint* obj = stackalloc nint[1];
 		*obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(response));
 		// The receiver is the unboxed data pointer because the native type is a value type.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GetFollowedWorldsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GetFollowedWorldsResponseV2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out result);
 		// Rethrows any native exception reported through result.
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}

@@ -40,7 +40,7 @@ public class HandleSocialAuthResponse : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			IntPtr* args = null;
 			// The getter takes no arguments, so args stays null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Response_Public_get_NameValueCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Response_Public_get_NameValueCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			NameValueCollection result;
@@ -69,7 +69,7 @@ public class HandleSocialAuthResponse : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)response);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NameValueCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NameValueCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

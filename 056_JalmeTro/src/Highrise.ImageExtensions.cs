@@ -32,7 +32,7 @@ public static partial class ImageExtensions
                 // The method is looked up on the object's own class, so an override in a native
                 // subclass is the one that runs. The null argument pointer matches a getter that
                 // takes no parameters.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ImageExtensions.VirtualSceneImageProvider.NativeMethodInfoPtr_get_IsImageDisplayed_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ImageExtensions.VirtualSceneImageProvider.NativeMethodInfoPtr_get_IsImageDisplayed_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
                 // A native exception is rethrown here as a managed one. The unbox below must not
                 // run after a failure, because the result pointer would not hold a boxed bool.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -53,7 +53,7 @@ public static partial class ImageExtensions
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.VirtualSceneImageProvider.NativeMethodInfoPtr__LoadImageAsync_b__4_0_Private_AsyncTask_1_Asset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.VirtualSceneImageProvider.NativeMethodInfoPtr__LoadImageAsync_b__4_0_Private_AsyncTask_1_Asset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero result maps to null. Any other result comes from the object pool, so the same
             // native task gives back the same wrapper.
@@ -177,7 +177,7 @@ public static partial class ImageExtensions
                 IntPtr* intPtr2 = null;
                 // MoveNext advances the native state machine in place inside the box held by this
                 // wrapper. A different box of the same struct would not see the change.
-                IL2CPP.il2cpp_runtime_invoke(__LoadImageAsync_b__6_1_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)intPtr2, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(__LoadImageAsync_b__6_1_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -191,7 +191,7 @@ public static partial class ImageExtensions
                 // machine is passed as zero.
                 IntPtr* intPtr2 = stackalloc IntPtr[1];
                 *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(__LoadImageAsync_b__6_1_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)intPtr2, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(__LoadImageAsync_b__6_1_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -275,7 +275,7 @@ public static partial class ImageExtensions
             IntPtr* intPtr2 = null;
             // The call takes no arguments, so the argument pointer stays null. A native exception
             // surfaces on the next line.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -291,7 +291,7 @@ public static partial class ImageExtensions
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr_LoadImageAsync_Public_Virtual_Task_1_ImageAsset_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr_LoadImageAsync_Public_Virtual_Task_1_ImageAsset_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<ImageAsset>>(intPtr3) : null;
         }
@@ -307,7 +307,7 @@ public static partial class ImageExtensions
                 IntPtr* intPtr2 = null;
                 // The method is resolved from the object's class so that overrides apply. The
                 // boxed bool result is unboxed only after the exception check.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr_get_IsImageDisplayed_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr_get_IsImageDisplayed_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -321,7 +321,7 @@ public static partial class ImageExtensions
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
             // This is a private helper invoked directly, as with the other provider's helper.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr__LoadImageAsync_b__6_0_Private_AsyncTask_1_Asset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr__LoadImageAsync_b__6_0_Private_AsyncTask_1_Asset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<AsyncTask<Asset>>(intPtr3) : null;
         }
@@ -335,7 +335,7 @@ public static partial class ImageExtensions
             IntPtr* intPtr2 = null;
             // This helper returns a native task of Asset, not an AsyncTask. Its result is wrapped
             // from the pool, or null when the pointer is zero.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr__LoadImageAsync_b__6_1_Private_Task_1_Asset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.VirtualSceneReferenceImageProvider.NativeMethodInfoPtr__LoadImageAsync_b__6_1_Private_Task_1_Asset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<Asset>>(intPtr3) : null;
         }

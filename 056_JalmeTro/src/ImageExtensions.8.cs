@@ -107,7 +107,7 @@ namespace JalmeTro
                 // A native exception comes back through the out pointer rather than unwinding. It
                 // is turned into a managed throw on the next line, so any code placed between the
                 // two would run even when the call failed.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ImageExtensions.AnimatedUserImageProvider.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ImageExtensions.AnimatedUserImageProvider.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -119,7 +119,7 @@ namespace JalmeTro
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(ctx);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ImageExtensions.AnimatedUserImageProvider.NativeMethodInfoPtr_LoadImageAsync_Public_Virtual_Task_1_ImageAsset_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ImageExtensions.AnimatedUserImageProvider.NativeMethodInfoPtr_LoadImageAsync_Public_Virtual_Task_1_ImageAsset_AsyncContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null task from the runtime maps to null here. Callers must check for null
                 // before awaiting the result.
@@ -136,7 +136,7 @@ namespace JalmeTro
                 IntPtr exception = IntPtr.Zero;
                 // This is a private, non-virtual method, so it is invoked directly through its
                 // method handle without a virtual lookup.
-                IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.NativeMethodInfoPtr_OnUserUpdated_Private_Void_UserUpdated_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.NativeMethodInfoPtr_OnUserUpdated_Private_Void_UserUpdated_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -323,7 +323,7 @@ namespace JalmeTro
                 public unsafe __c__DisplayClass10_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0>.NativeClassPtr))
                 {
                     IntPtr exception = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
                 
@@ -333,7 +333,7 @@ namespace JalmeTro
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0.NativeMethodInfoPtr__LoadImageAsync_b__0_Internal_AsyncTask_1_CharacterBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0.NativeMethodInfoPtr__LoadImageAsync_b__0_Internal_AsyncTask_1_CharacterBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<AsyncTask<CharacterBackground>>(ptr);
                 }
@@ -346,7 +346,7 @@ namespace JalmeTro
                     IntPtr* intPtr = stackalloc IntPtr[1];
                     *intPtr = IL2CPP.Il2CppObjectBaseToPtr(bg);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0.NativeMethodInfoPtr__LoadImageAsync_b__1_Internal_AsyncTask_1_ImageAsset_CharacterBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0.NativeMethodInfoPtr__LoadImageAsync_b__1_Internal_AsyncTask_1_ImageAsset_CharacterBackground_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<AsyncTask<ImageAsset>>(ptr);
                 }
@@ -359,7 +359,7 @@ namespace JalmeTro
                     IntPtr* intPtr = stackalloc IntPtr[1];
                     *intPtr = IL2CPP.Il2CppObjectBaseToPtr(a);
                     IntPtr exception = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0.NativeMethodInfoPtr__LoadImageAsync_b__2_Internal_Void_AsyncTask_1_ImageAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(ImageExtensions.AnimatedUserImageProvider.__c__DisplayClass10_0.NativeMethodInfoPtr__LoadImageAsync_b__2_Internal_Void_AsyncTask_1_ImageAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
                 

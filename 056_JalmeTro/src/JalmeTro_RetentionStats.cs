@@ -132,7 +132,7 @@ public sealed class RetentionStats : Il2CppSystem.ValueType
 			IntPtr intPtr = default(IntPtr);
 			// The managed wrapper allocates the native object first, then runs the native
 			// constructor on it; any exception it raises is rethrown here.
-			IL2CPP.il2cpp_runtime_invoke(RetentionStats.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RetentionStats.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -197,7 +197,7 @@ public sealed class RetentionStats : Il2CppSystem.ValueType
 		IntPtr ex = default(IntPtr);
 		// Empty is static, so no instance pointer is passed; a native exception comes back through
 		// ex and is rethrown on the next line before the result is wrapped.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RetentionStats.NativeMethodInfoPtr_Empty_Public_Static_RetentionStats_0, IntPtr.Zero, null, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RetentionStats.NativeMethodInfoPtr_Empty_Public_Static_RetentionStats_0, IntPtr.Zero, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The returned pointer is wrapped as is, so the wrapper shares the native object rather
 		// than copying its fields.

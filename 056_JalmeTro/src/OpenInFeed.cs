@@ -26,7 +26,7 @@ public class OpenInFeed : Il2CppSystem.Object
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// No arguments are passed; the value comes from the native getter, not the raw field.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_View_Public_get_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_View_Public_get_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result maps to null, anything else to a pooled UIView wrapper.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UIView>(intPtr);
@@ -76,7 +76,7 @@ public class OpenInFeed : Il2CppSystem.Object
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(view);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		// Rethrows any exception raised by the native constructor.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -26,7 +26,7 @@ public class OpenInShop : Il2CppSystem.Object
 			IntPtr* param = null;
 			IntPtr exc = default(IntPtr);
 			// The native getter is invoked with no arguments instead of reading the backing field.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_View_Public_get_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_View_Public_get_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Null on a zero pointer; otherwise a pooled managed wrapper for the UIView.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UIView>(intPtr);
@@ -77,7 +77,7 @@ public class OpenInShop : Il2CppSystem.Object
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(view);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		// Native constructor failures surface here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -41,7 +41,7 @@ public class OpenMarketplace : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The getter returns a boxed enum, so the result is unboxed below instead of being
 			// wrapped as an object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Page_Public_get_MarketplacePage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Page_Public_get_MarketplacePage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed value is unboxed and read as MarketplacePage; there is no null check, so
 			// the native call must return a box.
@@ -105,7 +105,7 @@ public class OpenMarketplace : Il2CppSystem.Object
 		*param = IL2CPP.ManagedStringToIl2Cpp(parameter);
 		IntPtr intPtr = default(IntPtr);
 		// A static call, so IntPtr.Zero stands in for the instance.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PageFromQueryParameter_Public_Static_MarketplacePage_String_0, IntPtr.Zero, (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PageFromQueryParameter_Public_Static_MarketplacePage_String_0, IntPtr.Zero, (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result comes back boxed and is unboxed as the enum.
 		return *(MarketplacePage*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -112,7 +112,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             // The method is resolved through the object's virtual table, so a native subclass
             // override runs rather than this class's own body. Members that are not virtual skip
             // this lookup.
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Type_Public_Virtual_get_ItemType_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Type_Public_Virtual_get_ItemType_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             // Turns a native exception into a managed throw. Without it a failed call would go on
             // to unbox a zero result.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -130,7 +130,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_StackId_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_StackId_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // A native null string comes back as a managed null.
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
@@ -146,7 +146,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             // Non-virtual, so the method pointer is invoked directly with no virtual table lookup.
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_get_EquippedAt_Public_get_DateTime_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_get_EquippedAt_Public_get_DateTime_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The boxed native DateTime is copied out by value. Later changes to the pet do not
             // alter the returned struct.
@@ -163,7 +163,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             nint num = default(nint);
             // Virtual dispatch, so the account binding reported is whatever the runtime type of
             // the native object decides.
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_IsAccountBound_Public_Virtual_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_IsAccountBound_Public_Virtual_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -177,7 +177,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             // Virtual dispatch. This can differ from reading the _metaData field directly.
-            nint value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Metadata_Public_Virtual_get_ItemMetaData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Metadata_Public_Virtual_get_ItemMetaData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // A zero pointer means the native getter returned null. It is returned as null rather
             // than wrapped.
@@ -200,7 +200,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             // Direct call with no virtual lookup, unlike the overridden getters above.
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_get_IsNFT_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_get_IsNFT_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -215,7 +215,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             // Virtual dispatch, so the rarity comes from the native object's own override.
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_ItemRarity_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_ItemRarity_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(global::JalmeTro.ItemRarity*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -229,7 +229,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
             // May return null when no info has been set. Callers must check before use.
-            nint value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Info_Public_get_PetInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Info_Public_get_PetInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             if (value != 0)
             {
@@ -249,7 +249,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             *parms = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             // The native setter is private. This call reaches it anyway through its method
             // pointer.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_set_Info_Private_set_Void_PetInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref num);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_set_Info_Private_set_Void_PetInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }
@@ -262,7 +262,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Id_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_get_Id_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // A native null string comes back as a managed null.
             return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
@@ -275,7 +275,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             nint num = default(nint);
             nint* parms = stackalloc nint[1];
             *parms = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_set_Id_Private_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref num);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_set_Id_Private_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }
@@ -292,7 +292,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
         nint* parms = stackalloc nint[1];
         *parms = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
         nint num = default(nint);
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr__ctor_Public_Void_PetItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref num);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr__ctor_Public_Void_PetItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -308,7 +308,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
         nint* parms = stackalloc nint[1];
         *parms = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameItem);
         nint num = default(nint);
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr__ctor_Public_Void_GameItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref num);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr__ctor_Public_Void_GameItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -324,7 +324,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
         nint num = default(nint);
         nint* parms = stackalloc nint[1];
         *parms = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_MatchesClothingItem_Public_Boolean_ClothingItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref num);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_MatchesClothingItem_Public_Boolean_ClothingItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -341,7 +341,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
         nint num = default(nint);
         nint* parms = stackalloc nint[1];
         *parms = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_HasBoundItem_Public_Boolean_ClothingItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref num);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_HasBoundItem_Public_Boolean_ClothingItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -356,7 +356,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default(nint);
-        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_GetStackId_Private_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+        nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_GetStackId_Private_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
     }
@@ -373,7 +373,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
         nint num = default(nint);
         nint* parms = stackalloc nint[1];
         *parms = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(info);
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_UpdateInfo_Public_Void_PetInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref num);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.NativeMethodInfoPtr_UpdateInfo_Public_Void_PetInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -519,7 +519,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::JalmeTro.PetItem.__c__DisplayClass31_0>.NativeClassPtr))
         {
             nint num = default(nint);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.__c__DisplayClass31_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.__c__DisplayClass31_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -531,7 +531,7 @@ public unsafe class PetItem : global::JalmeTro.Item<global::JalmeTro.CharacterDe
             nint num = default(nint);
             nint* parms = stackalloc nint[1];
             *parms = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
-            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.__c__DisplayClass31_0.NativeMethodInfoPtr__HasBoundItem_b__0_Internal_Boolean_CharacterInventoryItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref num);
+            nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.PetItem.__c__DisplayClass31_0.NativeMethodInfoPtr__HasBoundItem_b__0_Internal_Boolean_CharacterInventoryItem_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }

@@ -48,7 +48,7 @@ public class PinnedActivityContactsFound : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			// A value-type result comes back boxed, so it has to be unboxed before it can be read.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// Turns a native exception into a managed one; it must run before the result pointer
 			// is touched, because the pointer is not valid after a fault.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -65,7 +65,7 @@ public class PinnedActivityContactsFound : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Contact_Public_get_FriendSuggestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Contact_Public_get_FriendSuggestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer means the native property was null; otherwise the pool hands back a
 			// wrapper for that native object.
@@ -83,7 +83,7 @@ public class PinnedActivityContactsFound : Il2CppSystem.Object
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Calls the native private setter, so any logic in it runs, unlike a direct write to
 			// the backing field.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Contact_Private_set_Void_FriendSuggestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Contact_Private_set_Void_FriendSuggestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -96,7 +96,7 @@ public class PinnedActivityContactsFound : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same unboxing pattern as Count, read as a one-byte boolean.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -111,7 +111,7 @@ public class PinnedActivityContactsFound : Il2CppSystem.Object
 		nint exc = default(nint);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(activity));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PinnedActivityContactsFound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PinnedActivityContactsFound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

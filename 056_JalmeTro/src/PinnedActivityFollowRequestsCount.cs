@@ -58,7 +58,7 @@ public class PinnedActivityFollowRequestsCount : Il2CppSystem.Object
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_UInt32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native getter boxes the UInt32. Unboxing gives a pointer to its 4 raw bytes,
             // which are read unsigned, so the count is never negative.
@@ -75,7 +75,7 @@ public class PinnedActivityFollowRequestsCount : Il2CppSystem.Object
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_User_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_User_Public_get_User_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero pointer from the native getter comes back as null. Otherwise the object pool
             // hands out the managed User wrapper for that native object.
@@ -89,7 +89,7 @@ public class PinnedActivityFollowRequestsCount : Il2CppSystem.Object
             IntPtr ex = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_User_Private_set_Void_User_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_User_Private_set_Void_User_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
     }
@@ -103,7 +103,7 @@ public class PinnedActivityFollowRequestsCount : Il2CppSystem.Object
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNew_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native getter returns the Boolean boxed. Only its first byte is read, and any
             // nonzero value counts as true.
@@ -123,7 +123,7 @@ public class PinnedActivityFollowRequestsCount : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         IntPtr* ptr2 = stackalloc IntPtr[1];
         *ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(activity));
-        IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PinnedActivityFollowRequestsCount_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IntPtr object2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PinnedActivityFollowRequestsCount_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

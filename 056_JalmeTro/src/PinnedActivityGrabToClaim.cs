@@ -27,7 +27,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 		*ptr = (nint)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(activity));
 		// The native object is allocated first by the chained constructor; this call runs the
 		// native constructor on it, filling the properties from the message.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PinnedActivityGrabToClaim_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PinnedActivityGrabToClaim_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -102,7 +102,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 			// object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Amount_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Amount_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The runtime returns the value type boxed; unboxing and dereferencing copies out the
 			// unsigned 32-bit amount.
@@ -134,7 +134,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FurnitureId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FurnitureId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// A null native string comes back as null here, so callers must handle a null
 			// furniture id.
@@ -150,7 +150,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FurnitureId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FurnitureId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -182,7 +182,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -194,7 +194,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Title_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Title_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -224,7 +224,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastUpdated_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastUpdated_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -250,7 +250,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Room_Public_get_RoomAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Room_Public_get_RoomAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr2 = intPtr;
 			object result;
@@ -274,7 +274,7 @@ public class PinnedActivityGrabToClaim : Il2CppSystem.Object
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Room_Private_set_Void_RoomAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Room_Private_set_Void_RoomAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}

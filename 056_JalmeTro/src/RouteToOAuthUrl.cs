@@ -37,7 +37,7 @@ public class RouteToOAuthUrl : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			IntPtr* args = null;
 			// Invokes the native getter with no arguments on this instance.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Url_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Url_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out num);
 			// A native exception surfaces here as a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -56,7 +56,7 @@ public class RouteToOAuthUrl : Il2CppSystem.Object
 		// The managed url is converted to a native string before the call; the native constructor
 		// receives it as its single argument.
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(url);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -75,7 +75,7 @@ public class SerializedPhysics : Il2CppSystem.Object
 		// Update is invoked on the native object with no arguments. An exception raised on the
 		// native side is captured in num and rethrown as a managed exception on the next line, so
 		// callers never see it fail silently.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -87,7 +87,7 @@ public class SerializedPhysics : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		// Apply runs on the native side with no arguments. Its return pointer is ignored because
 		// the method is void. A native exception surfaces through RaiseExceptionIfNecessary.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -97,7 +97,7 @@ public class SerializedPhysics : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializedPhysics>.NativeClassPtr))
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

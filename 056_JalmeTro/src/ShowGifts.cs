@@ -32,7 +32,7 @@ public class ShowGifts : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor takes no arguments, so null is passed for the argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Any native exception is rethrown here, after the object has already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

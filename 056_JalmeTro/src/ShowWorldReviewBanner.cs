@@ -27,7 +27,7 @@ public class ShowWorldReviewBanner : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// No arguments are passed, so the argument array stays null; the getter runs natively
 			// rather than reading the field directly.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_World_Public_get_WorldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_World_Public_get_WorldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null; otherwise the pool hands back a managed wrapper for the
 			// native WorldInfo.
@@ -83,7 +83,7 @@ public class ShowWorldReviewBanner : Il2CppSystem.Object
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(world);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_WorldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_WorldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		// Turns a native exception from the constructor into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -85,7 +85,7 @@ public class SwipeEvent : EventBase<SwipeEvent>
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SwipeEvent>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -42,7 +42,7 @@ public class UserAccountStatus : Il2CppSystem.Object
 			// up.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifyAgeRequired_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifyAgeRequired_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Turns a native exception raised by the getter into a managed one; the result must
 			// not be unboxed if that happens.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ public class UserAccountStatus : Il2CppSystem.Object
 			// Throws early if this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifyAgeCompleted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VerifyAgeCompleted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// A native exception is rethrown here before the boxed result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -80,7 +80,7 @@ public class UserAccountStatus : Il2CppSystem.Object
 		// boxed object, because the native constructor takes it by value; a null fbs throws here
 		// before any native call.
 		void* argument = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fbs));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UserAccountStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UserAccountStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -92,7 +92,7 @@ public class UserAccountStatus : Il2CppSystem.Object
 		// The other record may be null; it is passed as a zero pointer and the native method
 		// decides the result.
 		void* argument = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UserAccountStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UserAccountStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -106,7 +106,7 @@ public class UserAccountStatus : Il2CppSystem.Object
 		void* argument = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// Resolved through the object's virtual table so an override in a native subclass is
 		// called rather than this base method.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -119,7 +119,7 @@ public class UserAccountStatus : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// Virtual dispatch again, so the hash agrees with the Equals override the native object
 		// actually uses.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed Int32 result is read out of the box.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -136,7 +136,7 @@ public class UserAccountStatus : Il2CppSystem.Object
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 		// Static native operator, so the instance pointer is zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_UserAccountStatus_UserAccountStatus_0, IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_UserAccountStatus_UserAccountStatus_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -151,7 +151,7 @@ public class UserAccountStatus : Il2CppSystem.Object
 		// operator, not by negating equality.
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_UserAccountStatus_UserAccountStatus_0, IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_UserAccountStatus_UserAccountStatus_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}

@@ -73,7 +73,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 			IntPtr* parms = null;
 			// Runs the native constructor on the freshly allocated object. Native exceptions are
 			// rethrown on the next line.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -84,7 +84,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = ((Il2CppObjectBase)c)?.Pointer ?? IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Boolean_RoomChannel_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Boolean_RoomChannel_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -144,7 +144,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 			IntPtr* parms = null;
 			// Static getter, so no instance is passed. The runtime returns a boxed struct, and
 			// each call wraps a new box, so do not rely on reference identity between calls.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_UserChannelConnection_0, IntPtr.Zero, (void**)parms, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_UserChannelConnection_0, IntPtr.Zero, (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new UserChannelConnection(ptr);
 		}
@@ -163,7 +163,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 			IntPtr* parms = null;
 			// The native getter runs on the unboxed struct data. Its bool result comes back boxed,
 			// so it is unboxed before it is read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnectedToVoice_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)parms, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnectedToVoice_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)parms, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -181,7 +181,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 		// A null activeVoiceChannelId becomes a null native string and is not replaced with an
 		// empty one.
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(activeVoiceChannelId);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RoomChannelUser_Il2CppReferenceArray_1_RoomChannel_String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RoomChannelUser_Il2CppReferenceArray_1_RoomChannel_String_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -193,7 +193,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)other));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UserChannelConnection_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UserChannelConnection_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -206,7 +206,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = ((Il2CppObjectBase)obj)?.Pointer ?? IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -218,7 +218,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)parms, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), (void**)parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The hash is computed natively, so it matches native Equals. Any change to equality has
 		// to stay in step with it.
@@ -235,7 +235,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)right));
 		// This is a static native operator, so the instance argument is zero and both structs go
 		// in the parameter array as unboxed data pointers.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_UserChannelConnection_UserChannelConnection_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_UserChannelConnection_UserChannelConnection_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -250,7 +250,7 @@ public sealed class UserChannelConnection : Il2CppSystem.ValueType
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)right));
 		// Both operands are handled the same way as in ==. The result is whatever the native
 		// operator returns and is not derived from ==.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_UserChannelConnection_UserChannelConnection_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_UserChannelConnection_UserChannelConnection_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

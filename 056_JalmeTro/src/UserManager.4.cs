@@ -29,7 +29,7 @@ public partial class UserManager : Module<UserManager>
 		};
 		// The slots must follow the native parameter order exactly: context first, then username.
 		// Swapping them would hand a string where the native code expects an AsyncContext.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckUsernameAsync_Public_Task_1_CheckUsernameResponse_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckUsernameAsync_Public_Task_1_CheckUsernameResponse_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		// Any exception thrown inside the native method is written into intPtr instead of
 		// unwinding through managed frames. This call turns it into a managed exception, so it
 		// must run before the result is used.
@@ -53,7 +53,7 @@ public partial class UserManager : Module<UserManager>
 		};
 		// The argument order must stay context, then display name. The task carries a response
 		// code rather than a bool, so callers branch on the code.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDisplayNameAsync_Public_Task_1_DisplayNameResponseCodeType_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDisplayNameAsync_Public_Task_1_DisplayNameResponseCodeType_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<Il2CppFbs.DisplayNameResponseCodeType>>(intPtr3) : null;
@@ -66,7 +66,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(ctx).ToPointer() };
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSuggestedUsernameAsync_Public_Task_1_String_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSuggestedUsernameAsync_Public_Task_1_String_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<string>>(intPtr3) : null;
@@ -88,7 +88,7 @@ public partial class UserManager : Module<UserManager>
 			IL2CPP.Il2CppObjectBaseToPtr(pose).ToPointer()
 		};
 		// The three slots must match the native order: context, unboxed settings, then pose.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProfile_Public_Task_1_UserProfile_AsyncContext_ProfileSettings_Pose_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProfile_Public_Task_1_UserProfile_AsyncContext_ProfileSettings_Pose_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<UserProfile>>(intPtr3) : null;
@@ -105,7 +105,7 @@ public partial class UserManager : Module<UserManager>
 			IL2CPP.Il2CppObjectBaseToPtr(ctx).ToPointer(),
 			IL2CPP.ManagedStringToIl2Cpp(email).ToPointer()
 		};
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendVerificationEmailAsync_Public_Task_1_Boolean_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendVerificationEmailAsync_Public_Task_1_Boolean_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<bool>>(intPtr3) : null;
@@ -124,7 +124,7 @@ public partial class UserManager : Module<UserManager>
 		};
 		// The password is converted to a native string for the call, and the managed string is not
 		// cleared afterwards.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPasswordAsync_Public_Task_1_Boolean_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPasswordAsync_Public_Task_1_Boolean_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<bool>>(intPtr3) : null;
@@ -144,7 +144,7 @@ public partial class UserManager : Module<UserManager>
 		};
 		// The old password goes in the second slot and the new one in the third. Swapping the
 		// strings compiles but sends them in reverse.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangePasswordAsync_Public_Task_1_Boolean_AsyncContext_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangePasswordAsync_Public_Task_1_Boolean_AsyncContext_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<bool>>(intPtr3) : null;
@@ -163,7 +163,7 @@ public partial class UserManager : Module<UserManager>
 			IL2CPP.Il2CppObjectBaseToPtr(ctx).ToPointer(),
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(config)).ToPointer()
 		};
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Report_Public_Task_AsyncContext_ReportConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Report_Public_Task_AsyncContext_ReportConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// Report yields a non-generic Task, so it only signals completion or failure and carries
@@ -178,7 +178,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(ctx).ToPointer() };
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSuggestedFollowerAsync_Public_Task_1_UserSuggestion_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSuggestedFollowerAsync_Public_Task_1_UserSuggestion_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<UserSuggestion>>(intPtr3) : null;
@@ -199,7 +199,7 @@ public partial class UserManager : Module<UserManager>
 		};
 		// The result is a native generic list of User objects. Only the task wrapper is created
 		// here, and the list is wrapped when the task is read.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBatchUsers_Public_Task_1_List_1_User_AsyncContext_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBatchUsers_Public_Task_1_List_1_User_AsyncContext_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<List<User>>>(intPtr3) : null;
@@ -213,7 +213,7 @@ public partial class UserManager : Module<UserManager>
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(ctx).ToPointer() };
 		// The task yields a native reference array, and each UserStatus is wrapped as it is read.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecentUsersAsync_Public_Task_1_Il2CppReferenceArray_1_UserStatus_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecentUsersAsync_Public_Task_1_Il2CppReferenceArray_1_UserStatus_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<Il2CppReferenceArray<UserStatus>>>(intPtr3) : null;
@@ -228,7 +228,7 @@ public partial class UserManager : Module<UserManager>
 		// Unlike the other calls, this one takes no AsyncContext, so the birthday string is the
 		// only slot. The string format is left to the native method.
 		void** ptr = stackalloc void*[1] { IL2CPP.ManagedStringToIl2Cpp(birthday).ToPointer() };
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUserBirthday_Public_Task_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUserBirthday_Public_Task_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task>(intPtr3) : null;
@@ -242,7 +242,7 @@ public partial class UserManager : Module<UserManager>
 		IntPtr intPtr = default(IntPtr);
 		// The method takes no arguments, so the argument array is null instead of an empty
 		// stackalloc block. Only the instance pointer and the exception slot are passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcknowledgeWarningAsync_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcknowledgeWarningAsync_Public_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task>(intPtr3) : null;
@@ -255,7 +255,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(ctx).ToPointer() };
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChangeUsernameInfoAsync_Public_Task_1_ChangeUsernameInfo_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChangeUsernameInfoAsync_Public_Task_1_ChangeUsernameInfo_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<ChangeUsernameInfo>>(intPtr3) : null;
@@ -274,7 +274,7 @@ public partial class UserManager : Module<UserManager>
 		};
 		// This differs from CheckUsernameAsync: the result type is CheckUsernameResult from the
 		// ChangeUsername namespace, not CheckUsernameResponse.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckChangeUsernameAsync_Public_Task_1_CheckUsernameResult_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref *(IntPtr*)(&intPtr));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckChangeUsernameAsync_Public_Task_1_CheckUsernameResult_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<CheckUsernameResult>>(intPtr3) : null;

@@ -23,7 +23,7 @@ namespace JalmeTro
             args[1] = IL2CPP.ManagedStringToIl2Cpp(newName);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(nametagItem);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_RenameCharacterAsync_Public_Task_1_GameItem_GameItem_String_CharacterInventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_RenameCharacterAsync_Public_Task_1_GameItem_GameItem_String_CharacterInventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Any exception thrown on the native side is surfaced here as a managed exception, so
             // the result below is only read after a successful call.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,7 +43,7 @@ namespace JalmeTro
             // A null signal throws here before any native call.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_OnAgeVerificationChangedEvent_Private_Void_ServerMessage_1_AgeVerificationChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_OnAgeVerificationChangedEvent_Private_Void_ServerMessage_1_AgeVerificationChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -55,7 +55,7 @@ namespace JalmeTro
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(evt));
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_OnBlockChanged_Private_Void_ServerMessage_1_UserBlockedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_OnBlockChanged_Private_Void_ServerMessage_1_UserBlockedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -69,7 +69,7 @@ namespace JalmeTro
             // the value's fields rather than to the boxed object.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_OnHomeRoomChanged_Private_Void_HomeRoomChanged_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_OnHomeRoomChanged_Private_Void_HomeRoomChanged_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -78,7 +78,7 @@ namespace JalmeTro
         public unsafe UserManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserManager>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -225,7 +225,7 @@ namespace JalmeTro
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserManager.__c>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(UserManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(UserManager.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -237,7 +237,7 @@ namespace JalmeTro
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(wr);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserManager.__c.NativeMethodInfoPtr__AllUsers_b__2_0_Internal_User_WeakReference_1_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserManager.__c.NativeMethodInfoPtr__AllUsers_b__2_0_Internal_User_WeakReference_1_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::JalmeTro.User>(result);
             }
@@ -249,7 +249,7 @@ namespace JalmeTro
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(u);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserManager.__c.NativeMethodInfoPtr__AllUsers_b__2_1_Internal_Boolean_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserManager.__c.NativeMethodInfoPtr__AllUsers_b__2_1_Internal_Boolean_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed bool; it is unboxed and read directly, so a null
                 // result would fault rather than yield false.
@@ -340,7 +340,7 @@ namespace JalmeTro
             public unsafe __c__DisplayClass104_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserManager.__c__DisplayClass104_0>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(UserManager.__c__DisplayClass104_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(UserManager.__c__DisplayClass104_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -31,7 +31,7 @@ public class VirtualScene : MonoBehaviour
 		// The method is resolved against the runtime type of this object, not taken directly from
 		// the cached pointer, so an override in a native subclass is the one that runs. Calling
 		// the cached pointer directly would skip that override.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_OnRenderSizeChange_Protected_Virtual_New_Void_RenderTexture_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_OnRenderSizeChange_Protected_Virtual_New_Void_RenderTexture_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		// A native exception comes back through the out pointer rather than being thrown, so this
 		// check must follow every invoke or the failure is silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -48,7 +48,7 @@ public class VirtualScene : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			// A parameterless call passes a null argument array; the runtime reads no slots from
 			// it.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_get_Camera_Public_Virtual_New_get_Camera_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_get_Camera_Public_Virtual_New_get_Camera_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reference results arrive as raw object pointers; zero maps to null, and anything
 			// else is wrapped through the object pool.
@@ -64,7 +64,7 @@ public class VirtualScene : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			// Virtual dispatch, as with the getter, so a subclass's setter runs. Passing null
 			// stores a zero pointer and is not rejected here.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_set_Camera_Public_Virtual_New_set_Void_Camera_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_set_Camera_Public_Virtual_New_set_Void_Camera_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -79,7 +79,7 @@ public class VirtualScene : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			// Not virtual, so the cached method pointer is invoked directly without a virtual
 			// lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_Group_Public_get_VirtualSceneGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_Group_Public_get_VirtualSceneGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<VirtualSceneGroup>(intPtr2);
 		}
@@ -92,7 +92,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_IsDisposed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_IsDisposed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results come back boxed, so the flag is read through the unboxed data
 			// pointer. This relies on the native getter returning a bool; a different return type
@@ -109,7 +109,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_RenderWidth_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_RenderWidth_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxes the returned int. The width is whatever the native side last stored; this
 			// wrapper applies no range check.
@@ -125,7 +125,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_RenderHeight_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_RenderHeight_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxes the returned int, the same way as the width.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -139,7 +139,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_Zoom_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_Zoom_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxes the returned float; the range and meaning of the zoom value are decided by
 			// the native getter.
@@ -155,7 +155,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_CameraState_Internal_get_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_CameraState_Internal_get_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The struct is copied out of the boxed result, so changing the returned value does
 			// not affect the scene's camera state.
@@ -170,7 +170,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_AllowPostProcessing_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_AllowPostProcessing_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -184,7 +184,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_RenderTexture_Public_get_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_RenderTexture_Public_get_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Returns null when the native side holds no texture, for example before a render
 			// target has been set.
@@ -199,7 +199,7 @@ public class VirtualScene : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IntPtr intPtr = default(IntPtr);
 			// Passing null clears the native texture reference rather than throwing.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_set_RenderTexture_Internal_set_Void_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_set_RenderTexture_Internal_set_Void_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -212,7 +212,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_SkyboxHandler_Public_get_VirtualSceneSkyboxHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_SkyboxHandler_Public_get_VirtualSceneSkyboxHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Null when the native side has no skybox handler.
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<VirtualSceneSkyboxHandler>(intPtr2);
@@ -227,7 +227,7 @@ public class VirtualScene : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_PriorityCamera_Protected_get_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_get_PriorityCamera_Protected_get_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Null when the native side reports no priority camera.
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<VirtualCamera>(intPtr2);
@@ -241,7 +241,7 @@ public class VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		// Dispatched virtually, so a subclass's Awake runs when this wrapper is called.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -255,7 +255,7 @@ public class VirtualScene : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// The native method returns a RenderTexture for the given image. Passing a null image
 		// sends a zero pointer, and the native code decides how to handle it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_SetRenderTarget_Public_RenderTexture_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_SetRenderTarget_Public_RenderTexture_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Null when the native call produced no texture.
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RenderTexture>(intPtr2);
@@ -270,7 +270,7 @@ public class VirtualScene : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)evt);
 		IntPtr intPtr = default(IntPtr);
 		// A null event is passed as a zero pointer; this wrapper does not check it.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_OnGeometryChanged_Private_Void_GeometryChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_OnGeometryChanged_Private_Void_GeometryChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -281,7 +281,7 @@ public class VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		// Non-virtual call with no arguments; only the exception check follows.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_UpdateRenderSize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_UpdateRenderSize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -293,7 +293,7 @@ public class VirtualScene : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// The texture is returned to the caller rather than released, so after this call the
 		// caller holds the only managed reference to it and is responsible for its lifetime.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_DisposeAndReturnRenderTexture_Public_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_DisposeAndReturnRenderTexture_Public_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RenderTexture>(intPtr2);
 	}
@@ -306,7 +306,7 @@ public class VirtualScene : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Virtual dispatch, so a subclass's dispose logic runs. This wrapper does not read
 		// IsDisposed first, so repeated calls all reach native code.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -317,7 +317,7 @@ public class VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		// Virtual dispatch, so a subclass's Render implementation is the one invoked.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_Render_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_Render_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -331,7 +331,7 @@ public class VirtualScene : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// A null camera is forwarded as a zero pointer. Whether adding the same camera twice has
 		// any effect is decided by the native code.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_AddVirtualCamera_Internal_Void_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_AddVirtualCamera_Internal_Void_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -344,7 +344,7 @@ public class VirtualScene : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)virtualCamera);
 		IntPtr intPtr = default(IntPtr);
 		// Forwarded as is; removing a camera that was never added is left to the native side.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_RemoveVirtualCamera_Internal_Void_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_RemoveVirtualCamera_Internal_Void_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -357,7 +357,7 @@ public class VirtualScene : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)virtualCamera);
 		IntPtr intPtr = default(IntPtr);
 		// Forwarded as is; the native side picks which camera becomes active.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_UseVirtualCamera_Internal_Void_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_UseVirtualCamera_Internal_Void_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -367,7 +367,7 @@ public class VirtualScene : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_UpdateVirtualCameras_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_UpdateVirtualCameras_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -378,7 +378,7 @@ public class VirtualScene : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		// Virtual dispatch, so a subclass's LateUpdate runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_LateUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), VirtualScene.NativeMethodInfoPtr_LateUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -391,7 +391,7 @@ public class VirtualScene : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)activeCamera);
 		IntPtr intPtr = default(IntPtr);
 		// The camera is passed as a zero pointer when it is null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_UpdatePerformanceRequirement_Protected_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr_UpdatePerformanceRequirement_Protected_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -402,7 +402,7 @@ public class VirtualScene : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VirtualScene.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)IntPtr.Zero, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -21,7 +21,7 @@ public class WorldSection : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			// A getter takes no arguments, so the argument array is null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// A null native string comes back as a null managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -36,7 +36,7 @@ public class WorldSection : Il2CppSystem.Object
 			// for the duration of the call.
 			void** value2 = stackalloc void*[1];
 			*value2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -49,7 +49,7 @@ public class WorldSection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -61,7 +61,7 @@ public class WorldSection : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			void** value2 = stackalloc void*[1];
 			*value2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Title_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Title_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -74,7 +74,7 @@ public class WorldSection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -86,7 +86,7 @@ public class WorldSection : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			void** value2 = stackalloc void*[1];
 			*value2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Subtitle_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Subtitle_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -101,7 +101,7 @@ public class WorldSection : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// A null native array gives back null, not an empty array. Other pointers go through
 			// the object pool, so the same native array can come back as the same wrapper.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Worlds_Public_get_Il2CppReferenceArray_1_WorldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Worlds_Public_get_Il2CppReferenceArray_1_WorldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			Il2CppReferenceArray<WorldInfo> result;
@@ -124,7 +124,7 @@ public class WorldSection : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			void** value2 = stackalloc void*[1];
 			*value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Worlds_Private_set_Void_Il2CppReferenceArray_1_WorldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Worlds_Private_set_Void_Il2CppReferenceArray_1_WorldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -138,7 +138,7 @@ public class WorldSection : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// The native getter returns the enum boxed as an object, so it is unboxed and read as
 			// the enum's raw value.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_WorldSectionType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_WorldSectionType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(Il2Cppfbs.world.WorldSectionType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -152,7 +152,7 @@ public class WorldSection : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			// As with Type, the result comes back boxed and is read from the unboxed storage.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasMore_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -167,7 +167,7 @@ public class WorldSection : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			// As with the other string getters, a null native string comes back as null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerImageUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerImageUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -179,7 +179,7 @@ public class WorldSection : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			void** value2 = stackalloc void*[1];
 			*value2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BannerImageUrl_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BannerImageUrl_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -192,7 +192,7 @@ public class WorldSection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerLinkUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BannerLinkUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -204,7 +204,7 @@ public class WorldSection : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			void** value2 = stackalloc void*[1];
 			*value2 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BannerLinkUrl_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BannerLinkUrl_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -262,7 +262,7 @@ public class WorldSection : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		void** value = stackalloc void*[1];
 		*value = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(section));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_WorldSection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_WorldSection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -289,7 +289,7 @@ public class WorldSection : Il2CppSystem.Object
 		*value = (void*)IL2CPP.ManagedStringToIl2Cpp(sectionId);
 		// A native exception is stored in num and not thrown directly. The next line turns it into
 		// a managed exception, so callers never see a silent failure.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -509,7 +509,7 @@ public class WorldSection : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass32_0>.NativeClassPtr))
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

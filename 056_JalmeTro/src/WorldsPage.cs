@@ -46,7 +46,7 @@ public sealed class WorldsPage : Il2CppSystem.ValueType
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr))
 		{
 			nint result = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -98,7 +98,7 @@ public sealed class WorldsPage : Il2CppSystem.ValueType
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr))
 		{
 			nint result = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -201,7 +201,7 @@ public sealed class WorldsPage : Il2CppSystem.ValueType
 		*obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(response));
 		// Value-type instance methods expect the unboxed data pointer as their receiver, so the
 		// box is unboxed before the call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GetFeaturedWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GetFeaturedWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out result);
 		// Native exceptions come back through result and are rethrown here; skipping this would
 		// hide a failed construction.
 		Il2CppException.RaiseExceptionIfNecessary(result);
@@ -219,7 +219,7 @@ public sealed class WorldsPage : Il2CppSystem.ValueType
 		nint result = default(nint);
 		nint* obj = stackalloc nint[1];
 		*obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(response));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GetWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GetWorldsResponse_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 

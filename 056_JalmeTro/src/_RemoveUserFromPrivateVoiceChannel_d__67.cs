@@ -104,7 +104,7 @@ public partial class RoomChannelManager : Module<RoomChannelManager>
 			nint num2 = default(nint);
 			// The task is a value type, so the method runs on the unboxed field data rather than
 			// the box header. It takes no arguments, so a null argument array is passed.
-			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num2, ref num);
+			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num2, out num);
 			// Any exception the native side reports comes back through num and is rethrown here as
 			// a managed exception, after the task may already have advanced its state.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -120,7 +120,7 @@ public partial class RoomChannelManager : Module<RoomChannelManager>
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The single argument goes through a one-slot stack array. A null stateMachine becomes
 			// a zero pointer rather than throwing, because the nullable conversion is used for it.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -290,7 +290,7 @@ public partial class RoomChannelManager : Module<RoomChannelManager>
 			nint num2 = default(nint);
 			// The same call pattern as the other task: the method runs on the unboxed data, gets
 			// no arguments, and a native exception is rethrown as managed.
-			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num2, ref num);
+			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -303,7 +303,7 @@ public partial class RoomChannelManager : Module<RoomChannelManager>
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The argument is passed in a one-slot array, and a null stateMachine is sent as zero.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

@@ -47,7 +47,7 @@ public class LocalClosetSubcategory : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			// This is a direct call of the sealed native getter. The name comes from the native
 			// code, not from the Tab field read here.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LocalClosetSubcategory.NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LocalClosetSubcategory.NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -61,7 +61,7 @@ public class LocalClosetSubcategory : Il2CppSystem.Object
 		// No arguments are passed, so a null argument array is given to the native constructor.
 		IntPtr intPtr3 = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalClosetSubcategory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr3);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalClosetSubcategory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 

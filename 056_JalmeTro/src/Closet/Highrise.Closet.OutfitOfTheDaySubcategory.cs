@@ -34,7 +34,7 @@ public class OutfitOfTheDaySubcategory : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr_get_Info_Public_get_OutfitOfTheDayInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr_get_Info_Public_get_OutfitOfTheDayInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A null native result gives a null wrapper. Otherwise the wrapper comes from the
@@ -52,7 +52,7 @@ public class OutfitOfTheDaySubcategory : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr_get_Tab_Public_get_MyClosetTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr_get_Tab_Public_get_MyClosetTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native getter returns the value-type Tab boxed, so it is unboxed and copied out.
 			// This assumes the result is never null.
@@ -71,7 +71,7 @@ public class OutfitOfTheDaySubcategory : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			// This is a direct call of the sealed native getter, with the same exception handling
 			// as the other properties.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -96,7 +96,7 @@ public class OutfitOfTheDaySubcategory : Il2CppSystem.Object
 		// The tab is passed as a boxed copy made from this method's parameter. Later changes to
 		// the caller's variable do not reach the native object.
 		ptr[1] = (IntPtr)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<MyClosetTab>.NativeClassPtr, (IntPtr)(&tab));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr__ctor_Public_Void_OutfitOfTheDayInfo_MyClosetTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr__ctor_Public_Void_OutfitOfTheDayInfo_MyClosetTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

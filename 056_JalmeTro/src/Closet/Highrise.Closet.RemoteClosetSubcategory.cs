@@ -39,7 +39,7 @@ public class RemoteClosetSubcategory : Il2CppSystem.Object
 			// This is a direct call of the sealed native getter, with no virtual lookup. A native
 			// exception comes back through intPtr and is rethrown by the next line before the
 			// result is used.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RemoteClosetSubcategory.NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RemoteClosetSubcategory.NativeMethodInfoPtr_get_DisplayName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -56,7 +56,7 @@ public class RemoteClosetSubcategory : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			// This has the same call pattern as DisplayName. It returns the native Id string
 			// converted to a managed string on each read.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RemoteClosetSubcategory.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RemoteClosetSubcategory.NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -72,7 +72,7 @@ public class RemoteClosetSubcategory : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
 			// This returns the parent category id as stored natively, converted on each read.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RemoteClosetSubcategory.NativeMethodInfoPtr_get_CategoryId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RemoteClosetSubcategory.NativeMethodInfoPtr_get_CategoryId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -94,7 +94,7 @@ public class RemoteClosetSubcategory : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(displayName);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(id);
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(categoryId);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteClosetSubcategory.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr3);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteClosetSubcategory.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 

@@ -26,7 +26,7 @@ public sealed class DescriptorLoadRequest : Il2CppSystem.ValueType
 			IntPtr obj = default(IntPtr);
 			// Value-type methods take the unboxed data pointer as their receiver, so the instance
 			// is unboxed before the call.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorIds_Internal_get_Il2CppStringArray_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DescriptorIds_Internal_get_Il2CppStringArray_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out obj);
 			// A native exception is written into obj rather than thrown, so it is rethrown here
 			// before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -42,7 +42,7 @@ public sealed class DescriptorLoadRequest : Il2CppSystem.ValueType
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = ((Il2CppObjectBase)value == (Il2CppObjectBase)null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer;
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DescriptorIds_Internal_set_Void_Il2CppStringArray_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DescriptorIds_Internal_set_Void_Il2CppStringArray_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -54,7 +54,7 @@ public sealed class DescriptorLoadRequest : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Task_Internal_get_AsyncTask_1_Il2CppReferenceArray_1_IItemDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Task_Internal_get_AsyncTask_1_Il2CppReferenceArray_1_IItemDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr intPtr2 = intPtr;
 			return ((IntPtr)intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AsyncTask<Il2CppReferenceArray<IItemDescriptor>>>(intPtr2);
@@ -67,7 +67,7 @@ public sealed class DescriptorLoadRequest : Il2CppSystem.ValueType
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = ((Il2CppObjectBase)value == (Il2CppObjectBase)null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer;
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Task_Internal_set_Void_AsyncTask_1_Il2CppReferenceArray_1_IItemDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Task_Internal_set_Void_AsyncTask_1_Il2CppReferenceArray_1_IItemDescriptor_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}

@@ -47,7 +47,7 @@ public class EventInfoBox : Il2CppSystem.Object
 			// and the pointer is fetched again for the call itself.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// This must run before the string conversion, because when the native getter throws,
 			// the returned pointer is not a string.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,7 +63,7 @@ public class EventInfoBox : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageUrl_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -79,7 +79,7 @@ public class EventInfoBox : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fbs));
 		nint exception = default(nint);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EventInfoBox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EventInfoBox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -61,7 +61,7 @@ public class EventInfoSection : Il2CppSystem.Object
 			// fetched again as the call's target.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -75,7 +75,7 @@ public class EventInfoSection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtitle_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
@@ -89,7 +89,7 @@ public class EventInfoSection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// This is raised before converting, since after a native throw the returned pointer
 			// does not hold a string.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -105,7 +105,7 @@ public class EventInfoSection : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Boxes_Public_get_Il2CppReferenceArray_1_EventInfoBox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Boxes_Public_get_Il2CppReferenceArray_1_EventInfoBox_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint ptr = num;
 			// A zero pointer means no array, so null is returned. An empty native array is still a
@@ -125,7 +125,7 @@ public class EventInfoSection : Il2CppSystem.Object
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fbs));
 		nint exception = default(nint);
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EventInfoSection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EventInfoSection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

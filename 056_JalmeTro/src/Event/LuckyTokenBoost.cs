@@ -137,7 +137,7 @@ namespace JalmeTro.Event
 				nint exception = 0;
 				// Argument-less getters pass a null argument list. The runtime returns the float
 				// boxed, so the result has to be unboxed before it is read.
-				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_Current_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_Current_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// A native exception is only reported through the out pointer, so it must be
 				// checked before the result is unboxed. A failed call can leave the result pointer
 				// at zero.
@@ -154,7 +154,7 @@ namespace JalmeTro.Event
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_NumIncrements_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_NumIncrements_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -168,7 +168,7 @@ namespace JalmeTro.Event
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_IncrementCost_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_IncrementCost_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -185,7 +185,7 @@ namespace JalmeTro.Event
 				nint exception = 0;
 				// A reference-type result comes back unboxed as a plain pointer. As with the
 				// backing field, zero maps to null.
-				nint num = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_Increments_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint num = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_Increments_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppStructArray<float> il2CppStructArray;
 				if (num == 0)
@@ -209,7 +209,7 @@ namespace JalmeTro.Event
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_MaxIncrements_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_MaxIncrements_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -226,7 +226,7 @@ namespace JalmeTro.Event
 				nint exception = 0;
 				// The value is computed on the native side on every read, so repeated reads cost a
 				// full runtime invoke each time.
-				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_MaxBoost_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr_get_MaxBoost_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(float*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -285,7 +285,7 @@ namespace JalmeTro.Event
 			// the constructor read the object header as struct fields.
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fbs));
-			IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr__ctor_Public_Void_LuckyTokenBoost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.NativeMethodInfoPtr__ctor_Public_Void_LuckyTokenBoost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// If the native constructor throws, the managed wrapper already holds a native object
 			// that is only partly initialized.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -337,7 +337,7 @@ namespace JalmeTro.Event
 			public unsafe __c__DisplayClass17_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LuckyTokenBoost.__c__DisplayClass17_0>.NativeClassPtr))
 			{
 				nint exception = 0;
-				IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.__c__DisplayClass17_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(LuckyTokenBoost.__c__DisplayClass17_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -64,7 +64,7 @@ public class MediaPost : UserPost
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrlCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrlCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native getter returns a boxed int, which is unboxed and read in place. Any
             // native exception has already been rethrown by the previous line.
@@ -79,7 +79,7 @@ public class MediaPost : UserPost
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrls_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaUrls_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             nint num = intPtr2;
             // A native null return gives null, not an empty array.
@@ -94,7 +94,7 @@ public class MediaPost : UserPost
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             // The setter is private on the native side but is still reachable here through its
             // method handle.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MediaUrls_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MediaUrls_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -170,7 +170,7 @@ public class MediaPost : UserPost
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetThumbnailUrl_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetThumbnailUrl_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A native null string gives null here.
         return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -182,7 +182,7 @@ public class MediaPost : UserPost
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDesktop_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDesktop_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native method is private but is called through its handle like the public ones.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -194,7 +194,7 @@ public class MediaPost : UserPost
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPhotoThumbnailUrl_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPhotoThumbnailUrl_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return IL2CPP.Il2CppStringToManaged(intPtr2);
     }
@@ -209,7 +209,7 @@ public class MediaPost : UserPost
         // The method is looked up in this object's native vtable on every call, so an override in
         // a native subclass runs instead of this class's body. Calling the stored method pointer
         // directly would skip that override.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_Post_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_Post_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -222,7 +222,7 @@ public class MediaPost : UserPost
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(post));
         // This call uses the stored method pointer directly with no vtable lookup, because the
         // native method is private and cannot be overridden.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInternal_Private_Void_Post_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInternal_Private_Void_Post_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -234,7 +234,7 @@ public class MediaPost : UserPost
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(post));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Post_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Post_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -90,7 +90,7 @@ public class Language : Il2CppSystem.Object
 		// il2cpp_runtime_invoke never throws into managed code; a native exception comes back
 		// through this out parameter, and RaiseExceptionIfNecessary rethrows it here, so every
 		// proxy call surfaces runtime failures as managed exceptions.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

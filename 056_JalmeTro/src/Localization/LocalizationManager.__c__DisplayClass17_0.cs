@@ -48,7 +48,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -60,7 +60,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[(int)(nuint)1];
 			*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)c);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryGetCountryName_b__0_Internal_Boolean_CultureInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryGetCountryName_b__0_Internal_Boolean_CultureInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the returned bool; a zero result pointer here would be dereferenced.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);

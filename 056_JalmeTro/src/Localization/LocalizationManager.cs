@@ -59,7 +59,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 			// normally.
 			IntPtr num = default(IntPtr);
 			// Static getter, so the instance argument is zero and no argument array is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Database_Public_Static_get_LocalizationDatabase_0, (IntPtr)0, (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Database_Public_Static_get_LocalizationDatabase_0, (IntPtr)0, (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr val = intPtr;
 			// A zero native pointer maps to null; otherwise the pool returns a managed wrapper for
@@ -76,7 +76,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 			void** ptr = stackalloc void*[(int)(nuint)1];
 			*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			// Passing null stores a zero pointer, so this can clear the native database.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Database_Public_Static_set_Void_LocalizationDatabase_0, (IntPtr)0, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Database_Public_Static_set_Void_LocalizationDatabase_0, (IntPtr)0, (void**)ptr, out exc);
 			// Rethrows a native exception as a managed one before returning.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -89,7 +89,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		get
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultLanguage_Public_Static_get_Language_0, (IntPtr)0, (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultLanguage_Public_Static_get_Language_0, (IntPtr)0, (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr val = intPtr;
 			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<Language>(val);
@@ -103,7 +103,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		get
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemLanguage_Public_Static_get_Language_0, (IntPtr)0, (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemLanguage_Public_Static_get_Language_0, (IntPtr)0, (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr val = intPtr;
 			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<Language>(val);
@@ -117,7 +117,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		get
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_Static_get_Language_0, (IntPtr)0, (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_Static_get_Language_0, (IntPtr)0, (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr val = intPtr;
 			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<Language>(val);
@@ -131,7 +131,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLanguageCode_Public_Static_get_String_0, (IntPtr)0, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalLanguageCode_Public_Static_get_String_0, (IntPtr)0, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Strings are copied into managed memory, so later native changes are not reflected in
 			// the returned value.
@@ -146,7 +146,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalCountryCode_Public_Static_get_String_0, (IntPtr)0, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalCountryCode_Public_Static_get_String_0, (IntPtr)0, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -157,7 +157,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 	public static unsafe Il2CppSystem.Globalization.CultureInfo GetCurrentCultureInfo()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentCultureInfo_Public_Static_CultureInfo_0, (IntPtr)0, (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentCultureInfo_Public_Static_CultureInfo_0, (IntPtr)0, (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr val = intPtr;
 		return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Globalization.CultureInfo>(val);
@@ -172,7 +172,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 	public static unsafe string GetCurrentCultureName()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentCultureName_Private_Static_String_0, (IntPtr)0, (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentCultureName_Private_Static_String_0, (IntPtr)0, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -186,7 +186,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		// passed as a zero pointer.
 		void** ptr = stackalloc void*[(int)(nuint)1];
 		*(long*)ptr = IL2CPP.ManagedStringToIl2Cpp(countryCode);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCountryFlag_Public_Static_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCountryFlag_Public_Static_String_String_0, (IntPtr)0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -201,7 +201,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		void** ptr = stackalloc void*[(int)(nuint)1];
 		*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		// Instance call: the native object pointer of this wrapper is the receiver.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_IModule_LoadAsync_Private_Virtual_Final_New_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_IModule_LoadAsync_Private_Virtual_Final_New_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr val = intPtr;
 		// Returns the native task wrapper; awaiting or polling it is up to the caller.
@@ -213,7 +213,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 	public static unsafe void TrySetInputLanguage()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrySetInputLanguage_Private_Static_Void_0, (IntPtr)0, (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrySetInputLanguage_Private_Static_Void_0, (IntPtr)0, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -224,7 +224,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		// Fails fast on a released or zero native object before invoking the unload.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_IModule_Unload_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_IModule_Unload_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -234,7 +234,7 @@ public partial class LocalizationManager : Module<LocalizationManager>
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizationManager>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

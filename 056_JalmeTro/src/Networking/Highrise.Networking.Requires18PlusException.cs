@@ -36,7 +36,7 @@ public class Requires18PlusException : Il2CppSystem.Exception
 		// pointer to its unboxed data, not the box.
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(response));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ErrorResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ErrorResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out value);
 		// A native exception is rethrown here as a managed one, so a failed constructor never
 		// returns silently.
 		Il2CppException.RaiseExceptionIfNecessary(value);

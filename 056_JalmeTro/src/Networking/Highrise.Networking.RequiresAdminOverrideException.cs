@@ -36,7 +36,7 @@ public class RequiresAdminOverrideException : Il2CppSystem.Exception
 		// contents.
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(response));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ErrorResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ErrorResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out value);
 		// Turns any exception thrown by the native constructor into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}

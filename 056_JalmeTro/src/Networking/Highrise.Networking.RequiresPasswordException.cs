@@ -35,7 +35,7 @@ public class RequiresPasswordException : Il2CppSystem.Exception
 		// ErrorResponse is a value type, so the argument passed is a pointer to its unboxed data.
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(response));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ErrorResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ErrorResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out value);
 		// Rethrows any native constructor exception as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}

@@ -36,7 +36,7 @@ public class RichErrorException : Il2CppSystem.Exception
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			IntPtr* obj = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RichError_Public_get_RichError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RichError_Public_get_RichError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr == 0) ? null : Il2CppObjectPool.Get<RichError>(intPtr);
 		}
@@ -50,7 +50,7 @@ public class RichErrorException : Il2CppSystem.Exception
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The setter is private on the native side but still callable here; passing null
 			// stores a null pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RichError_Private_set_Void_RichError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RichError_Private_set_Void_RichError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -76,7 +76,7 @@ public class RichErrorException : Il2CppSystem.Exception
 		// The response is a value type, so its unboxed data pointer is the one argument.
 		IntPtr* intPtrs = stackalloc IntPtr[1];
 		*intPtrs = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(response));
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ErrorResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ErrorResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out value);
 		// A native constructor failure surfaces as a managed exception here.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}

@@ -34,7 +34,7 @@ public class SocialAccountNotConnectedException : Il2CppSystem.Exception
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			IntPtr* obj = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoginType_Public_get_AnyLoginType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoginType_Public_get_AnyLoginType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter returns the enum boxed, so its value is read from the unboxed data.
 			return *(Il2Cppfbs.networking.http.AnyLoginType*)(void*)IL2CPP.il2cpp_object_unbox(value);

@@ -34,7 +34,7 @@ public class UserDeletedException : Il2CppSystem.Exception
 		nint value = default(nint);
 		// The native constructor takes no arguments, so a null argument array is passed.
 		IntPtr* obj = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out value);
 		// Rethrows any native constructor exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}

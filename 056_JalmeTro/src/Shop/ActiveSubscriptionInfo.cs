@@ -44,7 +44,7 @@ public class ActiveSubscriptionInfo : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr val = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subscription_Public_get_Subscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subscription_Public_get_Subscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr2 = val;
             // A zero pointer becomes null, so callers must handle a missing subscription. A
@@ -64,7 +64,7 @@ public class ActiveSubscriptionInfo : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IntPtr val = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Subscription_Private_set_Void_Subscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Subscription_Private_set_Void_Subscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             // Native exceptions surface here as managed exceptions after the call has returned.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -79,7 +79,7 @@ public class ActiveSubscriptionInfo : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr val = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubscriptionFeatures_Public_get_SubscriptionFeatures_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubscriptionFeatures_Public_get_SubscriptionFeatures_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr2 = val;
             // A zero pointer becomes null. Otherwise the result is the pooled wrapper for that
@@ -95,7 +95,7 @@ public class ActiveSubscriptionInfo : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
             IntPtr val = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubscriptionFeatures_Private_set_Void_SubscriptionFeatures_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SubscriptionFeatures_Private_set_Void_SubscriptionFeatures_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -113,7 +113,7 @@ public class ActiveSubscriptionInfo : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr val = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExtraSubscriptions_Public_get_Il2CppReferenceArray_1_ExtraSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExtraSubscriptions_Public_get_Il2CppReferenceArray_1_ExtraSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr2 = val;
             // The pool wraps the native array pointer in Il2CppReferenceArray<ExtraSubscription>,
@@ -131,7 +131,7 @@ public class ActiveSubscriptionInfo : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // The array is passed by its native pointer. The native setter receives that same
             // native array, not a managed copy.
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ExtraSubscriptions_Private_set_Void_Il2CppReferenceArray_1_ExtraSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ExtraSubscriptions_Private_set_Void_Il2CppReferenceArray_1_ExtraSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -176,7 +176,7 @@ public class ActiveSubscriptionInfo : Il2CppSystem.Object
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)extraSubscriptions);
         IntPtr val = default(IntPtr);
         IntPtr intPtr = default(IntPtr);
-        val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Subscription_SubscriptionFeatures_Il2CppReferenceArray_1_ExtraSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Subscription_SubscriptionFeatures_Il2CppReferenceArray_1_ExtraSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         // If the native constructor throws, the managed wrapper already exists but its native
         // object may be only partly initialised.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

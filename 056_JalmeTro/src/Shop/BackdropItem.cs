@@ -43,7 +43,7 @@ public class BackdropItem : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // The native getter is invoked with no arguments. Any exception it raises comes back
             // through intPtr rather than being thrown here.
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, out intPtr);
             // This must run before the return value is used, because a failed native call leaves
             // val meaningless.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -65,7 +65,7 @@ public class BackdropItem : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // The runtime invoke returns value types boxed, so the result has to be unboxed below
             // rather than read as a pointer.
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_BackdropItemType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_BackdropItemType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The unboxed data is read as BackdropItemType, so the managed enum must keep the same
             // size as the native one.
@@ -81,7 +81,7 @@ public class BackdropItem : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr val = default(IntPtr);
             IntPtr intPtr = default(IntPtr);
-            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, ref intPtr);
+            val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)0, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed native bool is read through a managed bool pointer, so any non-zero value
             // reads as true.

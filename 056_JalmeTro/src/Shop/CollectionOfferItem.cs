@@ -36,7 +36,7 @@ public sealed class CollectionOfferItem : Il2CppSystem.ValueType
 		void** args = null;
 		// Struct methods take their receiver as a pointer to the raw data, so the box is unboxed
 		// before the call.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanPurchaseMore_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)args, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanPurchaseMore_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool. It is unboxed and read here, and a zero pointer
 		// would be dereferenced.

@@ -102,7 +102,7 @@ public partial class Gacha : Il2CppSystem.Object
             IntPtr exc = default;
             // The managed wrapper is created around freshly allocated native memory first, then
             // the native constructor runs on it with no arguments.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             // A native exception raised by the constructor is rethrown here as a managed exception
             // instead of being silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);

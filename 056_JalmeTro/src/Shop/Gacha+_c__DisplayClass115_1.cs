@@ -105,7 +105,7 @@ public partial class Gacha : Il2CppSystem.Object
             IntPtr exc = default;
             // Passing null as the argument array is valid only because the native constructor
             // takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -122,7 +122,7 @@ public partial class Gacha : Il2CppSystem.Object
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
             // The nullable argument is unboxed so the native side receives a pointer to the raw
             // struct data, as value type arguments require.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__5_Internal_Boolean_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__5_Internal_Boolean_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The bool result arrives boxed and is read straight from the unboxed payload; a null
             // return here would fault instead of yielding false.
@@ -137,7 +137,7 @@ public partial class Gacha : Il2CppSystem.Object
             IntPtr exc = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reward));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__9_Internal_GachaReward_Nullable_1_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__9_Internal_GachaReward_Nullable_1_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint num = intPtr;
             // A zero result means the native lambda returned null, and it is passed back as null
@@ -153,7 +153,7 @@ public partial class Gacha : Il2CppSystem.Object
             IntPtr exc = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reward));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__11_Internal_GameItem_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__11_Internal_GameItem_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint num = intPtr;
             // As with the reward helper, only a non-zero pointer is wrapped; zero maps to null.

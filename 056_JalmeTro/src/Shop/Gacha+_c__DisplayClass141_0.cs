@@ -40,7 +40,7 @@ public partial class Gacha : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Gacha.__c__DisplayClass141_0>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -52,7 +52,7 @@ public partial class Gacha : Il2CppSystem.Object
             IntPtr exc = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)(object)r);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsSecretReward_b__0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsSecretReward_b__0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed bool is unboxed and read directly, so the native predicate must never
             // return null.

@@ -14,7 +14,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(r);
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_FeaturedRewards_b__106_0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_FeaturedRewards_b__106_0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 // Any native exception is rethrown here before the return value is read, so a
                 // failed call never unboxes a garbage result.
                 Il2CppException.RaiseExceptionIfNecessary(result);
@@ -29,7 +29,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(r);
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_RegularRewards_b__108_0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_RegularRewards_b__108_0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -40,7 +40,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(r);
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_WishedReward_b__112_0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_WishedReward_b__112_0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -51,7 +51,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_1_Internal_Boolean_CurrencyCostDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_1_Internal_Boolean_CurrencyCostDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -65,7 +65,7 @@ namespace JalmeTro.Shop {
                 IntPtr result = IntPtr.Zero;
                 // The third argument points at the one-slot stack array, so the callee reads
                 // exactly one parameter; the method info must match that arity.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_3_Internal_String_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_3_Internal_String_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 // The native string is copied into a managed string; a null native return becomes
                 // a null managed string.
@@ -79,7 +79,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_6_Internal_String_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_6_Internal_String_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
@@ -91,7 +91,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reward));
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_8_Internal_Boolean_Nullable_1_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_8_Internal_Boolean_Nullable_1_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -103,7 +103,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reward));
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_10_Internal_Boolean_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__115_10_Internal_Boolean_Nullable_1_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -114,7 +114,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(r);
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_SpinRewardResetAtCount_b__130_0_Internal_Int32_GachaProgressReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_SpinRewardResetAtCount_b__130_0_Internal_Int32_GachaProgressReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 // The count comes back boxed as a 32-bit int and is read directly; it is not
                 // range-checked here.
@@ -127,7 +127,7 @@ namespace JalmeTro.Shop {
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(r);
                 IntPtr result = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__CanSelectWishReward_b__142_0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__CanSelectWishReward_b__142_0_Internal_Boolean_GachaReward_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }

@@ -64,7 +64,7 @@ public class ShopPage : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The native constructor runs on the new object allocated in the chained constructor;
 			// a native exception it raises is surfaced just below.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -104,7 +104,7 @@ public class ShopPage : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtrStack = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PageId_Public_get_ShopPageIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PageId_Public_get_ShopPageIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, out intPtr);
 			// A native exception is stored in intPtr and rethrown here, before the return value is
 			// unboxed, so a failed call never dereferences its result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -123,7 +123,7 @@ public class ShopPage : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtrStack = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -135,7 +135,7 @@ public class ShopPage : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -149,7 +149,7 @@ public class ShopPage : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtrStack = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Links_Public_get_Il2CppReferenceArray_1_ShopPageLink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Links_Public_get_Il2CppReferenceArray_1_ShopPageLink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<ShopPageLink> val;
@@ -173,7 +173,7 @@ public class ShopPage : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Links_Private_set_Void_Il2CppReferenceArray_1_ShopPageLink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Links_Private_set_Void_Il2CppReferenceArray_1_ShopPageLink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -187,7 +187,7 @@ public class ShopPage : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtrStack = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemTabs_Public_get_Il2CppReferenceArray_1_ShopItemTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemTabs_Public_get_Il2CppReferenceArray_1_ShopItemTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<ShopItemTab> val;
@@ -209,7 +209,7 @@ public class ShopPage : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ItemTabs_Private_set_Void_Il2CppReferenceArray_1_ShopItemTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ItemTabs_Private_set_Void_Il2CppReferenceArray_1_ShopItemTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -223,7 +223,7 @@ public class ShopPage : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtrStack = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offers_Public_get_Il2CppReferenceArray_1_ShopPageOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offers_Public_get_Il2CppReferenceArray_1_ShopPageOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrStack, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<ShopPageOffer> val;
@@ -245,7 +245,7 @@ public class ShopPage : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Offers_Private_set_Void_Il2CppReferenceArray_1_ShopPageOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Offers_Private_set_Void_Il2CppReferenceArray_1_ShopPageOffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

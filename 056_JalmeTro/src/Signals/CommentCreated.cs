@@ -42,7 +42,7 @@ public class CommentCreated : Il2CppSystem.Object
 			void** arguments = null;
 			// The getter calls the native property instead of reading the backing field, so any
 			// logic in the native getter still runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comment_Public_get_Comment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comment_Public_get_Comment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 			// Rethrows a native exception as a managed one; without this, a failure would come
 			// back silently as a zero pointer.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +68,7 @@ public class CommentCreated : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(comment);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Comment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Comment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

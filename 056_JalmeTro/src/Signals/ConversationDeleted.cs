@@ -34,7 +34,7 @@ public sealed class ConversationDeleted : Il2CppSystem.ValueType
 			IntPtr exc = IntPtr.Zero;
 			// The method runs on the unboxed data, so the instance pointer is unboxed first;
 			// passing the box itself would shift the field reads.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConversationId_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			// A native exception comes back through exc and is rethrown here before the result is
 			// used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ public sealed class ConversationDeleted : Il2CppSystem.ValueType
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(conversationId);
 		IntPtr exc = IntPtr.Zero;
 		// The native constructor runs on the object freshly allocated by the chained constructor.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -31,7 +31,7 @@ public sealed class PostNotInterestedSubmitted : Il2CppSystem.ValueType
 		*arguments = IL2CPP.ManagedStringToIl2Cpp(postId);
 		// The struct constructor expects a pointer to the raw value, so the box is unboxed first;
 		// passing the box itself would make it write past the object header.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

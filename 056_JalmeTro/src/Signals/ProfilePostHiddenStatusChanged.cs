@@ -32,7 +32,7 @@ public sealed class ProfilePostHiddenStatusChanged : Il2CppSystem.ValueType
 		*arguments = IL2CPP.ManagedStringToIl2Cpp(postId);
 		// Unboxing gives the constructor the address of the struct data rather than of the object
 		// header.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -163,7 +163,7 @@ namespace JalmeTro.UI
                 // Both callbacks take no arguments, so the argument array is null. Any exception
                 // thrown on the native side comes back in exc instead of unwinding through this
                 // frame.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateUserConfiguration_b__10_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateUserConfiguration_b__10_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 // This must follow the invoke so a native failure surfaces as a managed exception;
                 // if it were dropped, a failed callback would return silently.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -175,7 +175,7 @@ namespace JalmeTro.UI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateUserConfiguration_b__11_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateUserConfiguration_b__11_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

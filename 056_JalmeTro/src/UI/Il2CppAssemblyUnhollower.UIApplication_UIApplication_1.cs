@@ -22,7 +22,7 @@ namespace JalmeTro.UI
             {
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_TApplication_0, IntPtr.Zero, (void**)args, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_TApplication_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native result is turned into the managed TApplication wrapper; a zero
                 // pointer comes back as null rather than a wrapper.
@@ -36,7 +36,7 @@ namespace JalmeTro.UI
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -65,7 +65,7 @@ public class ItemCommandProvider : UICollectionProvider
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemCommandProvider.__c__DisplayClass3_0>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(ItemCommandProvider.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ItemCommandProvider.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -75,7 +75,7 @@ public class ItemCommandProvider : UICollectionProvider
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(ItemCommandProvider.__c__DisplayClass3_0.NativeMethodInfoPtr__BindCell_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ItemCommandProvider.__c__DisplayClass3_0.NativeMethodInfoPtr__BindCell_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -140,7 +140,7 @@ public class ItemCommandProvider : UICollectionProvider
 			IntPtr intPtr = default(IntPtr);
 			// The method is resolved against the object's runtime class, not called directly, so a
 			// native subclass override of the empty-cell getter is the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ItemCommandProvider.NativeMethodInfoPtr_get_EmptyCell_FamOrAssem_Virtual_get_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ItemCommandProvider.NativeMethodInfoPtr_get_EmptyCell_FamOrAssem_Virtual_get_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero return from the native getter comes back as null, so callers must handle a
 			// provider with no empty cell.
@@ -175,7 +175,7 @@ public class ItemCommandProvider : UICollectionProvider
 		IntPtr intPtr = default(IntPtr);
 		// The object is allocated first by the chained constructor, then the native constructor
 		// runs on it; an exception thrown natively is rethrown by the next line.
-		IL2CPP.il2cpp_runtime_invoke(ItemCommandProvider.NativeMethodInfoPtr__ctor_Public_Void_UIItemCommandAutocomplete_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ItemCommandProvider.NativeMethodInfoPtr__ctor_Public_Void_UIItemCommandAutocomplete_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -104,7 +104,7 @@ namespace JalmeTro.UI
             void** intPtr = stackalloc void*[(int)(2u * (nuint)sizeof(nint)) / sizeof(void*)];
             intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(provider);
             intPtr[checked((nuint)1u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(cells);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IRoomInfoProvider_UICollectionCells_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IRoomInfoProvider_UICollectionCells_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // This turns a native exception captured in exc into a managed throw; without it,
             // native failures would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -119,7 +119,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadChannels_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadChannels_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -130,7 +130,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableInstantUpdates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableInstantUpdates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -141,7 +141,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableInstantUpdates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableInstantUpdates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -155,7 +155,7 @@ namespace JalmeTro.UI
             // Dispose is virtual, so the override is looked up on the object's actual native class
             // before invoking; calling the base method pointer directly would skip a subclass
             // override.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -166,7 +166,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildChannels_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildChannels_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -177,7 +177,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** intPtr = null;
-            IntPtr result3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeChannels_Private_IEnumerable_1_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr result3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeChannels_Private_IEnumerable_1_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr ptr = result3;
             global::Il2CppSystem.Collections.Generic.IEnumerable<global::JalmeTro.UI.RoomInfoChannelsProvider.RoomInfoChannelCellData> result2;
@@ -204,7 +204,7 @@ namespace JalmeTro.UI
             // pointer to its raw data is passed; a null evt throws here, before the native call is
             // made.
             intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(evt));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRoomChannelsUpdated_Private_Void_RoomChannelsUpdated_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRoomChannelsUpdated_Private_Void_RoomChannelsUpdated_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -215,7 +215,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PerformQueuedChanges_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PerformQueuedChanges_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -230,7 +230,7 @@ namespace JalmeTro.UI
             // plain object reference, which may be null.
             intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(evt));
             intPtr[checked((nuint)1u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(channelManager);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PerformChange_Private_Void_RoomChannelsUpdated_IRoomChannelManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PerformChange_Private_Void_RoomChannelsUpdated_IRoomChannelManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -243,7 +243,7 @@ namespace JalmeTro.UI
             void** intPtr = stackalloc void*[(int)(2u * (nuint)sizeof(nint)) / sizeof(void*)];
             intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
             intPtr[checked((nuint)1u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(channelManager);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserUpdated_Private_Void_RoomChannelUser_IRoomChannelManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserUpdated_Private_Void_RoomChannelUser_IRoomChannelManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -257,7 +257,7 @@ namespace JalmeTro.UI
             intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(previousUser);
             intPtr[checked((nuint)1u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
             intPtr[checked((nuint)2u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(channelManager);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserSwitchedChannel_Private_Void_RoomChannelUser_RoomChannelUser_IRoomChannelManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserSwitchedChannel_Private_Void_RoomChannelUser_RoomChannelUser_IRoomChannelManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -270,7 +270,7 @@ namespace JalmeTro.UI
             void** intPtr = stackalloc void*[(int)(2u * (nuint)sizeof(nint)) / sizeof(void*)];
             intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
             intPtr[checked((nuint)1u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(channelManager);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserAdded_Private_Void_RoomChannelUser_IRoomChannelManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserAdded_Private_Void_RoomChannelUser_IRoomChannelManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -282,7 +282,7 @@ namespace JalmeTro.UI
             IntPtr exc = default;
             void** intPtr = stackalloc void*[(int)(1u * (nuint)sizeof(nint)) / sizeof(void*)];
             intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserRemoved_Private_Void_RoomChannelUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserRemoved_Private_Void_RoomChannelUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -293,7 +293,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadChannels_b__7_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadChannels_b__7_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -461,7 +461,7 @@ namespace JalmeTro.UI
             {
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -490,7 +490,7 @@ namespace JalmeTro.UI
                 IntPtr exc = default;
                 void** intPtr = stackalloc void*[(int)(1u * (nuint)sizeof(nint)) / sizeof(void*)];
                 intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserAdded_b__21_2_Internal_String_RoomChannel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserAdded_b__21_2_Internal_String_RoomChannel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the returned native string into a managed string.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -546,7 +546,7 @@ namespace JalmeTro.UI
             {
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -575,7 +575,7 @@ namespace JalmeTro.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PerformQueuedChanges_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PerformQueuedChanges_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -626,7 +626,7 @@ namespace JalmeTro.UI
             {
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -655,7 +655,7 @@ namespace JalmeTro.UI
                 // The cell data is a value type, so its unboxed data pointer is passed; a null i
                 // throws before the call.
                 intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
-                IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserUpdated_b__0_Internal_Boolean_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserUpdated_b__0_Internal_Boolean_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native bool result comes back boxed and is unboxed here; a null result would
                 // be dereferenced, so this relies on the native side always returning a value.
@@ -696,7 +696,7 @@ namespace JalmeTro.UI
             {
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -735,7 +735,7 @@ namespace JalmeTro.UI
                 IntPtr exc = default;
                 void** intPtr = stackalloc void*[(int)(1u * (nuint)sizeof(nint)) / sizeof(void*)];
                 intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserAdded_b__0_Internal_Boolean_RoomChannel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserAdded_b__0_Internal_Boolean_RoomChannel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -748,7 +748,7 @@ namespace JalmeTro.UI
                 IntPtr exc = default;
                 void** intPtr = stackalloc void*[(int)(1u * (nuint)sizeof(nint)) / sizeof(void*)];
                 intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserAdded_b__1_Internal_Boolean_RoomChannel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserAdded_b__1_Internal_Boolean_RoomChannel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -761,7 +761,7 @@ namespace JalmeTro.UI
                 IntPtr exc = default;
                 void** intPtr = stackalloc void*[(int)(1u * (nuint)sizeof(nint)) / sizeof(void*)];
                 intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
-                IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserAdded_b__3_Internal_Boolean_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserAdded_b__3_Internal_Boolean_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result2);
             }
@@ -825,7 +825,7 @@ namespace JalmeTro.UI
             {
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -852,7 +852,7 @@ namespace JalmeTro.UI
                 IntPtr exc = default;
                 void** intPtr = stackalloc void*[(int)(1u * (nuint)sizeof(nint)) / sizeof(void*)];
                 intPtr[checked((nuint)0u * (nuint)sizeof(nint)) / (nuint)sizeof(void*)] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserRemoved_b__0_Internal_Boolean_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnUserRemoved_b__0_Internal_Boolean_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -891,7 +891,7 @@ namespace JalmeTro.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -902,7 +902,7 @@ namespace JalmeTro.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** intPtr = null;
-                IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result2);
             }
@@ -914,7 +914,7 @@ namespace JalmeTro.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -925,7 +925,7 @@ namespace JalmeTro.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -936,7 +936,7 @@ namespace JalmeTro.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -949,7 +949,7 @@ namespace JalmeTro.UI
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     void** intPtr = null;
-                    IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr ptr = result2;
                     // A null current object maps to null.
@@ -968,7 +968,7 @@ namespace JalmeTro.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** intPtr = null;
-                IntPtr result3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Highrise_UI_RoomInfoChannelsProvider_RoomInfoChannelCellData__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Highrise_UI_RoomInfoChannelsProvider_RoomInfoChannelCellData__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr ptr = result3;
                 global::Il2CppSystem.Collections.Generic.IEnumerator<global::JalmeTro.UI.RoomInfoChannelsProvider.RoomInfoChannelCellData> result2;
@@ -988,7 +988,7 @@ namespace JalmeTro.UI
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 void** intPtr = null;
-                IntPtr result4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr result4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr ptr = result4;
                 if (result4 == default(IntPtr))
@@ -1083,7 +1083,7 @@ namespace JalmeTro.UI
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     void** intPtr = null;
-                    IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Highrise_UI_RoomInfoChannelsProvider_RoomInfoChannelCellData__get_Current_Private_Virtual_Final_New_get_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr o = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Highrise_UI_RoomInfoChannelsProvider_RoomInfoChannelCellData__get_Current_Private_Virtual_Final_New_get_RoomInfoChannelCellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The getter returns a boxed value-type object, and it is wrapped directly
                     // without a null check.

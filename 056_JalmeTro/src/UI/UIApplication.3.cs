@@ -102,7 +102,7 @@ public unsafe partial class UIApplication : UnityEngine.MonoBehaviour
             IntPtr* args = null;
             // The struct is unboxed so the native method runs against the value in place rather
             // than a copy.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             // Turns a native exception from the async step into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -117,7 +117,7 @@ public unsafe partial class UIApplication : UnityEngine.MonoBehaviour
             // pointer.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -148,7 +148,7 @@ public unsafe partial class UIApplication : UnityEngine.MonoBehaviour
     /// Holds one native method pointer per view type, built once per TView by making the generic
     /// method definition concrete for that type's native class.
     /// </summary>
-    private sealed class MethodInfoStoreGeneric_AddView_Public_Static_TView_0<TView>
+    private sealed partial class MethodInfoStoreGeneric_AddView_Public_Static_TView_0<TView>
     {
         internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddView_Public_Static_TView_0, Il2CppClassPointerStore<UIApplication>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TView>.NativeClassPtr)) }))));
     }

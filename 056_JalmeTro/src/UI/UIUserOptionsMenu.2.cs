@@ -167,7 +167,7 @@ public abstract partial class UIUserOptionsMenu : Il2CppSystem.Object
 				// The state machine is a value type, so the boxed object is unboxed to hand the
 				// native method a pointer to the raw struct fields rather than to the object
 				// header.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)(&intPtr3), ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)(&intPtr3), out intPtr);
 				// Any managed exception raised inside the native call comes back through intPtr
 				// and is rethrown here; leaving this out would silently swallow failures.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -181,7 +181,7 @@ public abstract partial class UIUserOptionsMenu : Il2CppSystem.Object
 				IntPtr intPtr = default(IntPtr);
 				// Same unboxing rule as SetStateMachine: MoveNext works on the struct in place, so
 				// state and awaiter changes land in the boxed copy this wrapper points at.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -405,7 +405,7 @@ public abstract partial class UIUserOptionsMenu : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// Unlike the state machine calls, the display class is a reference type, so the object
 			// pointer is passed directly without unboxing.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__7_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__7_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -415,7 +415,7 @@ public abstract partial class UIUserOptionsMenu : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__8_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__8_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -21,7 +21,7 @@ public unsafe partial class UIWorld : UIView
             // points at a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScaleWithCamera_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScaleWithCamera_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // il2cpp_runtime_invoke returns a boxed value for value-type results, so the bool must
             // be unboxed before it is read.
@@ -36,7 +36,7 @@ public unsafe partial class UIWorld : UIView
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowOverlap_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllowOverlap_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -49,7 +49,7 @@ public unsafe partial class UIWorld : UIView
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CenterY_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CenterY_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -66,7 +66,7 @@ public unsafe partial class UIWorld : UIView
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Room_Public_get_IRoom_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Room_Public_get_IRoom_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IRoom @object;
             // A zero pointer means the native field holds null, and Il2CppObjectPool.Get is only
@@ -91,7 +91,7 @@ public unsafe partial class UIWorld : UIView
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             nint exc = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Room_Public_set_Void_IRoom_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Room_Public_set_Void_IRoom_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -107,7 +107,7 @@ public unsafe partial class UIWorld : UIView
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             Camera @object;
             if (num == 0)
@@ -137,7 +137,7 @@ public unsafe partial class UIWorld : UIView
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIWorld>.NativeClassPtr))
     {
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -149,7 +149,7 @@ public unsafe partial class UIWorld : UIView
         nint exc = default(nint);
         // Resolves the override on the object's actual native class so that a subclass's Bind
         // runs, not only UIWorld's.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -161,7 +161,7 @@ public unsafe partial class UIWorld : UIView
         nint exc = default(nint);
         // The native method is private, yet it is reached here through its method pointer like any
         // other.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -171,7 +171,7 @@ public unsafe partial class UIWorld : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -183,7 +183,7 @@ public unsafe partial class UIWorld : UIView
         nint exc = default(nint);
         // Dispatched virtually like Bind, so an overriding native subclass's OnDispose is the one
         // that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -197,7 +197,7 @@ public unsafe partial class UIWorld : UIView
         nint exc = default(nint);
         // A null element is passed through as a zero pointer; what the native side does with it is
         // up to the native code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveElement_Public_Void_UIWorldElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveElement_Public_Void_UIWorldElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -207,7 +207,7 @@ public unsafe partial class UIWorld : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllElements_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllElements_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

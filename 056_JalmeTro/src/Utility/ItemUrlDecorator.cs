@@ -112,7 +112,7 @@ public class ItemUrlDecorator : UrlUnitDecorator
 				nint exc = default(nint);
 				// Native instance methods of a value type expect a pointer to the unboxed data,
 				// hence il2cpp_object_unbox.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), null, out exc);
 				// A native exception is reported through exc and rethrown here as a managed
 				// exception.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -128,7 +128,7 @@ public class ItemUrlDecorator : UrlUnitDecorator
 				// passes a zero pointer.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateMachine);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -227,7 +227,7 @@ public class ItemUrlDecorator : UrlUnitDecorator
 			// Runs the native constructor on the freshly allocated object; a failure surfaces as a
 			// managed exception.
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -239,7 +239,7 @@ public class ItemUrlDecorator : UrlUnitDecorator
 			nint exc = default(nint);
 			// Calls the lambda body that starts the async decoration; a zero result maps to a null
 			// task.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryDecorate_b__0_Internal_Task_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryDecorate_b__0_Internal_Task_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint num = intPtr;
 			Task<string> result;
@@ -293,7 +293,7 @@ public class ItemUrlDecorator : UrlUnitDecorator
 	{
 		nint intPtr = default(nint);
 		// The native constructor returns nothing useful; only the exception slot is checked.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref intPtr);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

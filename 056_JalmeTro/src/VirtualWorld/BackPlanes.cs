@@ -235,7 +235,7 @@ public class BackPlanes : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // No arguments are passed, so the argument array is null; a native exception is written
         // into exc instead of unwinding through native code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows the captured native exception as a managed one; when exc stays zero this
         // returns without effect.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -247,7 +247,7 @@ public class BackPlanes : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackPlanes>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -32,7 +32,7 @@ public partial class CharacterManager
 				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(character);
 				// The character is passed as a single pointer slot; the instance pointer is
 				// IntPtr.Zero because the target method is static.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSlots_Private_Static_Void_byref_CharacterInfo_0, IntPtr.Zero, (void**)ptr, ref result);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSlots_Private_Static_Void_byref_CharacterInfo_0, IntPtr.Zero, (void**)ptr, out result);
 				// A native exception is reported through result, not thrown; this rethrows it on
 				// the managed side before returning.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
@@ -47,7 +47,7 @@ public partial class CharacterManager
 				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(character);
 				// Static native method, so no instance pointer; the character pointer is its only
 				// argument.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_CharacterInfo_PDM_0, IntPtr.Zero, (void**)ptr, ref result);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref_CharacterInfo_PDM_0, IntPtr.Zero, (void**)ptr, out result);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 
@@ -72,7 +72,7 @@ public partial class CharacterManager
 					IntPtr result = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 				}
 
@@ -141,7 +141,7 @@ public partial class CharacterManager
 					// No arguments are passed, so a null argument array is handed to the runtime
 					// instead of a stackalloc buffer.
 					IntPtr* value = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)value, ref result);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)value, out result);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 					// The native call returns the IntPtr boxed as an Il2Cpp object; unboxing reads
 					// the raw pointer value. A null return would make this dereference fault,
@@ -175,7 +175,7 @@ public partial class CharacterManager
 					IntPtr result = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 				}
 
@@ -235,7 +235,7 @@ public partial class CharacterManager
 				{
 					IntPtr result = default(IntPtr);
 					IntPtr* value = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)value, ref result);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)value, out result);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 					// Same unboxing as the Execute variant: the boxed native IntPtr is read back
 					// as a raw function pointer, with no null check on the returned object.
@@ -278,7 +278,7 @@ public partial class CharacterManager
 					IntPtr result = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 					// EndInvoke of this delegate returns a float boxed by the runtime; it is
 					// unboxed and read as a float.

@@ -56,7 +56,7 @@ public partial class Furniture : Entity
             // as a zero pointer; the wrapper does not reject it.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(i);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateAnchors_b__139_0_Internal_Int32_FurnitureAnchor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateAnchors_b__139_0_Internal_Int32_FurnitureAnchor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // A native exception is rethrown here as a managed one, before the result is unboxed,
             // so a failed call never reads a bogus return value.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -112,7 +112,7 @@ public partial class Furniture : Entity
 			// constructor then runs on it, and any exception it throws surfaces after allocation.
 			nint exc = default(nint);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -127,7 +127,7 @@ public partial class Furniture : Entity
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(s);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetState_b__0_Internal_Boolean_FurnitureState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetState_b__0_Internal_Boolean_FurnitureState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// This returns the native predicate result for one state, comparing against the
 			// captured stateName and direction set on this instance. Set both fields before use.
@@ -209,7 +209,7 @@ public partial class Furniture : Entity
 		{
 			nint exc = default(nint);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -223,7 +223,7 @@ public partial class Furniture : Entity
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateAnchors_b__1_Internal_Boolean_FurnitureAnchor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateAnchors_b__1_Internal_Boolean_FurnitureAnchor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// This result is the native match test for one anchor, using the captured anchorIndex
 			// and owner.
@@ -352,7 +352,7 @@ public partial class Furniture : Entity
 			// the native constructor, then the exception check.
 			nint exc = default(nint);
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -367,7 +367,7 @@ public partial class Furniture : Entity
 			nint exc = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InstantiateAsync_b__0_Internal_Furniture_FurnitureAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InstantiateAsync_b__0_Internal_Furniture_FurnitureAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null return from the native factory means no Furniture was produced for this
 			// asset.
@@ -388,7 +388,7 @@ public partial class Furniture : Entity
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(task);
 			// The native method returns nothing, so only the exception slot is checked after the
 			// call.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InstantiateAsync_b__1_Internal_Void_AsyncTask_1_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InstantiateAsync_b__1_Internal_Void_AsyncTask_1_Furniture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -22,7 +22,7 @@ public class IRenderBounds : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			// The virtual lookup picks the override on the object's actual native type, not the
 			// abstract declaration.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RenderBounds_Public_Abstract_Virtual_New_get_Bounds_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RenderBounds_Public_Abstract_Virtual_New_get_Bounds_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Bounds returns boxed from the native call and is copied out by value.
 			return *(Bounds*)(void*)IL2CPP.il2cpp_object_unbox(obj);

@@ -20,7 +20,7 @@ public class IRoomIndicatorHandler : Il2CppObjectBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(owner);
 		// Dispatch is virtual, so the native implementing type decides how the indicator opens;
 		// owner is passed as a raw native pointer.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OpenIndicator_Public_Abstract_Virtual_New_Void_Entity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OpenIndicator_Public_Abstract_Virtual_New_Void_Entity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Native failures surface here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

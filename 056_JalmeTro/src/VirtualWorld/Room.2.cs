@@ -20,7 +20,7 @@ public partial class Room : VirtualScene
 			nint ex = default(nint);
 			// If the native getter throws, it fills ex. RaiseExceptionIfNecessary rethrows it as a
 			// managed exception, so the unbox below runs only on success.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DrawNavigation_Public_Static_get_Boolean_0, 0, null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DrawNavigation_Public_Static_get_Boolean_0, 0, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// A bool comes back from il2cpp_runtime_invoke as a boxed object, so it has to be
 			// unboxed and read through a pointer. This assumes the native call never returns a
@@ -41,7 +41,7 @@ public partial class Room : VirtualScene
 			// The method pointer is resolved against this object's runtime class before the
 			// invoke, so a native subclass override is the one that runs. Invoking the base method
 			// pointer directly would skip that override.
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsDesigning_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsDesigning_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -55,7 +55,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PetSpawnTransform_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PetSpawnTransform_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// A zero pointer means the native side returned null. It maps to a managed null rather
 			// than a wrapper around address 0.
@@ -70,7 +70,7 @@ public partial class Room : VirtualScene
 		get
 		{
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_Room_0, 0, null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_Room_0, 0, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// This is null whenever no room is current, so callers must check it before touching
 			// instance members.
@@ -85,7 +85,7 @@ public partial class Room : VirtualScene
 		get
 		{
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAddress_Public_Static_get_RoomAddress_0, 0, null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAddress_Public_Static_get_RoomAddress_0, 0, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return num == 0 ? null : Il2CppObjectPool.Get<RoomAddress>(num);
 		}
@@ -98,7 +98,7 @@ public partial class Room : VirtualScene
 		get
 		{
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentController_Public_Static_get_RoomController_0, 0, null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentController_Public_Static_get_RoomController_0, 0, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return num == 0 ? null : Il2CppObjectPool.Get<RoomController>(num);
 		}
@@ -114,7 +114,7 @@ public partial class Room : VirtualScene
 			nint ex = default(nint);
 			// This is a virtual dispatch like IsDesigning. The uint is read from the unboxed
 			// value, so the native type must stay a 32-bit unsigned integer.
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ClientId_Public_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ClientId_Public_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(uint*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -128,7 +128,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// A zero native string converts to null here, so Id can be null as well as empty.
 			return IL2CPP.Il2CppStringToManaged(num);
@@ -143,7 +143,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -157,7 +157,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Is3D_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Is3D_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -173,7 +173,7 @@ public partial class Room : VirtualScene
 			nint ex = default(nint);
 			// Unlike the other virtual getters, this one invokes the method pointer directly
 			// without a virtual lookup. The native member is final, so no override can exist.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Info_Public_Virtual_Final_New_get_RoomInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Info_Public_Virtual_Final_New_get_RoomInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return num == 0 ? null : Il2CppObjectPool.Get<RoomInfo>(num);
 		}
@@ -189,7 +189,7 @@ public partial class Room : VirtualScene
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Only the Info getter is virtual. The setter invokes the base method pointer
 			// directly, so assigning always runs the base implementation.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Info_Public_set_Void_RoomInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Info_Public_set_Void_RoomInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -202,7 +202,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomType_Public_get_RoomType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RoomType_Public_get_RoomType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The enum is read straight from the unboxed memory. This relies on the managed
 			// RoomType having the same underlying size as the native enum.
@@ -218,7 +218,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_RoomAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Address_Public_get_RoomAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return num == 0 ? null : Il2CppObjectPool.Get<RoomAddress>(num);
 		}
@@ -232,7 +232,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvatarCamera_Public_get_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvatarCamera_Public_get_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return num == 0 ? null : Il2CppObjectPool.Get<VirtualCamera>(num);
 		}
@@ -244,7 +244,7 @@ public partial class Room : VirtualScene
 			nint ex = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AvatarCamera_Public_set_Void_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AvatarCamera_Public_set_Void_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -256,7 +256,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocusCamera_Public_get_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FocusCamera_Public_get_VirtualCamera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return num == 0 ? null : Il2CppObjectPool.Get<VirtualCamera>(num);
 		}
@@ -270,7 +270,7 @@ public partial class Room : VirtualScene
 		nint ex = default(nint);
 		// The native method returns void. Its result pointer is ignored, and only the exception
 		// slot is checked.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseFocusCamera_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseFocusCamera_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -280,7 +280,7 @@ public partial class Room : VirtualScene
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ex = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseAvatarCamera_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseAvatarCamera_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -291,7 +291,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldBounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldBounds_Public_get_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// Bounds is a struct, so the value is copied out of the boxed result. Changing the
 			// returned copy does not affect the room.
@@ -306,7 +306,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalAvatar_Public_get_Avatar2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalAvatar_Public_get_Avatar2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return num == 0 ? null : Il2CppObjectPool.Get<Avatar2D>(num);
 		}
@@ -320,7 +320,7 @@ public partial class Room : VirtualScene
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The native setter is protected, yet it is reached through its method pointer from
 			// this public managed setter.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalAvatar_Protected_set_Void_Avatar2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalAvatar_Protected_set_Void_Avatar2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
@@ -334,7 +334,7 @@ public partial class Room : VirtualScene
 			nint ex = default(nint);
 			// The getter is abstract on the native side. A base Room instance with no concrete
 			// override cannot supply it, so the virtual lookup must resolve to a subclass.
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LocalPlayer_Public_Abstract_Virtual_New_get_IPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LocalPlayer_Public_Abstract_Virtual_New_get_IPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The pointer is wrapped as the IPlayer interface type. The concrete native class
 			// behind it may be any implementer.
@@ -349,7 +349,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entities_Public_get_EntityCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entities_Public_get_EntityCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return num == 0 ? null : Il2CppObjectPool.Get<EntityCollection>(num);
 		}
@@ -364,7 +364,7 @@ public partial class Room : VirtualScene
 			nint ex = default(nint);
 			// These are abstract and virtually dispatched like LocalPlayer. Both the design and
 			// moderate answers depend on the concrete room subclass.
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanDesign_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanDesign_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -377,7 +377,7 @@ public partial class Room : VirtualScene
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanModerate_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CanModerate_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}

@@ -105,7 +105,7 @@ public partial class RoomController2D : RoomController
 			IntPtr obj = default(IntPtr);
 			// The native object has already been allocated by the chained constructor; this call
 			// runs its constructor body.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
 			// Turns a captured native exception into a managed throw, so a failed constructor
 			// never hands back a half-built wrapper.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -120,7 +120,7 @@ public partial class RoomController2D : RoomController
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(a);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleIndicatorAction_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleIndicatorAction_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			global::Il2CppSystem.Threading.Tasks.Task result;
 			// A zero return means the native method gave back no task; callers must handle null.
@@ -267,7 +267,7 @@ public partial class RoomController2D : RoomController
 				IntPtr obj = default(IntPtr);
 				// Unboxing passes a pointer to the value data, which is what a value-type instance
 				// method expects as its receiver.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out obj);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 
@@ -281,7 +281,7 @@ public partial class RoomController2D : RoomController
 				IntPtr obj = default(IntPtr);
 				// Same unboxed receiver as MoveNext; a null stateMachine is passed on as a zero
 				// pointer.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out obj);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 
@@ -362,7 +362,7 @@ public partial class RoomController2D : RoomController
 			IntPtr obj = default(IntPtr);
 			// Runs the native constructor body on the freshly allocated object; errors are
 			// reported through obj.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -376,7 +376,7 @@ public partial class RoomController2D : RoomController
 			IntPtr obj = default(IntPtr);
 			// The returned task is not awaited here; completion and errors of the async work
 			// arrive through the task, not through obj.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleLongPressBegan_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleLongPressBegan_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			global::Il2CppSystem.Threading.Tasks.Task result;
 			// A zero pointer maps to null rather than to a wrapper around nothing.

@@ -28,7 +28,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// il2cpp_runtime_invoke does not throw; a native exception is written into exc instead.
 		// exc must therefore start at zero, because a leftover value would be read as a failure.
-		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_add_AnimationEvent_Public_add_Void_EventDelegate_0, intPtr, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_add_AnimationEvent_Public_add_Void_EventDelegate_0, intPtr, (void**)ptr, out exc);
 		// This must run right after the invoke. If the native side threw, any return value is not
 		// valid, and nothing should run before the managed exception surfaces.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,7 +43,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_remove_AnimationEvent_Public_rem_Void_EventDelegate_0, intPtr, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_remove_AnimationEvent_Public_rem_Void_EventDelegate_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -56,7 +56,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_add_OnPostUpdate_Public_add_Void_Action_0, intPtr, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_add_OnPostUpdate_Public_add_Void_Action_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -69,7 +69,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_remove_OnPostUpdate_Public_rem_Void_Action_0, intPtr, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_remove_OnPostUpdate_Public_rem_Void_Action_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -82,7 +82,7 @@ public partial class CharacterRenderer : MonoBehaviour
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// Getters take no arguments, so the argument block is null.
-			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_IsLoopPlaying_Public_get_Boolean_0, intPtr, null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_IsLoopPlaying_Public_get_Boolean_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed as a native object. Unboxing gives a pointer to
 			// the raw bool inside the box, and that is read directly.
@@ -97,7 +97,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_IsAnimationPlaying_Public_get_Boolean_0, intPtr, null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_IsAnimationPlaying_Public_get_Boolean_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(num));
 		}
@@ -111,7 +111,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_AnimationSpeed_Public_get_Single_0, intPtr, null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_AnimationSpeed_Public_get_Single_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float is read out of the boxed result. A value is only produced when no
 			// exception was raised above.
@@ -126,7 +126,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_LayerStates_Internal_get_UnsafeSpan_1_LayerState_0, intPtr, null, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_LayerStates_Internal_get_UnsafeSpan_1_LayerState_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The struct result is boxed, and the returned native pointer is handed to the span
 			// wrapper. Reading the span assumes the native layer state storage is still alive.
@@ -142,7 +142,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_NormalizedAnimationTime_Public_get_Single_0, intPtr, null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_NormalizedAnimationTime_Public_get_Single_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(IL2CPP.il2cpp_object_unbox(num));
 		}
@@ -156,7 +156,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_AnimationTime_Public_get_Single_0, intPtr, null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_AnimationTime_Public_get_Single_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(IL2CPP.il2cpp_object_unbox(num));
 		}
@@ -170,7 +170,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// There is no return value to read, so the result of the invoke is ignored and only exc
 		// matters.
-		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_InitializeLayers_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_InitializeLayers_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -180,7 +180,7 @@ public partial class CharacterRenderer : MonoBehaviour
 	{
 		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_DisposeAnimations_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_DisposeAnimations_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -195,7 +195,7 @@ public partial class CharacterRenderer : MonoBehaviour
 	{
 		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_ApplyAnimations_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_ApplyAnimations_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -205,7 +205,7 @@ public partial class CharacterRenderer : MonoBehaviour
 	{
 		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_UpdateAnimationSide_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_UpdateAnimationSide_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -215,7 +215,7 @@ public partial class CharacterRenderer : MonoBehaviour
 	{
 		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		nint ptr = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_ReleaseAnimationCallback_Internal_ValueTuple_2_AnimationCompleteDelegate_Object_0, intPtr, null, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_ReleaseAnimationCallback_Internal_ValueTuple_2_AnimationCompleteDelegate_Object_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The tuple is returned boxed and wrapped as a managed view of the native pair: the
 		// completion delegate and its state object.
@@ -230,7 +230,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// The post-update step is forwarded as is. Any exception it raises reaches the caller
 		// through the check below.
-		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_PostUpdateAnimations_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_PostUpdateAnimations_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -244,7 +244,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(characterAnimation);
 		// The animation is passed as a single object pointer, and a null animation arrives as
 		// zero.
-		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_StopAnimation_Private_Void_CharacterAnimation_0, intPtr, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_StopAnimation_Private_Void_CharacterAnimation_0, intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -254,7 +254,7 @@ public partial class CharacterRenderer : MonoBehaviour
 	{
 		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_InitializeItemAnimations_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_InitializeItemAnimations_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -264,7 +264,7 @@ public partial class CharacterRenderer : MonoBehaviour
 	{
 		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_UpdateItemAnimations_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_UpdateItemAnimations_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -275,7 +275,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_BoneMatrices_Public_get_UnsafeSpan_1_float3x3_0, intPtr, null, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_BoneMatrices_Public_get_UnsafeSpan_1_float3x3_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bone matrix span wraps the returned native pointer. Entries reflect native
 			// memory at the time they are read, not at the time of this call.
@@ -288,7 +288,7 @@ public partial class CharacterRenderer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_set_BoneMatrices_Private_set_Void_UnsafeSpan_1_float3x3_0, intPtr, (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_set_BoneMatrices_Private_set_Void_UnsafeSpan_1_float3x3_0, intPtr, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -300,7 +300,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_Bones_Internal_get_UnsafeSpan_1_RuntimeBone_0, intPtr, null, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_Bones_Internal_get_UnsafeSpan_1_RuntimeBone_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bone span wraps the native pointer in the same way as BoneMatrices.
 			return new UnsafeSpan<CharacterRenderer.RuntimeBone>(ptr);
@@ -312,7 +312,7 @@ public partial class CharacterRenderer : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_set_Bones_Private_set_Void_UnsafeSpan_1_RuntimeBone_0, intPtr, (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_set_Bones_Private_set_Void_UnsafeSpan_1_RuntimeBone_0, intPtr, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -328,7 +328,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(mesh);
 		(ptr + 1)[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(runtimeBones));
 		// The method is static, so the instance pointer is zero.
-		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_InitializeBones_Private_Static_Void_CharacterMesh_UnsafeSpan_1_RuntimeBone_0, (nint)0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_InitializeBones_Private_Static_Void_CharacterMesh_UnsafeSpan_1_RuntimeBone_0, (nint)0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -338,7 +338,7 @@ public partial class CharacterRenderer : MonoBehaviour
 	{
 		nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_ApplyDefaultBoneAnimations_Private_Void_0, intPtr, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_ApplyDefaultBoneAnimations_Private_Void_0, intPtr, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -350,7 +350,7 @@ public partial class CharacterRenderer : MonoBehaviour
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, intPtr, null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke((nint)CharacterRenderer.NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The visibility flag is unboxed from the native result, which is only valid when no
 			// exception was raised.

@@ -60,7 +60,7 @@ public static class CharacterRendererExtensions
 			IntPtr intPtr = default(IntPtr);
 			// A static method takes no instance and no arguments, hence the zero target and null
 			// argument array.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, out intPtr);
 			// The exception slot must be checked before unboxing, since a thrown native exception
 			// leaves the returned object unusable.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -38,7 +38,7 @@ public class Offerwall : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr arg = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LabelTitle_Public_get_LocalizedString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LabelTitle_Public_get_LocalizedString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The getter is invoked directly, not through the vtable, and its boxed result is
 			// unboxed and copied out. Callers get a copy of the LocalizedString struct, not a view
@@ -58,7 +58,7 @@ public class Offerwall : ScriptableObject
 			// The method is looked up on the object's runtime class so that a subclass override
 			// runs. Icon is abstract natively, so a direct call on the base method pointer would
 			// have no body to run.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Icon_Public_Abstract_Virtual_New_get_AssetReferenceTexture2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Icon_Public_Abstract_Virtual_New_get_AssetReferenceTexture2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			AssetReferenceTexture2D result;
 			// A null native reference maps to null. Otherwise the object pool returns the managed
@@ -84,7 +84,7 @@ public class Offerwall : ScriptableObject
 		IntPtr* ptr = null;
 		// This is a virtual dispatch for the same reason as Icon. Load takes no arguments, so the
 		// argument array stays null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -99,7 +99,7 @@ public class Offerwall : ScriptableObject
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)identity);
 		// Because identity is converted with Il2CppObjectBaseToPtr rather than the NotNull
 		// variant, a null identity is passed on to the native override as a null reference.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SetUserIdentity_Public_Abstract_Virtual_New_Void_UserIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SetUserIdentity_Public_Abstract_Virtual_New_Void_UserIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -109,7 +109,7 @@ public class Offerwall : ScriptableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr arg = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ShowOfferwallAd_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ShowOfferwallAd_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

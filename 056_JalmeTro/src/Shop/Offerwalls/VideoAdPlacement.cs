@@ -39,7 +39,7 @@ public class VideoAdPlacement : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr arg = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
@@ -54,7 +54,7 @@ public class VideoAdPlacement : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr arg = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomData_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
@@ -69,7 +69,7 @@ public class VideoAdPlacement : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(id);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(customData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -80,7 +80,7 @@ public class VideoAdPlacement : Il2CppSystem.Object
 		IntPtr arg = default(IntPtr);
 		IntPtr* ptr = null;
 		// Static methods pass IntPtr.Zero as the instance, so no object is needed.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LuckyWheel_Public_Static_VideoAdPlacement_0, IntPtr.Zero, (void**)ptr, ref arg);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LuckyWheel_Public_Static_VideoAdPlacement_0, IntPtr.Zero, (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		VideoAdPlacement result;
 		// A null native result maps to null and is not wrapped. Callers must handle a null
@@ -104,7 +104,7 @@ public class VideoAdPlacement : Il2CppSystem.Object
 		IntPtr arg = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(gachaId);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Gacha_Public_Static_VideoAdPlacement_String_0, IntPtr.Zero, (void**)ptr, ref arg);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Gacha_Public_Static_VideoAdPlacement_String_0, IntPtr.Zero, (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		VideoAdPlacement result;
 		if (obj == IntPtr.Zero)
@@ -129,7 +129,7 @@ public class VideoAdPlacement : Il2CppSystem.Object
 	{
 		IntPtr arg = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Offerwall_Public_Static_VideoAdPlacement_0, IntPtr.Zero, (void**)ptr, ref arg);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Offerwall_Public_Static_VideoAdPlacement_0, IntPtr.Zero, (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		VideoAdPlacement result;
 		if (obj == IntPtr.Zero)
@@ -150,7 +150,7 @@ public class VideoAdPlacement : Il2CppSystem.Object
 	{
 		IntPtr arg = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RewardedVideo_Public_Static_VideoAdPlacement_0, IntPtr.Zero, (void**)ptr, ref arg);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RewardedVideo_Public_Static_VideoAdPlacement_0, IntPtr.Zero, (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		VideoAdPlacement result;
 		if (obj == IntPtr.Zero)

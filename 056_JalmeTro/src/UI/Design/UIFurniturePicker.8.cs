@@ -74,7 +74,7 @@ public partial class UIFurniturePicker : UIView
             // rethrown here after the call returns.
             nint exceptionPtr = default(nint);
             void** args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -90,7 +90,7 @@ public partial class UIFurniturePicker : UIView
             // rejected.
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(pageReset);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ViewForPage_b__0_Internal_Void_PageReset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ViewForPage_b__0_Internal_Void_PageReset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -116,7 +116,7 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
                 // A native exception caught by the runtime is rethrown here as a managed
                 // exception; without this step failures would pass silently.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -128,7 +128,7 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns the bool boxed, so it must be unboxed before reading;
                 // reading the returned pointer itself as a bool would give the box address, not
@@ -144,7 +144,7 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                     IntPtr exc = default(IntPtr);
                     void** ptr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     nint num = intPtr;
                     // A zero pointer maps to null; any other pointer goes through the object pool,
@@ -159,7 +159,7 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -171,7 +171,7 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                     IntPtr exc = default(IntPtr);
                     void** ptr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     nint num = intPtr;
                     return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(num) : null)!;
@@ -283,7 +283,7 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotCancellable_Public_Wait_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotCancellable_Public_Wait_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint num = intPtr;
             return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Wait>(num) : null)!;
@@ -306,7 +306,7 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
             // The method is resolved through the object's virtual table first, so a subclass
             // override in the runtime runs instead of this class's own body; the other calls here
             // invoke their method pointer directly.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RunAsync_Protected_Virtual_IEnumerator_Blackboard_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RunAsync_Protected_Virtual_IEnumerator_Blackboard_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint num = intPtr;
             return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(num) : null)!;

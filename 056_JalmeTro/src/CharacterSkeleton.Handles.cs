@@ -1,0 +1,107 @@
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro;
+
+// Native field and method handles that CharacterSkeleton's wrapper pieces use and no piece declares: declared here;
+// those that no static constructor looks up are looked up here, by name, from the class that the
+// neighbouring wrappers resolve.
+public partial class CharacterSkeleton
+{
+	private static readonly System.IntPtr NativeFieldInfoPtr_HumanoidId;
+	private static readonly System.IntPtr NativeFieldInfoPtr__DescriptorId_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsHumanoid_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__RuntimeId_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__animations;
+	private static readonly System.IntPtr NativeFieldInfoPtr__animationsByName;
+	private static readonly System.IntPtr NativeFieldInfoPtr__animationsByType;
+	private static readonly System.IntPtr NativeFieldInfoPtr__attributes;
+	private static readonly System.IntPtr NativeFieldInfoPtr__cachedDefaultOutfit;
+	private static readonly System.IntPtr NativeFieldInfoPtr__defaultAnimation;
+	private static readonly System.IntPtr NativeFieldInfoPtr__defaultAvatarSkeleton;
+	private static readonly System.IntPtr NativeFieldInfoPtr__defaultOutfit;
+	private static readonly System.IntPtr NativeFieldInfoPtr__estimatedSizeInBytes;
+	private static readonly System.IntPtr NativeFieldInfoPtr__events;
+	private static readonly System.IntPtr NativeFieldInfoPtr__faceTrackingOptions;
+	private static readonly System.IntPtr NativeFieldInfoPtr__fallbacks;
+	private static readonly System.IntPtr NativeFieldInfoPtr__palettes;
+	private static readonly System.IntPtr NativeFieldInfoPtr__parentSkeletonId;
+	private static readonly System.IntPtr NativeFieldInfoPtr__runtimePalettes;
+	private static readonly System.IntPtr NativeFieldInfoPtr__runtimeSides;
+	private static readonly System.IntPtr NativeFieldInfoPtr__scale;
+	private static readonly System.IntPtr NativeFieldInfoPtr__shadowPosition;
+	private static readonly System.IntPtr NativeFieldInfoPtr__shadowSize;
+	private static readonly System.IntPtr NativeFieldInfoPtr__sides;
+	private static readonly System.IntPtr NativeFieldInfoPtr__upgraded;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisposeAnimations_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetAllSlots_Internal_IEnumerable_1_RuntimeSlot_CharacterSide_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetAnimations_Public_IEnumerable_1_CharacterAnimation_CharacterAnimationType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBindPose_Public_Matrix4x4_CharacterSide_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBoneCount_Internal_Int32_CharacterSide_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBoneIndex_Internal_Int32_CharacterSide_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBoneRuntimeId_Public_UInt64_UInt32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetDescriptorId_Public_Static_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPalette_Public_CharacterPalette_ClothingType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPalettes_Internal_IEnumerable_1_CharacterPalette_IEnumerable_1_ClothingType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPalettes_Internal_IEnumerable_1_Palette_ClothingAsset_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetRandomAnimation_Public_CharacterAnimation_CharacterAnimationType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSide_Internal_RuntimeSide_CharacterSide_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSlotRuntimeId_Public_UInt64_UInt32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSlot_Internal_RuntimeSlot_CharacterSide_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSlot_Internal_RuntimeSlot_CharacterSide_UInt32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasAnimation_Public_Boolean_CharacterAnimationType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasAnimation_Public_Boolean_CharacterSide_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasSide_Internal_Boolean_CharacterSide_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitializeAfterLoad_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitializeAnimations_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitializePalettes_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InitializeRuntimeSides_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InstantiateBoneTransforms_Public_Il2CppReferenceArray_1_Transform_CharacterSide_Transform_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsChildOf_Internal_Boolean_CharacterSide_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsHumanoidId_Public_Static_Boolean_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsValidColor_Public_Boolean_String_ColorId_Boolean_ICachedDescriptorProvider_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadAsync_Private_Static_AsyncTask_1_Asset_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadFromDescriptorAsync_Public_Static_AsyncTask_1_CharacterSkeleton_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnAfterLoad_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetAnimation_Public_Boolean_String_byref_CharacterAnimation_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetPalette_Public_Boolean_ClothingType_byref_CharacterPalette_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetRarityPalette_Public_Boolean_ClothingType_Boolean_Boolean_byref_CharacterPalette_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetSlotByRuntimeId_Internal_Boolean_CharacterSide_UInt64_byref_RuntimeSlot_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetSlot_Internal_Boolean_CharacterSide_String_byref_RuntimeSlot_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Animations_Internal_get_IEnumerable_1_Animation_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Attributes_Internal_get_Il2CppStructArray_1_CharacterAttribute_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_DefaultAnimation_Internal_get_CharacterAnimation_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_DefaultOutfit_Public_get_CharacterOutfit_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_DescriptorId_Public_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Events_Internal_get_Il2CppStringArray_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_FaceTrackingOptions_Internal_get_CharacterFaceTrackingOptions_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Fallbacks_Public_get_Il2CppStringArray_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_HasDefaultOutfit_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsHumanoid_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Palettes_Internal_get_IEnumerable_1_Palette_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_RuntimeId_Public_get_UInt32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Scale_Public_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ShadowPosition_Public_get_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ShadowSize_Public_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_DescriptorId_Protected_set_Void_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsHumanoid_Private_set_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_RuntimeId_Private_set_Void_UInt32_0;
+
+	public partial class _GetPalettes_d__93
+	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___3__clothingAsset;
+		private static readonly System.IntPtr NativeFieldInfoPtr___7__wrap1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___7__wrap2;
+		private static readonly System.IntPtr NativeFieldInfoPtr_clothingAsset;
+
+		static _GetPalettes_d__93()
+		{
+			Il2CppClassPointerStore<global::JalmeTro.CharacterSkeleton._GetPalettes_d__93>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::JalmeTro.CharacterSkeleton>.NativeClassPtr, "<GetPalettes>d__93");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.CharacterSkeleton._GetPalettes_d__93>.NativeClassPtr);
+			NativeFieldInfoPtr___3__clothingAsset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.CharacterSkeleton._GetPalettes_d__93>.NativeClassPtr, "<>3__clothingAsset");
+			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.CharacterSkeleton._GetPalettes_d__93>.NativeClassPtr, "<>7__wrap1");
+			NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.CharacterSkeleton._GetPalettes_d__93>.NativeClassPtr, "<>7__wrap2");
+			NativeFieldInfoPtr_clothingAsset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.CharacterSkeleton._GetPalettes_d__93>.NativeClassPtr, "clothingAsset");
+		}
+	}
+}

@@ -1,0 +1,164 @@
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro;
+
+// Native field and method handles that InventoryManager's wrapper pieces use and no piece declares: declared here;
+// those that no static constructor looks up are looked up here, by name, from the class that the
+// neighbouring wrappers resolve.
+public partial class InventoryManager
+{
+	private static readonly System.IntPtr NativeFieldInfoPtr__currencyWallet;
+	private static readonly System.IntPtr NativeFieldInfoPtr__grabItemIds;
+	private static readonly System.IntPtr NativeFieldInfoPtr__grabItemsLastFetchTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__items;
+	private static readonly System.IntPtr NativeFieldInfoPtr__petInventoryEquipLimit;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddAndRemoveOptional_Public_Void_GameItem_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddClothing_Private_Void_GetInventoryResponse_IEnumerable_1_IItemDescriptor_IDescriptorProvider_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddEmotes_Private_Void_GetInventoryResponse_IEnumerable_1_IItemDescriptor_IDescriptorProvider_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddFurniture_Private_Void_GetInventoryResponse_IDescriptorProvider_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddItemInternal_Private_Item_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddItemInternal_Private_Item_Item_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddItemWithCachedDescriptor_Private_Item_Item_ICachedDescriptorProvider_AddItemContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddItem_Private_Item_Item_IItemDescriptor_Il2CppReferenceArray_1_IItemDescriptor_AddItemContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddItem_Public_Item_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddItem_Public_Void_CurrencyCost_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddItems_Public_Void_IEnumerable_1_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddLinkedClothing_Private_Void_ClothingItem_ClothingDescriptor_IEnumerable_1_ClothingDescriptor_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddPets_Private_Void_GetInventoryResponse_IDescriptorProvider_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddProfileBackgrounds_Private_Void_GetInventoryResponse_IDescriptorProvider_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddSets_Private_Void_GetInventoryResponse_IDescriptorProvider_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ExecuteArtToolActions_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FetchGrabItems_Public_Task_1_IEnumerable_1_String_AsyncContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetCharacterEligibleItems_Public_IEnumerable_1_CharacterInventoryItem_PetItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetItemCount_Private_Int32_ItemKey_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOwnedSetContents_Public_IEnumerable_1_Item_ItemKey_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetRemoteInventoryAsync_Private_Task_AsyncContext_IEnumerable_1_IItemDescriptor_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSetItems_Public_IEnumerable_1_Item_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsEligibleCharacterItem_Public_Static_Boolean_PetItem_ClothingItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsGrabItem_Public_Boolean_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsSetInUse_Public_Boolean_ItemKey_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadAsync_Public_Virtual_Final_New_Task_AsyncContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadInventory_Private_Void_SessionMetadata_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LogInventoryAddFailures_Private_Void_List_1_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnEventWalletUpdated_Private_Void_EventWalletUpdated_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnInventoryChanged_Private_Void_ServerMessage_1_InventoryChangeEventV2_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnPetRenamed_Private_Void_PetRenamed_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSessionEnd_Private_Void_SessionEnd_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSessionMetadata_Private_Void_SessionMetadata_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveAllSetItems_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveItemInternal_Private_Item_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveItem_Public_Item_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveItems_Public_Void_IEnumerable_1_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SendPetInventoryUpdateRequest_Public_Task_1_PetItem_AsyncContext_PetItem_List_1_CharacterInventoryItem_List_1_CharacterInventoryItem_List_1_CharacterInventoryItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SerializeInventoryItemList_Private_Il2CppReferenceArray_1_Offset_1_CharacterInventoryItem_FlatBufferBuilder_List_1_CharacterInventoryItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetItemChildren_Private_IEnumerable_1_Item_SetItem_SetDescriptor_AddItemContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StripNFTMetaData_Private_Static_ItemMetaData_ItemMetaData_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryAddItems_Public_Il2CppReferenceArray_1_Item_IEnumerable_1_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetItem_Private_Boolean_ItemKey_byref_TItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetItem_Public_Boolean_GameItem_byref_TItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetItem_Public_Boolean_ItemType_String_byref_TItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Unload_Public_Virtual_Final_New_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateWallet_Public_Void_Nullable_1_Wallet_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__TryAddItems_b__43_0_Private_Item_GameItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Items_Public_get_IEnumerable_1_Item_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_PetInventoryEquipLimit_Public_get_Int32_0;
+
+	static InventoryManager()
+	{
+		Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.pz.highrise.core.dll", "Highrise", "InventoryManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr);
+		NativeFieldInfoPtr__currencyWallet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "_currencyWallet");
+		NativeFieldInfoPtr__grabItemIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "_grabItemIds");
+		NativeFieldInfoPtr__grabItemsLastFetchTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "_grabItemsLastFetchTime");
+		NativeFieldInfoPtr__items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "_items");
+		NativeFieldInfoPtr__petInventoryEquipLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "_petInventoryEquipLimit");
+		NativeMethodInfoPtr_AddAndRemoveOptional_Public_Void_GameItem_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddAndRemoveOptional", 2);
+		NativeMethodInfoPtr_AddClothing_Private_Void_GetInventoryResponse_IEnumerable_1_IItemDescriptor_IDescriptorProvider_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddClothing", 3);
+		NativeMethodInfoPtr_AddEmotes_Private_Void_GetInventoryResponse_IEnumerable_1_IItemDescriptor_IDescriptorProvider_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddEmotes", 3);
+		NativeMethodInfoPtr_AddFurniture_Private_Void_GetInventoryResponse_IDescriptorProvider_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddFurniture", 2);
+		NativeMethodInfoPtr_AddItemInternal_Private_Item_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddItemInternal", 1);
+		NativeMethodInfoPtr_AddItemInternal_Private_Item_Item_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddItemInternal", 1);
+		NativeMethodInfoPtr_AddItemWithCachedDescriptor_Private_Item_Item_ICachedDescriptorProvider_AddItemContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddItemWithCachedDescriptor", 3);
+		NativeMethodInfoPtr_AddItem_Private_Item_Item_IItemDescriptor_Il2CppReferenceArray_1_IItemDescriptor_AddItemContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddItem", 4);
+		NativeMethodInfoPtr_AddItem_Public_Item_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddItem", 1);
+		NativeMethodInfoPtr_AddItem_Public_Void_CurrencyCost_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddItem", 1);
+		NativeMethodInfoPtr_AddItems_Public_Void_IEnumerable_1_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddItems", 1);
+		NativeMethodInfoPtr_AddLinkedClothing_Private_Void_ClothingItem_ClothingDescriptor_IEnumerable_1_ClothingDescriptor_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddLinkedClothing", 3);
+		NativeMethodInfoPtr_AddPets_Private_Void_GetInventoryResponse_IDescriptorProvider_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddPets", 2);
+		NativeMethodInfoPtr_AddProfileBackgrounds_Private_Void_GetInventoryResponse_IDescriptorProvider_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddProfileBackgrounds", 2);
+		NativeMethodInfoPtr_AddSets_Private_Void_GetInventoryResponse_IDescriptorProvider_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "AddSets", 2);
+		NativeMethodInfoPtr_ExecuteArtToolActions_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "ExecuteArtToolActions", 0);
+		NativeMethodInfoPtr_FetchGrabItems_Public_Task_1_IEnumerable_1_String_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "FetchGrabItems", 1);
+		NativeMethodInfoPtr_GetCharacterEligibleItems_Public_IEnumerable_1_CharacterInventoryItem_PetItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "GetCharacterEligibleItems", 1);
+		NativeMethodInfoPtr_GetItemCount_Private_Int32_ItemKey_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "GetItemCount", 1);
+		NativeMethodInfoPtr_GetOwnedSetContents_Public_IEnumerable_1_Item_ItemKey_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "GetOwnedSetContents", 1);
+		NativeMethodInfoPtr_GetRemoteInventoryAsync_Private_Task_AsyncContext_IEnumerable_1_IItemDescriptor_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "GetRemoteInventoryAsync", 2);
+		NativeMethodInfoPtr_GetSetItems_Public_IEnumerable_1_Item_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "GetSetItems", 0);
+		NativeMethodInfoPtr_IsEligibleCharacterItem_Public_Static_Boolean_PetItem_ClothingItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "IsEligibleCharacterItem", 2);
+		NativeMethodInfoPtr_IsGrabItem_Public_Boolean_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "IsGrabItem", 1);
+		NativeMethodInfoPtr_IsSetInUse_Public_Boolean_ItemKey_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "IsSetInUse", 1);
+		NativeMethodInfoPtr_LoadAsync_Public_Virtual_Final_New_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "LoadAsync", 1);
+		NativeMethodInfoPtr_LoadInventory_Private_Void_SessionMetadata_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "LoadInventory", 1);
+		NativeMethodInfoPtr_LogInventoryAddFailures_Private_Void_List_1_String_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "LogInventoryAddFailures", 2);
+		NativeMethodInfoPtr_OnEventWalletUpdated_Private_Void_EventWalletUpdated_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "OnEventWalletUpdated", 1);
+		NativeMethodInfoPtr_OnInventoryChanged_Private_Void_ServerMessage_1_InventoryChangeEventV2_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "OnInventoryChanged", 1);
+		NativeMethodInfoPtr_OnPetRenamed_Private_Void_PetRenamed_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "OnPetRenamed", 1);
+		NativeMethodInfoPtr_OnSessionEnd_Private_Void_SessionEnd_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "OnSessionEnd", 1);
+		NativeMethodInfoPtr_OnSessionMetadata_Private_Void_SessionMetadata_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "OnSessionMetadata", 1);
+		NativeMethodInfoPtr_RemoveAllSetItems_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "RemoveAllSetItems", 0);
+		NativeMethodInfoPtr_RemoveItemInternal_Private_Item_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "RemoveItemInternal", 1);
+		NativeMethodInfoPtr_RemoveItem_Public_Item_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "RemoveItem", 1);
+		NativeMethodInfoPtr_RemoveItems_Public_Void_IEnumerable_1_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "RemoveItems", 1);
+		NativeMethodInfoPtr_SendPetInventoryUpdateRequest_Public_Task_1_PetItem_AsyncContext_PetItem_List_1_CharacterInventoryItem_List_1_CharacterInventoryItem_List_1_CharacterInventoryItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "SendPetInventoryUpdateRequest", 5);
+		NativeMethodInfoPtr_SerializeInventoryItemList_Private_Il2CppReferenceArray_1_Offset_1_CharacterInventoryItem_FlatBufferBuilder_List_1_CharacterInventoryItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "SerializeInventoryItemList", 2);
+		NativeMethodInfoPtr_SetItemChildren_Private_IEnumerable_1_Item_SetItem_SetDescriptor_AddItemContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "SetItemChildren", 3);
+		NativeMethodInfoPtr_StripNFTMetaData_Private_Static_ItemMetaData_ItemMetaData_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "StripNFTMetaData", 1);
+		NativeMethodInfoPtr_TryAddItems_Public_Il2CppReferenceArray_1_Item_IEnumerable_1_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "TryAddItems", 1);
+		NativeMethodInfoPtr_TryGetItem_Private_Boolean_ItemKey_byref_TItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "TryGetItem", 0);
+		NativeMethodInfoPtr_TryGetItem_Public_Boolean_GameItem_byref_TItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "TryGetItem", 0);
+		NativeMethodInfoPtr_TryGetItem_Public_Boolean_ItemType_String_byref_TItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "TryGetItem", 0);
+		NativeMethodInfoPtr_Unload_Public_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "Unload", 0);
+		NativeMethodInfoPtr_UpdateWallet_Public_Void_Nullable_1_Wallet_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "UpdateWallet", 1);
+		NativeMethodInfoPtr__TryAddItems_b__43_0_Private_Item_GameItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "<TryAddItems>b__43_0", 1);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, ".ctor", 0);
+		NativeMethodInfoPtr_get_Items_Public_get_IEnumerable_1_Item_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "get_Items", 0);
+		NativeMethodInfoPtr_get_PetInventoryEquipLimit_Public_get_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.InventoryManager>.NativeClassPtr, "get_PetInventoryEquipLimit", 0);
+	}
+
+	public partial class __c
+	{
+
+		public partial class __ExecuteArtToolActions_b__22_0_d
+		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+
+			static __ExecuteArtToolActions_b__22_0_d()
+			{
+				Il2CppClassPointerStore<global::JalmeTro.InventoryManager.__c.__ExecuteArtToolActions_b__22_0_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::JalmeTro.InventoryManager.__c>.NativeClassPtr, "<<ExecuteArtToolActions>b__22_0>d");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.InventoryManager.__c.__ExecuteArtToolActions_b__22_0_d>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.InventoryManager.__c.__ExecuteArtToolActions_b__22_0_d>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.InventoryManager.__c.__ExecuteArtToolActions_b__22_0_d>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.InventoryManager.__c.__ExecuteArtToolActions_b__22_0_d>.NativeClassPtr, "<>u__1");
+			}
+		}
+	}
+
+	public partial class _SendPetInventoryUpdateRequest_d__87
+	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr__bindItemList_5__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr_bindList;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ctx;
+		private static readonly System.IntPtr NativeFieldInfoPtr_equipList;
+		private static readonly System.IntPtr NativeFieldInfoPtr_pet;
+		private static readonly System.IntPtr NativeFieldInfoPtr_unequipList;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+	}
+}

@@ -1,0 +1,192 @@
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro;
+
+// Native field and method handles that UserManager's wrapper pieces use and no piece declares: declared here;
+// those that no static constructor looks up are looked up here, by name, from the class that the
+// neighbouring wrappers resolve.
+public partial class UserManager
+{
+	private static readonly System.IntPtr NativeFieldInfoPtr__HomeRoomAddress_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsAdult_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__LocalUser_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__RegistrationOptions_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__RegistrationStatus_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__inactiveTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__users;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AcknowledgeWarningAsync_Public_Task_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddEmailRegistrationAsync_Public_Task_1_Boolean_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddPhoneNumberRegistration_Public_Task_1_Boolean_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_AutocompleteUsers_Public_Task_1_Il2CppReferenceArray_1_User_AsyncContext_String_Il2CppStringArray_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BanUserAsync_Public_Task_Boolean_String_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_BlockUserAsync_Public_Task_1_UserProfile_AsyncContext_String_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChangeEmailAsync_Public_Task_1_Boolean_AsyncContext_String_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChangePasswordAsync_Public_Task_1_Boolean_AsyncContext_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ChangeUsernameAsync_Public_Task_1_ChangeUsernameResult_AsyncContext_String_CurrencyCost_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckChangeUsernameAsync_Public_Task_1_CheckUsernameResult_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckDisplayNameAsync_Public_Task_1_DisplayNameResponseCodeType_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckUsernameAsync_Public_Task_1_CheckUsernameResponse_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ConnectSocialMediaAccount_Public_Task_1_Boolean_AsyncContext_AnyLoginType_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateExperienceInvite_Public_Task_1_String_RoomAddress_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateUnmanagedUser_Public_Static_User_String_String_Outfit_Nullable_1_Privilege_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateUnmanagedUser_Public_User_Outfit_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateUserAsync_Public_Task_1_CreateUserResponseCodeType_AsyncContext_NewUserInfo_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisconnectSocialMediaAccount_Public_Task_1_Boolean_AsyncContext_AnyLoginType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FavoriteObjectAsync_Public_Task_String_ObjectFavoriteType_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FetchAllUserDesignedItemsAsync_Public_Task_1_UserDesignedItems_AsyncContext_Int32_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FetchUserCreationsAsync_Public_Task_1_UserCreations_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FindFriendsAsync_Public_Task_1_ValueTuple_2_Il2CppReferenceArray_1_FriendSuggestion_String_AsyncContext_String_String_FriendSuggestionType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetActivitiesAsync_Public_Task_1_ActivitiesResponse_AsyncContext_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBatchUsers_Public_Task_1_List_1_User_AsyncContext_List_1_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetBlockedUsers_Public_Task_1_ValueTuple_2_List_1_User_String_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetChangeUsernameInfoAsync_Public_Task_1_ChangeUsernameInfo_AsyncContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetExperienceInvite_Public_Task_1_ExperienceInvite_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetFollowRequests_Public_Task_1_Il2CppReferenceArray_1_User_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetFollowsAsync_Public_Task_1_Il2CppReferenceArray_1_UserStatus_AsyncContext_String_Boolean_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetFriendsAsync_Public_Task_1_ValueTuple_2_Il2CppReferenceArray_1_UserStatus_Boolean_AsyncContext_String_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetLocalUsersAsync_Public_Task_1_GetLocalUsersResponse_AsyncContext_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMiniProfileAsync_Public_Task_1_MiniProfile_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMiniProfileAsync_Public_Virtual_Final_New_Task_1_MiniProfile_AsyncContext_User_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOnlineFriendsAsync_Public_Task_1_ValueTuple_2_Il2CppReferenceArray_1_User_Boolean_AsyncContext_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOwnedRoomBannedUsersAsync_Public_Task_1_BannedUsersResult_String_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetRecentUsersAsync_Public_Task_1_Il2CppReferenceArray_1_UserStatus_AsyncContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSuggestedFollowerAsync_Public_Task_1_UserSuggestion_AsyncContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSuggestedFollowersAsync_Public_Task_1_UserSearchResult_AsyncContext_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSuggestedUsernameAsync_Public_Task_1_String_AsyncContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUserProfileAsync_Public_Task_1_UserProfile_AsyncContext_User_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUserProfileByIdAsync_Public_Task_1_UserProfile_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUserProfileByNameAsync_Private_Task_1_UserProfile_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUser_Public_User_Avatar_Nullable_1_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUser_Public_User_Nullable_1_User_Nullable_1_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUser_Public_User_User_Nullable_1_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetUser_Public_Virtual_Final_New_User_String_String_Outfit_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetVWWidgetsConfigurationAsync_Public_Task_1_WidgetsConfiguration_WidgetCategory_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ModerateAsync_Public_Task_AsyncContext_String_String_String_String_ResolutionType_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnAgeVerificationChangedEvent_Private_Void_ServerMessage_1_AgeVerificationChangedEvent_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnBlockChanged_Private_Void_ServerMessage_1_UserBlockedEvent_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnHomeRoomChanged_Private_Void_HomeRoomChanged_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PreloadCurrencies_Private_IEnumerable_1_String_Nullable_1_GetChangeUsernameInfoResponse_Nullable_1_CheckChangeUsernameResponse_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveFollowerAsync_Public_Task_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveFriendSuggestionAsync_Public_Task_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveUser_Public_Void_User_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RenameCharacterAsync_Public_Task_1_GameItem_GameItem_String_CharacterInventoryItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Report_Public_Task_AsyncContext_ReportConfig_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RequestFollow_Public_Task_1_FollowOutcomeType_AsyncContext_String_Boolean_ScreenContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RequestVerificationCode_Public_Task_1_SendVerificationCodeResponse_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetPassword_Public_Task_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RespondToFollowRequest_Public_Task_AsyncContext_String_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SearchUsersAsync_Public_Task_1_UserSearchResult_AsyncContext_String_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SendVerificationEmailAsync_Public_Task_1_Boolean_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPasswordAsync_Public_Task_1_Boolean_AsyncContext_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetUserBirthday_Public_Task_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetUserIndicatorAsync_Public_Task_AsyncContext_UserStatusType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryGetUser_Public_Virtual_Final_New_Boolean_String_byref_User_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateAdIdentifiersAsync_Public_Task_1_Boolean_AsyncContext_String_String_String_String_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateGenderAsync_Public_Task_Gender_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateHRPlusBadgeAsync_Public_Task_AsyncContext_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateProfileBackgroundAsync_Public_Task_ProfileBackgroundItem_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateProfile_Public_Task_1_UserProfile_AsyncContext_ProfileSettings_Pose_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateRegistrationStatus_Private_Void_RegistrationStatus_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UseContainerAsync_Public_Task_1_ValueTuple_2_Il2CppReferenceArray_1_GameItem_Il2CppStringArray_ContainerItem_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_VerifyPhoneNumber_Public_Task_1_String_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsAdult_Private_set_Void_Boolean_0;
+
+	public partial class _RenameCharacterAsync_d__107
+	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr_nametagItem;
+		private static readonly System.IntPtr NativeFieldInfoPtr_newName;
+		private static readonly System.IntPtr NativeFieldInfoPtr_pet;
+
+		static _RenameCharacterAsync_d__107()
+		{
+			Il2CppClassPointerStore<global::JalmeTro.UserManager._RenameCharacterAsync_d__107>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::JalmeTro.UserManager>.NativeClassPtr, "<RenameCharacterAsync>d__107");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.UserManager._RenameCharacterAsync_d__107>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._RenameCharacterAsync_d__107>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._RenameCharacterAsync_d__107>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._RenameCharacterAsync_d__107>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr_nametagItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._RenameCharacterAsync_d__107>.NativeClassPtr, "nametagItem");
+			NativeFieldInfoPtr_newName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._RenameCharacterAsync_d__107>.NativeClassPtr, "newName");
+			NativeFieldInfoPtr_pet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._RenameCharacterAsync_d__107>.NativeClassPtr, "pet");
+		}
+	}
+
+	public partial class _GetRecentUsersAsync_d__77
+	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___8__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ctx;
+
+		static _GetRecentUsersAsync_d__77()
+		{
+			Il2CppClassPointerStore<global::JalmeTro.UserManager._GetRecentUsersAsync_d__77>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::JalmeTro.UserManager>.NativeClassPtr, "<GetRecentUsersAsync>d__77");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.UserManager._GetRecentUsersAsync_d__77>.NativeClassPtr);
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._GetRecentUsersAsync_d__77>.NativeClassPtr, "<>8__1");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._GetRecentUsersAsync_d__77>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._GetRecentUsersAsync_d__77>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr_ctx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._GetRecentUsersAsync_d__77>.NativeClassPtr, "ctx");
+		}
+	}
+
+	public partial class _AutocompleteUsers_d__88
+	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___8__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ctx;
+		private static readonly System.IntPtr NativeFieldInfoPtr_searchString;
+		private static readonly System.IntPtr NativeFieldInfoPtr_userIds;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _AutocompleteUsers_d__88()
+		{
+			Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::JalmeTro.UserManager>.NativeClassPtr, "<AutocompleteUsers>d__88");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "<>8__1");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr_ctx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "ctx");
+			NativeFieldInfoPtr_searchString = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "searchString");
+			NativeFieldInfoPtr_userIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "userIds");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.UserManager._AutocompleteUsers_d__88>.NativeClassPtr, "SetStateMachine", 1);
+		}
+	}
+
+	public partial class _FindFriendsAsync_d__50
+	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___8__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ctx;
+		private static readonly System.IntPtr NativeFieldInfoPtr_page;
+		private static readonly System.IntPtr NativeFieldInfoPtr_query;
+		private static readonly System.IntPtr NativeFieldInfoPtr_type;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _FindFriendsAsync_d__50()
+		{
+			Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::JalmeTro.UserManager>.NativeClassPtr, "<FindFriendsAsync>d__50");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "<>8__1");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr_ctx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "ctx");
+			NativeFieldInfoPtr_page = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "page");
+			NativeFieldInfoPtr_query = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "query");
+			NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "type");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "MoveNext", 0);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<global::JalmeTro.UserManager._FindFriendsAsync_d__50>.NativeClassPtr, "SetStateMachine", 1);
+		}
+	}
+}

@@ -1,0 +1,116 @@
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro.VirtualWorld;
+
+// Native field and method handles that Avatar2D's wrapper pieces use and no piece declares: declared here;
+// those that no static constructor looks up are looked up here, by name, from the class that the
+// neighbouring wrappers resolve.
+public partial class Avatar2D
+{
+	private static readonly System.IntPtr NativeFieldInfoPtr_FootstepEvent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ForcePetIdleBehaviour;
+	private static readonly System.IntPtr NativeFieldInfoPtr_LandingEvent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_MinTimeBeforeFootstep;
+	private static readonly System.IntPtr NativeFieldInfoPtr_WalkAnimation;
+	private static readonly System.IntPtr NativeFieldInfoPtr_WorldRenderQuality;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsBot_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsLocal_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__IsNPC_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Pet_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__PreviouslyPlayingEmote_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__User_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__allowPets;
+	private static readonly System.IntPtr NativeFieldInfoPtr__busyFlags;
+	private static readonly System.IntPtr NativeFieldInfoPtr__idleEmote;
+	private static readonly System.IntPtr NativeFieldInfoPtr__idleEmoteContext;
+	private static readonly System.IntPtr NativeFieldInfoPtr__idleState;
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpLandSound;
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpSound;
+	private static readonly System.IntPtr NativeFieldInfoPtr__lastFootstepTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__movementSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr__petContext;
+	private static readonly System.IntPtr NativeFieldInfoPtr__runSound;
+	private static readonly System.IntPtr NativeFieldInfoPtr__showGhost;
+	private static readonly System.IntPtr NativeFieldInfoPtr__sitSound;
+	private static readonly System.IntPtr NativeFieldInfoPtr__speaking;
+	private static readonly System.IntPtr NativeFieldInfoPtr__status;
+	private static readonly System.IntPtr NativeFieldInfoPtr__walkSound;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CanManageVoiceSpeaker_Public_Virtual_Final_New_Boolean_IPlayer_IRoom_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckForFootstepSound_Protected_Void_CharacterAnimationEvent_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisposePet_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Find_Public_Virtual_Entity_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetOrInstantiate_Public_Static_Avatar2D_Room_Avatar_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetProfileNameBadge_Public_UserNameBadge_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_HasPermission_Public_Virtual_Final_New_Boolean_WorldPermission_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Highrise_IPlayer_get_Id_Private_Virtual_Final_New_get_UInt32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Highrise_IPlayer_get_IsSpectator_Private_Virtual_Final_New_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_InstantiateDummy_Public_Static_Avatar2D_Room_ObjectId_Avatar2D_Vector3_Outfit_ImageQuality_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Instantiate_Public_Static_Avatar2D_Room_Avatar_ImageQuality_Avatar2D_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsBusyBecause_Public_Boolean_AvatarBusyFlags_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsInSameScene_Public_Virtual_Final_New_Boolean_IPlayer_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LoadIdleEmote_Private_Task_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_MarkBusy_Public_Void_AvatarBusyFlags_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnAvatarChangedEvent_Private_Void_ServerMessage_1_AvatarChangedEvent_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnPlayAnimation_Protected_Virtual_Void_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnThink_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnUserUpdated_Private_Void_UserUpdated_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlayFinalFootstepSound_Private_Boolean_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Remove_Public_Static_Void_Avatar2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPet_Public_Void_PetEntity_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UnmarkBusy_Public_Void_AvatarBusyFlags_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_WillDoubleStep_Private_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__set_IdleState_b__81_0_Private_Task_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__set_Status_b__23_0_Private_Task_AsyncContext_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ChatBubbleTransform_Public_Virtual_Final_New_get_Transform_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_EquippedCharacterId_Public_Virtual_Final_New_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Height_Public_Virtual_get_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IdleState_Public_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsBlocked_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsBot_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsBusy_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsHumanPlayer_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsInDefaultIdleAnimation_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsLocal_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsNPC_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsRoomOwner_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsSilenced_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsSpeaking_Public_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_NameBadge_Public_get_UserNameBadge_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_PetIsLoaded_Private_get_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Pet_Public_get_Pet2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_PreviouslyPlayingEmote_Public_Virtual_Final_New_get_EmoteItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Status_Public_Virtual_Final_New_get_PlayerStatus_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_User_Public_Virtual_Final_New_get_User_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_VoicePosition_Public_Virtual_Final_New_get_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IdleState_Public_set_Void_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsBot_Private_set_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsLocal_Private_set_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsNPC_Private_set_Void_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Pet_Private_set_Void_Pet2D_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_PreviouslyPlayingEmote_Public_Virtual_Final_New_set_Void_EmoteItem_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Status_Public_Virtual_Final_New_set_Void_PlayerStatus_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_User_Private_set_Void_User_0;
+
+	public partial class __c
+	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__102_5;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__102_6;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__102_7;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__103_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__103_1;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<global::JalmeTro.VirtualWorld.Avatar2D.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::JalmeTro.VirtualWorld.Avatar2D>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::JalmeTro.VirtualWorld.Avatar2D.__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9__102_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.VirtualWorld.Avatar2D.__c>.NativeClassPtr, "<>9__102_5");
+			NativeFieldInfoPtr___9__102_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.VirtualWorld.Avatar2D.__c>.NativeClassPtr, "<>9__102_6");
+			NativeFieldInfoPtr___9__102_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.VirtualWorld.Avatar2D.__c>.NativeClassPtr, "<>9__102_7");
+			NativeFieldInfoPtr___9__103_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.VirtualWorld.Avatar2D.__c>.NativeClassPtr, "<>9__103_0");
+			NativeFieldInfoPtr___9__103_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::JalmeTro.VirtualWorld.Avatar2D.__c>.NativeClassPtr, "<>9__103_1");
+		}
+	}
+}
