@@ -69,6 +69,18 @@ namespace JalmeTro.Lua.Glue
         {
         }
 
+        /// <summary>
+        /// Whether the values on the stack of a call fit this signature by count: the arguments
+        /// after the unused first slot (and after the target of an instance member) number at least
+        /// MinParameterCount and at most the parameters declared.
+        /// </summary>
+        public unsafe bool Matches(JalmeTro.Lua.LuaInterop.State* state)
+        {
+            int count = JalmeTro.Lua.LuaInterop.lua_gettop(state) - 1 - (IsStatic ? 0 : 1);
+            Il2CppReferenceArray<Il2CppSystem.Type> parameters = Parameters;
+            return count >= MinParameterCount && (parameters == null || count <= parameters.Length);
+        }
+
         public unsafe Il2CppReferenceArray<Il2CppSystem.Type> Parameters
         {
             get

@@ -18,6 +18,12 @@ namespace JalmeTro.Lua.Glue
     public abstract unsafe class Matrix4x4Glue
     {
         /// <summary>
+        /// The script error a callback raises when it is called with too few values; the native
+        /// LuaException class is only wrapped here, so the glue throws its own.
+        /// </summary>
+        private sealed class LuaException(string message) : Exception(message);
+
+        /// <summary>
         /// Defaults to the C# type name and has a public setter.
         /// </summary>
         public static string LuaName { get; set; } = "Matrix4x4";

@@ -109,6 +109,17 @@ namespace JalmeTro.Lua
         {}
 
         /// <summary>
+        /// A new native attribute whose native constructor takes the array of types it marshals.
+        /// </summary>
+        public unsafe LuaMarshallerAttribute( Il2CppReferenceArray<Il2CppSystem.Type> type ) : this( IL2CPP.il2cpp_object_new( Il2CppClassPointerStore<LuaMarshallerAttribute>.NativeClassPtr ) )
+        {
+            nint* args = stackalloc nint[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr( type );
+            IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**)args, out nint exception );
+            Il2CppException.RaiseExceptionIfNecessary( exception );
+        }
+
+        /// <summary>
         /// Wraps an existing native object without running any constructor. The pointer must refer
         /// to an instance of this class.
         /// </summary>

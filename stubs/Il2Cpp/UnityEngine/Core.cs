@@ -748,7 +748,7 @@ namespace UnityEngine
 
     [OriginalName("UnityEngine.CoreModule.dll", "UnityEngine", "Matrix4x4")]
     [StructLayout(LayoutKind.Sequential)]
-    public struct Matrix4x4
+    public partial struct Matrix4x4
     {
         public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
     }

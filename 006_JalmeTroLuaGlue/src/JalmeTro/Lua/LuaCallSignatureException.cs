@@ -36,6 +36,22 @@ public class LuaCallSignatureException : Il2CppSystem.Exception
 	{
 	}
 
+	/// <summary>
+	/// A new native exception for a call to methodName that fits none of the expected signatures;
+	/// the native constructor takes the state, the name, whether the method is static and the array.
+	/// </summary>
+	public unsafe LuaCallSignatureException(LuaState state, string methodName, bool isStatic, Il2CppReferenceArray<Glue.LuaRuntimeMethodSignature> expected)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LuaCallSignatureException>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&state);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(methodName);
+		args[2] = (IntPtr)(&isStatic);
+		args[3] = IL2CPP.Il2CppObjectBaseToPtr(expected);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LuaState_String_Boolean_Il2CppReferenceArray_1_LuaRuntimeMethodSignature_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	public LuaCallSignatureException(IntPtr pointer)
 		: base(pointer)
 	{
