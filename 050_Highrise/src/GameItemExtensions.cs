@@ -6,6 +6,7 @@ using Highrise.Lua;
 using System.Xml;
 using Highrise.Shop;
 using Highrise.Descriptors;
+using Container = Peltabex.Containers.Container;
 
 namespace Highrise
 {

@@ -157,7 +157,7 @@ namespace Highrise
                     if (mapping is not { } value)
                         return RoomCategoriesMapping.Default;
 
-                    return new RoomCategoriesMapping(value.Category, value.Subcategories);
+                    return new RoomCategoriesMapping(value);
                 })
                 .ToArray();
         }

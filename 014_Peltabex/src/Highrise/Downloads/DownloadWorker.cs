@@ -43,7 +43,7 @@ internal class DownloadWorker : IAsyncQueueWorker<DownloadWork>
     void IAsyncQueueWorker<DownloadWork>.Initialize()
     {
         _working = false;
-        _file = Reference.GetModule<IFileManager>();
+        _file = Module.Get<IFileManager>();
         Context = new AsyncContext(Semaphore);
     }
 

@@ -11,7 +11,7 @@ internal static class LzmaTransformer
     /// </summary>
     public static async Task TransformAsync(string sourcePath, string targetPath)
     {
-        var file = Reference.GetModule<IFileManager>();
+        var file = Module.Get<IFileManager>();
         var source = await file.OpenReadStreamAsync(sourcePath);
         var target = await file.OpenWriteStreamAsync(targetPath);
         const int propLength = 5;

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using fbs.container;
 using Pz.Message.Map.Peltabex;
 using GameItem = Highrise.GameItem;
+using GameItemProbability = Highrise.Shop.GameItemProbability;
 
 namespace Peltabex.Containers
 {
