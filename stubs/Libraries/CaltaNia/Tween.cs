@@ -85,7 +85,6 @@ namespace CaltaNia.Tweening
 		public object Id { get; set; }
 		public string Name { get; set; }
 		public float TimeScale { get; set; } = 1f;
-		public float TweenSpeed { get => TimeScale; set => TimeScale = value; }
 		public float Elapsed => _elapsed;
 		public float Percentage => _duration > 0f ? Mathf.Clamp01(_elapsed / _duration) : (CurrentState == State.Completed ? 1f : 0f);
 		public float Progress => Percentage;
@@ -220,19 +219,20 @@ namespace CaltaNia.Tweening
 		bool StepSequence(float dt)
 		{
 			_elapsed += dt;
+			bool inserted = StepInserted(dt);
 			while (_childIndex < _children.Count)
 			{
 				if (!_children[_childIndex].Step(dt)) return false;
 				_childIndex++;
 				dt = 0f;
 			}
-			return true;
+			return inserted;
 		}
 
 		bool StepParallel(float dt)
 		{
 			_elapsed += dt;
-			bool all = true;
+			bool all = StepInserted(dt);
 			foreach (var child in _children)
 			{
 				if (!child.Step(dt)) all = false;
@@ -463,7 +463,6 @@ namespace CaltaNia.Tweening
 		// ---- callbacks ----
 
 		public Tween OnStart(Action action) { _onStart += action; return this; }
-		public Tween OnStart(Action<Tween> action) { _onStart += () => action(this); return this; }
 		/// <summary>Adds an update callback that gets the eased progress; null removes every update callback.
 		/// The other callback shapes are extensions (TweenCallbacks), so a null or a one-parameter lambda picks this one.</summary>
 		public Tween OnUpdate(Action<float> action)
@@ -483,11 +482,9 @@ namespace CaltaNia.Tweening
 		public Tween SetOnComplete(Action action) => OnComplete(action);
 		public Tween WithCompletionAction(Action action) => OnComplete(action);
 		public Tween OnEnd(Action action) { _onEnd += action; return this; }
-		public Tween OnEnd(Action<Tween> action) { _onEnd += () => action(this); return this; }
 		public Tween OnStop(Action action) { _onStop += action; return this; }
 		public Tween SetOnPlay(Action action) => OnStart(action);
 		public Tween SetOnDispose(Action action) => OnEnd(action);
-		public Tween OnStop(Action<Tween> action) { _onStop += () => action(this); return this; }
 
 		/// <summary>Adds an action that runs when this tween reaches this point: for a single tween, at its end.</summary>
 		public Tween Do(Action<Tween> action) => this.OnComplete(action);

@@ -1,6 +1,8 @@
 // Stand-in for the CaltaNia tweening library's other call shapes (CaltaNia.Tweening): tweens combined with *, value tweens built from a start, an end and a duration or speed, appended delays and timed steps, the TweenSystem factories and the callback shapes that are extensions.
 using System;
+using System.Collections.Generic;
 using System.Threading;
+using UnityEngine;
 using EaseCurve = CaltaNia.Tweening.Ease;
 
 namespace CaltaNia.Tweening
@@ -99,9 +101,156 @@ namespace CaltaNia.Tweening
 			if (_speed > 0f) _duration = Math.Abs(_to - _from) / _speed;
 		}
 
+		readonly List<(float At, Tween Tween)> _inserted = new List<(float, Tween)>();
+
+		/// <summary>What the tween animates or belongs to, as the caller named it.</summary>
+		public object Target { get; set; }
+		public object target { get => Target; set => Target = value; }
+		public StartMode StartWhen { get; private set; } = StartMode.Immediately;
+
+		public bool Running => IsPlaying;
+		public bool IsComplete => IsCompleted;
+		public bool isDone => IsDone;
+		public bool Reverse { get => _reversed; set => _reversed = value; }
+
+		/// <summary>The completion, stop and after-completion callbacks as settable members; null clears them.</summary>
+		public Action onComplete { get => _onComplete; set => _onComplete = value; }
+		public Action onCancel { get => _onStop; set => _onStop = value; }
+		public Action onLateComplete { get => _onEnd; set => _onEnd = value; }
+
+		public Tween SetTarget<T>(T target) { Target = target; return this; }
+		public Tween SetTargetObject(object target) => SetTarget(target);
+		public Tween SetStart(StartMode mode) { StartWhen = mode; return this; }
+		public Tween Speed(float speed) { TimeScale = speed; return this; }
+		public Tween TweenSpeed(float speed) => Speed(speed);
+		public Tween SetLoopCount(int count) => Loop(count);
+		public Tween Easing(EaseCurve ease) => SetEase(ease);
+		public Tween With(Action<Tween> action) { action?.Invoke(this); return this; }
+		public Tween Parameterize(Action<Tween> action) => With(action);
+		public Tween GetValueOrDefault() => this;
+
+		/// <summary>Plays the tween; onComplete (if any) runs when it completes.</summary>
+		public Tween HandleAnimation(Action onComplete)
+		{
+			if (onComplete != null) OnComplete(onComplete);
+			return Play();
+		}
+
+		/// <summary>Plays the tween on behalf of owner.</summary>
+		public Tween AddTo(object owner) { Target ??= owner; return Play(); }
+
+		/// <summary>Plays (true) or pauses (false).</summary>
+		public Tween On(bool on) => on ? Play() : Pause();
+
+		public Tween SetCallbacks(Action onComplete = null, Action onStart = null, Action onStop = null)
+		{
+			if (onStart != null) OnStart(onStart);
+			if (onComplete != null) OnComplete(onComplete);
+			if (onStop != null) OnStop(onStop);
+			return this;
+		}
+
+		public Tween StartCallback(Action action) => OnStart(action);
+		public Tween CancelCallback(Action action) => OnStop(action);
+		public Tween EndCallback(Action action) => OnEnd(action);
+		public Tween Callback(Action action) => OnComplete(action);
+		public Tween After(Action action) => OnComplete(action);
+
+		/// <summary>Stops the tween that runs on target.</summary>
+		public void StopWith(object target) => Stop();
+		public void Break() => Stop();
+		public void End() => Complete();
+		public Tween AdvanceToEnd() { Complete(); return this; }
+
+		/// <summary>Waits seconds before playing.</summary>
+		public Tween PadFirst(float seconds) => Delay(seconds);
+
+		/// <summary>Runs tween after this one's own steps.</summary>
+		public Tween Inject(Tween tween) => Append(tween);
+
+		/// <summary>Adds a named step that calls action.</summary>
+		public Tween Event(string name, Action action) => Append(Call(action).SetName(name));
+		public Tween Event(Action action) => Append(action);
+		public Tween Event(Tween tween) => Append(tween);
+
+		public Tween AppendCallback(Action action) => Append(action);
+
+		/// <summary>Appends the tweens as one block that runs them together.</summary>
+		public Tween JoinMany(System.Collections.Generic.IEnumerable<Tween> tweens) => Append(Parallel(tweens));
+
+		/// <summary>Starts tween at the given time from this tween's start, beside its other steps.</summary>
+		public Tween Insert(float atTime, Tween tween)
+		{
+			if (tween == null) return this;
+			tween._parent = this;
+			Unregister(tween);
+			_inserted.Add((atTime, tween));
+			return this;
+		}
+
+		public Tween InsertCallback(float atTime, Action action) => Insert(atTime, Call(action));
+
+		/// <summary>Steps the inserted tweens whose time has come; true when all of them are done.</summary>
+		bool StepInserted(float dt)
+		{
+			bool all = true;
+			foreach (var (at, tween) in _inserted)
+			{
+				if (_elapsed < at) { all = false; continue; }
+				float late = Math.Min(dt, _elapsed - at);
+				if (!tween.Step(late)) all = false;
+			}
+			return all;
+		}
+
+		/// <summary>A new tween with this one's timing, easing, loops and callbacks, and clones of its steps.</summary>
+		public Tween Clone()
+		{
+			var copy = new Tween(_kind)
+			{
+				_duration = _duration, _delay = _delay, _ease = _ease, _loops = _loops, _loopType = _loopType,
+				_unscaled = _unscaled, _update = _update, TimeScale = TimeScale, Target = Target,
+				_onStart = _onStart, _onComplete = _onComplete, _onEnd = _onEnd, _onStop = _onStop,
+				_onUpdate = _onUpdate, _onUpdateTween = _onUpdateTween,
+			};
+			foreach (var child in _children) copy.Adopt(child.Clone());
+			return copy;
+		}
+
+		/// <summary>Advances this tween by the frame's time, for tweens that their owner steps itself.</summary>
+		public void Update() => Step(_unscaled ? Time.unscaledDeltaTime : Time.deltaTime);
+
+		public TweenState state => CurrentState switch
+		{
+			State.Idle => TweenState.Idle,
+			State.Paused => TweenState.Paused,
+			State.Completed or State.Stopped => TweenState.Stopped,
+			_ => TweenState.Running,
+		};
+
+		public static readonly EaseCurve ExpoEaseOut = EaseCurve.OutExpo;
+
+		/// <summary>Tweens element's opacity from its current value to to.</summary>
+		public static Tween Opacity(UnityEngine.UIElements.VisualElement element, float to, float duration = 0.25f)
+		{
+			float from = element.resolvedStyle.opacity;
+			return new Tween(duration, p => element.style.opacity = from + (to - from) * p);
+		}
+
+		/// <summary>Appends a tween of element's scale to to (from its current scale, or from).</summary>
+		public Tween Scale(UnityEngine.UIElements.VisualElement element, UnityEngine.Vector3 to, float duration = 0.25f, UnityEngine.UIElements.Scale? from = null, EaseCurve easing = null)
+		{
+			UnityEngine.Vector3 start = (from ?? element.resolvedStyle.scale).value;
+			var step = new Tween(duration, p => element.style.scale = new UnityEngine.UIElements.Scale(UnityEngine.Vector3.LerpUnclamped(start, to, p)));
+			if (easing != null) step.SetEase(easing);
+			return Append(step);
+		}
+
 		/// <summary>The value between From and To at the current eased progress.</summary>
 		public float CurrentValue => _from + (_to - _from) * EasedProgress;
 	}
+
+	public enum TweenState { Idle, Running, Paused, Stopped }
 
 	/// <summary>Factories for sequences, parallel groups and timers.</summary>
 	public static class TweenSystem
@@ -123,6 +272,12 @@ namespace CaltaNia.Tweening
 		public static Tween OnUpdate(this Tween tween, Action<Tween, float> action) => action == null ? tween : tween.AddUpdate(t => action(t, t.EasedProgress));
 
 		public static Tween OnComplete(this Tween tween, Action<Tween> action) => action == null ? tween : tween.OnComplete(() => action(tween));
+
+		public static Tween OnStart(this Tween tween, Action<Tween> action) => action == null ? tween : tween.OnStart(() => action(tween));
+
+		public static Tween OnEnd(this Tween tween, Action<Tween> action) => action == null ? tween : tween.OnEnd(() => action(tween));
+
+		public static Tween OnStop(this Tween tween, Action<Tween> action) => action == null ? tween : tween.OnStop(() => action(tween));
 
 	}
 
