@@ -15,7 +15,7 @@ using AOT;
 using Object = UnityEngine.Object;
 using Debug = UnityEngine.Debug;
 using System.Runtime.InteropServices;
-using static Highrise.Client.AssetManager;
+using static Highrise.Assets.AssetManager;
 using CaltaNia.Tweening;
 
 using Peltabex.Client;
@@ -134,7 +134,7 @@ namespace Highrise.Client
             }
         }
 
-        public static GameClient Get(Highrise.VirtualWorld.Room room)
+        public static GameClient Get(Peltabex.VirtualWorld.Room room)
         {
             if (room is WorldRoom worldRoom)
             {

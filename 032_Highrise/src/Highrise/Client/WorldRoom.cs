@@ -34,7 +34,7 @@ namespace Highrise.Client
         /// <summary>
         /// Accepts any INavManager implementation, chosen by the caller through the type parameter.
         /// </summary>
-        public void SetNavManager<T>(T manager) where T : Highrise.VirtualWorld.AI.Navigation.INavManager
+        public void SetNavManager<T>(T manager) where T : Peltabex.VirtualWorld.AI.Navigation.INavManager
         {
         }
 

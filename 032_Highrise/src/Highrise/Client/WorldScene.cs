@@ -14,6 +14,7 @@ using Highrise.UI;
 using Object = UnityEngine.Object;
 
 using Peltabex;
+using Peltabex.Client;
 
 namespace Highrise.Client {
     [AddComponentMenu(null)]

@@ -1,0 +1,28 @@
+using System;
+using Highrise.Lua;
+using Peltabex.Client;
+
+namespace Highrise.Client {
+    public partial class WorldScene {
+        /// <summary>
+        /// Releases what the scene made for its scripts: every behaviour, every scriptable object
+        /// instance and the scene's events. The scene's lists are left empty.
+        /// </summary>
+        public void Dispose() {
+            foreach (WorldBehaviour behaviour in _behaviours.Values)
+                behaviour?.Dispose();
+            _behaviours.Clear();
+
+            foreach (LuaScriptableObject.Instance instance in _scriptableObjects.Values)
+                instance.Dispose();
+            _scriptableObjects.Clear();
+
+            _modules.Clear();
+            _players.Clear();
+            _cameras.Clear();
+
+            PlayerJoined?.Dispose();
+            PlayerLeft?.Dispose();
+        }
+    }
+}
