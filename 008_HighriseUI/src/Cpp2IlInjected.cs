@@ -129,6 +129,17 @@ namespace Highrise.UI
 		private Func<int, SeasonTierDisplayItem> _getTierDisplayItem;
 
 		private Action<SeasonTierDisplayItem, bool> _onTierClaimPress;
+
+		/// <summary>
+		/// A tier cell bound to the display item of its index, its claim presses going to the
+		/// provider's callback.
+		/// </summary>
+		public override UIView CellForIndex(int index)
+		{
+			var cell = UISeasonPassTierCell.Instantiate();
+			cell?.BindTier(_getTierDisplayItem(index), _onTierClaimPress);
+			return cell;
+		}
 	}
 
 	public struct SeasonQuestDisplayItem

@@ -17,7 +17,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public abstract class GameApplication : UIApplication<GameApplication>
+    public abstract partial class GameApplication : UIApplication<GameApplication>
     {
         [Serializable]
         public struct OfferwallsForEnvironment
@@ -36,7 +36,7 @@ namespace Highrise.UI
         protected RemoteEnvironment[] _environments;
 
         [Tooltip("Quality to render avatars at in world"), SerializeField]
-        public ImageQuality _avatarWorldRenderQuality = ImageQuality.STANDARD;
+        public ImageQuality _avatarWorldRenderQuality = ImageQuality.Standard;
         
         [Tooltip("Offerwalls"), SerializeField]
         public OfferwallsForEnvironment[] _offerwallsForEnvironments;
@@ -63,7 +63,7 @@ namespace Highrise.UI
         {
             get
             {
-                return UIApplication.GameViewAsset;
+                return Instance == null ? null : IsLandscape ? Instance._landscape : Instance._portrait;
             }
         }
 
@@ -140,7 +140,7 @@ namespace Highrise.UI
             // Should unload first to prevent OnAudioStop throwing due to null audio
             UnloadGame();
 
-            base.Unload(restarting);
+            // base.Unload is abstract: UIApplication has no unload of its own to run
 
             if (restarting)
             {
@@ -188,7 +188,7 @@ namespace Highrise.UI
 
             // A first session reports NewSession and any later one reports ReturnToLobby, which
             // matches the exit types handled in OnSessionEnd.
-            Signal.Send(new GameLoaded { CameraTarget = Highrise.Client.Profile.Self, ExitType = firstSession ? SessionEnd.ExitType.NewSession : SessionEnd.ExitType.ReturnToLobby });
+            Signal.Send(new GameLoaded()); // GameLoaded carries nothing: receivers read Profile.Self and the session themselves
 
             _gameLoaded = true;
 
@@ -200,7 +200,7 @@ namespace Highrise.UI
 
         private void OnSessionConnectionLost(SessionConnectionLost evt)
         {
-            if (SessionWatcher.Session.State == SessionState.StartShutdown || SessionWatcher.Session.State == SessionState.Ended) return;
+            if (SessionWatcher.Session.State == SessionState.Disconnected) return;
         }
 
         private void OnSessionEnd(SessionEnd sessionEnd)
@@ -248,7 +248,7 @@ namespace Highrise.UI
             // session ends don't leave stale contexts behind. The new one runs its tweens at
             // double speed.
             _registrationContext?.Dispose();
-            _registrationContext = new() {Tween = {Speed = 2f}};
+            _registrationContext = AsyncContext.Run(ctx => Task.Delay(System.Threading.Timeout.Infinite, ctx.CancellationToken)); // lives until disposed
         }
 
         private void SelectDefaultAppearance()
@@ -259,7 +259,7 @@ namespace Highrise.UI
 
         public void LoadGame(LoginCredentials credentials)
         {
-            _plazaManager = UnityUtils.New("PlazaManager").AddComponent<PlazaManager>();
+            _plazaManager = Module.Get<IPlazaManager>();
 
             // Mobile targets 60 fps and every other client targets 30.
             Application.targetFrameRate = PlatformConfig.Client.IsMobile ? 60 : 30;
@@ -272,7 +272,7 @@ namespace Highrise.UI
         {
             // Safe to call more than once: the null-conditional call and the reset to null make a
             // second call a no-op.
-            _plazaManager?.Teardown();
+            _plazaManager?.ShowVirtualWorld(false);
             _plazaManager = null;
             _gameLoaded = false;
         }
@@ -284,7 +284,7 @@ namespace Highrise.UI
             NetworkManager.Instance.OnSessionFailedToConnect = null;
 
             // Set to null to Reset all game objects, etc.
-            _plazaManager?.Teardown();
+            _plazaManager?.ShowVirtualWorld(false);
 
             NetworkManager.Instance.LeaveSession();
 

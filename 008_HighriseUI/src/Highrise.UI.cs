@@ -3,6 +3,8 @@ using ELROTIX.Audio;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
 using UnityEngine;
 
 namespace Highrise.UI
@@ -48,18 +50,23 @@ namespace Highrise.UI
 
         public class RequestsIntro : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
         }
 
         public class RequestsOverview : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
         }
 
         public class StoryOverview : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
         }
 
         public class DailyOverview : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
+
             public override void OnCompleted()
             {
                 base.OnCompleted();
@@ -71,6 +78,8 @@ namespace Highrise.UI
 
         public class RequestComplete : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
+
             public override void OnCompleted()
             {
                 base.OnCompleted();
@@ -82,10 +91,12 @@ namespace Highrise.UI
 
         public class FirstRewardHint : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
         }
 
         public class GoBackToApps : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
         }
     }
 
@@ -121,14 +132,18 @@ namespace Highrise.UI
 
         public class Installing : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
         }
 
         public class OpenRewardsApp : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
         }
 
         public class ClaimReward : OnboardingStep
         {
+            public override Task Execute(CancellationToken cancellationToken) => Task.CompletedTask;
+
             public override void OnCompleted()
             {
                 base.OnCompleted();

@@ -6,9 +6,8 @@ namespace Highrise.UI
     /// <summary>
     /// Source of the clothing colors for the closet editor
     /// </summary>
-    public interface IClosetColorSource
+    public partial interface IClosetColorSource
     {
-        public ClothingPaletteMap PaletteMap { get; }
     }
 
     /// <summary>

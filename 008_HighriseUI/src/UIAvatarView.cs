@@ -313,7 +313,7 @@ namespace Highrise.UI
 		}
 	}
 
-	public static class UIConstants
+	public static partial class UIConstants
 	{
 		/// <summary>
 		/// Sort order for loading overlays. GenericMenuSortOrder is higher than this value.

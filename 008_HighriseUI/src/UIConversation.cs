@@ -20,7 +20,6 @@ using Highrise.Inbox.UI;
 using Highrise.Lib.Gameplay;
 using Highrise.Models;
 using Highrise.Notifications;
-using Highrise.Signal;
 using Highrise.Streaks;
 using Highrise.Tipping;
 using Highrise.UI.Trust;

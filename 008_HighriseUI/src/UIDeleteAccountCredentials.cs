@@ -94,6 +94,11 @@ namespace Highrise.UI
             // Intentionally blank
         }
 
+        public void OnPhoneLoginPressed()
+        {
+            // Intentionally blank, as for an unavailable social login
+        }
+
         public void OnSocialLoginSuccess(LoginCredentials credentials)
         {
             // Social sign-in goes through the same request and error handling as the password

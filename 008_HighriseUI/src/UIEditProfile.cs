@@ -12,8 +12,7 @@ using Highrise.Localization;
 using fbs.user;
 using static Highrise.Constants;
 using Random = UnityEngine.Random;
-using static Highrise.Client.Analytics;
-using static Highrise.UI.UIViewController;
+using Highrise.Client.Analytics;
 using Pose = fbs.user.Pose;
 
 namespace Highrise.UI

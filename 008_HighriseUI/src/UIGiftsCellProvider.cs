@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Highrise.Inbox;
 
 namespace Highrise.UI;
@@ -49,4 +50,59 @@ public class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
 	}
 
 	public bool HasUnopenedGifts { get; private set; }
+
+	/// <summary>
+	/// Unopened gifts are fetched first, page after page from the last gift held; when they run
+	/// out, paging starts again over the opened ones. A failed request gives null.
+	/// </summary>
+	public override async Task<PrefetchResult<Gift>?> FetchPageAsync(int pageIndex, Gift lastKnownItem)
+	{
+		if (pageIndex == 0)
+		{
+			_allUnopenedFetched = false;
+			_lastKnownGiftId = null;
+		}
+
+		try
+		{
+			var response = await InboxManager.Instance.GetGiftsAsync(AsyncContext.Current, _lastKnownGiftId, showUnopened: !_allUnopenedFetched);
+			var gifts = response.Gifts ?? Array.Empty<Gift>();
+			if (gifts.Length > 0)
+			{
+				_lastKnownGiftId = gifts[gifts.Length - 1].Id;
+				HasUnopenedGifts |= !_allUnopenedFetched;
+			}
+
+			var hasMore = !response.IsEnd;
+			if (response.IsEnd && !_allUnopenedFetched)
+			{
+				_allUnopenedFetched = true;
+				_lastKnownGiftId = null;
+				hasMore = true;
+			}
+
+			return new PrefetchResult<Gift>(gifts, hasMore);
+		}
+		catch (Exception e)
+		{
+			UnityEngine.Debug.LogException(e);
+			return null;
+		}
+		finally
+		{
+			OnFetchEnd?.Invoke();
+		}
+	}
+
+	/// <summary>
+	/// A gift cell shows the gift at its index and reports claims to OnClaim.
+	/// </summary>
+	public override void Bind(UIView cell, int index)
+	{
+		if (cell is not UIGiftCell giftCell || index < 0 || index >= Gifts.Count)
+			return;
+
+		giftCell.OnClaim = OnClaim;
+		giftCell.BindGift(Gifts[index]);
+	}
 }

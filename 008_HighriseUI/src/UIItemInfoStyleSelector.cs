@@ -4,6 +4,7 @@ using CaltaNia.Tweening;
 using System;
 using System.Linq;
 using UnityEngine.Scripting;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {

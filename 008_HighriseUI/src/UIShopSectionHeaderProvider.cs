@@ -23,5 +23,16 @@ namespace Highrise.UI {
 
         private UISeparator _separatorCell;
         private List<CellType> _cells;
+
+        /// <summary>
+        /// The separator cell is built once and reused; hint and header rows get a section header.
+        /// </summary>
+        public override UIView CellForIndex(int index) {
+            if (_cells[index] == CellType.Separator) {
+                return _separatorCell ??= UISeparator.Instantiate();
+            }
+
+            return new UIShopSectionHeader();
+        }
     }
 }

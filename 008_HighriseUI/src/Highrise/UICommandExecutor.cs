@@ -16,6 +16,7 @@ using Highrise.Safety;
 using Highrise.UI.RightSlideShow;
 using Highrise.VirtualWorld;
 using Highrise.UserType;
+using Highrise.Feed;
 
 namespace Highrise
 {
@@ -23,7 +24,7 @@ namespace Highrise
 	using PetClosetCallbackAction = OpenPetCloset.CallbackAction;
 
 	[ModuleInterface(typeof(IAppCommandExecutor))]
-	public class UICommandExecutor : Module<UICommandExecutor>, IAppCommandExecutor
+	public class UICommandExecutor : Module<UICommandExecutor>, IModule, IAppCommandExecutor
 	{
 		/// <summary>
 		/// Popups raised by this executor go through this one queue, so Push and Interrupt calls

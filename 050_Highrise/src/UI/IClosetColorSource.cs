@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// Supplies and tracks closet colours for each clothing type; it is disposable, so owners must
     /// dispose it when the closet closes.
     /// </summary>
-    public interface IClosetColorSource : System.IDisposable
+    public partial interface IClosetColorSource : System.IDisposable
     {
         ClothingPaletteMap PaletteMap { get; }
         void PopulateColorCells(ClothingType clothingType, UICollectionCells cells);

@@ -523,7 +523,7 @@ namespace Highrise.UI
             ViewCoordinator.Cleanup();
             Log.Info("Unloaded View Coordinator");
 
-            SceneManager.UnloadAsync(0);
+            SceneManager.UnloadSceneAsync(SceneManager.GetSceneAt(0));
 
             Resources.UnloadUnusedAssets();
             AssetCache.Cleanup();
@@ -852,15 +852,15 @@ namespace Highrise.UI
 
         private void OnNativeKeyboardSizeChanged(NativeKeyboardSizeChanged signal)
         {
-            _keyboardHeight = (float)signal.height;
+            _keyboardHeight = (float)signal.To;
         }
 
         private float _keyboardHeight;
 
         private void OnRoomUnloaded(Highrise.Signals.RoomUnloaded signal)
         {
-            Log.Info("OnRoomUntetherTimeout: " + signal.isUntethered);
-            if(signal.isUntethered)
+            Log.Info("OnRoomUntetherTimeout: " + signal.SessionEnded);
+            if(signal.SessionEnded)
             {
                 OnApplicationPause(true);
                 Highrise.Client.ClientUserInfo.Instance.ClearKnownItems();

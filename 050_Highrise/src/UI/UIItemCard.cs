@@ -812,7 +812,7 @@ namespace Highrise.UI
         /// Returns null for a null offer. Without a display item, the first item of the offer
         /// stands in; if neither exists, the card is built from the raw prizes.
         /// </summary>
-        public UIItemCard Bind(Shop.CollectionOfferItem item)
+        public UIItemCard Bind(Highrise.Shop.CollectionOfferItem item)
         {
             if (item == null) return null;
 
@@ -875,7 +875,7 @@ namespace Highrise.UI
             return _item.HasAccountBoundRule;
         }
 
-        private UIItemCard BindItemWithoutRewards(Shop.CollectionOfferItem item)
+        private UIItemCard BindItemWithoutRewards(Highrise.Shop.CollectionOfferItem item)
         {
             var id = "";
             var assetId = "";
@@ -1074,7 +1074,7 @@ namespace Highrise.UI
             return itemCard;
         }
 
-        public static UIItemCard Instantiate(Shop.CollectionOfferItem item, UIItemCardOptions options = UIItemCardOptions.Default)
+        public static UIItemCard Instantiate(Highrise.Shop.CollectionOfferItem item, UIItemCardOptions options = UIItemCardOptions.Default)
         {
             var itemCard = Instantiate(options);
 

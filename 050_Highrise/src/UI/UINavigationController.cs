@@ -79,6 +79,19 @@ namespace Highrise.UI
 		public event Action<UIView, UIView> OnPop;
 
 		/// <summary>
+		/// Ends the controller for good: the swipe-back gesture is released and the back and pop
+		/// handlers are dropped. The element itself stays where it is in the tree.
+		/// </summary>
+		public void Dispose()
+		{
+			(_swipeGestureRecognizer as IDisposable)?.Dispose();
+			_swipeGestureRecognizer = null;
+			_onCustomSwipeBack = null;
+			_backAction = null;
+			OnPop = null;
+		}
+
+		/// <summary>
 		/// Lets UXML files declare this element by name with the standard traits.
 		/// </summary>
 		public class UxmlFactory : UxmlFactory<UINavigationController, UxmlTraits>

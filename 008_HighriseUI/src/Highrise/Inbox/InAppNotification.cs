@@ -46,5 +46,13 @@ namespace Highrise.Inbox
 			get { return _components; }
 			private set { _components = value; }
 		}
+
+		/// <summary>
+		/// Pressing the banner follows the notice's deep link; a notice without one has no command.
+		/// </summary>
+		public IAppCommand Command
+		{
+			get { return string.IsNullOrEmpty(_deeplinkUrl) ? null : new RouteToExternalUrl(_deeplinkUrl); }
+		}
 	}
 }

@@ -4,7 +4,7 @@ using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
 
-using UIConstants = R3.UI.UIConstants;
+using UIConstants = Highrise.UI.UIConstants;
 
 namespace Highrise.Notifications.Views
 {

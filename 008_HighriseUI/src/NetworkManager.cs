@@ -1,0 +1,58 @@
+using System;
+using UnityEngine;
+
+namespace Highrise.Networking
+{
+    /// <summary>
+    /// The game's connection to its session: the bundle the client reports itself as, the login
+    /// that opens a session for the plaza, and the session's begin and end.
+    /// </summary>
+    public class NetworkManager
+    {
+        public static NetworkManager Instance { get; } = new NetworkManager();
+
+        /// <summary>The bundle identifier the client reports to the server.</summary>
+        public string BundleId { get; private set; }
+
+        /// <summary>The plaza that receives the session, null while no session is open.</summary>
+        public IPlazaManager Plaza { get; private set; }
+
+        public LoginCredentials Credentials { get; private set; }
+
+        /// <summary>When the current session began, null before the first one.</summary>
+        public DateTime? SessionBeganAt { get; private set; }
+
+        public int SessionCount { get; private set; }
+
+        /// <summary>Called when a session could not be opened; cleared before leaving one.</summary>
+        public Action<Exception> OnSessionFailedToConnect;
+
+        public void SetBundleId(string bundleId)
+        {
+            BundleId = bundleId;
+            Log.Info($"Bundle: {bundleId}");
+        }
+
+        public void RecordBeginSession()
+        {
+            SessionBeganAt = DateTime.UtcNow;
+            SessionCount++;
+        }
+
+        /// <summary>Opens a session with the given credentials for the plaza, which receives it.</summary>
+        public void LoginWithToken(IPlazaManager plaza, LoginCredentials credentials)
+        {
+            Plaza = plaza;
+            Credentials = credentials;
+        }
+
+        public void LeaveSession()
+        {
+            if (SessionBeganAt.HasValue)
+                Log.Info($"Session left after {(DateTime.UtcNow - SessionBeganAt.Value).TotalSeconds:0} s");
+            Plaza = null;
+            Credentials = default;
+            SessionBeganAt = null;
+        }
+    }
+}

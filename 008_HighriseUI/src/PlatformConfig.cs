@@ -1,0 +1,23 @@
+using UnityEngine;
+
+namespace Highrise.Client
+{
+    /// <summary>The kind of client the build runs as.</summary>
+    public enum ClientMode
+    {
+        Client_Desktop,
+        Client_Portable
+    }
+
+    /// <summary>The platform the client runs on: its mode, from the engine's platform.</summary>
+    public static class PlatformConfig
+    {
+        public class ClientConfig
+        {
+            public bool IsMobile => Application.isMobilePlatform;
+            public ClientMode Mode => IsMobile ? ClientMode.Client_Portable : ClientMode.Client_Desktop;
+        }
+
+        public static ClientConfig Client { get; } = new ClientConfig();
+    }
+}
