@@ -1,4 +1,5 @@
-// Stand-in for the CaltaNia utility names that the game imports besides tweening (CaltaNia.Logger, CaltaNia.Util): the logger writes to the engine's Debug log.
+// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, Util, Result, FaultedError, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
+using System;
 using UnityEngine;
 
 namespace CaltaNia
@@ -14,5 +15,85 @@ namespace CaltaNia
 	/// <summary>Imported under an alias; no member of it is called.</summary>
 	public static class Util
 	{
+	}
+
+	/// <summary>An operation's error: its message and, where one was thrown, the exception.</summary>
+	public class FaultedError
+	{
+		public FaultedError(string message, Exception exception = null)
+		{
+			Message = message ?? exception?.Message;
+			Exception = exception;
+		}
+
+		public string Message { get; }
+
+		public Exception Exception { get; }
+
+		public override string ToString() => Message;
+	}
+
+	/// <summary>The outcome of an operation that gives no value: done, or faulted with an error.</summary>
+	public readonly struct Result<TError>
+	{
+		Result(TError error, bool faulted)
+		{
+			Error = error;
+			HasFaulted = faulted;
+		}
+
+		public bool HasFaulted { get; }
+
+		public TError Error { get; }
+
+		public static Result<TError> Success() => new Result<TError>(default, false);
+
+		public static Result<TError> Faulted(TError error) => new Result<TError>(error, true);
+	}
+
+	/// <summary>The outcome of an operation: a value, or an error.</summary>
+	public readonly struct Result<T, TError>
+	{
+		readonly T _value;
+
+		Result(T value, TError error, bool faulted)
+		{
+			_value = value;
+			Error = error;
+			HasFaulted = faulted;
+		}
+
+		public bool HasFaulted { get; }
+
+		public bool IsSuccess => !HasFaulted;
+
+		public TError Error { get; }
+
+		/// <summary>The value; throws when the operation faulted.</summary>
+		public T Value => HasFaulted ? throw new InvalidOperationException("The result has no value: " + Error) : _value;
+
+		public bool TryGetValue(out T value)
+		{
+			value = HasFaulted ? default : _value;
+			return !HasFaulted;
+		}
+
+		public static Result<T, TError> Success(T value) => new Result<T, TError>(value, default, false);
+
+		public static Result<T, TError> Faulted(TError error) => new Result<T, TError>(default, error, true);
+	}
+}
+
+namespace CaltaNia.Extension
+{
+	/// <summary>Thrown by a switch that met a value it has no case for.</summary>
+	public class SwitchDefaultException : Exception
+	{
+		public SwitchDefaultException(object value) : base($"Unexpected value in switch: {value}")
+		{
+			Value = value;
+		}
+
+		public object Value { get; }
 	}
 }

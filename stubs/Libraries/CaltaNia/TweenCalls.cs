@@ -290,4 +290,33 @@ namespace CaltaNia.Tweening
 			return group;
 		}
 	}
+
+	/// <summary>Moves a two-coordinate position to a destination: each target starts from where its last Move left it (the origin at first).</summary>
+	public static class Move
+	{
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, float[]> s_positions = new System.Runtime.CompilerServices.ConditionalWeakTable<object, float[]>();
+		static readonly float[] s_untargeted = new float[2];
+
+		public static Tween To(float x, float y, Action<float, float> setter, float duration, object target = null)
+		{
+			float[] position = target == null ? s_untargeted : s_positions.GetValue(target, _ => new float[2]);
+			float fromX = position[0], fromY = position[1];
+			var tween = new Tween(duration, p =>
+			{
+				position[0] = fromX + (x - fromX) * p;
+				position[1] = fromY + (y - fromY) * p;
+				setter?.Invoke(position[0], position[1]);
+			});
+			if (target != null) tween.SetTarget(target);
+			return tween;
+		}
+	}
+
+	/// <summary>The style sheet with the tweening library's USS animations (shimmer and the like); here a blank sheet.</summary>
+	public static class UITweenStyleSheet
+	{
+		static UnityEngine.UIElements.StyleSheet s_instance;
+
+		public static UnityEngine.UIElements.StyleSheet Instance => s_instance ??= ScriptableObject.CreateInstance<UnityEngine.UIElements.StyleSheet>();
+	}
 }
