@@ -15,6 +15,7 @@ namespace Highrise
     [ModuleInterface(typeof(IDescriptorProvider))]
     public class DescriptorManager :
         Module<DescriptorManager>,
+        IModule,
         IDescriptorProvider,
         ICachedDescriptorProvider
     {

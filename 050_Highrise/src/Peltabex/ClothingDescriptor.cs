@@ -6,6 +6,7 @@ using fbs.user;
 using UnityEngine;
 using ClothingSlot = Highrise.ClothingSlot;
 using IItemDescriptor = Highrise.IItemDescriptor;
+using ItemRarity = Highrise.ItemRarity;
 
 namespace Peltabex
 {

@@ -17,7 +17,7 @@ namespace Peltabex
     /// Provides access to World Directory: Get and Follow Worlds
     /// This allows the retrieval of worlds and Worlds.
     /// </summary>
-    public class WorldDirectoryManager : Module<WorldDirectoryManager>, IModule
+    public class WorldDirectoryManager : Highrise.Module<WorldDirectoryManager>, IModule
     {
         /// <summary>
         /// Nothing needs to load up front, so the task completes at once. Every request is made on

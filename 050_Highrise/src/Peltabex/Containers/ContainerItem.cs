@@ -4,6 +4,7 @@ using fbs.container;
 using Pz.Message.Map.Peltabex;
 using UnityEngine;
 using GameItem = Highrise.GameItem;
+using Highrise;
 
 namespace Peltabex.Containers
 {

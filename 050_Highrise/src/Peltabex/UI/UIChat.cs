@@ -16,6 +16,7 @@ using Font = UnityEngine.Font;
 using Rect = UnityEngine.Rect;
 using Highrise.UI;
 using User = Highrise.User;
+using Highrise;
 
 namespace Peltabex.UI
 {

@@ -1,7 +1,7 @@
 namespace Peltabex.UI
 {
     // Signal emitted when user taps on wallet currency
-    public struct WalletTap : Peltabex.ISignal
+    public struct WalletTap : Highrise.ISignal
     {
         // The standard currency type
         public fbs.item.CurrencyType CurrencyType;

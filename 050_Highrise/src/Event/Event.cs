@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using fbs.events;
+
+namespace Highrise.Event
+{
+    /// <summary>
+    /// A running or upcoming event as the server describes it: where and when it runs, its themes,
+    /// collectibles, wallet and party time, and the content of its kind. Times given in seconds
+    /// from now are turned into dates when the event is read.
+    /// </summary>
+    public class Event
+    {
+        public string EventId { get; }
+
+        public string RoomCodename { get; }
+
+        public string WorldId { get; }
+
+        public string Title { get; }
+
+        public string HudImageUrl { get; }
+
+        public AnyEvent Type { get; }
+
+        /// <summary>
+        /// Seconds from when the event was read until it starts.
+        /// </summary>
+        public int StartsIn { get; }
+
+        public DateTime StartsAt { get; }
+
+        /// <summary>
+        /// Seconds from when the event was read until it ends.
+        /// </summary>
+        public int EndsIn { get; }
+
+        public DateTime EndsAt { get; }
+
+        public EventWallet EventWallet { get; }
+
+        public int PartyTimeSecondsRemaining { get; }
+
+        public float PartyTimeBonus { get; }
+
+        public CollectibleItem[] Collectibles { get; }
+
+        public string[] LuckyGachaItemIds { get; }
+
+        public EventTheme[] Themes { get; }
+
+        public string ItemCollectionId { get; }
+
+        /// <summary>
+        /// Replaced as a whole by UpdateEventItemIds.
+        /// </summary>
+        public string[] EventItemIds { get; private set; }
+
+        /// <summary>
+        /// Null for kinds that carry no extra content.
+        /// </summary>
+        public IAdditionalEventContent Content { get; }
+
+        /// <summary>
+        /// Events without a room of their own are played by each user alone.
+        /// </summary>
+        public bool IsIndividual => string.IsNullOrEmpty(RoomCodename) && string.IsNullOrEmpty(WorldId);
+
+        public Event(fbs.events.Event fbs)
+        {
+            var now = DateTime.UtcNow;
+            EventId = fbs.EventId;
+            RoomCodename = fbs.RoomCodename;
+            WorldId = fbs.WorldId;
+            Title = fbs.Title;
+            HudImageUrl = fbs.HudImageUrl;
+            Type = fbs.ContentType;
+            StartsIn = fbs.StartsIn;
+            StartsAt = now.AddSeconds(fbs.StartsIn);
+            EndsIn = fbs.EndsIn;
+            EndsAt = now.AddSeconds(fbs.EndsIn);
+            EventWallet = fbs.EventWallet.HasValue ? new EventWallet(fbs.EventWallet.Value) : null;
+            PartyTimeSecondsRemaining = fbs.PartyTimeSecondsRemaining;
+            PartyTimeBonus = fbs.PartyTimeBonus;
+            Collectibles = Enumerable.Range(0, fbs.CollectiblesLength)
+                .Select(i => fbs.Collectibles(i))
+                .Where(c => c.HasValue)
+                .Select(c => new CollectibleItem(c.Value))
+                .ToArray();
+            LuckyGachaItemIds = Enumerable.Range(0, fbs.LuckyGachaItemIdsLength).Select(fbs.LuckyGachaItemIds).ToArray();
+            Themes = Enumerable.Range(0, fbs.ThemesLength)
+                .Select(i => fbs.Themes(i))
+                .Where(t => t.HasValue)
+                .Select(t => new EventTheme(t.Value))
+                .ToArray();
+            ItemCollectionId = fbs.ItemCollectionId;
+            EventItemIds = Enumerable.Range(0, fbs.EventItemIdsLength).Select(fbs.EventItemIds).ToArray();
+            if (fbs.ContentType == AnyEvent.prank_PrankEvent)
+            {
+                var prank = fbs.Content<global::fbs.events.prank.PrankEvent>();
+                Content = prank.HasValue ? new PrankEventAdditionalContent(prank.Value) : null;
+            }
+        }
+
+        public void UpdateEventItemIds(fbs.networking.socket.events.EventItemIdsUpdatedEvent content)
+        {
+            EventItemIds = Enumerable.Range(0, content.EventItemIdsLength).Select(content.EventItemIds).ToArray();
+        }
+    }
+}
