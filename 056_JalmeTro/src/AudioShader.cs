@@ -313,7 +313,7 @@ public class AudioShader : ScriptableObject
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 111043, XrefRangeEnd = 111044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public AudioShader()
+	public unsafe AudioShader()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioShader>.NativeClassPtr))
 	{
 		nint exception;

@@ -140,7 +140,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
         // This check runs before any argument is built, so a detached wrapper fails fast here
         // instead of inside the native call.
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+        global::System.IntPtr holder;
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
         *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descriptorIds);
         global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DescriptorManager.NativeMethodInfoPtr_FetchDescriptors_Private_Task_1_Il2CppReferenceArray_1_GameItemDescriptor_IEnumerable_1_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -159,7 +159,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
     public unsafe void OnDescriptorsUpdated(ServerMessage<global::Il2Cppfbs.networking.socket.user.DescriptorsUpdatedEvent> message)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+        global::System.IntPtr holder;
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
         *args = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(message));
         global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DescriptorManager.NativeMethodInfoPtr_OnDescriptorsUpdated_Private_Void_ServerMessage_1_DescriptorsUpdatedEvent_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -175,7 +175,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
     public unsafe void OnSessionEnd(global::JalmeTro.Signals.SessionEnd signal)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+        global::System.IntPtr holder;
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
         *args = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
         global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DescriptorManager.NativeMethodInfoPtr_OnSessionEnd_Private_Void_SessionEnd_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -190,7 +190,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 127550, XrefRangeEnd = 127579, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe DescriptorManager() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DescriptorManager>.NativeClassPtr))
     {
-        global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+        global::System.IntPtr holder;
         // The constructor takes no arguments, so no argument buffer is allocated.
         global::System.IntPtr* args = null;
         global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DescriptorManager.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -208,7 +208,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
     public unsafe bool _LoadDescriptors_b__9_0<T>(string i) where T : class
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+        global::System.IntPtr holder;
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
         *args = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(i);
         global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric__LoadDescriptors_b__9_0_Private_Boolean_String_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -226,7 +226,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
     public unsafe bool _TryGetDescriptorsInternal_b__14_0<T>(string i) where T : class
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+        global::System.IntPtr holder;
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
         *args = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(i);
         global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric__TryGetDescriptorsInternal_b__14_0_Private_Boolean_String_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -243,7 +243,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
     public unsafe T _TryGetDescriptorsInternal_b__14_1<T>(string i) where T : class
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+        global::System.IntPtr holder;
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
         *args = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(i);
         global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric__TryGetDescriptorsInternal_b__14_1_Private_T_String_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -263,7 +263,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
-            global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+            global::System.IntPtr holder;
             global::System.IntPtr* args = null;
             global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(holder);
@@ -279,7 +279,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
             unsafe
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+                global::System.IntPtr holder;
                 global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
                 *args = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(r));
                 global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ExecuteLoadRequestsAsync_b__17_0_Internal_IEnumerable_1_String_DescriptorLoadRequest_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -299,7 +299,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
             unsafe
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+                global::System.IntPtr holder;
                 global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
                 *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(d);
                 global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ExecuteLoadRequestsAsync_b__17_1_Internal_IEnumerable_1_IItemDescriptor_GameItemDescriptor_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);
@@ -319,7 +319,7 @@ public partial class DescriptorManager : Module<DescriptorManager>
             unsafe
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::Il2CppInterop.Runtime.IntPtrAndExceptionHolder holder;
+                global::System.IntPtr holder;
                 global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
                 *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(d);
                 global::System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ExecuteLoadRequestsAsync_b__17_2_Internal_String_IItemDescriptor_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out holder);

@@ -56,7 +56,7 @@ namespace JalmeTro
         {
         }
 
-        public virtual Camera Camera
+        public virtual unsafe Camera Camera
         {
             [CallerCount(0)]
             get
@@ -90,7 +90,7 @@ namespace JalmeTro
             }
         }
 
-        public virtual IPlayer LocalPlayer
+        public virtual unsafe IPlayer LocalPlayer
         {
             [CallerCount(0)]
             get
@@ -113,7 +113,7 @@ namespace JalmeTro
             }
         }
 
-        public virtual RoomInfo Info
+        public virtual unsafe RoomInfo Info
         {
             [CallerCount(0)]
             get
@@ -136,7 +136,7 @@ namespace JalmeTro
             }
         }
 
-        public virtual EmoteItem LoopingEmote
+        public virtual unsafe EmoteItem LoopingEmote
         {
             [CallerCount(0)]
             get
@@ -163,7 +163,7 @@ namespace JalmeTro
         /// The returned list is the native collection itself, not a copy, so changes made through
         /// it act on the room's own data.
         /// </summary>
-        public virtual Il2CppSystem.Collections.Generic.List<RoomBoost> Boosts
+        public virtual unsafe Il2CppSystem.Collections.Generic.List<RoomBoost> Boosts
         {
             [CallerCount(0)]
             get
@@ -236,7 +236,7 @@ namespace JalmeTro
         /// May be null when the native getter returns no sequence. Enumerating it runs native code
         /// on each step.
         /// </summary>
-        public virtual Il2CppSystem.Collections.Generic.IEnumerable<IPlayer> Players
+        public virtual unsafe Il2CppSystem.Collections.Generic.IEnumerable<IPlayer> Players
         {
             [CallerCount(0)]
             get

@@ -349,7 +349,7 @@ namespace JalmeTro
 				get
 				{
 					nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_outfit));
-					return value == 0 ? null : Il2CppObjectPool.Get<JalmeTro.Client.Outfit>(value);
+					return value == 0 ? null : Il2CppObjectPool.Get<JalmeTro.Outfit>(value);
 				}
 				set
 				{
@@ -363,7 +363,7 @@ namespace JalmeTro
 				get
 				{
 					nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__outfit));
-					return value == 0 ? null : Il2CppObjectPool.Get<JalmeTro.Client.Outfit>(value);
+					return value == 0 ? null : Il2CppObjectPool.Get<JalmeTro.Outfit>(value);
 				}
 				set
 				{

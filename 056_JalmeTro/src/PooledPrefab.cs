@@ -288,7 +288,7 @@ public class PooledPrefab<T> : Il2CppSystem.Object where T : Component
 			// Converts the returned pointer without copying the native object and builds a fresh
 			// wrapper on each call, so two reads can give different wrapper instances for the same
 			// prefab.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr2, copyIl2CppObject: false, returnNewInstanceEveryTime: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 		}
 	}
 
@@ -299,7 +299,7 @@ public class PooledPrefab<T> : Il2CppSystem.Object where T : Component
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Prefab_k__BackingField));
 			// Reads the backing field in place and copies the object it points to, unlike the
 			// Prefab getter. The two paths can differ in identity.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, copyIl2CppObject: true, returnNewInstanceEveryTime: false);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, true, false);
 		}
 	}
 
@@ -361,7 +361,7 @@ public class PooledPrefab<T> : Il2CppSystem.Object where T : Component
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreate_Private_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Like Get, each call wraps the returned pointer in a new managed instance.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, copyIl2CppObject: false, returnNewInstanceEveryTime: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	[CallerCount(2)]
@@ -377,7 +377,7 @@ public class PooledPrefab<T> : Il2CppSystem.Object where T : Component
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Any native exception surfaces before the result is converted, so a failed Get never
 		// returns a half-built wrapper.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, copyIl2CppObject: false, returnNewInstanceEveryTime: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	[CallerCount(1)]

@@ -24,7 +24,7 @@ public partial class RoomDirectoryManager : Module<RoomDirectoryManager>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The struct is passed as a boxed object, so it is unboxed to hand the native method a
 			// pointer to the value itself, as an instance method on a value type expects.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);

@@ -52,7 +52,7 @@ public class SavedOutfit : Il2CppSystem.Object
 		NativeMethodInfoPtr_Serialize_Public_Offset_1_SavedOutfit_FlatBufferBuilder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SavedOutfit>.NativeClassPtr, 100664193);
 	}
 
-	public Outfit Outfit
+	public unsafe Outfit Outfit
 	{
 		[CallerCount(17)]
 		[CachedScanResults(RefRangeStart = 23224, RefRangeEnd = 23241, XrefRangeStart = 23224, XrefRangeEnd = 23241, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -42,7 +42,7 @@ public partial class UserManager : Module<UserManager>
 		// There is one pointer-sized slot per native parameter, in the native signature's order.
 		// The 8-byte stride used below assumes a 64-bit process, so slot 1 starts at byte 8.
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)avatar));
+		*param = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)avatar));
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)isModerator));
 		// Native exceptions do not propagate through il2cpp_runtime_invoke. They come back in exc,
 		// and the return pointer should not be trusted until exc has been checked.
@@ -80,7 +80,7 @@ public partial class UserManager : Module<UserManager>
 		// The order here is userId, name, outfit. Swapping the two string slots would still run,
 		// because both are strings, but it would silently mix up the values.
 		void** param = stackalloc void*[3];
-		*param = IL2CPP.ManagedStringToIl2Cpp(userId);
+		*param = (void*)IL2CPP.ManagedStringToIl2Cpp(userId);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(name);
 		*(IntPtr*)((long)param + (nint)2 * (nint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)outfit);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetUser_Public_Virtual_Final_New_User_String_String_Outfit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
@@ -109,7 +109,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[1];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)outfit);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)outfit);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_CreateUnmanagedUser_Public_User_Outfit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr objectPtr = resultPtr;
@@ -135,7 +135,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[1];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)user);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)user);
 		IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_RemoveUser_Public_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -151,7 +151,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(lastUserId);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetBlockedUsers_Public_Task_1_ValueTuple_2_List_1_User_String_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -179,7 +179,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(userId);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_RemoveFriendSuggestionAsync_Public_Task_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -207,7 +207,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(lastUserId);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetFollowRequests_Public_Task_1_Il2CppReferenceArray_1_User_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -235,7 +235,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)user);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetUserProfileAsync_Public_Task_1_UserProfile_AsyncContext_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -263,7 +263,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)user);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetMiniProfileAsync_Public_Virtual_Final_New_Task_1_MiniProfile_AsyncContext_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -291,7 +291,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(id);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetMiniProfileAsync_Public_Task_1_MiniProfile_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -318,7 +318,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(userId);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetUserProfileByIdAsync_Public_Task_1_UserProfile_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -346,7 +346,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(username);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetUserProfileByNameAsync_Private_Task_1_UserProfile_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -374,7 +374,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(username);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_ResetPassword_Public_Task_AsyncContext_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -402,7 +402,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ctx);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)userInfo);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_CreateUserAsync_Public_Task_1_CreateUserResponseCodeType_AsyncContext_NewUserInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -430,7 +430,7 @@ public partial class UserManager : Module<UserManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.ManagedStringToIl2Cpp(email);
+		*param = (void*)IL2CPP.ManagedStringToIl2Cpp(email);
 		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.ManagedStringToIl2Cpp(password);
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_AddEmailRegistrationAsync_Public_Task_1_Boolean_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

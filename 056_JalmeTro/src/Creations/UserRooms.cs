@@ -44,7 +44,7 @@ namespace JalmeTro.Creations
             UserRooms.NativeMethodInfoPtr__ctor_Public_Void_UserRooms_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserRooms>.NativeClassPtr, 100676318);
         }
 
-        public Il2CppReferenceArray<RoomInfo> Rooms
+        public unsafe Il2CppReferenceArray<RoomInfo> Rooms
         {
             [CallerCount(17)]
             [CachedScanResults(RefRangeStart = 53435, RefRangeEnd = 53452, XrefRangeStart = 53435, XrefRangeEnd = 53452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

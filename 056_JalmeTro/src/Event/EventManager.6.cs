@@ -36,7 +36,7 @@ namespace JalmeTro.Event
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 235194, XrefRangeEnd = 235228, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public void MoveNext()
+			public unsafe void MoveNext()
 			{
 				// This call only checks that the wrapper is not null and throws before any native
 				// work starts. Its result is not used.
@@ -223,7 +223,7 @@ namespace JalmeTro.Event
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 235234, XrefRangeEnd = 235355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public void MoveNext()
+			public unsafe void MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);

@@ -131,3 +131,14 @@ public partial class EventManager
 		private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 }
+
+public partial class EventManager
+{
+	public partial class __c
+	{
+		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
+		public __c(System.IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

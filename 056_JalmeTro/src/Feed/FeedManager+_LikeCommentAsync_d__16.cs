@@ -98,7 +98,7 @@ namespace JalmeTro.Feed
                 // is built.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __params = stackalloc void*[1];
-                *__params = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                *__params = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr exc;
                 // A null stateMachine is passed through as a zero pointer; only this object itself
                 // is required to be non-null.

@@ -100,7 +100,7 @@ namespace JalmeTro.Feed
                 // Only this object has to be non-null; the argument may be null.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __params = stackalloc void*[1];
-                *__params = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                *__params = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr exc;
                 // Invoked on the unboxed data so the builder inside this object is the one that
                 // gets attached.

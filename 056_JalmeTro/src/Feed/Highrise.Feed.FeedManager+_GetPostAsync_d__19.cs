@@ -60,11 +60,11 @@ public partial class FeedManager
 				// A zero pointer maps to null; any other pointer is wrapped through the object
 				// pool so repeated reads of the same native object give back a cached wrapper.
 				IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx));
-				global::JalmeTro.Feed.AsyncContext result;
+				global::JalmeTro.AsyncContext result;
 				if (num != IntPtr.Zero)
 				{
-					object obj = Il2CppObjectPool.Get<global::JalmeTro.Feed.AsyncContext>(num);
-					result = (global::JalmeTro.Feed.AsyncContext)obj;
+					object obj = Il2CppObjectPool.Get<global::JalmeTro.AsyncContext>(num);
+					result = (global::JalmeTro.AsyncContext)obj;
 				}
 				else
 				{

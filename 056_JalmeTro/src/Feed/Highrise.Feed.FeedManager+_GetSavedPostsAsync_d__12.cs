@@ -105,11 +105,11 @@ public partial class FeedManager
 			get
 			{
 				IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx));
-				global::JalmeTro.Feed.AsyncContext result;
+				global::JalmeTro.AsyncContext result;
 				if (num != IntPtr.Zero)
 				{
-					object obj = Il2CppObjectPool.Get<global::JalmeTro.Feed.AsyncContext>(num);
-					result = (global::JalmeTro.Feed.AsyncContext)obj;
+					object obj = Il2CppObjectPool.Get<global::JalmeTro.AsyncContext>(num);
+					result = (global::JalmeTro.AsyncContext)obj;
 				}
 				else
 				{

@@ -223,7 +223,7 @@ public partial class Gacha : Il2CppSystem.Object
 		get
 		{
 			nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Gacha.NativeFieldInfoPtr__SwappableRarities_k__BackingField));
-			return *(long*)intPtr == 0L ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<global::JalmeTro.Model.ItemRarity>>(*(nint*)intPtr);
+			return *(long*)intPtr == 0L ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<global::JalmeTro.ItemRarity>>(*(nint*)intPtr);
 		}
 		set
 		{

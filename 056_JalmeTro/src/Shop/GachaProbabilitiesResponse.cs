@@ -193,7 +193,7 @@ public class GachaProbabilitiesResponse : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the GC write barrier so the native collector tracks the new
 			// reference; writing the pointer directly into the field would bypass that tracking.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.ManagedStringToIl2Cpp(value), obj: intPtr, target: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Title_k__BackingField)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.ManagedStringToIl2Cpp(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Title_k__BackingField)));
 		}
 	}
 
@@ -208,7 +208,7 @@ public class GachaProbabilitiesResponse : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null array is written as a zero pointer, which the getter turns back into null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, target: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Probabilities_k__BackingField)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Probabilities_k__BackingField)));
 		}
 	}
 
@@ -222,7 +222,7 @@ public class GachaProbabilitiesResponse : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, target: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RarityProbabilities_k__BackingField)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RarityProbabilities_k__BackingField)));
 		}
 	}
 
@@ -235,7 +235,7 @@ public class GachaProbabilitiesResponse : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.ManagedStringToIl2Cpp(value), obj: intPtr, target: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EventTitle_k__BackingField)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.ManagedStringToIl2Cpp(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EventTitle_k__BackingField)));
 		}
 	}
 
@@ -249,7 +249,7 @@ public class GachaProbabilitiesResponse : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, target: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EventRarityBoosts_k__BackingField)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EventRarityBoosts_k__BackingField)));
 		}
 	}
 

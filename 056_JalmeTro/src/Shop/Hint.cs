@@ -390,7 +390,7 @@ namespace JalmeTro.Shop
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__21_0, &ptr);
                     // Gives the cached delegate stored in the static field, or null when the field
                     // is still empty.
-                    return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<JalmeTro.Shop.CurrencyCostDescriptor, System.Boolean>>(ptr);
+                    return ptr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<JalmeTro.CurrencyCostDescriptor, System.Boolean>>(ptr);
                 }
                 set
                 {

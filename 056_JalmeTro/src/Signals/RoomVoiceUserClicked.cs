@@ -24,7 +24,7 @@ public sealed class RoomVoiceUserClicked : Il2CppSystem.ValueType
 			// managed guess.
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_User));
 			// A zero native pointer maps to null instead of a wrapper object.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.Feed.User>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.User>(intPtr) : null;
 		}
 		set
 		{

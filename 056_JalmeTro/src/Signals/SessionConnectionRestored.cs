@@ -41,7 +41,7 @@ public sealed class SessionConnectionRestored : global::Il2CppSystem.ValueType
             System.IntPtr ptr = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::JalmeTro.Signals.SessionConnectionRestored.NativeFieldInfoPtr_LostConnection));
             // Boxing copies the embedded struct at its field address into a new native box, so
             // every call allocates.
-            return new global::JalmeTro.Signals.LostConnection(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::JalmeTro.Signals.LostConnection>.NativeClassPtr, ptr));
+            return new global::JalmeTro.LostConnection(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::JalmeTro.LostConnection>.NativeClassPtr, ptr));
         }
     }
 }

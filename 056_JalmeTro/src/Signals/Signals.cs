@@ -135,7 +135,7 @@ public sealed class RoomProfileUpdated : Il2CppSystem.ValueType
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // A zero pointer maps to null; any other pointer is wrapped through the object pool
             // rather than given a fresh wrapper each time.
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.Profiles.RoomProfile>(intPtr2) : null;
+            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.RoomProfile>(intPtr2) : null;
         }
         set
         {
@@ -192,7 +192,7 @@ public sealed class OwnedRoomUpdated : Il2CppSystem.ValueType
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WorldInfo));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.Profiles.WorldInfo>(intPtr2) : null;
+            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.WorldInfo>(intPtr2) : null;
         }
         set
         {
@@ -261,7 +261,7 @@ public sealed class OwnedRoomSubscriptionUpdated : Il2CppSystem.ValueType
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WorldInfo));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.Profiles.WorldInfo>(intPtr2) : null;
+            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.WorldInfo>(intPtr2) : null;
         }
         set
         {

@@ -130,7 +130,7 @@ public class ClosetOutfitUndoCommand : JalmeTro.Design.UndoCommand
             System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(JalmeTro.UI.ClosetOutfitUndoCommand.NativeFieldInfoPtr__oldState));
             // Boxing copies the bytes at the field address into a new native box. The box is owned
             // by the returned proxy.
-            return new JalmeTro.ClosetOutfit(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.ClosetOutfit>.NativeClassPtr, ptr));
+            return new JalmeTro.UI.ClosetOutfit(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.UI.ClosetOutfit>.NativeClassPtr, ptr));
         }
     }
     
@@ -139,7 +139,7 @@ public class ClosetOutfitUndoCommand : JalmeTro.Design.UndoCommand
         get
         {
             System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(JalmeTro.UI.ClosetOutfitUndoCommand.NativeFieldInfoPtr__newState));
-            return new JalmeTro.ClosetOutfit(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.ClosetOutfit>.NativeClassPtr, ptr));
+            return new JalmeTro.UI.ClosetOutfit(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.UI.ClosetOutfit>.NativeClassPtr, ptr));
         }
     }
 }

@@ -107,7 +107,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         // The native invoke takes an array of argument pointers; one slot on the stack holds the
         // single delegate, and it lives only for the duration of this call.
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_add_RoomInfoUpdated_Public_Abstract_Virtual_New_add_Void_Action_1_IRoom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -119,7 +119,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_remove_RoomInfoUpdated_Public_Abstract_Virtual_New_rem_Void_Action_1_IRoom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -131,7 +131,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_add_RoomPlayerCountUpdated_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -143,7 +143,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_remove_RoomPlayerCountUpdated_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -175,7 +175,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)shareButton);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)shareButton);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ShareRoom_Public_Abstract_Virtual_New_Void_VisualElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -186,7 +186,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)info);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)info);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OpenSpectatorList_Public_Abstract_Virtual_New_Void_VisualElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -197,7 +197,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)user);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)user);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OpenMiniProfile_Public_Abstract_Virtual_New_Void_User_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -242,7 +242,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)source);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)source);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OpenRadioActionSheet_Public_Abstract_Virtual_New_Void_VisualElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
@@ -343,7 +343,7 @@ public class IRoomInfoProvider : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scheduler);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scheduler);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CreateBoostTicker_Public_Abstract_Virtual_New_Void_IVisualElementScheduler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }

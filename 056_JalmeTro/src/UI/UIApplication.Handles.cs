@@ -141,3 +141,11 @@ public partial class UIApplication
 		private static readonly System.IntPtr NativeMethodInfoPtr_AddView_Public_Static_TView_0;
 	}
 }
+
+public partial class UIApplication
+{
+	/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
+	public UIApplication(System.IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -106,7 +106,7 @@ public class UIExpandedHudHead : UIView
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public virtual Il2CppSystem.Action OnTap
+	public virtual unsafe Il2CppSystem.Action OnTap
 	{
 		[CallerCount(0)]
 		get
@@ -137,7 +137,7 @@ public class UIExpandedHudHead : UIView
 		}
 	}
 
-	public virtual Il2CppSystem.Action<Rect> OnSizeChanged
+	public virtual unsafe Il2CppSystem.Action<Rect> OnSizeChanged
 	{
 		[CallerCount(0)]
 		get

@@ -18,7 +18,7 @@ public class UIImageView : UIView
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public UIImage Image
+	public unsafe UIImage Image
 	{
 		[CallerCount(0)]
 		get

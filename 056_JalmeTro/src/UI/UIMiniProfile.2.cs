@@ -25,7 +25,7 @@ namespace JalmeTro.UI
             // before the invoke if it does not. Its result is discarded; the pointer is fetched
             // again for the call.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             // Bind is looked up through il2cpp_object_get_virtual_method on this object's own
             // class, so a native subclass override runs instead of the base body. The other
             // wrappers invoke their fixed method pointer directly and do no virtual dispatch.
@@ -42,7 +42,7 @@ namespace JalmeTro.UI
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // intPtr0 receives the native exception pointer, or zero when the call succeeds.
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             // The method pointer names a private native method, and this wrapper is the only
             // managed route to it. Passing null for the argument array matches its zero-parameter
             // signature.
@@ -55,7 +55,7 @@ namespace JalmeTro.UI
         public unsafe void GoToActiveUserRoom()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_GoToActiveUserRoom_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -65,7 +65,7 @@ namespace JalmeTro.UI
         public unsafe void OnMessageClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnMessageClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -75,7 +75,7 @@ namespace JalmeTro.UI
         public unsafe void OnAvatarClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnAvatarClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -85,7 +85,7 @@ namespace JalmeTro.UI
         public unsafe void OnWhisperClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnWhisperClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -97,7 +97,7 @@ namespace JalmeTro.UI
             // The private channel and speaker handlers act on whichever user the panel currently
             // holds. Each takes no argument, so the target must be set before calling.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnInviteToPrivateChannelClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -107,7 +107,7 @@ namespace JalmeTro.UI
         public unsafe void OnRemoveFromPrivateChannelClick()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnRemoveFromPrivateChannelClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -117,7 +117,7 @@ namespace JalmeTro.UI
         public unsafe void OnRevokeSpeakerPrivilegeClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnRevokeSpeakerPrivilegeClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -127,7 +127,7 @@ namespace JalmeTro.UI
         public unsafe void OnPromoteSpeakerPrivilegeClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnPromoteSpeakerPrivilegeClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -137,7 +137,7 @@ namespace JalmeTro.UI
         public unsafe void OnMuteSpeakerClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnMuteSpeakerClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -147,7 +147,7 @@ namespace JalmeTro.UI
         public unsafe void OnUnmuteSpeakerClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnUnmuteSpeakerClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -159,7 +159,7 @@ namespace JalmeTro.UI
             // Every wrapper repeats this null check on this, so calling one on a destroyed panel
             // throws before reaching native code.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             // The argument array must have exactly one slot per native parameter. This method
             // takes one, so one stack slot is enough, and it lives only for this call.
             IntPtr* intPtr1 = stackalloc IntPtr[1];
@@ -181,7 +181,7 @@ namespace JalmeTro.UI
         public unsafe void OnOpenReport(OpenReport signal)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr* intPtr1 = stackalloc IntPtr[1];
             *intPtr1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnOpenReport_Private_Void_OpenReport_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out intPtr0);
@@ -197,7 +197,7 @@ namespace JalmeTro.UI
         public unsafe void OnRoomChannelsUpdated(RoomChannelsUpdated signal)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr* intPtr1 = stackalloc IntPtr[1];
             *intPtr1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnRoomChannelsUpdated_Private_Void_RoomChannelsUpdated_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out intPtr0);
@@ -209,7 +209,7 @@ namespace JalmeTro.UI
         public unsafe void ShowUserOptions()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_ShowUserOptions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -223,7 +223,7 @@ namespace JalmeTro.UI
         public unsafe void OpenInternal(JalmeTro.User user)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr* intPtr1 = stackalloc IntPtr[1];
             *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(user);
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OpenInternal_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out intPtr0);
@@ -235,7 +235,7 @@ namespace JalmeTro.UI
         public unsafe void FetchUserProfile(JalmeTro.User user)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr* intPtr1 = stackalloc IntPtr[1];
             *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(user);
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_FetchUserProfile_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out intPtr0);
@@ -251,7 +251,7 @@ namespace JalmeTro.UI
         public unsafe void UpdateActiveRoom(JalmeTro.UserStatus userStatus)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr* intPtr1 = stackalloc IntPtr[1];
             *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(userStatus);
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_UpdateActiveRoom_Private_Void_UserStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out intPtr0);
@@ -267,7 +267,7 @@ namespace JalmeTro.UI
         public unsafe void UpdateUI()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_UpdateUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -281,7 +281,7 @@ namespace JalmeTro.UI
         public unsafe void UpdateVoiceTimeButtons()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_UpdateVoiceTimeButtons_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -291,7 +291,7 @@ namespace JalmeTro.UI
         public unsafe void Close()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_Close_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -301,7 +301,7 @@ namespace JalmeTro.UI
         public unsafe void OnProfileClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnProfileClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -313,7 +313,7 @@ namespace JalmeTro.UI
             // Tip, like SendGift, takes no amount or recipient here. Both read the target and
             // values from the panel's own native state, so open the panel on a user first.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_Tip_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -323,7 +323,7 @@ namespace JalmeTro.UI
         public unsafe void ExpandOutfitInspector()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_ExpandOutfitInspector_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }
@@ -333,7 +333,7 @@ namespace JalmeTro.UI
         public unsafe void OnPortraitClicked()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* intPtr0;
+            IntPtr intPtr0;
             IntPtr v0 = IL2CPP.il2cpp_runtime_invoke(UIMiniProfile.NativeMethodInfoPtr_OnPortraitClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out intPtr0);
             Il2CppException.RaiseExceptionIfNecessary(intPtr0);
         }

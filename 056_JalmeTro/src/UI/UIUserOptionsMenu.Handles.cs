@@ -44,3 +44,14 @@ public partial class UIUserOptionsMenu
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }
+
+public partial class UIUserOptionsMenu
+{
+	public partial class __c__DisplayClass1_0
+	{
+		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
+		public __c__DisplayClass1_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

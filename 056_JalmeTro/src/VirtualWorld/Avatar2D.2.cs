@@ -412,7 +412,7 @@ namespace JalmeTro.VirtualWorld
                 if ((IntPtr) 0 != exc) throw new Il2CppInterop.Runtime.Il2CppException(exc);
                 // Dereferencing the unboxed pointer copies the whole struct. Edits to the returned
                 // badge are not written back to the avatar.
-                return *(JalmeTro.VirtualWorld.UserNameBadge*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(JalmeTro.UserNameBadge*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 

@@ -65,7 +65,7 @@ namespace JalmeTro.VirtualWorld {
             
             IntPtr intPtr = *(IntPtr*) ptr;
             
-            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.VirtualWorld.AsyncContext>( intPtr );
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.AsyncContext>( intPtr );
           }
 
           set {
@@ -217,7 +217,7 @@ namespace JalmeTro.VirtualWorld {
           
           // Returns a boxed copy of the awaiter for the pending EmoteAsset result. Changing the
           // copy does not affect the running load.
-          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<JalmeTro.VirtualWorld.EmoteAsset>( IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<JalmeTro.VirtualWorld.EmoteAsset>>.NativeClassPtr, ptr) );
+          return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<JalmeTro.EmoteAsset>( IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<JalmeTro.EmoteAsset>>.NativeClassPtr, ptr) );
         }
       }
     }

@@ -222,7 +222,7 @@ public partial class Entity : global::UnityEngine.MonoBehaviour
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// ObjectId comes back boxed; the struct is copied out of the box, so the caller owns an
 		// independent value.
-		return *(global::JalmeTro.VirtualWorld.ObjectId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(global::JalmeTro.ObjectId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
 	[CachedScanResults(RefRangeStart = 206742, RefRangeEnd = 206747, XrefRangeStart = 206741, XrefRangeEnd = 206742, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -403,11 +403,11 @@ public partial class Entity : global::UnityEngine.MonoBehaviour
 		get
 		{
 			global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Id_k__BackingField));
-			return *(global::JalmeTro.VirtualWorld.ObjectId*)intPtr;
+			return *(global::JalmeTro.ObjectId*)intPtr;
 		}
 		set
 		{
-			*(global::JalmeTro.VirtualWorld.ObjectId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Id_k__BackingField)) = value;
+			*(global::JalmeTro.ObjectId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Id_k__BackingField)) = value;
 		}
 	}
 

@@ -234,7 +234,7 @@ namespace JalmeTro.VirtualWorld
                 var __this = (Il2CppObjectBase)this;
                 var __field_intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Asset_k__BackingField));
                 var ___fieldValue = *(IntPtr*)__field_intPtr;
-                return ___fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.VirtualWorld.FurnitureAsset>(___fieldValue);
+                return ___fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.FurnitureAsset>(___fieldValue);
             }
             set {
                 var __this = (Il2CppObjectBase)this;
@@ -325,7 +325,7 @@ namespace JalmeTro.VirtualWorld
                 var __this = (Il2CppObjectBase)this;
                 var __field_intPtr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Descriptor_k__BackingField));
                 var ___fieldValue = *(IntPtr*)__field_intPtr;
-                return ___fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.VirtualWorld.FurnitureDescriptor>(___fieldValue);
+                return ___fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<JalmeTro.FurnitureDescriptor>(___fieldValue);
             }
             set {
                 var __this = (Il2CppObjectBase)this;

@@ -63,3 +63,14 @@ public partial class Room2D
 		private static readonly System.IntPtr NativeMethodInfoPtr__UpdateRoom_b__1_Internal_FurnitureEntity_Int32_0;
 	}
 }
+
+public partial class Room2D
+{
+	public partial class __c__DisplayClass53_0
+	{
+		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
+		public __c__DisplayClass53_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -38,3 +38,14 @@ public partial class RoomManager2D
 		}
 	}
 }
+
+public partial class RoomManager2D
+{
+	public partial class __c__DisplayClass11_0
+	{
+		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
+		public __c__DisplayClass11_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -14,3 +14,14 @@ public partial class UIFurniturePicker
 		private static readonly System.IntPtr NativeMethodInfoPtr__ViewForPage_b__0_Internal_Void_PageReset_0;
 	}
 }
+
+public partial class UIFurniturePicker
+{
+	public partial class __c
+	{
+		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
+		public __c(System.IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -113,7 +113,7 @@ public unsafe class NavGridPath : Il2CppSystem.Object
             // One argument slot on the stack holds the native pointer of the new array. Null is
             // passed as a zero pointer, not rejected.
             var __args = stackalloc void*[1];
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             // The setter goes through the native method instead of writing the field directly, so
             // any logic in that setter still runs.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Nodes_Internal_set_Void_Il2CppStructArray_1_NavGridPathNode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out System.IntPtr exc);
@@ -129,7 +129,7 @@ public unsafe class NavGridPath : Il2CppSystem.Object
         var __args = stackalloc void*[1];
         // The non-throwing conversion is used, so a null grid reaches the native constructor as a
         // zero pointer.
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(grid);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(grid);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_NavGrid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out System.IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
