@@ -21,8 +21,7 @@ using Highrise.UI.GestureCustomization;
 using Highrise.UI.UI_Toolbox;
 using CaltaNia.Tweening;
 using ObjectId = Highrise.ObjectId;
-using HRAudioSource = Highrise.Audio.AudioSource;
-using Appearance = fbs.user.Appearance;
+using Appearance = Highrise.Appearance;
 using Task = System.Threading.Tasks.Task;
 
 
@@ -1286,20 +1285,20 @@ namespace Highrise
                 var storedValue =G.Client.StorageProvider.GetString(PrefsAppearance);
 
                 // Only a one-character stored value is parsed. A missing value, a longer string or
-                // any other character reads as Neutral.
+                // any other character reads as System.
                 if (char.TryParse(storedValue, out var character))
                 {
-                    if (character == '0') return Appearance.Neutral;
-                    if (character == '1') return Appearance.Masculine;
-                    if (character == '2') return Appearance.Feminine;
+                    if (character == '0') return Appearance.System;
+                    if (character == '1') return Appearance.Dark;
+                    if (character == '2') return Appearance.Light;
                 }
 
-                return Appearance.Neutral;
+                return Appearance.System;
             }
             set
             {
-                // Any value other than Neutral or Masculine is stored as "2".
-                var storedValue = value == Appearance.Neutral ? "0" : value == Appearance.Masculine ? "1" : "2";
+                // Any value other than System or Dark is stored as "2".
+                var storedValue = value == Appearance.System ? "0" : value == Appearance.Dark ? "1" : "2";
 
                 G.Client.StorageProvider.SetString(PrefsAppearance, storedValue);
                 G.Client.StorageProvider.Save();

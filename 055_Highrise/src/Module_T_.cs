@@ -28,7 +28,7 @@ namespace Highrise
             Instance = this as T;
             ModuleInjector.RegisterModule(Instance);
 
-            await Instance.LoadAsync(ctx);
+            await (Instance.LoadAsync(ctx) ?? Task.CompletedTask); // a module may answer a null task (GestureManager)
         }
 
         public sealed override void Unbind()

@@ -1210,3 +1210,5 @@ namespace FlowCanvas.Nodes { }
 namespace GGUtil { }
 namespace ImgMediaPicker { }
 namespace PolyAndCode.UI { }
+namespace Highrise.Audio { }
+namespace Highrise.Client.Video { }

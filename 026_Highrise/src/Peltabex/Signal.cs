@@ -6,7 +6,7 @@ namespace Peltabex
     /// Static hub; listeners are keyed by signal type, so Dispatch reaches only listeners for that
     /// exact TSignal.
     /// </summary>
-    public abstract class Signal
+    public abstract partial class Signal
     {
         public static void Dispatch<TSignal>(TSignal signal) where TSignal : ISignal
         {

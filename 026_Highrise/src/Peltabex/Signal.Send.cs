@@ -1,0 +1,31 @@
+using System;
+using Highrise;
+
+namespace Peltabex
+{
+    public abstract partial class Signal
+    {
+        /// <summary>
+        /// Seen by every signal sent through Send, before its listeners; cleared (set to null)
+        /// to drop what was registered for a session that ended.
+        /// </summary>
+        public static Action<ISignal> dispatchRegistered;
+
+        /// <summary>Dispatches the signal; true when it had listeners.</summary>
+        public static bool Send<TSignal>(TSignal signal) where TSignal : ISignal
+        {
+            dispatchRegistered?.Invoke(signal);
+            bool heard = Signal<TSignal>.HasListeners;
+            Signal<TSignal>.Dispatch(signal);
+            return heard;
+        }
+
+        /// <summary>Listens for the signal while the context lives: cancelling it removes the handler.</summary>
+        public static void Subscribe<TSignal>(AsyncContext ctx, Action<TSignal> handler) where TSignal : ISignal
+        {
+            SignalDelegate<TSignal> listener = s => handler(s);
+            Signal<TSignal>.AddListener(listener);
+            ctx.CancellationToken.Register(() => Signal<TSignal>.RemoveListener(listener));
+        }
+    }
+}
