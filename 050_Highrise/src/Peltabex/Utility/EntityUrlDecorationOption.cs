@@ -6,6 +6,9 @@ namespace Peltabex.Utility
     [Flags]
     public enum EntityUrlDecorationOption
     {
+        // Decorate no URL entities
+        None = 0,
+
         // Decorate plain URL entities
         Text = 1,
         
