@@ -12,14 +12,14 @@ namespace JalmeTro;
 /// </summary>
 public class Reaction(global::Il2Cppfbs.reaction.Reaction fbs)
 {
-    public string ReactionId { get; } = fbs.reactionId();
+    public string ReactionId { get; } = fbs.Id;
 
-    public int Count { get; } = fbs.count();
+    public int Count { get; } = fbs.Count;
 
     /// <summary>
     /// Builds one User per index from 0 to usersLength()-1; zero users gives an empty array.
     /// </summary>
-    public Il2CppReferenceArray<User> Users { get; } = Enumerable.Range(0, fbs.usersLength())
+    public Il2CppReferenceArray<User> Users { get; } = Enumerable.Range(0, fbs.UsersLength)
         .Select(i => new User(fbs.users(i)))
         .ToArray();
 }

@@ -471,7 +471,7 @@ public unsafe partial class UIPlazaRegistrationCloset : UIOutfitDesigner
         }
     }
 
-    public override bool IsRegistrationDesigner
+    public virtual bool IsRegistrationDesigner
     {
         [CallerCount(17)]
         [CachedScanResults(RefRangeStart = 21881, RefRangeEnd = 21898, XrefRangeStart = 21881, XrefRangeEnd = 21898, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
