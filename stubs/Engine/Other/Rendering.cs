@@ -181,7 +181,18 @@ namespace UnityEngine.Rendering.Universal
 		public List<Camera> cameraStack { get; } = new List<Camera>();
 		public bool renderPostProcessing { get; set; }
 		public bool renderShadows { get; set; } = true;
+		public bool allowXRRendering { get; set; } = true;
 
 		public void SetRenderer(int index) { }
+	}
+
+	public static class CameraExtensions
+	{
+		/// <summary>The camera's pipeline data component, added on first use as the pipeline does.</summary>
+		public static UniversalAdditionalCameraData GetUniversalAdditionalCameraData(this Camera camera)
+		{
+			var data = camera.GetComponent<UniversalAdditionalCameraData>();
+			return data != null ? data : camera.gameObject.AddComponent<UniversalAdditionalCameraData>();
+		}
 	}
 }
