@@ -53,7 +53,7 @@ public class GiftableGameItem : Il2CppSystem.Object {
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<JalmeTro.GameItem>(result) : null;
 		}
@@ -64,7 +64,7 @@ public class GiftableGameItem : Il2CppSystem.Object {
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_set_Void_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_set_Void_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -76,7 +76,7 @@ public class GiftableGameItem : Il2CppSystem.Object {
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GiftableId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GiftableId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Converts to a new managed string on every read, so repeated reads allocate each
 			// time.
@@ -89,7 +89,7 @@ public class GiftableGameItem : Il2CppSystem.Object {
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GiftableId_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GiftableId_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -105,7 +105,7 @@ public class GiftableGameItem : Il2CppSystem.Object {
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(giftableId);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameItem_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -36,7 +36,7 @@ public class GiftsExpiration : Il2CppSystem.Object {
 		IntPtr exception = default(IntPtr);
 		// Static call, so no instance pointer; a null gift is forwarded as zero and any native
 		// exception surfaces through the next line.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetExpiration_Public_Static_IGiftsExpiry_Gift_0, (IntPtr)0, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetExpiration_Public_Static_IGiftsExpiry_Gift_0, (IntPtr)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Wraps the result as IGiftsExpiry whatever its concrete native type; null when the native
 		// method returns nothing.
@@ -51,7 +51,7 @@ public class GiftsExpiration : Il2CppSystem.Object {
 		// Runs the native parameterless constructor on the object allocated by the chained
 		// constructor.
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

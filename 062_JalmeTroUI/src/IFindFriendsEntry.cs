@@ -32,7 +32,7 @@ public class IFindFriendsEntry : Il2CppObjectBase
 			IntPtr obj = IntPtr.Zero;
 			// The getter is resolved virtually on the actual object, so a derived entry's own Type
 			// implementation runs instead of the abstract slot.
-			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Type_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Type_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The result comes back boxed and is unboxed as a 32-bit integer.
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);

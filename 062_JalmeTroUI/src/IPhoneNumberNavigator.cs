@@ -18,7 +18,7 @@ public class IPhoneNumberNavigator : Il2CppObjectBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(verified));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPhoneNumberNavigator.NativeMethodInfoPtr_OnPhoneNumberVerified_Public_Abstract_Virtual_New_Void_VerifiedPhoneNumber_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPhoneNumberNavigator.NativeMethodInfoPtr_OnPhoneNumberVerified_Public_Abstract_Virtual_New_Void_VerifiedPhoneNumber_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -29,7 +29,7 @@ public class IPhoneNumberNavigator : Il2CppObjectBase
 		IntPtr exc = default(IntPtr);
 		// A method with no parameters takes a null argument array.
 		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPhoneNumberNavigator.NativeMethodInfoPtr_OnPhoneNumberVerificationCancelled_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPhoneNumberNavigator.NativeMethodInfoPtr_OnPhoneNumberVerificationCancelled_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -29,7 +29,7 @@ public class IUserVoiceCallSheetDisplayItem : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			// The slot is resolved on the actual native object, so the implementing class's getter
 			// runs rather than the abstract declaration.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IUserVoiceCallSheetDisplayItem.NativeMethodInfoPtr_get_User_Public_Abstract_Virtual_New_get_User_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IUserVoiceCallSheetDisplayItem.NativeMethodInfoPtr_get_User_Public_Abstract_Virtual_New_get_User_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			// A managed exception is raised here if the native call threw; the result pointer is
 			// not used after that.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ public class IUserVoiceCallSheetDisplayItem : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IUserVoiceCallSheetDisplayItem.NativeMethodInfoPtr_get_IsMuted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IUserVoiceCallSheetDisplayItem.NativeMethodInfoPtr_get_IsMuted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns the bool boxed; it is unboxed here, so a null result would fault
 			// rather than read as false.
@@ -60,7 +60,7 @@ public class IUserVoiceCallSheetDisplayItem : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IUserVoiceCallSheetDisplayItem.NativeMethodInfoPtr_get_IsEnabled_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IUserVoiceCallSheetDisplayItem.NativeMethodInfoPtr_get_IsEnabled_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

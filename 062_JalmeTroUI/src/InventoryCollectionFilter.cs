@@ -27,7 +27,7 @@ public sealed class InventoryCollectionFilter : Il2CppSystem.ValueType
 		{
 			IntPtr exc = default(IntPtr);
 			// Static getter: no instance, so the target pointer is zero.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_InventoryCollectionFilter_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_InventoryCollectionFilter_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is the boxed struct returned by the runtime, wrapped as-is.
 			return new InventoryCollectionFilter(intPtr);
@@ -41,7 +41,7 @@ public sealed class InventoryCollectionFilter : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(searchQuery);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectCollection_Public_Static_InventoryCollectionFilter_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectCollection_Public_Static_InventoryCollectionFilter_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new InventoryCollectionFilter(intPtr);
 	}

@@ -420,7 +420,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			// Native exceptions come back through the out pointer instead of unwinding.
 			// RaiseExceptionIfNecessary turns a nonzero pointer into a managed throw, so it has to
 			// run before anything uses the result.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -435,7 +435,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			// zero pointer and is not rejected on the managed side.
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_0_Internal_Boolean_ClothingItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_0_Internal_Boolean_ClothingItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the bool boxed, so it is unboxed and read as a single value.
 			// The read happens only after the exception check has passed.
@@ -449,7 +449,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_1_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_1_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -461,7 +461,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_2_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_2_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -473,7 +473,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_3_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_3_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -485,7 +485,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_4_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetItemsForType_b__0_4_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -498,7 +498,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPetInventoryItems_b__1_0_Internal_Boolean_ClothingItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetPetInventoryItems_b__1_0_Internal_Boolean_ClothingItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -510,7 +510,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetBackgroundItems_b__2_0_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetBackgroundItems_b__2_0_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -523,7 +523,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_0_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_0_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -536,7 +536,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_1_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_1_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -549,7 +549,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_4_Internal_Boolean_ContainerItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_4_Internal_Boolean_ContainerItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -561,7 +561,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_5_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_5_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -645,7 +645,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** parameters = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -657,7 +657,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__2_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__2_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -670,7 +670,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1] { null };
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMiscItemsAsync_b__3_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -800,7 +800,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			// struct's data rather than to the boxed object. Unboxing first keeps the method's
 			// field reads aligned with the layout; passing the box itself would make it read the
 			// object header as fields.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -814,7 +814,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// This call is unboxed for the same reason as MoveNext: an instance method on a value
 			// type receives the address of the data, not the box.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -923,7 +923,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			void** parameters = null;
 			// The state machine is a value type here too, so the receiver passed in is the unboxed
 			// data pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -937,7 +937,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The receiver is unboxed because the native instance method works on the struct's
 			// data directly.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -974,7 +974,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** parameters = null;
 		// A static method is called with IntPtr.Zero as its instance.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPetInventoryItems_Public_Static_IEnumerable_1_Item_0, IntPtr.Zero, parameters, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPetInventoryItems_Public_Static_IEnumerable_1_Item_0, IntPtr.Zero, parameters, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr value = intPtr2;
 		IEnumerable<Item> result;
@@ -1002,7 +1002,7 @@ public abstract class MyItemsHelper : Il2CppSystem.Object
 		void** parameters = null;
 		// This wraps a method that is private on the native side. It is reached through its method
 		// pointer, so its access level is not checked here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBackgroundItems_Private_Static_IEnumerable_1_Item_0, IntPtr.Zero, parameters, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBackgroundItems_Private_Static_IEnumerable_1_Item_0, IntPtr.Zero, parameters, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr value = intPtr2;
 		IEnumerable<Item> result;

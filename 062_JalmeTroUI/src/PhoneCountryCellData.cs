@@ -72,7 +72,7 @@ namespace JalmeTro.UI
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(query);
 			// Instance methods on a value type take the unboxed data pointer as their target, not
 			// the box.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhoneCountryCellData.NativeMethodInfoPtr_Matches_Internal_Boolean_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(PhoneCountryCellData.NativeMethodInfoPtr_Matches_Internal_Boolean_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime hands back a boxed bool; unboxing reads its single value.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);

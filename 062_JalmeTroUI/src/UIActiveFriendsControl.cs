@@ -76,7 +76,7 @@ namespace JalmeTro.UI
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(users);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onPress);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_BindUsers_Public_Void_Il2CppReferenceArray_1_User_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_BindUsers_Public_Void_Il2CppReferenceArray_1_User_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// The native call reports a thrown exception through intPtr rather than unwinding;
 			// this line rethrows it as a managed exception, so skipping it would let failures pass
 			// silently.
@@ -93,7 +93,7 @@ namespace JalmeTro.UI
 			// Bind is virtual, so the method is looked up on the object's actual native class; a
 			// native subclass override runs instead of this class's body.
 			IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIActiveFriendsControl.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -106,7 +106,7 @@ namespace JalmeTro.UI
 			void** ptr = null;
 			// Resolved the same way as Bind, so a native override of OnDispose is the one invoked.
 			IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIActiveFriendsControl.NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -118,7 +118,7 @@ namespace JalmeTro.UI
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_OnContainerGeometryChanged_Private_Void_GeometryChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_OnContainerGeometryChanged_Private_Void_GeometryChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -130,7 +130,7 @@ namespace JalmeTro.UI
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(users);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_SetUpUsersContainer_Private_Void_IEnumerable_1_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_SetUpUsersContainer_Private_Void_IEnumerable_1_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -142,7 +142,7 @@ namespace JalmeTro.UI
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(user);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_ShowMiniProfile_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_ShowMiniProfile_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -154,7 +154,7 @@ namespace JalmeTro.UI
 			void** ptr = null;
 			// Unlike the virtual methods, this call uses the method pointer directly, so no
 			// override is looked up.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_OnPressed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr_OnPressed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -164,7 +164,7 @@ namespace JalmeTro.UI
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -302,7 +302,7 @@ namespace JalmeTro.UI
 				void** ptr = null;
 				// Runs the native factory constructor on the newly allocated object, mirroring the
 				// outer constructor.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIActiveFriendsControl.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

@@ -86,7 +86,7 @@ public partial class UIBlindboxGacha : UINavigationView
 			// The native constructor reports failure through this out value instead of throwing;
 			// it is checked right after the call and rethrown as a managed exception.
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass102_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass102_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -99,7 +99,7 @@ public partial class UIBlindboxGacha : UINavigationView
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(e));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass102_1.NativeMethodInfoPtr__LoadEmotes_b__1_Internal_Boolean_EmoteData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass102_1.NativeMethodInfoPtr__LoadEmotes_b__1_Internal_Boolean_EmoteData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns the bool boxed, so the result is read from the unboxed data; a
 			// failed call has already thrown above, so result is set here.
@@ -113,7 +113,7 @@ public partial class UIBlindboxGacha : UINavigationView
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(e));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass102_1.NativeMethodInfoPtr__LoadEmotes_b__2_Internal_Boolean_EmoteData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass102_1.NativeMethodInfoPtr__LoadEmotes_b__2_Internal_Boolean_EmoteData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -179,7 +179,7 @@ public partial class UIBlindboxGacha : UINavigationView
 		public unsafe __c__DisplayClass105_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBlindboxGacha.__c__DisplayClass105_0>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass105_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass105_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -191,7 +191,7 @@ public partial class UIBlindboxGacha : UINavigationView
 			IntPtr exception = IntPtr.Zero;
 			// Runs the entrance callback on the native side; it takes no arguments and its outcome
 			// is visible only through the closure's captured state.
-			IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass105_0.NativeMethodInfoPtr__PlayAvatarEnter_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass105_0.NativeMethodInfoPtr__PlayAvatarEnter_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -256,7 +256,7 @@ public partial class UIBlindboxGacha : UINavigationView
 		public unsafe __c__DisplayClass122_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBlindboxGacha.__c__DisplayClass122_0>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass122_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass122_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -268,7 +268,7 @@ public partial class UIBlindboxGacha : UINavigationView
 			IntPtr exception = IntPtr.Zero;
 			// Returns the native task object; nothing here waits on it, so the caller must await
 			// or observe it.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass122_0.NativeMethodInfoPtr__PlayIntroVideo_b__0_Internal_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGacha.__c__DisplayClass122_0.NativeMethodInfoPtr__PlayIntroVideo_b__0_Internal_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer from the call gives null rather than a task, so callers should check
 			// before awaiting.

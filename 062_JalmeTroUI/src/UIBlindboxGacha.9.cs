@@ -214,7 +214,7 @@ public partial class UIBlindboxGacha : UINavigationView
 				// The state machine is a value type, so the native method needs the unboxed data
 				// pointer, not the boxed object pointer; passing the box would shift every field
 				// read by the header size.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num2, ref num3);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num2, out num3);
 				// Any managed exception thrown inside the native step is returned through num3 and
 				// rethrown here, so a failing load surfaces on the caller's thread.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num3);
@@ -232,7 +232,7 @@ public partial class UIBlindboxGacha : UINavigationView
 				// As in MoveNext, the receiver is the unboxed struct; the single argument slot
 				// holds the native pointer of stateMachine, which is zero when stateMachine is
 				// null.
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num3);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num3);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num3);
 			}
 
@@ -318,7 +318,7 @@ public partial class UIBlindboxGacha : UINavigationView
 			IntPtr obj = default(IntPtr);
 			// After allocating the object, the native constructor still has to run on it;
 			// allocation alone does not initialise the closure.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -331,7 +331,7 @@ public partial class UIBlindboxGacha : UINavigationView
 			IntPtr obj = default(IntPtr);
 			// Runs the prompt's callback natively with the captured button and view; any native
 			// exception is rethrown on the next line.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowPromoTokenConfirmationAlert_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowPromoTokenConfirmationAlert_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

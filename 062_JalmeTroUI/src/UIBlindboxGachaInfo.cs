@@ -27,7 +27,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         public unsafe UxmlFactory() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBlindboxGachaInfo.UxmlFactory>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -122,7 +122,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(gacha);
         IntPtr exception = IntPtr.Zero;
         // The method is static, so a zero instance pointer is passed.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_Instantiate_Public_Static_UIBlindboxGachaInfo_Gacha_0, IntPtr.Zero, (void**)arguments, ref exception);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_Instantiate_Public_Static_UIBlindboxGachaInfo_Gacha_0, IntPtr.Zero, (void**)arguments, out exception);
         // An exception thrown in native code comes back through the out pointer and is raised here
         // as a managed exception, after the call has returned.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -151,7 +151,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         IntPtr exception = IntPtr.Zero;
         // All the work runs in native code. This wrapper only packs the single argument and
         // forwards any exception.
-        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_Setup_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_Setup_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -162,7 +162,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(gacha);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_SetupHint_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_SetupHint_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -173,7 +173,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(gacha);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_SetupSwap_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_SetupSwap_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -186,7 +186,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         IntPtr exception = IntPtr.Zero;
         // The response object is passed through unchanged, and a null response reaches native code
         // as zero.
-        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_SetupEventBoost_Private_Void_GachaProbabilitiesResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_SetupEventBoost_Private_Void_GachaProbabilitiesResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -199,7 +199,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         IntPtr exception = IntPtr.Zero;
         // The native method this forwards to is the one that builds the closure below, capturing
         // gacha together with this panel for an async step.
-        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_SetupProbabilities_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_SetupProbabilities_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -211,7 +211,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         // The method is resolved against the runtime type of this object, so an override in a
         // native subclass runs. PanelClass below calls its method pointer directly and does not
         // dispatch this way.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIBlindboxGachaInfo.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIBlindboxGachaInfo.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -224,7 +224,7 @@ public class UIBlindboxGachaInfo : UINavigationView
             IntPtr exception = IntPtr.Zero;
             // This is a direct call on the stored method pointer, with no virtual lookup, even
             // though the property is declared virtual.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_get_PanelClass_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr_get_PanelClass_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is copied into a managed string. A zero pointer gives null.
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -236,7 +236,7 @@ public class UIBlindboxGachaInfo : UINavigationView
     public unsafe UIBlindboxGachaInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBlindboxGachaInfo>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -491,7 +491,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         public unsafe __c__DisplayClass15_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBlindboxGachaInfo.__c__DisplayClass15_0>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -500,7 +500,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         public unsafe void _SetupEventBoost_b__1()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass15_0.NativeMethodInfoPtr__SetupEventBoost_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass15_0.NativeMethodInfoPtr__SetupEventBoost_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -587,7 +587,7 @@ public class UIBlindboxGachaInfo : UINavigationView
         public unsafe __c__DisplayClass16_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBlindboxGachaInfo.__c__DisplayClass16_0>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass16_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass16_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -600,7 +600,7 @@ public class UIBlindboxGachaInfo : UINavigationView
             IntPtr exception = IntPtr.Zero;
             // An exception raised while the task is being started surfaces here. A failure after
             // the first await only appears through the returned task.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass16_0.NativeMethodInfoPtr__SetupProbabilities_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass16_0.NativeMethodInfoPtr__SetupProbabilities_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Task task;
             if (intPtr == IntPtr.Zero)
@@ -625,7 +625,7 @@ public class UIBlindboxGachaInfo : UINavigationView
                 // The native state machine is a value type, so the boxed object is unboxed first;
                 // the native MoveNext expects a pointer to the raw struct data, not to the box
                 // around it.
-                IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass16_0.__SetupProbabilities_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass16_0.__SetupProbabilities_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -638,7 +638,7 @@ public class UIBlindboxGachaInfo : UINavigationView
                 IntPtr exception = IntPtr.Zero;
                 // As with MoveNext, the receiver is the unboxed struct data rather than the box,
                 // because the native method runs on the value type itself.
-                IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass16_0.__SetupProbabilities_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaInfo.__c__DisplayClass16_0.__SetupProbabilities_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -40,7 +40,7 @@ public class UIBlindboxGachaSwapInfo : UIView
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(gacha);
         // Any native exception is written to intPtr rather than thrown, and the return value is
         // ignored because the method returns void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.NativeMethodInfoPtr_Setup_Public_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.NativeMethodInfoPtr_Setup_Public_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         // This turns a native exception reported by the invoke into a managed throw, so a failure
         // is never lost silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -54,7 +54,7 @@ public class UIBlindboxGachaSwapInfo : UIView
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(gacha);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.NativeMethodInfoPtr_OnSwapPress_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.NativeMethodInfoPtr_OnSwapPress_Private_Void_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -65,7 +65,7 @@ public class UIBlindboxGachaSwapInfo : UIView
     {
         IntPtr intPtr = default(IntPtr);
         // The argument buffer is null because the native constructor takes no parameters.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -161,7 +161,7 @@ public class UIBlindboxGachaSwapInfo : UIView
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBlindboxGachaSwapInfo.UxmlFactory>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -194,7 +194,7 @@ public class UIBlindboxGachaSwapInfo : UIView
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBlindboxGachaSwapInfo.__c__DisplayClass3_0>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -204,7 +204,7 @@ public class UIBlindboxGachaSwapInfo : UIView
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.__c__DisplayClass3_0.NativeMethodInfoPtr__Setup_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIBlindboxGachaSwapInfo.__c__DisplayClass3_0.NativeMethodInfoPtr__Setup_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -28,7 +28,7 @@ public partial class UICardRewardReveal : UINavigationView
 			nint num = default(nint);
 			// Runs the native parameterless constructor on the object allocated by the chained
 			// constructor, passing no arguments.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			// Turns a native exception into a managed one; without this check a failing native
 			// constructor would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(num);

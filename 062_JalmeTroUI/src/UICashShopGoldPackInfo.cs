@@ -30,7 +30,7 @@ public class UICashShopGoldPackInfo : UIView
 		{
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -139,7 +139,7 @@ public class UICashShopGoldPackInfo : UIView
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(goldPack));
 		// An exception thrown natively comes back in exc and is rethrown as a managed exception
 		// before the result is used.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UICashShopGoldPackInfo_GoldPackItem_0, (nint)0L, (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UICashShopGoldPackInfo_GoldPackItem_0, (nint)0L, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr2 = obj;
 		UICashShopGoldPackInfo result;
@@ -162,7 +162,7 @@ public class UICashShopGoldPackInfo : UIView
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(goldPack));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindGoldPack_Private_Void_GoldPackItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindGoldPack_Private_Void_GoldPackItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -175,7 +175,7 @@ public class UICashShopGoldPackInfo : UIView
 		void** args = null;
 		// Resolves the override on the actual native object first, so a subclass's Bind runs
 		// rather than always this class's.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -188,7 +188,7 @@ public class UICashShopGoldPackInfo : UIView
 		void** args = null;
 		// Dispatched virtually like Bind, so a native subclass's OnDispose override is the one
 		// that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -200,7 +200,7 @@ public class UICashShopGoldPackInfo : UIView
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPurchaseRewardReceived_Private_Void_RewardReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPurchaseRewardReceived_Private_Void_RewardReceived_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -212,7 +212,7 @@ public class UICashShopGoldPackInfo : UIView
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGeometryChangedEvent_Private_Void_GeometryChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGeometryChangedEvent_Private_Void_GeometryChangedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -223,7 +223,7 @@ public class UICashShopGoldPackInfo : UIView
 	{
 		IntPtr exc = default(IntPtr);
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

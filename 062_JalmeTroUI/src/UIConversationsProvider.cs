@@ -192,7 +192,7 @@ public partial class UIConversations : UIView
             {
                 // Receives any native exception raised by the constructor call.
                 IntPtr exc = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // Turns a captured native exception into a managed throw; with a zero pointer
                 // nothing is raised.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -211,7 +211,7 @@ public partial class UIConversations : UIView
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
                 // A null item is passed as a zero pointer and is left to the native method to
                 // handle.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateConversation_b__14_1_Internal_ValueTuple_4_UIConversationDisplayItem_Conversation_Int32_Int64_UIConversationDisplayItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateConversation_b__14_1_Internal_ValueTuple_4_UIConversationDisplayItem_Conversation_Int32_Int64_UIConversationDisplayItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned pointer is a boxed ValueTuple and is wrapped as-is; it is never
                 // treated as null.
@@ -225,7 +225,7 @@ public partial class UIConversations : UIView
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemConversation));
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateConversation_b__14_2_Internal_Int32_ValueTuple_4_UIConversationDisplayItem_Conversation_Int32_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateConversation_b__14_2_Internal_Int32_ValueTuple_4_UIConversationDisplayItem_Conversation_Int32_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // il2cpp_runtime_invoke returns value-type results boxed, so the int is read from
                 // the unboxed payload.
@@ -239,7 +239,7 @@ public partial class UIConversations : UIView
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemConversation));
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateConversation_b__14_3_Internal_Int64_ValueTuple_4_UIConversationDisplayItem_Conversation_Int32_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateConversation_b__14_3_Internal_Int64_ValueTuple_4_UIConversationDisplayItem_Conversation_Int32_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed long result is unboxed and read as eight bytes.
                 return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -254,7 +254,7 @@ public partial class UIConversations : UIView
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(conversation);
                 // Returns the native filter's verdict for this conversation.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__16_0_Internal_Boolean_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__16_0_Internal_Boolean_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed bool result is unboxed and its single byte read.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -268,7 +268,7 @@ public partial class UIConversations : UIView
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__16_1_Internal_ConversationDisplayItem_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__16_1_Internal_ConversationDisplayItem_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native mapper may return null, which is passed through rather than wrapped.
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ConversationDisplayItem>(intPtr);
@@ -281,7 +281,7 @@ public partial class UIConversations : UIView
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(conversation);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__16_2_Internal_Boolean_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__16_2_Internal_Boolean_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same boxed-bool unwrapping as the other predicate wrappers.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -295,7 +295,7 @@ public partial class UIConversations : UIView
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__16_3_Internal_ConversationDisplayItem_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__16_3_Internal_ConversationDisplayItem_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null results from the native mapper are passed through as null.
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ConversationDisplayItem>(intPtr);
@@ -309,7 +309,7 @@ public partial class UIConversations : UIView
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(i);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnIndicationsUpdated_b__35_0_Internal_Boolean_UIConversationDisplayItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnIndicationsUpdated_b__35_0_Internal_Boolean_UIConversationDisplayItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Returns the native predicate's boxed bool, unboxed.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -184,7 +184,7 @@ namespace JalmeTro.UI
 			// One argument slot, matching the single string parameter of the native method.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
-			IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.NativeMethodInfoPtr_SetCaptionText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.NativeMethodInfoPtr_SetCaptionText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			// A native exception is reported through exc rather than thrown. This call turns it
 			// into a managed exception, so it must follow every invoke.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -198,7 +198,7 @@ namespace JalmeTro.UI
 			nint exc = default(nint);
 			// The native method is resolved through the object's virtual table first, so an
 			// override in a native subclass runs instead of this class's version.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UICreateLookPostPreview.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UICreateLookPostPreview.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -209,7 +209,7 @@ namespace JalmeTro.UI
 			nint exc = default(nint);
 			// Invoked directly without virtual lookup, so only this class's native handler runs.
 			// It is the handler behind the edit-cover button that raises OnEditCoverPressed.
-			IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.NativeMethodInfoPtr_OnEditCoverPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.NativeMethodInfoPtr_OnEditCoverPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -219,7 +219,7 @@ namespace JalmeTro.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			// Same pattern as OnEditCoverPress, for the post button and OnPostPressed.
-			IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.NativeMethodInfoPtr_OnPostPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.NativeMethodInfoPtr_OnPostPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -280,7 +280,7 @@ namespace JalmeTro.UI
 		public unsafe UICreateLookPostPreview() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UICreateLookPostPreview>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -317,7 +317,7 @@ namespace JalmeTro.UI
 			public unsafe UxmlFactory() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UICreateLookPostPreview.UxmlFactory>.NativeClassPtr))
 			{
 				nint exc = default(nint);
-				IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -347,7 +347,7 @@ namespace JalmeTro.UI
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UICreateLookPostPreview.__c>.NativeClassPtr))
 			{
 				nint exc = default(nint);
-				IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -359,7 +359,7 @@ namespace JalmeTro.UI
 				nint exc = default(nint);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-				IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.__c.NativeMethodInfoPtr__Bind_b__9_0_Internal_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(UICreateLookPostPreview.__c.NativeMethodInfoPtr__Bind_b__9_0_Internal_Void_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

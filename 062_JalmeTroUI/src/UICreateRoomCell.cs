@@ -30,7 +30,7 @@ public class UICreateRoomCell : UIRecyclableCell
             IntPtr zero = IntPtr.Zero;
             // Passes no arguments; any native exception comes back in zero and is raised on the
             // next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -113,7 +113,7 @@ public class UICreateRoomCell : UIRecyclableCell
     {
         IntPtr zero = IntPtr.Zero;
         // Static native method, so the instance argument is zero.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UICreateRoomCell_0, IntPtr.Zero, null, ref zero);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UICreateRoomCell_0, IntPtr.Zero, null, out zero);
         // A native exception is reported through the out pointer and rethrown here before the
         // result is used.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -130,7 +130,7 @@ public class UICreateRoomCell : UIRecyclableCell
         IntPtr zero = IntPtr.Zero;
         // The native method is resolved against the object's runtime type before invoking, so an
         // override in a native subclass runs instead of this class's own Bind.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -139,7 +139,7 @@ public class UICreateRoomCell : UIRecyclableCell
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -149,7 +149,7 @@ public class UICreateRoomCell : UIRecyclableCell
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UICreateRoomCell>.NativeClassPtr))
     {
         IntPtr zero = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

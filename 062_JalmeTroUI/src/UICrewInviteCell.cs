@@ -31,7 +31,7 @@ namespace JalmeTro.UI
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlFactory>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
                 // A native exception comes back only through intPtr, so this check must follow
                 // every invoke or the failure is silently lost.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -261,7 +261,7 @@ namespace JalmeTro.UI
             get
             {
                 IntPtr intPtr = default(IntPtr);
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSelected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns the bool boxed, so it is unboxed before reading. A
                 // failed call has already thrown above.
@@ -276,7 +276,7 @@ namespace JalmeTro.UI
             IntPtr intPtr = default(IntPtr);
             // The method is looked up virtually on the native object, so an override in a native
             // subclass runs, not this class's body.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -293,7 +293,7 @@ namespace JalmeTro.UI
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)crew);
             // Only this is converted with the NotNull variant, so a wrapper with no native object
             // fails here before the call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindUser_Public_Void_UserStatus_Crew_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindUser_Public_Void_UserStatus_Crew_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -307,7 +307,7 @@ namespace JalmeTro.UI
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)user);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)crew);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PresentAlreadyInCrew_Private_Void_User_Crew_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PresentAlreadyInCrew_Private_Void_User_Crew_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -319,7 +319,7 @@ namespace JalmeTro.UI
             IntPtr intPtr = default(IntPtr);
             // The native constructor runs on the object just allocated by the chained constructor
             // call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -333,7 +333,7 @@ namespace JalmeTro.UI
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)evt);
             // The handler is called directly, not virtually, so only this class's native body
             // runs.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Bind_b__13_0_Private_Void_ChangeEvent_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Bind_b__13_0_Private_Void_ChangeEvent_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -21,7 +21,7 @@ public partial class UICrewMemberList : UINavigationView
 		// Native exceptions are not thrown across the boundary; they come back through the out
 		// slot and are rethrown as managed exceptions by the next line, so that check must stay
 		// directly after the invoke.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSentInviteCellProvider_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSentInviteCellProvider_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -31,7 +31,7 @@ public partial class UICrewMemberList : UINavigationView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRequestCellProvider_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRequestCellProvider_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -41,7 +41,7 @@ public partial class UICrewMemberList : UINavigationView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpMemberCells_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpMemberCells_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -51,7 +51,7 @@ public partial class UICrewMemberList : UINavigationView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateInviteClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCreateInviteClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -63,7 +63,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(user);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAcceptJoinRequestClicked_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAcceptJoinRequestClicked_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -75,7 +75,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(user);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCancelJoinRequestClicked_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCancelJoinRequestClicked_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -87,7 +87,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(user);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCancelInviteClicked_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCancelInviteClicked_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -99,7 +99,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(user);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserPressed_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUserPressed_Private_Void_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -114,7 +114,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(member);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(origin);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMoreClicked_Private_Void_CrewMember_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMoreClicked_Private_Void_CrewMember_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -130,7 +130,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(member);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnKickOutClicked_Private_Void_CrewMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnKickOutClicked_Private_Void_CrewMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -142,7 +142,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(kickedOutMember);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnKickOutConfirmed_Private_Void_CrewMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnKickOutConfirmed_Private_Void_CrewMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -157,7 +157,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCrewDataChange_Private_Void_CrewDataUpdatedSignal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCrewDataChange_Private_Void_CrewDataUpdatedSignal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -169,7 +169,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(profile);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProfile_Private_Void_CrewProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProfile_Private_Void_CrewProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -181,7 +181,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(members);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMembers_Private_Void_Il2CppReferenceArray_1_CrewMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMembers_Private_Void_Il2CppReferenceArray_1_CrewMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -191,7 +191,7 @@ public partial class UICrewMemberList : UINavigationView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCrewProfile_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCrewProfile_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -201,7 +201,7 @@ public partial class UICrewMemberList : UINavigationView
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UICrewMemberList>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -211,7 +211,7 @@ public partial class UICrewMemberList : UINavigationView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpTabs_b__27_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpTabs_b__27_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -221,7 +221,7 @@ public partial class UICrewMemberList : UINavigationView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpCollectionViews_b__28_0_Private_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpCollectionViews_b__28_0_Private_UIView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A zero return maps to null; otherwise the pooled wrapper for that pointer is returned,
 		// so repeated calls for the same native view yield the same managed object.
@@ -234,7 +234,7 @@ public partial class UICrewMemberList : UINavigationView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpPullToRefresh_b__29_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpPullToRefresh_b__29_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -247,7 +247,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cell);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(user);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSentInviteCellProvider_b__30_0_Private_Void_UICrewPendingInviteCell_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSentInviteCellProvider_b__30_0_Private_Void_UICrewPendingInviteCell_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -260,7 +260,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cell);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(user);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateRequestCellProvider_b__31_0_Private_Void_UICrewPendingJoinRequestCell_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateRequestCellProvider_b__31_0_Private_Void_UICrewPendingJoinRequestCell_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -272,7 +272,7 @@ public partial class UICrewMemberList : UINavigationView
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ctx);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshCrewProfile_b__45_0_Private_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshCrewProfile_b__45_0_Private_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The task returned is the native one wrapped for managed use; a zero pointer gives null,
 		// so callers awaiting it should check first.

@@ -44,7 +44,7 @@ namespace JalmeTro.UI
             public unsafe UxmlFactory() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIDateHeaderCell.UxmlFactory>.NativeClassPtr))
             {
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -107,7 +107,7 @@ namespace JalmeTro.UI
         {
             IntPtr intPtr = default(IntPtr);
             // Static method, so the instance argument is zero and no arguments are passed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.NativeMethodInfoPtr_Instantiate_Public_Static_UIDateHeaderCell_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.NativeMethodInfoPtr_Instantiate_Public_Static_UIDateHeaderCell_0, IntPtr.Zero, null, out intPtr);
             // The exception is checked before the result is used, so a failed call never yields a
             // wrapper.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -135,7 +135,7 @@ namespace JalmeTro.UI
             IntPtr intPtr2 = default(IntPtr);
             // Arguments travel as an array of pointers, here a single slot holding the item's
             // pointer. A null item is passed as zero rather than rejected.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.NativeMethodInfoPtr_Bind_Public_Void_DateHeaderDisplayItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref intPtr2);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.NativeMethodInfoPtr_Bind_Public_Void_DateHeaderDisplayItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out intPtr2);
             // Any native exception is rethrown here as a managed one before the method returns.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
@@ -147,7 +147,7 @@ namespace JalmeTro.UI
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.NativeMethodInfoPtr_get_CellType_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.NativeMethodInfoPtr_get_CellType_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime hands value-type results back boxed, so the int is read from the
                 // unboxed payload of the returned object rather than from the pointer itself.
@@ -161,7 +161,7 @@ namespace JalmeTro.UI
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIDateHeaderCell>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(UIDateHeaderCell.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -126,7 +126,7 @@ public partial class UIEventBoostItemCell : UIView
 		// managed exception raised natively is rethrown here after the call.
 		System.IntPtr exc = default(System.IntPtr);
 		System.IntPtr** intPtr2 = null;
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIEventBoostItemCell.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIEventBoostItemCell.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

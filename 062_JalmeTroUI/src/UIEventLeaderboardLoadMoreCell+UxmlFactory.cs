@@ -16,7 +16,7 @@ public partial class UIEventLeaderboardLoadMoreCell
 		{
 			nint ptr = default(nint);
 			nint* argsPtr = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)argsPtr, ref ptr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)argsPtr, out ptr);
 			// Surfaces any native constructor failure as a managed exception.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}

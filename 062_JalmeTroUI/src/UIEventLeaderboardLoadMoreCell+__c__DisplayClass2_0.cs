@@ -69,7 +69,7 @@ public partial class UIEventLeaderboardLoadMoreCell
 			nint ptr = default(nint);
 			nint* argsPtr = null;
 			// Takes no arguments; everything it needs is read from the closure's captured fields.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.__c__DisplayClass2_0.NativeMethodInfoPtr__Instantiate_b__0_Internal_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)argsPtr, ref ptr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.__c__DisplayClass2_0.NativeMethodInfoPtr__Instantiate_b__0_Internal_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)argsPtr, out ptr);
 			// Rethrows any native exception from the callback body as a managed one.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
@@ -81,7 +81,7 @@ public partial class UIEventLeaderboardLoadMoreCell
 		{
 			nint ptr = default(nint);
 			nint* argsPtr = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)argsPtr, ref ptr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)argsPtr, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

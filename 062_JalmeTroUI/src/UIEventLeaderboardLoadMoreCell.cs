@@ -23,7 +23,7 @@ public partial class UIEventLeaderboardLoadMoreCell : global::JalmeTro.UI.UIEven
 		*ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(onPress);
 		// Static native method, so the instance argument is zero and the one argument slot holds
 		// the callback pointer, which is zero when onPress is null.
-		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.NativeMethodInfoPtr_Instantiate_Public_Static_UIEventLeaderboardLoadMoreCell_Action_1_UIEventLeaderboardLoadMoreItem_0, global::System.IntPtr.Zero, (void**)ptr2, ref ptr);
+		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.NativeMethodInfoPtr_Instantiate_Public_Static_UIEventLeaderboardLoadMoreCell_Action_1_UIEventLeaderboardLoadMoreItem_0, global::System.IntPtr.Zero, (void**)ptr2, out ptr);
 		// Must run before the result is used: a native exception leaves its object in ptr, and
 		// this rethrows it as a managed exception.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -56,7 +56,7 @@ public partial class UIEventLeaderboardLoadMoreCell : global::JalmeTro.UI.UIEven
 		*ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
 		// The method is looked up on the object's own native class, so an override in a derived
 		// native type is the one that runs.
-		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.NativeMethodInfoPtr_BindItem_Public_Virtual_Void_UIEventLeaderboardLoadMoreItem_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, ref ptr);
+		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.NativeMethodInfoPtr_BindItem_Public_Virtual_Void_UIEventLeaderboardLoadMoreItem_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr2, out ptr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -67,7 +67,7 @@ public partial class UIEventLeaderboardLoadMoreCell : global::JalmeTro.UI.UIEven
 	{
 		nint ptr = default(nint);
 		nint* argsPtr = null;
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)argsPtr, ref ptr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIEventLeaderboardLoadMoreCell.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)argsPtr, out ptr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -38,7 +38,7 @@ public class UIFeatureButton : UIView
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr2 = (IntPtr*)0;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			// Any exception raised inside the native constructor is rethrown here as a managed
 			// exception, so a failed construction does not return a half-built wrapper silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -106,7 +106,7 @@ public class UIFeatureButton : UIView
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr2 = (IntPtr*)0;
 				// The native method takes no arguments, so a null argument array is passed.
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			
@@ -116,7 +116,7 @@ public class UIFeatureButton : UIView
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr2 = (IntPtr*)0;
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native invoke returns value-type results boxed. The bool is read from the
 				// unboxed payload, so the pointer must not be treated as the value itself.
@@ -135,7 +135,7 @@ public class UIFeatureButton : UIView
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					IntPtr* intPtr2 = (IntPtr*)0;
-					IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_UIElements_UxmlChildElementDescription__get_Current_Private_Virtual_Final_New_get_UxmlChildElementDescription_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_UIElements_UxmlChildElementDescription__get_Current_Private_Virtual_Final_New_get_UxmlChildElementDescription_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					UxmlChildElementDescription result;
@@ -161,7 +161,7 @@ public class UIFeatureButton : UIView
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr2 = (IntPtr*)0;
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			
@@ -174,7 +174,7 @@ public class UIFeatureButton : UIView
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					IntPtr* intPtr2 = (IntPtr*)0;
-					IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					Il2CppSystem.Object result;
@@ -197,7 +197,7 @@ public class UIFeatureButton : UIView
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr2 = (IntPtr*)0;
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_UIElements_UxmlChildElementDescription__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_UxmlChildElementDescription_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_UIElements_UxmlChildElementDescription__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_UxmlChildElementDescription_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr4 = intPtr3;
 				Il2CppSystem.Collections.Generic.IEnumerator<UnityEngine.UIElements.UxmlChildElementDescription> result;
@@ -219,7 +219,7 @@ public class UIFeatureButton : UIView
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr2 = (IntPtr*)0;
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits._get_uxmlChildElementsDescription_d__3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr4 = intPtr3;
 				Il2CppSystem.Collections.IEnumerator result;
@@ -339,7 +339,7 @@ public class UIFeatureButton : UIView
 				IntPtr* intPtr2 = (IntPtr*)0;
 				// The getter is resolved virtually for the same reason as Init: a native override
 				// must win over this class's own implementation.
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UIFeatureButton.UxmlTraits.NativeMethodInfoPtr_get_uxmlChildElementsDescription_Public_Virtual_get_IEnumerable_1_UxmlChildElementDescription_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UIFeatureButton.UxmlTraits.NativeMethodInfoPtr_get_uxmlChildElementsDescription_Public_Virtual_get_IEnumerable_1_UxmlChildElementDescription_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr4 = intPtr3;
 				IEnumerable<UxmlChildElementDescription> result;
@@ -377,7 +377,7 @@ public class UIFeatureButton : UIView
 			// Init is dispatched through the object's virtual method table rather than the fixed
 			// method pointer. That way a native subclass override of Init runs for subclass
 			// instances.
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UIFeatureButton.UxmlTraits.NativeMethodInfoPtr_Init_Public_Virtual_Void_VisualElement_IUxmlAttributes_CreationContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UIFeatureButton.UxmlTraits.NativeMethodInfoPtr_Init_Public_Virtual_Void_VisualElement_IUxmlAttributes_CreationContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		
@@ -387,7 +387,7 @@ public class UIFeatureButton : UIView
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr2 = (IntPtr*)0;
-			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.UxmlTraits.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		
@@ -486,7 +486,7 @@ public class UIFeatureButton : UIView
 		IntPtr* intPtr2 = (IntPtr*)0;
 		// Bind also goes through virtual dispatch, so calling it on a wrapper of a derived native
 		// type runs that type's Bind.
-		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UIFeatureButton.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UIFeatureButton.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	
@@ -496,7 +496,7 @@ public class UIFeatureButton : UIView
 	{
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* intPtr2 = (IntPtr*)0;
-		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIFeatureButton.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	

@@ -101,7 +101,7 @@ public class UIFeedPostDisplayItem : Il2CppSystem.Object
         // null post is passed as a zero pointer.
         void** ptr = stackalloc void*[1];
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(post);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePost_Public_UIFeedPostDisplayItem_Post_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePost_Public_UIFeedPostDisplayItem_Post_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // A managed exception thrown inside the native method arrives through exc and is rethrown
         // here, so the return value is only read when the call succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exc);

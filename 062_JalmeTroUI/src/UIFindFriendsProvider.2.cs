@@ -53,7 +53,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::JalmeTro.UI.UIFindFriendsProvider.__c__DisplayClass19_0>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -69,7 +69,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 			// of this call.
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)entry);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSuggestionRemoved_b__0_Internal_Boolean_IFindFriendsEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSuggestionRemoved_b__0_Internal_Boolean_IFindFriendsEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			// The native exception must be raised before the return value is unboxed, since a
 			// failed call leaves no boxed bool to read.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -127,7 +127,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				object result;
 				if (!(returned == IntPtr.Zero))
@@ -151,7 +151,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Highrise_UI_IFindFriendsEntry__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IFindFriendsEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Highrise_UI_IFindFriendsEntry__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IFindFriendsEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			object result;
 			if (!(returned == IntPtr.Zero))
@@ -175,7 +175,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -185,7 +185,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -195,7 +195,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			object result;
 			if (!(returned == IntPtr.Zero))
@@ -215,7 +215,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads the boxed bool only after any native exception has been raised. False means
 			// the native iterator has no further entries.
@@ -230,7 +230,7 @@ public partial class UIFindFriendsProvider : UICollectionSkeletonAsyncProvider<I
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Highrise_UI_IFindFriendsEntry__get_Current_Private_Virtual_Final_New_get_IFindFriendsEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Highrise_UI_IFindFriendsEntry__get_Current_Private_Virtual_Final_New_get_IFindFriendsEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				object result;
 				if (!(returned == IntPtr.Zero))

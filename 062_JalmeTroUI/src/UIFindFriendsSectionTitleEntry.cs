@@ -42,7 +42,7 @@ public sealed class UIFindFriendsSectionTitleEntry : Il2CppSystem.ValueType
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
 			// Direct invoke with no virtual lookup, because the method is final on a value type.
-			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj2);
 		}
@@ -56,7 +56,7 @@ public sealed class UIFindFriendsSectionTitleEntry : Il2CppSystem.ValueType
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
-			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+			IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The native string is converted to a managed copy; later changes on the native side
 			// are not reflected in it.
@@ -88,7 +88,7 @@ public sealed class UIFindFriendsSectionTitleEntry : Il2CppSystem.ValueType
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(title);
 		// The native constructor runs on the unboxed data of the object just allocated by the
 		// chained constructor.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

@@ -25,7 +25,7 @@ public partial class UIFriendsHere : UINavigationView
             // constructor body.
             void** intPtr = null;
             IntPtr intPtr2 = IntPtr.Zero;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, ref intPtr2);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 

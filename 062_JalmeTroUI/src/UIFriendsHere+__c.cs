@@ -68,7 +68,7 @@ public partial class UIFriendsHere : UINavigationView
             IntPtr intPtr2 = IntPtr.Zero;
             // Runs the native constructor on the object allocated by the chained constructor. Any
             // exception it raises is rethrown on the next line.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, ref intPtr2);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 

@@ -78,7 +78,7 @@ public partial class UIFriendsHere : UINavigationView
         *intPtr2 = (void*)Il2CppObjectBaseToPtr(users);
         // Static method, so the instance argument is zero. The argument block holds exactly one
         // pointer, the users array, which may be null.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIFriendsHere_Il2CppReferenceArray_1_User_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIFriendsHere_Il2CppReferenceArray_1_User_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         // Any native exception is rethrown here before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr4 = intPtr3;
@@ -101,7 +101,7 @@ public partial class UIFriendsHere : UINavigationView
         IntPtr intPtr2 = IntPtr.Zero;
         // The virtual slot is resolved against the actual native object, so an override in a
         // native subclass runs instead of this class's body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), intPtr, ref intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -114,7 +114,7 @@ public partial class UIFriendsHere : UINavigationView
         IntPtr intPtr2 = IntPtr.Zero;
         // Private and non-virtual, so the method handle is invoked directly with no argument
         // block.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpCollection_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpCollection_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -127,7 +127,7 @@ public partial class UIFriendsHere : UINavigationView
         *intPtr = (void*)Il2CppObjectBaseToPtr(user);
         IntPtr intPtr2 = IntPtr.Zero;
         // The user pointer is passed as is; a null user is sent as zero.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCellPress_Private_Void_User_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCellPress_Private_Void_User_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -140,7 +140,7 @@ public partial class UIFriendsHere : UINavigationView
         // constructor body on it.
         void** intPtr = null;
         IntPtr intPtr2 = IntPtr.Zero;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -151,7 +151,7 @@ public partial class UIFriendsHere : UINavigationView
         Il2CppObjectBaseToPtrNotNull(this);
         void** intPtr = null;
         IntPtr intPtr2 = IntPtr.Zero;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpCollection_b__5_2_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpCollection_b__5_2_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), intPtr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 

@@ -164,7 +164,7 @@ public class UIGrabCurrencyExpiringActivityCell : UIView
 		IntPtr intPtr = default(IntPtr);
 		// Bind is virtual natively, so the method is resolved against the object's runtime class
 		// first; a subclass override in native code runs instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// Any exception thrown in native code comes back through this out pointer and is rethrown
 		// here as a managed exception; skipping this check would silently swallow native failures.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -178,7 +178,7 @@ public class UIGrabCurrencyExpiringActivityCell : UIView
 		IntPtr intPtr = default(IntPtr);
 		// Resolved through the virtual table like Bind, so a native override of OnDispose is the
 		// one invoked.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -195,7 +195,7 @@ public class UIGrabCurrencyExpiringActivityCell : UIView
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(activity);
 		// SetUp is non-virtual, so the method pointer is invoked directly without a virtual
 		// lookup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUp_Private_Void_PinnedActivityExpiringGrabCurrency_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUp_Private_Void_PinnedActivityExpiringGrabCurrency_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -205,7 +205,7 @@ public class UIGrabCurrencyExpiringActivityCell : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExpireTick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnExpireTick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -215,7 +215,7 @@ public class UIGrabCurrencyExpiringActivityCell : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCellPressed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCellPressed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -225,7 +225,7 @@ public class UIGrabCurrencyExpiringActivityCell : UIView
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIGrabCurrencyExpiringActivityCell>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -246,7 +246,7 @@ public class UIGrabCurrencyExpiringActivityCell : UIView
 		void** obj = stackalloc void*[1];
 		*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(activity);
 		// Static method, so the instance argument is a zero pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIGrabCurrencyExpiringActivityCell_PinnedActivityExpiringGrabCurrency_0, IntPtr.Zero, obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIGrabCurrencyExpiringActivityCell_PinnedActivityExpiringGrabCurrency_0, IntPtr.Zero, obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero result maps to null rather than an exception, so callers must check for null.
 		return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UIGrabCurrencyExpiringActivityCell>(intPtr2);
@@ -293,7 +293,7 @@ public class UIGrabCurrencyExpiringActivityCell : UIView
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIGrabCurrencyExpiringActivityCell.UxmlFactory>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

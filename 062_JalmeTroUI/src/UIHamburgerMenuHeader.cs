@@ -187,7 +187,7 @@ namespace JalmeTro.UI
             var __exception = System.IntPtr.Zero;
             // The null check on this runs before the call, so a wrapper whose native object is
             // gone throws before anything reaches the runtime.
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out __exception);
             // A native exception is reported through the out pointer, not thrown; it is rethrown
             // here so failures surface to managed callers instead of being silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -235,7 +235,7 @@ namespace JalmeTro.UI
                 // Same invoke-and-rethrow sequence as the outer class, done inline here because
                 // this type has no shared helper.
                 var __exception = System.IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 

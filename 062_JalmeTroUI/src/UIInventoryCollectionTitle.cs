@@ -43,7 +43,7 @@ namespace JalmeTro.UI
             IntPtr exception = IntPtr.Zero;
             // Any exception thrown natively comes back through the exception out-parameter rather
             // than unwinding, so the next line must run to surface it as a managed exception.
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -59,7 +59,7 @@ namespace JalmeTro.UI
             // decided by the native SetUp.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(collection);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUp_Public_Void_InventoryCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUp_Public_Void_InventoryCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -68,7 +68,7 @@ namespace JalmeTro.UI
         public unsafe UIInventoryCollectionTitle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIInventoryCollectionTitle>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -180,7 +180,7 @@ namespace JalmeTro.UI
             public unsafe UxmlFactory() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlFactory>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

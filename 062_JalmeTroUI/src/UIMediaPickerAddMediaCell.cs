@@ -18,7 +18,7 @@ public partial class UIMediaPickerAddMediaCell : UIRecyclableCell
         // when the call succeeds.
         IntPtr num = default(IntPtr);
         // Static method, so the instance pointer is zero and no argument array is passed.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIMediaPickerAddMediaCell_0, IntPtr.Zero, null, ref num);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIMediaPickerAddMediaCell_0, IntPtr.Zero, null, out num);
         // Rethrows a native exception as a managed one before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(num);
         IntPtr intPtr = returnValue;
@@ -33,7 +33,7 @@ public partial class UIMediaPickerAddMediaCell : UIRecyclableCell
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMediaPickerAddMediaCell>.NativeClassPtr))
     {
         IntPtr num = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

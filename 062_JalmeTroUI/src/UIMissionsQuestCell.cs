@@ -216,7 +216,7 @@ public class UIMissionsQuestCell : UIView
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onQuestPressed);
         // Static method, so no instance pointer is passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIMissionsQuestCell_QuestV2_Action_1_VisualElement_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIMissionsQuestCell_QuestV2_Action_1_VisualElement_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         UIMissionsQuestCell uIMissionsQuestCell;
@@ -243,7 +243,7 @@ public class UIMissionsQuestCell : UIView
         IntPtr* ptr = null;
         // Resolves the override through the native virtual table of this instance, so a subclass's
         // native Bind runs, not necessarily this class's.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -258,7 +258,7 @@ public class UIMissionsQuestCell : UIView
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onQuestPressed);
         // Called directly, not through the virtual table, because the native method is private.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpQuest_Private_Void_QuestV2_Action_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpQuest_Private_Void_QuestV2_Action_1_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -269,7 +269,7 @@ public class UIMissionsQuestCell : UIView
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = null;
         // No arguments, so a null argument array is passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -280,7 +280,7 @@ public class UIMissionsQuestCell : UIView
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // A native constructor failure surfaces here, after the native object has already been
         // allocated.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -319,7 +319,7 @@ public class UIMissionsQuestCell : UIView
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -82,7 +82,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr))
 		{
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -93,7 +93,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 			// Throws early when the wrapper has no native object, before any invoke is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BindCell_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BindCell_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -182,7 +182,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 			IntPtr val = default(IntPtr);
 			// The state machine is a value type, so the native method is invoked on the unboxed
 			// data inside the wrapper's boxed object, not on the box itself.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -196,7 +196,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
 			// As with MoveNext, the call targets the unboxed struct; the single argument slot
 			// holds the state machine pointer, or zero when it is null.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -292,7 +292,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)onPageLinksFetched);
 		// Arguments go in the order the native constructor declares: item-press callback first,
 		// page-links callback second. Either may be null and is passed as a zero pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_1_ContainerItem_Action_1_Il2CppReferenceArray_1_ShopPageLink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_1_ContainerItem_Action_1_Il2CppReferenceArray_1_ShopPageLink_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		// A native exception is written into val by the invoke and rethrown here as a managed
 		// exception, so the constructor fails before the wrapper is handed out.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -308,7 +308,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 			IntPtr val = default(IntPtr);
 			// The method is resolved through the object's virtual table before the call, so a
 			// native subclass override of EmptyCell runs instead of this class's body.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EmptyCell_Protected_Virtual_get_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EmptyCell_Protected_Virtual_get_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// A zero result from the native getter is returned as null rather than wrapped.
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UIView>(result);

@@ -210,7 +210,7 @@ public class UIPetCellList : UIView
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIPetCellList.UxmlFactory>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UIPetCellList.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIPetCellList.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -269,7 +269,7 @@ public class UIPetCellList : UIView
         IntPtr exception = IntPtr.Zero;
         // Virtual dispatch is resolved on the native object first, so a native subclass override
         // of Bind runs instead of this class's own method.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -279,7 +279,7 @@ public class UIPetCellList : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -289,7 +289,7 @@ public class UIPetCellList : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_OnDisplayEnd_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_OnDisplayEnd_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -300,7 +300,7 @@ public class UIPetCellList : UIView
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         // Private method called directly by handle, without virtual lookup.
-        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_LoadPets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_LoadPets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -310,7 +310,7 @@ public class UIPetCellList : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -320,7 +320,7 @@ public class UIPetCellList : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIPetCellList.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -332,7 +332,7 @@ public class UIPetCellList : UIView
         IntPtr* args = stackalloc IntPtr[2];
         *args = IL2CPP.Il2CppObjectBaseToPtr(source);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(filter);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_Instantiate_Public_Static_UIPetCellList_IPetSource_OutfitDesignerFilter_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_Instantiate_Public_Static_UIPetCellList_IPetSource_OutfitDesignerFilter_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UIPetCellList>(result);
     }
@@ -345,7 +345,7 @@ public class UIPetCellList : UIView
         IntPtr exception = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(item);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_IsFiltered_Private_Boolean_PetItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_IsFiltered_Private_Boolean_PetItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns the bool boxed; unboxing reads it back, so a null result here
         // would fault rather than read as false.
@@ -358,7 +358,7 @@ public class UIPetCellList : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_UpdateItems_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_UpdateItems_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -370,7 +370,7 @@ public class UIPetCellList : UIView
         IntPtr exception = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(pet);
-        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_OnSelected_Private_Void_PetItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_OnSelected_Private_Void_PetItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -380,7 +380,7 @@ public class UIPetCellList : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_EditPetLook_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_EditPetLook_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -392,7 +392,7 @@ public class UIPetCellList : UIView
         IntPtr exception = IntPtr.Zero;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
-        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_OnPetSavedLook_Private_Void_PetSaveLook_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_OnPetSavedLook_Private_Void_PetSaveLook_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -402,7 +402,7 @@ public class UIPetCellList : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_ReloadPets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr_ReloadPets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -412,7 +412,7 @@ public class UIPetCellList : UIView
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIPetCellList>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(UIPetCellList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -25,7 +25,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(onMessagePress);
 		// Any native exception is returned through exc and rethrown on the next line as a managed
 		// exception, so no call here fails silently.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Conversation_Action_1_Int32_Action_1_UIMessagePress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Conversation_Action_1_Int32_Action_1_UIMessagePress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -39,7 +39,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMessage_Public_Void_Message_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMessage_Public_Void_Message_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -52,7 +52,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(origin);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleTap_Public_Virtual_Final_New_Void_Message_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleTap_Public_Virtual_Final_New_Void_Message_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -66,7 +66,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(mediaContext);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(origin);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowOptionSheet_Public_Virtual_Final_New_Void_Message_MessageMedia_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowOptionSheet_Public_Virtual_Final_New_Void_Message_MessageMedia_VisualElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -78,7 +78,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(m);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__4_0_Private_MessageDisplayItem_Message_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FetchPageAsync_b__4_0_Private_MessageDisplayItem_Message_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MessageDisplayItem>(intPtr2);
@@ -197,7 +197,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 			: this((IntPtr)IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass7_0>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -209,7 +209,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(it);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateMessage_b__0_Internal_Boolean_MessageDisplayItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateMessage_b__0_Internal_Boolean_MessageDisplayItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, which is unboxed here; the result is read
 			// without a null check, so a null return would fault rather than give false.
@@ -222,7 +222,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateMessage_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateMessage_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -317,7 +317,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 			// This type is a value type on the native side, so the call receives the unboxed data
 			// pointer, not the boxed object; passing the box itself would make the method run
 			// against the object header instead of the struct fields.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -329,7 +329,7 @@ public class UIPinnedMessagesProvider : UICollectionAsyncProvider<MessageDisplay
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

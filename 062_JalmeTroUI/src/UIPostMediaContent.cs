@@ -133,7 +133,7 @@ public class UIPostMediaContent : UIView
 			// il2cpp_object_new only allocates the object. The native parameterless constructor
 			// has to be invoked explicitly afterwards, or the object's fields stay at their zero
 			// defaults.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			// num receives the native exception object, if any. A non-zero value is rethrown here
 			// as a managed exception, so callers see native failures as ordinary throws.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -151,7 +151,7 @@ public class UIPostMediaContent : UIView
 			// itself, and a null argument as zero.
 			void** ptr = stackalloc void*[1];
 			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)image);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_IsDisplayingVideo_b__32_0_Internal_Boolean_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_IsDisplayingVideo_b__32_0_Internal_Boolean_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native call returns its bool boxed, so it has to be unboxed before it is read.
 			// Dereferencing the returned pointer directly would read object header bytes.
@@ -166,7 +166,7 @@ public class UIPostMediaContent : UIView
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)image);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_IsMutable_b__34_0_Internal_Boolean_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_IsMutable_b__34_0_Internal_Boolean_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -179,7 +179,7 @@ public class UIPostMediaContent : UIView
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)image);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_IsPlayingVideo_b__36_0_Internal_Boolean_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_IsPlayingVideo_b__36_0_Internal_Boolean_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -269,7 +269,7 @@ public class UIPostMediaContent : UIView
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -284,7 +284,7 @@ public class UIPostMediaContent : UIView
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)image);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AnyImage_b__0_Internal_Void_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AnyImage_b__0_Internal_Void_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -320,7 +320,7 @@ public class UIPostMediaContent : UIView
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlFactory>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -451,7 +451,7 @@ public class UIPostMediaContent : UIView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Media_Public_get_UIPostContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Media_Public_get_UIPostContent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			return (num2 != 0) ? Il2CppObjectPool.Get<UIPostContent>(num3) : null;
@@ -468,7 +468,7 @@ public class UIPostMediaContent : UIView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnPageChange_Public_get_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnPageChange_Public_get_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			return (num2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<int>>(num3) : null;
@@ -482,7 +482,7 @@ public class UIPostMediaContent : UIView
 			nint num = default(nint);
 			void** ptr = stackalloc void*[1];
 			*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnPageChange_Public_set_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OnPageChange_Public_set_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -499,7 +499,7 @@ public class UIPostMediaContent : UIView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Carousel_Private_get_UICarousel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Carousel_Private_get_UICarousel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			return (num2 != 0) ? Il2CppObjectPool.Get<UICarousel>(num3) : null;
@@ -514,7 +514,7 @@ public class UIPostMediaContent : UIView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Image_Private_get_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Image_Private_get_UIImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			return (num2 != 0) ? Il2CppObjectPool.Get<UIImage>(num3) : null;
@@ -532,7 +532,7 @@ public class UIPostMediaContent : UIView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaIndex_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaIndex_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The int result comes back boxed and is unboxed the same way as the bool results.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -547,7 +547,7 @@ public class UIPostMediaContent : UIView
 		nint num = default(nint);
 		// The target is resolved against the object's runtime class, so an override in a native
 		// subclass runs. Invoking the handle directly would always run this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -557,7 +557,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMedia_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMedia_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -568,7 +568,7 @@ public class UIPostMediaContent : UIView
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
 		// Dispatched virtually for the same reason as Bind, so subclass cleanup is not skipped.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -580,7 +580,7 @@ public class UIPostMediaContent : UIView
 		nint num = default(nint);
 		void** ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForEachImage_Private_Void_Action_2_UIImage_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForEachImage_Private_Void_Action_2_UIImage_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -592,7 +592,7 @@ public class UIPostMediaContent : UIView
 		nint num = default(nint);
 		void** ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)predicate);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyImage_Private_Boolean_Func_2_UIImage_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnyImage_Private_Boolean_Func_2_UIImage_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -605,7 +605,7 @@ public class UIPostMediaContent : UIView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDisplayingVideo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDisplayingVideo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -619,7 +619,7 @@ public class UIPostMediaContent : UIView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMutable_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMutable_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -633,7 +633,7 @@ public class UIPostMediaContent : UIView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint num = default(nint);
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPlayingVideo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPlayingVideo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -649,7 +649,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayPauseVideo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayPauseVideo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -659,7 +659,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PauseVideo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PauseVideo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -669,7 +669,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayVideo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayVideo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -683,7 +683,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalPauseVideo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalPauseVideo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -693,7 +693,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalPlayVideo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalPlayVideo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -703,7 +703,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryPlayVideo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryPlayVideo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -713,7 +713,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMuteButtonPressed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMuteButtonPressed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -723,7 +723,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TogglePauseVideo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TogglePauseVideo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -733,7 +733,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleMuteVideos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleMuteVideos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -743,7 +743,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMuteIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMuteIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -753,7 +753,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLooksIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLooksIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -763,7 +763,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplashPlayPauseIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplashPlayPauseIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -773,7 +773,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplashMuteIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplashMuteIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -788,7 +788,7 @@ public class UIPostMediaContent : UIView
 		nint num = default(nint);
 		void** ptr = stackalloc void*[1];
 		*(nint*)ptr = IL2CPP.ManagedStringToIl2Cpp(className);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplashIcon_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplashIcon_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -802,7 +802,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrepareForReuse_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrepareForReuse_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -815,7 +815,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveMediaState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveMediaState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -825,7 +825,7 @@ public class UIPostMediaContent : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreMediaState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreMediaState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -843,7 +843,7 @@ public class UIPostMediaContent : UIView
 			// Invoked straight through the interface implementation handle, with no virtual
 			// lookup. A managed override of this property has no effect on what native callers
 			// see.
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_UI_ICarouselDataSource_get_ImageCount_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Highrise_UI_ICarouselDataSource_get_ImageCount_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -855,7 +855,7 @@ public class UIPostMediaContent : UIView
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIPostMediaContent>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

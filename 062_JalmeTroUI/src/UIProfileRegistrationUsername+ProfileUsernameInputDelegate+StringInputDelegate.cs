@@ -33,7 +33,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Validator_Public_Virtual_Final_New_get_IStringInputValidator_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Validator_Public_Virtual_Final_New_get_IStringInputValidator_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IStringInputValidator>(intPtr2);
 			}
@@ -46,7 +46,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(input);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckInputAsync_Public_Virtual_Final_New_Task_1_StringInputCheckResponse_String_0, ((Il2CppObjectBase)this).Pointer, intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckInputAsync_Public_Virtual_Final_New_Task_1_StringInputCheckResponse_String_0, ((Il2CppObjectBase)this).Pointer, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<StringInputCheckResponse>>(intPtr3);
 		}
@@ -57,7 +57,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxLength_Public_Virtual_Final_New_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxLength_Public_Virtual_Final_New_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native getter returns a boxed int, which is unboxed here; a zero result
 				// pointer is not handled.
@@ -73,7 +73,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(defaultName);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, ((Il2CppObjectBase)this).Pointer, intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, ((Il2CppObjectBase)this).Pointer, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

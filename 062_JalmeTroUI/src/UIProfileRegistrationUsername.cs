@@ -54,7 +54,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 		intPtr2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)registrationData));
 		// The static method is invoked with a zero instance pointer; any native exception is
 		// returned through intPtr instead of being thrown.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIProfileRegistrationUsername_IPhoneNumberNavigator_RegistrationData_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIProfileRegistrationUsername_IPhoneNumberNavigator_RegistrationData_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		// The native exception is rethrown as a managed one before the result is used, so a failed
 		// call never returns a half-built wrapper.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -70,7 +70,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 		IntPtr intPtr = default(IntPtr);
 		// The native method is looked up on the object's runtime class, so an override in a
 		// derived native class is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -80,7 +80,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Dispatched virtually for the same reason as Bind.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -89,7 +89,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 	public unsafe void SetUpFinishButton()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpFinishButton_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpFinishButton_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -105,7 +105,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)navigator);
 		intPtr2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)registrationData));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpRegistrationData_Private_Void_IPhoneNumberNavigator_RegistrationData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpRegistrationData_Private_Void_IPhoneNumberNavigator_RegistrationData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -114,7 +114,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 	public unsafe void SetUpNavigation()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpNavigation_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpNavigation_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -123,7 +123,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 	public unsafe void SetUpUsernameField()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpUsernameField_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpUsernameField_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -132,7 +132,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 	public unsafe void OnFinish()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFinish_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFinish_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -147,7 +147,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)registrationData));
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDisplayName_Private_Task_1_UserProfile_RegistrationData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDisplayName_Private_Task_1_UserProfile_RegistrationData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<UserProfile>>(intPtr3);
 	}
@@ -163,7 +163,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data));
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompleteRegistration_Private_Task_1_Boolean_RegistrationData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompleteRegistration_Private_Task_1_Boolean_RegistrationData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(intPtr3);
 	}
@@ -177,7 +177,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 	public unsafe void Close()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -186,7 +186,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 	public unsafe void ShowError()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowError_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowError_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -197,7 +197,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		*intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(username);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSuggestedNameSelected_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSuggestedNameSelected_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -210,7 +210,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIProfileRegistrationUsername>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -219,7 +219,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 	public unsafe void _SetUpUsernameField_b__13_0()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpUsernameField_b__13_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetUpUsernameField_b__13_0_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -230,7 +230,7 @@ public partial class UIProfileRegistrationUsername : UINavigationView
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)a);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnFinish_b__15_0_Private_Task_AsyncContext_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnFinish_b__15_0_Private_Task_AsyncContext_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr3);
 	}

@@ -115,7 +115,7 @@ namespace JalmeTro.UI
 				IntPtr exc = default(IntPtr);
 				// The instance argument is the unboxed data address, as native value-type methods
 				// expect it rather than the boxed object.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -127,7 +127,7 @@ namespace JalmeTro.UI
 				IntPtr exc = default(IntPtr);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

@@ -124,7 +124,7 @@ namespace JalmeTro.UI
 			IntPtr exc = default(IntPtr);
 			// Static call, so the instance argument is zero; a native exception is written into
 			// exc and rethrown on the next line.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIRegistrationFindFriends_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIRegistrationFindFriends_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero return maps to null, so Instantiate can return null.
 			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<UIRegistrationFindFriends>(intPtr) : null;
@@ -139,7 +139,7 @@ namespace JalmeTro.UI
 			IntPtr exc = default(IntPtr);
 			// Bind is virtual, so the slot is looked up on the object's actual native class; a
 			// native subclass override runs instead of this one.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -151,7 +151,7 @@ namespace JalmeTro.UI
 			IntPtr exc = default(IntPtr);
 			// Calls the native method directly, with no virtual lookup, so only this class's
 			// implementation runs.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFindFriendsPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFindFriendsPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -161,7 +161,7 @@ namespace JalmeTro.UI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSkipPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSkipPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -171,7 +171,7 @@ namespace JalmeTro.UI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadContacts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UploadContacts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -185,7 +185,7 @@ namespace JalmeTro.UI
 			// array.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(verified));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPhoneNumberVerified_Public_Virtual_Final_New_Void_VerifiedPhoneNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPhoneNumberVerified_Public_Virtual_Final_New_Void_VerifiedPhoneNumber_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -195,7 +195,7 @@ namespace JalmeTro.UI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPhoneNumberVerificationCancelled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPhoneNumberVerificationCancelled_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -205,7 +205,7 @@ namespace JalmeTro.UI
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIRegistrationFindFriends>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -215,7 +215,7 @@ namespace JalmeTro.UI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UploadContacts_b__8_0_Private_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UploadContacts_b__8_0_Private_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Task>(intPtr) : null;
 		}

@@ -20,7 +20,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			// The native object is allocated by the chained constructor, and the native
 			// constructor then runs on it; a native exception is rethrown as a managed one.
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -80,7 +80,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			// The state machine is a value type, so the call must target the unboxed struct data
 			// inside the managed wrapper's boxed object; passing the box pointer itself would make
 			// the native MoveNext read its fields at the wrong offset.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -97,7 +97,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			// Same unboxing as MoveNext: the receiver is the struct payload, while the argument
 			// slot holds the plain object pointer for the state machine, which may be zero when
 			// null is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -215,7 +215,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// The receiver is unboxed for the same reason as in the enter-room state machine.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -229,7 +229,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			IntPtr exception = default(IntPtr);
 			// The receiver is unboxed struct data; the argument is a plain object pointer that may
 			// be zero.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -328,7 +328,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			// Allocation happens in the chained constructor; this runs the native constructor on
 			// the new object.
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -342,7 +342,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			IntPtr exception = default(IntPtr);
 			// The native method returns its int boxed, so the result is unboxed below; a zero
 			// result pointer would fault there.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupModerators_b__50_0_Internal_Int32_RoomPrivilege_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetupModerators_b__50_0_Internal_Int32_RoomPrivilege_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}

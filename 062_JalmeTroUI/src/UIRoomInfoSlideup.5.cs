@@ -32,7 +32,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowPickUpAllFurniturePrompt_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShowPickUpAllFurniturePrompt_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -62,7 +62,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass102_0>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows any native exception that the invoke reported through exc as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -164,7 +164,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(ctx);
 			nint exc = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PickUpAllFurniture_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PickUpAllFurniture_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Native exceptions are raised before the result is wrapped, so a failure never comes
 			// back as a null task.
@@ -188,7 +188,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass103_0>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -273,7 +273,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 				// The state machine is a value type, so the native method takes the unboxed field
 				// data rather than the boxed object pointer; passing the box would make MoveNext
 				// read the object header as fields.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -287,7 +287,7 @@ public partial class UIRoomInfoSlideup : UINavigationView
 				nint exc = default(nint);
 				// Same unboxing rule as MoveNext: instance methods on a value type expect a
 				// pointer to the raw struct data.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

@@ -102,7 +102,7 @@ public partial class UISeasonHint : UIView
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUnfolded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUnfolded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // A native exception is rethrown here, before the unboxing, so a failed call never
             // reads from an invalid result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -142,7 +142,7 @@ public partial class UISeasonHint : UIView
         // action.
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(onFinished);
         // Static method, so the instance argument is zero.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UISeasonHint_String_CutsceneSpeaker_Action_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UISeasonHint_String_CutsceneSpeaker_Action_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         // A zero result from the native side yields null rather than a wrapper.
@@ -159,7 +159,7 @@ public partial class UISeasonHint : UIView
         *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(speaker);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(onFinished);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindContent_Private_Void_String_CutsceneSpeaker_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindContent_Private_Void_String_CutsceneSpeaker_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -169,7 +169,7 @@ public partial class UISeasonHint : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Skip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Skip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -178,7 +178,7 @@ public partial class UISeasonHint : UIView
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUnfoldingFinished_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUnfoldingFinished_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -188,7 +188,7 @@ public partial class UISeasonHint : UIView
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UISeasonHint>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -45,7 +45,7 @@ public partial class UISeasonPass : UINavigationView
 			IntPtr* args = null;
 			// The native constructor runs on an object already allocated by the chained this(...)
 			// call, so allocation and construction are two separate steps and both must happen.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// Any native exception reported through exc is rethrown here as a managed exception;
 			// without this check a failed constructor would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -162,7 +162,7 @@ public partial class UISeasonPass : UINavigationView
 			// The state machine is a value type, so the boxed object is unboxed before the call;
 			// the native method must receive a pointer to the raw struct data, not to the box
 			// header.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -175,7 +175,7 @@ public partial class UISeasonPass : UINavigationView
 			IntPtr* args = null;
 			// As with SetStateMachine, MoveNext runs against the unboxed struct so that changes to
 			// the state field land in the struct's own storage.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

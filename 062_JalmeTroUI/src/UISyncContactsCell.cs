@@ -43,7 +43,7 @@ public class UISyncContactsCell : UIView {
 			// The native object was already allocated by the chained constructor; this call runs
 			// its constructor body, and any exception it raises is rethrown on the managed side by
 			// the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -91,7 +91,7 @@ public class UISyncContactsCell : UIView {
 		IntPtr exception = default(IntPtr);
 		// Static native method, so the instance argument is zero; a null onPress is passed through
 		// as a zero pointer.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UISyncContactsCell_Action_0, (IntPtr)0, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UISyncContactsCell_Action_0, (IntPtr)0, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null; otherwise the pool returns a managed wrapper for the native
 		// object.
@@ -108,7 +108,7 @@ public class UISyncContactsCell : UIView {
 		IntPtr exception = default(IntPtr);
 		// Resolves the override on the actual native object, so a subclass's Bind runs instead of
 		// always calling this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -118,7 +118,7 @@ public class UISyncContactsCell : UIView {
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UISyncContactsCell>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -128,7 +128,7 @@ public class UISyncContactsCell : UIView {
 		IntPtr exception = default(IntPtr);
 		// Invokes the compiler-generated lambda that Bind registers; calling it directly behaves
 		// as if the cell was pressed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Bind_b__3_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Bind_b__3_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -48,7 +48,7 @@ public partial class UIUserGrabSetup : UINavigationView
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlFactory>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// A native exception filled into exc is rethrown here as a managed one, so failures
 			// surface at this call.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -100,7 +100,7 @@ public partial class UIUserGrabSetup : UINavigationView
 			// The state machine is a value type held boxed, so it is unboxed to pass the struct's
 			// own data address; passing the box pointer would run MoveNext against the object
 			// header instead of the fields.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Pointer), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(Pointer), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -118,7 +118,7 @@ public partial class UIUserGrabSetup : UINavigationView
 			IntPtr exc = default(IntPtr);
 			// Same unboxing as MoveNext: the call needs the address of the struct data, not of its
 			// box.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Pointer), (void**)ptr2, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(Pointer), (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

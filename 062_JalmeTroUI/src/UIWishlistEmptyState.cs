@@ -95,7 +95,7 @@ namespace JalmeTro.UI
             IntPtr intPtr = IntPtr.Zero;
             // Bind is virtual, so the method is resolved against the object's runtime class before
             // invoking; a native subclass override runs instead of this class's own Bind.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIWishlistEmptyState.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIWishlistEmptyState.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A managed exception thrown inside the native call comes back through intPtr rather
             // than unwinding, so this check must follow every invoke or the failure is silently
             // lost.
@@ -111,7 +111,7 @@ namespace JalmeTro.UI
             IntPtr intPtr = IntPtr.Zero;
             // OnGoToShop is not virtual, so the stored method pointer is invoked directly with no
             // dispatch. The null argument pointer matches a method that takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(UIWishlistEmptyState.NativeMethodInfoPtr_OnGoToShop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(UIWishlistEmptyState.NativeMethodInfoPtr_OnGoToShop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -121,7 +121,7 @@ namespace JalmeTro.UI
         {
             IntPtr* ptr = null;
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(UIWishlistEmptyState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(UIWishlistEmptyState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -170,7 +170,7 @@ namespace JalmeTro.UI
             {
                 IntPtr* ptr = null;
                 IntPtr intPtr = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

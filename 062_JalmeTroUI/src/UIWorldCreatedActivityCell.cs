@@ -59,7 +59,7 @@ public class UIWorldCreatedActivityCell : ActivityCell
         IntPtr* intPtr2 = null;
         // A static method, so no instance is passed and the argument array is null. A native
         // exception is returned through intPtr rather than thrown.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIWorldCreatedActivityCell_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIWorldCreatedActivityCell_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         // Rethrows any native exception as a managed one before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr4 = intPtr3;
@@ -87,7 +87,7 @@ public class UIWorldCreatedActivityCell : ActivityCell
         IntPtr* intPtr2 = null;
         // Bind is resolved through the object's virtual table rather than called directly, so an
         // override on the native subclass is the one that runs.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -101,7 +101,7 @@ public class UIWorldCreatedActivityCell : ActivityCell
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(activity);
         // Same virtual dispatch as Bind. The argument array holds one slot, the native activity
         // pointer, and a null activity is passed as a zero pointer.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BindActivity_Public_Virtual_Void_Activity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BindActivity_Public_Virtual_Void_Activity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -114,7 +114,7 @@ public class UIWorldCreatedActivityCell : ActivityCell
         IntPtr* intPtr2 = null;
         // OnPress is private and not virtual, so the method pointer is invoked directly without a
         // virtual table lookup.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -125,7 +125,7 @@ public class UIWorldCreatedActivityCell : ActivityCell
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -279,7 +279,7 @@ public class UIWorldCreatedActivityCell : ActivityCell
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -59,7 +59,7 @@ public partial class UserGrabClaimPresenter
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserGrabClaimPresenter.__c>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -73,7 +73,7 @@ public partial class UserGrabClaimPresenter
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(item);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c.NativeMethodInfoPtr__ShowClaimAlert_b__2_1_Internal_Int32_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c.NativeMethodInfoPtr__ShowClaimAlert_b__2_1_Internal_Int32_GameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns the int boxed, so it is unboxed and read as four bytes; a null
 			// result would fault here.

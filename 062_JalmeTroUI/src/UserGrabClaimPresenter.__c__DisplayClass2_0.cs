@@ -59,7 +59,7 @@ public partial class UserGrabClaimPresenter
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserGrabClaimPresenter.__c__DisplayClass2_0>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -75,7 +75,7 @@ public partial class UserGrabClaimPresenter
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(context);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.NativeMethodInfoPtr__ShowClaimAlert_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.NativeMethodInfoPtr__ShowClaimAlert_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Task>(result) : null;
 		}
@@ -90,7 +90,7 @@ public partial class UserGrabClaimPresenter
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.NativeMethodInfoPtr__ShowClaimAlert_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.NativeMethodInfoPtr__ShowClaimAlert_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -198,7 +198,7 @@ public partial class UserGrabClaimPresenter
 				IntPtr exception = default(IntPtr);
 				// Unboxing is required because native value-type methods expect a pointer to the
 				// raw fields; passing the box would shift every field offset.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.__ShowClaimAlert_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.__ShowClaimAlert_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -210,7 +210,7 @@ public partial class UserGrabClaimPresenter
 				IntPtr exception = default(IntPtr);
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.__ShowClaimAlert_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass2_0.__ShowClaimAlert_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -49,7 +49,7 @@ public partial class UserGrabClaimPresenter
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserGrabClaimPresenter.__c__DisplayClass3_0>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -65,7 +65,7 @@ public partial class UserGrabClaimPresenter
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(context);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass3_0.NativeMethodInfoPtr__OnClaimButtonClick_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass3_0.NativeMethodInfoPtr__OnClaimButtonClick_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Only exceptions raised synchronously surface here; a later failure stays inside the
 			// returned Task.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -162,7 +162,7 @@ public partial class UserGrabClaimPresenter
 				IntPtr exception = default(IntPtr);
 				// Passes the raw field pointer rather than the box; otherwise native code would
 				// read the box header as fields.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass3_0.__OnClaimButtonClick_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass3_0.__OnClaimButtonClick_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -177,7 +177,7 @@ public partial class UserGrabClaimPresenter
 				IntPtr exception = default(IntPtr);
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass3_0.__OnClaimButtonClick_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.__c__DisplayClass3_0.__OnClaimButtonClick_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -61,7 +61,7 @@ public partial class UserGrabClaimPresenter : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(grab);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.NativeMethodInfoPtr_ShowClaimAlert_Public_Void_UserGrab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.NativeMethodInfoPtr_ShowClaimAlert_Public_Void_UserGrab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A managed exception thrown inside the native method comes back through the out pointer
 		// and is rethrown here; without this line a native failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -79,7 +79,7 @@ public partial class UserGrabClaimPresenter : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(grab);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.NativeMethodInfoPtr_OnClaimButtonClick_Private_Void_UserGrab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.NativeMethodInfoPtr_OnClaimButtonClick_Private_Void_UserGrab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -93,7 +93,7 @@ public partial class UserGrabClaimPresenter : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserGrabClaimPresenter>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserGrabClaimPresenter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

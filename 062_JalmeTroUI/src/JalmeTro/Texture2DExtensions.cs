@@ -36,7 +36,7 @@ public static class Texture2DExtensions
 		// pointer, or zero when texture is null.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)texture);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSquare_Public_Static_Texture2D_Texture2D_0, IntPtr.Zero, (void**)ptr, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSquare_Public_Static_Texture2D_Texture2D_0, IntPtr.Zero, (void**)ptr, out obj);
 		// A native exception comes back through obj rather than as a thrown error, so it is
 		// wrapped and rethrown here before the result is used.
 		Il2CppException val = obj == IntPtr.Zero ? null : new Il2CppException(obj);
@@ -56,7 +56,7 @@ public static class Texture2DExtensions
 		IntPtr obj = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)texture);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToThumbnail_Public_Static_Texture2D_Texture2D_0, IntPtr.Zero, (void**)ptr, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToThumbnail_Public_Static_Texture2D_Texture2D_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException val = obj == IntPtr.Zero ? null : new Il2CppException(obj);
 		if (val != null)
 		{
@@ -71,7 +71,7 @@ public static class Texture2DExtensions
 		IntPtr obj = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)texture);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSquare_Public_Static_Boolean_Texture2D_0, IntPtr.Zero, (void**)ptr, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSquare_Public_Static_Boolean_Texture2D_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException val = obj == IntPtr.Zero ? null : new Il2CppException(obj);
 		if (val != null)
 		{

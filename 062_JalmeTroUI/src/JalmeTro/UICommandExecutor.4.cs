@@ -87,7 +87,7 @@ namespace JalmeTro
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr))
             {
                 System.IntPtr exc = default(System.IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass26_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass26_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)null, out exc);
                 // A native exception is written into exc rather than thrown; this call turns it
                 // into a managed exception, so skipping it would let a failed constructor go
                 // unnoticed.
@@ -109,7 +109,7 @@ namespace JalmeTro
                 // parameter, here holding only ctx.
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)ctx);
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass26_0.NativeMethodInfoPtr__OpenWebPage_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)ptr, ref exc);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass26_0.NativeMethodInfoPtr__OpenWebPage_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)ptr, out exc);
                 // Exceptions thrown inside the native lambda are raised here, before the returned
                 // pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -204,7 +204,7 @@ namespace JalmeTro
                     // The state machine is a value type, so the boxed object is unboxed first and
                     // MoveNext gets a pointer to the struct data itself rather than to the box
                     // header.
-                    IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass26_0.__OpenWebPage_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass26_0.__OpenWebPage_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -218,7 +218,7 @@ namespace JalmeTro
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)stateMachine);
                     // The same unboxing applies here; passing the boxed pointer would make the
                     // native method read the object header as struct fields.
-                    IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass26_0.__OpenWebPage_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)ptr, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass26_0.__OpenWebPage_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this)), (void**)ptr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -364,7 +364,7 @@ namespace JalmeTro
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr))
             {
                 System.IntPtr exc = default(System.IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass29_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass29_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -378,7 +378,7 @@ namespace JalmeTro
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)ctx);
                 // The captured fields must be set before this runs, since the native lambda reads
                 // them from this object.
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass29_0.NativeMethodInfoPtr__OpenSocialUrl_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)ptr, ref exc);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UICommandExecutor.__c__DisplayClass29_0.NativeMethodInfoPtr__OpenSocialUrl_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 System.IntPtr intPtr2 = intPtr;
                 Task result;

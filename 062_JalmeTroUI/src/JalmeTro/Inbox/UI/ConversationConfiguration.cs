@@ -64,7 +64,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Conversation_Public_get_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Conversation_Public_get_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			// Turns a native exception reported through exc into a managed one; the result is not
 			// read unless this passes.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,7 +88,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 			void** ptr3 = stackalloc void*[1];
 			*ptr3 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The native setter is private, yet runtime invoke calls it regardless of access.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Conversation_Private_set_Void_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Conversation_Private_set_Void_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -102,7 +102,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Receivers_Public_get_List_1_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Receivers_Public_get_List_1_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			if (!(intPtr == IntPtr.Zero))
@@ -119,7 +119,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** ptr3 = stackalloc void*[1];
 			*ptr3 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Receivers_Private_set_Void_List_1_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Receivers_Private_set_Void_List_1_User_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -133,7 +133,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* obj = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is converted to a new managed string on each read, so changes to
 			// the result do not reach the native object.
@@ -147,7 +147,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** ptr3 = stackalloc void*[1];
 			*ptr3 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InitialMessage_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InitialMessage_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -164,7 +164,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsPopup_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsPopup_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boolean comes back boxed, so the result is unboxed and read as a bool.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -179,7 +179,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PopToInboxOnBack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PopToInboxOnBack_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -193,7 +193,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr3 = stackalloc void*[1];
 		*ptr3 = (void*)IL2CPP.Il2CppObjectBaseToPtr(conversation);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConversationUpdated_Public_ConversationConfiguration_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConversationUpdated_Public_ConversationConfiguration_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		if (!(intPtr == IntPtr.Zero))
@@ -214,7 +214,7 @@ public class ConversationConfiguration : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** obj = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

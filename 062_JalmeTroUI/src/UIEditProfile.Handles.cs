@@ -1,0 +1,119 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro.UI;
+
+partial class UIEditProfile
+{
+	// Field and method handles that the other pieces of UIEditProfile use; its static constructor looks them up.
+	private static readonly IntPtr NativeFieldInfoPtr_UssEditProfile;
+	private static readonly IntPtr NativeFieldInfoPtr_UssEditProfileBioError;
+	private static readonly IntPtr NativeFieldInfoPtr_ValidSocialRegex;
+	private static readonly IntPtr NativeFieldInfoPtr__bioTextField;
+	private static readonly IntPtr NativeFieldInfoPtr__bioTextFieldCounter;
+	private static readonly IntPtr NativeFieldInfoPtr__canSaveChanges;
+	private static readonly IntPtr NativeFieldInfoPtr__cancelButton;
+	private static readonly IntPtr NativeFieldInfoPtr__country;
+	private static readonly IntPtr NativeFieldInfoPtr__countryLabel;
+	private static readonly IntPtr NativeFieldInfoPtr__current;
+	private static readonly IntPtr NativeFieldInfoPtr__currentBio;
+	private static readonly IntPtr NativeFieldInfoPtr__currentDisplayName;
+	private static readonly IntPtr NativeFieldInfoPtr__discordInput;
+	private static readonly IntPtr NativeFieldInfoPtr__displayNameField;
+	private static readonly IntPtr NativeFieldInfoPtr__displayNameValid;
+	private static readonly IntPtr NativeFieldInfoPtr__hasPremiumBadgeFeature;
+	private static readonly IntPtr NativeFieldInfoPtr__hrPlusBadge;
+	private static readonly IntPtr NativeFieldInfoPtr__hrPlusBadgeLabel;
+	private static readonly IntPtr NativeFieldInfoPtr__hrPlusBadgeSeparator;
+	private static readonly IntPtr NativeFieldInfoPtr__initialBioHeight;
+	private static readonly IntPtr NativeFieldInfoPtr__instagramInput;
+	private static readonly IntPtr NativeFieldInfoPtr__isShowingTextCommands;
+	private static readonly IntPtr NativeFieldInfoPtr__keyboardContainer;
+	private static readonly IntPtr NativeFieldInfoPtr__loadContext;
+	private static readonly IntPtr NativeFieldInfoPtr__newsfeedPrivacy;
+	private static readonly IntPtr NativeFieldInfoPtr__newsfeedPrivacyLabel;
+	private static readonly IntPtr NativeFieldInfoPtr__onlinePrivacySetting;
+	private static readonly IntPtr NativeFieldInfoPtr__onlineStatus;
+	private static readonly IntPtr NativeFieldInfoPtr__original;
+	private static readonly IntPtr NativeFieldInfoPtr__originalBio;
+	private static readonly IntPtr NativeFieldInfoPtr__originalDisplayName;
+	private static readonly IntPtr NativeFieldInfoPtr__pose;
+	private static readonly IntPtr NativeFieldInfoPtr__roomPrivacySetting;
+	private static readonly IntPtr NativeFieldInfoPtr__roomYoureIn;
+	private static readonly IntPtr NativeFieldInfoPtr__saveButton;
+	private static readonly IntPtr NativeFieldInfoPtr__saveContext;
+	private static readonly IntPtr NativeFieldInfoPtr__savedChanges;
+	private static readonly IntPtr NativeFieldInfoPtr__scrollView;
+	private static readonly IntPtr NativeFieldInfoPtr__snapchatInput;
+	private static readonly IntPtr NativeFieldInfoPtr__socialLinksContainer;
+	private static readonly IntPtr NativeFieldInfoPtr__textCommands;
+	private static readonly IntPtr NativeFieldInfoPtr__tiktokInput;
+	private static readonly IntPtr NativeFieldInfoPtr__twitterInput;
+	private static readonly IntPtr NativeFieldInfoPtr__userSuggestions;
+	private static readonly IntPtr NativeFieldInfoPtr__verifyAge;
+	private static readonly IntPtr NativeFieldInfoPtr__verifyAgeSeparator;
+	private static readonly IntPtr NativeFieldInfoPtr__wishlist;
+	private static readonly IntPtr NativeFieldInfoPtr__wishlistLabel;
+	private static readonly IntPtr NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GoBack_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HandleUpdatedProfile_Private_Void_UserProfile_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Instantiate_Public_Static_UIEditProfile_UserProfile_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsValidSocialLink_Private_Boolean_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MeasureBioInputTextHeight_Private_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnBioTextFieldChanged_Private_Void_ChangeEvent_1_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCancelPress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCountryPress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisplayNameChange_Private_Void_State_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnHrPlusBadgePress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnKeyboardContainerStateChanged_Private_Void_KeyboardContainerStateChangeEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnNewsfeedPrivacyChange_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnNewsfeedPrivacyPress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSavePress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSocialLinkTextChanged_Private_Void_ChangeEvent_1_String_UITextField_SocialLinkType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTextCommandHeightChange_Private_Void_TextCommandsHeightChange_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUserAccountStatusUpdated_Private_Void_UserAccountStatusUpdated_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnVerifyAgePress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnWishlistPress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OpenToggle_Private_Void_LocalizedString_LocalizedString_LocalizedString_Boolean_Action_1_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PresentSettings_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RenderSocialLinks_Private_Void_Il2CppReferenceArray_1_SocialLink_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReportAnalytics_Private_Void_ProfileSettings_ProfileSettings_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetBio_Private_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetDisplayName_Private_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetSettings_Private_Void_ProfileSettings_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetUpDisplayNameField_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetUpNavigationItem_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetUpVerifyAgeButton_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupHrPlusBadge_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupSocialLink_Private_Void_UITextField_SocialLinkType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupSocialLinks_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StringForAlternativePublicState_Private_LocalizedString_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StringForPrivacy_Private_LocalizedString_PrivacySetting_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StringForPublicState_Private_LocalizedString_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StringForShowState_Private_LocalizedString_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateBioTextFieldSize_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateHrPlusBadge_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateVerifyAgeButton_Private_Void_UserAccountStatus_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ValidateChanges_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Bind_b__6_0_Private_Void_PrivacySetting_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Bind_b__6_1_Private_Void_PrivacySetting_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnCountryPress_b__85_0_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnHrPlusBadgePress_b__87_0_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnSavePress_b__77_0_Private_Task_AsyncContext_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnWishlistPress_b__86_0_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetUpVerifyAgeButton_b__11_0_Private_Task_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ValidateChanges_b__95_0_Private_Boolean_SocialLink_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentBio_Private_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Current_Private_get_ProfileSettings_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_CurrentBio_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Current_Private_set_Void_ProfileSettings_0;
+
+	partial class __c__DisplayClass98_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass98_0 use; its static constructor looks them up.
+		private static readonly IntPtr NativeFieldInfoPtr_show;
+		private static readonly IntPtr NativeMethodInfoPtr__UpdateHrPlusBadge_b__0_Internal_Task_AsyncContext_0;
+	}
+}

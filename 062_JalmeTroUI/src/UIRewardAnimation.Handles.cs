@@ -1,0 +1,99 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro.UI;
+
+partial class UIRewardAnimation
+{
+	// Field and method handles that the other pieces of UIRewardAnimation use; its static constructor looks them up.
+	private static readonly IntPtr NativeFieldInfoPtr_BackgroundColor;
+	private static readonly IntPtr NativeFieldInfoPtr_DiscardTouchAndHoldCancelThreshold;
+	private static readonly IntPtr NativeFieldInfoPtr_DiscardTouchAndHoldDuration;
+	private static readonly IntPtr NativeFieldInfoPtr_Loop;
+	private static readonly IntPtr NativeFieldInfoPtr__blindboxSpinButtons;
+	private static readonly IntPtr NativeFieldInfoPtr__bonusFooter;
+	private static readonly IntPtr NativeFieldInfoPtr__claimedGiftables;
+	private static readonly IntPtr NativeFieldInfoPtr__containerButtons;
+	private static readonly IntPtr NativeFieldInfoPtr__continueShowingRewards;
+	private static readonly IntPtr NativeFieldInfoPtr__currentRewardIndex;
+	private static readonly IntPtr NativeFieldInfoPtr__deeplinkCommand;
+	private static readonly IntPtr NativeFieldInfoPtr__discardButton;
+	private static readonly IntPtr NativeFieldInfoPtr__discardContainer;
+	private static readonly IntPtr NativeFieldInfoPtr__discardProgressTween;
+	private static readonly IntPtr NativeFieldInfoPtr__finalRewards;
+	private static readonly IntPtr NativeFieldInfoPtr__giftExchangingButton;
+	private static readonly IntPtr NativeFieldInfoPtr__giftExchangingContainer;
+	private static readonly IntPtr NativeFieldInfoPtr__gotItButton;
+	private static readonly IntPtr NativeFieldInfoPtr__infoButton;
+	private static readonly IntPtr NativeFieldInfoPtr__onFinishedWithItems;
+	private static readonly IntPtr NativeFieldInfoPtr__openAll;
+	private static readonly IntPtr NativeFieldInfoPtr__openDeeplinkButton;
+	private static readonly IntPtr NativeFieldInfoPtr__ownedLabel;
+	private static readonly IntPtr NativeFieldInfoPtr__parentImage;
+	private static readonly IntPtr NativeFieldInfoPtr__parentItem;
+	private static readonly IntPtr NativeFieldInfoPtr__proceedToNextReward;
+	private static readonly IntPtr NativeFieldInfoPtr__promptSellItemIds;
+	private static readonly IntPtr NativeFieldInfoPtr__rewardAnimation;
+	private static readonly IntPtr NativeFieldInfoPtr__rewardAnimationsCoroutine;
+	private static readonly IntPtr NativeFieldInfoPtr__rewardAnimator;
+	private static readonly IntPtr NativeFieldInfoPtr__rewards;
+	private static readonly IntPtr NativeFieldInfoPtr__selectGiftButton;
+	private static readonly IntPtr NativeFieldInfoPtr__showSummary;
+	private static readonly IntPtr NativeMethodInfoPtr_BindContent_Private_Void_IEnumerable_1_GameItem_Boolean_Dictionary_2_String_Il2CppReferenceArray_1_GameItem_Il2CppStringArray_GameItem_Boolean_Action_1_IEnumerable_1_RewardItem_Nullable_1_GachaBonusRewardType_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Close_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDeeplinkCommand_Private_IAppCommand_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetOwnedAmount_Private_Int32_GameItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetUnclaimedAmount_Private_Int32_GameItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Instantiate_Public_Static_UIRewardAnimation_IEnumerable_1_GameItem_Boolean_Dictionary_2_String_Il2CppReferenceArray_1_GameItem_Il2CppStringArray_GameItem_Boolean_Action_1_IEnumerable_1_RewardItem_Nullable_1_GachaBonusRewardType_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsRewardAnimationInLoopState_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnAllRewardsClaimed_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnContainerOpened_Private_Void_ContainerOpeningInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDiscardTouchAndHold_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisplayEnd_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnExchangeGiftPress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnGiftExchanged_Private_Void_GiftExchanged_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnInfoPress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnNestedRewardFlowFinishedWithItems_Private_Void_IEnumerable_1_RewardItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnOpenAllContainersFlowFinishedWithItems_Private_Void_IEnumerable_1_RewardItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnOpenDeeplinkPress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPetHatched_Private_Void_RewardItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnProceedingClick_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnRewardAnimationClicked_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelectGiftButtonPress_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSystemBackPress_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProceedToNextReward_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RewardAnimationsCoroutine_Private_IEnumerator_Il2CppReferenceArray_1_GameItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetUpBlindboxSpinButtons_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetUpContainerButtons_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetUpOpenAll_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowRewardSummary_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartRewardAnimation_Private_Void_GameItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateDiscardContainer_Private_Void_GameItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateOpenDeeplinkButton_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Bind_b__38_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnDiscardTouchAndHold_b__69_0_Private_Task_AsyncContext_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RewardAnimationsCoroutine_b__48_0_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetUpBlindboxSpinButtons_b__41_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetUpContainerButtons_b__39_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetUpContainerButtons_b__39_1_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr__SetUpOpenAll_b__40_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ClaimedReward_Private_get_GameItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_GiftingUserId_Private_get_String_0;
+
+	partial class __c__DisplayClass51_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass51_0 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+		private static readonly IntPtr NativeFieldInfoPtr_reward;
+
+		static __c__DisplayClass51_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIRewardAnimation>.NativeClassPtr, "<>c__DisplayClass51_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr);
+			NativeFieldInfoPtr_reward = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "reward");
+		}
+	}
+}
