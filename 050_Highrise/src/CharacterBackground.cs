@@ -5,7 +5,7 @@ using Highrise.Background;
 namespace Highrise
 {
     
-    [Asset(AssetType.ProfileBackground)]
+    [Asset(AssetType.CharacterBackground)]
     public class CharacterBackground : Asset
     {
         public const string ColorPrefix = "bg-color-";

@@ -18,7 +18,7 @@ using CharacterAnimation = Highrise.Client.Characters.CharacterAnimation;
 
 namespace Highrise
 {
-    [Asset(AssetType.CharacterSkeleton, ".json")]
+    [Asset(AssetType.Skeleton, ".json")]
     public partial class CharacterSkeleton : Asset
     {
         private const string HumanoidId = "Humanoid";

@@ -132,5 +132,10 @@ namespace Highrise {
     /// </summary>
     public System.Nullable<float> ForcedBackgroundCameraAspect;
     public override void SetIndicatorContainer(UnityEngine.UIElements.VisualElement container) { }
+    /// <summary>
+    /// The room is its nav surface: that size, around the surface's parent (or the room).
+    /// </summary>
+    protected override void UpdateWorldBounds() => WorldBounds = new UnityEngine.Bounds((_navSurfaceParent != null ? _navSurfaceParent : transform).position, new UnityEngine.Vector3(_navSurfaceSize.x, _navSurfaceSize.y, 0f));
+    public override void BuildNavigation() { }
     }
 }

@@ -5,7 +5,7 @@ namespace Highrise.Characters
     /// asset kind.
     /// </summary>
     [UnityEngine.CreateAssetMenu(menuName = "Highrise/Character/Clothing Skeleton", fileName = "New Clothing Skeleton")]
-    [Assets.Asset(Assets.AssetType.Skeleton, ".skeleton")]
+    [Peltabex.Assets.Asset(Peltabex.Assets.AssetType.Skeleton, ".skeleton")]
     public class CharacterClothingSkeleton : CharacterSkeleton
     {
     }

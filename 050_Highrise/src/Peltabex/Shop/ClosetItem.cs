@@ -313,7 +313,7 @@ namespace Peltabex.Shop
         /// Mutates Item when a match is found, either copying the style instance id or swapping in
         /// the hard-linked asset id.
         /// </summary>
-        public bool IsLinked(Peltabex.Descriptors.ICachedDescriptorProvider descriptorProvider)
+        public bool IsLinked(Highrise.Descriptors.ICachedDescriptorProvider descriptorProvider)
         {
             var clothingItem = ((ICachedDescriptorProvider)ClothingManager.Instance).GetClothingItemByAssetId(Item.AssetId);
             if (clothingItem != null)
@@ -331,7 +331,7 @@ namespace Peltabex.Shop
             return false;
         }
 
-        private bool IsBackgroundUnlocked(Peltabex.Background.ProfileBackground background)
+        private bool IsBackgroundUnlocked(Highrise.Background.ProfileBackground background)
         {
             return !background.IsLocked;
         }
