@@ -54,6 +54,26 @@ namespace RenderHeads.Media.AVProVideo
 		bool IsPlaying();
 	}
 
+	public interface IMediaInfo
+	{
+		/// <summary>The media's length in seconds; 0 while nothing is loaded.</summary>
+		double GetDuration();
+	}
+
+	public struct AudioTrack
+	{
+		public string DisplayName;
+		public string Language;
+	}
+
+	/// <summary>The loaded media's audio tracks.</summary>
+	public class AudioTracks
+	{
+		readonly System.Collections.Generic.List<AudioTrack> _tracks = new System.Collections.Generic.List<AudioTrack>();
+
+		public System.Collections.Generic.IReadOnlyList<AudioTrack> GetAudioTracks() => _tracks;
+	}
+
 	public interface ITextureProducer
 	{
 		/// <summary>The decoded frame; null while no frame has been decoded.</summary>
@@ -62,7 +82,7 @@ namespace RenderHeads.Media.AVProVideo
 
 	public class MediaPlayer : MonoBehaviour
 	{
-		sealed class Control_ : IMediaControl, ITextureProducer
+		sealed class Control_ : IMediaControl, ITextureProducer, IMediaInfo
 		{
 			readonly Stopwatch _clock = new Stopwatch();
 			double _offset;
@@ -74,6 +94,7 @@ namespace RenderHeads.Media.AVProVideo
 			public double GetCurrentTime() => _offset + _clock.Elapsed.TotalSeconds;
 			public bool IsPlaying() => _clock.IsRunning;
 			public Texture GetTexture(int index = 0) => null;
+			public double GetDuration() => 0d;
 		}
 
 		MediaPlayerEvent _events;
@@ -92,6 +113,11 @@ namespace RenderHeads.Media.AVProVideo
 		public IMediaControl Control => _control ??= new Control_();
 
 		public ITextureProducer TextureProducer => _control ??= new Control_();
+
+		public IMediaInfo Info => _control ??= new Control_();
+
+		/// <summary>No media opens here, so the list stays empty.</summary>
+		public AudioTracks AudioTracks { get; } = new AudioTracks();
 
 		/// <summary>Opens the path. With no decoder here the open fails: the player raises Error (LoadFailed) and returns false.</summary>
 		public bool OpenMedia(MediaPathType pathType, string path, bool autoPlay = true)

@@ -15,6 +15,12 @@ namespace I2.Loc
 		public static string GetTranslation(string term) => term != null && s_terms.TryGetValue(term, out string text) ? text : term;
 
 		public static string GetTermTranslation(string term) => GetTranslation(term);
+
+		/// <summary>text wrapped in a bold rich-text tag.</summary>
+		public static string GetBoldString(string text) => "<b>" + text + "</b>";
+
+		/// <summary>The opening rich-text tag for a hex colour (RRGGBB); the caller closes it with &lt;/color&gt;.</summary>
+		public static string GetFontColorString(string hexColor) => "<color=#" + hexColor + ">";
 	}
 
 	public static class ScriptLocalization
