@@ -134,7 +134,7 @@ namespace Highrise.Client
             }
         }
 
-        public static GameClient Get(Peltabex.VirtualWorld.Room room)
+        public static GameClient Get(Highrise.VirtualWorld.Room room)
         {
             if (room is WorldRoom worldRoom)
             {
