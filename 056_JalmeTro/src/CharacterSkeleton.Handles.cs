@@ -7,6 +7,7 @@ namespace JalmeTro;
 // neighbouring wrappers resolve.
 public partial class CharacterSkeleton
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly System.IntPtr NativeFieldInfoPtr_HumanoidId;
 	private static readonly System.IntPtr NativeFieldInfoPtr__DescriptorId_k__BackingField;
 	private static readonly System.IntPtr NativeFieldInfoPtr__IsHumanoid_k__BackingField;

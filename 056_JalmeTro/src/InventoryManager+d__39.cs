@@ -390,8 +390,8 @@ namespace JalmeTro
                     IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(InventoryManager._SetItemChildren_d__39.NativeFieldInfoPtr_context));
                     // The bytes at the field are boxed into a new native object, so the caller
                     // gets a copy. Changing the returned value does not change the field.
-                    return new InventoryManager.AddItemContext(
-                        IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<InventoryManager.AddItemContext>.NativeClassPtr, ptr));
+                    return new AddItemContext(
+                        IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AddItemContext>.NativeClassPtr, ptr));
                 }
             }
 
@@ -402,8 +402,8 @@ namespace JalmeTro
                     IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(InventoryManager._SetItemChildren_d__39.NativeFieldInfoPtr___3__context));
                     // This boxes a copy in the same way as context. The stored initial context
                     // cannot be changed through this wrapper.
-                    return new InventoryManager.AddItemContext(
-                        IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<InventoryManager.AddItemContext>.NativeClassPtr, ptr));
+                    return new AddItemContext(
+                        IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AddItemContext>.NativeClassPtr, ptr));
                 }
             }
 

@@ -242,7 +242,7 @@ public partial class RoomChannelManager
 
 public partial class RoomChannelManager
 {
-	public partial class __c__DisplayClass50_0
+	public partial class __c__DisplayClass50_0 : Il2CppSystem.Object
 	{
 		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
 		public __c__DisplayClass50_0(System.IntPtr pointer) : base(pointer)

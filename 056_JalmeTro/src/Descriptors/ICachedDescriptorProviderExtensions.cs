@@ -49,9 +49,9 @@ namespace JalmeTro.Descriptors
             // The provider is cast to the native object base so its underlying pointer can be
             // taken. A null provider or descriptor is passed through as a zero pointer, and the
             // native method decides how to handle it.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)provider);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(provider);
             __args[0] = intPtr;
-            IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)descriptor);
+            IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(descriptor);
             __args[1] = intPtr2;
             // The method is static on the native side, so the instance argument is IntPtr.Zero.
             // __args holds the provider first and the descriptor second, which must match the
@@ -69,7 +69,7 @@ namespace JalmeTro.Descriptors
         {
             IntPtr ptr;
             var __args = stackalloc IntPtr[2];
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)provider);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(provider);
             __args[0] = intPtr;
             // This creates a new native string from the managed id on every call. A null id
             // becomes a zero pointer.
@@ -91,7 +91,7 @@ namespace JalmeTro.Descriptors
         {
             IntPtr ptr;
             var __args = stackalloc IntPtr[2];
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)provider);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(provider);
             __args[0] = intPtr;
             IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(descriptorId);
             __args[1] = intPtr2;
@@ -109,7 +109,7 @@ namespace JalmeTro.Descriptors
         {
             IntPtr ptr;
             var __args = stackalloc IntPtr[2];
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)provider);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(provider);
             __args[0] = intPtr;
             // GameItem is a value type. Its wrapper is a boxed copy, so unboxing yields a pointer
             // to the struct data, and that pointer is what the native method expects for a
@@ -127,7 +127,7 @@ namespace JalmeTro.Descriptors
         {
             IntPtr ptr;
             var __args = stackalloc IntPtr[2];
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)provider);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(provider);
             __args[0] = intPtr;
             // This unboxes the same way as the Prepopulate overload. The native method receives a
             // pointer to the struct's bytes, not to a boxed object.

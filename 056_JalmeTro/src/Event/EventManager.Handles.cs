@@ -134,7 +134,7 @@ public partial class EventManager
 
 public partial class EventManager
 {
-	public partial class __c
+	public partial class __c : Il2CppSystem.Object
 	{
 		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
 		public __c(System.IntPtr pointer) : base(pointer)

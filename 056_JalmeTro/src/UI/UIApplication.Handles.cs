@@ -142,7 +142,7 @@ public partial class UIApplication
 	}
 }
 
-public partial class UIApplication
+public partial class UIApplication : UnityEngine.MonoBehaviour
 {
 	/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
 	public UIApplication(System.IntPtr pointer) : base(pointer)

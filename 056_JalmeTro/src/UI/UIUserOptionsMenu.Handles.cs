@@ -47,7 +47,7 @@ public partial class UIUserOptionsMenu
 
 public partial class UIUserOptionsMenu
 {
-	public partial class __c__DisplayClass1_0
+	public partial class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{
 		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
 		public __c__DisplayClass1_0(System.IntPtr pointer) : base(pointer)

@@ -191,7 +191,7 @@ public partial class Furniture
 
 public partial class Furniture
 {
-	public partial class __c__DisplayClass173_0
+	public partial class __c__DisplayClass173_0 : Il2CppSystem.Object
 	{
 		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
 		public __c__DisplayClass173_0(System.IntPtr pointer) : base(pointer)

@@ -130,11 +130,3 @@ public partial class Room
 	private static readonly System.IntPtr NativeMethodInfoPtr_set_ProximityChatMinVolumeDistance_Public_set_Void_Single_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_set_WorldBounds_Protected_set_Void_Bounds_0;
 }
-
-public partial class Room
-{
-	/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
-	public Room(System.IntPtr pointer) : base(pointer)
-	{
-	}
-}

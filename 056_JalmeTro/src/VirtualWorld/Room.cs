@@ -4,6 +4,8 @@ namespace JalmeTro.VirtualWorld;
 
 public partial class Room : VirtualScene
 {
+	public Room(System.IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Static constructor for the managed proxy. It resolves the native class once per process,
 	/// then caches a pointer for every field and method the proxy uses. The runtime runs it before

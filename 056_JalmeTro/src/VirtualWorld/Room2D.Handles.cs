@@ -32,6 +32,7 @@ public partial class Room2D
 
 	public partial class __c
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__44_1;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__44_10;
@@ -55,6 +56,7 @@ public partial class Room2D
 
 	public partial class __c__DisplayClass48_0
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
 		private static readonly System.IntPtr NativeFieldInfoPtr___9__1;
 		private static readonly System.IntPtr NativeFieldInfoPtr_message;
@@ -66,7 +68,7 @@ public partial class Room2D
 
 public partial class Room2D
 {
-	public partial class __c__DisplayClass53_0
+	public partial class __c__DisplayClass53_0 : Il2CppSystem.Object
 	{
 		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
 		public __c__DisplayClass53_0(System.IntPtr pointer) : base(pointer)

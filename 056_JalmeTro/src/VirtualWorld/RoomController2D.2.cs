@@ -21,6 +21,8 @@ namespace JalmeTro.VirtualWorld;
 
 public partial class RoomController2D : RoomController
 {
+	public RoomController2D(System.IntPtr pointer) : base(pointer) { }
+
 	public sealed partial class __c__DisplayClass15_0 : Il2CppSystem.Object
 	{
 		/// <summary>

@@ -24,11 +24,3 @@ public partial class RoomController2D
 		}
 	}
 }
-
-public partial class RoomController2D
-{
-	/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
-	public RoomController2D(System.IntPtr pointer) : base(pointer)
-	{
-	}
-}

@@ -41,7 +41,7 @@ public partial class RoomManager2D
 
 public partial class RoomManager2D
 {
-	public partial class __c__DisplayClass11_0
+	public partial class __c__DisplayClass11_0 : Il2CppSystem.Object
 	{
 		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
 		public __c__DisplayClass11_0(System.IntPtr pointer) : base(pointer)

@@ -36,11 +36,11 @@ public sealed class UserJoinedChannel : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		// Arguments are passed as an array of native pointers in parameter order, so the
 		// stackalloc length must match the native signature: two strings here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[2]
-		{
+		IntPtr* args = stackalloc IntPtr[2] {
 			IL2CPP.ManagedStringToIl2Cpp(channelId),
 			IL2CPP.ManagedStringToIl2Cpp(userId)
-		}, ref exc);
+		};
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		// A native exception comes back through exc rather than unwinding, so it has to be
 		// rethrown before returning or failures would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,13 +51,13 @@ public sealed class UserJoinedChannel : Il2CppSystem.MulticastDelegate
 	public unsafe Il2CppSystem.IAsyncResult BeginInvoke(string channelId, string userId, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[4]
-		{
+		IntPtr* args = stackalloc IntPtr[4] {
 			IL2CPP.ManagedStringToIl2Cpp(channelId),
 			IL2CPP.ManagedStringToIl2Cpp(userId),
 			IL2CPP.Il2CppObjectBaseToPtr(callback),
 			IL2CPP.Il2CppObjectBaseToPtr(@object)
-		}, ref exc);
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer from the native call becomes null instead of a wrapped object.
@@ -69,7 +69,8 @@ public sealed class UserJoinedChannel : Il2CppSystem.MulticastDelegate
 	public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) }, ref exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

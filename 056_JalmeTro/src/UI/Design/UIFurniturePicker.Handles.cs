@@ -10,6 +10,7 @@ public partial class UIFurniturePicker
 
 	public partial class __c__DisplayClass84_0
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly System.IntPtr NativeFieldInfoPtr_view;
 		private static readonly System.IntPtr NativeMethodInfoPtr__ViewForPage_b__0_Internal_Void_PageReset_0;
 	}
@@ -17,7 +18,7 @@ public partial class UIFurniturePicker
 
 public partial class UIFurniturePicker
 {
-	public partial class __c
+	public partial class __c : Il2CppSystem.Object
 	{
 		/// <summary>Wraps an existing native object; nothing is allocated and no constructor runs.</summary>
 		public __c(System.IntPtr pointer) : base(pointer)

@@ -35,12 +35,12 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
                 // The field offset is looked up from the runtime on every access rather than
                 // cached, and added to the native object address; the value is read in place, so
                 // changes made by the runtime show up at once.
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Wait.NativeFieldInfoPtr__duration));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__duration));
                 return *(float*)num;
             }
             set
             {
-                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Wait.NativeFieldInfoPtr__duration)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__duration)) = value;
             }
         }
 
@@ -52,12 +52,12 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Wait.NativeFieldInfoPtr__cancellable));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cancellable));
                 return *(bool*)num;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Wait.NativeFieldInfoPtr__cancellable)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cancellable)) = value;
             }
         }
 
