@@ -35,7 +35,7 @@ public partial class Game : UIView
             // parameter. It lives only for this call, so the native side must not keep the slot
             // address.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
             // The native setter is private, so this wrapper is the managed route to replace the
             // shared instance.
             IL2CPP.il2cpp_runtime_invoke(Game.NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_Game_0, IntPtr.Zero, ptr, out var exc);

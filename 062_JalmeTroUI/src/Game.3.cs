@@ -20,7 +20,7 @@ public partial class Game : UIView
 		IntPtr exception = default(IntPtr);
 		// The method is resolved through the object's vtable, so an engine-side override runs
 		// instead of the base implementation.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateTabsAppearance_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateTabsAppearance_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Any exception thrown on the native side is returned through the out pointer and rethrown
 		// here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,7 +32,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OpenShopFullscreen_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OpenShopFullscreen_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -41,7 +41,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsShopOpen_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsShopOpen_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the bool boxed; it is unboxed and read in place, so a null
 		// result from the native side would fault here rather than yield false.
@@ -53,7 +53,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloseSeasonPhone_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloseSeasonPhone_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -62,7 +62,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowDirectory_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowDirectory_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -75,7 +75,7 @@ public partial class Game : UIView
 		// FeedTab? is a value type on the native side, so the managed wrapper must be non-null and
 		// its unboxed payload is passed; a null wrapper throws before any native call is made.
 		parameters[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tab));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowFeed_Public_Abstract_Virtual_New_Void_Nullable_1_FeedTab_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowFeed_Public_Abstract_Virtual_New_Void_Nullable_1_FeedTab_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -84,7 +84,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowInbox_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowInbox_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -93,7 +93,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowWorld_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowWorld_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -106,7 +106,7 @@ public partial class Game : UIView
 		// A null view is passed through as a null pointer rather than rejected, unlike the
 		// value-type arguments elsewhere in this class.
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(view);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetNavigation_Public_Abstract_Virtual_New_Void_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetNavigation_Public_Abstract_Virtual_New_Void_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -115,7 +115,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloseStartDrawer_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloseStartDrawer_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -124,7 +124,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloseEndDrawer_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloseEndDrawer_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -133,7 +133,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsShowingVirtualWorld_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsShowingVirtualWorld_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -147,7 +147,7 @@ public partial class Game : UIView
 		// LoadingInfo? is passed the same way as the feed tab: unboxed payload, wrapper required
 		// to be non-null.
 		parameters[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(info));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowVirtualWorldLoading_Public_Abstract_Virtual_New_Void_Nullable_1_LoadingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShowVirtualWorldLoading_Public_Abstract_Virtual_New_Void_Nullable_1_LoadingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -156,7 +156,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginRenderingVirtualWorld_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginRenderingVirtualWorld_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned bool comes back boxed and is unboxed the same way as in IsShopOpen.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -167,7 +167,7 @@ public partial class Game : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StopRenderingVirtualWorld_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StopRenderingVirtualWorld_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -177,7 +177,7 @@ public partial class Game : UIView
 	{
 		IntPtr exception = default(IntPtr);
 		// Static native call, so IntPtr.Zero is passed as the instance.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Internal_Static_Game_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Internal_Static_Game_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A null native result maps to null; otherwise the pool returns the managed wrapper for
 		// that pointer.
@@ -196,7 +196,7 @@ public partial class Game : UIView
 		parameters[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(credentials));
 		// Unlike the view methods above, this calls a fixed method pointer with no vtable lookup,
 		// so overrides are not dispatched.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Connect_Public_Void_LoginCredentials_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Connect_Public_Void_LoginCredentials_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -209,7 +209,7 @@ public partial class Game : UIView
 		IntPtr* parameters = stackalloc IntPtr[1];
 		// previousException may be null; it is passed as a null pointer.
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(previousException);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreConnection_Public_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreConnection_Public_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -222,7 +222,7 @@ public partial class Game : UIView
 		IntPtr* parameters = stackalloc IntPtr[1];
 		// Same null handling for previousException as in RestoreConnection.
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(previousException);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reconnect_Public_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reconnect_Public_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -238,7 +238,7 @@ public partial class Game : UIView
 		// Both reference arguments may be null and are passed through unchecked.
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(connectThunk);
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(previousException);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectImpl_Private_Void_Action_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectImpl_Private_Void_Action_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -249,7 +249,7 @@ public partial class Game : UIView
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// No arguments, so null is passed for the parameter array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelRoomJoin_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelRoomJoin_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -262,7 +262,7 @@ public partial class Game : UIView
 		IntPtr* parameters = stackalloc IntPtr[1];
 		// SessionEnd is passed as an unboxed value; a null wrapper throws before the native call.
 		parameters[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSessionEnd_Private_Void_SessionEnd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSessionEnd_Private_Void_SessionEnd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -277,7 +277,7 @@ public partial class Game : UIView
 		// follows may be null.
 		parameters[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(arguments));
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinRoomInternal_Private_Void_JoinRoomArguments_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinRoomInternal_Private_Void_JoinRoomArguments_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -22,7 +22,7 @@ public partial class GameLandscape : Game
 		// order. A null button is passed through as a null pointer.
 		void* intPtr = stackalloc void*[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(button)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(button)
 		};
 		// The private method is called by its fixed method info, without a virtual lookup, so only
 		// this class's native implementation runs.
@@ -55,7 +55,7 @@ public partial class GameLandscape : Game
 		// null signal throws here.
 		void* intPtr = stackalloc void*[1]
 		{
-			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal))
+			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal))
 		};
 		// The native handler is resolved virtually, so an override in a derived native type
 		// receives the signal.
@@ -95,7 +95,7 @@ public partial class GameLandscape : Game
 		// before the call is made.
 		void* intPtr = stackalloc void*[1]
 		{
-			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal))
+			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(signal))
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRoomUserClicked_Private_Void_RoomUserClicked_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -110,7 +110,7 @@ public partial class GameLandscape : Game
 		// next is up to the native method.
 		void* intPtr = stackalloc void*[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(view)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(view)
 		};
 		// Popups are closed and the view is pushed entirely on the native side. This wrapper adds
 		// no ordering of its own.
@@ -128,10 +128,10 @@ public partial class GameLandscape : Game
 		// becomes a null pointer. The last slot is a pointer to unboxed value data.
 		void* intPtr = stackalloc void*[4]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(view),
-			IL2CPP.Il2CppObjectBaseToPtr(onClosed),
-			IL2CPP.Il2CppObjectBaseToPtr(shouldClose),
-			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commonNavigation))
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(view),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(onClosed),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(shouldClose),
+			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commonNavigation))
 		};
 		// This is a private, non-virtual call, so any override elsewhere is not consulted.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenNavigationInVW_Private_Void_UIView_OnClosedDelegate_ShouldCloseDelegate_UICommonNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
@@ -179,7 +179,7 @@ public partial class GameLandscape : Game
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* intPtr = stackalloc void*[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(view)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(view)
 		};
 		// The view replaces the navigation state on the native side. Null is forwarded unchanged.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetNavigation_Public_Virtual_Void_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
@@ -193,7 +193,7 @@ public partial class GameLandscape : Game
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* intPtr = stackalloc void*[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(content)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(content)
 		};
 		// Content is shown in the inbox through the native override. A null content pointer is
 		// forwarded as is.
@@ -208,7 +208,7 @@ public partial class GameLandscape : Game
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* intPtr = stackalloc void*[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(content)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(content)
 		};
 		// This uses the same pattern as OpenInInbox, with the shop as the target.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OpenInShop_Public_Virtual_Void_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);
@@ -239,7 +239,7 @@ public partial class GameLandscape : Game
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void* intPtr = stackalloc void*[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(content)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(content)
 		};
 		// This uses the same pattern as OpenInInbox, with the feed as the target.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OpenInFeed_Public_Virtual_Void_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);

@@ -83,6 +83,7 @@ partial class GameLandscape
 	private static readonly IntPtr NativeMethodInfoPtr__Bind_b__89_6_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__Bind_b__89_7_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__OpenHamburgerMenu_b__124_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_AvatarView_Public_Virtual_get_UIAvatarView_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_CoachMarkContainer_Public_Virtual_get_VisualElement_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentTopNavigationController_Public_Virtual_get_UINavigationController_0;
@@ -180,6 +181,7 @@ partial class GameLandscape
 		NativeMethodInfoPtr__Bind_b__89_6_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameLandscape>.NativeClassPtr, "<Bind>b__89_6", 0);
 		NativeMethodInfoPtr__Bind_b__89_7_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameLandscape>.NativeClassPtr, "<Bind>b__89_7", 0);
 		NativeMethodInfoPtr__OpenHamburgerMenu_b__124_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameLandscape>.NativeClassPtr, "<OpenHamburgerMenu>b__124_0", 0);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameLandscape>.NativeClassPtr, ".ctor", 0);
 		NativeMethodInfoPtr_get_AvatarView_Public_Virtual_get_UIAvatarView_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameLandscape>.NativeClassPtr, "get_AvatarView", 0);
 		NativeMethodInfoPtr_get_CoachMarkContainer_Public_Virtual_get_VisualElement_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameLandscape>.NativeClassPtr, "get_CoachMarkContainer", 0);
 		NativeMethodInfoPtr_get_CurrentTopNavigationController_Public_Virtual_get_UINavigationController_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameLandscape>.NativeClassPtr, "get_CurrentTopNavigationController", 0);

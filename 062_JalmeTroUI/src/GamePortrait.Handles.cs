@@ -135,5 +135,6 @@ partial class GamePortrait
 		private static readonly IntPtr NativeFieldInfoPtr___4__this;
 		private static readonly IntPtr NativeFieldInfoPtr_content;
 		private static readonly IntPtr NativeMethodInfoPtr__OpenInTab_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }

@@ -116,7 +116,7 @@ namespace JalmeTro.UI
             var __args = stackalloc void*[1];
             // A null delegate becomes a zero pointer and is passed on as is; what the native event
             // does with it is decided there.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnFilterChanged_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -130,7 +130,7 @@ namespace JalmeTro.UI
             // Removal has to pass the same native delegate that was added, because native event
             // removal matches delegates, and a new wrapper around a different native delegate will
             // not match.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnFilterChanged_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -42,9 +42,9 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The argument order must follow the native signature: item first, then cell.
             var __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
             // The optional cell defaults to null and is passed as a zero pointer.
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(cell);
+            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(cell);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SelectItem_Public_Abstract_Virtual_New_Void_ClothingItem_UIView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -54,7 +54,7 @@ namespace JalmeTro.UI
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
             var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsSelected_Public_Abstract_Virtual_New_Boolean_ClothingItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed, so it is unboxed and read as a single byte; a null
@@ -69,7 +69,7 @@ namespace JalmeTro.UI
             var __args = stackalloc void*[1];
             // Takes the broader GameItem type, not ClothingItem, which matches the native
             // signature.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ViewItemInfo_Public_Abstract_Virtual_New_Void_GameItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -79,7 +79,7 @@ namespace JalmeTro.UI
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
             // Starring is toggled in place, so two calls return an item to its starting state; the
             // caller has to track what state it wants.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToggleItemStarred_Public_Abstract_Virtual_New_Void_ClothingItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var exc);

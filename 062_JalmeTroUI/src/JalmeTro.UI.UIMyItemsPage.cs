@@ -57,7 +57,7 @@ public partial class UIMyItemsPage : UINavigationView
             void** __args = stackalloc void*[1];
             // A null state machine is passed as a zero pointer rather than rejected, unlike this
             // instance, which must be non-null.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke
                 (_SetupMiscItems_d__71.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out ___exception_ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
@@ -202,7 +202,7 @@ public partial class UIMyItemsPage : UINavigationView
             var ___exception_ptr = default(nint);
             void** __args = stackalloc void*[1];
             // A null state machine becomes a zero pointer and is passed on unchecked.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke
                 (_ShowItems_d__72.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out ___exception_ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);

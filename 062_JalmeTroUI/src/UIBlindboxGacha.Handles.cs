@@ -106,6 +106,7 @@ partial class UIBlindboxGacha
 	private static readonly IntPtr NativeMethodInfoPtr__PromptToUpdateWishedItem_b__124_0_Private_Task_AsyncContext_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ScaleAvatar_b__95_0_Private_Void_1;
 	private static readonly IntPtr NativeMethodInfoPtr__SetBackdropImage_b__96_0_Private_Task_AsyncContext_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_HasSecondAvatar_Public_get_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_PanelClass_Public_Virtual_Final_New_get_String_0;
 
@@ -212,28 +213,9 @@ partial class UIBlindboxGacha
 		NativeMethodInfoPtr__PromptToUpdateWishedItem_b__124_0_Private_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "<PromptToUpdateWishedItem>b__124_0", 1);
 		NativeMethodInfoPtr__ScaleAvatar_b__95_0_Private_Void_1 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "<ScaleAvatar>b__95_0", 0);
 		NativeMethodInfoPtr__SetBackdropImage_b__96_0_Private_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "<SetBackdropImage>b__96_0", 1);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, ".ctor", 0);
 		NativeMethodInfoPtr_get_HasSecondAvatar_Public_get_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "get_HasSecondAvatar", 0);
 		NativeMethodInfoPtr_get_PanelClass_Public_Virtual_Final_New_get_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "get_PanelClass", 0);
-	}
-
-	partial class __c__DisplayClass76_0
-	{
-		// Field and method handles that the other pieces of __c__DisplayClass76_0 use, looked up by the static constructor below:
-		// fields by their native name, methods by name and argument count.
-		private static readonly IntPtr NativeFieldInfoPtr___4__this;
-		private static readonly IntPtr NativeFieldInfoPtr_response;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-		static __c__DisplayClass76_0()
-		{
-			Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "<>c__DisplayClass76_0");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr);
-			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "<>4__this");
-			NativeFieldInfoPtr_response = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "response");
-			NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "Method", 0);
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, ".ctor", 0);
-		}
 	}
 
 	partial class _SetupAvatarToEnter_d__104
@@ -265,6 +247,26 @@ partial class UIBlindboxGacha
 			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_SetupAvatarToEnter_d__104>.NativeClassPtr, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", 0);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_SetupAvatarToEnter_d__104>.NativeClassPtr, "System.Collections.IEnumerator.Reset", 0);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_SetupAvatarToEnter_d__104>.NativeClassPtr, "System.Collections.IEnumerator.get_Current", 0);
+		}
+	}
+
+	partial class __c__DisplayClass76_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass76_0 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_response;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static __c__DisplayClass76_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "<>c__DisplayClass76_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_response = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "response");
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "Method", 0);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, ".ctor", 0);
 		}
 	}
 }

@@ -96,6 +96,7 @@ partial class UIBlindboxGachaRewardsInfo
 	private static readonly IntPtr NativeMethodInfoPtr__OnCloseSwapInfoPress_b__75_0_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__PlaySpinSequenceCR_b__62_0_Private_Boolean_GachaReward_0;
 	private static readonly IntPtr NativeMethodInfoPtr__PreventScreenExit_b__69_0_Private_Task_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_PanelClass_Public_Virtual_Final_New_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_ShowSwapInfo_Private_get_Boolean_0;
 

@@ -118,7 +118,7 @@ public class UIBodyModifiers : UIView
             IntPtr intPtr;
             // There is one stack slot per native argument, and a null argument is passed as zero.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(it);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSelectedBodyHeight_b__8_0_Internal_Boolean_ClothingAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception is rethrown here as a managed one, so the unbox below never runs
             // on a failed call.
@@ -199,7 +199,7 @@ public class UIBodyModifiers : UIView
             // Single argument slot, as above. A null asset is sent as zero, and the native code
             // decides how to treat it.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(it);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(it);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateSelectedBodyHeight_b__1_Internal_Boolean_ClothingAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Same boxed-bool return as in the other filter.
@@ -334,7 +334,7 @@ public class UIBodyModifiers : UIView
     {
         IntPtr intPtr;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(source);
         // A static native method has no receiver, so IntPtr.Zero is passed as the instance. A null
         // source is sent as a zero pointer, not rejected here.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIBodyModifiers_IBodyEffectSource_0, IntPtr.Zero, (void**)ptr, out intPtr);
@@ -447,7 +447,7 @@ public class UIBodyModifiers : UIView
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(slider);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(slider);
         // A null slider is passed through as a zero pointer.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupBodyHeightSlider_Private_Void_UISlider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -460,7 +460,7 @@ public class UIBodyModifiers : UIView
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
         // The event object is passed by pointer, so it must still be alive on the native side
         // during the call.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBodyHeightSliderValueChanged_Private_Void_ChangeEvent_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

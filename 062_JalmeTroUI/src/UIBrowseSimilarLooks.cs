@@ -1,3 +1,4 @@
+using IntPtr = System.IntPtr;
 namespace JalmeTro.UI;
 
 /// <summary>

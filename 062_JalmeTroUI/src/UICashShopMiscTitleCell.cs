@@ -35,7 +35,7 @@ public class UICashShopMiscTitleCell : UIRecyclableCell
             // The store goes through the GC write barrier and not a raw pointer write, so the
             // collector sees the new reference; a null value is passed through as a zero pointer
             // and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__miscTitleLabel));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__miscTitleLabel));
         }
     }
 

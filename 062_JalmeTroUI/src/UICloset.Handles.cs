@@ -46,6 +46,7 @@ partial class UICloset
 	private static readonly IntPtr NativeMethodInfoPtr_AllowUpdatingOutfits_Protected_Virtual_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ApplyFilterSettings_Private_Void_MyItemsFilterSettings_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ArePremiumColorPalettesAvailable_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Protected_Virtual_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ClearOutfitProvider_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ClearSelection_Public_Virtual_Final_New_Void_0;
@@ -86,6 +87,9 @@ partial class UICloset
 	private static readonly IntPtr NativeMethodInfoPtr_OnBodyButtonPress_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_OnCameraPress_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_OnConfigurationSetUp_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisplayEnd_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_OnDrawerGeometryChanged_Private_Void_GeometryChangedEvent_0;
 	private static readonly IntPtr NativeMethodInfoPtr_OnLayersPress_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_OnOutfitOfTheDayPress_Private_Void_0;
@@ -139,6 +143,7 @@ partial class UICloset
 	private static readonly IntPtr NativeMethodInfoPtr__SetFooterDisplayed_b__238_0_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__SetUpOotdButton_b__129_0_Private_Task_AsyncContext_0;
 	private static readonly IntPtr NativeMethodInfoPtr__UpdatePetCamera_b__134_0_Private_Task_AsyncContext_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_add_OnFilterChanged_Public_Virtual_Final_New_add_Void_Action_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_ArePremiumColorsAllowed_Protected_Virtual_get_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_AvatarView_Private_get_UIAvatarView_0;
@@ -198,6 +203,7 @@ partial class UICloset
 		NativeMethodInfoPtr_AllowUpdatingOutfits_Protected_Virtual_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "AllowUpdatingOutfits", 0);
 		NativeMethodInfoPtr_ApplyFilterSettings_Private_Void_MyItemsFilterSettings_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "ApplyFilterSettings", 1);
 		NativeMethodInfoPtr_ArePremiumColorPalettesAvailable_Private_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "ArePremiumColorPalettesAvailable", 0);
+		NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "Bind", 0);
 		NativeMethodInfoPtr_Cleanup_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "Cleanup", 0);
 		NativeMethodInfoPtr_ClearOutfitProvider_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "ClearOutfitProvider", 0);
 		NativeMethodInfoPtr_ClearSelection_Public_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "ClearSelection", 0);
@@ -238,6 +244,9 @@ partial class UICloset
 		NativeMethodInfoPtr_OnBodyButtonPress_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnBodyButtonPress", 0);
 		NativeMethodInfoPtr_OnCameraPress_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnCameraPress", 0);
 		NativeMethodInfoPtr_OnConfigurationSetUp_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnConfigurationSetUp", 0);
+		NativeMethodInfoPtr_OnDisplayBegin_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnDisplayBegin", 0);
+		NativeMethodInfoPtr_OnDisplayEnd_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnDisplayEnd", 0);
+		NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnDispose", 0);
 		NativeMethodInfoPtr_OnDrawerGeometryChanged_Private_Void_GeometryChangedEvent_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnDrawerGeometryChanged", 1);
 		NativeMethodInfoPtr_OnLayersPress_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnLayersPress", 0);
 		NativeMethodInfoPtr_OnOutfitOfTheDayPress_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "OnOutfitOfTheDayPress", 0);
@@ -291,6 +300,7 @@ partial class UICloset
 		NativeMethodInfoPtr__SetFooterDisplayed_b__238_0_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "<SetFooterDisplayed>b__238_0", 0);
 		NativeMethodInfoPtr__SetUpOotdButton_b__129_0_Private_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "<SetUpOotdButton>b__129_0", 1);
 		NativeMethodInfoPtr__UpdatePetCamera_b__134_0_Private_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "<UpdatePetCamera>b__134_0", 1);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, ".ctor", 0);
 		NativeMethodInfoPtr_add_OnFilterChanged_Public_Virtual_Final_New_add_Void_Action_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "add_OnFilterChanged", 1);
 		NativeMethodInfoPtr_get_ArePremiumColorsAllowed_Protected_Virtual_get_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "get_ArePremiumColorsAllowed", 0);
 		NativeMethodInfoPtr_get_AvatarView_Private_get_UIAvatarView_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "get_AvatarView", 0);
@@ -306,6 +316,24 @@ partial class UICloset
 		NativeMethodInfoPtr_remove_OnFilterChanged_Public_Virtual_Final_New_rem_Void_Action_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "remove_OnFilterChanged", 1);
 		NativeMethodInfoPtr_set_Outfit_Public_Virtual_set_Void_Outfit_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "set_Outfit", 1);
 		NativeMethodInfoPtr_set_PetItem_Public_Virtual_set_Void_PetItem_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "set_PetItem", 1);
+	}
+
+	partial class _GetCustomClosetContents_d__154
+	{
+		// Field and method handles that the other pieces of _GetCustomClosetContents_d__154 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+		private static readonly IntPtr NativeFieldInfoPtr___3__descriptorProvider;
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap2;
+
+		static _GetCustomClosetContents_d__154()
+		{
+			Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "<GetCustomClosetContents>d__154");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr);
+			NativeFieldInfoPtr___3__descriptorProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr, "<>3__descriptorProvider");
+			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr, "<>7__wrap1");
+			NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr, "<>7__wrap2");
+		}
 	}
 
 	partial class __c
@@ -373,24 +401,6 @@ partial class UICloset
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass237_0>.NativeClassPtr);
 			NativeFieldInfoPtr_signal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass237_0>.NativeClassPtr, "signal");
 			NativeMethodInfoPtr__OnSelectedStyleChanged_b__0_Internal_Boolean_ClothingEntity_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass237_0>.NativeClassPtr, "<OnSelectedStyleChanged>b__0", 1);
-		}
-	}
-
-	partial class _GetCustomClosetContents_d__154
-	{
-		// Field and method handles that the other pieces of _GetCustomClosetContents_d__154 use, looked up by the static constructor below:
-		// fields by their native name, methods by name and argument count.
-		private static readonly IntPtr NativeFieldInfoPtr___3__descriptorProvider;
-		private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
-		private static readonly IntPtr NativeFieldInfoPtr___7__wrap2;
-
-		static _GetCustomClosetContents_d__154()
-		{
-			Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UICloset>.NativeClassPtr, "<GetCustomClosetContents>d__154");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr);
-			NativeFieldInfoPtr___3__descriptorProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr, "<>3__descriptorProvider");
-			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr, "<>7__wrap1");
-			NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomClosetContents_d__154>.NativeClassPtr, "<>7__wrap2");
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace JalmeTro.UI
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
             // Static call: the instance slot is IntPtr.Zero, and the single argument slot holds
             // the configuration pointer, which may be zero when configuration is null.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_Instantiate_Public_Static_UIConversation_ConversationConfiguration_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_Instantiate_Public_Static_UIConversation_ConversationConfiguration_0, IntPtr.Zero, (void**)args, out exception);
             // Rethrows any managed exception raised inside the native method before the result
             // pointer is read; without it a failed call would surface as a null result instead of
             // an error.
@@ -60,7 +60,7 @@ namespace JalmeTro.UI
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
             // The receiver is converted again here with the not-null check, so a collected native
             // object fails at both points rather than passing a zero receiver.
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_Setup_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_Setup_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -72,7 +72,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupNewConversation_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupNewConversation_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -85,7 +85,7 @@ namespace JalmeTro.UI
             // Parameterless native methods are invoked with a null argument array rather than an
             // empty one.
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupPinnedMessage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupPinnedMessage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -97,7 +97,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupConversationHint_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupConversationHint_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -109,7 +109,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupInput_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupInput_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -121,7 +121,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupStreakInfo_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupStreakInfo_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -133,7 +133,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_OnInputValueChanged_Private_Void_ChangeEvent_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_OnInputValueChanged_Private_Void_ChangeEvent_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -144,7 +144,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_UpdateInputHeight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_UpdateInputHeight_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -155,7 +155,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_MeasureInputTextHeight_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_MeasureInputTextHeight_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The float comes back boxed, so it is unboxed and read in place; this assumes the
             // native call always returns a non-null boxed value when no exception was raised.
@@ -169,7 +169,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupVoiceCallButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupVoiceCallButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -180,7 +180,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetUpScrollBack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetUpScrollBack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -191,7 +191,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_OnScrollBackTap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_OnScrollBackTap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -202,7 +202,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -220,7 +220,7 @@ namespace JalmeTro.UI
                 IntPtr* args = null;
                 // Reads the identifier of the conversation this view shows; it may be null when
                 // the view was set up for a new conversation.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_get_ExistingConversationId_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_get_ExistingConversationId_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the native string to a managed copy; a zero pointer becomes null.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -235,7 +235,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetUpActionsDrawer_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetUpActionsDrawer_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -247,7 +247,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupInitialMessage_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupInitialMessage_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -259,7 +259,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupConversationTitle_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupConversationTitle_Private_Void_ConversationConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -271,7 +271,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(text);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupNavigationTitle_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_SetupNavigationTitle_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -282,7 +282,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_OpenConversationInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_OpenConversationInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -294,7 +294,7 @@ namespace JalmeTro.UI
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_OnInputTextChange_Private_Void_ChangeEvent_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_OnInputTextChange_Private_Void_ChangeEvent_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -305,7 +305,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_UpdateHasText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_UpdateHasText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -316,7 +316,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_HandleTextChangeForTypingIndicator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_HandleTextChangeForTypingIndicator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -327,7 +327,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_ClearTypingIndicator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIConversation.NativeMethodInfoPtr_ClearTypingIndicator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -340,7 +340,7 @@ namespace JalmeTro.UI
             IntPtr* args = null;
             // Resolves the override on the native object's actual type before invoking, so a
             // native subclass's Bind runs instead of this class's.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIConversation.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIConversation.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

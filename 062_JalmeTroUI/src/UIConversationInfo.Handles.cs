@@ -48,5 +48,6 @@ partial class UIConversationInfo
 		private static readonly IntPtr NativeFieldInfoPtr_promotedAdminIds;
 		private static readonly IntPtr NativeFieldInfoPtr_removedUsersIds;
 		private static readonly IntPtr NativeMethodInfoPtr__UpdateConversation_b__0_Internal_Task_AsyncContext_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }

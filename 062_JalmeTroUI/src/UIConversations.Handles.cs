@@ -6,22 +6,6 @@ namespace JalmeTro.UI;
 partial class UIConversations
 {
 
-	partial class __c__DisplayClass61_0
-	{
-		// Field and method handles that the other pieces of __c__DisplayClass61_0 use, looked up by the static constructor below:
-		// fields by their native name, methods by name and argument count.
-		private static readonly IntPtr NativeFieldInfoPtr___4__this;
-		private static readonly IntPtr NativeFieldInfoPtr_conversationIds;
-
-		static __c__DisplayClass61_0()
-		{
-			Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIConversations>.NativeClassPtr, "<>c__DisplayClass61_0");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr);
-			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "<>4__this");
-			NativeFieldInfoPtr_conversationIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "conversationIds");
-		}
-	}
-
 	partial class UIConversationsProvider
 	{
 		partial class __c__DisplayClass17_0
@@ -42,6 +26,22 @@ partial class UIConversations
 				NativeMethodInfoPtr__AsyncCellForIndex_b__0_Internal_Void_Conversation_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, "<AsyncCellForIndex>b__0", 1);
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass17_0>.NativeClassPtr, ".ctor", 0);
 			}
+		}
+	}
+
+	partial class __c__DisplayClass61_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass61_0 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_conversationIds;
+
+		static __c__DisplayClass61_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIConversations>.NativeClassPtr, "<>c__DisplayClass61_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_conversationIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "conversationIds");
 		}
 	}
 }

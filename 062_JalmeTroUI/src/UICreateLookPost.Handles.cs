@@ -179,12 +179,37 @@ partial class UICreateLookPost
 	private static readonly IntPtr NativeMethodInfoPtr__OnNextPress_b__156_0_Private_Task_AsyncContext_0;
 	private static readonly IntPtr NativeMethodInfoPtr__SetUpAvatar_b__98_0_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__SubmitLook_b__161_0_Private_Task_AsyncContext_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_CaptionText_Private_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_GestureHandler_Private_get_ClosetGestureHandler_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_HideFromProfilePosts_Private_get_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_IsEditing_Private_get_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_IsOotd_Private_get_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_PanelClass_Public_Virtual_Final_New_get_String_0;
+
+	partial class _ToMediaContent_d__164
+	{
+		// Field and method handles that the other pieces of _ToMediaContent_d__164 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeFieldInfoPtr__mediaData_5__3;
+		private static readonly IntPtr NativeFieldInfoPtr__webpMimeType_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr_texture;
+
+		static _ToMediaContent_d__164()
+		{
+			Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UICreateLookPost>.NativeClassPtr, "<ToMediaContent>d__164");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr__mediaData_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<mediaData>5__3");
+			NativeFieldInfoPtr__webpMimeType_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<webpMimeType>5__2");
+			NativeFieldInfoPtr_texture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "texture");
+		}
+	}
 
 	partial class __c
 	{
@@ -238,30 +263,6 @@ partial class UICreateLookPost
 				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__UpdateBackground_b__0_d>.NativeClassPtr, "<>u__1");
 				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__UpdateBackground_b__0_d>.NativeClassPtr, "SetStateMachine", 1);
 			}
-		}
-	}
-
-	partial class _ToMediaContent_d__164
-	{
-		// Field and method handles that the other pieces of _ToMediaContent_d__164 use, looked up by the static constructor below:
-		// fields by their native name, methods by name and argument count.
-		private static readonly IntPtr NativeFieldInfoPtr___1__state;
-		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
-		private static readonly IntPtr NativeFieldInfoPtr___u__1;
-		private static readonly IntPtr NativeFieldInfoPtr__mediaData_5__3;
-		private static readonly IntPtr NativeFieldInfoPtr__webpMimeType_5__2;
-		private static readonly IntPtr NativeFieldInfoPtr_texture;
-
-		static _ToMediaContent_d__164()
-		{
-			Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UICreateLookPost>.NativeClassPtr, "<ToMediaContent>d__164");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr);
-			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<>1__state");
-			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<>t__builder");
-			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<>u__1");
-			NativeFieldInfoPtr__mediaData_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<mediaData>5__3");
-			NativeFieldInfoPtr__webpMimeType_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "<webpMimeType>5__2");
-			NativeFieldInfoPtr_texture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ToMediaContent_d__164>.NativeClassPtr, "texture");
 		}
 	}
 }

@@ -17,6 +17,7 @@ partial class UICrewMemberList
 		private static readonly IntPtr NativeMethodInfoPtr__OnMoreClicked_b__1_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__OnMoreClicked_b__2_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__OnMoreClicked_b__3_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 
 	partial class __c__DisplayClass41_0

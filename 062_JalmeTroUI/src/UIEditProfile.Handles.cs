@@ -105,6 +105,7 @@ partial class UIEditProfile
 	private static readonly IntPtr NativeMethodInfoPtr__OnWishlistPress_b__86_0_Private_Void_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr__SetUpVerifyAgeButton_b__11_0_Private_Task_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ValidateChanges_b__95_0_Private_Boolean_SocialLink_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentBio_Private_get_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_Current_Private_get_ProfileSettings_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_CurrentBio_Private_set_Void_String_0;
@@ -115,5 +116,6 @@ partial class UIEditProfile
 		// Field and method handles that the other pieces of __c__DisplayClass98_0 use; its static constructor looks them up.
 		private static readonly IntPtr NativeFieldInfoPtr_show;
 		private static readonly IntPtr NativeMethodInfoPtr__UpdateHrPlusBadge_b__0_Internal_Task_AsyncContext_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }

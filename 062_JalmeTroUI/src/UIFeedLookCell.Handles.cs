@@ -6,6 +6,22 @@ namespace JalmeTro.UI;
 partial class UIFeedLookCell
 {
 
+	partial class _WaitForRenderTexture_d__77
+	{
+		// Field and method handles that the other pieces of _WaitForRenderTexture_d__77 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		static _WaitForRenderTexture_d__77()
+		{
+			Il2CppClassPointerStore<_WaitForRenderTexture_d__77>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIFeedLookCell>.NativeClassPtr, "<WaitForRenderTexture>d__77");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForRenderTexture_d__77>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForRenderTexture_d__77>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForRenderTexture_d__77>.NativeClassPtr, "<>4__this");
+		}
+	}
+
 	partial class __c__DisplayClass71_0
 	{
 		partial class __PlayAnimation_b__0_d
@@ -30,22 +46,6 @@ partial class UIFeedLookCell
 				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__PlayAnimation_b__0_d>.NativeClassPtr, "MoveNext", 0);
 				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__PlayAnimation_b__0_d>.NativeClassPtr, "SetStateMachine", 1);
 			}
-		}
-	}
-
-	partial class _WaitForRenderTexture_d__77
-	{
-		// Field and method handles that the other pieces of _WaitForRenderTexture_d__77 use, looked up by the static constructor below:
-		// fields by their native name, methods by name and argument count.
-		private static readonly IntPtr NativeFieldInfoPtr___2__current;
-		private static readonly IntPtr NativeFieldInfoPtr___4__this;
-
-		static _WaitForRenderTexture_d__77()
-		{
-			Il2CppClassPointerStore<_WaitForRenderTexture_d__77>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIFeedLookCell>.NativeClassPtr, "<WaitForRenderTexture>d__77");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForRenderTexture_d__77>.NativeClassPtr);
-			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForRenderTexture_d__77>.NativeClassPtr, "<>2__current");
-			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForRenderTexture_d__77>.NativeClassPtr, "<>4__this");
 		}
 	}
 }

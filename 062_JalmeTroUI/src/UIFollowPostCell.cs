@@ -2,6 +2,7 @@ using System;
 using Il2CppDependencies;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

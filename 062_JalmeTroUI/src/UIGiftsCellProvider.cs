@@ -6,7 +6,7 @@ using UIExtended;
 
 namespace JalmeTro.UI;
 
-public class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
+public partial class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
 {
 	public List<Gift> Gifts => base.InitialList;
 

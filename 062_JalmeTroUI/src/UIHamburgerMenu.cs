@@ -324,7 +324,7 @@ public class UIHamburgerMenu : UIView
 		{
 			// Setting the value stores a freshly converted native string. Later changes to the
 			// managed string do not reach the runtime.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CreatePortalUrl, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CreatePortalUrl, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -155,6 +155,7 @@ partial class UIItemInfo
 	private static readonly IntPtr NativeMethodInfoPtr__OnWishlistButtonPress_b__95_0_Private_Task_AsyncContext_0;
 	private static readonly IntPtr NativeMethodInfoPtr__SetUpDrawer_b__119_0_Private_Void_UIButton_0;
 	private static readonly IntPtr NativeMethodInfoPtr__SetupWishlistButton_b__79_0_Private_Task_AsyncContext_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_CollectionItemInfo_Private_get_Nullable_1_CollectionItemInfo_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_GachaItemInfo_Private_get_Nullable_1_GachaItemInfo_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_ShopItemInfo_Private_get_Nullable_1_ShopItemInfo_0;
@@ -167,5 +168,6 @@ partial class UIItemInfo
 		private static readonly IntPtr NativeMethodInfoPtr__Instantiate_b__0_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__Instantiate_b__1_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__Instantiate_b__2_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 }

@@ -170,7 +170,7 @@ public class UIMediaPickerEditor : UIView
         // One stack slot holds the argument pointer, and it is freed when the method returns. The
         // native side must not keep the slot itself, only the object it points to.
         void** args = stackalloc void*[1];
-        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asset);
+        *args = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asset);
         var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMediaPickerEditor.NativeMethodInfoPtr_Show_Public_Void_UIMediaPickerAsset_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -182,7 +182,7 @@ public class UIMediaPickerEditor : UIView
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** args = stackalloc void*[1];
-        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asset);
+        *args = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asset);
         var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMediaPickerEditor.NativeMethodInfoPtr_LoadAsset_Private_Void_UIMediaPickerAsset_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -194,7 +194,7 @@ public class UIMediaPickerEditor : UIView
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** args = stackalloc void*[1];
-        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asset);
+        *args = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(asset);
         var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMediaPickerEditor.NativeMethodInfoPtr_UpdateSize_Private_Void_UIMediaPickerAsset_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -242,7 +242,7 @@ public class UIMediaPickerEditor : UIView
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** args = stackalloc void*[1];
-        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
+        *args = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
         var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMediaPickerEditor.NativeMethodInfoPtr_OnPinchGestureBegan_Private_Void_PinchGestureBegan_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -254,7 +254,7 @@ public class UIMediaPickerEditor : UIView
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** args = stackalloc void*[1];
-        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
+        *args = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
         var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMediaPickerEditor.NativeMethodInfoPtr_OnPinchGestureChanged_Private_Void_PinchGestureChanged_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -266,7 +266,7 @@ public class UIMediaPickerEditor : UIView
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** args = stackalloc void*[1];
-        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
+        *args = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt);
         var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMediaPickerEditor.NativeMethodInfoPtr_OnPinchGestureEnded_Private_Void_PinchGestureEnded_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -917,7 +917,7 @@ public class UIMediaPickerEditor : UIView
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             void** args = stackalloc void*[1];
-            *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ctx);
+            *args = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ctx);
             var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMediaPickerEditor.__c__DisplayClass28_0.NativeMethodInfoPtr__Show_b__0_Internal_Task_AsyncContext_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             var __result1 = __result0;
@@ -1038,7 +1038,7 @@ public class UIMediaPickerEditor : UIView
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
                 void** args = stackalloc void*[1];
-                *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                *args = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // Passed to the unboxed data for the same reason as MoveNext.
                 var __result0 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIMediaPickerEditor.__c__DisplayClass28_0.__Show_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -160,7 +160,7 @@ public class UIMediaPickerSingleImageDataSource : UIMediaPickerDataSource
 			IntPtr target = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// References are stored through the GC write barrier so the collector sees the new
 			// array; a null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: target, targetAddress: (IntPtr)((byte*)(void*)target + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ImageData_k__BackingField)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: target, targetAddress: (IntPtr)((byte*)(void*)target + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ImageData_k__BackingField)));
 		}
 	}
 

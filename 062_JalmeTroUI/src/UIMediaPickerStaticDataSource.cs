@@ -33,7 +33,7 @@ public class UIMediaPickerStaticDataSource : UIMediaPickerMediaProcessorDataSour
 		{
 			IntPtr target = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the collector tracks the new array.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: target, targetAddress: (IntPtr)((byte*)(void*)target + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__assets)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: target, targetAddress: (IntPtr)((byte*)(void*)target + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__assets)));
 		}
 	}
 

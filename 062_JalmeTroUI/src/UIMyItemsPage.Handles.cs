@@ -89,11 +89,26 @@ partial class UIMyItemsPage
 	private static readonly IntPtr NativeMethodInfoPtr__Bind_b__47_2_Private_Void_PageReset_0;
 	private static readonly IntPtr NativeMethodInfoPtr__OnDispose_b__58_0_Private_Void_PageReset_0;
 	private static readonly IntPtr NativeMethodInfoPtr__OnDispose_b__58_1_Private_Boolean_Item_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_ActiveFilterCount_Public_get_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_AllSectionCells_Private_get_Il2CppReferenceArray_1_UICollectionCells_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_SelectedItems_Private_get_Dictionary_2_ItemKey_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_ShowEventItems_Private_get_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_ShowGrabItems_Private_get_Boolean_0;
+
+	partial class _SetupMiscItems_d__71
+	{
+		// Field and method handles that the other pieces of _SetupMiscItems_d__71 use; its static constructor looks them up.
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
+		private static readonly IntPtr NativeFieldInfoPtr___8__1;
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+		private static readonly IntPtr NativeFieldInfoPtr_scrollOffset;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+	}
 
 	partial class __c
 	{
@@ -156,19 +171,5 @@ partial class UIMyItemsPage
 				NativeFieldInfoPtr__grabItemsSet_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__SetupItemsForType_b__0_d>.NativeClassPtr, "<grabItemsSet>5__2");
 			}
 		}
-	}
-
-	partial class _SetupMiscItems_d__71
-	{
-		// Field and method handles that the other pieces of _SetupMiscItems_d__71 use; its static constructor looks them up.
-		private static readonly IntPtr NativeFieldInfoPtr___1__state;
-		private static readonly IntPtr NativeFieldInfoPtr___4__this;
-		private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
-		private static readonly IntPtr NativeFieldInfoPtr___8__1;
-		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
-		private static readonly IntPtr NativeFieldInfoPtr___u__1;
-		private static readonly IntPtr NativeFieldInfoPtr_scrollOffset;
-		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 }

@@ -333,7 +333,7 @@ public class UIOnboardingOverlay : UIView
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The instance field is read at the native field offset from the object pointer.
                 // The offset is fetched on every access, not stored.
-                var obj = *(IntPtr*)((nuint)ptr + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass12_0.NativeFieldInfoPtr_completionSource));
+                var obj = *(IntPtr*)((nint)ptr + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass12_0.NativeFieldInfoPtr_completionSource));
                 return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.TaskCompletionSource<VoidResult>>(obj);
             }
             // Stores a reference through the GC write barrier so the native collector records the
@@ -425,9 +425,9 @@ public class UIOnboardingOverlay : UIView
             {
                 // The field offset is added to the box pointer, the same pointer the
                 // reference-type properties use as their base.
-                return *(Int32*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr___1__state));
+                return *(Int32*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr___1__state));
             }
-            set => *(Int32*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr___1__state)) = value;
+            set => *(Int32*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr___1__state)) = value;
         }
         private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
         /// <summary>
@@ -436,7 +436,7 @@ public class UIOnboardingOverlay : UIView
         /// </summary>
         public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder __t__builder
         {
-            get => new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, (IntPtr)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr___t__builder)))); 
+            get => new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, (IntPtr)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr___t__builder)))); 
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_cancellationToken;
         /// <summary>
@@ -444,7 +444,7 @@ public class UIOnboardingOverlay : UIView
         /// </summary>
         public unsafe Il2CppSystem.Threading.CancellationToken cancellationToken
         {
-            get => new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (IntPtr)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_cancellationToken)))); 
+            get => new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (IntPtr)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_cancellationToken)))); 
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_targetClass;
         /// <summary>
@@ -455,7 +455,7 @@ public class UIOnboardingOverlay : UIView
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_targetClass)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_targetClass)));
             }
             // Strings are references, so the new native string is stored through the write
             // barrier.
@@ -470,36 +470,36 @@ public class UIOnboardingOverlay : UIView
         {
             get
             {
-                return *(Boolean*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_allowMultipleTargets));
+                return *(Boolean*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_allowMultipleTargets));
             }
-            set => *(Boolean*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_allowMultipleTargets)) = value;
+            set => *(Boolean*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_allowMultipleTargets)) = value;
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_showPointer;
         public unsafe bool showPointer
         {
             get
             {
-                return *(Boolean*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_showPointer));
+                return *(Boolean*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_showPointer));
             }
-            set => *(Boolean*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_showPointer)) = value;
+            set => *(Boolean*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_showPointer)) = value;
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_pointUp;
         public unsafe bool pointUp
         {
             get
             {
-                return *(Boolean*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_pointUp));
+                return *(Boolean*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_pointUp));
             }
-            set => *(Boolean*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_pointUp)) = value;
+            set => *(Boolean*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_pointUp)) = value;
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_awaitDataRefresh;
         public unsafe bool awaitDataRefresh
         {
             get
             {
-                return *(Boolean*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_awaitDataRefresh));
+                return *(Boolean*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_awaitDataRefresh));
             }
-            set => *(Boolean*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_awaitDataRefresh)) = value;
+            set => *(Boolean*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_awaitDataRefresh)) = value;
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_dismissDelay;
         /// <summary>
@@ -509,9 +509,9 @@ public class UIOnboardingOverlay : UIView
         {
             get
             {
-                return *(Int32*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_dismissDelay));
+                return *(Int32*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_dismissDelay));
             }
-            set => *(Int32*)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_dismissDelay)) = value;
+            set => *(Int32*)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_dismissDelay)) = value;
         }
         private static readonly System.IntPtr NativeFieldInfoPtr_customOffset;
         /// <summary>
@@ -519,7 +519,7 @@ public class UIOnboardingOverlay : UIView
         /// </summary>
         public unsafe Il2CppSystem.Nullable<UnityEngine.Vector2> customOffset
         {
-            get => new Il2CppSystem.Nullable<UnityEngine.Vector2>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr, (IntPtr)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_customOffset)))); 
+            get => new Il2CppSystem.Nullable<UnityEngine.Vector2>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr, (IntPtr)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr_customOffset)))); 
         }
         private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
         /// <summary>
@@ -527,7 +527,7 @@ public class UIOnboardingOverlay : UIView
         /// </summary>
         public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<VoidResult> __u__1
         {
-            get => new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<VoidResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<VoidResult>>.NativeClassPtr, (IntPtr)((nuint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr___u__1)))); 
+            get => new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<VoidResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<VoidResult>>.NativeClassPtr, (IntPtr)((nint)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(_ShowAsync_d__12.NativeFieldInfoPtr___u__1)))); 
         }
         private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
@@ -803,7 +803,7 @@ public class UIOnboardingOverlay : UIView
         get
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var obj = *(IntPtr*)((nuint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__pointerContainer));
+            var obj = *(IntPtr*)((nint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__pointerContainer));
             return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(obj);
         }
         // Computes the field address from the live object pointer on every write. The write fails
@@ -816,7 +816,7 @@ public class UIOnboardingOverlay : UIView
         get
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var obj = *(IntPtr*)((nuint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__pointer));
+            var obj = *(IntPtr*)((nint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__pointer));
             return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<UIImage>(obj);
         }
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__pointer)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -827,7 +827,7 @@ public class UIOnboardingOverlay : UIView
         get
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var obj = *(IntPtr*)((nuint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__maskContainer));
+            var obj = *(IntPtr*)((nint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__maskContainer));
             return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<VisualElement>(obj);
         }
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__maskContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -840,7 +840,7 @@ public class UIOnboardingOverlay : UIView
     {
         get
         {
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__targetClass)));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__targetClass)));
         }
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__targetClass)), IL2CPP.ManagedStringToIl2Cpp(value));
     }
@@ -852,18 +852,18 @@ public class UIOnboardingOverlay : UIView
     {
         get
         {
-            return *(Boolean*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__allowMultipleTargets));
+            return *(Boolean*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__allowMultipleTargets));
         }
-        set => *(Boolean*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__allowMultipleTargets)) = value;
+        set => *(Boolean*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__allowMultipleTargets)) = value;
     }
     private static readonly System.IntPtr NativeFieldInfoPtr__allowMultipleTargets;
     public unsafe bool _showPointer
     {
         get
         {
-            return *(Boolean*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__showPointer));
+            return *(Boolean*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__showPointer));
         }
-        set => *(Boolean*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__showPointer)) = value;
+        set => *(Boolean*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__showPointer)) = value;
     }
     private static readonly System.IntPtr NativeFieldInfoPtr__showPointer;
     /// <summary>
@@ -874,7 +874,7 @@ public class UIOnboardingOverlay : UIView
         get
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var obj = *(IntPtr*)((nuint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__animations));
+            var obj = *(IntPtr*)((nint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__animations));
             return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Tween>>(obj);
         }
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__animations)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -887,18 +887,18 @@ public class UIOnboardingOverlay : UIView
     {
         get
         {
-            return *(Boolean*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__wasDismissed));
+            return *(Boolean*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__wasDismissed));
         }
-        set => *(Boolean*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__wasDismissed)) = value;
+        set => *(Boolean*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__wasDismissed)) = value;
     }
     private static readonly System.IntPtr NativeFieldInfoPtr__wasDismissed;
     public unsafe bool _isAwaitingDataRefresh
     {
         get
         {
-            return *(Boolean*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__isAwaitingDataRefresh));
+            return *(Boolean*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__isAwaitingDataRefresh));
         }
-        set => *(Boolean*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__isAwaitingDataRefresh)) = value;
+        set => *(Boolean*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__isAwaitingDataRefresh)) = value;
     }
     private static readonly System.IntPtr NativeFieldInfoPtr__isAwaitingDataRefresh;
     /// <summary>
@@ -908,9 +908,9 @@ public class UIOnboardingOverlay : UIView
     {
         get
         {
-            return *(Int32*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__dismissDelay));
+            return *(Int32*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__dismissDelay));
         }
-        set => *(Int32*)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__dismissDelay)) = value;
+        set => *(Int32*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__dismissDelay)) = value;
     }
     private static readonly System.IntPtr NativeFieldInfoPtr__dismissDelay;
     /// <summary>
@@ -922,7 +922,7 @@ public class UIOnboardingOverlay : UIView
         get
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var obj = *(IntPtr*)((nuint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__onFinished));
+            var obj = *(IntPtr*)((nint)ptr + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__onFinished));
             return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(obj);
         }
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__onFinished)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -932,7 +932,7 @@ public class UIOnboardingOverlay : UIView
     {
         // Returned as a boxed copy. There is no setter, so the offset can only be set on the
         // native side.
-        get => new Il2CppSystem.Nullable<UnityEngine.Vector2>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr, (IntPtr)((nuint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__customOffset)))); 
+        get => new Il2CppSystem.Nullable<UnityEngine.Vector2>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<UnityEngine.Vector2>>.NativeClassPtr, (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(UIOnboardingOverlay.NativeFieldInfoPtr__customOffset)))); 
     }
     private static readonly System.IntPtr NativeFieldInfoPtr__customOffset;
     /// <summary>

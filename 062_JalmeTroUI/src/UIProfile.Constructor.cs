@@ -13,4 +13,12 @@ public partial class UIProfile
 		IL2CPP.il2cpp_runtime_invoke(constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	partial class __c
+	{
+		/// <summary>Wraps an existing native __c without allocating or running its constructor.</summary>
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
 }

@@ -102,5 +102,6 @@ partial class UIProfileDetails
 	private static readonly IntPtr NativeMethodInfoPtr__Bind_b__62_8_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__Bind_b__62_9_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__LoadAccountStatus_b__83_0_Private_Task_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_StatusContainerDrawerOffset_Public_get_Single_0;
 }

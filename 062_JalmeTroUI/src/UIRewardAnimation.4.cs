@@ -28,7 +28,7 @@ namespace JalmeTro.UI
             System.IntPtr ptr2 = default(System.IntPtr);
             // Any exception thrown on the native side comes back through ptr2 instead of unwinding
             // into managed code, so the check on the next line must always follow the invoke.
-            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr_OnContainerOpened_Private_Void_ContainerOpeningInfo_0, this.Pointer, (void**)ptr, ref ptr2);
+            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr_OnContainerOpened_Private_Void_ContainerOpeningInfo_0, this.Pointer, (void**)ptr, out ptr2);
             // Rethrows the native exception as a managed one; without this a failure inside the
             // native method would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
@@ -39,7 +39,7 @@ namespace JalmeTro.UI
         public unsafe void OnOpenDeeplinkPress()
         {
             System.IntPtr ptr2 = default(System.IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr_OnOpenDeeplinkPress_Private_Void_0, this.Pointer, null, ref ptr2);
+            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr_OnOpenDeeplinkPress_Private_Void_0, this.Pointer, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
         
@@ -67,7 +67,7 @@ namespace JalmeTro.UI
         public unsafe void _Bind_b__38_0()
         {
             System.IntPtr ptr2 = default(System.IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__Bind_b__38_0_Private_Void_0, this.Pointer, null, ref ptr2);
+            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__Bind_b__38_0_Private_Void_0, this.Pointer, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
         
@@ -76,7 +76,7 @@ namespace JalmeTro.UI
         public unsafe void _SetUpContainerButtons_b__39_0()
         {
             System.IntPtr ptr2 = default(System.IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__SetUpContainerButtons_b__39_0_Private_Void_0, this.Pointer, null, ref ptr2);
+            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__SetUpContainerButtons_b__39_0_Private_Void_0, this.Pointer, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 
@@ -85,7 +85,7 @@ namespace JalmeTro.UI
         public unsafe bool _SetUpContainerButtons_b__39_1()
         {
             System.IntPtr ptr2 = default(System.IntPtr);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__SetUpContainerButtons_b__39_1_Private_Boolean_0, this.Pointer, null, ref ptr2);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__SetUpContainerButtons_b__39_1_Private_Boolean_0, this.Pointer, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // The native method returns a boxed boolean; unboxing gives a pointer to its value. A
             // null result would make this read fail, so the native method is expected to always
@@ -97,7 +97,7 @@ namespace JalmeTro.UI
         public unsafe void _SetUpOpenAll_b__40_0()
         {
             System.IntPtr ptr2 = default(System.IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__SetUpOpenAll_b__40_0_Private_Void_0, this.Pointer, null, ref ptr2);
+            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__SetUpOpenAll_b__40_0_Private_Void_0, this.Pointer, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 
@@ -106,7 +106,7 @@ namespace JalmeTro.UI
         public unsafe void _SetUpBlindboxSpinButtons_b__41_0()
         {
             System.IntPtr ptr2 = default(System.IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__SetUpBlindboxSpinButtons_b__41_0_Private_Void_0, this.Pointer, null, ref ptr2);
+            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__SetUpBlindboxSpinButtons_b__41_0_Private_Void_0, this.Pointer, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
         
@@ -114,7 +114,7 @@ namespace JalmeTro.UI
         public unsafe bool _RewardAnimationsCoroutine_b__48_0()
         {
             System.IntPtr ptr2 = default(System.IntPtr);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__RewardAnimationsCoroutine_b__48_0_Private_Boolean_0, this.Pointer, null, ref ptr2);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__RewardAnimationsCoroutine_b__48_0_Private_Boolean_0, this.Pointer, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // Same boxed-boolean unboxing as above; the returned pointer must not be zero.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -134,7 +134,7 @@ namespace JalmeTro.UI
             // Unlike the NotNull conversion above, this one turns a null context into a zero
             // pointer, so null is handed through to the native method.
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-            System.IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__OnDiscardTouchAndHold_b__69_0_Private_Task_AsyncContext_0, this.Pointer, (void**)ptr, ref obj);
+            System.IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__OnDiscardTouchAndHold_b__69_0_Private_Task_AsyncContext_0, this.Pointer, (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             System.IntPtr intPtr = obj2;
             // Wrappers come from the object pool, so repeated calls with the same native task may

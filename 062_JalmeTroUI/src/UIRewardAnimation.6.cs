@@ -1,3 +1,4 @@
+using IntPtr = System.IntPtr;
 using JalmeTro;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -80,6 +80,7 @@ partial class UIRewardAnimation
 	private static readonly IntPtr NativeMethodInfoPtr__SetUpContainerButtons_b__39_0_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__SetUpContainerButtons_b__39_1_Private_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr__SetUpOpenAll_b__40_0_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_ClaimedReward_Private_get_GameItem_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_GiftingUserId_Private_get_String_0;
 

@@ -108,9 +108,9 @@ public class UISettingQuantity : UISettingElement
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			void** ptr = stackalloc void*[3]
 			{
-				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ve),
-				IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bag),
-				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)cc))
+				(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)ve),
+				(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)bag),
+				(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)cc))
 			};
 			IntPtr exc = default(IntPtr);
 			// Init is resolved through the object's vtable before invoking, so a native subclass
@@ -279,7 +279,7 @@ public class UISettingQuantity : UISettingElement
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		// A null changeEvent is passed on as a zero pointer; how that is handled is up to the
 		// native method.
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)changeEvent) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)changeEvent) };
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnQuantityChange_Private_Void_ChangeEvent_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -224,7 +224,7 @@ namespace JalmeTro.UI
 			// One slot on the stack holds the single argument. It only lives until this method
 			// returns, which is enough because the invoke is synchronous.
 			void** ptr = stackalloc void*[1];
-			*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(newFilterSettings));
+			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(newFilterSettings));
 			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.NativeMethodInfoPtr_OnFiltersChange_Private_Void_MyItemsFilterSettings_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -240,7 +240,7 @@ namespace JalmeTro.UI
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception;
 			void** param = stackalloc void*[1];
-			*param = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entry);
+			*param = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(entry);
 			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.NativeMethodInfoPtr_OnClickEntry_Private_Void_ShopItemEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -284,7 +284,7 @@ namespace JalmeTro.UI
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception;
 			void** ptr = stackalloc void*[1];
-			*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
+			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(signal));
 			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.NativeMethodInfoPtr_OnUnseenIndicatorsUpdated_Private_Void_UnseenIndicatorsUpdated_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -340,7 +340,7 @@ namespace JalmeTro.UI
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception;
 			void** ptr = stackalloc void*[1];
-			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
+			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
 			global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.NativeMethodInfoPtr__SetUpContent_b__21_1_Private_ShopItemEntry_ShopItemEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::System.IntPtr ptr2 = intPtr;
@@ -663,7 +663,7 @@ namespace JalmeTro.UI
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr exception;
 				void** ptr = stackalloc void*[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// SetStateMachine also acts on the boxed copy's data. The machine reference may be
 				// null and is passed as zero.
 				global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.__LoadData_b__14_0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exception);
@@ -877,7 +877,7 @@ namespace JalmeTro.UI
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr exception;
 				void** ptr = stackalloc void*[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
 				global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.__c.NativeMethodInfoPtr__SetUpFilters_b__18_0_Internal_IItemDescriptor_ShopItemEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				global::System.IntPtr ptr2 = intPtr;
@@ -898,7 +898,7 @@ namespace JalmeTro.UI
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr exception;
 				void** ptr = stackalloc void*[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descriptor);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descriptor);
 				global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.__c.NativeMethodInfoPtr__SetUpFilters_b__18_1_Internal_ClothingType_ClothingDescriptor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The boxed return is unboxed with no zero check, so a zero result would fault
@@ -913,7 +913,7 @@ namespace JalmeTro.UI
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr exception;
 				void** ptr = stackalloc void*[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
 				global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.__c.NativeMethodInfoPtr__SetUpFilters_b__18_3_Internal_Boolean_ShopItemEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -926,7 +926,7 @@ namespace JalmeTro.UI
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr exception;
 				void** ptr = stackalloc void*[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
 				global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.__c.NativeMethodInfoPtr__SetUpFilters_b__18_4_Internal_Boolean_ShopItemEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -939,7 +939,7 @@ namespace JalmeTro.UI
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr exception;
 				void** ptr = stackalloc void*[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
 				global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.__c.NativeMethodInfoPtr__SetUpContent_b__21_0_Internal_Item_ShopItemEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				global::System.IntPtr ptr2 = intPtr;
@@ -956,7 +956,7 @@ namespace JalmeTro.UI
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr exception;
 				void** ptr = stackalloc void*[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
 				global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.__c.NativeMethodInfoPtr__SetUpContent_b__21_2_Internal_Boolean_ShopItemEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -969,7 +969,7 @@ namespace JalmeTro.UI
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr exception;
 				void** ptr = stackalloc void*[1];
-				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
 				global::System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UIShopItems.__c.NativeMethodInfoPtr__SetUpContent_b__21_3_Internal_String_ShopItemEntry_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);

@@ -202,7 +202,7 @@ public class UIStreakPopup : UINavigationView
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** args = stackalloc void*[1];
-                *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // As in MoveNext, the call targets the unboxed struct inside this box.
                 IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.__c__DisplayClass45_0.__RestoreStreak_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -350,7 +350,7 @@ public class UIStreakPopup : UINavigationView
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(ctx);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctx);
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.__c__DisplayClass45_0.NativeMethodInfoPtr__RestoreStreak_b__0_Internal_Task_AsyncContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = ret;
@@ -446,7 +446,7 @@ public class UIStreakPopup : UINavigationView
         // Room for two pointer-sized arguments: the expression gives 1 * sizeof(IntPtr) /
         // sizeof(void*) + 1, which is 2 on both 32-bit and 64-bit runtimes.
         void** args = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr)) / sizeof(void*) + 1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(conversation);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(conversation);
         *(IntPtr*)((ulong)(IntPtr)args + (ulong)((long)sizeof(IntPtr) * 1L)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideStatus));
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.NativeMethodInfoPtr_Instantiate_Public_Static_UIStreakPopup_Conversation_Nullable_1_StreakStatus_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -588,7 +588,7 @@ public class UIStreakPopup : UINavigationView
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr)) / sizeof(void*) + 1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(conversation);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(conversation);
         *(IntPtr*)((ulong)(IntPtr)args + (ulong)((long)sizeof(IntPtr) * 1L)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideStatus));
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.NativeMethodInfoPtr_Setup_Private_Void_Conversation_Nullable_1_StreakStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -611,7 +611,7 @@ public class UIStreakPopup : UINavigationView
     {
         IntPtr exc = default(IntPtr);
         void** args = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr)) / sizeof(void*) + 1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(conversation);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(conversation);
         *(IntPtr*)((ulong)(IntPtr)args + (ulong)((long)sizeof(IntPtr) * 1L)) = IL2CPP.Il2CppObjectBaseToPtr(info);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.NativeMethodInfoPtr_ShouldShowWarning_Private_Static_Boolean_Conversation_StreakInfo_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -637,7 +637,7 @@ public class UIStreakPopup : UINavigationView
     {
         IntPtr exc = default(IntPtr);
         void** args = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr)) / sizeof(void*) + 1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(info);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.NativeMethodInfoPtr_GetRestoreText_Private_Static_String_StreakInfo_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(ret);
@@ -649,7 +649,7 @@ public class UIStreakPopup : UINavigationView
     {
         IntPtr exc = default(IntPtr);
         void** args = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr)) / sizeof(void*) + 1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(price);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(price);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.NativeMethodInfoPtr_PaidRestoreButtonText_Private_Static_String_CurrencyCost_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(ret);
@@ -706,7 +706,7 @@ public class UIStreakPopup : UINavigationView
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** args = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr)) / sizeof(void*) + 1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(price);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(price);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.NativeMethodInfoPtr_RestoreStreak_Private_Void_CurrencyCost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -17,7 +17,7 @@ public static class UIViewShopExtensions
         IntPtr exc = default(IntPtr);
         // The invoke takes an array of argument pointers, here holding just the view.
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(view);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(view);
         // A null instance pointer is passed because the target method is static.
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInDesigner_Public_Static_Boolean_UIView_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

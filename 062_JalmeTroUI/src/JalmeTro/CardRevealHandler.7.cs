@@ -17,7 +17,7 @@ public partial class CardRevealHandler : UnityEngine.MonoBehaviour
             nint exception = 0;
             // Any managed exception thrown by the native code is not propagated directly; the
             // runtime writes its pointer into exception instead, and it stays zero on success.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__StartSecretRevealSequence_b__1_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__StartSecretRevealSequence_b__1_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Rethrows the captured native exception on the managed side; without this a failure
             // inside the callback would pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

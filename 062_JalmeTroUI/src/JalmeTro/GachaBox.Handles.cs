@@ -164,24 +164,6 @@ partial class GachaBox
 		NativeMethodInfoPtr_get_ReadyToOpen_Public_get_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GachaBox>.NativeClassPtr, "get_ReadyToOpen", 0);
 	}
 
-	partial class __c__DisplayClass116_0
-	{
-		// Field and method handles that the other pieces of __c__DisplayClass116_0 use, looked up by the static constructor below:
-		// fields by their native name, methods by name and argument count.
-		private static readonly IntPtr NativeFieldInfoPtr___4__this;
-		private static readonly IntPtr NativeFieldInfoPtr_gacha;
-		private static readonly IntPtr NativeMethodInfoPtr__LoadBoxImages_b__0_Internal_Task_AsyncContext_0;
-
-		static __c__DisplayClass116_0()
-		{
-			Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GachaBox>.NativeClassPtr, "<>c__DisplayClass116_0");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr);
-			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, "<>4__this");
-			NativeFieldInfoPtr_gacha = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, "gacha");
-			NativeMethodInfoPtr__LoadBoxImages_b__0_Internal_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, "<LoadBoxImages>b__0", 1);
-		}
-	}
-
 	partial class _MoveTextureOffsetToCenterCR_d__138
 	{
 		// Field and method handles that the other pieces of _MoveTextureOffsetToCenterCR_d__138 use, looked up by the static constructor below:
@@ -219,6 +201,24 @@ partial class GachaBox
 			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TabFlapCR_d__159>.NativeClassPtr, "<>2__current");
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TabFlapCR_d__159>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr__timer_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_TabFlapCR_d__159>.NativeClassPtr, "<timer>5__2");
+		}
+	}
+
+	partial class __c__DisplayClass116_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass116_0 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_gacha;
+		private static readonly IntPtr NativeMethodInfoPtr__LoadBoxImages_b__0_Internal_Task_AsyncContext_0;
+
+		static __c__DisplayClass116_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GachaBox>.NativeClassPtr, "<>c__DisplayClass116_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_gacha = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, "gacha");
+			NativeMethodInfoPtr__LoadBoxImages_b__0_Internal_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass116_0>.NativeClassPtr, "<LoadBoxImages>b__0", 1);
 		}
 	}
 }

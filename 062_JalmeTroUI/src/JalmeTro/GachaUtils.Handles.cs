@@ -6,22 +6,6 @@ namespace JalmeTro;
 partial class GachaUtils
 {
 
-	partial class __c__DisplayClass15_0
-	{
-		// Field and method handles that the other pieces of __c__DisplayClass15_0 use, looked up by the static constructor below:
-		// fields by their native name, methods by name and argument count.
-		private static readonly IntPtr NativeFieldInfoPtr_button;
-		private static readonly IntPtr NativeFieldInfoPtr_onConfirmed;
-
-		static __c__DisplayClass15_0()
-		{
-			Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GachaUtils>.NativeClassPtr, "<>c__DisplayClass15_0");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr);
-			NativeFieldInfoPtr_button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "button");
-			NativeFieldInfoPtr_onConfirmed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "onConfirmed");
-		}
-	}
-
 	partial class _GetAllOwnedSwappableRewardsExpanded_d__11
 	{
 		// Field and method handles that the other pieces of _GetAllOwnedSwappableRewardsExpanded_d__11 use, looked up by the static constructor below:
@@ -55,6 +39,22 @@ partial class GachaUtils
 			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_GetAllOwnedSwappableRewardsExpanded_d__11>.NativeClassPtr, "System.Collections.IEnumerable.GetEnumerator", 0);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_GetAllOwnedSwappableRewardsExpanded_d__11>.NativeClassPtr, "System.Collections.IEnumerator.Reset", 0);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_GetAllOwnedSwappableRewardsExpanded_d__11>.NativeClassPtr, "System.Collections.IEnumerator.get_Current", 0);
+		}
+	}
+
+	partial class __c__DisplayClass15_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass15_0 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+		private static readonly IntPtr NativeFieldInfoPtr_button;
+		private static readonly IntPtr NativeFieldInfoPtr_onConfirmed;
+
+		static __c__DisplayClass15_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GachaUtils>.NativeClassPtr, "<>c__DisplayClass15_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr);
+			NativeFieldInfoPtr_button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "button");
+			NativeFieldInfoPtr_onConfirmed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "onConfirmed");
 		}
 	}
 }

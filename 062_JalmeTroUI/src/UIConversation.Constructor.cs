@@ -1,0 +1,29 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro.UI;
+
+partial class UIConversation
+{
+	/// <summary>Wraps an existing native UIConversation without allocating or running its constructor.</summary>
+	public UIConversation(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	/// <summary>Allocates a native UIConversation and runs its parameterless native constructor on it (the UXML factory builds the view this way); the constructor is found by name on the class.</summary>
+	public unsafe UIConversation()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIConversation>.NativeClassPtr))
+	{
+		IntPtr constructor = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIConversation>.NativeClassPtr, ".ctor", 0);
+		IL2CPP.il2cpp_runtime_invoke(constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	partial class __c
+	{
+		/// <summary>Wraps an existing native __c without allocating or running its constructor.</summary>
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace JalmeTro.UI;
+
+partial class UIFeedLookCell
+{
+	partial class __c__DisplayClass61_0
+	{
+		/// <summary>Wraps an existing native __c__DisplayClass61_0 without allocating or running its constructor.</summary>
+		public __c__DisplayClass61_0(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
