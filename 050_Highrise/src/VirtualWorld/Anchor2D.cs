@@ -4,10 +4,9 @@ using Pz.Highrise.VirtualWorld.VfxBridge.Events;
 using Pz.InGameUI.UiaHost;
 using Unity.Collections;
 using UnityEngine;
-using Util = Pz.Highrise.GameUI.Util;
 
 namespace Highrise.VirtualWorld {
-    public class Subfloor : Entity, AI.Navigation.INavGridSurface
+    public class Subfloor : Entity, INavGridSurface
     {
         protected override void Awake()
 		{

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Highrise.Lua.Generated;
 using Highrise.Model;
 using Highrise.Tutorial;
-using Highrise.Utils;
 using UnityEngine;
 
 namespace Highrise.VirtualWorld

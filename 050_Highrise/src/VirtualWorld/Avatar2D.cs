@@ -2,7 +2,6 @@ using Cysharp.Text;
 using fbs.game;
 using Highrise.Client;
 using Highrise.Client.Characters;
-using Highrise.Effects;
 using Highrise.Lua;
 using Highrise.Model;
 using Highrise.Networking;
@@ -172,6 +171,12 @@ namespace Highrise.VirtualWorld
 		{
 			return false;
 		}
+
+		/// <summary>
+		/// Managing a speaker takes a room role that outranks the speaker's; an avatar of the 2D
+		/// world holds no roles, so it manages no one.
+		/// </summary>
+		public bool CanManageVoiceSpeaker(IPlayer speaker, IRoom room) => false;
 
 		private void OnUserUpdated(UserUpdated signal)
 		{

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using CaltaNia.Tweening;
 using UnityEngine;
+using fbs.geometry;
 using UnityEngine.Experimental.Rendering;
 using Debug = UnityEngine.Debug;
 using UnityEngine.UIElements;

@@ -354,7 +354,7 @@ namespace Highrise.VirtualWorld
         /// yields every qualifying part of every state, so state parts repeat once per base part.
         /// Design-only parts are skipped unless design is true.
         /// </summary>
-        public IEnumerable<(FurnitureAsset Asset, FurniturePart Part)> GetAtlasParts(bool design)
+        public IEnumerable<(FurnitureAsset, FurniturePart)> GetAtlasParts(bool design)
         {
             foreach (FurniturePart part in Asset.Parts)
             {

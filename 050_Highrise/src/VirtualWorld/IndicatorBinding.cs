@@ -3,7 +3,6 @@ using Highrise.Client;
 using Highrise.Event;
 using Highrise.Inventory;
 using Highrise.Model;
-using Highrise.Room;
 using Highrise.UI;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -5,7 +5,6 @@ using fbs.networking.socket.room;
 using Highrise.Characters;
 using Highrise.Client.Characters;
 using Highrise.VirtualWorld.AI.Behaviours;
-using Highrise.VirtualWorld.AI.NavMesh;
 using Unity.Profiling;
 using UnityEngine;
 

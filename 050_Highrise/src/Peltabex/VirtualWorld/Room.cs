@@ -19,14 +19,15 @@ using UnityEngine.Events;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using UnityEngine.UIElements;
-using Component = fbs.user.Component;
+using Component = UnityEngine.Component;
 using Rect = UnityEngine.Rect;
 using Transform = UnityEngine.Transform;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 
 using RoomBoost = Highrise.RoomBoost;
-namespace Peltabex.VirtualWorld
+using Peltabex.VirtualWorld;
+namespace Highrise.VirtualWorld
 {
     /// <summary>
     /// Base room class. Contains all information about the room.

@@ -1,6 +1,5 @@
 using System;
 using Highrise.Client;
-using Highrise.Debug;
 using Highrise.VirtualWorld.AI.Navigation;
 
 namespace Highrise.VirtualWorld.AI.Behaviours

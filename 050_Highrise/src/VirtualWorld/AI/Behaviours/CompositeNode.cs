@@ -10,6 +10,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
     public abstract class CompositeNode : BehaviourNode
     {
         private bool _allowCancel;
+        private readonly System.Threading.CancellationTokenSource _cancellationToken = new();
         protected List<BehaviourNode> _children;
         public int ChildCount => _children?.Count ?? 0;
         public IEnumerable<BehaviourNode> Children => _children;
@@ -43,7 +44,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
 
             _children.Add(node);
 
-            node._parent = this;
+            node.Parent = this;
 
             return this;
         }
@@ -53,7 +54,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             _children = _children ?? new List<BehaviourNode>();
 
             _children.Insert(index, node);
-            node._parent = this;
+            node.Parent = this;
 
             return this;
         }
@@ -66,7 +67,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             if (index < 0 || _children == null || index >= _children.Count)
                 return;
 
-            _children[index]._parent = null;
+            _children[index].Parent = null;
             _children.RemoveAt(index);
         }
 
@@ -76,7 +77,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
                 return;
 
             _children.Remove(node);
-            node._parent = null;
+            node.Parent = null;
         }
 
         public override void Dispose()

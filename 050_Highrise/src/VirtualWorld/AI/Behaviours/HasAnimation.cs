@@ -1,5 +1,4 @@
 using System;
-using Highrise.VirtualWorld.Animation;
 
 namespace Highrise.VirtualWorld.AI.Behaviours
 {

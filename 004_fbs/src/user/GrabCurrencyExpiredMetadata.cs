@@ -1,0 +1,18 @@
+// A FlatBuffers table of the protocol. No file holds its schema and its World B twin carries no
+// members, so only the table handle stands here.
+
+namespace fbs.user
+{
+
+using global::Google.FlatBuffers;
+
+public struct GrabCurrencyExpiredMetadata : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public GrabCurrencyExpiredMetadata __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+};
+
+
+}

@@ -1,0 +1,9 @@
+namespace Highrise.Signals
+{
+    /// <summary>
+    /// Sent once the world scene has loaded; it carries no data.
+    /// </summary>
+    public struct WorldLoaded : ISignal
+    {
+    }
+}
