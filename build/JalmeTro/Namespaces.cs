@@ -465,7 +465,6 @@ namespace pzUnityCore.UI { }
 namespace Rive { }
 namespace TMPro { }
 namespace UIExtended { }
-namespace Unity.Collections.LowLevel.Unsafe { }
 namespace Unity.Jobs { }
 namespace UnityEngine.Animations { }
 namespace UnityEngine.Assertions { }

@@ -238,6 +238,16 @@ namespace Unity.Collections
     }
 }
 
+namespace Unity.Collections.LowLevel.Unsafe
+{
+    // The engine's unsafe helpers that World B calls.
+    public static unsafe class UnsafeUtility
+    {
+        /// <summary>The address of the variable passed by reference (it must stay where it is while the address is used).</summary>
+        public static void* AddressOf<T>(ref T output) => System.Runtime.CompilerServices.Unsafe.AsPointer(ref output);
+    }
+}
+
 namespace Unity.Mathematics
 {
     [OriginalName("Unity.Mathematics.dll", "Unity.Mathematics", "float2")]
