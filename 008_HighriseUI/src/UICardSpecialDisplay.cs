@@ -9,6 +9,8 @@ using Highrise.Tweening;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using static Highrise.SecretCardReveal;
+using static Highrise.WishCardReveal;
 
 namespace Highrise.UI;
 

@@ -6,8 +6,6 @@ using Highrise.Client;
 using Highrise.Networking;
 using Highrise.Haptics;
 using Highrise.Analytics;
-using static Highrise.PhoneNumberRegistrationAnalytics;
-using static Highrise.PhoneNumberAnalytics;
 
 namespace Highrise.UI
 {

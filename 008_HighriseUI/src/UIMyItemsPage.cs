@@ -7,7 +7,6 @@ namespace Highrise.UI
     using Highrise.Client;
     using Highrise.Lib;
     using Notifications;
-    using Player.Client;
     using UnityEngine.UIElements;
 
     public partial class UIMyItemsPage : UINavigationView

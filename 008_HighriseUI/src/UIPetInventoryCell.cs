@@ -24,7 +24,7 @@ namespace Highrise.UI
 
     private CharacterInventoryItem _item;
     private PetItem _petItem;
-    private Highrise.Shop.ClosetItem _closetItem;
+    private Peltabex.Shop.ClosetItem _closetItem;
     private IPetInventoryEquipProvider _equipProvider;
     private IClosetItemSelectionController _selectionController;
     private IClosetPetOutfitProvider _petInventorySource;

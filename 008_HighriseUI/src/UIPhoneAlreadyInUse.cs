@@ -4,8 +4,6 @@ using Highrise.Networking;
 using UnityEngine.UIElements;
 using UnityEngine;
 using System.Linq;
-using static Highrise.PhoneNumberAnalytics;
-using static Highrise.PhoneNumberRegistrationAnalytics;
 using Highrise.Analytics;
 
 namespace Highrise.UI

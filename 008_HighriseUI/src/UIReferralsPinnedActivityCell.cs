@@ -4,6 +4,7 @@ using TalveDor;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using PinnedActivityInviteeJoined = fbs.user.PinnedActivityInviteeJoined;
 
 namespace Highrise.UI
 {

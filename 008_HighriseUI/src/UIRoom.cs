@@ -8,6 +8,8 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using LayoutUtility = UnityEngine.UIElements.LayoutUtility;
+using Highrise.Signals;
+using ChatIndicatorEvent = Peltabex.VirtualWorld.ChatIndicatorEvent;
 
 namespace Highrise.UI
 {

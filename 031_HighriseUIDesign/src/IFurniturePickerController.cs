@@ -12,7 +12,7 @@ public interface IFurniturePickerController
     /// <summary>
     /// Null when no backdrop is chosen, since the type is nullable.
     /// </summary>
-    FurnitureEntity? SelectedBackdrop { get; }
+    RoomAssetItem SelectedBackdrop { get; }
 
     string SearchQuery { get; }
 

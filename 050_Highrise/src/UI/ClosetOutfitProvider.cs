@@ -506,7 +506,7 @@ namespace Highrise.UI {
             });
         }
 
-        public void UpdateCart(Highrise.Shop.ClosetItem[] updatedCart) {
+        public void UpdateCart(Peltabex.Shop.ClosetItem[] updatedCart) {
             // remove all items that were just removed and update all instances left with the new instance
             var state = _state.Clone();
 

@@ -4,6 +4,7 @@ using Peltabex.Model;
 using UnityEngine.UIElements;
 using Highrise.UI;
 using fbs.crew;
+using User = Highrise.User;
 
 namespace Peltabex.UI
 {

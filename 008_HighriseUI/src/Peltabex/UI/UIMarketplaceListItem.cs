@@ -6,6 +6,9 @@ using com.pz.core.objectid;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.UI;
+using GameItem = Highrise.GameItem;
+using CurrencyCost = Highrise.CurrencyCost;
+using MarketplaceListingCreated = Highrise.Shop.MarketplaceListingCreated;
 
 namespace Peltabex.UI
 {

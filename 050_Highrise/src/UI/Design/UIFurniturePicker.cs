@@ -13,19 +13,13 @@ using Highrise.Engine.Graphics;
 using Highrise.Engine.Graphics.Cameras;
 using Highrise.Engine.Models;
 using Highrise.Engine.Services;
-using Highrise.FilterTypes;
 using Highrise.Inventory.Client;
-using Highrise.Item;
-using Highrise.Item.Api;
-using Highrise.Item.Runner;
-using Highrise.Item.Runner.Api;
-using Highrise.Item.Runner.Runtime;
 using Highrise.Lua;
 using Highrise.Lua.Annotations;
-using Highrise.Outfit;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using ColorType = Highrise.FilterTypes.ColorType;
 
 namespace Highrise.UI.Design;
 
@@ -38,25 +32,25 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     public class BeginDragItem : EventBase<BeginDragItem>
     {
         public Vector2 Position { get; set; }
-        public Item.Item Item { get; set; }
+        public Item Item { get; set; }
     }
 
     public class LongPressItem : EventBase<LongPressItem>
     {
         public UIView Origin { get; set; }
-        public Item.Item Item { get; set; }
+        public Item Item { get; set; }
     }
 
     public class ContinueDragItem : EventBase<ContinueDragItem>
     {
         public Vector2 Position { get; set; }
-        public Item.Item Item { get; set; }
+        public Item Item { get; set; }
     }
 
     public class EndDragItem : EventBase<EndDragItem>
     {
         public Vector2 Position { get; set; }
-        public Item.Item Item { get; set; }
+        public Item Item { get; set; }
         public bool IsCancelled { get; set; }
     }
 
@@ -90,7 +84,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
     private List<ColorTag> _colorTags;
     private readonly HashSet<string> _seenDescriptorIds = new();
-    private Item.Item[] _filteredItems;
+    private Item[] _filteredItems;
     private IFurniturePickerDelegate _delegate;
     private FurnitureType? _furnitureTypeFilter;
     private bool _cancelled;
@@ -120,10 +114,10 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     /// neither Backdrop nor Inventory unless it is forced to show. Backdrops come back unsorted.
     /// The Pets filter starts again from _filteredItems, not from the already filtered list.
     /// </summary>
-    public IEnumerable<Item.Item> Items {
+    public IEnumerable<Item> Items {
         get {
             if (_currentTab == null || _filteredItems == null || _filteredItems.Length == 0)
-                return Array.Empty<Item.Item>();
+                return Array.Empty<Item>();
 
             var filteredItems = _filteredItems;
             if (_currentTab.Type != FurniturePickerTabType.Backdrop &&
@@ -155,7 +149,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     /// Only acts while the backdrop furniture filter is set. It marks only the backdrop whose Id
     /// matches as selected, and clears the others.
     /// </summary>
-    public void OnBackdropSelected(Shop.BackdropItem item) {
+    public void OnBackdropSelected(Highrise.Shop.BackdropItem item) {
         if (_furnitureTypeFilter != FurnitureType.backdrop)
             return;
 
@@ -233,7 +227,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     /// Items without a descriptor are checked by stack id, and only when a delegate exists. Items
     /// with a descriptor are pending when their descriptor is a key in PendingStackIds.
     /// </summary>
-    public bool IsItemPending(Item.Item item) {
+    public bool IsItemPending(Item item) {
         if (string.IsNullOrEmpty(item.DescriptorId)) {
             if (Delegate == null)
                 return false;
@@ -252,7 +246,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     /// it counts the stack ids the delegate reports for the descriptor. Returns 0 without a
     /// delegate.
     /// </summary>
-    public int GetPendingCount(Item.Item item) {
+    public int GetPendingCount(Item item) {
         if (string.IsNullOrEmpty(item.DescriptorId)) {
             if (Delegate == null)
                 return 0;
@@ -945,7 +939,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     /// account-bound before account-bound; then an optional date key; then name. Rooms that are
     /// neither owned nor rentable are removed first and added at the end, sorted by name.
     /// </summary>
-    private static IEnumerable<Item.Item> SortItems(IEnumerable<Item.Item> items) {
+    private static IEnumerable<Item> SortItems(IEnumerable<Item> items) {
         var list = items.ToList();
         var unowned = list.Where(i => i is RoomAssetItem room && !room.OwnedItem() && !room.Rentable).ToList();
         list = list.Except(unowned).ToList();
