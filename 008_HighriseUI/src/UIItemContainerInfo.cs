@@ -129,7 +129,7 @@ namespace Highrise.UI
         /// inventory entry. Energy packs expose their fill container. Null means the item is not a
         /// container, and most sections check for that.
         /// </summary>
-        private Highrise.Containers.Container Container
+        private Peltabex.Containers.Container Container
         {
             get
             {

@@ -75,7 +75,7 @@ namespace Highrise.UI
         
         private UIMyItemsTabs _tabsView;
         private InventoryTool _currentTool;
-        private Highrise.AsyncContext _asyncContext;
+        private Peltabex.AsyncContext _asyncContext;
 
 
         /// <summary>

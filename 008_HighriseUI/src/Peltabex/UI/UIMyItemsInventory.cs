@@ -299,7 +299,7 @@ namespace Peltabex.UI
             ShowToolbar(false);
         }
         
-        private static Localization.LocalizedString GetLabelForType(MyItemsType type) => type switch
+        private static Highrise.Localization.LocalizedString GetLabelForType(MyItemsType type) => type switch
         {
             MyItemsType.Clothes => LocalMessages.MyItems_Clothes,
             MyItemsType.Poses => LocalMessages.MyItems_Poses,
