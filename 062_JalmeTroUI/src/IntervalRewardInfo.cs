@@ -16,7 +16,7 @@ using JalmeTro;
 
 namespace JalmeTro.UI;
 
-public class IntervalRewardInfo : Il2CppSystem.Object
+public unsafe class IntervalRewardInfo : Il2CppSystem.Object
 {
 	public string Id
 	{

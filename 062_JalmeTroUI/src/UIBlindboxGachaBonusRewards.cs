@@ -12,7 +12,7 @@ namespace JalmeTro.UI;
 /// Wraps a native runtime object by pointer; all state lives on the native side, and every member
 /// below reads or calls through that pointer instead of holding managed copies.
 /// </summary>
-public class UIBlindboxGachaBonusRewards : UIView
+public unsafe class UIBlindboxGachaBonusRewards : UIView
 {
 	public class UxmlFactory : UxmlViewFactory<UIBlindboxGachaBonusRewards, UnityEngine.UIElements.VisualElement.UxmlTraits>
 	{

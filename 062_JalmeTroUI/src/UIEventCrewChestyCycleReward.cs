@@ -29,7 +29,7 @@ public class UIEventCrewChestyCycleReward : UIView
 			IntPtr intPtr = default(IntPtr);
 			// The static string is copied out into a local pointer and converted, so every read
 			// yields a fresh managed string. A null native string gives null.
-			nint num = IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UssEventCrewChestyCycleReward, &intPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UssEventCrewChestyCycleReward, &intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		set
@@ -45,7 +45,7 @@ public class UIEventCrewChestyCycleReward : UIView
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			nint num = IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UssEventCrewChestyCycleRewardReadyToClaim, &intPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UssEventCrewChestyCycleRewardReadyToClaim, &intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		set
@@ -59,7 +59,7 @@ public class UIEventCrewChestyCycleReward : UIView
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			nint num = IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UssEventCrewChestyCycleRewardClaimed, &intPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UssEventCrewChestyCycleRewardClaimed, &intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		set

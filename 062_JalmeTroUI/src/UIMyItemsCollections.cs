@@ -11,7 +11,7 @@ namespace JalmeTro.UI;
 /// Managed view over the native screen that lists the player's item collections; every member
 /// forwards to native code through handles resolved in the static constructor.
 /// </summary>
-public class UIMyItemsCollections : UINavigationView
+public unsafe class UIMyItemsCollections : UINavigationView
 {
 	/// <summary>
 	/// Factory that lets UXML documents create this screen by type.

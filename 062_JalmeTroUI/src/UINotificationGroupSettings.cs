@@ -72,7 +72,7 @@ public class UINotificationGroupSettings : UINavigationView
 				// The store goes through the GC write barrier so the native collector sees the new
 				// reference. A plain pointer write could let the referenced object be collected
 				// while it is still held here.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, target: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setting));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setting));
 			}
 		}
 
@@ -87,7 +87,7 @@ public class UINotificationGroupSettings : UINavigationView
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, target: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owner));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owner));
 			}
 		}
 
@@ -158,7 +158,7 @@ public class UINotificationGroupSettings : UINavigationView
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores go through the write barrier so the collector keeps the section alive while
 			// this view holds it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, target: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__section));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__section));
 		}
 	}
 
@@ -174,7 +174,7 @@ public class UINotificationGroupSettings : UINavigationView
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, target: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__group));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__group));
 		}
 	}
 

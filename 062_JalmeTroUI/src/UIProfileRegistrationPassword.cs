@@ -250,7 +250,7 @@ namespace JalmeTro.UI {
                 // wrapper type.
                 System.IntPtr num1 = (System.IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UIProfileRegistrationPassword.NativeFieldInfoPtr__navigator));
                 System.IntPtr num2 = *(System.IntPtr *) num1;
-                return num2 == System.IntPtr.Zero ? (JalmeTro.Client.IPhoneNumberNavigator) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JalmeTro.Client.IPhoneNumberNavigator>(num2);
+                return num2 == System.IntPtr.Zero ? (JalmeTro.UI.IPhoneNumberNavigator) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JalmeTro.UI.IPhoneNumberNavigator>(num2);
             }
             set {
                 System.IntPtr ptr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
@@ -263,7 +263,7 @@ namespace JalmeTro.UI {
                 // The getter boxes a copy of the struct at the field's offset. Changing the
                 // returned wrapper never writes back into this view, and there is no setter to
                 // store a new value.
-                return new JalmeTro.Client.RegistrationData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.Client.RegistrationData>.NativeClassPtr, num));
+                return new JalmeTro.UI.RegistrationData(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<JalmeTro.UI.RegistrationData>.NativeClassPtr, num));
             }
         }
 

@@ -54,7 +54,7 @@ namespace JalmeTro.UI
             System.IntPtr ptr2 = default(System.IntPtr);
             // this.Pointer is already valid here because the chained constructor stored the newly
             // allocated native pointer before this body runs.
-            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref ptr2);
+            IL2CPP.il2cpp_runtime_invoke(UIRewardAnimation.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
 

@@ -163,7 +163,7 @@ namespace JalmeTro.UI
             get
             {
                 global::System.IntPtr pointer = (global::System.IntPtr) (byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UIWorldReviewBannerControls.NativeFieldInfoPtr__banner);
-                return (*(global::System.IntPtr*) pointer == global::System.IntPtr.Zero) ? ((global::JalmeTro.WorldReviewBanner) null) : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.WorldReviewBanner>(*(global::System.IntPtr*) pointer);
+                return (*(global::System.IntPtr*) pointer == global::System.IntPtr.Zero) ? ((global::JalmeTro.UI.WorldReviewBanner) null) : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::JalmeTro.UI.WorldReviewBanner>(*(global::System.IntPtr*) pointer);
             }
 
             set
