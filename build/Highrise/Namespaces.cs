@@ -1204,7 +1204,6 @@ namespace Highrise.Collections { }
 namespace Highrise.Rendering { }
 namespace Highrise.Server.Attributes { }
 namespace Highrise.Server.Utils { }
-namespace Module.Async { }
 namespace Zenject { }
 namespace FlowCanvas.Nodes { }
 namespace GGUtil { }

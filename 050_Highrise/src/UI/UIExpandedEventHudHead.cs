@@ -7,7 +7,6 @@ using Highrise.Lua;
 using Highrise.Source.Lua.Generated;
 using Highrise.U3D.Themes;
 using JetBrains.Annotations;
-using Module.Async;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.Scripting;
