@@ -43,6 +43,14 @@ namespace Highrise.UI
             _label = label;
         }
 
+        /// <summary>
+        /// Starts with key cached (a marker such as "__EMPTY__" before a real key is set).
+        /// </summary>
+        public LocalizedLabelHelper(ILocalizedLabel label, string key) : this(label)
+        {
+            _key = key;
+        }
+
         private void CacheLocalizedString(LocalizedString localizedString, string param1, string param2, string param3, string param4, string param5)
         {
             _localizedString = localizedString;
