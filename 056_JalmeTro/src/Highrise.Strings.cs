@@ -7,24 +7,16 @@ namespace JalmeTro
 	{
 		/// <summary>
 		/// Reads one static field of the native Strings class and wraps it. Every property below
-		/// goes through here, so each access reads the native field again and allocates a new
-		/// wrapper object; nothing is cached on the managed side, which keeps the value current if
+		/// goes through here, so each access reads the native field again; nothing is cached on the managed side, which keeps the value current if
 		/// the runtime replaces the field.
 		/// </summary>
 		private static unsafe Localization.LocalizedString ReadString(IntPtr field)
 		{
-			// The runtime writes the field's raw object reference into this local. The slot is
-			// pointer sized because the field holds a reference type, so only the reference is
-			// copied, not the object it points to.
-			IntPtr pointer;
-			// The field handle must point at a static field of this class whose type is a
-			// reference. A handle for a value type field would write the value itself into a slot
-			// sized for one pointer.
-			IL2CPP.il2cpp_field_static_get_value(field, &pointer);
-			// A zero pointer means the native field holds no object, for example before the
-			// runtime has filled it. It maps to null rather than to a wrapper around address zero,
-			// so callers must check for null before using the result.
-			return pointer == IntPtr.Zero ? null : new Localization.LocalizedString(pointer);
+			// The field holds a LocalizedString value (a blittable struct), so the runtime copies its
+			// bytes into this local: each read is a snapshot of the field.
+			Localization.LocalizedString value;
+			IL2CPP.il2cpp_field_static_get_value(field, &value);
+			return value;
 		}
 
 		/// <summary>

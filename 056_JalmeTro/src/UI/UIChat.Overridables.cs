@@ -6,8 +6,13 @@ using JalmeTro.VirtualWorld;
 namespace JalmeTro.UI;
 
 /// <summary>The virtual members of the native Highrise.UI.UIChat that its subclasses override; the call is dispatched virtually on the native object.</summary>
-public partial class UIChat
+public partial class UIChat : UIView
 {
+	/// <summary>Wraps an existing native chat view; nothing is allocated and no constructor runs.</summary>
+	public UIChat(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	// Resolved by token in UIChat's static constructor.
 	private static readonly IntPtr NativeMethodInfoPtr_OnChatEvent_Protected_Virtual_New_Void_ChatEvent_0;
 	private static readonly IntPtr NativeMethodInfoPtr_OnBotChatEvent_Protected_Virtual_New_Void_BotChatEvent_0;
