@@ -32,6 +32,9 @@ namespace Il2CppInterop.Runtime.InteropTypes
 			}
 		}
 
+		/// <summary>The native object, as some wrappers name it when they pass it to a call.</summary>
+		public IntPtr Il2CppObjectPtr => Pointer;
+
 		/// <summary>The stand-in runtime frees nothing, so only a wrapper around no object counts as collected.</summary>
 		public bool WasCollected => pointer == IntPtr.Zero;
 
