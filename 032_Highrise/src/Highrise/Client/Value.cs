@@ -14,7 +14,7 @@ namespace Highrise.Client
     /// <summary>
     /// Valid only while _self holds a live foreign object.
     /// </summary>
-    public unsafe GameInterop.ObjectRef* ObjectRef => this._self.ObjectRef;
+    public unsafe GameInterop.ObjectRef* ObjectRef => this._self.Ref;
 
     public WorldBehaviour Owner => this._owner;
 
