@@ -52,7 +52,8 @@ namespace Highrise.Mobile
 
         protected override string QueryVendorId()
         {
-            return null;
+            // The device's identifier for this vendor's apps, as the engine reports it.
+            return SystemInfo.deviceUniqueIdentifier;
         }
 
         public float GetNativeScale()
