@@ -310,21 +310,21 @@ namespace Highrise
 
             foreach (var languageString in metadata.ContentLanguages)
             {
-                if (AvailableContentLanguages.Any(l => l.Language == languageString))
+                if (AvailableContentLanguages.Any(l => l.Code == languageString))
                 {
                     continue;
                 }
 
                 // Only a code that PlatformLanguageCodes knows becomes a ContentLanguage, and Find
                 // returns null when there is no match.
-                var language = Util.PlatformLanguageCodes.ToList().Find(x => x.Language == languageString);
+                var language = Util.PlatformLanguageCodes.ToList().Find(x => x.Code == languageString);
 
                 if (language != null)
                 {
                     AvailableContentLanguages.Add(language);
                     // The list is sorted again after each insert, so it stays in
                     // ContentLanguage.Compare order for whoever reads it.
-                    AvailableContentLanguages.Sort(ContentLanguage.Compare);
+                    AvailableContentLanguages.Sort((a, b) => string.CompareOrdinal(a.Code, b.Code));
                 }
             }
         }
@@ -369,7 +369,7 @@ namespace Highrise
                     // the user to choose languages for the first time.
                     SignalBus.Trigger(new ContentLanguagesNeedUpdatedSignal(UI.ContentLanguageChangeSource.FirstTime));
                     
-                    Log.Warning($"Seems the first time in this account with this machine, set to {(warningLanguageKnown ? "system" : "default")} language: {language.Language}.");
+                    Log.Warning($"Seems the first time in this account with this machine, set to {(warningLanguageKnown ? "system" : "default")} language: {language.Code}.");
                 }
             }
 
@@ -383,14 +383,14 @@ namespace Highrise
             }
             else
             {
-                hasEmptyLanguage = languages.Any(l => string.IsNullOrEmpty(l.Language));
+                hasEmptyLanguage = languages.Any(l => string.IsNullOrEmpty(l.Code));
             }
             
             if (hasEmptyLanguage)
             {
-                Log.Warning($"Loaded some empty language: {string.Join(Util.ListSeparatorString, languages.Select(x => x.Language))}. Possible cause can be a platform removed an some language, GLE removed an Langauge applied to an Item");
+                Log.Warning($"Loaded some empty language: {string.Join(Util.ListSeparatorString, languages.Select(x => x.Code))}. Possible cause can be a platform removed an some language, GLE removed an Langauge applied to an Item");
                 // Since we're reconstructing the list, remove empty values
-                languages = languages.Where(l => !l.Language.IsNullOrEmpty()).ToArray();
+                languages = languages.Where(l => !l.Code.IsNullOrEmpty()).ToArray();
             }
 
             return languages;
@@ -426,7 +426,7 @@ namespace Highrise
             SelectedContentLanguages = languages;
             // The selection is stored as a JSON array of language codes, for example ["en","fr"],
             // under the same key that ContentLanguages reads.
-            G.Client.StorageProvider.SetString(PrefsContentLanguages, Json.ToJson(SelectedContentLanguages.Select(i => i.Language).ToArray()));
+            G.Client.StorageProvider.SetString(PrefsContentLanguages, Json.ToJson(SelectedContentLanguages.Select(i => i.Code).ToArray()));
             G.Client.StorageProvider.Save();
             
             // The subscription is restarted on every update, including the one made during
