@@ -23,6 +23,7 @@ using CaltaNia.Tweening;
 using ObjectId = Highrise.ObjectId;
 using Appearance = Highrise.Appearance;
 using Task = System.Threading.Tasks.Task;
+using SignalBus = Peltabex.Signal;
 
 
 namespace Highrise
@@ -349,7 +350,7 @@ namespace Highrise
                 // When the parse fails, the result is left for the empty check below.
                 Util.TryParseDelimitedStringContentLanguage(G.Client.StorageProvider.GetString(PrefsContentLanguages), out languages);
                 
-                if (languages.IsNullOrEmpty())
+                if (languages == null || languages.Length == 0)
                 {
                     var language = UI.I18N.DefaultServerOrSystemLanguage;
                     var warningLanguageKnown = true;
@@ -390,7 +391,7 @@ namespace Highrise
             {
                 Log.Warning($"Loaded some empty language: {string.Join(Util.ListSeparatorString, languages.Select(x => x.Code))}. Possible cause can be a platform removed an some language, GLE removed an Langauge applied to an Item");
                 // Since we're reconstructing the list, remove empty values
-                languages = languages.Where(l => !l.Code.IsNullOrEmpty()).ToArray();
+                languages = languages.Where(l => !string.IsNullOrEmpty(l.Code)).ToArray();
             }
 
             return languages;

@@ -20,6 +20,17 @@ namespace Peltabex
             return heard;
         }
 
+        /// <summary>Same as Send (the name SignalBus callers use).</summary>
+        public static void Trigger<TSignal>(TSignal signal) where TSignal : ISignal => Send(signal);
+
+        /// <summary>Same as Send (the name SignalBus callers use).</summary>
+        public static void Push<TSignal>(TSignal signal) where TSignal : ISignal => Send(signal);
+
+        /// <summary>Same as AddListener; Unsubscribe with the same handler removes it.</summary>
+        public static void Subscribe<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal<TSignal>.AddListener(handler);
+
+        public static void Unsubscribe<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal<TSignal>.RemoveListener(handler);
+
         /// <summary>Listens for the signal while the context lives: cancelling it removes the handler.</summary>
         public static void Subscribe<TSignal>(AsyncContext ctx, Action<TSignal> handler) where TSignal : ISignal
         {
