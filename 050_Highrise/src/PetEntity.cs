@@ -50,12 +50,11 @@ namespace Highrise
             var entity = pet.Value;
             DescriptorId = entity.DescriptorId;
             IsAccountBound = entity.AccountBound;
-            if (entity.Metadata.HasValue)
+            // A pet carries pet metadata (its name); other item metadata does not apply to it.
+            var petMetadata = entity.Metadata?.PetMetadata;
+            if (petMetadata.HasValue)
             {
-                var metadata = entity.Metadata.Value;
-                Metadata = metadata.PetMetadata.HasValue
-                    ? new ItemMetaData(new PetMetadata(metadata.PetMetadata.Value))
-                    : new ItemMetaData(metadata.NftMetadata, metadata.NfiTemplateMetadata, metadata.NfiMetadata);
+                Metadata = new ItemMetaData(new PetMetadata(petMetadata.Value));
             }
             if (entity.CharacterInfo.HasValue)
             {

@@ -234,7 +234,7 @@ namespace Peltabex.Downloads
 				{
 					if (archive.Entries.Count == 0)
 					{
-						throw new DownloadCorruptedException($"{sourcePath} holds no entry for {path}");
+						throw new InvalidDataException($"{sourcePath} holds no entry for {path}");
 					}
 					archive.Entries[0].ExtractToFile(targetPath, overwrite: true);
 				}
