@@ -16,6 +16,17 @@ namespace Il2CppSystem
         }
 
         public Nullable(IntPtr pointer) : base(pointer) { }
+
+        // A new native Nullable that holds the value: hasValue set, the value stored in place (a
+        // wrapper's native object for object types).
+        public unsafe Nullable(T value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr))
+        {
+            IntPtr klass = Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr;
+            *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "hasValue"))) = true;
+            IntPtr slot = Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "value"));
+            if (value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase wrapper) *(IntPtr*)slot = wrapper.Pointer;
+            else if (typeof(T).IsValueType) System.Runtime.CompilerServices.Unsafe.Write((void*)slot, value);
+        }
     }
 
     public class ValueTuple<T1, T2> : Il2CppSystem.ValueType
@@ -145,6 +156,8 @@ namespace Il2CppSystem
         public ulong _dateData;
 
         public DateTime(long ticks) { _dateData = (ulong)ticks; }
+
+        public DateTime(int year, int month, int day) : this(new System.DateTime(year, month, day).Ticks) { }
 
         public long Ticks => (long)(_dateData & TicksMask);
 
