@@ -8,7 +8,6 @@ using Highrise.Models.Catalog;
 using System.Threading.Tasks;
 using Highrise.Connection;
 using Highrise.Connection.Docking;
-using Highrise.Delegate;
 using Highrise.Tracking;
 using Newtonsoft.Json.Linq;
 using CaltaNia.Tweening;

@@ -41,7 +41,7 @@ namespace Highrise
             AsyncContext ctx,
             [NotNull] User user,
             [NotNull] string tipJarId,
-            fbs.inbox.TipType type = fbs.inbox.TipType.None,
+            fbs.inbox.TipType type = fbs.inbox.TipType.User,
             Room room = null,
             [CanBeNull] string message = null,
             bool anonymous = false, 

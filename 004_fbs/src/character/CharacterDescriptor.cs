@@ -25,10 +25,10 @@ public struct CharacterDescriptor : IFlatbufferObject
   public string ThumbnailUrl { get { int o = __p.__offset(14); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string ImageUrl { get { int o = __p.__offset(16); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   /// <summary>
-  /// A missing field reads as UNIVERSAL, so writers that omit it and writers that store UNIVERSAL
+  /// A missing field reads as Item, so writers that omit it and writers that store Item
   /// give the same result.
   /// </summary>
-  public SkeletonType SkeletonType { get { int o = __p.__offset(18); return o != 0 ? (SkeletonType)__p.bb.GetSbyte(o + __p.bb_pos) : SkeletonType.UNIVERSAL; } }
+  public SkeletonType SkeletonType { get { int o = __p.__offset(18); return o != 0 ? (SkeletonType)__p.bb.GetSbyte(o + __p.bb_pos) : SkeletonType.Item; } }
   public string ParentId { get { int o = __p.__offset(20); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 }
 }

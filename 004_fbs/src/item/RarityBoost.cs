@@ -12,9 +12,9 @@ public struct RarityBoost : IFlatbufferObject
   public RarityBoost __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>
-  /// Stored as a single byte; a missing field reads as Unknown.
+  /// Stored as a single byte; a missing field reads as None.
   /// </summary>
-  public ItemRarity ItemRarity { get { int o = __p.__offset(4); return o != 0 ? (ItemRarity)__p.bb.Get(o + __p.bb_pos) : ItemRarity.Unknown; } }
+  public ItemRarity ItemRarity { get { int o = __p.__offset(4); return o != 0 ? (ItemRarity)__p.bb.Get(o + __p.bb_pos) : ItemRarity.None; } }
   /// <summary>
   /// Absent boost reads as 0.0.
   /// </summary>

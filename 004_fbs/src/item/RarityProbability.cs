@@ -11,7 +11,7 @@ public struct RarityProbability : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public RarityProbability __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
-  public ItemRarity ItemRarity { get { int o = __p.__offset(4); return o != 0 ? (ItemRarity)__p.bb.Get(o + __p.bb_pos) : ItemRarity.Unknown; } }
+  public ItemRarity ItemRarity { get { int o = __p.__offset(4); return o != 0 ? (ItemRarity)__p.bb.Get(o + __p.bb_pos) : ItemRarity.None; } }
   /// <summary>
   /// Probability pairs with Denominator as a ratio; both default to 0, so a divide by Denominator
   /// needs a zero check.

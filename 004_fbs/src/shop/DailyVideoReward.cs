@@ -12,7 +12,7 @@ public struct DailyVideoReward : IFlatbufferObject
   /// <summary>
   /// The type is stored as one byte; an absent field reads as Item.
   /// </summary>
-  public DailyVideoRewardType RewardType { get { int o = __p.__offset(6); return o != 0 ? (DailyVideoRewardType)__p.bb.Get(o + __p.bb_pos) : DailyVideoRewardType.Item; } }
+  public DailyVideoRewardType RewardType { get { int o = __p.__offset(6); return o != 0 ? (DailyVideoRewardType)__p.bb.Get(o + __p.bb_pos) : DailyVideoRewardType.FreeReward; } }
   public bool Claimed { get { int o = __p.__offset(8); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
 }
 

@@ -12,8 +12,8 @@ public struct Drop : IFlatbufferObject
   /// Strings are decoded from the buffer on every get, so cache them if they are read in a loop.
   /// </summary>
   public string Id { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
-  public DropType Type { get { int o = __p.__offset(6); return o != 0 ? (DropType)__p.bb.Get(o + __p.bb_pos) : DropType.Basic; } }
-  public DropEmphasis Emphasis { get { int o = __p.__offset(8); return o != 0 ? (DropEmphasis)__p.bb.Get(o + __p.bb_pos) : DropEmphasis.Basic; } }
+  public DropType Type { get { int o = __p.__offset(6); return o != 0 ? (DropType)__p.bb.Get(o + __p.bb_pos) : DropType.ShopLink; } }
+  public DropEmphasis Emphasis { get { int o = __p.__offset(8); return o != 0 ? (DropEmphasis)__p.bb.Get(o + __p.bb_pos) : DropEmphasis.Level1; } }
   public string BannerUrl { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string Title { get { int o = __p.__offset(12); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   /// <summary>
@@ -32,9 +32,9 @@ public struct Drop : IFlatbufferObject
   public fbs.misc.NullableInt? RestocksIn { get { int o = __p.__offset(28); return o != 0 ? (fbs.misc.NullableInt?)(new fbs.misc.NullableInt()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public string LinkId { get { int o = __p.__offset(30); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   /// <summary>
-  /// Stored as one byte; when absent it reads as Indefinite.
+  /// Stored as one byte; when absent it reads as None.
   /// </summary>
-  public LimitedSaleType SaleType { get { int o = __p.__offset(32); return o != 0 ? (LimitedSaleType)__p.bb.Get(o + __p.bb_pos) : LimitedSaleType.Indefinite; } }
+  public LimitedSaleType SaleType { get { int o = __p.__offset(32); return o != 0 ? (LimitedSaleType)__p.bb.Get(o + __p.bb_pos) : LimitedSaleType.None; } }
   /// <summary>
   /// Read as unsigned 32-bit; absent means 0.
   /// </summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Highrise.Lua;
 using Highrise.UI;
-using static Highrise.UIV1;
 
 namespace Highrise.Builder
 {

@@ -111,7 +111,7 @@ namespace Highrise.Inbox
         /// </summary>
         public async Task<GetConversationsResult> GetConversationsAsync(
             AsyncContext ctx,
-            ConversationFilterType filterType = ConversationFilterType.All,
+            ConversationFilterType filterType = ConversationFilterType.AllJoined,
             string lastConversationId = null)
         {
             var connection = ctx.Connection;

@@ -139,7 +139,7 @@ namespace Highrise.Inbox
 
 		public bool IsInteractable => Type == MessageType.INTERACTABLE;
 
-		public Message(User sender, DateTime time, string content, MessageContact[] contacts = null, MessageType type = MessageType.NORMAL, StreakMetadata streakMetadata = null, RoomInfo roomInfo = null)
+		public Message(User sender, DateTime time, string content, MessageContact[] contacts = null, MessageType type = MessageType.Text, StreakMetadata streakMetadata = null, RoomInfo roomInfo = null)
 		{
 			Content = content;
 			Sender = sender;

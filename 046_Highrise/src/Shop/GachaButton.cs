@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Highrise.Analytics;
-using Highrise.Common;
 using Highrise.Community;
-using Highrise.Configuration;
 using JetBrains.Annotations;
 using Newtonsoft.Json;
 

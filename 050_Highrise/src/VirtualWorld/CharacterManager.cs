@@ -26,11 +26,9 @@ using UnityEngine.Pool;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.Scripting;
-using Debug = Pz.Design.Debug;
 using float2 = Unity.Mathematics.float2;
 using float3 = Unity.Mathematics.float3;
 using float4 = Unity.Mathematics.float4;
-using Metadata = Highrise.Assets.Metadata;
 
 #nullable enable
 

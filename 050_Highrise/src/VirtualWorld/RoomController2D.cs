@@ -10,7 +10,6 @@ using Highrise.Lib.Gameplay;
 using Highrise.Logging;
 using Highrise.Logging.Unity;
 using Highrise.Model;
-using Highrise.Profile;
 using Highrise.Signals;
 using JetBrains.Annotations;
 using Pz.Engine.Api.Utils;

@@ -14,7 +14,6 @@ using Highrise.Lib.Networking;
 using Highrise.Lib.Yoga;
 using Highrise.VirtualWorld.Building;
 using Highrise.VirtualWorld.Components;
-using Highrise.VirtualWorld.Furniture;
 using Highrise.VirtualWorld.Goals;
 using Highrise.VirtualWorld.Rooms;
 using Highrise.VirtualWorld.Utilities;

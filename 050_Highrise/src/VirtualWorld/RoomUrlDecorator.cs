@@ -1,11 +1,7 @@
 using Highrise.Client;
 using Highrise.Model.Utility;
-using Highrise.UI.Message;
 using Highrise.Utility;
-using Highrise.VirtualWorld.Application;
-using Highrise.VirtualWorld.Data;
 using Highrise.VirtualWorld.Designer;
-using Highrise.VirtualWorld.UserData;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -13,10 +13,10 @@ public struct NewFeedNotificationEvent : IFlatbufferObject
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
-  /// A missing type reads as POST_NOTIFICATION_LIKE, so an absent field looks like a like
+  /// A missing type reads as PostLike, so an absent field looks like a like
   /// notification.
   /// </summary>
-  public FeedNotificationType Type { get { int o = __p.__offset(4); return o != 0 ? (FeedNotificationType)__p.bb.GetInt(o + __p.bb_pos) : FeedNotificationType.POST_NOTIFICATION_LIKE; } }
+  public FeedNotificationType Type { get { int o = __p.__offset(4); return o != 0 ? (FeedNotificationType)__p.bb.GetInt(o + __p.bb_pos) : FeedNotificationType.PostLike; } }
   /// <summary>
   /// Sender, Post and Comment are each null when omitted; Comment may be absent for notifications
   /// about posts.

@@ -19,8 +19,8 @@ public struct AddRegistrationResponse : IFlatbufferObject
   /// </summary>
   public fbs.user.RegistrationStatus? RegistrationStatus { get { int o = __p.__offset(6); return o != 0 ? (fbs.user.RegistrationStatus?)(new fbs.user.RegistrationStatus()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   /// <summary>
-  /// An absent error field reads as Unknown instead of throwing.
+  /// An absent error field reads as NONE instead of throwing.
   /// </summary>
-  public fbs.networking.socket.user.AddRegistrationError Error { get { int o = __p.__offset(4); return o != 0 ? (fbs.networking.socket.user.AddRegistrationError)__p.bb.Get(o + __p.bb_pos) : fbs.networking.socket.user.AddRegistrationError.Unknown; } }
+  public fbs.networking.socket.user.AddRegistrationError Error { get { int o = __p.__offset(4); return o != 0 ? (fbs.networking.socket.user.AddRegistrationError)__p.bb.Get(o + __p.bb_pos) : fbs.networking.socket.user.AddRegistrationError.NONE; } }
 }
 }

@@ -9,9 +9,9 @@ public struct SendVerificationCodeResponse : IFlatbufferObject
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
-  /// Vtable entry 4 is field 0; when it is absent this reads as None_.
+  /// Vtable entry 4 is field 0; when it is absent this reads as Sent.
   /// </summary>
-  public SendVerificationCodeStatus Status { get { int o = __p.__offset(4); return o != 0 ? (SendVerificationCodeStatus)__p.bb.GetSbyte(o + __p.bb_pos) : SendVerificationCodeStatus.None_; } }
+  public SendVerificationCodeStatus Status { get { int o = __p.__offset(4); return o != 0 ? (SendVerificationCodeStatus)__p.bb.GetSbyte(o + __p.bb_pos) : SendVerificationCodeStatus.Sent; } }
   /// <summary>
   /// Vtable entry 6 is field 1; when it is absent this reads 0.
   /// </summary>

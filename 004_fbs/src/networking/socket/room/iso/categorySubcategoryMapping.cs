@@ -15,7 +15,7 @@ public struct CategorySubcategoryMapping : IFlatbufferObject
   /// An absent field reads as DirectoryRoomCategory.All, so a mapping with no category set cannot
   /// be told apart from one set to All.
   /// </summary>
-  public fbs.room.directory.DirectoryRoomCategory Category { get { int o = __p.__offset(4); return o != 0 ? (fbs.room.directory.DirectoryRoomCategory)__p.bb.GetSbyte(o + __p.bb_pos) : fbs.room.directory.DirectoryRoomCategory.All; } }
+  public fbs.room.directory.DirectoryRoomCategory Category { get { int o = __p.__offset(4); return o != 0 ? (fbs.room.directory.DirectoryRoomCategory)__p.bb.GetSbyte(o + __p.bb_pos) : fbs.room.directory.DirectoryRoomCategory.Chat; } }
 
   /// <summary>
   /// Each element is one signed byte, so element j sits j bytes past the vector start. Returns null

@@ -8,7 +8,7 @@ public struct BuyClosetCartResponse : IFlatbufferObject
   /// <summary>
   /// Reads as NONE when absent. Result tells the reader which of Success or Error to read.
   /// </summary>
-  public BuyClosetCartResult Result { get { int o = __p.__offset(4); return o != 0 ? (BuyClosetCartResult)__p.bb.Get(o + __p.bb_pos) : BuyClosetCartResult.NONE; } }
+  public BuyClosetCartResult Result { get { int o = __p.__offset(4); return o != 0 ? (BuyClosetCartResult)__p.bb.Get(o + __p.bb_pos) : BuyClosetCartResult.Success; } }
   /// <summary>
   /// This is null unless the server filled the success branch.
   /// </summary>

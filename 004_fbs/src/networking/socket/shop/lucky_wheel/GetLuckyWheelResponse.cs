@@ -16,10 +16,10 @@ public struct GetLuckyWheelResponse : IFlatbufferObject
   /// </summary>
   public uint NextLuckyWheelSpinIn { get { int o = __p.__offset(6); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : (uint)0; } }
   /// <summary>
-  /// When the field is absent, the spin type falls back to Timed rather than to the first declared
-  /// value of the enum.
+  /// When the field is absent, the spin type reads as FreeSpin, the enum's zero value (the schema's
+  /// Timed default names no value of the enum).
   /// </summary>
-  public fbs.shop.LuckyWheelSpinType NextLuckyWheelSpinType { get { int o = __p.__offset(8); return o != 0 ? (fbs.shop.LuckyWheelSpinType)__p.bb.Get(o + __p.bb_pos) : fbs.shop.LuckyWheelSpinType.Timed; } }
+  public fbs.shop.LuckyWheelSpinType NextLuckyWheelSpinType { get { int o = __p.__offset(8); return o != 0 ? (fbs.shop.LuckyWheelSpinType)__p.bb.Get(o + __p.bb_pos) : fbs.shop.LuckyWheelSpinType.FreeSpin; } }
 }
 
 }

@@ -19,7 +19,7 @@ public struct SpinLuckyWheelResponse : IFlatbufferObject
   /// <summary>
   /// This field sits in slot 10 and not slot 8 because slot 8 holds NextLuckyWheelSpinInV2.
   /// </summary>
-  public fbs.shop.LuckyWheelSpinType NextLuckyWheelSpinType { get { int o = __p.__offset(10); return o != 0 ? (fbs.shop.LuckyWheelSpinType)__p.bb.Get(o + __p.bb_pos) : fbs.shop.LuckyWheelSpinType.Timed; } }
+  public fbs.shop.LuckyWheelSpinType NextLuckyWheelSpinType { get { int o = __p.__offset(10); return o != 0 ? (fbs.shop.LuckyWheelSpinType)__p.bb.Get(o + __p.bb_pos) : fbs.shop.LuckyWheelSpinType.FreeSpin; } }
 }
 
 }

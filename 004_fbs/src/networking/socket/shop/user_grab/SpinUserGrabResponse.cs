@@ -8,9 +8,9 @@ public struct SpinUserGrabResponse : IFlatbufferObject
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
-  /// Returns the Unknown value when the field is absent from the buffer.
+  /// Returns NONE when the field is absent from the buffer.
   /// </summary>
-  public fbs.networking.socket.shop.user_grab.SpinUserGrabResult ResultType { get { int o = __p.__offset(4); return o != 0 ? (fbs.networking.socket.shop.user_grab.SpinUserGrabResult)__p.bb.Get(o + __p.bb_pos) : fbs.networking.socket.shop.user_grab.SpinUserGrabResult.SpinUserGrabResult_Unknown; } }
+  public fbs.networking.socket.shop.user_grab.SpinUserGrabResult ResultType { get { int o = __p.__offset(4); return o != 0 ? (fbs.networking.socket.shop.user_grab.SpinUserGrabResult)__p.bb.Get(o + __p.bb_pos) : fbs.networking.socket.shop.user_grab.SpinUserGrabResult.NONE; } }
   /// <summary>
   /// The union body is read only when present; ResultType says which table type to pass as TTable.
   /// </summary>

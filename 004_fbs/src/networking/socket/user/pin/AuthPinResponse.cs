@@ -12,7 +12,7 @@ public struct AuthPinResponse : IFlatbufferObject
   /// <summary>
   /// A missing field reads as Ok, so a server omitting the code reports success.
   /// </summary>
-  public AuthPinResponseCodeType ResponseCode { get { int o = __p.__offset(4); return o != 0 ? (AuthPinResponseCodeType)__p.bb.GetSbyte(o + __p.bb_pos) : AuthPinResponseCodeType.Ok; } }
+  public AuthPinResponseCodeType ResponseCode { get { int o = __p.__offset(4); return o != 0 ? (AuthPinResponseCodeType)__p.bb.GetSbyte(o + __p.bb_pos) : AuthPinResponseCodeType.Success; } }
 }
 
 
