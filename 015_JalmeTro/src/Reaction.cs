@@ -20,6 +20,6 @@ public class Reaction(global::Il2Cppfbs.reaction.Reaction fbs)
     /// Builds one User per index from 0 to usersLength()-1; zero users gives an empty array.
     /// </summary>
     public Il2CppReferenceArray<User> Users { get; } = Enumerable.Range(0, fbs.UsersLength)
-        .Select(i => new User(fbs.users(i)))
+        .Select(i => { Il2Cppfbs.user.User user = fbs.Users(i).Value; return new User(user.Id, user.Username); })
         .ToArray();
 }

@@ -19,7 +19,7 @@ namespace Il2Cppfbs.reaction
         private static readonly IntPtr NativeMethodInfoPtr_get_Id_Public_get_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;
         /// <summary>
-        /// The indexed user accessor is resolved below but has no managed wrapper in this class.
+        /// The indexed user accessor, wrapped by Users(int) below.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_Users_Public_Nullable_1_User_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_UsersLength_Public_get_Int32_0;
@@ -70,6 +70,19 @@ namespace Il2Cppfbs.reaction
                 // their values to agree.
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
+        }
+
+        /// <summary>
+        /// The user at index j of the users who reacted (no value past the end).
+        /// </summary>
+        public unsafe Il2CppSystem.Nullable<Il2Cppfbs.user.User> Users(int j)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&j);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Users_Public_Nullable_1_User_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return new Il2CppSystem.Nullable<Il2Cppfbs.user.User>(ret);
         }
 
         /// <summary>

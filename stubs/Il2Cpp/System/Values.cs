@@ -23,9 +23,36 @@ namespace Il2CppSystem
         {
             IntPtr klass = Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr;
             *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "hasValue"))) = true;
-            IntPtr slot = Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "value"));
-            if (value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase wrapper) *(IntPtr*)slot = wrapper.Pointer;
+            IntPtr slot = ValueSlot;
+            if (value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase wrapper)
+            {
+                if (Il2CppRegistry.IsNativeValueType(typeof(T)))
+                {
+                    int size = Il2CppRegistry.ClassOf(Il2CppClassPointerStore<T>.NativeClassPtr).ValueSize;
+                    Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(wrapper.Pointer), (void*)slot, size, size);
+                }
+                else *(IntPtr*)slot = wrapper.Pointer;
+            }
             else if (typeof(T).IsValueType) System.Runtime.CompilerServices.Unsafe.Write((void*)slot, value);
+        }
+
+        private IntPtr ValueSlot => Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, "value"));
+
+        public unsafe bool HasValue => *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, "hasValue")));
+
+        // The value held: read in place for value types, boxed anew for wrappers of native value
+        // types, the wrapper of the referenced object otherwise.
+        public unsafe T Value
+        {
+            get
+            {
+                if (!HasValue) throw new InvalidOperationException("Nullable object must have a value.");
+                IntPtr slot = ValueSlot;
+                if (typeof(T).IsValueType) return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)slot);
+                if (Il2CppRegistry.IsNativeValueType(typeof(T)))
+                    return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, slot));
+                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(*(IntPtr*)slot);
+            }
         }
     }
 
