@@ -46,6 +46,10 @@ namespace Peltabex.Downloads
 		{
 			_queue?.Dispose();
 			_queue = null;
+			if (_downloading == null)
+			{
+				return;
+			}
 			lock (_downloading)
 			{
 				_downloading.Clear();
@@ -54,6 +58,10 @@ namespace Peltabex.Downloads
 
 		public bool IsDownloading(string url)
 		{
+			if (_downloading == null)
+			{
+				return false;
+			}
 			lock (_downloading)
 			{
 				return _downloading.ContainsKey(url);
@@ -208,6 +216,10 @@ namespace Peltabex.Downloads
 		/// </summary>
 		private int QueueSize()
 		{
+			if (_downloading == null)
+			{
+				return 0;
+			}
 			lock (_downloading)
 			{
 				return _downloading.Count;
