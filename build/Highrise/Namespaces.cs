@@ -1211,3 +1211,4 @@ namespace ImgMediaPicker { }
 namespace PolyAndCode.UI { }
 namespace Highrise.Audio { }
 namespace Highrise.Client.Video { }
+namespace Highrise.UI.Notifications.Views { }
