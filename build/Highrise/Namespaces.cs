@@ -1212,3 +1212,4 @@ namespace PolyAndCode.UI { }
 namespace Highrise.Audio { }
 namespace Highrise.Client.Video { }
 namespace Highrise.UI.Notifications.Views { }
+namespace Peltabex.Notifications { }
