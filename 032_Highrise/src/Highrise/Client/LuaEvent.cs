@@ -23,18 +23,15 @@ namespace Highrise.Client
 
         public string Name { get; private set; }
 
-        public WorldBehaviour Owner { get; private set; }
-
         public int ConnectionCount => _connections.Count + (Fired == null ? 0 : Fired.GetInvocationList().Length);
 
         public bool HasConnections => ConnectionCount > 0;
 
         public LuaEvent() : this(string.Empty) { }
 
-        public LuaEvent(string name, WorldBehaviour owner = null)
+        public LuaEvent(string name)
         {
             Name = name ?? string.Empty;
-            Owner = owner;
         }
 
         /// <summary>A service's event, named after the service type and the event kind.</summary>
@@ -91,7 +88,6 @@ namespace Highrise.Client
             _connections.Clear();
             Fired = null;
             Name = string.Empty;
-            Owner = null;
             _pooled = true;
             s_pool.Push(this);
         }
