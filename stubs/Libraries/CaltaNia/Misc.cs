@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, Util, Result, FaultedError, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
+// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, Util, KeyboardType, Result, FaultedError, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
 using System;
 using UnityEngine;
 
@@ -10,6 +10,12 @@ namespace CaltaNia
 		public static void Log(object entry) => Debug.Log(entry);
 
 		public static void Print(string message) => Debug.Log(message);
+	}
+
+	/// <summary>The on-screen keyboard layouts, as the engine's keyboard types.</summary>
+	public static class KeyboardType
+	{
+		public static readonly TouchScreenKeyboardType NUMBER_PAD = TouchScreenKeyboardType.NumberPad;
 	}
 
 	/// <summary>Imported under an alias; no member of it is called.</summary>
