@@ -98,9 +98,9 @@ namespace Highrise.Client
                 _slowMode.Hide();
             }
 
-            Signals.Mediator.RegisterSignalListener<Signals.RoomLoaded>(OnRoomLoaded);
-            Signals.Mediator.RegisterSignalListener<Signals.RoomChatFocused>(OnRoomChatFocused);
-            Signals.Mediator.RegisterSignalListener<Chat.SlowModeChangedEvent>(OnSlowModeChanged);
+            global::Peltabex.Signal.AddListener<global::Highrise.Signals.RoomLoaded>(OnRoomLoaded);
+            global::Peltabex.Signal.AddListener<global::Highrise.Signals.RoomChatFocused>(OnRoomChatFocused);
+            global::Peltabex.Signal.AddListener<Chat.SlowModeChangedEvent>(OnSlowModeChanged);
             return this;
         }
 
@@ -109,9 +109,9 @@ namespace Highrise.Client
             // Stops the scheduled countdown before listeners go away, so no tick runs against a
             // disposed view.
             EndSlowModeCountdown();
-            Signals.Mediator.RemoveSignalListener<Signals.RoomLoaded>(OnRoomLoaded);
-            Signals.Mediator.RemoveSignalListener<Signals.RoomChatFocused>(OnRoomChatFocused);
-            Signals.Mediator.RemoveSignalListener<Chat.SlowModeChangedEvent>(OnSlowModeChanged);
+            global::Peltabex.Signal.RemoveListener<global::Highrise.Signals.RoomLoaded>(OnRoomLoaded);
+            global::Peltabex.Signal.RemoveListener<global::Highrise.Signals.RoomChatFocused>(OnRoomChatFocused);
+            global::Peltabex.Signal.RemoveListener<Chat.SlowModeChangedEvent>(OnSlowModeChanged);
         }
         
         protected override void OnUserClicked(ChatHistoryMessage evt)
@@ -172,12 +172,12 @@ namespace Highrise.Client
         protected override IReportSubject CreateChatReportSubject(string userID, string message, string roomID)
             => new ChatReportSubject(userID, message, roomID);
         
-        private void OnRoomLoaded(Signals.RoomLoaded evt)
+        private void OnRoomLoaded(global::Highrise.Signals.RoomLoaded evt)
         {
             _messageInput.Focus();
         }
         
-        private void OnRoomChatFocused(Signals.RoomChatFocused signal)
+        private void OnRoomChatFocused(global::Highrise.Signals.RoomChatFocused signal)
         {
             _messageInput.Focus();
         }
