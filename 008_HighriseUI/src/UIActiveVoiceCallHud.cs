@@ -192,7 +192,7 @@ namespace Highrise.UI
             }
         }
 
-        private void OnSpeakersUpdated(Highrise.Signals.VoiceSpeakersUpdated signal)
+        private void OnSpeakersUpdated(Peltabex.Signals.VoiceSpeakersUpdated signal)
         {
             _debouncer.DoBlock(CaltaNia.Callback.Create(() =>
             {

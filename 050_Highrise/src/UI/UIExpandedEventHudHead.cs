@@ -14,7 +14,7 @@ using UnityEngine.UIElements;
 using Task = System.Threading.Tasks.Task;
 using EventInfo = Highrise.Event.EventInfo;
 using Object = UnityEngine.Object;
-using Date = Module.Date;
+using Date = System.DateTime;
 
 namespace Highrise.UI
 {
