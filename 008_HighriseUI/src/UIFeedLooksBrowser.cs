@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UIElements;
 using fbs.feed;
-using Logger = HighriseLogging.Logger;
+using Logger = UnityEngine.Debug;
 using Highrise.Signals;
 using fbs.user;
 using fbs.networking.socket.notifications;
