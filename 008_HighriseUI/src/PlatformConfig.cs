@@ -2,13 +2,6 @@ using UnityEngine;
 
 namespace Highrise.Client
 {
-    /// <summary>The kind of client the build runs as.</summary>
-    public enum ClientMode
-    {
-        Client_Desktop,
-        Client_Portable
-    }
-
     /// <summary>The platform the client runs on: its mode, from the engine's platform.</summary>
     public static class PlatformConfig
     {
