@@ -12,7 +12,7 @@ namespace JalmeTro.UI
     /// Extension wrappers that forward each call to a static native method. The instance argument
     /// is IntPtr.Zero because the target method is static.
     /// </summary>
-    public static class CharacterExtensions
+    public static partial class CharacterExtensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_SetIdleBehaviour_Public_Static_Void_Character2D_0;
         [CallerCount(0)]

@@ -3,7 +3,7 @@ namespace JalmeTro.UI;
 /// <summary>
 /// Extension that turns the server's username check reply into the shared check result type.
 /// </summary>
-public static unsafe class CheckUsernameResponseExtensions
+public static unsafe partial class CheckUsernameResponseExtensions
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_ToStringInputCheckResponse_Public_Static_StringInputCheckResponse_CheckUsernameResponse_0;
 

@@ -44,7 +44,7 @@ namespace JalmeTro.UI;
 /// Managed declarations of native helpers for crew ranks. Only the method handles are declared
 /// here.
 /// </summary>
-public static class CrewRankExtensions
+public static partial class CrewRankExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_Name_Public_Static_String_CrewRank_0;
 

@@ -13,7 +13,7 @@ namespace JalmeTro.UI
     /// Holds only the native method pointer for FormatTradable, which formats a DateTime as a
     /// string.
     /// </summary>
-    public static class DateTimeTradabilityExtensions
+    public static partial class DateTimeTradabilityExtensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_FormatTradable_Public_Static_String_DateTime_0;
     }

@@ -18,7 +18,7 @@ namespace JalmeTro.UI
 	/// marshals its one argument, invokes the native method, rethrows any native exception and
 	/// wraps the result or returns null.
 	/// </summary>
-	public static class DirectorySectionExtensions
+	public static partial class DirectorySectionExtensions
 	{
         private static readonly IntPtr NativeMethodInfoPtr_GetDirectoryProviderEntries_Public_Static_IEnumerable_1_IDirectoryProviderEntry_Il2CppReferenceArray_1_DirectorySection_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetDirectoryProviderEntries_Public_Static_IEnumerable_1_IDirectoryProviderEntry_DirectorySection_0;
@@ -111,7 +111,7 @@ namespace JalmeTro.UI
 		/// list entries from banner entries.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.DirectorySectionExtensions+<>c__DisplayClass4_0")]
-		public sealed class __c__DisplayClass4_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
 		{
             private static readonly IntPtr NativeFieldInfoPtr_banner;
 			
@@ -176,7 +176,7 @@ namespace JalmeTro.UI
 		/// MoveNext.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.DirectorySectionExtensions+<GetDirectoryProviderEntries>d__0")]
-		public sealed class _GetDirectoryProviderEntries_d__0 : Il2CppSystem.Object
+		public sealed partial class _GetDirectoryProviderEntries_d__0 : Il2CppSystem.Object
 		{
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
             
@@ -525,7 +525,7 @@ namespace JalmeTro.UI
 		/// the section-array iterator, with a section in place of the array.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.DirectorySectionExtensions+<GetDirectoryProviderEntries>d__1")]
-		public sealed class _GetDirectoryProviderEntries_d__1 : Il2CppSystem.Object
+		public sealed partial class _GetDirectoryProviderEntries_d__1 : Il2CppSystem.Object
 		{
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
             
@@ -797,7 +797,7 @@ namespace JalmeTro.UI
 		/// other iterators, with an entry array as its input.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.DirectorySectionExtensions+<GetDirectoryProviderEntries>d__3")]
-		public sealed class _GetDirectoryProviderEntries_d__3 : Il2CppSystem.Object
+		public sealed partial class _GetDirectoryProviderEntries_d__3 : Il2CppSystem.Object
 		{
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
             

@@ -11,7 +11,7 @@ namespace JalmeTro.UI
     /// readonly, so they can only be assigned in a static constructor, and stay IntPtr.Zero until
     /// one sets them.
     /// </summary>
-    public static class EventBoostPageExtensions
+    public static partial class EventBoostPageExtensions
     {
         /// <summary>
         /// Cached method information for native method EventBoostPageExtensions.ToColor

@@ -4,7 +4,7 @@ using System;
 
 namespace JalmeTro.UI
 {
-    public static class GachaProbabilityExtensions
+    public static partial class GachaProbabilityExtensions
     {
         /// <summary>
         /// Resolved native method handles. Each call below passes one of these to the runtime, so a
@@ -48,7 +48,7 @@ namespace JalmeTro.UI
         
         [global::System.Serializable]
         [global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Highrise.UI.GachaProbabilityExtensions+<>c")]
-        public sealed class __c : global::Il2CppSystem.Object
+        public sealed partial class __c : global::Il2CppSystem.Object
         {
             private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
             

@@ -207,6 +207,24 @@ partial class Game
 	private static readonly IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_Game_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_LastRoomAddress_Private_set_Void_RoomAddress_0;
 
+	partial class __c
+	{
+		// Field and method handles that the other pieces of __c use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Game>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__131_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__131_1");
+			NativeFieldInfoPtr___9__188_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__188_0");
+			NativeMethodInfoPtr__OnRequires18PlusException_b__188_0_Internal_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<OnRequires18PlusException>b__188_0", 1);
+			NativeMethodInfoPtr__TakeRoomSnapshot_b__131_1_Internal_String_Avatar2D_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<TakeRoomSnapshot>b__131_1", 1);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, ".ctor", 0);
+		}
+	}
+
 	partial class __c__DisplayClass123_0
 	{
 		// Field and method handles that the other pieces of __c__DisplayClass123_0 use; its static constructor looks them up.
@@ -232,6 +250,27 @@ partial class Game
 			NativeFieldInfoPtr_currentVoiceCall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass177_0>.NativeClassPtr, "currentVoiceCall");
 			NativeMethodInfoPtr__JoinRoom_b__0_Internal_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass177_0>.NativeClassPtr, "<JoinRoom>b__0", 1);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass177_0>.NativeClassPtr, ".ctor", 0);
+		}
+	}
+
+	partial class __c__DisplayClass179_0
+	{
+		partial class __InviteAndGo_b__1_d
+		{
+			// Field and method handles that the other pieces of __InviteAndGo_b__1_d use, looked up by the static constructor below:
+			// fields by their native name, methods by name and argument count.
+
+			static __InviteAndGo_b__1_d()
+			{
+				Il2CppClassPointerStore<__InviteAndGo_b__1_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass179_0>.NativeClassPtr, "<<InviteAndGo>b__1>d");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__InviteAndGo_b__1_d>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__InviteAndGo_b__1_d>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__InviteAndGo_b__1_d>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__InviteAndGo_b__1_d>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__InviteAndGo_b__1_d>.NativeClassPtr, "<>u__1");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__InviteAndGo_b__1_d>.NativeClassPtr, "MoveNext", 0);
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__InviteAndGo_b__1_d>.NativeClassPtr, "SetStateMachine", 1);
+			}
 		}
 	}
 }

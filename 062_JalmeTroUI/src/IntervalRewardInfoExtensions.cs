@@ -20,7 +20,7 @@ namespace JalmeTro.UI;
 /// <summary>
 /// Static helpers that forward to native static methods of the same class.
 /// </summary>
-public static class IntervalRewardInfoExtensions
+public static partial class IntervalRewardInfoExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_GetView_Public_Static_VisualElement_IntervalRewardInfo_Action_2_VisualElement_MissionsClickableItem_Boolean_0;
 

@@ -16,7 +16,7 @@ using UnityEngine.UIElements;
 
 namespace JalmeTro.UI
 {
-	public static class IntervalRewardsExtensions
+	public static partial class IntervalRewardsExtensions
 	{
 		/// <summary>
 		/// Builds one view per reward item. A null onPress is passed through as a zero pointer, so
@@ -55,7 +55,7 @@ namespace JalmeTro.UI
 
 		[ObfuscatedName("Highrise.UI.IntervalRewardsExtensions+<>c")]
 		[Serializable]
-		public sealed class __c : Il2CppSystem.Object
+		public sealed partial class __c : Il2CppSystem.Object
 		{
 			[CallerCount(2697)]
 			[CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -135,7 +135,7 @@ namespace JalmeTro.UI
 		/// handler, a glow image and the rewards being shown.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.IntervalRewardsExtensions+<>c__DisplayClass0_0")]
-		public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
 		{
 			[CallerCount(2697)]
 			[CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -233,7 +233,7 @@ namespace JalmeTro.UI
 		/// each card's callback sees both its own item and the shared handler.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.IntervalRewardsExtensions+<>c__DisplayClass0_1")]
-		public sealed class __c__DisplayClass0_1 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass0_1 : Il2CppSystem.Object
 		{
 			[CallerCount(2697)]
 			[CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -323,7 +323,7 @@ namespace JalmeTro.UI
 		/// caller passed none.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.IntervalRewardsExtensions+<>c__DisplayClass1_0")]
-		public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
 		{
 			[CallerCount(2697)]
 			[CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -380,7 +380,7 @@ namespace JalmeTro.UI
 		/// item, linked back to the object holding onPress.
 		/// </summary>
 		[ObfuscatedName("Highrise.UI.IntervalRewardsExtensions+<>c__DisplayClass1_1")]
-		public sealed class __c__DisplayClass1_1 : Il2CppSystem.Object
+		public sealed partial class __c__DisplayClass1_1 : Il2CppSystem.Object
 		{
 			[CallerCount(2697)]
 			[CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

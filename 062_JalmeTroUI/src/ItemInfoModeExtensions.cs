@@ -15,7 +15,7 @@ namespace JalmeTro.UI
 	/// <summary>
 	/// Holds only method pointer fields; no wrappers here invoke them.
 	/// </summary>
-	public static class ItemInfoModeExtensions
+	public static partial class ItemInfoModeExtensions
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_ShouldShowGetFromOtherPlaceButton_Public_Static_Boolean_ItemInfoMode_0;
 

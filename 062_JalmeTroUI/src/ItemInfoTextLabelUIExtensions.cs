@@ -16,7 +16,7 @@ namespace JalmeTro.UI
 	/// Static extension wrappers; each call passes a zero instance pointer because the native
 	/// methods are static.
 	/// </summary>
-	public static class ItemInfoTextLabelUIExtensions
+	public static partial class ItemInfoTextLabelUIExtensions
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 706554, XrefRangeEnd = 706556, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

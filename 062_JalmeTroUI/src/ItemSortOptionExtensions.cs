@@ -6,7 +6,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 namespace JalmeTro.UI;
 
-public static class ItemSortOptionExtensions
+public static partial class ItemSortOptionExtensions
 {
     /// <summary>
     /// Method pointer for the sort option display name lookup; no member here uses it.

@@ -272,7 +272,7 @@ namespace JalmeTro.UI
     /// <summary>
     /// Holds only the native handle of ToTimeSpan, which maps a mute type to a time span.
     /// </summary>
-    public static class NotificationMuteTypeExtensions
+    public static partial class NotificationMuteTypeExtensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_ToTimeSpan_Public_Static_TimeSpan_NotificationMuteType_0;
     }

@@ -8,7 +8,7 @@ namespace JalmeTro.UI;
 /// Managed wrapper over the native IsPushPermittedAndEnabled; every call crosses into the IL2CPP
 /// runtime rather than running managed logic.
 /// </summary>
-public static class NotificationSettingsExtensions {
+public static partial class NotificationSettingsExtensions {
     private static readonly nint NativeMethodInfoPtr_IsPushPermittedAndEnabled_Public_Static_Boolean_NotificationSettings_0;
     [global::Il2CppInterop.Common.Attributes.CallerCount(5)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(

@@ -340,14 +340,14 @@ public partial class UIGacha : UINavigationView
     /// state-machine type of its async lambda.
     /// </summary>
     [ObfuscatedName("Highrise.UI.UIGacha+<>c__DisplayClass43_0")]
-    public sealed class __c__DisplayClass43_0 : Il2CppSystem.Object
+    public sealed partial class __c__DisplayClass43_0 : Il2CppSystem.Object
     {
         /// <summary>
         /// Describes the native async state machine behind the spin lambda. Only field and method
         /// pointer slots are declared here, and no members read them.
         /// </summary>
         [ObfuscatedName("Highrise.UI.UIGacha+<>c__DisplayClass43_0+<<SpinGacha>b__0>d")]
-        public sealed class __SpinGacha_b__0_d : Il2CppSystem.ValueType
+        public sealed partial class __SpinGacha_b__0_d : Il2CppSystem.ValueType
         {
             /// <summary>
             /// The state field of the async machine, which tracks the resume point between awaits.

@@ -13,7 +13,7 @@ namespace JalmeTro.UI;
 /// Holds only the native handle for the sort option display-name lookup; no managed wrapper calls
 /// it here.
 /// </summary>
-public static class MarketplaceSortOptionExtensions
+public static partial class MarketplaceSortOptionExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_DisplayName_Public_Static_LocalizedString_SortOption_0;
 }

@@ -10,7 +10,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace JalmeTro.UI;
 
-public static class MyItemsFilterSettingsExtensions
+public static partial class MyItemsFilterSettingsExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_FilterItems_Public_Static_IEnumerable_1_Item_MyItemsFilterSettings_IEnumerable_1_Item_0;
 
@@ -168,7 +168,7 @@ public static class MyItemsFilterSettingsExtensions
 	/// </summary>
 	[Serializable]
 	[ObfuscatedName("Highrise.UI.MyItemsFilterSettingsExtensions+<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 

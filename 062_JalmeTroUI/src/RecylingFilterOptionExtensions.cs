@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace JalmeTro.UI
 {
-    public static class RecylingFilterOptionExtensions
+    public static partial class RecylingFilterOptionExtensions
 	{
 		/// <summary>
 		/// Only the method handle is declared; nothing here calls it.

@@ -218,6 +218,32 @@ partial class UIBlindboxGacha
 		NativeMethodInfoPtr_get_PanelClass_Public_Virtual_Final_New_get_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "get_PanelClass", 0);
 	}
 
+	partial class _PlayAvatarAnimCR_d__111
+	{
+		// Field and method handles that the other pieces of _PlayAvatarAnimCR_d__111 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+
+		static _PlayAvatarAnimCR_d__111()
+		{
+			Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "<PlayAvatarAnimCR>d__111");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__avatarContainer_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "<avatarContainer>5__2");
+			NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "index");
+			NativeFieldInfoPtr_lookDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "lookDirection");
+			NativeFieldInfoPtr_loop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "loop");
+			NativeFieldInfoPtr_playIdleAfter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "playIdleAfter");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "MoveNext", 0);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", 0);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "System.Collections.IEnumerator.Reset", 0);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "System.Collections.IEnumerator.get_Current", 0);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, "System.IDisposable.Dispose", 0);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_PlayAvatarAnimCR_d__111>.NativeClassPtr, ".ctor", 1);
+		}
+	}
+
 	partial class _SetupAvatarToEnter_d__104
 	{
 		// Field and method handles that the other pieces of _SetupAvatarToEnter_d__104 use, looked up by the static constructor below:
@@ -250,6 +276,24 @@ partial class UIBlindboxGacha
 		}
 	}
 
+	partial class __c__DisplayClass73_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass73_0 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+
+		static __c__DisplayClass73_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBlindboxGacha>.NativeClassPtr, "<>c__DisplayClass73_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_animateFadeOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "animateFadeOut");
+			NativeFieldInfoPtr_button = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "button");
+			NativeFieldInfoPtr_onLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "onLoaded");
+			NativeMethodInfoPtr__SpinGacha_b__0_Internal_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "<SpinGacha>b__0", 1);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, ".ctor", 0);
+		}
+	}
+
 	partial class __c__DisplayClass76_0
 	{
 		// Field and method handles that the other pieces of __c__DisplayClass76_0 use, looked up by the static constructor below:
@@ -265,7 +309,7 @@ partial class UIBlindboxGacha
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr);
 			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "<>4__this");
 			NativeFieldInfoPtr_response = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "response");
-			NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "Method", 0);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, "Method", 1);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass76_0>.NativeClassPtr, ".ctor", 0);
 		}
 	}

@@ -139,4 +139,22 @@ partial class UIBlindboxGachaRewardsInfo
 			NativeFieldInfoPtr_section = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlaySectionSpinSequenceCR_d__63>.NativeClassPtr, "section");
 		}
 	}
+
+	partial class __c__DisplayClass65_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass65_0 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+
+		static __c__DisplayClass65_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIBlindboxGachaRewardsInfo>.NativeClassPtr, "<>c__DisplayClass65_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_itemCell = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, "itemCell");
+			NativeFieldInfoPtr_newCard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, "newCard");
+			NativeFieldInfoPtr_reward = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, "reward");
+			NativeMethodInfoPtr__FlyInCardInSpinSequence_b__0_Internal_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, "<FlyInCardInSpinSequence>b__0", 0);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass65_0>.NativeClassPtr, ".ctor", 0);
+		}
+	}
 }

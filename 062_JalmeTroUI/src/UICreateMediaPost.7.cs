@@ -126,7 +126,7 @@ public partial class UICreateMediaPost : UINavigationView
 	}
 }
 
-public static class UIMediaPickerAssetExtensions
+public static partial class UIMediaPickerAssetExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_ToMediaContent_Public_Static_Task_1_MediaContent_UIMediaPickerAsset_AsyncContext_0;
 
@@ -145,7 +145,7 @@ public static class UIMediaPickerAssetExtensions
 	}
 
 	[ObfuscatedName("Highrise.UI.UIMediaPickerAssetExtensions+<ToMediaContent>d__0")]
-	public sealed class _ToMediaContent_d__0 : Il2CppSystem.ValueType
+	public sealed partial class _ToMediaContent_d__0 : Il2CppSystem.ValueType
 	{
 		private static readonly nint NativeFieldInfoPtr___1__state;
 

@@ -8,10 +8,10 @@ using JalmeTro;
 
 namespace JalmeTro.UI;
 
-public static class UIMarketplacePagedItemExtensions
+public static partial class UIMarketplacePagedItemExtensions
 {
 	[ObfuscatedName("Highrise.UI.UIMarketplacePagedItemExtensions+<>c__DisplayClass0_0")]
-	public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass0_0 : Il2CppSystem.Object
 	{
 		public unsafe List<MarketplaceItem> list
 		{
@@ -65,7 +65,7 @@ public static class UIMarketplacePagedItemExtensions
 	}
 
 	[ObfuscatedName("Highrise.UI.UIMarketplacePagedItemExtensions+<>c__DisplayClass1_0")]
-	public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{
 		public unsafe UICollectionAsyncProvider<MarketplaceItem> provider
 		{

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace JalmeTro.UI;
 
-public static class UIOutfitDesigner_PageGroupExtensions
+public static partial class UIOutfitDesigner_PageGroupExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_ToPageGroup_Public_Static_PageGroup_String_0;
 

@@ -251,4 +251,26 @@ partial class UIProfile
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass112_0>.NativeClassPtr, ".ctor", 0);
 		}
 	}
+
+	partial class __c__DisplayClass121_0
+	{
+		partial class __UpdateCharacterBackground_b__0_d
+		{
+			// Field and method handles that the other pieces of __UpdateCharacterBackground_b__0_d use, looked up by the static constructor below:
+			// fields by their native name, methods by name and argument count.
+
+			static __UpdateCharacterBackground_b__0_d()
+			{
+				Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass121_0>.NativeClassPtr, "<<UpdateCharacterBackground>b__0>d");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr__oldBackground_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr, "<oldBackground>5__2");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr, "MoveNext", 0);
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__UpdateCharacterBackground_b__0_d>.NativeClassPtr, "SetStateMachine", 1);
+			}
+		}
+	}
 }

@@ -184,6 +184,23 @@ partial class UIRoomInfoSlideup
 		}
 	}
 
+	partial class __c__DisplayClass84_0
+	{
+		// Field and method handles that the other pieces of __c__DisplayClass84_0 use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+
+		static __c__DisplayClass84_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIRoomInfoSlideup>.NativeClassPtr, "<>c__DisplayClass84_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_ownedRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr, "ownedRoom");
+			NativeFieldInfoPtr_profile = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr, "profile");
+			NativeMethodInfoPtr__DoShowRenewSubscriptionPrompt_b__0_Internal_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr, "<DoShowRenewSubscriptionPrompt>b__0", 0);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr, ".ctor", 0);
+		}
+	}
+
 	partial class __c__DisplayClass85_0
 	{
 		partial class __RenewSubscription_b__0_d
@@ -199,6 +216,27 @@ partial class UIRoomInfoSlideup
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__RenewSubscription_b__0_d>.NativeClassPtr);
 				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__RenewSubscription_b__0_d>.NativeClassPtr, "<>4__this");
 				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__RenewSubscription_b__0_d>.NativeClassPtr, "<>u__1");
+			}
+		}
+	}
+
+	partial class __c__DisplayClass97_0
+	{
+		partial class __ShareRoom_b__0_d
+		{
+			// Field and method handles that the other pieces of __ShareRoom_b__0_d use, looked up by the static constructor below:
+			// fields by their native name, methods by name and argument count.
+
+			static __ShareRoom_b__0_d()
+			{
+				Il2CppClassPointerStore<__ShareRoom_b__0_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass97_0>.NativeClassPtr, "<<ShareRoom>b__0>d");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__ShareRoom_b__0_d>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__ShareRoom_b__0_d>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__ShareRoom_b__0_d>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__ShareRoom_b__0_d>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__ShareRoom_b__0_d>.NativeClassPtr, "<>u__1");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__ShareRoom_b__0_d>.NativeClassPtr, "MoveNext", 0);
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__ShareRoom_b__0_d>.NativeClassPtr, "SetStateMachine", 1);
 			}
 		}
 	}

@@ -6,6 +6,25 @@ namespace JalmeTro.UI;
 partial class UIUserGrabSetup
 {
 
+	partial class __SetGrabEnabled_b__58_0_d
+	{
+		// Field and method handles that the other pieces of __SetGrabEnabled_b__58_0_d use, looked up by the static constructor below:
+		// fields by their native name, methods by name and argument count.
+
+		static __SetGrabEnabled_b__58_0_d()
+		{
+			Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIUserGrabSetup>.NativeClassPtr, "<<SetGrabEnabled>b__58_0>d");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr, "context");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr, "MoveNext", 0);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__SetGrabEnabled_b__58_0_d>.NativeClassPtr, "SetStateMachine", 1);
+		}
+	}
+
 	partial class __c__DisplayClass29_0
 	{
 		partial class __LoadGrab_b__0_d

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace JalmeTro.UI;
 
-public static class UIViewShopExtensions
+public static partial class UIViewShopExtensions
 {
     private static readonly nint NativeMethodInfoPtr_IsInDesigner_Public_Static_Boolean_UIView_0;
 

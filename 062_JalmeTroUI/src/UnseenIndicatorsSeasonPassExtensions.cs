@@ -10,7 +10,7 @@ namespace JalmeTro.UI;
 /// <summary>
 /// Extension wrapper over a static native method; no instance is passed.
 /// </summary>
-public static class UnseenIndicatorsSeasonPassExtensions
+public static partial class UnseenIndicatorsSeasonPassExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_ShowSeasonPassAlertCoachMark_Public_Static_Boolean_UnseenIndicators_0;
 

@@ -10,7 +10,7 @@ namespace JalmeTro.UI
 	/// <summary>
 	/// Static class holding native method handles for WorldInfo directory-section helpers.
 	/// </summary>
-	public static class WorldInfoDirectoryExtensions
+	public static partial class WorldInfoDirectoryExtensions
 	{
         /// <summary>
         /// Native method handle for Description(WorldInfo, DirectorySectionStyle); it stays zero

@@ -15,7 +15,7 @@ namespace JalmeTro;
 /// Each method forwards one texture to the matching native static method and hands back its result;
 /// the pointer fields below are that method's handle.
 /// </summary>
-public static class Texture2DExtensions
+public static partial class Texture2DExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_ToSquare_Public_Static_Texture2D_Texture2D_0;
 

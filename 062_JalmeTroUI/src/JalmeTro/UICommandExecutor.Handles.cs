@@ -190,6 +190,25 @@ partial class UICommandExecutor
 			NativeMethodInfoPtr__Execute_b__6_Internal_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "<Execute>b__6", 1);
 			NativeMethodInfoPtr__Execute_b__7_Internal_Task_AsyncContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "<Execute>b__7", 1);
 		}
+
+		partial class __Execute_b__2_d
+		{
+			// Field and method handles that the other pieces of __Execute_b__2_d use, looked up by the static constructor below:
+			// fields by their native name, methods by name and argument count.
+
+			static __Execute_b__2_d()
+			{
+				Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "<<Execute>b__2>d");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr_ctx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr, "ctx");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr, "MoveNext", 0);
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__Execute_b__2_d>.NativeClassPtr, "SetStateMachine", 1);
+			}
+		}
 	}
 
 	partial class __c__DisplayClass54_0

@@ -10,7 +10,7 @@ using System;
 namespace JalmeTro.Inbox
 {
     // Path: Highrise.Inbox.UIMediaPickerAssetInboxExtensions
-    public static class UIMediaPickerAssetInboxExtensions
+    public static partial class UIMediaPickerAssetInboxExtensions
     {
 #pragma warning disable CS0169
 #pragma warning disable CS0649
