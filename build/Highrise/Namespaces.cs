@@ -1413,3 +1413,5 @@ namespace fbs.shop { }
 namespace fbs.streak { }
 namespace fbs.user { }
 namespace fbs.world { }
+namespace Highrise.Client.Channels { }
+namespace PlayerIOClient { }
