@@ -46,7 +46,7 @@ namespace Highrise.Tests
 			throw new MissingFieldException(target.GetType().FullName, name);
 		}
 
-		[Fact(Skip = "The start path is not in the build yet: UIApplication, GameApplication and MobileApplication are left out (build/Highrise/excluded.txt) until the classes they use from the signals, analytics, localization, shop and UI files come in; it passes with them in.")]
+		[Fact(Skip = "The start path is not in the build yet: UIApplication, GameApplication and MobileApplication are left out (build/Highrise/excluded.txt) until the classes they use from the signals, analytics, localization, shop and UI files come in.")]
 		public void StartPathReachesIsLoadedWithModulesBound()
 		{
 			Assembly game = typeof(Module).Assembly;
@@ -65,14 +65,9 @@ namespace Highrise.Tests
 			Component application = go.AddComponent(FindType(app.GetProperty("script").GetString()));
 			Assert.NotNull(application);
 
-			// As the start does (and the engine with a missing script), a listed module whose type
-			// is not in the build is left out; every one that is must be bound.
 			Module[] modules = app.GetProperty("modules").EnumerateArray()
-				.Select(n => AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(n.GetString())).FirstOrDefault(t => t != null))
-				.Where(t => t != null)
-				.Select(t => (Module)ScriptableObject.CreateInstance(t))
+				.Select(n => (Module)ScriptableObject.CreateInstance(FindType(n.GetString())))
 				.ToArray();
-			Assert.NotEmpty(modules);
 			SetField(application, "_modules", ModuleLoader.CreateInstance(new ModuleLoader[0], modules));
 			SetField(application, "_panel", ScriptableObject.CreateInstance<UnityEngine.UIElements.PanelSettings>());
 
