@@ -113,7 +113,9 @@ namespace Highrise.Tests
 
             await started.Task;
             Assert.False(context.IsCancelled);
-            Assert.False(context.CancellationToken.IsCancellationRequested);
+            // Taken now: once the run ends, the context disposes its source on the pool thread.
+            CancellationToken token = context.CancellationToken;
+            Assert.False(token.IsCancellationRequested);
 
             // Cancelled from outside the context's own flow, the request waits for the main-thread
             // queue.
@@ -121,7 +123,7 @@ namespace Highrise.Tests
             Assert.False(context.IsCancelled);
             MainThreadQueueRunner.Run();
             Assert.True(context.IsCancelled);
-            Assert.True(context.Ct.IsCancellationRequested);
+            Assert.True(token.IsCancellationRequested);
 
             await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await context);
             Assert.False(reachedEnd);
