@@ -8,7 +8,7 @@ namespace JalmeTro.UI;
 
 public partial class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
 {
-	public List<Gift> Gifts => base.InitialList;
+	public List<Gift> Gifts => base.Items;
 
 	public override UIView EmptyCell => GetCell("ui_gifts_page_empty_cell");
 
