@@ -5,6 +5,11 @@ namespace Highrise.VirtualWorld;
 /// </summary>
 public class FurnitureState
 {
+	/// <summary>
+	/// The descriptor state's id; the rotated views of one state share it (-1 for a placeholder).
+	/// </summary>
+	public int Id;
+
 	public string Name;
 
 	public bool IsActive;
@@ -16,4 +21,16 @@ public class FurnitureState
 	public UnityEngine.Vector3 Bounds;
 
 	public float CycleDuration;
+
+	/// <summary>
+	/// Where this state's image sits in the asset's atlas, and its size there, in pixels.
+	/// </summary>
+	public UnityEngine.Vector2 AtlasOffset;
+
+	public UnityEngine.Vector2 AtlasSize;
+
+	/// <summary>
+	/// The parts of this state (null when it has none).
+	/// </summary>
+	public FurniturePart[] PartData => Parts;
 }
