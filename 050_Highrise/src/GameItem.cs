@@ -208,6 +208,37 @@ namespace Highrise
         }
 
         /// <summary>
+        /// Lower-case form of Id, as the gacha code reads it.
+        /// </summary>
+        public string id => Id;
+
+        /// <summary>
+        /// The descriptor's name, or the item's own text when no descriptor is attached.
+        /// </summary>
+        public string Name => Descriptor?.Name ?? Text;
+
+        /// <summary>
+        /// How many of the item; the same as Amount.
+        /// </summary>
+        public int Quantity => Amount;
+
+        /// <summary>
+        /// An empty reward slot: no known type and no id.
+        /// </summary>
+        public bool IsNone => Type == fbs.item.GameItemType.Unknown && string.IsNullOrEmpty(Id);
+
+        /// <summary>
+        /// Type and id together: two rewards with the same key grant the same item, whatever the
+        /// amount.
+        /// </summary>
+        public string RewardKey => $"{(int)Type}:{Id}";
+
+        /// <summary>
+        /// The background id of a profile background item; null for any other type.
+        /// </summary>
+        public string BackgroundId => Type == fbs.item.GameItemType.ProfileBackground ? Id : null;
+
+        /// <summary>
         /// Use Comparer.Instance as the comparer for hashed sets and dictionaries keyed by
         /// GameItem.
         /// </summary>

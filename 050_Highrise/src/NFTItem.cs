@@ -44,7 +44,7 @@ namespace Highrise
         /// <summary>
         /// Passes null to the base constructor rather than a descriptor.
         /// </summary>
-        public NFTItem(NFTOutfit nft, Outfit outfit, ItemMetaData metadata) : base(null)
+        public NFTItem(NFTOutfit nft, Outfit outfit, ItemMetaData metadata) : base((string)null)
         {
         }
     }

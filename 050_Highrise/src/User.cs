@@ -82,7 +82,65 @@ namespace Highrise
 
         public Background.ProfileBackground ProfileBackground { get; private set; }
 
-        public bool IsAgeVerifiedAbove18 { get; private set; }
+        public bool IsAgeVerifiedAbove18 { get; internal set; }
+
+        /// <summary>
+        /// Under-18 flag as the server last reported it; set by UserManager from user records.
+        /// </summary>
+        public bool IsAgeBelow18 { get; internal set; }
+
+        public bool IsPrivateAccount { get; private set; }
+
+        /// <summary>
+        /// Whether this user has blocked the local user (IsBlocked is the other direction).
+        /// </summary>
+        public bool IsBlockedByTarget { get; private set; }
+
+        /// <summary>
+        /// Whether the account is registered (not a guest); UserManager sets it for the local user.
+        /// </summary>
+        public bool IsRegistered { get; set; }
+
+        /// <summary>
+        /// Owner flag inside a group conversation; the inbox sets it on its member users.
+        /// </summary>
+        public bool IsOwner { get; set; }
+
+        /// <summary>
+        /// The short profile card, once fetched; null until then.
+        /// </summary>
+        public MiniProfile Info { get; set; }
+
+        /// <summary>
+        /// Seconds between refreshes of this user's data; -1 for unmanaged users that are never
+        /// refreshed.
+        /// </summary>
+        public float updateRate { get; set; }
+
+        /// <summary>
+        /// Same as Name: the unique user name.
+        /// </summary>
+        public string Username => Name;
+
+        public string UserName => Name;
+
+        public string UserId => Id;
+
+        // Writers that UserManager uses when it refreshes a managed user from a server record.
+        internal string id { get => Id; set => Id = value; }
+        internal string name { get => Name; set { Name = value; DisplayName ??= value; } }
+        internal Outfit outfit { get => Outfit; set => Outfit = value; }
+        internal fbs.user.Privilege privilege { get => Privilege; set => Privilege = value; }
+        internal bool isSubscriber { get => IsSubscriber; set => IsSubscriber = value; }
+        internal bool isPrivateAccount { get => IsPrivateAccount; set => IsPrivateAccount = value; }
+        internal bool isModerator { get => IsModerator; set => IsModerator = value; }
+        internal bool isBlocked { get => IsBlocked; set => IsBlocked = value; }
+        internal bool isBlockedByTarget { get => IsBlockedByTarget; set => IsBlockedByTarget = value; }
+
+        /// <summary>
+        /// The manager that keeps this user in its set; null for unmanaged users.
+        /// </summary>
+        private readonly UserManager _manager;
 
         public UserNameBadge NameBadge { get; private set; }
 
@@ -91,6 +149,24 @@ namespace Highrise
             Id = id;
             Name = name;
             DisplayName = name;
+        }
+
+        /// <summary>
+        /// A user as UserManager builds it: the manager is null for unmanaged users, and a null
+        /// privilege leaves the default (no privilege).
+        /// </summary>
+        public User(UserManager manager, string id, string name, Outfit outfit, Background.ProfileBackground profileBackground,
+            fbs.user.Privilege? privilege = null, bool isSubscriber = false, bool IsAgeVerifiedAbove18 = false, bool IsAgeBelow18 = false)
+            : this(id, name)
+        {
+            _manager = manager;
+            Outfit = outfit;
+            ProfileBackground = profileBackground;
+            if (privilege != null)
+                Privilege = privilege.Value;
+            IsSubscriber = isSubscriber;
+            this.IsAgeVerifiedAbove18 = IsAgeVerifiedAbove18;
+            this.IsAgeBelow18 = IsAgeBelow18;
         }
 
         /// <summary>

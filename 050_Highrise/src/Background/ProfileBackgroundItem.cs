@@ -22,7 +22,7 @@ namespace Highrise.Background
         /// none.
         /// </summary>
         public ProfileBackgroundItem(fbs.profileBackground.ProfileBackgroundItem fbs, ProfileBackground descriptor,
-            bool accountBound) : base(null)
+            bool accountBound) : base((string)null)
         {
             Id = fbs.Id;
             _isAccountBound = accountBound;
@@ -32,7 +32,7 @@ namespace Highrise.Background
                 _metadata = new LuaFormat.ItemMetadata(fbs.Metadata.Value);
         }
 
-        public ProfileBackgroundItem(ColorPalette.ColorEntry color) : base(null)
+        public ProfileBackgroundItem(ColorPalette.ColorEntry color) : base((string)null)
         {
             // Ids made from a palette entry take the form "profilebackground:<colorId>:1".
             var id = $"profilebackground:{color.Id}:1";
@@ -75,7 +75,7 @@ namespace Highrise.Background
             );
         }
         
-        public ProfileBackgroundItem(string id, string name) : base(null)
+        public ProfileBackgroundItem(string id, string name) : base((string)null)
         {
             Id = id;
             _isAccountBound = false;
@@ -95,7 +95,7 @@ namespace Highrise.Background
         /// <summary>
         /// Id is never assigned here, and _count keeps its base value unless count is positive.
         /// </summary>
-        public ProfileBackgroundItem(ProfileBackground background, bool isPremium, bool isAccountBound = true, ItemMetaData metadata = null, bool isInRemoteInventory = false, int count = 1) : base(null)
+        public ProfileBackgroundItem(ProfileBackground background, bool isPremium, bool isAccountBound = true, ItemMetaData metadata = null, bool isInRemoteInventory = false, int count = 1) : base(background)
         {
             _isAccountBound = isAccountBound;
             _isPremium = isPremium;
@@ -105,7 +105,7 @@ namespace Highrise.Background
                 _count = count;
         }
 
-        public ProfileBackgroundItem(GameItem gameItem) : base(null)
+        public ProfileBackgroundItem(GameItem gameItem) : base((string)null)
         {
             fbs.profileBackground.ProfileBackgroundItem? item = null;
             
