@@ -272,7 +272,7 @@ namespace Highrise.UI
             {
                 _loaded = new TaskCompletionSource<bool>();
 
-                Signal.Bind<Signals.WorldLoaded>(OnWorldLoaded);
+                Signal.Bind<Highrise.Signals.WorldLoaded>(OnWorldLoaded);
             }
 
             public Task Await(RoomAddress joinedAddress)
@@ -284,7 +284,7 @@ namespace Highrise.UI
 
             public void Dispose()
             {
-                Signal.Unbind<Signals.WorldLoaded>(OnWorldLoaded);
+                Signal.Unbind<Highrise.Signals.WorldLoaded>(OnWorldLoaded);
             }
 
             private void OnWorldLoaded(Highrise.Signals.WorldLoaded a)
@@ -302,7 +302,7 @@ namespace Highrise.UI
             Application.backgroundLoadingPriority = ThreadPriority.High;
             FirstSession = true;
 
-            Signal.Bind<Signals.SessionEnd>(OnSessionEnd);
+            Signal.Bind<Highrise.Signals.SessionEnd>(OnSessionEnd);
 
             Signal.Bind<JoinRoomRequest>(OnJoinRoomRequest);
             Signal.Bind<ShowWhatsNewPopup>(OnShowWhatsNewPopup);
@@ -312,8 +312,8 @@ namespace Highrise.UI
 
             Signal.Bind<RadioError>(OnRadioError);
 
-            Signal.Bind<Signals.WorldLoading>(OnWorldLoading);
-            Signal.Bind<Signals.WorldLoaded>(OnWorldLoaded);
+            Signal.Bind<Highrise.Signals.WorldLoading>(OnWorldLoading);
+            Signal.Bind<Highrise.Signals.WorldLoaded>(OnWorldLoaded);
 
             Signal.Bind<Highrise.Indicators.UnseenIndicatorsUpdated>(OnIndicatorsUpdated);
 
@@ -324,9 +324,9 @@ namespace Highrise.UI
             SystemEventDispatcher.Bind(ConnectionEventConstants.AGE_PROMPT, UiActions.age_prompt, OnUserAgePrompt);
 
             // Room Signals
-            Signal.Bind<Signals.RoomLoaded>(OnRoomLoaded);
-            Signal.Bind<Signals.RoomUnloaded>(OnRoomUnloaded);
-            Signal.Bind<Signals.RoomChanged>(OnRoomChanged);
+            Signal.Bind<Highrise.Signals.RoomLoaded>(OnRoomLoaded);
+            Signal.Bind<Highrise.Signals.RoomUnloaded>(OnRoomUnloaded);
+            Signal.Bind<Highrise.Signals.RoomChanged>(OnRoomChanged);
             Signal.Bind<WalletTap>(OnWalletTapEvent);
             Signal.Bind<UserBlocked>(OnUserBlocked);
             
@@ -369,7 +369,7 @@ namespace Highrise.UI
 
         protected override void OnWillDispose()
         {
-            Signal.Unbind<Signals.SessionEnd>(OnSessionEnd);
+            Signal.Unbind<Highrise.Signals.SessionEnd>(OnSessionEnd);
 
             Signal.Unbind<JoinRoomRequest>(OnJoinRoomRequest);
             Signal.Unbind<RoomInfoDismissRequested>(OnRoomInfoDismissRequested);
@@ -378,8 +378,8 @@ namespace Highrise.UI
 
             Signal.Unbind<RadioError>(OnRadioError);
 
-            Signal.Unbind<Signals.WorldLoading>(OnWorldLoading);
-            Signal.Unbind<Signals.WorldLoaded>(OnWorldLoaded);
+            Signal.Unbind<Highrise.Signals.WorldLoading>(OnWorldLoading);
+            Signal.Unbind<Highrise.Signals.WorldLoaded>(OnWorldLoaded);
             Signal.Unbind<Highrise.Indicators.UnseenIndicatorsUpdated>(OnIndicatorsUpdated);
 
             _eventPopup = null;
@@ -542,10 +542,10 @@ namespace Highrise.UI
             var isCurrentWorldDeactivated = Room?.State == Room.States.Unloaded;
             var arguments = new JoinRoomArguments
             {
-                JoinAddress = request.JoinAddress,
+                Address = request.Address,
                 Room = request.Room,
                 RoomId = request.Room != null ? request.Room.Id : request.RoomId,
-                DeepLinkUrl = request.DeepLinkUrl,
+                DeeplinkUrl = request.DeepLinkUrl,
                 ExperienceInvite = request.ExperienceInvite,
                 SuppressInviting = isCurrentWorldDeactivated || request.SuppressInviting,
                 Rejoining = request.Rejoining,
@@ -569,7 +569,7 @@ namespace Highrise.UI
 
         private void EmitUserInterfaceReady(bool isReady)
         {
-            Signal.Emit(new Signals.UserInterfaceReady(isReady));
+            Signal.Emit(new Highrise.Signals.UserInterfaceReady(isReady));
         }
         
         protected virtual void OnRoomJoinedInternal(Highrise.Signals.RoomJoined roomJoined)
@@ -619,7 +619,7 @@ namespace Highrise.UI
             if (!isRejoining)
             {
                 UserService.Instance.UpdateIsInNewRoom(roomInfo);
-                Signal.Send(new Signals.SendSessionStartTelemetry());
+                Signal.Send(new Highrise.Signals.SendSessionStartTelemetry());
             }
            
             if (isRejoining)
@@ -860,7 +860,7 @@ namespace Highrise.UI
         public void ExitEditor()
         {
             var roomName = LastRoomAddress != null
-                ? $"{LastRoomAddress.RoomId}".ToLower().Replace(" ", "_")
+                ? $"{LastRoomAddress.Id}".ToLower().Replace(" ", "_")
                 : "";
             Log.Debug($"room_{roomName}");
 
@@ -894,7 +894,7 @@ namespace Highrise.UI
         
         private void EnterEditor(Room2D room)
         {
-            Log.Debug($"Entering Editor ({LastRoomAddress?.RoomId} - {room?.Id}) .... ", room?.Id);
+            Log.Debug($"Entering Editor ({LastRoomAddress?.Id} - {room?.Id}) .... ", room?.Id);
             if (room == null || room.State != Room.States.Loaded) return;
             
             _roomDesigner?.Dispose();
@@ -1146,10 +1146,10 @@ namespace Highrise.UI
         {
             var arguments = new JoinRoomArguments
             {
-                JoinAddress = address,
-                RoomId = address.RoomId,
-                RouteType = address.UriKind,
-                DeepLinkUrl = deepLinkUrl,
+                Address = address,
+                RoomId = address.Id,
+                RouteType = address.Type,
+                DeeplinkUrl = deepLinkUrl,
                 ExperienceInvite = experienceInvite,
                 Rejoining = rejoining,
                 SuppressInviting = suppressInviting,
@@ -1171,8 +1171,8 @@ namespace Highrise.UI
                 
                 JoinRoomInternal(new JoinRoomArguments
                          {
-                             JoinAddress = address,
-                             RoomId = address.RoomId,
+                             Address = address,
+                             RoomId = address.Id,
                              LoadingInfo = new LoadingInfo
                                            {
                                                RoomName = "Pin Auth Failed",

@@ -13,6 +13,21 @@ internal struct JoinRoomArguments
 	[FieldOffset(Offset = "0x0")]
 	internal RoomAddress Address;
 
+	/// <summary>
+	/// The id of the room to join (the address's id, or the id of the room object the join names).
+	/// </summary>
+	internal string RoomId;
+
+	/// <summary>
+	/// How the address names the room (room id, user id or code name).
+	/// </summary>
+	internal RoomAddressType RouteType;
+
+	/// <summary>
+	/// The room object, when the join targets a room that is already known.
+	/// </summary>
+	internal Highrise.VirtualWorld.Room Room;
+
 	[Token(Token = "0x4000565")]
 	[FieldOffset(Offset = "0x8")]
 	internal string DeeplinkUrl;

@@ -59,7 +59,7 @@ namespace Highrise.UI
             MessageBus.Default.AddListener<RoomUnloaded>(this, OnRoomUnloaded);
             MessageBus.Default.AddListener<ViewItemRequest>(this, OnViewItemRequest);
             
-            MessageBus.Default.AddListener<Signals.ChatHistoryShortTap>(this, OnChatHistoryShortTap);
+            MessageBus.Default.AddListener<Highrise.Signals.ChatHistoryShortTap>(this, OnChatHistoryShortTap);
         }
 
         protected override void OnDisplayBegin()
@@ -115,7 +115,7 @@ namespace Highrise.UI
             MessageBus.Default.RemoveListener<RoomLoaded>(OnRoomLoaded);
             MessageBus.Default.RemoveListener<RoomUnloading>(OnRoomIsUnloading);
             MessageBus.Default.RemoveListener<RoomUnloaded>(OnRoomUnloaded);
-            MessageBus.Default.RemoveListener<Signals.ChatHistoryShortTap>(OnChatHistoryShortTap);
+            MessageBus.Default.RemoveListener<Highrise.Signals.ChatHistoryShortTap>(OnChatHistoryShortTap);
         }
 
         /// <summary>

@@ -1,0 +1,11 @@
+using Highrise;
+
+namespace Highrise.Signals
+{
+    /// <summary>
+    /// Sent when the room info panel is dismissed; it carries no data.
+    /// </summary>
+    public struct RoomInfoDismissRequested : ISignal
+    {
+    }
+}
