@@ -15,7 +15,7 @@ namespace Highrise.UI
     /// to a panel, shown, and its parent view is displayed, it is displayed: OnDisplayBegin() runs
     /// when that starts and OnDisplayEnd() when it stops. Dispose() ends it for good.
     /// </summary>
-    public class UIView : VisualElement, IDisposable
+    public partial class UIView : VisualElement, IDisposable
     {
         public class UxmlFactory : UxmlViewFactory<UIView, VisualElement.UxmlTraits> { }
 

@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// Screen element pinned to a world Transform; Dispose has no cleanup to do, so the class holds
     /// no unmanaged resources.
     /// </summary>
-    public class UIWorldElement : VisualElement, IDisposable
+    public partial class UIWorldElement : VisualElement, IDisposable
     {
         public Vector3 Offset { get; set; }
 
@@ -45,6 +45,7 @@ namespace Highrise.UI
 
         public void Dispose()
         {
+            isDisposed = true;
         }
 
         /// <summary>

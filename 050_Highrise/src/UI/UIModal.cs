@@ -1,6 +1,7 @@
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
+using UxmlEvent = UnityEngine.UIElements.EventBase;
 
 namespace Highrise.UI
 {

@@ -63,6 +63,18 @@ namespace Highrise.UI
         public override int SortOrder => 0;
 
         public UIView ContentView => _content;
+
+        /// <summary>
+        /// The views the popup shows: its content view, once it has one.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<UIView> Views
+        {
+            get
+            {
+                if (_content != null && _content != this)
+                    yield return _content;
+            }
+        }
         /// <summary>
         /// Full screen is read from the dimmed USS class on the background, so it reflects styling
         /// rather than any flag set in code.
@@ -96,6 +108,14 @@ namespace Highrise.UI
         public static UIPopup Empty()
         {
             return new UIPopup();
+        }
+
+        /// <summary>
+        /// Opens content in a new popup with the default settings.
+        /// </summary>
+        public static UIPopup Add(UIView content)
+        {
+            return Open(content);
         }
 
         public static UIPopup Open(UIView content, PopupOpenConfig? openConfig = null, UICommonNavigation commonNavigation = default)

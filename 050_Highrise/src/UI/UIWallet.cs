@@ -6,6 +6,8 @@ using Highrise.Lua.Generated;
 using Highrise.Signals;
 using UnityEngine;
 using UnityEngine.UIElements;
+using UnscopedCancellationToken = Peltabex.UnscopedCancellationToken;
+using UnitySynchronizationContextSchedulers = Peltabex.UnitySynchronizationContextSchedulers;
 
 namespace Highrise.UI
 {
@@ -149,7 +151,7 @@ namespace Highrise.UI
 			// acting.
 			if ( GetFirstAncestorOfType<ModalCloseIntercept>() != null )
 			{
-				UIModal.Close();
+				UIModal.Close(this);
 				return;
 			}
 		}

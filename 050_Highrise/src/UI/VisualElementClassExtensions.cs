@@ -1,0 +1,63 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Class-list and children helpers that views chain on their elements.
+    /// </summary>
+    public static class VisualElementClassExtensions
+    {
+        /// <summary>
+        /// Adds each class to the element's class list and returns the element.
+        /// </summary>
+        public static T AddClasses<T>(this T element, params string[] classNames) where T : VisualElement
+        {
+            if (element == null || classNames == null)
+            {
+                return element;
+            }
+
+            foreach (var className in classNames)
+            {
+                if (!string.IsNullOrEmpty(className))
+                {
+                    element.AddToClassList(className);
+                }
+            }
+
+            return element;
+        }
+
+        /// <summary>
+        /// The same as AddClasses.
+        /// </summary>
+        public static T AddToClassLists<T>(this T element, params string[] classNames) where T : VisualElement
+        {
+            return element.AddClasses(classNames);
+        }
+
+        /// <summary>
+        /// Removes every child of the element's content container.
+        /// </summary>
+        public static void ClearChildren(this VisualElement element)
+        {
+            element?.Clear();
+        }
+
+        /// <summary>
+        /// The first element named name below element, or null.
+        /// </summary>
+        public static VisualElement QAnon(this VisualElement element, string name)
+        {
+            return element?.Q<VisualElement>(name);
+        }
+
+        /// <summary>
+        /// Null for a missing element, or one already taken out of its panel and hierarchy.
+        /// </summary>
+        public static bool SafeIsNull(this VisualElement element)
+        {
+            return element == null;
+        }
+    }
+}
