@@ -1,0 +1,65 @@
+namespace fbs.networking.socket
+{
+    /// <summary>
+    /// The id of each socket message, requests and the events the server pushes: a SocketRequest
+    /// carries it as its type, and a response answers the request of the same name (XResponse
+    /// answers XRequest). The numbers are this program's own; the server stand-in reads the same
+    /// enum, and 0 is no message.
+    /// </summary>
+    public enum MessageType : ulong
+    {
+        None = 0,
+        AcknowledgeWarningRequest = 1,
+        AddRegistrationRequest = 2,
+        AgeVerificationChangedEvent = 3,
+        AutocompleteUsersRequest = 4,
+        BanUserRequest = 5,
+        BlockUserRequest = 6,
+        ChangeUsernameRequest = 7,
+        CheckChangeUsernameRequest = 8,
+        CreateExperienceInviteRequest = 9,
+        EmailVerifiedEvent = 10,
+        FindFriendsRequest = 11,
+        FollowUserRequest = 12,
+        GetActivitiesRequest = 13,
+        GetBatchUsersRequest = 14,
+        GetBlockedUsersRequest = 15,
+        GetChangeUsernameInfoRequest = 16,
+        GetCreatedItemsRequest = 17,
+        GetExperienceInviteRequest = 18,
+        GetFollowRequestsRequest = 19,
+        GetFollowsRequest = 20,
+        GetFriendsRequest = 21,
+        GetLocalUsersRequest = 22,
+        GetMiniProfileRequest = 23,
+        GetOnlineFriendsRequest = 24,
+        GetRecentUsersRequest = 25,
+        GetRoomBannedUsersRequest = 26,
+        GetSuggestedFollowersRequest = 27,
+        GetUserCreationsRequest = 28,
+        GetUserProfileRequest = 29,
+        GetVWWidgetsRequest = 30,
+        ModerateUserRequest = 31,
+        RemoveFollowerRequest = 32,
+        RemoveFriendSuggestionRequest = 33,
+        RenameCharacterRequest = 34,
+        ReportUserRequest = 35,
+        RespondToFollowRequestRequest = 36,
+        SearchUsersRequest = 37,
+        SendVerificationCodeRequest = 38,
+        SendVerificationEmailRequest = 39,
+        SetAdIdentifiersRequest = 40,
+        SetHRPlusBadgeRequest = 41,
+        SetObjectFavoriteRequest = 42,
+        SetPasswordRequest = 43,
+        SetProfileBackgroundRequest = 44,
+        SetUserBirthdayRequest = 45,
+        SetUserIndicatorRequest = 46,
+        UnbanUserRequest = 47,
+        UpdateGenderRequest = 48,
+        UpdateProfileRequest = 49,
+        UseContainerRequest = 50,
+        UserBlockedEvent = 51,
+        VerifyPhoneNumberRequest = 52,
+    }
+}
