@@ -7,11 +7,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.Client.Serializables;
 using Highrise.Client.Models;
-using Highrise.Input;
 using CaltaNia.Tweening;
-using Highrise.Game;
-using Highrise.Game.ItemSchema;
-using Highrise.Game.Assets;
 using Highrise.Signals;
 using Highrise.UI;
 

@@ -4,7 +4,6 @@ using Highrise.Lua;
 using Highrise.UI.Currencies;
 using Highrise.UI.Modals;
 using Highrise.UI.Commodities.Gifting;
-using Highrise.UI.Directory;
 using Highrise.UI.RewardClaim;
 using UnityEngine;
 using UnityEngine.Scripting;
