@@ -9,7 +9,7 @@ namespace Highrise
     /// exported by default.
     /// </summary>
     [Highrise.Lua.LuaType(ExportConstructors = false, Serializable = false, ExportPublicMembers = false)]
-    public class Gesture
+    public partial class Gesture
     {
         GestureRecognizer _recognizer;
         /// <summary>

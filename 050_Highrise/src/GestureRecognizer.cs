@@ -10,7 +10,7 @@ namespace Highrise
     /// A UI Toolkit manipulator, so it hooks pointer callbacks when attached to an element and
     /// drops them when detached.
     /// </summary>
-    public class GestureRecognizer : UnityEngine.UIElements.Manipulator
+    public partial class GestureRecognizer : UnityEngine.UIElements.Manipulator
     {
         /// <summary>
         /// Head and tail of the gesture list linked through Gesture.Next.

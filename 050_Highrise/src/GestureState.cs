@@ -9,5 +9,11 @@ namespace Highrise
         Tracking,
         Ignore,
         Recognized,
+        Failed,
+        Ignored,
+        Updating,
+        Completed,
+        Pending,
+        Ended,
     }
 }

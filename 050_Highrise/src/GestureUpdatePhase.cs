@@ -8,5 +8,12 @@ namespace Highrise
         Began,
         Update,
         Ended,
+        StartTracking,
+        Complete,
+        Cancel,
+        Possible,
+        Updated,
+        Canceled,
+        Failed,
     }
 }

@@ -11,7 +11,7 @@ namespace Highrise.UI
 	/// Contract for a scroll view with paging, inertia, edge fades and animated scrolling.
 	/// </summary>
 	[Token(Token = "0x2000A1F")]
-	public interface IScrollView
+	public partial interface IScrollView
 	{
 		/// <summary>
 		/// When true, the content runs in the opposite direction.

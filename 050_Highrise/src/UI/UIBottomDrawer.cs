@@ -540,6 +540,7 @@ namespace Highrise.UI
             // The parent's geometry also drives the positions, because the fallbacks and the
             // expanded-offset case read the parent's size.
             parent.RegisterCallback<GeometryChangedEvent>(OnGeometryChanged);
+            parent.RegisterCallback<ClickEvent>(OnBackgroundClick);
 
             _gestures = new GestureRecognizer(evt.destinationPanel);
 
@@ -999,6 +1000,26 @@ namespace Highrise.UI
 
         public VisualElement BackgroundElement => parent;
 
+        /// <summary>
+        /// The element that holds the drawer's content.
+        /// </summary>
+        public VisualElement Content => contentContainer;
+
+        /// <summary>
+        /// Called for a click on the drawer's background (its parent) outside the drawer.
+        /// </summary>
+        public Action OnClickOutside { get; set; }
+
+        private void OnBackgroundClick(ClickEvent evt)
+        {
+            if (evt.target is VisualElement target && (target == this || this.Contains(target)))
+            {
+                return;
+            }
+
+            OnClickOutside?.Invoke();
+        }
+
         public void UpdatePopupBackgroundElement()
         {
             if (_state is DrawerState.Expanded or DrawerState.DraggingExpanded)
@@ -1129,6 +1150,7 @@ namespace Highrise.UI
             this.UnregisterCallback<AttachToPanelEvent>(OnAttachToPanel);
             this.UnregisterCallback<GeometryChangedEvent>(OnGeometryChanged);
             this.parent?.UnregisterCallback<GeometryChangedEvent>(OnGeometryChanged);
+            this.parent?.UnregisterCallback<ClickEvent>(OnBackgroundClick);
 
             if (this._gestures != null)
             {
