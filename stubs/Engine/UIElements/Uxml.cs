@@ -82,6 +82,17 @@ namespace UnityEngine.UIElements
 		protected abstract T Convert(string s, T defaultValue);
 	}
 
+	/// <summary>The engine's own form of TryGetValueFromBag takes the value by ref and leaves it as it was when the attribute is absent; callers use both forms, and C# cannot overload on ref and out, so this one is an extension.</summary>
+	public static class TypedUxmlAttributeDescriptionExtensions
+	{
+		public static bool TryGetValueFromBag<T>(this TypedUxmlAttributeDescription<T> description, IUxmlAttributes bag, CreationContext cc, ref T value)
+		{
+			if (!description.TryGetValueFromBag(bag, cc, out T read)) return false;
+			value = read;
+			return true;
+		}
+	}
+
 	public class UxmlStringAttributeDescription : TypedUxmlAttributeDescription<string>
 	{
 		public UxmlStringAttributeDescription() { defaultValue = ""; }

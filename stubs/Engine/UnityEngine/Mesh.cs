@@ -1,4 +1,4 @@
-// Stand-in for the engine's assets of geometry and shading: Mesh, Material, Shader, MaterialPropertyBlock, TextAsset, Font and Graphics.
+// Stand-in for the engine's assets of geometry and shading: Mesh, Material, Shader, MaterialPropertyBlock, TextAsset, Font, Graphics and GL.
 // Data is held in memory and read back; nothing is drawn.
 using System;
 using System.Collections.Generic;
@@ -557,5 +557,19 @@ namespace UnityEngine
 		public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices) { }
 		public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count) { }
 		public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties) { }
+	}
+
+	public static class GL
+	{
+		// Clears the active render texture's pixels to the color (when asked); the stand-in keeps no depth buffer.
+		public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor)
+		{
+			RenderTexture target = RenderTexture.active;
+			if (!clearColor || target == null) return;
+			Texture2D buffer = target.Buffer;
+			var pixels = new Color[buffer.width * buffer.height];
+			Array.Fill(pixels, backgroundColor);
+			buffer.SetPixels(pixels);
+		}
 	}
 }

@@ -28,6 +28,8 @@ namespace UnityEngine
 		public int sortingLayerID { get; set; }
 		public string sortingLayerName { get; set; } = "Default";
 		public bool receiveShadows { get; set; } = true;
+		public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
+		public Rendering.RayTracingMode rayTracingMode { get; set; } = Rendering.RayTracingMode.DynamicTransform;
 		public bool forceRenderingOff { get; set; }
 		public uint renderingLayerMask { get; set; } = 1;
 		public int rendererPriority { get; set; }

@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, Util, KeyboardType, Result, FaultedError, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
+// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, Util, KeyboardType, Result, FaultedError, UVChannelFlags and its Mesh.SetUVs form, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
 using System;
 using UnityEngine;
 
@@ -21,6 +21,16 @@ namespace CaltaNia
 	/// <summary>Imported under an alias; no member of it is called.</summary>
 	public static class Util
 	{
+	}
+
+	[Flags]
+	public enum UVChannelFlags { UV0 = 1, UV1 = 2, UV2 = 4, UV3 = 8 }
+
+	public static class MeshUVExtensions
+	{
+		// Sets the UVs of one channel from part of a native array; the channel flags only tell the engine which channels a later upload touches.
+		public static void SetUVs<T>(this Mesh mesh, int channel, Unity.Collections.NativeArray<T> uvs, int start, int length, UVChannelFlags flags) where T : struct
+			=> mesh.SetUVs(channel, uvs, start, length);
 	}
 
 	/// <summary>An operation's error: its message and, where one was thrown, the exception.</summary>

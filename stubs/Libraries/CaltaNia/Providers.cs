@@ -28,6 +28,9 @@ namespace CaltaNia.Tweening
 
 		public string Key { get; }
 
+		/// <summary>The target that a provider shared between objects is pointed at before a tween is made from it.</summary>
+		public TTarget Member { get; set; }
+
 		protected abstract TValue GetValue(TTarget target);
 
 		protected abstract void SetValue(TTarget target, TValue value);
@@ -174,6 +177,8 @@ namespace CaltaNia.Tweening
 	{
 		public Vector3MemberProvider(string memberName) : base(memberName) { }
 		public Vector3MemberProvider(Func<TTarget, Vector3> getter, Action<TTarget, Vector3> setter) : base(getter, setter) { }
+		// A style scale, tweened as its vector.
+		public Vector3MemberProvider(Func<TTarget, StyleScale> getter, Action<TTarget, StyleScale> setter) : base(t => getter(t).value.value, (t, v) => setter(t, new StyleScale(new Scale(v)))) { }
 		public static Vector3MemberProvider<TTarget> Get(string memberName) => GetFromCache<Vector3MemberProvider<TTarget>>(memberName);
 	}
 

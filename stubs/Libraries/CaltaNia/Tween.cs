@@ -141,7 +141,7 @@ namespace CaltaNia.Tweening
 				catch (Exception e)
 				{
 					Unregister(tween);
-					Debug.LogException(e);
+					UnityEngine.Debug.LogException(e);
 				}
 			}
 		}
@@ -624,15 +624,15 @@ namespace CaltaNia.Tweening
 			=> Vector(from, to, duration, update).Play();
 
 		public static Tween Vector(Vector3 from, Vector3 to, float duration, Action<Vector3> setter)
-			=> new Tween(duration, p => setter(Vector3.LerpUnclamped(from, to, p)));
+			=> new Tween(duration, p => setter(UnityEngine.Vector3.LerpUnclamped(from, to, p)));
 
 		public static Tween Vector(Vector2 from, Vector2 to, float duration, Action<Vector2> setter)
-			=> new Tween(duration, p => setter(Vector2.LerpUnclamped(from, to, p)));
+			=> new Tween(duration, p => setter(UnityEngine.Vector2.LerpUnclamped(from, to, p)));
 
 		public static Tween LocalPosition(Transform transform, Vector3 to, float duration, float delay = 0f, EaseCurve ease = null)
 		{
 			Vector3 from = default;
-			var tween = new Tween(duration, p => { if (transform != null) transform.localPosition = Vector3.LerpUnclamped(from, to, p); });
+			var tween = new Tween(duration, p => { if (transform != null) transform.localPosition = UnityEngine.Vector3.LerpUnclamped(from, to, p); });
 			tween.OnStart(() => from = transform.localPosition);
 			return tween.Delay(delay).SetEase(ease);
 		}
@@ -641,7 +641,7 @@ namespace CaltaNia.Tweening
 		public static Tween VisualElementPositionTween(UnityEngine.UIElements.VisualElement element, Vector2 from, Vector2 to, float duration, bool transform = true)
 			=> new Tween(duration, p =>
 			{
-				var position = Vector2.LerpUnclamped(from, to, p);
+				var position = UnityEngine.Vector2.LerpUnclamped(from, to, p);
 				if (transform)
 				{
 					element.style.translate = new UnityEngine.UIElements.StyleTranslate(new UnityEngine.UIElements.Translate(new UnityEngine.UIElements.Length(position.x), new UnityEngine.UIElements.Length(position.y)));
