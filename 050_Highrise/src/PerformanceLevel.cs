@@ -10,6 +10,11 @@ namespace Highrise
     {
         LowPower,
         Animation,
-        Interaction
+        Interaction,
+        // A virtual scene's rendering requirement: follow the main camera's rendering path, or
+        // force deferred (high) or forward (low) rendering on both cameras.
+        Matches,
+        ForceHigh,
+        ForceLow
     }
 }

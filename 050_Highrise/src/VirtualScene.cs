@@ -191,7 +191,7 @@ namespace Highrise
             {
                 if (ReferenceEquals(_skyboxHandler, null))
                 {
-                    _skyboxHandler = new VirtualSceneSkyboxHandler(this);
+                    _skyboxHandler = new VirtualSceneSkyboxHandler(this, _camera);
                 }
 
                 return _skyboxHandler;
@@ -678,6 +678,25 @@ namespace Highrise
                     _camera.renderingPath = RenderingPath.Forward;
                     break;
             }
+        }
+
+        /// <summary>
+        /// True from Awake, which sets up the scene's cameras, until Dispose tears them down.
+        /// </summary>
+        public bool IsInitialized => _virtualCameras != null;
+
+        /// <summary>
+        /// Runs the action on the live skybox material, the one the renderer draws, so whatever it
+        /// sets shows at once. Nothing runs while the scene is not initialized or no skybox is set.
+        /// </summary>
+        public void DoWithSkyboxMaterial(Action<Material> action)
+        {
+            if (!IsInitialized) return;
+
+            var material = RenderSettings.skybox;
+            if (material == null) return;
+
+            action(material);
         }
 
         #region Instantiate

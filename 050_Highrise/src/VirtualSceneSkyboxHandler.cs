@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -362,6 +363,91 @@ namespace Highrise
             });
         }
         
+        /// <summary>
+        /// One running ease: its elapsed time and the step that applies the value for a 0..1
+        /// progress. The scene's LateUpdate advances them through Update.
+        /// </summary>
+        private sealed class Ease
+        {
+            public float Duration;
+            public float Elapsed;
+            public Action<float> Step;
+            public bool Done => Elapsed >= Duration;
+        }
+
+        private readonly List<Ease> _eases = new List<Ease>();
+
+        /// <summary>
+        /// Advances every running ease by this frame's time and applies its value; a finished
+        /// ease applies its end value and is dropped.
+        /// </summary>
+        public void Update()
+        {
+            if (_eases.Count == 0) return;
+
+            float delta = Time.deltaTime;
+            for (int i = _eases.Count - 1; i >= 0; i--)
+            {
+                var ease = _eases[i];
+                ease.Elapsed = Mathf.Min(ease.Elapsed + delta, ease.Duration);
+                ease.Step(ease.Duration > 0 ? ease.Elapsed / ease.Duration : 1f);
+                if (ease.Done)
+                    _eases.RemoveAt(i);
+            }
+        }
+
+        /// <summary>
+        /// Registers an ease when the coroutine starts and waits until Update has run it to its
+        /// end; onCompleted then runs once.
+        /// </summary>
+        private IEnumerator RunEase(float duration, Action<float> step, Action onCompleted)
+        {
+            var ease = new Ease { Duration = Mathf.Max(0f, duration), Step = step };
+            if (ease.Duration == 0f)
+                step(1f);
+            else
+            {
+                _eases.Add(ease);
+                while (!ease.Done)
+                    yield return null;
+            }
+
+            onCompleted?.Invoke();
+        }
+
+        private IEnumerator ColorLerpCoroutine(IList<Color> from, IList<Color> to, float duration, Action<List<Color>> apply, Action onCompleted = null)
+        {
+            var start = new List<Color>(from);
+            var values = new List<Color>(start);
+            return RunEase(duration, t =>
+            {
+                for (int i = 0; i < values.Count && i < to.Count; i++)
+                    values[i] = Color.Lerp(start[i], to[i], t);
+                apply(values);
+            }, onCompleted);
+        }
+
+        private IEnumerator MatPropertyLerpCoroutine(IList<float> from, IList<float> to, float duration, Action<List<float>> apply, Action onCompleted = null)
+        {
+            var start = new List<float>(from);
+            var values = new List<float>(start);
+            return RunEase(duration, t =>
+            {
+                for (int i = 0; i < values.Count && i < to.Count; i++)
+                    values[i] = Mathf.Lerp(start[i], to[i], t);
+                apply(values);
+            }, onCompleted);
+        }
+
+        private IEnumerator FloatLerpCoroutine(float from, float to, float duration, Action<float> apply, Action onCompleted = null)
+            => RunEase(duration, t => apply(Mathf.Lerp(from, to, t)), onCompleted);
+
+        private IEnumerator Vector2LerpCoroutine(Vector2 from, Vector2 to, float duration, Action<Vector2> apply, Action onCompleted = null)
+            => RunEase(duration, t => apply(Vector2.Lerp(from, to, t)), onCompleted);
+
+        private IEnumerator Vector3LerpCoroutine(Vector3 from, Vector3 to, float duration, Action<Vector3> apply, Action onCompleted = null)
+            => RunEase(duration, t => apply(Vector3.Lerp(from, to, t)), onCompleted);
+
         /// <summary>
         /// A default instance has Valid false, which RestoreSavedSettings treats as having no
         /// snapshot.

@@ -251,7 +251,7 @@ namespace Highrise.VirtualWorld
             
             // A room is its own room, so a Room entity never looks further up the hierarchy for
             // one.
-            if (this is Room room)
+            if ((object)this is Room room)
                 _room = room;
             else
                 _room = parentTransform != null ? parentTransform.GetComponentInParent<Room>() : null;

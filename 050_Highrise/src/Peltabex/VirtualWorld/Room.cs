@@ -505,6 +505,14 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>
+        /// Registers an instantiated entity with this room.
+        /// </summary>
+        public virtual void AddEntity( Entity entity )
+        {
+            Entities.Add( entity );
+        }
+
+        /// <summary>
         /// Removes the specified entity.
         /// </summary>
         public virtual void RemoveEntity( Entity entity )
