@@ -1317,15 +1317,15 @@ namespace Highrise.UI
         
         private void OnSeasonPhoneShow(SeasonPhoneShow signal)
         {
-            HideRoomUI(RoomUIChangeMode.SeasonPhone);
+            HideRoomUI(RoomUIChangeMode.PhoneUI);
         }
 
         private void OnSeasonPhoneIntroStarted(Highrise.Signals.SeasonPhoneIntroStateChanged signal)
         {
             if(signal.IsIntroVisible)
-                HideRoomUI(RoomUIChangeMode.SeasonPhone);
+                HideRoomUI(RoomUIChangeMode.PhoneUI);
             else
-                ShowRoomUI(RoomUIChangeMode.SeasonPhone);
+                ShowRoomUI(RoomUIChangeMode.PhoneUI);
         }
 
 		#endregion

@@ -8,6 +8,12 @@ namespace Highrise.UI
     {
         public BottomSheetConfig? BottomSheetConfig;
 
+        /// <summary>
+        /// While a popup with this set is open, its view is taken out of the app's per-frame
+        /// dispatch, and put back when it closes.
+        /// </summary>
+        public bool DisableUpdateOnPause;
+
         public PopupConfig(BottomSheetConfig? bottomSheetConfig)
         {
             BottomSheetConfig = bottomSheetConfig;

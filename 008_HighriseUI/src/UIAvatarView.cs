@@ -80,7 +80,7 @@ namespace Highrise.UI
 
 		public Highrise.VirtualWorld.Character2D AddAdditionalCharacter(Outfit outfit, ImageQuality? quality = null, string skeletonId = null)
 		{
-			return default(VirtualWorld.Character2D);
+			return default(Highrise.VirtualWorld.Character2D);
 		}
 
 		public void EnableAvatarOutfitScaling(bool enable)
