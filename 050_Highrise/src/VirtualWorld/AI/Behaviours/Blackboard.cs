@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using Highrise.Client;
 using Highrise.VirtualWorld.AI.Navigation;
@@ -91,6 +92,32 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Records the node that runs on this tick.
+        /// </summary>
+        public void SetCurrentBehaviour(BehaviourNode node)
+        {
+            Running = node;
+        }
+
+        /// <summary>
+        /// The node running on this tick, or else the one that ran on the previous tick (Reset
+        /// moves it to LastRunning); false when there is neither.
+        /// </summary>
+        public bool TryGetCurrentBehaviour(out BehaviourNode node)
+        {
+            node = Running ?? LastRunning;
+            return node != null;
+        }
+
+        /// <summary>
+        /// Async nodes run as coroutines on the character that owns the tree, so they stop with it.
+        /// </summary>
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            return Self.StartCoroutine(routine);
         }
     }
 }

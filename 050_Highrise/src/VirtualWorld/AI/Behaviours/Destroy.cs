@@ -20,7 +20,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
         {
             yield return null;
             if (soonToBeDeadCharacter != null)
-                soonToBeDeadCharacter.Destroy();
+                soonToBeDeadCharacter.Dispose();
         }
     }
 }

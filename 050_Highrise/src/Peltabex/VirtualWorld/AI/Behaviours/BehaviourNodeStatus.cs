@@ -13,6 +13,9 @@ namespace Peltabex.VirtualWorld.AI.Behaviours
         Running = 2,
         
         // Node was cancelled
-        Cancelled = 3
+        Cancelled = 3,
+
+        // The name the behaviour nodes use for Cancelled
+        Cancel = Cancelled
     }
 }

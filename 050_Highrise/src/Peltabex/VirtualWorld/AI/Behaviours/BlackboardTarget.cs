@@ -13,6 +13,9 @@ namespace Peltabex.VirtualWorld.AI.Behaviours
         Target = 2,
         
         // Read or write to the local blackboard
-        Local = 3
+        Local = 3,
+
+        // The character the tree's owner is visiting or following: the targeted one
+        Visitor = Target
     }
 }
