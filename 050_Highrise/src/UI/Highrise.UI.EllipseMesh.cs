@@ -6,7 +6,7 @@ namespace Highrise.UI {
     /// Builds the vertex and index arrays for a filled ellipse made of NumSteps slices; call
     /// UpdateMesh whenever IsDirty is set.
     /// </summary>
-    public class EllipseMesh {
+    public partial class EllipseMesh {
     
         Vertex[] _vertices;
         public Vertex[] Vertices {

@@ -76,6 +76,11 @@ namespace Highrise.UI
 			AddToClassList( UssWallet );
 		}
 
+		public UIWallet( WalletConfig config ) : this()
+		{
+			Configure( config );
+		}
+
 		protected override void Bind()
 		{
 			base.Bind();

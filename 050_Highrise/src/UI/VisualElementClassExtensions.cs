@@ -53,6 +53,24 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// The element and everything below it stop taking pointer input (for a view that is
+        /// closing).
+        /// </summary>
+        public static void UnregisterInputEvents(this VisualElement element)
+        {
+            if (element == null)
+            {
+                return;
+            }
+
+            element.pickingMode = PickingMode.Ignore;
+            foreach (var child in element.hierarchy.Children())
+            {
+                child.UnregisterInputEvents();
+            }
+        }
+
+        /// <summary>
         /// Null for a missing element, or one already taken out of its panel and hierarchy.
         /// </summary>
         public static bool SafeIsNull(this VisualElement element)
