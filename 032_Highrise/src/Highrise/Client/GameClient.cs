@@ -1865,6 +1865,40 @@ namespace Highrise.Client
 
         private readonly ConcurrentQueue<byte[]> _outgoingMessageQueue = new ConcurrentQueue<byte[]>();
 
+        /// <summary>
+        /// Scene changes of players that arrive before the player itself; applied when it is added.
+        /// </summary>
+        private readonly Dictionary<uint, List<fbs.game.PlayerJoinedScene>> _playerSceneChanges = new Dictionary<uint, List<fbs.game.PlayerJoinedScene>>();
+
+        /// <summary>
+        /// Reused to list a scene's root objects without allocating each time.
+        /// </summary>
+        private readonly List<GameObject> _gameObjectQueryBuffer = new List<GameObject>();
+
+        /// <summary>
+        /// Receives the bytes of a message that a script sends; messages above 10 MB are reported.
+        /// </summary>
+        private readonly byte[] message_buffer = new byte[10_000_000];
+
+        /// <summary>
+        /// Waits for the server's dump after a dump request; null when no dump is awaited.
+        /// </summary>
+        private AsyncContext _serverDumpContext;
+
+        private readonly List<RoomBoost> _boosts = new List<RoomBoost>();
+
+        /// <summary>
+        /// The scripting API version the world was built against, from the API file in the editor.
+        /// </summary>
+        private readonly ApiVersionNumber APIVersion = new ApiVersionNumber();
+
+        private sealed class ApiVersionNumber
+        {
+            public int Major;
+            public int Minor;
+            public int Patch;
+        }
+
         private unsafe GameInterop.ObjectRef* GetObjectRef(long id)
         {
             if (this == null || this.Unmanaged == null)

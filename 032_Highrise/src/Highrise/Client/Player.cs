@@ -45,6 +45,20 @@ namespace Highrise.Client
 
         public uint Id { get; }
         public string Name => User.Name;
+
+        /// <summary>
+        /// The player's id as the chat and the game server name it: its session id.
+        /// </summary>
+        public ulong PlayerId => Id;
+
+        public string Username => User?.Name;
+
+        /// <summary>
+        /// The id of the user behind the player; null while the player has no user.
+        /// </summary>
+        public string UserId => User?.Id;
+
+        public bool IsLocalPlayer => IsLocal;
         public bool IsSubscriber => User.IsSubscriber;
 
         public GameClient Client { get; }

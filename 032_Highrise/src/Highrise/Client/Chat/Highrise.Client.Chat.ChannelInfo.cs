@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using Highrise.Lua;
 using Peltabex.Lua;
 
@@ -9,7 +11,7 @@ namespace Highrise.Client.Chat;
 /// below are limited to client scripts.
 /// </summary>
 [LuaType(ApiCompatibility = LuaScriptType.All, Serializable = false)]
-public class ChannelInfo
+public class ChannelInfo : IDisposable
 {
 	private readonly ulong _channelId;
 
@@ -35,6 +37,72 @@ public class ChannelInfo
 	private bool _isJoined;
 
 	private bool _isActive;
+
+	public ChannelInfo(ulong channelId)
+	{
+		_channelId = channelId;
+		_players = new HashSet<Player>();
+		_activePlayers = new HashSet<Player>();
+	}
+
+	public ulong Id => _channelId;
+
+	public string ChannelName
+	{
+		get => _name;
+		init => _name = value;
+	}
+
+	public fbs.game.ChannelType ChannelType { get; init; }
+
+	public bool IsChatDisabled { get; set; }
+
+	public bool IsTextMuted { get; set; }
+
+	public bool IsVoiceMuted { get; set; }
+
+	public float MinVolumeRange
+	{
+		get => _minVolumeDistance;
+		set => _minVolumeDistance = value;
+	}
+
+	public float MaxVolumeRange
+	{
+		get => _maxVolumeDistance;
+		set => _maxVolumeDistance = value;
+	}
+
+	/// <summary>
+	/// The ids of the players who joined the channel, as the server names them.
+	/// </summary>
+	public HashSet<ulong> JoinedUsers { get; } = new HashSet<ulong>();
+
+	/// <summary>
+	/// The joined players' ids as a list, a copy taken when read.
+	/// </summary>
+	public List<int> Users => JoinedUsers.Select(id => (int)id).ToList();
+
+	/// <summary>
+	/// The player leaves the channel: out of its players, its active players and its ids.
+	/// </summary>
+	public void OnPlayerLeftChannel(Player player)
+	{
+		if (player == null)
+			return;
+		_players.Remove(player);
+		_activePlayers.Remove(player);
+		JoinedUsers.Remove(player.PlayerId);
+	}
+
+	public void Dispose()
+	{
+		_players.Clear();
+		_activePlayers.Clear();
+		JoinedUsers.Clear();
+		_isJoined = false;
+		_isActive = false;
+	}
 
 	[LuaAPI(OverrideApiCompatibility = LuaScriptType.Client)]
 	public ulong ChannelId
