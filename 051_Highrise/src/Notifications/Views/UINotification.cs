@@ -19,7 +19,7 @@ namespace Highrise.Notifications.Views
     [SuppressMessage("StyleCop.CSharp.ReadabilityRules", "SA1117:Parameters should be on same line or separate lines", Justification = "Preserving existing code.")]
     [SuppressMessage("StyleCop.CSharp.ReadabilityRules", "SA1118:Parameter should not span multiple lines", Justification = "Preserving existing code.")]
     // ReSharper disable once RedundantArgumentDefaultValue
-    public class UINotification : UIView
+    public partial class UINotification : UIView
     {
         Tween _animation;
 
@@ -72,7 +72,7 @@ namespace Highrise.Notifications.Views
                 return;
             }
 
-            if (evt.direction == DismissDirection)
+            if (evt.Direction == DismissDirection)
             {
                 Dismiss();
             }
@@ -183,7 +183,7 @@ namespace Highrise.Notifications.Views
 
             // Replaces any earlier sequence; StopAndAnimateOut stops only the sequence stored
             // here.
-            _animation = new Tween(Context);
+            _animation = new Tween(this);
 
             // Disable Game Input
             _animation.Event(this.SetGroupEnabled(false));
