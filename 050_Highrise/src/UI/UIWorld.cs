@@ -9,9 +9,9 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-public class UIWorld : UIView
+public partial class UIWorld : UIView
 {
-	private class ChatBubbleOrganizer
+	private partial class ChatBubbleOrganizer
 	{
 		public enum PresentationMode
 		{

@@ -71,6 +71,26 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Places the element over the whole of its parent.
+        /// </summary>
+        public static void StretchToParent(this VisualElement element)
+        {
+            element.style.position = Position.Absolute;
+            element.style.left = 0f;
+            element.style.top = 0f;
+            element.style.right = 0f;
+            element.style.bottom = 0f;
+        }
+
+        /// <summary>
+        /// Enumerates the element's children, so that a foreach can walk an element.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerator<VisualElement> GetEnumerator(this VisualElement element)
+        {
+            return new System.Collections.Generic.List<VisualElement>(element.Children()).GetEnumerator();
+        }
+
+        /// <summary>
         /// Null for a missing element, or one already taken out of its panel and hierarchy.
         /// </summary>
         public static bool SafeIsNull(this VisualElement element)
