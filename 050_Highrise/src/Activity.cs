@@ -71,7 +71,7 @@ namespace Highrise
                 case fbs.user.ActivityType.LIKE_POST:
                     if (!activity.TryGetPost(out var postFbs))
                         break;
-                    post = new Post(postFbs);
+                    post = new UserPost(postFbs);
                     break;
                 case fbs.user.ActivityType.REPLY_MENTIONED:
                 case fbs.user.ActivityType.POST_MENTIONED:
@@ -80,7 +80,7 @@ namespace Highrise
                 case fbs.user.ActivityType.POST_USER_BLAST:
                     if (!activity.TryGetPost(out var postFbs2))
                         break;
-                    post = new Post(postFbs2);
+                    post = new UserPost(postFbs2);
                     break;
                 // These types carry no type-specific payload, so they only keep the common fields.
                 case fbs.user.ActivityType.NUX_REWARD_COIN_BONUS:

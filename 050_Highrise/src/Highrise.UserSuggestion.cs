@@ -28,7 +28,7 @@ public class UserSuggestion
         for (var i = 0; i < fbs.PostsLength; i++)
         {
             // Each post is copied out of the FlatBuffers vector, keeping the source order.
-            Posts[i] = new Post(fbs.Posts(i).Value);
+            Posts[i] = new UserPost(fbs.Posts(i).Value);
         }
     }
 }

@@ -11,4 +11,9 @@ public struct ServerMessage<TContent> : ISignal
 {
     public string Id;
     public TContent Content;
+
+    /// <summary>
+    /// The message's table; the same as Content.
+    /// </summary>
+    public TContent data => Content;
 }

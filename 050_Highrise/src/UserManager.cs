@@ -13,6 +13,7 @@ using Highrise.Background;
 using Highrise.Containers;
 
 using SomeFBS = fbs;
+using SignalBus = Peltabex.Signal;
 
 namespace Highrise {
     /// <summary>
@@ -270,7 +271,7 @@ namespace Highrise {
                     UserId = fbb.CreateString(userId),
                     Follow = follow,
                     Context = context,
-                    LookId = lookId == null ? new Offset<string>() : fbb.CreateString(lookId),
+                    LookId = lookId == null ? default(StringOffset) : fbb.CreateString(lookId),
                 }.Finish().Value)
             );
 
@@ -1219,7 +1220,7 @@ namespace Highrise {
                     ItemId = fbb.CreateString(item.GameItem.Id),
                     CharacterId = fbb.CreateString(item.Character.ItemId),
                     CurrencyPaid = item.CurrencyPaid.Values.ToList(),
-                    GiftToUserId = giftToUserId == null ? new Offset<string>() : fbb.CreateString(giftToUserId),
+                    GiftToUserId = giftToUserId == null ? default(StringOffset) : fbb.CreateString(giftToUserId),
                 }.Finish().Value)
             );
             // The owned items and the ids of users who received a gift are two independent arrays.
@@ -1395,7 +1396,7 @@ namespace Highrise {
                     (ulong)SomeFBS.networking.socket.MessageType.BanUserRequest, out _,
                     (b, fbb) => b.AddData(new fbs.networking.socket.world.BanUserRequest.Builder(fbb) {
                         WorldId = fbb.CreateString(worldId),
-                        OwnedRoomId = ownedRoomId == null ? new Offset<string>() : fbb.CreateString(ownedRoomId),
+                        OwnedRoomId = ownedRoomId == null ? default(StringOffset) : fbb.CreateString(ownedRoomId),
                         BannedUserId = fbb.CreateString(userId)
                     }.Finish().Value)
                 );
@@ -1404,7 +1405,7 @@ namespace Highrise {
                     (ulong)SomeFBS.networking.socket.MessageType.UnbanUserRequest, out _,
                     (b, fbb) => b.AddData(new fbs.networking.socket.world.UnbanUserRequest.Builder(fbb) {
                         WorldId = fbb.CreateString(worldId),
-                        OwnedRoomId = ownedRoomId == null ? new Offset<string>() : fbb.CreateString(ownedRoomId),
+                        OwnedRoomId = ownedRoomId == null ? default(StringOffset) : fbb.CreateString(ownedRoomId),
                         BannedUserId = fbb.CreateString(userId)
                     }.Finish().Value)
                 );
@@ -1417,7 +1418,7 @@ namespace Highrise {
                 (b, fbb) => b.AddData(new fbs.networking.socket.world.GetBannedUsersRequest.Builder(fbb) {
                     WorldId = fbb.CreateString(worldId),
                     OwnedRoomId = fbb.CreateString(ownedRoomId),
-                    PageId = pageId == null ? new Offset<string>() : fbb.CreateString(pageId)
+                    PageId = pageId == null ? default(StringOffset) : fbb.CreateString(pageId)
                 }.Finish().Value)
             );
 

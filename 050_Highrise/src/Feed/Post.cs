@@ -42,7 +42,7 @@ namespace Highrise.Feed
 		/// </summary>
 		protected Post(fbs.feed.Post post)
 		{
-			Type = post.PostDataType;
+			Type = post.Type;
 			Language = post.Language;
 		}
 

@@ -182,7 +182,7 @@ public struct GetExplorePostsResponse : IFlatbufferObject
 
 
 /// Fetch paginated follow requests for the logged-in user
-public struct GetFollowRequestsRequest : IFlatbufferObject
+public partial struct GetFollowRequestsRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
@@ -217,7 +217,7 @@ public struct GetFollowRequestsResponse : IFlatbufferObject
 
 
 /// Fetch follows/followers for a given user; paginated; * optional logged-in user request vs own
-public struct GetFollowsRequest : IFlatbufferObject
+public partial struct GetFollowsRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
@@ -262,7 +262,7 @@ public struct GetFollowsResponse : IFlatbufferObject
 
 
 /// Fetch paginated friends for a user
-public struct GetFriendsRequest : IFlatbufferObject
+public partial struct GetFriendsRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.feed
 	using global::Google.FlatBuffers;
 
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Want to turn that into a C# 3.0 auto property, doesnt it? Well too bad - thats the way flatbuffers rolls...", "CA1024:UsePropertiesWhereAppropriate")]
-	public struct FollowUserRequest : IFlatbufferObject
+	public partial struct FollowUserRequest : IFlatbufferObject
 	{
 		private Table __p;
 		public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }

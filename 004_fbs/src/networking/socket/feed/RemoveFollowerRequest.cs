@@ -8,7 +8,7 @@ using Google.FlatBuffers;
 /// <summary>
 /// Builder that removes the given user from the caller's followers.
 /// </summary>
-public struct RemoveFollowerRequest : IFlatbufferObject
+public partial struct RemoveFollowerRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

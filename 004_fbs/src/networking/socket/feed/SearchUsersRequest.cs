@@ -10,7 +10,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
 // SearchUsersRequest searches for users by name
-public struct SearchUsersRequest : IFlatbufferObject
+public partial struct SearchUsersRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -6,7 +6,7 @@ using global::System.Collections.Generic;
 using global::System.Runtime.CompilerServices;
 using global::Google.FlatBuffers;
 
-public struct GetCreatedItemsRequest : IFlatbufferObject
+public partial struct GetCreatedItemsRequest : IFlatbufferObject
 {
   private Table __p;
   [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }

@@ -9,7 +9,7 @@ namespace fbs.networking.socket.user
 	/// FlatBuffers does not allow nested object creation while a table is open.
 	/// </summary>
 	[Cpp2ILInjected.Token(Token = "0x2000190")]
-	public struct ModerateUserRequest : IFlatbufferObject
+	public partial struct ModerateUserRequest : IFlatbufferObject
 	{
 		[Cpp2ILInjected.Token(Token = "0x4000404")]
 		[Cpp2ILInjected.FieldOffset(Offset = "0x0")]
@@ -238,7 +238,7 @@ namespace fbs.networking.socket.user
 	/// AddUserId and End in that order.
 	/// </summary>
 	[Cpp2ILInjected.Token(Token = "0x200019E")]
-	public struct RemoveFriendSuggestionRequest : IFlatbufferObject
+	public partial struct RemoveFriendSuggestionRequest : IFlatbufferObject
 	{
 		[Cpp2ILInjected.Token(Token = "0x400041E")]
 		[Cpp2ILInjected.FieldOffset(Offset = "0x0")]

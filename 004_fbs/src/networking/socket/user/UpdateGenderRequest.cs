@@ -5,7 +5,7 @@ namespace fbs.networking.socket.user
 /// <summary>
 /// Request carrying only the gender; the table reserves two slots, and only slot 0 is written.
 /// </summary>
-public struct UpdateGenderRequest : IFlatbufferObject
+public partial struct UpdateGenderRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

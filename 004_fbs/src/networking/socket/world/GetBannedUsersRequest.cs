@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Request for one page of banned users, scoped by world id and owned room id.
 /// </summary>
-public struct GetBannedUsersRequest : IFlatbufferObject
+public partial struct GetBannedUsersRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
