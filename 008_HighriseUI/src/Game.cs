@@ -1093,7 +1093,7 @@ namespace Highrise.UI
         {
             ConnectImpl(() =>
             {
-                if (credentials == null)
+                if (credentials.Equals(default(Networking.LoginCredentials)))
                 {
                     return;
                 }
