@@ -662,7 +662,7 @@ namespace CaltaNia.Tweening
 		}
 
 		/// <summary>Waits, then calls the action.</summary>
-		public static Tween Delay(float seconds, Action action) => new Tween(seconds, null).OnComplete(action ?? (() => { }));
+		public static Tween Delay(float seconds, Action action = null) => new Tween(seconds, null).OnComplete(action ?? (() => { }));
 
 		public static Tween Delay(string name, float seconds, Action action) => Delay(seconds, action).SetName(name);
 

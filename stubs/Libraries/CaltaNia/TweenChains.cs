@@ -1,0 +1,226 @@
+// Stand-in for the CaltaNia tweening library's chained and element call shapes (CaltaNia.Tweening): steps appended to a chain (waits, float steps, parallel groups), callbacks that receive the tween's target, per-element steps driven by one tween's progress, and the extension tweens of visual elements, transforms and game objects (opacity, scale, rotation, translation, size, local rotation, a value).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UIElements;
+using EaseCurve = CaltaNia.Tweening.Ease;
+
+namespace CaltaNia.Tweening
+{
+	public partial class Tween
+	{
+		/// <summary>True once the tween was stopped before it completed.</summary>
+		public bool cancelled => IsStopped;
+
+		// ---- chains ----
+
+		/// <summary>Appends a wait to the chain (the static Wait makes a lone one).</summary>
+		public Tween Wait(double seconds) => Append(Wait((float)seconds));
+
+		/// <summary>Appends a step that passes the value from one number to the other to the setter.</summary>
+		public Tween ToFloat(float from, float to, float duration, Action<float> setter) => Append(FloatValue(from, to, duration, setter));
+
+		/// <summary>Appends the tweens as one group that runs them all at once.</summary>
+		public Tween Append(params Tween[] tweens) => Append(Parallel(tweens));
+
+		/// <summary>Runs the tweens alongside this group (or appends them as a group when this is a single tween).</summary>
+		public Tween Parallel(Tween first, params Tween[] rest)
+		{
+			var tweens = new[] { first }.Concat(rest).Where(t => t != null).ToArray();
+			if (_kind != Kind.Parallel) return Append(Parallel(tweens));
+			foreach (var tween in tweens) Adopt(tween);
+			return this;
+		}
+
+		/// <summary>Appends a step that passes its eased progress and its duration to the update.</summary>
+		public Tween Append(float duration, EaseCurve ease, Action<float, float> update)
+			=> Append(new Tween(duration, p => update?.Invoke(p, duration)).SetEase(ease));
+
+		/// <summary>Appends a step that passes the target and the value from zero to the end value to the update.</summary>
+		public Tween Add<T>(float to, float duration, Action<T, float> update, T target)
+			=> Append(new Tween(duration, p => update?.Invoke(target, to * p)).SetTarget(target));
+
+		/// <summary>A tween on the target that lasts the duration and changes nothing itself.</summary>
+		public static Tween Add<T>(T target, float duration) => new Tween(duration, null).SetTarget(target);
+
+		// ---- callbacks that receive the target ----
+
+		public Tween OnComplete<T>(Action<T> action, T target) => action == null ? this : OnComplete(() => action(target));
+
+		/// <summary>Calls the action with the target and this tween when it ends, completed or cancelled (see cancelled).</summary>
+		public Tween SetOnComplete<T>(Action<T, Tween> action, T target)
+		{
+			if (action == null) return this;
+			OnComplete(() => action(target, this));
+			return OnStop(() => action(target, this));
+		}
+
+		/// <summary>Calls the action with the target when the tween starts.</summary>
+		public Tween OnStart(Action<VisualElement> action) => action == null ? this : OnStart(() => action(Target as VisualElement));
+
+		// ---- values of the target ----
+
+		/// <summary>A tween on the target whose value runs from one number to the other (read by Use and CurrentValue).</summary>
+		public static Tween Create<T>(T target, float from, float to)
+		{
+			var tween = new Tween(0.25f, null).SetTarget(target);
+			tween._from = from;
+			tween._to = to;
+			return tween;
+		}
+
+		/// <summary>A tween from one number to the other over the duration in milliseconds, passing the value to the setter.</summary>
+		public static Tween Create(float from, float to, float durationMilliseconds, Action<float> setter)
+			=> FloatValue(from, to, durationMilliseconds / 1000f, setter);
+
+		/// <summary>Passes the current value to the action each frame.</summary>
+		public Tween Use(Action<float> action) => action == null ? this : AddUpdate(t => action(t.CurrentValue));
+
+		/// <summary>Fades the target element's opacity from one value to the other.</summary>
+		public Tween Opacity(float from, float to)
+			=> AddUpdate(t => { if (t.Target is VisualElement element) element.style.opacity = from + (to - from) * t.EasedProgress; });
+
+		/// <summary>Moves the element's translate from where it is when this tween starts to the position, by this tween's progress.</summary>
+		public Tween Play(VisualElement element, Vector2 to)
+		{
+			if (element == null) return this;
+			Vector2 from = default;
+			OnStart(() => { var t = element.resolvedStyle.translate; from = new Vector2(t.x, t.y); });
+			return AddUpdate(t =>
+			{
+				var p = UnityEngine.Vector2.LerpUnclamped(from, to, t.EasedProgress);
+				element.style.translate = new Translate(new Length(p.x), new Length(p.y));
+			});
+		}
+
+		/// <summary>Fades the element's opacity from its value when this tween starts to the value, by this tween's progress.</summary>
+		public Tween Play(VisualElement element, float opacity)
+		{
+			if (element == null) return this;
+			float from = 1f;
+			OnStart(() => from = element.resolvedStyle.opacity);
+			return AddUpdate(t => element.style.opacity = from + (opacity - from) * t.EasedProgress);
+		}
+
+		// ---- more static shapes ----
+
+		/// <summary>Passes the value from one number to the other to the setter.</summary>
+		public static Tween To(float from, float to, Action<float> setter, float duration) => FloatValue(from, to, duration, setter);
+
+		public static Tween To(Action<float> setter, float from, float to, float duration) => FloatValue(from, to, duration, setter);
+
+		/// <summary>Tweens the target's member that the provider reads and writes from its current value to the value.</summary>
+		public static Tween To<TTarget, TValue>(TTarget target, ValueProvider<TTarget, TValue> provider, TValue to, float duration)
+			=> To(provider, target, to, duration);
+
+		/// <summary>A sequence on the element that waits the delay and lasts the duration; steps are added with Inject.</summary>
+		public static Tween Delay(VisualElement target, float delay, float duration)
+		{
+			var tween = new Tween(target).Delay(delay);
+			tween._duration = duration;
+			return tween;
+		}
+	}
+
+	public static class TweenRunExtensions
+	{
+		/// <summary>Plays the tweens one after another.</summary>
+		public static Tween RunSequentially(this IEnumerable<Tween> tweens) => Tween.Sequence(tweens).Play();
+
+		/// <summary>Plays the tweens all at once.</summary>
+		public static Tween Run(this IEnumerable<Tween> tweens) => Tween.Parallel(tweens).Play();
+	}
+
+	/// <summary>Tweens of a visual element's style, a transform and a game object. Each starts from the value it finds when it starts.</summary>
+	public static class TweenElementExtensions
+	{
+		static Vector3 ScaleOf(StyleScale scale) => scale.keyword == StyleKeyword.Undefined ? scale.value.value : Vector3.one;
+
+		static Tween ElementTween(VisualElement element, float duration, Action<float> update, Action start = null)
+		{
+			var tween = new Tween(duration, p => { if (element != null) update(p); }).SetTarget(element);
+			if (start != null) tween.OnStart(start);
+			return tween;
+		}
+
+		public static Tween TweenOpacity(this VisualElement element, float to, float duration = 0.25f)
+		{
+			float from = 1f;
+			return ElementTween(element, duration, p => element.style.opacity = from + (to - from) * p, () => from = element.resolvedStyle.opacity);
+		}
+
+		public static Tween TweenDelay(this VisualElement element, float seconds) => Tween.Wait(seconds).SetTarget(element);
+
+		public static Tween TweenScale(this VisualElement element, Vector3 to, float duration = 0.25f)
+		{
+			Vector3 from = Vector3.one;
+			return ElementTween(element, duration, p => element.style.scale = new Scale(Vector3.LerpUnclamped(from, to, p)), () => from = element.resolvedStyle.scale.value);
+		}
+
+		/// <summary>Scales from one style scale to the other (the keywords count as no scale) and sets the end style when it completes.</summary>
+		public static Tween TweenScale(this VisualElement element, StyleScale from, StyleScale to, float duration)
+		{
+			Vector3 a = ScaleOf(from), b = ScaleOf(to);
+			return ElementTween(element, duration, p => element.style.scale = new Scale(Vector3.LerpUnclamped(a, b, p)))
+				.OnComplete(() => { if (element != null) element.style.scale = to; });
+		}
+
+		public static Tween TweenScale(this VisualElement element, float from, float to, float duration)
+			=> ElementTween(element, duration, p => element.style.scale = new Scale(Vector3.one * (from + (to - from) * p)));
+
+		public static Tween TweenRotation(this VisualElement element, Rotate to, float duration = 0.25f)
+		{
+			float from = 0f, end = to.angle.ToDegrees();
+			return ElementTween(element, duration, p => element.style.rotate = new Rotate(Angle.Degrees(from + (end - from) * p)),
+				() => from = element.resolvedStyle.rotate.angle.ToDegrees());
+		}
+
+		public static Tween TweenTranslation(this VisualElement element, Vector2 to, float duration = 0.25f)
+		{
+			Vector2 from = Vector2.zero;
+			return ElementTween(element, duration, p =>
+			{
+				var v = Vector2.LerpUnclamped(from, to, p);
+				element.style.translate = new Translate(new Length(v.x), new Length(v.y));
+			}, () => { var t = element.resolvedStyle.translate; from = new Vector2(t.x, t.y); });
+		}
+
+		public static Tween TweenLocalPositionTo(this VisualElement element, float x, float y, float duration = 0.25f)
+			=> element.TweenTranslation(new Vector2(x, y), duration);
+
+		public static Tween TweenLocalPosition(this VisualElement element, Vector3 from, Vector3 to, float duration = 0.25f)
+			=> ElementTween(element, duration, p =>
+			{
+				var v = Vector3.LerpUnclamped(from, to, p);
+				element.style.translate = new Translate(new Length(v.x), new Length(v.y), v.z);
+			});
+
+		/// <summary>Moves the element's vertical translate from one value to the other, keeping its horizontal one.</summary>
+		public static Tween TweenTranslate(this VisualElement element, float time, float startY, float endY)
+			=> ElementTween(element, time, p =>
+			{
+				float x = element.resolvedStyle.translate.x;
+				element.style.translate = new Translate(new Length(x), new Length(startY + (endY - startY) * p));
+			});
+
+		public static Tween TweenTop(this VisualElement element, float to, float duration = 0.25f)
+		{
+			float from = 0f;
+			return ElementTween(element, duration, p => element.style.top = from + (to - from) * p, () => from = element.resolvedStyle.top);
+		}
+
+		public static Tween TweenWidth(this VisualElement element, float from, float to, float duration = 0.25f)
+			=> ElementTween(element, duration, p => element.style.width = from + (to - from) * p);
+
+		public static Tween TweenLocalRotation(this Transform transform, Quaternion to, float duration = 0.25f)
+		{
+			Quaternion from = Quaternion.identity;
+			var tween = new Tween(duration, p => { if (transform != null) transform.localRotation = Quaternion.SlerpUnclamped(from, to, p); }).SetTarget(transform);
+			return tween.OnStart(() => { if (transform != null) from = transform.localRotation; });
+		}
+
+		public static Tween TweenValue(this GameObject gameObject, float from, float to, float duration, Action<float> setter)
+			=> Tween.FloatValue(from, to, duration, setter).SetTarget(gameObject);
+	}
+}
