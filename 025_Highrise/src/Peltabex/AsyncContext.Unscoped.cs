@@ -39,5 +39,18 @@ namespace Peltabex
         {
             token.Token.Register(Cancel);
         }
+
+        /// <summary>
+        /// The same as IsCancelled.
+        /// </summary>
+        public bool Cancelled => IsCancelled;
+
+        /// <summary>
+        /// Ends the context once its work is done (the same as Dispose).
+        /// </summary>
+        public void Complete()
+        {
+            Dispose();
+        }
     }
 }

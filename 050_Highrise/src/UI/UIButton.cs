@@ -7,7 +7,7 @@ namespace Highrise.UI {
 	[LuaTypeAttribute(Serializable = false, Include = new string[] { 
 		"Highrise.Localization"
 	})]
-	public class UIButton : VisualElement {
+	public partial class UIButton : VisualElement {
 		// The new modifier hides the inherited factory, so markup builds a UIButton paired with
 		// the traits class below.
 		public new class UxmlFactory : UxmlFactory<UIButton, UxmlTraits> {

@@ -15,7 +15,7 @@ using Object = UnityEngine.Object;
 namespace Highrise.UI
 {
     [LuaType(Serializable = false, Include = new[] { "UnityEngine.UIElements", "Highrise.Utility", "Highrise.Localization" })]
-    public class UILabel : TextElement, IDisposable
+    public partial class UILabel : TextElement, IDisposable
     {
         public class UxmlFactory : UxmlFactory<UILabel, UxmlTraits> { }
 

@@ -3,6 +3,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UIElements;
 using CaltaNia;
+using CaltaNia.Tweening;
 
 namespace Highrise.UI
 {
