@@ -1892,6 +1892,100 @@ namespace Highrise.Client
         /// </summary>
         private readonly ApiVersionNumber APIVersion = new ApiVersionNumber();
 
+        private ClientWorld _world;
+
+        /// <summary>
+        /// The world as the chat sees it: the local player and its channel, the session, the players.
+        /// </summary>
+        public ClientWorld World => _world ??= new ClientWorld(this);
+
+        public sealed class ClientWorld
+        {
+            private readonly GameClient _client;
+
+            internal ClientWorld(GameClient client)
+            {
+                _client = client;
+                LocalPlayerState = new LocalState(client);
+                Session = new SessionState(client);
+            }
+
+            public Chat.ChatService Chat => _client.Chat;
+
+            /// <summary>
+            /// The local player; null until the session has started.
+            /// </summary>
+            public Player Player => _client.LocalPlayer as Player;
+
+            public LocalState LocalPlayerState { get; }
+
+            public SessionState Session { get; }
+
+            public Player GetPlayerByIdInCurrentWorld(ulong playerId)
+            {
+                return _client.TryGetPlayer((uint)playerId, out var player) ? player : null;
+            }
+
+            public Player GetPlayerInCurrentWorld(string username)
+            {
+                return _client._players.Values.FirstOrDefault(p => p.Username == username);
+            }
+        }
+
+        /// <summary>
+        /// The local player's chat state: the channel it speaks in.
+        /// </summary>
+        public sealed class LocalState
+        {
+            private readonly GameClient _client;
+
+            internal LocalState(GameClient client)
+            {
+                _client = client;
+            }
+
+            /// <summary>
+            /// Falls back to the chat's active channel while none was chosen.
+            /// </summary>
+            private Chat.ChannelInfo _activeChannel;
+
+            public Chat.ChannelInfo ActiveChannel
+            {
+                get => _activeChannel ?? _client.Chat?.ActiveChannel;
+                set => _activeChannel = value;
+            }
+
+            /// <summary>
+            /// Whether the local player is in the channel: one it joined, or the one it speaks in.
+            /// </summary>
+            public bool IsInChannel(Chat.ChannelInfo channel)
+            {
+                if (channel == null)
+                    return false;
+                return channel.isJoined || channel.ChannelId == ActiveChannel?.ChannelId;
+            }
+        }
+
+        /// <summary>
+        /// The client's session with the game server.
+        /// </summary>
+        public sealed class SessionState
+        {
+            private readonly GameClient _client;
+
+            internal SessionState(GameClient client)
+            {
+                _client = client;
+            }
+
+            public uint SessionId => _client.SessionId;
+
+            /// <summary>
+            /// Whether the local player shares video in the session.
+            /// </summary>
+            public bool VideoEnabled { get; set; }
+        }
+
         private sealed class ApiVersionNumber
         {
             public int Major;
