@@ -10,7 +10,7 @@ using fbs.clothing;
 using fbs.character;
 using fbs.profileBackground;
 
-public struct User : IFlatbufferObject
+public partial struct User : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 using fbs.crew;
 using fbs.user;
 
-public struct GetMiniProfileResponse : IFlatbufferObject
+public partial struct GetMiniProfileResponse : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -2,7 +2,7 @@ namespace fbs.networking.socket.user
 {
 using Google.FlatBuffers;
 
-public struct GetUserProfileResponse : IFlatbufferObject
+public partial struct GetUserProfileResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
