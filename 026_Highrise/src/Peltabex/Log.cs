@@ -88,6 +88,37 @@ namespace Peltabex
             Write(LogLevel.Verbose, message);
         }
 
+        /// <summary>
+        /// A message for debugging, written at the Verbose level; the values follow it, comma
+        /// separated.
+        /// </summary>
+        [HideInCallstack]
+        public static void Debug(string message, params object[] values)
+        {
+            if (values != null && values.Length > 0)
+                message += " (" + string.Join(", ", values) + ")";
+            Write(LogLevel.Verbose, message);
+        }
+
+        /// <summary>
+        /// An Info message about the category, e.g. "[Connection] User Blocked: Username: x".
+        /// </summary>
+        [HideInCallstack]
+        public static void InfoMessage(Highrise.Logging.Category category, string message, string details = null)
+        {
+            Write(LogLevel.Info, CategoryMessage(category, message, details));
+        }
+
+        /// <summary>An Error message about the category, in the form InfoMessage writes.</summary>
+        [HideInCallstack]
+        public static void ErrorMessage(Highrise.Logging.Category category, string message, string details = null)
+        {
+            Write(LogLevel.Error, CategoryMessage(category, message, details));
+        }
+
+        private static string CategoryMessage(Highrise.Logging.Category category, string message, string details) =>
+            string.IsNullOrEmpty(details) ? $"[{category}] {message}" : $"[{category}] {message}: {details}";
+
         [HideInCallstack]
         public static void Warning(string message)
         {
