@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Quantity stepper for an item card. The selected quantity is kept within 1 and the item's
     /// MaxAmountForQuantityPicker whenever it changes through its own buttons or the custom picker.
     /// </summary>
-    public class UIItemCardQuantityPicker : UIView
+    public partial class UIItemCardQuantityPicker : UIView
     {
         [PreserveAttribute]
         public class UxmlFactory : UxmlViewFactory<UIItemCardQuantityPicker, VisualElement.UxmlTraits> { }

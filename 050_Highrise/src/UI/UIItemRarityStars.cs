@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// <summary>
     /// A UI element that displays the rarity stars and signature for an item.
     /// </summary>
-    public class UIItemRarityStars : UIView
+    public partial class UIItemRarityStars : UIView
     {
         [PreserveAttribute]
         public class UxmlFactory : UxmlViewFactory<UIItemRarityStars, VisualElement.UxmlTraits> { }

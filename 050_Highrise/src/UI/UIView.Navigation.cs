@@ -48,6 +48,15 @@ namespace Highrise.UI
         public InputMode PreferredInputMode { get; protected set; }
 
         /// <summary>
+        /// Whether the view takes part in the layout and shows (display flex) or not (none).
+        /// </summary>
+        public bool Visible
+        {
+            get => resolvedStyle.display != DisplayStyle.None;
+            set => style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
+        }
+
+        /// <summary>
         /// When true, a second identical signal dismisses the view.
         /// </summary>
         public bool DismissOnDuplicateSignal { get; protected set; }

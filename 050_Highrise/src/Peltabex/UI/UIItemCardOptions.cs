@@ -63,6 +63,15 @@ namespace Peltabex.UI
         // Treat as secret item
         Secret = 131072,
         
+        // Let the user pick a quantity on the card
+        CanSelectQuantity = 262144,
+        
+        // Card shown full screen (focused)
+        FullScreen = 524288,
+        
+        // Card already flipped face up
+        Flipped = 1048576,
+        
         // Preset for shop card display
         Shop = 16390,
         
