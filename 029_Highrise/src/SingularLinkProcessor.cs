@@ -2,6 +2,7 @@ using Highrise.Analytics;
 using Highrise.Client;
 using Singular;
 using UnityEngine;
+using GameAnalyticsManager = Highrise.Analytics.AnalyticsManager;
 
 namespace Highrise
 {

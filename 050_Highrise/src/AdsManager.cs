@@ -20,7 +20,7 @@ namespace Highrise
 			DeepLink = contentDetails.DeepLink;
 			CallToAction = contentDetails.CallToAction;
 			AuthorName = contentDetails.AuthorName;
-			AuthorThumbnailUrl = contentDetails.AuthorThumbnailUrl;
+			AuthorThumbnailUrl = contentDetails.AuthorThumbnail;
 		}
 	}
 

@@ -14,6 +14,10 @@ namespace Highrise
         public static readonly DateTime UnixEpoch;
         public const string UssHidden = "hidden";
         /// <summary>
+        /// The content language used when none is stored or the one found is not supported.
+        /// </summary>
+        public static readonly ContentLanguage DefaultContentLanguage = new ContentLanguage("english");
+        /// <summary>
         /// Stays null until Initialize runs. That must happen on the main thread, since
         /// Application.persistentDataPath is a Unity API.
         /// </summary>
@@ -102,22 +106,22 @@ namespace Highrise
         public const float DepthOffsetFactor = 0.01f;
 
         // asset generation
-        public static readonly int IsoDirectionCount = (int)fbs.art.IsoDirection.NumDirs;
+        public static readonly int IsoDirectionCount = (int)fbs.geometry.IsoDirection.West + 1;
         /// <summary>
-        /// These counts rely on each enum's terminal member (None, NumDirs, NumTypes) being last
-        /// and equal to the number of real values.
+        /// Each count is the enum's last real member + 1 (or its terminal Max), or the number of
+        /// its members where the enum has no aliases.
         /// </summary>
-        public static readonly int ItemDescriptorTypeCount = (int)ItemDescriptorType.None;
-        public static readonly int CharacterSideCount = (int)fbs.art.CharacterSide.NumDirs;
-        public static readonly int CharacterAnimationTypeCount = (int)fbs.art.CharacterAnimationType.NumTypes;
-        public static readonly int CharacterAttributeTypeCount = (int)fbs.art.CharacterAttributeType.NumTypes;
-        public static readonly int ClothingTypeCount = (int)fbs.clothing.ClothingType.None;
-        public static readonly int ClothingGroupTypeCount = (int)fbs.clothing.ClothingGroupType.None;
+        public static readonly int ItemDescriptorTypeCount = (int)ItemDescriptorType.Set + 1;
+        public static readonly int CharacterSideCount = (int)CharacterSide.Max;
+        public static readonly int CharacterAnimationTypeCount = Enum.GetValues(typeof(CharacterAnimationType)).Length;
+        public static readonly int CharacterAttributeTypeCount = Enum.GetValues(typeof(Characters.CharacterAttributeType)).Length;
+        public static readonly int ClothingTypeCount = (int)fbs.clothing.ClothingType.Nametag + 1;
+        public static readonly int ClothingGroupTypeCount = (int)fbs.clothing.ClothingGroupType.Effect + 1;
         /// <summary>
         /// Here None is itself counted as a slot, hence the + 1.
         /// </summary>
         public static readonly int ItemRarityCount = (int)ItemRarity.None + 1;
-        public static readonly int AnnouncementTypeCount = (int)AnnouncementType.None + 1;
+        public static readonly int AnnouncementTypeCount = (int)fbs.feed.announcements.AnnouncementType.None + 1;
         /// <summary>
         /// Mouth shape names are matched exactly; ordinal comparison is case-sensitive.
         /// </summary>
@@ -161,12 +165,12 @@ namespace Highrise
         // SHOP
         public static readonly List<fbs.clothing.ClothingGroupType> FilterTypeGroups = new List<fbs.clothing.ClothingGroupType>()
         {
-            fbs.clothing.ClothingGroupType.EYES,
-            fbs.clothing.ClothingGroupType.MOUTH,
-            fbs.clothing.ClothingGroupType.HAIR,
-            fbs.clothing.ClothingGroupType.SHIRTS,
-            fbs.clothing.ClothingGroupType.BOTTOM,
-            fbs.clothing.ClothingGroupType.TORSO,
+            fbs.clothing.ClothingGroupType.Eyes,
+            fbs.clothing.ClothingGroupType.Mouth,
+            fbs.clothing.ClothingGroupType.Hair,
+            fbs.clothing.ClothingGroupType.Top,
+            fbs.clothing.ClothingGroupType.Bottom,
+            fbs.clothing.ClothingGroupType.FullBody,
         };
         /// <summary>
         /// These shop values are static fields, not readonly, so any code can change them at

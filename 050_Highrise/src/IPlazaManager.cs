@@ -10,7 +10,7 @@ namespace Highrise
         /// Static, so this quality setting is shared by every implementation and keeps its default
         /// until it is set.
         /// </summary>
-        static ImageQuality AvatarRenderQuality { get; set; } = ImageQuality.High512;
+        static ImageQuality AvatarRenderQuality { get; set; } = ImageQuality.High;
 
         Task<UIView> InstantiateAsync();
         void ShowVirtualWorld(bool show);

@@ -9,5 +9,13 @@ namespace Highrise
         /// Windows file time: 100-nanosecond ticks since 1601 UTC, stored as one number for JSON.
         /// </summary>
         public long fileTime;
+
+        public JsonDateTime(DateTime dateTime)
+        {
+            fileTime = dateTime.ToFileTimeUtc();
+        }
+
+        [JsonIgnore]
+        public DateTime DateTime => DateTime.FromFileTimeUtc(fileTime);
     }
 }

@@ -33,7 +33,7 @@ namespace Highrise {
 			// Only update if the address still matches. Otherwise
 			// this reconnect data is no longer appropriate.
 
-			if( room.Address.SameRoom( Address ) ) {
+			if( room.Address.IsSameRoom( Address ) ) {
 				ThumbnailUrl = room.Info.ThumbnailUrl;
 				RoomName = room.Info.RoomName;
 			}

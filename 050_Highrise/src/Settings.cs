@@ -318,7 +318,7 @@ namespace Highrise
 
                 // Only a code that PlatformLanguageCodes knows becomes a ContentLanguage, and Find
                 // returns null when there is no match.
-                var language = Util.PlatformLanguageCodes.ToList().Find(x => x.Code == languageString);
+                var language = UI.Util.PlatformLanguageCodes.ToList().Find(x => x.Code == languageString);
 
                 if (language != null)
                 {
@@ -348,7 +348,7 @@ namespace Highrise
             {
                 // The stored value is the JSON array written by UpdateSelectedContentLanguages.
                 // When the parse fails, the result is left for the empty check below.
-                Util.TryParseDelimitedStringContentLanguage(G.Client.StorageProvider.GetString(PrefsContentLanguages), out languages);
+                UI.Util.TryParseDelimitedStringContentLanguage(G.Client.StorageProvider.GetString(PrefsContentLanguages), out languages);
                 
                 if (languages == null || languages.Length == 0)
                 {
@@ -357,7 +357,7 @@ namespace Highrise
                     
                     // A server or system language that the platform does not list is replaced by
                     // the default, so the selection only ever holds a supported language.
-                    if (!Util.PlatformLanguageCodes.Contains(language))
+                    if (!UI.Util.PlatformLanguageCodes.Contains(language))
                     {
                         language = Constants.DefaultContentLanguage;
                         warningLanguageKnown = false;
@@ -389,7 +389,7 @@ namespace Highrise
             
             if (hasEmptyLanguage)
             {
-                Log.Warning($"Loaded some empty language: {string.Join(Util.ListSeparatorString, languages.Select(x => x.Code))}. Possible cause can be a platform removed an some language, GLE removed an Langauge applied to an Item");
+                Log.Warning($"Loaded some empty language: {string.Join(UI.Util.ListSeparatorString, languages.Select(x => x.Code))}. Possible cause can be a platform removed an some language, GLE removed an Langauge applied to an Item");
                 // Since we're reconstructing the list, remove empty values
                 languages = languages.Where(l => !string.IsNullOrEmpty(l.Code)).ToArray();
             }

@@ -6,6 +6,7 @@ using System.Net.WebSockets;
 using System.Threading;
 using System.Threading.Tasks;
 using UnityEngine;
+using Highrise.Networking;
 
 namespace Highrise
 {
@@ -17,13 +18,17 @@ namespace Highrise
         public DateTimeOffset? ConnectedAt { get; }
         public DateTimeOffset? DisconnectedAt { get; }
 
+        /// <summary>
+        /// A snapshot of the socket's error, close code and timings; the socket does not know
+        /// which connection it serves, so the type is Unknown.
+        /// </summary>
         public SocketDiagnostics(WebSocket socket)
         {
-            SocketType = default;
-            SocketError = null;
-            CloseCode = default;
-            ConnectedAt = null;
-            DisconnectedAt = null;
+            SocketType = WebSocketType.Unknown;
+            SocketError = socket?.SocketError;
+            CloseCode = socket?.CloseCode ?? default;
+            ConnectedAt = socket?.ConnectedAt;
+            DisconnectedAt = socket?.DisconnectedAt;
         }
     }
 
@@ -46,7 +51,7 @@ namespace Highrise
         private AsyncContext _readContext;
         private bool _enableGzipCompression;
 
-        public override bool IsConnected => (_socket?.State == WebSocketState.Open);
+        public override bool IsConnected => (_socket?.State == System.Net.WebSockets.WebSocketState.Open);
 
         public ThreadedWebSocket(string url, bool enableGzipCompression) : base(url)
         {
@@ -61,7 +66,7 @@ namespace Highrise
         /// </summary>
         private void ThrowConnectionException(Exception innerException)
         {
-            var exception = new ConnectionException(innerException.Message, innerException);
+            var exception = new ConnectionException(innerException.Message, new SocketDiagnostics(this), innerException);
 
             if (_socket != null)
             {
@@ -79,8 +84,8 @@ namespace Highrise
                 if (SocketError != null)
                 {
                     exception.Data.Add("WebSocketError", SocketError);
-                    exception.Data.Add("WebSocketNativeError", SocketError.Value.NativeError);
-                    exception.Data.Add("WebSocketErrorCode", SocketError.Value.ErrorCode);
+                    exception.Data.Add("WebSocketNativeError", SocketError.Value == WebSocketError.NativeError);
+                    exception.Data.Add("WebSocketErrorCode", (int)SocketError.Value);
                 }
 
                 if (DisconnectedAt != null)
@@ -113,7 +118,7 @@ namespace Highrise
             {
                 // Diagnostics are reset before connecting, so values from an earlier session are
                 // never reported for this one.
-                CloseCode = WebSocketCloseCode.NoStatusReceived;
+                CloseCode = WebSocketCloseCode.NoStatus;
                 ConnectedAt = null;
                 DisconnectedAt = null;
                 SocketError = null;
@@ -179,7 +184,7 @@ namespace Highrise
         /// </summary>
         private async Task WriteThread(AsyncContext ctx)
         {
-            while (_socket.State == WebSocketState.Open)
+            while (_socket.State == System.Net.WebSockets.WebSocketState.Open)
             {
                 // a dequeued message without data is skipped rather than sent
                 if ((_writeContext.Token.IsCancellationRequested || ctx.Token.IsCancellationRequested) || (_writeQueue.TryDequeue(out QueuedMessage message) == false || message.Data == null))
@@ -223,7 +228,7 @@ namespace Highrise
             var stream = new MemoryStream();
             WebSocketCloseCode closeCode = default;
 
-            while (_socket.State == WebSocketState.Open)
+            while (_socket.State == System.Net.WebSockets.WebSocketState.Open)
             {
                 try
                 {
@@ -234,7 +239,7 @@ namespace Highrise
                     // loop exits.
                     if (result.CloseStatus != null)
                     {
-                        closeCode = result.CloseStatus.Value;
+                        closeCode = (WebSocketCloseCode)result.CloseStatus.Value;
                         break;
                     }
 

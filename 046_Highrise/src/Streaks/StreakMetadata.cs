@@ -8,9 +8,9 @@ namespace Highrise.Streaks
 
         public StreakMetadata(fbs.streak.MessageMetadata fbs)
         {
-            StreakId = fbs.StreakId().ToString();
-            Status = fbs.Status();
-            StreakCount = fbs.StreakCount();
+            StreakId = fbs.StreakId;
+            Status = fbs.Status;
+            StreakCount = fbs.Count;
         }
 
         /// <summary>

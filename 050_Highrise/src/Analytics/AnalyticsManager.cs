@@ -105,6 +105,9 @@ namespace Highrise.Analytics
 			_lastEventFiredTime = Time.realtimeSinceStartupAsDouble;
 		}
 
+		/// <summary>Logs the event to the providers its own mask names.</summary>
+		public void LogEvent(IAnalyticsEvent evt) => Log(evt);
+
 		private void OnSessionBegin(SessionBegin signal)
 		{
 		}

@@ -15,6 +15,8 @@ public class ConnectionException : Exception
     /// innerException defaults to null when no cause is given.
     /// </summary>
     public ConnectionException(string message, SocketDiagnostics? diagnostics, Exception innerException = null!)
+        : base(message, innerException)
     {
+        _socketDiagnostics = diagnostics;
     }
 }

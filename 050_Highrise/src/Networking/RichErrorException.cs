@@ -8,12 +8,12 @@ namespace Highrise.Networking
         public RichError RichError { get; private set; }
 
         /// <summary>
-        /// Unlike the sibling exceptions, response is dereferenced without a null check, and a
-        /// missing English description becomes an empty message.
+        /// A missing message becomes an empty one; RichError is null when the response carries
+        /// no rich error.
         /// </summary>
-        public RichErrorException(ErrorResponse response) : base(response.description.en ?? "")
+        public RichErrorException(ErrorResponse response) : base(response.Message ?? "")
         {
-            RichError = response.richError;
+            RichError = response.RichError.HasValue ? new RichError(response, response.RichError.Value) : null;
         }
     }
 }

@@ -6,9 +6,9 @@ namespace Highrise.Networking
     public class VerifyAgeException : Exception
     {
         /// <summary>
-        /// A null response or null message gives an empty message.
+        /// A missing message gives an empty one.
         /// </summary>
-        public VerifyAgeException(ErrorResponse response) : base(response?.message ?? "")
+        public VerifyAgeException(ErrorResponse response) : base(response.Message ?? "")
         {
         }
     }

@@ -179,6 +179,15 @@ namespace Highrise.Signals
         public EventSessionMetadata Event;
         public RoomSessionMetadata Room;
         public FeedSessionMetadata Feed;
+        /// <summary>
+        /// Translations the server holds for this session, by key; null when it sent none.
+        /// </summary>
+        public System.Collections.Generic.IReadOnlyDictionary<string, string> CachedMap;
+        private string[] _contentLanguages;
+        /// <summary>
+        /// Codes of the content languages the server offers; empty when it sent none.
+        /// </summary>
+        public string[] ContentLanguages { get => _contentLanguages ?? System.Array.Empty<string>(); set => _contentLanguages = value; }
     }
 
     public struct IndicatorTapped : ISignal
@@ -229,6 +238,24 @@ namespace Highrise.Signals
         /// The additional presentation for the loading screen.
         /// </summary>
         public LoadingInfo? LoadingInfo;
+    }
+
+    /// <summary>
+    /// Asks for the marketplace, opened at a store section; LeaveRoom when the player leaves the
+    /// room for it.
+    /// </summary>
+    public struct MarketplaceRequested : ISignal
+    {
+        public Section Section;
+        public bool LeaveRoom;
+    }
+
+    /// <summary>
+    /// Asks for the player's own rooms; LeaveRoom when the player leaves the room for them.
+    /// </summary>
+    public struct MyRoomsRequested : ISignal
+    {
+        public bool LeaveRoom;
     }
 
     public struct OpenUserGrabSetup : ISignal

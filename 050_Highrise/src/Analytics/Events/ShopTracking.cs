@@ -120,7 +120,7 @@ public interface ShopTracking
 
                     // When there is no active event, the age is looked up under the "local" id.
                     var memberTimeAge =
-                        LuaWrapperClient.GetMemberTimeConditionAge(activeEvent != null ? activeEvent.id : "local",
+                        LuaWrapperClient.GetMemberTimeConditionAge(activeEvent != null ? activeEvent.Id : "local",
                             ltBonus);
 
                     if (memberTimeAge.HasValue)
@@ -134,10 +134,10 @@ public interface ShopTracking
             }
 
             // crew_id is filled with the active event id, the same value as active_event_id.
-            crew_id = activeEvent?.id;
-            active_event_id = activeEvent?.id;
-            active_event_name = activeEvent?.name;
-            active_event_type = activeEvent?.template;
+            crew_id = activeEvent?.Id;
+            active_event_id = activeEvent?.Id;
+            active_event_name = activeEvent?.Title;
+            active_event_type = activeEvent?.Type.ToString();
             
             drop_id = dropAnalyticsData?.DropId;
             // The drop's deep link URL is reported as source.
@@ -429,7 +429,7 @@ public interface ShopTracking
             gacha_id = gacha.Id;
             gacha_name = gacha.Name;
             item_id = item.Id;
-            item_type = item.Type;
+            item_type = item.Type.ToString();
             item_name = item.Name;
         }
     }
