@@ -24,5 +24,19 @@ namespace Highrise
         RunVertical,
         DressUp,
         ShortIdleBreak,
+        // The pose, walk-idle and pet kinds that the rig, the emote loader and the pose images pick by.
+        PoseDefault,
+        Pose1,
+        Pose2,
+        Pose3,
+        Pose4,
+        Move,
+        Pet,
+        WalkIdle,
+        CasualWalkIdle,
+        Idle1,
+        Idle2,
+        EmoteDefault,
+        Ump,
     }
 }

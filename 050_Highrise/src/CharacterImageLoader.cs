@@ -62,8 +62,8 @@ namespace Highrise {
         private List<ClothingEntityDescriptor> _clothingEntities;
         
         private readonly bool _makeNonReadable;
-        private readonly CharacterSide _side;
-        private readonly CharacterOutfit _outfit;
+        protected readonly CharacterSide _side;
+        protected readonly CharacterOutfit _outfit;
         private readonly RectInt? _forceRect;
         private readonly ItemRarity? _rarity;
         private readonly bool _isVibrant;

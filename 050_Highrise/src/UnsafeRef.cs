@@ -19,6 +19,10 @@ namespace Highrise
 
         public bool IsValid => _ptr != null;
 
+        public T* Ptr => _ptr;
+
+        public static implicit operator UnsafeRef<T>(T* ptr) => new UnsafeRef<T>(ptr);
+
         public ref T Value
         {
             get
@@ -33,5 +37,12 @@ namespace Highrise
         {
             return _ptr;
         }
+    }
+
+    /// <summary>Helpers over UnsafeRef&lt;T&gt;.</summary>
+    public static unsafe class UnsafeRef
+    {
+        /// <summary>The value a reference points at, by reference.</summary>
+        public static ref T Access<T>(UnsafeRef<T> reference) where T : unmanaged => ref reference.Value;
     }
 }

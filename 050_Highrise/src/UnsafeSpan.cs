@@ -22,7 +22,27 @@ namespace Highrise
             Length = length;
         }
 
+        /// <summary>
+        /// A span over raw bytes read as T (e.g. a section of a pinned byte buffer).
+        /// </summary>
+        public UnsafeSpan(void* ptr, int length) : this((T*)ptr, length)
+        {
+        }
+
         public bool IsEmpty => Length == 0;
+
+        /// <summary>Whether the span points at memory (a default span does not).</summary>
+        public bool IsCreated => _ptr != null;
+
+        public T* Ptr => _ptr;
+
+        /// <summary>The element at an index, by reference, without a bounds check.</summary>
+        public ref T At(int index) => ref _ptr[index];
+
+        public void CopyTo(UnsafeSpan<T> destination)
+        {
+            AsSpan().CopyTo(destination.AsSpan());
+        }
 
         public ref T this[int index]
         {

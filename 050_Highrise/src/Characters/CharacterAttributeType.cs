@@ -46,6 +46,10 @@ namespace Highrise.Characters
         
         [SerializeField]
         public float Value;
+
+        /// <summary>The attributes scaled for a rig's materials (see CharacterAttributeMesh).</summary>
+        public static Highrise.Client.Characters.CharacterAttributeMesh Collection(CharacterAttribute[] attributes, float scale, float headSize)
+            => new Highrise.Client.Characters.CharacterAttributeMesh(attributes, scale, headSize);
     }
 
     /// <summary>

@@ -13,7 +13,7 @@ using UnityEngine;
 namespace Highrise.Client.Characters {
 	[Asset(AssetType.CharacterAnimation)]
 	[LuaType(Serializable=true, ExportPublicMembers=false)]
-	public class CharacterAnimation : Asset {
+	public partial class CharacterAnimation : Asset {
 		/// <summary>
 		/// Begin and End alias the first and last bone curve properties, so the bone range is 0..7
 		/// and BonePropertyCount is 8. Alpha sits at 9, outside that range.
@@ -149,7 +149,7 @@ namespace Highrise.Client.Characters {
 		/// <summary>
 		/// Finegrain control over the type of the animation
 		/// </summary>
-		public Highrise.Client.Characters.CharacterAnimationType AnimationType => _animationType;
+		public CharacterAnimationType AnimationType => _animationType;
 
 		/// <summary>
 		/// True if this animation can only play on the front of the character
@@ -330,7 +330,7 @@ namespace Highrise.Client.Characters {
 
 						// The key's Value indexes the caller's events array. Each key fires once,
 						// because the offset advances past it.
-						eventDelegate(new CharacterAnimationEvent(events[nextFrame.Value], currentFrame, nextFrame.Time));
+						eventDelegate(CharacterAnimationEvent.GetPooled(events[nextFrame.Value]));
 
 						state.EventFrameOffset++;
 					}
@@ -381,7 +381,7 @@ namespace Highrise.Client.Characters {
 			}
 
 			// Name comes from the asset id, so it is only set after load.
-			Name = Id.Name;
+			Name = name;
 		}
 
 		/// <summary>
@@ -704,6 +704,7 @@ namespace Highrise.Client.Characters {
 		/// </summary>
 		protected unsafe void CreateInstanceInternal(CharacterAnimationType animationType, string animationName, string skeletonId, CharacterAnimation.Side[] sides, CharacterAnimation.BoneBinding[] boneBindings, CharacterAnimation.SlotBinding[] slotBindings, CharacterAnimation.CurveTimeline[] curveTimelines, CharacterAnimation.CurveKeyframe[] curveFrames, CharacterAnimation.DiscreteTimeline[] discreteTimelines, CharacterAnimation.DiscreteKeyframe[] discreteFrames, int eventTimeline, bool looping, Vector2? rootMotion, float weight = 1.0f, string petAnimation = null) {
 			_animationType = animationType;
+			Name = animationName;
 			_weight = weight;
 			_skeletonId = skeletonId;
 			_looping = looping;
@@ -816,7 +817,7 @@ namespace Highrise.Client.Characters {
 		/// </summary>
 		[Serializable]
 		[StructLayout(LayoutKind.Sequential, Pack = 2, Size = 6)]
-		internal protected struct CurveTimeline {
+		internal protected partial struct CurveTimeline {
 			public CurvePropertyId PropertyId;
 			public ushort FrameOffset;
 			public ushort FrameCount;

@@ -22,7 +22,7 @@ using AttributeDescriptor = UnityEngine.Rendering.VertexAttributeDescriptor;
 namespace Highrise.Client.Characters
 {
     [BurstCompile]
-    public unsafe class CharacterRenderer : MonoBehaviour
+    public unsafe partial class CharacterRenderer : MonoBehaviour
     {
         public delegate void AnimationCompleteDelegate (object data);
 
@@ -163,15 +163,13 @@ namespace Highrise.Client.Characters
 
         public float NormalizedAnimationTime {
             get {
-                var timelineState = _layerStates[_primaryLayerIndex].AnimationState.BoneStates[_skeletons[0].Skeleton.Root].AlphaTimeline;
-                return (float)timelineState.FrameTime / (float)0xffff;
+                return GetAnimationNormalizedTime();
             }
         }
 
         public float AnimationTime {
             get {
-                var timelineState = _layerStates[_primaryLayerIndex].AnimationState.BoneStates[_skeletons[0].Skeleton.Root].AlphaTimeline;
-                var time = timelineState.FrameTime / (float)0xffff;
+                var time = GetAnimationNormalizedTime();
                 var animationLength = _layerStates[_primaryLayerIndex].AnimationState.Animation!.Length;
                 return time*animationLength;
             }
@@ -291,7 +289,7 @@ namespace Highrise.Client.Characters
                     Id = layerId,
                     CompleteCallback = doneCallback,
                     CompleteCallbackData = doneCallbackData,
-                    AnimationId = characterAnimation.Id,
+                    AnimationId = characterAnimation.RuntimeId,
                     Animation = characterAnimation,
                     BlendAnimation = null
                 };
@@ -329,7 +327,7 @@ namespace Highrise.Client.Characters
                     Id = layerId,
                     CompleteCallback = doneCallback,
                     CompleteCallbackData = doneCallbackData,
-                    AnimationId = characterAnimation.Id,
+                    AnimationId = characterAnimation.RuntimeId,
                     Animation = characterAnimation,
                     BlendAnimation = currentLayer.Animation
                 };
@@ -417,7 +415,7 @@ namespace Highrise.Client.Characters
                 Debug.Assert (!layerState.BlendState.IsCreated);
                 layerState.BlendState = new CharacterAnimationState(
                     allocator: Allocator.Persistent,
-                    id: layer.BlendAnimation.Id,
+                    id: layer.BlendAnimation.RuntimeId,
                     animation: layer.BlendAnimation,
                     side: side,
                     skeleton: skeleton,
@@ -475,7 +473,7 @@ namespace Highrise.Client.Characters
                         break;
                     }
 
-                    AnimationEvent?.Invoke (this, layer.Animation!, layerState.AnimationState.NextEvent);
+                    AnimationEvent?.Invoke (CharacterAnimationEvent.GetPooled (layer.Animation!.GetEventName (layerState.AnimationState.NextEvent)));
                     layerState.AnimationState.NextEvent = layer.Animation!.ReadNextEvent (ref layerState.AnimationState.NextFrames);
                 }
 
@@ -655,7 +653,7 @@ namespace Highrise.Client.Characters
             
             return new BoneAnimationState
             {
-                AnimationId = characterAnimation.Id,
+                AnimationId = characterAnimation.RuntimeId,
                 Timelines = timelines,
                 Frames = frames,
                 PositionX = new TimelineState

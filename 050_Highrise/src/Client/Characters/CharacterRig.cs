@@ -314,7 +314,7 @@ namespace Highrise.Client.Characters
 			if (_animation == null || _renderer == null)
 				return;
 
-			_animation.SetPaused(paused, _renderer.LayerId);
+			_animation.SetPaused(paused, _renderer.ActiveLayerId);
 		}
 
 		internal CharacterAnimation GetRandomAnimation(CharacterAnimationType animationType)
@@ -524,7 +524,7 @@ namespace Highrise.Client.Characters
 				return false;
 			}
 
-			if (!allowOverride && layer == _renderer.LayerId)
+			if (!allowOverride && layer == _renderer.ActiveLayerId)
 				return false;
 
 			CharacterSide side;
@@ -548,7 +548,7 @@ namespace Highrise.Client.Characters
 			// If you don't, animations that are part of transitions will see the first animation that transitioned to them,
 			// so you think the animator is on the wrong track
 			if (SemanticVersioning.Instance.MultiSideAnimations == false &&
-				_renderer.LayerId == CharacterRenderer.LayerId.Default)
+				_renderer.ActiveLayerId == CharacterRenderer.LayerId.Default)
 			{
 				_activeTrackSide = side;
 				_renderer.Animator.SetInteger("DefaultTrackDirection", 0);
@@ -742,7 +742,7 @@ namespace Highrise.Client.Characters
 			if (animationList == null)
 			    return false;
 			
-			if (!allowOverride && layer == _renderer.LayerId)
+			if (!allowOverride && layer == _renderer.ActiveLayerId)
 				return false;
 
 			// Find the corresponding animation in our skeleton
@@ -802,7 +802,7 @@ namespace Highrise.Client.Characters
 			// so you think the animator is on the wrong track
 			if(SemanticVersioning.Instance.AllowOldWalkIdle == false &&
 			   SemanticVersioning.Instance.MultiSideAnimations == false &&
-			   _renderer.LayerId == CharacterRenderer.LayerId.Default)
+			   _renderer.ActiveLayerId == CharacterRenderer.LayerId.Default)
 			{
 				_activeTrackSide = side;
 				_renderer.Animator.SetInteger("DefaultTrackDirection", 0);

@@ -9,7 +9,7 @@ namespace Highrise.Client.Characters
     /// Mutable per-character playback state; the ushort fields hold small counts and flags, not
     /// booleans.
     /// </summary>
-    public struct CharacterAnimationState
+    public partial struct CharacterAnimationState
     {
         public float Time;
         public float TimeScale;
