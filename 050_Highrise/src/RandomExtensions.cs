@@ -38,6 +38,23 @@ namespace Highrise
 			}
 		}
 
+		/// <summary>
+		/// One element picked uniformly, with its index; the array must not be empty.
+		/// </summary>
+		public static T Pick<T>(this System.Random rng, T[] items, out int index)
+		{
+			index = rng.Next(items.Length);
+			return items[index];
+		}
+
+		/// <summary>
+		/// A uniform float in [min, max).
+		/// </summary>
+		public static float NextFloat(this System.Random rng, float min, float max)
+		{
+			return min + (float)rng.NextDouble() * (max - min);
+		}
+
 		public static float GetRandomValueFromRange(this Vector2 range)
 		{
 			// Float Range includes both ends; if x > y the value still falls between them.

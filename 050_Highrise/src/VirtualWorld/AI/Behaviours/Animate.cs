@@ -4,6 +4,7 @@ using Highrise.Client;
 using Highrise.Client.Characters;
 using Highrise.VirtualWorld.AI.Navigation;
 using UnityEngine;
+using Random = System.Random;
 
 namespace Highrise.VirtualWorld.AI.Behaviours
 {
