@@ -1274,7 +1274,7 @@ namespace Highrise.UI
 
         private void OnToggleUIVisibilityRequested(ToggleUIVisibilityRequested evt)
         {
-            UpdateUIVisibility(evt.HideUI);
+            UpdateUIVisibility(!_isUIHidden);
         }
 
         private void UpdateUIVisibility(bool isHidden)
@@ -1322,7 +1322,7 @@ namespace Highrise.UI
 
         private void OnSeasonPhoneIntroStarted(Highrise.Signals.SeasonPhoneIntroStateChanged signal)
         {
-            if(signal.IsIntroVisible)
+            if(signal.IsIntroShown)
                 HideRoomUI(RoomUIChangeMode.PhoneUI);
             else
                 ShowRoomUI(RoomUIChangeMode.PhoneUI);
