@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's easing (CaltaNia.Tweening): ease curves by name, in the several spellings the game uses (Ease, Easing, EaseType, TweenType, EasingFunction), each mapping progress 0..1 to eased progress.
+// Stand-in for the CaltaNia tweening library's easing (CaltaNia.Tweening): ease curves by name, in the several spellings the game uses (Ease, Easing, EasingFunctions, EaseType, TweenType, EasingFunction), each mapping progress 0..1 to eased progress.
 using System;
 
 namespace CaltaNia.Tweening
@@ -129,6 +129,14 @@ namespace CaltaNia.Tweening
 		}
 
 		public static float Evaluate(Ease ease, float t) => (ease ?? Ease.Linear).Evaluate(t);
+	}
+
+	public static class EasingFunctions
+	{
+		public static readonly Ease Linear = Ease.Linear;
+		public static readonly Ease EaseInQuad = Ease.InQuad, EaseOutQuad = Ease.OutQuad, EaseInOutQuad = Ease.InOutQuad;
+		public static readonly Ease EaseInCubic = Ease.InCubic, EaseOutCubic = Ease.OutCubic, EaseInOutCubic = Ease.InOutCubic;
+		public static readonly Ease EaseInBack = Ease.InBack, EaseOutBack = Ease.OutBack, EaseInOutBack = Ease.InOutBack;
 	}
 
 	public static class EaseType

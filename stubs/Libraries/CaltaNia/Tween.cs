@@ -668,9 +668,9 @@ namespace CaltaNia.Tweening
 
 		public static Tween Delayed(long milliseconds, Action action) => Delay(milliseconds / 1000f, action);
 
-		public static Tween TweenDelayed(object owner, float seconds, Action action) => Delay(seconds, action);
+		public static Tween TweenDelayed(object owner, float seconds, Action callback) => Delay(seconds, callback);
 
-		public static Tween TweenUnscaledDelayed(object owner, float seconds, Action action) => Delay(seconds, action).SetUnscaled();
+		public static Tween TweenUnscaledDelayed(object owner, float seconds, Action callback) => Delay(seconds, callback).SetUnscaled();
 
 		public static Tween Wait(float seconds) => new Tween(seconds, null);
 

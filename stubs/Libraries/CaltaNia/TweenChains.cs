@@ -59,6 +59,12 @@ namespace CaltaNia.Tweening
 		/// <summary>Calls the action with the target when the tween starts.</summary>
 		public Tween OnStart(Action<VisualElement> action) => action == null ? this : OnStart(() => action(Target as VisualElement));
 
+		/// <summary>Runs the action with the target element after this tween completes.</summary>
+		public Tween Then(Action<VisualElement> action) => action == null ? this : Then(() => action(Target as VisualElement));
+
+		/// <summary>Tags the tween (its Id).</summary>
+		public Tween SetTag(object tag) => SetId(tag);
+
 		// ---- values of the target ----
 
 		/// <summary>A tween on the target whose value runs from one number to the other (read by Use and CurrentValue).</summary>
@@ -143,6 +149,18 @@ namespace CaltaNia.Tweening
 			if (start != null) tween.OnStart(start);
 			return tween;
 		}
+
+		/// <summary>Plays a tween of the element from one value to the other, passing each value to the setter; onStop runs when it ends.</summary>
+		public static Tween PlayTween<TTarget, TValue>(this TTarget element, TValue from, TValue to, float duration, Action<TTarget, TValue> setter, EaseCurve ease = null, Action onStop = null)
+			where TTarget : VisualElement
+		{
+			var tween = ElementTween(element, duration, p => setter?.Invoke(element, Lerps.Lerp(from, to, p))).SetEase(ease);
+			if (onStop != null) tween.OnEnd(onStop);
+			return tween.Play();
+		}
+
+		/// <summary>Moves the element's translate to the position.</summary>
+		public static Tween EasePosition(this VisualElement element, Vector2 to, float duration = 0.25f) => element.TweenTranslation(to, duration);
 
 		public static Tween TweenOpacity(this VisualElement element, float to, float duration = 0.25f)
 		{
