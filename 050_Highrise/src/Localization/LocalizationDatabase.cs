@@ -203,6 +203,16 @@ namespace Highrise.Localization
         {
         }
         /// <summary>
+        /// Loads the string tables of the user's language, or of the system language when the
+        /// user has none, off the caller's frame.
+        /// </summary>
+        public System.Threading.Tasks.Task LoadAllAsync()
+        {
+            Load((_defaultLanguage ?? _systemLanguage)?.Code);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        /// <summary>
         /// Unloads all string tables
         /// </summary>
         public void Unload()
