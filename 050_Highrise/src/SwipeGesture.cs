@@ -66,9 +66,9 @@ namespace Highrise {
                 evt.Velocity = DirectionVelocity(_lastVelocity, _direction);
                 evt.Direction = _direction;
 
-                Haptics.Selection();
+                Peltabex.Haptics.Taptic.Selection();
 
-                target.SendEvent(evt);
+                TargetElement.SendEvent(evt);
             }
         }
 

@@ -12,6 +12,18 @@ public struct Crew : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public Crew __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public string Id { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string Name { get { int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  /// <summary>
+  /// Every crew is sent with its flag; for one without, this is the default (unbound) table, whose
+  /// fields must not be read.
+  /// </summary>
+  public CrewFlag Flag { get { int o = __p.__offset(8); return o != 0 ? (new CrewFlag()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : default; } }
+  public int MembersCount { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public int MaxMembers { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public CrewContentAccess ContentAccess { get { int o = __p.__offset(14); return o != 0 ? (CrewContentAccess)__p.bb.GetSbyte(o + __p.bb_pos) : CrewContentAccess.Public; } }
+
 };
 
 
