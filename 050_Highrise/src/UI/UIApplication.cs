@@ -19,7 +19,7 @@ using AOT;
 
 namespace Highrise.UI
 {
-    public abstract class UIApplication : MonoBehaviour, IDisposable
+    public abstract partial class UIApplication : MonoBehaviour, IDisposable
     {
         public enum NativeApplicationState
         {
