@@ -104,4 +104,18 @@ public partial class AvatarRoom : CharacterRoom
 	{
 		SetCameraBlendTime(_pinchCamera, time);
 	}
+
+	/// <summary>
+	/// A time overrides the camera's blend time; null clears the override, so the camera blends
+	/// as its scene's performance level says again.
+	/// </summary>
+	private static void SetCameraBlendTime(VirtualCamera camera, float? time)
+	{
+		if (camera == null) return;
+
+		if (time.HasValue)
+			camera.SetOverrideBlendTime(time.Value);
+		else
+			camera.ClearOverrideBlendTime();
+	}
 }
