@@ -24,13 +24,13 @@ namespace Highrise.Shop {
 		public PurchaseIapResult(fbs.networking.socket.shop.BuyIAPResponse response) {
 			_success = true;
 
-			_rewards = new GameItem[response.RewardsLength];
-			for (int idx = 0; idx < response.RewardsLength; ++idx) {
-				var reward = response.Rewards(idx)!.Value;
+			_rewards = new GameItem[response.AdditionalItemsLength];
+			for (int idx = 0; idx < response.AdditionalItemsLength; ++idx) {
+				var reward = response.AdditionalItems(idx)!.Value;
 				_rewards[idx] = new GameItem(reward);
 			}
 
-			_usdAmount = response.Amount;
+			_usdAmount = response.UsdPurchasedValue;
 			_showRewardScreen = response.ShowRewardScreen;
 			_receivedFallbackGold = response.ReceivedFallbackGold;
 		}

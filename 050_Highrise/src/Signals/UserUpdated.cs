@@ -12,7 +12,7 @@ namespace Highrise.Signals
             (Properties & UserProperty.Silenced) != 0;
         public bool OutfitChanged => (Properties & UserProperty.Outfit) != 0;
         public bool LastActiveChanged =>
-            (Properties & UserProperty.LastActivity) != 0;
+            (Properties & UserProperty.LastActive) != 0;
         public bool ModeratorChanged =>
             (Properties & UserProperty.Moderator) != 0;
         public bool CrewChanged => (Properties & UserProperty.Crew) != 0;
@@ -21,6 +21,6 @@ namespace Highrise.Signals
         /// refreshes.
         /// </summary>
         public bool OnlyLastActiveChanged =>
-            Properties == UserProperty.LastActivity;
+            Properties == UserProperty.LastActive;
     }
 }

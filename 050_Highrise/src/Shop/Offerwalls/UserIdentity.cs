@@ -12,8 +12,8 @@ namespace Highrise.Shop.Offerwalls
 
         public UserIdentity(UserSessionMetadata metadata)
         {
-            // A missing entity id becomes an empty string, never null.
-            _userId = metadata.EntityId ?? string.Empty;
+            // The local user's id; a missing user or id becomes an empty string, never null.
+            _userId = metadata.LocalUser?.Id ?? string.Empty;
         }
     }
 }
