@@ -21,6 +21,19 @@ namespace Highrise.Client
     })]
     public class Anchor : NetworkBehaviour, IObjectRefProvider
     {
+        [SerializeField]
+        private Transform _attachment;
+
+        /// <summary>
+        /// What a character on this anchor sits on or follows; null when that is the anchor's own
+        /// transform.
+        /// </summary>
+        [LuaIgnore]
+        public Transform Attachment {
+            get => _attachment;
+            set => _attachment = value;
+        }
+
         internal override void Bind(WorldScene scene)
         {
         }

@@ -162,6 +162,39 @@ namespace Highrise.Client.Characters
         internal CharacterRig Rig { get; private set; }
         internal INavAgent Agent { get; private set; }
 
+        /// <summary>
+        /// The parts of the character that its tasks drive: its navigation agent and its rig.
+        /// </summary>
+        internal sealed class CharacterComponents
+        {
+            private readonly Character _character;
+
+            internal CharacterComponents(Character character)
+            {
+                _character = character;
+            }
+
+            public NavMeshAgent Agent => _character.GetComponent<NavMeshAgent>();
+
+            public CharacterRig Rig => _character.Rig;
+        }
+
+        private CharacterComponents _components;
+
+        internal CharacterComponents Components => _components ??= new CharacterComponents(this);
+
+        private readonly System.Threading.CancellationTokenSource _lifetime = new System.Threading.CancellationTokenSource();
+
+        /// <summary>
+        /// Cancelled when the character is disposed, so work started for it stops.
+        /// </summary>
+        internal System.Threading.CancellationToken CancelToken => _lifetime.Token;
+
+        /// <summary>
+        /// Raised each time the rig has updated its animation; the argument is the rig.
+        /// </summary>
+        internal event Action<object> AnimationChanged;
+
         internal float StoppingDistance => Agent != null ? Agent.StoppingDistance : DefaultStoppingDistance;
 
         [LuaAPI]
@@ -579,6 +612,7 @@ namespace Highrise.Client.Characters
             CheckPendingRigMigration();
             
             RegisterOutfitNotifications(false);
+            _lifetime.Cancel();
             
             base.Dispose();
         }
@@ -1677,6 +1711,7 @@ namespace Highrise.Client.Characters
 
         void OnAnimationUpdated()
         {
+            AnimationChanged?.Invoke(Rig);
             if (Rig.GroundSensor != null)
                 Rig.GroundSensor.UpdateAnimation
                 (
