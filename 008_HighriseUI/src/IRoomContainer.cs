@@ -13,4 +13,9 @@ public interface IRoomContainer
 	/// </summary>
 	[Token(Token = "0x600066E")]
 	void TakeRoomSnapshot(Action onClosed);
+
+	/// <summary>
+	/// The room the container shows: the current room unless the container says otherwise.
+	/// </summary>
+	Highrise.VirtualWorld.Room Room => Highrise.VirtualWorld.Room.Current;
 }
