@@ -289,6 +289,10 @@ namespace CaltaNia.Tweening
 			group.Append(new CaltaNia.Tweening.Tween(duration, p => setter(target, Lerps.Lerp(from, to, p))));
 			return group;
 		}
+
+		/// <summary>Scales the element from its scale when the tween starts to the scale.</summary>
+		public static CaltaNia.Tweening.Tween Tween(this UnityEngine.UIElements.VisualElement element, UnityEngine.Vector2 scale, float duration)
+			=> element.TweenScale(new UnityEngine.Vector3(scale.x, scale.y, 1f), duration);
 	}
 
 	/// <summary>Moves a two-coordinate position to a destination: each target starts from where its last Move left it (the origin at first).</summary>

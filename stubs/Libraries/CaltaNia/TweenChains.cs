@@ -109,6 +109,11 @@ namespace CaltaNia.Tweening
 			return AddUpdate(t => element.style.opacity = from + (opacity - from) * t.EasedProgress);
 		}
 
+		/// <summary>Adds a step that passes the value from one number to the other to the callback, running alongside the steps added the same way.</summary>
+		public Tween To(float from, float to, float duration, Action<float> callback) => Parallel(FloatValue(from, to, duration, callback));
+
+		public Tween SetLoop(Loop loop) => loop == Tweening.Loop.Yoyo ? SetLoops(-1, LoopType.Yoyo) : Loop(-1);
+
 		// ---- more static shapes ----
 
 		/// <summary>Passes the value from one number to the other to the setter.</summary>
@@ -127,6 +132,31 @@ namespace CaltaNia.Tweening
 			tween._duration = duration;
 			return tween;
 		}
+	}
+
+	/// <summary>Groups made from tweens.</summary>
+	public static class TweenParams
+	{
+		public static Tween Parallel(params Tween[] tweens) => Tween.Parallel(tweens);
+
+		public static Tween Sequence(params Tween[] tweens) => Tween.Sequence(tweens);
+	}
+
+	/// <summary>A value tween's settings: the values, the duration and the setter that receives the element and the value.</summary>
+	public sealed class TweenSettings<T>
+	{
+		public TweenSettings(T from, T to, float duration, Action<VisualElement, T> setter)
+		{
+			From = from;
+			To = to;
+			Duration = duration;
+			Setter = setter;
+		}
+
+		public T From { get; }
+		public T To { get; }
+		public float Duration { get; }
+		public Action<VisualElement, T> Setter { get; }
 	}
 
 	public static class TweenRunExtensions
@@ -168,6 +198,10 @@ namespace CaltaNia.Tweening
 			return ElementTween(element, duration, p => element.style.opacity = from + (to - from) * p, () => from = element.resolvedStyle.opacity);
 		}
 
+		/// <summary>Passes the element and the value from the settings' start to their end to their setter.</summary>
+		public static Tween TweenValues<T>(this VisualElement element, TweenSettings<T> settings)
+			=> ElementTween(element, settings.Duration, p => settings.Setter?.Invoke(element, Lerps.Lerp(settings.From, settings.To, p)));
+
 		public static Tween TweenDelay(this VisualElement element, float seconds) => Tween.Wait(seconds).SetTarget(element);
 
 		public static Tween TweenScale(this VisualElement element, Vector3 to, float duration = 0.25f)
@@ -203,9 +237,6 @@ namespace CaltaNia.Tweening
 				element.style.translate = new Translate(new Length(v.x), new Length(v.y));
 			}, () => { var t = element.resolvedStyle.translate; from = new Vector2(t.x, t.y); });
 		}
-
-		public static Tween TweenLocalPositionTo(this VisualElement element, float x, float y, float duration = 0.25f)
-			=> element.TweenTranslation(new Vector2(x, y), duration);
 
 		public static Tween TweenLocalPosition(this VisualElement element, Vector3 from, Vector3 to, float duration = 0.25f)
 			=> ElementTween(element, duration, p =>

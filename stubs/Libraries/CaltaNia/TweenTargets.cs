@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's tweens bound to a target (CaltaNia.Tweening): transform tweens timed by a "delay:duration:repeats" text, killing and cancelling the tweens of a target, tweens of a provider's bound member, an owner's sequence, a builder of parallel groups, the built-in curves and a logging hook.
+// Stand-in for the CaltaNia tweening library's tweens bound to a target (CaltaNia.Tweening): transform tweens timed by a "delay:duration:repeats" text, killing and cancelling the tweens of a target, tweens of a provider's bound member, an owner's sequence and a logging hook.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -115,26 +115,5 @@ namespace CaltaNia.Tweening
 			foreach (var tween in Tween.ActiveTweens())
 				if (ReferenceEquals(tween.Target, target) && tween.Name == name && !tween.IsDone) tween.Stop();
 		}
-	}
-
-	/// <summary>Collects tweens and builds them into one group that runs them all at once.</summary>
-	public sealed class TweenBuilder
-	{
-		readonly List<Tween> _tweens = new List<Tween>();
-
-		public TweenBuilder Add(Tween tween)
-		{
-			if (tween != null) _tweens.Add(tween);
-			return this;
-		}
-
-		public Tween Build() => Tween.Parallel(_tweens);
-	}
-
-	public static class BuiltInCurves
-	{
-		public static readonly EaseCurve Linear = EaseCurve.Linear;
-		public static readonly EaseCurve InQuad = EaseCurve.InQuad, OutQuad = EaseCurve.OutQuad, InOutQuad = EaseCurve.InOutQuad;
-		public static readonly EaseCurve InCubic = EaseCurve.InCubic, OutCubic = EaseCurve.OutCubic, InOutCubic = EaseCurve.InOutCubic;
 	}
 }
