@@ -23,7 +23,7 @@ namespace Highrise
     /// of the character.
     /// </summary>
     [Asset(AssetType.Character)]
-    public class CharacterAsset : Asset
+    public partial class CharacterAsset : Asset
     {
 #pragma warning disable IDE1006
         private class Loader : CharacterImageLoader
@@ -1354,7 +1354,7 @@ namespace Highrise
         }
 
         [StructLayout(LayoutKind.Sequential)]
-        internal struct Bone
+        internal partial struct Bone
         {
             public ulong RuntimeId;
             public int SkeletonIndex;

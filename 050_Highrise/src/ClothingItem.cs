@@ -31,6 +31,12 @@ namespace Highrise
 		/// </summary>
 		public int ActivePalette { get => _activePalette; protected set => _activePalette = value; }
 
+		/// <summary>The descriptor id, as the outfit code names it.</summary>
+		public string Desc_Id => DescriptorId;
+
+		/// <summary>The active palette (-1: none chosen), as the outfit code names it.</summary>
+		public int Active_Palette => _activePalette;
+
 		public override bool IsAccountBound => false;
 		/// <summary>
 		/// Only code in this assembly can relink an item to another.

@@ -28,6 +28,15 @@ namespace Highrise.Client.Characters
         public Action TrackingStopped;
         public bool IsTracking { get; private set; }
 
+        /// <summary>No source: face tracking is off.</summary>
+        public static CharacterFaceTrackingSource None => null;
+
+        /// <summary>The device's camera-driven source, while one exists.</summary>
+        public static CharacterFaceTrackingSource Camera { get; set; }
+
+        /// <summary>The device's voice-driven source, while one exists.</summary>
+        public static CharacterFaceTrackingSource Audio { get; set; }
+
         void Awake()
         {
             StartCoroutine(AttachToRig());
@@ -73,7 +82,7 @@ namespace Highrise.Client.Characters
         /// </summary>
         protected void HandleData(in CharacterFaceTrackingAnimation.FaceData data)
         {           
-            _lastDataTime = Util.Realtime;
+            _lastDataTime = Time.realtimeSinceStartupAsDouble;
             DataReceived?.Invoke(data);
 
             if (IsTracking)
@@ -87,7 +96,7 @@ namespace Highrise.Client.Characters
         {
             // Measured with Util.Realtime, so with the 1.0 timeout a source whose last sample came
             // at 10.0 stops at 11.0 or later.
-            if (!IsTracking || !(Util.Realtime - _lastDataTime >= TrackingTimeout))
+            if (!IsTracking || !(Time.realtimeSinceStartupAsDouble - _lastDataTime >= TrackingTimeout))
                 return;
 
             IsTracking = false;
