@@ -170,6 +170,36 @@ namespace Highrise
         }
 
         /// <summary>
+        /// The user of that id: the one the manager holds, or a new one known only by its id (then
+        /// kept by the manager when it is loaded). With callbackOnLoad the short profile is fetched
+        /// into Info.
+        /// </summary>
+        public static User Get(string id, bool callbackOnLoad = true)
+        {
+            var manager = UserManager.Instance;
+            if (manager == null)
+                return Temporary(id);
+            if (!manager.TryGetUser(id, out var user))
+                user = manager.GetUser(id, id, null);
+            if (callbackOnLoad && user.Info == null)
+                _ = LoadInfoAsync(manager, user);
+            return user;
+        }
+
+        private static async System.Threading.Tasks.Task LoadInfoAsync(UserManager manager, User user)
+        {
+            user.Info = await manager.GetMiniProfileAsync(AsyncContext.Default, user.Id);
+        }
+
+        /// <summary>
+        /// A user that no manager keeps, known only by its id (also its name until one is known).
+        /// </summary>
+        public static User Temporary(string id)
+        {
+            return new User(null, id, id, null, null);
+        }
+
+        /// <summary>
         /// lastActiveIn is how many seconds ago the user was last active; null leaves it unknown.
         /// </summary>
         public UserProperty UpdateLastActiveInternal(int? lastActiveIn)
