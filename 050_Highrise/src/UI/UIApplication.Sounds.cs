@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -8,6 +9,11 @@ namespace Highrise.UI
     public abstract partial class UIApplication
     {
         public static UIApplication Instance => _instance;
+
+        /// <summary>
+        /// The style sheet of the app's shared interface styles, for elements built in code.
+        /// </summary>
+        public StyleSheet UiStyle => Resources.Load<StyleSheet>("UI/Style");
 
         /// <summary>
         /// Names of the sound effects, as paths under Resources/Sounds.

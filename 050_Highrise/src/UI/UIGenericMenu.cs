@@ -509,6 +509,16 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Disposes the menu, then calls onDisposed. The menu's popup closes on its own, so
+        /// the animation flag has nothing left to run here.
+        /// </summary>
+        public void Dispose(Action onDisposed, bool animated)
+        {
+            Dispose();
+            onDisposed?.Invoke();
+        }
+
+        /// <summary>
         /// Null when the menu isn't hosted directly in a UIPopup, so callers use ?. or must open
         /// via a popup.
         /// </summary>

@@ -480,6 +480,20 @@ namespace Highrise.UI
             _openingTween = null;
         }
 
+        /// <summary>
+        /// Runs onClosed when the popup closes (see Close), in place of the one it was opened with.
+        /// </summary>
+        public void SetOnClosed(OnClosedDelegate onClosed)
+        {
+            _onClosed = onClosed;
+        }
+
+        public bool CanBeQueued
+        {
+            get => _canBeQueued;
+            set => _canBeQueued = value;
+        }
+
         public void AddWallet(UIWallet wallet)
         {
             // The wallet goes into the popup root's parent, so the popup must already be attached.

@@ -134,6 +134,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Binds view, an instance of TView from a layout, and returns it.
+        /// </summary>
+        protected static TView Create<TView>(TView view) where TView : UIView
+        {
+            BindHierarchy(view);
+            return view;
+        }
+
+        /// <summary>
         /// Opens a new view of type TView in a popup, after setup has run on it; it replaces the
         /// TView opened before.
         /// </summary>

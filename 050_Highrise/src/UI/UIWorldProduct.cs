@@ -484,8 +484,18 @@ namespace Highrise.UI
     /// </summary>
     public struct WalletConfig
     {
+        /// <summary>
+        /// Which currency menus a tap on the wallet may open.
+        /// </summary>
+        public enum WalletInteractionType
+        {
+            None,
+            AllowDiamondAndCoinsMenu
+        }
+
         public List<CurrencyCost> Currencies;
         public bool ShowAdd;
+        public WalletInteractionType WalletInteraction;
 
         public WalletConfig(List<CurrencyCost> currencies, bool showAdd = true)
         {

@@ -91,6 +91,54 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Adds a button showing text, with className, that calls onClick when clicked, and
+        /// returns it.
+        /// </summary>
+        public static UIButton CreateButton(this VisualElement parent, string text, System.Action onClick, string className = null)
+        {
+            var button = new UIButton();
+            button.Add(new UILabel { text = text });
+            if (!string.IsNullOrEmpty(className))
+            {
+                button.AddToClassList(className);
+            }
+
+            if (onClick != null)
+            {
+                button.RegisterCallback<ClickEvent>(_ => onClick());
+            }
+
+            parent?.Add(button);
+            return button;
+        }
+
+        /// <summary>
+        /// The deepest element of type T below element (the last found when several are as deep),
+        /// or null.
+        /// </summary>
+        public static T QueryRecursiveDeepest<T>(this VisualElement element) where T : VisualElement
+        {
+            T deepest = null;
+            int deepestLevel = -1;
+            Walk(element, 0);
+            return deepest;
+
+            void Walk(VisualElement current, int level)
+            {
+                foreach (var child in current.hierarchy.Children())
+                {
+                    if (child is T found && level >= deepestLevel)
+                    {
+                        deepest = found;
+                        deepestLevel = level;
+                    }
+
+                    Walk(child, level + 1);
+                }
+            }
+        }
+
+        /// <summary>
         /// Null for a missing element, or one already taken out of its panel and hierarchy.
         /// </summary>
         public static bool SafeIsNull(this VisualElement element)
