@@ -6,7 +6,7 @@ namespace Highrise {
     /// and the shared counts, flags and timestamps live here.
     /// </summary>
     public abstract class Item {
-        int _count;
+        protected int _count;
         ItemKey? _key;
 
         string _descriptorId;
@@ -18,9 +18,11 @@ namespace Highrise {
         bool _isInRemoteInventory;
         bool _isHidden;
 
+        /// <summary>
+        /// Built once from the item's type, descriptor id, binding, stack and set.
+        /// </summary>
         public ItemKey Key {
-            // The key is always the default ItemKey here, and the _key field is never read.
-            get => default(ItemKey);
+            get => _key ??= new ItemKey(Type, DescriptorId, IsAccountBound, StackId, SetId);
         }
 
         public string DescriptorId {
@@ -42,16 +44,17 @@ namespace Highrise {
 
         public virtual ItemRarity Rarity => default;
 
-        public string Name => null;
+        /// <summary>
+        /// The descriptor's name; null while the descriptor is not known.
+        /// </summary>
+        public string Name => Descriptor?.Name;
 
         /// <summary>
-        /// The getter always returns 0 and the setter discards the value, so _count is never
-        /// written.
+        /// How many of the item are owned.
         /// </summary>
         public int Count {
-            get => 0;
-            set {
-            }
+            get => _count;
+            set => _count = value;
         }
 
         public int AvailableCount { get; }
@@ -128,11 +131,11 @@ namespace Highrise {
         }
 
         public GameItem ToGameItem() {
-            return default(GameItem);
+            return new GameItem(this);
         }
 
         public GameItem ToGameItem(int count) {
-            return default(GameItem);
+            return new GameItem(this, count);
         }
 
         /// <summary>
