@@ -78,11 +78,11 @@ namespace Highrise.UI
             // origin and four send debug info.
             if (_roomGameClient != null && _roomGameClient.Room != null)
             {
-                if (evt.FingerCount == 3)
+                if (evt.Count == 3)
                 {
                     WorldEditorMessages.OriginChanged?.Broadcast(_roomGameClient.Room.RoomPoint);
                 }
-                else if (evt.FingerCount == 4)
+                else if (evt.Count == 4)
                 {
                     context.Synergy.Workers.SendDebugInfo(null);
                 }
@@ -498,7 +498,7 @@ namespace Highrise.UI
             // Navigation is read before the async link call so the callback uses the navigation in
             // place at the time of the request.
             var navigation = context.Navigation;
-            context.Centro.TryOpenLink(new Uri($"https://{CentroNetworking.AppUrl}/hi/catalog_item/{signal.ItemId}"), false,result => {
+            context.Centro.TryOpenLink(new Uri($"https://{CentroNetworking.AppUrl}/hi/catalog_item/{signal.Item?.Id}"), false,result => {
                 navigation.PopToRoot(new NavigationFilter(NavigationFilterTargets.AllPopSheets));
                 context.NavigateToRoom(context.Locations.AllRooms[0]);
             });
