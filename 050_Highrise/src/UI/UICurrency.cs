@@ -2,7 +2,7 @@ using fbs.item;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI {
-	public class UICurrency : VisualElement {
+	public partial class UICurrency : VisualElement {
 		public const string UssCurrency = "currency";
 		
 		private const string UssCurrencyDisabled = "currency__disabled";
