@@ -59,9 +59,6 @@ namespace CaltaNia.Tweening
 		/// <summary>Calls the action with the target when the tween starts.</summary>
 		public Tween OnStart(Action<VisualElement> action) => action == null ? this : OnStart(() => action(Target as VisualElement));
 
-		/// <summary>Runs the action with the target element after this tween completes.</summary>
-		public Tween Then(Action<VisualElement> action) => action == null ? this : Then(() => action(Target as VisualElement));
-
 		/// <summary>Tags the tween (its Id).</summary>
 		public Tween SetTag(object tag) => SetId(tag);
 
@@ -161,6 +158,9 @@ namespace CaltaNia.Tweening
 
 	public static class TweenRunExtensions
 	{
+		/// <summary>Runs the action with the target element after this tween completes (an extension, so that the instance Then with the tween comes first).</summary>
+		public static Tween Then(this Tween tween, Action<VisualElement> action) => action == null ? tween : tween.Then(() => action(tween.Target as VisualElement));
+
 		/// <summary>Plays the tweens one after another.</summary>
 		public static Tween RunSequentially(this IEnumerable<Tween> tweens) => Tween.Sequence(tweens).Play();
 
