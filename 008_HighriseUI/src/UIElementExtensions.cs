@@ -41,6 +41,20 @@ namespace Highrise.UI
 
         public static void SetActive(this VisualElement element, bool active) => element.SetDisplay(active);
 
+        public static void SetShown(this VisualElement element, bool shown) => element.SetDisplay(shown);
+
+        /// <summary>
+        /// Shows a count on a badge: the badge's label reads the count (99+ above 99), and the
+        /// badge is hidden while the count is zero or less.
+        /// </summary>
+        public static void HandleNumberedBadgeText(this VisualElement badge, int count)
+        {
+            var label = badge as Label ?? badge.Q<Label>();
+            if (label != null)
+                label.text = count > 99 ? "99+" : count.ToString();
+            badge.SetDisplay(count > 0);
+        }
+
         public static void ToggleDisplayStyle(this VisualElement element, bool display) => element.SetDisplay(display);
 
         public static void Show(this VisualElement element) => element.SetDisplay(true);
