@@ -41,6 +41,14 @@ namespace Peltabex
         }
 
         /// <summary>
+        /// A context whose status starts as name (what it runs, for logs).
+        /// </summary>
+        public AsyncContext(string name) : this()
+        {
+            Status = name;
+        }
+
+        /// <summary>
         /// The same as IsCancelled.
         /// </summary>
         public bool Cancelled => IsCancelled;

@@ -236,7 +236,24 @@ namespace Highrise.UI
 
 		public void Configure( WalletConfig config )
 		{
+			_config = config;
 		}
+
+		private WalletConfig _config;
+
+		/// <summary>
+		/// The currencies the wallet shows; setting it configures the wallet anew.
+		/// </summary>
+		public WalletConfig Config
+		{
+			get => _config;
+			set => Configure( value );
+		}
+
+		/// <summary>
+		/// The element that holds the currencies: the wallet itself.
+		/// </summary>
+		public VisualElement Panel => this;
 
 		public void SetCurrencies( CurrencyCost[] currencies )
 		{
