@@ -15,6 +15,7 @@ namespace Highrise
         /// Nullable so that "not yet set" is distinct from any real key value.
         /// </summary>
         private ItemKey? _key;
+        private IItemDescriptor _descriptor;
 
         public string Id { get; }
         /// <summary>
@@ -37,7 +38,7 @@ namespace Highrise
         public bool Highlighted { get; }
         public string ImageUrl { get; }
         public DateTime Expiration { get; }
-        public PetInfo PetInfo => default;
+        public PetInfo PetInfo => _petInfo;
         /// <summary>
         /// Rarity has a public setter, unlike most properties here.
         /// </summary>
@@ -53,16 +54,29 @@ namespace Highrise
         public bool IsNFI => default;
         public bool IsNFITemplate => default;
         public bool HasEffects => default;
-        public IItemDescriptor Descriptor => default;
+        public IItemDescriptor Descriptor => _descriptor;
         public bool IsBlindBoxSpinCurrency => default;
-        public DateTime? ExpiresAt => default;
-        public bool IsExpired => default;
+        public DateTime? ExpiresAt => HasExpiration ? Expiration : (DateTime?)null;
+        public bool IsExpired => HasExpiration && DateTime.UtcNow >= Expiration;
 
         /// <summary>
         /// Builds an item from its FlatBuffers form. isWon is optional and defaults to false.
         /// </summary>
         public GameItem(fbs.item.GameItem item, bool isWon = default)
         {
+            Id = item.Id;
+            Type = item.Type;
+            Amount = item.Amount;
+            Text = item.Text;
+            SubText = item.SubText;
+            IsAccountBound = item.AccountBound;
+            HasExpiration = item.HasExpiration;
+            Highlighted = item.Highlighted;
+            ImageUrl = item.ImageUrl;
+            // ExpiresIn counts seconds from the moment the item was read.
+            Expiration = item.HasExpiration ? DateTime.UtcNow.AddSeconds(item.ExpiresIn) : default;
+            IsPinned = item.IsPinned;
+            IsWon = isWon;
         }
 
         /// <summary>
@@ -73,28 +87,60 @@ namespace Highrise
             return default;
         }
 
-        public GameItem(Highrise.GameItem gameItem, int amount)
+        public GameItem(Highrise.GameItem gameItem, int amount) : this(gameItem)
         {
+            Amount = amount;
         }
 
         public GameItem(Highrise.GameItem gameItem)
         {
+            Id = gameItem.Id;
+            Type = gameItem.Type;
+            Amount = gameItem.Amount;
+            Text = gameItem.Text;
+            SubText = gameItem.SubText;
+            IsAccountBound = gameItem.IsAccountBound;
+            HasExpiration = gameItem.HasExpiration;
+            Highlighted = gameItem.Highlighted;
+            ImageUrl = gameItem.ImageUrl;
+            Expiration = gameItem.Expiration;
+            Rarity = gameItem.Rarity;
+            IsWon = gameItem.IsWon;
+            Metadata = gameItem.Metadata;
+            IsPinned = gameItem.IsPinned;
+            _petInfo = gameItem._petInfo;
+            _descriptor = gameItem._descriptor;
         }
 
-        public GameItem(Highrise.GameItem gameItem, bool accountBound)
+        public GameItem(Highrise.GameItem gameItem, bool accountBound) : this(gameItem)
         {
+            IsAccountBound = accountBound;
         }
 
-        public GameItem(Highrise.GameItem gameItem, Highrise.ItemMetaData metaData)
+        public GameItem(Highrise.GameItem gameItem, Highrise.ItemMetaData metaData) : this(gameItem)
         {
+            Metadata = metaData;
         }
 
-        public GameItem(Item item)
+        public GameItem(Item item) : this(item, item.Count)
         {
         }
 
         public GameItem(Item item, int count)
         {
+            Id = item.DescriptorId;
+            Type = item.ToGameItemType();
+            Amount = count;
+            IsAccountBound = item.IsAccountBound;
+            Rarity = item.Rarity;
+            ImageUrl = item.ImageUrl;
+            Metadata = item.Metadata;
+            _descriptor = item.Descriptor;
+            if (item.ExpiresAt is DateTime expiresAt)
+            {
+                HasExpiration = true;
+                Expiration = expiresAt;
+            }
         }
 
         public GameItem(ClothingEntity entity, ClothingDescriptor descriptor)
@@ -118,10 +164,40 @@ namespace Highrise
         /// </summary>
         public GameItem(IItemDescriptor descriptor, bool accountBound = default, int amount = 1, Highrise.ItemMetaData metadata = default)
         {
+            Id = descriptor.Id;
+            Type = ToGameItemType(descriptor.Type);
+            Amount = amount;
+            IsAccountBound = accountBound;
+            Metadata = metadata;
+            Rarity = descriptor.Rarity;
+            ImageUrl = descriptor.ImageUrl;
+            _descriptor = descriptor;
         }
 
-        public GameItem(Highrise.Background.ProfileBackground background)
+        public GameItem(Highrise.Background.ProfileBackground background) : this(background, background.AccountBound)
         {
+        }
+
+        /// <summary>
+        /// The item type of a descriptor's kind; Currency maps to Gold, the currency without its own
+        /// descriptor id, and kinds with no item type to Unknown.
+        /// </summary>
+        private static fbs.item.GameItemType ToGameItemType(ItemDescriptorType type)
+        {
+            switch (type)
+            {
+                case ItemDescriptorType.Clothing: return fbs.item.GameItemType.Clothing;
+                case ItemDescriptorType.Furniture: return fbs.item.GameItemType.Furniture;
+                case ItemDescriptorType.Emote: return fbs.item.GameItemType.Emote;
+                case ItemDescriptorType.Character: return fbs.item.GameItemType.Pet;
+                case ItemDescriptorType.Currency: return fbs.item.GameItemType.Gold;
+                case ItemDescriptorType.Collectible: return fbs.item.GameItemType.Collectible;
+                case ItemDescriptorType.GiftPack: return fbs.item.GameItemType.GiftPack;
+                case ItemDescriptorType.ProfileBackground: return fbs.item.GameItemType.ProfileBackground;
+                case ItemDescriptorType.Container: return fbs.item.GameItemType.Container;
+                case ItemDescriptorType.Set: return fbs.item.GameItemType.Set;
+                default: return fbs.item.GameItemType.Unknown;
+            }
         }
 
         /// <summary>
@@ -133,7 +209,7 @@ namespace Highrise
 
         public Highrise.GameItem UpdatePinned(bool isPinned)
         {
-            return default;
+            return new Highrise.GameItem(this) { IsPinned = isPinned };
         }
 
         /// <summary>
@@ -172,20 +248,30 @@ namespace Highrise
             return default;
         }
 
+        /// <summary>
+        /// Same item: same type, id and account binding; the amount is not compared.
+        /// </summary>
         public bool Equals(Highrise.GameItem other)
         {
-            return default;
+            if (ReferenceEquals(other, null))
+                return false;
+            return Type == other.Type && Id == other.Id && IsAccountBound == other.IsAccountBound;
         }
 
-        public ItemKey Key => default;
+        public override bool Equals(object obj) => Equals(obj as Highrise.GameItem);
+
+        public override int GetHashCode() => HashCode.Combine(Type, Id, IsAccountBound);
+
+        public ItemKey Key => _key ??= new ItemKey(this);
 
         public Highrise.GameItem WithAmount(int amount)
         {
-            return default;
+            return new Highrise.GameItem(this, amount);
         }
 
         public void SetWon(bool won)
         {
+            IsWon = won;
         }
 
         public string GetItemDescription(string itemDescriptionKey)
@@ -200,11 +286,51 @@ namespace Highrise
 
         public void UpdatePetInfo(PetInfo petInfo)
         {
+            _petInfo = petInfo;
         }
 
         private string DefaultDescription()
         {
             return default;
+        }
+
+        /// <summary>
+        /// The same as Id.
+        /// </summary>
+        public string ItemId => Id;
+
+        /// <summary>
+        /// The client's kind of this item: every currency is Currency, and types the client keeps
+        /// no items of are null.
+        /// </summary>
+        public ItemType? ItemType
+        {
+            get
+            {
+                switch (Type)
+                {
+                    case fbs.item.GameItemType.Clothing: return Highrise.ItemType.Clothing;
+                    case fbs.item.GameItemType.Emote: return Highrise.ItemType.Emote;
+                    case fbs.item.GameItemType.Pet: return Highrise.ItemType.Pet;
+                    case fbs.item.GameItemType.Furniture: return Highrise.ItemType.Furniture;
+                    case fbs.item.GameItemType.Collectible: return Highrise.ItemType.Collectible;
+                    case fbs.item.GameItemType.ProfileBackground: return Highrise.ItemType.ProfileBackground;
+                    case fbs.item.GameItemType.Container: return Highrise.ItemType.Container;
+                    case fbs.item.GameItemType.GiftPack: return Highrise.ItemType.GiftPack;
+                    case fbs.item.GameItemType.Set: return Highrise.ItemType.Set;
+                    case fbs.item.GameItemType.Gold:
+                    case fbs.item.GameItemType.Bubbles:
+                    case fbs.item.GameItemType.LuckyTokens:
+                    case fbs.item.GameItemType.PromoTokens:
+                    case fbs.item.GameItemType.RoomBoostTokens:
+                    case fbs.item.GameItemType.RoomVoiceTokens:
+                    case fbs.item.GameItemType.PocketCoins:
+                    case fbs.item.GameItemType.Cash:
+                    case fbs.item.GameItemType.CustomCurrency:
+                        return Highrise.ItemType.Currency;
+                    default: return null;
+                }
+            }
         }
 
         /// <summary>
@@ -244,16 +370,18 @@ namespace Highrise
         /// </summary>
         public class Comparer : IEqualityComparer<Highrise.GameItem>
         {
-            public static readonly Highrise.GameItem.Comparer Instance;
+            public static readonly Highrise.GameItem.Comparer Instance = new Highrise.GameItem.Comparer();
 
             public bool Equals(Highrise.GameItem x, Highrise.GameItem y)
             {
-                return default;
+                if (ReferenceEquals(x, y))
+                    return true;
+                return !ReferenceEquals(x, null) && x.Equals(y);
             }
 
             public int GetHashCode(Highrise.GameItem obj)
             {
-                return default;
+                return obj?.GetHashCode() ?? 0;
             }
         }
     }

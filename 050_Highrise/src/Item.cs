@@ -139,11 +139,22 @@ namespace Highrise {
         }
 
         /// <summary>
-        /// Maps the item to the FlatBuffers item type. As written it always returns that enum's
-        /// default value.
+        /// Maps the item to the FlatBuffers item type. Currencies and NFTs have no single item type
+        /// here and map to Unknown.
         /// </summary>
         public fbs.item.GameItemType ToGameItemType() {
-            return default(fbs.item.GameItemType);
+            switch (Type) {
+                case ItemType.Clothing: return fbs.item.GameItemType.Clothing;
+                case ItemType.Emote: return fbs.item.GameItemType.Emote;
+                case ItemType.Pet: return fbs.item.GameItemType.Pet;
+                case ItemType.Furniture: return fbs.item.GameItemType.Furniture;
+                case ItemType.Collectible: return fbs.item.GameItemType.Collectible;
+                case ItemType.ProfileBackground: return fbs.item.GameItemType.ProfileBackground;
+                case ItemType.Container: return fbs.item.GameItemType.Container;
+                case ItemType.GiftPack: return fbs.item.GameItemType.GiftPack;
+                case ItemType.Set: return fbs.item.GameItemType.Set;
+                default: return fbs.item.GameItemType.Unknown;
+            }
         }
 
         /// <summary>
