@@ -38,5 +38,7 @@ namespace Highrise
         Idle2,
         EmoteDefault,
         Ump,
+        /// <summary>How many kinds there are (sizes the per-kind tables); not a kind.</summary>
+        Count,
     }
 }

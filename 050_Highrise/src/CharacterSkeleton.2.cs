@@ -34,6 +34,29 @@ namespace Highrise
         /// <summary>Ids of the bundles that hold this skeleton's animations.</summary>
         public IReadOnlyList<string> AnimationBundles => _animationBundles ?? System.Array.Empty<string>();
 
+        /// <summary>
+        /// The animation a rig starts with: the first idle animation, else the first of any kind.
+        /// </summary>
+        private CharacterAnimation PreferredDefaultAnimation()
+        {
+            CharacterAnimation first = null;
+            if (_animations == null)
+                return null;
+
+            foreach (var animation in _animations)
+            {
+                var asset = animation?.Asset;
+                if (asset == null)
+                    continue;
+
+                if (animation.Type == CharacterAnimationType.Idle)
+                    return asset;
+
+                first ??= asset;
+            }
+            return first;
+        }
+
         /// <summary>Head size against the default head (1).</summary>
         public float HeadSize => _headSize;
 

@@ -444,7 +444,7 @@ namespace Highrise
             var handsOriginalColors = new Color(214.0f / 255.0f, 84.0f / 255.0f, 134.0f / 255.0f);
 
             // Runs only if a BodyA palette exists and the Unity object is still alive.
-            if (this.GetPalette(ClothingType.BodyA) is {} palette && palette)
+            if (this.GetPalette(ClothingType.Body) is {} palette && palette)
             {
                 var width = palette.Texture.width;
                 var height = palette.Texture.height;
@@ -486,7 +486,7 @@ namespace Highrise
                 var side = _sides[i];
                 // Random.Range with ints excludes the upper bound, so uint.MaxValue itself is
                 // never drawn; nothing here checks for collisions between sides.
-                var sideRuntimeId = Random.Range(uint.MinValue, uint.MaxValue);
+                var sideRuntimeId = (uint)Random.Range(uint.MinValue, uint.MaxValue);
                 
                 runtimeSide.Side = side;
                 // Packs the random per-side id into the high 32 bits and this skeleton's RuntimeId

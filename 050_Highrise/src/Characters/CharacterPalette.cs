@@ -12,7 +12,7 @@ namespace Highrise.Characters
     /// others in that menu.
     /// </summary>
     [CreateAssetMenu(fileName = "New Character Palette", menuName = "Highrise/Character/Palette", order = int.MinValue)]
-    public class CharacterPalette : AsyncScriptableObject
+    public partial class CharacterPalette : AsyncScriptableObject
     {
         private const string UnknownName = "Unknown";
         /// <summary>

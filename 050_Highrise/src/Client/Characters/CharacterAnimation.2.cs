@@ -59,6 +59,10 @@ namespace Highrise.Client.Characters {
 			set => _tags = value;
 		}
 
+		/// <summary>The kinds this animation plays as, with its weight in each (its own kind, its weight).</summary>
+		public IReadOnlyDictionary<CharacterAnimationType, float> AnimationTypes
+			=> new Dictionary<CharacterAnimationType, float> { [_animationType] = _weight };
+
 		/// <summary>Only the side view has data: no front or back frames.</summary>
 		public bool IsSideOnly =>
 			HasSide(CharacterSide.Side) && _sides[(int)CharacterSide.Side].Duration > 0 &&

@@ -59,5 +59,40 @@ namespace Highrise.Client.Characters
         /// A character can wear more than one outfit at a time.
         /// </summary>
         IEnumerable<CharacterOutfit> Outfits { get; }
+
+        /// <summary>
+        /// The asset manager the character's assets load through; null means the default one.
+        /// </summary>
+        IAssetManager AssetProvider => null;
+
+        /// <summary>
+        /// Raised with true when face tracking starts smiling the character and false when it
+        /// stops; null when nobody listens.
+        /// </summary>
+        System.Action<bool> FaceSmileChangeSignal => null;
+
+        /// <summary>
+        /// The outfit the rig shows: the worn outfit with an id, or the first worn one when no id
+        /// is given (null when the character wears none).
+        /// </summary>
+        System.Threading.Tasks.Task<CharacterOutfit> CreateOutfitAsync(string outfitId, System.Threading.CancellationToken cancellationToken)
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+            CharacterOutfit result = null;
+            if (Outfits != null)
+            {
+                foreach (var outfit in Outfits)
+                {
+                    if (outfit == null)
+                        continue;
+                    if (string.IsNullOrEmpty(outfitId) || outfit.Id.ToString() == outfitId)
+                    {
+                        result = outfit;
+                        break;
+                    }
+                }
+            }
+            return System.Threading.Tasks.Task.FromResult(result);
+        }
     }
 }
