@@ -29,6 +29,17 @@ namespace fbs.user
 	}
 }
 
+namespace fbs.user
+{
+	public partial struct ActivityMarketplaceListingsMetadata
+	{
+		/// <summary>The last listing's item; the same as LastItem.</summary>
+		public fbs.item.GameItem? Item => LastItem;
+
+		public uint ExpiredCount => ExpiredListingsCount;
+	}
+}
+
 namespace fbs.networking.socket.user
 {
 	public partial struct GetOnlineFriendsResponse

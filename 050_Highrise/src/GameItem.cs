@@ -80,6 +80,13 @@ namespace Highrise
         }
 
         /// <summary>
+        /// An item read from an optional table field; the field must be present.
+        /// </summary>
+        public GameItem(fbs.item.GameItem? item) : this(item ?? throw new ArgumentNullException(nameof(item)))
+        {
+        }
+
+        /// <summary>
         /// Decides by item type whether descriptor data is attached to the item.
         /// </summary>
         private bool ShouldAttachDescriptorData(fbs.item.GameItemType type)
