@@ -1,5 +1,5 @@
 // Stand-in for the engine's animation types: Animator (parameters and the state last played, by name hash), AnimatorStateInfo,
-// RuntimeAnimatorController, AnimationClip, StateMachineBehaviour and Avatar. No poses are sampled.
+// RuntimeAnimatorController, AnimationClip, StateMachineBehaviour, Avatar and the legacy Animation component. No poses are sampled.
 using System;
 using System.Collections.Generic;
 
@@ -104,6 +104,11 @@ namespace UnityEngine
 	{
 		public AnimationClip clip { get; internal set; }
 		public float weight { get; internal set; }
+	}
+
+	/// <summary>The legacy animation component (its type is named by the asset loaders; nothing plays it).</summary>
+	public class Animation : Behaviour
+	{
 	}
 
 	public class Animator : Behaviour

@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's tweens bound to a target (CaltaNia.Tweening): transform tweens timed by a "delay:duration:repeats" text, killing and cancelling the tweens of a target, tweens of a provider's bound member, an owner's sequence and a logging hook.
+// Stand-in for the CaltaNia tweening library's tweens bound to a target (CaltaNia.Tweening): transform tweens timed by a "delay:duration:repeats" text, killing, cancelling and disposing of the tweens of a target, tweens of a provider's bound member, an owner's sequence and a logging hook.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -88,6 +88,24 @@ namespace CaltaNia.Tweening
 			OnStop(() => UnityEngine.Debug.Log($"[Tween] {name} stopped"));
 			return this;
 		}
+	}
+
+	public partial class Tween
+	{
+		/// <summary>The running tweens of the target, to stop or dispose of together.</summary>
+		public static TargetTweens Disposable(object target) => new TargetTweens(target);
+	}
+
+	/// <summary>The running tweens of one target: Stop (or Dispose) stops them all.</summary>
+	public readonly struct TargetTweens : IDisposable
+	{
+		readonly object _target;
+
+		public TargetTweens(object target) { _target = target; }
+
+		public int Stop(bool complete = false) => Tweener.Kill(_target, complete);
+
+		public void Dispose() => Stop();
 	}
 
 	/// <summary>Stops the tweens that run on a target.</summary>
