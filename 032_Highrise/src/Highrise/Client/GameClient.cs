@@ -11,6 +11,7 @@ using System.Linq;
 using UnityEngine.SceneManagement;
 using UnityEngine.Scripting;
 using System.Collections;
+using static UnityEngine.Object;
 using AOT;
 using Object = UnityEngine.Object;
 using Debug = UnityEngine.Debug;

@@ -214,3 +214,27 @@ public class ChannelInfo : IDisposable
 		}
 	}
 }
+
+/// <summary>
+/// The channels every world has, and what the chat asks of a channel. Kept beside ChannelInfo,
+/// which it reads.
+/// </summary>
+public static class ChannelInfoExtensions
+{
+	/// <summary>
+	/// The world's public channel; a player's channel id of 0 means it.
+	/// </summary>
+	public const ulong PublicChannelId = 0;
+
+	public const string PublicChannelName = "public";
+
+	/// <summary>
+	/// Whether the channel is one between players (a whisper channel), not the public one.
+	/// </summary>
+	public static bool IsValidPlayerChannel(ChannelInfo channel)
+	{
+		return channel != null
+			&& channel.ChannelId != PublicChannelId
+			&& channel.ChannelType == fbs.game.ChannelType.Private;
+	}
+}
