@@ -484,6 +484,7 @@ namespace CaltaNia.Tweening
 		public Tween OnEnd(Action action) { _onEnd += action; return this; }
 		public Tween OnStop(Action action) { _onStop += action; return this; }
 		public Tween SetOnPlay(Action action) => OnStart(action);
+		public Tween SetOnStart(Action action) => OnStart(action);
 		public Tween SetOnDispose(Action action) => OnEnd(action);
 
 		/// <summary>Adds an action that runs when this tween reaches this point: for a single tween, at its end.</summary>
