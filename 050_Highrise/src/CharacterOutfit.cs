@@ -21,7 +21,7 @@ namespace Highrise
     /// A collection of clothing and and outfit for a character
     /// </summary>
     [LuaType(Serializable = true, ExportPublicMembers = false)]
-    public class CharacterOutfit : ScriptableObject, ISerializationCallbackReceiver
+    public partial class CharacterOutfit : ScriptableObject, ISerializationCallbackReceiver
     {
         [Serializable]
         private class ClothingJson

@@ -386,6 +386,9 @@ namespace Highrise
 			return FromResult(default(T));
 		}
 
+		/// <summary>The same as Failed: a task already failed with an exception.</summary>
+		public static AsyncTask<T> FromException(Exception exception) => Failed(exception);
+
 		public static AsyncTask<T> Failed(Exception exception)
 		{
 			var task = new AsyncTask<T>();

@@ -217,6 +217,11 @@ namespace Highrise.Client.Characters {
 			}
 		}
 
+		internal protected partial struct BoneBinding {
+			/// <summary>The bound bone's id, as the renderer matches bones by it.</summary>
+			public ulong BoneRuntimeId => BoneId;
+		}
+
 		/// <summary>
 		/// One variant of an animation: the clip name to play for an asset type, and the rules
 		/// that swap in another animation for the character's tags.

@@ -683,7 +683,7 @@ namespace Highrise.Client.Characters {
 			animation.CreateInstanceInternal(
 				CharacterAnimationType.Emote,
 				"Default/Default",
-				skeleton.Id.Name,
+				skeleton.name,
 				sides.ToArray(),
 				boneBindings.ToArray(),
 				slotBindings.ToArray(),
@@ -829,7 +829,7 @@ namespace Highrise.Client.Characters {
 		/// </summary>
 		[Serializable]
 		[StructLayout(LayoutKind.Sequential, Pack = 2, Size = 8)]
-		internal protected struct BoneBinding {
+		internal protected partial struct BoneBinding {
 			public uint BoneId;
 			public ushort CurveOffset;
 			public ushort CurveCount;

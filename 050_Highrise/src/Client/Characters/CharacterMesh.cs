@@ -17,7 +17,7 @@ namespace Highrise.Client.Characters {
     /// character assets and swapping out slots and colors at runtime.
     /// </summary>
     [BurstCompile]
-    public class CharacterMesh : IDisposable {
+    public partial class CharacterMesh : IDisposable {
         /// <summary>
         /// Sort order and visibility keep their defaults so a dirty update can restore them.
         /// </summary>

@@ -643,13 +643,13 @@ namespace Highrise.Client.Characters
         {
             // The binding's timelines and frames are copied into Persistent memory owned by the
             // returned state.
-            var timelinesLength = binding.Timelines.Length;
-            var framesLength = binding.Frames.Length;
+            var timelinesLength = characterAnimation.GetBoneTimelines(binding).Length;
+            var framesLength = characterAnimation.GetCurveFrames().Length;
             var timelines = Allocator.Persistent.AllocateSpan<CharacterAnimation.CurveTimeline>(timelinesLength);
             var frames = Allocator.Persistent.AllocateSpan<CharacterAnimation.CurveKeyframe>(framesLength);
             
-            binding.Timelines.CopyTo(timelines);
-            binding.Frames.CopyTo(frames);
+            characterAnimation.GetBoneTimelines(binding).CopyTo(timelines);
+            characterAnimation.GetCurveFrames().CopyTo(frames);
             
             return new BoneAnimationState
             {
@@ -931,13 +931,11 @@ namespace Highrise.Client.Characters
                 }
             };
 
-            _frontMesh = new CharacterMesh ();
-            _frontMesh.Initialize (front.Mesh!, orthographic);
+            _frontMesh = new CharacterMesh (front, orthographic);
 
             if (back != null)
             {
-                _backMesh = new CharacterMesh ();
-                _backMesh.Initialize (back.Mesh!, orthographic);
+                _backMesh = new CharacterMesh (back, orthographic);
             }
 
             // Sized for the larger of the two meshes so one buffer serves both sides without
