@@ -13,7 +13,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// Used to display when the quantity of an item changes in the user inventory
 	/// </summary>
-    public class UIItemQuantityChangeBanner : UIBannerContent
+    public partial class UIItemQuantityChangeBanner : UIBannerContent
     {
         /// <summary>
         /// Image and label are filled by binding from the UXML.
