@@ -24,6 +24,12 @@ namespace Highrise.Client {
             set => _entity = value;
         }
 
+        /// <summary>
+        /// The pet's object in the scene: its character's; null while it has none.
+        /// </summary>
+        [LuaIgnore]
+        public UnityEngine.GameObject GameObject => _character != null ? _character.gameObject : null;
+
         public Character Character {
             get => _character;
             set => _character = value;

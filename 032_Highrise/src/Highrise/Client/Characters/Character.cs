@@ -162,6 +162,84 @@ namespace Highrise.Client.Characters
         internal CharacterRig Rig { get; private set; }
         internal INavAgent Agent { get; private set; }
 
+        [LuaIgnore]
+        public GameObject GameObject => gameObject;
+
+        [LuaIgnore]
+        public Vector3 Position => transform.position;
+
+        #region Motion state
+
+        /// <summary>
+        /// Where the character stands: its transform's position.
+        /// </summary>
+        internal Vector3 CurrentPosition => transform.position;
+
+        internal Quaternion CurrentRotation
+        {
+            get => transform.rotation;
+            set => transform.rotation = value;
+        }
+
+        /// <summary>
+        /// Where the current move goes; null while the character is not moving.
+        /// </summary>
+        internal Vector3? MoveDestination { get; set; }
+
+        /// <summary>
+        /// Where the last move was ordered to; constrained characters keep within a distance of it.
+        /// </summary>
+        internal Vector3 OriginPosition { get; set; }
+
+        /// <summary>
+        /// This client decides for the character (moves it and writes its networked properties):
+        /// the local player's character, or one that belongs to no player.
+        /// </summary>
+        internal bool IsOwner => Player == null || Player.IsLocal;
+
+        internal bool IsMasterClient => IsOwner;
+
+        /// <summary>
+        /// The id under which this client sends the character's commands: its session id.
+        /// </summary>
+        internal uint SenderId => Client != null ? Client.SessionId : 0;
+
+        /// <summary>
+        /// Whether there is ground right under the character's feet.
+        /// </summary>
+        internal bool IsGrounded => Physics.Raycast(transform.position + Vector3.up * 0.1f, Vector3.down, 0.2f);
+
+        internal void SetPosition(Vector3 position)
+        {
+            transform.position = position;
+        }
+
+        /// <summary>
+        /// The navigation agent's position while one drives the character, else the transform's.
+        /// </summary>
+        internal Vector3 GetPosition()
+        {
+            return Agent != null ? Agent.Position : transform.position;
+        }
+
+        /// <summary>
+        /// The point nearest to position that lies within maxDistance of origin.
+        /// </summary>
+        static Vector3 ClampDistance(Vector3 position, Vector3 origin, float maxDistance)
+        {
+            var offset = position - origin;
+            return offset.magnitude > maxDistance ? origin + offset.normalized * maxDistance : position;
+        }
+
+        void EnableNavAgent(bool enable)
+        {
+            var agent = GetComponent<NavMeshAgent>();
+            if (agent != null)
+                agent.enabled = enable;
+        }
+
+        #endregion
+
         /// <summary>
         /// The parts of the character that its tasks drive: its navigation agent and its rig.
         /// </summary>
