@@ -18,6 +18,23 @@ namespace Highrise.UI
         public Vector2 Position;
         public Vector2 Velocity;
 
+        /// <summary>
+        /// The element the drag began on.
+        /// </summary>
+        public IEventHandler initialTarget;
+
+        /// <summary>
+        /// Seconds the drag has lasted.
+        /// </summary>
+        public float deltaTime;
+
+        /// <summary>
+        /// How far the drag has moved since it began.
+        /// </summary>
+        public Vector2 totalTranslation => Position - StartPosition;
+
+        public Vector2 velocity => Velocity;
+
         [LuaAPI(OverrideLuaName = "screenStartPosition")]
         public Vector2 LuaScreenStartPosition
         {
