@@ -14,6 +14,10 @@ namespace Highrise
         public static readonly DateTime UnixEpoch;
         public const string UssHidden = "hidden";
         /// <summary>
+        /// File extension of downloaded asset bundles, without the dot.
+        /// </summary>
+        public const string BundleExtension = "bundle";
+        /// <summary>
         /// The content language used when none is stored or the one found is not supported.
         /// </summary>
         public static readonly ContentLanguage DefaultContentLanguage = new ContentLanguage("english");

@@ -1,4 +1,5 @@
 using System;
+using Peltabex.Assets;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -17,7 +18,7 @@ namespace Highrise.Assets
     /// cacheable assets sit in _cache until DisposeCache trims them to CacheSize.
     /// </summary>
     [ModuleInterface(typeof(IAssetManager))]
-    internal class AssetManager : Module<AssetManager>, IModule, IAssetManager
+    internal partial class AssetManager : Module<AssetManager>, IModule, IAssetManager
     {
         [SerializeField] private Asset[] _builtIn;
 
@@ -61,6 +62,7 @@ namespace Highrise.Assets
         async Task IModule.LoadAsync(AsyncContext context)
         {
             context.SetDesignTimeInformation("Initialize");
+            _builtIn ??= Array.Empty<Asset>(); // a manager made without serialized data has no built-in assets
 
             _lock = new object();
             _cache = new List<CachedAsset>();
@@ -117,15 +119,14 @@ namespace Highrise.Assets
                     if (type == null || !_typesByType.TryGetValue(type, out AssetTypeInfo typeInfo))
                     {
                         Debug.LogErrorFormat(this, "GameObject '{0}' ({1}) has no valid asset type.",
-                            asset.gameObject.name, asset.gameObject.GetInstanceID());
+                            asset.name, asset.GetInstanceID());
                         continue;
                     }
 
                     typeInfo.Attribute.Init(asset);
 
-                    // Place asset in dummy _assetsScene.
-                    SceneManager.MoveGameObjectToScene(asset.gameObject, _assetsScene);
-                    asset.gameObject.SetActive(false);
+                    // Assets are ScriptableObjects, kept by the manager rather than placed in _assetsScene.
+                    asset.hideFlags |= HideFlags.DontUnloadUnusedAsset;
 
                     AddBuiltInAsset(asset);
 
@@ -195,7 +196,7 @@ namespace Highrise.Assets
                 typeof(AudioClip),
                 typeof(Material),
                 typeof(Mesh),
-                typeof(Animation),
+                typeof(AnimationClip),
                 typeof(Sprite),
             };
 
@@ -462,14 +463,12 @@ namespace Highrise.Assets
                 return cachedAsset;
             }
 
-            // Create new asset inside dummy scene and set inactive.
-            var go = new GameObject(url ?? id.ConstructName("InlineAsset_"));
-            // The component type comes from typeInfo, not TAsset, so the created component is of
-            // the registered type.
-            var asset = (Asset)go.AddComponent(typeInfo.AssetType.ToType());
-            go.SetActive(false);
-
-            SceneManager.MoveGameObjectToScene(go, _assetsScene);
+            // Create the new asset, kept by the manager.
+            // The asset type comes from typeInfo, not TAsset, so the created asset is of the
+            // registered type.
+            var asset = (Asset)ScriptableObject.CreateInstance(typeInfo.AssetType.ToType());
+            asset.name = url ?? id.ConstructName("InlineAsset_");
+            asset.hideFlags |= HideFlags.DontUnloadUnusedAsset;
 
             typeInfo.Attribute.Init(asset);
 
@@ -499,7 +498,7 @@ namespace Highrise.Assets
 
             if (prevState == CachedAssetState.Loaded)
             {
-                return (AsyncTask<Asset>.Completed(cachedAsset.Asset), CachedAssetState.Loaded);
+                return (AsyncTask<Asset>.FromResult(cachedAsset.Asset), CachedAssetState.Loaded);
             }
 
             // A cached asset is revived and returned at once; its data was kept, so no reload
@@ -507,7 +506,7 @@ namespace Highrise.Assets
             if (prevState == CachedAssetState.InCache)
             {
                 MoveFromCache(cachedAsset);
-                return (AsyncTask<Asset>.Completed(cachedAsset.Asset), CachedAssetState.InCache);
+                return (AsyncTask<Asset>.FromResult(cachedAsset.Asset), CachedAssetState.InCache);
             }
 
             Debug.Assert(prevState is CachedAssetState.New or CachedAssetState.Loading);
@@ -596,7 +595,7 @@ namespace Highrise.Assets
             // Profiler loading counter goes up once per real load and down when its task
             // completes.
             var loadingCounter = new ProfilerCounter.AutoDecrement();
-            task.OnCompleted(_ => loadingCounter.Dispose());
+            task.ContinueWith(_ => loadingCounter.Dispose());
 
             return task;
         }
@@ -695,18 +694,15 @@ namespace Highrise.Assets
                 // Unity null check: skips assets whose native object is already destroyed.
                 if (asset as Object)
                 {
-                    // Destroy the game object created with URL when custom gameobject is not enabled
-                    if (cachedAsset.Url != null && !asset.GetComponent<Asset>().EnableCaching)
+                    // Destroy the asset created with URL when caching is not enabled
+                    if (cachedAsset.Url != null && !asset.EnableCaching)
                     {
-                        Destroy(asset.gameObject);
+                        Destroy(asset);
                     }
                     else
                     {
-                        // Store inline assets
-                        asset.gameObject.SetActive(false);
-                        // Moved into the scene of the inactive prefab parent so the object is kept
-                        // but inactive.
-                        SceneManager.MoveGameObjectToScene(asset.gameObject, _prefabAssets.gameObject.scene);
+                        // Store inline assets: kept, but no longer tracked.
+                        asset.hideFlags |= HideFlags.DontUnloadUnusedAsset;
                     }
                 }
 
@@ -976,9 +972,8 @@ namespace Highrise.Assets
 
                 typeInfo.Attribute.Init(asset);
 
-                // Place asset in dummy _assetsScene.
-                SceneManager.MoveGameObjectToScene(asset.gameObject, _assetsScene);
-                asset.gameObject.SetActive(false);
+                // Assets are ScriptableObjects, kept by the manager rather than placed in _assetsScene.
+                asset.hideFlags |= HideFlags.DontUnloadUnusedAsset;
 
                 CachedAsset cachedAsset = new CachedAsset(this, asset, url);
                 _assetsById.Add(cachedAsset.Id, cachedAsset);
@@ -1081,7 +1076,7 @@ namespace Highrise.Assets
                             .GetMethod("LoadFromUrlAsync", BindingFlags.Public | BindingFlags.Static, null,
                                 new[] { typeof(string), typeof(AsyncContext) }, null)
                             .Invoke(null, new object[] { url, context }))
-                        .Then(t => t as Asset)));
+                        .ThenReturn(t => t as Asset)));
         }
     }
 }

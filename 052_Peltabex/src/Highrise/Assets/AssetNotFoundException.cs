@@ -1,4 +1,5 @@
 using System;
+using Peltabex.Assets;
 
 namespace Highrise.Assets
 {

@@ -36,8 +36,23 @@ namespace Peltabex.Assets
         internal CachedAsset _cachedAsset;
         private AssetBundle  _bundle;
 
-        public int Refs => 0;
-        public bool IsDisposed => false;
+        /// <summary>Holders of the asset, as its cache entry counts them.</summary>
+        public int Refs => _cachedAsset?.Refs ?? 0;
+        public bool IsDisposed => _disposed;
+
+        private bool _disposed;
+
+        /// <summary>The asset's type, given by its class's AssetAttribute when the manager makes or adds it.</summary>
+        public AssetType AssetType { get; internal set; }
+
+        /// <summary>
+        /// Whether the asset is kept in the manager's cache once released (its type's
+        /// AllowCache); built-in and added assets decide it for their whole type.
+        /// </summary>
+        public bool EnableCaching { get; internal set; } = true;
+
+        /// <summary>The URL the asset was first loaded or added under; null for inline assets.</summary>
+        public string InitialUrl { get; internal set; }
 
         /// <summary>
         /// Lowest serialization format still accepted; SerializationFormat is compared against this
@@ -58,16 +73,92 @@ namespace Peltabex.Assets
 
         // ~ Ref Counting ---------- //
 
+        /// <summary>Takes one more reference on the asset through its cache entry.</summary>
         public void AddRef()
         {
+            _cachedAsset?.Manager.AddRef(_cachedAsset);
         }
 
+        /// <summary>
+        /// Gives back one reference; the manager caches or unloads the asset when none is left.
+        /// An asset no manager tracks is disposed at once.
+        /// </summary>
         public void Dispose()
         {
+            if (_cachedAsset != null)
+            {
+                _cachedAsset.Manager.DisposeAsset(_cachedAsset);
+                return;
+            }
+            DisposeInternal();
         }
 
+        /// <summary>Releases the asset's own resources once; later calls do nothing.</summary>
         internal void DisposeInternal()
         {
+            if (_disposed)
+            {
+                return;
+            }
+            _disposed = true;
+            OnDispose();
+            if (_bundle != null)
+            {
+                _bundle.Unload(true);
+                _bundle = null;
+            }
+        }
+
+        // ~ Addressing ---------- //
+
+        /// <summary>The scheme of an asset URL in lower case ("image" for "image://..."); empty when it has none.</summary>
+        public static string GetScheme(string url)
+        {
+            if (string.IsNullOrEmpty(url))
+            {
+                return string.Empty;
+            }
+            int end = url.IndexOf("://", StringComparison.Ordinal);
+            return end <= 0 ? string.Empty : url.Substring(0, end).ToLowerInvariant();
+        }
+
+        /// <summary>The root that assets of a scheme made on the device are addressed under ("image://local").</summary>
+        public static string GetHostFromSchema(string scheme)
+        {
+            return $"{scheme}://local";
+        }
+
+        /// <summary>Builds an asset URL from a root, one path segment at a time.</summary>
+        public sealed class UriBuilder
+        {
+            private readonly System.Text.StringBuilder _url;
+
+            private UriBuilder(string root)
+            {
+                _url = new System.Text.StringBuilder(root.TrimEnd('/'));
+            }
+
+            /// <summary>Starts at the root, then the path (which may be empty).</summary>
+            public static UriBuilder Create(string path, string root)
+            {
+                var builder = new UriBuilder(root);
+                return string.IsNullOrEmpty(path) ? builder : builder.Append(path);
+            }
+
+            /// <summary>Appends the segments of a path, each after one slash.</summary>
+            public UriBuilder Append(string path)
+            {
+                foreach (var segment in (path ?? string.Empty).Split('/', StringSplitOptions.RemoveEmptyEntries))
+                {
+                    _url.Append('/').Append(segment);
+                }
+                return this;
+            }
+
+            /// <summary>The URL built so far.</summary>
+            public Uri Uri => new Uri(_url.ToString() + "/");
+
+            public Uri CreateUri() => Uri;
         }
 
         /// <summary>

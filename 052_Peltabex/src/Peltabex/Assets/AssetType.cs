@@ -24,5 +24,8 @@ namespace Peltabex.Assets
         Character = 252,
         Furniture = 253,
         WorldManifest = 254,
+
+        /// <summary>One past the highest value: the size of a table indexed by asset type.</summary>
+        Count = 255,
     }
 }

@@ -10,5 +10,10 @@ namespace Peltabex.Assets
         Loaded,
         Cached,
         Leaked,
+
+        /// <summary>Created, not yet loading (the manager's name for None).</summary>
+        New = None,
+        /// <summary>Released and kept in the manager's cache (the manager's name for Cached).</summary>
+        InCache = Cached,
     }
 }

@@ -4,7 +4,8 @@ using Peltabex.Client;
 namespace Peltabex.Assets
 {
     /// <summary>
-    /// Takes no arguments, so the loader captures whatever it needs, such as the url.
+    /// Takes only the context the load runs in, so the loader captures whatever else it needs,
+    /// such as the url.
     /// </summary>
-    public delegate AsyncTask<Asset> LoadAssetAsyncDelegate();
+    public delegate AsyncTask<Asset> LoadAssetAsyncDelegate(AsyncContext context);
 }
