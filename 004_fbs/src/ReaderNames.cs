@@ -40,6 +40,18 @@ namespace fbs.user
 	}
 }
 
+namespace fbs.shop
+{
+	public partial struct PaymentCard
+	{
+		/// <summary>How many days the card pays out; the same as Duration.</summary>
+		public int DurationDays => Duration;
+
+		/// <summary>The reset hours of the daily reward; the same as ResetHours.</summary>
+		public int DailyResetHours => ResetHours;
+	}
+}
+
 namespace fbs.networking.socket.user
 {
 	public partial struct GetOnlineFriendsResponse
