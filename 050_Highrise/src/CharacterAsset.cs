@@ -26,7 +26,7 @@ namespace Highrise
     public partial class CharacterAsset : Asset
     {
 #pragma warning disable IDE1006
-        private class Loader : CharacterImageLoader
+        private partial class Loader : CharacterImageLoader
         {
             /// <summary>
             /// Region vertices bind fully to a single bone: the whole weight sits in the first lane

@@ -604,7 +604,7 @@ namespace Highrise.Client.Characters
         }
         
         [Serializable]
-        internal struct RuntimeVertex
+        internal partial struct RuntimeVertex
         {
             // 0x0
             [Preserve]
