@@ -1893,6 +1893,26 @@ namespace Highrise.Client
         /// </summary>
         private readonly ApiVersionNumber APIVersion = new ApiVersionNumber();
 
+        /// <summary>
+        /// The local player's character; null until the local player has one.
+        /// </summary>
+        public Characters.Character LocalCharacter => (LocalPlayer as Player)?.Character;
+
+        public bool IsLoadingScene => _loading;
+
+        /// <summary>
+        /// The room the client plays in.
+        /// </summary>
+        public WorldRoom CurrentRoom => Room;
+
+        /// <summary>
+        /// The player of the session id; null when no such player is in the world.
+        /// </summary>
+        public Player GetPlayer(uint sessionId)
+        {
+            return _players.TryGetValue(sessionId, out var player) ? player : null;
+        }
+
         private ClientWorld _world;
 
         /// <summary>

@@ -171,9 +171,79 @@ namespace Highrise.Client.Characters
         #region Motion state
 
         /// <summary>
+        /// How far a character may go from where it was sent: anywhere, or within MaxDistance of
+        /// its origin (WorldBounds).
+        /// </summary>
+        internal enum CharacterConstraintMode
+        {
+            None = 0,
+            WorldBounds = 1
+        }
+
+        [Serializable]
+        internal struct CharacterConstraints
+        {
+            /// <summary>
+            /// A CharacterConstraintMode.
+            /// </summary>
+            public int Mode;
+
+            public float MaxDistance;
+
+            /// <summary>
+            /// How high above the bottom of its bounds an unanchored character stands, as a
+            /// fraction of their height.
+            /// </summary>
+            public float OriginMarginBottom;
+        }
+
+        [SerializeField]
+        private CharacterConstraints constraints;
+
+        /// <summary>
+        /// The kinds of ground a path may cross.
+        /// </summary>
+        [Flags]
+        internal enum NavigationMask
+        {
+            None = 0,
+            Land = 1,
+            Water = 2,
+            /// <summary>
+            /// Straight moves between points, off the navigation mesh.
+            /// </summary>
+            Direct = 4
+        }
+
+        /// <summary>
         /// Where the character stands: its transform's position.
         /// </summary>
         internal Vector3 CurrentPosition => transform.position;
+
+        internal Quaternion Rotation => transform.rotation;
+
+        /// <summary>
+        /// Where the character is heading: its move's destination, or where it stands.
+        /// </summary>
+        internal Vector3 TargetPosition => Destination;
+
+        private readonly double _createdAt = Time.realtimeSinceStartupAsDouble;
+
+        /// <summary>
+        /// How long the character has existed; the editor's preview animates by it.
+        /// </summary>
+        internal TimeSpan ElapsedTime => TimeSpan.FromSeconds(Time.realtimeSinceStartupAsDouble - _createdAt);
+
+        /// <summary>
+        /// How close to a destination counts as there, for the navigation agent that moves the
+        /// character.
+        /// </summary>
+        void SetStoppingDistance(float distance)
+        {
+            var agent = GetComponent<NavMeshAgent>();
+            if (agent != null)
+                agent.stoppingDistance = distance;
+        }
 
         internal Quaternion CurrentRotation
         {
