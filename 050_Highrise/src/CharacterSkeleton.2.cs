@@ -57,6 +57,9 @@ namespace Highrise
             return first;
         }
 
+        /// <summary>A skeleton without sides: nothing to draw.</summary>
+        public bool IsEmpty => _sides == null || _sides.Length == 0;
+
         /// <summary>Head size against the default head (1).</summary>
         public float HeadSize => _headSize;
 

@@ -168,6 +168,7 @@ namespace Highrise
             public int BoneIndex => Slot.BoneIndex;
             public ushort MeshIndex => Slot.MeshIndex;
             public int Index => Slot.Index;
+            public int SlotIndex => Slot.Index;
             public string Name => Slot.Name;
             public uint Id => Slot.Id;
             public int GroupIndex => Slot.GroupIndex;
