@@ -7,7 +7,7 @@ namespace Highrise
     /// The colours a character's clothing palettes are set to, one ColorId a palette slot;
     /// ColorId.Default where the clothing keeps its own colour.
     /// </summary>
-    public class ClothingPaletteMap
+    public class ClothingPaletteMap : IDisposable
     {
         ColorId[] _colors;
 
@@ -35,6 +35,14 @@ namespace Highrise
                 if (map._colors[i].Raw != ColorId.Default.Raw)
                     _colors[i] = map._colors[i];
             }
+        }
+
+        /// <summary>
+        /// Drops every colour: the map is back to the clothing's own colours.
+        /// </summary>
+        public void Dispose()
+        {
+            _colors = Array.Empty<ColorId>();
         }
 
         /// <summary>

@@ -22,5 +22,17 @@ namespace Highrise.Logging
         {
             Debug.LogException(exception);
         }
+
+        /// <summary>A warning; with arguments the message is a format string.</summary>
+        public static void LogWarning(string message, params object[] args)
+        {
+            Debug.LogWarning(args == null || args.Length == 0 ? message : string.Format(message, args));
+        }
+
+        /// <summary>An error; with arguments the message is a format string.</summary>
+        public static void LogError(string message, params object[] args)
+        {
+            Debug.LogError(args == null || args.Length == 0 ? message : string.Format(message, args));
+        }
     }
 }

@@ -11,7 +11,8 @@ using HighriseClient;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
 using UnityEngine.Events;
-using Logger = Telnelin.Logger;
+using Logger = Highrise.Logging.Logger;
+using OriginalResources = UnityEngine.Resources;
 using Random = UnityEngine.Random;
 
 namespace Highrise.Client.Characters
