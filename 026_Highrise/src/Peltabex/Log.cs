@@ -131,6 +131,13 @@ namespace Peltabex
             Write(LogLevel.Error, message);
         }
 
+        /// <summary>An Error message followed by the exception that caused it.</summary>
+        [HideInCallstack]
+        public static void Error(string message, Exception exception)
+        {
+            Write(LogLevel.Error, exception == null ? message : $"{message}\n{exception}");
+        }
+
         [HideInCallstack]
         public static void Exception(Exception e)
         {

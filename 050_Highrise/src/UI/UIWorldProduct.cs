@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using Highrise.Lua.Generated;
 using JetBrains.Annotations;
+using Highrise.Notifications;
 
 namespace Highrise.UI
 {
