@@ -1,0 +1,198 @@
+// Stand-in for the CaltaNia tweening library's kits of ready tweens (CaltaNia.Tweening): ParallelTween and SequenceTween groups, PropertyTween value steps, CurveTween curves (quadratic, cubic Bezier), TweenExtensions (fade, move, scale and wait on an element), eases with a strength, TweenMgr started from TweenSettingsFloat, and Easings (named ease functions and interpolation by them).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UIElements;
+using EaseCurve = CaltaNia.Tweening.Ease;
+
+namespace CaltaNia.Tweening
+{
+	public partial class Tween
+	{
+		/// <summary>A group: a sequence, or a parallel group.</summary>
+		private protected Tween(bool sequence) : this(sequence ? Kind.Sequence : Kind.Parallel) { }
+
+		/// <summary>Eases this tween by the curve.</summary>
+		public Tween AnimationCurve(EaseCurve curve) => SetEase(curve);
+
+		// The curve's departure from a straight line, scaled: 1 keeps the curve, 0 makes it linear, above 1 overshoots more.
+		static EaseCurve Scaled(EaseCurve ease, float strength)
+		{
+			var curve = ease ?? EaseCurve.Linear;
+			return EaseCurve.Custom(t => t + (curve.Evaluate(t) - t) * strength);
+		}
+
+		/// <summary>Eases this tween by the curve, its overshoot scaled by the amplitude.</summary>
+		public Tween Ease(EaseCurve ease, float amplitude) => SetEase(Scaled(ease, amplitude));
+
+		/// <summary>Scales the current ease's departure from linear by the strength.</summary>
+		public Tween SetStrength(float strength) => SetEase(Scaled(_ease, strength));
+	}
+
+	/// <summary>A group that runs its tweens all at once.</summary>
+	public sealed class ParallelTween : Tween
+	{
+		ParallelTween() : base(false) { }
+
+		public static ParallelTween Get(IEnumerable<Tween> tweens)
+		{
+			var group = new ParallelTween();
+			foreach (var tween in tweens ?? Enumerable.Empty<Tween>())
+				if (tween != null) group.Append(tween);
+			return group;
+		}
+
+		public static ParallelTween Get<T>(params T[] tweens) where T : Tween => Get((IEnumerable<Tween>)tweens);
+
+		/// <summary>Two tweens at once, both set to the duration.</summary>
+		public static ParallelTween Get(Tween first, Tween second, float duration)
+			=> Get(new[] { first?.Duration(duration), second?.Duration(duration) });
+	}
+
+	/// <summary>A group that runs its tweens one after another.</summary>
+	public sealed class SequenceTween : Tween
+	{
+		SequenceTween() : base(true) { }
+
+		public static SequenceTween Get(IEnumerable<Tween> tweens)
+		{
+			var group = new SequenceTween();
+			foreach (var tween in tweens ?? Enumerable.Empty<Tween>())
+				if (tween != null) group.Append(tween);
+			return group;
+		}
+	}
+
+	public static class PropertyTween
+	{
+		/// <summary>Passes the value from zero to the end value to the setter over the duration.</summary>
+		public static Tween Get(float to, Action<float> setter, float duration = 0.25f) => Tween.FloatValue(0f, to, duration, setter);
+	}
+
+	public static class CurveTween
+	{
+		public static EaseCurve GetQuadratic() => EaseCurve.InOutQuad;
+
+		/// <summary>The cubic Bezier ease through (0,0), (x1,y1), (x2,y2) and (1,1), as CSS timing functions are given.</summary>
+		public static EaseCurve GetCurve(float x1, float y1, float x2, float y2)
+		{
+			float Bezier(float a, float b, float t) => 3f * (1f - t) * (1f - t) * t * a + 3f * (1f - t) * t * t * b + t * t * t;
+			return EaseCurve.Custom(x =>
+			{
+				if (x <= 0f) return 0f;
+				if (x >= 1f) return 1f;
+				float lo = 0f, hi = 1f, t = x;
+				for (int i = 0; i < 32; i++)
+				{
+					float bx = Bezier(x1, x2, t);
+					if (Mathf.Abs(bx - x) < 1e-5f) break;
+					if (bx < x) lo = t; else hi = t;
+					t = (lo + hi) * 0.5f;
+				}
+				return Bezier(y1, y2, t);
+			});
+		}
+	}
+
+	/// <summary>Ready tweens of a visual element; each starts from what the element shows when the tween starts.</summary>
+	public static class TweenExtensions
+	{
+		/// <summary>Shows (fades in, visible from the start) or hides (fades out, invisible at the end) the element.</summary>
+		public static Tween VisibleTween(this VisualElement element, bool show = true, float duration = 0.25f)
+		{
+			float from = show ? 0f : 1f, to = show ? 1f : 0f;
+			var tween = new Tween(duration, p => { if (element != null) element.style.opacity = from + (to - from) * p; }).SetTarget(element);
+			tween.OnStart(() => { if (element == null) return; from = element.resolvedStyle.opacity; if (show) element.visible = true; });
+			return tween.OnComplete(() => { if (element != null && !show) element.visible = false; });
+		}
+
+		/// <summary>Moves the element's translate to the position.</summary>
+		public static Tween MoveTween(this VisualElement element, Vector3 to, float duration = 0.25f)
+		{
+			Vector3 from = Vector3.zero;
+			var tween = new Tween(duration, p =>
+			{
+				if (element == null) return;
+				var v = Vector3.LerpUnclamped(from, to, p);
+				element.style.translate = new Translate(new Length(v.x), new Length(v.y), v.z);
+			}).SetTarget(element);
+			return tween.OnStart(() => { if (element != null) from = element.resolvedStyle.translate; });
+		}
+
+		public static Tween ScaleTo(this VisualElement element, Vector3 to, float duration) => element.TweenScale(to, duration);
+
+		/// <summary>A wait on the element, for sequences.</summary>
+		public static Tween WaitForSeconds(this VisualElement element, float seconds) => Tween.Wait(seconds).SetTarget(element);
+
+		public static Tween ScaleTo(this VisualElement element, Vector2 to, float duration) => element.TweenScale(new Vector3(to.x, to.y, 1f), duration);
+	}
+
+	/// <summary>A float tween's settings, filled by name.</summary>
+	public sealed class TweenSettingsFloat
+	{
+		public float from;
+		public float to;
+		public float duration = 0.25f;
+		public EaseCurve easeCurve;
+		public Action<float> update;
+		public Action<Tween> complete;
+	}
+
+	public static class TweenMgr
+	{
+		/// <summary>Plays a tween of the owner from the settings.</summary>
+		public static Tween Start(object owner, TweenSettingsFloat settings)
+		{
+			Tween tween = null;
+			tween = Tween.FloatValue(settings.from, settings.to, settings.duration, v => settings.update?.Invoke(v)).SetEase(settings.easeCurve).SetTarget(owner);
+			if (settings.complete != null) tween.OnComplete(() => settings.complete(tween));
+			return tween.Play();
+		}
+	}
+
+	/// <summary>Ease functions by name, and values interpolated by them.</summary>
+	public static class Easings
+	{
+		public enum Functions
+		{
+			Linear,
+			QuadraticEaseIn, QuadraticEaseOut, QuadraticEaseInOut,
+			CubicEaseIn, CubicEaseOut, CubicEaseInOut,
+			SineEaseIn, SineEaseOut, SineEaseInOut,
+			BackEaseIn, BackEaseOut, BackEaseInOut,
+			ElasticEaseIn, ElasticEaseOut,
+			BounceEaseOut,
+		}
+
+		public static EaseCurve Get(Functions function) => function switch
+		{
+			Functions.QuadraticEaseIn => EaseCurve.InQuad,
+			Functions.QuadraticEaseOut => EaseCurve.OutQuad,
+			Functions.QuadraticEaseInOut => EaseCurve.InOutQuad,
+			Functions.CubicEaseIn => EaseCurve.InCubic,
+			Functions.CubicEaseOut => EaseCurve.OutCubic,
+			Functions.CubicEaseInOut => EaseCurve.InOutCubic,
+			Functions.SineEaseIn => EaseCurve.InSine,
+			Functions.SineEaseOut => EaseCurve.OutSine,
+			Functions.SineEaseInOut => EaseCurve.InOutSine,
+			Functions.BackEaseIn => EaseCurve.InBack,
+			Functions.BackEaseOut => EaseCurve.OutBack,
+			Functions.BackEaseInOut => EaseCurve.InOutBack,
+			Functions.ElasticEaseIn => EaseCurve.InElastic,
+			Functions.ElasticEaseOut => EaseCurve.OutElastic,
+			Functions.BounceEaseOut => EaseCurve.OutBounce,
+			_ => EaseCurve.Linear,
+		};
+
+		public static float Interpolate(float t, Functions function) => Get(function).Evaluate(Mathf.Clamp01(t));
+
+		public static float Interpolate(float t, float from, float to, Functions function) => from + (to - from) * Interpolate(t, function);
+
+		public static Vector3 Interpolate(float t, Vector3 from, Vector3 to, Functions function) => Vector3.LerpUnclamped(from, to, Interpolate(t, function));
+
+		public static Color Interpolate(float t, Color from, Color to, Functions function) => Color.LerpUnclamped(from, to, Interpolate(t, function));
+
+		public static float OutCubic(float t) => EaseCurve.OutCubic.Evaluate(t);
+	}
+}
