@@ -12,5 +12,10 @@ namespace Highrise
         {
             fbb.Finish(root.Value);
         }
+
+        public static void Serialize(FlatBufferBuilder fbb, int root)
+        {
+            fbb.Finish(root);
+        }
     }
 }
