@@ -15,6 +15,11 @@ namespace Highrise
         // force deferred (high) or forward (low) rendering on both cameras.
         Matches,
         ForceHigh,
-        ForceLow
+        ForceLow,
+        // The quality level that the performance manager runs at, from the "Performance Mode"
+        // graphics setting: it picks the render scale and the graphics settings.
+        Low,
+        Medium,
+        High
     }
 }

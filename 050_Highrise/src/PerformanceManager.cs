@@ -12,6 +12,7 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.Profiling;
+using Graphics = Highrise.PerfUtil.Graphics;
 
 namespace Highrise
 {
