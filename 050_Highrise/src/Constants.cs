@@ -13,6 +13,27 @@ namespace Highrise
         /// </summary>
         public static readonly DateTime UnixEpoch;
         public const string UssHidden = "hidden";
+
+        /// <summary>Gameplay tuning a character's movement reads.</summary>
+        public static class Game
+        {
+            /// <summary>Turns a character's speed setting into its navigation agent's velocity.</summary>
+            public const float MoveSpeedScaleMagic = 1f;
+        }
+
+        /// <summary>Render layers by purpose.</summary>
+        public static class LayerMask
+        {
+            /// <summary>The layer of characters lifted off the floor (floating, flying); -1 where the project has no such layer.</summary>
+            public static readonly int Floating = UnityEngine.LayerMask.NameToLayer("Floating");
+        }
+
+        /// <summary>Names in a character's animation rig.</summary>
+        public static class Animation
+        {
+            /// <summary>The rig object whose root animation drives locomotion.</summary>
+            public const string kLocomotionRootName = "LocomotionRoot";
+        }
         /// <summary>
         /// File extension of downloaded asset bundles, without the dot.
         /// </summary>

@@ -7,6 +7,9 @@ namespace Peltabex.Assets
     public interface IAssetManager
     {
         int CacheSize { get; set; }
+
+        /// <summary>Loads the assets that ship with the app, by name.</summary>
+        ResourceAssetLoader Loader { get; }
         int MaxCachedAssetSize { get; set; }
 
         /// <summary>
