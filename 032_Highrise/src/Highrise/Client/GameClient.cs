@@ -24,7 +24,7 @@ using Peltabex.Client;
 namespace Highrise.Client
 {
     [LuaType(ExportPublicMembers = false, Serializable = false, GlobalInstanceName = "client")]
-    public unsafe partial class GameClient : IDisposable, IRoom, INetworkBehaviour, IObjectRefProvider
+    public partial class GameClient : IDisposable, IRoom, INetworkBehaviour, IObjectRefProvider
     {
         internal unsafe GameInterop.Game* Unmanaged { get; private set; }
 
@@ -32,7 +32,7 @@ namespace Highrise.Client
 
         const double LoadSceneTimeout = 5.0f;
 
-        internal GameClient(WorldRoom room, int virtualId = 0)
+        internal unsafe GameClient(WorldRoom room, int virtualId = 0)
         {
             Room = room;
             _self = new GameInterop.ForeignObject { ptr = (IntPtr)ObjectRef, callback = Dispose, sourceLocation = nameof(GameClient) };
@@ -348,7 +348,7 @@ namespace Highrise.Client
             }
         }
 
-        public void Dispose()
+        public unsafe void Dispose()
         {
             if (_self.isValid) return;
             _self.isValid = false;
@@ -1840,7 +1840,7 @@ namespace Highrise.Client
         public static Func<int, IWorldSceneManager> SceneManagerFactory;
         public UnityEngine.Vector3 VirtualOffset { get; set; }
         [LuaAPI] public Camera mainCamera { get; }
-        [LuaAPI] public Bounds worldBounds => (new Bounds() { extents = ((Vector3)Unmanaged->world_bounds.extents).ToUnity(), center = ((Vector3)Unmanaged->world_bounds.center).ToUnity() });
+        [LuaAPI] public unsafe Bounds worldBounds => (new Bounds() { extents = ((Vector3)Unmanaged->world_bounds.extents).ToUnity(), center = ((Vector3)Unmanaged->world_bounds.center).ToUnity() });
         public uint SessionId { get; private set; }
         [LuaAPI] public LuaEvent Reset { get; private set; }
         [LuaAPI] public LuaEvent FocusGained { get; private set; }
