@@ -40,5 +40,7 @@ namespace Highrise
         Ump,
         /// <summary>How many kinds there are (sizes the per-kind tables); not a kind.</summary>
         Count,
+        /// <summary>No kind; the same as Unknown.</summary>
+        None = Unknown,
     }
 }

@@ -42,6 +42,12 @@ namespace Highrise.Client.Characters {
 		/// <summary>Length in seconds of the front view.</summary>
 		public float Length => Duration;
 
+		/// <summary>The same as Length.</summary>
+		public float LengthSec => Length;
+
+		/// <summary>The same as Name.</summary>
+		public string AnimationName => Name;
+
 		public Vector3 LocalPosition => _localPosition;
 
 		public Vector3 PivotOffset => _pivotOffset;
