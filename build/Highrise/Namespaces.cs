@@ -762,7 +762,6 @@ namespace Highrise.UI.ShopV2.UI.Collections { }
 namespace Highrise.UI.ShopV2.UI.UGCPacks.AR.Splash { }
 namespace Highrise.UI.ShopV2.WishList { }
 namespace Highrise.UI.Shoppable { }
-namespace Highrise.UI.Signals { }
 namespace Highrise.UI.Snack { }
 namespace Highrise.UI.Sparks { }
 namespace Highrise.UI.Stars { }
