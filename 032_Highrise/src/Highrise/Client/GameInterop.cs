@@ -53,6 +53,11 @@ namespace Highrise.Client
                 }
             }
 
+            /// <summary>
+            /// The native reference of the wrapped object itself, as behaviours name it: Ref.
+            /// </summary>
+            public readonly ObjectRef* Self => _objectRef;
+
             public object Target
             {
                 get
