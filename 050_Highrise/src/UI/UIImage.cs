@@ -85,6 +85,113 @@ namespace Highrise.UI
         public void LoadFromCdnUrl(string url) { }
 
         public UIImage() { }
+
+        /// <summary>
+        /// Raised when the image gets a texture to show.
+        /// </summary>
+        public event Action OnImageLoaded;
+
+        private readonly System.Collections.Generic.Dictionary<int, Color> _layerColors = new();
+        private ImageMask? _mask;
+        private Vector2Int _textureGroupSize = Vector2Int.one;
+        private int _textureGroupIndex;
+
+        public ImageMask? Mask => _mask;
+
+        /// <summary>
+        /// The colour of layer (1 and 2 are the colourable layers of a layered image); white when
+        /// it was not set.
+        /// </summary>
+        public Color GetLayerColor(int layer) => _layerColors.TryGetValue(layer, out var color) ? color : Color.white;
+
+        /// <summary>
+        /// Shows the icon named iconClass (a USS class that gives the background image), in place
+        /// of the one shown before.
+        /// </summary>
+        public void SetIcon(string iconClass)
+        {
+            if (_iconClass != null)
+                RemoveFromClassList(_iconClass);
+            _iconClass = string.IsNullOrEmpty(iconClass) ? null : iconClass;
+            if (_iconClass != null)
+                AddToClassList(_iconClass);
+        }
+
+        private string _iconClass;
+
+        public void SetTintColor(Color? color) => tintColor = color ?? Color.white;
+
+        public void ResetTintColor() => tintColor = Color.white;
+
+        public void SetColor(Color color) => style.color = color;
+
+        public void SetLayerColor(int layer, Color color)
+        {
+            _layerColors[layer] = color;
+            MarkDirtyRepaint();
+        }
+
+        /// <summary>
+        /// Shows texture (null shows none) and tells OnImageLoaded listeners when there is one.
+        /// </summary>
+        public void SetMainTexture(Texture2D texture)
+        {
+            image = texture;
+            if (texture != null)
+                OnImageLoaded?.Invoke();
+        }
+
+        public void BindTexture(Texture2D texture) => SetMainTexture(texture);
+
+        public void SetTexture(Texture texture)
+        {
+            image = texture;
+            if (texture != null)
+                OnImageLoaded?.Invoke();
+        }
+
+        public void SetMask(ImageMask mask)
+        {
+            _mask = mask;
+            MarkDirtyRepaint();
+        }
+
+        /// <summary>
+        /// Drops the mask and shows the whole texture (or its texture group cell).
+        /// </summary>
+        public void RemoveMask()
+        {
+            _mask = null;
+            UpdateTextureGroupUv();
+        }
+
+        /// <summary>
+        /// The texture holds columns by rows cells of the same size; the image shows one of them
+        /// (see SetTextureGroupIndex).
+        /// </summary>
+        public void SetTextureGroupSize(int columns, int rows)
+        {
+            _textureGroupSize = new Vector2Int(Mathf.Max(1, columns), Mathf.Max(1, rows));
+            UpdateTextureGroupUv();
+        }
+
+        /// <summary>
+        /// Shows the cell at index of the texture group, counted from the top left along rows.
+        /// </summary>
+        public void SetTextureGroupIndex(int index)
+        {
+            _textureGroupIndex = Mathf.Max(0, index);
+            UpdateTextureGroupUv();
+        }
+
+        private void UpdateTextureGroupUv()
+        {
+            int columns = _textureGroupSize.x, rows = _textureGroupSize.y;
+            int index = _textureGroupIndex % (columns * rows);
+            float width = 1f / columns, height = 1f / rows;
+            // uv counts rows from the bottom, cells from the top.
+            uv = new Rect(index % columns * width, 1f - (index / columns + 1) * height, width, height);
+        }
         private const string UssSkeletonImageContent = "skeleton-image__content";
         private LoadingIndicator? _loadingIndicator;
         private VisualElement? _skeleton;

@@ -134,6 +134,14 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Runs action on the main thread, at the next run of its queue.
+        /// </summary>
+        public static void RunOnMainThread(Action action)
+        {
+            AsyncContext.RunOnMainThread(action);
+        }
+
+        /// <summary>
         /// Binds view, an instance of TView from a layout, and returns it.
         /// </summary>
         protected static TView Create<TView>(TView view) where TView : UIView
