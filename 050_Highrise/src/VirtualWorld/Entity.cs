@@ -95,7 +95,7 @@ namespace Highrise.VirtualWorld
         public ObjectId Id
         {
             get => _id;
-            private set => _id = value;
+            internal set => _id = value;
         }
         
         public Room Room
@@ -110,7 +110,7 @@ namespace Highrise.VirtualWorld
         public string OwnerId
         {
             get => _ownerId;
-            private set => _ownerId = value;
+            internal set => _ownerId = value;
         }
         
         public IndicatorBinding IndicatorBinding
@@ -537,6 +537,56 @@ namespace Highrise.VirtualWorld
             }
             
             return builder.ToString();
+        }
+
+        private DynamicColliderCollection _colliders;
+
+        /// <summary>
+        /// Set on a clone of a virtual-world prefab: destroying the clone destroys the components
+        /// it carries with it.
+        /// </summary>
+        public bool DestroyOnDestroyComponents { get; set; }
+
+        /// <summary>
+        /// The prefab entity that this entity was instantiated inside, whose properties it takes.
+        /// </summary>
+        public Entity ContainingPrefabEntity { get; set; }
+
+        /// <summary>
+        /// The navigation surfaces that this entity offers (a seat's or a platform's footprint),
+        /// empty when it offers none.
+        /// </summary>
+        public List<INavGridSurface> Surfaces { get; } = new List<INavGridSurface>();
+
+        /// <summary>
+        /// Height of the entity's world bounds.
+        /// </summary>
+        public float Height => WorldBounds.size.y;
+
+        /// <summary>
+        /// The entity's world bounds, as path finding aims at them.
+        /// </summary>
+        public Bounds BoundsInternal => WorldBounds;
+
+        /// <summary>
+        /// The dynamic colliders on the entity and its children, by name and by tag; gathered on
+        /// first use.
+        /// </summary>
+        public DynamicColliderCollection Colliders => _colliders ??= new DynamicColliderCollection(GetComponentsInChildren<DynamicCollider>(true));
+
+        /// <summary>
+        /// The entity's path in the scene: the names of its game object and its parents, from the
+        /// root, joined by '/'.
+        /// </summary>
+        public string PathName
+        {
+            get
+            {
+                var builder = new StringBuilder(name);
+                for (var parent = transform.parent; parent != null; parent = parent.parent)
+                    builder.Insert(0, parent.name + "/");
+                return builder.ToString();
+            }
         }
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.Assertions;
@@ -75,6 +77,34 @@ namespace Highrise.VirtualWorld
         /// </summary>
         public virtual void OpenIndicator(Entity owner)
         {
+        }
+
+        /// <summary>
+        /// One behaviour of the indicator's furniture: its modifier is the JSON configuration that
+        /// the indicator reads.
+        /// </summary>
+        [Serializable]
+        public class Behavior
+        {
+            public string Modifier;
+        }
+
+        [SerializeField] protected List<Behavior> _behaviors = new List<Behavior>();
+
+        public IReadOnlyList<Behavior> Behaviors => _behaviors;
+
+        /// <summary>
+        /// Switches a dynamic collider to the named configuration; a missing collider is skipped.
+        /// </summary>
+        protected bool ApplyCollider(string configurationName, DynamicCollider collider)
+        {
+            if (collider == null)
+                return false;
+
+            var applied = collider.Apply(configurationName);
+            if (!applied)
+                Debug.LogWarning($"[{GetType().Name}] Collider {collider.ColliderName} has no configuration {configurationName}");
+            return applied;
         }
     }
 }

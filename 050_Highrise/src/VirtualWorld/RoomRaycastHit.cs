@@ -5,13 +5,34 @@ namespace Highrise.VirtualWorld;
 
 public struct RoomRaycastHit
 {
-    public Entity Entity;
+    // What the room's raycast fills for each hit: the entity and object hit, where, the
+    // barycentric coordinate of the hit triangle, how far, and the 2D sorting layers and order of
+    // the renderer or sorting group hit (which sort the hits).
+    public Entity entity;
 
-    public Vector3 Position;
+    public GameObject gameObject;
 
-    public Vector3 Normal;
+    public Vector3 position;
 
-    public float Distance;
+    public Vector3 normal;
+
+    public Vector3 erors;
+
+    public float distance;
+
+    public int sortingLayerMask;
+
+    public int sortingLayerOrder;
+
+    public string tag;
+
+    public Entity Entity { get => entity; set => entity = value; }
+
+    public Vector3 Position { get => position; set => position = value; }
+
+    public Vector3 Normal { get => normal; set => normal = value; }
+
+    public float Distance { get => distance; set => distance = value; }
 
     public bool MeshHit;
 

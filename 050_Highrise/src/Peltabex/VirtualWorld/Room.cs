@@ -95,6 +95,7 @@ namespace Highrise.VirtualWorld
         public string InstanceId => Address?.InstanceId;
         public virtual bool Is3D => false;
         public RoomInfo Info { get; set; }
+        public string Name => Info?.Name ?? name;
         /// <summary>
         /// Dereferences Info directly, so it must be set before RoomType is read.
         /// </summary>
@@ -241,7 +242,7 @@ namespace Highrise.VirtualWorld
 
             // The owner always counts as a moderator. When ModeratorIds has not been set, nobody
             // else does.
-            return ModeratorIds?.Contains(player.Id) ?? false;
+            return ModeratorIds?.Contains(player.User?.Id) ?? false;
         }
 
         /// <summary>
@@ -473,7 +474,7 @@ namespace Highrise.VirtualWorld
             if ( prefabPrefab != null )
              {
                 // If this is a prefab, we want to use the "prefab" entity as the prefab here.
-                prefab = Instantiate( prefab );
+                prefab = UnityEngine.Object.Instantiate( prefab );
                 prefab.DestroyOnDestroyComponents = true;
             }
 
@@ -496,7 +497,7 @@ namespace Highrise.VirtualWorld
 
             // Id and OwnerId are only overwritten when supplied. A null id or an empty owner keeps
             // whatever the prefab carried.
-            if ( id != null ) entity.Id = id;
+            if ( id != null ) entity.Id = id.Value;
 
             if ( !string.IsNullOrEmpty( ownerId ) )
                 entity.OwnerId = ownerId;
