@@ -110,13 +110,18 @@ namespace Highrise.Client.Characters {
 			=> _eventNames != null && eventIndex >= 0 && eventIndex < _eventNames.Length ? _eventNames[eventIndex] : null;
 
 		/// <summary>
-		/// The event at an event-timeline cursor (-1 past the last one); the cursor moves on to
-		/// the next keyframe.
+		/// The event at an event-timeline cursor; the cursor moves on to the next keyframe. Past
+		/// the last one it answers -1 and leaves the cursor beyond the end, where
+		/// TryGetEventTime finds no event.
 		/// </summary>
 		public int ReadNextEvent(ref int cursor) {
 			UpdateFrames();
-			if(cursor < 0 || cursor >= FrameEvents.Length)
+			if(cursor < 0)
+				cursor = 0;
+			if(cursor >= FrameEvents.Length) {
+				cursor = FrameEvents.Length + 1;
 				return -1;
+			}
 			return FrameEvents[cursor++].Value;
 		}
 

@@ -101,7 +101,17 @@ namespace Highrise.Client.Characters
             if (_meshAsset != asset)
             {
                 if (_data.IsCreated)
+                {
                     Dispose();
+                    // Dispose frees these; they are cleared so a mesh without a back side does
+                    // not keep (and later free again) the old back bones.
+                    _frontBones = default;
+                    _backBones = default;
+                    BoneMatrices = default;
+                    _frontMesh = null;
+                    _backMesh = null;
+                    _currentMesh = null;
+                }
 
                 _meshAsset = asset;
                 Initialize(asset, null, true, IsoDirection.Nw);
