@@ -290,6 +290,14 @@ namespace CaltaNia.Tweening
 			return group;
 		}
 
+		/// <summary>A named tween of the element over the range, passing the element and the value to the setter; it first stops the element's running tween of that name.</summary>
+		public static CaltaNia.Tweening.Tween Tween(this UnityEngine.UIElements.VisualElement element, string name, TweenFloat range, Action<UnityEngine.UIElements.VisualElement, float> setter, float duration)
+		{
+			foreach (var running in CaltaNia.Tweening.Tween.ActiveTweens())
+				if (ReferenceEquals(running.Target, element) && running.Name == name && !running.IsDone) running.Stop();
+			return CaltaNia.Tweening.Tween.FloatValue(range.From, range.To, duration, v => setter?.Invoke(element, v)).SetTarget(element).SetName(name);
+		}
+
 		/// <summary>Scales the element from its scale when the tween starts to the scale.</summary>
 		public static CaltaNia.Tweening.Tween Tween(this UnityEngine.UIElements.VisualElement element, UnityEngine.Vector2 scale, float duration)
 			=> element.TweenScale(new UnityEngine.Vector3(scale.x, scale.y, 1f), duration);

@@ -1,7 +1,9 @@
-// Stand-in for the CaltaNia tweening library's kits of ready tweens (CaltaNia.Tweening): ParallelTween and SequenceTween groups, PropertyTween value steps, CurveTween curves (quadratic, cubic Bezier), TweenExtensions (fade, move, scale and wait on an element), eases with a strength, TweenMgr started from TweenSettingsFloat, and Easings (named ease functions and interpolation by them).
+// Stand-in for the CaltaNia tweening library's kits of ready tweens (CaltaNia.Tweening): ParallelTween and SequenceTween groups, PropertyTween value steps, TweenFactory, CurveTween curves (quadratic, cubic Bezier), the element's TweenEaser (scale, rotation, a style length) and TweenJuicer (bounce), named element tweens over a TweenFloat range, TweenExtensions (fade, move, scale and wait on an element), eases with a strength, TweenMgr started from TweenSettingsFloat, and Easings (named ease functions and interpolation by them).
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UIElements;
 using EaseCurve = CaltaNia.Tweening.Ease;
@@ -122,10 +124,96 @@ namespace CaltaNia.Tweening
 
 		public static Tween ScaleTo(this VisualElement element, Vector3 to, float duration) => element.TweenScale(to, duration);
 
+		public static TweenEaser TweenEaser(this VisualElement element) => new TweenEaser(element);
+
+		public static TweenJuicer TweenJuicer(this VisualElement element) => new TweenJuicer(element);
+
 		/// <summary>A wait on the element, for sequences.</summary>
 		public static Tween WaitForSeconds(this VisualElement element, float seconds) => Tween.Wait(seconds).SetTarget(element);
 
 		public static Tween ScaleTo(this VisualElement element, Vector2 to, float duration) => element.TweenScale(new Vector3(to.x, to.y, 1f), duration);
+	}
+
+	public partial class Tween
+	{
+		public Tween WithEase(EaseCurve ease) => SetEase(ease);
+
+		/// <summary>Passes the progress to the update over the duration, then the end value to complete.</summary>
+		public static Tween To(Action<float> update, Action<float> complete, float duration, EaseCurve ease)
+		{
+			var tween = FloatValue(0f, 1f, duration, update).SetEase(ease);
+			return complete == null ? tween : tween.OnComplete(() => complete(1f));
+		}
+	}
+
+	public static class TweenFactory
+	{
+		public static Tween MoveFloat(float from, float to, float duration, EaseCurve ease, Action<float> setter)
+			=> Tween.FloatValue(from, to, duration, setter).SetEase(ease);
+	}
+
+	public static class EaseMode
+	{
+		public static readonly EaseCurve Linear = EaseCurve.Linear;
+		public static readonly EaseCurve QuadEaseIn = EaseCurve.InQuad, QuadEaseOut = EaseCurve.OutQuad, QuadEaseInOut = EaseCurve.InOutQuad;
+	}
+
+	public static class Curve
+	{
+		public static readonly EaseCurve Linear = EaseCurve.Linear;
+		public static readonly EaseCurve QuadraticEaseIn = EaseCurve.InQuad, QuadraticEaseOut = EaseCurve.OutQuad, QuadraticEaseInOut = EaseCurve.InOutQuad;
+	}
+
+	/// <summary>The range of a named element tween.</summary>
+	public sealed class TweenFloat
+	{
+		public TweenFloat(float from, float to) { From = from; To = to; }
+
+		public float From { get; }
+		public float To { get; }
+	}
+
+	/// <summary>Ready eased tweens of one element.</summary>
+	public sealed class TweenEaser
+	{
+		readonly VisualElement _element;
+
+		internal TweenEaser(VisualElement element) { _element = element; }
+
+		/// <summary>Scales the element uniformly to the value.</summary>
+		public Tween Scale(float to, float duration) => _element.TweenScale(new Vector3(to, to, 1f), duration);
+
+		/// <summary>Turns the element by the degrees from its rotation when the tween starts.</summary>
+		public Tween Rotate(float degrees, float duration, EaseCurve ease = null)
+		{
+			var element = _element;
+			float from = 0f;
+			var tween = new Tween(duration, p => { if (element != null) element.style.rotate = new Rotate(Angle.Degrees(from + degrees * p)); }).SetTarget(element).SetEase(ease);
+			return tween.OnStart(() => { if (element != null) from = element.resolvedStyle.rotate.angle.ToDegrees(); });
+		}
+
+		/// <summary>Tweens the style length that the lambda names (e.g. style => style.height) from its resolved value to the value.</summary>
+		public Tween StyleValue(Expression<Func<IStyle, StyleLength>> property, float to, float duration)
+		{
+			var element = _element;
+			string name = (property.Body as MemberExpression)?.Member.Name ?? throw new ArgumentException("The lambda must name a style property.", nameof(property));
+			PropertyInfo target = typeof(IStyle).GetProperty(name);
+			PropertyInfo resolved = typeof(IResolvedStyle).GetProperty(name);
+			float from = 0f;
+			var tween = new Tween(duration, p => { if (element != null) target.SetValue(element.style, new StyleLength(from + (to - from) * p)); }).SetTarget(element);
+			return tween.OnStart(() => { if (element != null && resolved != null) from = Convert.ToSingle(resolved.GetValue(element.resolvedStyle)); });
+		}
+	}
+
+	/// <summary>Adds juice to an element's tweens.</summary>
+	public sealed class TweenJuicer
+	{
+		readonly VisualElement _element;
+
+		internal TweenJuicer(VisualElement element) { _element = element; }
+
+		/// <summary>Makes the tween overshoot its end and settle back.</summary>
+		public Tween Bounce(Tween tween) => tween?.SetEase(EaseCurve.OutBack);
 	}
 
 	/// <summary>A float tween's settings, filled by name.</summary>
