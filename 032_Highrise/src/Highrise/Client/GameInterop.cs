@@ -58,6 +58,8 @@ namespace Highrise.Client
             /// </summary>
             public readonly ObjectRef* Self => _objectRef;
 
+            public readonly ObjectRef* ObjectRef => _objectRef;
+
             public object Target
             {
                 get

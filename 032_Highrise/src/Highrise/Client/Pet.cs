@@ -35,6 +35,21 @@ namespace Highrise.Client {
             set => _character = value;
         }
 
+        /// <summary>
+        /// What the pet wears; kept with its entity.
+        /// </summary>
+        [LuaIgnore]
+        public void SetOutfit(Outfit outfit) {
+            _entity?.UpdateOutfit(outfit);
+        }
+
+        /// <summary>
+        /// Whether the pet is of the pet item with that id (its descriptor id).
+        /// </summary>
+        public bool IsType(string petId) {
+            return _entity != null && _entity.DescriptorId == petId;
+        }
+
         [LuaIgnore]
         public Pet(Player owner) {
             _owner = owner;

@@ -143,6 +143,18 @@ namespace Highrise.Client {
         [LuaAPI(OverrideApiCompatibility = LuaScriptType.Client)]
         public Camera MainCamera => GetMainCamera();
 
+        /// <summary>
+        /// The scene's own camera once it has one, else the client's, else the engine's main one.
+        /// </summary>
+        private Camera GetMainCamera()
+        {
+            if (_camera != null)
+                return _camera;
+            if (Client != null && Client.Camera != null)
+                return Client.Camera;
+            return Camera.main;
+        }
+
         [LuaAPI]
         public List<Player> Players => _players;
         

@@ -165,6 +165,26 @@ namespace Highrise.Client.Characters
         [LuaIgnore]
         public GameObject GameObject => gameObject;
 
+        [SerializeField]
+        private Transform _petSlot;
+
+        /// <summary>
+        /// Where the character's pet is placed; null places it at the character's root.
+        /// </summary>
+        [LuaIgnore]
+        public Transform PetSlot => _petSlot;
+
+        [LuaIgnore]
+        public Transform ChatBubble => ChatBubbleTransform;
+
+        /// <summary>
+        /// The character no longer has a pet.
+        /// </summary>
+        internal void StopPet()
+        {
+            Pet = null;
+        }
+
         [LuaIgnore]
         public Vector3 Position => transform.position;
 
