@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's chained and element call shapes (CaltaNia.Tweening): steps appended to a chain (waits, float steps, parallel groups), callbacks that receive the tween's target, per-element steps driven by one tween's progress, and the extension tweens of visual elements, transforms and game objects (opacity, scale, rotation, translation, size, local rotation, a value).
+// Stand-in for the CaltaNia tweening library's chained and element call shapes (CaltaNia.Tweening): steps appended to a chain (waits, float steps, parallel groups), callbacks that receive the tween's target, per-element steps driven by one tween's progress, and the extension tweens of visual elements, transforms and game objects (opacity, scale, rotation, translation, size, local rotation, a value), and stopping or completing an element's tweens.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -191,6 +191,23 @@ namespace CaltaNia.Tweening
 
 		/// <summary>Moves the element's translate to the position.</summary>
 		public static Tween EasePosition(this VisualElement element, Vector2 to, float duration = 0.25f) => element.TweenTranslation(to, duration);
+
+		/// <summary>Stops the element's running tweens.</summary>
+		public static void StopTweens(this VisualElement element) => Tweener.Kill(element);
+
+		/// <summary>Completes the element's running tweens at once.</summary>
+		public static void CompleteAllTweens(this VisualElement element) => Tweener.Kill(element, complete: true);
+
+		/// <summary>Completes the running tweens of the element and of every element under it.</summary>
+		public static void ForEachTweenToComplete(this VisualElement element)
+		{
+			if (element == null) return;
+			element.CompleteAllTweens();
+			foreach (var child in element.Children()) child.ForEachTweenToComplete();
+		}
+
+		/// <summary>Scales the element (given by its transform) to the scale, overshooting and settling back.</summary>
+		public static Tween EaseBack(this ITransform transform, Vector3 scale, float duration) => (transform as VisualElement).TweenScale(scale, duration).SetEase(EaseCurve.OutBack);
 
 		public static Tween TweenOpacity(this VisualElement element, float to, float duration = 0.25f)
 		{
