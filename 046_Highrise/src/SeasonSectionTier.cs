@@ -29,15 +29,15 @@ namespace Highrise
             }
             
             // These local functions capture fbs. Value unwraps the struct that the indexed
-            // accessor returns.
+            // accessor returns; the item keeps the reward's id and amount.
             GameItem CreateBasicReward(int i) {
                 var reward = fbs.BasicRewards(i).Value;
-                return new GameItem(reward.ItemId, (int) reward.Amount);
+                return new GameItem(reward);
             }
             
             GameItem CreatePremiumReward(int i) {
                 var reward = fbs.PremiumRewards(i).Value;
-                return new GameItem(reward.ItemId, (int) reward.Amount);
+                return new GameItem(reward);
             }
         }
     }
