@@ -3,7 +3,7 @@ using Highrise.Client;
 using UnityEngine;
 using UnityEngine.UIElements;
 
-namespace Highrise.UI
+namespace Highrise.UI.UIReport
 {    
     /// <summary>
     /// Lets the player choose a reason to report a subject; only reasons the subject accepts get a

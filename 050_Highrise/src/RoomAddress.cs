@@ -10,7 +10,7 @@ namespace Highrise
     /// name the same room instance.
     /// </summary>
     [Serializable]
-    public class RoomAddress
+    public partial class RoomAddress
     {
         /// <summary>
         /// The room id, user id or code name, as Type says.

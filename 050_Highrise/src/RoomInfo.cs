@@ -49,6 +49,22 @@ namespace Highrise
         /// badges.
         /// </summary>
         public HashSet<DirectoryBadge> Badges { get; } = new HashSet<DirectoryBadge>();
+        /// <summary>
+        /// The room's id (the same as Id).
+        /// </summary>
+        public string RoomId => Id;
+        /// <summary>
+        /// Whether this join came back to the room the player was in; null when not known.
+        /// </summary>
+        public bool? Rejoining { get; set; }
+        /// <summary>
+        /// The link that shares this room; set once the room is joined.
+        /// </summary>
+        public string ShareUrl { get; set; }
+        /// <summary>
+        /// The invite the room was reached through; null when none.
+        /// </summary>
+        public ExperienceInvite ExperienceInvite { get; set; }
 
         public RoomInfo()
         {

@@ -16,4 +16,9 @@ public struct ServerMessage<TContent> : ISignal
     /// The message's table; the same as Content.
     /// </summary>
     public TContent data => Content;
+
+    /// <summary>
+    /// The message's table; the same as Content.
+    /// </summary>
+    public TContent Value => Content;
 }

@@ -119,7 +119,7 @@ namespace Highrise.Signals {
     }
   }
 
-  public struct SendSms : ISignal {
+  public partial struct SendSms : ISignal {
     public string PhoneNumber;
     public string Message;
 
@@ -203,7 +203,7 @@ namespace Highrise.Signals {
     public bool FirstSession { readonly get => firstSession; set => firstSession = value; }
   }
 
-  public struct SessionEnd : ISignal {
+  public partial struct SessionEnd : ISignal {
     private bool background;
     /// <summary>
     /// Exception stays null unless the sender assigns it, so handlers must check it before use.
@@ -219,13 +219,13 @@ namespace Highrise.Signals {
     public bool IsFailedAutoRestore { readonly get => isFailedAutoRestore; set => isFailedAutoRestore = value; }
   }
 
-  public struct OpenReport : ISignal {
+  public partial struct OpenReport : ISignal {
     private readonly IReportSubject subject;
     public OpenReport(IReportSubject subject) { this.subject = subject; }
     public readonly IReportSubject ReportSubject => subject;
   }
 
-  public struct ReportWorld : ISignal {
+  public partial struct ReportWorld : ISignal {
     private readonly WorldInfo worldInfo;
     private readonly string ownerId;
     private readonly bool canHaveVoice;
@@ -240,7 +240,7 @@ namespace Highrise.Signals {
     }
   }
 
-  public struct ReportWorldVoice : ISignal {
+  public partial struct ReportWorldVoice : ISignal {
     private readonly WorldInfo worldInfo;
     private readonly string ownerId;
 

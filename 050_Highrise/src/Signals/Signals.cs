@@ -73,7 +73,7 @@ namespace Highrise.Signals
     /// <summary>
     /// A global signal that will be fired every time the user blocks or unblocks someone.
     /// </summary>
-    public struct UserBlocked : ISignal
+    public partial struct UserBlocked : ISignal
     {
         /// <summary>
         /// One signal covers both blocking and unblocking; Blocked tells which one happened.
@@ -190,7 +190,7 @@ namespace Highrise.Signals
         public string[] ContentLanguages { get => _contentLanguages ?? System.Array.Empty<string>(); set => _contentLanguages = value; }
     }
 
-    public struct IndicatorTapped : ISignal
+    public partial struct IndicatorTapped : ISignal
     {
         /// <summary>
         /// The indicator signals each carry only the entity involved, so receivers look up anything
@@ -199,7 +199,7 @@ namespace Highrise.Signals
         public Entity Entity;
     }
 
-    public struct SetupIndicatorAction : ISignal
+    public partial struct SetupIndicatorAction : ISignal
     {
         public Entity Entity;
     }
@@ -222,7 +222,7 @@ namespace Highrise.Signals
     /// <summary>
     /// Asks for a room to be joined; RoomLoading and RoomLoaded follow once loading goes ahead.
     /// </summary>
-    public struct JoinRoomRequest : ISignal
+    public partial struct JoinRoomRequest : ISignal
     {
         public RoomAddress Address;
         /// <summary>
@@ -258,7 +258,7 @@ namespace Highrise.Signals
         public bool LeaveRoom;
     }
 
-    public struct OpenUserGrabSetup : ISignal
+    public partial struct OpenUserGrabSetup : ISignal
     {
         public string EntityId;
         public SetupIndicator.Configuration Configuration;
@@ -328,7 +328,7 @@ namespace Highrise.Signals
         public bool ShowLoadingScreen;
     }
 
-    public struct RoomLoaded : ISignal
+    public partial struct RoomLoaded : ISignal
     {
         public Highrise.VirtualWorld.Room Room;
     }
@@ -356,7 +356,7 @@ namespace Highrise.Signals
         public UIApplication.NativeApplicationState State;
     }
 
-    public struct UserInterfaceReady : ISignal
+    public partial struct UserInterfaceReady : ISignal
     { 
         public bool IsReady;
     }

@@ -4,14 +4,19 @@ using Highrise.VirtualWorld;
 namespace Highrise.Signals
 {
     /// <summary>
-    /// Signal raised when a room has been joined.
+    /// Signal raised when a room has been joined. A class, so receivers can test it for null.
     /// </summary>
-    public struct RoomJoined : ISignal
+    public class RoomJoined : ISignal
     {
         public Room Room;
         /// <summary>
         /// Distinguishes a restart from a fresh join.
         /// </summary>
         public bool IsRestart;
+        /// <summary>
+        /// The address the join went to, and the directory entry of the joined room.
+        /// </summary>
+        public RoomAddress Address;
+        public RoomInfo RoomInfo;
     }
 }

@@ -32,7 +32,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// Base room class. Contains all information about the room.
     /// </summary>
-    public abstract class Room : VirtualScene, IRoom
+    public abstract partial class Room : VirtualScene, IRoom
     {
         public abstract IPlayer LocalPlayer { get; }
 

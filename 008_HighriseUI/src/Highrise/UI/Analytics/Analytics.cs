@@ -1,0 +1,21 @@
+using Highrise.Analytics;
+
+namespace Highrise.UI.Analytics
+{
+    /// <summary>
+    /// The UI's way into analytics: events go to the analytics module when it is loaded, and are
+    /// dropped when it is not (tests, or before the modules load).
+    /// </summary>
+    public static class Analytics
+    {
+        public static void EmitIfNeeded(IAnalyticsEvent evt)
+        {
+            if (evt == null || !AnalyticsManager.IsLoaded)
+            {
+                return;
+            }
+
+            AnalyticsManager.Instance.Log(evt);
+        }
+    }
+}
