@@ -29,6 +29,11 @@ namespace Highrise
             _ => CharacterAssetType.Full
         };
 
+        private CharacterShadowMesh _shadowMesh;
+
+        /// <summary>The blob shadow drawn under the character.</summary>
+        public CharacterShadowMesh ShadowMesh => _shadowMesh ??= new CharacterShadowMesh();
+
         /// <summary>Tags of the outfit (animOverride and the variant keys), null when it has none.</summary>
         public Dictionary<string, string> Tags { get; set; }
 
