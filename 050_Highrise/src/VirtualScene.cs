@@ -120,6 +120,48 @@ namespace Highrise
         /// </summary>
         public VirtualSceneGroup Group => _group;
 
+        [Header("Cameras")]
+        [Tooltip("Seconds a virtual camera blends in when the scene runs at its animating performance level")]
+        [SerializeField]
+        private float _blendTime = 0.5f;
+
+        [SerializeField] private Behaviour _cinemachineBrain;
+        [SerializeField] private Peltabex.VirtualCameraCinemachineHelper _cinemachineHelper;
+        [SerializeField] private Peltabex.VirtualCameraCinemachineCustomClass _cinemachineCustomClass;
+        [SerializeField] private bool _shakeType;
+        [SerializeField] private CinematicCamera _cinematicCamera;
+
+        /// <summary>
+        /// The manager of the scene's virtual cameras.
+        /// </summary>
+        internal VirtualCamera.Manager Manager => _virtualCameras;
+
+        /// <summary>
+        /// The level of performance that the scene requires.
+        /// </summary>
+        public PerformanceLevel PerformanceLevel => _performanceLevel;
+
+        /// <summary>
+        /// Seconds a virtual camera of the scene blends in.
+        /// </summary>
+        public float BlendTime => _blendTime;
+
+        /// <summary>
+        /// The cinematic camera rig's brain, which is switched off when a virtual camera leaves.
+        /// </summary>
+        public Behaviour CinemachineBrain => _cinemachineBrain;
+
+        public Peltabex.VirtualCameraCinemachineHelper VirtualCameraCinemachineHelper => _cinemachineHelper;
+
+        public Peltabex.VirtualCameraCinemachineCustomClass VirtualCameraCinemachineCustomClass => _cinemachineCustomClass;
+
+        /// <summary>
+        /// How a stamp shakes the cameras: true widens the field of view, false narrows it.
+        /// </summary>
+        public bool ShakeType => _shakeType;
+
+        public CinematicCamera CinematicCamera => _cinematicCamera;
+
         /// <summary>
         /// True once disposed and can no longer be rendered.
         /// </summary>
@@ -223,6 +265,8 @@ namespace Highrise
             // The camera manager must exist before anything reads Zoom, CameraState or
             // PriorityCamera, which all go through it.
             _virtualCameras = new VirtualCamera.Manager(gameObject);
+            // The scene is the one its cameras find on enable.
+            Peltabex.PerformanceLevelConfiguration.Register<VirtualScene>(this);
 
             // A scene with no group in the inspector falls back to the shared default group;
             // Instantiate overwrites _group, but only after Awake has already run here.
@@ -387,6 +431,7 @@ namespace Highrise
             if (IsDisposed == false)
             {
                 IsDisposed = true;
+                Peltabex.PerformanceLevelConfiguration.Unregister<VirtualScene>(this);
                 try
                 {
                     // The slot is handed back to the group's pool, so the next scene created in

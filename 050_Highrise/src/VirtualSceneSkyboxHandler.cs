@@ -74,7 +74,7 @@ namespace Highrise
             
                 // Passes false so the snapshot above is not taken a second time inside the
                 // material swap.
-                SetSkyboxMaterial(Scenes.Current.BackdropRadialGradientMaterial, false);
+                SetSkyboxMaterial(Scenes.Instance.BackdropRadialGradientMaterial, false);
                 
                 // The start colours are read before the coroutine begins, so each fade starts from
                 // whatever is on screen at the time of the call.
@@ -98,7 +98,7 @@ namespace Highrise
                     SaveSkyboxSettings();
                 }
 
-                SetSkyboxMaterial(Scenes.Current.BackdropRadialGradientMaterial, false);
+                SetSkyboxMaterial(Scenes.Instance.BackdropRadialGradientMaterial, false);
                 
                 _virtualScene.StartCoroutine(ColorLerpCoroutine(new List<Color> {mat.GetColor(InsideColorId), mat.GetColor(OutsideColorId) }, new List<Color> { inside, outside }, 0.5f,
                     t =>
@@ -139,7 +139,7 @@ namespace Highrise
                 // brightness. An opaque white colour (1,1,1,1) has magnitude 2.
                 var oldMatValues = new List<float> {mat.GetVector(InsideColorId).magnitude, mat.GetVector(OutsideColorId).magnitude};
 
-                SetSkyboxMaterial(Scenes.Current.BackdropSkyboxMaterial, false);
+                SetSkyboxMaterial(Scenes.Instance.BackdropSkyboxMaterial, false);
 
                 // Read after the swap, these are the target magnitudes that the textured material
                 // carries.
@@ -283,7 +283,7 @@ namespace Highrise
                 // Each of these calls starts its own 0.5-second fade, so they all run side by
                 // side. Only the colour and texture calls take a snapshot, and only when no
                 // snapshot exists yet.
-                SetBackgroundColor(Scenes.Current.DefaultSkyboxColor);
+                SetBackgroundColor(Scenes.Instance.DefaultSkyboxColor);
                 ResetBackgroundTextureOffset();
                 SetBackgroundParallaxModifier(1);
                 // A null texture eases the colour magnitudes toward the textured material's values
@@ -292,11 +292,11 @@ namespace Highrise
                 SetBackgroundOverlay(0f);
                 SetBackgroundZoomModifier(1);
                 // The camera start is reset to the lower end of the parallax camera range on z.
-                SetBackgroundCameraPosition(new Vector3(0, 0, Scenes.Current.BackdropParallaxModCameraRange.x));
+                SetBackgroundCameraPosition(new Vector3(0, 0, Scenes.Instance.BackdropParallaxModCameraRange.x));
             
                 // This is applied last so the textured material is the one left in place while the
                 // fades above are still running.
-                SetSkyboxMaterial(Scenes.Current.BackdropSkyboxMaterial, false);
+                SetSkyboxMaterial(Scenes.Instance.BackdropSkyboxMaterial, false);
             });
         }
         

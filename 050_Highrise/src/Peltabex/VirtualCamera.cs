@@ -75,6 +75,43 @@ namespace Peltabex
             private State _blendedState = State.Zero;
             private VirtualCamera _usedCamera;
             private bool _blendWithZeroState = true;
+            private readonly GameObject _owner;
+
+            public Manager()
+            {
+            }
+
+            /// <summary>
+            /// A scene's camera manager, owned by the scene's game object.
+            /// </summary>
+            public Manager(GameObject owner)
+            {
+                _owner = owner;
+            }
+
+            public GameObject Owner => _owner;
+
+            /// <summary>
+            /// The camera that the scene uses: the one set last, else the priority camera.
+            /// </summary>
+            public VirtualCamera ActiveCamera
+            {
+                get => _usedCamera != null && _cameras.Contains(_usedCamera) ? _usedCamera : PriorityCamera ?? _usedCamera;
+                set => _usedCamera = value;
+            }
+
+            public IReadOnlyList<VirtualCamera> Collection => _cameras;
+
+            public int Count => _cameras.Count;
+
+            public VirtualCamera this[int index] => _cameras[index];
+
+            /// <summary>
+            /// Adds a camera, blending it in over its blend time or at once.
+            /// </summary>
+            public void Insert(VirtualCamera camera, bool blend) => AddCamera(camera, blend && camera != null ? camera.BlendTime : 0.0f);
+
+            public void Remove(VirtualCamera camera) => RemoveCamera(camera, 0.0f);
 
             public float Zoom => _blendedState.Zoom;
             public State BlendedState => _blendedState;
@@ -447,6 +484,76 @@ namespace Peltabex
         }
 
         public int Priority => _priority;
+
+        /// <summary>
+        /// The camera's zoom, as the scene reads it for its lens.
+        /// </summary>
+        public float Lens => _state.Zoom;
+
+        internal State GetState() => _state;
+
+        /// <summary>
+        /// Where the camera sits: its target moved by its offset.
+        /// </summary>
+        public Vector3 Position => _state.Target + _state.Offset;
+
+        /// <summary>
+        /// Whether the camera takes part in its scene: enabled on an active object, with weight.
+        /// </summary>
+        public bool IsActive => isActiveAndEnabled && Weight > 0.0f;
+
+        /// <summary>
+        /// Whether the camera is fully blended in, with no other camera's state showing through.
+        /// </summary>
+        public bool IsUnobscured => Weight >= 1.0f && BlendWeight >= 1.0f;
+
+        /// <summary>
+        /// Lets go of what the camera follows.
+        /// </summary>
+        public void ReleaseAttachment()
+        {
+            _lookat = null;
+            _offsetOverride = null;
+        }
+
+        /// <summary>
+        /// Ends the camera's blend and inertia and forgets its scene; the scene that disposes it
+        /// drops it from its own list.
+        /// </summary>
+        public void Dispose()
+        {
+            if (_tween.IsValid && _tween.IsCompleted == false)
+                _tween.Cancel();
+
+            ResetInertia();
+            _scene = null;
+        }
+
+        /// <summary>
+        /// Makes this the scene's camera, blending to it over its blend time.
+        /// </summary>
+        public void MakeActive()
+        {
+            if (_scene == null || _scene.Manager == null)
+                return;
+
+            _scene.Manager.AddCamera(this, BlendTime);
+            _scene.Manager.ActiveCamera = this;
+        }
+
+        /// <summary>
+        /// The scene's late update of this camera: its state is worked out (shake and rig
+        /// callbacks), and the active camera puts the blended state on the scene's camera.
+        /// </summary>
+        public void ExternalLateUpdate()
+        {
+            if (_scene == null || _scene.Manager == null)
+                return;
+
+            UpdateState();
+            if (ReferenceEquals(_scene.Manager.ActiveCamera, this))
+                _scene.Manager.UpdateCamera(_scene.Camera);
+        }
 
         public bool UseResistance => _useResistanceNearEdge;
 

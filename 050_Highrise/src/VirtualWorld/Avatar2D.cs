@@ -178,6 +178,48 @@ namespace Highrise.VirtualWorld
 		/// </summary>
 		public bool CanManageVoiceSpeaker(IPlayer speaker, IRoom room) => false;
 
+		/// <summary>
+		/// The emote that the avatar plays in a loop, or null when none loops.
+		/// </summary>
+		public EmoteItem LoopingEmoteItem { get; private set; }
+
+		/// <summary>
+		/// Plays an emote's animation (named by the emote's id), looping or once. An emote that
+		/// the user picked is remembered as the one previously playing.
+		/// </summary>
+		public void PlayEmote(EmoteItem item, bool loop, bool userSelected = false)
+		{
+			if (item == null)
+				return;
+
+			if (userSelected)
+				PreviouslyPlayingEmote = item;
+
+			LoopingEmoteItem = loop ? item : null;
+			PlayAnimation(item.Descriptor.Id, loop: loop);
+		}
+
+		/// <summary>
+		/// Stops the emote playing; a stop that the user asked for also forgets the emote previously
+		/// playing.
+		/// </summary>
+		public void StopEmote(bool userSelected = false)
+		{
+			LoopingEmoteItem = null;
+			if (userSelected)
+				PreviouslyPlayingEmote = null;
+			StopAnimation();
+		}
+
+		/// <summary>
+		/// A player was tapped in the room's sidebar: the avatar turns to face them.
+		/// </summary>
+		public void SidebarPlayerTapped(IPlayer player)
+		{
+			if (player is Character2D other && !ReferenceEquals(other, this))
+				LookAt(other.transform.position);
+		}
+
 		private void OnUserUpdated(UserUpdated signal)
 		{
 		}
