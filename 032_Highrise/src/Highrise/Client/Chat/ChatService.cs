@@ -18,6 +18,7 @@ using com.pz.core;
 using com.pz.core.fbs;
 using com.pz.core.util;
 using UnityEngine;
+using SignalManager = Peltabex.Signal;
 
 namespace Highrise.Client.Chat;
 
