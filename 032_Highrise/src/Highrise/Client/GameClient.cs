@@ -1810,7 +1810,7 @@ namespace Highrise.Client
         private static GameClient s_current;
         private double loadingStart = 0;
 
-        private static GameClient Current
+        public static GameClient Current
         {
             get
             {
@@ -2021,5 +2021,17 @@ namespace Highrise.Client
             else
                 return (GameInterop.ObjectRef*)GameInterop.get_object_ref(this.Unmanaged, id).ptr;
         }
+    }
+
+    /// <summary>
+    /// The session data that services read without a client at hand: the current client's local
+    /// player.
+    /// </summary>
+    public static class DataModelService
+    {
+        /// <summary>
+        /// The current client's local player's id; 0 while there is none.
+        /// </summary>
+        public static ulong MyPlayerId => GameClient.Current?.LocalPlayer?.Id ?? 0;
     }
 }
