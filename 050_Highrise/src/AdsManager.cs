@@ -65,8 +65,8 @@ namespace Highrise
 
 			var contentDetailsOffset = fbs.ad.AdContentDetails.CreateAdContentDetails(fbb,
 				deepLink, callToAction, authorName, authorThumbnailUrl);
-			return fbs.ad.AdMetadata.CreateAdMetadata(fbb, campaignId, selectionId,
-				placementSource, contentDetailsOffset);
+			return fbs.ad.AdMetadata.CreateAdMetadata(fbb, campaignId, placementSource,
+				selectionId, contentDetailsOffset);
 		}
 
 		public bool Equals(AdMetadata other)
@@ -98,7 +98,7 @@ namespace Highrise
 				return;
 			}
 
-			if (room.RoomId == null)
+			if (room.Id == null)
 			{
 				Debug.LogError("Cannot log ad impression without a room id.");
 				return;
@@ -112,7 +112,7 @@ namespace Highrise
 
 			var fbb = ctx.FlatBufferPool.Acquire();
 			var adMetadataOffset = adMetadata.Serialize(fbb);
-			var roomIdOffset = fbb.CreateString(room.RoomId);
+			var roomIdOffset = fbb.CreateString(room.Id);
 			var requestOffset = fbs.networking.socket.room.LogAdImpressionRequest
 				.CreateLogAdImpressionRequest(fbb, roomIdOffset, adMetadataOffset);
 
@@ -139,7 +139,7 @@ namespace Highrise
 				return;
 			}
 
-			if (room.RoomId == null)
+			if (room.Id == null)
 			{
 				Debug.LogError("Cannot log ad click without a room id.");
 				return;
@@ -153,7 +153,7 @@ namespace Highrise
 
 			var fbb = ctx.FlatBufferPool.Acquire();
 			var adMetadataOffset = adMetadata.Serialize(fbb);
-			var roomIdOffset = fbb.CreateString(room.RoomId);
+			var roomIdOffset = fbb.CreateString(room.Id);
 			var requestOffset = fbs.networking.socket.room.LogAdClickRequest
 				.CreateLogAdClickRequest(fbb, roomIdOffset, adMetadataOffset, isLink);
 
