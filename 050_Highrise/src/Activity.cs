@@ -1,5 +1,6 @@
 using System;
 using Highrise.Feed;
+using Gender = fbs.user.Gender;
 
 namespace Highrise
 {

@@ -22,6 +22,15 @@ namespace Highrise {
 		public uint MutualsCount => mutualsCount;
 
 		public FriendSuggestion(fbs.user.FriendSuggestion fbs) { }
+
+		/// <summary>The suggested user, when the suggestion comes from a contact who joined.</summary>
+		public User User { get; }
+
+		/// <summary>A contact who joined, with the number of friends in common.</summary>
+		public FriendSuggestion(User user, uint friendsInCommon) {
+			User = user;
+			mutualsCount = friendsInCommon;
+		}
 	}
 
 	public static class FriendSuggestionExtensions {

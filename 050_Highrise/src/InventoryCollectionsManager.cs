@@ -28,7 +28,7 @@ namespace Highrise
         }
     }
 
-    public class CurrencyCost
+    public partial class CurrencyCost
     {
         public static readonly CurrencyCost OneGold = new CurrencyCost(CurrencyType.Gold, 1);
         public static readonly CurrencyCost OnePromoToken = new CurrencyCost(CurrencyType.PromoToken, 1);

@@ -6,7 +6,7 @@ namespace Highrise
     /// A player as the client knows them: identity, outfit, crew, privileges and room state. The
     /// Update methods change the user in place and say which properties changed.
     /// </summary>
-    public class User : IDisposable
+    public partial class User : IDisposable
     {
         private bool? _hideOnlineStatus;
         private bool _speaking;
@@ -149,6 +149,38 @@ namespace Highrise
             Id = id;
             Name = name;
             DisplayName = name;
+        }
+
+        /// <summary>
+        /// An unmanaged user read from a wire user record (an empty user when there is none).
+        /// </summary>
+        public User(fbs.user.User? user)
+            : this(user?.Id, user?.Username)
+        {
+            if (user is not { } u)
+                return;
+            DisplayName = u.DisplayName ?? u.Username;
+            Gender = u.Gender;
+            Badge = u.Badge;
+            Privilege = u.Privilege;
+            IsBot = u.IsBot;
+            IsSubscriber = u.IsSubscriber;
+            IsAgeVerifiedAbove18 = u.IsAgeVerifiedAbove18;
+            _hideOnlineStatus = u.HideOnlineStatus;
+            UpdateLastActiveInternal(u.LastActiveIn);
+        }
+
+        /// <summary>
+        /// A user known from a contact card: its id, user name, display name, gender and badge (the
+        /// picture, avatar, low-TPS and head-bubble settings are the card's own, not the user's).
+        /// </summary>
+        public User(string id, string username, string name, string picture, string avatarModelUrl, string avatarId,
+            fbs.user.Gender gender, bool lowTpsMode, bool headBubbles, fbs.user.UserBadge badge)
+            : this(id, username)
+        {
+            DisplayName = name ?? username;
+            Gender = gender;
+            Badge = badge;
         }
 
         /// <summary>

@@ -16,6 +16,13 @@ namespace fbs.item
         RoomVoiceTokens = 7,
         PocketCoins = 8,
         Cash = 9,
-        CustomCurrency = 10
+        CustomCurrency = 10,
+        // Names the inventory's currency costs use: the same currencies as above, then the
+        // partnership currency and dazzle orbs.
+        PromoToken = PromoTokens,
+        GrabToken = Grab,
+        Custom = CustomCurrency,
+        Partnership = 11,
+        DazzleOrb = 12
     }
 }

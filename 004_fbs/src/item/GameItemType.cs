@@ -39,6 +39,21 @@ namespace fbs.item
         ProfileBackground = 29,
         WorldProduct = 30,
         Container = 31,
-        Set = 32
+        Set = 32,
+        // Kinds that count towards a gacha set's completion; Background is the profile background.
+        Background = ProfileBackground,
+        Avatar = 33,
+        BlindBox = 34,
+        Key = 35,
+        Poster = 36,
+        Rig = 37,
+        // Names the inventory's currency costs use: the same kinds as above, then the
+        // partnership currency, dazzle orbs and event tokens.
+        GOLD = Gold,
+        PromoToken = PromoTokens,
+        GrabToken = Grab,
+        PARTNERSHIP = 38,
+        DAZZLE_ORB = 39,
+        EventToken = 40
     }
 }

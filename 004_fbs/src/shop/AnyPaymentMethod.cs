@@ -18,6 +18,12 @@ namespace fbs.shop
 		PaymentMethodFree,
 		// Token: 0x040000C4 RID: 196
 		[Cpp2ILInjected.Token(Token = "0x40000C4")]
-		PaymentMethodWeb
+		PaymentMethodWeb,
+		// The union's member tables by their table names: a currency price, a premium (store)
+		// purchase, a web purchase in US cents, and a payment card.
+		CurrencyPaymentMethod = PaymentMethodCurrency,
+		PremiumPaymentMethod = PaymentMethodIAP,
+		WebUSDPaymentMethod = PaymentMethodWeb,
+		PaymentCardPaymentMethod = 5
 	}
 }

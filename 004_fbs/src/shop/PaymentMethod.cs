@@ -6,7 +6,7 @@ namespace fbs.shop
 
 using global::Google.FlatBuffers;
 
-public struct PaymentMethod : IFlatbufferObject
+public partial struct PaymentMethod : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

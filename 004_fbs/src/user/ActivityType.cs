@@ -81,6 +81,22 @@ namespace fbs.user
 		Deeplink,
 		// Token: 0x0400003B RID: 59
 		[Cpp2ILInjected.Token(Token = "0x400003B")]
-		GrabCurrencyExpired
+		GrabCurrencyExpired,
+		// Names the activity feed reads: the same kinds as above, then the purchase, gift, post
+		// and reward kinds.
+		LIKE_POST = LikedPost,
+		POST_MENTIONED = MentionedPost,
+		REPLY_MENTIONED = MentionedComment,
+		REPLY = CommentedPost,
+		NEW_FOLLOWER = Followed,
+		MARKETPLACE_LISTINGS_EXPIRED = MarketplaceListingsExpired,
+		CONTACT_JOINED = ContactFound,
+		BOUGHT = 26,
+		GRIFTED = 27,
+		GIFTED = 28,
+		PURCHASED = 29,
+		POST_ARTICLE = 30,
+		POST_USER_BLAST = 31,
+		NUX_REWARD_COIN_BONUS = 32
 	}
 }

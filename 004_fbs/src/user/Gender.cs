@@ -12,6 +12,8 @@ namespace fbs.user
 		Male,
 		// Token: 0x04000059 RID: 89
 		[Cpp2ILInjected.Token(Token = "0x4000059")]
-		Female
+		Female,
+		// Not given; the same as Unknown.
+		NotSpecified = Unknown
 	}
 }

@@ -20,12 +20,19 @@ namespace Peltabex
 		public int SecondsPerIncrease => _secondsPerIncrease;
 		int				_secondsPerIncrease;
 
+		/// <summary>A timer known by the seconds to its next increase and the seconds each increase takes.</summary>
+		public RechargeTimer(int nextIn, int secondsPerIncrease)
+		{
+			_nextIn = nextIn;
+			_secondsPerIncrease = secondsPerIncrease;
+		}
+
 		public RechargeTimer(fbs.misc.RechargeTimer timer)
 		{
 			_current = timer.Current;
 			_max = timer.Max;
 			_nextIn = timer.NextIn;
-			_secondsPerIncrease = timer.SeondsPerIncrease;
+			_secondsPerIncrease = timer.SecondsPerIncrease;
 		}
 	}
 }

@@ -48,6 +48,12 @@ namespace Highrise.Shop
         public Color InsideBoxColor => _insideBoxColor;
         public List<GameItem> UnseenRewards => _unseenRewards;
         public bool HasCompletedOnce => _hasCompletedOnce;
+
+        private GameItem[] _rewards;
+
+        /// <summary>Every reward the box holds, as it arrived (seen ones included).</summary>
+        public GameItem[] rewards => _rewards;
+        public int rewardsLength => _rewards.Length;
         public string IntroVideoUrl
         {
             get
@@ -103,6 +109,7 @@ namespace Highrise.Shop
                 .Where(reward => reward.HasValue)
                 .Select(reward => new GameItem(reward.Value))
                 .ToList();
+            _rewards = _unseenRewards.ToArray();
             _hasCompletedOnce = fbs.HasCompletedOnce;
             _portraitIntroVideoUrl = fbs.IntroVideoObject != null ? fbs.IntroVideo : fbs.IntroVideoDeprecated;
             _landscapeIntroVideoUrl = fbs.LandscapeIntroVideoObject != null ? fbs.LandscapeIntroVideo : fbs.LandscapeIntroVideoDeprecated;

@@ -16,9 +16,31 @@ public class GachaReward {
     /// Passing the set of already-won item ids lets the reward be built with its won flag set; it
     /// may be null.
     /// </summary>
-    public GachaReward(fbs.shop.GachaReward fbs, HashSet<string> itemsWonSet = null) {}
-    public GachaReward(GameItem item, bool isFeatured, bool isWished, bool isWon) {}
-    public GachaReward(GameItem item) {}
+    public GachaReward(fbs.shop.GachaReward fbs, HashSet<string> itemsWonSet = null) {
+        _item = fbs.Item is { } item ? new GameItem(item) : null;
+        _isFeatured = fbs.IsFeatured;
+        _isWish = fbs.IsWish;
+        _isWished = fbs.IsSelected;
+        _isWon = _item != null && itemsWonSet != null && itemsWonSet.Contains(_item.Id);
+    }
+    public GachaReward(GameItem item, bool isFeatured, bool isWished, bool isWon) {
+        _item = item;
+        _isFeatured = isFeatured;
+        _isWished = isWished;
+        _isWon = isWon;
+    }
+    public GachaReward(GameItem item) {
+        _item = item;
+    }
+
+    private readonly bool _isWish;
+
+    // The reward as the offer's lists read it: featured, may be wished, picked as the wish, and its
+    // item with the amount.
+    public bool isFeatured => _isFeatured;
+    public bool isWish => _isWish;
+    public bool isSelected => _isWished;
+    public (GameItem item, int amount) itemAmount => (_item, _item?.Amount ?? 0);
 
     /// <summary>
     /// Won and wished are the only mutable flags, so one reward can be updated in place after a

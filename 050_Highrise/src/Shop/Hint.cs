@@ -24,6 +24,9 @@ public class Hint {
     public string IconClass { get { return _iconClass; } private set { _iconClass = value; } }
     public string IconUrl { get { return _iconUrl; } private set { _iconUrl = value; } }
 
+    /// <summary>The hint's text: the already localized one, else the localized string's.</summary>
+    public string message => _prelocalizedText ?? _text?.ToString();
+
     public static Hint Instantiate(ItemCollection itemCollection) {
         return default(Hint);
     }

@@ -41,6 +41,9 @@ namespace Highrise.Shop
         public bool IsNotificationSet { get; private set; }
         
         public string DeepLinkUrl { get; }
+
+        /// <summary>The link's hint; the link table carries none, so it is null.</summary>
+        public Hint hint => null;
         
         public ShopPageLink(fbs.shop.ShopPageLink link)
         {

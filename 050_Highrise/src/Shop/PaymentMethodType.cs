@@ -1,0 +1,23 @@
+namespace Highrise.Shop
+{
+    /// <summary>
+    /// The payments a price accepts when its own method is not available: none, any, soft
+    /// (earned) currency only, or premium (bought) currency only.
+    /// </summary>
+    public enum PaymentMethodType
+    {
+        NONE,
+        ALL,
+        SOFT,
+        PREMIUM
+    }
+
+    /// <summary>
+    /// Shop constants the payment methods compare product ids with.
+    /// </summary>
+    public static class fb
+    {
+        // Product ids of premium (store) purchases start with this.
+        public const string PremiumValueString = "premium";
+    }
+}

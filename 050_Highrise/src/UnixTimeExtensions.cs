@@ -1,0 +1,16 @@
+using System;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Unix seconds as dates.
+    /// </summary>
+    public static class UnixTimeExtensions
+    {
+        /// <summary>The UTC date of the Unix seconds.</summary>
+        public static DateTime FromUnixTimeSeconds(this long seconds) => DateTimeOffset.FromUnixTimeSeconds(seconds).UtcDateTime;
+
+        /// <summary>The local date of the Unix seconds.</summary>
+        public static DateTime FromUnixTimeSecondsToLocal(this long seconds) => DateTimeOffset.FromUnixTimeSeconds(seconds).LocalDateTime;
+    }
+}
