@@ -18,4 +18,9 @@ public interface IRoomContainer
 	/// The room the container shows: the current room unless the container says otherwise.
 	/// </summary>
 	Highrise.VirtualWorld.Room Room => Highrise.VirtualWorld.Room.Current;
+
+	/// <summary>
+	/// The avatar view shown in the container (its first one), or null when it shows none.
+	/// </summary>
+	UIAvatarView RoomAvatarView => this is UnityEngine.UIElements.VisualElement element ? UnityEngine.UIElements.UQueryExtensions.Q<UIAvatarView>(element) : null;
 }

@@ -37,6 +37,10 @@ namespace Highrise.UI
 		public Character2D Character { get => _character; private set => _character = value; }
 		public List<Character2D> AdditionalCharacters => _additionalCharacters;
 		public Camera Camera { get => null; }
+		/// <summary>
+		/// The element of the given kind that the view hosts (its first), or null when it hosts none.
+		/// </summary>
+		public T GetComponent<T>() where T : VisualElement => this.Q<T>();
 		private UIWorldDocumentInternal _worldDocument;
 		public UIWorldDocumentInternal WorldDocument { get => _worldDocument; private set => _worldDocument = value; }
 		

@@ -96,7 +96,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008B9")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// A string field absent from the message comes back as null in FlatBuffers rather than an
 		/// empty string, so callers should handle null.
@@ -135,6 +135,17 @@ namespace fbs.networking.socket.user
 				return default(int);
 			}
 		}
+		// The fields below follow the three above in the table (slots 3 to 8): the muter and the room
+		// the mute applies in, as the game view shows them.
+		public string MuterUsername { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public string RoomId { get { int o = __p.__offset(12); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public string MuterUserId { get { int o = __p.__offset(14); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public bool IsMuterTheLocalUser { get { int o = __p.__offset(16); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+		/// <summary>
+		/// How long the mute lasts, as text for the player ("10 minutes").
+		/// </summary>
+		public string MuteTimeReadable { get { int o = __p.__offset(18); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public string RoomName { get { int o = __p.__offset(20); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 	}
 	/// <summary>
 	/// Empty request and response pairs like this carry no fields, so sending one is itself the

@@ -1,0 +1,66 @@
+using System.Threading.Tasks;
+using Google.FlatBuffers;
+using Highrise.Indicators;
+using fbs.networking.socket.user;
+using UnityEngine;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The local user's state that the game view keeps between rooms: the last room, whether the
+    /// current one is new to the user, and the unseen indicators.
+    /// </summary>
+    public class UserService
+    {
+        public const string LastRoomIdKey = "UserService.LastRoomId";
+
+        public static UserService Instance { get; } = new UserService();
+
+        /// <summary>
+        /// The local user's own counts shown on the wallet and gift hub.
+        /// </summary>
+        public class Profile
+        {
+            public int UnseenSentGifts { get; set; }
+        }
+
+        public Profile MyProfile { get; } = new Profile();
+
+        public string LastRoomId => PlayerPrefs.GetString(LastRoomIdKey, null);
+
+        /// <summary>
+        /// True when the room last joined was not one the user had been in before it.
+        /// </summary>
+        public bool IsInNewRoom { get; private set; }
+
+        private string _previousRoomId;
+
+        /// <summary>
+        /// Stores the joined room as the last room; the one before it is kept to tell whether the
+        /// next room is new.
+        /// </summary>
+        public void UpdateLastRoom(string roomId)
+        {
+            _previousRoomId = LastRoomId;
+            PlayerPrefs.SetString(LastRoomIdKey, roomId);
+            PlayerPrefs.Save();
+        }
+
+        public void UpdateIsInNewRoom(RoomInfo roomInfo)
+        {
+            IsInNewRoom = roomInfo != null && roomInfo.RoomId != _previousRoomId;
+        }
+
+        /// <summary>
+        /// Asks the server for the local user's unseen indicators.
+        /// </summary>
+        public async Task<UnseenIndicators> GetUnseenIndicators()
+        {
+            var fbb = new FlatBufferBuilder(64);
+            GetUnseenIndicatorsRequest.StartGetUnseenIndicatorsRequest(fbb);
+            fbb.Finish(GetUnseenIndicatorsRequest.EndGetUnseenIndicatorsRequest(fbb).Value);
+            var response = await AsyncContext.Default.Request<GetUnseenIndicatorsResponse>(fbb);
+            return new UnseenIndicators(response);
+        }
+    }
+}
