@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's chained and element call shapes (CaltaNia.Tweening): steps appended to a chain (waits, float steps, parallel groups), callbacks that receive the tween's target, per-element steps driven by one tween's progress, and the extension tweens of visual elements, transforms and game objects (opacity, scale, rotation, translation, size, local rotation, a value), and stopping or completing an element's tweens.
+// Stand-in for the CaltaNia tweening library's chained and element call shapes (CaltaNia.Tweening): steps of a chain (start delays, float steps, parallel groups), callbacks that receive the tween's target, per-element steps driven by one tween's progress, and the extension tweens of visual elements, transforms and game objects (opacity, scale, rotation, translation, size, local rotation, a value, an action, a wait), and stopping or completing an element's tweens.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,8 +15,11 @@ namespace CaltaNia.Tweening
 
 		// ---- chains ----
 
-		/// <summary>Appends a wait to the chain (the static Wait makes a lone one).</summary>
-		public Tween Wait(double seconds) => Append(Wait((float)seconds));
+		/// <summary>Waits that much longer before this tween starts (the static Wait makes a lone wait).</summary>
+		public Tween Wait(double seconds) => Delay(_delay + (float)seconds);
+
+		/// <summary>Runs this tween over the duration.</summary>
+		public Tween Over(float duration) => Duration(duration);
 
 		/// <summary>Appends a step that passes the value from one number to the other to the setter.</summary>
 		public Tween ToFloat(float from, float to, float duration, Action<float> setter) => Append(FloatValue(from, to, duration, setter));
@@ -156,6 +159,18 @@ namespace CaltaNia.Tweening
 		public Action<VisualElement, T> Setter { get; }
 	}
 
+	public static class TweenGameObjectExtensions
+	{
+		/// <summary>A tween of the game object that passes its eased progress to the action (once, at its end, while it has no duration; see Over).</summary>
+		public static Tween Action(this GameObject gameObject, Action<float> update) => new Tween(0f, update).SetTarget(gameObject);
+
+		/// <summary>A wait of the game object.</summary>
+		public static Tween Wait(this GameObject gameObject, float seconds) => Tween.Wait(seconds).SetTarget(gameObject);
+
+		public static Tween TweenValue(this GameObject gameObject, float from, float to, float duration, Action<float> setter)
+			=> Tween.FloatValue(from, to, duration, setter).SetTarget(gameObject);
+	}
+
 	public static class TweenRunExtensions
 	{
 		/// <summary>Runs the action with the target element after this tween completes (an extension, so that the instance Then with the tween comes first).</summary>
@@ -285,8 +300,5 @@ namespace CaltaNia.Tweening
 			var tween = new Tween(duration, p => { if (transform != null) transform.localRotation = Quaternion.SlerpUnclamped(from, to, p); }).SetTarget(transform);
 			return tween.OnStart(() => { if (transform != null) from = transform.localRotation; });
 		}
-
-		public static Tween TweenValue(this GameObject gameObject, float from, float to, float duration, Action<float> setter)
-			=> Tween.FloatValue(from, to, duration, setter).SetTarget(gameObject);
 	}
 }
