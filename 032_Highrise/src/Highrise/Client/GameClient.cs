@@ -1894,6 +1894,14 @@ namespace Highrise.Client
         private readonly ApiVersionNumber APIVersion = new ApiVersionNumber();
 
         /// <summary>
+        /// Runs the async work in the background; a failure is logged.
+        /// </summary>
+        private void StartCoroutine(Func<Task> routine)
+        {
+            routine().ContinueWith(t => HLog.PostException(t.Exception, "Client coroutine failed"), TaskContinuationOptions.OnlyOnFaulted);
+        }
+
+        /// <summary>
         /// The local player's character; null until the local player has one.
         /// </summary>
         public Characters.Character LocalCharacter => (LocalPlayer as Player)?.Character;

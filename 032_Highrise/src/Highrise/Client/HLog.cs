@@ -16,5 +16,13 @@ namespace Highrise.Client
                 Debug.LogError($"{context}: {exception.Message}");
             Debug.LogException(exception);
         }
+
+        /// <summary>
+        /// Logs the exception as an error.
+        /// </summary>
+        public static void LogAsError(this Exception exception)
+        {
+            PostException(exception);
+        }
     }
 }
