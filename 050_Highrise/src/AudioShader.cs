@@ -32,8 +32,8 @@ namespace Highrise
         // Used only for spatial playback; with the default a clip is audible out to 50 units.
         [SerializeField, Tooltip("Range the clip can be heard from when playing spatially")] 
         private float _spatialRange = 50f;
-        // NONE means playing the sound triggers no haptic feedback.
-        public HapticFeedbackType hapticFeedback = HapticFeedbackType.NONE;
+        // None means playing the sound triggers no haptic feedback.
+        public HapticFeedbackType hapticFeedback = HapticFeedbackType.None;
 
         private bool _isMuted = false;
 

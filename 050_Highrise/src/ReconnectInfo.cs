@@ -14,15 +14,15 @@ namespace Highrise {
 		public string RoomName;
 
 		public ReconnectInfo( LoadingInfo loadingInfo, RoomAddress address ) {
-			ThumbnailUrl = loadingInfo.ThumbnailUrl;
+			ThumbnailUrl = loadingInfo.IconUrl ?? loadingInfo.ImageUrl;
 			Address = address;
-			RoomName = loadingInfo.RoomName;
+			RoomName = loadingInfo.Name;
 		}
 
 		public ReconnectInfo( Room room ) {
 			ThumbnailUrl = room.Info.ThumbnailUrl;
 			Address = room.Address;
-			RoomName = room.Info.RoomName;
+			RoomName = room.Info.Name;
 		}
 
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Highrise {
 
 			if( room.Address.IsSameRoom( Address ) ) {
 				ThumbnailUrl = room.Info.ThumbnailUrl;
-				RoomName = room.Info.RoomName;
+				RoomName = room.Info.Name;
 			}
 		}
 
@@ -43,10 +43,7 @@ namespace Highrise {
 		/// This always returns a value, which holds only the name and thumbnail and no address.
 		/// </summary>
 		public LoadingInfo? LoadingInfo() {
-			return new LoadingInfo {
-					RoomName = RoomName,
-					ThumbnailUrl = ThumbnailUrl
-			};
+			return new LoadingInfo( null, ThumbnailUrl, RoomName );
 		}
 	}
 }

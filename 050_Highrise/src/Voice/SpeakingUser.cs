@@ -23,19 +23,21 @@ namespace Highrise.Voice
             }
         }
 
+        /// <summary>Any volume above silence counts as speaking.</summary>
         public bool IsSpeaking
         {
             get
             {
-                return default;
+                return _volume > 0;
             }
         }
 
+        /// <summary>The reported volume (0 to 255) scaled to 0..1; louder reports stay at 1.</summary>
         public float NormalizedVolume
         {
             get
             {
-                return 0f;
+                return Math.Min(_volume, 255u) / 255f;
             }
         }
 

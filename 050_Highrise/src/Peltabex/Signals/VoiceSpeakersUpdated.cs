@@ -27,8 +27,8 @@ namespace Peltabex.Signals
             // user and anyone the callback reports as muted are never chosen. Speakers must not be
             // null. On equal loudness, the first in array order wins because the sort is stable.
             return IsLocalUserMuted ? null : Speakers
-                .Where(s => s.IsLocal == false && IsMuted(s.UserId) == false)
-                .OrderByDescending(s => s.Loudness)
+                .Where(s => s.Id != Highrise.User.Local?.Id && IsMuted(s.Id) == false)
+                .OrderByDescending(s => s.NormalizedVolume)
                 .FirstOrDefault();
         }
 
@@ -38,7 +38,7 @@ namespace Peltabex.Signals
         public bool IsSpeaking(string userId)
         {
             // Only counts users flagged as speaking. An unknown id or an empty array gives false.
-            return Speakers.Any(s => s.UserId == userId && s.IsSpeaking);
+            return Speakers.Any(s => s.Id == userId && s.IsSpeaking);
         }
     }
 }
