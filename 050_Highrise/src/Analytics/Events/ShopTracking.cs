@@ -427,7 +427,7 @@ public interface ShopTracking
         public ShopWishedGachaItem(Gacha gacha, GameItem item)
         {
             gacha_id = gacha.Id;
-            gacha_name = gacha.Name;
+            gacha_name = gacha.Title;
             item_id = item.Id;
             item_type = item.Type.ToString();
             item_name = item.Name;
