@@ -22,5 +22,9 @@ namespace Peltabex.VirtualWorld.AI.Navigation
         
         // Builds the navigation surfaces
         void Build();
+
+        // Makes a navigation agent whose paths this manager finds; a manager without agents of its
+        // own makes a free-standing one
+        INavAgent CreateAgent() => new Highrise.VirtualWorld.AI.Navigation.IsoNavAgent(this);
     }
 }
