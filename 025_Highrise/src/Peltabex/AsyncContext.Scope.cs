@@ -52,6 +52,7 @@ namespace Peltabex
         private void OnDisposed()
         {
             Interlocked.Exchange(ref _heldSlot, null)?.Release();
+            _flatBufferPool?.Release();
         }
 
         /// <summary>

@@ -46,6 +46,24 @@ namespace Peltabex
         /// </summary>
         public string CancelStack { get; private set; }
 
+        private FlatBufferPool _flatBufferPool;
+
+        /// <summary>
+        /// The builders the context's requests are written into; they go back to the shared pool
+        /// when the context is disposed.
+        /// </summary>
+        public FlatBufferPool FlatBufferPool
+        {
+            get
+            {
+                if (_flatBufferPool == null)
+                {
+                    System.Threading.Interlocked.CompareExchange(ref _flatBufferPool, new FlatBufferPool(), null);
+                }
+                return _flatBufferPool;
+            }
+        }
+
         /// <summary>
         /// Runs the action on the main thread, at the next run of its queue.
         /// </summary>
