@@ -43,6 +43,9 @@ namespace UnityEngine.UIElements
 		public LengthUnit unit { get => m_Unit; set => m_Unit = value; }
 
 		public static Length Percent(float value) => new Length(value, LengthUnit.Percent);
+		// The game's callers also name pixel lengths this way.
+		public static Length Pixel(float value) => new Length(value, LengthUnit.Pixel);
+		public static Length Pixels(float value) => new Length(value, LengthUnit.Pixel);
 		public static Length Auto() => new Length { m_Kind = Kind.Auto };
 		public static Length None() => new Length { m_Kind = Kind.None };
 		public bool IsAuto() => m_Kind == Kind.Auto;
