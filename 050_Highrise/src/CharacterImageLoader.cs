@@ -70,7 +70,7 @@ namespace Highrise {
         private readonly bool _noLightMode;
         private readonly ClothingPaletteMap _palette;
         private readonly bool _ignoreHiddenSlots;
-        private readonly ImageQuality  _quality;
+        protected readonly ImageQuality  _quality;
 
         protected abstract NativeImage Render(
             CharacterRasterizer.Group* groups,

@@ -8,6 +8,9 @@ namespace Highrise
         /// <summary>The (only) value.</summary>
         public static readonly VoidResult Ok = default;
 
+        /// <summary>The same as Ok.</summary>
+        public static readonly VoidResult None = default;
+
         /// <summary>A task already completed with Ok.</summary>
         public static AsyncTask<VoidResult> OkTask => AsyncTask<VoidResult>.FromResult(Ok);
 
