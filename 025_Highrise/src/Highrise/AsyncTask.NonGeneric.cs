@@ -16,6 +16,46 @@ namespace Highrise
         public static AsyncCompletionSource<T> CreateCompletionSource<T>() => new AsyncCompletionSource<T>();
 
         /// <summary>
+        /// Succeeds once every task has, with each result passed through select, in order; fails
+        /// with the first error (AsyncTask&lt;T&gt;.WhenAll).
+        /// </summary>
+        public static AsyncTask<TResult[]> WhenAll<T, TResult>(AsyncTask<T>[] tasks, Func<T, TResult> select)
+        {
+            return AsyncTask<T>.WhenAll(tasks).ThenReturn(results => Array.ConvertAll(results, r => select(r)));
+        }
+
+        /// <summary>
+        /// Runs asynchronous work on a worker thread and ends with its result, its error, or as
+        /// cancelled when the work is cancelled. The token is cancelled when the task is.
+        /// </summary>
+        public static AsyncTask<T> Run<T>(Func<System.Threading.CancellationToken, Task<T>> work)
+        {
+            var completion = new AsyncCompletionSource<T>();
+            var cancellation = new System.Threading.CancellationTokenSource();
+            completion.Task.ContinueWith(t =>
+            {
+                if (t.IsCancelled)
+                    cancellation.Cancel();
+            });
+            Task.Run(async () =>
+            {
+                try
+                {
+                    completion.TrySetResult(await work(cancellation.Token));
+                }
+                catch (OperationCanceledException)
+                {
+                    completion.TrySetCanceled();
+                }
+                catch (Exception e)
+                {
+                    completion.TrySetException(e);
+                }
+            });
+            return completion.Task;
+        }
+
+        /// <summary>
         /// A task that ends when the source does: with the given result once it succeeds, or with
         /// its error or cancellation.
         /// </summary>
