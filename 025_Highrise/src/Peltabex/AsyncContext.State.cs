@@ -166,6 +166,27 @@ namespace Peltabex
             return this;
         }
 
+        /// <summary>
+        /// The token of work in this context, as tasks started for it take it.
+        /// </summary>
+        public CancellationToken CancelToken => CancellationToken;
+
+        /// <summary>
+        /// A new context for a part of this context's work: cancelling this one cancels it.
+        /// </summary>
+        public AsyncContext CreateChild()
+        {
+            return new AsyncContext().Bind(this, assertWhenUnbound: false);
+        }
+
+        /// <summary>
+        /// Ends the context: work still running in it is cancelled and its resources freed.
+        /// </summary>
+        public void Invalidate()
+        {
+            Dispose();
+        }
+
         public void SetProgress(double progress)
         {
             Progress = Math.Clamp(progress, 0.0, 1.0);

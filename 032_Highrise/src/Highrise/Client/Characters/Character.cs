@@ -359,6 +359,12 @@ namespace Highrise.Client.Characters
         internal System.Threading.CancellationToken CancelToken => _lifetime.Token;
 
         /// <summary>
+        /// The context of work done for the character (loading its emotes and animations); it
+        /// ends when the character is disposed.
+        /// </summary>
+        internal AsyncContext Context { get; } = new AsyncContext();
+
+        /// <summary>
         /// Raised each time the rig has updated its animation; the argument is the rig.
         /// </summary>
         internal event Action<object> AnimationChanged;
@@ -781,6 +787,7 @@ namespace Highrise.Client.Characters
             
             RegisterOutfitNotifications(false);
             _lifetime.Cancel();
+            Context.Dispose();
             
             base.Dispose();
         }
