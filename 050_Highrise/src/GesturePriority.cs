@@ -10,5 +10,7 @@ namespace Highrise
         Normal = 50,
         AlmostHighest = 99,
         Highest = 100,
+        // Below Normal: a drag yields to taps and presses that claim the same touch.
+        Low = 25,
     }
 }

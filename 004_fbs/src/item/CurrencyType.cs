@@ -23,6 +23,8 @@ namespace fbs.item
         GrabToken = Grab,
         Custom = CustomCurrency,
         Partnership = 11,
-        DazzleOrb = 12
+        DazzleOrb = 12,
+        // An event's own currency; its definition (and icon) is named by a URI.
+        Event = 13
     }
 }

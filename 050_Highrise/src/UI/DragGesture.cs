@@ -13,7 +13,7 @@ namespace Highrise.UI
     /// started.
     /// </summary>
     [LuaType(ExportConstructors = true, Serializable = false)]
-    public class DragGesture : Gesture
+    public partial class DragGesture : Gesture
     {
         const float MinDistance = 5;
 
@@ -39,7 +39,7 @@ namespace Highrise.UI
         /// </summary>
         public DragGesture(float minDistance = MinDistance)
         {
-            _helper = new IDragGestureHelper();
+            _helper = new DragGestureHelper();
             _minDistanceSqr = minDistance * minDistance;
         }
 

@@ -192,6 +192,141 @@ namespace Highrise.UI
             // uv counts rows from the bottom, cells from the top.
             uv = new Rect(index % columns * width, 1f - (index / columns + 1) * height, width, height);
         }
+        /// <summary>
+        /// Where the shown image came from.
+        /// </summary>
+        public enum ImageState
+        {
+            None,
+            Loading,
+            Loaded,
+            EmbeddedResource,
+            Failed
+        }
+
+        /// <summary>
+        /// The size class of the image a bubble shows.
+        /// </summary>
+        public enum Scale
+        {
+            Small,
+            Large,
+            Tall
+        }
+
+        private ImageState _state;
+        private string _pendingUrl;
+        private ImageSettings _settings;
+        private IItemDescriptor _additionalInformation;
+
+        public ImageState State => _state;
+
+        public Scale ImageScale { get; set; }
+
+        /// <summary>
+        /// The shown texture as a background, to paint another element with.
+        /// </summary>
+        public StyleBackground backgroundImage => image is Texture2D texture ? new StyleBackground(texture) : new StyleBackground(StyleKeyword.None);
+
+        /// <summary>
+        /// Shows a texture shipped with the app (under Resources) at once.
+        /// </summary>
+        public void SetEmbeddedStaticImage(string resourcePath)
+        {
+            _pendingUrl = null;
+            var texture = Resources.Load<Texture2D>(resourcePath);
+            SetMainTexture(texture);
+            _state = texture != null ? ImageState.EmbeddedResource : ImageState.Failed;
+        }
+
+        /// <summary>
+        /// Names the item's image as the one to show; DownloadIfNotCached fetches it.
+        /// </summary>
+        public void SetImageStatic(Item item, string userId, int index)
+        {
+            _pendingUrl = item?.ImageUrl;
+        }
+
+        public void ApplyImageSettings(ImageSettings settings)
+        {
+            _settings = settings;
+            if (settings == null)
+                return;
+            scaleMode = settings.PreserveAspect ? ScaleMode.ScaleToFit : ScaleMode.StretchToFill;
+            EnableInClassList("ui-image--pixelated", settings.Pixelated);
+        }
+
+        /// <summary>
+        /// Fetches the image named last unless it is already shown.
+        /// </summary>
+        public void DownloadIfNotCached()
+        {
+            if (string.IsNullOrEmpty(_pendingUrl) || _state == ImageState.Loaded || _state == ImageState.Loading)
+                return;
+            SetImageFromUrl(_pendingUrl, _settings);
+        }
+
+        /// <summary>
+        /// Downloads url and shows it; onComplete runs once it is shown.
+        /// </summary>
+        public void SetImageFromUrl(string url, ImageSettings settings = null, Action onComplete = null)
+        {
+            if (settings != null)
+                ApplyImageSettings(settings);
+            _pendingUrl = url;
+            if (string.IsNullOrEmpty(url))
+            {
+                _state = ImageState.None;
+                return;
+            }
+            _state = ImageState.Loading;
+            ImageAsset.LoadAsync(url, null, ImageResizeMode.None, ImageCropArea.Full).Observe(asset =>
+            {
+                // A later request replaced this one.
+                if (_pendingUrl != url)
+                    return;
+                SetTexture(asset);
+                _state = ImageState.Loaded;
+                onComplete?.Invoke();
+            }, _ => _state = ImageState.Failed);
+        }
+
+        /// <summary>
+        /// Shows the image source loads; owner is the element the load is tied to: once it leaves
+        /// its panel the result is dropped.
+        /// </summary>
+        public void SetSource(AsyncTask<ImageAsset> source, VisualElement owner = null)
+        {
+            if (source == null)
+                return;
+            _state = ImageState.Loading;
+            source.Observe(asset =>
+            {
+                if (owner != null && owner.panel == null)
+                    return;
+                SetTexture(asset);
+                _state = ImageState.Loaded;
+            }, _ => _state = ImageState.Failed);
+        }
+
+        /// <summary>
+        /// Keeps the item the image tells more about; with setThumbnailMask the image is shown as
+        /// the item's thumbnail.
+        /// </summary>
+        public void HandleUIAdditionalInformation(IItemDescriptor descriptor, bool setThumbnailMask = false)
+        {
+            _additionalInformation = descriptor;
+            EnableInClassList(UssThumbnailMask, descriptor != null && setThumbnailMask);
+        }
+
+        public void HandleClearUIAdditionalInformation()
+        {
+            _additionalInformation = null;
+            RemoveFromClassList(UssThumbnailMask);
+        }
+
+        private const string UssThumbnailMask = "ui-image--thumbnail-mask";
+
         private const string UssSkeletonImageContent = "skeleton-image__content";
         private LoadingIndicator? _loadingIndicator;
         private VisualElement? _skeleton;
