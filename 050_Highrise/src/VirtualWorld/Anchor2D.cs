@@ -88,9 +88,93 @@ namespace Highrise.VirtualWorld {
 		private string _avatarAnimation = string.Empty;
 		private Vector3 _enterPosition = Vector3.zero;
 		private bool _isSit;
+		private fbs.geometry.IsoDirection _direction = fbs.geometry.IsoDirection.South;
+		[SerializeField] private float _frontHeight;
+		[SerializeField] private float _backHeight;
+
+		/// <summary>
+		/// The anchor that stands for none: a character holding it sits nowhere.
+		/// </summary>
+		public static readonly Anchor2D Invalid = new Anchor2D();
+
+		/// <summary>
+		/// A real anchor, neither Invalid nor destroyed.
+		/// </summary>
+		public bool IsValid => !ReferenceEquals(this, Invalid) && this != null;
+
+		/// <summary>
+		/// Whether two anchors are the same one; all invalid anchors are the same.
+		/// </summary>
+		public bool IsSame(Anchor2D other) => ReferenceEquals(this, other) || (!IsValid && (other is null || !other.IsValid));
+
+		/// <summary>
+		/// Index of the anchor on its furniture.
+		/// </summary>
+		public int Index { get; private set; }
+
+		/// <summary>
+		/// The furniture entity the anchor belongs to.
+		/// </summary>
+		public Entity Entity => IsValid ? Parent : null;
+
+		/// <summary>
+		/// Whether a character on the anchor faces the viewer (south, south-east or south-west).
+		/// </summary>
+		public bool IsFront => _direction is fbs.geometry.IsoDirection.South or fbs.geometry.IsoDirection.SouthEast or fbs.geometry.IsoDirection.SouthWest;
+
+		/// <summary>
+		/// Heights above the seat at which a character sits facing front or back.
+		/// </summary>
+		public float FrontHeight => _frontHeight;
+
+		public float BackHeight => _backHeight;
+
+		/// <summary>
+		/// Where the anchor's furniture stands, and where the seat is.
+		/// </summary>
+		public Vector3 SourceOrigin => Entity != null ? Entity.transform.position : SourcePosition;
+
+		public Vector3 SourcePosition => transform != null ? transform.position : Vector3.zero;
+
+		public Quaternion SourceRotation => transform != null ? transform.rotation : Quaternion.identity;
+
+		/// <summary>
+		/// Height of the seat above its grid.
+		/// </summary>
+		public float SourceElevation => AI.Navigation.IsogridExtensions.GridY(SourcePosition, AI.Navigation.Isogrid.Find(SourcePosition));
+
+		/// <summary>
+		/// The footprint surface the seat is on, found from the origin when first needed.
+		/// </summary>
+		public AI.Navigation.FootprintSurface2D SourceSurface { get; set; }
+
+		public Collider Collider => IsValid ? GetComponent<Collider>() : null;
+
+		/// <summary>
+		/// The grid line of the seat toward a point: across its surface, else the grid line there.
+		/// </summary>
+		public AI.Navigation.IsoLine ToIsoLine(Vector3 point)
+		{
+			if (SourceSurface != null)
+				return SourceSurface.ToIsoLine(point);
+			return AI.Navigation.Isogrid.Find(point).PointToGridLine(point);
+		}
+
+		/// <summary>
+		/// The anchor at a navigation location, or Invalid.
+		/// </summary>
+		public static implicit operator Anchor2D(AI.Navigation.NavGridLocation location) => location?.IsoObjectAnchor as Anchor2D ?? Invalid;
 
 		public void Bind(FurnitureAnchor info)
 		{
+			if (info == null)
+				return;
+
+			// The anchor takes its index, its avatar state and facing from the tile map's data.
+			Index = info.Index;
+			_avatarAnimation = info.AvatarState ?? string.Empty;
+			_isSit = _avatarAnimation.StartsWith("sit");
+			_direction = info.AvatarDirection;
 		}
 
 		protected override void Start()

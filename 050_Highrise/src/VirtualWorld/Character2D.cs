@@ -106,7 +106,7 @@ namespace Highrise.VirtualWorld
         private CharacterRig _rig;
         private BehaviourTree _behaviours = null;
         private Coroutine _behavioursCoroutine = null;
-        private Anchor2D _anchor;
+        private Anchor2D _anchor = Anchor2D.Invalid;
         private INavAgent _navAgent = null;
         private float _standingIndicatorHeight = CharacterConstants.MaskBillboardedIndicatorHeight;
         private Tween _chatAnimStopTween;

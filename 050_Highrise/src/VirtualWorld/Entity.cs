@@ -542,6 +542,35 @@ namespace Highrise.VirtualWorld
         private DynamicColliderCollection _colliders;
 
         /// <summary>
+        /// Whether taps on the entity reach it; a moving character ignores them.
+        /// </summary>
+        public bool IsTouchable { get; set; } = true;
+
+        /// <summary>
+        /// Radius of the entity's footprint on the grid, as path finding and collisions take it.
+        /// </summary>
+        public float Radius { get; set; } = 0.25f;
+
+        /// <summary>
+        /// Counts the changes to the entity's state that the entity was marked for.
+        /// </summary>
+        public int UpdateVersion { get; private set; }
+
+        /// <summary>
+        /// Raised when the entity is marked as changed (snapped, moved, re-posed).
+        /// </summary>
+        public event Action<Entity> Updated;
+
+        /// <summary>
+        /// Marks the entity's state as changed: its version moves on and listeners are told.
+        /// </summary>
+        protected void MarkUpdated()
+        {
+            UpdateVersion++;
+            Updated?.Invoke(this);
+        }
+
+        /// <summary>
         /// Set on a clone of a virtual-world prefab: destroying the clone destroys the components
         /// it carries with it.
         /// </summary>
