@@ -10,6 +10,8 @@ namespace CaltaNia
 		public static void Log(object entry) => Debug.Log(entry);
 
 		public static void Print(string message) => Debug.Log(message);
+
+		public static void PrintWarning(string message) => Debug.LogWarning(message);
 	}
 
 	/// <summary>The on-screen keyboard layouts, as the engine's keyboard types.</summary>
