@@ -97,8 +97,22 @@ namespace Highrise.Localization
         {
             // The instance load finishes before input language is applied, so input fields see the
             // newly loaded language.
-            await GetInstance().LoadAsync(ctx);
+            await GetInstance().LoadAllAsync();
             TrySetInputLanguage();
+        }
+
+        /// <summary>
+        /// The database in use: the one assigned, else the app's resource of that name, else an
+        /// empty one (no languages, so keys show as they are).
+        /// </summary>
+        private static LocalizationDatabase GetInstance()
+        {
+            if (Database == null)
+            {
+                Database = Resources.Load<LocalizationDatabase>(nameof(LocalizationDatabase))
+                           ?? ScriptableObject.CreateInstance<LocalizationDatabase>();
+            }
+            return Database;
         }
 
         /// <summary>
