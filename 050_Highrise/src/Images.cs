@@ -283,15 +283,15 @@ namespace Highrise {
         /// </summary>
         public static Texture2D Currency(CurrencyType type) {
             return type switch {
-                CurrencyType.CT_BUBBLE => Instance?._bubbleThumbnail,
-                CurrencyType.CT_GOLD => Instance?._goldThumbnail,
-                CurrencyType.CT_GRAB => Instance?._grabThumbnail,
-                CurrencyType.CT_LUCKY => Instance?._luckyTokenThumbnail,
-                CurrencyType.CT_ENERGY => Instance?._roomBoostTokenThumbnail,
-                CurrencyType.CT_REGULAR => Instance?._roomVoiceTokenThumbnail,
-                CurrencyType.CT_PROMO => Instance?._promoTokenThumbnail,
-                CurrencyType.CT_POCKET_COIN => Instance?._pocketCoinThumbnail,
-                CurrencyType.CT_CASH => Instance?._cashThumbnail,
+                CurrencyType.Bubbles => Instance?._bubbleThumbnail,
+                CurrencyType.Gold => Instance?._goldThumbnail,
+                CurrencyType.Grab => Instance?._grabThumbnail,
+                CurrencyType.LuckyTokens => Instance?._luckyTokenThumbnail,
+                CurrencyType.RoomBoostTokens => Instance?._roomBoostTokenThumbnail,
+                CurrencyType.RoomVoiceTokens => Instance?._roomVoiceTokenThumbnail,
+                CurrencyType.PromoTokens => Instance?._promoTokenThumbnail,
+                CurrencyType.PocketCoins => Instance?._pocketCoinThumbnail,
+                CurrencyType.Cash => Instance?._cashThumbnail,
                 _ => null
             };
         }
@@ -303,15 +303,15 @@ namespace Highrise {
         /// </summary>
         public static Texture2D CurrencyThumbnail(CurrencyType type) {
             return type switch {
-                CurrencyType.CT_BUBBLE => Instance?._bubbleThumbnail,
-                CurrencyType.CT_GOLD => Instance?._goldThumbnail,
-                CurrencyType.CT_GRAB => Instance?._grabThumbnail,
-                CurrencyType.CT_LUCKY => Instance?._luckyTokenThumbnail,
-                CurrencyType.CT_ENERGY => Instance?._roomBoostTokenThumbnail,
-                CurrencyType.CT_REGULAR => Instance?._roomVoiceTokenThumbnail,
-                CurrencyType.CT_PROMO => Instance?._promoTokenThumbnail,
-                CurrencyType.CT_POCKET_COIN => Instance?._pocketCoinThumbnail,
-                CurrencyType.CT_CASH => Instance?._cashThumbnail,
+                CurrencyType.Bubbles => Instance?._bubbleThumbnail,
+                CurrencyType.Gold => Instance?._goldThumbnail,
+                CurrencyType.Grab => Instance?._grabThumbnail,
+                CurrencyType.LuckyTokens => Instance?._luckyTokenThumbnail,
+                CurrencyType.RoomBoostTokens => Instance?._roomBoostTokenThumbnail,
+                CurrencyType.RoomVoiceTokens => Instance?._roomVoiceTokenThumbnail,
+                CurrencyType.PromoTokens => Instance?._promoTokenThumbnail,
+                CurrencyType.PocketCoins => Instance?._pocketCoinThumbnail,
+                CurrencyType.Cash => Instance?._cashThumbnail,
                 _ => null
             };
         }
