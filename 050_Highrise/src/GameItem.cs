@@ -94,6 +94,15 @@ namespace Highrise
             return default;
         }
 
+        /// <summary>
+        /// An amount of the currency or item of that id (its type is not known from the id).
+        /// </summary>
+        public GameItem(string id, int amount)
+        {
+            Id = id;
+            Amount = amount;
+        }
+
         public GameItem(Highrise.GameItem gameItem, int amount) : this(gameItem)
         {
             Amount = amount;

@@ -12,6 +12,8 @@ namespace fbs.shop
 		Month,
 		// Token: 0x04000108 RID: 264
 		[Cpp2ILInjected.Token(Token = "0x4000108")]
-		Lifetime
+		Lifetime,
+		// The same as Day.
+		DAILY = Day
 	}
 }

@@ -4,7 +4,7 @@ namespace fbs.shop
     /// Read-only view of one shop page link; every accessor here returns an empty value (null,
     /// zero, false or a default struct), whatever buffer is bound.
     /// </summary>
-    public struct ShopPageLink : Google.FlatBuffers.IFlatbufferObject
+    public partial struct ShopPageLink : Google.FlatBuffers.IFlatbufferObject
     {
         private Google.FlatBuffers.Table __p;
         /// <summary>

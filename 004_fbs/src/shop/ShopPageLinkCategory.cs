@@ -12,6 +12,10 @@ namespace fbs.shop
 		ItemCollection,
 		// Token: 0x04000130 RID: 304
 		[Cpp2ILInjected.Token(Token = "0x4000130")]
-		IAPSale
+		IAPSale,
+		// The same as IAPSale.
+		IAP = IAPSale,
+		// A link to the money (currency) shop.
+		Money = 3
 	}
 }

@@ -28,6 +28,9 @@ namespace Highrise.Shop
             _maxSpinsInPeriod = adSpin.MaxSpinsInPeriod;
         }
 
+        /// <summary>The ad spin a table holds; null when there is none.</summary>
+        public static implicit operator GachaAdSpin(fbs.shop.GachaAdSpin? adSpin) => adSpin is { } a ? new GachaAdSpin(a) : null;
+
         public GachaAdSpin(uint nextRenewalPeriodIn, uint spinsRenewalPeriod, uint usedSpinsInPeriod, uint maxSpinsInPeriod)
         {
             _nextRenewalPeriodIn = nextRenewalPeriodIn;

@@ -1,4 +1,5 @@
 using fbs.shop;
+using SubscriptionFeatureData = fbs.shop.AnySubscriptionFeature;
 using Highrise.Background;
 using Highrise.DeepLinks;
 using JetBrains.Annotations;
@@ -13,7 +14,7 @@ namespace Highrise.Shop
     /// buffer is gone. Optional values are kept as nullable fields and exposed through Has flags
     /// and getters that fall back to defaults.
     /// </summary>
-    public class IAPSaleV2
+    public partial class IAPSaleV2
     {
         private string _saleId;
         private string _bgImageUrl;

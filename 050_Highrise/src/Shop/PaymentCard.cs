@@ -7,7 +7,7 @@ namespace Highrise.Shop {
 	/// A timed reward card: fixed rewards granted once plus daily rewards repeated over
 	/// DurationDays.
 	/// </summary>
-	public class PaymentCard {
+	public partial class PaymentCard {
 		private readonly string _highriseId;
 		private readonly string _storeId;
 		private readonly int _durationDays;

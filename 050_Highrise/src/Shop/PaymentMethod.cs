@@ -7,7 +7,7 @@ namespace Highrise.Shop {
 	/// <summary>
 	/// One way to pay for a product, read from or written to the FlatBuffers PaymentMethod table.
 	/// </summary>
-	public class PaymentMethod {
+	public partial class PaymentMethod {
 		private readonly string _productId;
 		private readonly CurrencyCost _cost;
 		private readonly bool _isFree;

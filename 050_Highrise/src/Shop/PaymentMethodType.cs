@@ -19,5 +19,8 @@ namespace Highrise.Shop
     {
         // Product ids of premium (store) purchases start with this.
         public const string PremiumValueString = "premium";
+
+        /// <summary>The server's time now, in UTC (the client keeps no offset to it).</summary>
+        public static System.DateTime serverNow() => System.DateTime.UtcNow;
     }
 }
