@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Peltabex.Core.Unity;
 using Peltabex.Lua;
-using Peltabex.Lua.Unity;
 using Peltabex.Model;
 using Peltabex.UI;
 using UnityEngine;
