@@ -65,7 +65,7 @@ namespace Highrise.VirtualWorld
                 {
                     Debug.LogErrorFormat(
                         "UserGrabIndicator has invalid Collider runner. Entity pathName is =>  {0}, current scene is =>  {1}",
-                        entity.PathName, VirtualWorld.Scene.Current.Name
+                        entity.PathName, Room.Current.Name
                     );
                 }
                 else
