@@ -30,6 +30,21 @@ namespace CaltaNia.Tweening
 
 		/// <summary>Scales the current ease's departure from linear by the strength.</summary>
 		public Tween SetStrength(float strength) => SetEase(Scaled(_ease, strength));
+
+		public Tween SetEaseOutCubic() => SetEase(EaseCurve.OutCubic);
+
+		/// <summary>Holds the end value for that many seconds before the tween completes (the tween lasts that much longer; the change itself keeps its time).</summary>
+		public Tween PadLast(float seconds)
+		{
+			if (seconds <= 0f) return this;
+			float active = _duration, total = _duration + seconds;
+			var curve = _ease ?? EaseCurve.Linear;
+			_duration = total;
+			return SetEase(EaseCurve.Custom(t => active <= 0f ? 1f : curve.Evaluate(Mathf.Min(1f, t * total / active))));
+		}
+
+		/// <summary>Adds a scale tween of this tween's target element, from one style scale to the other, after this tween.</summary>
+		public Tween TweenScale(StyleScale from, StyleScale to, float duration) => Append((Target as VisualElement).TweenScale(from, to, duration));
 	}
 
 	/// <summary>A group that runs its tweens all at once.</summary>
