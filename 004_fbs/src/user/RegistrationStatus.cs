@@ -6,7 +6,7 @@ namespace fbs.user
 
 using global::Google.FlatBuffers;
 
-public struct RegistrationStatus : IFlatbufferObject
+public partial struct RegistrationStatus : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -13,6 +13,9 @@ namespace fbs.networking.http
         LoginSnapchat = 4,
         LoginApple = 5,
         LoginGoogle = 6,
-        LoginPhoneNumber = 7
+        LoginPhoneNumber = 7,
+        // The registrations the account settings add: e-mail with a password, and a phone number.
+        EMAIL = LoginPassword,
+        PHONE_NUMBER = LoginPhoneNumber
     }
 }

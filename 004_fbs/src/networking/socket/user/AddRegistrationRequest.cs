@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Union request: content_type tags which registration table contentOffset refers to.
 /// </summary>
-public struct AddRegistrationRequest : IFlatbufferObject
+public partial struct AddRegistrationRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Carries either a status or an error code.
 /// </summary>
-public struct AddRegistrationResponse : IFlatbufferObject
+public partial struct AddRegistrationResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

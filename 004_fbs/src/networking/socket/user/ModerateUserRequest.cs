@@ -281,7 +281,7 @@ namespace fbs.networking.socket.user
 		public void __init(int _i, ByteBuffer _bb) { }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A0")]
-	public struct RemoveRegistrationRequest : IFlatbufferObject
+	public partial struct RemoveRegistrationRequest : IFlatbufferObject
 	{
 		[Cpp2ILInjected.Token(Token = "0x4000420")]
 		[Cpp2ILInjected.FieldOffset(Offset = "0x0")]
@@ -295,23 +295,23 @@ namespace fbs.networking.socket.user
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x60008CC")]
 		[Cpp2ILInjected.Address(RVA = "0xF9D6C0", Offset = "0xF9BEC0", Length = "0x71")]
-		public static Offset<RemoveRegistrationRequest> CreateRemoveRegistrationRequest(FlatBufferBuilder builder, fbs.user.RegistrationType type = fbs.user.RegistrationType.Email) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveRegistrationRequest>(); }
+		public static Offset<RemoveRegistrationRequest> CreateRemoveRegistrationRequest(FlatBufferBuilder builder, fbs.user.RegistrationType type = fbs.user.RegistrationType.Email) { builder.StartTable(2); AddType(builder, type); return EndRemoveRegistrationRequest(builder); }
 		[Cpp2ILInjected.Token(Token = "0x60008CD")]
 		[Cpp2ILInjected.Address(RVA = "0xF773A0", Offset = "0xF75BA0", Length = "0x2A")]
-		public static void AddType(FlatBufferBuilder builder, fbs.user.RegistrationType type) { }
+		public static void AddType(FlatBufferBuilder builder, fbs.user.RegistrationType type) { builder.AddByte(0, (byte)type, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008CE")]
 		[Cpp2ILInjected.Address(RVA = "0xF9D740", Offset = "0xF9BF40", Length = "0x3E")]
-		public static Offset<RemoveRegistrationRequest> EndRemoveRegistrationRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveRegistrationRequest>(); }
+		public static Offset<RemoveRegistrationRequest> EndRemoveRegistrationRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveRegistrationRequest>(builder.EndTable()); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A1")]
-	public struct RemoveRegistrationResponse : IFlatbufferObject
+	public partial struct RemoveRegistrationResponse : IFlatbufferObject
 	{
 		[Cpp2ILInjected.Token(Token = "0x4000421")]
 		[Cpp2ILInjected.FieldOffset(Offset = "0x0")]
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008CF")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// Nullable because the status is a nested table that may be absent. Read HasValue before
 		/// using it.
@@ -323,7 +323,8 @@ namespace fbs.networking.socket.user
 			[Cpp2ILInjected.Address(RVA = "0xF9D780", Offset = "0xF9BF80", Length = "0x156")]
 			get
 			{
-				return default(global::System.Nullable<fbs.user.RegistrationStatus>);
+				int o = __p.__offset(4);
+				return o != 0 ? (fbs.user.RegistrationStatus?)(new fbs.user.RegistrationStatus()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
 			}
 		}
 	}

@@ -1,0 +1,26 @@
+using System;
+
+namespace Highrise
+{
+    /// <summary>
+    /// The local account's registration as the server last reported it.
+    /// </summary>
+    public class RegistrationStatus
+    {
+        public bool IsRegistered { get; }
+
+        /// <summary>The login id (e-mail, phone number) the account registered with.</summary>
+        public string CredentialLoginId { get; }
+
+        /// <summary>When the registration was made (UTC); the default date when unknown.</summary>
+        public DateTime CreatedOn { get; }
+
+        /// <param name="createdOn">Unix seconds.</param>
+        public RegistrationStatus(bool isRegistered, string credentialLoginId, long createdOn)
+        {
+            IsRegistered = isRegistered;
+            CredentialLoginId = credentialLoginId;
+            CreatedOn = createdOn.FromUnixEpochToDateTime();
+        }
+    }
+}
