@@ -188,6 +188,8 @@ using Highrise.UserModel.Signals;
 
 namespace Highrise.UI
 {
+    using SurveyPopup = Highrise.UI.Surveys.SurveyPopup;
+
     public abstract partial class Game : UIView
     {
         public const string UssRecordingMode = "recording-mode";

@@ -14,6 +14,18 @@ namespace Highrise.UI
         /// </summary>
         public bool DisableUpdateOnPause;
 
+        /// <summary>
+        /// For modal popups: the message shown, the flow the popup belongs to (for analytics), the
+        /// app it was opened from, and the controller that places and animates it.
+        /// </summary>
+        public string Message;
+
+        public FlowLabels FlowLabel;
+
+        public ProductSettings OriginAppName;
+
+        public BaseModalController ModalController;
+
         public PopupConfig(BottomSheetConfig? bottomSheetConfig)
         {
             BottomSheetConfig = bottomSheetConfig;

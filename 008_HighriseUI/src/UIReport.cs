@@ -9,7 +9,7 @@ namespace Highrise.UI.UIReport
     /// Lets the player choose a reason to report a subject; only reasons the subject accepts get a
     /// button.
     /// </summary>
-    public class UIReport : UINavigationView
+    public partial class UIReport : UINavigationView
     {
         /// <summary>
         /// The subject must be set before the subviews are built, since building them asks the

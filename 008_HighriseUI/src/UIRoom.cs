@@ -16,7 +16,7 @@ namespace Highrise.UI
     /// <summary>
     /// This UI View is only present while in a game or room. Handles input intended for the Virtual World.
     /// </summary>
-    public class UIRoom : UIView, ITabsUpdater
+    public partial class UIRoom : UIView, ITabsUpdater
     {
         /// <summary>
         /// Layer used as the snapshot root when indicators are excluded.

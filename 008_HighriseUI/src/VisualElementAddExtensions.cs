@@ -18,5 +18,11 @@ namespace Highrise.UI
             parent.Add(child);
             return child;
         }
+
+        /// <summary>
+        /// Shows or hides the element; immediate says it changes at once, without a transition
+        /// (the display change is immediate either way).
+        /// </summary>
+        public static void SetVisible(this VisualElement element, bool visible, bool immediate) => element.SetVisible(visible);
     }
 }

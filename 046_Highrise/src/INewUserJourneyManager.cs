@@ -3,7 +3,7 @@ namespace Highrise
     /// <summary>
     /// Flags that gate UI for new users until their journey unlocks the full app.
     /// </summary>
-    public interface INewUserJourneyManager
+    public partial interface INewUserJourneyManager
     {
         public bool ShowDailyQuestsCoachMark { get; }
 

@@ -18,5 +18,13 @@ namespace Highrise
         public ReportReason[] PossibleReasons { get; }
         public bool ShowsInstructions { get; }
         public bool CanHaveVoiceHint { get; }
+
+        /// <summary>
+        /// Whether the subject can be reported for the reason: one of its possible reasons (by
+        /// offense), or any reason when it names none.
+        /// </summary>
+        public bool CanReportReason(ReportReason reason) =>
+            reason != null && (PossibleReasons == null || PossibleReasons.Length == 0 ||
+                System.Array.Exists(PossibleReasons, r => r != null && r.Offense == reason.Offense));
     }
 }

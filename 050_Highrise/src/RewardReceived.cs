@@ -6,7 +6,7 @@ namespace Highrise
     /// Raised when items are granted; ChangeSource carries the notification's source so listeners
     /// can react differently per origin.
     /// </summary>
-    public struct RewardReceived : ISignal
+    public partial struct RewardReceived : ISignal
     {
         public GameItem[] Items { get; private set; }
         public InventoryChangeSource ChangeSource { get; private set; }

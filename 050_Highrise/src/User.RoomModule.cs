@@ -12,5 +12,16 @@ namespace Highrise
             /// </summary>
             public static int CurrentWorldProfileVisitCount { get; set; }
         }
+
+        /// <summary>
+        /// A user as the UI shows one.
+        /// </summary>
+        public static class Ui
+        {
+            public class Model
+            {
+                public string DisplayName { get; set; }
+            }
+        }
     }
 }

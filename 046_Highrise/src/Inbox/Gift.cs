@@ -4,7 +4,7 @@ using fbs.items;
 
 namespace Highrise.Inbox
 {
-    public class Gift
+    public partial class Gift
     {
         public string Id { get; private set; }
         public User Sender { get; private set; }

@@ -5,7 +5,7 @@ namespace Highrise.Signals {
 	/// <summary>
 	/// Carries the popup to show, so listeners need no separate lookup.
 	/// </summary>
-	public struct ShowSurveyPopup : ISignal {
+	public partial struct ShowSurveyPopup : ISignal {
 		public SurveyPopup Popup;
 	}
 

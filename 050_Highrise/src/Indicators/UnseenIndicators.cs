@@ -25,6 +25,23 @@ namespace Highrise.Indicators
 
 		public bool HasClaimablePaymentCard { get; private set; }
 
+		/// <summary>
+		/// Unread conversations, as the inbox badge counts them.
+		/// </summary>
+		public int InboxUnreadCount => UnreadConversations;
+
+		/// <summary>
+		/// The indicators carry no count of new feed posts, only whether there are unseen
+		/// activities: they count as one.
+		/// </summary>
+		public int NewFeedPostsCount => HasUnseenActivities ? 1 : 0;
+
+		/// <summary>
+		/// What waits for the player's attention besides the feed: unopened gifts and unseen
+		/// marketplace activity.
+		/// </summary>
+		public int FocusQueueTotal => UnopenedGifts + UnseenMyMarketplaceListings;
+
 		public UnseenIndicators(GetUnseenIndicatorsResponse response)
 		{
 			UnreadConversations = response.NumUnreadConversations;

@@ -8,7 +8,7 @@ namespace Peltabex
     /// Holds what the loading screen shows for one entry. Every property is get-only, so a value
     /// can't change after construction; build a new one to show something else.
     /// </summary>
-    public struct LoadingInfo
+    public partial struct LoadingInfo
     {
         public string Id { get; }
         public string ImageUrl { get; }

@@ -2,7 +2,7 @@ using Highrise.Shop;
 
 namespace Highrise.Signals
 {
-    public struct ShowSalePopupUI : ISignal
+    public partial struct ShowSalePopupUI : ISignal
     {
         public readonly IAPSaleV2 Sale;
         /// <summary>

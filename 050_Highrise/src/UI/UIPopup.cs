@@ -83,10 +83,11 @@ namespace Highrise.UI
         public bool IsClosing => _isClosing;
         private bool _isClosing;
         /// <summary>
-        /// Private so popups come only from Empty or Open; the full-size background is added to
-        /// Root first so it sits beneath everything added later.
+        /// Protected so popups come only from Empty, Open or a popup subclass (a modal popup, a
+        /// grab claim popup); the full-size background is added to Root first so it sits beneath
+        /// everything added later.
         /// </summary>
-        private UIPopup()
+        protected UIPopup()
         {
             PreferredInputMode = InputMode.None;
             DismissOnDuplicateSignal = false;

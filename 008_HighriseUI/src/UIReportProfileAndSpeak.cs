@@ -1,0 +1,26 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The step after a report reason is chosen: the reason and who or what is reported.
+    /// </summary>
+    public class UIReportProfileAndSpeak : UIView
+    {
+        public const string UssReportProfileAndSpeak = "report-profile-and-speak";
+
+        public IReportSubject Subject { get; private set; }
+        public ReportReason Reason { get; private set; }
+
+        public void SetUp(IReportSubject subject, ReportReason reason)
+        {
+            Subject = subject;
+            Reason = reason;
+
+            Clear();
+            AddToClassList(UssReportProfileAndSpeak);
+            Add(new Label(reason.GetNameLocKey().SmartLocalize()));
+            Add(new Label(subject?.ContentID ?? subject?.UserID));
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Highrise
+{
+    public partial interface INewUserJourneyManager
+    {
+        /// <summary>
+        /// Whether the journey's step of the given kind is shown now.
+        /// </summary>
+        bool IsStepVisible<TStep>();
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	public partial class UIButton {
+		private Action _onPress;
+
+		/// <summary>
+		/// Raised when the button is pressed (clicked); the click callback is registered with the
+		/// first handler.
+		/// </summary>
+		public event Action OnPress {
+			add {
+				if (_onPress == null)
+					RegisterCallback<ClickEvent>(OnPressClick);
+				_onPress += value;
+			}
+			remove {
+				_onPress -= value;
+				if (_onPress == null)
+					UnregisterCallback<ClickEvent>(OnPressClick);
+			}
+		}
+
+		private void OnPressClick(ClickEvent evt) => _onPress?.Invoke();
+
+		/// <summary>
+		/// Shows the text of the key on the button (its first label, or a new one).
+		/// </summary>
+		public UIButton WithLocalizedText(string key) {
+			var text = key.SmartLocalize();
+			var label = this.Q<Label>();
+			if (label != null)
+				label.text = text;
+			else
+				Add(new Label(text));
+			return this;
+		}
+	}
+}
