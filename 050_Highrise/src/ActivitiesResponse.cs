@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Highrise
 {
-    public struct ActivitiesResponse
+    public partial struct ActivitiesResponse
     {
         public List<Activity> Activities;
         public List<IPinnedActivity> PinnedActivities;

@@ -55,7 +55,7 @@ namespace Highrise
         }
     }
 
-    public class UserProfile
+    public partial class UserProfile
     {
         /// <summary>
         /// Every field is readonly, so a profile is fixed once built from the Profile message;
@@ -119,6 +119,28 @@ namespace Highrise
 
         public UserProfile(Profile profile)
         {
+            // An empty profile (no table behind it) keeps every field at its default.
+            if (profile.ByteBuffer == null)
+                return;
+            userStatus = profile.UserStatus is { } status ? new UserStatus(status) : null;
+            bio = profile.Bio;
+            joinedAt = DateTimeOffset.FromUnixTimeSeconds(profile.JoinedAt).UtcDateTime;
+            countryCode = profile.CountryCode;
+            followingCount = (int)profile.NumFollowing;
+            followerCount = (int)profile.NumFollowers;
+            friendCount = (int)profile.NumFriends;
+            isFollowing = userStatus?.IsFollowedByMe ?? false;
+            crew = profile.Crew is { } c ? new Crew(c) : null;
+            pose = profile.Pose is { } p ? new Pose(p) : null;
+            hideNewsfeed = profile.HideNewsfeed;
+            onlinePrivacy = profile.OnlinePrivacy;
+            roomPrivacy = profile.CurrentRoomPrivacy;
+            hideCountry = profile.HideCountry;
+            hideSubscriptionStatus = profile.HideSubscriptionStatus;
+            hideWishlist = profile.HideWishlist;
+            hideLooks = profile.HideLooks;
+            isDeactivated = profile.IsDeactivated;
+            bioLanguage = profile.BioLanguage;
         }
     }
 }

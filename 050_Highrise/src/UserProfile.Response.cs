@@ -1,0 +1,22 @@
+namespace Highrise
+{
+    /// <summary>
+    /// A profile as the user manager fetches it: from the profile answer, with the user it is
+    /// about and that user's outfit.
+    /// </summary>
+    public partial class UserProfile
+    {
+        /// <summary>The profile the answer holds (an empty profile when it holds none).</summary>
+        public UserProfile(fbs.networking.socket.user.GetUserProfileResponse response)
+            : this(response.Profile.GetValueOrDefault())
+        {
+        }
+
+        /// <summary>The profile names no user: the answer held no profile.</summary>
+        public bool IsInvalid => User == null;
+
+        public User User => userStatus?.User;
+
+        public Outfit Outfit => User?.Outfit;
+    }
+}
