@@ -2,6 +2,8 @@ using Highrise;
 using Highrise.UI;
 using static Highrise.UI.EmojiUtils;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using UnityEngine;
 namespace Highrise.Localization {
 public class EmojiTable : ScriptableObject {
@@ -29,12 +31,36 @@ public class EmojiTable : ScriptableObject {
         }
     }
 
+    /// <summary>
+    /// Every emoji followed by its skin variations, in table order; null before the table has
+    /// emojis.
+    /// </summary>
     public Highrise.UI.EmojiUtils.EmojiData[] AllEmojisIncludingSkinVariations
     {
         get
         {
-            return null;
+            return this._emojis?
+                .SelectMany(e => new[] { e }.Concat(e.skin_variations_array ?? System.Array.Empty<Highrise.UI.EmojiUtils.EmojiData>()))
+                .ToArray();
         }
+    }
+
+    /// <summary>
+    /// Indexes the emojis and their skin variations by their unified code points, so a lookup by
+    /// code does not scan the table. Nothing is read from elsewhere, so the task is complete
+    /// when returned.
+    /// </summary>
+    public Task LoadAsync()
+    {
+        this._emojiDict.Clear();
+        foreach (var emoji in AllEmojisIncludingSkinVariations ?? System.Array.Empty<Highrise.UI.EmojiUtils.EmojiData>())
+        {
+            if (!string.IsNullOrEmpty(emoji.unified))
+            {
+                this._emojiDict[emoji.unified] = emoji;
+            }
+        }
+        return Task.CompletedTask;
     }
     
     // Methods
