@@ -6,6 +6,8 @@ namespace Highrise
     public enum IndicatorLayer
     {
         Action,
-        Status
+        Status,
+        // Above both: event markers (donate, prank, scavenge, leave) that replace the status marker.
+        Priority
     }
 }

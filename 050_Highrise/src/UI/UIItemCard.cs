@@ -570,7 +570,7 @@ namespace Highrise.UI
 
         private void ApplyTypeOptions(GameItem gameItem)
         {
-            Item item = Catalog.GetItem(gameItem.Id);
+            Item item = Highrise.Client.Catalog.GetItem(gameItem.Id);
             ApplyTypeOptions(item);
         }
 
@@ -674,7 +674,7 @@ namespace Highrise.UI
                 item.AssetId = string.IsNullOrEmpty(item.imageUrl) ? $"{item.itemId}_0" : item.imageUrl;
             }
 
-            var itemDescriptor = Catalog.GetItem(item);
+            var itemDescriptor = Highrise.Client.Catalog.GetItem(item);
             _item = itemDescriptor;
 
             // Assets
@@ -898,7 +898,7 @@ namespace Highrise.UI
                             continue;
 
                         // Try to load root prize asset, if it exists in catalog
-                        var itemDescriptor = Catalog.GetItem(prize);
+                        var itemDescriptor = Highrise.Client.Catalog.GetItem(prize);
                         if (itemDescriptor != null)
                         {
                             _item = itemDescriptor;

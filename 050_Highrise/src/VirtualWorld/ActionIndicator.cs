@@ -32,7 +32,11 @@ namespace Highrise.VirtualWorld
             StarterRoomEditAvatar,
             StarterRoomEditAvatarSmall,
             StarterRoomTravel,
-            StarterRoomTravelSmall
+            StarterRoomTravelSmall,
+            Grab,
+            Npc,
+            Style,
+            Default
         }
 
         /// <summary>

@@ -70,6 +70,19 @@ namespace Highrise.VirtualWorld
 
         public abstract void StartIndicator(Transform transform);
 
+        /// <summary>Starts the indicator on the transform it marks.</summary>
+        public void Start(Transform transform) => StartIndicator(transform);
+
+        /// <summary>Stops the indicator on the transform it marked.</summary>
+        public void Stop(Transform transform) => StopIndicator(transform);
+
+        /// <summary>
+        /// Releases what the indicator holds for the marker it served; the shared asset itself stays.
+        /// </summary>
+        public virtual void Free()
+        {
+        }
+
         public abstract void StopIndicator(Transform transform);
 
         /// <summary>

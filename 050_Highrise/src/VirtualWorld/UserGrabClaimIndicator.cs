@@ -53,6 +53,12 @@ namespace Highrise.VirtualWorld
             
             // This determines if the collider should trigger.
             public bool IsEnabled;
+
+            [JsonIgnore]
+            public string userGrabId { get => UserGrabId; set => UserGrabId = value; }
+
+            /// <summary>Told whether the claim succeeded.</summary>
+            [JsonIgnore] public System.Action<bool> OnClaimed;
         }
     }
 }

@@ -79,6 +79,23 @@ namespace Highrise.VirtualWorld
         {
             // This is the name of the collider to target.
             public string UserGrabId;
+
+            [JsonIgnore]
+            public string userGrabId { get => UserGrabId; set => UserGrabId = value; }
+
+            [JsonIgnore] public bool canClaim;
+            [JsonIgnore] public bool canSpin;
+            [JsonIgnore] public bool canEdit;
+            [JsonIgnore] public bool isEnabled;
+
+            /// <summary>Told whether the grab can be claimed now; answers whether it was handled.</summary>
+            [JsonIgnore] public System.Func<bool, bool> OnClaimUpdated;
+
+            /// <summary>Told the amount dropped and whether it is a remix; answers whether it was handled.</summary>
+            [JsonIgnore] public System.Func<int, bool, bool> OnDrop;
+
+            /// <summary>Told whether the claim succeeded.</summary>
+            [JsonIgnore] public System.Action<bool> OnClaimed;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Peltabex.UI
     /// <summary>
     /// Visualizes a collection of badges that indicate things like account bound, locked or gift status.
     /// </summary>
-    public class UIItemBadges: UIView
+    public partial class UIItemBadges: UIView
     {
         public const string UssItemBadges = "item-badges";
         public const string UssItemBadgesSpacer = "item-badges__spacer";

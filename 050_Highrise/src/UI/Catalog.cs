@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace Highrise.Client
+{
+    /// <summary>
+    /// The items the client knows, by id: the item cards look the items they show up here.
+    /// </summary>
+    public static class Catalog
+    {
+        static readonly Dictionary<string, Item> s_items = new Dictionary<string, Item>();
+
+        /// <summary>
+        /// Keeps item under its descriptor id, in place of one kept before.
+        /// </summary>
+        public static void Register(Item item)
+        {
+            if (item?.DescriptorId == null)
+                return;
+            lock (s_items)
+                s_items[item.DescriptorId] = item;
+        }
+
+        /// <summary>
+        /// The item kept under id, or null.
+        /// </summary>
+        public static Item GetItem(string id)
+        {
+            if (id == null)
+                return null;
+            lock (s_items)
+                return s_items.TryGetValue(id, out var item) ? item : null;
+        }
+
+        /// <summary>
+        /// The catalog's item for a game item, found by its id.
+        /// </summary>
+        public static Item GetItem(GameItem gameItem) => gameItem == null ? null : GetItem(gameItem.Id);
+    }
+}
