@@ -72,7 +72,16 @@ namespace Highrise
 
         public RoomInfo(string name, RoomAddress address, string url)
         {
+            Name = name;
+            Address = address;
+            Id = address?.Id;
+            ShareUrl = url;
         }
+
+        /// <summary>
+        /// The kind of room, as its address names it (an iso room when there is no address).
+        /// </summary>
+        public RoomType GetRoomType() => Address?.RoomType ?? RoomType.Iso;
 
         public RoomInfo(fbs.room.RoomInfo info)
         {

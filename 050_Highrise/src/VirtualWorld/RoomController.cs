@@ -28,8 +28,14 @@ public abstract class RoomController : IDisposable
 
     public virtual EmoteItem LoopingEmote { get; protected set; }
 
+    /// <summary>
+    /// The address the controlled room was joined by.
+    /// </summary>
+    public RoomAddress Address => Room?.Info?.Address;
+
     protected RoomController(Room room)
     {
+        Room = room;
     }
 
     public virtual void Dispose()
