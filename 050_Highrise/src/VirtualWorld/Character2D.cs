@@ -221,6 +221,8 @@ namespace Highrise.VirtualWorld
         /// </summary>
         public INavAgent NavAgent => _navAgent;
 
+        public Transform Transform => transform;
+
         /// <summary>
         /// True if the rig moved away from its root during the last billboard update
         /// </summary>
