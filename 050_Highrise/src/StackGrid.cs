@@ -279,6 +279,52 @@ namespace Highrise
         }
 
         /// <summary>
+        /// True while nothing has been added.
+        /// </summary>
+        public bool IsEmpty => Count == 0;
+
+        /// <summary>
+        /// The value in a cell's first slot; null for an empty cell or one outside the grid.
+        /// </summary>
+        public T? this[Vector3Int cellPosition]
+        {
+            get
+            {
+                if (cellPosition.x < 0 || cellPosition.y < 0 || cellPosition.z < 0 ||
+                    cellPosition.x >= _gridSize.x || cellPosition.y >= _gridSize.y || cellPosition.z >= _gridSize.z)
+                    return null;
+                return _cells[CellToIndex(cellPosition)].Value;
+            }
+        }
+
+        /// <summary>
+        /// The first value found in the column of a position, from its cell upward; null when the
+        /// column holds none.
+        /// </summary>
+        public T? Find(Vector3 position)
+        {
+            foreach (var cell in GetCells(position))
+                return cell.Value;
+            return null;
+        }
+
+        /// <summary>
+        /// Every filled cell's first value with the cell's position, x, then z, then y.
+        /// </summary>
+        public IEnumerator<(T Value, Vector3Int CellPosition)> GetEnumerator()
+        {
+            for (var x = 0; x < _gridSize.x; ++x)
+            for (var z = 0; z < _gridSize.z; ++z)
+            for (var y = 0; y < _gridSize.y; ++y)
+            {
+                var cellPosition = new Vector3Int(x, y, z);
+                var value = _cells[CellToIndex(cellPosition)].Value;
+                if (value != null)
+                    yield return (value.Value, cellPosition);
+            }
+        }
+
+        /// <summary>
         /// Must match the stride layout set in the constructor; it gives the base slot of a cell
         /// only, without a stack offset.
         /// </summary>
