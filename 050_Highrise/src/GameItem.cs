@@ -354,6 +354,16 @@ namespace Highrise
         /// </summary>
         public string id => Id;
 
+        // The item as the currency descriptors read it, by the wire's field names.
+        public string name => Id;
+        public string display_name => Name;
+        public bool is_account_bound => IsAccountBound;
+        public fbs.item.GameItemType type => Type;
+        public string description => SubText;
+        public string image_url => ImageUrl;
+        public string thumbnail_url => ImageUrl;
+        public string pack_url => ImageUrl;
+
         /// <summary>
         /// The descriptor's name, or the item's own text when no descriptor is attached.
         /// </summary>

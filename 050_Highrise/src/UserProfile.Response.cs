@@ -12,6 +12,12 @@ namespace Highrise
         {
         }
 
+        /// <summary>The blocked or unblocked user's profile that the block answer holds.</summary>
+        public UserProfile(fbs.networking.socket.user.BlockUserResponse response)
+            : this(response.Profile.GetValueOrDefault())
+        {
+        }
+
         /// <summary>The profile names no user: the answer held no profile.</summary>
         public bool IsInvalid => User == null;
 

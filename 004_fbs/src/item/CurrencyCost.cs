@@ -98,7 +98,7 @@ public struct CustomCurrency : IFlatbufferObject
 }
 
 [Cpp2ILInjected.Token(Token = "0x200055C")]
-public struct CustomCurrencyDescriptor : IFlatbufferObject
+public partial struct CustomCurrencyDescriptor : IFlatbufferObject
 {
   [Cpp2ILInjected.Token(Token = "0x4000B7A")]
   [Cpp2ILInjected.FieldOffset(Offset = "0x0")]

@@ -24,6 +24,9 @@ namespace fbs.item
         Custom = CustomCurrency,
         Partnership = 11,
         DazzleOrb = 12,
+        // The currency descriptors' names: gold, and dollars (cash).
+        GOLD = Gold,
+        USD = Cash,
         // An event's own currency; its definition (and icon) is named by a URI.
         Event = 13
     }

@@ -54,6 +54,10 @@ namespace fbs.item
         GrabToken = Grab,
         PARTNERSHIP = 38,
         DAZZLE_ORB = 39,
-        EventToken = 40
+        EventToken = 40,
+        // Names the currency descriptors use: no kind, and the dollar and gold currencies.
+        none = Unknown,
+        currency_usd = Cash,
+        currency_gold = Gold
     }
 }
