@@ -324,7 +324,7 @@ namespace Highrise.Assets
             // Validate generic Asset implementations.
             for (int i = 0; i < _typesByAssetType.Length; i++)
             {
-                if (_typesByAssetType[i] == null)
+                if (_typesByAssetType[i] == null && Enum.IsDefined(typeof(AssetType), (AssetType)i)) // the table spans every byte value; only named types are expected
                 {
                     Debug.LogErrorFormat("Missing AssetTypeInfo at index [{0}] for type: '{1}'", i,
                         (AssetType)i);
