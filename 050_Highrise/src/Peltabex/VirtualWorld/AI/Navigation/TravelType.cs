@@ -19,6 +19,12 @@ namespace Peltabex.VirtualWorld.AI.Navigation
         JumpUp = 4,
         
         // Jump down
-        JumpDown = 5
+        JumpDown = 5,
+
+        // The moves between nav grid cells: a step to a neighbour, a fall to a lower cell, a climb
+        // to a higher one
+        Step = 6,
+        Fall = 7,
+        Climb = 8
     }
 }
