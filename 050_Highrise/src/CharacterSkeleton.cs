@@ -89,7 +89,7 @@ namespace Highrise
         }
 
         [Serializable]
-        protected internal class Bone
+        protected internal partial class Bone
         {
             public uint Id;
             public string Name;

@@ -50,7 +50,7 @@ namespace Highrise.Client.Characters
 		Vector3 _baseShadowScale;
 		Vector3 _baseShadowOffset;
 		ClothingPaletteMap _paletteMap;
-		CharacterFaceTrackingAnimation _faceTrackingAnimation;
+		CharacterFaceTrackingDriver _faceTrackingAnimation;
 		CharacterFaceTrackingSource _faceTrackingSource;
 		internal bool _registered;
 
@@ -997,7 +997,7 @@ namespace Highrise.Client.Characters
 			if (_faceTrackingAnimation == null && _renderer != null)
 			{
 				var faceTrackingAnimationGameObject = new GameObject("FaceTracking");
-				_faceTrackingAnimation = faceTrackingAnimationGameObject.AddComponent<CharacterFaceTrackingAnimation>();
+				_faceTrackingAnimation = faceTrackingAnimationGameObject.AddComponent<CharacterFaceTrackingDriver>();
 
 				faceTrackingAnimationGameObject.transform.SetParent(_renderer.Transform);
 				faceTrackingAnimationGameObject.transform.localPosition = Vector3.zero;

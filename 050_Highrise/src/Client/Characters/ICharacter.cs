@@ -72,6 +72,34 @@ namespace Highrise.Client.Characters
         System.Action<bool> FaceSmileChangeSignal => null;
 
         /// <summary>
+        /// The character's attributes (scale, head size and the like) the rig applies; a rig
+        /// drops them (null) when they exceed its limit. Kept per character.
+        /// </summary>
+        Highrise.Characters.CharacterAttribute[] Attributes
+        {
+            get => CharacterState.Of(this).Attributes;
+            set => CharacterState.Of(this).Attributes = value;
+        }
+
+        /// <summary>Set when the character's outfit must be rebuilt (its attributes changed).</summary>
+        bool OutfitDirty
+        {
+            get => CharacterState.Of(this).OutfitDirty;
+            set => CharacterState.Of(this).OutfitDirty = value;
+        }
+
+        /// <summary>The per-character values behind the members above.</summary>
+        private sealed class CharacterState
+        {
+            private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ICharacter, CharacterState> s_states = new();
+
+            public Highrise.Characters.CharacterAttribute[] Attributes;
+            public bool OutfitDirty;
+
+            public static CharacterState Of(ICharacter character) => s_states.GetOrCreateValue(character);
+        }
+
+        /// <summary>
         /// The outfit the rig shows: the worn outfit with an id, or the first worn one when no id
         /// is given (null when the character wears none).
         /// </summary>

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using Highrise.Client.Characters;
+
+namespace Highrise
+{
+    // The bones a rig looks up by role, and the tags a bone carries.
+    public partial class CharacterSkeleton
+    {
+        protected internal partial class Bone
+        {
+            /// <summary>Named values set on the bone (e.g. "HeadScaleOverride"); empty when it has none.</summary>
+            public Dictionary<string, string> Tags = new Dictionary<string, string>();
+        }
+
+        /// <summary>
+        /// The front side's bone with the role's name (case ignored), or null.
+        /// </summary>
+        internal Bone FindBone(SpecialBone role)
+        {
+            var side = _sides != null && _sides.Length > 0 ? _sides[0] : null;
+            if (side?.Bones == null)
+                return null;
+
+            var name = role.ToString();
+            foreach (var bone in side.Bones)
+            {
+                if (bone != null && string.Equals(bone.Name, name, StringComparison.OrdinalIgnoreCase))
+                    return bone;
+            }
+            return null;
+        }
+    }
+}

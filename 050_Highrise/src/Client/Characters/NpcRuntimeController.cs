@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Highrise.Client.Characters
+{
+	/// <summary>A character the room drives itself (not a player); its rig casts no shadow.</summary>
+	public class NpcRuntimeController : MonoBehaviour
+	{
+	}
+}
