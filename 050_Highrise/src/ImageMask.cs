@@ -18,5 +18,27 @@ namespace Highrise
         /// </summary>
         [FieldOffset(16)]
         public Color BottomColor;
+
+        /// <summary>
+        /// Which part of the texture the mask covers; with UV_WithinGivenBounds, ExplicitUvRange
+        /// gives it.
+        /// </summary>
+        [FieldOffset(32)]
+        public MaskUvType MaskUv;
+
+        /// <summary>
+        /// The covered part as x, y offset and z, w size.
+        /// </summary>
+        [FieldOffset(36)]
+        public Vector4 ExplicitUvRange;
+    }
+
+    /// <summary>
+    /// The part of a texture an image mask covers.
+    /// </summary>
+    public enum MaskUvType
+    {
+        UV_Full,
+        UV_WithinGivenBounds
     }
 }

@@ -10,7 +10,7 @@ namespace Highrise.UI {
 /// Base for bubble indicators: a background that pops in and keeps pulsing until loaded, and a
 /// pop-out on collection.
 /// </summary>
-public abstract class UIBubbleIndicator : UIRoomIndicator {
+public abstract partial class UIBubbleIndicator : UIRoomIndicator {
 	protected const float ScaleIdleIn = 0.95f;
 	protected const float ScaleIdleOut = 1.05f;
 	protected const float ScaleIdleDuration = 0.5f;

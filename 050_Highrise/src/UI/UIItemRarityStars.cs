@@ -2,6 +2,7 @@ using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Rarity = Highrise.ItemRarity;
 
 namespace Highrise.UI
 {

@@ -6,7 +6,7 @@ namespace Highrise.UI;
 /// Base for floating room indicators; each one is tied to a single owning entity, which
 /// SetupIndicator records.
 /// </summary>
-public abstract class UIRoomIndicator : UIView, IRoomIndicatorHandler
+public abstract partial class UIRoomIndicator : UIView, IRoomIndicatorHandler
 {
 	protected Entity _owningEntity;
 
@@ -28,6 +28,7 @@ public abstract class UIRoomIndicator : UIView, IRoomIndicatorHandler
 
 	public virtual void OpenIndicator(Entity owner)
 	{
+		IsOpen = true;
 		Instance<SignalHub>.Obj.Get<ScreenPointerDownSignal>().AddListener(OnPointerDownEvent);
 	}
 }
