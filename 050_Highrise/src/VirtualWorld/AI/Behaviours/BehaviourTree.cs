@@ -61,6 +61,15 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             }
         }
 
+        /// <summary>
+        /// Stops the running behaviour; the tree falls back to its root.
+        /// </summary>
+        public void Stop()
+        {
+            _executor?.Stop();
+            _blackboard.Running = null;
+        }
+
         public void Dispose()
         {
             _executor.Dispose();

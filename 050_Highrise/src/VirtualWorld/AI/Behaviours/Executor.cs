@@ -71,6 +71,34 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             return true;
         }
 
+        /// <summary>
+        /// Stops what runs: every node above the lowest priority is dropped, and the lowest (the
+        /// root) is reset to start over on the next run.
+        /// </summary>
+        public void Stop()
+        {
+            BehaviourNode lowest = null;
+            var dropped = new List<BehaviourNodePriority>();
+            foreach (var entry in _nodes)
+            {
+                if (lowest == null)
+                {
+                    lowest = entry.Value;
+                    continue;
+                }
+                dropped.Add(entry.Key);
+            }
+
+            foreach (var priority in dropped)
+            {
+                RemoveChild(_nodes[priority]);
+                _nodes.Remove(priority);
+            }
+
+            lowest?.Reset();
+            _current = null;
+        }
+
         protected override void Update(Blackboard blackboard)
         {
             Run(blackboard);
