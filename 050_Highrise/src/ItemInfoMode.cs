@@ -21,6 +21,9 @@ namespace Highrise
         Missions,
         Closet,
         RewardsSummary,
-        InventoryCollection
+        InventoryCollection,
+        // An item that is picked by tapping it, and an item only shown (no actions).
+        SelectableOnClick,
+        Preview
     }
 }

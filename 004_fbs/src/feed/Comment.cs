@@ -3,7 +3,7 @@ using Google.FlatBuffers;
 namespace fbs.feed
 {
     // A comment on a post
-    public struct Comment : IFlatbufferObject
+    public partial struct Comment : IFlatbufferObject
     {
         /// <summary>
         /// Struct view over a table in a shared buffer; each property reads the buffer on every

@@ -12,6 +12,10 @@ namespace fbs.user
 		Hidden,
 		// Token: 0x04000060 RID: 96
 		[Cpp2ILInjected.Token(Token = "0x4000060")]
-		Favourites
+		Favourites,
+		// The kinds the collections list reads: unknown, collections of an author's items, and ones the user fills by hand.
+		UNKNOWN = -1,
+		BY_AUTHOR = 3,
+		MANUAL = Regular
 	}
 }

@@ -8,6 +8,9 @@ namespace Highrise.Feed
 
 	    public string Id { get; }
 
+		/// <summary>The same as Id.</summary>
+		public string PostId => Id;
+
 		public fbs.feed.PostType Type { get; }
 
 		public string Language { get; private set; }
