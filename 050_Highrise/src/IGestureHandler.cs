@@ -3,7 +3,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise
 {
-    public interface IGestureHandler
+    public partial interface IGestureHandler
     {
         void HandlePinchBegan(Highrise.UI.PinchGestureBegan evt);
         void HandlePinchChanged(Highrise.UI.PinchGestureChanged evt);

@@ -24,7 +24,7 @@ public enum PlayerStatus
 /// <summary>
 /// Carries both statuses so handlers can react to a transition without tracking prior state.
 /// </summary>
-public struct PlayerStatusChanged : ISignal
+public partial struct PlayerStatusChanged : ISignal
 {
     public IPlayer Player;
     public PlayerStatus OldStatus;

@@ -22,6 +22,12 @@ namespace Highrise {
             }
         }
 
+        /// <summary>
+        /// What the tap was: a tap over its target with the primary button (the gesture
+        /// recognizer sends no other kind).
+        /// </summary>
+        public TapSignal Signal => new TapSignal(TapType.Over, 0);
+
         public TapEvent CloneInto(TapEvent clone) {
             clone.Position = Position;
             clone.StartFrame = StartFrame;

@@ -7,7 +7,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// A global chat message received event.
     /// </summary>
-    public struct ChatEvent : IChatEvent, ISignal
+    public partial struct ChatEvent : IChatEvent, ISignal
     {
         /// <summary>
         /// Player that did the reaction. Can be null if the player is not in the world.
@@ -112,7 +112,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// A bot chat message received event.
     /// </summary>
-    public struct BotChatEvent : IChatEvent, ISignal
+    public partial struct BotChatEvent : IChatEvent, ISignal
     {
         /// <summary>
         /// User that did the reaction. Can be null if the user is not in the world.

@@ -6,7 +6,7 @@ namespace Highrise.VirtualWorld
 	/// Player-to-bot chat is never a whisper and never from the local user, and it has no bubble
 	/// transform; those members are fixed rather than settable.
 	/// </summary>
-	public struct PlayerToBotChatEvent : IChatEvent, ISignal
+	public partial struct PlayerToBotChatEvent : IChatEvent, ISignal
 	{
 		public IPlayer From { readonly get; set; }
 		public UserNameBadge FromBadge { readonly get; set; }

@@ -11,7 +11,7 @@ namespace Highrise.Client
     /// The overrides return fixed values: a 2D room with no design, moderation, camera, local
     /// player or client id, and a null player list.
     /// </summary>
-    public class WorldRoom : Room
+    public partial class WorldRoom : Room
     {
         public override bool Is3D => false;
         public override bool CanDesign => false;

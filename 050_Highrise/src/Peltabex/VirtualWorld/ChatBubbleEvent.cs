@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Peltabex.VirtualWorld
 {
     // Event data for creating a chat bubble above entities in the world
-    public struct ChatBubbleEvent : ISignal
+    public partial struct ChatBubbleEvent : ISignal
     {
         // The name of the sender
         public string Name;

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace Peltabex.VirtualWorld
 {
     // Event data for showing a chat status indicator above an avatar
-    public struct ChatIndicatorEvent : ISignal
+    public partial struct ChatIndicatorEvent : ISignal
     {
         // The player status indicator to display
         public PlayerStatus Status;

@@ -15,6 +15,11 @@ namespace Highrise.VirtualWorld
             Unloaded
         }
 
+        /// <summary>
+        /// Whether the room lets chats from outside it show (as off-screen indicators).
+        /// </summary>
+        public bool ExternalChatsPermission { get; set; }
+
         public States State => !IsLoaded ? States.Loading : ReferenceEquals(Current, this) ? States.Loaded : States.Unloaded;
 
         /// <summary>

@@ -1,0 +1,50 @@
+using UnityEngine;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Names of the UI's sound clips.
+    /// </summary>
+    public static class AudioClips
+    {
+        public const string AudioCamera = "sfx_camera";
+        public const string BotPopupGameSuggestion = "sfx_bot_popup_game_suggestion";
+    }
+
+    /// <summary>
+    /// The room's music and the UI's sound effects: what plays now.
+    /// </summary>
+    public static class AudioManager
+    {
+        public class SfxPlayer
+        {
+            /// <summary>
+            /// The clip played last; null before any.
+            /// </summary>
+            public string LastPlayed { get; private set; }
+
+            public void Play(IAssetManager assets, string clip)
+            {
+                LastPlayed = clip;
+                Debug.Log($"[AudioManager] sfx {clip}");
+            }
+        }
+
+        public static SfxPlayer SFX { get; } = new SfxPlayer();
+
+        /// <summary>
+        /// The music trait of the room playing; null when no room music plays.
+        /// </summary>
+        public static string RoomMusic { get; private set; }
+
+        public static void PlayRoomMusic(RoomViewContext context, string trait)
+        {
+            RoomMusic = trait;
+        }
+
+        public static void StopRoomMusic()
+        {
+            RoomMusic = null;
+        }
+    }
+}
