@@ -131,10 +131,14 @@ namespace Highrise.Analytics
 
 		public void Logout()
 		{
+			ForEachProvider(provider => provider.Logout());
 		}
 
 		public void LogExposureEvent(AbTestExposureEvent exposureEvent)
 		{
+			if (exposureEvent == null)
+				return;
+			ForEachProvider(provider => provider.LogExposureEvent(exposureEvent));
 		}
 
 		public void LogPurchase(PurchaseIapResult result, string sku, CurrencyType currencyType, int goldAcquired, ReceiptValidationResult validationResult, SaleAnalyticsData saleData, ActiveEvent activeEvent, object product)
@@ -143,10 +147,35 @@ namespace Highrise.Analytics
 
 		public void LogAdRevenue(string provider, string currency, double revenue)
 		{
+			ForEachProvider(p => p.LogAdRevenue(provider, currency, revenue));
 		}
 
 		public void SetUserProperty(string key, string value)
 		{
+			ForEachProvider(provider => provider.SetUserProperty(key, value));
+		}
+
+		/// <summary>
+		/// Hands the call to every loaded provider; one failing provider does not keep it from the
+		/// others. Nothing happens while no providers are loaded.
+		/// </summary>
+		private void ForEachProvider(Action<AnalyticsProvider> call)
+		{
+			if (!ShouldTrack)
+				return;
+			foreach (var provider in _providers)
+			{
+				if (provider == null)
+					continue;
+				try
+				{
+					call(provider);
+				}
+				catch (Exception e)
+				{
+					Debug.LogException(e);
+				}
+			}
 		}
 
 		private void OnAutoTranslateVwChatsChanged(AutoTranslateVwChatsChanged signal)
