@@ -83,6 +83,21 @@ namespace Highrise.VirtualWorld
         #region Public Properties
 
         public static Room Current { get; private set; }
+
+        /// <summary>
+        /// Loads a room scene of type T: the prefab named after the type is instantiated in its
+        /// scene group, and the instance is handed back.
+        /// </summary>
+        public static Task<TRoom> LoadAsync<TRoom>(AsyncContext ctx) where TRoom : Room
+        {
+            ctx?.ThrowIfCancelled();
+
+            var prefab = Resources.Load<TRoom>(typeof(TRoom).Name);
+            if (prefab == null)
+                throw new InvalidOperationException($"No room prefab named {typeof(TRoom).Name}");
+
+            return Task.FromResult(Instantiate(prefab));
+        }
         public static RoomAddress CurrentAddress => Current?.Address;
         public static RoomController CurrentController => Current?.Controller;
 
