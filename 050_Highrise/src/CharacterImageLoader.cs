@@ -19,7 +19,7 @@ namespace Highrise {
     /// Dispose releases every loaded skeleton and clothing asset, so an instance owns them once
     /// LoadAsync has run.
     /// </summary>
-    public unsafe abstract class CharacterImageLoader : IDisposable
+    public unsafe abstract partial class CharacterImageLoader : IDisposable
     {
         /// <summary>
         /// One drawable piece: a clothing slot placed on a specific skeleton, with the key used to

@@ -7,7 +7,7 @@ namespace Highrise.Imaging
     /// From and To overlap Raw, so one 8-byte value holds both colours.
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Size = 8, Pack = 1)]
-    internal struct ColorSwap
+    internal unsafe partial struct ColorSwap
     {
         [FieldOffset(0)]
         public ulong Raw;

@@ -47,7 +47,7 @@ namespace Highrise.Client.Characters {
             }
         }
 
-        internal struct JobData {
+        internal partial struct JobData {
             public UnsafeSpan<SubMesh> SubMeshes;
             public UnsafeSpan<ushort> SortedSubMeshes;
             public UnsafeSpan<ushort> AssetIndices;
