@@ -102,6 +102,15 @@ namespace Highrise.Localization
         }
 
         /// <summary>
+        /// The plural variant of this string for count: the variants follow the string in the
+        /// database (one, then other), so 1 keeps this string and any other count takes the next.
+        /// </summary>
+        public readonly LocalizedString Plural(decimal count)
+        {
+            return new LocalizedString(count == 1 ? Index : Index + 1);
+        }
+
+        /// <summary>
         /// The count comes first and takes the place of the first parameter, so the other
         /// parameters are numbered from 2.
         /// </summary>

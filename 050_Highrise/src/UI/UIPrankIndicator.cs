@@ -26,7 +26,7 @@ namespace Highrise.UI {
 			}
 
 			public PrankConfiguration(UIScavengeIndicator.ScavengeConfiguration config) {
-				_userAvatar = config.Avatar;
+				_userAvatar = config.UserAvatar;
 				_imageUrl = config.ImageUrl;
 			}
 		}
