@@ -35,6 +35,34 @@ namespace Highrise
             ShopAttributes = shopAttributes;
         }
 
+        /// <summary>The metadata a table holds, with no id of its own.</summary>
+        public DescriptorMetadata(fbs.item.DescriptorMetadata fbs)
+            : this(null, fbs)
+        {
+        }
+
+        /// <summary>
+        /// Metadata written by the client (a background it makes itself): its name, rarity and
+        /// shop attributes (kept when includeShopAttributes is set); the catalog flags are not kept.
+        /// </summary>
+        public DescriptorMetadata(string name, string languageCode, string description, bool redeemable, string redemptionData,
+            int redemptionType, int rarity, string[] attributes, bool flag, bool discoverable, bool limited, bool featured,
+            bool nightUnlock, bool promoted, bool isReviewedAsset, bool marketOnly, bool includeShopAttributes,
+            bool hidden = false, ShopAttributes shopAttributes = null, object colorVariants = null)
+        {
+            Name = name;
+            Rarity = rarity;
+            ShopAttributes = includeShopAttributes ? shopAttributes : null;
+        }
+
+        /// <summary>The same as Name.</summary>
+        public string ItemName => Name;
+
+        /// <summary>The rarity's number (an ItemRarity value).</summary>
+        public int Rarity { get; }
+
+        public bool Tradable => ShopAttributes?.IsTradable ?? false;
+
         public DescriptorMetadata(GameItem gameItem)
             : this(gameItem.Id, gameItem.Descriptor?.Name, gameItem.Descriptor?.ShopAttributes)
         {

@@ -3,7 +3,7 @@ using fbs.item;
 #nullable disable
 namespace Highrise;
 
-public class ItemMetaData
+public partial class ItemMetaData
 {
   public NFTMetadata? NFTData;
   public NFITemplateMetadata? NfiTemplateMetadata;

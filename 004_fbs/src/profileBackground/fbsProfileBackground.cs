@@ -7,7 +7,7 @@ namespace fbs.profileBackground
   /// Read view over a table inside a ByteBuffer. __init or __assign must run before any getter,
   /// because a default struct has no buffer.
   /// </summary>
-  public struct ProfileBackground : IFlatbufferObject
+  public partial struct ProfileBackground : IFlatbufferObject
   {
     private Table __p;
     public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
@@ -69,7 +69,7 @@ namespace fbs.profileBackground
     }
   };
 
-  public struct ProfileBackgroundItem : IFlatbufferObject
+  public partial struct ProfileBackgroundItem : IFlatbufferObject
   {
     private Table __p;
     public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -4,7 +4,7 @@ using Google.FlatBuffers;
 
 namespace Highrise.Background
 {
-    public class ProfileBackgroundItem : Item<ProfileBackground>
+    public partial class ProfileBackgroundItem : Item<ProfileBackground>
     {
         public override ItemType Type => ItemType.ProfileBackground;
         public override bool IsAccountBound => _isAccountBound;
