@@ -32,8 +32,8 @@ namespace Highrise
                     using (var evt = FingerCountBegin.GetPooled())
                     {
                         evt.Count         = touches.Count;
-                        evt.elementTarget = target;
-                        target.SendEvent(evt);
+                        evt.elementTarget = TargetElement;
+                        TargetElement.SendEvent(evt);
                     }
                     break;
 
@@ -54,8 +54,8 @@ namespace Highrise
                         // Reports the count from the previous update, since touches may already be
                         // empty by Ended.
                         evt.Count         = _lastCount;
-                        evt.elementTarget = target;
-                        target.SendEvent(evt);
+                        evt.elementTarget = TargetElement;
+                        TargetElement.SendEvent(evt);
                     }
                     break;
                 }
