@@ -75,14 +75,14 @@ namespace fbs.networking.socket.user
 	/// Carries no fields here, so receiving one only signals that the request was handled.
 	/// </summary>
 	[Cpp2ILInjected.Token(Token = "0x2000191")]
-	public struct ModerateUserResponse : IFlatbufferObject
+	public partial struct ModerateUserResponse : IFlatbufferObject
 	{
 		[Cpp2ILInjected.Token(Token = "0x4000405")]
 		[Cpp2ILInjected.FieldOffset(Offset = "0x0")]
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008B8")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	/// <summary>
 	/// Read-only event. Its accessors read straight from the received buffer, so values are only

@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// No fields; receiving this table of this type is the whole reply.
 /// </summary>
-public struct ReportUserResponse : IFlatbufferObject
+public partial struct ReportUserResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -10,6 +10,9 @@ namespace fbs.networking.socket.user
 	{
 		Sent,
 		InvalidPhoneNumber,
-		Throttled
+		Throttled,
+		// The account settings' names: no status given, and the same as InvalidPhoneNumber.
+		NONE = 3,
+		INVALID_PHONE_NUMBER = InvalidPhoneNumber
 	}
 }
