@@ -16,5 +16,9 @@ namespace Highrise
         Container,
         GiftPack,
         Set,
+        // A piece that collects into a whole item; its card image is masked.
+        Fragment,
+        // An expression (face) an avatar wears.
+        Expression,
     }
 }
