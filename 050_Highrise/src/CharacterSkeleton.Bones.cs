@@ -4,9 +4,26 @@ using Highrise.Client.Characters;
 
 namespace Highrise
 {
-    // The bones a rig looks up by role, and the tags a bone carries.
+    // The bones a rig looks up by role, the tags a bone carries, and the arm slots the builder
+    // names by index.
     public partial class CharacterSkeleton
     {
+        /// <summary>
+        /// Indices of the humanoid skeleton's far-arm slots (upper arm and hand, front and back).
+        /// The values follow the order the slots are listed in; no data file gives them otherwise.
+        /// </summary>
+        public enum SlotIndex
+        {
+            Right_Arm_Far_Front_Upper,
+            Right_Arm_Far_Back_Upper,
+            Left_Arm_Far_Front_Upper,
+            Left_Arm_Far_Back_Upper,
+            Right_Arm_Far_Front_Hand,
+            Right_Arm_Far_Back_Hand,
+            Left_Arm_Far_Front_Hand,
+            Left_Arm_Far_Back_Hand,
+        }
+
         protected internal partial class Bone
         {
             /// <summary>Named values set on the bone (e.g. "HeadScaleOverride"); empty when it has none.</summary>
