@@ -35,9 +35,9 @@ namespace Highrise.Client
         /// The items that match, copied out, so the caller may change the source while going
         /// through them.
         /// </summary>
-        public static T[] FilterFixed<T>(this IEnumerable<T> items, Func<T, bool> predicate)
+        public static List<T> FilterFixed<T>(this IEnumerable<T> items, Func<T, bool> predicate)
         {
-            return items.Where(predicate).ToArray();
+            return items.Where(predicate).ToList();
         }
     }
 }

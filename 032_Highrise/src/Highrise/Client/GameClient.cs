@@ -543,42 +543,42 @@ namespace Highrise.Client
 
         private void HandleAddChat(fbs.game.AddChat content)
         {
-            Chat.CreatedMessage(content);
+            Chat.HandleAddChat(content);
         }
 
-        private void HandleChannelCreated(fbs.game.ChannelCreated content)
+        private unsafe void HandleChannelCreated(fbs.game.ChannelCreated content)
         {
-            Chat.ChannelCreated(content.Channel.Value);
+            Chat.HandleChannelCreated(State, content.Channel.Value);
         }
 
-        private void HandleChannelDestroyed(fbs.game.ChannelDestroyed content)
+        private unsafe void HandleChannelDestroyed(fbs.game.ChannelDestroyed content)
         {
-            Chat.ChannelDestroyed(content);
+            Chat.HandleChannelDestroyed(State, content.ChannelId);
         }
 
-        private void HandlePlayerJoinedChannel(fbs.game.PlayerJoinedChannel content)
+        private unsafe void HandlePlayerJoinedChannel(fbs.game.PlayerJoinedChannel content)
         {
-            Chat.PlayerJoinedChannel(content);
+            Chat.FirePlayerJoinedChannel(State, content.ChannelInfo, GetPlayer(content.SessionId));
         }
 
-        private void HandlePlayerLeftChannel(fbs.game.PlayerLeftChannel content)
+        private unsafe void HandlePlayerLeftChannel(fbs.game.PlayerLeftChannel content)
         {
-            Chat.PlayerLeftChannel(content);
+            Chat.FirePlayerLeftChannel(State, content.ChannelId, GetPlayer(content.SessionId));
         }
 
-        private void HandleVoiceStateChanged(fbs.game.VoiceStateChanged content)
+        private unsafe void HandleVoiceStateChanged(fbs.game.VoiceStateChanged content)
         {
-            Chat.VoiceStateChanged(content.Id.Value, content.PlayerId.Value, content.State);
+            Chat.HandleVoiceStateChanged(State, content.SessionId, content.ActiveChannelId, content.CanSpeak, content.IsMuted, content.IsDeafened);
         }
 
-        private void HandleChannelStateChanged(fbs.game.ChannelStateChanged content)
+        private unsafe void HandleChannelStateChanged(fbs.game.ChannelStateChanged content)
         {
-            Chat.ChannelStateChanged(content.Id.Value, content.State);
+            Chat.HandleChannelStateChanged(State, content.ChannelId, content.MaxVolumeDistance, content.MinVolumeDistance);
         }
 
         private void HandleChatStateChanged(fbs.game.ChatStateChanged message)
         {
-            Chat.ChatStateChanged(message.State);
+            Chat.HandleChatStateChanged(message);
         }
 
         private void HandlePlayerIndicatorChanged(fbs.game.PlayerIndicatorChanged content)

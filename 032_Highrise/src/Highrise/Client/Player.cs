@@ -33,7 +33,7 @@ namespace Highrise.Client
         "Highrise.Client.Chat",
         "Highrise.Client.Characters"
     }, ExportPublicMembers = false, ApiCompatibility = LuaScriptType.Spectator)]
-    public class Player : IPlayer, IObjectRefProvider, IDisposable
+    public partial class Player : IPlayer, IObjectRefProvider, IDisposable
     {
         private GameInterop.ForeignObject _self;
         private GameInterop.ForeignObject _userRef;

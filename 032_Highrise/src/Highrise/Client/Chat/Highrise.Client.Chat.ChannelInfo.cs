@@ -13,7 +13,7 @@ namespace Highrise.Client.Chat;
 [LuaType(ApiCompatibility = LuaScriptType.All, Serializable = false)]
 public class ChannelInfo : IDisposable
 {
-	private readonly ulong _channelId;
+	private ulong _channelId;
 
 	private readonly string _name;
 
@@ -111,6 +111,35 @@ public class ChannelInfo : IDisposable
 		{
 			return _channelId;
 		}
+		set
+		{
+			_channelId = value;
+		}
+	}
+
+	/// <summary>
+	/// The channel's voice state; Default while the channel has no voice of its own.
+	/// </summary>
+	public ChannelVoiceState VoiceState { get; set; }
+
+	/// <summary>
+	/// The languages the channel's messages are shown in.
+	/// </summary>
+	public LanguageSettings LanguageSettings { get; init; }
+
+	/// <summary>
+	/// The text messages shown in the channel with the player who sent each one (null for a
+	/// message from outside the world) and the time, in Time.time seconds, until it stays shown.
+	/// </summary>
+	public List<(Player From, TextMessageData Message, float ExpiresAt)> TextMessages { get; } = new();
+
+	/// <summary>
+	/// Keeps a message in the channel; messages whose time is over are dropped first.
+	/// </summary>
+	public void AddTextMessage(Player from, TextMessageData message, float expiresAt)
+	{
+		TextMessages.RemoveAll(m => m.ExpiresAt < UnityEngine.Time.time);
+		TextMessages.Add((from, message, expiresAt));
 	}
 
 	public string name

@@ -1,0 +1,46 @@
+using System;
+using Highrise.Lua;
+
+namespace Highrise.Client
+{
+    /// <summary>
+    /// The game client's services that the chat and the players reach through it: voice, signals,
+    /// script events, the session, the script UI, the per-player services and the connection.
+    /// </summary>
+    public partial class GameClient
+    {
+        private VoiceService _voice;
+        private ClientSignals _signal;
+        private ClientEvents _event;
+        private LuaUiService _luaUi;
+        private ClientServices _services;
+        private ClientConnection _connection;
+
+        public VoiceService VoiceManager => _voice ??= new VoiceService();
+
+        public ClientSignals Signal => _signal ??= new ClientSignals();
+
+        public ClientEvents Event => _event ??= new ClientEvents();
+
+        public SessionState Session => World.Session;
+
+        /// <summary>
+        /// The Lua state of the client's VM; null while it has none.
+        /// </summary>
+        internal unsafe LuaInterop.State* State => VM != null ? VM.Unmanaged : null;
+
+        public LuaUiService LuaUi => _luaUi ??= new LuaUiService();
+
+        public ClientServices Services => _services ??= new ClientServices();
+
+        public ClientConnection Connection => _connection ??= new ClientConnection(this);
+
+        /// <summary>
+        /// Queues bytes to go to the game server with the client's next send.
+        /// </summary>
+        internal void EnqueueOutgoing(byte[] bytes)
+        {
+            _outgoingMessageQueue.Enqueue(bytes);
+        }
+    }
+}
