@@ -4,7 +4,7 @@ using __Generated;
 
 namespace Highrise
 {
-    public struct CheckUsernameResponse
+    public partial struct CheckUsernameResponse
     {
         private readonly UsernameResponseCodeType responseCode;
         private readonly IEnumerable<string> suggestedNames;
