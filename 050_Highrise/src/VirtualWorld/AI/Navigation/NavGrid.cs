@@ -248,7 +248,7 @@ namespace Highrise.VirtualWorld.AI.Navigation
                         var t = child.transform.GetChild(j);
                         // Offsets each child to the centre of its footprint on x/z and the top on
                         // y; AddSurface shifts the centre again by half the size.
-                        var localBounds = t.localPosition + t.localScale * new Vector3(0.5f, 1, 0.5f);
+                        var localBounds = t.localPosition + Vector3.Scale(t.localScale, new Vector3(0.5f, 1, 0.5f));
                         var worldBounds = child.transform.TransformPoint(localBounds);
                         
                         AddSurface(new Bounds(worldBounds, t.TransformVector(t.localScale)), isWalkable);
@@ -349,8 +349,8 @@ namespace Highrise.VirtualWorld.AI.Navigation
                 // Looks for ground beside this cell at the same level, or one or two levels down.
                 // If none exists the result is null and the following WorldBounds access fails.
                 var neighborGroundCell = _surfaceGrid[neighborCellPosition] ?? (_surfaceGrid[neighborCellPosition + Vector3Int.down] ?? _surfaceGrid[neighborCellPosition + Vector3Int.down + Vector3Int.down]);
-                var bounds = cell.WorldBounds;
-                var neighborBounds = neighborGroundCell.WorldBounds;
+                var bounds = cell.Value.WorldBounds;
+                var neighborBounds = neighborGroundCell.Value.WorldBounds;
                 var center = bounds.center;
                 var neighborCenter = neighborBounds.center;
                 Vector3 mainPosition;
@@ -419,7 +419,7 @@ namespace Highrise.VirtualWorld.AI.Navigation
                         Index = nodes.Count,
                         Position = mainPosition,
                         Cost = 0,
-                        WorldBounds = WorldObjectUtility.BuildNodeBounds(cell.WorldBounds, RoomNodeBuildPadding)
+                        WorldBounds = WorldObjectUtility.BuildNodeBounds(cell.Value.WorldBounds, RoomNodeBuildPadding)
                     });
                 }
 
@@ -432,7 +432,7 @@ namespace Highrise.VirtualWorld.AI.Navigation
                         Index = nodes.Count,
                         Position = neighborCell == null ? neighbortPosition : new Vector3(neighborCellPosition.x, neighborCellPosition.y, neighborCellPosition.z),
                         Cost = 0,
-                        WorldBounds = WorldObjectUtility.BuildNodeBounds(neighborGroundCell.WorldBounds, RoomNodeBuildPadding)
+                        WorldBounds = WorldObjectUtility.BuildNodeBounds(neighborGroundCell.Value.WorldBounds, RoomNodeBuildPadding)
                     });
                 }
             }
@@ -496,7 +496,7 @@ namespace Highrise.VirtualWorld.AI.Navigation
 
             unsafe
             {
-                CreateEdges(_nodesPtr + neighborCell.Index, cellPosition, edges );
+                CreateEdges(_nodesPtr + neighborCell.Value.Index, cellPosition, edges );
             }
         }
         
@@ -511,7 +511,7 @@ namespace Highrise.VirtualWorld.AI.Navigation
                 
                 // This relies on the original node index values to be ordered by the node creation order.
                 // Gross.
-                var neighborPtr = _nodesPtr + cell.Index;
+                var neighborPtr = _nodesPtr + cell.Value.Index;
 
                 // Indexes Position by a component of the direction vector, not by an axis number,
                 // so only values 0 and 1 select x or y.
@@ -523,7 +523,7 @@ namespace Highrise.VirtualWorld.AI.Navigation
                     if(neighborCell == null)
                         continue;
                     
-                    var neighborNodePtr = _nodesPtr + neighborCell.Index;
+                    var neighborNodePtr = _nodesPtr + neighborCell.Value.Index;
 
                     var cellDelta = nodePtr->Position - neighborNodePtr->Position;
 
@@ -670,6 +670,13 @@ namespace Highrise.VirtualWorld.AI.Navigation
                 }
             }
         }
+
+        /// <summary>
+        /// Whether a position lies within the grid's room, away from its walls.
+        /// </summary>
+        private bool IsInsideBounds(Vector3 position) => _surfaceGrid != null && _surfaceGrid.IsValidPosition(position);
+
+        private static bool ApproximatelyEquals(float a, float b) => Mathf.Approximately(a, b);
 
         bool INavManager.TryFindClosestPosition(ref Vector3 position, float maxRadius)
         {
