@@ -1,3 +1,5 @@
+using System;
+
 namespace Highrise
 {
     public unsafe abstract partial class CharacterImageLoader
@@ -11,6 +13,17 @@ namespace Highrise
             Primary,
             Secondary,
             Tertiary,
+        }
+
+        /// <summary>The loader's argument checks.</summary>
+        private static class Assert
+        {
+            /// <summary>Throws when the value is null (a default struct counts as set).</summary>
+            public static void Nonnull<T>(T value, string name)
+            {
+                if (value is null)
+                    throw new ArgumentNullException(name);
+            }
         }
     }
 }
