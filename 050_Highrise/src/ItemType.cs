@@ -20,5 +20,12 @@ namespace Highrise
         Fragment,
         // An expression (face) an avatar wears.
         Expression,
+        // The currencies as item keys (gold, bling, a custom currency), and the shop's quest and
+        // banner entries.
+        Gold,
+        Bling,
+        CustomCurrency,
+        Quest,
+        Banner,
     }
 }
