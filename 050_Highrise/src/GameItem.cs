@@ -354,6 +354,10 @@ namespace Highrise
         /// </summary>
         public string id => Id;
 
+        /// <summary>The NFT's token and contract, when the item is one; null otherwise.</summary>
+        public string TokenId => Metadata?.NFTData?.TokenId;
+        public string ContractId => Metadata?.NFTData?.Contract;
+
         // The item as the currency descriptors read it, by the wire's field names.
         public string name => Id;
         public string display_name => Name;

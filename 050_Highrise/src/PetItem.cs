@@ -6,7 +6,7 @@ namespace Highrise
     /// One of the user's pets as an owned item: the pet kind (its descriptor), this pet's info
     /// (stack id, name, what it wears) and when it was last equipped.
     /// </summary>
-    public class PetItem : Item<CharacterDescriptor>
+    public partial class PetItem : Item<CharacterDescriptor>
     {
         private readonly bool _accountBound;
 

@@ -28,6 +28,8 @@ namespace fbs.item
         GOLD = Gold,
         USD = Cash,
         // An event's own currency; its definition (and icon) is named by a URI.
-        Event = 13
+        Event = 13,
+        // The second standard currency beside gold, as item keys name it.
+        Bling = 14
     }
 }

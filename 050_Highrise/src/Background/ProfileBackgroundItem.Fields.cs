@@ -11,5 +11,9 @@ namespace Highrise.Background
         public bool AccountBound => _isAccountBound;
 
         public bool Premium => _isPremium;
+
+        /// <summary>The NFT's token and contract, when the background is one; null otherwise.</summary>
+        public string NftTokenId => _metadata?.NFTData?.TokenId;
+        public string SmartContractId => _metadata?.NFTData?.Contract;
     }
 }
