@@ -6,7 +6,7 @@ namespace Highrise
 {
     [LuaType(Serializable = false, ExportPublicMembers = false)]
     [Serializable]
-    public class CharacterClothing
+    public partial class CharacterClothing
     {
         [SerializeField] private string _descriptorId;
         [SerializeField] private int _paletteId;

@@ -5,7 +5,7 @@ namespace Highrise
 	/// <summary>
 	/// A value type, so every assignment or argument pass hands over a separate copy of all fields.
 	/// </summary>
-	public struct ClothingEntity
+	public partial struct ClothingEntity
 	{
 		readonly string _descriptorId;
 		readonly ItemMetaData _metadata;
