@@ -20,7 +20,7 @@ namespace Highrise.UI {
 		/// Holds the bot, order and track for a donation; a null track becomes DonateTrack.none so
 		/// later comparisons never see null.
 		/// </summary>
-		public class DonateConfiguration {
+		public partial class DonateConfiguration {
 
 			public Avatar2D Bot => _bot;
 			public DonateOrder Order => _order;
