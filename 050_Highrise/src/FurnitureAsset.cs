@@ -26,7 +26,7 @@ namespace Highrise
     /// Registers this class as the handler for the Furniture asset type.
     /// </summary>
     [Asset(AssetType.Furniture)]
-    public class FurnitureAsset : Asset
+    public partial class FurnitureAsset : Asset
     {
         /// <summary>
         /// Format arguments are the asset server base URL and the bundle id.

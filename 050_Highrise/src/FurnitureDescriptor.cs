@@ -17,7 +17,7 @@ namespace Highrise
     /// Catalog entry for one furniture piece, built from a stored FlatBuffers record and refreshed
     /// in place through Update while Id stays fixed.
     /// </summary>
-    public class FurnitureDescriptor : IItemDescriptor
+    public partial class FurnitureDescriptor : IItemDescriptor
     {
         private string _childDescriptorId;
 

@@ -21,7 +21,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// Represents an isometric piece of furniture in the world.
     /// </summary>
-    public class Furniture : Entity, IRenderBounds, INavGridSurface, ITappable, IFurniture
+    public partial class Furniture : Entity, IRenderBounds, INavGridSurface, ITappable, IFurniture
     {
         /// <summary>
         /// Fallback scale applied to animation durations when nothing else sets

@@ -5,7 +5,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// Plain data for one spot on furniture where an avatar sits or stands.
     /// </summary>
-    public class FurnitureAnchor
+    public partial class FurnitureAnchor
     {
         //data from the tile map
         public FurnitureState State;

@@ -3,7 +3,7 @@ namespace Highrise.VirtualWorld;
 /// <summary>
 /// Plain data with public, unchecked fields; Name and Parts may be null.
 /// </summary>
-public class FurnitureState
+public partial class FurnitureState
 {
 	/// <summary>
 	/// The descriptor state's id; the rotated views of one state share it (-1 for a placeholder).

@@ -5,7 +5,7 @@ namespace Highrise.VirtualWorld;
 /// <summary>
 /// Plain class, not a component; GameObject, Collider and Renderer are references held per part.
 /// </summary>
-internal class FurniturePartRenderer
+internal partial class FurniturePartRenderer
 {
 	public FurnitureState State;
 

@@ -15,6 +15,10 @@ namespace fbs.room.iso
 		Wall,
 		// Token: 0x0400019E RID: 414
 		[Cpp2ILInjected.Token(Token = "0x400019E")]
-		Floor
+		Floor,
+		// The layer of pieces that no floor, wall or decor layer claims (the furniture's own callers name it).
+		Default,
+		// Windows: drawn with the wall decor material.
+		Window
 	}
 }

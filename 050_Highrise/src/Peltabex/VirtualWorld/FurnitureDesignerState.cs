@@ -13,6 +13,12 @@ namespace Peltabex.VirtualWorld
         Added = 2,
         
         // Furniture object has been deleted
-        Deleted = 3
+        Deleted = 3,
+
+        // Furniture object is shown as a ghost while being placed
+        Ghosting = 4,
+
+        // Furniture object has been saved to the room
+        Saved = 5
     }
 }

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Highrise.VirtualWorld;
+using UnityEngine;
+
+namespace Highrise
+{
+    // What a furniture piece reads off its asset besides the loaded states: the part list it
+    // edits, the models the parts belong to, size and collision, movement and projectile
+    // settings, tags and the designer tab.
+    public partial class FurnitureAsset
+    {
+        private List<FurniturePart> _parts;
+
+        /// <summary>
+        /// Every part of every state, gathered on first use; AddPart and RemovePart edit this list.
+        /// </summary>
+        public IReadOnlyList<FurniturePart> Parts => _parts ??= States != null ? GetParts().ToList() : new List<FurniturePart>();
+
+        public void AddPart(FurniturePart part)
+        {
+            _ = Parts;
+            _parts.Add(part);
+        }
+
+        public void RemovePart(FurniturePart part)
+        {
+            _ = Parts;
+            _parts.Remove(part);
+        }
+
+        public void AddState(FurnitureState state)
+        {
+            FurnitureState[] states = States ?? Array.Empty<FurnitureState>();
+            Array.Resize(ref states, states.Length + 1);
+            states[states.Length - 1] = state;
+            States = states;
+        }
+
+        public void ClearStates()
+        {
+            States = Array.Empty<FurnitureState>();
+        }
+
+        /// <summary>
+        /// The meshes the parts are grouped into (empty for pieces built from cubes alone).
+        /// </summary>
+        public FurnitureModelMesh[] Models = Array.Empty<FurnitureModelMesh>();
+
+        public bool Walkable => Descriptor != null && Descriptor.IsWalkable;
+
+        public string[] Tags = Array.Empty<string>();
+
+        /// <summary>
+        /// The piece is an avatar-like model (it may rotate and sits on the grid).
+        /// </summary>
+        public bool Avatar;
+
+        public FurnitureTrigger Trigger;
+
+        public bool CanSetTeleportDestination => Trigger == FurnitureTrigger.Teleport;
+
+        public bool CanSetCadence => Descriptor != null && Descriptor.MovePattern is fbs.furniture.MovePattern.FireProjectile or fbs.furniture.MovePattern.CycleStates;
+
+        public bool CanSetSpeed => Descriptor != null && Descriptor.MovePattern is fbs.furniture.MovePattern.FireProjectile or fbs.furniture.MovePattern.BackAndForth or fbs.furniture.MovePattern.StraightLine;
+
+        /// <summary>
+        /// Seconds the state cycle waits before it starts.
+        /// </summary>
+        public float TimeOffset;
+
+        /// <summary>
+        /// What the piece moves by itself, from the descriptor's move pattern.
+        /// </summary>
+        public FurnitureMovementType MovementType => Descriptor?.MovePattern switch
+        {
+            fbs.furniture.MovePattern.CycleStates => FurnitureMovementType.Cycle,
+            fbs.furniture.MovePattern.BackAndForth => FurnitureMovementType.BackAndForth,
+            _ => FurnitureMovementType.None
+        };
+
+        /// <summary>
+        /// The asset the piece fires (null when it fires nothing); whether the piece is one.
+        /// </summary>
+        public FurnitureAsset ProjectileAsset { get; set; }
+
+        public bool Projectile;
+
+        public FurnitureProjectileMovementType ProjectileMovementType;
+
+        /// <summary>
+        /// Footprint in cells and height in world units.
+        /// </summary>
+        public int Width = 1;
+
+        public int Depth = 1;
+
+        public float Height = 1f;
+
+        /// <summary>
+        /// Collision column in cells; zero width or depth means the footprint, a negative height
+        /// fills the column.
+        /// </summary>
+        public int CollisionWidth;
+
+        public int CollisionDepth;
+
+        public int CollisionHeight = 1;
+
+        public Vector3 Pivot;
+
+        public FurnitureDesignerTab DesignerTab;
+
+        /// <summary>
+        /// Tile size of the nav grid the piece is placed on.
+        /// </summary>
+        public int NavGridTileSize = 1;
+    }
+}
