@@ -1,7 +1,7 @@
 #nullable disable
 namespace Highrise;
 
-public static class ItemTypeExtensions
+public static partial class ItemTypeExtensions
 {
   /// <summary>
   /// True only for values 100 to 104. Lower values wrap and fail.
