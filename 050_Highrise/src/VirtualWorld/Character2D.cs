@@ -224,6 +224,22 @@ namespace Highrise.VirtualWorld
         public Transform Transform => transform;
 
         /// <summary>
+        /// Whether the character stands on the ground: on the top of the surface under it, or on
+        /// its grid where there is none.
+        /// </summary>
+        public bool IsGrounded
+        {
+            get
+            {
+                var position = transform.position;
+                var grid = Isogrid.Find(position);
+                var surface = grid.PointToGridSurface(position);
+                var groundHeight = surface != null ? surface.Position.y : grid.Elevation;
+                return Mathf.Abs(position.y - groundHeight) <= 0.05f;
+            }
+        }
+
+        /// <summary>
         /// True if the rig moved away from its root during the last billboard update
         /// </summary>
         public bool HasMoved

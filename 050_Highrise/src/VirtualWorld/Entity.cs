@@ -162,6 +162,8 @@ namespace Highrise.VirtualWorld
         
         protected virtual void Awake()
         {
+            // The entity answers for its game object from now on (see EntityRegistry).
+            EntityRegistry.Shared.Register(this);
         }
         
         protected virtual void Start()
@@ -217,6 +219,7 @@ namespace Highrise.VirtualWorld
             _disposed = true;
             
             OnDispose();
+            EntityRegistry.Shared.Unregister(this);
             
             if (_room != null)
                 _room.RemoveEntity(this);
