@@ -1,6 +1,6 @@
 namespace Highrise
 {
-    public static class UserExtensions
+    public static class WireUserExtensions
     {
         /// <summary>
         /// The client's user of a wire user record: the one the user manager keeps, or an
