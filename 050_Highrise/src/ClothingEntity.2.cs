@@ -15,6 +15,10 @@ namespace Highrise
 
 		public ItemKey ToItemKey() => Key;
 
+		/// <summary>The outfit category of the piece (Any when its descriptor is unknown).</summary>
+		public ClothingDescriptor.Category Category =>
+			Descriptor is { } descriptor ? ClothingDescriptor.CategoryOf(descriptor.ClothingType) : ClothingDescriptor.Category.Any;
+
 		/// <summary>The palette colour as text (its raw id).</summary>
 		public string PaletteColorString => _colorId.Raw.ToString();
 

@@ -14,7 +14,7 @@ namespace Peltabex
     /// Item record built either from a flatbuffer descriptor or from explicit values for built-in
     /// items. Most state is set only inside this class through private setters.
     /// </summary>
-    public class ClothingDescriptor : IItemDescriptor
+    public partial class ClothingDescriptor : IItemDescriptor
     {
         private LegacyClothingRenderData _renderData;
 
