@@ -545,6 +545,14 @@ namespace Highrise.VirtualWorld
         private DynamicColliderCollection _colliders;
 
         /// <summary>
+        /// The entity's placing in the world (its transform's local-to-world matrix), and its
+        /// inverse, which takes world points into the entity's own space.
+        /// </summary>
+        public Matrix4x4 OrientationMatrix => transform.localToWorldMatrix;
+
+        public Matrix4x4 InvOrientationMatrix => transform.worldToLocalMatrix;
+
+        /// <summary>
         /// Whether taps on the entity reach it; a moving character ignores them.
         /// </summary>
         public bool IsTouchable { get; set; } = true;
