@@ -548,6 +548,11 @@ namespace Highrise.VirtualWorld
         /// The entity's placing in the world (its transform's local-to-world matrix), and its
         /// inverse, which takes world points into the entity's own space.
         /// </summary>
+        /// <summary>
+        /// Whether the entity's object has been destroyed.
+        /// </summary>
+        public bool IsDestroyed => this == null;
+
         public Matrix4x4 OrientationMatrix => transform.localToWorldMatrix;
 
         public Matrix4x4 InvOrientationMatrix => transform.worldToLocalMatrix;

@@ -144,6 +144,41 @@ namespace Highrise.VirtualWorld
 
         public Avatar2D LocalAvatar { get; protected set; }
 
+        /// <summary>
+        /// The avatars in the room by their player id.
+        /// </summary>
+        public Dictionary<uint, Avatar2D> Avatars { get; } = new Dictionary<uint, Avatar2D>();
+
+        /// <summary>
+        /// Takes an avatar out of the room's avatars; the avatar itself is left to its owner.
+        /// </summary>
+        public bool RemoveAvatar(Avatar2D avatar)
+        {
+            if (avatar == null)
+                return false;
+
+            foreach (var entry in Avatars)
+            {
+                if (ReferenceEquals(entry.Value, avatar))
+                    return Avatars.Remove(entry.Key);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Whether the user's avatar in the room is a human player rather than a bot; false when the
+        /// user has no avatar here.
+        /// </summary>
+        public bool IsAvatarHuman(string userId)
+        {
+            foreach (var avatar in Avatars.Values)
+            {
+                if (avatar != null && avatar.User != null && avatar.User.Id == userId)
+                    return !avatar.IsBot;
+            }
+            return false;
+        }
+
         public EntityCollection Entities { get; } = new EntityCollection();
 
         public bool IsLoaded => _isLoaded;
