@@ -24,6 +24,12 @@ public class Hint {
     public string IconClass { get { return _iconClass; } private set { _iconClass = value; } }
     public string IconUrl { get { return _iconUrl; } private set { _iconUrl = value; } }
 
+    /// <summary>A hint of text that is already localized, with the hint icon.</summary>
+    public Hint(string prelocalizedText) {
+        _prelocalizedText = prelocalizedText;
+        _iconClass = UssIconHint;
+    }
+
     /// <summary>The hint's text: the already localized one, else the localized string's.</summary>
     public string message => _prelocalizedText ?? _text?.ToString();
 
