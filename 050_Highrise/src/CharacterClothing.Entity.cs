@@ -1,7 +1,7 @@
 namespace Highrise
 {
     // The worn piece a clothing entry stands for: its descriptor id, colour and style as a
-    // clothing entity (or the entity set on it).
+    // clothing entity (or the entity set on it), and whether it is the skeleton or clothing.
     public partial class CharacterClothing
     {
         private ClothingEntity? _entity;
@@ -22,6 +22,31 @@ namespace Highrise
                 _descriptorId = value.DescriptorId;
                 _descriptor = null;
             }
+        }
+
+        /// <summary>
+        /// Skeleton for a body piece, Clothing for any other; null when the descriptor is unknown.
+        /// </summary>
+        public CharacterClothingCategory? Category => Descriptor == null
+            ? null
+            : Descriptor.ClothingType == fbs.clothing.ClothingType.Body ? CharacterClothingCategory.Skeleton : CharacterClothingCategory.Clothing;
+
+        /// <summary>The outfit slot the entry fills: the same as Category.</summary>
+        public CharacterClothingCategory? Slot => Category;
+
+        /// <summary>
+        /// An entry for a worn piece in a palette colour; with no entity, for the descriptor id
+        /// given.
+        /// </summary>
+        public static CharacterClothing CreateInstance(ClothingEntity? entity, int color = -1, string descriptorId = null)
+        {
+            if (entity is { } value)
+            {
+                var clothing = new CharacterClothing(value.DescriptorId, color, null, (int)value.StyleIndex);
+                clothing._entity = value;
+                return clothing;
+            }
+            return new CharacterClothing(descriptorId, color, null, 0);
         }
     }
 }

@@ -15,6 +15,9 @@ namespace Highrise
 
 		public ItemKey ToItemKey() => Key;
 
+		/// <summary>The piece with that descriptor id, in its default colour and style.</summary>
+		public static ClothingEntity GetById(string descriptorId) => new ClothingEntity(descriptorId);
+
 		/// <summary>The outfit category of the piece (Any when its descriptor is unknown).</summary>
 		public ClothingDescriptor.Category Category =>
 			Descriptor is { } descriptor ? ClothingDescriptor.CategoryOf(descriptor.ClothingType) : ClothingDescriptor.Category.Any;
@@ -33,6 +36,9 @@ namespace Highrise
 		public override bool Equals(object obj) => obj is ClothingEntity other && Equals(other);
 
 		public override int GetHashCode() => HashCode.Combine(_descriptorId, _colorId.Raw, _styleIndex, _isAccountBound);
+
+		/// <summary>A worn piece read from its schema table.</summary>
+		public static implicit operator ClothingEntity(fbs.clothing.ClothingEntity entity) => new ClothingEntity(entity);
 
 		public static bool operator ==(ClothingEntity a, ClothingEntity b) => a.Equals(b);
 
