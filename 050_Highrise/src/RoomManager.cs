@@ -38,6 +38,7 @@ using UnityEngine.SceneManagement;
 using Highrise.AnalyticsV2;
 using Highrise.VirtualWorld;
 using Highrise.CameraMode;
+using Debug = UnityEngine.Debug;
 
 namespace Highrise
 {

@@ -150,6 +150,17 @@ namespace Highrise.VirtualWorld
         public Dictionary<uint, Avatar2D> Avatars { get; } = new Dictionary<uint, Avatar2D>();
 
         /// <summary>
+        /// Tears the room down when it is left: it is disposed and its scene object destroyed.
+        /// </summary>
+        public void Teardown()
+        {
+            Avatars.Clear();
+            Dispose();
+            if (this != null)
+                Destroy(gameObject);
+        }
+
+        /// <summary>
         /// Takes an avatar out of the room's avatars; the avatar itself is left to its owner.
         /// </summary>
         public bool RemoveAvatar(Avatar2D avatar)
