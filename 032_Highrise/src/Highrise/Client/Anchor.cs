@@ -19,7 +19,7 @@ namespace Highrise.Client
     [LuaType(ExportConstructors = false, Serializable = true, ApiCompatibility = LuaScriptType.Always, Include = new string[] {
         "Highrise.Client.Characters",
     })]
-    public class Anchor : NetworkBehaviour, IObjectRefProvider
+    public partial class Anchor : NetworkBehaviour, IObjectRefProvider
     {
         [SerializeField]
         private Transform _attachment;

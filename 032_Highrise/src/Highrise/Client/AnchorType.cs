@@ -9,6 +9,14 @@ public enum AnchorType
 	/// </summary>
 	Stool,
 	Chair,
-	Custom
+	Custom,
+	/// <summary>
+	/// Anchors a character snaps to around a point (a shorter snap distance).
+	/// </summary>
+	Radial,
+	/// <summary>
+	/// Anchors along a line, which a character reaches by moving straight onto it.
+	/// </summary>
+	Linear
 }
 }

@@ -19,8 +19,18 @@ namespace Highrise.Client
         /// ObjectRef pointer, pairing one managed object with its scripting-side reference.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
-        public struct ForeignObject : IDisposable
+        public partial struct ForeignObject : IDisposable
         {
+            private IntPtr _scriptHandle;
+
+            private HandleType _scriptHandleType;
+
+            private bool _invalidated;
+
+            private Action _callback;
+
+            private string _sourceLocation;
+
             /// <summary>
             /// The delegate receives the instance id and returns the native reference, which then
             /// becomes Ref.
@@ -391,7 +401,10 @@ get
             OnTriggerExit,
             OnCollisionEnter,
             OnCollisionStay,
-            OnCollisionExit
+            OnCollisionExit,
+            /// <summary>The names behaviours use for the start and end of a collision.</summary>
+            OnCollisionBegin = OnCollisionEnter,
+            OnCollisionEnd = OnCollisionExit
         }
 
         /// <summary>

@@ -19,6 +19,32 @@ namespace Highrise.Client
 
         public int RefID => _ref;
 
+        private LuaFunctionHandle _token;
+
+        /// <summary>
+        /// The handle that registries keep for this function; the same one every time.
+        /// </summary>
+        public LuaFunctionHandle Token => _token ??= new LuaFunctionHandle(this);
+
+        /// <summary>
+        /// Whether the function's registry reference was released, so it can't be called any more.
+        /// </summary>
+        public bool Unregistered => _ref == 0;
+
+        /// <summary>
+        /// Releases the function's registry reference.
+        /// </summary>
+        public void Unregister() => Dispose();
+
+        /// <summary>
+        /// Calls the function with no arguments and no results; nothing once it is unregistered.
+        /// </summary>
+        public void Invoke()
+        {
+            if (_ref != 0)
+                Call(0, 0);
+        }
+
         public unsafe LuaFunction(LuaInterop.State* state, int functionRef)
         {
             _state = state;
