@@ -28,6 +28,11 @@ namespace Highrise
         }
 
         /// <summary>
+        /// The descriptor's id (older name).
+        /// </summary>
+        public string ID => Id;
+
+        /// <summary>
         /// The asset build the images of this piece belong to: its asset version.
         /// </summary>
         public int buildVersion => AssetVersion;

@@ -101,6 +101,47 @@ namespace Highrise.VirtualWorld
         /// </summary>
         private static readonly Vector3 CellOffset = new Vector3(0.5f / GridManager.CellSize, 0f, 0.5f / GridManager.CellSize);
 
+        /// <summary>
+        /// The answer to a price request: whether it came, whether it succeeded, and its values
+        /// in order (for a dynamic price: the lowest, then the highest).
+        /// </summary>
+        public class PriceRangePromise
+        {
+            public bool isPromiseResolved;
+            public bool IsSuccess;
+            public object[] Results = Array.Empty<object>();
+
+            public void Resolve(bool success, params object[] results)
+            {
+                IsSuccess = success;
+                Results = results ?? Array.Empty<object>();
+                isPromiseResolved = true;
+            }
+
+            public T GetResultOrDefaultAs<T>(int index, T defaultValue)
+            {
+                return index >= 0 && index < Results.Length && Results[index] is T value ? value : defaultValue;
+            }
+        }
+
+        /// <summary>
+        /// The modifier tags of the room: each names the pieces of one descriptor tag, and the
+        /// modifier (index in the descriptor's modifiers) and state they take.
+        /// </summary>
+        public static class FurnitureModifiers
+        {
+            public class DescriptorTag
+            {
+                public string tag;
+                public bool active;
+                public int index = -1;
+                public string stateName;
+                public string colorTag;
+            }
+        }
+
+        private static readonly List<FurnitureModifiers.DescriptorTag> DescriptorModifiers = new List<FurnitureModifiers.DescriptorTag>();
+
         private static readonly Stack<FurniturePartRenderer> PartRendererPool = new Stack<FurniturePartRenderer>();
 
         private Vector3Int _cell;
@@ -124,6 +165,13 @@ namespace Highrise.VirtualWorld
         public RaycastTarget SkipRaycastTypes { get; set; }
 
         public bool IsUnderwater { get; set; }
+
+        /// <summary>
+        /// The price range asked for a dynamic price indicator; null until asked.
+        /// </summary>
+        public PriceRangePromise PricePromise { get; set; }
+
+        private bool IsAlive => !IsDisposed && this != null && gameObject.activeInHierarchy;
 
         public IReadOnlyList<IndicatorEntry> Indicators => _indicators;
 
@@ -357,6 +405,36 @@ namespace Highrise.VirtualWorld
         /// </summary>
         private static void Descriptor_HandleResolveStateAsset(FurnitureDescriptor descriptor, FurnitureState state)
         {
+        }
+
+        /// <summary>
+        /// Tags the descriptor's pieces with the modifier at index.
+        /// </summary>
+        private void AddDescriptorModifierTag(bool active, int index, string tag, string colorTag)
+        {
+            DescriptorModifiers.Add(new FurnitureModifiers.DescriptorTag { tag = tag, active = active, index = index, colorTag = colorTag });
+        }
+
+        /// <summary>
+        /// Adds a modifier moving and scaling this descriptor's pieces into the given state, and
+        /// tags them with it.
+        /// </summary>
+        private void AddDescriptorModifierTag(bool active, Vector3 position, Vector3 scale, string stateName, string colorTag)
+        {
+            DescriptorModifier[] modifiers = Descriptor.Modifiers ?? Array.Empty<DescriptorModifier>();
+            Array.Resize(ref modifiers, modifiers.Length + 1);
+            modifiers[modifiers.Length - 1] = new DescriptorModifier { Position = position, Scale = scale, Visible = active };
+            Descriptor.Modifiers = modifiers;
+
+            DescriptorModifiers.Add(new FurnitureModifiers.DescriptorTag
+            {
+                tag = Descriptor.Tag, active = active, index = modifiers.Length - 1, stateName = stateName, colorTag = colorTag
+            });
+        }
+
+        private void RemoveDescriptorModifierTag(FurnitureModifiers.DescriptorTag modifier)
+        {
+            DescriptorModifiers.Remove(modifier);
         }
 
         private static string Capitalize(string text)

@@ -627,7 +627,7 @@ namespace Highrise.VirtualWorld
             {
                 if (oldState != null)
                 {
-                    for (int i = 0; i < oldState.Parts.Count; i++)
+                    for (int i = 0; i < oldState.Parts.Length; i++)
                     {
                         FurniturePart oldPart = oldState.Parts[i];
                         if (oldPart.Material != FurnitureMaterial.Anchor)
@@ -653,7 +653,7 @@ namespace Highrise.VirtualWorld
 
                 if (_state != null)
                 {
-                    for (int i = 0; i < _state.Parts.Count; i++)
+                    for (int i = 0; i < _state.Parts.Length; i++)
                     {
                         FurniturePart part = _state.Parts[i];
                         if (part.Material == FurnitureMaterial.Anchor)
@@ -780,7 +780,7 @@ namespace Highrise.VirtualWorld
         {
             float3 position = new float3(furnitureAnchor.X, furnitureAnchor.Y, furnitureAnchor.Z);
             
-            for (int i = 0; i < _state.Parts.Count; i++)
+            for (int i = 0; i < _state.Parts.Length; i++)
             {
                 FurniturePart part = _state.Parts[i];
                 if (part.Material != FurnitureMaterial.Anchor)
@@ -929,7 +929,7 @@ namespace Highrise.VirtualWorld
             for (int i = 0; i < states.Count; i++)
             {
                 FurnitureState state = states[i];
-                for (int j = 0; j < state.Parts.Count; j++)
+                for (int j = 0; j < state.Parts.Length; j++)
                 {
                     FurniturePart part = state.Parts[j];
                     if (part.Material != FurnitureMaterial.Anchor)
@@ -1108,13 +1108,13 @@ namespace Highrise.VirtualWorld
 
                 // Part positions are mirrored, so each axis checks both the raw coordinate and the
                 // mirrored far edge.
-                minX = Mathf.Min(minX, Mathf.Min(part.X, -part.X + part.Width));
-                minY = Mathf.Min(minY, Mathf.Min(part.Y, -part.Y + part.Height));
-                minZ = Mathf.Min(minZ, Mathf.Min(part.Z, -part.Z + part.Depth));
+                minX = Mathf.Min(minX, (int)Mathf.Min(part.X, -part.X + part.Width));
+                minY = Mathf.Min(minY, (int)Mathf.Min(part.Y, -part.Y + part.Height));
+                minZ = Mathf.Min(minZ, (int)Mathf.Min(part.Z, -part.Z + part.Depth));
 
-                maxX = Mathf.Max(maxX, Mathf.Max(part.X, -part.X + part.Width));
-                maxY = Mathf.Max(maxY, Mathf.Max(part.Y, -part.Y + part.Height));
-                maxZ = Mathf.Max(maxZ, Mathf.Max(part.Z, -part.Z + part.Depth));
+                maxX = Mathf.Max(maxX, (int)Mathf.Max(part.X, -part.X + part.Width));
+                maxY = Mathf.Max(maxY, (int)Mathf.Max(part.Y, -part.Y + part.Height));
+                maxZ = Mathf.Max(maxZ, (int)Mathf.Max(part.Z, -part.Z + part.Depth));
             }
 
             // The half cell is truncated to an int, so it adds nothing unless the cell size is at
@@ -1767,7 +1767,7 @@ namespace Highrise.VirtualWorld
                 {
                     // A rebuild is needed when any renderer no longer matches the part at the same
                     // index.
-                    if (i >= _state.Parts.Count || _renderers[i].Part != _state.Parts[i])
+                    if (i >= _state.Parts.Length || _renderers[i].Part != _state.Parts[i])
                     {
                         updateRequired = true;
                         break;
@@ -1782,7 +1782,7 @@ namespace Highrise.VirtualWorld
 
             FurniturePartRenderer[] partRenderers = _partRenderers;
             
-            int partCount = _state.Parts.Count;
+            int partCount = _state.Parts.Length;
 
             int partRendererCount = 0;
             
@@ -1826,7 +1826,7 @@ namespace Highrise.VirtualWorld
             {
                 int furnitureRendererIndex = 0;
                 
-                for (int i = 0; i < _state.Parts.Count; i++)
+                for (int i = 0; i < _state.Parts.Length; i++)
                 {
                     FurniturePart furniturePart = _state.Parts[i];
                     
@@ -2593,7 +2593,7 @@ namespace Highrise.VirtualWorld
             // Leading anchor parts are stripped from the state before use. Those two named meshes
             // are passed over and do not end the stripping.
             FurnitureState furnitureState = asset.GetState(state, direction);
-            for (int i = 0; i < furnitureState.Parts.Count; i++)
+            for (int i = 0; i < furnitureState.Parts.Length; i++)
             {
                 FurniturePart part = furnitureState.Parts[i];
               
@@ -2608,7 +2608,7 @@ namespace Highrise.VirtualWorld
                 }
 
                 // Post-decrement so the next pass checks the part that moved into slot i.
-                furnitureState.Parts.RemoveAt(i--);
+                furnitureState.RemovePartAt(i--);
             }
 
             newFurniture.Asset = asset;
@@ -2705,7 +2705,7 @@ namespace Highrise.VirtualWorld
             for (int i = 0; i < states.Count; i++)
             {
                 FurnitureState state = states[i];
-                IEnumerator<FurniturePart> part = state.Parts.GetEnumerator();
+                IEnumerator<FurniturePart> part = ((IEnumerable<FurniturePart>)state.Parts).GetEnumerator();
                 for (int j = 0; part.MoveNext(); j++)
                 {
                     if (part.Current.Material != FurnitureMaterial.Default || part.Current.Visibility != PartVisibility.VisibleOnly)
@@ -2768,7 +2768,7 @@ namespace Highrise.VirtualWorld
             FurnitureState furnitureState = descriptor.Asset.GetState(state, direction);
             // Unlike InstantiateInternal, stripping stops at the first non-anchor part with no
             // mesh exceptions.
-            for (int i = 0; i < furnitureState.Parts.Count; i++)
+            for (int i = 0; i < furnitureState.Parts.Length; i++)
             {
                 FurniturePart part = furnitureState.Parts[i];
                 if (part.Material != FurnitureMaterial.Anchor)
@@ -2776,7 +2776,7 @@ namespace Highrise.VirtualWorld
                     break;
                 }
 
-                furnitureState.Parts.RemoveAt(i--);
+                furnitureState.RemovePartAt(i--);
             }
             
             furniture.Asset = descriptor.Asset;
@@ -2875,7 +2875,7 @@ namespace Highrise.VirtualWorld
                 transform.SetPositionAndRotation(worldPosition, worldRotation);
 
                 FurnitureState furnitureState = descriptor.Asset.GetState(state, direction);
-                for (int i = 0; i < furnitureState.Parts.Count; i++)
+                for (int i = 0; i < furnitureState.Parts.Length; i++)
                 {
                     FurniturePart part = furnitureState.Parts[i];
                     
@@ -2889,7 +2889,7 @@ namespace Highrise.VirtualWorld
                         break;
                     }
 
-                    furnitureState.Parts.RemoveAt(i--);
+                    furnitureState.RemovePartAt(i--);
                 }
 
                 newFurniture.Asset = descriptor.Asset;

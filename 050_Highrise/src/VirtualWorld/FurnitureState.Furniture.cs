@@ -56,4 +56,12 @@ public partial class FurnitureState
 		parts[parts.Length - 1] = part;
 		Parts = parts;
 	}
+
+	public void RemovePartAt(int index)
+	{
+		FurniturePart[] parts = Parts;
+		Array.Copy(parts, index + 1, parts, index, parts.Length - index - 1);
+		Array.Resize(ref parts, parts.Length - 1);
+		Parts = parts;
+	}
 }
