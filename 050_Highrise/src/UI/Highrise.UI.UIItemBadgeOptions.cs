@@ -39,6 +39,11 @@ namespace Highrise.UI
 		/// hand.
 		/// </summary>
 		[Token(Token = "0x40040A2")]
-		All = 255
+		All = 255,
+		// Older names: the gift tag is the Gift badge, the type image the CharacterType one.
+		GiftTag = Gift,
+		TypeImage = CharacterType,
+		// The lock badge (locked and blind-box-locked items); not part of All.
+		Locked = 256
 	}
 }

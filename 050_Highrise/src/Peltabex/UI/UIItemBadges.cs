@@ -1,7 +1,7 @@
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UIElements;
-using static Peltabex.UI.Item.UnityItemExtension;
+using static Peltabex.UI.UnityItemExtension;
 using static Peltabex.ServerAPI;
 using fbs.asset_metadata;
 using Peltabex.AvatarEditor;
@@ -49,11 +49,11 @@ namespace Peltabex.UI
 
         public void SetUp(GameItem item, UIItemBadgeOptions options = UIItemBadgeOptions.All)
         {
-            Peltabex.Item baseItem = item;
+            Highrise.Item baseItem = item;
             SetUp(baseItem, options);
         }
 
-        public void SetUp(Peltabex.Item item, UIItemBadgeOptions options = UIItemBadgeOptions.All)
+        public void SetUp(Highrise.Item item, UIItemBadgeOptions options = UIItemBadgeOptions.All)
         {
             // Each badge shows only when its option bit is set and the item meets the matching
             // condition.
@@ -111,7 +111,7 @@ namespace Peltabex.UI
             _nft.image = Context.AnimationManager.GetSprite(SpriteId.KSprWalletNFTIcon);
         }
         
-        private void SetupTypeImage(Peltabex.Item item, UIItemBadgeOptions options)
+        private void SetupTypeImage(Highrise.Item item, UIItemBadgeOptions options)
         {
             var showTypeImage = (options & UIItemBadgeOptions.TypeImage) > 0 && item.IsEquippable();
             _typeImage.SetShown(showTypeImage);
@@ -158,7 +158,7 @@ namespace Peltabex.UI
         /// </summary>
         /// <param name="item"></param>
         /// <returns></returns>
-        private string NFINumber(Peltabex.Item item)
+        private string NFINumber(Highrise.Item item)
         {
             if (!item.IsNftItem())
                 return null;
