@@ -15,6 +15,9 @@ namespace Highrise
 
 		public ItemKey ToItemKey() => Key;
 
+		/// <summary>The same as DescriptorId.</summary>
+		public string EntityId => _descriptorId;
+
 		/// <summary>The piece with that descriptor id, in its default colour and style.</summary>
 		public static ClothingEntity GetById(string descriptorId) => new ClothingEntity(descriptorId);
 

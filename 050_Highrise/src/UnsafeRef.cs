@@ -17,6 +17,22 @@ namespace Highrise
             _ptr = ptr;
         }
 
+        /// <summary>
+        /// A copy of the value in unmanaged memory of its own; the holder frees it with Free.
+        /// </summary>
+        public UnsafeRef(T value)
+        {
+            _ptr = (T*)System.Runtime.InteropServices.NativeMemory.Alloc((nuint)sizeof(T));
+            *_ptr = value;
+        }
+
+        /// <summary>Frees a copy made by the value constructor (not a pointer someone else owns).</summary>
+        public void Free()
+        {
+            if (_ptr != null)
+                System.Runtime.InteropServices.NativeMemory.Free(_ptr);
+        }
+
         public bool IsValid => _ptr != null;
 
         public T* Ptr => _ptr;
