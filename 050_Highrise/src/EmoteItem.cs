@@ -24,12 +24,12 @@ namespace Highrise
         /// <summary>
         /// Builds an item from the raw emote record; only the account-bound flag is kept.
         /// </summary>
-        public EmoteItem(fbs.emote.EmoteItem item, bool accountBound, bool isInRemoteInventory)
+        public EmoteItem(fbs.emote.EmoteItem item, bool accountBound, bool isInRemoteInventory) : base(item.DescriptorId)
         {
             _accountBound = accountBound;
         }
 
-        public EmoteItem(GameItem gameItem, bool isInRemoteInventory)
+        public EmoteItem(GameItem gameItem, bool isInRemoteInventory) : base(gameItem.Id)
         {
         }
 
@@ -38,7 +38,7 @@ namespace Highrise
         /// </summary>
         public EmoteItem(EmoteDescriptor emoteDescriptor, bool accountBound = true,
             ItemMetaData metadata = default,
-            bool isInRemoteInventory = false, int count = 1)
+            bool isInRemoteInventory = false, int count = 1) : base(emoteDescriptor)
         {
             _accountBound = accountBound;
             _metadata = metadata;

@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// View over an emote's display and shop data.
 /// </summary>
 [Cpp2ILInjected.Token(Token = "0x2000603")]
-public struct EmoteDescriptor : IFlatbufferObject
+public partial struct EmoteDescriptor : IFlatbufferObject
 {
   [Cpp2ILInjected.Token(Token = "0x4000D31")]
   [Cpp2ILInjected.FieldOffset(Offset = "0x0")]
