@@ -22,7 +22,7 @@ namespace Highrise.Client.Characters
 {
     [LuaType(ExportConstructors = false, Include = new[] { "CaltaNia.Tweening", "UnityEngine.AI" }, Serializable = true, ApiCompatibility = LuaScriptType.World)]
     [ExecuteInEditMode, SelectionBase]
-    public unsafe class Character : NetworkBehaviour, ICharacter, IPetController, IObjectRefProvider, ICharacterAttributeProvider
+    public unsafe partial class Character : NetworkBehaviour, ICharacter, IPetController, IObjectRefProvider, ICharacterAttributeProvider
     {
         const float DefaultStoppingDistance = 0.05f;
         

@@ -12,7 +12,7 @@ namespace Peltabex.Client.Characters
     /// Base for one step of an avatar action; steps link through Next into a chain that callers
     /// start, cancel or stop as a unit.
     /// </summary>
-    public abstract class CharacterTask : IDisposable
+    public abstract partial class CharacterTask : IDisposable
     {
         private CharacterTask _next;
 
