@@ -31,6 +31,12 @@ namespace Highrise
             ? null
             : Descriptor.ClothingType == fbs.clothing.ClothingType.Body ? CharacterClothingCategory.Skeleton : CharacterClothingCategory.Clothing;
 
+        /// <summary>The image quality the entry's asset loads at (Standard unless set).</summary>
+        public ImageQuality Quality { get; set; } = ImageQuality.Standard;
+
+        /// <summary>The entry's style index.</summary>
+        public uint Style => (uint)_styleIndex;
+
         /// <summary>The outfit slot the entry fills: the same as Category.</summary>
         public CharacterClothingCategory? Slot => Category;
 

@@ -4,7 +4,7 @@ using UnityEngine.Scripting;
 
 namespace Highrise
 {
-	public struct ColorId
+	public partial struct ColorId
 	{
 		/// <summary>
 		/// Premium colours take the negative range from -128 to -2, kept apart from the standard

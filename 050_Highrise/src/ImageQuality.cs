@@ -14,5 +14,8 @@ namespace Highrise
 
         SmallUI = 1000,    
         LargeUI = 1001,    
+
+        /// <summary>The quality the mobile cache holds (loaded from the "cache" variant).</summary>
+        Mobile = 1002,
     }
 }
