@@ -51,7 +51,7 @@ namespace Highrise.VirtualWorld {
 
     [AddComponentMenu(null)]
 	[EntityAttribute("Anchor")]
-	public class Anchor2D : Entity
+	public partial class Anchor2D : Entity
 	{
 		
 		public string AvatarAnimation => _avatarAnimation;

@@ -343,7 +343,10 @@ namespace Highrise.VirtualWorld
                 anchorObject.transform.SetParent(transform, false);
                 anchorObject.SetActive(false);
                 furnitureAnchor.Index = anchors.Count;
-                anchors.Add(anchorObject.AddComponent<Anchor2D>());
+                Anchor2D anchor = anchorObject.AddComponent<Anchor2D>();
+                anchor.Anchor = furnitureAnchor;
+                anchor.Bind(furnitureAnchor);
+                anchors.Add(anchor);
             }
         }
 
