@@ -6,7 +6,7 @@ namespace Highrise
 {
     
     [Asset(AssetType.CharacterBackground)]
-    public class CharacterBackground : Asset
+    public partial class CharacterBackground : Asset
     {
         public const string ColorPrefix = "bg-color-";
         public const string TransparentColorId = "bg-color-Transparent";

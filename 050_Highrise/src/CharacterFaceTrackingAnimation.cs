@@ -7,7 +7,7 @@ using UnityEngine.Scripting;
 namespace Highrise
 {
 	[Asset(AssetType.CharacterAnimation, ".asset")]
-	public class CharacterFaceTrackingAnimation : CharacterAnimation
+	public partial class CharacterFaceTrackingAnimation : CharacterAnimation
 	{
 		private struct RuntimeBoneTracker
 		{

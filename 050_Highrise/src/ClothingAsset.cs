@@ -24,7 +24,7 @@ using Texture2D = UnityEngine.Texture2D;
 namespace Highrise
 {
     [Asset(AssetType.Clothing, Extension = ".clothing")]
-    public class ClothingAsset : Asset
+    public partial class ClothingAsset : Asset
     {
         [Serializable]
         internal class Slot

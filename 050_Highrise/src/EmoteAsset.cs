@@ -11,7 +11,7 @@ namespace Highrise
     /// </summary>
     [Asset(AssetType.Emote, ".asset")]
     [LuaType(Serializable = true, ExportPublicMembers = false)]
-    public class EmoteAsset : CharacterAnimation
+    public partial class EmoteAsset : CharacterAnimation
     {
         public const int MinSerializationFormat = 5;
         

@@ -13,7 +13,7 @@ using UnityEngine.Rendering;
 namespace Highrise
 {
 	[Asset(AssetType.Image)]
-    public class ImageAsset : Asset
+    public partial class ImageAsset : Asset
     {
 		public const string ResourcesPrefix = "resources://";
 		public const string AddressablesPrefix = "addressables://";

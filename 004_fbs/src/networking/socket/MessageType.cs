@@ -61,5 +61,11 @@ namespace fbs.networking.socket
         UseContainerRequest = 50,
         UserBlockedEvent = 51,
         VerifyPhoneNumberRequest = 52,
+        EnablePinRequest = 53,
+        DisablePinRequest = 54,
+        AuthPinRequest = 55,
+        DisableLostPinRequest = 56,
+        LogAdImpressionRequest = 57,
+        LogAdClickRequest = 58,
     }
 }

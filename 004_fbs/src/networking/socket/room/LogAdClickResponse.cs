@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// No fields; it only acknowledges the click log.
 /// </summary>
-public struct LogAdClickResponse : IFlatbufferObject
+public partial struct LogAdClickResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { this.__p = new Table(_i, _bb); }

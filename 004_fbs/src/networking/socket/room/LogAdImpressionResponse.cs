@@ -7,7 +7,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// No fields; it only acknowledges the impression log.
 /// </summary>
-public struct LogAdImpressionResponse : IFlatbufferObject
+public partial struct LogAdImpressionResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { this.__p = new Table(_i, _bb); }

@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 /// Request table with a single string slot for the PIN; the string must be built before StartTable,
 /// since FlatBuffers forbids creating objects while a table is open.
 /// </summary>
-public struct DisablePinRequest : IFlatbufferObject
+public partial struct DisablePinRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

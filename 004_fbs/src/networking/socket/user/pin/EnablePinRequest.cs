@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Same layout as the disable request: one string slot for the PIN, built before StartTable.
 /// </summary>
-public struct EnablePinRequest : IFlatbufferObject
+public partial struct EnablePinRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

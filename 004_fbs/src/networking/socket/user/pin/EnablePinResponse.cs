@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Carries no fields; only its arrival is meaningful.
 /// </summary>
-public struct EnablePinResponse : IFlatbufferObject
+public partial struct EnablePinResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
