@@ -22,6 +22,11 @@ namespace Highrise
         public RoomType RoomType { get; private set; }
 
         /// <summary>
+        /// The room's type, by the name the room manager keys its factories with.
+        /// </summary>
+        public RoomType type => RoomType;
+
+        /// <summary>
         /// Display name, when the address came with one.
         /// </summary>
         public string Name { get; private set; }

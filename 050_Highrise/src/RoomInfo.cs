@@ -101,6 +101,30 @@ namespace Highrise
             return null;
         }
 
+        /// <summary>
+        /// The instance of the room that its address names.
+        /// </summary>
+        public string InstanceId => Address?.InstanceId;
+
+        /// <summary>
+        /// How many are in the room, as the server counts them.
+        /// </summary>
+        public long OccupancyCount { get; private set; }
+
+        /// <summary>
+        /// Takes the server's counts: the occupancy and, where given, the spectators and boosts.
+        /// </summary>
+        public RoomInfo Update(RoomCounts counts)
+        {
+            OccupancyCount = counts.OccupancyCount;
+            CurrentCount = (int)counts.OccupancyCount;
+            if (counts.SpectatorCount > 0)
+                SpectatorCount = counts.SpectatorCount;
+            if (counts.BoostCount > 0)
+                BoostCount = counts.BoostCount;
+            return this;
+        }
+
         public RoomInfo Update(string musicUrl, string musicName)
         {
             return null;

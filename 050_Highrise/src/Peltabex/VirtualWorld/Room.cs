@@ -110,6 +110,10 @@ namespace Highrise.VirtualWorld
         public string InstanceId => Address?.InstanceId;
         public virtual bool Is3D => false;
         public RoomInfo Info { get; set; }
+        /// <summary>
+        /// The room's head counts as last reported.
+        /// </summary>
+        public RoomCounts RoomCounts { get; set; }
         public string Name => Info?.Name ?? name;
         /// <summary>
         /// Dereferences Info directly, so it must be set before RoomType is read.
