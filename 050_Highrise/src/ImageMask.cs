@@ -31,6 +31,16 @@ namespace Highrise
         /// </summary>
         [FieldOffset(36)]
         public Vector4 ExplicitUvRange;
+
+        /// <summary>
+        /// A fragment's card image: whole at the top, fading out towards the bottom.
+        /// </summary>
+        public static readonly ImageMask Fragment = new ImageMask { TopColor = Color.white, BottomColor = new Color(1f, 1f, 1f, 0f) };
+
+        /// <summary>
+        /// A poster-like furniture image: solid over the whole texture.
+        /// </summary>
+        public static readonly ImageMask Poster = new ImageMask { TopColor = Color.white, BottomColor = Color.white, MaskUv = MaskUvType.UV_Full };
     }
 
     /// <summary>
