@@ -22,6 +22,16 @@ namespace Highrise
             private readonly StringBuilder _bonesBuilder = new StringBuilder();
 
             /// <summary>
+            /// Marks an id on an active trace; with addClothingId, the asset's cache id goes with it.
+            /// </summary>
+            private void Trace(TraceMetrics trace, ObjectId id, bool addClothingId = false)
+            {
+                if (trace?.Active != true)
+                    return;
+                trace.Mark(addClothingId ? $"{_cacheId}:{id}" : id.ToString());
+            }
+
+            /// <summary>
             /// A loader that builds a new character asset for the outfit's side, drawn with the
             /// material and palette map, and cached under the id those settings give.
             /// </summary>

@@ -34,6 +34,9 @@ namespace Highrise
         /// <summary>The image quality the entry's asset loads at (Standard unless set).</summary>
         public ImageQuality Quality { get; set; } = ImageQuality.Standard;
 
+        /// <summary>The palette colour id (the same as ColorId).</summary>
+        public int Color => _paletteId;
+
         /// <summary>The entry's style index.</summary>
         public uint Style => (uint)_styleIndex;
 

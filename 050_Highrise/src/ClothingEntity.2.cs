@@ -18,6 +18,12 @@ namespace Highrise
 		/// <summary>The same as DescriptorId.</summary>
 		public string EntityId => _descriptorId;
 
+		/// <summary>The same as DescriptorId.</summary>
+		public string Id => _descriptorId;
+
+		/// <summary>The piece's name from its descriptor (null when the descriptor is unknown).</summary>
+		public string DisplayName => Descriptor?.Name;
+
 		/// <summary>The piece with that descriptor id, in its default colour and style.</summary>
 		public static ClothingEntity GetById(string descriptorId) => new ClothingEntity(descriptorId);
 
