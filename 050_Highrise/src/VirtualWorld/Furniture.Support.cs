@@ -7,7 +7,7 @@ namespace Highrise.VirtualWorld
 {
     // The kinds, locks, part renderer pool, anchors, indicators and small helpers that the
     // furniture's main file uses.
-    public partial class Furniture
+    public partial class Furniture : Renderable
     {
         /// <summary>
         /// What touching the piece does: nothing, block, teleport, fly as a projectile, or fire a
@@ -176,6 +176,13 @@ namespace Highrise.VirtualWorld
         public IReadOnlyList<IndicatorEntry> Indicators => _indicators;
 
         public Vector3 Position => transform.position;
+
+        public string Name => name;
+
+        /// <summary>
+        /// A piece that moves by itself, or flies, does not hold its cells for good.
+        /// </summary>
+        public bool IsFixed => !IsProjectile && (Asset == null || Asset.MovementType == FurnitureMovementType.None);
 
         public Room2D Room2D => GetComponentInParent<Room2D>();
 

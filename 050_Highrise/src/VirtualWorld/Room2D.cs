@@ -16,7 +16,7 @@ namespace Highrise.VirtualWorld
     using UnityEngine.UIElements;
 
 
-    public class Room2D : Room, IFurnitureRenderer
+    public partial class Room2D : Room, IFurnitureRenderer
     {
         /// <summary>
         /// Upper bound on iso plane indices; it also sets the capacity of the index pool below.
