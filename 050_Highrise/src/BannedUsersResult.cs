@@ -1,12 +1,12 @@
 namespace Highrise
 {
-    public class BannedUsersResult
+    public partial class BannedUsersResult
     {
         private readonly User[] users;
 
         private readonly string nextPageId;
         public User[] Users => this.users;
-        public string NextPageId => this.nextPageId;
+        public string NextPageId { get => this.nextPageId; init => this.nextPageId = value; }
 
         /// <summary>
         /// Users stays null when the response carries no user vector. Entries whose user is missing
