@@ -45,6 +45,7 @@ namespace Highrise {
             UpdateEnvironment();
 
             var requestPayload = new fbs.networking.http.HTTPRequest.Builder(fbb);
+            requestPayload.AddContentType(requestContent);
             requestPayload.AddContent(requestContentOffset);
 
             var payload = requestPayload.GetStartOffset();
@@ -72,7 +73,7 @@ namespace Highrise {
                     var buffer = new Google.FlatBuffers.ByteBuffer(fbb.SizedByteArray());
 
                     /* Set the upload handler to the buffer defined above. */
-                    request.uploadHandler = new UploadHandlerRaw(buffer.Data);
+                    request.uploadHandler = new UploadHandlerRaw(buffer.ToSizedArray());
 
                     /* Mark it as application/octet-stream. */
                     request.uploadHandler.contentType = "application/octet-stream";
@@ -86,10 +87,7 @@ namespace Highrise {
 
                     /* Perform the actual request. */
                     return await SendWebRequestAsync(
-                        ctx: context ?? new AsyncContext {
-                            Execution = AsyncExecution.Suspend,
-                            CancellationToken = CancellationToken.None
-                        },
+                        ctx: context ?? AsyncContext.Default,
                         request: request);
                 }
             }
@@ -144,17 +142,16 @@ namespace Highrise {
         /// Rebuilds the URL only when the environment changes or no URL has been resolved yet.
         /// </summary>
         private void UpdateEnvironment() {
-            var remote = Highrise.Client.RemoteService;
-            var environment = remote.CurrentEnvironment;
+            var environment = RemoteEnvironment.Current;
             if (_environment == environment
                     && null != _resolvedUrl) {
                 return;
             }
 
-            var baseUrl = new Uri($"https://{remote.NetworkHost}");
+            var baseUrl = new Uri(environment.HttpUrl);
 
             string urlPath = null;
-            switch (environment) {
+            switch (environment.name) {
             case RemoteEnvironment.Server:
                 urlPath = "/flat-buffers/request";
                 break;

@@ -17,7 +17,7 @@ namespace Highrise {
         /// so callers must handle an empty response.
         /// </summary>
         public fbs.networking.http.HTTPResponse UnpackFlatBuffer() {
-            if (null == Payload.Buffer) {
+            if (null == Payload) {
                 return default(fbs.networking.http.HTTPResponse);
             }
 

@@ -76,6 +76,12 @@ namespace Highrise
 		/// </summary>
 		public static RemoteEnvironment Current { get; set; }
 
+		/// <summary>The name of the production environment, the one Settings falls back to ("prod").</summary>
+		public const string Server = "prod";
+
+		/// <summary>The name an environment asset has when nothing names it.</summary>
+		public const string Default = "";
+
 		private void OnEnable()
 		{
 			// Built once here rather than per call. A null or empty pattern leaves the regex null
