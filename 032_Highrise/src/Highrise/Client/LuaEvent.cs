@@ -81,6 +81,9 @@ namespace Highrise.Client
                 listener(args);
         }
 
+        /// <summary>Raises the event with the values as its arguments (none for a plain signal).</summary>
+        public void Invoke(params object[] values) => Fire(values);
+
         public void Dispose()
         {
             if (_pooled)

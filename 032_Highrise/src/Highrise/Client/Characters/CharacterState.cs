@@ -15,6 +15,17 @@ namespace Highrise.Client.Characters
 		Walking,
 		Running,
 		Jumping,
-		Jogging
+		Jogging,
+		/// <summary>Moving to a goal (a task's destination).</summary>
+		GoalState,
+		/// <summary>Wandering about without a set goal.</summary>
+		WanderingState,
+		/// <summary>Following another character.</summary>
+		FollowingState,
+		/// <summary>In the air in a jump.</summary>
+		JumpState,
+		/// <summary>Falling, until it lands.</summary>
+		FallStance,
+		Dead
 	}
 }
