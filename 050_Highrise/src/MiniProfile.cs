@@ -20,6 +20,21 @@ namespace Highrise {
 		[CanBeNull] public Crew Crew => crew;
 		public bool HideSubscriptionStatus => hideSubscriptionStatus;
 
-		public MiniProfile(fbs.networking.socket.user.GetMiniProfileResponse fbs) { }
+		public MiniProfile(fbs.networking.socket.user.GetMiniProfileResponse fbs) {
+			userStatus = fbs.Status is { } status ? new UserStatus(status) : null;
+			bio = fbs.Bio;
+			bioLanguage = fbs.BioLanguage;
+			crew = fbs.Crew is { } c ? new Crew(c) : null;
+			hideSubscriptionStatus = fbs.HideSubscriptionStatus;
+		}
+
+		/// <summary>The short card of a full profile.</summary>
+		public MiniProfile(UserProfile profile) {
+			userStatus = profile.UserStatus;
+			bio = profile.Bio;
+			bioLanguage = profile.BioLanguage;
+			crew = profile.Crew;
+			hideSubscriptionStatus = profile.HideSubscriptionStatus;
+		}
 	}
 }

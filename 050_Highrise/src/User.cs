@@ -245,6 +245,14 @@ namespace Highrise
             return UserProperty.LastActive;
         }
 
+        /// <summary>
+        /// Marks the user as seen now (active in the current session).
+        /// </summary>
+        public void Update()
+        {
+            LastActive = DateTime.UtcNow;
+        }
+
         public void Update(Outfit newOutfit)
         {
             Outfit = newOutfit;

@@ -24,5 +24,8 @@ namespace Highrise
         public User User => userStatus?.User;
 
         public Outfit Outfit => User?.Outfit;
+
+        /// <summary>The profile's short card.</summary>
+        public MiniProfile MiniProfile => new MiniProfile(this);
     }
 }
