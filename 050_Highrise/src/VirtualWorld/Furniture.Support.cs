@@ -447,6 +447,14 @@ namespace Highrise.VirtualWorld
             DescriptorModifiers.Remove(modifier);
         }
 
+        /// <summary>
+        /// Whether the part shows (not only on hover or while contained).
+        /// </summary>
+        private bool GetVisibilityForPart(FurniturePart part)
+        {
+            return part != null && part.Visibility == PartVisibility.VisibleOnly;
+        }
+
         private static string Capitalize(string text)
         {
             return string.IsNullOrEmpty(text) ? text : char.ToUpperInvariant(text[0]) + text.Substring(1);

@@ -21,7 +21,7 @@ using Vector3 = UnityEngine.Vector3;
 
 namespace Highrise.VirtualWorld
 {
-    public class WorldController : RoomController
+    public partial class WorldController : RoomController
     {
         private WorldRoom Room
         {
