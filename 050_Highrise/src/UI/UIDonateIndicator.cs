@@ -9,6 +9,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI {
+	using Background = UnityEngine.UIElements.Background;
 
 	public partial class UIDonateIndicator : UIRoomIndicator {
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI;
@@ -54,6 +55,20 @@ public abstract partial class UIRoomIndicator
 			return;
 		container.style.width = image.image.width;
 		container.style.height = image.image.height;
+	}
+
+	/// <summary>
+	/// Runs action after seconds, unless the indicator is disposed first.
+	/// </summary>
+	protected void DelayedCall(float seconds, Action action)
+	{
+		if (action == null)
+			return;
+		schedule.Execute(() =>
+		{
+			if (!IsDisposed)
+				action();
+		}).ExecuteLater((long)(Mathf.Max(0f, seconds) * 1000f));
 	}
 
 	public virtual void CloseIndicator()

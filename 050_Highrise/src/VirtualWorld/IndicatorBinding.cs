@@ -9,6 +9,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.VirtualWorld
 {
+    using Background = UnityEngine.UIElements.Background;
     /// <summary>
     /// Per-entity holder of up to two floating markers: one on the action layer and one on the
     /// status layer. It is added lazily by IndicatorManager and follows the entity's transform.
