@@ -3,14 +3,14 @@ using fbs.world;
 
 namespace Highrise
 {
-    public class WorldSection
+    public partial class WorldSection
     {
         public string Id { get; private set; }
         public string Title { get; private set; }
         public string Subtitle { get; private set; }
-        public WorldInfo[] Worlds { get; private set; }
+        public WorldInfo[] Worlds { get; internal set; }
         public WorldSectionType Type { get; private set; }
-        public bool HasMore { get; private set; } = false;
+        public bool HasMore { get; internal set; } = false;
 
         public string BannerImageUrl { get; private set; }
         public string BannerLinkUrl { get; private set; }
