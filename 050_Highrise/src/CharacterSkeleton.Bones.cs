@@ -30,6 +30,12 @@ namespace Highrise
             public Dictionary<string, string> Tags = new Dictionary<string, string>();
         }
 
+        /// <summary>The skeleton's animation with that id, or null (the same as GetAnimation).</summary>
+        public CharacterAnimation GetCharacterAnimation(string animationId) => GetAnimation(animationId);
+
+        /// <summary>Length in seconds of the skeleton's animation with that id (0 when it has none).</summary>
+        public float GetAnimationLength(string animationId) => GetAnimation(animationId)?.LengthSec ?? 0f;
+
         /// <summary>
         /// The front side's bone with the role's name (case ignored), or null.
         /// </summary>

@@ -1,0 +1,190 @@
+using fbs.geometry;
+using Highrise.VirtualWorld;
+using UnityEngine;
+
+namespace Highrise.Client.Characters
+{
+	// What a 2D room character asks of its rig: the playing animation by name and kind, facing
+	// and looking as directions and sides, the selectors it anchors things to, its shadow, and the
+	// settings it gives the rig at start (default transform, facing directions, material, tile
+	// plane, fallback animation).
+	public partial class CharacterRig
+	{
+		Transform _frontSelector;
+		Transform _backSelector;
+		SpriteRenderer _spriteRenderer;
+
+		public CharacterAnimation CurrentAnimation => _animation;
+
+		/// <summary>
+		/// The playing animation's id. Setting an id plays it looped; setting null, empty or
+		/// "None" stops the animations.
+		/// </summary>
+		public string CurrentAnimationName
+		{
+			get => _animation?.Id;
+			set
+			{
+				if (string.IsNullOrEmpty(value) || value == "None")
+					StopAnimation();
+				else if (value != _animation?.Id)
+					PlayAnimation(value, loop: true);
+			}
+		}
+
+		public bool IsCurrentAnimationLoop => IsAnimationLooping;
+
+		public CharacterAnimationType CurrentAnimationType => _animation?.AnimationType ?? CharacterAnimationType.None;
+
+		public void StopAnimation() => StopAllAnimations();
+
+		/// <summary>Plays one of the skeleton's idle animations, looped.</summary>
+		public void PlayIdleAnimation(bool immediate = false)
+		{
+			var idle = GetRandomAnimation(CharacterAnimationType.Idle);
+			if (idle != null)
+				PlayAnimation(idle, loop: true, completeOld: immediate);
+		}
+
+		public bool Pause
+		{
+			get => _animationPaused;
+			set
+			{
+				_animationPaused = value;
+				SetAnimationPaused(value);
+			}
+		}
+
+		bool _animationPaused;
+
+		public void LookAtDirection(Vector3 position, bool leftRightOnly = false) => LookAt(position, leftRightOnly);
+
+		/// <summary>The direction the character faces; setting it turns the character.</summary>
+		public IsoDirection LookingDirection
+		{
+			get => _facingDirection;
+			set => LookAt(value);
+		}
+
+		/// <summary>The same as LookingDirection (the name the 2D characters set it by).</summary>
+		public IsoDirection _currentDirection
+		{
+			get => _facingDirection;
+			set => LookAt(value);
+		}
+
+		public void SetFacingDirection(IsoDirection direction) => LookAt(direction);
+
+		/// <summary>The direction the front side faces (south unless set).</summary>
+		public IsoDirection FrontFacingDirection { get; set; } = IsoDirection.S;
+
+		/// <summary>The direction the back side faces (north unless set).</summary>
+		public IsoDirection BackFacingDirection { get; set; } = IsoDirection.N;
+
+		/// <summary>The side shown: the back when facing north, north-east or north-west.</summary>
+		public CharacterSide LookingSide =>
+			_facingDirection == IsoDirection.N || _facingDirection == IsoDirection.NE || _facingDirection == IsoDirection.NW
+				? CharacterSide.Back
+				: CharacterSide.Front;
+
+		/// <summary>The side an idle character shows: the side it looks at.</summary>
+		public CharacterSide IdleSide => LookingSide;
+
+		/// <summary>The same as ForceFront.</summary>
+		public bool ForceFacingDirection
+		{
+			get => ForceFront;
+			set => ForceFront = value;
+		}
+
+		/// <summary>The camera pitch, in degrees, past which the sprite counts as seen from above.</summary>
+		public float SteepViewAngle { get; set; }
+
+		/// <summary>Where things are anchored in front of the character (a child of the rig).</summary>
+		public Transform FrontSelector => _frontSelector ??= CreateChild("FrontSelector");
+
+		/// <summary>Where things are anchored behind the character (a child of the rig).</summary>
+		public Transform BackSelector => _backSelector ??= CreateChild("BackSelector");
+
+		Transform CreateChild(string childName)
+		{
+			var child = new GameObject(childName).transform;
+			child.SetParent(transform, false);
+			return child;
+		}
+
+		/// <summary>The sprite renderer on the rig (added when it has none).</summary>
+		public SpriteRenderer SpriteRenderer
+		{
+			get
+			{
+				if (_spriteRenderer == null)
+					_spriteRenderer = GetComponentInChildren<SpriteRenderer>() ?? gameObject.AddComponent<SpriteRenderer>();
+				return _spriteRenderer;
+			}
+		}
+
+		public void SetShadow(bool show)
+		{
+			_renderShadow = show;
+			if (_shadowRenderer != null)
+				_shadowRenderer.enabled = show;
+		}
+
+		/// <summary>A local position, rotation and scale.</summary>
+		public struct DefaultTransform
+		{
+			public Vector3 Position;
+			public Quaternion Rotation;
+			public Vector3 Scale;
+		}
+
+		/// <summary>The rig's local transform as it is now.</summary>
+		public DefaultTransform CalculateDefaultTransform() => new DefaultTransform
+		{
+			Position = transform.localPosition,
+			Rotation = transform.localRotation,
+			Scale = transform.localScale,
+		};
+
+		public Vector3 DefaultLocalPosition { get; set; }
+
+		public Quaternion DefaultLocalRotation { get; set; } = Quaternion.identity;
+
+		public Vector3 DefaultLocalScale { get; set; } = Vector3.one;
+
+		/// <summary>Puts the rig back at its default local position, rotation and scale.</summary>
+		public void ApplyOffsetToRoot()
+		{
+			transform.localPosition = DefaultLocalPosition;
+			transform.localRotation = DefaultLocalRotation;
+			transform.localScale = DefaultLocalScale;
+		}
+
+		/// <summary>Look turns smaller than this (degrees) are not animated.</summary>
+		public float CullLookAnimationThreshold { get; set; }
+
+		/// <summary>The root bone's forward axis.</summary>
+		public Vector3 RootBoneForward { get; set; } = Vector3.forward;
+
+		/// <summary>Root motion speed over an animation's normalized time.</summary>
+		public AnimationCurve RootMotionSpeedCurve { get; set; }
+
+		/// <summary>Whether root motion is kept apart from the character's own movement.</summary>
+		public bool IsolateRootMotion { get; set; }
+
+		/// <summary>The material characters are drawn with (the rig's material).</summary>
+		public Material DefaultMaterial
+		{
+			get => _material;
+			set => _material = value;
+		}
+
+		/// <summary>The tile plane the character stands on.</summary>
+		public IsoTilePlane IsolatedTilePlane { get; set; }
+
+		/// <summary>The animation id played when a requested animation is missing.</summary>
+		public string DefaultAnimation { get; set; }
+	}
+}
