@@ -354,6 +354,9 @@ namespace Highrise
         /// </summary>
         public string id => Id;
 
+        /// <summary>The item's shop price (its descriptor's); null when it has none.</summary>
+        public CurrencyCost Cost => Descriptor?.ShopAttributes?.Cost;
+
         /// <summary>The NFT's token and contract, when the item is one; null otherwise.</summary>
         public string TokenId => Metadata?.NFTData?.TokenId;
         public string ContractId => Metadata?.NFTData?.Contract;

@@ -36,6 +36,9 @@ namespace Highrise {
 
         public ShopAttributes ShopAttributes { get; }
 
+        /// <summary>The item's shop price; null when it has none.</summary>
+        public CurrencyCost Cost => ShopAttributes?.Cost ?? Descriptor?.ShopAttributes?.Cost;
+
         public virtual string StackId => null;
 
         public virtual string SetId => null;
