@@ -19,6 +19,10 @@ public enum PlayerStatus
     Voice,
     AFK,
     OnPhone,
+    /// <summary>In the world with nothing going on: the status a player starts with.</summary>
+    Idling,
+    /// <summary>Invited to speak in the world's voice.</summary>
+    Speaker,
 }
 
 /// <summary>

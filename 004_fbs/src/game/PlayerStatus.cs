@@ -9,6 +9,8 @@ namespace fbs.game
 		Typing = 1,
 		Voice = 2,
 		AFK = 3,
-		OnPhone = 4
+		OnPhone = 4,
+		Idling = 5,
+		Speaker = 6
 	}
 }

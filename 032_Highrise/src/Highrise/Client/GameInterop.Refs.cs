@@ -24,6 +24,17 @@ namespace Highrise.Client
         }
 
         /// <summary>
+        /// How a registered object is kept: how many holds keep it alive, and the object it is
+        /// linked to (registered before it), which stays alive with it.
+        /// </summary>
+        public struct Handle
+        {
+            public int Keepalive;
+
+            public long LinkedObjectId;
+        }
+
+        /// <summary>
         /// How a string reference holds its text: one string.
         /// </summary>
         public enum StringRefType
@@ -66,6 +77,11 @@ namespace Highrise.Client
             public readonly IntPtr Handle => _scriptHandle;
 
             public readonly HandleType HandleType => _scriptHandleType;
+
+            /// <summary>
+            /// The id the object is registered under in the safety pool; 0 for a unique handle.
+            /// </summary>
+            public readonly long ObjectId => _scriptHandleType == HandleType.SafetyPool ? _scriptHandle.ToInt64() : 0;
 
             /// <summary>
             /// Whether the object has a native reference or a script handle and was not marked
