@@ -113,6 +113,29 @@ namespace Highrise
         public FurnitureDesignerTab DesignerTab;
 
         /// <summary>
+        /// Tells when the asset's loading has completed; a held asset is loaded, so the callback
+        /// runs at once.
+        /// </summary>
+        public sealed class LoadHandle
+        {
+            public FurnitureAsset Asset { get; }
+
+            public LoadHandle(FurnitureAsset asset)
+            {
+                Asset = asset;
+            }
+
+            public void OnCompleted(Action<LoadHandle> callback)
+            {
+                callback?.Invoke(this);
+            }
+        }
+
+        private LoadHandle _handle;
+
+        public LoadHandle handle => _handle ??= new LoadHandle(this);
+
+        /// <summary>
         /// Tile size of the nav grid the piece is placed on.
         /// </summary>
         public int NavGridTileSize = 1;

@@ -23,6 +23,12 @@ public struct FurnitureEntity : IFlatbufferObject
   public FurnitureModifiers? Modifiers { get { int o = __p.__offset(22); return o != 0 ? (FurnitureModifiers?)(new FurnitureModifiers()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public bool AccountBound { get { int o = __p.__offset(24); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public fbs.item.ItemMetadata? Metadata { get { int o = __p.__offset(26); return o != 0 ? (fbs.item.ItemMetadata?)(new fbs.item.ItemMetadata()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  // The state and facing a piece is shown in, as the furniture names them: its render state's.
+  public string State => RenderState?.State;
+  public fbs.geometry.IsoDirection Direction => RenderState.HasValue ? RenderState.Value.IsoDirection : default;
+  // The sub-cell offset of a placed piece, which no schema slot held: the next free slots.
+  public float OffsetX { get { int o = __p.__offset(28); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0.0f; } }
+  public float OffsetZ { get { int o = __p.__offset(30); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0.0f; } }
 
   public static Offset<FurnitureEntity> CreateFurnitureEntity(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset),
@@ -37,7 +43,7 @@ public struct FurnitureEntity : IFlatbufferObject
       Offset<FurnitureModifiers> modifiersOffset = default(Offset<FurnitureModifiers>),
       bool accountBound = false,
       Offset<fbs.item.ItemMetadata> metadataOffset = default(Offset<fbs.item.ItemMetadata>)) {
-    builder.StartTable(12);
+    builder.StartTable(14);
     FurnitureEntity.AddMetadata(builder, metadataOffset);
     FurnitureEntity.AddAccountBound(builder, accountBound);
     FurnitureEntity.AddModifiers(builder, modifiersOffset);
@@ -53,7 +59,7 @@ public struct FurnitureEntity : IFlatbufferObject
     return FurnitureEntity.EndFurnitureEntity(builder);
   }
 
-  public static void StartFurnitureEntity(FlatBufferBuilder builder) { builder.StartTable(12); }
+  public static void StartFurnitureEntity(FlatBufferBuilder builder) { builder.StartTable(14); }
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset) { builder.AddOffset(0, idOffset.Value, 0); }
   public static void AddDescriptorId(FlatBufferBuilder builder, StringOffset descriptorIdOffset) { builder.AddOffset(1, descriptorIdOffset.Value, 0); }
   public static void AddDescriptorVersion(FlatBufferBuilder builder, int descriptorVersion) { builder.AddInt(2, descriptorVersion, 0); }
@@ -66,6 +72,8 @@ public struct FurnitureEntity : IFlatbufferObject
   public static void AddModifiers(FlatBufferBuilder builder, Offset<FurnitureModifiers> modifiersOffset) { builder.AddOffset(9, modifiersOffset.Value, 0); }
   public static void AddAccountBound(FlatBufferBuilder builder, bool accountBound) { builder.AddBool(10, accountBound, false); }
   public static void AddMetadata(FlatBufferBuilder builder, Offset<fbs.item.ItemMetadata> metadataOffset) { builder.AddOffset(11, metadataOffset.Value, 0); }
+  public static void AddOffsetX(FlatBufferBuilder builder, float offsetX) { builder.AddFloat(12, offsetX, 0.0f); }
+  public static void AddOffsetZ(FlatBufferBuilder builder, float offsetZ) { builder.AddFloat(13, offsetZ, 0.0f); }
   public static Offset<FurnitureEntity> EndFurnitureEntity(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<FurnitureEntity>(o);

@@ -18,6 +18,8 @@ using zone.core;
 
 namespace Highrise.VirtualWorld
 {
+    using FurnitureEntity = fbs.furniture.FurnitureEntity;
+
     /// <summary>
     /// Represents an isometric piece of furniture in the world.
     /// </summary>
@@ -768,7 +770,7 @@ namespace Highrise.VirtualWorld
                     sizeZ = Mathf.Max(sizeZ, partPosition.z + partSize.z + halfCellSize);
                 }
 
-                anchor.Collider.size = new float3(sizeX, sizeY, sizeZ);
+                ((BoxCollider)anchor.Collider).size = new float3(sizeX, sizeY, sizeZ);
             }
         }
         
