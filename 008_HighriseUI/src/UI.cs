@@ -277,7 +277,7 @@ namespace Highrise.UI
                 if (flag4)
                 {
                     // Reassigning the field does not stop a tween already running on the fill.
-                    this._tween = new Tween?(this.ProgressTween(this._progressFill.style.width.value, Length.Percent(num)));
+                    this._tween = this.ProgressTween(this._progressFill.style.width.value, Length.Percent(num));
                     bool flag5 = onStop != null;
                     if (flag5)
                     {
@@ -693,7 +693,7 @@ namespace Highrise.UI
             {
                 this._isScrollIndicatorAnimating = true;
                 // OnStop resets the margin and flag so a later start can begin again.
-                this._scrollIndicatorTween = new Tween?(this.ScrollIndicatorAnimation(this._scrollIndicator).OnStop(delegate
+                this._scrollIndicatorTween = (this.ScrollIndicatorAnimation(this._scrollIndicator).OnStop(delegate
                 {
                     this._scrollIndicatorTween = null;
                     this._scrollIndicator.style.marginLeft = 0f;

@@ -526,10 +526,10 @@ namespace Highrise.UI
             // runs for 0.25 s.
             var progressToTween = Mathf.Min(progress.Count, currentProgress);
 
-            Tween.Value(_progressBar.style.flexGrow.value, progressToTween / (float)progress.Count, (value) =>
+            Tween.Property(_progressBar.style.flexGrow.value, progressToTween / (float)progress.Count, (value) =>
             {
                 _progressBar.style.flexGrow = value;
-            }, 0.25f, easing: Easing.EaseOutQuad);
+            }, 0.25f, ease: Easing.EaseOutQuad);
         }
 
         //-------------------------------------------------

@@ -179,7 +179,7 @@ namespace Highrise.UI
 			card.ShowTimer(show: false);
 			card.Translate(Vector3.zero);
 			// The timer comes back 100 ms later, after the card has been reset to its origin.
-			card.schedule.Execute(delegate
+			card.schedule.Execute(delegate ()
 			{
 				card.ShowTimer(show: true);
 			}).ExecuteLater(100);
@@ -217,7 +217,7 @@ namespace Highrise.UI
 			{
 				card.ResetPressed();
 				card.Disable();
-				card.schedule.Execute(delegate
+				card.schedule.Execute(delegate ()
 				{
 					List<Tween> list = new List<Tween>();
 					list.Add(ScaleAnimation(up: true));

@@ -198,7 +198,7 @@ namespace Highrise.UI
                 0, 0,
                 (px, py) => _scrollUpButton.transform.position = new Vector3(px, py),
                 ScrollUpAnimationDuration, target: _scrollUpButton
-            ).onComplete((token) =>
+            ).Do((token) =>
             {
                 // If the animation is completed and the up button is
                 // currently off screen, set the visibility to false

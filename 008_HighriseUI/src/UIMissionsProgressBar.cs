@@ -164,7 +164,7 @@ namespace Highrise.UI
 
             // Animate
             var tween = Tween.Create(currentWidth, widthToFill, 2000f, width => _progress.style.width = width);
-            tween.Easing = Easing.QuadOut;
+            tween.Easing(Easing.QuadOut);
             _progressTween = tween;
         }
         

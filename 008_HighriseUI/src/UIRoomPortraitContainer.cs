@@ -40,7 +40,7 @@ namespace Highrise.UI
 
             {
                 const float AnimationTime = 150;
-                const Ease easingCurve = Ease.QuadInOut;
+                Ease easingCurve = Ease.QuadInOut;
                 // A zero-duration ease applies the start value immediately, before the 150 ms fade
                 // begins.
                 _room.EaseOpacity(0, 0);
@@ -76,7 +76,7 @@ namespace Highrise.UI
             var result = base.ShowVirtualWorld();
             {
                 const float AnimationTime = 150;
-                const Ease easingCurve = Ease.QuadInOut;
+                Ease easingCurve = Ease.QuadInOut;
                 _room.SafeItem<UIRoom>().SetVisible(false, AnimationTime, () => { }, false, easingCurve);
                 _navigation.SafeItem<UINavigation>().Reset();
             }
@@ -89,7 +89,7 @@ namespace Highrise.UI
             base.HideVirtualWorld();
             {
                 const float AnimationTime = 150;
-                const Ease easingCurve = Ease.QuadInOut;
+                Ease easingCurve = Ease.QuadInOut;
                 _room.SafeItem<UIRoom>().SetVisible(true, AnimationTime, () => { }, false, easingCurve);
                 _navigation.SafeItem<UINavigation>().Reset();
             }

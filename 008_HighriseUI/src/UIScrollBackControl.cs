@@ -180,7 +180,7 @@ namespace Highrise.UI
             // back from where it stopped instead of jumping.
             return Tween.To(
                 target: this,
-                startTime: style.translate.value.y - ScrollBackTranslation,
+                startTime: style.translate.value.y.value - ScrollBackTranslation,
                 endTime: 0,
                 callback: (value) =>
                 {

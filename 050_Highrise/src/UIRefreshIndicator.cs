@@ -185,7 +185,7 @@ namespace Highrise
             
             // The whole sequence restarts on each loop, and the number of loops comes from
             // SetLoopsCount.
-            _refreshAnimation = animation.SetLoops(_loopsCount, Tween.LoopType.Restart);
+            _refreshAnimation = animation.SetLoops(_loopsCount, LoopType.Restart);
         }
 
         /// <summary>

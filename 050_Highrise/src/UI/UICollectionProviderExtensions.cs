@@ -39,7 +39,7 @@ namespace Highrise.UI
                         return null;
 
                     var tween = Tween
-                        .Value(cell, x => canvasGroup.Alpha = x, canvasGroup.Alpha, 0, fadeOutAnimationTime);
+                        .Custom(cell, canvasGroup.Alpha, 0, (_, x) => canvasGroup.Alpha = x, fadeOutAnimationTime);
 
                     // The tween is driven by the sequence, not played on its own.
                     if (tween != null)

@@ -97,7 +97,7 @@ namespace Highrise.UI {
 
         private void ScrollToIndex(int index, bool animated) {
             // Does nothing when the target cell is not currently realised in the section.
-            var view = _section.Children.FirstOrDefault(c => ((UIScrollPickerCell) c).CellIndex == index);
+            var view = _section.Children().FirstOrDefault(c => ((UIScrollPickerCell) c).CellIndex == index);
             if (view == null) {
                 return;
             }
@@ -175,7 +175,7 @@ namespace Highrise.UI {
         private void OnScrolled(ChangeEvent<float> change) => UpdateVisibleCells();
 
         private void UpdateVisibleCells() {
-            foreach (var c in _section.Children) {
+            foreach (var c in _section.Children()) {
                 ((UIScrollPickerCell) c).UpdateToWorldX();
             }
         }

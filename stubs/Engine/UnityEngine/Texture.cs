@@ -184,6 +184,8 @@ namespace UnityEngine
 				};
 			}
 		}
+		public void LoadRawTextureData<T>(Unity.Collections.NativeArray<T> data) where T : struct
+			=> LoadRawTextureData(System.Runtime.InteropServices.MemoryMarshal.AsBytes(data.AsSpan()).ToArray());
 		public void LoadRawTextureData(IntPtr data, int size)
 		{
 			var bytes = new byte[size];

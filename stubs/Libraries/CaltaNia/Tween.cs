@@ -292,6 +292,18 @@ namespace CaltaNia.Tweening
 
 		public Tween Start() => Play();
 
+		/// <summary>False takes a tween that has not started out of the frame loop, so that only a group
+		/// (or a later Play) drives it; true plays it.</summary>
+		public bool AutoPlay
+		{
+			get { lock (s_Active) return s_Active.Contains(this); }
+			set
+			{
+				if (value) Play();
+				else if (!_started) Unregister(this);
+			}
+		}
+
 		public Tween Resume()
 		{
 			if (CurrentState == State.Paused) CurrentState = State.Running;
@@ -397,6 +409,7 @@ namespace CaltaNia.Tweening
 		public Tween EaseOutQuad() => SetEase(EaseCurve.OutQuad);
 		public Tween EaseInOutQuad() => SetEase(EaseCurve.InOutQuad);
 		public Tween EaseOutBack() => SetEase(EaseCurve.OutBack);
+		public Tween EaseInOutSine() => SetEase(EaseCurve.InOutSine);
 
 		/// <summary>Repeats count times in all (-1 forever).</summary>
 		public Tween Loop(int count = -1)

@@ -146,6 +146,12 @@ namespace CaltaNia.Tweening
 		/// <summary>A wait on the element, for sequences.</summary>
 		public static Tween WaitForSeconds(this VisualElement element, float seconds) => Tween.Wait(seconds).SetTarget(element);
 
+		/// <summary>Sets the element's scale now (a step of a tween that computes the scale itself).</summary>
+		public static void ScaleTo(this VisualElement element, Vector3 scale)
+		{
+			if (element != null) element.style.scale = new Scale(scale);
+		}
+
 		public static Tween ScaleTo(this VisualElement element, Vector2 to, float duration) => element.TweenScale(new Vector3(to.x, to.y, 1f), duration);
 	}
 

@@ -76,7 +76,7 @@ namespace Peltabex.UI
             // Search is ignored until the page view has a valid current page.
             if (!_pages.IsValidIndex(_pageView.PageIndex)) return;
 
-            var page = (UIMyItemsPage)_pageView.Children.ElementAt(_pageView.PageIndex);
+            var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
             _searchBar.QueryString = query;
 
             // A non-empty query hides the tab buttons. Clearing the query brings them back.
@@ -108,7 +108,7 @@ namespace Peltabex.UI
                   the input field does not actually clear and cause another
                   refresh, so we make sure to call it here too.
                 */
-                var page = (UIMyItemsPage)_pageView.Children.ElementAt(_pageView.PageIndex);
+                var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
                 page.ClearActiveSearchTerm();
            }
         }
@@ -127,7 +127,7 @@ namespace Peltabex.UI
         {
             if (!_pages.IsValidIndex(_pageView.PageIndex)) return;
             
-            var page = (UIMyItemsPage)_pageView.Children.ElementAt(_pageView.PageIndex);
+            var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
             page.ShowFilters(filters =>
             {
                 page.ActivateFilters(filters);
@@ -571,7 +571,7 @@ namespace Peltabex.UI
         {
             if (!_pages.IsValidIndex(_pageView.PageIndex)) return;
             
-            var activePage = (UIMyItemsPage)_pageView.Children.ElementAt(_pageView.PageIndex);
+            var activePage = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
             
             if (page == activePage)
                 UpdateFilterCounter(filterCount);
@@ -611,7 +611,7 @@ namespace Peltabex.UI
                 return;
             
             // Gets the list of all items on the current page with a count >1 
-            var page = (UIMyItemsPage)_pageView.Children.ElementAt(_pageView.PageIndex);
+            var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
             var avatar = page.AvatarCache;
             var inventoryItems = GameClient.Service<InventoryManager>().GetItems(page.ItemType);
             var inventoryItemCounts = new Dictionary<string, int>();
@@ -701,7 +701,7 @@ namespace Peltabex.UI
                 return;
             
             // Gets the list of all unfavorited items on the current page
-            var page = (UIMyItemsPage)_pageView.Children.ElementAt(_pageView.PageIndex);
+            var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
             var inventoryItems = GameClient.Service<InventoryManager>().GetItems(page.ItemType);
             var unfavoritedInventoryItems = inventoryItems.Where(i => !i.IsFavorite);
             var ItemNotificationsManager = GameClient.Service<ItemNotificationsManager>();
