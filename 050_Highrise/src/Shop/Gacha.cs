@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Highrise.Shop
 {
-    public class Gacha
+    public partial class Gacha
     {
         private string _id;
         private Color _backgroundColor;

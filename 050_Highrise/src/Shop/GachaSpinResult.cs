@@ -7,7 +7,7 @@ namespace Highrise.Shop {
 /// Holds the outcome of one spin request, with the count, free-spin kind and cost the caller
 /// supplied for it.
 /// </summary>
-public class GachaSpinResult {
+public partial class GachaSpinResult {
     private readonly Gacha _gacha;
     /// <summary>
     /// Nullable because a response may carry no wallet update.

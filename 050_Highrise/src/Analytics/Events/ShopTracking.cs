@@ -13,7 +13,7 @@ using Newtonsoft.Json.Converters;
 using UnityEngine.Scripting;
 
 namespace Highrise.Analytics.Events {
-public interface ShopTracking
+public partial interface ShopTracking
 {
     [System.Serializable]
     public struct ShopSpunGacha : IAnalyticsEvent
