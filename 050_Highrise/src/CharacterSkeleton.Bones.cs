@@ -33,6 +33,9 @@ namespace Highrise
         /// <summary>The skeleton's animation with that id, or null (the same as GetAnimation).</summary>
         public CharacterAnimation GetCharacterAnimation(string animationId) => GetAnimation(animationId);
 
+        /// <summary>The id itself when the skeleton has that animation, else an empty name (none).</summary>
+        public string GetAnimationName(string animationId) => GetAnimation(animationId) != null ? animationId : string.Empty;
+
         /// <summary>Length in seconds of the skeleton's animation with that id (0 when it has none).</summary>
         public float GetAnimationLength(string animationId) => GetAnimation(animationId)?.LengthSec ?? 0f;
 

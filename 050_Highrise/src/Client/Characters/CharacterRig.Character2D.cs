@@ -1,3 +1,6 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using fbs.geometry;
 using Highrise.VirtualWorld;
 using UnityEngine;
@@ -179,6 +182,89 @@ namespace Highrise.Client.Characters
 		{
 			get => _material;
 			set => _material = value;
+		}
+
+		/// <summary>Turns the head toward a direction (see Look).</summary>
+		public void SetLookOffset(Vector3 direction) => Look(direction);
+
+		CharacterAnimationPlayState _playState = CharacterAnimationPlayState.Play;
+		IsoDirection _idleDirection;
+
+		/// <summary>Stop stops the animations; Play starts an idle one when none is playing.</summary>
+		public CharacterAnimationPlayState CurrentPlayState
+		{
+			get => _playState;
+			set
+			{
+				_playState = value;
+				if (value == CharacterAnimationPlayState.Stop)
+					StopAnimation();
+				else if (_animation == null)
+					PlayIdleAnimation();
+			}
+		}
+
+		/// <summary>The direction an idle character faces; setting it turns the character.</summary>
+		public IsoDirection CurrentIdleDirection
+		{
+			get => _idleDirection;
+			set
+			{
+				_idleDirection = value;
+				LookAt(value);
+			}
+		}
+
+		readonly Dictionary<Action<object>, Action<CharacterAnimationEvent>> _animationEventHandlers =
+			new Dictionary<Action<object>, Action<CharacterAnimationEvent>>();
+
+		/// <summary>The animation events of the playing animation, each handed over as an object.</summary>
+		public event Action<object> AnimationEventsReceived
+		{
+			add
+			{
+				if (value == null || _animationEventHandlers.ContainsKey(value))
+					return;
+				Action<CharacterAnimationEvent> handler = animationEvent => value(animationEvent);
+				_animationEventHandlers[value] = handler;
+				CharacterAnimationEvent += handler;
+			}
+			remove
+			{
+				if (value != null && _animationEventHandlers.Remove(value, out var handler))
+					CharacterAnimationEvent -= handler;
+			}
+		}
+
+		/// <summary>
+		/// Ends the wait when the playing animation ends: after its length, or cut short (the
+		/// callback's flag) when another animation replaces it first. A looped or missing
+		/// animation ends the wait at once.
+		/// </summary>
+		public void QueueAnimation(WaitForDone wait)
+		{
+			if (wait != null)
+				StartCoroutine(WaitForAnimationEnd(wait, _animation));
+		}
+
+		IEnumerator WaitForAnimationEnd(WaitForDone wait, CharacterAnimation animation)
+		{
+			var cancelled = false;
+			if (animation != null && !animation.IsLooped)
+			{
+				var end = Time.time + animation.LengthSec;
+				while (Time.time < end)
+				{
+					if (_animation != animation)
+					{
+						cancelled = true;
+						break;
+					}
+					yield return null;
+				}
+			}
+			wait.IsDone = true;
+			wait.Callback?.Invoke(cancelled, wait.UserData);
 		}
 
 		/// <summary>The tile plane the character stands on.</summary>
