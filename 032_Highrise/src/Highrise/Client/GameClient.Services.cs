@@ -1,5 +1,6 @@
 using System;
 using Highrise.Lua;
+using Highrise.Client.Chat;
 
 namespace Highrise.Client
 {
@@ -34,6 +35,13 @@ namespace Highrise.Client
         public ClientServices Services => _services ??= new ClientServices();
 
         public ClientConnection Connection => _connection ??= new ClientConnection(this);
+
+        private ChatChannels _chatManager;
+
+        /// <summary>
+        /// The chat's channels as the players read them: group channels by id, and the default ones.
+        /// </summary>
+        public ChatChannels ChatManager => _chatManager ??= new ChatChannels(this);
 
         /// <summary>
         /// Queues bytes to go to the game server with the client's next send.
