@@ -354,6 +354,9 @@ namespace Highrise
         /// </summary>
         public string id => Id;
 
+        /// <summary>A game item where an owned item is wanted: its item (null for none).</summary>
+        public static implicit operator Item(Highrise.GameItem gameItem) => gameItem?.ToItem();
+
         /// <summary>The item's shop price (its descriptor's); null when it has none.</summary>
         public CurrencyCost Cost => Descriptor?.ShopAttributes?.Cost;
 

@@ -36,6 +36,9 @@ namespace Highrise {
 
         public ShopAttributes ShopAttributes { get; }
 
+        /// <summary>An owned item where a game item is wanted: its game item (null for none).</summary>
+        public static implicit operator GameItem(Item item) => item?.ToGameItem();
+
         /// <summary>The item's shop price; null when it has none.</summary>
         public CurrencyCost Cost => ShopAttributes?.Cost ?? Descriptor?.ShopAttributes?.Cost;
 

@@ -32,6 +32,12 @@ namespace Highrise.Shop
             IsSoldOut = HasLimitedStock && offer.LimitedStockRemaining == 0;
         }
 
+        /// <summary>The item the offer shows: its first reward (null without rewards).</summary>
+        public GameItem Item => Offer?.Rewards is { Length: > 0 } rewards ? rewards[0] : null;
+
+        /// <summary>What the offer costs now: its price.</summary>
+        public CurrencyCost CostAfterRedemptions => Offer?.Cost;
+
         /// <summary>
         /// False when sold out or when the per-period purchase cap is used up.
         /// </summary>
