@@ -38,6 +38,25 @@ namespace Highrise
         Idle2,
         EmoteDefault,
         Ump,
+        // Sitting, the short idle break, and the 2D characters' directional move animations
+        // (a speed and the direction moved in).
+        Sit,
+        IdleShortBreak,
+        MoveForward_Walk_N,
+        MoveForward_Walk_S,
+        MoveForward_Walk_E,
+        MoveForward_Walk_NE,
+        MoveForward_Walk_NW,
+        MoveForward_Walk_SE,
+        MoveForward_Walk_SW,
+        MoveForward_Jog_NE,
+        MoveForward_Jog_NW,
+        MoveForward_Jog_SE,
+        MoveForward_Jog_SW,
+        MoveForward_Run_NE,
+        MoveForward_Run_NW,
+        MoveForward_Run_SE,
+        MoveForward_Run_SW,
         /// <summary>How many kinds there are (sizes the per-kind tables); not a kind.</summary>
         Count,
         /// <summary>No kind; the same as Unknown.</summary>
