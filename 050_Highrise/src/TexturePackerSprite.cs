@@ -3,9 +3,12 @@ using UnityEngine;
 namespace Highrise
 {
     /// <summary>
-    /// Value type; a default instance has a null Name and all-zero rects.
+    /// One sprite of a texture-packer atlas: its name, frame and source rects and sizes, its
+    /// offset, size and pivot in the atlas, the id of the furniture state it draws, and a flag
+    /// telling whether its image ships in the bundle (2), is only referenced (1) or neither (0).
+    /// A reference type, so a lookup that finds no sprite answers null.
     /// </summary>
-    public struct TexturePackerSprite
+    public class TexturePackerSprite
     {
         public string Name;
         public Rect Frame;
@@ -13,5 +16,10 @@ namespace Highrise
         public Vector2 SourceSize;
         public float SourceScale;
         public Vector2 Offset;
+
+        public int Id;
+        public Vector2 Size;
+        public Vector2 Pivot;
+        public sbyte SetFlag;
     }
 }
