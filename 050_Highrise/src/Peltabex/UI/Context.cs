@@ -1,0 +1,10 @@
+namespace Peltabex
+{
+    /// <summary>
+    /// The services the Peltabex views share.
+    /// </summary>
+    public static class Context
+    {
+        public static AnimationManager AnimationManager { get; } = new AnimationManager();
+    }
+}
