@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.Lib.Haptics;

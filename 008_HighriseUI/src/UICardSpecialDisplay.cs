@@ -6,6 +6,7 @@ using Highrise.Haptics;
 using Highrise.Landmarks;
 using Highrise.Shop;
 using Highrise.Tweening;
+using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

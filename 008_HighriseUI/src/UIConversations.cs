@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Highrise.Core;
 using Highrise.Client;
 using CaltaNia.Tweening;
+using CaltaNiaLog = CaltaNia.Logger;
 using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.UIElements;

@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityEngine.Purchasing;
 using UnityEngine.UIElements;
 using CollectibleItem = Highrise.CollectibleItem;
+using Logger = Highrise.Logging.Logger;
 
 namespace Highrise.UI;
 

@@ -13,6 +13,7 @@ using Highrise.Lib.Signal;
 using Highrise.Lib.Util;
 using Highrise.VirtualWorld;
 using Highrise.VirtualWorld.MonoBehaviours;
+using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

@@ -12,6 +12,11 @@ namespace CaltaNia
 		public static void Print(string message) => Debug.Log(message);
 
 		public static void PrintWarning(string message) => Debug.LogWarning(message);
+
+		/// <summary>Logs the message made from the format and its arguments.</summary>
+		public static void Print(string format, params object[] args) => Debug.Log(args == null || args.Length == 0 ? format : string.Format(format, args));
+
+		public static void Warn(string message) => Debug.LogWarning(message);
 	}
 
 	/// <summary>The on-screen keyboard layouts, as the engine's keyboard types.</summary>
