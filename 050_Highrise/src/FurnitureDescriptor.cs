@@ -47,6 +47,25 @@ namespace Highrise
         public string ThumbnailUrl { get; private set; }
         public string ImageUrl { get; private set; }
         public int AssetVersion { get; private set; }
+        /// <summary>
+        /// The direction the furniture faces as drawn in its bundle (south-east, front right,
+        /// unless set).
+        /// </summary>
+        public fbs.geometry.IsoDirection Direction { get; set; } = fbs.geometry.IsoDirection.SouthEast;
+        /// <summary>
+        /// Id of the asset bundle the furniture's images come in; the descriptor's own id unless
+        /// set.
+        /// </summary>
+        public string BundleId
+        {
+            get => _bundleId ?? Id;
+            set => _bundleId = value;
+        }
+        private string _bundleId;
+        /// <summary>
+        /// Scale of the furniture's images in the room (one unless set).
+        /// </summary>
+        public float Scale { get; set; } = 1f;
 
         /// <summary>
         /// Id is set once here; everything else comes from Update, so construction and refresh
