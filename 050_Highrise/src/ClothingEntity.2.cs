@@ -21,6 +21,15 @@ namespace Highrise
 		/// <summary>The same as DescriptorId.</summary>
 		public string Id => _descriptorId;
 
+		/// <summary>The stack (SKU) id of the piece's item key, when it has one.</summary>
+		public string SSkuId => _key?.StackId;
+
+		/// <summary>The token id of the piece's item key, when it has one.</summary>
+		public string TokenId => _key?.TokenId;
+
+		/// <summary>The token contract id of the piece's item key, when it has one.</summary>
+		public string ContractId => _key?.ContractId;
+
 		/// <summary>The piece's name from its descriptor (null when the descriptor is unknown).</summary>
 		public string DisplayName => Descriptor?.Name;
 

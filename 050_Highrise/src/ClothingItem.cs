@@ -3,7 +3,7 @@ using fbs.clothing;
 
 namespace Highrise
 {
-	public class ClothingItem : Item<ClothingDescriptor>
+	public partial class ClothingItem : Item<ClothingDescriptor>
 	{
 		protected bool _accountBound;
 		protected bool _characterAccessory;
