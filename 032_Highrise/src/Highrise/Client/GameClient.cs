@@ -37,7 +37,7 @@ namespace Highrise.Client
             Room = room;
             _self = new GameInterop.ForeignObject { ptr = (IntPtr)ObjectRef, callback = Dispose, sourceLocation = nameof(GameClient) };
             ObjectId.s_objectRefProvider = this;
-            ObjectRegistry = new ObjectRegistry();
+            ObjectRegistry = new ObjectRegistry(this);
             SceneManagerFactory = SceneManagerFactory ?? delegate (int vid) { return new AssetRefSceneManager(VirtualToWorld); };
             s_clients.Add((nint)ObjectRef, this);
             Current = Current ?? this;

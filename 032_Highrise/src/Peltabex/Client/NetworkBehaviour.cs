@@ -29,5 +29,13 @@ namespace Peltabex.Client {
 
     [LuaIgnore]
     public virtual bool RunsOnClient => false;
+
+    /// <summary>
+    /// Destroys the behaviour's game object.
+    /// </summary>
+    [LuaIgnore]
+    public void Destroy() {
+      UnityEngine.Object.Destroy(gameObject);
+    }
   }
 }

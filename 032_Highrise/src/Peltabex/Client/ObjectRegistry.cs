@@ -9,7 +9,7 @@ namespace Peltabex.Client {
   /// <summary>
   /// Maps objects to foreign handles and network ids, and maps network ids back to objects.
   /// </summary>
-  internal class ObjectRegistry {
+  internal partial class ObjectRegistry {
     private class Entry {
       public GameInterop.ForeignObject Self;
       public uint NetworkId;
