@@ -17,16 +17,17 @@ public struct CurrencyCost : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x60017ED")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x60017EE")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public CurrencyCost __assign(int _i, ByteBuffer _bb) { return default(CurrencyCost); }
+  public CurrencyCost __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
   [Cpp2ILInjected.Token(Token = "0x170006D1")]
   public int Amount { [Cpp2ILInjected.Token(Token = "0x60017EF")]
   [Cpp2ILInjected.Address(RVA = "0xF74960", Offset = "0xF73160", Length = "0x89")]
   get
   {
-    return 0;
+    int o = __p.__offset(4);
+    return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D2")]
@@ -34,9 +35,8 @@ public struct CurrencyCost : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6C9E0", Offset = "0xF6B1E0", Length = "0x42")]
   get
   {
-    CurrencyType value;
-    value = default(CurrencyType);
-    return value;
+    int o = __p.__offset(6);
+    return o != 0 ? (CurrencyType)__p.bb.Get(o + __p.bb_pos) : CurrencyType.Bubbles;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D3")]
@@ -44,7 +44,8 @@ public struct CurrencyCost : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6CB90", Offset = "0xF6B390", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(8);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x60017F2")]
@@ -52,19 +53,30 @@ public struct CurrencyCost : IFlatbufferObject
   public static Offset<CurrencyCost> CreateCurrencyCost(FlatBufferBuilder builder,
       int amount = 0,
       CurrencyType type = CurrencyType.Bubbles,
-      StringOffset customCurrencyIdOffset = default(StringOffset)) { return default(Offset<CurrencyCost>); }
+      StringOffset customCurrencyIdOffset = default(StringOffset)) {
+    builder.StartTable(3);
+    AddCustomCurrencyId(builder, customCurrencyIdOffset);
+    AddAmount(builder, amount);
+    AddType(builder, type);
+    return EndCurrencyCost(builder);
+  }
+  /// <summary>The same, with the type first and the amount as the wire's unsigned count.</summary>
+  public static Offset<CurrencyCost> CreateCurrencyCost(FlatBufferBuilder builder, CurrencyType type, uint amount,
+      StringOffset customCurrencyIdOffset = default(StringOffset)) {
+    return CreateCurrencyCost(builder, (int)amount, type, customCurrencyIdOffset);
+  }
   [Cpp2ILInjected.Token(Token = "0x60017F3")]
   [Cpp2ILInjected.Address(RVA = "0xF7FC40", Offset = "0xF7E440", Length = "0x29")]
-  public static void AddAmount(FlatBufferBuilder builder, int amount) { }
+  public static void AddAmount(FlatBufferBuilder builder, int amount) { builder.AddInt(0, amount, 0); }
   [Cpp2ILInjected.Token(Token = "0x60017F4")]
   [Cpp2ILInjected.Address(RVA = "0xF80BA0", Offset = "0xF7F3A0", Length = "0x2D")]
-  public static void AddType(FlatBufferBuilder builder, CurrencyType type) { }
+  public static void AddType(FlatBufferBuilder builder, CurrencyType type) { builder.AddByte(1, (byte)type, 0); }
   [Cpp2ILInjected.Token(Token = "0x60017F5")]
   [Cpp2ILInjected.Address(RVA = "0xF6F8E0", Offset = "0xF6E0E0", Length = "0x2C")]
-  public static void AddCustomCurrencyId(FlatBufferBuilder builder, StringOffset customCurrencyIdOffset) { }
+  public static void AddCustomCurrencyId(FlatBufferBuilder builder, StringOffset customCurrencyIdOffset) { builder.AddOffset(2, customCurrencyIdOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x60017F6")]
   [Cpp2ILInjected.Address(RVA = "0xFDFCC0", Offset = "0xFDE4C0", Length = "0x3E")]
-  public static Offset<CurrencyCost> EndCurrencyCost(FlatBufferBuilder builder) { return default(Offset<CurrencyCost>); }
+  public static Offset<CurrencyCost> EndCurrencyCost(FlatBufferBuilder builder) { return new Offset<CurrencyCost>(builder.EndTable()); }
 }
 
 [Cpp2ILInjected.Token(Token = "0x200055B")]
