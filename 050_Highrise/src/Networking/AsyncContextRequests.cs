@@ -88,14 +88,18 @@ public static class AsyncContextRequests
     }
 
     /// <summary>
-    /// The service that serves a response: the last part of its namespace
-    /// (fbs.networking.socket.user answers on User).
+    /// The service that serves a response: the innermost part of its namespace that names one
+    /// (fbs.networking.socket.user answers on User, and so does fbs.networking.socket.user.pin).
     /// </summary>
     private static fbs.networking.socket.ClientServiceType? ServiceOf(Type responseType)
     {
-        var ns = responseType.Namespace ?? string.Empty;
-        var service = ns.Substring(ns.LastIndexOf('.') + 1);
-        return Enum.TryParse(service, true, out fbs.networking.socket.ClientServiceType type) ? type : null;
+        var parts = (responseType.Namespace ?? string.Empty).Split('.');
+        for (var i = parts.Length - 1; i >= 0; i--)
+        {
+            if (Enum.TryParse(parts[i], true, out fbs.networking.socket.ClientServiceType type))
+                return type;
+        }
+        return null;
     }
 
     private static ulong RequestTypeOf(Type responseType)
