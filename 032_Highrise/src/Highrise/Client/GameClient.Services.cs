@@ -25,6 +25,9 @@ namespace Highrise.Client
 
         public SessionState Session => World.Session;
 
+        /// <summary>The number of players in the world.</summary>
+        public int PlayerCount => _players.Count;
+
         /// <summary>
         /// The Lua state of the client's VM; null while it has none.
         /// </summary>
