@@ -11,8 +11,8 @@ namespace Highrise
     // animation, which view it is, its idle-break rates, tags and the shaders of its material.
     public partial class CharacterAsset
     {
-        private const float DefaultIdleBreakRateMin = 8f;
-        private const float DefaultIdleBreakRateMax = 16f;
+        internal const float DefaultIdleBreakRateMin = 8f;
+        internal const float DefaultIdleBreakRateMax = 16f;
 
         /// <summary>The first outfit skeleton (render skeleton 1); null before the asset is built.</summary>
         public CharacterSkeleton Skeleton =>
