@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// Table with seven slots; strings and the chats vector must be built before StartTable, because
 /// the builder cannot nest objects inside an open table.
 /// </summary>
-public struct ReportUserRequest : IFlatbufferObject
+public partial struct ReportUserRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
