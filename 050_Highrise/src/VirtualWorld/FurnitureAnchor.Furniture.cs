@@ -1,3 +1,5 @@
+using UnityEngine;
+
 namespace Highrise.VirtualWorld
 {
     // What the furniture reads off an anchor besides its data from the tile map: its coordinates
@@ -11,6 +13,16 @@ namespace Highrise.VirtualWorld
         public float Z { get => Position.z; set => Position.z = value; }
 
         public string Name;
+
+        /// <summary>
+        /// How an avatar on the anchor is turned.
+        /// </summary>
+        public Quaternion Rotation = Quaternion.identity;
+
+        /// <summary>
+        /// How near an avatar must come for the anchor to take it.
+        /// </summary>
+        public float SnapRadius;
 
         public FurnitureAnchorType Type;
 

@@ -51,6 +51,11 @@ namespace Highrise.VirtualWorld.AI.Navigation
             return transform.position + new Vector3(x, y, z) / GridManager.CellSize;
         }
 
+        public Vector3 CellToWorld(Vector3Int cell)
+        {
+            return GridToWorld(cell.x, cell.y, cell.z);
+        }
+
         /// <summary>
         /// Whether a box of width by depth cells, height units high, standing on the cell,
         /// overlaps Bounds.
