@@ -1,4 +1,4 @@
-// Stand-in for the Agora voice SDK (Agora.Rtc, Agora.Util, Agora.Rtc.LitJson): the media-player observer types, event parameters and JSON data that the SDK's managed glue uses. There is no native engine: no event arrives and no audio flows.
+// Stand-in for the Agora voice SDK (Agora.Rtc, Agora.Util, Agora.Rtc.LitJson): the video surface and audio-frame observer bases, the media-player observer types, event parameters and JSON data that the SDK's managed glue uses. There is no native engine: no event arrives and no audio flows.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -110,6 +110,16 @@ namespace Agora.Rtc
 		public uint buffer_count;
 
 		public IrisRtcCEventParam(bool zeroed) : this() { }
+	}
+
+	/// <summary>The component that shows one user's video on its object; with no native engine no frame arrives.</summary>
+	public class VideoSurface : UnityEngine.MonoBehaviour
+	{
+	}
+
+	/// <summary>The base of an observer that the engine hands raw audio frames to; with no native engine none arrives.</summary>
+	public abstract class IAudioFrameObserver
+	{
 	}
 
 	/// <summary>The scene object that native callbacks are dispatched through.</summary>

@@ -1,0 +1,18 @@
+using Agora.Rtc;
+
+namespace Highrise.Voice.Agora
+{
+    /// <summary>
+    /// The Agora voice provider's audio-frame observer; it keeps a reference to the provider it
+    /// reports to.
+    /// </summary>
+    public class AgoraAudioFrameObserver : IAudioFrameObserver
+    {
+        public AgoraVoiceProvider _provider;
+
+        public AgoraAudioFrameObserver(AgoraVoiceProvider provider)
+        {
+            _provider = provider;
+        }
+    }
+}
