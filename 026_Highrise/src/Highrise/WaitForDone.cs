@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Highrise
@@ -41,5 +42,63 @@ namespace Highrise
 		public Action<object> AnimationCallback { get; set; }
 
 		public object UserData { get; set; }
+
+		private readonly HashSet<object> _pending = new HashSet<object>();
+
+		/// <summary>
+		/// Waits, besides, until each of these owners has said it is done.
+		/// </summary>
+		public void WaitForAll(object owner)
+		{
+			if (owner == null)
+				return;
+			_pending.Add(owner);
+			IsDone = false;
+		}
+
+		/// <summary>
+		/// The owner is done; the wait is done when no owner is left.
+		/// </summary>
+		public void Done(object owner)
+		{
+			_pending.Remove(owner);
+			if (_pending.Count == 0)
+				IsDone = true;
+		}
+
+		/// <summary>
+		/// The wait to yield on in a coroutine.
+		/// </summary>
+		public WaitForDone Wait() => this;
+
+		/// <summary>
+		/// Waits handed out fresh and taken back for reuse.
+		/// </summary>
+		public static class Pool
+		{
+			private static readonly Stack<WaitForDone> _free = new Stack<WaitForDone>();
+
+			public static WaitForDone Request()
+			{
+				lock (_free)
+					return _free.Count > 0 ? _free.Pop() : new WaitForDone();
+			}
+
+			/// <summary>
+			/// Takes a wait back, cleared, for the next Request.
+			/// </summary>
+			public static void Release(WaitForDone wait)
+			{
+				if (wait == null)
+					return;
+				wait.IsDone = false;
+				wait.Callback = null;
+				wait.AnimationCallback = null;
+				wait.UserData = null;
+				wait._pending.Clear();
+				lock (_free)
+					_free.Push(wait);
+			}
+		}
 	}
 }

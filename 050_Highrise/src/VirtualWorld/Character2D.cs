@@ -223,6 +223,19 @@ namespace Highrise.VirtualWorld
 
         public Transform Transform => transform;
 
+        private ClientCharacter _clientCharacter;
+        private CharacterEvents _events;
+
+        /// <summary>
+        /// The client-side control of the character's animations.
+        /// </summary>
+        public ClientCharacter ClientCharacter => _clientCharacter ??= new ClientCharacter(this);
+
+        /// <summary>
+        /// The character's named events (animation started, completed).
+        /// </summary>
+        public CharacterEvents Events => _events ??= new CharacterEvents();
+
         /// <summary>
         /// Whether the character stands on the ground: on the top of the surface under it, or on
         /// its grid where there is none.
