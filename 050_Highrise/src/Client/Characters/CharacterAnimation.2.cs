@@ -48,6 +48,9 @@ namespace Highrise.Client.Characters {
 		/// <summary>The same as Name.</summary>
 		public string AnimationName => Name;
 
+		/// <summary>The same as Name (the value characters play and report an animation by).</summary>
+		public string Value => Name;
+
 		public Vector3 LocalPosition => _localPosition;
 
 		public Vector3 PivotOffset => _pivotOffset;

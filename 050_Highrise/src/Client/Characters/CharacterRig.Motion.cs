@@ -51,6 +51,16 @@ namespace Highrise.Client.Characters
 		/// <summary>Hash of the animation to play next.</summary>
 		public int NextAnimation { get; set; }
 
+		/// <summary>
+		/// Plays an emote by animation id at a speed, looped or once; false when the skeleton has
+		/// no such animation. The renderer switches animations at once, so the fade is not used.
+		/// </summary>
+		public bool PlayEmote(string animationId, float speed, bool loop, float fadeSeconds) =>
+			PlayAnimation(animationId, loop, speed);
+
+		/// <summary>Makes the rig rebuild its outfit on the next update.</summary>
+		public void RequireInvalidation() => SetOutfitDirty(true);
+
 		/// <summary>Puts the rig at a world position and rotation.</summary>
 		public void SetPositionRotation(Vector3 position, Quaternion rotation) => transform.SetPositionAndRotation(position, rotation);
 	}
