@@ -16,11 +16,11 @@ namespace Peltabex.Assets
             where TLoaded : class
         {
             if (IsSchemeRoot(url))
-                return AsyncTask<TAsset>.FromResult(null);
+                return AsyncTask<TAsset>.FromResult(default);
             context?.ThrowIfCancelled();
             AsyncTask<TLoaded> task = load?.Invoke(url)
                 ?? throw new NotSupportedException($"{typeof(TAsset).Name} is not loaded by url ('{url}').");
-            return task.ThenReturn(asset => asset as TAsset);
+            return task.ThenReturn(asset => asset is TAsset typed ? typed : default);
         }
 
         /// <summary>A url that is a scheme and nothing after it ("builtin://").</summary>
