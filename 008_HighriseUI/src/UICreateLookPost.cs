@@ -2074,7 +2074,7 @@ namespace Highrise.UI
             Texture2D texture = _outfit.ToClosetImageTexture(Closet.Instance?.IvLibraryScene, lookData, new Vector2Int(720, 720));
             var t = new Texture2D(texture.width, texture.height, texture.format, false);
             Graphics.CopyTexture(texture, t);
-            texture.Destroy();
+            UnityEngine.Object.Destroy(texture);
             return t;
         }
 
@@ -2481,7 +2481,7 @@ namespace Highrise.UI
 
             // A NaN scale, for example when the refresh element's width is 0 and the ratios divide
             // 0 by 0, falls back to 0.92.
-            _avatarInnerContainer.style.scale = new StyleScale(new Scale(scale is float.NaN ? .92f : scale));
+            _avatarInnerContainer.style.scale = new StyleScale(new Scale(Vector2.one * (scale is float.NaN ? .92f : scale)));
         }
         
         private void UpdateCameraSettings()

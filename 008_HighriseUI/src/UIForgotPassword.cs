@@ -18,7 +18,7 @@ namespace Highrise.UI
 
         public static UIForgotPassword Instantiate(UINavigationBarStyle navigationBarStyle)
         {
-            var forgotPassword = Resources.Load<VisualTreeAsset>(nameof(UIForgotPassword)).Instantiate<UIForgotPassword>();
+            var forgotPassword = Resources.Load<VisualTreeAsset>(nameof(UIForgotPassword)).Instantiate().Q<UIForgotPassword>();
 
             forgotPassword.navigationBarStyle = navigationBarStyle;
             return forgotPassword;

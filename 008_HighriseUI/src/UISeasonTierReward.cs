@@ -112,12 +112,12 @@ namespace Highrise.UI {
       // Collected tiles stop taking input; every other state stays interactable.
       _mainItem.SetInteractable(claimingState != SeasonTierDisplayItem.TierClaimingState.Collected);
       
-      AddToClassList(UssSeasonTierRewardPremiumLocked, isPremium && userHasPremium == false);
+      EnableInClassList(UssSeasonTierRewardPremiumLocked, isPremium && userHasPremium == false);
       // For non-premium tiles the class name is empty, so only premium tiles get a class here, and
       // only while not collected.
       AddToClassList(isPremium ? UssSeasonTierRewardPremium : "", claimingState != SeasonTierDisplayItem.TierClaimingState.Collected);
-      AddToClassList(UssSeasonTierRewardClaimable, claimingState == SeasonTierDisplayItem.TierClaimingState.ClaimableBefore);
-      AddToClassList(UssSeasonTierRewardCollected, claimingState == SeasonTierDisplayItem.TierClaimingState.Collected);
+      EnableInClassList(UssSeasonTierRewardClaimable, claimingState == SeasonTierDisplayItem.TierClaimingState.ClaimableBefore);
+      EnableInClassList(UssSeasonTierRewardCollected, claimingState == SeasonTierDisplayItem.TierClaimingState.Collected);
     }
 
     /// <summary>
@@ -129,10 +129,10 @@ namespace Highrise.UI {
       // The claim animation skips scaling while the indicator is visible and v.x is under 0.6, so
       // it must start at zero opacity.
       _claimIndicator.style.opacity = 0;
-      AddToClassList(UssSeasonTierRewardPremiumLocked,     false);
-      AddToClassList(UssSeasonTierRewardPremium,           false);
-      AddToClassList(UssSeasonTierRewardClaimable,         false);
-      AddToClassList(UssSeasonTierRewardCollected,         false);
+      EnableInClassList(UssSeasonTierRewardPremiumLocked,     false);
+      EnableInClassList(UssSeasonTierRewardPremium,           false);
+      EnableInClassList(UssSeasonTierRewardClaimable,         false);
+      EnableInClassList(UssSeasonTierRewardCollected,         false);
 
       _onPress = null;
       _mainItem.PrepareForReuse();

@@ -112,7 +112,7 @@ namespace Highrise.UI {
       _reward  = reward;
       _isPremium = isPremium;
 
-      AddToClassList(UssSeasonTierRewardInfoPremium, isPremium);
+      EnableInClassList(UssSeasonTierRewardInfoPremium, isPremium);
 
       _titleLabel.style.display          = DisplayStyle.Flex;
       _descriptionLabel.style.display    = DisplayStyle.Flex;

@@ -59,7 +59,7 @@ namespace Highrise.UI
             _activeFriendsIndicator.SetItems(info.WorldProfile?.ActiveFriends);
             // Cleared on every bind so a recycled cell that last showed a hosted room loses the
             // style.
-            this[UIWorldCell.UssManagedRoom] = false;
+            EnableInClassList(UIWorldCell.UssManagedRoom, false);
             // Passing this as owner ties the download to the cell. The Bind callback sets the
             // image only through the cell handed in.
             NetworkServices.Image.DownloadImageAsync(info.ImageId,
@@ -89,7 +89,7 @@ namespace Highrise.UI
                 }
                 else if (info.WorldProfile.IsHostedRoom)
                 {
-                    this[UIWorldCell.UssManagedRoom] = true;
+                    EnableInClassList(UIWorldCell.UssManagedRoom, true);
                 }
             }
 

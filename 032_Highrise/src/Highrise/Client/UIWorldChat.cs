@@ -247,7 +247,7 @@ namespace Highrise.Client
                 // each tick also ends the countdown itself.
                 _slowModeTimer = _slowMode.schedule
                     .Execute(SlowModeCountdownTick)
-                    .StartingIn(1000 * (remainingTime % 1)) // Decimal part of seconds remaining
+                    .StartingIn((long)(1000 * (remainingTime % 1))) // Decimal part of seconds remaining
                     .Until(() => World.GetTimeInSecondsUntilCanSendMessage() <= 0)
                     .Every(1000 * secToNextCheck);
             }
