@@ -25,6 +25,24 @@ namespace Highrise.Client
 
         public SessionState Session => World.Session;
 
+        private BaseScene _currentScene;
+
+        /// <summary>
+        /// The scene the players are in: the active scene's, made again when the active scene changes;
+        /// null while there is none.
+        /// </summary>
+        public BaseScene CurrentScene
+        {
+            get
+            {
+                if (ActiveScene == null)
+                    return null;
+                if (_currentScene == null || _currentScene.GameObject != ActiveScene.gameObject)
+                    _currentScene = new BaseScene(ActiveScene.gameObject);
+                return _currentScene;
+            }
+        }
+
         /// <summary>The number of players in the world.</summary>
         public int PlayerCount => _players.Count;
 

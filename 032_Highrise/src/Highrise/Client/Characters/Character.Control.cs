@@ -11,6 +11,24 @@ namespace Highrise.Client.Characters
         private readonly CharacterTracker _tracker = new CharacterTracker();
         private Transform _head;
 
+        private Animator _animator;
+
+        /// <summary>The animator under the character that plays its animations; null without one.</summary>
+        public Animator Animator
+        {
+            get
+            {
+                if (!_animator)
+                    _animator = GetComponentInChildren<Animator>();
+                return _animator;
+            }
+        }
+
+        /// <summary>The detail levels the character is drawn with; null for the full detail always.</summary>
+        public LODSettings LODSettings { get; private set; }
+
+        public void SetLODGroup(LODSettings settings) => LODSettings = settings;
+
         /// <summary>Whether the player's input moves the character.</summary>
         public bool CanControl { get; set; } = true;
 
