@@ -24,12 +24,12 @@ namespace fbs.item
         Custom = CustomCurrency,
         Partnership = 11,
         DazzleOrb = 12,
-        // The currency descriptors' names: gold, and dollars (cash).
+        // The currency descriptors' names: gold; US dollars (real money) come after the others.
         GOLD = Gold,
-        USD = Cash,
         // An event's own currency; its definition (and icon) is named by a URI.
         Event = 13,
         // The second standard currency beside gold, as item keys name it.
-        Bling = 14
+        Bling = 14,
+        USD = 15
     }
 }

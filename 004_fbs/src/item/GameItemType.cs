@@ -55,9 +55,10 @@ namespace fbs.item
         PARTNERSHIP = 38,
         DAZZLE_ORB = 39,
         EventToken = 40,
-        // Names the currency descriptors use: no kind, and the dollar and gold currencies.
+        // Names the currency descriptors use: no kind, the gold currency, and US dollars (real
+        // money, a kind of its own).
         none = Unknown,
-        currency_usd = Cash,
-        currency_gold = Gold
+        currency_gold = Gold,
+        currency_usd = 41
     }
 }
