@@ -113,6 +113,11 @@ namespace Highrise
         public FurnitureDesignerTab DesignerTab;
 
         /// <summary>
+        /// Objects made for the asset in the room it is shown in; cleared before another room.
+        /// </summary>
+        public List<GameObject> Prefabs { get; } = new List<GameObject>();
+
+        /// <summary>
         /// Tells when the asset's loading has completed; a held asset is loaded, so the callback
         /// runs at once.
         /// </summary>

@@ -194,6 +194,16 @@ namespace Highrise.VirtualWorld
 
         private FurniturePartRenderer RootPartRenderer => _renderers.Count > 0 ? _renderers[0] : null;
 
+        /// <summary>
+        /// Shows the asset on this piece, in its first state, with the asset's descriptor.
+        /// </summary>
+        public void ShowAsset(FurnitureAsset asset)
+        {
+            Asset = asset;
+            Descriptor = asset?.Descriptor;
+            State = asset?.States != null && asset.States.Length > 0 ? asset.States[0] : null;
+        }
+
         public void SetActive(bool active)
         {
             gameObject.SetActive(active);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Highrise.VirtualWorld.AI.Navigation;
 using UnityEngine;
 
@@ -53,6 +54,18 @@ namespace Highrise.VirtualWorld
         {
             public ObjectId NextId() => ObjectId.GenerateNewId();
         }
+
+        /// <summary>
+        /// What the room's look is made of: the materials its pieces are drawn with.
+        /// </summary>
+        public sealed class RoomAssetInfo
+        {
+            public List<Material> Materials { get; } = new List<Material>();
+        }
+
+        private readonly RoomAssetInfo _roomAsset = new RoomAssetInfo();
+
+        public RoomAssetInfo RoomAsset => _roomAsset;
 
         private Transform _furnitureRoot;
         private NavGridSet _navGridFactory;
