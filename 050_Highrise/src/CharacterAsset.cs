@@ -565,7 +565,7 @@ namespace Highrise
                     {
                         // A bone is kept when its physics flags overlap the body, or when the body
                         // is standard and the bone has no physics id.
-                        if (!((bone.PhysicsId & body) > 0 || (body & CharacterSkeleton.BonePhysics.BodyStandard) > 0 && bone.PhysicsId == 0))
+                        if (!((bone.PhysicsId & body) > 0 || (body & CharacterSkeleton.BodyPhysics.BodyStandard) > 0 && bone.PhysicsId == 0))
                         {
                             continue;
                         }
@@ -583,7 +583,7 @@ namespace Highrise
 
                     // The bone is skipped when its parent already exists, unless the parent is
                     // standard-body physics and this bone has no physics id.
-                    if (boneExists.RuntimeId != 0 && ((boneExists.Physics & CharacterSkeleton.BonePhysics.BodyStandard) == 0 || bone.PhysicsId != 0))
+                    if (boneExists.RuntimeId != 0 && ((boneExists.Physics & CharacterSkeleton.BodyPhysics.BodyStandard) == 0 || bone.PhysicsId != 0))
                     {
                         continue;
                     }
@@ -592,8 +592,8 @@ namespace Highrise
                     // length.
                     float physicsLength = body switch
                     {
-                        CharacterSkeleton.BonePhysics.BodyBoy => bone.BoyLength,
-                        CharacterSkeleton.BonePhysics.BodyGirl => bone.GirlLength,
+                        CharacterSkeleton.BodyPhysics.BodyBoy => bone.BoyLength,
+                        CharacterSkeleton.BodyPhysics.BodyGirl => bone.GirlLength,
                         _ => bone.Length
                     };
 
@@ -601,8 +601,8 @@ namespace Highrise
                     // with a boy length of 0.5 gives 1.
                     float physicsScale = body switch
                     {
-                        CharacterSkeleton.BonePhysics.BodyBoy => bone.Scale * bone.BoyLength,
-                        CharacterSkeleton.BonePhysics.BodyGirl => bone.Scale * bone.GirlLength,
+                        CharacterSkeleton.BodyPhysics.BodyBoy => bone.Scale * bone.BoyLength,
+                        CharacterSkeleton.BodyPhysics.BodyGirl => bone.Scale * bone.GirlLength,
                         _ => bone.Scale * bone.Length
                     };
 
@@ -621,19 +621,19 @@ namespace Highrise
                             var skBone = renderSkeleton.Skeleton.Bones[effect.BoneFromIndex];
                             // Offsets at or above the boy physics level take their length and
                             // scale from the offset's source bone.
-                            if (effect.Physics >= CharacterSkeleton.BonePhysics.BodyBoy)
+                            if (effect.Physics >= CharacterSkeleton.BodyPhysics.BodyBoy)
                             {
                                 physicsLength = body switch
                                 {
-                                    CharacterSkeleton.BonePhysics.BodyBoy => skBone.BoyLength,
-                                    CharacterSkeleton.BonePhysics.BodyGirl => skBone.GirlLength,
+                                    CharacterSkeleton.BodyPhysics.BodyBoy => skBone.BoyLength,
+                                    CharacterSkeleton.BodyPhysics.BodyGirl => skBone.GirlLength,
                                     _ => skBone.Length
                                 };
 
                                 physicsScale = body switch
                                 {
-                                    CharacterSkeleton.BonePhysics.BodyBoy => skBone.Scale * skBone.BoyLength,
-                                    CharacterSkeleton.BonePhysics.BodyGirl => skBone.Scale * skBone.GirlLength,
+                                    CharacterSkeleton.BodyPhysics.BodyBoy => skBone.Scale * skBone.BoyLength,
+                                    CharacterSkeleton.BodyPhysics.BodyGirl => skBone.Scale * skBone.GirlLength,
                                     _ => skBone.Scale * skBone.Length
                                 };
                             }
@@ -671,15 +671,15 @@ namespace Highrise
                             var skBone = renderSkeleton.Skeleton.Bones[boneIndex];
                             physicsLength = body switch
                             {
-                                CharacterSkeleton.BonePhysics.BodyBoy => skBone.BoyLength,
-                                CharacterSkeleton.BonePhysics.BodyGirl => skBone.GirlLength,
+                                CharacterSkeleton.BodyPhysics.BodyBoy => skBone.BoyLength,
+                                CharacterSkeleton.BodyPhysics.BodyGirl => skBone.GirlLength,
                                 _ => skBone.Length
                             };
 
                             physicsScale = body switch
                             {
-                                CharacterSkeleton.BonePhysics.BodyBoy => skBone.Scale * skBone.BoyLength,
-                                CharacterSkeleton.BonePhysics.BodyGirl => skBone.Scale * skBone.GirlLength,
+                                CharacterSkeleton.BodyPhysics.BodyBoy => skBone.Scale * skBone.BoyLength,
+                                CharacterSkeleton.BodyPhysics.BodyGirl => skBone.Scale * skBone.GirlLength,
                                 _ => skBone.Scale * skBone.Length
                             };
                         }
@@ -1364,7 +1364,7 @@ namespace Highrise
             public BoneTransform Transform;
             public float Scale;
             public float Length;
-            public CharacterSkeleton.BonePhysics Physics;
+            public CharacterSkeleton.BodyPhysics Physics;
         }
 
         [StructLayout(LayoutKind.Sequential)]

@@ -9,6 +9,19 @@ namespace Highrise
     public partial class CharacterSkeleton
     {
         /// <summary>
+        /// The body builds a bone's physics applies to, as flags: a bone with no physics id
+        /// belongs to the standard body; boy and girl bodies take their own bone lengths.
+        /// </summary>
+        [System.Flags]
+        public enum BodyPhysics
+        {
+            None = 0,
+            BodyStandard = 1,
+            BodyBoy = 2,
+            BodyGirl = 4,
+        }
+
+        /// <summary>
         /// Indices of the humanoid skeleton's far-arm slots (upper arm and hand, front and back).
         /// The values follow the order the slots are listed in; no data file gives them otherwise.
         /// </summary>
