@@ -14,4 +14,28 @@ namespace fbs.game
 		/// <summary>The same as SlowModeTimeout (seconds between two messages in slow mode).</summary>
 		public float DSlowModeTimeout => SlowModeTimeout;
 	}
+
+	/// <summary>
+	/// The game client keys its players by session id and names it UserId; these read SessionId
+	/// (null when the table has no such field).
+	/// </summary>
+	public partial struct PlayerJoinedScene
+	{
+		public uint? UserId { get { int o = __p.__offset(4); return o != 0 ? SessionId : (uint?)null; } }
+	}
+
+	public partial struct PlayerLeftScene
+	{
+		public uint? UserId { get { int o = __p.__offset(4); return o != 0 ? SessionId : (uint?)null; } }
+	}
+
+	public partial struct RemovePlayer
+	{
+		public uint? UserId { get { int o = __p.__offset(4); return o != 0 ? SessionId : (uint?)null; } }
+	}
+
+	public partial struct UpdateOutfit
+	{
+		public uint? UserId { get { int o = __p.__offset(4); return o != 0 ? SessionId : (uint?)null; } }
+	}
 }

@@ -7,7 +7,7 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
-public struct UpdateOutfit : IFlatbufferObject
+public partial struct UpdateOutfit : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
