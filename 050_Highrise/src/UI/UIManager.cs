@@ -6,7 +6,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// The screen-wide layers that views are placed in.
 	/// </summary>
-	public static class UIManager
+	public sealed partial class UIManager
 	{
 		private static VisualElement s_uiWorlds;
 

@@ -10,6 +10,7 @@ using UnityEngine.UIElements;
 namespace Highrise.VirtualWorld
 {
     using Background = UnityEngine.UIElements.Background;
+    using UIManager = Highrise.UI.UIManager;
     /// <summary>
     /// Per-entity holder of up to two floating markers: one on the action layer and one on the
     /// status layer. It is added lazily by IndicatorManager and follows the entity's transform.
