@@ -156,6 +156,16 @@ namespace Highrise.Analytics
 		}
 
 		/// <summary>
+		/// Sets a string user property on the loaded module's providers; nothing happens while the
+		/// module is not loaded.
+		/// </summary>
+		public static void SetString(string key, string value)
+		{
+			if (IsLoaded)
+				Instance.SetUserProperty(key, value);
+		}
+
+		/// <summary>
 		/// Hands the call to every loaded provider; one failing provider does not keep it from the
 		/// others. Nothing happens while no providers are loaded.
 		/// </summary>
