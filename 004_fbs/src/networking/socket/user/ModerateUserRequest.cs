@@ -394,7 +394,7 @@ namespace fbs.networking.socket.user
 		public void __init(int _i, ByteBuffer _bb) { }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A6")]
-	public struct RenameCharacterRequest : IFlatbufferObject
+	public partial struct RenameCharacterRequest : IFlatbufferObject
 	{
 		[Cpp2ILInjected.Token(Token = "0x4000426")]
 		[Cpp2ILInjected.FieldOffset(Offset = "0x0")]
@@ -408,23 +408,23 @@ namespace fbs.networking.socket.user
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x60008DC")]
 		[Cpp2ILInjected.Address(RVA = "0xF9DAE0", Offset = "0xF9C2E0", Length = "0xF0")]
-		public static Offset<RenameCharacterRequest> CreateRenameCharacterRequest(FlatBufferBuilder builder, StringOffset characterIdOffset = default(StringOffset), StringOffset newNameOffset = default(StringOffset), Offset<fbs.character.CharacterInventoryItem> nametagOffset = default(Offset<fbs.character.CharacterInventoryItem>)) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RenameCharacterRequest>(); }
+		public static Offset<RenameCharacterRequest> CreateRenameCharacterRequest(FlatBufferBuilder builder, StringOffset characterIdOffset = default(StringOffset), StringOffset newNameOffset = default(StringOffset), Offset<fbs.character.CharacterInventoryItem> nametagOffset = default(Offset<fbs.character.CharacterInventoryItem>)) { builder.StartTable(4); AddNametag(builder, nametagOffset); AddNewName(builder, newNameOffset); AddCharacterId(builder, characterIdOffset); return EndRenameCharacterRequest(builder); }
 		[Cpp2ILInjected.Token(Token = "0x60008DD")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-		public static void AddCharacterId(FlatBufferBuilder builder, StringOffset characterIdOffset) { }
+		public static void AddCharacterId(FlatBufferBuilder builder, StringOffset characterIdOffset) { builder.AddOffset(0, characterIdOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008DE")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F2C0", Offset = "0xF6DAC0", Length = "0x2C")]
-		public static void AddNewName(FlatBufferBuilder builder, StringOffset newNameOffset) { }
+		public static void AddNewName(FlatBufferBuilder builder, StringOffset newNameOffset) { builder.AddOffset(1, newNameOffset.Value, 0); }
 		/// <summary>
 		/// The nametag is a separate CharacterInventoryItem table referenced by offset, not an
 		/// inline copy.
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x60008DF")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F8E0", Offset = "0xF6E0E0", Length = "0x2C")]
-		public static void AddNametag(FlatBufferBuilder builder, Offset<fbs.character.CharacterInventoryItem> nametagOffset) { }
+		public static void AddNametag(FlatBufferBuilder builder, Offset<fbs.character.CharacterInventoryItem> nametagOffset) { builder.AddOffset(2, nametagOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008E0")]
 		[Cpp2ILInjected.Address(RVA = "0xF9DBE0", Offset = "0xF9C3E0", Length = "0x73")]
-		public static Offset<RenameCharacterRequest> EndRenameCharacterRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RenameCharacterRequest>(); }
+		public static Offset<RenameCharacterRequest> EndRenameCharacterRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RenameCharacterRequest>(builder.EndTable()); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A7")]
 	public struct RenameCharacterResponse : IFlatbufferObject
