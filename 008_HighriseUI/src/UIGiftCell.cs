@@ -102,7 +102,7 @@ namespace Highrise.UI
                     UIButton headerButton2 = _headerButton;
                     if (headerButton2 != null)
                     {
-                        headerButton2.Remove();
+                        headerButton2.RemoveFromHierarchy();
                     }
                     break;
                 }

@@ -77,7 +77,7 @@ namespace Highrise.UI
             // The scroll view is rooted on Page before filter views are added to Page, so the
             // added views scroll with it.
             _filtersScrollView.Root = Page;
-            _floatingButtons.FindAncestorUserData<VisualElement>().style.display = DisplayStyle.Flex;
+            ((VisualElement)_floatingButtons.FindAncestorUserData()).style.display = DisplayStyle.Flex;
 
             // A null configuration gives an empty list, so no filter view is shown but the buttons
             // still work.
@@ -1042,7 +1042,7 @@ namespace Highrise.UI
 
         public void FocusOnSearchField()
         {
-            _search.FindAncestorUserData<VisualElement>().style.display = DisplayStyle.Flex;
+            ((VisualElement)_search.FindAncestorUserData()).style.display = DisplayStyle.Flex;
             _search.style.display = DisplayStyle.Flex;
             _search.Focus();
         }
