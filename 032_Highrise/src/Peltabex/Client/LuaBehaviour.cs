@@ -284,7 +284,7 @@ namespace Peltabex.Client
 
         protected virtual SerializedPropertyValue[] SerializeProperties() => null;
 
-        internal override void WorldConstructor()
+        internal override unsafe void WorldConstructor()
         {
             if (Game.DebugLogsEnabled)
                 Debug.Log("游릴 [LuaBehaviour] Constructing " + name);
