@@ -1750,11 +1750,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 // The handler removes itself from both the container and the root once focus has
                 // left the input.
                 _inputContainer.UnregisterCallback(eventCallback);
-                _inputContainer.panel?.rootVisualElement?.UnregisterCallback(eventCallback);
+                _inputContainer.panel?.visualTree?.UnregisterCallback(eventCallback);
                 OnInputFocusedOut();
             }
         };
-        VisualElement visualElement = _inputContainer.panel?.rootVisualElement;
+        VisualElement visualElement = _inputContainer.panel?.visualTree;
         // Throws if the panel has no root, because visualElement is used without a null check
         // here.
         visualElement.RegisterCallback(eventCallback);

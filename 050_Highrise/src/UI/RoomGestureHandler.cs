@@ -65,7 +65,7 @@ public class RoomGestureHandler : IGestureHandler {
 			// Scrolling down (positive delta.y) gives a negative zoom delta; for example a delta
 			// of 10 becomes -1.5.
 			var zoomDelta = evt.delta.y * -0.15f;
-			RoomCamera.From(_virtualScene)?.Camera?.Zoom(zoomDelta, Time.DeltaTime, true);
+			RoomCamera.From(_virtualScene)?.Camera?.Zoom(zoomDelta, Time.deltaTime, true);
 		}
 	}
 
@@ -180,7 +180,7 @@ public class RoomGestureHandler : IGestureHandler {
 		var storedTime = evt.StoredTime;
 		// Events stored less than a second ago use a time delta of 0; older ones use the frame
 		// delta.
-		var timeDelta = (double)Time.ElapsedTime - storedTime < 1.0 ? 0.0f : Time.DeltaTime;
+		var timeDelta = (double)Time.ElapsedTime - storedTime < 1.0 ? 0.0f : Time.deltaTime;
 		roomCamera?.Camera?.Zoom(deltaDistance, timeDelta, false);
 	}
 

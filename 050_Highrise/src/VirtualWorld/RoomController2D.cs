@@ -463,7 +463,7 @@ namespace Highrise.VirtualWorld
 			// An indicator owned by the local avatar is valid whenever that avatar is in view,
 			// with no frame deduplication.
 			if (CurrentIndicator.Owner == LocalAvatar)
-				return IsInView(LocalAvatar.Transform.Position);
+				return IsInView(LocalAvatar.Transform.position);
 
 			// Repeated calls in the same or an earlier frame return the cached answer and do not
 			// record a new touch.
@@ -576,11 +576,11 @@ namespace Highrise.VirtualWorld
 
 				if (playerPortal != null)
 				{
-					if (((CameraController2D)Renderer.CameraController).IsInView(((Avatar2D)LocalPlayer).Transform.Position, 0.35f, 0.0f))
+					if (((CameraController2D)Renderer.CameraController).IsInView(((Avatar2D)LocalPlayer).Transform.position, 0.35f, 0.0f))
 					{
 						// A portal within 1 unit of the player is not treated as a target, so
 						// tapping a portal the player is already standing on does nothing.
-						if (Vector3.Distance(playerPortal.ToInternal(), ((Avatar2D)LocalPlayer).Transform.Position) > 1.0f)
+						if (Vector3.Distance(playerPortal.ToInternal(), ((Avatar2D)LocalPlayer).Transform.position) > 1.0f)
 						{
 							hits |= (int)TouchTarget.PlayerPortal;
 							// The move is sent only for taps; long presses report the portal hit

@@ -139,7 +139,7 @@ namespace Highrise.UI
 
         private void AnimateCallToAction()
         {
-            Vector3 startContainerPos = _callToActionContainer.transform.localPosition;
+            Vector3 startContainerPos = _callToActionContainer.transform.position;
 
             Vector3 raisePos = startContainerPos;
             raisePos.y += 4f;
@@ -170,7 +170,7 @@ namespace Highrise.UI
         {
             get
             {
-                Vector3 startContainerPos = _callToActionContainer.transform.localPosition;
+                Vector3 startContainerPos = _callToActionContainer.transform.position;
                 float xPosition = startContainerPos.x;
 
                 Tween pingPongRight = _callToActionContainer
@@ -217,7 +217,7 @@ namespace Highrise.UI
         {
             get
             {
-                Vector3 startPos = _pointingHandIcon.transform.localPosition;
+                Vector3 startPos = _pointingHandIcon.transform.position;
 
                 Tween centerToRight = _pointingHandIcon
                     .TweenLocalPosition(Transform.X, startPos.x + 4f, .25f).SetEasing(Ease.InOutSine);
@@ -472,13 +472,13 @@ namespace Highrise.UI
             string senderName = "You";
 
             VisualElement messageContainer = UIPlazaOverlay.Instance.ChatBubbleContainer;
-            Vector3 messageContainerPosition10 = messageContainer.transform.localPosition;
-            Vector3 messageContainerPosition11 = messageContainer.transform.localPosition;
+            Vector3 messageContainerPosition10 = messageContainer.transform.position;
+            Vector3 messageContainerPosition11 = messageContainer.transform.position;
             // The chat container starts 200 units to the right and slides back to x = 0 once
             // player data is ready. 200 is the same value as ChatBubbleMaxMoveDistance.
             messageContainerPosition10.x = 200;
             messageContainerPosition11.x = 200;
-            messageContainer.transform.localPosition = messageContainerPosition10;         
+            messageContainer.transform.position = messageContainerPosition10;         
 
             if (!PlayerData.Instance.IsLoaded)
             {
