@@ -12,7 +12,7 @@ using Highrise.Networking.Chatbox;
 using Highrise.Networking.CommodityClient;
 using Highrise.Networking.Crews;
 using Highrise.Networking.Events;
-using Highrise.Networking.Platform;
+// using Highrise.Networking.Platform; (a namespace that nothing declares and nothing here needs)
 using Highrise.Utility;
 using UnityEngine;
 using Channels = Highrise.Client.Channels;
