@@ -48,6 +48,9 @@ namespace Highrise.Client.Characters {
 		/// <summary>The same as Name.</summary>
 		public string AnimationName => Name;
 
+		/// <summary>How the animation ends: looped animations loop, the others play once.</summary>
+		public UnityEngine.WrapMode WrapMode => _looping ? UnityEngine.WrapMode.Loop : UnityEngine.WrapMode.Once;
+
 		/// <summary>The same as Name (the value characters play and report an animation by).</summary>
 		public string Value => Name;
 
