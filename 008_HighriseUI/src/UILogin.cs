@@ -273,7 +273,7 @@ namespace Highrise.UI
             // Always 0 in practice, because landscape left already returned above, so the move is
             // immediate.
             var duration = Device.Orientation == ScreenOrientation.LandscapeLeft ? 0.5f : 0;
-            if (Application.IsMobile)
+            if (Application.isMobilePlatform)
             {
                 // The form moves up by half the keyboard height; a 600 pixel keyboard shifts it by
                 // -300 on y.

@@ -97,7 +97,7 @@ namespace Highrise.UI
         {
             drawer = null;
             // True only when the view's root sits directly inside a bottom sheet.
-            if (!(view.Root?.Parent is UIBottomSheet sheet)) 
+            if (!(view.Root?.parent is UIBottomSheet sheet)) 
                 return false;
             drawer = sheet._drawer;
             return true;
@@ -109,7 +109,7 @@ namespace Highrise.UI
         public static bool TryAddFloatingView(UIView view, VisualElement floatingView)
         {
             // view.Root is not null-checked here, unlike in TryGetDrawer.
-            if (!(view.Root.Parent is UIBottomSheet sheet)) 
+            if (!(view.Root.parent is UIBottomSheet sheet)) 
                 return false;
             
             // The element is detached first, so it can move between sheets. Insert(0) places it
@@ -127,7 +127,7 @@ namespace Highrise.UI
         // Given: view is the view to clear the floating views of.
         public static void ClearFloatingViews(UIView view)
         {
-            if (!(view.Root.Parent is UIBottomSheet sheet))
+            if (!(view.Root.parent is UIBottomSheet sheet))
                 return;
             
             sheet._floatingContainer.ClearChildren();
@@ -138,7 +138,7 @@ namespace Highrise.UI
         // Gives: A boolean indicating whether the visual element was able to be added.
         public static bool TryAddFloatingTopView(UIView view, VisualElement floatingView)
         {
-            if (!(view.Root.Parent is UIBottomSheet sheet)) 
+            if (!(view.Root.parent is UIBottomSheet sheet)) 
                 return false;
             
             if (floatingView.parent != null)
