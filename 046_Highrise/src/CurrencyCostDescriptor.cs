@@ -14,5 +14,18 @@ namespace Highrise
 			Cost = cost;
 			Descriptor = descriptor;
 		}
+
+		/// <summary>
+		/// A reward bundle (what an IAP gives): the items it holds, with no price. None holds nothing.
+		/// </summary>
+		public CurrencyCostDescriptor(params GameItem[] rewards)
+		{
+			Rewards = rewards ?? System.Array.Empty<GameItem>();
+		}
+
+		public static readonly CurrencyCostDescriptor None = new CurrencyCostDescriptor(System.Array.Empty<GameItem>());
+
+		/// <summary>The items a reward bundle holds; empty for a price.</summary>
+		public GameItem[] Rewards { get; } = System.Array.Empty<GameItem>();
 	}
 }

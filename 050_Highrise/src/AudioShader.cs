@@ -48,7 +48,30 @@ namespace Highrise
 
         public AudioClip GetRandomClip()
         {
-            return null;
+            return clips == null || clips.Length == 0 ? null : clips[Random.Range(0, clips.Length)];
+        }
+
+        /// <summary>
+        /// The donation spot's ready sound, among the app's sounds.
+        /// </summary>
+        public static AudioShader donater_spot_ready => Resources.Load<AudioShader>("sounds/donater_spot_ready");
+
+        private static AudioSource s_uiSource;
+
+        /// <summary>
+        /// Plays one of the clips for a UI element (whose place on screen the sound does not
+        /// follow): at the shader's volume and pitch, each varied by its random range, from the
+        /// one audio source the UI's sounds share; nothing while muted.
+        /// </summary>
+        public void PlayAttachedTo(UnityEngine.UIElements.ITransform target)
+        {
+            var clip = GetRandomClip();
+            if (IsMuted || clip == null)
+                return;
+            if (s_uiSource == null)
+                s_uiSource = new GameObject("UIAudio").AddComponent<AudioSource>();
+            s_uiSource.pitch = pitch + Random.Range(-randomPitch, randomPitch);
+            s_uiSource.PlayOneShot(clip, Mathf.Clamp01(volume + Random.Range(-randomVolume, randomVolume)));
         }
 
         public void Play()

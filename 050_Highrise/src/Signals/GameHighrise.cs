@@ -178,6 +178,8 @@ namespace Highrise.Signals {
   public struct HomeRoomChanged : ISignal {
     private readonly RoomAddress newHomeAddress;
     public readonly RoomAddress NewHomeAddress => newHomeAddress;
+    /// <summary>The same as NewHomeAddress.</summary>
+    public readonly RoomAddress RoomAddress => newHomeAddress;
     public HomeRoomChanged(RoomAddress newHomeAddress) { this.newHomeAddress = newHomeAddress; }
   }
 

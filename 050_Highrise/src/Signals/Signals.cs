@@ -151,6 +151,9 @@ namespace Highrise.Signals
     public struct UserSpeakingChanged : ISignal
     {
         public User User;
+        /// <summary>The speaker's player id in the room, and whether they are speaking now.</summary>
+        public ulong PlayerId;
+        public bool IsSpeaking;
     }
 
     /// <summary>
@@ -188,6 +191,10 @@ namespace Highrise.Signals
         /// Codes of the content languages the server offers; empty when it sent none.
         /// </summary>
         public string[] ContentLanguages { get => _contentLanguages ?? System.Array.Empty<string>(); set => _contentLanguages = value; }
+        /// <summary>
+        /// The users the session knows as live (from the metadata event); null when it sent none.
+        /// </summary>
+        public fbs.user.UserList? UserList => MetaData.UserList;
     }
 
     public partial struct IndicatorTapped : ISignal

@@ -10,7 +10,7 @@ namespace fbs.networking.socket.system
 
 using fbs.user;
 
-public struct SessionMetadataEvent : IFlatbufferObject
+public partial struct SessionMetadataEvent : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
