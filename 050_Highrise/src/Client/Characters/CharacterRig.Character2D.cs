@@ -77,7 +77,8 @@ namespace Highrise.Client.Characters
 			set => LookAt(value);
 		}
 
-		public void SetFacingDirection(IsoDirection direction) => LookAt(direction);
+		/// <summary>Turns the character to face along a world direction.</summary>
+		public void SetFacingDirection(Vector3 direction) => LookAt(transform.position + direction);
 
 		/// <summary>The direction the front side faces (south unless set).</summary>
 		public IsoDirection FrontFacingDirection { get; set; } = IsoDirection.S;
