@@ -37,9 +37,12 @@ namespace Highrise
         /// </summary>
         public int buildVersion => AssetVersion;
 
-        public ObjectId CollisionId;
-
         public string OwnerId;
+
+        /// <summary>
+        /// The id the owner holds pieces under: derived from the owner's id (Empty without owner).
+        /// </summary>
+        public ObjectId CollisionId => string.IsNullOrEmpty(OwnerId) ? ObjectId.Empty : ObjectId.Empty.Child(OwnerId);
 
         public int Price;
 

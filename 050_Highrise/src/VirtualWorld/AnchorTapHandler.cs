@@ -11,7 +11,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// Handles a tap on an anchor.
     /// </summary>
-    internal class AnchorTapHandler : MonoBehaviour, IComponentTapHandler
+    internal partial class AnchorTapHandler : MonoBehaviour, IComponentTapHandler
     {
         /// <summary>
         /// Priority when handling a tap. These are sorted in descending order.
