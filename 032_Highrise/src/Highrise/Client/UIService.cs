@@ -21,7 +21,7 @@ namespace Highrise.Client
     /// visible to scripts that use it.
     /// </summary>
     [LuaType(OverrideLuaName = "UI", Serializable = false, IsService = true, Include = new[] { "UnityEngine.UIElements", "Highrise.UI"}, GlobalInstanceName = "UI")]
-    public class UIService
+    public partial class UIService
     {
         [Inject] private IAppCommandExecutor _commandExecutor;
         [Inject] private IUserManager _userManager;
