@@ -268,6 +268,25 @@ namespace Highrise.Client.Characters
 			wait.Callback?.Invoke(cancelled, wait.UserData);
 		}
 
+		/// <summary>Plays an animation by id once and ends the wait when it ends (see QueueAnimation).</summary>
+		public bool PlayAnimation(string animationId, WaitForDone waitForDone)
+		{
+			var played = PlayAnimation(animationId);
+			QueueAnimation(waitForDone);
+			return played;
+		}
+
+		/// <summary>The bounds of the mesh the rig draws (empty before one is built).</summary>
+		public Bounds BaseBounds
+		{
+			get
+			{
+				var filter = _renderer != null ? _renderer.GetComponentInChildren<MeshFilter>() : null;
+				var mesh = filter != null ? filter.sharedMesh : null;
+				return mesh != null ? mesh.bounds : default;
+			}
+		}
+
 		/// <summary>The tile plane the character stands on.</summary>
 		public IsoTilePlane IsolatedTilePlane { get; set; }
 
