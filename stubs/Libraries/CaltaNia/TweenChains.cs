@@ -10,6 +10,16 @@ namespace CaltaNia.Tweening
 {
 	public partial class Tween
 	{
+		/// <summary>A float tween from its settings: from one value to the other over the duration, with their ease, passing each value to the setter.</summary>
+		public static Tween TweenFloat(TweenSettings<float> settings)
+		{
+			var element = settings.TargetObject as VisualElement;
+			var tween = new Tween(settings.Duration, p => settings.Setter?.Invoke(element, Mathf.LerpUnclamped(settings.From, settings.To, p)));
+			if (settings.Curve != null) tween.SetEase(settings.Curve);
+			if (settings.TargetObject != null) tween.SetTarget(settings.TargetObject);
+			return tween;
+		}
+
 		/// <summary>True once the tween was stopped before it completed.</summary>
 		public bool cancelled => IsStopped;
 
@@ -157,6 +167,28 @@ namespace CaltaNia.Tweening
 		public T To { get; }
 		public float Duration { get; }
 		public Action<VisualElement, T> Setter { get; }
+
+		/// <summary>The ease set with SetEase (null: linear).</summary>
+		public EaseCurve Curve { get; private set; }
+
+		/// <summary>The object the tween belongs to; the setter gets it when it is an element.</summary>
+		public object TargetObject { get; private set; }
+
+		/// <summary>A custom ease with parameters: the factory (such as Ease.Custom) makes the ease from the function
+		/// bound to the parameters (x, y, z, w). Without parameters they are (1, 0, 1, 0), the set with which
+		/// such a function is meant to give back t unchanged.</summary>
+		public TweenSettings<T> SetEase(Func<Func<float, float>, EaseCurve> factory, Func<float, Vector4, float> function, Vector4? parameters = null)
+		{
+			var p = parameters ?? new Vector4(1f, 0f, 1f, 0f);
+			Curve = function == null ? null : factory(t => function(t, p));
+			return this;
+		}
+
+		public TweenSettings<T> Target(object target)
+		{
+			TargetObject = target;
+			return this;
+		}
 	}
 
 	public static class TweenGameObjectExtensions
