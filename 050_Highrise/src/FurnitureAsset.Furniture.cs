@@ -87,6 +87,16 @@ namespace Highrise
 
         public bool Projectile;
 
+        /// <summary>
+        /// The sound a fired projectile makes.
+        /// </summary>
+        public sealed class SoundInfo
+        {
+            public AudioClip Sound;
+        }
+
+        public SoundInfo ProjectileSound { get; } = new SoundInfo();
+
         public FurnitureProjectileMovementType ProjectileMovementType;
 
         /// <summary>
