@@ -11,7 +11,7 @@ namespace Highrise.Localization
     /// created on the C# side.
     /// </summary>
     [LuaType(Serializable = false, ExportConstructors = false)]
-    public struct LocalizedString
+    public partial struct LocalizedString
     {
         /// <summary>
         /// Default value with index 0; a failed TryGetString returns an equal value, so None cannot
