@@ -24,7 +24,7 @@ namespace Highrise.Client.Chat;
 
 [LuaType(OverrideLuaName = "Chat", Serializable = false, ApiCompatibility = LuaScriptType.ClientAndServer, IsService = true,
     GlobalInstanceName = "Chat")]
-public class ChatService : IDisposable
+public partial class ChatService : IDisposable
 {
     private readonly Dictionary<ulong, ChannelInfo> _channels = new();
     private readonly HashSet<ChannelInfo> _joinedChannels = new();
