@@ -8,6 +8,17 @@ namespace Highrise.Client
     /// </summary>
     public partial class Player
     {
+        /// <summary>
+        /// A placeholder for a chat message's sender who is not in the world: no character, the
+        /// chat user's id, and a user named after the chat user's display name (else username).
+        /// </summary>
+        public Player(Chat.User chatUser, GameClient client)
+        {
+            Client = client;
+            Id = (uint)(chatUser?.Id ?? 0);
+            User = new User((chatUser?.Id ?? 0).ToString(), chatUser?.DisplayName ?? chatUser?.Username);
+        }
+
         public bool IsFriend { get; set; }
 
         /// <summary>The label's text colour; null for the default.</summary>
