@@ -8,9 +8,9 @@ namespace Highrise.Voice.Agora
     /// </summary>
     public class AgoraAudioFrameObserver : IAudioFrameObserver
     {
-        public AgoraVoiceProvider _provider;
+        public VoiceProvider _provider;
 
-        public AgoraAudioFrameObserver(AgoraVoiceProvider provider)
+        public AgoraAudioFrameObserver(VoiceProvider provider)
         {
             _provider = provider;
         }

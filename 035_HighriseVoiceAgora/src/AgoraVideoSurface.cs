@@ -3,21 +3,15 @@ using Agora.Rtc;
 namespace Highrise.Voice.Agora
 {
     /// <summary>
-    /// A video surface made by the Agora voice provider. It keeps the provider it was initialized
-    /// with and tells it when it is destroyed, so the provider can drop it from its pending surfaces.
+    /// A video surface made by the Agora voice provider; it keeps the provider it was initialized with.
     /// </summary>
     public class AgoraVideoSurface : VideoSurface
     {
-        public AgoraVoiceProvider _provider;
+        public VoiceProvider _provider;
 
-        public void Initialize(AgoraVoiceProvider provider)
+        public void Initialize(VoiceProvider provider)
         {
             _provider = provider;
-        }
-
-        public void OnDestroy()
-        {
-            _provider?.OnSurfaceDestroyed(this);
         }
     }
 }
