@@ -61,28 +61,94 @@ namespace Highrise.UI
             ImageResizeMode resizeMode = ImageResizeMode.None,
             ImageCropArea cropArea = ImageCropArea.Full)
         {
-            return null!;
+            var uiImage = new UIImage();
+            uiImage.SetUp(loadingIndicator, source, shouldDispose, skeleton, resizeMode, cropArea);
+            return uiImage;
         }
 
         private void SetUp(bool loadingIndicator, string? source, bool shouldDispose, bool skeleton,
-                           ImageResizeMode resizeMode, ImageCropArea cropArea) { }
+                           ImageResizeMode resizeMode, ImageCropArea cropArea)
+        {
+            _shouldDispose = shouldDispose;
+            _resizeMode = resizeMode;
+            _cropArea = cropArea;
+            if (loadingIndicator)
+                CreateLoadingIndicator();
+            if (skeleton)
+                CreateSkeleton();
+            if (!string.IsNullOrEmpty(source))
+                SetImageFromUrl(source);
+        }
 
-        private void CreateLoadingIndicator() { }
+        private void CreateLoadingIndicator()
+        {
+            if (_loadingIndicator != null)
+                return;
+            _loadingIndicator = new LoadingIndicator();
+            _loadingIndicator.Hide();
+            Add(_loadingIndicator);
+        }
 
-        private void CreateSkeleton() { }
+        private void CreateSkeleton()
+        {
+            if (_skeleton != null)
+                return;
+            _skeleton = new VisualElement { pickingMode = PickingMode.Ignore };
+            _skeleton.AddToClassList(UssSkeletonImageContent);
+            _skeleton.StretchToParent();
+            _skeleton.style.display = DisplayStyle.None;
+            Add(_skeleton);
+            _skeletonAnimator = new SkeletonLoadingAnimator();
+        }
 
-        public void Dispose() { }
+        /// <summary>
+        /// Stops what the image still runs; an image made to dispose also lets go of its picture.
+        /// </summary>
+        public void Dispose()
+        {
+            _pendingUrl = null;
+            ShowLoadingIndicatorInternal(false);
+            ShowSkeletonInternal(false);
+            if (_shouldDispose)
+            {
+                image = null;
+                _state = ImageState.None;
+            }
+        }
 
-        public void ShowLoadingIndicator(bool show) { }
+        public void ShowLoadingIndicator(bool show)
+        {
+            ShowLoadingIndicatorInternal(show);
+            ShowSkeletonInternal(show);
+        }
 
-        private void ShowLoadingIndicatorInternal(bool show) { }
-        private void ShowSkeletonInternal(bool show) { }
+        private void ShowLoadingIndicatorInternal(bool show)
+        {
+            if (_loadingIndicator == null)
+                return;
+            if (show)
+                _loadingIndicator.Show();
+            else
+                _loadingIndicator.Hide();
+        }
+
+        private void ShowSkeletonInternal(bool show)
+        {
+            if (_skeleton == null || _isShowingSkeleton == show)
+                return;
+            _isShowingSkeleton = show;
+            _skeleton.style.display = show ? DisplayStyle.Flex : DisplayStyle.None;
+            if (show)
+                _skeletonAnimator?.StartAnimation(new[] { _skeleton });
+            else
+                _skeletonAnimator?.StopAnimation();
+        }
 
         /// <summary>
         /// Hidden from editor completion though still public.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void LoadFromCdnUrl(string url) { }
+        public void LoadFromCdnUrl(string url) => SetImageFromUrl(url);
 
         public UIImage() { }
 
@@ -215,6 +281,8 @@ namespace Highrise.UI
         }
 
         private ImageState _state;
+        private ImageResizeMode _resizeMode = ImageResizeMode.None;
+        private ImageCropArea _cropArea = ImageCropArea.Full;
         private string _pendingUrl;
         private ImageSettings _settings;
         private IItemDescriptor _additionalInformation;
@@ -280,15 +348,21 @@ namespace Highrise.UI
                 return;
             }
             _state = ImageState.Loading;
-            ImageAsset.LoadAsync(url, null, ImageResizeMode.None, ImageCropArea.Full).Observe(asset =>
+            ShowLoadingIndicator(true);
+            ImageAsset.LoadAsync(url, null, _resizeMode, _cropArea).Observe(asset =>
             {
                 // A later request replaced this one.
                 if (_pendingUrl != url)
                     return;
+                ShowLoadingIndicator(false);
                 SetTexture(asset);
                 _state = ImageState.Loaded;
                 onComplete?.Invoke();
-            }, _ => _state = ImageState.Failed);
+            }, _ =>
+            {
+                ShowLoadingIndicator(false);
+                _state = ImageState.Failed;
+            });
         }
 
         /// <summary>
