@@ -20,7 +20,7 @@ namespace Highrise.Client
          GlobalInstanceName = "Input"
     )]
     // DOCS_NEXT_USE-END
-    public class InputService : IGestureHandler
+    public partial class InputService : IGestureHandler
     {
         /// <summary>
         /// These gesture event objects are readonly, so no method can replace them after
