@@ -71,6 +71,15 @@ public abstract partial class UIRoomIndicator
 		}).ExecuteLater((long)(Mathf.Max(0f, seconds) * 1000f));
 	}
 
+	/// <summary>
+	/// Makes the indicators' views (UI.InstantiateComponent&lt;T&gt;()).
+	/// </summary>
+	protected static class UI
+	{
+		/// <summary>A new bound indicator view from the layout named after its type.</summary>
+		public static T InstantiateComponent<T>() where T : UIView, new() => UIView.Instantiate<T>();
+	}
+
 	public virtual void CloseIndicator()
 	{
 		IsOpen = false;
