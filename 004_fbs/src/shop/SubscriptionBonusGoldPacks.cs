@@ -1,11 +1,12 @@
 namespace fbs.shop
 {
     /// <summary>
-    /// Feature payload with no readable fields.
+    /// Feature payload: the extra percentage of gold that gold packs give.
     /// </summary>
     public struct SubscriptionBonusGoldPacks : Google.FlatBuffers.IFlatbufferObject
     {
         private Google.FlatBuffers.Table __p;
-        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { }
+        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
+        public int Percentage { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
     }
 }

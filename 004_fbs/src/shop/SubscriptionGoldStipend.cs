@@ -6,10 +6,10 @@ namespace fbs.shop
     public struct SubscriptionGoldStipend : Google.FlatBuffers.IFlatbufferObject
     {
         private Google.FlatBuffers.Table __p;
-        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { }
+        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
         /// <summary>
         /// Always zero.
         /// </summary>
-        public int Amount { get { return 0; } }
+        public int Amount { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
     }
 }
