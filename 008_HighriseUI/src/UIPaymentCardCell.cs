@@ -5,6 +5,7 @@ using Highrise.Shop;
 using UnityEngine;
 using UnityEngine.Purchasing;
 using UnityEngine.UIElements;
+using I2.Loc;
 
 namespace Highrise.UI
 {

@@ -3,6 +3,7 @@ using Highrise.Shop;
 using Highrise.UI;
 using UnityEngine;
 using UnityEngine.UIElements;
+using I2.Loc;
 
 namespace Highrise.UI
 {

@@ -5,6 +5,7 @@ using System.Globalization;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UIElements;
+using I2.Loc;
 
 // ReSharper disable once CheckNamespace
 namespace Highrise.UI

@@ -97,5 +97,31 @@ namespace I2.Loc
 			public static string Trade_Chat_YouUnlocked => LocalizationManager.GetTranslation("shop/Trade_Chat_YouUnlocked");
 			public static string Trade_Chat_YouUpdated => LocalizationManager.GetTranslation("shop/Trade_Chat_YouUpdated");
 		}
+
+		public static class General
+		{
+			public static string Expired => LocalizationManager.GetTranslation("General/Expired");
+		}
+
+		public static class TabShop
+		{
+			public static string AvailableIn => LocalizationManager.GetTranslation("TabShop/AvailableIn");
+			public static string ExpiresIn => LocalizationManager.GetTranslation("TabShop/ExpiresIn");
+			public static string ExpiresInDualHourPluralMinutePlural => LocalizationManager.GetTranslation("TabShop/ExpiresInDualHourPluralMinutePlural");
+			public static string ExpiresInDualHourPluralMinuteSingular => LocalizationManager.GetTranslation("TabShop/ExpiresInDualHourPluralMinuteSingular");
+			public static string ExpiresInDualHourSingularMinutePlural => LocalizationManager.GetTranslation("TabShop/ExpiresInDualHourSingularMinutePlural");
+			public static string ExpiresInMinutes => LocalizationManager.GetTranslation("TabShop/ExpiresInMinutes");
+			public static string ExpiresInPluralDays => LocalizationManager.GetTranslation("TabShop/ExpiresInPluralDays");
+			public static string ExpiresInSingularDay => LocalizationManager.GetTranslation("TabShop/ExpiresInSingularDay");
+			public static string ExpiresInSingularHour => LocalizationManager.GetTranslation("TabShop/ExpiresInSingularHour");
+			public static string InformationPopup_Description => LocalizationManager.GetTranslation("TabShop/InformationPopup_Description");
+			public static string InformationPopup_Title => LocalizationManager.GetTranslation("TabShop/InformationPopup_Title");
+			public static string LockedRewards_Description => LocalizationManager.GetTranslation("TabShop/LockedRewards_Description");
+			public static string LockedRewards_Title => LocalizationManager.GetTranslation("TabShop/LockedRewards_Title");
+			public static string Unlocked_Description => LocalizationManager.GetTranslation("TabShop/Unlocked_Description");
+			public static string Unlocked_Title => LocalizationManager.GetTranslation("TabShop/Unlocked_Title");
+			public static string Unlocks_Description => LocalizationManager.GetTranslation("TabShop/Unlocks_Description");
+			public static string Unlocks_Title => LocalizationManager.GetTranslation("TabShop/Unlocks_Title");
+		}
 	}
 }
