@@ -6,7 +6,7 @@ namespace Highrise
     /// Catalog entry for one pet kind, taken from its FlatBuffers record and refreshed in place
     /// through Update while Id stays fixed. The icon override, when set, replaces the icon.
     /// </summary>
-    public class CharacterDescriptor : IItemDescriptor
+    public partial class CharacterDescriptor : IItemDescriptor
     {
         public ItemDescriptorType Type => ItemDescriptorType.Character;
 
