@@ -6,6 +6,12 @@ namespace Highrise.UI
     public static class TweenElementBinding
     {
         /// <summary>
+        /// Scales an element's transform from one scale to the other over duration seconds.
+        /// </summary>
+        public static Tween TweenScale(this ITransform transform, UnityEngine.Vector3 from, UnityEngine.Vector3 to, float duration)
+            => Tween.Custom(duration, p => transform.scale = UnityEngine.Vector3.LerpUnclamped(from, to, p));
+
+        /// <summary>
         /// Ties tween to element: it is killed when the element leaves its panel, so no tween
         /// keeps driving an element that is gone. Returns the tween.
         /// </summary>
