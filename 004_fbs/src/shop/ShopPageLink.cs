@@ -1,51 +1,41 @@
 namespace fbs.shop
 {
     /// <summary>
-    /// Read-only view of one shop page link; every accessor here returns an empty value (null,
-    /// zero, false or a default struct), whatever buffer is bound.
+    /// Read-only view of one shop page link; its slots follow the order of its World B twin's
+    /// accessors.
     /// </summary>
     public partial struct ShopPageLink : Google.FlatBuffers.IFlatbufferObject
     {
         private Google.FlatBuffers.Table __p;
+        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
+        public ShopPageLink __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { __init(_i, _bb); return this; }
+        public string LinkId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public ShopPageLinkCategory Category { get { int o = __p.__offset(6); return o != 0 ? (ShopPageLinkCategory)__p.bb.Get(o + __p.bb_pos) : (ShopPageLinkCategory)0; } }
+        public string BannerUrl { get { int o = __p.__offset(8); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string Title { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public int ExpiresIn { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+        public byte NumFree { get { int o = __p.__offset(14); return o != 0 ? __p.bb.Get(o + __p.bb_pos) : (byte)0; } }
+        public ShopBadge Badges(int j) { int o = __p.__offset(16); return o != 0 ? (ShopBadge)__p.bb.Get(__p.__vector(o) + j * 1) : (ShopBadge)0; }
+        public int BadgesLength { get { int o = __p.__offset(16); return o != 0 ? __p.__vector_len(o) : 0; } }
+        public fbs.item.CurrencyCost? Cost { get { int o = __p.__offset(18); return o != 0 ? (fbs.item.CurrencyCost?)(new fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+        public bool HasExpiration { get { int o = __p.__offset(20); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+        public fbs.misc.Color? BackgroundColor { get { int o = __p.__offset(22); return o != 0 ? (fbs.misc.Color?)(new fbs.misc.Color()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+        public string PrimaryImageUrl { get { int o = __p.__offset(24); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string SecondaryImageUrl { get { int o = __p.__offset(26); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public GachaAdSpin? AdSpin { get { int o = __p.__offset(28); return o != 0 ? (GachaAdSpin?)(new GachaAdSpin()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+        public LimitedSaleType SaleType { get { int o = __p.__offset(30); return o != 0 ? (LimitedSaleType)__p.bb.Get(o + __p.bb_pos) : (LimitedSaleType)0; } }
+        public uint Stock { get { int o = __p.__offset(32); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : 0u; } }
+        public int StartsIn { get { int o = __p.__offset(34); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+        public string SwapRewardsId { get { int o = __p.__offset(36); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public bool IsNotificationSet { get { int o = __p.__offset(38); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+        public bool TimerEmphasis { get { int o = __p.__offset(40); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+        public ShopPageLinkStyle Style { get { int o = __p.__offset(42); return o != 0 ? (ShopPageLinkStyle)__p.bb.Get(o + __p.bb_pos) : (ShopPageLinkStyle)0; } }
+        public string BigBannerUrl { get { int o = __p.__offset(44); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string SmallBannerUrl { get { int o = __p.__offset(46); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string DeepLinkUrl { get { int o = __p.__offset(48); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
         /// <summary>
-        /// Binding does nothing, so a view built through __init still reads as empty.
+        /// Null when the link has no sale.
         /// </summary>
-        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { }
-        /// <summary>
-        /// Returns a fresh default view rather than this one bound to _bb.
-        /// </summary>
-        public ShopPageLink __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { return new ShopPageLink(); }
-        public string LinkId { get { return null; } }
-        public ShopPageLinkCategory Category { get { return new ShopPageLinkCategory(); } }
-        public string BannerUrl { get { return null; } }
-        public string Title { get { return null; } }
-        public int ExpiresIn { get { return 0; } }
-        public byte NumFree { get { return 0; } }
-        /// <summary>
-        /// Any index j yields a default badge; BadgesLength is zero, so loops over badges run no
-        /// times.
-        /// </summary>
-        public ShopBadge Badges(int j) { return new ShopBadge(); }
-        public int BadgesLength { get { return 0; } }
-        public fbs.item.CurrencyCost? Cost { get { return null; } }
-        public bool HasExpiration { get { return false; } }
-        public fbs.misc.Color? BackgroundColor { get { return null; } }
-        public string PrimaryImageUrl { get { return null; } }
-        public string SecondaryImageUrl { get { return null; } }
-        public GachaAdSpin? AdSpin { get { return null; } }
-        public LimitedSaleType SaleType { get { return new LimitedSaleType(); } }
-        public uint Stock { get { return 0; } }
-        public int StartsIn { get { return 0; } }
-        public string SwapRewardsId { get { return null; } }
-        public bool IsNotificationSet { get { return false; } }
-        public bool TimerEmphasis { get { return false; } }
-        public ShopPageLinkStyle Style { get { return new ShopPageLinkStyle(); } }
-        public string BigBannerUrl { get { return null; } }
-        public string SmallBannerUrl { get { return null; } }
-        public string DeepLinkUrl { get { return null; } }
-        /// <summary>
-        /// Null, so callers must handle a link with no sale.
-        /// </summary>
-        public IAPSaleV2? Sale { get { return null; } }
+        public IAPSaleV2? Sale { get { int o = __p.__offset(50); return o != 0 ? (IAPSaleV2?)(new IAPSaleV2()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
     }
 }
