@@ -37,7 +37,7 @@ namespace Highrise.VirtualWorld
         [SerializeField] 
         private ActionIndicator _grabIndicator = default;
         [SerializeField]
-        private ActionIndicator _tipJarIndicator = default;
+        private Indicator2D _tipJarIndicator = default;
         [SerializeField] 
         private ActionIndicator _genericIndicator = default;
         [SerializeField] 
