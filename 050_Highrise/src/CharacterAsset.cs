@@ -1338,7 +1338,7 @@ namespace Highrise
         /// pointers and native arrays.
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
-        internal struct Slot
+        internal partial struct Slot
         {
             public uint Id;
             public int SlotIndex;
