@@ -52,6 +52,20 @@ namespace Highrise
         /// <summary>Length in seconds of the skeleton's animation with that id (0 when it has none).</summary>
         public float GetAnimationLength(string animationId) => GetAnimation(animationId)?.LengthSec ?? 0f;
 
+        /// <summary>Index of the front side's bone with that name (case ignored), or -1.</summary>
+        public int FindBoneIndex(string boneName)
+        {
+            var bones = _sides != null && _sides.Length > 0 ? _sides[0]?.Bones : null;
+            if (bones == null || string.IsNullOrEmpty(boneName))
+                return -1;
+            for (int i = 0; i < bones.Length; i++)
+            {
+                if (bones[i] != null && string.Equals(bones[i].Name, boneName, StringComparison.OrdinalIgnoreCase))
+                    return i;
+            }
+            return -1;
+        }
+
         /// <summary>
         /// The front side's bone with the role's name (case ignored), or null.
         /// </summary>

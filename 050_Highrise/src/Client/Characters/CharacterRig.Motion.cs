@@ -58,6 +58,9 @@ namespace Highrise.Client.Characters
 		public bool PlayEmote(string animationId, float speed, bool loop, float fadeSeconds) =>
 			PlayAnimation(animationId, loop, speed);
 
+		/// <summary>Index of the named bone on the front of the rig's skeleton; -1 when it has none.</summary>
+		public int GetFrontBoneIndex(string boneName) => Skeleton != null ? Skeleton.FindBoneIndex(boneName) : -1;
+
 		/// <summary>Makes the rig rebuild its outfit on the next update.</summary>
 		public void RequireInvalidation() => SetOutfitDirty(true);
 
