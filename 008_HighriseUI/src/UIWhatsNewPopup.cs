@@ -108,7 +108,7 @@ namespace Highrise.UI
                 112;
 
             // Scroll to make sure we start at offset 0
-            _scrollView.ScrollTo(0);
+            _scrollView.scrollOffset = Vector2.zero;
             // Each entry ties one element to the action that repositions or toggles it from the
             // live scroll offset, which keeps the header, footer and border consistent with the
             // position.
