@@ -65,6 +65,16 @@ namespace Highrise.Client
         public ChatChannels ChatManager => _chatManager ??= new ChatChannels(this);
 
         /// <summary>
+        /// Ends the client after a failure (which the caller has logged): the session is
+        /// disconnected with it as the reason, which tells the player, and the client is disposed.
+        /// </summary>
+        private void Dispose(Exception failure)
+        {
+            Disconnect(failure);
+            Dispose();
+        }
+
+        /// <summary>
         /// Queues bytes to go to the game server with the client's next send.
         /// </summary>
         internal void EnqueueOutgoing(byte[] bytes)
