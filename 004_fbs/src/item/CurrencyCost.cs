@@ -87,16 +87,17 @@ public struct CustomCurrency : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x60017F7")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x60017F8")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public CustomCurrency __assign(int _i, ByteBuffer _bb) { return default(CustomCurrency); }
+  public CustomCurrency __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
   [Cpp2ILInjected.Token(Token = "0x170006D4")]
   public string Id { [Cpp2ILInjected.Token(Token = "0x60017F9")]
   [Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(4);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D5")]
@@ -104,7 +105,8 @@ public struct CustomCurrency : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6CE10", Offset = "0xF6B610", Length = "0x89")]
   get
   {
-    return 0;
+    int o = __p.__offset(6);
+    return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0;
   }
   }
 }
@@ -117,22 +119,23 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x60017FB")]
   [Cpp2ILInjected.Address(RVA = "0xF6C770", Offset = "0xF6AF70", Length = "0xAD")]
-  public static CustomCurrencyDescriptor GetRootAsCustomCurrencyDescriptor(ByteBuffer _bb) { return default(CustomCurrencyDescriptor); }
+  public static CustomCurrencyDescriptor GetRootAsCustomCurrencyDescriptor(ByteBuffer _bb) { return GetRootAsCustomCurrencyDescriptor(_bb, new CustomCurrencyDescriptor()); }
   [Cpp2ILInjected.Token(Token = "0x60017FC")]
   [Cpp2ILInjected.Address(RVA = "0xF6C6C0", Offset = "0xF6AEC0", Length = "0xAE")]
-  public static CustomCurrencyDescriptor GetRootAsCustomCurrencyDescriptor(ByteBuffer _bb, CustomCurrencyDescriptor obj) { return default(CustomCurrencyDescriptor); }
+  public static CustomCurrencyDescriptor GetRootAsCustomCurrencyDescriptor(ByteBuffer _bb, CustomCurrencyDescriptor obj) { return obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb); }
   [Cpp2ILInjected.Token(Token = "0x60017FD")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x60017FE")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public CustomCurrencyDescriptor __assign(int _i, ByteBuffer _bb) { return default(CustomCurrencyDescriptor); }
+  public CustomCurrencyDescriptor __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
   [Cpp2ILInjected.Token(Token = "0x170006D6")]
   public string Id { [Cpp2ILInjected.Token(Token = "0x60017FF")]
   [Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(4);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D7")]
@@ -140,7 +143,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6E1B0", Offset = "0xF6C9B0", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(6);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D8")]
@@ -148,7 +152,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6CB90", Offset = "0xF6B390", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(8);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D9")]
@@ -156,7 +161,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6FF60", Offset = "0xF6E760", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(10);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006DA")]
@@ -164,7 +170,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6F4A0", Offset = "0xF6DCA0", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(12);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006DB")]
@@ -172,7 +179,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6E230", Offset = "0xF6CA30", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(14);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006DC")]
@@ -180,7 +188,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6E170", Offset = "0xF6C970", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(16);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006DD")]
@@ -188,7 +197,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF70220", Offset = "0xF6EA20", Length = "0x48")]
   get
   {
-    return false;
+    int o = __p.__offset(18);
+    return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006DE")]
@@ -196,7 +206,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6E410", Offset = "0xF6CC10", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(20);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006DF")]
@@ -204,7 +215,8 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xFDFD00", Offset = "0xFDE500", Length = "0x42")]
   get
   {
-    return 0L;
+    int o = __p.__offset(22);
+    return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0L;
   }
   }
 }
@@ -304,7 +316,7 @@ public struct DescriptorInfoOverride : IFlatbufferObject
       StringOffset imageUrlOffset = default(StringOffset)) { return default(Offset<DescriptorInfoOverride>); }
   [Cpp2ILInjected.Token(Token = "0x6001815")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { }
+  public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(0, nameOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x6001816")]
   [Cpp2ILInjected.Address(RVA = "0xF97A90", Offset = "0xF96290", Length = "0x2D")]
   public static void AddRarity(FlatBufferBuilder builder, ItemRarity rarity) { }
@@ -327,16 +339,17 @@ public struct DescriptorMetadata : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x600181A")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x600181B")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public DescriptorMetadata __assign(int _i, ByteBuffer _bb) { return default(DescriptorMetadata); }
+  public DescriptorMetadata __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
   [Cpp2ILInjected.Token(Token = "0x170006E7")]
   public string Name { [Cpp2ILInjected.Token(Token = "0x600181C")]
   [Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(4);
+    return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006E8")]
@@ -344,23 +357,29 @@ public struct DescriptorMetadata : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xFE0140", Offset = "0xFDE940", Length = "0x15B")]
   get
   {
-    return default(ShopAttributes? );
+    int o = __p.__offset(6);
+    return o != 0 ? (ShopAttributes?)(new ShopAttributes()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x600181E")]
   [Cpp2ILInjected.Address(RVA = "0xFDFFF0", Offset = "0xFDE7F0", Length = "0xC7")]
   public static Offset<DescriptorMetadata> CreateDescriptorMetadata(FlatBufferBuilder builder,
       StringOffset nameOffset = default(StringOffset),
-      Offset<ShopAttributes> shopAttributesOffset = default(Offset<ShopAttributes>)) { return default(Offset<DescriptorMetadata>); }
+      Offset<ShopAttributes> shopAttributesOffset = default(Offset<ShopAttributes>)) {
+    builder.StartTable(2);
+    AddShopAttributes(builder, shopAttributesOffset);
+    AddName(builder, nameOffset);
+    return EndDescriptorMetadata(builder);
+  }
   [Cpp2ILInjected.Token(Token = "0x600181F")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { }
+  public static void AddName(FlatBufferBuilder builder, StringOffset nameOffset) { builder.AddOffset(0, nameOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x6001820")]
   [Cpp2ILInjected.Address(RVA = "0xF6F2C0", Offset = "0xF6DAC0", Length = "0x2C")]
-  public static void AddShopAttributes(FlatBufferBuilder builder, Offset<ShopAttributes> shopAttributesOffset) { }
+  public static void AddShopAttributes(FlatBufferBuilder builder, Offset<ShopAttributes> shopAttributesOffset) { builder.AddOffset(1, shopAttributesOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x6001821")]
   [Cpp2ILInjected.Address(RVA = "0xFE00C0", Offset = "0xFDE8C0", Length = "0x73")]
-  public static Offset<DescriptorMetadata> EndDescriptorMetadata(FlatBufferBuilder builder) { return default(Offset<DescriptorMetadata>); }
+  public static Offset<DescriptorMetadata> EndDescriptorMetadata(FlatBufferBuilder builder) { return new Offset<DescriptorMetadata>(builder.EndTable()); }
 }
 
 }
