@@ -234,7 +234,14 @@ namespace Highrise
         /// </summary>
         public Google.FlatBuffers.Offset<fbs.item.GameItem> Serialize(Google.FlatBuffers.FlatBufferBuilder fbb)
         {
-            return default;
+            // Strings first: a table cannot be open while they are written.
+            var id = Id != null ? fbb.CreateString(Id) : default;
+            var text = Text != null ? fbb.CreateString(Text) : default;
+            var subText = SubText != null ? fbb.CreateString(SubText) : default;
+            var imageUrl = ImageUrl != null ? fbb.CreateString(ImageUrl) : default;
+            var expiresIn = HasExpiration ? (int)Math.Max(0, (Expiration - DateTime.UtcNow).TotalSeconds) : 0;
+            return fbs.item.GameItem.CreateGameItem(fbb, id, Type, Amount, text, subText, expiresIn, HasExpiration, imageUrl,
+                Highlighted, IsAccountBound, isPinned: IsPinned);
         }
 
         public bool CanShowAmount => default;
