@@ -45,8 +45,12 @@ namespace Highrise.Client.Characters {
 		/// <summary>The same as Length.</summary>
 		public float LengthSec => Length;
 
-		/// <summary>The same as Name.</summary>
-		public string AnimationName => Name;
+		/// <summary>The same as Name; setting it names an animation made in code (a request by name).</summary>
+		public string AnimationName
+		{
+			get => Name;
+			set => Name = value;
+		}
 
 		/// <summary>How the animation ends: looped animations loop, the others play once.</summary>
 		public UnityEngine.WrapMode WrapMode => _looping ? UnityEngine.WrapMode.Loop : UnityEngine.WrapMode.Once;

@@ -276,6 +276,23 @@ namespace Highrise.Client.Characters
 			return played;
 		}
 
+		/// <summary>
+		/// Plays the skeleton's animation named by the request, from a time in seconds, and ends
+		/// the wait (if any) when it ends. The renderer switches at once, so the fade is not used.
+		/// </summary>
+		public bool PlayAnimation(CharacterAnimation request, bool loop, WaitForDone waitForDone, float fadeSeconds, float startTime)
+		{
+			var id = request?.AnimationName;
+			var animation = string.IsNullOrEmpty(id) || Skeleton == null ? null : Skeleton.GetAnimation(id);
+			if (animation == null)
+				return false;
+
+			var normalizedTime = animation.LengthSec > 0f ? Mathf.Clamp01(startTime / animation.LengthSec) : 0f;
+			var played = PlayAnimation(animation, loop, 1f, normalizedTime);
+			QueueAnimation(waitForDone);
+			return played;
+		}
+
 		/// <summary>The bounds of the mesh the rig draws (empty before one is built).</summary>
 		public Bounds BaseBounds
 		{
