@@ -224,6 +224,20 @@ namespace Highrise.Lua
             LuaInterop.Collect(_state);
         }
 
+        /// <summary>How many collections the game client has run on this VM.</summary>
+        public int garbageCollect { get; private set; }
+
+        /// <summary>
+        /// A full collection, run by the game client every frame; counted in garbageCollect.
+        /// </summary>
+        public void RunGarbageCollection_testonly()
+        {
+            if (_isDisposed)
+                return;
+            Collect();
+            garbageCollect++;
+        }
+
         public unsafe bool RegisterScriptType(LuaScript script)
         {
             // Each script type is registered once per VM.

@@ -12,6 +12,12 @@ namespace Highrise.Client
 
         public ScriptRuntime SandboxRuntime { get; private set; }
 
+        /// <summary>Whether the scene is a world's base layer, not one placed over another scene.</summary>
+        public bool IsBaseLayer => ParentScene == null;
+
+        /// <summary>Readies the scene for its scripts once the session has started: its runtimes.</summary>
+        public void Init() => InitializeGameScene();
+
         /// <summary>
         /// Makes the scene's runtimes over the current game's VM (the app's Lua runtime when no
         /// game runs); a scene that has them keeps them.
