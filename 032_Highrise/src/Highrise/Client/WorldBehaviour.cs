@@ -9,7 +9,7 @@ namespace Highrise.Client
   /// own callbacks.
   /// </summary>
   [LuaType(Serializable = true, ExportConstructors = false)]
-  public abstract class WorldBehaviour : MonoBehaviour, IDisposable, IWorldBehaviour
+  public abstract partial class WorldBehaviour : MonoBehaviour, IDisposable, IWorldBehaviour
   {
     private WorldScene _scene;
     private bool _isStarted;
