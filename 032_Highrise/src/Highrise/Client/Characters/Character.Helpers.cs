@@ -61,6 +61,27 @@ namespace Highrise.Client.Characters
         }
 
         internal void ResetPlaybackSpeed() => SetAnimationSpeed(1f);
+
+        private (float Run, float Jog, float Walk, float Jump)? _baseSpeeds;
+
+        /// <summary>
+        /// Undoes what attributes changed before new ones apply: the speeds go back to those the
+        /// character had before its first attributes (which are taken then).
+        /// </summary>
+        internal void ResetAttributes()
+        {
+            if (_baseSpeeds is { } speeds)
+            {
+                _runSpeed = speeds.Run;
+                _jogSpeed = speeds.Jog;
+                _walkSpeed = speeds.Walk;
+                _jumpSpeed = speeds.Jump;
+            }
+            else
+            {
+                _baseSpeeds = (_runSpeed, _jogSpeed, _walkSpeed, _jumpSpeed);
+            }
+        }
     }
 
     public static class FastSlerpExtensions
