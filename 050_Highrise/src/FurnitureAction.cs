@@ -13,6 +13,13 @@ namespace Highrise
     public CollisionAction[] Collision      => _collision;
 
     /// <summary>
+    /// For an action of one kind, which holds no action lists.
+    /// </summary>
+    protected FurnitureAction()
+    {
+    }
+
+    /// <summary>
     /// An array stays null when its buffer vector is empty, so callers must check for null rather
     /// than for length zero.
     /// </summary>

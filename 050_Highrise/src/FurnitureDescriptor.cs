@@ -103,7 +103,7 @@ namespace Highrise
                 Highrise.Lua.DescriptorModifierType.LeaderboardScreen => new LeaderboardScreenModifier(raw.DescriptorModifier.Value.AsLeaderboardScreen()),
                 Highrise.Lua.DescriptorModifierType.Hideable => new Hideable(),
                 Highrise.Lua.DescriptorModifierType.LeaderboardReporterDevice => new LeaderboardReporterDevice(raw.DescriptorModifier.Value.AsLeaderboardReporterDevice()),
-                Highrise.Lua.DescriptorModifierType.Inbox => new Inbox(raw.DescriptorModifier.Value.AsInbox()),
+                Highrise.Lua.DescriptorModifierType.Inbox => new InboxModifier(raw.DescriptorModifier.Value.AsInbox()),
                 Highrise.Lua.DescriptorModifierType.SpotifyRoom => new SpotifyRoom(raw.DescriptorModifier.Value.AsSpotifyRoom()),
                 Highrise.Lua.DescriptorModifierType.PhotoStore => new PhotoStore(raw.DescriptorModifier.Value.AsPhotoStore()),
                 Highrise.Lua.DescriptorModifierType.Taxi => new Taxi(raw.DescriptorModifier.Value.AsTaxi()),

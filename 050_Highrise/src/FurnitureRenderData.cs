@@ -12,6 +12,14 @@ namespace Highrise
     {
         public FurnitureRenderState[] States { get; private set; }
 
+        /// <summary>
+        /// For the render data of one layout kind, which holds no states of its own.
+        /// </summary>
+        protected FurnitureRenderData()
+        {
+            States = Array.Empty<FurnitureRenderState>();
+        }
+
         public FurnitureRenderData(fbs.furniture.FurnitureDescriptor raw)
         {
             // States without serialized state data are dropped; for duplicate state keys only the

@@ -12,5 +12,7 @@ namespace Highrise
         Epic = 4,
         Legendary = 5,
         Mythical = 6,
+        /// <summary>Furniture's rarity: each piece is one of a kind.</summary>
+        Unique = 7,
     }
 }

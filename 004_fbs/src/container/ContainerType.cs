@@ -26,5 +26,13 @@ namespace fbs.container
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x4000D4D")]
 		Hatchable = 3,
+		/// <summary>
+		/// A chest: its items come out in one go (the client's older name for a plain container).
+		/// </summary>
+		Chest = 4,
+		/// <summary>
+		/// A container that must be unlocked before it gives its contents.
+		/// </summary>
+		Unlockable = 5,
 	}
 }

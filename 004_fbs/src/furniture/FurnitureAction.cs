@@ -20,6 +20,16 @@ public struct FurnitureAction : IFlatbufferObject
   public int DesignLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
   public CollisionAction Collision(int j) { int o = __p.__offset(8); return o != 0 ? (CollisionAction)__p.bb.GetSbyte(__p.__vector(o) + j * 1) : (CollisionAction)0; }
   public int CollisionLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
+  // The older names the client's action reads the three action vectors by.
+  public FurnitureVWAction? VwActions(int j) => Vw(j);
+  public int VwActionsLength => VwLength;
+  public FurnitureDesignAction? DesignActions(int j) => Design(j);
+  public int DesignActionsLength => DesignLength;
+  public CollisionAction? CollisionActions(int j) => Collision(j);
+  public int CollisionActionsLength => CollisionLength;
+  // The action union the client's descriptor reads, which no schema slot held: the next free slots.
+  public ItemActionType Type { get { int o = __p.__offset(10); return o != 0 ? (ItemActionType)__p.bb.Get(o + __p.bb_pos) : ItemActionType.NONE; } }
+  public FurnitureActionHighriseGameEntryDevice AsHighriseGameEntryDevice() { int o = __p.__offset(12); return o != 0 ? __p.__union<FurnitureActionHighriseGameEntryDevice>(o + __p.bb_pos) : default; }
 };
 
 

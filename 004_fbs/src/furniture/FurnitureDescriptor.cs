@@ -39,6 +39,11 @@ public struct FurnitureDescriptor : IFlatbufferObject
   // The names that the client's descriptor reads the walkable flag and the move pattern by.
   public bool IsWalkable => Walkable;
   public MovePattern CanMove => MovePattern;
+
+  // Fields the client's descriptor reads that no schema slot held: the next free slots.
+  public DescriptorModifierUnion? DescriptorModifier { get { int o = __p.__offset(34); return o != 0 ? (DescriptorModifierUnion?)new DescriptorModifierUnion((Highrise.Lua.DescriptorModifierType)__p.bb.Get(o + __p.bb_pos), __p, __p.__offset(36) + __p.bb_pos) : null; } }
+  public int AssetVersion { get { int o = __p.__offset(38); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public FurnitureRenderTypeUnion? RenderType { get { int o = __p.__offset(40); return o != 0 ? (FurnitureRenderTypeUnion?)new FurnitureRenderTypeUnion((FurnitureRenderType)__p.bb.Get(o + __p.bb_pos), __p, __p.__offset(42) + __p.bb_pos) : null; } }
 };
 
 

@@ -11,7 +11,7 @@ namespace Peltabex.Containers
     /// <summary>
     /// Item wrapper for an instance of a Container. Containers can be non-stacking or stacking, so Count is important.
     /// </summary>
-    public class ContainerItem : Item<Container>
+    public partial class ContainerItem : Item<Container>
     {
         private readonly ItemMetaData _metadata;
         private readonly bool         _accountBound;
@@ -36,9 +36,8 @@ namespace Peltabex.Containers
         /// <summary>
         /// Construct an ItemInstance from an fbs-format instance.
         /// </summary>
-        public ContainerItem(fbs.container.ContainerItem fbs) : base(null)
+        public ContainerItem(fbs.container.ContainerItem fbs) : base(new Container(fbs.Item.Value))
         {
-            Descriptor            = new Container(fbs.Item.Value);
             Id                    = fbs.Last;
             Count                 = fbs.Count;
             // Metadata is required here and must never be null, because ImageUrl reads it without
@@ -61,9 +60,8 @@ namespace Peltabex.Containers
         /// A stack built from a GameItem always holds exactly one and is never account-bound. Its
         /// Id and expiry are left at their defaults.
         /// </summary>
-        public ContainerItem(GameItem gameItem) : base(null)
+        public ContainerItem(GameItem gameItem) : base(new Container(gameItem))
         {
-            Descriptor    = new Container(gameItem);
             Count         = 1;
             _metadata     = gameItem.Metadata;
             _accountBound = false;
@@ -73,9 +71,8 @@ namespace Peltabex.Containers
         /// Only the descriptor, count, metadata, binding and hidden flag are set. Id, expiry and
         /// balance fields keep their defaults.
         /// </summary>
-        public ContainerItem(Container container, ItemMetaData metadata, int count, bool isAccountBound, bool isHidden) : base(null)
+        public ContainerItem(Container container, ItemMetaData metadata, int count, bool isAccountBound, bool isHidden) : base(container)
         {
-            Descriptor = container;
             Count = count;
             _metadata = metadata;
             _accountBound = isAccountBound;
@@ -85,9 +82,8 @@ namespace Peltabex.Containers
         /// <summary>
         /// Fills the same fields as the single-argument FBS constructor. descriptorId is not read.
         /// </summary>
-        public ContainerItem(fbs.container.ContainerItem fbs, string descriptorId) : base(null)
+        public ContainerItem(fbs.container.ContainerItem fbs, string descriptorId) : base(new Container(fbs.Item.Value))
         {
-            Descriptor            = new Container(fbs.Item.Value);
             Id                    = fbs.Last;
             Count                 = fbs.Count;
             _metadata             = fbs.Metadata.Value;
