@@ -8,7 +8,7 @@ namespace Highrise
     /// Equality is implemented directly and also through the nested comparer for hashed
     /// collections.
     /// </summary>
-    public class GameItem : IEquatable<Highrise.GameItem>
+    public partial class GameItem : IEquatable<Highrise.GameItem>
     {
         private PetInfo _petInfo;
         /// <summary>
@@ -217,9 +217,9 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Private, so outside code must use one of the public constructors.
+        /// An empty item that an object initializer fills (the item cards build their gold cards so).
         /// </summary>
-        private GameItem()
+        public GameItem()
         {
         }
 

@@ -5,7 +5,7 @@ namespace Highrise
     /// data, and its images. Skeleton id, linked id, creator flag and animation overrides have
     /// defaults, so only descriptors that carry them override.
     /// </summary>
-    public interface IItemDescriptor
+    public partial interface IItemDescriptor
     {
         ItemDescriptorType Type { get; }
 

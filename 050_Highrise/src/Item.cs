@@ -5,7 +5,7 @@ namespace Highrise {
     /// Base for every owned item. Each subclass supplies its type, account binding and metadata,
     /// and the shared counts, flags and timestamps live here.
     /// </summary>
-    public abstract class Item {
+    public abstract partial class Item {
         protected int _count;
         ItemKey? _key;
 

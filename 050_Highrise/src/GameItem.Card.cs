@@ -1,0 +1,77 @@
+using System;
+
+namespace Highrise
+{
+    /// <summary>
+    /// A game item as the item cards read it: the catalog fields under their wire names (rarity
+    /// id, kind, cost, rules, limits), its images, gift box contents and expiry.
+    /// </summary>
+    public partial class GameItem
+    {
+        public string rarityId { get; set; }
+
+        /// <summary>The catalog kind of the item; null when it is none of the card's kinds.</summary>
+        public GameItemType_v1? gameItemType { get; set; }
+
+        /// <summary>The catalog price (expiry cards keep their expiry time here); null for none.</summary>
+        public int? cost { get; set; }
+
+        public Highrise.UI.ItemRule Rule { get; set; }
+
+        public string limitedCategory { get; set; }
+
+        public int sellBackPercentage { get; set; }
+
+        /// <summary>The same as Id.</summary>
+        public string itemId => Id;
+
+        /// <summary>The asset bundle the item's image is loaded from; null until one is known.</summary>
+        public string AssetId { get; set; }
+
+        /// <summary>The same as ImageUrl.</summary>
+        public string imageUrl => ImageUrl;
+
+        /// <summary>An image shown in place of the item's own while it has none; null for none.</summary>
+        public string placeholderURL { get; set; }
+
+        /// <summary>The JSON that tells how an NFI template's preview is captured.</summary>
+        public string ScreenshotMetadata { get; set; }
+
+        public DateTime UpdatedAt { get; set; }
+
+        /// <summary>The item's name (its descriptor's, or its text).</summary>
+        public string ItemName => Name;
+
+        /// <summary>An outfit of several clothing items, shown as one picture.</summary>
+        public bool IsCombo { get; set; }
+
+        public CategoryType? Category { get; set; }
+
+        /// <summary>The items a gift box holds, first shown first; empty when it holds none.</summary>
+        public GiftBoxItem[] GiftBoxItems { get; set; } = Array.Empty<GiftBoxItem>();
+
+        /// <summary>When a pinned gift expires, as the server gave it; null when not given.</summary>
+        public DateTime? expiresAt { get; set; }
+
+        /// <summary>How many more of the item the quantity picker lets one pick: the amount held.</summary>
+        public int MaxAmountForQuantityPicker => Amount;
+
+        /// <summary>The file name of the item's thumbnail image: its id with ".png".</summary>
+        public string ThumbnailImageFilename() => string.IsNullOrEmpty(Id) ? null : Id + ".png";
+
+        /// <summary>Whole days until the item expires (0 when it does not expire or has expired).</summary>
+        public int GetExpiryDays()
+        {
+            if (!HasExpiration)
+                return 0;
+            var days = (Expiration - DateTime.UtcNow).TotalDays;
+            return days > 0 ? (int)Math.Ceiling(days) : 0;
+        }
+
+        /// <summary>One item inside a gift box.</summary>
+        public class GiftBoxItem
+        {
+            public GameItem item;
+        }
+    }
+}
