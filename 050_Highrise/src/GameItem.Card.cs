@@ -47,6 +47,9 @@ namespace Highrise
 
         public CategoryType? Category { get; set; }
 
+        /// <summary>The category by its wire name (e.g. "interactable_furniture"); null for none.</summary>
+        public string categoryType => Category?.ToString().ToLowerInvariant();
+
         /// <summary>The items a gift box holds, first shown first; empty when it holds none.</summary>
         public GiftBoxItem[] GiftBoxItems { get; set; } = Array.Empty<GiftBoxItem>();
 

@@ -7,7 +7,7 @@ namespace Highrise.Shop
     /// stock state at the time it was built. A value type: a copy does not follow later stock
     /// changes of the offer.
     /// </summary>
-    public struct CollectionOfferItem
+    public partial struct CollectionOfferItem
     {
         public ItemCollectionSectionOffer Offer;
 

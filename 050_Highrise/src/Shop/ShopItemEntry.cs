@@ -9,7 +9,7 @@ namespace Highrise.Shop
     /// <summary>
     /// One item shown in the store, plus the key used to look up whether the user has seen it.
     /// </summary>
-    public class ShopItemEntry
+    public partial class ShopItemEntry
     {
         public GameItem Item { get; private set; }
         public bool IsUnseen { get; private set; }
