@@ -50,7 +50,27 @@ namespace Highrise.Client
             Empty = 0,
             Managed = 1,
             Primitive = 2,
-            String = 3
+            String = 3,
+            Array = 4
+        }
+
+        public partial struct ObjectRef
+        {
+            /// <summary>For an array reference: the index of its block in its pool.</summary>
+            public readonly int Integer => (int)(InstanceId & 0xffffffff);
+
+            /// <summary>For an array reference: where in its block the values start.</summary>
+            public readonly int Offset => (int)(InstanceId >> 32);
+        }
+
+        /// <summary>
+        /// Holds a block of references (the values of a list) from a pool of blocks of that length.
+        /// </summary>
+        internal static void ObjectRef_SetManagedReference(ObjectRef* objectRef, Peltabex.Client.ArrayRefPool.RefArray values, int layout)
+        {
+            objectRef->TypeCode = (ulong)layout;
+            objectRef->Type = (void*)(nint)RefKind.Array;
+            objectRef->InstanceId = (uint)values.Index;
         }
 
         /// <summary>

@@ -347,7 +347,7 @@ get
         /// code reads.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 32, Pack = 8)]
-        public struct ObjectRef
+        public partial struct ObjectRef
         {
             public ulong TypeCode;
 
