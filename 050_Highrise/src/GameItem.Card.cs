@@ -71,6 +71,25 @@ namespace Highrise
             return days > 0 ? (int)Math.Ceiling(days) : 0;
         }
 
+        /// <summary>How furniture that can be used is placed (poster sizes and the like); null for none.</summary>
+        public ObjectShape_v1? ObjectShape { get; set; }
+
+        /// <summary>The item's use as interactable furniture; null when it is not such furniture.</summary>
+        public InteractableInfo Interactable()
+        {
+            if (Category != CategoryType.INTERACTABLE_FURNITURE || ObjectShape == null)
+                return null;
+            return new InteractableInfo { type = CategoryType.INTERACTABLE_FURNITURE, shape = ObjectShape.Value };
+        }
+
+        /// <summary>The category and shape of interactable furniture.</summary>
+        public class InteractableInfo
+        {
+            public CategoryType type;
+
+            public ObjectShape_v1 shape;
+        }
+
         /// <summary>One item inside a gift box.</summary>
         public class GiftBoxItem
         {
