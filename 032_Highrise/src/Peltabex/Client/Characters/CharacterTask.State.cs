@@ -44,6 +44,21 @@ namespace Peltabex.Client.Characters
             Start();
         }
 
+        /// <summary>
+        /// Steps the task; false once it is done (finished or cancelled). The layer is the base
+        /// layer as the character wants it, which a task may set what it plays on.
+        /// </summary>
+        public bool UpdateTask(float deltaTime, CharacterAnimationLayer desiredLayer)
+        {
+            bool done = Update(deltaTime);
+            if (!done)
+                LateUpdate();
+            return !done;
+        }
+
+        /// <summary>What the task plays while it runs; null for tasks that play nothing of their own.</summary>
+        public virtual CharacterAnimationLayerData GetAnimationData() => null;
+
         /// <summary>Where the task's character stands.</summary>
         public Vector3 Position() => CharacterTransform.position;
     }
