@@ -10,7 +10,7 @@ namespace Highrise
     /// <summary>
     /// Directory entry for one world, used wherever an ILocationInfo is expected.
     /// </summary>
-    public class WorldInfo : ILocationInfo
+    public partial class WorldInfo : ILocationInfo
     {
         private readonly string id;
         private readonly string name;
@@ -46,7 +46,7 @@ namespace Highrise
         private bool isPinned;
 
         public string Id => id;
-        public string Name => name;
+        public string Name { get => name; init => name = value; }
         public string WorldName => worldName;
         public string ShortDescription => shortDescription;
         public int ActiveUsersCount => activeUsersCount;

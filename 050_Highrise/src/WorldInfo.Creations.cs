@@ -1,0 +1,30 @@
+namespace Highrise
+{
+    /// <summary>
+    /// A world or managed room as a user's creations list it: built empty and filled by an
+    /// initializer. Id, image and description are the entry's own id, icon and short description.
+    /// </summary>
+    public partial class WorldInfo
+    {
+        public WorldInfo()
+        {
+        }
+
+        public string WorldId { get => id; init => id = value; }
+
+        public string ImageUrl { get => iconUrl; init => iconUrl = value; }
+
+        public string Description { get => shortDescription; init => shortDescription = value; }
+
+        /// <summary>How many days the world has run, as text; empty when not known.</summary>
+        public string NumberOfDays { get; init; }
+
+        /// <summary>How many random rooms the world holds (one for a managed room).</summary>
+        public int TotalNumberOfRandomRooms { get; init; }
+
+        /// <summary>The user who made the world.</summary>
+        public fbs.user.User User { get; init; }
+
+        public bool IsOpenHouse { get; init; }
+    }
+}
