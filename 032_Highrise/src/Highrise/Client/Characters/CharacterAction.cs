@@ -83,6 +83,26 @@ namespace Highrise.Client.Characters
         public bool Aiming { get; }
     }
 
+    /// <summary>
+    /// Asks the master client to start a task for the character: where it stands, the character's
+    /// local id (which the answer names) and the task's data.
+    /// </summary>
+    public class TaskStartAction : CharacterAction
+    {
+        public TaskStartAction(Vector3 position, long localIdentifier, Peltabex.Client.Characters.CharacterTaskData data)
+        {
+            Position = position;
+            LocalIdentifier = localIdentifier;
+            Data = data;
+        }
+
+        public Vector3 Position { get; }
+
+        public long LocalIdentifier { get; }
+
+        public Peltabex.Client.Characters.CharacterTaskData Data { get; }
+    }
+
     /// <summary>Tells every client the task completed.</summary>
     public class TaskCompleteAction : CharacterAction
     {
@@ -93,6 +113,9 @@ namespace Highrise.Client.Characters
         private readonly Queue<(CharacterAction Action, ActionTarget Target)> _outgoingActions = new Queue<(CharacterAction, ActionTarget)>();
 
         private readonly List<CharacterAction> _pendingActions = new List<CharacterAction>();
+
+        /// <summary>The id that names this character in its actions on this client.</summary>
+        internal long LocalIdentifier => GetInstanceID();
 
         /// <summary>Whether the character's task waits for the master client's answer.</summary>
         internal bool IsPending => _task != null && _task.IsPending;

@@ -59,7 +59,25 @@ namespace Peltabex.Client.Characters
         /// <summary>What the task plays while it runs; null for tasks that play nothing of their own.</summary>
         public virtual CharacterAnimationLayerData GetAnimationData() => null;
 
+        /// <summary>
+        /// What other clients need to run the task too: its kind and where it goes.
+        /// </summary>
+        public virtual CharacterTaskData GetData() => new CharacterTaskData
+        {
+            TaskType = GetType().Name,
+            Destination = HasDestination ? Destination : CharacterTransform.position,
+        };
+
         /// <summary>Where the task's character stands.</summary>
         public Vector3 Position() => CharacterTransform.position;
+    }
+
+    /// <summary>
+    /// A task as it travels to other clients: its kind and its destination.
+    /// </summary>
+    public class CharacterTaskData
+    {
+        public string TaskType;
+        public Vector3 Destination;
     }
 }
