@@ -157,7 +157,7 @@ namespace Highrise
             {
                 case ItemRarity.Common:
                     return Instance._gachaAnimationCommon;
-                case ItemRarity.UnCommon:
+                case ItemRarity.Uncommon:
                     return Instance._gachaAnimationUnCommon;
                 case ItemRarity.Rare:
                     return Instance._gachaAnimationRare;
@@ -179,7 +179,7 @@ namespace Highrise
             {
                 case ItemRarity.Common:
                     return Instance._rarityCardBackMats[0];
-                case ItemRarity.UnCommon:
+                case ItemRarity.Uncommon:
                     return Instance._rarityCardBackMats[1];
                 case ItemRarity.Rare:
                     return Instance._rarityCardBackMats[2];

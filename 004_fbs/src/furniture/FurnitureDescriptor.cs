@@ -40,6 +40,19 @@ public struct FurnitureDescriptor : IFlatbufferObject
   public bool IsWalkable => Walkable;
   public MovePattern CanMove => MovePattern;
 
+  // The older names the client's render data reads the id and the states by.
+  public string ID => Id;
+  public StateVector states => new StateVector(this);
+
+  /// <summary>The descriptor's key/state pairs, by count and index.</summary>
+  public readonly struct StateVector
+  {
+    private readonly FurnitureDescriptor _descriptor;
+    public StateVector(FurnitureDescriptor descriptor) { _descriptor = descriptor; }
+    public int Count => _descriptor.StatesLength;
+    public KeyFurnitureStatePair Get(int j) => _descriptor.States(j) ?? default;
+  }
+
   // Fields the client's descriptor reads that no schema slot held: the next free slots.
   public DescriptorModifierUnion? DescriptorModifier { get { int o = __p.__offset(34); return o != 0 ? (DescriptorModifierUnion?)new DescriptorModifierUnion((Highrise.Lua.DescriptorModifierType)__p.bb.Get(o + __p.bb_pos), __p, __p.__offset(36) + __p.bb_pos) : null; } }
   public int AssetVersion { get { int o = __p.__offset(38); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }

@@ -34,5 +34,15 @@ namespace fbs.furniture
                 __p.__indirect(__p.__offset(6) + __p.bb_pos),
                 __p.bb))
             : null;
+
+        // The names the client's render data reads: the key by its older name, and the state and
+        // its animation data as serialized bytes, which no schema slot held: the next free slots.
+        public string stateKey => Key;
+
+        /// <summary>The serialized state (null when the pair holds none).</summary>
+        public byte[] stateAsArray => __p.__vector_as_array<byte>(8);
+
+        /// <summary>The serialized animation sheet of the state (null when it has none).</summary>
+        public byte[] dataAsArray => __p.__vector_as_array<byte>(10);
     }
 }

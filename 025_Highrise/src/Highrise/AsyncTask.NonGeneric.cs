@@ -11,6 +11,9 @@ namespace Highrise
     {
         public static AsyncTask<T> Success<T>(T result) => AsyncTask<T>.FromResult(result);
 
+        /// <summary>A pending task with no value; its maker completes it with Success.</summary>
+        public static AsyncTask<VoidResult> Create() => AsyncTask<VoidResult>.Create();
+
         public static AsyncTask<T> Failure<T>(Exception exception) => AsyncTask<T>.Failed(exception);
 
         public static AsyncCompletionSource<T> CreateCompletionSource<T>() => new AsyncCompletionSource<T>();
