@@ -108,8 +108,33 @@ namespace Highrise.Client.Characters
     {
     }
 
+    /// <summary>
+    /// The master client's answer to a character's request.
+    /// </summary>
+    public enum IdentityResponse
+    {
+        Okay,
+        Denied
+    }
+
     public unsafe partial class Character
     {
+        /// <summary>
+        /// Ends what waits on the master client: the task waiting to start is dropped and each
+        /// pending action gets the answer; with notify, the task's completion callback runs once.
+        /// </summary>
+        internal void Abort_Internal(IdentityResponse response, bool notify)
+        {
+            _pendingTask = null;
+            foreach (CharacterAction action in _pendingActions.ToArray())
+                action.Answer(response == IdentityResponse.Okay);
+            if (notify && _taskCompleteCallback != null && !_taskCompleteCallback.Unregistered)
+            {
+                _taskCompleteCallback.Invoke();
+                _taskCompleteCallback.Unregister();
+            }
+        }
+
         private readonly Queue<(CharacterAction Action, ActionTarget Target)> _outgoingActions = new Queue<(CharacterAction, ActionTarget)>();
 
         private readonly List<CharacterAction> _pendingActions = new List<CharacterAction>();
