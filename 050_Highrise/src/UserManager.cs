@@ -14,6 +14,7 @@ using Highrise.Containers;
 
 using SomeFBS = fbs;
 using SignalBus = Peltabex.Signal;
+using RoomType = fbs.room.RoomType;
 
 namespace Highrise {
     /// <summary>
