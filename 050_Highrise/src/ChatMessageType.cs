@@ -14,5 +14,7 @@ namespace Highrise
         RoomBoost,
         Tip,
         System,
+        /// <summary>A plain message, as a bot's reply to a player reads.</summary>
+        Normal,
     }
 }

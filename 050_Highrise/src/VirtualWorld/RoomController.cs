@@ -50,6 +50,22 @@ public abstract class RoomController : IDisposable
     {
     }
 
+    /// <summary>
+    /// Runs action without waiting on it; an exception it throws goes to onError instead of
+    /// being lost.
+    /// </summary>
+    protected async void CatchExceptionAsync(Func<Task> action, Action<Exception> onError)
+    {
+        try
+        {
+            await action();
+        }
+        catch (Exception e)
+        {
+            onError?.Invoke(e);
+        }
+    }
+
     protected virtual void OnRoomLoaded(RoomLoaded signal)
     {
     }
