@@ -56,7 +56,7 @@ namespace Highrise
             private set => this.mSuperBoostBonus = value;
         }
 
-        public CollectibleItem(GameItem item) : base(null)
+        public CollectibleItem(GameItem item) : base(item?.Id)
         {
             // Id 0 returns early, leaving type, account binding and metadata at their defaults.
             if (item.Id == 0)
@@ -85,7 +85,7 @@ namespace Highrise
             this.mMetadata = item.Metadata;
         }
 
-        public CollectibleItem(fbs.events.Collectible fbs) : base(null)
+        public CollectibleItem(fbs.events.Collectible fbs) : base(fbs.Key)
         {
             this.mType = ItemType.Collectible;
             // An item whose ownership can expire is treated as account bound even when the account
