@@ -16,6 +16,18 @@ namespace Highrise.Client
         /// </summary>
         public WorldRole(fbs.game.WorldRole role)
         {
+            Id = role.Id;
+            Name = role.Name;
+            Order = role.Order;
+            SystemPermissions = new List<fbs.game.WorldPermission>(role.SystemPermissionsLength);
+            for (int i = 0; i < role.SystemPermissionsLength; i++)
+                SystemPermissions.Add(role.SystemPermissions(i));
+            CustomPermissions = new List<string>(role.CustomPermissionsLength);
+            for (int i = 0; i < role.CustomPermissionsLength; i++)
+                CustomPermissions.Add(role.CustomPermissions(i));
         }
+
+        /// <summary>The same as SystemPermissions.</summary>
+        public List<fbs.game.WorldPermission> Permissions => SystemPermissions;
     }
 }
