@@ -43,6 +43,23 @@ namespace Highrise.Client
             }
         }
 
+        private readonly System.Collections.Generic.HashSet<uint> _admins = new System.Collections.Generic.HashSet<uint>();
+
+        /// <summary>The id of the community that runs the world; 0 when none does.</summary>
+        public uint CommunityId { get; set; }
+
+        /// <summary>Marks or unmarks the player of the session id as an admin of the world.</summary>
+        public void SetAdmin(uint sessionId, bool isAdmin)
+        {
+            if (isAdmin)
+                _admins.Add(sessionId);
+            else
+                _admins.Remove(sessionId);
+        }
+
+        /// <summary>Whether the player is an admin of the world, who passes every permission check.</summary>
+        public bool IsAdmin(Player player) => player != null && _admins.Contains(player.Id);
+
         /// <summary>The number of players in the world.</summary>
         public int PlayerCount => _players.Count;
 
