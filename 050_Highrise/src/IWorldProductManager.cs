@@ -5,7 +5,7 @@ namespace Highrise
     /// <summary>
     /// World-scoped products; the purchase is charged at the given currency cost.
     /// </summary>
-    public interface IWorldProductManager
+    public partial interface IWorldProductManager
     {
         Task<WorldProduct> GetWorldProductAsync(AsyncContext context, string worldId, string productId);
         

@@ -7,7 +7,7 @@ namespace Highrise {
   /// Read-only item sold inside a world; every field is readonly and set only when the object is
   /// built, so values come from deserialization or construction, never later mutation.
   /// </summary>
-  public class WorldProduct {
+  public partial class WorldProduct {
     private readonly string worldId;
     private readonly string worldName;
     private readonly string productId;
