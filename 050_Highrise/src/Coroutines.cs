@@ -1,0 +1,33 @@
+using System.Collections;
+using UnityEngine;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Runs coroutines for code that is not a MonoBehaviour, on one hidden runner object that
+    /// lives across scenes.
+    /// </summary>
+    public static class Coroutines
+    {
+        private static Runner _runner;
+
+        /// <summary>
+        /// Starts routine on the runner (made on first use); it is not waited on.
+        /// </summary>
+        public static Coroutine Run(IEnumerator routine)
+        {
+            if (_runner == null)
+            {
+                var host = new GameObject("Coroutines");
+                Object.DontDestroyOnLoad(host);
+                _runner = host.AddComponent<Runner>();
+            }
+
+            return _runner.StartCoroutine(routine);
+        }
+
+        private sealed class Runner : MonoBehaviour
+        {
+        }
+    }
+}
