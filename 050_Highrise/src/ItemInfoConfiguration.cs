@@ -11,7 +11,7 @@ namespace Highrise
     /// A value type that gathers every optional context in one place. Normally at most one of the
     /// nullable contexts is filled by the factory used, and GetItemCost relies on which one is set.
     /// </summary>
-    public struct ItemInfoConfiguration
+    public partial struct ItemInfoConfiguration
     {
         public ItemInfoMode Mode;
         public GameItem Item;
