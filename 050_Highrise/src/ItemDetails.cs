@@ -7,7 +7,7 @@ namespace Highrise
     /// <summary>
     /// Contains the details related to an item returned by the server. ItemDetails = Wear this item type
     /// </summary>
-    public class ItemDetails
+    public partial class ItemDetails
     {        
         /// <summary>
         /// The item.
