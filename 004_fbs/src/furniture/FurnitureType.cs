@@ -91,5 +91,9 @@ namespace fbs.furniture
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x4000CBD")]
 		Backdrop = 16,
+		/// <summary>
+		/// No type: a part the renderer draws without a furniture asset.
+		/// </summary>
+		NONE = 17,
 	}
 }

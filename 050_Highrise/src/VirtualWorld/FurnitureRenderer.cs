@@ -114,7 +114,7 @@ namespace Highrise.VirtualWorld
                 _buildAtlasSemaphore.Release();
             }
 
-            return new VoidResult(true);
+            return new VoidResult();
         }
 
         public async Task RebuildAtlasesAsync(IEnumerable<IFurniture> furnitureToBuild)
@@ -166,12 +166,12 @@ namespace Highrise.VirtualWorld
             var parts = furnitureToBuild.ToArray();
 
             (FurnitureAsset, FurniturePart)[] partsLarge = parts
-                .Where(p => !p.Item1.DesignData.IsWall && p.Item1.Textures.TryGetValue(p.Item2.Key, out string partTexId) && p.Item1.TextureSize[partTexId] > largePartSize)
+                .Where(p => !p.Item1.DesignData.IsWall && p.Item1.Textures.TryGetValue(p.Item2.Key, out string partTexId) && p.Item1.TextureSize[partTexId].x > largePartSize)
                 .OrderByDescending(p => p.Item1.TextureSize[p.Item1.Textures[p.Item2.Key]])
                 .ToArray();
 
             (FurnitureAsset, FurniturePart)[] partsSmall = parts
-                .Where(p => !p.Item1.DesignData.IsWall && (!p.Item1.Textures.TryGetValue(p.Item2.Key, out string partTexId) || p.Item1.TextureSize[partTexId] <= largePartSize))
+                .Where(p => !p.Item1.DesignData.IsWall && (!p.Item1.Textures.TryGetValue(p.Item2.Key, out string partTexId) || p.Item1.TextureSize[partTexId].x <= largePartSize))
                 .OrderByDescending(p => p.Item1.Textures.TryGetValue(p.Item2.Key, out var texId) ? 1/p.Item1.TextureSize[texId].FastArea() : 1f)
                 .ToArray();
 
@@ -359,12 +359,12 @@ namespace Highrise.VirtualWorld
                 .SelectMany(furnitureAsset => furnitureAsset.EnabledNonSelectableIfNotDesigningInteractionParts.Select(p => (furnitureAsset.Asset, p))).ToArray();
 
             (FurnitureAsset, FurniturePart)[] partsLarge = parts
-                .Where(p => !p.Item1.DesignData.IsWall && p.Item1.Textures.TryGetValue(p.Item2.Key, out string partTexId) && p.Item1.TextureSize[partTexId] > largePartSize)
+                .Where(p => !p.Item1.DesignData.IsWall && p.Item1.Textures.TryGetValue(p.Item2.Key, out string partTexId) && p.Item1.TextureSize[partTexId].x > largePartSize)
                 .OrderByDescending(p => p.Item1.TextureSize[p.Item1.Textures[p.Item2.Key]])
                 .ToArray();
 
             (FurnitureAsset, FurniturePart)[] partsSmall = parts
-                .Where(p => !p.Item1.DesignData.IsWall && (!p.Item1.Textures.TryGetValue(p.Item2.Key, out string partTexId) || p.Item1.TextureSize[partTexId] <= largePartSize))
+                .Where(p => !p.Item1.DesignData.IsWall && (!p.Item1.Textures.TryGetValue(p.Item2.Key, out string partTexId) || p.Item1.TextureSize[partTexId].x <= largePartSize))
                 .OrderByDescending(p => p.Item1.Textures.TryGetValue(p.Item2.Key, out var texId) ? 1 / p.Item1.TextureSize[texId].FastArea() : 1f)
                 .ToArray();
 

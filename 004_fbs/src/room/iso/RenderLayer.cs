@@ -19,6 +19,8 @@ namespace fbs.room.iso
 		// The layer of pieces that no floor, wall or decor layer claims (the furniture's own callers name it).
 		Default,
 		// Windows: drawn with the wall decor material.
-		Window
+		Window,
+		// Parts not shown: only their iso shadow is drawn (the furniture renderer's invisible parts).
+		HiddenIsoShadow
 	}
 }
