@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Highrise.VirtualWorld;
 
 namespace Highrise
@@ -14,5 +15,13 @@ namespace Highrise
         /// force defaults to false; pass true to request an update regardless.
         /// </summary>
         public void UpdatePartRenderers(bool force = false);
+        /// <summary>
+        /// The piece's loaded asset.
+        /// </summary>
+        FurnitureAsset Asset { get; }
+        /// <summary>
+        /// The parts drawn outside design mode: the atlas parts for design off.
+        /// </summary>
+        IEnumerable<FurniturePart> EnabledNonSelectableIfNotDesigningInteractionParts => GetAtlasParts(false).Select(p => p.Item2);
     }
 }
