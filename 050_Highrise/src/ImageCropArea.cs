@@ -14,6 +14,8 @@ namespace Highrise
         TopLeft,
         TopRight,
         BottomLeft,
-        BottomRight
+        BottomRight,
+        /// <summary>No crop area given (the cache ids leave it out).</summary>
+        Unknown
     }
 }

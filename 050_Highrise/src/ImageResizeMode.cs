@@ -9,6 +9,8 @@ namespace Highrise
         ScaleToFit,
         ScaleToFitHeight,
         ScaleToFitWidth,
-        ScaleToFill
+        ScaleToFill,
+        /// <summary>Scaled to the target size on both axes, whatever the aspect (the cache ids leave it out).</summary>
+        Stretch
     }
 }
