@@ -22,8 +22,25 @@ namespace Highrise
 
         public int sellBackPercentage { get; set; }
 
-        /// <summary>The same as Id.</summary>
-        public string itemId => Id;
+        /// <summary>The same as Id (settable when the item is built by an initializer).</summary>
+        public string itemId { get => Id; init => Id = value; }
+
+        /// <summary>An item the user designed (a creation), not one from the catalog.</summary>
+        public bool isDesigned { get; init; }
+
+        /// <summary>The designed object's id and its category's.</summary>
+        public string objectId { get; init; }
+
+        public string categoryId { get; init; }
+
+        /// <summary>The picture of the designed item.</summary>
+        public string thumbnailUrl { get; init; }
+
+        /// <summary>The same as Rarity.</summary>
+        public ItemRarity rarity { get => Rarity; init => Rarity = value; }
+
+        /// <summary>The item never expires nor can be discarded.</summary>
+        public bool immortal { get; init; }
 
         /// <summary>The asset bundle the item's image is loaded from; null until one is known.</summary>
         public string AssetId { get; set; }

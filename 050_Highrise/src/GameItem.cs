@@ -17,7 +17,7 @@ namespace Highrise
         private ItemKey? _key;
         private IItemDescriptor _descriptor;
 
-        public string Id { get; }
+        public string Id { get; private init; }
         /// <summary>
         /// The type is set privately, so it can only change inside this class.
         /// </summary>
@@ -372,7 +372,8 @@ namespace Highrise
         public string ContractId => Metadata?.NFTData?.Contract;
 
         // The item as the currency descriptors read it, by the wire's field names.
-        public string name => Id;
+        public string name { get => _wireName ?? Id; init => _wireName = value; }
+        private readonly string _wireName;
         public string display_name => Name;
         public bool is_account_bound => IsAccountBound;
         public fbs.item.GameItemType type => Type;
