@@ -75,7 +75,7 @@ namespace Highrise.VirtualWorld
 		/// Only the local avatar can count as room owner, even if a remote avatar's user id matches
 		/// the owner.
 		/// </summary>
-		public bool IsRoomOwner => IsLocal && Room != null && Room.State.RoomInfo.OwnerId == User.Id;
+		public bool IsRoomOwner => IsLocal && Room != null && Room.Info?.Owner?.Id == User.Id;
 		public bool IsBusy => _busyFlags != AvatarBusyFlags.None;
 		/// <summary>
 		/// Empty full-body state and empty animation together mean the default idle is playing.

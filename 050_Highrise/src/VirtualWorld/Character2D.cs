@@ -22,7 +22,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// 2D isometric character implementation
     /// </summary>
-    public abstract class Character2D : Entity, ICharacter, ICharacterAttributeProvider
+    public abstract partial class Character2D : Entity, ICharacter, ICharacterAttributeProvider
     {
         #region Fields
 

@@ -170,7 +170,7 @@ namespace Highrise.VirtualWorld
         /// <summary>
         /// Reports the character's movement, not the pet entity's.
         /// </summary>
-        bool IPetController.IsMoving => Character.IsMoving;
+        bool IPetController.IsMoving => IsMoving;
 
         void IPetController.SetIdle()
         {
@@ -179,7 +179,7 @@ namespace Highrise.VirtualWorld
         void IPetController.PlayAnimation(string animationName, bool loop, float speed)
         {
             // Flip is always false, so the animation plays unmirrored whatever way the pet faces.
-            Character.Animator.SetParameterAndPlay(animationName,  flip: false, loop: loop, speed: speed);
+            Animator.SetParameterAndPlay(animationName,  flip: false, loop: loop, speed: speed);
         }
 
         bool IPetController.TryMoveTo(in Vector3 target, float distance, out Vector3 position)
