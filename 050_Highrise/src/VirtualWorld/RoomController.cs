@@ -38,8 +38,14 @@ public abstract class RoomController : IDisposable
         Room = room;
     }
 
+    /// <summary>
+    /// Set once the controller is disposed; handlers that finish later check it and stop.
+    /// </summary>
+    protected bool IsDisposed { get; private set; }
+
     public virtual void Dispose()
     {
+        IsDisposed = true;
     }
 
     protected void RunAsync(Func<AsyncContext, Task> action)

@@ -107,6 +107,7 @@ namespace Highrise.VirtualWorld
 
         public override void Dispose()
         {
+            base.Dispose();
         }
     }
 }
