@@ -14,7 +14,7 @@ namespace Highrise.VirtualWorld
         /// <summary>
         /// The states this animator can enter.
         /// </summary>
-        public CharacterAnimationController AnimationController { get; set; } = new CharacterAnimationController();
+        public AnimationStateController AnimationController { get; set; } = new AnimationStateController();
 
         /// <summary>
         /// The full-body state entered last; null or empty for none.

@@ -6,16 +6,16 @@ namespace Highrise.VirtualWorld
     /// The states a character's animator knows, each with the animation asset it plays. Adding a
     /// state gives a new controller, so one shared by several characters is never changed.
     /// </summary>
-    public class CharacterAnimationController
+    public class AnimationStateController
     {
         private readonly Dictionary<string, object> _states;
 
-        public CharacterAnimationController()
+        public AnimationStateController()
         {
             _states = new Dictionary<string, object>();
         }
 
-        private CharacterAnimationController(Dictionary<string, object> states)
+        private AnimationStateController(Dictionary<string, object> states)
         {
             _states = states;
         }
@@ -28,11 +28,11 @@ namespace Highrise.VirtualWorld
         /// <summary>
         /// A controller with this one's states and state, which plays asset.
         /// </summary>
-        public CharacterAnimationController AddState(string state, object asset)
+        public AnimationStateController AddState(string state, object asset)
         {
             var states = new Dictionary<string, object>(_states);
             states[state] = asset;
-            return new CharacterAnimationController(states);
+            return new AnimationStateController(states);
         }
 
         /// <summary>
