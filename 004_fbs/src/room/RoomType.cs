@@ -12,6 +12,11 @@ namespace fbs.room
 		Iso,
 		Peltabex = 2,
 		ThreeD = 4,
-		ThreeDPrivate = 5
+		ThreeDPrivate = 5,
+		// The kinds the client's room manager makes rooms for by factory: a plain room, a plain
+		// room with every feature, and a template room that can be decorated.
+		Basic = 6,
+		FullBasic = 7,
+		Template = 8
 	}
 }

@@ -69,6 +69,29 @@ namespace Peltabex
             Write(LogLevel.Info, message);
         }
 
+        /// <summary>
+        /// A message from sender, led by its type's name.
+        /// </summary>
+        [HideInCallstack]
+        public static void Info(object sender, string message)
+        {
+            Write(LogLevel.Info, $"[{sender?.GetType().Name}] {message}");
+        }
+
+        /// <summary>
+        /// A message from sender that is written whatever the level, unless logging is off.
+        /// </summary>
+        [HideInCallstack]
+        public static void Important(object sender, string message)
+        {
+            if (s_level == LogLevel.None)
+                return;
+            message = Prefix + $"[{sender?.GetType().Name}] {message}";
+            s_logAdded?.Invoke(LogLevel.Info, message);
+            if (s_shouldWriteToConsole)
+                UnityEngine.Debug.Log(message);
+        }
+
         [HideInCallstack]
         public static void Metric(string name, double value)
         {
