@@ -4,7 +4,7 @@ using static Il2CppInterop.Runtime.IL2CPP;
 
 namespace JalmeTro;
 
-public class CurrencyCost : Il2CppSystem.Object
+public partial class CurrencyCost : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_OneGold;
 

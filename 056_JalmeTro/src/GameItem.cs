@@ -29,7 +29,7 @@ namespace JalmeTro
     /// runtime through a cached method or field handle, so no item state is held on the managed
     /// side. The handles are resolved once, in the static constructor.
     /// </summary>
-    public class GameItem : Il2CppSystem.Object
+    public partial class GameItem : Il2CppSystem.Object
     {
         public unsafe string Id
         {

@@ -5,6 +5,8 @@ using Il2Cppfbs.shop;
 
 namespace JalmeTro.Shop
 {
+    using Localization = JalmeTro.Localization.LocalizationManager;
+
     public partial class PaymentMethod
     {
         public string ProductId { get; private set; }
@@ -50,14 +52,14 @@ namespace JalmeTro.Shop
             for (int i = 0; i < method.rewardsLength; i++)
             {
                 var value2 = method.GetRewards(i).Value;
-                this.AdditionalRewards[i] = new GameItem(value2.id, value2.amount);
+                this.AdditionalRewards[i] = new GameItem(value2.Id, value2.Amount);
             }
         }
 
         public static PaymentMethod WithProductId(string productId)
         {
             // Builds a web method with no cost, so ToAnalyticsName reports it as "web".
-            return new PaymentMethod(productId, null, false, AnyPaymentMethod.Web);
+            return new PaymentMethod(productId, null, false, AnyPaymentMethod.PaymentMethodWeb);
         }
 
         public Offset<Il2Cppfbs.shop.PaymentMethod> Serialize(FlatBufferBuilder fbb)
@@ -65,7 +67,7 @@ namespace JalmeTro.Shop
             bool flag = this.Cost != null;
             // Cost is optional in the schema; a null offset leaves the field unset rather than
             // writing an empty cost.
-            Offset<Il2Cppfbs.shop.CurrencyCost>? cost2 = flag ? new Offset<Il2Cppfbs.shop.CurrencyCost>?(this.Cost.Serialize(fbb)) : null;
+            Offset<Il2Cppfbs.item.CurrencyCost>? cost2 = flag ? (this.Cost.Serialize(fbb)) : null;
             // Nested strings and tables must be created before CreatePaymentMethod starts the
             // parent table, so this order is required.
             Offset<string> product_id = fbb.CreateString(this.ProductId);
@@ -73,14 +75,14 @@ namespace JalmeTro.Shop
             VectorOffset? value2 = null;
             if (this.AdditionalRewards != null)
             {
-                Offset<Il2Cppfbs.shop.GameItem>[] array = new Offset<Il2Cppfbs.shop.GameItem>[this.AdditionalRewards.Length];
+                Offset<Il2Cppfbs.item.GameItem>[] array = new Offset<Il2Cppfbs.item.GameItem>[this.AdditionalRewards.Length];
                 for (int i = 0; i < this.AdditionalRewards.Length; i++)
                 {
                     array[i] = this.AdditionalRewards[i].Serialize(fbb);
                 }
                 // The reward vector is written sorted by the GameItem key, so its order may differ
                 // from AdditionalRewards.
-                value2 = fbb.CreateSortedVectorOfTables<Il2Cppfbs.shop.GameItem>(array);
+                value2 = fbb.CreateSortedVectorOfTables<Il2Cppfbs.item.GameItem>(array);
             }
             return Il2Cppfbs.shop.PaymentMethod.CreatePaymentMethod(fbb, this.IsFree, this.WebUsdPrice, null, cost2, null, product_id, this.MethodType, remote_path, null, null, null, value2);
         }

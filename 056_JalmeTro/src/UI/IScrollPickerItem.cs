@@ -13,7 +13,7 @@ namespace JalmeTro.UI;
 /// Stands for a native interface; any native object implementing it can be wrapped here, and calls
 /// dispatch to that object's own implementation.
 /// </summary>
-public class IScrollPickerItem : Il2CppObjectBase
+public partial class IScrollPickerItem : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_DisplayName_Public_Abstract_Virtual_New_get_String_0;
 

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppGoogle.FlatBuffers
 {
-    public class FlatBufferBuilder : Il2CppSystem.Object
+    public partial class FlatBufferBuilder : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr__space;
         private static readonly nint NativeFieldInfoPtr__bb;

@@ -5,7 +5,6 @@ namespace Il2CppGoogle.FlatBuffers
     /// resolved native class.
     /// </summary>
     public sealed class Offset<T> : Il2CppSystem.ValueType
-        where T : new()
     {
         private static readonly nint NativeFieldInfoPtr_Value;
         

@@ -5,7 +5,7 @@ namespace Il2CppGoogle.FlatBuffers
     /// matches and it can be passed by value.
     /// </summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
-    public struct StringOffset
+    public partial struct StringOffset
     {
         private static readonly nint NativeFieldInfoPtr_Value;
 
