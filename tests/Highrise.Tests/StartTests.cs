@@ -19,7 +19,7 @@ namespace Highrise.Tests
 	{
 		private static string ScenePath()
 		{
-			for (DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+			for (DirectoryInfo dir = new DirectoryInfo(System.AppContext.BaseDirectory); dir != null; dir = dir.Parent)
 			{
 				string path = Path.Combine(dir.FullName, "start", "scene.json");
 				if (File.Exists(path))
