@@ -7,7 +7,7 @@ namespace Highrise
     /// info and stack id) and what it wears. An entity built from nothing has no descriptor: no
     /// pet.
     /// </summary>
-    public class PetEntity
+    public partial class PetEntity
     {
         public string DescriptorId { get; private set; }
 
