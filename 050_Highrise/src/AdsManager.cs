@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using fbs.ad;
 using fbs.networking.socket.room;
+using Highrise.VirtualWorld;
 using Highrise.Client;
 using Highrise.Lua;
 using UnityEngine;

@@ -45,7 +45,7 @@ namespace Highrise
         public CurrencyDescriptor(string descriptorId, fbs.item.CustomCurrencyDescriptor raw)
         {
             _id = descriptorId;
-            _rarity = ItemRarity.Regular;
+            _rarity = ItemRarity.Common;
             Update(raw);
         }
         

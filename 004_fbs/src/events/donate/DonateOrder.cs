@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// View over one donation order table carried by a bot.
 /// </summary>
 [Cpp2ILInjected.Token(Token = "0x2000601")]
-public struct DonateOrder : IFlatbufferObject
+public partial struct DonateOrder : IFlatbufferObject
 {
   [Cpp2ILInjected.Token(Token = "0x4000D2F")]
   [Cpp2ILInjected.FieldOffset(Offset = "0x0")]
