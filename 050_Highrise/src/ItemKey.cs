@@ -93,7 +93,7 @@ namespace Highrise
             Type = ItemType.Clothing;
             Id = entity.Id ?? default;
             StackId = entity.SSkuId ?? default;
-            IsAccountBound = entity.IsAccountBound();
+            IsAccountBound = entity.IsAccountBound;
             SetId = null;
             TokenId = entity.TokenId ?? default;
             ContractId = entity.ContractId ?? default;
@@ -115,7 +115,7 @@ namespace Highrise
             Type = ItemType.Pet;
             Id = entity.Id ?? default;
             StackId = entity.SSkuId ?? default;
-            IsAccountBound = entity.IsAccountBound();
+            IsAccountBound = entity.IsAccountBound;
             SetId = null;
             TokenId = entity.TokenId ?? default;
             ContractId = entity.ContractId ?? default;
