@@ -7,6 +7,7 @@ using Highrise.VirtualWorld.Modules;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
+using Peltabex;
 
 namespace Highrise.UI
 {

@@ -6,6 +6,7 @@ using UnityEngine.AddressableAssets;
 using UnityEngine.Profiling;
 using System.Collections.Generic;
 using Highrise;
+using Highrise.VirtualWorld;
 
 namespace Highrise
 {

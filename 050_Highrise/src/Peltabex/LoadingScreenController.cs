@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using User = Highrise.User;
+using Highrise;
 
 namespace Peltabex
 {

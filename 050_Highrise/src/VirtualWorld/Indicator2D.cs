@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.UIElements;
 using Highrise.Studio.Dependency;
+using Peltabex.VirtualWorld;
 
 namespace Highrise.VirtualWorld
 {

@@ -14,6 +14,7 @@ namespace Highrise.VirtualWorld
     using UnityEngine;
     using UnityEngine.Rendering;
     using UnityEngine.UIElements;
+    using Peltabex.VirtualWorld;
 
 
     public partial class Room2D : Room, IFurnitureRenderer

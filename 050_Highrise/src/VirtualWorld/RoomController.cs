@@ -11,6 +11,7 @@ using Highrise.Signals;
 using Highrise.Studio;
 using Highrise.World;
 using UnityEngine;
+using Peltabex.VirtualWorld;
 
 namespace Highrise.VirtualWorld;
 

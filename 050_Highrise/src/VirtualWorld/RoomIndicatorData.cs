@@ -1,3 +1,4 @@
+using Peltabex.VirtualWorld;
 namespace Highrise.VirtualWorld
 {
     /// <summary>

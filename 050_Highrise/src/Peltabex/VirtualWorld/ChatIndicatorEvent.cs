@@ -1,4 +1,5 @@
 using UnityEngine;
+using Highrise;
 
 namespace Peltabex.VirtualWorld
 {

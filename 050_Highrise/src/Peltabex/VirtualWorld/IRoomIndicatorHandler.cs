@@ -1,3 +1,4 @@
+using Highrise.VirtualWorld;
 namespace Peltabex.VirtualWorld
 {
     // Interface for handling room indicator display

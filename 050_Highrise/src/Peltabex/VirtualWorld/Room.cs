@@ -27,6 +27,7 @@ using Vector3 = UnityEngine.Vector3;
 
 using RoomBoost = Highrise.RoomBoost;
 using Peltabex.VirtualWorld;
+using Peltabex;
 namespace Highrise.VirtualWorld
 {
     /// <summary>
