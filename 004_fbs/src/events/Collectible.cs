@@ -6,7 +6,7 @@ namespace fbs.events
 
 using global::Google.FlatBuffers;
 
-public struct Collectible : IFlatbufferObject
+public partial struct Collectible : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
