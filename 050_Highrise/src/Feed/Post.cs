@@ -2,7 +2,7 @@ using System;
 
 namespace Highrise.Feed
 {
-    public abstract class Post
+    public abstract partial class Post
     {
 	    private const string RatingPrefix = "rating:";
 
