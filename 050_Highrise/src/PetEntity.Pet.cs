@@ -12,21 +12,22 @@ namespace Highrise
         /// The entity of one of the user's pets: its kind, metadata, binding and info (stack id,
         /// what it wears) come from the item.
         /// </summary>
-        public PetEntity(PetItem pet)
+        public static PetEntity FromItem(PetItem pet)
         {
-            Pet = pet;
+            var entity = new PetEntity { Pet = pet };
             if (pet == null)
             {
-                return;
+                return entity;
             }
-            DescriptorId = pet.Descriptor?.Id;
-            Metadata = pet.Metadata;
-            IsAccountBound = pet.IsAccountBound;
+            entity.DescriptorId = pet.Descriptor?.Id;
+            entity.Metadata = pet.Metadata;
+            entity.IsAccountBound = pet.IsAccountBound;
             if (pet.Info != null)
             {
-                SetPetInfo(pet.Info);
+                entity.SetPetInfo(pet.Info);
             }
-            Id ??= pet.Id;
+            entity.Id ??= pet.Id;
+            return entity;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Highrise.Voice
 	/// All property modifications should be done through the <see cref="UpdateProperties"/> method with <see cref="VoiceChannelProperty"/> flags specified.
 	/// This ensures proper validation and native client synchronization.
 	/// </remarks>
-	public class VoiceChannel : IDisposable
+	public partial class VoiceChannel : IDisposable
 	{
 		private bool _enabled;
 		private bool _muted;

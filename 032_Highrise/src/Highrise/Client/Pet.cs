@@ -5,7 +5,7 @@ using Highrise.Pets;
 
 namespace Highrise.Client {
     [LuaType(Include = new string[] { "Highrise.Client.Characters" })]
-    public class Pet {
+    public partial class Pet {
         private Player _owner;
         private Character _character;
         private PetEntity _entity;

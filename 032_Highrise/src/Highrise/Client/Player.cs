@@ -21,6 +21,7 @@ using Highrise.Lua.Generated.UnityEngine;
 using Highrise.RoleUtilities;
 using CaltaNia.Patterns;
 using UnityEngine;
+using RoomType = fbs.room.RoomType;
 
 namespace Highrise.Client
 {
