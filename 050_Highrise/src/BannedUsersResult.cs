@@ -16,10 +16,10 @@ namespace Highrise
         {
             if (fbs.UsersVector is { } vector)
             {
-                this.users = vector.length.LoopRange(i => vector.Get(i)?.User()).WhereNotNull().ToUserArray();
+                this.users = vector.length.LoopRange(i => vector.Get(i)?.User).WhereNotNull().ToUserArray();
             }
 
-            this.nextPageId = fbs.NextPageId();
+            this.nextPageId = fbs.NextPageId;
         }
     }
 }
