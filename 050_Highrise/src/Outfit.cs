@@ -14,7 +14,7 @@ using fbs.clothing;
 using ClothingType = fbs.clothing.ClothingType;
 
 namespace Highrise {
-  public class Outfit {
+  public partial class Outfit {
 
     public static Outfit Default {
       get {
