@@ -223,6 +223,7 @@ namespace UnityEngine.UIElements
 		public static Background FromTexture2D(Texture2D t) => new Background { texture = t };
 		public static Background FromSprite(Sprite s) => new Background { sprite = s };
 		public static Background FromRenderTexture(RenderTexture rt) => new Background { renderTexture = rt };
+		public static implicit operator Background(Texture2D t) => FromTexture2D(t);
 
 		/// <summary>The texture, sprite or render texture held, whichever is set.</summary>
 		private Object Selected => (Object)m_Texture ?? (Object)m_Sprite ?? m_RenderTexture;
