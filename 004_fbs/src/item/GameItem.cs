@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// Read-only view over one item table inside a FlatBuffers buffer; it copies nothing, so the buffer
 /// must outlive every value read from it.
 /// </summary>
-public struct GameItem : IFlatbufferObject
+public partial struct GameItem : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -6,7 +6,7 @@ using global::System.Collections.Generic;
 using global::System.Runtime.CompilerServices;
 using global::Google.FlatBuffers;
 
-public struct GetCreatedItemsResponse : IFlatbufferObject
+public partial struct GetCreatedItemsResponse : IFlatbufferObject
 {
   private Table __p;
   [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
