@@ -1304,7 +1304,7 @@ namespace Highrise {
 
             // The module object must survive scene loads, or the user set and signal handlers
             // would be lost on the first scene change.
-            DontDestroyOnLoad(gameObject);
+            DontDestroyOnLoad(this);
 
             // Server push events are routed by message type id. Each handler receives the decoded
             // table.

@@ -4,7 +4,7 @@ namespace Highrise
     /// The signal hub by the names its callers use: listening and sending go through the static
     /// listeners of each signal type (Signal&lt;TSignal&gt;).
     /// </summary>
-    public static class SignalBus
+    public static partial class SignalBus
     {
         public static void AddListener<TSignal>(SignalDelegate<TSignal> listener) where TSignal : ISignal
             => Signal<TSignal>.AddListener(listener);

@@ -438,13 +438,13 @@ namespace fbs.networking.socket.user
 			public Builder(FlatBufferBuilder fbb) { _fbb = fbb; }
 
 			public StringOffset UserId { get; set; }
-			public uint Page { get; set; }
+			public int Page { get; set; }
 
 			public Offset<GetCreatedItemsRequest> Finish()
 			{
 				_fbb.StartTable(2);
 				AddUserId(_fbb, UserId);
-				AddPage(_fbb, Page);
+				AddPage(_fbb, (uint)Page);
 				return EndGetCreatedItemsRequest(_fbb);
 			}
 		}
