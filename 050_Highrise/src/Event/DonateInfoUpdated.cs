@@ -5,7 +5,7 @@ namespace Highrise.Event
     /// <summary>
     /// Signal for when donate info is received from the donate arena.
     /// </summary>
-    public struct DonateInfoUpdated : ISignal
+    public partial struct DonateInfoUpdated : ISignal
     {
         /// <summary>
         /// Avatar, order and track arrive together in one update.

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Highrise.VirtualWorld
 {
-    public abstract class Entity : MonoBehaviour, IDisposable
+    public abstract partial class Entity : MonoBehaviour, IDisposable
     {
         private static readonly CaltaNia.Tweening.FloatMemberProvider<Entity> IndicatorHeightProvider = new CaltaNia.Tweening.FloatMemberProvider<Entity>("IndicatorHeight",
             obj => obj.IndicatorHeight,

@@ -15,7 +15,7 @@ namespace Highrise.VirtualWorld
     /// Per-entity holder of up to two floating markers: one on the action layer and one on the
     /// status layer. It is added lazily by IndicatorManager and follows the entity's transform.
     /// </summary>
-    public class IndicatorBinding : MonoBehaviour
+    public partial class IndicatorBinding : MonoBehaviour
     {
         private Transform _transform;
         private Entity _entity;
