@@ -7,7 +7,7 @@ namespace Highrise
     /// <summary>
     /// One chat or voice channel of a room, read once from the server's channel table.
     /// </summary>
-    public class RoomChannel
+    public partial class RoomChannel
     {
         public string Id { get; private set; }
 

@@ -59,7 +59,7 @@ namespace Highrise
             {
                 channels = channels.Concat(new RoomChannel[] { new RoomChannel(ChannelId, "NA", 0, 0, 0) }).ToArray();
             }
-            return new UserChannelConnection(channels, activeVoiceChannelId);
+            return new UserChannelConnection(this, channels, activeVoiceChannelId);
         }
 
         private bool MatchesChannel(RoomChannel c) => c.ChannelId == ChannelId;

@@ -8,7 +8,7 @@ namespace fbs.room.channel
     /// Read-only view of one voice or text channel: its settings, members and allow-list.
     /// </summary>
     [global::Cpp2ILInjected.Token(Token = "0x20000D7")]
-    public struct Channel : IFlatbufferObject
+    public partial struct Channel : IFlatbufferObject
     {
         [global::Cpp2ILInjected.Token(Token = "0x40001D8")]
         [global::Cpp2ILInjected.FieldOffset(Offset = "0x0")]
