@@ -2,7 +2,7 @@ using System.Threading.Tasks;
 
 namespace Highrise
 {
-	public static class AsyncTaskSystemTaskExtensions
+	public static partial class AsyncTaskSystemTaskExtensions
 	{
 		/// <summary>
 		/// A Task that ends as the AsyncTask ends: with its result, its error, or cancelled.

@@ -333,7 +333,7 @@ namespace Highrise.Client.Characters
         /// <summary>
         /// The parts of the character that its tasks drive: its navigation agent and its rig.
         /// </summary>
-        internal sealed class CharacterComponents
+        internal sealed partial class CharacterComponents
         {
             private readonly Character _character;
 

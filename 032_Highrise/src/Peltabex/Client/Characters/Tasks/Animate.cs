@@ -7,6 +7,7 @@ using Peltabex.Client.Anchors.Modes;
 #pragma warning disable CS1998
 using Highrise.Client;
 using Highrise.Client.Characters;
+using Highrise;
 
 namespace Peltabex.Client.Characters.Tasks
 {

@@ -1,0 +1,11 @@
+namespace Peltabex.Client.Anchors.Modes
+{
+    /// <summary>
+    /// What every way of using an anchor shares: the animation layer anchors play on.
+    /// </summary>
+    public abstract class AnchorModeBase
+    {
+        /// <summary>The name of the layer that anchors and emotes play their animations on.</summary>
+        public const string AnchorsAnimationLayer = "Anchors";
+    }
+}
