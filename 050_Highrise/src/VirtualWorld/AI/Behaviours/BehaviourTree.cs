@@ -54,7 +54,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
 
             // Monitor updates happen only in the editor, and the dirty flag is cleared so each
             // change is reported once.
-            if (Application.IsEditor && _blackboard.IsDirty)
+            if (UnityEngine.Application.isEditor && _blackboard.IsDirty)
             {
                 BehaviourTreeMonitor.Instance.NodeChanged(this);
                 _blackboard.IsDirty = false;
