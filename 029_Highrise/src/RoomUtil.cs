@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Highrise.Signals;
+using Room = Highrise.VirtualWorld.Room;
 
 namespace Highrise
 {

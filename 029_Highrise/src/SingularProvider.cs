@@ -5,6 +5,7 @@ using System.Reflection;
 using Highrise.Analytics;
 using Singular;
 using UnityEngine;
+using Room = Highrise.VirtualWorld.Room;
 
 namespace Highrise
 {

@@ -8,7 +8,7 @@ namespace Highrise {
   /// Public profile of a world. Most fields are readonly, but Info, LikeStatus and ReviewId have
   /// private setters, so only code inside this class can change them after construction.
   /// </summary>
-  public class WorldProfile {
+  public partial class WorldProfile {
     private WorldInfo info;
     private readonly string description;
     private readonly User owner;

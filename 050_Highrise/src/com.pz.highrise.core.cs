@@ -1,3 +1,4 @@
+using VirtualCamera = Peltabex.VirtualCamera;
 namespace Highrise {
     public static class CharacterRasterizer
     {

@@ -3,6 +3,7 @@ using JetBrains.Annotations;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
+using VirtualCamera = Peltabex.VirtualCamera;
 
 namespace Highrise.UI {
 
@@ -52,7 +53,7 @@ public abstract partial class UIBubbleIndicator : UIRoomIndicator {
 				}
 				_popTween = _background.TweenScale(_popSmallScale, new StyleScale(StyleKeyword.None), 0.065f);
 				// The pop waits for the grow tween's duration before it plays.
-				_popTween.PadFirst(_bubbleTween.Duration);
+				_popTween.PadFirst(_bubbleTween.DurationSeconds);
 				// int.MaxValue loops keep the idle pulse running until a tween is killed.
 				_background.Bind(_popTween.Chain(_bubbleTween).TweenScale(new StyleScale(StyleKeyword.None), _originalBGScale, 0.5f).Loop(int.MaxValue));
 				break;

@@ -1,6 +1,7 @@
 using Highrise.VirtualWorld;
 using UnityEngine.EventSystems;
 using UnityEngine.UIElements;
+using IRoomIndicatorHandler = Peltabex.VirtualWorld.IRoomIndicatorHandler;
 namespace Highrise.UI;
 /// <summary>
 /// Base for floating room indicators; each one is tied to a single owning entity, which

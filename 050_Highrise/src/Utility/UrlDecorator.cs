@@ -13,7 +13,7 @@ using Highrise.Venues;
 
 namespace Highrise.Utility
 {
-    public class UrlDecorator
+    public partial class UrlDecorator
     {
         /// <summary>
         /// The lookbehind drops a trailing comma, and the first character after the scheme may not

@@ -13,6 +13,8 @@ namespace UnityEngine.UIElements.Experimental
 		ValueAnimation<Vector3> Start(Vector3 from, Vector3 to, int durationMs, Action<VisualElement, Vector3> onValueChanged);
 		ValueAnimation<Vector2> Start(Vector2 from, Vector2 to, int durationMs, Action<VisualElement, Vector2> onValueChanged);
 		ValueAnimation<Quaternion> Start(Quaternion from, Quaternion to, int durationMs, Action<VisualElement, Quaternion> onValueChanged);
+		/// <summary>How many whole pixels the element's current scale adds to its box, and where its pivot (transform origin) sits, as a fraction of its size.</summary>
+		void UpdateTransformAndBounds(out int extraWidth, out int extraHeight, out float pivotX, out float pivotY);
 	}
 
 	internal sealed class TransitionAnimations : ITransitionAnimations
@@ -49,6 +51,17 @@ namespace UnityEngine.UIElements.Experimental
 
 		public ValueAnimation<Quaternion> Start(Quaternion from, Quaternion to, int durationMs, Action<VisualElement, Quaternion> onValueChanged)
 			=> Run(from, to, durationMs, onValueChanged, Quaternion.SlerpUnclamped);
+
+		public void UpdateTransformAndBounds(out int extraWidth, out int extraHeight, out float pivotX, out float pivotY)
+		{
+			var size = m_Owner.layout.size;
+			var scale = m_Owner.transform.scale;
+			extraWidth = Mathf.RoundToInt(size.x * (scale.x - 1f));
+			extraHeight = Mathf.RoundToInt(size.y * (scale.y - 1f));
+			var origin = m_Owner.resolvedStyle.transformOrigin;
+			pivotX = size.x > 0f ? origin.x / size.x : 0.5f;
+			pivotY = size.y > 0f ? origin.y / size.y : 0.5f;
+		}
 	}
 
 	/// <summary>A value moving from one end to the other over durationMs, eased, reported each frame.</summary>

@@ -493,6 +493,7 @@ namespace CaltaNia.Tweening
 			return this;
 		}
 		public Tween SetOnComplete(Action action) => OnComplete(action);
+		public Tween OnFinish(Action action) => OnComplete(action);
 		public Tween WithCompletionAction(Action action) => OnComplete(action);
 		public Tween OnEnd(Action action) { _onEnd += action; return this; }
 		public Tween OnStop(Action action) { _onStop += action; return this; }
@@ -590,6 +591,13 @@ namespace CaltaNia.Tweening
 
 		public static Tween Custom<T>(T target, float from, float to, Action<T, float> setter, float duration = 0.25f)
 			=> new Tween(duration, p => setter(target, Mathf.LerpUnclamped(from, to, p)));
+
+		/// <summary>A value tween whose duration is in milliseconds; each frame hands the target and the current value to onUpdate.</summary>
+		public static Tween Custom<T>(T target, float from, float to, float durationMs, Action<T, float> onUpdate)
+			=> new Tween(durationMs / 1000f, p => onUpdate(target, Mathf.LerpUnclamped(from, to, p)));
+
+		public static Tween Custom<T>(T target, Color from, Color to, float durationMs, Action<T, Color> onUpdate)
+			=> new Tween(durationMs / 1000f, p => onUpdate(target, Color.LerpUnclamped(from, to, p)));
 
 		public static Tween CreateLateUpdate<T>(T target, Action<T, float> update, float duration = 0.25f)
 			=> new Tween(duration, p => update(target, p));

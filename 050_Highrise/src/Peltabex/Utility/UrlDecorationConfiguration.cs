@@ -1,7 +1,7 @@
 namespace Peltabex.Utility
 {
     // Configuration struct that controls how URLs are decorated in entity text
-    public struct UrlDecorationConfiguration
+    public partial struct UrlDecorationConfiguration
     {
         // Which entity types to decorate
         public EntityUrlDecorationOption EntityOptions;

@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 namespace Peltabex.Utility
 {
     // Result of a URL decoration operation
-    public struct UrlDecorationResult
+    public partial struct UrlDecorationResult
     {
         // Synchronous replacement text for the URL
         public string SyncValue;

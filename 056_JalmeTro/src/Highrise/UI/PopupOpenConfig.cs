@@ -6,7 +6,7 @@ namespace Highrise.UI;
 /// Get-only properties with no constructor shown, so a default instance has null delegates and
 /// view, a null WalletConfig, and every flag false.
 /// </summary>
-public struct PopupOpenConfig
+public partial struct PopupOpenConfig
 {
 	public UIPopup.Animation Animation { get; }
 
