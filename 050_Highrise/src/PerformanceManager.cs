@@ -19,7 +19,7 @@ namespace Highrise
 		/// <summary>
 		/// Manages game performance based on target frame rate and processes required by client modules
 		/// </summary>
-		public class PerformanceManager : Module<PerformanceManager>, IModule
+		public partial class PerformanceManager : Module<PerformanceManager>, IModule
 		{
 				/// <summary>
 				/// Number of frames after a level's stamp during which CheckPerformanceLevel

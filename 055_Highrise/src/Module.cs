@@ -6,7 +6,7 @@ namespace Highrise
     /// <summary>
     /// Subclasses bind asynchronously on load and unbind synchronously on unload.
     /// </summary>
-    public abstract class Module : ScriptableObject
+    public abstract partial class Module : ScriptableObject
     {
         /// <summary>
         /// Set by ModuleLoader before binding; only modules with this flag are unbound and

@@ -60,11 +60,11 @@ namespace Peltabex
 
         public LoadingInfo(string id, string iconUrl, string name)
         {
-            Id = null;
+            Id = id;
             ImageUrl = null;
             ImageTexture = null;
-            IconUrl = null;
-            Name = null;
+            IconUrl = iconUrl;
+            Name = name;
             OwnerName = null;
             ShowBetaWarning = false;
             IsCancellable = false;

@@ -4,7 +4,7 @@ namespace Highrise.Signals
     /// Raised when the player changes a performance setting, so frame and render rates are read
     /// again. It carries no data.
     /// </summary>
-    public struct PerformanceSettingChanged : ISignal
+    public class PerformanceSettingChanged : ISignal
     {
     }
 }

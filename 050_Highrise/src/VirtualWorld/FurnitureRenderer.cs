@@ -11,6 +11,7 @@ using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using Unity.Burst;
 using Unity.Collections;
+using Peltabex.VirtualWorld;
 
 namespace Highrise.VirtualWorld
 {

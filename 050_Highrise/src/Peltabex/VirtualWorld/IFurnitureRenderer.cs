@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using UnityEngine;
+using Highrise;
+using Highrise.VirtualWorld;
 
 namespace Peltabex.VirtualWorld
 {

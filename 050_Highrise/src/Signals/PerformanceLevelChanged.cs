@@ -1,0 +1,18 @@
+namespace Highrise.Signals
+{
+    /// <summary>
+    /// Sent by the performance manager when its performance level is set again (after its render
+    /// scale and antialiasing are updated); listeners read the new level from it.
+    /// </summary>
+    public struct PerformanceLevelChanged : ISignal
+    {
+        public PerformanceLevelChanged(PerformanceManager manager)
+        {
+            Manager = manager;
+        }
+
+        public PerformanceManager Manager { get; }
+
+        public PerformanceLevel Level => Manager.CurrentLevel;
+    }
+}
