@@ -7,7 +7,7 @@ namespace Highrise
     /// Contract for a person or agent in a room; voice, chat bubbles and moderation checks read
     /// from it.
     /// </summary>
-    public interface IPlayer
+    public partial interface IPlayer
     {
         public string Name { get; }
         public User User { get; }

@@ -5,7 +5,7 @@ namespace Highrise.Voice
     /// Value type, so copies are independent. default(SpeakingUser) has a null Id and a volume of
     /// 0.
     /// </summary>
-    public struct SpeakingUser : IEquatable<SpeakingUser>
+    public partial struct SpeakingUser : IEquatable<SpeakingUser>
     {
         private readonly string _id;
 

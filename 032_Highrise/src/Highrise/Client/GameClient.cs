@@ -20,6 +20,7 @@ using static Highrise.Assets.AssetManager;
 using CaltaNia.Tweening;
 
 using Peltabex.Client;
+using AssetManager = Highrise.Assets.AssetManager;
 
 namespace Highrise.Client
 {

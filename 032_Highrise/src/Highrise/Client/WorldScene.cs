@@ -165,7 +165,7 @@ namespace Highrise.Client {
         [LuaAPI]
         public int PlayerCount => LobbyListener.IsActive
             ? LobbyListener.Active.Client.PlayerCount
-            : Client.Players.Count;
+            : Client.Players.Count();
         
         [LuaAPI] public LuaEvent PlayerJoined { get; private set; }
         [LuaAPI] public LuaEvent PlayerLeft { get; private set; }

@@ -10,7 +10,7 @@ namespace Peltabex.Client {
   /// Behaviours have no networking by default. Subclasses override the three flags below.
   /// </summary>
   [LuaType(Serializable = true, ExportConstructors = false)]
-  public class NetworkBehaviour : WorldBehaviour, INetworkBehaviour, INetworkIdProvider {
+  public partial class NetworkBehaviour : WorldBehaviour, INetworkBehaviour, INetworkIdProvider {
     /// <summary>
     /// Serialized and hidden from the inspector, so an assigned id persists with the object.
     /// </summary>

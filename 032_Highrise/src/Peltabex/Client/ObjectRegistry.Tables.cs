@@ -117,7 +117,7 @@ namespace Peltabex.Client {
   /// <summary>
   /// The properties of networked objects that changed and wait to be sent, in order, each once.
   /// </summary>
-  internal class PropertyUpdateQueue {
+  internal partial class PropertyUpdateQueue {
     private readonly Queue<(uint ObjectId, string PropertyId)> _queue = new Queue<(uint, string)>();
     private readonly HashSet<(uint, string)> _queued = new HashSet<(uint, string)>();
 

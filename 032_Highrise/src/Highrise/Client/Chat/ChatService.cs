@@ -13,6 +13,7 @@ using Peltabex.Lua;
 using static Highrise.Lua.LuaInterop;
 using Highrise.Model;
 using Highrise.Signals;
+using Peltabex.Signals;
 using JetBrains.Annotations;
 using com.pz.core;
 using com.pz.core.fbs;

@@ -39,3 +39,17 @@ namespace Highrise.Client.Chat
         public Player Player;
     }
 }
+
+namespace Highrise.Client.Chat
+{
+    /// <summary>
+    /// The speakers of the local player's voice channel and their volume: the voice update's
+    /// speakers narrowed to the players in that channel, by speaker id.
+    /// </summary>
+    public struct ActiveVoiceChannelSpeakersUpdated : ISignal
+    {
+        public ActiveVoiceChannelSpeakersUpdated(Dictionary<string, float> speakers) { Speakers = speakers; }
+
+        public Dictionary<string, float> Speakers;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Highrise.Voice
+{
+    public partial struct SpeakingUser
+    {
+        /// <summary>The speaker's id, the key its volume reports are filed under (as Id).</summary>
+        public readonly string Key => _id;
+
+        /// <summary>The speaker's volume scaled to 0..1 (as NormalizedVolume).</summary>
+        public float Value => NormalizedVolume;
+    }
+}
