@@ -2,7 +2,7 @@ using UnityEngine.Networking;
 
 namespace Highrise
 {
-    public class EmoteDescriptor : IItemDescriptor
+    public partial class EmoteDescriptor : IItemDescriptor
     {
         private string thumbnailUrl;
         private string imageUrl;

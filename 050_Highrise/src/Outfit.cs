@@ -80,7 +80,7 @@ namespace Highrise {
     private             ObjectId _id;
     private  HashSet<ItemKey> _equipped = null;
 
-    private Outfit() {}
+    internal Outfit() {}
 
     public Outfit(IEnumerable<ClothingEntity> clothing, bool includeFallbacks = true, IDescriptorProvider descriptorProvider = null) {
       InitializeClothing(clothing, includeFallbacks, descriptorProvider);

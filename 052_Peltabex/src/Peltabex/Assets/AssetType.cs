@@ -19,6 +19,7 @@ namespace Peltabex.Assets
         ScriptableObject = 21,
         CharacterAnimation = 22,
         MultiStyleClothing = 23,
+        Pet = 24,
 
         RoomEntity = 251,
         Character = 252,
