@@ -27,7 +27,7 @@ namespace Highrise
     public partial class ClothingAsset : Asset
     {
         [Serializable]
-        internal class Slot
+        internal partial class Slot
         {
             public string Name;
             public uint DataOffset;

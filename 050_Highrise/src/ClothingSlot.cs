@@ -8,7 +8,7 @@ namespace Highrise
     /// the rectangle it covers in the asset, and its image bytes, which the asset keeps alive.
     /// Disposing the slot lets go of them.
     /// </summary>
-    public class ClothingSlot : IDisposable
+    public partial class ClothingSlot : IDisposable
     {
         public const string Slot1 = "slot1";
         public const string Slot2 = "slot2";

@@ -1,6 +1,6 @@
 using VirtualCamera = Peltabex.VirtualCamera;
 namespace Highrise {
-    public static class CharacterRasterizer
+    public partial class CharacterRasterizer
     {
         public struct Background
         {
@@ -11,7 +11,7 @@ namespace Highrise {
         /// padding, so reordering or retyping a field shifts every later offset.
         /// </summary>
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 64, Pack = 1)]
-        public struct Group
+        public partial struct Group
         {
             public int SkeletonIndex;
             public int SlotIndex;
@@ -65,7 +65,7 @@ namespace Highrise {
         /// and an int give 32 + 4 + 16 + 4 = 56.
         /// </summary>
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 56, Pack = 1)]
-        public struct Slot
+        public partial struct Slot
         {
             public nint Svg;
             public nint Data;

@@ -33,12 +33,23 @@ namespace Peltabex
 
         public static ulong Hash(string value)
         {
-            return 0;
+            // FNV-1a over the string's UTF-16 code units, low byte then high byte of each.
+            var hash = OffsetBasis;
+            if (value == null)
+                return hash;
+            foreach (var c in value)
+            {
+                hash = (hash ^ (byte)c) * FnvPrime;
+                hash = (hash ^ (byte)(c >> 8)) * FnvPrime;
+            }
+            return hash;
         }
 
         public static uint Hash32(string value)
         {
-            return 0;
+            // The 64-bit hash folded to 32 bits (high half xor low half).
+            var hash = Hash(value);
+            return (uint)(hash >> 32) ^ (uint)hash;
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 namespace Highrise.Descriptors;
 
-public readonly struct ClothingEntityDescriptor
+public readonly partial struct ClothingEntityDescriptor
 {
     public ClothingEntity Entity { get; }
     public ClothingDescriptor Descriptor { get; }

@@ -5,7 +5,7 @@ namespace Peltabex.Assets
     using UnityEngine;
     using Debug = UnityEngine.Debug;
 
-    public abstract class Asset : AsyncScriptableObject, IDisposable
+    public abstract partial class Asset : AsyncScriptableObject, IDisposable
     {
         /// <summary>
         /// Built once with a leading dot so it can be compared directly against file name endings.
