@@ -29,7 +29,7 @@ namespace Highrise
         public int Amount { get; private set; }
         public string Text { get; }
         public string SubText { get; }
-        public bool IsAccountBound { get; }
+        public bool IsAccountBound { get; private init; }
         public bool IsTradable => default;
         public bool HasAccountBoundIndicator => default;
         public bool IsExchangeable => default;

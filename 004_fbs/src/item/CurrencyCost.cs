@@ -269,10 +269,10 @@ public struct DescriptorInfoOverride : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x600180E")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x600180F")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public DescriptorInfoOverride __assign(int _i, ByteBuffer _bb) { return default(DescriptorInfoOverride); }
+  public DescriptorInfoOverride __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
   [Cpp2ILInjected.Token(Token = "0x170006E3")]
   public string Name { [Cpp2ILInjected.Token(Token = "0x6001810")]
   [Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
@@ -304,7 +304,7 @@ public struct DescriptorInfoOverride : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xF6FF60", Offset = "0xF6E760", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x6001814")]

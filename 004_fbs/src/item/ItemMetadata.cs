@@ -21,6 +21,7 @@ public struct ItemMetadata : IFlatbufferObject
   /// Slot 14 is field 5, since fields 3 and 4 (remote render and descriptor override) have no
   /// readers here; slot = 4 + 2 * field index.
   /// </summary>
+  public DescriptorInfoOverride? DescriptorInfoOverride { get { int o = __p.__offset(12); return o != 0 ? (DescriptorInfoOverride?)(new DescriptorInfoOverride()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public PetMetadata? PetMetadata { get { int o = __p.__offset(14); return o != 0 ? (PetMetadata?)(new PetMetadata()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public SetMetadata? SetMetadata { get { int o = __p.__offset(16); return o != 0 ? (SetMetadata?)(new SetMetadata()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 

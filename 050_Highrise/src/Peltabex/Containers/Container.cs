@@ -6,6 +6,7 @@ using GameItem = Highrise.GameItem;
 using IItemDescriptor = Highrise.IItemDescriptor;
 using DescriptorMetadata = Highrise.DescriptorMetadata;
 using ItemRarity = Highrise.ItemRarity;
+using ShopAttributes = Highrise.ShopAttributes;
 
 namespace Peltabex.Containers
 {
