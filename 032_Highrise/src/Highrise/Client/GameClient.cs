@@ -24,6 +24,8 @@ using AssetManager = Highrise.Assets.AssetManager;
 
 namespace Highrise.Client
 {
+    using NativeWebSocket;
+
     [LuaType(ExportPublicMembers = false, Serializable = false, GlobalInstanceName = "client")]
     public partial class GameClient : IDisposable, IRoom, INetworkBehaviour, IObjectRefProvider
     {
@@ -1023,7 +1025,7 @@ namespace Highrise.Client
             ObjectRegistry.OnLateUpdateCompleted();
         }
 
-        public void FixedUpdate()
+        public unsafe void FixedUpdate()
         {
             if (ActiveScene == null || ActiveScene.Scene == default || GlobalScene == null || GlobalScene.Scene == default || _loading || _socket == null) // Still loading
             {
@@ -1485,7 +1487,7 @@ namespace Highrise.Client
             }
         }
 
-        public void RequestClientDump()
+        public unsafe void RequestClientDump()
         {
             var currentEntities = ActiveScene.Entities;
             var clientSideSpawned = currentEntities.Where(e => e.IsLocallyCloned);
