@@ -3,7 +3,7 @@ using fbs.item;
 #nullable disable
 namespace Highrise;
 
-public static class ItemRarityExtensions
+public static partial class ItemRarityExtensions
 {
   /// <summary>
   /// A plain numeric cast. Both enums must keep identical underlying values.

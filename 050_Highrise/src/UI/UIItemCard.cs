@@ -16,6 +16,7 @@ using Color = UnityEngine.Color;
 using Image = UnityEngine.UIElements.Image;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
+using UIItemBadges = Peltabex.UI.UIItemBadges;
 
 namespace Highrise.UI
 {
@@ -439,7 +440,7 @@ namespace Highrise.UI
             
             // Parts are named by their part shape with underscores turned to spaces, for example
             // "left_arm" becomes "left arm"; other shapes use the rarity name.
-            var haystack = shape == Highrise.Shape.PART ? _item?.PartShape?.Replace("_", " ") : _item?.Rarity?.Name;
+            var haystack = shape == Highrise.Shape.PART ? _item?.PartShape?.Replace("_", " ") : _item?.Rarity.Name();
             
             if (_item.HasParent)
             {
@@ -465,16 +466,16 @@ namespace Highrise.UI
                 }
                 else if (shape == Highrise.Shape.TAIL)
                 {
-                    itemName = $"{"Secret".SmartLocalize()} {rarity.Name} {"Tail".SmartLocalize()}";
+                    itemName = $"{"Secret".SmartLocalize()} {rarity.Name()} {"Tail".SmartLocalize()}";
                 }
                 else if (shape == Highrise.Shape.ARMOUR)
                 {
-                    itemName = $"{"Secret".SmartLocalize()} {rarity.Name} {"Suit".SmartLocalize()}";
+                    itemName = $"{"Secret".SmartLocalize()} {rarity.Name()} {"Suit".SmartLocalize()}";
                 }
             }
             
             // if it's one of these rarities, don't show that rarity name
-            if (rarity.Name == "Place_of_Highrise_Rarity" || rarity.Name == "Ambient_Light_Rarity" || rarity.Name == "Light_Effect_Rarity")
+            if (rarity.Name() == "Place_of_Highrise_Rarity" || rarity.Name() == "Ambient_Light_Rarity" || rarity.Name() == "Light_Effect_Rarity")
                 itemName = $"{"Secret".SmartLocalize()} {ItemName(_item)}";
 
             // NFT naming runs last and overrides every name chosen above.
@@ -907,9 +908,8 @@ namespace Highrise.UI
                         {
                             Logs.AddWarning($"CollectionOfferCard Highrise.UI.Card invalid asset ID: {id}");
 
-                            _item = new Item
+                            _item = new MissingItem(id, prize.Type)
                             {
-                                ID = id,
                                 AssetId = assetId
                             };
                         }
@@ -985,7 +985,7 @@ namespace Highrise.UI
                 return this;
             }
 
-            _cost.currencyType = cost.Currency;
+            _cost.currencyType = cost.Type;
             _cost.cost = cost.Amount;
             _cost.visible = true;
             // A zero or negative amount also shows the free label, alongside the cost.
@@ -1103,7 +1103,7 @@ namespace Highrise.UI
             {
                 // The override applies only when its minimum value is not above the item's own
                 // rarity, so an override cannot raise the rarity.
-                if (rarityOverride.MinValue <= rarity.MinValue)
+                if (rarityOverride.MinValue() <= rarity.MinValue())
                 {
                     rarity = rarityOverride;
                 }
@@ -1254,7 +1254,7 @@ namespace Highrise.UI
             {
                 _rainbowImage.visible = false;
             }
-            _glowEffectImage.image = _item.Rarity.Texture;
+            _glowEffectImage.image = _item.Rarity.Texture();
             _glowEffectImage.style.opacity = 0f;
 
             // The glow fades in over 0.2s and fades out over 0.25s after a delay of duration minus
