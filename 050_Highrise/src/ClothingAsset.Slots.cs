@@ -19,6 +19,10 @@ namespace Highrise
         public ClothingDescriptor Descriptor =>
             DescriptorId != null && ClothingManager.TryGetClothing(DescriptorId, out var descriptor) ? descriptor : null;
 
+        /// <summary>The asset of a clothing descriptor at that quality (its first style).</summary>
+        public static AsyncTask<ClothingAsset> LoadAsync(ClothingDescriptor descriptor, ImageQuality quality) =>
+            LoadCachedAsync(descriptor.Id, quality, 0);
+
         /// <summary>The asset's bounds in whole pixels (grown outward to cover the float bounds).</summary>
         public RectInt Rect
         {

@@ -2,10 +2,13 @@ using System;
 
 namespace Highrise
 {
-	// More chaining forms: ContinueWith with the whole finished task (TransformInternal), WhenAll
-	// over an array of tasks of another type, CreateAndStart.
+	// More chaining forms and names: Exception (Error), ContinueWith with the whole finished
+	// task (TransformInternal), WhenAll over an array of tasks of another type, CreateAndStart.
 	public partial class AsyncTask<T>
 	{
+		/// <summary>The error the task failed with (the same as Error); null unless it failed.</summary>
+		public Exception Exception => Error;
+
 		/// <summary>
 		/// Runs the continuation with this task once it ends, succeeded or failed, and follows the
 		/// task it returns.
