@@ -184,6 +184,14 @@ namespace UnityEngine
 		public static T FindAnyObjectByType<T>() where T : Object => (T)FindObjectOfType(typeof(T));
 		public static T FindAnyObjectByType<T>(FindObjectsInactive findObjectsInactive) where T : Object => (T)FindObjectOfType(typeof(T), findObjectsInactive == FindObjectsInactive.Include);
 		public static Object FindFirstObjectByType(Type type) => FindObjectOfType(type);
+		/// <summary>The first live object of the type in the loaded world; false (and null) when there is none.</summary>
+		public static bool FindFromWorld<T>(out T found) where T : Object => (found = FindObjectOfType<T>()) != null;
+		/// <summary>The first component of the type on the scene's root object or under it; false (and null) when there is none.</summary>
+		public static bool FindFromScene<T>(Component scene, out T found) where T : Component
+		{
+			found = scene != null ? scene.GetComponentInChildren<T>(true) : null;
+			return found != null;
+		}
 		public static Object FindAnyObjectByType(Type type) => FindObjectOfType(type);
 		public static T[] FindObjectsByType<T>(FindObjectsSortMode sortMode) where T : Object => Sort(AllObjects(typeof(T), false).Cast<T>(), sortMode);
 		public static T[] FindObjectsByType<T>(FindObjectsInactive findObjectsInactive, FindObjectsSortMode sortMode) where T : Object =>

@@ -7,7 +7,7 @@ namespace Highrise.Lua
 	/// Scripts can serialize this type but cannot construct it.
 	/// </summary>
 	[LuaType(Serializable = true, ExportConstructors = false)]
-	public class LuaScript : ScriptableObject
+	public partial class LuaScript : ScriptableObject
 	{
 		[SerializeField]
 		private LuaScriptType _type;

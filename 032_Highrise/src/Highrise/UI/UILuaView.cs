@@ -16,7 +16,7 @@ namespace Highrise.UI
     /// serializable from Lua.
     /// </summary>
     [LuaType(ExportConstructors = false, Serializable = false, GlobalInstanceName = "view")]
-    public class UILuaView : UIView
+    public partial class UILuaView : UIView
     {
         #region Members
 
