@@ -15,3 +15,15 @@ namespace fbs.networking.socket.user
 		public fbs.item.GameItem? GetCreatedItems(int j) => Items(j);
 	}
 }
+
+namespace fbs.networking.socket.user
+{
+	public partial struct GetUserCreationsResponse
+	{
+		/// <summary>The designed items' section (DesignedItemsContent).</summary>
+		public UserDesignedItems? UserDesignedItems => DesignedItemsContent;
+
+		/// <summary>The rooms' section (RoomsContent).</summary>
+		public UserRooms? UserRooms => RoomsContent;
+	}
+}

@@ -2,7 +2,7 @@ namespace fbs.networking.socket.user
 {
 using Google.FlatBuffers;
 
-public struct GetUserCreationsResponse : IFlatbufferObject
+public partial struct GetUserCreationsResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
