@@ -6,6 +6,6 @@ public partial struct DonateOrder
   /// The moment the order expires, as DateTime ticks: ExpiresIn seconds from now (meaningful
   /// only when HasExpiration is set).
   /// </summary>
-  public long ExpiresAt => global::System.DateTime.Now.AddSeconds(ExpiresIn).Ticks;
+  public long ExpiresAt => global::System.DateTime.UtcNow.AddSeconds(ExpiresIn).Ticks;
 }
 }
