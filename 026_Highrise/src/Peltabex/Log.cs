@@ -9,7 +9,7 @@ namespace Peltabex
     /// Static logger; messages below Level are meant to be filtered, and LogAdded lets code observe
     /// each entry.
     /// </summary>
-    public static class Log
+    public static partial class Log
     {
         private static bool s_shouldWriteToConsole;
         public static string Prefix;
