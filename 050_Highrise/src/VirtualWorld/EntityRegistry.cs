@@ -8,7 +8,7 @@ namespace Highrise.VirtualWorld
     /// and leaves when it is disposed, and a game object (or one of its parents) is looked up to
     /// its entity.
     /// </summary>
-    public sealed class EntityRegistry
+    public sealed partial class EntityRegistry
     {
         public static EntityRegistry Shared { get; } = new EntityRegistry();
 

@@ -60,7 +60,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
 
         public Animate(EmoteDescriptor descriptor, bool loop = false, bool wait = true)
         {
-            _animations = new string[] { descriptor.AnimationName };
+            _animations = new string[] { descriptor.animationName };
             _loop = loop;
             _wait = wait;
             _cancellable = true;
