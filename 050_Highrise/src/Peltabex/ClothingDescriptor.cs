@@ -7,7 +7,6 @@ using UnityEngine;
 using ClothingSlot = Highrise.ClothingSlot;
 using IItemDescriptor = Highrise.IItemDescriptor;
 using ItemRarity = Highrise.ItemRarity;
-using ShopAttributes = Highrise.ShopAttributes;
 
 namespace Peltabex
 {
