@@ -1,6 +1,7 @@
 using Highrise.Assets;
 using UnityEngine;
 using Highrise.Background;
+using Highrise.UI;
 
 namespace Highrise
 {

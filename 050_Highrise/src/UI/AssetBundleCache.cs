@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Item assets by id or address, loaded once: an address with a scheme is downloaded as an
     /// image, any other id is loaded from the app's resources.
     /// </summary>
-    public static class AssetBundleCache
+    public static partial class AssetBundleCache
     {
         static readonly Dictionary<string, object> s_loaded = new Dictionary<string, object>();
 
