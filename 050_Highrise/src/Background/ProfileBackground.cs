@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Highrise.Background
 {
-    public class ProfileBackground : IItemDescriptor
+    public partial class ProfileBackground : IItemDescriptor
     {
         public string Id { get; }
         public bool AccountBound { get; }
