@@ -7,5 +7,20 @@ namespace Highrise.Client
         /// before that.
         /// </summary>
         public RoomInfo RoomInfo { get; private set; }
+
+        /// <summary>
+        /// Waits while the scene's preload is still running, at most the given seconds, then loads
+        /// the scene.
+        /// </summary>
+        private System.Func<System.Threading.Tasks.Task> WaitCoroutine(ObjectId sceneId, double timeout)
+        {
+            return async () =>
+            {
+                var until = LocalClock.Seconds + timeout;
+                while (_preloadContext?.IsActive == true && LocalClock.Seconds < until)
+                    await System.Threading.Tasks.Task.Delay(10);
+                BeginLoading(sceneId);
+            };
+        }
     }
 }
