@@ -71,13 +71,13 @@ namespace fbs.networking.socket.feed
 			public Builder(FlatBufferBuilder fbb) { _fbb = fbb; }
 
 			public StringOffset UserId { get; set; }
-			public byte Page { get; set; }
+			public int Page { get; set; }
 
 			public Offset<GetFriendsRequest> Finish()
 			{
 				_fbb.StartTable(2);
 				AddUserId(_fbb, UserId);
-				AddPage(_fbb, Page);
+				AddPage(_fbb, (byte)Page);
 				return EndGetFriendsRequest(_fbb);
 			}
 		}

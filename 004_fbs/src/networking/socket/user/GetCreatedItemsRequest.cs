@@ -19,15 +19,17 @@ public partial struct GetCreatedItemsRequest : IFlatbufferObject
   public static Offset<GetCreatedItemsRequest> CreateGetCreatedItemsRequest(FlatBufferBuilder builder,
       StringOffset userIdOffset = default(StringOffset),
       uint page = 0) {
-    Offset<GetCreatedItemsRequest> result = default(Offset<GetCreatedItemsRequest>);
-    return result;
+    builder.StartTable(2);
+    GetCreatedItemsRequest.AddPage(builder, page);
+    GetCreatedItemsRequest.AddUserId(builder, userIdOffset);
+    return GetCreatedItemsRequest.EndGetCreatedItemsRequest(builder);
   }
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { builder.AddOffset(0, userIdOffset.Value, 0); }
   /// <summary>
   /// Unsigned, so page numbers can never be negative.
   /// </summary>
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddPage(FlatBufferBuilder builder, uint page) { }
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetCreatedItemsRequest> EndGetCreatedItemsRequest(FlatBufferBuilder builder) { Offset<GetCreatedItemsRequest> result = default(Offset<GetCreatedItemsRequest>); return result; }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddPage(FlatBufferBuilder builder, uint page) { builder.AddUint(1, page, 0); }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetCreatedItemsRequest> EndGetCreatedItemsRequest(FlatBufferBuilder builder) { return new Offset<GetCreatedItemsRequest>(builder.EndTable()); }
 }
 
 
