@@ -1,0 +1,23 @@
+namespace Highrise.Client.Characters
+{
+	// A character that already holds its outfit hands it to the rig to load, instead of the rig
+	// making one from its character.
+	public partial class CharacterRig
+	{
+		/// <summary>
+		/// Loads the outfit's skeletons and body assets and shows them; a load still running is
+		/// cancelled first. Nothing happens without an outfit or once disposed.
+		/// </summary>
+		public void LoadOutfit(CharacterOutfit outfit)
+		{
+			if (IsDisposed || outfit == null)
+				return;
+
+			_loadOutfitContext?.CancelWithStack();
+			_loadOutfitContext?.Dispose();
+			_loadOutfitContext = new AsyncContext();
+
+			UpdateOutfitInternal(outfit);
+		}
+	}
+}
