@@ -39,7 +39,7 @@ namespace Highrise.Characters
     /// inspector.
     /// </summary>
     [Serializable]
-    public struct CharacterAttribute
+    public partial struct CharacterAttribute
     {
         [SerializeField]
         public CharacterAttributeType Type;

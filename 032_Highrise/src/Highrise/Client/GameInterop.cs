@@ -74,7 +74,9 @@ namespace Highrise.Client
             {
                 get
                 {
-                    return null;
+                    if (_handle.IsAllocated)
+                        return _handle.Target;
+                    return HandleTarget(_scriptHandleType, _scriptHandle);
                 }
             }
 

@@ -5,7 +5,7 @@ namespace Highrise.Client
     /// <summary>
     /// The game of the world that runs now: the current game client's, with its script VM.
     /// </summary>
-    public class WorldGame
+    public partial class WorldGame
     {
         private static WorldGame s_active;
 

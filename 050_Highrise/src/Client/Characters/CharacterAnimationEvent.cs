@@ -7,7 +7,7 @@ namespace Highrise.Client.Characters {
     /// Represents an animation event with helper methods for getting and setting parameters 
     /// </summary>
     [LuaType(Serializable = false, ExportConstructors = false, ExportPublicMembers = false)]
-    public class CharacterAnimationEvent : IDisposable {
+    public partial class CharacterAnimationEvent : IDisposable {
         /// <summary>
         /// At most eight disposed events are kept for reuse; extra ones are dropped and left to the
         /// garbage collector.

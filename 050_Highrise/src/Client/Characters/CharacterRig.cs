@@ -55,7 +55,7 @@ namespace Highrise.Client.Characters
 		internal bool _registered;
 
 		public event Action<CharacterAnimationEvent> CharacterAnimationEvent;
-		public event Action OnAnimationUpdated;
+		public Action OnAnimationUpdated;
 		public event Action<CharacterOutfit> OnOutfitLoaded;
 
 		public bool IsDisposed { get; private set; }

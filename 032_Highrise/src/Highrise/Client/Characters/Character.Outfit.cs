@@ -10,5 +10,23 @@ namespace Highrise.Client.Characters
         {
             SetOutfit(outfit != null ? CharacterOutfit.CreateInstance(outfit, characterId) : null);
         }
+
+        /// <summary>The character hears when the rig has loaded an outfit (scripts get OutfitLoaded).</summary>
+        void RegisterOutfitListeners(CharacterRig rig)
+        {
+            if (rig == null)
+                return;
+            rig.OnOutfitLoaded -= OnOutfitLoaded;
+            rig.OnOutfitLoaded += OnOutfitLoaded;
+        }
+
+        /// <summary>Starts or stops hearing of the rig's loaded outfits.</summary>
+        void RegisterOutfitNotifications(bool register)
+        {
+            if (register)
+                RegisterOutfitListeners(Rig);
+            else if (Rig != null)
+                Rig.OnOutfitLoaded -= OnOutfitLoaded;
+        }
     }
 }

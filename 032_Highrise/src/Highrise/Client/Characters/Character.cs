@@ -15,6 +15,7 @@ using Peltabex.Client.Characters;
 using Highrise.VirtualWorld.AI.Navigation;
 using CaltaNia.Tweening;
 using Object = UnityEngine.Object;
+using Logger = CaltaNia.Logger;
 
 using Peltabex.Client;
 
