@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public static partial class TaskExtensions
+    public static class TaskExtensions
     {
         public static Task ToTask(this AsyncOperation asyncOperation)
         {

@@ -5,7 +5,7 @@ namespace Highrise.Event
     /// <summary>
     /// Signal for when scavenge event occurs in the donate arena.
     /// </summary>
-    public struct ScavengeOccurring : ISignal
+    public partial struct ScavengeOccurring : ISignal
     {
         /// <summary>
         /// The user ID of the user near whom scavenge zone occurs

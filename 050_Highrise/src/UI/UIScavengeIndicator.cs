@@ -74,7 +74,7 @@ public class UIScavengeIndicator : UIBubbleIndicator
 			Instance<UserLocalAvatarController>.Obj.Scavenge(_userAvatar);
 		});
 		// Must be removed in OnDispose; otherwise the hub keeps calling a disposed indicator.
-		Instance<SignalHub>.Obj.Get<Signal<ScavengeOccurring>>().AddListener(OnScavengeOccurring);
+		Signal<ScavengeOccurring>.AddListener(OnScavengeOccurring);
 	}
 
 	private void OnScavengeOccurring(ScavengeOccurring signal)
@@ -105,6 +105,6 @@ public class UIScavengeIndicator : UIBubbleIndicator
 
 	protected override void OnDispose()
 	{
-		Instance<SignalHub>.Obj.Get<Signal<ScavengeOccurring>>().RemoveListener(OnScavengeOccurring);
+		Signal<ScavengeOccurring>.RemoveListener(OnScavengeOccurring);
 	}
 }

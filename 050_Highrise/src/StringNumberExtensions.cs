@@ -2,7 +2,7 @@ using System.Globalization;
 
 namespace Highrise
 {
-    public static partial class StringExtensions
+    public static class StringNumberExtensions
     {
         /// <summary>The number the text writes (invariant culture); 0 for text that is not a number.</summary>
         public static float ToFloat(this string s)
