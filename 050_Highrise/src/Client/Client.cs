@@ -1,0 +1,10 @@
+namespace Highrise.Client
+{
+    /// <summary>
+    /// The client's shared parts that the room code reaches by name: the camera that renders it.
+    /// </summary>
+    public static class Client
+    {
+        public static ClientCamera Camera { get; } = new ClientCamera();
+    }
+}
