@@ -7,7 +7,7 @@ namespace Highrise
     /// The colours a character's clothing palettes are set to, one ColorId a palette slot;
     /// ColorId.Default where the clothing keeps its own colour.
     /// </summary>
-    public class ClothingPaletteMap : IDisposable
+    public partial class ClothingPaletteMap : IDisposable
     {
         ColorId[] _colors;
 
