@@ -5,7 +5,7 @@ namespace Highrise.Event
     /// <summary>
     /// Signal for when prank occurs in the donate arena.
     /// </summary>
-    public struct PrankOccurring : ISignal
+    public partial struct PrankOccurring : ISignal
     {
         /// <summary>
         /// The user ID of the user receiving the prank

@@ -14,6 +14,9 @@ namespace Highrise.VirtualWorld
         /// <summary>The avatar the local player has focused; null when none.</summary>
         public Avatar2D FocusedActor { get; set; }
 
+        /// <summary>The local player steers an avatar: they have one in the current room.</summary>
+        public bool Controlled => Room.Current?.LocalAvatar != null;
+
         /// <summary>The donate event whose scavenging is open in the room.</summary>
         public string ScavengeEventId { get; set; }
 
