@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace Highrise.Client.Characters
+{
+	// What a character asks of its rig besides motion: dressing it in several outfits, the bones
+	// objects attach to, the blend it heads for, and the aim and velocity it shows.
+	public partial class CharacterRig
+	{
+		/// <summary>How far up (positive) or down the character aims, in degrees.</summary>
+		public float AimOffset { get; set; }
+
+		/// <summary>The character's recent velocity, smoothed over the last frames.</summary>
+		public Vector3 VelocityBuffer { get; set; }
+
+		/// <summary>
+		/// Readies the rig for its character: its outfit is rebuilt on its next update.
+		/// </summary>
+		public void Initialize()
+		{
+			SetOutfitDirty(true);
+		}
+
+		/// <summary>
+		/// Dresses the rig in the outfits together: their clothing, on the first outfit's skeleton.
+		/// </summary>
+		public void Equip(CharacterOutfit[] outfits)
+		{
+			var worn = outfits?.Where(o => o != null).ToArray();
+			if (worn == null || worn.Length == 0)
+				return;
+			var outfit = worn.Length == 1
+				? worn[0]
+				: CharacterOutfit.CreateInstance(worn.SelectMany(o => o.Items ?? Enumerable.Empty<CharacterClothing>()), worn[0].SkeletonId, worn[0].IncludeFallbacks);
+			LoadOutfit(outfit);
+		}
+
+		/// <summary>Whether the rig can play the named animation, and the animation when it is known.</summary>
+		public bool HasAnimation(string animationName, out CharacterAnimation animation)
+		{
+			animation = _animation != null && _animation.Id == animationName
+				? _animation
+				: Skeleton != null ? Skeleton.GetAnimation(animationName) : null;
+			return HasAnimation(animationName);
+		}
+
+		/// <summary>
+		/// How the named bone turns from the front to the back of the skeleton (its back rest
+		/// rotation against its front one); none when either side lacks it.
+		/// </summary>
+		public Quaternion BackBoneOffset(string boneName)
+		{
+			if (Skeleton == null
+				|| !Skeleton.TryGetBoneRotation(boneName, CharacterSide.Front, out float front)
+				|| !Skeleton.TryGetBoneRotation(boneName, CharacterSide.Back, out float back))
+				return Quaternion.identity;
+			return Quaternion.Euler(0f, 0f, back - front);
+		}
+
+		/// <summary>Puts the named bone back to its rest position.</summary>
+		public void ResetBonePosition(string boneName) => Skeleton?.ResetBone(boneName, position: true, rotation: false);
+
+		/// <summary>Puts the named bone back to its rest rotation.</summary>
+		public void ResetBoneRotation(string boneName) => Skeleton?.ResetBone(boneName, position: false, rotation: true);
+
+		/// <summary>The skeleton's bone transforms by name; empty without a skeleton.</summary>
+		public IReadOnlyDictionary<string, Transform> BoneLookup =>
+			Skeleton != null ? Skeleton.BoneTransforms : new Dictionary<string, Transform>();
+
+		/// <summary>What the rig's animation blends towards.</summary>
+		public CharacterBlendState BlendState => _blendState ??= new CharacterBlendState(this);
+
+		CharacterBlendState _blendState;
+	}
+}
