@@ -1214,7 +1214,7 @@ namespace Highrise {
         }
 
         /// <inheritdoc cref="IUserManager.UseContainerAsync" />
-        public async Task<(GameItem[] items, string[] giftSentToUserIds)> UseContainerAsync(Highrise.Containers.ContainerItem item, string giftToUserId = null) {
+        public async Task<(GameItem[] items, string[] giftSentToUserIds)> UseContainerAsync(ContainerItem item, string giftToUserId = null) {
             var response = await AsyncContext.Default.Request<fbs.networking.socket.user.UseContainerResponse>(
                 (ulong)SomeFBS.networking.socket.MessageType.UseContainerRequest, out _,
                 (b, fbb) => b.AddData(new fbs.networking.socket.user.UseContainerRequest.Builder(fbb) {
