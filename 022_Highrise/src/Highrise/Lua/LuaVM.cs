@@ -14,7 +14,7 @@ namespace Highrise.Lua
     /// Each instance owns one native engine state and holds it through a raw pointer, so the
     /// instance must be disposed to release that state.
     /// </summary>
-    public class LuaVM : IDisposable
+    public partial class LuaVM : IDisposable
     {
         /// <summary>
         /// Signature the native side calls back with when a script requires a module, so it must

@@ -9,6 +9,14 @@ namespace Highrise.Client
         public RoomInfo RoomInfo { get; private set; }
 
         /// <summary>
+        /// The client is its VM's module loader: the modules its scripts require load through it.
+        /// </summary>
+        public static unsafe implicit operator Highrise.Lua.LuaVM.PushModuleDelegate(GameClient client)
+        {
+            return client == null ? null : new Highrise.Lua.LuaVM.PushModuleDelegate(client.Require);
+        }
+
+        /// <summary>
         /// Waits while the scene's preload is still running, at most the given seconds, then loads
         /// the scene.
         /// </summary>
