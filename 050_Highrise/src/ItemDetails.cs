@@ -1,5 +1,6 @@
 using fbs.networking.socket.shop;
 using Highrise.Containers;
+using ContainerDetails = Peltabex.Containers.ContainerDetails;
 using Highrise.Client.Logging;
 
 namespace Highrise
