@@ -379,6 +379,10 @@ namespace Peltabex
         /// </summary>
         public ClothingDescriptor(string id, fbs.clothing.ClothingDescriptor raw, bool builtIn = false)
         {
+            // The asset is stored under the descriptor's id.
+            _assetId = id;
+            _isBuiltIn = builtIn;
+            Update(id, raw);
         }
 
         /// <summary>
@@ -389,6 +393,17 @@ namespace Peltabex
             bool hidden = false, string skeletonId = "", string builtInPath = null, string itemSkeletonId = null,
             string[] animOverrides = null)
         {
+            _id = id;
+            _name = name;
+            _clothingType = type;
+            _assetId = assetId;
+            _isBuiltIn = builtIn;
+            _isHidden = hidden;
+            _characterId = skeletonId;
+            _builtInPath = builtInPath;
+            _itemSkeletonId = itemSkeletonId;
+            _animationOverrides = animOverrides;
+            _requiresOwnership = DoesRequireOwnership(type, id);
         }
 
         /// <summary>
@@ -406,6 +421,40 @@ namespace Peltabex
         /// </summary>
         public void Update(string id, fbs.clothing.ClothingDescriptor raw)
         {
+            _id = id;
+            _name = raw.Name;
+            _clothingType = raw.Type;
+            _gender = raw.Gender;
+            _linkedId = raw.LinkEquipId;
+            _characterId = raw.CharacterId;
+            _thumbnailUrl = raw.ThumbnailUrl;
+            _imageUrl = raw.ImageUrl;
+            _itemSkeletonId = raw.ItemSkeletonId;
+            _styleCount = raw.NumberOfStyles;
+            _shopAttributes = raw.ShopAttributes ?? default;
+
+            _animationOverrides = new string[raw.AnimationOverridesLength];
+            for (var i = 0; i < _animationOverrides.Length; i++)
+                _animationOverrides[i] = raw.AnimationOverrides(i);
+
+            // The newest of the asset's versions.
+            _assetVersion = 0;
+            if (raw.Asset is { } asset)
+            {
+                for (var i = 0; i < asset.VersionsLength; i++)
+                {
+                    if (asset.Versions(i) is { } version && (int)version.Version > _assetVersion)
+                        _assetVersion = (int)version.Version;
+                }
+            }
+
+            // A colour id is a palette's index in the item's colour table.
+            var palettes = raw.Color?.PalettesLength ?? 0;
+            _colorIds = new Highrise.ColorId[palettes];
+            for (var i = 0; i < palettes; i++)
+                _colorIds[i] = new Highrise.ColorId { Raw = i };
+
+            _requiresOwnership = DoesRequireOwnership(_clothingType, id);
         }
 
         /// <summary>
@@ -413,6 +462,9 @@ namespace Peltabex
         /// </summary>
         public void Update(string builtInPath, string skeletonId, ClothingType clothingType)
         {
+            _builtInPath = builtInPath;
+            _characterId = skeletonId;
+            _clothingType = clothingType;
         }
 
         /// <summary>
