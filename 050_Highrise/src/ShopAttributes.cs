@@ -46,7 +46,7 @@ namespace Highrise
             else
                 _becomesTradableAt = DateTime.MinValue;
 
-            _rarity = raw.Rarity;
+            _rarity = (ItemRarity)raw.Rarity;
             
             _signatureImageUrl = raw.SignatureImageUrl;
             _thumbnailSignatureImageUrl = raw.ThumbnailSignatureImageUrl;
@@ -144,7 +144,7 @@ namespace Highrise
             fbs.item.ShopAttributes.AddExclude(fbb, _exclude);
             fbs.item.ShopAttributes.AddIsTradable(fbb, _isTradable);
             fbs.item.ShopAttributes.AddColorTags(fbb, colorTagsOffset);
-            fbs.item.ShopAttributes.AddRarity(fbb, _rarity);
+            fbs.item.ShopAttributes.AddRarity(fbb, (fbs.item.ItemRarity)_rarity);
             fbs.item.ShopAttributes.AddSignatureImageUrl(fbb, signatureImageUrlOffset);
 
             if (!string.IsNullOrEmpty(_thumbnailSignatureImageUrl))

@@ -10,7 +10,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
 [Cpp2ILInjected.Token(Token = "0x2000559")]
-public struct CurrencyCost : IFlatbufferObject
+public partial struct CurrencyCost : IFlatbufferObject
 {
   [Cpp2ILInjected.Token(Token = "0x4000B6C")]
   [Cpp2ILInjected.FieldOffset(Offset = "0x0")]
