@@ -47,6 +47,7 @@ namespace Peltabex.Client {
       changedEntities.Clear();
       garbage.Clear();
       dumpReceived.Clear();
+      variables.Clear();
       ready.Clear();
     }
   }
