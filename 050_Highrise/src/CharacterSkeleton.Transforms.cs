@@ -79,6 +79,35 @@ namespace Highrise
             }
         }
 
+        /// <summary>
+        /// Sways the bones that have physics as a steady wind would: each turns back and forth
+        /// between its rotation limits (by its physics weight), about its rest rotation.
+        /// </summary>
+        public void ApplyWindSway(float time, float frequency = 0.5f)
+        {
+            var bones = _sides != null && _sides.Length > 0 ? _sides[0]?.Bones : null;
+            if (bones == null)
+                return;
+            float phase = (Mathf.Sin(time * frequency * 2f * Mathf.PI) + 1f) * 0.5f;
+            foreach (var bone in bones)
+            {
+                if (bone == null || bone.Physics.Weight <= 0f)
+                    continue;
+                var transform = GetBone(bone.Name);
+                if (transform == null)
+                    continue;
+                float sway = Mathf.Lerp(bone.Physics.RotationMin, bone.Physics.RotationMax, phase) * bone.Physics.Weight;
+                transform.localRotation = Quaternion.Euler(0f, 0f, bone.Rotation + sway);
+            }
+        }
+
+        /// <summary>Puts every bone back to its rest pose.</summary>
+        public void ResetBones()
+        {
+            foreach (var name in Bones)
+                ResetBone(name, position: true, rotation: true);
+        }
+
         void BuildBoneTransforms()
         {
             if (_boneRoot != null)

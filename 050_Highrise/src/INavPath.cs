@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public interface INavPath
+    public partial interface INavPath
     {
         Vector3 Origin { get; }
         Vector3 OriginDirection { get; }

@@ -68,6 +68,34 @@ namespace Highrise.Client.Characters
 		public IReadOnlyDictionary<string, Transform> BoneLookup =>
 			Skeleton != null ? Skeleton.BoneTransforms : new Dictionary<string, Transform>();
 
+		/// <summary>Sways the skeleton's bones that have physics as a wind would, at a time in seconds.</summary>
+		public void ApplyWindDrivenOffsets(float time) => Skeleton?.ApplyWindSway(time);
+
+		/// <summary>Puts the skeleton's bones back to rest, undoing any sway.</summary>
+		public void ResetWindOffsets() => Skeleton?.ResetBones();
+
+		private int _idleBreakSlot = -1;
+
+		/// <summary>
+		/// Plays one of the skeleton's idle breaks each time another idle-break interval (the
+		/// shortest rate) has passed, at a time in seconds.
+		/// </summary>
+		public void ApplyIdleBreakOffsets(float time)
+		{
+			float interval = IdleBreakRateMin > 0f ? IdleBreakRateMin : IdleBreakRateMax;
+			if (interval <= 0f)
+				return;
+			int slot = Mathf.FloorToInt(time / interval);
+			if (slot == _idleBreakSlot)
+				return;
+			_idleBreakSlot = slot;
+			if (slot == 0)
+				return;
+			var idleBreak = GetRandomAnimation(CharacterAnimationType.IdleBreak);
+			if (idleBreak != null)
+				PlayAnimation(idleBreak);
+		}
+
 		/// <summary>What the rig's animation blends towards.</summary>
 		public CharacterBlendState BlendState => _blendState ??= new CharacterBlendState(this);
 

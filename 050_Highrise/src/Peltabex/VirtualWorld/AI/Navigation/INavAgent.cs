@@ -3,7 +3,7 @@ using UnityEngine;
 namespace Peltabex.VirtualWorld.AI.Navigation
 {
     // Interface for an AI navigation agent that can follow paths
-    public interface INavAgent : IHasEnableDisable
+    public partial interface INavAgent : IHasEnableDisable
     {
         // Indicates if the navigation agent currently has a path assigned
         bool HasPath { get; }
