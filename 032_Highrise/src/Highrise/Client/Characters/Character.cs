@@ -12,6 +12,7 @@ using Highrise.Lua;
 using Peltabex.Lua;
 using Highrise.Characters;
 using Peltabex.Client.Characters;
+using Peltabex.Client.Characters.Tasks;
 using Highrise.VirtualWorld.AI.Navigation;
 using CaltaNia.Tweening;
 using Object = UnityEngine.Object;
