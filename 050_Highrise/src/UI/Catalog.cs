@@ -5,7 +5,7 @@ namespace Highrise.Client
     /// <summary>
     /// The items the client knows, by id: the item cards look the items they show up here.
     /// </summary>
-    public static class Catalog
+    public static partial class Catalog
     {
         static readonly Dictionary<string, Item> s_items = new Dictionary<string, Item>();
 

@@ -20,6 +20,7 @@ using fbs.character;
 
 namespace Highrise.VirtualWorld
 {
+	using Catalog = Highrise.Client.Catalog;
 	[Entity("Avatar")]
 	public class Avatar2D : Character2D, IPlayer
 	{
