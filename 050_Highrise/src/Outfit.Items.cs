@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise {
   public partial class Outfit {
@@ -13,5 +14,12 @@ namespace Highrise {
         return items;
       }
     }
+
+    /// <summary>
+    /// The clothing the outfit holds as item ids: each piece's descriptor id with the asset
+    /// version of its descriptor (0 when the descriptor is not known).
+    /// </summary>
+    public OutfitItem[] OutfitItems =>
+      _clothing.Select(c => new OutfitItem(new OutfitItemId(c.DescriptorId, c.Descriptor?.AssetVersion ?? 0))).ToArray();
   }
 }

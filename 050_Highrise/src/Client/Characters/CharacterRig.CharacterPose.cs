@@ -96,6 +96,9 @@ namespace Highrise.Client.Characters
 				PlayAnimation(idleBreak);
 		}
 
+		/// <summary>The ground sensor under the rig; null when it has none.</summary>
+		public CharacterGroundSensor GroundSensor => GetComponentInChildren<CharacterGroundSensor>();
+
 		/// <summary>What the rig's animation blends towards.</summary>
 		public CharacterBlendState BlendState => _blendState ??= new CharacterBlendState(this);
 
