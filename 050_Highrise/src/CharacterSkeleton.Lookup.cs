@@ -27,6 +27,14 @@ namespace Highrise
             return ((IAssetManager)AssetManager.Instance).LoadAssetAsync<CharacterSkeleton>(GetUrl(skeletonId));
         }
 
+        /// <summary>
+        /// The runtime id of a bone of a skeleton in a composed character (its index there): the
+        /// bone in the high 32 bits and the skeleton in the low ones, as CharacterUtility packs
+        /// a bone id with a skeleton's runtime id.
+        /// </summary>
+        public static ulong GetBoneRuntimeId(int skeletonIndex, int boneIndex) =>
+            (ulong)(uint)boneIndex << 32 | (uint)skeletonIndex;
+
         /// <summary>The body piece of the skeleton as an outfit entry (the skeleton's id, its object name).</summary>
         public ClothingEntity Entity => new ClothingEntity(name);
     }
