@@ -2,7 +2,7 @@ namespace Highrise.Signals
 {
     /// <summary>
     /// Sent by the performance manager when its performance level is set again (after its render
-    /// scale and antialiasing are updated); listeners read the new level from it.
+    /// scale and antialiasing are updated); listeners read the new level from its manager.
     /// </summary>
     public struct PerformanceLevelChanged : ISignal
     {
@@ -12,7 +12,5 @@ namespace Highrise.Signals
         }
 
         public PerformanceManager Manager { get; }
-
-        public PerformanceLevel Level => Manager.CurrentLevel;
     }
 }
