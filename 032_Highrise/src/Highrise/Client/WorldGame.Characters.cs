@@ -1,3 +1,4 @@
+using Highrise.Client.Characters;
 using UnityEngine;
 
 namespace Highrise.Client
@@ -20,6 +21,19 @@ namespace Highrise.Client
 
         /// <summary>Whether the world plays (rather than being previewed in the editor).</summary>
         public bool IsPlaying() => Application.isPlaying;
+
+        private AiSpace _aiSpace;
+        private AiMap _aiMap;
+        private NetworkState _networkState;
+
+        /// <summary>The world's navigation space (its ground kinds and held points).</summary>
+        public AiSpace AiSpace() => _aiSpace ??= new AiSpace();
+
+        /// <summary>The world's navigation map that path-finding characters walk.</summary>
+        public AiMap AiMap() => _aiMap ??= new AiMap(AiSpace());
+
+        /// <summary>What the world's network knows of its characters.</summary>
+        public NetworkState getNetworkState() => _networkState ??= new NetworkState();
 
         /// <summary>The loader the world's characters get their outfits from.</summary>
         public AssetLuaLoader GetAssetLoader() => _client.AssetLuaLoader;

@@ -6,7 +6,7 @@ namespace Highrise.Client.Characters
     /// <summary>
     /// Finds where on the navigation mesh a character can stand near a point.
     /// </summary>
-    public static class PointUtils
+    public static partial class PointUtils
     {
         /// <summary>How far from the point the search looks, in metres.</summary>
         public const float SearchRadius = 8f;

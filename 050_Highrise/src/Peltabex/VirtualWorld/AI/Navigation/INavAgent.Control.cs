@@ -23,6 +23,17 @@ namespace Peltabex.VirtualWorld.AI.Navigation
                 Move(Speed * Time.deltaTime);
         }
 
+        // The velocity the agent was given
+        Vector3 Velocity
+        {
+            get => NavAgentMotion.For(this).Velocity;
+            set => NavAgentMotion.For(this).Velocity = value;
+        }
+
+        // Sets the agent on a straight path from where it stands to the point
+        void SetDestination(Vector3 destination) =>
+            SetPath(new Highrise.VirtualWorld.AI.Navigation.CornerPath(new[] { Position, destination }));
+
         // Stops the agent and switches it off
         void Dispose()
         {
