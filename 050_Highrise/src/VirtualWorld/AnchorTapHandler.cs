@@ -5,6 +5,7 @@ using Highrise.Lua.Generated;
 using Highrise.Model;
 using Highrise.Tutorial;
 using UnityEngine;
+using Peltabex.VirtualWorld;
 
 namespace Highrise.VirtualWorld
 {
@@ -142,7 +143,7 @@ namespace Highrise.VirtualWorld
                 {
                     // Exit quickly is invalid request.
                     if(response is null || response.Error.Type != 0)
-                        return null;
+                        return default;
 
                     storeObjectId = response.StoreObjectId;
 
@@ -170,7 +171,7 @@ namespace Highrise.VirtualWorld
                 this.OnValidInteractionFailed();
             }
 
-            return null;
+            return default;
         } // Method
     } // Class
 } // Namespace

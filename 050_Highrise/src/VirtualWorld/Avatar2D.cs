@@ -22,7 +22,7 @@ namespace Highrise.VirtualWorld
 {
 	using Catalog = Highrise.Client.Catalog;
 	[Entity("Avatar")]
-	public class Avatar2D : Character2D, IPlayer
+	public partial class Avatar2D : Character2D, IPlayer
 	{
 		const string FootstepEvent = "footstep";
 		const string LandingEvent  = "landing";

@@ -15,7 +15,7 @@ using Peltabex.VirtualWorld;
 
 namespace Highrise.VirtualWorld;
 
-public abstract class RoomController : IDisposable
+public abstract partial class RoomController : IDisposable
 {
     private const float CameraCenterBlendTime = 0.5f;
 
