@@ -7,7 +7,7 @@ using Descriptor = fbs.emote.EmoteDescriptor;
 namespace Highrise
 {
     [LuaType(Serializable = true, ExportPublicMembers = false)]
-    public class EmoteItem : Item<EmoteDescriptor>
+    public partial class EmoteItem : Item<EmoteDescriptor>
     {
         /// <summary>
         /// Only the account-bound flag and the metadata are stored; the other constructor arguments

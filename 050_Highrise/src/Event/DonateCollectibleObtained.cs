@@ -3,7 +3,7 @@ namespace Highrise.Event
     /// <summary>
     /// Signal for when a user obtains a donate collectible.
     /// </summary>
-    public struct DonateCollectibleObtained : ISignal
+    public partial struct DonateCollectibleObtained : ISignal
     {
         /// <summary>
         /// The item_id of the donate collectible obtained

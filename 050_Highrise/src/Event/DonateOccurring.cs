@@ -6,7 +6,7 @@ namespace Highrise.Event
     /// <summary>
     /// Signal for when donate occurs in the donate arena.
     /// </summary>
-    public struct DonateOccurring : ISignal
+    public partial struct DonateOccurring : ISignal
     {
         /// <summary>
         /// The donate track

@@ -10,6 +10,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI {
 	using Background = UnityEngine.UIElements.Background;
+	using DonateTrack = Highrise.Event.DonateTrackInfo;
 
 	public partial class UIDonateIndicator : UIRoomIndicator {
 
@@ -116,7 +117,7 @@ namespace Highrise.UI {
 		private void OnDonateBotUpdated(DonateEventBotUpdated signal) {
 			// Only the bot changes; order and track carry over, and the glow hides until ready
 			// again.
-			_configuration = new DonateConfiguration(signal.bot, _configuration.Order, _configuration.Track);
+			_configuration = new DonateConfiguration(signal.Bot, _configuration.Order, _configuration.Track);
 			_backGlow.style.visibility = Visibility.Hidden;
 			Setup(_configuration);
 		}
@@ -238,19 +239,19 @@ namespace Highrise.UI {
 			var currentProgress = _progressLabel.text.Length - paddingMargin;
 			var remainingProgress = _progressLabel.text.Length - currentProgress - paddingMargin;
 			var oneStep = 1f / _progressLabel.text.Length;
-			_remoteImage.parent.style.backgroundImage = (Background)null;
+			_remoteImage.parent.style.backgroundImage = default(Background);
 			_remoteImage.parent.style.backgroundImage = _remoteImage.backgroundImage;
 			// The width starts at the fraction already reached, then tweens over 0.5s to full
 			// width and holds 2.1s before looping.
 			_remoteImage.parent.style.width = _remoteImage.resolvedStyle.width * (1 - remainingProgress * oneStep);
 			var tween = _remoteImage.parent.TweenWidth(_remoteImage.parent.style.width.value.value, _remoteImage.resolvedStyle.width).SetDuration(0.5f);
-			tween.Ease = EaseType.Linear;
+			tween.SetEase(EaseType.Linear);
 			tween.PadLast(2.1f);
 			_remoteImage.parent.Bind(tween.Loop(int.MaxValue));
 		}
 
 		private void OnDonateInfoUpdated(DonateInfoUpdated signal) {
-			var order = signal.order;
+			var order = signal.Order;
 			// Updates for orders in other scenes are ignored.
 			if (Scene != order.Scene)
 				return;
@@ -314,8 +315,8 @@ namespace Highrise.UI {
 
 			internal void FocusOnDonor() {
 				if (GameModule.UserController.Controlled)
-					CameraManager.AddToFocusStack(signal.order.Avatar.EntityID.ToAppObjectID());
-				CameraManager.SetFocus(signal.order.Avatar.EntityID.ToAppObjectID());
+					CameraManager.AddToFocusStack(signal.Order.Avatar.EntityID.ToAppObjectID());
+				CameraManager.SetFocus(signal.Order.Avatar.EntityID.ToAppObjectID());
 			}
 		}
 
@@ -324,10 +325,10 @@ namespace Highrise.UI {
 			
 			CameraManager.isDonateTransition = true;
 			focusContext.FocusOnDonor();
-			signal.order.Avatar.State.Default();
+			signal.Order.Avatar.State.Default();
 			
 			// This emote resets focus after 0.25s; all others after 0.5s.
-			if (signal.order.Emote.ID.equalsIgnoreCase("dance-creepypuppet"))
+			if (signal.Order.Emote.ID.equalsIgnoreCase("dance-creepypuppet"))
 				DelayedCall(0.25f, CameraManager.ResetFocus);
 			else
 				DelayedCall(0.5f, CameraManager.ResetFocus);

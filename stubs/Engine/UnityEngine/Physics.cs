@@ -446,6 +446,22 @@ namespace UnityEngine
 
 		public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal) =>
 			Candidates(layerMask, queryTriggerInteraction).Where(c => c.bounds.SqrDistance(position) <= radius * radius).ToArray();
+		/// <summary>Colliders within radius of the segment from point0 to point1 (the capsule), by their bounds.</summary>
+		public static Collider[] OverlapCapsule(Vector3 point0, Vector3 point1, float radius, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal) =>
+			Candidates(layerMask, queryTriggerInteraction).Where(c =>
+			{
+				Vector3 axis = point1 - point0;
+				float lengthSq = axis.sqrMagnitude;
+				Vector3 onAxis = point0;
+				// Two steps: the axis point nearest the bounds' centre, then the one nearest the bounds' point nearest that.
+				for (int step = 0; step < 2; step++)
+				{
+					Vector3 toward = step == 0 ? c.bounds.center : c.bounds.ClosestPoint(onAxis);
+					float t = lengthSq > 0f ? Mathf.Clamp01(Vector3.Dot(toward - point0, axis) / lengthSq) : 0f;
+					onAxis = point0 + axis * t;
+				}
+				return c.bounds.SqrDistance(onAxis) <= radius * radius;
+			}).ToArray();
 		public static int OverlapSphereNonAlloc(Vector3 position, float radius, Collider[] results, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
 		{
 			Collider[] found = OverlapSphere(position, radius, layerMask, queryTriggerInteraction);

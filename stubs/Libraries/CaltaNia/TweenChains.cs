@@ -332,5 +332,22 @@ namespace CaltaNia.Tweening
 			var tween = new Tween(duration, p => { if (transform != null) transform.localRotation = Quaternion.SlerpUnclamped(from, to, p); }).SetTarget(transform);
 			return tween.OnStart(() => { if (transform != null) from = transform.localRotation; });
 		}
+
+		/// <summary>
+		/// Moves the transform's local position along a quadratic curve that starts at from, bends toward
+		/// controlHeight above it and ends endHeight above it, after delay, over duration.
+		/// </summary>
+		public static Tween TweenBeizerQuadratic(this Transform transform, Vector3 from, float controlHeight, float endHeight, float delay, float duration)
+		{
+			Vector3 control = from + Vector3.up * controlHeight;
+			Vector3 to = from + Vector3.up * endHeight;
+			var tween = new Tween(duration, p =>
+			{
+				if (transform == null) return;
+				float q = 1f - p;
+				transform.localPosition = q * q * from + 2f * q * p * control + p * p * to;
+			}).SetTarget(transform);
+			return delay > 0f ? tween.Delay(delay) : tween;
+		}
 	}
 }

@@ -1,0 +1,10 @@
+namespace Highrise.Event
+{
+    public partial struct DonateCollectibleObtained
+    {
+        /// <summary>
+        /// How far the user has got: collectibles obtained of those required
+        /// </summary>
+        public DonateCollectibleArgs Args;
+    }
+}

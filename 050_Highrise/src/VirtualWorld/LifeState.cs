@@ -1,0 +1,9 @@
+namespace Highrise.VirtualWorld
+{
+    /// <summary>What a character is busy with.</summary>
+    public enum LifeState
+    {
+        Default,
+        Emote,
+    }
+}
