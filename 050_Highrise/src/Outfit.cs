@@ -352,7 +352,7 @@ namespace Highrise {
         // Every item is written with palette 0.
         itemJson.Add(new ItemJson() {
           descriptor_id = entity.DescriptorId,
-          item_id = entity.ToItemKey().key,
+          item_id = entity.ToItemKey().ToString(),
           active_palette = 0
         });
       }
@@ -373,7 +373,7 @@ namespace Highrise {
         // Every item is written with palette 0.
         itemJson.Add(new ItemJson() {
           descriptor_id = asset.DescriptorId,
-          item_id = asset.ToItemKey().key,
+          item_id = asset.ToItemKey().ToString(),
           active_palette = 0
         });
       }
@@ -689,7 +689,7 @@ namespace Highrise {
 
     public ClothingEntity? BodySize() {
       // When several BOD entries exist, the first one is used.
-      var bodies = _clothing.Where(c => c.Type == ClothingType.BOD).ToArray();
+      var bodies = _clothing.Where(c => c.Type == ClothingType.Body).ToArray();
       if(bodies.Length > 0) {
         return bodies[0];
       }
