@@ -97,6 +97,37 @@ namespace Highrise
 
         public WorldInfo(fbs.world.WorldInfo info)
         {
+            // The world's id and names come with its room address; times are ticks (UTC).
+            var roomAddress = info.RoomAddress;
+            id = roomAddress?.Id;
+            name = roomAddress?.DisplayName;
+            worldName = roomAddress?.CodeName;
+            shortDescription = info.ShortDescription;
+            activeUsersCount = (int)info.ActiveUsers;
+            likesCount = (int)info.LikeCount;
+            dislikesCount = (int)info.DislikeCount;
+            iconUrl = info.IconUrl;
+            thumbnailIconUrl = info.ThumbnailIconUrl;
+            creationDate = info.CreatedAt > 0 ? new DateTime(info.CreatedAt, DateTimeKind.Utc) : default;
+            roomType = roomAddress?.Type ?? default;
+            isVersionSupported = info.IsVersionSupported;
+            hasNewVersion = info.HasNewVersion;
+            address = roomAddress.HasValue ? new RoomAddress(roomAddress.Value) : null;
+            alternateAddress = info.AlternativeAddress is { } alternative ? new RoomAddress(alternative) : null;
+            activeFriendsCount = (int)info.ActiveFriends;
+            var friends = new List<User>();
+            for (int i = 0; i < info.TopFriendsLength; i++)
+            {
+                if (info.TopFriends(i) is { } friend)
+                    friends.Add(new User(friend));
+            }
+            topActiveFriends = friends.ToArray();
+            boostCount = (int)info.NumBoosts;
+            badges = new HashSet<DirectoryBadge>();
+            isFavorited = info.IsFavorited;
+            requires18Plus = info.Requires18Plus;
+            requiresPassword = info.RequiresPassword;
+            isPinned = info.IsPinned;
         }
 
         /// <summary>

@@ -1,0 +1,39 @@
+using System.Threading.Tasks;
+using fbs.networking.socket.world;
+using Google.FlatBuffers;
+
+namespace Highrise
+{
+    /// <summary>
+    /// The game client as one object: its server API, grouped by what it is about.
+    /// </summary>
+    public class HighriseClient
+    {
+        public static HighriseClient Instance { get; } = new HighriseClient();
+
+        public ClientApi API { get; } = new ClientApi();
+
+        public class ClientApi
+        {
+            /// <summary>Worlds (venues) and their instances.</summary>
+            public VenueApi Venue { get; } = new VenueApi();
+        }
+
+        public class VenueApi
+        {
+            /// <summary>
+            /// Asks the server for a world's profile (of one of its owned rooms when ownedRoomId is
+            /// set); null when the answer holds none.
+            /// </summary>
+            public async Task<WorldProfile> GetWorld(string worldId, string ownedRoomId)
+            {
+                var fbb = new FlatBufferBuilder(128);
+                var id = fbb.CreateString(worldId ?? string.Empty);
+                var ownedRoom = string.IsNullOrEmpty(ownedRoomId) ? default : fbb.CreateString(ownedRoomId);
+                fbb.Finish(GetWorldProfileRequest.CreateGetWorldProfileRequest(fbb, id, ownedRoom).Value);
+                var response = await AsyncContext.Default.Request<GetWorldProfileResponse>(fbb);
+                return response.Profile is { } profile ? new WorldProfile(profile) : null;
+            }
+        }
+    }
+}
