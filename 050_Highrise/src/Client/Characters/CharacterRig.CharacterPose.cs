@@ -8,6 +8,45 @@ namespace Highrise.Client.Characters
 	// objects attach to, the blend it heads for, and the aim and velocity it shows.
 	public partial class CharacterRig
 	{
+		/// <summary>The character's handler of the rig's animation events; null for none.</summary>
+		public System.Action<CharacterAnimationEvent> OnAnimationEvent;
+
+		/// <summary>The skinned outfit under the rig; null for a rig drawn without one.</summary>
+		public CharacterSkinnedOutfit SmrOutfit => GetComponentInChildren<CharacterSkinnedOutfit>();
+
+		/// <summary>
+		/// Where a bone at a world pose is drawn: its pose relative to the rig, placed at the rig's
+		/// render position and rotation. The bone index is kept for rigs that pose bones themselves.
+		/// </summary>
+		public (Quaternion rotation, Vector3 position) TransformAvatarPoseToWorld(int boneIndex, Quaternion rotation, Vector3 position)
+		{
+			var inverse = Quaternion.Inverse(transform.rotation);
+			var localPosition = inverse * (position - transform.position);
+			var localRotation = inverse * rotation;
+			return (RenderRotation * localRotation, RenderPosition + RenderRotation * localPosition);
+		}
+
+		/// <summary>
+		/// Where a bone at a world pose is drawn when the rig shows its back: as from the front,
+		/// turned by the bone's back offset when the back bone exists.
+		/// </summary>
+		public (Quaternion rotation, Vector3 position) TransformRelativeAvatarPoseToRootWorld(int frontBoneIndex, int backBoneIndex, Quaternion rotation, Vector3 position)
+		{
+			var pose = TransformAvatarPoseToWorld(frontBoneIndex, rotation, position);
+			if (backBoneIndex < 0 || Skeleton == null)
+				return pose;
+			float front = 0f, back = 0f;
+			foreach (var name in Skeleton.Bones)
+			{
+				if (Skeleton.FindBoneIndex(name) != frontBoneIndex)
+					continue;
+				Skeleton.TryGetBoneRotation(name, CharacterSide.Front, out front);
+				Skeleton.TryGetBoneRotation(name, CharacterSide.Back, out back);
+				break;
+			}
+			return (pose.rotation * Quaternion.Euler(0f, 0f, back - front), pose.position);
+		}
+
 		/// <summary>How far up (positive) or down the character aims, in degrees.</summary>
 		public float AimOffset { get; set; }
 

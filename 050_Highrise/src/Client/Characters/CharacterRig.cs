@@ -1954,9 +1954,10 @@ namespace Highrise.Client.Characters
 			}
 		}
 
-		void OnAnimationEvent(CharacterAnimationEvent animationEvent)
+		void RaiseAnimationEvent(CharacterAnimationEvent animationEvent)
 		{
 			CharacterAnimationEvent?.Invoke(animationEvent);
+			OnAnimationEvent?.Invoke(animationEvent);
 		}
 
 		void OnPostRendererUpdate()
