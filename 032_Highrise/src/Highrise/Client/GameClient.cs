@@ -520,7 +520,7 @@ namespace Highrise.Client
                 return;
             }
 
-            player.entity.Scene = content.SceneId.Value;
+            player.entity.Scene = content.SceneId;
             player.entity.SceneAssetReferenceId = content.SceneAssetReferenceId.Value;
             player.State = PlayerState.Standing;
             player.AvatarProller.TargetPosition = content.Transform.Value.Position.ToUnity();
@@ -890,15 +890,15 @@ namespace Highrise.Client
             player.State = PlayerState.Standing;
             player.AvatarProller.TargetPosition = message.Transform.Value.Position.ToUnity();
 
-            if (!_playerSceneChanges.TryGetValue(message.User.Id, out var changes))
-                _playerSceneChanges[message.User.Id] = changes = new List<fbs.game.PlayerJoinedScene>();
+            if (!_playerSceneChanges.TryGetValue(message.SessionId, out var changes))
+                _playerSceneChanges[message.SessionId] = changes = new List<fbs.game.PlayerJoinedScene>();
 
             foreach (var change in changes)
             {
                 if (change != null)
                     HandlePlayerJoinedScene(change);
             }
-            _playerSceneChanges.Remove(message.User.Id);
+            _playerSceneChanges.Remove(message.SessionId);
 
             if (message.HasCharacterAsset == false)
             {
@@ -926,7 +926,7 @@ namespace Highrise.Client
 
         private void HandleUpdatePlayer(fbs.game.UpdatePlayer message)
         {
-            if (!_players.TryGetValue(message.User.Id, out var player))
+            if (!_players.TryGetValue(message.SessionId, out var player))
                 return;
 
             player.OnUpdated(message.User);
@@ -991,13 +991,13 @@ namespace Highrise.Client
 
         private void HandleDestroyObject(fbs.game.DestroyObject message)
         {
-            if (ObjectRegistry.file.TryGetValue(message.Network.Value.Id, out var networkObject))
+            if (ObjectRegistry.file.TryGetValue(message.NetworkId, out var networkObject))
             {
                 networkObject.Destroy();
             }
             else
             {
-                HLog.PostException(new Exception($"Failed to destroy network object {message.Network.Value.Id}. Object not found in registry"));
+                HLog.PostException(new Exception($"Failed to destroy network object {message.NetworkId}. Object not found in registry"));
             }
         }
         public void LateUpdate()
@@ -1220,7 +1220,7 @@ namespace Highrise.Client
                 // Save room id so we can check later that the same
                 // room hasn't reconnected to us as a new session. This
                 // data is also used for analytics.
-                SessionId = content.SessionId.Value;
+                SessionId = content.SessionId;
                 Room.SessionId[0] = SessionId;
                 RoomInfo = content.Info.Value.UnpackInfo(ObjectRegistry.entity.NextId);
                 OwnedRoomId = RoomInfo.RoomId;
