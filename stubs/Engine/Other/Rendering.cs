@@ -89,6 +89,7 @@ namespace UnityEngine.Rendering
 		public void Clear() { }
 		public void Release() { }
 		public void Dispose() { }
+		public void DrawMesh(Mesh mesh, Matrix4x4 matrix, Material material, int submeshIndex, int shaderPass) { }
 	}
 
 	public struct ScriptableRenderContext
