@@ -365,7 +365,7 @@ get
         /// aligned to 8. That gives 16 bytes in total, matching the declared size.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 16, Pack = 8)]
-        public struct Message
+        public partial struct Message
         {
             public uint Size;
 
