@@ -6,7 +6,7 @@ namespace Highrise
     /// <summary>
     /// Key for an item, for example a piece of clothes, pet, etc, equipped on an avatar.
     /// </summary>
-    public struct ItemKey : IEquatable<ItemKey>
+    public partial struct ItemKey : IEquatable<ItemKey>
     {
         /// <summary>
         /// The item id.
