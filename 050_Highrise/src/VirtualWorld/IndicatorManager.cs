@@ -9,11 +9,12 @@ using UnityEngine.UIElements;
 
 namespace Highrise.VirtualWorld
 {
+    using Client = Highrise.Client.Client;
     /// <summary>
     /// Scene module that owns the marker assets, the three UI layers and the floor tap marker. It
     /// hands per-entity work to IndicatorBinding.
     /// </summary>
-    public class IndicatorManager : Module<IndicatorManager>, IModule
+    public partial class IndicatorManager : Module<IndicatorManager>, IModule
     {
         [Header("Action Indicators")]
         [SerializeField]

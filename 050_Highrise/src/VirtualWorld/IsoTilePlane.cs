@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Highrise.VirtualWorld;
 
-public class IsoTilePlane : MonoBehaviour
+public partial class IsoTilePlane : MonoBehaviour
 {
 	/// <summary>
 	/// Private yet serialized, so it can be assigned in the Unity inspector.
