@@ -263,7 +263,7 @@ public partial class ChatService : IDisposable
                 new User(0, (ulong) fromPlayer.PlayerId, fromPlayer.Username, true),
                 new User(0, (ulong) toPlayer.PlayerId, toPlayer.Username, true),
                 (ulong) channelInfo.Id,
-                users != null ? new List<User>(users) : null, false
+                users != null ? new List<User>(users.Select(u => new User(0, (ulong)u, null, true))) : null, false
             )
         );
     }
@@ -985,8 +985,8 @@ public partial class ChatService : IDisposable
     {
         // FlatBuffers builds from the end of the buffer, so the finished bytes start at
         // DataBuffer.Position rather than 0.
-        _client.Connection.PushUpstream(new ArraySegment<byte>(fbb.DataBuffer.Data, fbb.DataBuffer.Position,
-            fbb.Position));
+        _client.Connection.PushUpstream(fbb.DataBuffer.ToArraySegment(fbb.DataBuffer.Position,
+            fbb.Offset));
     }
 
     [LuaAPI(OverrideApiCompatibility = LuaScriptType.Client)]
