@@ -329,7 +329,7 @@ namespace Highrise.VirtualWorld
             var mask = layerMask ?? PhysicsHelper.All2DLayers;
 
             // 3D raycast
-            var hitCount = Physics.RaycastNonAlloc( ray, _raycastHits, float.MaxValue, mask );
+            var hitCount = UnityEngine.Physics.RaycastNonAlloc( ray, _raycastHits, float.MaxValue, mask );
             var results = 0;
             _roomRaycastHits.Clear();
 
