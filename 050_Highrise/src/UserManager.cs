@@ -303,7 +303,7 @@ namespace Highrise {
 
             return (
                 Enumerable.Range(0, response.FriendsLength).Select(i => new UserStatus(response.Friends(i).GetValueOrDefault())).ToArray(),
-                response.IsLastPage
+                !response.HasMore
             );
         }
 
@@ -975,7 +975,7 @@ namespace Highrise {
             await Descriptor.Provider.LoadAllAsync<IDescriptorProvider, CurrencyDescriptor>(PreloadCurrencies(change: response));
 
             // This reads LocalUser.Name, so it needs a logged-in local user.
-            return new ChangeUsernameInfo(response.LastChanged, response.CanChangeUsernameFreeAt, LocalUser.Name, new CurrencyCost(response.ChangeCost), response.PopularNames.ToList());
+            return new ChangeUsernameInfo(response, Descriptor.Provider);
         }
         
         /// <inheritdoc cref="IUserManager.CheckChangeUsernameAsync(AsyncContext, string)"/>
@@ -994,7 +994,7 @@ namespace Highrise {
 
             // An empty price list means no cost applies, and it is passed as null rather than an
             // empty cost.
-            return new CheckUsernameResult(checkChangeResponse.Result, checkChangeResponse.PriceIfSuccessLength == 0 ? null : new CurrencyCost(checkChangeResponse.PriceIfSuccess));
+            return new CheckUsernameResult(checkChangeResponse, Descriptor.Provider);
         }
         
         /// <summary>
@@ -1019,19 +1019,19 @@ namespace Highrise {
                 out var fbb,
                 (b, fbb) => b.AddData(new SomeFBS.networking.socket.user.ChangeUsernameRequest.Builder(fbb) {
                     DisplayName = fbb.CreateString(username),
-                    PriceChosen = changeCost.Values.ToList()
+                    PriceChosen = changeCost.Serialize(fbb)
                 }.Finish().Value)
             );
 
             ChangeUsernameResult result;
             // A non-success result carries no info or price. Only SUCCESS builds the new change
             // info, using the requested name and the cost the caller chose.
-            if(response.Result != SomeFBS.networking.socket.user.ChangeDisplayNameResult.SUCCESS) {
-                result = new ChangeUsernameResult(response.Result);
+            if(response.ResponseCode != SomeFBS.networking.socket.user.ChangeUsernameResponseCodeType.Success) {
+                result = new ChangeUsernameResult(response);
             } else {
                 // On success the cost passed in, not a server value, is recorded as the change
                 // cost.
-                result = new ChangeUsernameResult(response.Result, new ChangeUsernameInfo(response.LastChanged, response.CanChangeUsernameFreeAt, username, changeCost, response.PopularNames.ToList()), response.Price == null ? null : new CurrencyCost(response.Price.Value));
+                result = new ChangeUsernameResult(response);
             }
             
             return result;
@@ -1278,7 +1278,7 @@ namespace Highrise {
             // supply the blocked state for them.
             if(!_users.TryGetValue(otherUserID, out var user) || !user.TryGetTarget(out var u))
                 return;
-            var blocked = evt.data.Blocked;
+            var blocked = evt.data.Block;
             u.isBlocked = blocked;
             // Both directions are stored: whether the local user blocked the other user, and
             // whether the other user blocked the local user.
@@ -1515,7 +1515,7 @@ namespace Highrise {
                 }.Finish().Value)
             );
 
-            return response.ExpId;
+            return response.InviteId;
         }
 
         /// <inheritdoc cref="IUserManager.GetExperienceInvite"/>
@@ -1544,11 +1544,11 @@ namespace Highrise {
                 out _,
                 (b,fbb) => b.AddData(new fbs.networking.socket.user.GetVWWidgetsRequest.Builder(fbb) {
                     Category = category,
-                    Id = id == null ? default : new fbs.common.UINT128(id),
+                    Id = id == null ? default : fbb.CreateString(id),
                     InstanceId = instanceId == null ? default : fbb.CreateString(instanceId.ToString())
                 }.Finish().Value));
 
-            return new WidgetsConfiguration(response.CategoryName, response.HasPermissions, response.IsMicEnabled, response.IsChatEnabled, response.ActiveMembersCount);
+            return new WidgetsConfiguration(response);
         }
 
         #endregion /IUserManager Implementation

@@ -17,6 +17,8 @@ namespace Highrise.ChangeUsername
 
         public ChangeUsernameResult(fbs.networking.socket.user.ChangeUsernameResponse fbs)
         {
+            Wallet = fbs.Wallet;
+            ResponseCode = fbs.ResponseCode;
         }
     }
 
@@ -48,6 +50,27 @@ namespace Highrise.ChangeUsername
 
         public ChangeUsernameInfo(fbs.networking.socket.user.GetChangeUsernameInfoResponse fbs, Highrise.Descriptors.ICachedDescriptorProvider descriptorProvider)
         {
+            _reservedUsername = fbs.ReservedUsername;
+            // Unix seconds; zero (no reservation) stays the zero DateTime.
+            _reservedUsernameUntilDateTime = fbs.ReservedUsernameUntil > 0
+                ? System.DateTimeOffset.FromUnixTimeSeconds(fbs.ReservedUsernameUntil).UtcDateTime
+                : default;
+            _nextChangePrice = Price(fbs.NextChangePrice, descriptorProvider);
+            _fullChangePrice = Price(fbs.FullChangePrice, descriptorProvider);
+        }
+
+        /// <summary>
+        /// A price with its currency's descriptor from the provider's cache (null when the price is
+        /// absent; the descriptor null when the cache does not hold it).
+        /// </summary>
+        internal static CurrencyCostDescriptor Price(fbs.item.CurrencyCost? cost, Highrise.Descriptors.ICachedDescriptorProvider descriptorProvider)
+        {
+            if (!cost.HasValue)
+                return null;
+            CurrencyDescriptor descriptor = null;
+            if (descriptorProvider != null && descriptorProvider.TryGetDescriptors<CurrencyDescriptor>(new[] { cost.Value.Label }, out var found) && found.Length > 0)
+                descriptor = found[0];
+            return new CurrencyCostDescriptor(new CurrencyCost(cost.Value), descriptor);
         }
     }
 
@@ -63,6 +86,8 @@ namespace Highrise.ChangeUsername
 
         public CheckUsernameResult(fbs.networking.socket.user.CheckChangeUsernameResponse fbs, Highrise.Descriptors.ICachedDescriptorProvider descriptorProvider)
         {
+            ResponseCode = fbs.ResponseCode;
+            ChangePrice = ChangeUsernameInfo.Price(fbs.ChangePrice, descriptorProvider);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Highrise.Shop
             Badges = new ShopBadge[link.BadgesLength];
 
             for (var i = 0; i < link.BadgesLength; i++)
-                Badges[i] = new ShopBadge((fbs.shop.ShopBadge)link.Badges(i)!);
+                Badges[i] = (ShopBadge)((fbs.shop.ShopBadge)link.Badges(i)!);
 
             // Cost is required: a link without one throws at this point.
             Cost = new CurrencyCost(link.Cost!.Value);
@@ -105,7 +105,7 @@ namespace Highrise.Shop
 
             // A new array replaces the old one, so callers holding the earlier array keep seeing
             // the badge.
-            Badges = Badges.Where(badge => badge.BadgeType != badgeToRemove.BadgeType).ToArray();
+            Badges = Badges.Where(badge => badge != badgeToRemove).ToArray();
         }
 
 
@@ -141,6 +141,6 @@ namespace Highrise.Shop
         public void UpdateNotificationSet(bool enable) => IsNotificationSet = enable;
         
         public bool HasBadge(ShopBadge badge) =>
-            Badges.Any(badgeInLink => badgeInLink.BadgeType == badge.BadgeType);
+            Badges.Any(badgeInLink => badgeInLink == badge);
     }
 }

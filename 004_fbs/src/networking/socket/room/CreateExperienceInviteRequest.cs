@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Request for an invite id that points at one room address.
 /// </summary>
-public struct CreateExperienceInviteRequest : IFlatbufferObject
+public partial struct CreateExperienceInviteRequest : IFlatbufferObject
 {
   private Table __p;
 
@@ -21,13 +21,15 @@ public struct CreateExperienceInviteRequest : IFlatbufferObject
   /// </summary>
   public static Offset<CreateExperienceInviteRequest> CreateCreateExperienceInviteRequest(FlatBufferBuilder builder,
       Offset<fbs.room.RoomAddress> addressOffset = default(Offset<fbs.room.RoomAddress>)) {
-    return default(Offset<CreateExperienceInviteRequest>);
+    builder.StartTable(1);
+    AddAddress(builder, addressOffset);
+    return EndCreateExperienceInviteRequest(builder);
   }
 
-  public static void AddAddress(FlatBufferBuilder builder, Offset<fbs.room.RoomAddress> addressOffset) { }
+  public static void AddAddress(FlatBufferBuilder builder, Offset<fbs.room.RoomAddress> addressOffset) { builder.AddOffset(0, addressOffset.Value, 0); }
 
   public static Offset<CreateExperienceInviteRequest> EndCreateExperienceInviteRequest(FlatBufferBuilder builder) {
-    return default(Offset<CreateExperienceInviteRequest>);
+    return new Offset<CreateExperienceInviteRequest>(builder.EndTable());
   }
 };
 

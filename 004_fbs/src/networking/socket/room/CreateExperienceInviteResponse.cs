@@ -18,7 +18,7 @@ public struct CreateExperienceInviteResponse : IFlatbufferObject
   /// <summary>
   /// Null when the reply holds no invite id.
   /// </summary>
-  public string InviteId { get { return default(string); } }
+  public string InviteId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 

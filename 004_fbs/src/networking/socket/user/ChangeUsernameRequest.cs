@@ -8,7 +8,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 using fbs.item;
 
-public struct ChangeUsernameRequest : IFlatbufferObject
+public partial struct ChangeUsernameRequest : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
