@@ -20,6 +20,8 @@ public struct AddPlayer : IFlatbufferObject
   public int RolesLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
   public bool IsMuted { get { int o = __p.__offset(10); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public bool IsBlocked { get { int o = __p.__offset(12); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  /// <summary>Whether the player joins with a character asset of its own; false for a legacy player (no such asset).</summary>
+  public bool HasCharacterAsset { get { int o = __p.__offset(14); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
 };
 
 

@@ -594,7 +594,7 @@ namespace Highrise.Client
 
         private void HandleUpdateSpectatorCount(fbs.game.UpdateSpectatorCount content)
         {
-            if (RoomInfo.OwnerId != LocalPlayer.Id)
+            if (RoomInfo.Owner?.Id != LocalPlayer.UserId)
                 return;
 
             UI.PushNotification(PushNotificationType.InfoBoard, "SpectatorCountUpdate", content.Count);
