@@ -2,7 +2,7 @@ using System;
 
 namespace Highrise
 {
-    public struct ClientRequest
+    public partial struct ClientRequest
     {
         public byte[] Payload;
         public string Id;

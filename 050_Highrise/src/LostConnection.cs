@@ -10,7 +10,7 @@ namespace Highrise
     /// Upon receiving a lost connection message, the client managed by a <see cref="HighriseClient"/>
     /// must reset and reconnect.
     /// </remarks>
-    public struct LostConnection
+    public partial struct LostConnection
     {
         /// <summary>
         /// Gets the exception which describes the reason the connection was lost.

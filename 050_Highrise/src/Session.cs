@@ -19,7 +19,7 @@ using Logger = Highrise.Logging.Logger;
 
 namespace Highrise
 {
-    public class Session : Module<Session>, IModule
+    public partial class Session : Module<Session>, IModule
     {
         #region Properties
 
@@ -508,7 +508,7 @@ namespace Highrise
         {
             // First, we wait for any room events that might have been sent over before a pause signal and wait for
             // those to process.
-            await AsyncContext.SwitchToMainThread();
+            await AsyncContext.SwitchToMainThread(null);
 
             _roomEventQueuePaused = true;
             await System.Threading.Tasks.Task.Yield();
@@ -703,7 +703,7 @@ namespace Highrise
             _errorHandlers.Remove(SocketErrorHandler);
 
             // Throw task cancellation when ctx is signalled as canceled
-            ctx?.State.ThrowIfCanceled();
+            ctx?.ThrowIfCanceled();
 
             // Throw an error if an error was returned in the response
             if (completion.Task is {Status: TaskStatus.RanToCompletion, Result: (null, not null) result})

@@ -7,13 +7,13 @@ namespace Highrise
 {
     /// Wrapper for Unity's ClientWebSocket, for supporting recieveasync (JS equivalent) on the web.
     /// The WebGL implementation for ClientWebSocket is not finished.
-    public abstract class WebSocket
+    public abstract partial class WebSocket
     {
         private WebSocketCloseCode _closeCode;
         private WebSocketError? _socketError;
         private DateTimeOffset? _connectedAt;
         private DateTimeOffset? _disconnectedAt;
-        private readonly System.Uri _uri;
+        private System.Uri _uri;
 
         public WebSocketCloseCode CloseCode
         {

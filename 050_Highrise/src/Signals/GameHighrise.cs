@@ -56,7 +56,7 @@ namespace Highrise.Signals {
     public RoomChatFocused(bool focusedIn) { this.focusedIn = focusedIn; }
   }
 
-  public struct AppPauseChanged : ISignal {
+  public partial struct AppPauseChanged : ISignal {
     private readonly bool paused;
 
     public readonly bool IsPaused => paused;
