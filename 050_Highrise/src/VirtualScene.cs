@@ -1,13 +1,14 @@
 using System;
 using Highrise.Client;
 using UnityEngine;
+using Peltabex;
 using UnityEngine.Pool;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.UIElements;
 
 namespace Highrise
 {
-    public class VirtualScene : MonoBehaviour, IDisposable
+    public partial class VirtualScene : MonoBehaviour, IDisposable
     {
         /// <summary>
         /// Defines the minimum depth to use when rendering a scene to a an image

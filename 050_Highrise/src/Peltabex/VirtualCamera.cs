@@ -10,7 +10,7 @@ using Highrise;
 
 namespace Peltabex
 {
-    public class VirtualCamera : MonoBehaviour
+    public partial class VirtualCamera : MonoBehaviour
     {
         internal struct State
         {
