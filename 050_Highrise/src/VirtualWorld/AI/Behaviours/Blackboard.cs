@@ -9,7 +9,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
     /// <summary>
     /// State shared by the nodes of one tree during a tick; Reset clears the per-tick fields.
     /// </summary>
-    public class Blackboard
+    public partial class Blackboard
     {
         public Queue<BehaviourNode> Cancelled { get; private set; }
         
