@@ -6,7 +6,7 @@ namespace Highrise;
 /// <summary>
 /// TContent must be a value type, so Content is never null.
 /// </summary>
-public struct ServerMessage<TContent> : ISignal
+public partial struct ServerMessage<TContent> : ISignal
     where TContent : struct
 {
     public string Id;
