@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Input, Touch, KeyCode, TouchScreenKeyboard and Cursor: a player with no input devices attached.
+// Stand-in for the engine's UnityEngine.Input, Touch, KeyCode, TouchScreenKeyboard, Cursor and LocationService: a player with no input devices (and no location service) attached.
 using System;
 
 namespace UnityEngine
@@ -48,8 +48,24 @@ namespace UnityEngine
 		public float radiusVariance { get; set; }
 	}
 
+	public enum LocationServiceStatus { Stopped = 0, Initializing = 1, Running = 2, Failed = 3 }
+
+	public struct LocationInfo
+	{
+		public float latitude;
+		public float longitude;
+	}
+
+	/// <summary>No location hardware: the service never runs and its last data is zero.</summary>
+	public class LocationService
+	{
+		public LocationServiceStatus status => LocationServiceStatus.Stopped;
+		public LocationInfo lastData => default;
+	}
+
 	public static class Input
 	{
+		public static LocationService location { get; } = new LocationService();
 		public static Vector3 mousePosition => Vector3.zero;
 		public static Vector2 mouseScrollDelta => Vector2.zero;
 		public static bool mousePresent => false;
