@@ -8,6 +8,12 @@ namespace Highrise
 		Staff,
 		HRPlus,
 		Moderator,
-		NPC
+		NPC,
+		// Badges a profile shows besides the name badge; each its own bit above the values before,
+		// so they can be added to and removed from a badge.
+		Management = 1 << 7,
+		VipGold = 1 << 8,
+		VipSilver = 1 << 9,
+		PremierSubscriber = 1 << 10
 	}
 }
