@@ -557,7 +557,7 @@ namespace Highrise {
                         continue;
 
                     // Body and Blonde pieces are drawn only on the base skeleton.
-                    if (!skeleton.IsBase && clothingAsset.Descriptor.Type is ClothingPartType.Body
+                    if (!skeleton.IsBase && clothingAsset.BodyPart is ClothingPartType.Body
                             or ClothingPartType.Blonde)
                     {
                         continue;
@@ -567,7 +567,7 @@ namespace Highrise {
                     // legs.
                     if (!skeleton.IsBase && !string.IsNullOrEmpty(_skeleton.Gear))
                     {
-                        if (clothingAsset.Descriptor.Type is ClothingPartType.Shoes
+                        if (clothingAsset.BodyPart is ClothingPartType.Shoes
                                 or ClothingPartType.ShoeLeft
                                 or ClothingPartType.ShoeRight
                                 or ClothingPartType.Legs)
@@ -837,7 +837,7 @@ namespace Highrise {
         {
             ClothingPalette palette = asset.GetActivePalette(
                 activePaletteMap,
-                isPalette: asset.Descriptor.Type != ClothingPartType.Body
+                isPalette: asset.BodyPart != ClothingPartType.Body
                            || colorId == ColorId.Primary);
 
             foreach (var pair in asset.Descriptor.AnimatedState)
@@ -878,7 +878,7 @@ namespace Highrise {
 
                                         this._colorSwapDict[entry.Key] = entry.Value;
 
-                                        if (asset.Descriptor.Type is ClothingPartType.Body
+                                        if (asset.BodyPart is ClothingPartType.Body
                                                 or ClothingPartType.BodyOutline)
                                         {
                                             return;
@@ -898,7 +898,7 @@ namespace Highrise {
 
                                         this._colorSwapDict[entry.Key] = entry.Value;
 
-                                        if (asset.Descriptor.Type is ClothingPartType.Body
+                                        if (asset.BodyPart is ClothingPartType.Body
                                                 or ClothingPartType.BodyOutline)
                                         {
                                             return;
@@ -918,7 +918,7 @@ namespace Highrise {
 
                                         this._colorSwapDict[entry.Key] = entry.Value;
 
-                                        if (asset.Descriptor.Type is ClothingPartType.Body
+                                        if (asset.BodyPart is ClothingPartType.Body
                                                 or ClothingPartType.BodyOutline)
                                         {
                                             return;

@@ -6,6 +6,8 @@ namespace fbs.clothing
 	[Cpp2ILInjected.Token(Token = "0x2000615")]
 	public enum ClothingType : sbyte
 	{
+		// No slot: an entry that fills no clothing slot, matched by its descriptor id (Outfit's removal).
+		NONE = -1,
 		/// <summary>
 		/// Bag
 		/// </summary>
