@@ -415,6 +415,14 @@ EXPORT ObjectRef *GetGameSelf(Game *g, int64_t instanceId)
 	return o ? &o->ref : NULL;
 }
 
+/* An object's reference by instance id, as a handle (the world client reads its ptr). */
+typedef struct RefHandle { void *ptr; } RefHandle;
+EXPORT RefHandle get_object_ref(Game *g, int64_t instanceId)
+{
+	RefHandle h = { GetGameSelf(g, instanceId) };
+	return h;
+}
+
 /* Pushes the game's table (the global "Game", made on first use) onto a state. */
 EXPORT void Push(Game *g, lua_State *L)
 {
@@ -435,6 +443,16 @@ EXPORT void PushMessage(Game *g, Message *m)
 	Message c = { m->Size, malloc(m->Size ? m->Size : 1) };
 	memcpy(c.Data, m->Data, m->Size);
 	g->queue[g->queued++] = c;
+}
+
+/* The host hands a message from the server to the game of a state (the state's address is
+ * read from *state): it is queued, and delivered to the client's handler on update. */
+EXPORT void host_game_message(uint64_t *state, const uint8_t *content, int length)
+{
+	if (!state || !*state || length < 0) return;
+	lua_State *L = (lua_State *)(uintptr_t)*state;
+	Message m = { (uint32_t)length, (void *)content };
+	PushMessage(getvm(L)->game, &m);
 }
 
 /* Moves up to messageCount queued messages out; their data then belongs to the caller's copy
