@@ -5,7 +5,7 @@ using Highrise.Analytics;
 namespace Highrise
 {
 	[CreateAssetMenu(menuName = "Highrise/Remote Environment", order = int.MinValue)]
-	public class RemoteEnvironment : ScriptableObject
+	public partial class RemoteEnvironment : ScriptableObject
 	{
 		[System.Serializable]
 		public struct Variable

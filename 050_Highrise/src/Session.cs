@@ -360,7 +360,7 @@ namespace Highrise
                     .AddItemId(builderBuffer.CreateString(avatar.ItemId))
                     .AddEquippableId(builderBuffer.CreateString(avatar.EquippableId))
                     .AddBodyTypeId(builderBuffer.CreateString(avatar.BodyTypeId))
-                    .AddGender((fbs.networking.Gender)avatar.Gender)
+                    .AddGender((fbs.user.Gender)avatar.Gender)
                     .Finish();
             }
             

@@ -1,0 +1,31 @@
+using System;
+
+namespace Highrise
+{
+	public partial class RemoteEnvironment
+	{
+		/// <summary>
+		/// The socket server's host, read from WebSocketUrl (which may leave out the wss:// scheme).
+		/// </summary>
+		public string Item1 => SocketUri?.Host;
+
+		/// <summary>
+		/// The socket server's port, read from WebSocketUrl; the scheme's default (443 for wss) when
+		/// the url names none.
+		/// </summary>
+		public int Item2 => SocketUri?.Port ?? -1;
+
+		private Uri SocketUri
+		{
+			get
+			{
+				var url = WebSocketUrl;
+				if (string.IsNullOrEmpty(url))
+					return null;
+				if (!url.Contains("://"))
+					url = "wss://" + url;
+				return Uri.TryCreate(url, UriKind.Absolute, out var uri) ? uri : null;
+			}
+		}
+	}
+}
