@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
 using Highrise.Signals;
-using Room = Highrise.VirtualWorld.Room;
 
 namespace Highrise
 {
+    using Room = Highrise.VirtualWorld.Room;
     /// <summary>
     /// Reads the room and store links the app is opened with, and moves between a room, the
     /// marketplace and the player's own rooms. A link names what it opens in its first path

@@ -5,10 +5,10 @@ using System.Reflection;
 using Highrise.Analytics;
 using Singular;
 using UnityEngine;
-using Room = Highrise.VirtualWorld.Room;
 
 namespace Highrise
 {
+    using Room = Highrise.VirtualWorld.Room;
     [CreateAssetMenu(fileName = "New Singular Manager", menuName = "Highrise/Analytics/Singular Manager", order = int.MinValue)]
     public class SingularProvider : AnalyticsProvider
     {

@@ -1,5 +1,5 @@
-using VirtualCamera = Peltabex.VirtualCamera;
 namespace Highrise {
+    using VirtualCamera = Peltabex.VirtualCamera;
     public partial class CharacterRasterizer
     {
         public struct Background

@@ -3,9 +3,9 @@ using JetBrains.Annotations;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
-using VirtualCamera = Peltabex.VirtualCamera;
 
 namespace Highrise.UI {
+	using VirtualCamera = Peltabex.VirtualCamera;
 
 /// <summary>
 /// Base for bubble indicators: a background that pops in and keeps pulsing until loaded, and a

@@ -16,10 +16,10 @@ using Color = UnityEngine.Color;
 using Image = UnityEngine.UIElements.Image;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using UIItemBadges = Peltabex.UI.UIItemBadges;
 
 namespace Highrise.UI
 {
+    using UIItemBadges = Peltabex.UI.UIItemBadges;
     public static class ItemExtensions
     {
         public static bool IsGift(this Item item)

@@ -1,8 +1,8 @@
 using Highrise.VirtualWorld;
 using UnityEngine.EventSystems;
 using UnityEngine.UIElements;
-using IRoomIndicatorHandler = Peltabex.VirtualWorld.IRoomIndicatorHandler;
 namespace Highrise.UI;
+using IRoomIndicatorHandler = Peltabex.VirtualWorld.IRoomIndicatorHandler;
 /// <summary>
 /// Base for floating room indicators; each one is tied to a single owning entity, which
 /// SetupIndicator records.
