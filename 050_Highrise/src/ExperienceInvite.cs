@@ -5,7 +5,7 @@ namespace Highrise
     /// inviter is there). It is carried from the link that brought the player in to the room join
     /// and the JoinedRoomWithExperienceLink signal; none of its callers read its members yet.
     /// </summary>
-    public class ExperienceInvite
+    public partial class ExperienceInvite
     {
     }
 }

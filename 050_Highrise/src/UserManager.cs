@@ -1098,11 +1098,11 @@ namespace Highrise {
             var response = await AsyncContext.Default.Request<SomeFBS.networking.socket.user.SetProfileBackgroundResponse>(
                 (ulong)SomeFBS.networking.socket.MessageType.SetProfileBackgroundRequest,
                 out _,
-                (b, fbb) => b.AddData(new SomeFBS.networking.socket.user.SetProfileBackgroundRequest(item.ItemId, overrideHomeBackground).Pack(fbb))
+                (b, fbb) => b.AddData(SomeFBS.networking.socket.user.SetProfileBackgroundRequest.CreateSetProfileBackgroundRequest(fbb, SomeFBS.profileBackground.ProfileBackground.CreateProfileBackground(fbb, fbb.CreateString(item.ItemId)), overrideHomeBackground).Value)
             );
             
             // bail if we failed for any reason
-            if (response == null)
+            if (response.ByteBuffer == null)
             {
                 Debug.LogError("Failed to save background");
             }
@@ -1218,15 +1218,15 @@ namespace Highrise {
             var response = await AsyncContext.Default.Request<fbs.networking.socket.user.UseContainerResponse>(
                 (ulong)SomeFBS.networking.socket.MessageType.UseContainerRequest, out _,
                 (b, fbb) => b.AddData(new fbs.networking.socket.user.UseContainerRequest.Builder(fbb) {
-                    ItemId = fbb.CreateString(item.GameItem.Id),
-                    CharacterId = fbb.CreateString(item.Character.ItemId),
+                    ItemId = fbb.CreateString(item.ToGameItem().Id),
+                    CharacterId = fbb.CreateString(item.Character?.ItemId),
                     CurrencyPaid = item.CurrencyPaid.Values.ToList(),
                     GiftToUserId = giftToUserId == null ? default(StringOffset) : fbb.CreateString(giftToUserId),
                 }.Finish().Value)
             );
             // The owned items and the ids of users who received a gift are two independent arrays.
             // Either can be empty.
-            return (Enumerable.Range(0, response.OwnedItemsLength).Select(i => new GameItem(response.OwnedItems(i).GetValueOrDefault())).ToArray(), Enumerable.Range(0, response.GiftSentToUserIdsLength).Select(i => response.GiftSentToUserIds(i)).ToArray());
+            return (Enumerable.Range(0, response.RewardsLength).Select(i => new GameItem(response.Rewards(i).GetValueOrDefault())).ToArray(), Enumerable.Range(0, response.GiftSentToUserIdsLength).Select(i => response.GiftSentToUserIds(i)).ToArray());
         }
 
         public async Task RemoveFollowerAsync(string userId) {

@@ -4,7 +4,7 @@ namespace fbs.networking.socket.room
 using global::System;
 using global::Google.FlatBuffers;
 
-public struct GetExperienceInviteResponse : IFlatbufferObject
+public partial struct GetExperienceInviteResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { this.__p = new Table(_i, _bb); }

@@ -4,7 +4,7 @@ using Google.FlatBuffers;
 namespace fbs.networking.socket.user
 {
  
-public struct UpdateProfileRequest : IFlatbufferObject
+public partial struct UpdateProfileRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -2,7 +2,7 @@ using Google.FlatBuffers;
 
 namespace fbs.networking.socket.user
 {
-public struct UseContainerResponse : IFlatbufferObject
+public partial struct UseContainerResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
