@@ -17,7 +17,7 @@ namespace Highrise.VirtualWorld
                 if (_root == null)
                 {
                     var root = new GameObject(nameof(IndicatorManager));
-                    DontDestroyOnLoad(root);
+                    Object.DontDestroyOnLoad(root);
                     _root = root.transform;
                 }
                 return _root;
