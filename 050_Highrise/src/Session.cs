@@ -16,6 +16,7 @@ using Highrise.Signals;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 using Logger = Highrise.Logging.Logger;
+using Room = Highrise.VirtualWorld.Room;
 
 namespace Highrise
 {

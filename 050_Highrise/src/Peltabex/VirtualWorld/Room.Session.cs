@@ -1,0 +1,15 @@
+namespace Highrise.VirtualWorld
+{
+    public abstract partial class Room
+    {
+        /// <summary>
+        /// The room the local player is in (the same as Current); null outside a room.
+        /// </summary>
+        public static Room Instance => Current;
+
+        /// <summary>
+        /// Leaves the room: its scene is disposed.
+        /// </summary>
+        public void Unload() => Dispose();
+    }
+}
