@@ -9,6 +9,11 @@ namespace Highrise
         /// </summary>
         public Earning[] Earnings => new[] { new Earning(Amount, Type) };
 
+        /// <summary>A cost of one part: its amount of its currency.</summary>
+        public CurrencyCost(Earning earning) : this(earning.Currency, earning.Amount)
+        {
+        }
+
         /// <summary>An amount of one currency.</summary>
         public readonly struct Earning
         {
@@ -18,9 +23,9 @@ namespace Highrise
                 Currency = currency;
             }
 
-            public int Amount { get; }
+            public int Amount { get; init; }
 
-            public CurrencyType Currency { get; }
+            public CurrencyType Currency { get; init; }
         }
     }
 }

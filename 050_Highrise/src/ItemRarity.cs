@@ -14,5 +14,7 @@ namespace Highrise
         Mythical = 6,
         /// <summary>Furniture's rarity: each piece is one of a kind.</summary>
         Unique = 7,
+        /// <summary>The rarity of an item whose shop details are not known.</summary>
+        RareMythic = 8,
     }
 }

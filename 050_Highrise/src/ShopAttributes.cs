@@ -165,9 +165,9 @@ namespace Highrise
             {
                 return new ShopAttributes
                 (
-                    new CurrencyCost(new CurrencyCost.Amount
+                    new CurrencyCost(new CurrencyCost.Earning
                         { Currency = CurrencyType.Coins, Amount = 0 }),
-                    new CurrencyCost(new CurrencyCost.Amount
+                    new CurrencyCost(new CurrencyCost.Earning
                         { Currency = CurrencyType.Coins, Amount = 0 }),
                     false,
                     false,

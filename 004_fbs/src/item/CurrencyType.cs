@@ -30,6 +30,8 @@ namespace fbs.item
         Event = 13,
         // The second standard currency beside gold, as item keys name it.
         Bling = 14,
-        USD = 15
+        USD = 15,
+        // The coins a price of the shop is counted in when its currency is not known.
+        Coins = 16
     }
 }

@@ -54,7 +54,7 @@ public partial struct ShopAttributes : IFlatbufferObject
     return ShopAttributes.EndShopAttributes(builder);
   }
 
-  public static void StartShopAttributes(FlatBufferBuilder builder) { builder.StartTable(12); }
+  public static void StartShopAttributes(FlatBufferBuilder builder) { builder.StartTable(14); }
   public static void AddCost(FlatBufferBuilder builder, Offset<CurrencyCost> costOffset) { builder.AddOffset(0, costOffset.Value, 0); }
   public static void AddPurchasableAmount(FlatBufferBuilder builder, short purchasableAmount) { builder.AddShort(1, purchasableAmount, (short)0); }
   public static void AddRarity(FlatBufferBuilder builder, ItemRarity rarity) { builder.AddSbyte(2, (sbyte)rarity, (sbyte)0); }
