@@ -1614,7 +1614,7 @@ namespace Highrise.Client
         public void SendChangePlayerStatusIndicatorRequest(PlayerStatus status)
         {
             var fbb = new FlatBufferBuilder(1);
-            var message = fbs.game.PlayerIndicatorChanged.CreatePlayerIndicatorChanged(fbb, LocalPlayer.Entity.Id.ToProtocolId(), (fbs.game.PlayerStatus)status);
+            var message = fbs.game.PlayerIndicatorChanged.CreatePlayerIndicatorChanged(fbb, LocalPlayer.Id, (fbs.game.PlayerStatus)status);
 
             fbs.game.Message.StartMessage(fbb);
             fbs.game.Message.AddPayloadType(fbb, fbs.game.MessageContent.PlayerIndicatorChanged);
