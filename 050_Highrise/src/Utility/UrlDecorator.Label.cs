@@ -1,5 +1,6 @@
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Peltabex.Utility;
 
 namespace Highrise.Utility
 {
