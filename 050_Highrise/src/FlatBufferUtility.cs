@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Concurrent;
+using System.Globalization;
 using System.Threading;
+using System.Threading.Tasks;
 using fbs.networking.socket;
 using Google.FlatBuffers;
+using UnityEngine;
 
 namespace Highrise
 {
@@ -86,6 +89,32 @@ namespace Highrise
         {
             if (userId != null)
                 _knownSequences[userId] = sequence;
+        }
+        /// <summary>
+        /// The offset of a table built in fbb, as a union field (the login of a sign-on) takes it.
+        /// </summary>
+        public static int GetOffsetFor<T>(this FlatBufferBuilder fbb, Offset<T> offset) where T : struct => offset.Value;
+
+        /// <summary>
+        /// Writes this client's metadata into fbb: the operating system, the device, the app, the
+        /// locale and the time zone.
+        /// </summary>
+        public static Task<Offset<fbs.networking.ClientMetadata>> CreateClientMetadataAsync(FlatBufferBuilder fbb)
+        {
+            StringOffset Text(string value) => string.IsNullOrEmpty(value) ? default : fbb.CreateString(value);
+
+            var timeZone = TimeZoneInfo.Local;
+            var metadata = fbs.networking.ClientMetadata.CreateClientMetadata(fbb,
+                osOffset: Text(SystemInfo.operatingSystem),
+                deviceNameOffset: Text(SystemInfo.deviceName),
+                deviceModelOffset: Text(SystemInfo.deviceModel),
+                bundleIdOffset: Text(Application.identifier),
+                vendorIdOffset: Text(SystemInfo.deviceUniqueIdentifier),
+                localeOffset: Text(CultureInfo.CurrentCulture.Name),
+                utcOffset: (int)timeZone.GetUtcOffset(DateTime.UtcNow).TotalSeconds,
+                timezoneNameOffset: Text(timeZone.Id),
+                appVersionOffset: Text(Application.version));
+            return Task.FromResult(metadata);
         }
     }
 }

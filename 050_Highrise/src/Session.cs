@@ -193,7 +193,7 @@ namespace Highrise
 
             switch (credentials)
             {
-                case SimulatorLoginCredentials _:
+                case { LoginType: AnyLoginType.simulator_login }:
                     anyLoginType = AnyLoginType.simulator_login;
                     break;
             }
@@ -205,7 +205,7 @@ namespace Highrise
                 fbb.GetOffsetFor(
                     credentials switch
                     {
-                        SimulatorLoginCredentials _ => new SimulatorLogin.Builder(fbb)
+                        { LoginType: AnyLoginType.simulator_login } => new SimulatorLogin.Builder(fbb)
                             .Finish(),
                         _ => throw new NotSupportedException($"Unsupported credential {credentials.GetType().Name}")
                     }),

@@ -14,6 +14,8 @@ namespace fbs.networking.http
         LoginApple = 5,
         LoginGoogle = 6,
         LoginPhoneNumber = 7,
+        // The developer simulator's sign-on, which carries no credential (SimulatorLogin).
+        simulator_login = 8,
         // The registrations the account settings add: e-mail with a password, and a phone number.
         EMAIL = LoginPassword,
         PHONE_NUMBER = LoginPhoneNumber
