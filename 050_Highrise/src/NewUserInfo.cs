@@ -2,7 +2,7 @@ namespace Highrise {
 	/// <summary>
 	/// Signup details in public fields that anyone can change, with no checks on them.
 	/// </summary>
-	public class NewUserInfo {
+	public partial class NewUserInfo {
 		public Outfit Outfit;
 		public string Name;
 		public string DisplayName;

@@ -6,7 +6,7 @@ namespace Highrise
     /// <summary>
     /// How an avatar stands in a picture: which animation, at which frame time, facing which way.
     /// </summary>
-    public class Pose
+    public partial class Pose
     {
         public string AnimationId { get; }
 

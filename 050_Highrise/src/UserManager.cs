@@ -493,13 +493,13 @@ namespace Highrise {
             var fbb = new FlatBufferBuilder(1024);
             FlatBufferSerializable.Serialize(fbb,
                 fbs.networking.http.CreateUserRequest.CreateCreateUserRequest(fbb,
-                    username: fbb.CreateString(userInfo.Username),
+                    username: fbb.CreateString(userInfo.Name),
                     password: fbb.CreateString(userInfo.Password),
                     clientMetadata: fbs.networking.ClientMetadata.CreateClientMetadata(fbb,
                         deviceID: new fbs.common.UINT128(deviceId)
                     ),
                     outfitHash: fbs.clothing.ClothingEntityList.CreateClothingEntityList(fbb,
-                        fbs.clothing.ClothingEntityList.CreateCurrentListVector(fbb, new[] {
+                        fbs.clothing.ClothingEntityList.CreateEntitiesVector(fbb, new[] {
                             fbs.clothing.ClothingEntity.CreateClothingEntity(fbb, id: 2501, palette: 2799),
                             fbs.clothing.ClothingEntity.CreateClothingEntity(fbb, id: 2567, palette: 2557),
                             fbs.clothing.ClothingEntity.CreateClothingEntity(fbb, id: 2509, palette: 2569),
@@ -512,7 +512,7 @@ namespace Highrise {
                     contactOpts_: fbs.networking.http.CreateUserRequest.CreateContactOptsVector(fbb, new[] {
                         fbs.networking.http.ContactOpt.NONE
                     }),
-                    pose: new Pose().ToDefaultQuest().Serialize(fbb).GetValueOrDefault()
+                    pose: new Pose().ToDefaultQuest().Serialize(fbb)
                 ).Value
             );
 

@@ -18,7 +18,7 @@ namespace fbs.networking
 
 
   /// Client specific information used for analytics.
-  public struct ClientMetadata : IFlatbufferObject
+  public partial struct ClientMetadata : IFlatbufferObject
   {
     private Table __p;
     public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
