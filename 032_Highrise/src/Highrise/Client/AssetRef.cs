@@ -10,6 +10,16 @@ namespace Highrise.Client
         [SerializeField]
         private WorldSceneId _parent;
 
+        [SerializeField]
+        private string _assetId;
+
+        /// <summary>The id of the asset the object was made from; null when unknown.</summary>
+        public string AssetId
+        {
+            get => _assetId;
+            set => _assetId = value;
+        }
+
         public WorldSceneId Parent
         {
             get => _parent;
