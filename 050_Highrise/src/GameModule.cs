@@ -12,6 +12,9 @@ namespace Highrise
         /// <summary>The local player's avatar in the current room; null outside a room.</summary>
         public static Avatar2D UserAvatar => VirtualWorld.Room.Current?.LocalAvatar;
 
+        /// <summary>The scene the local player is in: the current room; null outside a room.</summary>
+        public static VirtualScene VirtualScene => VirtualWorld.Room.Current;
+
         /// <summary>The local player's control over their avatar.</summary>
         public static UserLocalAvatarController UserController => Instance<UserLocalAvatarController>.Obj;
 
