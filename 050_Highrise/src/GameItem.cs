@@ -77,6 +77,7 @@ namespace Highrise
             Expiration = item.HasExpiration ? DateTime.UtcNow.AddSeconds(item.ExpiresIn) : default;
             IsPinned = item.IsPinned;
             IsWon = isWon;
+            ProductId = item.ProductId;
         }
 
         /// <summary>

@@ -3,10 +3,10 @@ namespace fbs.shop
     /// <summary>
     /// Profile background list for the feature; always empty.
     /// </summary>
-    public struct SubscriptionProfileBackgrounds : Google.FlatBuffers.IFlatbufferObject
+    public partial struct SubscriptionProfileBackgrounds : Google.FlatBuffers.IFlatbufferObject
     {
         private Google.FlatBuffers.Table __p;
-        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { }
+        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
 
         /// <summary>
         /// Null for any j; length is zero.

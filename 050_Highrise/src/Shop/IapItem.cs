@@ -180,7 +180,7 @@ namespace Highrise.Shop
             BgImageUrl = iap.ImageBackgroundUrl;
 
             // An empty reward type means the content carries no base reward.
-            if (string.IsNullOrEmpty(iap.Reward.Type))
+            if (string.IsNullOrEmpty(iap.Reward?.Id))
                 Reward = CurrencyCostDescriptor.None;
             else
             {
