@@ -152,7 +152,7 @@ namespace Highrise
                     int begin = slotsList.Count;
                     var runtimeSkeleton = _asset._renderSkeletons[skeletonIndex + 1] = new CharacterAsset.RenderSkeleton
                     {
-                        Side = _side == CharacterSide.Front ? CharacterSkeleton.RuntimeSide.Front : CharacterSkeleton.RuntimeSide.Back,
+                        Side = skeleton.GetSide(_side),
                         Skeleton = skeleton,
                     };
 
@@ -885,7 +885,7 @@ namespace Highrise
                                 loadTasks[index * 2 + 1] = skeleton.GetAnimation(descriptors[index], CharacterSkeleton.RuntimeSide.Back, AnimationProgression.PlayOnce, zIndex: 1);
                             }
 
-                            var voidTask = new AsyncTask<VoidResult>(VoidResult.None);
+                            var voidTask = AsyncTask<VoidResult>.FromResult(VoidResult.None);
                             // Loads run in sequential batches of MaxCount. For example, 10 tasks
                             // with MaxCount 4 run as 0–3, 4–7 and 8–9.
                             for (int loadTaskIndex = 0; loadTaskIndex < loadTasks.Length; loadTaskIndex += _textureLoader.MaxCount)
@@ -1003,7 +1003,7 @@ namespace Highrise
 
                 // On an exception, the error is logged and loading continues with an already
                 // completed task.
-                return new AsyncTask<VoidResult>(VoidResult.None);
+                return AsyncTask<VoidResult>.FromResult(VoidResult.None);
             }
 
             private AsyncTask<VoidResult> LoadAnimationEffectsAsync(List<AnimationEffectData> animationEffects)
@@ -1648,7 +1648,7 @@ namespace Highrise
                         continue;
                 }
 
-                foreach (var emote in animations.SelectMany(s => s.Value))
+                foreach (var emote in animations)
                 {
                     emote.DisposeNoDestroy();
                 }

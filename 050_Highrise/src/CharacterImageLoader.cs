@@ -281,7 +281,7 @@ namespace Highrise {
                 // Only entries below slotCount were used; the cleared remainder holds no data to
                 // release.
                 for (var i = 0; i < slotCount; ++i) {
-                    Marshal.FreeHGlobal(slots[i].Data.Ptr);
+                    Marshal.FreeHGlobal(slots[i].Data);
                 }
 
                 for (var i = 0; i < groupCount; ++i) {

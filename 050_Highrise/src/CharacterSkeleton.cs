@@ -273,7 +273,14 @@ namespace Highrise
 
         internal RuntimeSide GetSide(CharacterSide characterSide)
         {
-            return default;
+            if (_runtimeSides == null)
+                return null;
+            foreach (var runtimeSide in _runtimeSides)
+            {
+                if (runtimeSide?.Side != null && runtimeSide.Side.CharacterSide == characterSide)
+                    return runtimeSide;
+            }
+            return null;
         }
 
         internal int GetBoneCount(CharacterSide characterSide)

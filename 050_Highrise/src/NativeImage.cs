@@ -9,7 +9,7 @@ namespace Highrise
     /// Copies share the memory; Dispose on one frees it for all.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    public struct NativeImage : IDisposable, IEquatable<NativeImage>
+    public partial struct NativeImage : IDisposable, IEquatable<NativeImage>
     {
         [FieldOffset(0)]
         public IntPtr _data;

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Highrise
 {
     /// <summary>Keys of rendered textures: what a material draws them with.</summary>
-    public static class TextureCache
+    public static partial class TextureCache
     {
         /// <summary>
         /// The key of what a material draws with: its shader's name, its pass count and its

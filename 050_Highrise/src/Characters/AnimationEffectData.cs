@@ -6,7 +6,7 @@ namespace Highrise.Characters
     /// the given animation type.
     /// </summary>
     [Serializable]
-    public struct AnimationEffectData
+    public partial struct AnimationEffectData
     {
         public AnimationEffect.Operation operation;
         public CharacterAnimationType animationType;
