@@ -59,7 +59,7 @@ namespace Highrise
         public CollectibleItem(GameItem item) : base(item?.Id)
         {
             // Id 0 returns early, leaving type, account binding and metadata at their defaults.
-            if (item.Id == 0)
+            if (item.Id == null)
                 return;
             
             this.mOwnedAmount = item.Quantity;
