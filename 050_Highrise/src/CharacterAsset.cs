@@ -612,7 +612,7 @@ namespace Highrise
                         bonePhysicsOffsets.FindLast(
                             o => o.Body == body &&
                                 o.BoneFrom == bone.Name &&
-                                (string.IsNullOrEmpty(o.BoneTo) || renderSkeleton.Skeleton.FindBone(o.BoneTo) == 0)) is { } effect)
+                                (string.IsNullOrEmpty(o.BoneTo) || renderSkeleton.Skeleton.FindBoneIndex(o.BoneTo) == 0)) is { } effect)
                     {
                         // The offset is applied in place, only if its bone is already in the
                         // buffer. In either case the bone is not appended again.

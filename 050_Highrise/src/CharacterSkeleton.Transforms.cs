@@ -13,10 +13,7 @@ namespace Highrise
         private Dictionary<string, Transform> _boneTransforms;
 
         /// <summary>The names of the front side's bones, in the skeleton's order.</summary>
-        public IEnumerable<string> Bones =>
-            _sides != null && _sides.Length > 0 && _sides[0]?.Bones != null
-                ? _sides[0].Bones.Where(b => b != null).Select(b => b.Name)
-                : Enumerable.Empty<string>();
+        public BoneList Bones => new BoneList(_sides != null && _sides.Length > 0 ? _sides[0]?.Bones : null);
 
         /// <summary>The transform the bones hang under.</summary>
         public Transform Root
