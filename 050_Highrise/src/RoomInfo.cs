@@ -5,7 +5,7 @@ using Google.FlatBuffers;
 
 namespace Highrise
 {
-    public class RoomInfo : ILocationInfo
+    public partial class RoomInfo : ILocationInfo
     {
         public string ThumbnailUrl { get; private set; }
         public string ImageUrl { get; private set; }

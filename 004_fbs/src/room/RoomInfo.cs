@@ -10,7 +10,7 @@ using fbs.crew;
 using fbs.room.directory;
 using fbs.user;
 
-public struct RoomInfo : IFlatbufferObject
+public partial struct RoomInfo : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -1,4 +1,5 @@
 using fbs.networking.socket.user;
+using fbs.room;
 
 namespace Highrise.Creations
 {
@@ -20,7 +21,7 @@ namespace Highrise.Creations
 
             for (var i =0; i < fbs.RoomsLength; i++)
             {
-                var room = fbs.GetRooms(i)!.Value;
+                var room = fbs.Rooms(i)!.Value;
                 _rooms[i] = new RoomInfo
                 {
                     id = room.WorldId,
