@@ -1028,7 +1028,7 @@ namespace Highrise
                             for (anchorStateIndex = 0; anchorStateIndex < _anchors.Count; ++anchorStateIndex)
                             {
                                 var a = _anchors[anchorStateIndex];
-                                if (a.StateId != descriptorState.Id || a.Type != (int)descriptorState.Anchor)
+                                if (a.StateId != descriptorState.Id || (int)a.Type != (int)descriptorState.Anchor)
                                     continue;
                                 anchor = a;
                                 break;
@@ -1039,7 +1039,7 @@ namespace Highrise
                                 anchor = new FurnitureAnchor
                                 { 
                                     StateId = descriptorState.Id, 
-                                    Type = (int)descriptorState.Anchor,
+                                    Type = (FurnitureAnchorType)descriptorState.Anchor,
                                     Directions = new []{ _stateInfos[stateIndex].State.Direction }
                                 };
                                 _anchors.Add(anchor);

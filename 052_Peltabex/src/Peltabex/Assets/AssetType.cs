@@ -20,6 +20,7 @@ namespace Peltabex.Assets
         CharacterAnimation = 22,
         MultiStyleClothing = 23,
         Pet = 24,
+        Avatar = 25,
 
         RoomEntity = 251,
         Character = 252,
