@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public static class StringExtensions
+    public static partial class StringExtensions
     {
         private static readonly Regex TitleCaseRegex =
             new Regex(@"\w[a-z']+", RegexOptions.IgnoreCase | RegexOptions.Multiline);

@@ -5,7 +5,7 @@ namespace Highrise
     /// <summary>
     /// Unix seconds as dates.
     /// </summary>
-    public static class UnixTimeExtensions
+    public static partial class UnixTimeExtensions
     {
         /// <summary>The UTC date of the Unix seconds.</summary>
         public static DateTime FromUnixTimeSeconds(this long seconds) => DateTimeOffset.FromUnixTimeSeconds(seconds).UtcDateTime;

@@ -1,0 +1,13 @@
+using System;
+
+namespace Highrise
+{
+    public static partial class StringExtensions
+    {
+        /// <summary>True when s and other are equal under comparison (two nulls are equal).</summary>
+        public static bool IsEqual(this string s, string other, StringComparison comparison) => string.Equals(s, other, comparison);
+
+        /// <summary>True when s holds at least one character.</summary>
+        public static bool IsNotEmpty(this string s) => !string.IsNullOrEmpty(s);
+    }
+}
