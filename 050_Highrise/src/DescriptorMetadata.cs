@@ -6,7 +6,7 @@ namespace Highrise
     /// The shop-facing data of a descriptor that has no catalog entry of its own (a container, a
     /// profile background): its id, display name and shop attributes.
     /// </summary>
-    public class DescriptorMetadata
+    public partial class DescriptorMetadata
     {
         public string Id { get; }
 

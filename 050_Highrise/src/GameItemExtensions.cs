@@ -7,6 +7,7 @@ using System.Xml;
 using Highrise.Shop;
 using Highrise.Descriptors;
 using Container = Peltabex.Containers.Container;
+using CurrencyType = fbs.item.CurrencyType;
 
 namespace Highrise
 {
@@ -76,7 +77,7 @@ namespace Highrise
                 Type = Enum.TryParse(typeof(CurrencyType), cost.Name.ToUpper(), true, out var type)
                     ? (CurrencyType) type
                     // default to coins if unsure (eh?)
-                    : CurrencyType.COINS
+                    : CurrencyType.Coins
             };
 
             // The discount fields are read only when IsDiscounted says so. Otherwise they keep
@@ -370,7 +371,7 @@ namespace Highrise
             return gachaRewards.ConvertAll(gr =>
                 new GameItem
                 {
-                    Id = gr.GameItemId,
+                    GameId = gr.GameItemId,
                     RedeemedByAccountId = gr.RedeemedByAccountId,
                     ContainerData = gr.ContainerData,
                     EntityId = gr.EntityId,

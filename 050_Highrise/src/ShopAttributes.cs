@@ -4,7 +4,7 @@ using Google.FlatBuffers;
 
 namespace Highrise
 {
-    public class ShopAttributes
+    public partial class ShopAttributes
     {
         private readonly CurrencyCost _cost;
         public CurrencyCost Cost => _cost;
@@ -62,7 +62,7 @@ namespace Highrise
         /// <summary>
         /// This parameterless constructor leaves every field at its default.
         /// </summary>
-        private ShopAttributes()
+        public ShopAttributes()
         {
             
         }

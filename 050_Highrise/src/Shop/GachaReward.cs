@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace Highrise.Shop {
-public class GachaReward {
+public partial class GachaReward {
     private readonly GameItem _item;
     private readonly bool _isFeatured;
     private bool _isWished;

@@ -13,7 +13,7 @@ namespace Peltabex.Containers
     /// <summary>
     /// An implementation of a container that can be owed or only if the user owns it in a room.
     /// </summary>
-    public class Container : IItemDescriptor
+    public partial class Container : IItemDescriptor
     {
         private readonly string      _id;
         private readonly ContainerType _containerType;

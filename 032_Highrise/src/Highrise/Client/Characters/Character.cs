@@ -1028,7 +1028,7 @@ namespace Highrise.Client.Characters
                 using (var args = LuaArgs.Get())
                 {
                     args[0] = oldAnchor;
-                    args[1] = oldAnchor.Attachment.Root as ForeignObject;
+                    args[1] = oldAnchor.Attachment.root;
                     args[2] = oldAnchor.Attachment.transform;
                     args[3] = null;
                     args[4] = null;
@@ -1041,10 +1041,10 @@ namespace Highrise.Client.Characters
                     using (var args = LuaArgs.Get())
                     {
                         args[0] = oldAnchor; 
-                        args[1] = oldAnchor.Attachment.Root as ForeignObject;
+                        args[1] = oldAnchor.Attachment.root;
                         args[2] = oldAnchor.Attachment.transform;
                         args[3] = newAnchor;
-                        args[4] = newAnchor == null ? null : newAnchor.Attachment.Root as ForeignObject;
+                        args[4] = newAnchor == null ? null : newAnchor.Attachment.root;
                         args[5] = newAnchor == null ? null : newAnchor.Attachment.transform;
                         oldAnchor.InvokeEvent(Anchor.AnchorLostEvent, args);
                     }
@@ -1056,10 +1056,10 @@ namespace Highrise.Client.Characters
                 using (var args = LuaArgs.Get())
                 {
                     args[0] = newAnchor;
-                    args[1] = newAnchor.Attachment.Root as ForeignObject;
+                    args[1] = newAnchor.Attachment.root;
                     args[2] = newAnchor.Attachment.transform;
                     args[3] = oldAnchor;
-                    args[4] = oldAnchor == null ? null : oldAnchor.Attachment.Root as ForeignObject;
+                    args[4] = oldAnchor == null ? null : oldAnchor.Attachment.root;
                     args[5] = oldAnchor == null ? null : oldAnchor.Attachment.transform;
                     AnchorChanged?.Invoke(args);
                 }
@@ -1069,10 +1069,10 @@ namespace Highrise.Client.Characters
                     using (var args = LuaArgs.Get())
                     {
                         args[0] = newAnchor;
-                        args[1] = newAnchor.Attachment.Root as ForeignObject;
+                        args[1] = newAnchor.Attachment.root;
                         args[2] = newAnchor.Attachment.transform;
                         args[3] = oldAnchor;
-                        args[4] = oldAnchor == null ? null : oldAnchor.Attachment.Root as ForeignObject;
+                        args[4] = oldAnchor == null ? null : oldAnchor.Attachment.root;
                         args[5] = oldAnchor == null ? null : oldAnchor.Attachment.transform;
                         newAnchor.InvokeEvent(Anchor.AnchorGainedEvent, args);
                     }
@@ -1310,8 +1310,8 @@ namespace Highrise.Client.Characters
 
                     EnableNavAgent(true);
                     Agent.isStopped = false;
-                    Agent.Position = _self.CurrentPosition;
-                    Agent.Velocity = Speed * Highrise.Constants.Game.MoveSpeedScaleMagic;
+                    Agent.Warp(_self.CurrentPosition);
+                    Agent.Speed = Speed * Highrise.Constants.Game.MoveSpeedScaleMagic;
                     WalkingState = null; // clear any pre-set movers
 
                     // The points this character held in the AI space are freed, and any anchor is

@@ -1,0 +1,54 @@
+using System;
+using System.Xml;
+
+namespace Highrise
+{
+    public partial class GameItem
+    {
+        /// <summary>
+        /// The item's extra attributes as the server sends them: one XML element whose attributes
+        /// hold rarity, discount, acquisition time and set data, and whose first child is the
+        /// price (element name: the currency; text: the amount). Null or empty when there are none.
+        /// </summary>
+        public string ExtraAttributes { get; init; }
+
+        /// <summary>
+        /// The container the item is, as XML: the root element's name is the container's kind
+        /// (lootbox_open, incubator, gift, pet_nametag) and its attributes its settings. Null or
+        /// empty for an item that is no container.
+        /// </summary>
+        public string ContainerData { get; init; }
+
+        /// <summary>How many items the collection of this item holds.</summary>
+        public int NumOfItems { get; init; }
+
+        /// <summary>The id of the container (collection) this item came from; null for none.</summary>
+        public string ParentContainerID { get; init; }
+
+        /// <summary>The account that redeemed the item; null when not redeemed.</summary>
+        public string RedeemedByAccountId { get; init; }
+
+        /// <summary>The id of the entity the item stands for; null for none.</summary>
+        public string EntityId { get; init; }
+
+        /// <summary>The id of the scannable the item was got from; null for none.</summary>
+        public string ScannableId { get; init; }
+
+        /// <summary>
+        /// Whether the extra attributes put the item on discount: a non-empty discount amount or
+        /// percentage on the root element.
+        /// </summary>
+        public bool IsDiscounted()
+        {
+            if (string.IsNullOrEmpty(ExtraAttributes)) return false;
+
+            var xml = new XmlDocument { XmlResolver = null };
+            xml.LoadXml(ExtraAttributes);
+            var root = xml.DocumentElement;
+            if (root == null) return false;
+
+            return !string.IsNullOrEmpty(root.GetAttribute("discount_amount"))
+                   || !string.IsNullOrEmpty(root.GetAttribute("discount_percentage"));
+        }
+    }
+}
