@@ -146,20 +146,19 @@ namespace Highrise
 
         public async Task<InventoryCollection[]> GetInventoryCollectionsAsync()
         {
-            var response = await EngineService.MakeRequest<GetInventoryResponse, ulong>(
-                SocketEndpoint.GetInventoryRequest,
-                SocketEndpoint.GetInventoryResponse,
-                Connection.OwnerId);
+            var response = await AsyncContext.Default.Request<GetInventoryResponse>(
+                (ulong)MessageType.GetInventoryRequest, out _,
+                (b, fbb) => b.AddData(GetInventoryRequest.CreateGetInventoryRequest(fbb).Value));
             
 
             // Builds one collection per response entry in server order. An empty response gives an
             // empty array, not null.
-            return Enumerable.Range(0, response.ResponseLength).Select(i => new InventoryCollection(response.Response(i)!.Value)).ToArray();
+            return Enumerable.Range(0, response.InventoryCollectionsLength).Select(i => new InventoryCollection(response.InventoryCollections(i)!.Value)).ToArray();
         }
 
         public async Task<InventoryView> GetInventoryCollectionDetailsAsync(InventoryCollectionType collectionType, string collectionId)
         {
-            var response = await EngineService.MakeRequest<GetInventoryCollectionResponse, ulong>(SocketEndpoint.GetInventoryCollectionRequest, SocketEndpoint.GetInventoryCollectionResponse, Connection.OwnerId, collectionType, collectionId);
+            var response = await AsyncContext.Default.Request<GetInventoryCollectionResponse>((ulong)MessageType.GetInventoryCollectionRequest, out _, (b, fbb) => b.AddData(GetInventoryCollectionRequest.CreateGetInventoryCollectionRequest(fbb, collectionType, fbb.CreateString(collectionId)).Value));
             
             var items = new List<GameItem>();
 
@@ -168,25 +167,23 @@ namespace Highrise
             for (var i = 0; i < response.ResponseLength; i++)
                 items.Add(new GameItem(response.Response(i)!.Value));
 
-            return new InventoryView(items.ToArray(), response.PageInfo);
+            return new InventoryView(response.CollectionItems.GetValueOrDefault());
         }
 
         public async Task<(InventoryCollection, InventoryView)> CreateInventoryCollectionAsync(string name, string iconUrl, IEnumerable<GameItem> items)
         {
-            return await EngineService.MakeRequest<ulong, CreateInventoryCollectionResponse>(
-                Complete, SocketEndpoint.CreateInventoryCollectionRequest, SocketEndpoint.CreateInventoryCollectionResponse,
-                () =>
+            return Complete(0, await AsyncContext.Default.Request<CreateInventoryCollectionResponse>(
+                (ulong)MessageType.CreateInventoryCollectionRequest, out _,
+                (b, fbb) =>
                     {
                         // 1024 is only the starting buffer size. FlatBufferBuilder grows the
                         // buffer when the item list needs more room.
-                        var fbb = new FlatBufferBuilder(1024);
-
-                        return CreateInventoryCollectionRequest.CreateCreateInventoryCollectionRequest(
+                        b.AddData(CreateInventoryCollectionRequest.CreateCreateInventoryCollectionRequest(
                             fbb, fbb.CreateString(name), fbb.CreateString(iconUrl),
-                            CreateInventoryCollectionRequest.CreateItemsVector(
-                                fbb, items.Select(i => i.Serialize(fbb)).ToArray()));
+                            CreateInventoryCollectionRequest.CreateItemsToAddVector(
+                                fbb, items.Select(i => i.Serialize(fbb)).ToArray())).Value);
                     }
-            );
+            ));
 
             (InventoryCollection, InventoryView) Complete(ulong _, CreateInventoryCollectionResponse response)
             {
@@ -202,17 +199,16 @@ namespace Highrise
                 
                 // The returned view is the response's user inventory with its paging info, not
                 // only the new collection's items.
-                return (new InventoryCollection(response.Collection(), response.CollectionData()), new InventoryView(items2.ToArray(), response.PageInfo));
+                return (new InventoryCollection(response.Collection.GetValueOrDefault()), new InventoryView(response.CollectionItems.GetValueOrDefault()));
             }
         }
 
         public async Task<(InventoryCollection, InventoryView)> UpdateInventoryCollectionAsync(string collectionId, string name = null, string iconUrl = null, IEnumerable<GameItem> itemsToAdd = null, IEnumerable<GameItem> itemsToRemove = null)
         {
-            return await EngineService.MakeRequest<ulong, UpdateInventoryCollectionResponse>(
-                Complete, SocketEndpoint.UpdateInventoryCollectionRequest,
-                SocketEndpoint.UpdateInventoryCollectionResponse, () =>
+            return Complete(0, await AsyncContext.Default.Request<UpdateInventoryCollectionResponse>(
+                (ulong)MessageType.UpdateInventoryCollectionRequest,
+                out _, (b, fbb) =>
                 {
-                    var fbb = new FlatBufferBuilder(1024);
                     // Each optional argument left null becomes a default offset, so that field is
                     // left out of the request. This is how an update changes only the fields that
                     // were supplied.
@@ -226,9 +222,9 @@ namespace Highrise
 
                     // FlatBuffers needs every string and vector offset created before the table
                     // that refers to them, which is why they are all built above first.
-                    return UpdateInventoryCollectionRequest.CreateUpdateInventoryCollectionRequest(fbb,
-                        fbb.CreateString(collectionId), nameOffset, iconUrlOffset, itemsToAddOffset, itemsToRemoveOffset);
-                });
+                    b.AddData(UpdateInventoryCollectionRequest.CreateUpdateInventoryCollectionRequest(fbb,
+                        fbb.CreateString(collectionId), nameOffset, iconUrlOffset, itemsToAddOffset, itemsToRemoveOffset).Value);
+                }));
 
             (InventoryCollection, InventoryView) Complete(ulong _, UpdateInventoryCollectionResponse response)
             {
@@ -241,7 +237,7 @@ namespace Highrise
                 for (var i = 0; i < response.UpdatedInventoryLength; i++)
                     updatedItems.Add(new GameItem(response.UpdatedInventory(i)!.Value));
 
-                return (new InventoryCollection(response.Collection(), response.CollectionData()), new InventoryView(updatedItems.ToArray(), response.PageInfo));
+                return (new InventoryCollection(response.Collection.GetValueOrDefault()), new InventoryView(response.CollectionItems.GetValueOrDefault()));
             }
         }
 
@@ -275,14 +271,12 @@ namespace Highrise
 
         public async Task DeleteInventoryCollectionAsync(string collectionId)
         {
-            await EngineService.MakeRequest<ulong, DeleteInventoryCollectionResponse>(
-                SocketEndpoint.DeleteInventoryCollectionRequest, SocketEndpoint.DeleteInventoryCollectionResponse,
-                () =>
+            await AsyncContext.Default.Request<DeleteInventoryCollectionResponse>(
+                (ulong)MessageType.DeleteInventoryCollectionRequest, out _,
+                (b, fbb) =>
                 {
-                    var fbb = new FlatBufferBuilder(1024);
-
-                    return DeleteInventoryCollectionRequest.CreateDeleteInventoryCollectionRequest(fbb,
-                        fbb.CreateString(collectionId));
+                    b.AddData(DeleteInventoryCollectionRequest.CreateDeleteInventoryCollectionRequest(fbb,
+                        fbb.CreateString(collectionId)).Value);
                 });
         }
 
@@ -290,23 +284,21 @@ namespace Highrise
         {
             // The callback is named Unhide but runs for both values of hidden. It tracks an
             // "Unhide" event in both cases.
-            await EngineService.MakeRequest<ulong, HideInventoryItemResponse>(Unhide,
-                SocketEndpoint.HideInventoryItemRequest, SocketEndpoint.HideInventoryItemResponse,
-                () =>
+            Unhide(0, await AsyncContext.Default.Request<HideInventoryItemResponse>(
+                (ulong)MessageType.HideInventoryItemRequest, out _,
+                (b, fbb) =>
                 {
-                    var fbb = new FlatBufferBuilder(1024);
-
-                    return HideInventoryItemRequest.CreateHideInventoryItemRequest(fbb,
-                        HideInventoryItemRequest.CreateItemsVector(fbb, items.Select(i => i.Serialize(fbb)).ToArray()),
-                        hidden);
-                });
+                    b.AddData(HideInventoryItemRequest.CreateHideInventoryItemRequest(fbb,
+                        HideInventoryItemRequest.CreateItemsToHideVector(fbb, items.Select(i => i.Serialize(fbb)).ToArray()),
+                        hidden).Value);
+                }));
 
             void Unhide(ulong _, HideInventoryItemResponse response)
             {
                 // Analytics is sent only when the server reports success. A failed response is not
                 // tracked.
                 if (response.Success)
-                    HadronAnalytics.AnalyticsManager.Instance.TrackEvent("Unhide", new Dictionary<string, string>
+                    Analytics.AnalyticsManager.Instance.TrackEvent("Unhide", new Dictionary<string, string>
                     {
                         ["itemIds"] = string.Join(",", items.Select(i => i.Id)),
                         ["kind"] = "Items"
@@ -316,12 +308,11 @@ namespace Highrise
 
         public async Task<string[]> GetAvailableCollectionIconsAsync()
         {
-            var response = await EngineService.MakeRequest<GetInventoryCollectionIconsResponse, ulong>(
-                SocketEndpoint.GetInventoryCollectionIconsRequest,
-                SocketEndpoint.GetInventoryCollectionIconsResponse, Connection.OwnerId);
+            var response = await AsyncContext.Default.Request<GetInventoryCollectionIconsResponse>(
+                (ulong)MessageType.GetInventoryCollectionIconsRequest, out _);
 
             // Icon entries are returned as the raw strings from the response.
-            return Enumerable.Range(0, response.ResponseLength).Select(i => response.Response(i)).ToArray();
+            return Enumerable.Range(0, response.IconUrlsLength).Select(i => response.IconUrls(i)).ToArray();
         }
     }
 }

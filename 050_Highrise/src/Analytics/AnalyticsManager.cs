@@ -17,7 +17,7 @@ namespace Highrise.Analytics
 	/// Analytics module that fans events, purchases, ad revenue, exposure events and user
 	/// properties out to the configured providers.
 	/// </summary>
-	public class AnalyticsManager : Module<AnalyticsManager>, IModule
+	public partial class AnalyticsManager : Module<AnalyticsManager>, IModule
 	{
 		public double TimeSinceLastEvent
 		{

@@ -67,5 +67,12 @@ namespace fbs.networking.socket
         DisableLostPinRequest = 56,
         LogAdImpressionRequest = 57,
         LogAdClickRequest = 58,
+        GetInventoryRequest = 59,
+        GetInventoryCollectionRequest = 60,
+        CreateInventoryCollectionRequest = 61,
+        UpdateInventoryCollectionRequest = 62,
+        DeleteInventoryCollectionRequest = 63,
+        HideInventoryItemRequest = 64,
+        GetInventoryCollectionIconsRequest = 65,
     }
 }

@@ -18,14 +18,15 @@ public struct GetInventoryRequest : IFlatbufferObject
   [MethodImpl(MethodImplOptions.AggressiveInlining)]
   public static Offset<GetInventoryRequest> CreateGetInventoryRequest(FlatBufferBuilder builder,
       InventoryRequestType type = InventoryRequestType.All) {
-    Offset<GetInventoryRequest> result = default(Offset<GetInventoryRequest>);
-    return result;
+    builder.StartTable(1);
+    AddType(builder, type);
+    return EndGetInventoryRequest(builder);
   }
   /// <summary>
   /// Must sit between the table start and EndGetInventoryRequest.
   /// </summary>
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddType(FlatBufferBuilder builder, InventoryRequestType type) { }
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetInventoryRequest> EndGetInventoryRequest(FlatBufferBuilder builder) { Offset<GetInventoryRequest> result = default(Offset<GetInventoryRequest>); return result; }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddType(FlatBufferBuilder builder, InventoryRequestType type) { builder.AddByte(0, (byte)type, 0); }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetInventoryRequest> EndGetInventoryRequest(FlatBufferBuilder builder) { return new Offset<GetInventoryRequest>(builder.EndTable()); }
 }
 
 

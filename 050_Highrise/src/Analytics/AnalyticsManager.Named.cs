@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Highrise.Analytics
+{
+	public partial class AnalyticsManager
+	{
+		/// <summary>Logs an event known only by its name, with its properties as the event's data.</summary>
+		public void TrackEvent(string name, Dictionary<string, string> properties)
+		{
+			Log(new NamedAnalyticsEvent(name, properties));
+		}
+	}
+
+	/// <summary>An analytics event given by name and text properties (none when null).</summary>
+	public class NamedAnalyticsEvent : IAnalyticsEvent
+	{
+		private readonly Dictionary<string, string> _properties;
+
+		public string Name { get; }
+
+		public NamedAnalyticsEvent(string name, Dictionary<string, string> properties)
+		{
+			Name = name;
+			_properties = properties;
+		}
+
+		public IEnumerable<KeyValuePair<string, object>> AdditionalData()
+		{
+			return _properties == null
+				? Enumerable.Empty<KeyValuePair<string, object>>()
+				: _properties.Select(p => new KeyValuePair<string, object>(p.Key, p.Value));
+		}
+	}
+}
