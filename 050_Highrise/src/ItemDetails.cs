@@ -70,16 +70,16 @@ namespace Highrise
             // A missing item token cannot produce a GameItem, so construction fails here instead
             // of leaving Item null.
             var itemToken = fbs.Item ?? throw new System.ArgumentNullException(nameof(fbs.Item));
-            var itemType = itemToken.Type().ToItemType();
+            var itemType = itemToken.Type.ToItemType();
             // Image urls for this item are routed through the client's CDN url replacement with
             // the "flop" argument.
-            Item = new GameItem(itemType, itemToken.Id(), itemToken.Name(), 
+            Item = new GameItem(itemType, itemToken.Id, itemToken.Name, 
                 (string url) => ApiManager.Instance.Client.ReplaceCdnUrl(url, "flop"),
                 itemToken.AccountBoundUntilTimestamp(), itemToken.AccountBoundToUserId(),
                 itemToken.AccountBoundToUserName(), itemToken.ContractId(),
                 itemToken.TokenId());
 
-            AvailableInGrabs = fbs.AvailableInGrabs;
+            AvailableInGrabs = fbs.GetAvailableInGrabsArray();
             // With no creators the array stays null rather than empty, so readers must check for
             // null before indexing.
             InspiredBy = fbs.InspiredByLength > 0 ? new string[fbs.InspiredByLength] : default;
@@ -95,10 +95,10 @@ namespace Highrise
             // items that are not containers.
             if (!fbs.ContainerDetailsIsNull())
             {
-                ContainerDetails = new ContainerDetails(fbs.ContainerDetails);
+                ContainerDetails = new ContainerDetails(fbs.ContainerDetails.Value);
             }
             OwnerName = fbs.OwnerName ?? default;
-            AvailableInSales = fbs.AvailableInSales;
+            AvailableInSales = fbs.GetAvailableInSalesArray();
 
             // Extract listing metadata
             if (fbs.ListingMetadata != null)

@@ -4,7 +4,7 @@ namespace Highrise;
 /// <summary>
 /// Immutable once constructed. The prices are stored as given, without a check against the count.
 /// </summary>
-public class ListingMetadata
+public partial class ListingMetadata
 {
   public int ListingsCount { get; }
 

@@ -40,7 +40,7 @@ namespace Highrise
                 fbs.room.channel.ChannelUser cu = new fbs.room.channel.ChannelUser();
                 // When the accessor returns false the slot stays null, so the result always has
                 // UsersLength entries but may hold nulls at those indexes.
-                bool gotUser = channel.Users(cu, i);
+                var user = channel.Users(i); cu = user.GetValueOrDefault(); bool gotUser = user.HasValue;
                 if (!gotUser)
                 {
                     continue;

@@ -61,7 +61,7 @@ namespace Highrise.Shop
             // Each badge entry is assumed present; a missing one throws at the null-forgiving
             // Value.
             for (int i = 0, c = itemCollection.BadgesLength; i < c; ++i)
-                _badges[i] = itemCollection.Badges(i)!.Value;
+                _badges[i] = (ShopBadge)itemCollection.Badges(i)!;
             
             // Section fields below (start, expiration, free purchases) come from this first
             // section only; the lookup comes before the loop so it can be reused. With no sections

@@ -6,7 +6,7 @@ namespace fbs.networking.socket.shop
 
 using global::Google.FlatBuffers;
 
-public struct MarketplaceListingMetadata : IFlatbufferObject
+public partial struct MarketplaceListingMetadata : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -1,0 +1,33 @@
+namespace Highrise
+{
+    /// <summary>
+    /// The client's access to the game's web services; one for the app.
+    /// </summary>
+    public partial class ApiManager
+    {
+        public static ApiManager Instance { get; } = new ApiManager();
+
+        public ApiClient Client { get; } = new ApiClient();
+    }
+
+    /// <summary>
+    /// Maps urls onto the current environment's servers.
+    /// </summary>
+    public partial class ApiClient
+    {
+        /// <summary>
+        /// An item file's url on the environment's item CDN, under the given image variant
+        /// ("{cdn}/{variant}/{path}"); absolute urls and urls with no environment set stay as they are.
+        /// </summary>
+        public string ReplaceCdnUrl(string url, string variant)
+        {
+            var cdn = RemoteEnvironment.Current?.ItemCdnUrl;
+            if (string.IsNullOrEmpty(url) || string.IsNullOrEmpty(cdn) || url.Contains("://"))
+                return url;
+            var prefix = cdn.TrimEnd('/') + "/";
+            if (!string.IsNullOrEmpty(variant))
+                prefix += variant.Trim('/') + "/";
+            return prefix + url.TrimStart('/');
+        }
+    }
+}
