@@ -3,6 +3,7 @@ using UnityEngine;
 
 namespace Highrise
 {
+    using Transform = UnityEngine.Transform;
     /// <summary>
     /// Contract for a person or agent in a room; voice, chat bubbles and moderation checks read
     /// from it.

@@ -6,7 +6,7 @@ namespace fbs.game
 
 using global::Google.FlatBuffers;
 
-public struct PlayerCharacterChanged : IFlatbufferObject
+public partial struct PlayerCharacterChanged : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

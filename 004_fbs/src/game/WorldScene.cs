@@ -6,7 +6,7 @@ namespace fbs.game
 
 using global::Google.FlatBuffers;
 
-public struct WorldScene : IFlatbufferObject
+public partial struct WorldScene : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -6,7 +6,7 @@ namespace fbs.game
 
 using global::Google.FlatBuffers;
 
-public struct WorldSceneBase : IFlatbufferObject
+public partial struct WorldSceneBase : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

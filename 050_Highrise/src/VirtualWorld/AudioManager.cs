@@ -5,7 +5,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// Plays the world's sounds where they happen.
     /// </summary>
-    public class AudioManager
+    public partial class AudioManager
     {
         public static AudioManager Instance { get; } = new AudioManager();
 

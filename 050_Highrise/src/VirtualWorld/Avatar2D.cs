@@ -20,6 +20,7 @@ using fbs.character;
 
 namespace Highrise.VirtualWorld
 {
+	using Transform = UnityEngine.Transform;
 	using Catalog = Highrise.Client.Catalog;
 	[Entity("Avatar")]
 	public partial class Avatar2D : Character2D, IPlayer

@@ -25,6 +25,7 @@ using AssetManager = Highrise.Assets.AssetManager;
 namespace Highrise.Client
 {
     using NativeWebSocket;
+    using AudioManager = Highrise.VirtualWorld.AudioManager;
 
     [LuaType(ExportPublicMembers = false, Serializable = false, GlobalInstanceName = "client")]
     public partial class GameClient : IDisposable, IRoom, INetworkBehaviour, IObjectRefProvider
@@ -45,7 +46,7 @@ namespace Highrise.Client
             s_clients.Add((nint)ObjectRef, this);
             Current = Current ?? this;
             VM = new LuaVM(this);
-            VirtualOffset = Room.Position.ToUnity() + (virtualId > 0 ? new Vector3(Room.RoomInfo.Bounds.Center.X, 0.0f, Room.RoomInfo.Bounds.Max.Z) : new Vector3(0.0f, 0.0f, -AppInfo.MaxRoomSize));
+            VirtualOffset = Room.RoomPoint + (virtualId > 0 ? new Vector3(Room.WorldBounds.center.x, 0.0f, Room.WorldBounds.max.z) : new Vector3(0.0f, 0.0f, -AppInfo.MaxRoomSize));
             Audio = new AudioService(this);
             Chat = new Chat.ChatService(this);
             Input = new InputService(this);
@@ -160,7 +161,7 @@ namespace Highrise.Client
             lock (s_clients)
             {
                 GameClient s_client;
-                if (s_clients.TryGetValue(GameLogic.GetForeignObject(state.Unmanaged).ptr, out s_client))
+                if (s_clients.TryGetValue(GameLogic.GetForeignObject(state).ptr, out s_client))
                 {
                     return s_client;
                 }
@@ -537,7 +538,7 @@ namespace Highrise.Client
                 // Player hasn't been added so wait with scene change
                 if (!_playerSceneChanges.TryGetValue(userId, out var sceneChanges))
                     _playerSceneChanges[userId] = sceneChanges = new List<fbs.game.PlayerJoinedScene>();
-                sceneChanges.Add(null);
+                sceneChanges.Add(default);
                 return;
             }
         }
@@ -799,7 +800,7 @@ namespace Highrise.Client
         {
             try
             {
-                var scene = content.SceneId.Value;
+                var scene = (ObjectId)new fbs.game.ObjectId(content.SceneId);
 
                 OwnedRoomId = null;
 
@@ -866,7 +867,7 @@ namespace Highrise.Client
             {
                 var msg = new fbs.game.Message();
                 GameLogic.DeserialiseMessage(JsonGetState, message, out msg);
-                if (msg == null || msg.Payload == null || msg.PayloadAsDropItem() == null) return;
+                if (msg.ByteBuffer == null || msg.Payload == null || msg.PayloadAsDropItem() == null) return;
                 var dropItem = msg.PayloadAsDropItem();
                 var dropType = dropItem.Value.Type;
                 if ((Input.IsCameraVerticalLocked || Input.IsClickToMoveActive) &&
@@ -895,7 +896,7 @@ namespace Highrise.Client
 
             foreach (var change in changes)
             {
-                if (change != null)
+                if (change.ByteBuffer != null)
                     HandlePlayerJoinedScene(change);
             }
             _playerSceneChanges.Remove(message.SessionId);
@@ -1231,7 +1232,7 @@ namespace Highrise.Client
                 };
                 LocalPlayer.OnAdded(new fbs.game.User(Room.VM.UserId, LocalPlayer.Id, new fbs.game.UserInfo(Room.VM.UserName, false, string.Empty, fbs.game.LanguageCode.English, false, fbs.game.ItemId.CreateItemId(new fbs.AssetRef(0u, 1L), 0u), 0u)));
 
-                AudioManager.Instance.SetAudioSceneScale(RoomInfo.Bounds.Size.x, RoomInfo.Bounds.Size.z);
+                AudioManager.Instance.SetAudioSceneScale(Room.WorldBounds.size.x, Room.WorldBounds.size.z);
                 
                 HandlePlayerCharacterChanged(new fbs.game.PlayerCharacterChanged(LocalPlayer.UserId));
                 ActiveScene.Init();
@@ -1843,7 +1844,7 @@ namespace Highrise.Client
         public static Func<int, IWorldSceneManager> SceneManagerFactory;
         public UnityEngine.Vector3 VirtualOffset { get; set; }
         [LuaAPI] public Camera mainCamera { get; }
-        [LuaAPI] public unsafe Bounds worldBounds => (new Bounds() { extents = ((Vector3)Unmanaged->world_bounds.extents).ToUnity(), center = ((Vector3)Unmanaged->world_bounds.center).ToUnity() });
+        [LuaAPI] public unsafe Bounds worldBounds => (new Bounds() { extents = (Vector3)Unmanaged->world_bounds.extents, center = (Vector3)Unmanaged->world_bounds.center });
         public uint SessionId { get; private set; }
         [LuaAPI] public LuaEvent Reset { get; private set; }
         [LuaAPI] public LuaEvent FocusGained { get; private set; }

@@ -6,7 +6,7 @@ namespace Highrise.Client
         /// A native game (client or server) bound to a VM. It has no managed fields: code only
         /// holds it as Game*.
         /// </summary>
-        public struct Game
+        public partial struct Game
         {
         }
     }

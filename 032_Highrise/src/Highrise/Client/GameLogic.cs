@@ -8,7 +8,7 @@ namespace Highrise.Client
     /// The game's logic as the client runs it: the Lua state that the code the game calls back
     /// runs in (set for a scope, per thread), and the scenes it leaves behind.
     /// </summary>
-    internal static unsafe class GameLogic
+    internal static unsafe partial class GameLogic
     {
         [ThreadStatic]
         private static LuaInterop.State* t_current;

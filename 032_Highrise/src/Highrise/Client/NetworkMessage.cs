@@ -7,7 +7,7 @@ namespace Highrise.Client
 /// 2-byte Type, with no padding between them.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 6)]
-internal struct NetworkMessage
+internal partial struct NetworkMessage
 {
 	public uint Sequence;
 	public ushort Type;

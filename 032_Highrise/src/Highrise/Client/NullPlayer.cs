@@ -3,6 +3,7 @@ using UnityEngine;
 
 namespace Highrise.Client
 {
+    using Transform = UnityEngine.Transform;
     /// <summary>
     /// A player this client knows only by id and by the room it is in: it has no character here,
     /// no permissions and no voice.

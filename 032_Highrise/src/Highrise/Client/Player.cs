@@ -25,6 +25,7 @@ using RoomType = fbs.room.RoomType;
 
 namespace Highrise.Client
 {
+    using Transform = UnityEngine.Transform;
     /// <summary>
     /// Client-side record of one participant. Its identity comes from the User; voice, roles,
     /// status and pet are kept here. Only members marked LuaAPI are exported to scripts.

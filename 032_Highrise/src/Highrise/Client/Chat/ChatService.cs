@@ -22,6 +22,7 @@ using UnityEngine;
 using SignalManager = Peltabex.Signal;
 
 namespace Highrise.Client.Chat;
+using Transform = UnityEngine.Transform;
 
 [LuaType(OverrideLuaName = "Chat", Serializable = false, ApiCompatibility = LuaScriptType.ClientAndServer, IsService = true,
     GlobalInstanceName = "Chat")]

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace Highrise.Client
+{
+    /// <summary>Conversions between the game protocol's values and the engine's.</summary>
+    public static class ProtocolExtensions
+    {
+        public static Vector3 ToUnity(this fbs.Vec3 v) => new Vector3(v.X, v.Y, v.Z);
+
+        public static fbs.Vec3 ToFbs(this Vector3 v) => new fbs.Vec3(v.x, v.y, v.z);
+
+        /// <summary>The colour packed as RGBA bytes, R in the high byte.</summary>
+        public static uint ToFbs(this Color color)
+        {
+            Color32 c = color;
+            return ((uint)c.r << 24) | ((uint)c.g << 16) | ((uint)c.b << 8) | c.a;
+        }
+    }
+}
