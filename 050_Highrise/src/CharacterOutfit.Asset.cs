@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using fbs.clothing;
 using fbs.user;
@@ -38,5 +39,26 @@ namespace Highrise
 
         /// <summary>How many of AttachmentProperties are in use.</summary>
         public int UsedMaterials => AttachmentProperties.Length;
+
+        /// <summary>The worn pieces in order, each with its descriptor id.</summary>
+        public List<(string, ClothingEntity)> GetClothingEntities() =>
+            Clothing.Where(c => c.Entity != null).Select(c => (c.DescriptorId, c.Entity)).ToList();
+
+        /// <summary>
+        /// The piece worn in place of each given one, in the same order: its entry's fallback when
+        /// the outfit includes fallbacks, the default (empty) entity otherwise or when it has none.
+        /// </summary>
+        public ClothingEntity[] GetFallbacks(ClothingEntity[] worn)
+        {
+            var fallbacks = new ClothingEntity[worn?.Length ?? 0];
+            if (!_includeFallbacks || _items == null)
+                return fallbacks;
+            for (int i = 0; i < fallbacks.Length; i++)
+            {
+                var entry = _items.FirstOrDefault(c => c != null && c.Entity != null && c.Entity.Equals(worn[i]));
+                fallbacks[i] = entry?.Fallback?.Entity ?? default;
+            }
+            return fallbacks;
+        }
     }
 }
