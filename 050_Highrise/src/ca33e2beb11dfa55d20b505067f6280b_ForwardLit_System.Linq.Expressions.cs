@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Highrise
 {
     [CreateAssetMenu(fileName = "New Palette", menuName = "Highrise/Color Palette", order = int.MinValue)]
-    public class ColorPalette : ScriptableObject
+    public partial class ColorPalette : ScriptableObject
     {
         // Fields
         [SerializeField]
@@ -30,7 +30,7 @@ namespace Highrise
         }
 
         [Serializable]
-        public class ColorEntry
+        public partial class ColorEntry
         {
             // Fields
             [SerializeField]

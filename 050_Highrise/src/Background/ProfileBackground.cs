@@ -177,7 +177,7 @@ namespace Highrise.Background
             var assetUrl = AssetUrl != null ? fbb.CreateString(AssetUrl) : default;
             var imageUrl = ImageUrl != null ? fbb.CreateString(ImageUrl) : default;
             var thumbnailUrl = ThumbnailUrl != null ? fbb.CreateString(ThumbnailUrl) : default;
-            var metadata = Metadata != null ? Metadata.Serialize(fbb) : default(Offset<DescriptorMetadata>?);
+            var metadata = Metadata != null ? Metadata.Serialize(fbb) : default(Offset<fbs.item.DescriptorMetadata>?);
 
             fbs.profileBackground.ProfileBackground.StartProfileBackground(fbb);
 
