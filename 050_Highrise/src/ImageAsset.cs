@@ -67,7 +67,7 @@ namespace Highrise
 
 			var currentFrame = 0;
 			var lastFrame = 0;
-			var material = new Material(HighriseSettings.GetDefaultMaterial().Shader);
+			var material = new Material(HighriseSettings.GetDefaultMaterial().shader);
 			var matrix = Matrix4x4.identity;
 			
 			material.SetTexture(FramesPropertyId, frames);
