@@ -264,10 +264,10 @@ namespace Highrise.Client.Characters {
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal int GetRenderSlotIndex (ulong runtimeId) => _asset.GetRenderSlotIndex(ref _data, runtimeId);
+        internal int GetRenderSlotIndex (ulong runtimeId) => _asset.GetRenderSlotIndex(runtimeId);
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         internal CharacterAsset.Slot GetRenderSlot (int renderSlotIndex) 
-            => _asset.GetRenderSlot(ref _data, renderSlotIndex);
+            => _asset.GetRenderSlot(renderSlotIndex);
     }
 }
