@@ -3,7 +3,7 @@ using Google.FlatBuffers;
 namespace fbs.feed
 {
     // A single feed or profile post
-    public struct Post : IFlatbufferObject
+    public partial struct Post : IFlatbufferObject
     {
         /// <summary>
         /// View over one post table; vtable slots run from 4 to 74 in steps of 2, one per field.

@@ -4,7 +4,7 @@ using Google.FlatBuffers;
 
 namespace Highrise.Feed
 {
-	public class TextPost : UserPost
+	public partial class TextPost : UserPost
 	{
 		public string Text { get; private set; }
 
