@@ -993,7 +993,7 @@ namespace Highrise.UI
                 {
                     forceClose = false;
                 }
-                possiblePreviousPopupView.Close(forceClose, null);
+                possiblePreviousPopupView.Close(force: forceClose);
             }
         }
         #endregion
