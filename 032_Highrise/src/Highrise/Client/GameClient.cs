@@ -682,7 +682,7 @@ namespace Highrise.Client
 
                 Entity?.Destroy();
                 Entity = new Entity(this, new fbs.game.EntityMeta(ObjectRegistry.entity.NextId));
-                Entity.Transform = new fbs.game.Transform(fbs.game.Transform.CreatePositionVector(Entity.builder, new[] { VirtualOffset.x, VirtualOffset.y, VirtualOffset.z }), new fbs.game.Transform.RotationStruct(), new fbs.game.Transform.ScaleStruct());
+                Entity.Transform = new fbs.game.Transform(VirtualOffset.ToFbs(), default, new fbs.Vec3(1, 1, 1));
 
                 loadingStart = LocalClock.Seconds;
                 foreach (var player in _players.Values)
@@ -948,7 +948,7 @@ namespace Highrise.Client
 
         public bool TryGetPlayer(User user, out Player player)
         {
-            if (_players.TryGetValue(user.Id, out player))
+            if (_playersByUserId.TryGetValue(user.Id, out player))
             {
                 if (!string.IsNullOrEmpty(player.UserId) && player.UserId != user.Hid)
                     player = null;

@@ -67,7 +67,7 @@ namespace Peltabex.Client {
   /// frame's end hands them to the client's send queue (each once, in order), and the transform
   /// last sent, so a move marks the transform changed.
   /// </summary>
-  internal sealed class NetworkSync {
+  internal sealed partial class NetworkSync {
     /// <summary>The property name the transform is sent under.</summary>
     public const string TransformProperty = "Transform";
 
