@@ -673,7 +673,7 @@ namespace Highrise
 		/// Used to raise the current performance requirements for the duration of an operation. If a system can't perform at an optimal level to improve
 		/// responsiveness and reduced hiccups some features may be disabled until performance mode is changed.
 		/// </summary>
-		public struct PerformanceRequirement : IDisposable
+		public partial struct PerformanceRequirement : IDisposable
 		{
 				private PerformanceLevel? _level;
 

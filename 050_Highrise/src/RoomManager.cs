@@ -255,20 +255,20 @@ namespace Highrise
 
         public async Task<uint> BoostRoomAsync(AsyncContext ctx, string roomId, uint amount, [CanBeNull] string instanceId = null)
         {
-            var response = await InternalNetwork.MakeCallAsync<fbs.networking.socket.room.BoostRoomResponse>(
-                InternalNetwork.CreateMessage(new BoostRoomRequest(roomId, amount, instanceId), InternalNetwork.DefaultClientId),
-                ctx);
-            return response.amount;
+            var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+            var response = await Session.Instance.SendAsync<BoostRoomRequest, fbs.networking.socket.room.BoostRoomResponse>(ctx,
+                fbb, BoostRoomRequest.CreateBoostRoomRequest(fbb, fbb.CreateString(roomId), boostAmount: amount, instanceIdOffset: instanceId == null ? default : fbb.CreateString(instanceId)));
+            return response.BoostEndsIn;
         }
         
         public async Task<bool> CheckRoomPresenceAsync()
         {
             try
             {
-                var response = await InternalNetwork.MakeCallAsync<fbs.networking.socket.room.GetConnectedRoomResponse>(
-                    InternalNetwork.CreateMessage(new GetConnectedRoomRequest()));
+                var fbb = new Google.FlatBuffers.FlatBufferBuilder(16); GetConnectedRoomRequest.StartGetConnectedRoomRequest(fbb);
+                var response = await Session.Instance.SendAsync<GetConnectedRoomRequest, fbs.networking.socket.room.GetConnectedRoomResponse>(null, fbb, GetConnectedRoomRequest.EndGetConnectedRoomRequest(fbb));
                 // An empty or missing roomId counts as not being in a room.
-                return !string.IsNullOrEmpty(response?.roomId);
+                return !string.IsNullOrEmpty(response.Address?.Id);
             }
             catch (Exception ex)
             {

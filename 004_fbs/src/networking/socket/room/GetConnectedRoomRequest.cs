@@ -18,10 +18,11 @@ public struct GetConnectedRoomRequest : IFlatbufferObject
   /// <summary>
   /// Start and End with nothing between build an empty table.
   /// </summary>
-  public static void StartGetConnectedRoomRequest(FlatBufferBuilder builder) { }
+  public static void StartGetConnectedRoomRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
 
   public static Offset<GetConnectedRoomRequest> EndGetConnectedRoomRequest(FlatBufferBuilder builder) {
-    return default(Offset<GetConnectedRoomRequest>);
+    int o = builder.EndTable();
+    return new Offset<GetConnectedRoomRequest>(o);
   }
 };
 

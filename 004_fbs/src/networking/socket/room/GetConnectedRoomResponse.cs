@@ -20,7 +20,7 @@ public struct GetConnectedRoomResponse : IFlatbufferObject
   /// <summary>
   /// Null when the client is not in any room.
   /// </summary>
-  public Nullable<fbs.room.RoomAddress> Address { get { return default(Nullable<fbs.room.RoomAddress>); } }
+  public Nullable<fbs.room.RoomAddress> Address { get { int o = __p.__offset(4); return o != 0 ? (fbs.room.RoomAddress?)(new fbs.room.RoomAddress()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 };
 
 
