@@ -5,7 +5,7 @@ namespace Highrise.Indicators
     /// <summary>
     /// Identifies an unseen item by page, tab and item id.
     /// </summary>
-    public struct ShopUnseenItem
+    public partial struct ShopUnseenItem
     {
         public ShopPageIdentifier ShopPageId;
 

@@ -17,13 +17,13 @@ namespace Highrise.Shop
 
         public ShopItemEntry(fbs.shop.ShopItemEntry fbs, ShopPageIdentifier shopPageId, string sectionId)
         {
-            Item = GameItem.FromItemIndex(fbs.Index);
+            Item = new GameItem(fbs.Item);
 
             // Without a content id no key is built, UnseenItemKey stays default, and the entry is
             // never tracked as unseen.
             if (!fbs.ContentId.HasValue)
                 return;
-            switch (Item.Type)
+            switch (Item.Type.ToItemType())
             {
                 case ItemType.Quest:
                     UnseenItemKey = ShopUnseenItem.Quest(fbs.ContentId.Value);
@@ -34,7 +34,7 @@ namespace Highrise.Shop
                 default:
                     // Ordinary items are keyed per page and section, so the same item can be
                     // unseen in one section and seen in another.
-                    UnseenItemKey = ShopUnseenItem.Item(Item.Type, (uint)Item.Index, shopPageId, sectionId, fbs.IndicatorLabel ?? "");
+                    UnseenItemKey = ShopUnseenItem.Item(Item.Type, Item.Id, shopPageId, sectionId, fbs.IndicatorLabel ?? "");
                     break;
             }
         }
