@@ -8,7 +8,7 @@ using Random = System.Random;
 
 namespace Highrise.VirtualWorld.AI.Behaviours
 {
-    public class Animate : AsyncNode
+    public partial class Animate : AsyncNode
     {
         private string[] _animations;
         private bool _loop;
@@ -18,7 +18,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
         private bool _cancellable;
         private float _timescale;
         private bool _wait;
-        private AsyncContext _emoteContext;
+        private EmotePlayback _emoteContext;
         private System.Action _playCallback;
         private bool _waitForIdleLoop;
         
@@ -131,7 +131,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
         
         protected override IEnumerator RunAsync(Blackboard blackboard)
         {
-            var self = blackboard.Self;
+            var self = blackboard.Self; Context = blackboard;
             CharacterAnimation animation = null;
             string animationName = null;
             

@@ -1,0 +1,54 @@
+namespace Highrise.VirtualWorld
+{
+    public abstract partial class Entity
+    {
+        /// <summary>
+        /// The store product the entity was placed as, with its item's action settings; null for an
+        /// entity placed from no product.
+        /// </summary>
+        public EntityOutfit Outfit { get; set; }
+
+        /// <summary>The entity as an avatar; null for an entity that is no avatar.</summary>
+        public Avatar2D Avatar => this as Avatar2D;
+    }
+
+    /// <summary>
+    /// A placed entity's product: the product instance, its item instance and that item's settings
+    /// (what a tap on it does: move to it, trigger, jump, or a sequence of actions).
+    /// </summary>
+    public sealed class EntityOutfit
+    {
+        public ProductInstanceData ProductInstance { get; set; }
+
+        public sealed class ProductInstanceData
+        {
+            public ItemInstanceData ItemInstance { get; set; }
+        }
+
+        public sealed class ItemInstanceData
+        {
+            public ItemSettings Settings { get; set; }
+        }
+
+        /// <summary>
+        /// An item's action settings, each a localizable value; a setting left out is null.
+        /// </summary>
+        public sealed class ItemSettings
+        {
+            /// <summary>"0" when the action is done where the avatar stands, without moving to the item.</summary>
+            public LocalizedValue _onActionMove_i18n;
+            public LocalizedValue _actionMove_i18n;
+            public LocalizedValue _actionTrigger_i18n;
+            public LocalizedValue _actionJump_i18n;
+
+            /// <summary>The actions a tap runs in turn; null for none.</summary>
+            public string[] ActionSequence { get; set; }
+        }
+
+        /// <summary>A setting's value as written (its text).</summary>
+        public sealed class LocalizedValue
+        {
+            public string Val { get; set; }
+        }
+    }
+}
