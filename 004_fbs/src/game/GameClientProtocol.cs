@@ -241,3 +241,14 @@ public partial struct UpdatePlayer
 }
 
 }
+
+namespace fbs.game
+{
+
+public partial struct StartSession
+{
+  /// <summary>The listing of the room the session is in.</summary>
+  public fbs.room.RoomInfo? Info { get { int o = __p.__offset(8); return o != 0 ? (fbs.room.RoomInfo?)(new fbs.room.RoomInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+}
+
+}

@@ -17,3 +17,15 @@ namespace Highrise.Client
         }
     }
 }
+
+namespace Highrise.Client
+{
+    public static class RoomInfoProtocolExtensions
+    {
+        /// <summary>
+        /// The room's listing as the client keeps it. The entity id is the one the caller took for
+        /// the room's root entity; the listing itself does not hold it.
+        /// </summary>
+        public static RoomInfo UnpackInfo(this fbs.room.RoomInfo info, uint entityId) => new RoomInfo(info);
+    }
+}
