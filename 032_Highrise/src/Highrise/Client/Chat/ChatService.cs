@@ -8,6 +8,7 @@ using fbs.game;
 using Google.FlatBuffers;
 using Highrise.Client.Chat;
 using Highrise.Client.Services.AssetService;
+using AssetManager = Highrise.Assets.AssetManager;
 using Highrise.Lua;
 using Peltabex.Lua;
 using static Highrise.Lua.LuaInterop;
@@ -720,7 +721,7 @@ public partial class ChatService : IDisposable
                     : null, content.TextMessage.Translations?.Count > 0
                     ? content.TextMessage.Translations?[0].FontColor?.ToUnityColor()
                     : null, content.TextMessage.Translations?.Count > 0
-                    ? content.TextMessage.Translations?[0].OverrideChatBubbleSound
+                    ? content.TextMessage.Translations[0].OverrideChatBubbleSound
                     : false, content.TextMessage.Translations?.Count > 0
                     ? AssetUuidLoader.DecodeAsync(content.TextMessage.Translations?[0].ChatBubbleAudioShaderUuid)
                         .ContinueWith(
