@@ -33,34 +33,46 @@ public struct ConnectRoomRequest : IFlatbufferObject
       StringOffset experienceInviteIdOffset = default(StringOffset),
       bool adminAccessOverride = false,
       StringOffset passwordOffset = default(StringOffset)) {
-    return default(Offset<ConnectRoomRequest>);
+    builder.StartTable(10);
+    AddPassword(builder, passwordOffset);
+    AddExperienceInviteId(builder, experienceInviteIdOffset);
+    AddDeeplink(builder, deeplinkOffset);
+    AddPreferredLanguageCode(builder, preferredLanguageCodeOffset);
+    AddDestinationId(builder, destinationIdOffset);
+    AddOwnerId(builder, ownerIdOffset);
+    AddCodename(builder, codenameOffset);
+    AddRoomId(builder, roomIdOffset);
+    AddAdminAccessOverride(builder, adminAccessOverride);
+    AddConnectionType(builder, connectionType);
+    return EndConnectRoomRequest(builder);
   }
 
-  public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { }
+  public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { builder.AddOffset(0, roomIdOffset.Value, 0); }
 
-  public static void AddCodename(FlatBufferBuilder builder, StringOffset codenameOffset) { }
+  public static void AddCodename(FlatBufferBuilder builder, StringOffset codenameOffset) { builder.AddOffset(1, codenameOffset.Value, 0); }
 
-  public static void AddOwnerId(FlatBufferBuilder builder, StringOffset ownerIdOffset) { }
+  public static void AddOwnerId(FlatBufferBuilder builder, StringOffset ownerIdOffset) { builder.AddOffset(2, ownerIdOffset.Value, 0); }
 
-  public static void AddDestinationId(FlatBufferBuilder builder, StringOffset destinationIdOffset) { }
+  public static void AddDestinationId(FlatBufferBuilder builder, StringOffset destinationIdOffset) { builder.AddOffset(3, destinationIdOffset.Value, 0); }
 
-  public static void AddConnectionType(FlatBufferBuilder builder, ConnectRoomType connectionType) { }
+  public static void AddConnectionType(FlatBufferBuilder builder, ConnectRoomType connectionType) { builder.AddByte(4, (byte)connectionType, 0); }
 
-  public static void AddPreferredLanguageCode(FlatBufferBuilder builder, StringOffset preferredLanguageCodeOffset) { }
+  public static void AddPreferredLanguageCode(FlatBufferBuilder builder, StringOffset preferredLanguageCodeOffset) { builder.AddOffset(5, preferredLanguageCodeOffset.Value, 0); }
 
-  public static void AddDeeplink(FlatBufferBuilder builder, StringOffset deeplinkOffset) { }
+  public static void AddDeeplink(FlatBufferBuilder builder, StringOffset deeplinkOffset) { builder.AddOffset(6, deeplinkOffset.Value, 0); }
 
-  public static void AddExperienceInviteId(FlatBufferBuilder builder, StringOffset experienceInviteIdOffset) { }
+  public static void AddExperienceInviteId(FlatBufferBuilder builder, StringOffset experienceInviteIdOffset) { builder.AddOffset(7, experienceInviteIdOffset.Value, 0); }
 
   /// <summary>
   /// Only meaningful when the caller has admin rights; false is the default.
   /// </summary>
-  public static void AddAdminAccessOverride(FlatBufferBuilder builder, bool adminAccessOverride) { }
+  public static void AddAdminAccessOverride(FlatBufferBuilder builder, bool adminAccessOverride) { builder.AddBool(8, adminAccessOverride, false); }
 
-  public static void AddPassword(FlatBufferBuilder builder, StringOffset passwordOffset) { }
+  public static void AddPassword(FlatBufferBuilder builder, StringOffset passwordOffset) { builder.AddOffset(9, passwordOffset.Value, 0); }
 
   public static Offset<ConnectRoomRequest> EndConnectRoomRequest(FlatBufferBuilder builder) {
-    return default(Offset<ConnectRoomRequest>);
+    int o = builder.EndTable();
+    return new Offset<ConnectRoomRequest>(o);
   }
 };
 
