@@ -73,7 +73,7 @@ namespace Highrise.Background
             var metadataShopAttributeRewardCategory = ProfileShopRewardCategory.TWITCH;
             var  includeShopAttributes = false;
             Metadata = new DescriptorMetadata(name:metadataName,
-                languageCode: item.Name.Language,
+                languageCode: item.Metadata?.LanguageCode,
                 description: null,
                 redeemable:false,
                 redemptionData: null,

@@ -112,12 +112,12 @@ namespace Highrise.Background
             // Parses the stored background asset only when a BackgroundId exists; otherwise item
             // stays empty.
             if (gameItem.BackgroundId != null)
-                item = AssetStore.Instance.ParseAsset<fbs.profileBackground.ProfileBackgroundItem>(gameItem.BackgroundId);
+                item = AssetCache.Instance.ParseAsset<fbs.profileBackground.ProfileBackgroundItem>(gameItem.BackgroundId);
             
             var metadataName = "";
             var metadataRarity = 0;
             var metadataColorVariant = new FeatureDataItemInfo();
-            var metadataLanguageCode = gameItem.Name.Language;
+            var metadataLanguageCode = gameItem.Metadata?.LanguageCode;
             var metadataId = gameItem.BackgroundId;
             
             // Legacy backgrounds take their id and name from the one-of entry, and _isPremium

@@ -1,0 +1,8 @@
+namespace fbs.profileBackground
+{
+    /// <summary>Where a profile background offered as a reward comes from.</summary>
+    public enum ProfileShopRewardCategory : byte
+    {
+        TWITCH = 0,
+    }
+}
