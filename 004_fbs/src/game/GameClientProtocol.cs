@@ -120,6 +120,12 @@ public partial struct ObjectId
 
   /// <summary>Writes a copy of the id into the builder.</summary>
   public Offset<ObjectId> CopyTo(FlatBufferBuilder builder) { return CreateObjectId(builder, A, B, C); }
+
+  /// <summary>Ids are equal when their three words are.</summary>
+  public static bool operator ==(ObjectId a, ObjectId b) { return a.A == b.A && a.B == b.B && a.C == b.C; }
+  public static bool operator !=(ObjectId a, ObjectId b) { return !(a == b); }
+  public override bool Equals(object obj) { return obj is ObjectId other && this == other; }
+  public override int GetHashCode() { return HashCode.Combine(A, B, C); }
 }
 
 public partial struct WorldSceneBase

@@ -1147,7 +1147,7 @@ namespace Highrise.Client
             else if (hasActiveScene)
             {
                 var newRootParentId = VirtualScene.instance.GetRootParent(ActiveScene.Network.Scene.Parent.ToObjectId());
-                QueueParentTransform(newRootParentId, ActiveScene.Id == newRootParentId.ToGuid());
+                QueueParentTransform(newRootParentId, ActiveScene.Id == newRootParentId.C);
                 ((VariableObject<fbs.game.WorldScene>)ActiveScene).Value = ((VariableObject<fbs.game.WorldScene>)ActiveScene).Value;
                 foreach (var entity in ActiveScene.Entities)
                 {

@@ -29,3 +29,15 @@ namespace Highrise.Client
         public static RoomInfo UnpackInfo(this fbs.room.RoomInfo info, uint entityId) => new RoomInfo(info);
     }
 }
+
+namespace Highrise.Client
+{
+    public static class ProtocolIdExtensions
+    {
+        /// <summary>The protocol id of a world scene.</summary>
+        public static fbs.game.ObjectId ToObjectId(this WorldSceneId id) => new fbs.game.ObjectId(id.Value);
+
+        /// <summary>The protocol id of a network id.</summary>
+        public static fbs.game.ObjectId ToObjectId(this uint networkId) => new fbs.game.ObjectId(networkId);
+    }
+}
