@@ -14,5 +14,7 @@ namespace Highrise
         System,
         Dark,
         Light,
+        /// <summary>Not a theme: as a user's own profile shows them (a player refreshed from it).</summary>
+        User,
     }
 }

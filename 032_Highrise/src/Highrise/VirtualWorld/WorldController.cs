@@ -40,17 +40,17 @@ namespace Highrise.VirtualWorld
             {
                 // The handler runs asynchronously, so it may run after disposal or with a message
                 // that has no info, and then it stops early.
-                if (IsDisposed || message == null || message.Info == null) return;
+                if (IsDisposed || message.Equals(null) || message.Info.ByteBuffer == null) return;
 
                 // Boost states other than STARTED and ENDED are ignored.
-                switch (message.Info.state)
+                switch (message.Info.State)
                 {
                     case RoomBoostState.STARTED:
                     {
                         // Applies to followed players whose data is null or whose boost type is
                         // not KStarTierTwo. A KStarTierTwo player is included only when this
                         // boost's subscription is also KStarTierTwo.
-                        await PlayerList.ForEachConcurrentlyAsync(Appearance.User, p => p.User.Platform.IsFollow && (p.Data == null || p.Data.BoostTypeId != fbs.enums.avatar.AvatarPermissionType.KStarTierTwo || p.Data.BoostTypeId == fbs.enums.avatar.AvatarPermissionType.KStarTierTwo && message.Info.subscription == fbs.enums.avatar.AvatarPermissionType.KStarTierTwo));
+                        await PlayerList.ForEachConcurrentlyAsync(Appearance.User, p => p.User.Platform.IsFollow && (p.Data == null || p.Data.BoostTypeId != fbs.enums.avatar.AvatarPermissionType.KStarTierTwo || p.Data.BoostTypeId == fbs.enums.avatar.AvatarPermissionType.KStarTierTwo && message.Info.Subscription == fbs.enums.avatar.AvatarPermissionType.KStarTierTwo));
                         break;
                     }
                     case RoomBoostState.ENDED:
