@@ -8,7 +8,7 @@ namespace Highrise
     /// Holds a downsampled alpha mask of a furniture image so taps can be tested against its
     /// visible pixels.
     /// </summary>
-    public class FurnitureHitMask
+    public partial class FurnitureHitMask
     {
         public byte[] Mask { get; }
         public int Width { get; }

@@ -316,7 +316,7 @@ namespace Highrise.VirtualWorld
                 // because Unity texture calls must stay on the main thread.
                 tasks.Add(Task.Factory.StartNew(()=>
                 {
-                    var newHitMask = FurnitureHitMask.CreateFromRawTextureData(textures, out Color32[] colors);
+                    var newHitMask = FurnitureHitMask.CreateFromRawTextureData(textures, atlasSize.x, out Color32[] colors);
                     if (doInvert)
                     {
                         BurstColor32Extensions.InvertColors(colors);
@@ -479,7 +479,7 @@ namespace Highrise.VirtualWorld
 
                 tasks.Add(Task.Factory.StartNew(() =>
                 {
-                    var newHitMask = FurnitureHitMask.CreateFromRawTextureData(textures, out Color32[] colors);
+                    var newHitMask = FurnitureHitMask.CreateFromRawTextureData(textures, atlasSize.x, out Color32[] colors);
                     if (doInvert)
                     {
                         BurstColor32Extensions.InvertColors(colors);
@@ -604,7 +604,7 @@ namespace Highrise.VirtualWorld
                 resultArray[index] = result;
             }
 
-            return new FurnitureHitMask(resultArray);
+            return new FurnitureHitMask(resultArray, wholeTextureRect.width);
         }
 
         private static bool IsInvisible(FurniturePart part, FurnitureHitMask hitMask)
