@@ -121,6 +121,9 @@ public partial struct ObjectId
   /// <summary>Writes a copy of the id into the builder.</summary>
   public Offset<ObjectId> CopyTo(FlatBufferBuilder builder) { return CreateObjectId(builder, A, B, C); }
 
+  /// <summary>The id as an asset reference: its 24 hex digits.</summary>
+  public string AssetRef { get { return A.ToString("x8") + B.ToString("x8") + C.ToString("x8"); } }
+
   /// <summary>Ids are equal when their three words are.</summary>
   public static bool operator ==(ObjectId a, ObjectId b) { return a.A == b.A && a.B == b.B && a.C == b.C; }
   public static bool operator !=(ObjectId a, ObjectId b) { return !(a == b); }

@@ -964,7 +964,7 @@ namespace Highrise.Client
             return false;
         }
 
-        private void HandleInstantiateObject(fbs.game.InstantiateObject message)
+        private unsafe void HandleInstantiateObject(fbs.game.InstantiateObject message)
         {
             var assetId = message.AssetId.Value;
             string assetVersion = null;
