@@ -6,7 +6,7 @@ namespace Highrise.Event
     /// <summary>
     /// Donation order copied from its FlatBuffers message.
     /// </summary>
-    public class DonateOrder
+    public partial class DonateOrder
     {
         private readonly string _collectibleId;
         private readonly byte _amount;
