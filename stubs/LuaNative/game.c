@@ -9,6 +9,11 @@ typedef struct GameClientOptions { void *handleMessageFunction; void (*objectDes
 typedef struct GameServerOptions { uint32_t id; void (*printFunction)(const char *); void (*debugPrintFunction)(const char *, const char *); } GameServerOptions;
 typedef struct GBuffer { uint32_t size; char *data; } GBuffer;
 typedef void (*IntChangedFn)(lua_State *L, ObjectRef *value, int oldValue, int newValue);
+typedef struct RefHandle { void *ptr; } RefHandle;
+typedef struct GVec3 { float x, y, z; } GVec3;
+typedef struct GBounds { GVec3 center, extents; } GBounds;
+typedef struct AssetRefInfo { int32_t kind; int64_t id; } AssetRefInfo;
+typedef struct SceneRec { float blend_factor; uint32_t id; } SceneRec;
 
 enum { OBJ_PLAIN = 0, OBJ_BEHAVIOUR, OBJ_SCRIPTABLE, OBJ_EVENT, OBJ_INTVALUE, OBJ_PLAYER, OBJ_USER };
 
@@ -22,6 +27,7 @@ typedef struct ObjRec {
 	uint32_t networkId, sceneId, ownerId;
 	int autoDispose, enabled, intValue;
 	IntChangedFn changed;
+	AssetRefInfo asset; int hasAsset;   /* the asset the object was made from */
 } ObjRec;
 
 typedef struct Game {
@@ -33,6 +39,9 @@ typedef struct Game {
 	uint32_t serverId;
 	Message *queue; uint32_t queued, cap;
 	void (*serverPrint)(const char *);
+	GBounds worldBounds;               /* the box the world spans */
+	RefHandle self;                    /* the client's foreign object */
+	SceneRec *scenes; uint32_t sceneCount;
 } Game;
 
 static int s_legacyNetworkId;
@@ -43,6 +52,7 @@ static void game_free(Game *g)
 {
 	for (uint32_t i = 0; i < g->queued; i++) free(g->queue[i].Data);
 	free(g->queue);
+	free(g->scenes);
 	free(g);
 }
 
@@ -416,7 +426,6 @@ EXPORT ObjectRef *GetGameSelf(Game *g, int64_t instanceId)
 }
 
 /* An object's reference by instance id, as a handle (the world client reads its ptr). */
-typedef struct RefHandle { void *ptr; } RefHandle;
 EXPORT RefHandle get_object_ref(Game *g, int64_t instanceId)
 {
 	RefHandle h = { GetGameSelf(g, instanceId) };
@@ -550,3 +559,65 @@ EXPORT int GetNetworkObjectName(Game *g, uint32_t networkId, char *str, int len)
 
 /* GameInterop.PushObject (bound by entry point, LuaInterop.PushObject takes a reference id). */
 EXPORT void PushObjectRef(lua_State *L, ObjectRef *ref) { push_ref(L, ref); }
+
+/* ---- what the world client reads of its game ---- */
+
+EXPORT GBounds game_world_bounds(Game *g) { GBounds none = { { 0, 0, 0 }, { 0, 0, 0 } }; return g ? g->worldBounds : none; }
+EXPORT void game_set_world_bounds(Game *g, GBounds bounds) { if (g) g->worldBounds = bounds; }
+
+/* The client's foreign object as the game keeps it (set by the client). */
+EXPORT RefHandle *game_get_foreign_object(Game *g) { return g ? &g->self : NULL; }
+EXPORT void game_set_foreign_object(Game *g, void *ptr) { if (g) g->self.ptr = ptr; }
+
+/* The game's record of a scene, made on first ask (fully blended in). */
+EXPORT SceneRec *game_get_scene(Game *g, uint32_t sceneId)
+{
+	if (!g) return NULL;
+	for (uint32_t i = 0; i < g->sceneCount; i++)
+		if (g->scenes[i].id == sceneId) return &g->scenes[i];
+	g->scenes = (SceneRec *)realloc(g->scenes, sizeof(SceneRec) * (g->sceneCount + 1));
+	SceneRec *r = &g->scenes[g->sceneCount++];
+	r->id = sceneId;
+	r->blend_factor = 1.0f;
+	return r;
+}
+EXPORT void game_set_scene_blend(Game *g, uint32_t sceneId, float blend) { SceneRec *r = game_get_scene(g, sceneId); if (r) r->blend_factor = blend; }
+
+/* The asset an object was made from; NULL for one not made from an asset. */
+EXPORT AssetRefInfo *object_get_asset_ref(ObjectRef *ref) { ObjRec *o = (ObjRec *)ref; return o && o->hasAsset ? &o->asset : NULL; }
+EXPORT void object_set_asset_ref(ObjectRef *ref, int32_t kind, int64_t id) { ObjRec *o = (ObjRec *)ref; if (o) { o->asset.kind = kind; o->asset.id = id; o->hasAsset = 1; } }
+
+/* The client a state belongs to: its game and, once the client gave it, its foreign object. */
+typedef struct StateClient { void *foreignObject; void *unmanaged; } StateClient;
+EXPORT StateClient lua_get_client(lua_State *L)
+{
+	StateClient c = { NULL, NULL };
+	Game *g = L ? getvm(L)->game : NULL;
+	if (g) { c.unmanaged = g; if (g->self.ptr) c.foreignObject = &g->self; }
+	return c;
+}
+
+/* Writes the value on top of the state's stack (as text) into the buffer; the byte count written. */
+EXPORT int lua_to_buffer(lua_State *L, char *buffer, int capacity)
+{
+	if (!L || !buffer || capacity <= 0 || lua_gettop(L) == 0) return 0;
+	size_t len = 0;
+	const char *s = luaL_tolstring(L, -1, &len);
+	int n = len < (size_t)capacity ? (int)len : capacity;
+	memcpy(buffer, s, (size_t)n);
+	lua_pop(L, 1);
+	return n;
+}
+
+/* Loads a module into the state *state points at (require); a failure is printed. */
+EXPORT void load_module(lua_State **state, const char *moduleId, int length)
+{
+	if (!state || !*state || !moduleId || length < 0) return;
+	lua_State *L = *state;
+	lua_getglobal(L, "require");
+	lua_pushlstring(L, moduleId, (size_t)length);
+	if (lua_pcall(L, 1, 0, 0) != LUA_OK) {
+		fprintf(stderr, "load_module %s: %s\n", moduleId, lua_tostring(L, -1));
+		lua_pop(L, 1);
+	}
+}

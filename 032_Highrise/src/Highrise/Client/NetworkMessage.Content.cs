@@ -29,10 +29,7 @@ namespace Highrise.Client
             fbb = bytes != null && bytes.Length > 0 ? new FlatBufferBuilder(new ByteBuffer(bytes)) : new FlatBufferBuilder(64);
         }
 
-        /// <summary>
-        /// The finished content as a native message (type read from the protocol message, bytes
-        /// copied to native memory the receiver frees).
-        /// </summary>
+        /// <summary>The finished content as a native message (its bytes copied to native memory).</summary>
         public unsafe GameInterop.Message* ToMessage()
         {
             var bytes = fbb.SizedByteArray();
@@ -41,8 +38,6 @@ namespace Highrise.Client
             message->Size = (uint)bytes.Length;
             message->Data = (void*)Marshal.AllocHGlobal(bytes.Length);
             new ReadOnlySpan<byte>(bytes).CopyTo(new Span<byte>(message->Data, bytes.Length));
-            if (bytes.Length >= 4)
-                message->type = fbs.game.Message.GetRootAsMessage(new ByteBuffer(bytes)).PayloadType;
             return message;
         }
     }

@@ -11,7 +11,7 @@ namespace Highrise.Client
             public float blend_factor;
         }
 
-        /// <summary>The native scene of the id in the game; null when the game has none of it.</summary>
+        /// <summary>The game's record of the scene of the id, made on first ask (fully blended in); null without a game.</summary>
         [DllImport("com.pz.highrise.lua.native", CallingConvention = CallingConvention.Cdecl, EntryPoint = "game_get_scene")]
         public static extern Scene* GetScene(Game* game, uint sceneId);
     }
