@@ -3,6 +3,7 @@ using System.Linq;
 using HighriseModeling;
 using HighriseModeling.Stores;
 using fbs.networking.socket.shop;
+using fbs.shop;
 
 namespace Highrise.Shop
 {
@@ -48,8 +49,8 @@ namespace Highrise.Shop
         {
             _title = offer.Title;
             _description = offer.Description;
-            _cost = new CurrencyCost(offer.CostCurrency!.Value);
-            _strikeThroughAmount = offer.StrikeThroughAmount;
+            _cost = new CurrencyCost(offer.Cost!.Value);
+            _strikeThroughAmount = offer.StrikethroughAmount;
             _pctOff = offer.PctOff;
             _isTradable = offer.IsTradable;
             _imageUrl = offer.ImageUrl;
@@ -60,7 +61,7 @@ namespace Highrise.Shop
             // Both counters start at the buffer's total stock; the limit cases below may overwrite
             // them with their own maximum and remaining amounts.
             _limitedStockRemaining = _limitedStockTotal = offer.LimitedStockTotal;
-            _isUnlimitedStock = offer.IsUnlimitedStock;
+            _isUnlimitedStock = offer.UnlimitedStock;
 
             switch (offer.MaxPurchaseConfigurationType)
             {
@@ -73,12 +74,12 @@ namespace Highrise.Shop
                 case MaxPurchasableConfigurationType.MaxPurchasableTotalSupplyLimits:
                     // Remaining stock then follows the supply limit instead of the raw stock
                     // total.
-                    _maxPurchasableConfiguration = new MaximumTotalSupplyAmount(offer.MaxPurchaseConfiguration<MaximumTotalSupplyAmount>().Value.Max());
+                    _maxPurchasableConfiguration = new MaximumTotalSupplyAmount(offer.MaxPurchaseConfiguration<fbs.shop.MaximumTotalSupplyAmount>().Value.Max);
                     _limitedStockTotal = _maxPurchasableConfiguration.MaxPurchaseAmount;
                     _limitedStockRemaining = _maxPurchasableConfiguration.RemainingPurchasesAmount;
                     break;
                 case MaxPurchasableConfigurationType.MaxPurchasablePerTimePeriod:
-                    var perTimePeriodAmount = offer.MaxPurchaseConfiguration<MaximumAmountPerTimePeriod>().Value;
+                    var perTimePeriodAmount = offer.MaxPurchaseConfiguration<fbs.shop.MaximumAmountPerTimePeriod>().Value;
                     var purchasableConfiguration = new MaximumAmountPerTimePeriod(perTimePeriodAmount.Type, perTimePeriodAmount.Amount, perTimePeriodAmount.PurchasedAmount);
                     _maxPurchasableConfiguration = purchasableConfiguration;
                     _limitedStockTotal = _maxPurchasableConfiguration.MaxPurchaseAmount;

@@ -8,7 +8,7 @@ namespace Highrise.Shop {
 	/// Holds a per-period purchase cap for one shop item, built from the server snapshot and
 	/// adjusted locally as purchases change.
 	/// </summary>
-	public class MaxPurchasableConfiguration {
+	public partial class MaxPurchasableConfiguration {
 		private readonly uint _maxPurchasable;
 		private readonly fbs.shop.MaxPurchasePeriod _period;
 		private uint _purchasesRemaining;
