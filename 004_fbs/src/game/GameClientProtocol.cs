@@ -261,3 +261,35 @@ public partial struct StartSession
 }
 
 }
+
+namespace fbs.game
+{
+
+using global::System.Collections.Generic;
+
+public partial struct UpdateOutfit
+{
+  /// <summary>The items of the player's new outfit (its clothing entities; none without an outfit).</summary>
+  public IEnumerable<fbs.clothing.ClothingEntity?> Items {
+    get {
+      var outfit = Outfit;
+      if (outfit == null) yield break;
+      var list = outfit.Value;
+      for (int j = 0; j < list.EntitiesLength; j++)
+        yield return list.Entities(j);
+    }
+  }
+}
+
+}
+
+namespace fbs.clothing
+{
+
+public partial struct ClothingEntity
+{
+  /// <summary>The item the clothing is, as the game client names it: its descriptor id.</summary>
+  public string ItemId { get { return DescriptorId; } }
+}
+
+}

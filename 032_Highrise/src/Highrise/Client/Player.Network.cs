@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Highrise.Client.Characters;
 using Peltabex.Client;
 using UnityEngine;
@@ -67,6 +68,12 @@ namespace Highrise.Client
             if (user == null)
                 return;
             Updated?.Invoke(new User(user));
+        }
+
+        /// <summary>Dresses the player in the items (an outfit of their descriptor ids; empty ids are left out).</summary>
+        public void ApplyOutfit(IEnumerable<ItemId> items)
+        {
+            HandleUpdateOutfit(new Outfit(items.Where(i => i != null).Select(i => i.DescriptorId)));
         }
     }
 
