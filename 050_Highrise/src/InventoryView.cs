@@ -10,6 +10,7 @@ using Highrise.Background;
 using Highrise.Containers;
 using Highrise.Descriptors;
 using Highrise.Set;
+using Highrise.VirtualWorld;
 using SetItem = Highrise.Set.SetItem;
 
 namespace Highrise

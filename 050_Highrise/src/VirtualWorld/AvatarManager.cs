@@ -9,7 +9,7 @@ namespace Highrise.VirtualWorld
     /// Holds avatar, chat and long-press tuning and owns the parsed creator and plaza item data
     /// between LoadAsync and Unload.
     /// </summary>
-    public class AvatarManager : Module<AvatarManager>, IModule
+    public partial class AvatarManager : Module<AvatarManager>, IModule
     {
         [Header("General")]
         [SerializeField] private Avatar2D _avatarPrefab;
