@@ -29,16 +29,33 @@ namespace Highrise.Client
             fbb = bytes != null && bytes.Length > 0 ? new FlatBufferBuilder(new ByteBuffer(bytes)) : new FlatBufferBuilder(64);
         }
 
-        /// <summary>The finished content as a native message (its bytes copied to native memory).</summary>
+        [ThreadStatic]
+        private static unsafe GameInterop.Message* t_message;
+
+        [ThreadStatic]
+        private static unsafe void* t_data;
+
+        [ThreadStatic]
+        private static int t_capacity;
+
+        /// <summary>
+        /// The finished content as a native message. The message and its bytes are this thread's
+        /// native buffer, valid until the next ToMessage on the thread (the receiver copies them).
+        /// </summary>
         public unsafe GameInterop.Message* ToMessage()
         {
             var bytes = fbb.SizedByteArray();
-            var message = (GameInterop.Message*)Marshal.AllocHGlobal(sizeof(GameInterop.Message));
-            *message = default;
-            message->Size = (uint)bytes.Length;
-            message->Data = (void*)Marshal.AllocHGlobal(bytes.Length);
-            new ReadOnlySpan<byte>(bytes).CopyTo(new Span<byte>(message->Data, bytes.Length));
-            return message;
+            if (t_message == null)
+                t_message = (GameInterop.Message*)Marshal.AllocHGlobal(sizeof(GameInterop.Message));
+            if (t_capacity < bytes.Length)
+            {
+                t_data = t_data == null ? (void*)Marshal.AllocHGlobal(bytes.Length) : (void*)Marshal.ReAllocHGlobal((IntPtr)t_data, (IntPtr)bytes.Length);
+                t_capacity = bytes.Length;
+            }
+            new ReadOnlySpan<byte>(bytes).CopyTo(new Span<byte>(t_data, bytes.Length));
+            t_message->Size = (uint)bytes.Length;
+            t_message->Data = t_data;
+            return t_message;
         }
     }
 }
