@@ -132,7 +132,7 @@ namespace Highrise
             public Vector3 Position2D;
         }
 
-        internal class RuntimeSide
+        internal partial class RuntimeSide
         {
             public ulong RuntimeId;
             public Side Side;
@@ -152,7 +152,7 @@ namespace Highrise
             public Vector3 Position2D => Side.Position2D;
         }
 
-        public class RuntimeSlot
+        public partial class RuntimeSlot
         {
             public ulong RuntimeId;
             public Slot Slot;
@@ -175,7 +175,7 @@ namespace Highrise
         }
 
         [Serializable]
-        public class Slot
+        public partial class Slot
         {
             public uint Id;
             public string Name;
