@@ -8,8 +8,32 @@ namespace Highrise.VirtualWorld
         /// </summary>
         public EntityOutfit Outfit { get; set; }
 
-        /// <summary>The entity as an avatar; null for an entity that is no avatar.</summary>
-        public Avatar2D Avatar => this as Avatar2D;
+        private EntityAvatar _avatar;
+
+        /// <summary>
+        /// The entity as others see it in the room: its id and, for an avatar, its renderer (none
+        /// for other entities).
+        /// </summary>
+        public EntityAvatar Avatar => _avatar ??= new EntityAvatar(this);
+    }
+
+    /// <summary>
+    /// An entity as others see it in the room.
+    /// </summary>
+    public sealed class EntityAvatar
+    {
+        private readonly Entity _entity;
+
+        public EntityAvatar(Entity entity)
+        {
+            _entity = entity;
+        }
+
+        /// <summary>The entity's id.</summary>
+        public ObjectId Id => _entity.Id;
+
+        /// <summary>How an avatar is drawn towards others; null for an entity that is no avatar.</summary>
+        public AvatarEntityRenderer EntityRenderer => (_entity as Avatar2D)?.EntityRenderer;
     }
 
     /// <summary>
