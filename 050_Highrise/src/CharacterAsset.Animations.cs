@@ -18,5 +18,17 @@ namespace Highrise
             }
             return found;
         }
+    
+        /// <summary>A skeleton's own animations of the given type, null when it has none.</summary>
+        internal static List<CharacterAnimation> GetValueOrDefault(this IEnumerable<CharacterSkeleton.Animation> animations, CharacterAnimationType type)
+        {
+            List<CharacterAnimation> found = null;
+            foreach (var animation in animations)
+            {
+                if (animation?.Asset != null && animation.Type == type)
+                    (found ??= new List<CharacterAnimation>()).Add(animation.Asset);
+            }
+            return found;
+        }
     }
 }

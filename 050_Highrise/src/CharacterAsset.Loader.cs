@@ -41,6 +41,7 @@ namespace Highrise
             {
                 _asset = ScriptableObject.CreateInstance<CharacterAsset>();
                 _material = material;
+                _clothingPalette = paletteMap;
                 _cacheId = GetCacheId(outfit, side, quality, material, paletteMap);
             }
         }

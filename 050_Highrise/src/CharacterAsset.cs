@@ -300,8 +300,8 @@ namespace Highrise
                                     {
                                         Region = region,
                                         Position = meshAttachment.Vertices[i].Position,
-                                        Normal = math.normalize(math.mul(nrmTransform, meshAttachment.Vertices[i].Normal)),
-                                        Tangent = math.normalize(math.mul(nrmTransform, meshAttachment.Vertices[i].Tangent)),
+                                        Normal = math.normalize(math.mul(nrmTransform, meshAttachment.Vertices[i].Normal)).xy,
+                                        Tangent = math.normalize(math.mul(nrmTransform, meshAttachment.Vertices[i].Tangent)).xy,
                                         Color = slot.Tint,
                                         BoneWeight = RegionBoneWeights,
                                         BoneIndex = new float4(GetBoneIndex(ref runtimeSkeleton, skeleton.ShadeType == ShadeType.Face ? 0 : 1), 0, 0, 0)
@@ -342,8 +342,8 @@ namespace Highrise
                                     {
                                         Region = region,
                                         Position = regionAttachment.Vertices[i].Position,
-                                        Normal = math.normalize(math.mul(nrmTransform, regionAttachment.Vertices[i].Normal)),
-                                        Tangent = math.normalize(math.mul(nrmTransform, regionAttachment.Vertices[i].Tangent)),
+                                        Normal = math.normalize(math.mul(nrmTransform, regionAttachment.Vertices[i].Normal)).xy,
+                                        Tangent = math.normalize(math.mul(nrmTransform, regionAttachment.Vertices[i].Tangent)).xy,
                                         Color = slot.Tint,
                                         BoneWeight = RegionBoneWeights,
                                         BoneIndex = new float4(GetBoneIndex(ref runtimeSkeleton, skeleton.ShadeType == ShadeType.Face ? 0 : 1), 0, 0, 0)

@@ -161,7 +161,7 @@ namespace Highrise.Client.Characters {
 		/// <summary>
 		/// Name of the animation
 		/// </summary>
-		[LuaAPI] public string Name { get; private set; }
+		[LuaAPI] public string Name { get; internal set; }
 
 		/// <summary>
 		/// Duration of the animation
