@@ -50,14 +50,18 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Loads the skeleton the worn clothing is drawn on: the one the first piece naming a
+        /// Loads the skeleton the worn clothing is drawn on: the one the body piece stands for
+        /// (a body's descriptor id is its skeleton's id), else the one the first piece naming a
         /// skeleton names, else the default skeleton.
         /// </summary>
         public AsyncTask<CharacterSkeleton> LoadAsync(ClothingEntityDescriptor[] clothing)
         {
-            var skeletonId = clothing?
-                .Select(c => c.Descriptor?.CharacterId ?? (ClothingManager.TryGetClothing(c.DescriptorId, out var d) ? d?.CharacterId : null))
-                .FirstOrDefault(id => !string.IsNullOrEmpty(id));
+            var descriptors = (clothing ?? Array.Empty<ClothingEntityDescriptor>())
+                .Select(c => c.Descriptor ?? (ClothingManager.TryGetClothing(c.DescriptorId, out var d) ? d : null))
+                .Where(d => d != null)
+                .ToArray();
+            var skeletonId = descriptors.FirstOrDefault(d => d.ClothingType == fbs.clothing.ClothingType.Body)?.Id
+                             ?? descriptors.Select(d => d.CharacterId).FirstOrDefault(id => !string.IsNullOrEmpty(id));
             return GetByIdAsync(Highrise.Database.SkeletonUtility.NormalizeId(skeletonId));
         }
 
