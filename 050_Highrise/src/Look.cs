@@ -33,7 +33,7 @@ namespace Highrise
             _outfit = new Outfit { Items = new Item[fbs.OutfitLength] };
             for (int i = 0; i < fbs.OutfitLength; ++i)
             {
-                var item = fbs.Outfit(i);
+                var item = fbs.Outfit.Value.Entities(i).Value;
                 _outfit.Items[i] = new Item
                 {
                     Id = item.Id,
@@ -134,7 +134,7 @@ namespace Highrise
 
             // The pose offset is a default, zero offset, so the stored Pose is not written by this
             // method.
-            Offset<fbs.look.Look> pose = new Offset<fbs.look.Look>();
+            Offset<fbs.user.Pose> pose = new Offset<fbs.user.Pose>();
             
             var outfitVector = fbs.look.Look.CreateOutfitVector(fbb, itemOffsets);
 

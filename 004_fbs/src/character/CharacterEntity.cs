@@ -6,7 +6,7 @@ namespace fbs.character
 /// Owned character record. The builder writes eight fields, but this reader exposes only four of
 /// them.
 /// </summary>
-public struct CharacterEntity : IFlatbufferObject
+public partial struct CharacterEntity : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

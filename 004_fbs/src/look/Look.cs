@@ -10,7 +10,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
 [Cpp2ILInjected.Token(Token = "0x2000557")]
-public struct Look : IFlatbufferObject
+public partial struct Look : IFlatbufferObject
 {
   [Cpp2ILInjected.Token(Token = "0x4000B5F")]
   [Cpp2ILInjected.FieldOffset(Offset = "0x0")]
