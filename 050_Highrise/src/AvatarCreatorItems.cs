@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public class AvatarCreatorItems : ICreatorItems
+    public partial class AvatarCreatorItems : ICreatorItems
     {
         [System.Serializable]
         private class AvatarCreatorItemJSON
@@ -68,25 +68,25 @@ namespace Highrise
                 return null;
 
             // Indexed by (int)Gender, so it assumes MALE and FEMALE map to 0 and 1.
-            var result = new Outfit[2][];
+            var result = new Outfit[3][];
 
             // Create Male Outfits
             if (group.male != null)
-                result[(int)Gender.MALE] = Parse(group.male, descriptorProvider).ToArray();
+                result[(int)Gender.Male] = Parse(group.male, descriptorProvider).ToArray();
             else
-                result[(int)Gender.MALE] = new Outfit[0];
+                result[(int)Gender.Male] = new Outfit[0];
 
             // Create Female Outfits
             if (group.female != null)
-                result[(int)Gender.FEMALE] = Parse(group.female, descriptorProvider).ToArray();
+                result[(int)Gender.Female] = Parse(group.female, descriptorProvider).ToArray();
             else
-                result[(int)Gender.FEMALE] = new Outfit[0];
+                result[(int)Gender.Female] = new Outfit[0];
 
             // Copy missing gender from opposite
-            if (result[(int)Gender.MALE].Length > 0 && result[(int)Gender.FEMALE].Length == 0)
-                result[(int)Gender.FEMALE] = result[(int)Gender.MALE];
-            else if (result[(int)Gender.FEMALE].Length > 0 && result[(int)Gender.MALE].Length == 0)
-                result[(int)Gender.MALE] = result[(int)Gender.FEMALE];
+            if (result[(int)Gender.Male].Length > 0 && result[(int)Gender.Female].Length == 0)
+                result[(int)Gender.Female] = result[(int)Gender.Male];
+            else if (result[(int)Gender.Female].Length > 0 && result[(int)Gender.Male].Length == 0)
+                result[(int)Gender.Male] = result[(int)Gender.Female];
 
             return result;
         }
@@ -148,7 +148,7 @@ namespace Highrise
                 60405575091441732, // darkradium_ladiesboots12lacesblack
             };
             
-            var ids = gender == Gender.MALE ? man : woman;
+            var ids = gender == Gender.Male ? man : woman;
             // Filters by the gender-specific asset pack's ref_item_id; the loop below then
             // reorders matches to follow the id array, so slot order is fixed by the list, not by
             // inventory order.
@@ -208,11 +208,8 @@ namespace Highrise
         {
             // Keeps items whose restriction matches the requested gender plus all unrestricted
             // items; && binds before ||, so the last clause alone admits unrestricted items.
-            return _all.Where(x => x.cEntity.assetpackEntities[(int)gender].clothing.HasGenderRestriction && x.cEntity.assetpackEntities[(int)gender].clothing.male_restricted == (gender == Gender.MALE) || (!x.cEntity.assetpackEntities[(int)gender].clothing.HasGenderRestriction))
-                .Select(x => new ClothingItem()
-                {
-                    descriptor = x
-                });
+            return _all.Where(x => x.cEntity.assetpackEntities[(int)gender].clothing.HasGenderRestriction && x.cEntity.assetpackEntities[(int)gender].clothing.male_restricted == (gender == Gender.Male) || (!x.cEntity.assetpackEntities[(int)gender].clothing.HasGenderRestriction))
+                .Select(x => new ClothingItem(x));
 
         }
 
@@ -220,24 +217,18 @@ namespace Highrise
         {
             return _all
                 .Select(x =>
-               new ClothingItem()
-               {
-                   descriptor = x
-               });
+               new ClothingItem(x));
         }
 
         public IEnumerable<ClothingItem> GetClothing()
         {
             return _all
-                    .Select(x => new ClothingItem()
-                    {
-                        descriptor = x
-                    });
+                    .Select(x => new ClothingItem(x));
         }
 
         public IEnumerable<EmoteItem> GetEmotes()
         {
-            return _emotes.Select(x => new EmoteItem() { descriptor = x });
+            return _emotes.Select(x => new EmoteItem(x));
         }
     }
 }

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public class AvatarPlazaItems : ICreatorItems
+    public partial class AvatarPlazaItems : ICreatorItems
     {
         [System.Serializable]
         public class AvatarPlazaItemJSON
@@ -39,15 +39,12 @@ namespace Highrise
 
         public IEnumerable<ClothingItem> GetClothing()
         {
-            return _all.Select(x => new ClothingItem()
-            {
-                descriptor = x
-            });
+            return _all.Select(x => new ClothingItem(x));
         }
 
         public IEnumerable<EmoteItem> GetEmotes()
         {
-            return _emotes.Select(x => new EmoteItem() { descriptor = x });
+            return _emotes.Select(x => new EmoteItem(x));
         }
 
         private static Outfit Parse(AvatarPlazaItemJSON[] items, ICachedDescriptorProvider descriptorProvider)
@@ -108,7 +105,7 @@ namespace Highrise
                 for (int j = 0; j < outfit.Count; ++j)
                 {
                     var item = outfit[j];
-                    var assetPack = item.item.Value.assetpackEntities[(int)Gender.MALE];
+                    var assetPack = item.item.Value.assetpackEntities[(int)Gender.Male];
                     string itemId = assetPack.clothing.ref_item_id.ToIdString();
 
                     if (item.AltType == item_id_extension.AltType.Texture1)
@@ -128,7 +125,7 @@ namespace Highrise
             // Create Inventory
             jsonObj.plaza_inventory = new string[_all.Length];
             for (int i = 0; i < _all.Length; ++i)
-                jsonObj.plaza_inventory[i] = _all[i].cEntity.assetpackEntities[(int)Gender.MALE].clothing.ref_item_id.ToIdString();
+                jsonObj.plaza_inventory[i] = _all[i].cEntity.assetpackEntities[(int)Gender.Male].clothing.ref_item_id.ToIdString();
 
             return jsonObj;
         }

@@ -51,7 +51,7 @@ namespace Highrise {
 
     public int ClothingCount => _clothing.Length;
     public IEnumerable<ClothingEntity> Clothing => _clothing;
-    public ClothingEntity this[int index] => _clothing[index];
+    [System.Runtime.CompilerServices.IndexerName("ClothingAt")] public ClothingEntity this[int index] => _clothing[index];
 
     public bool IncludeFallbacks { get; private set; }
     public PetEntity Pet { get; private set; }
