@@ -49,7 +49,7 @@ namespace Highrise
 		/// </summary>
 		public uint StyleIndex { get => _styleIndex; internal set => _styleIndex = value; }
 
-		public ClothingItem(fbs.clothing.ClothingItem item, bool accountBound, bool isInRemoteInventory) : base(default(string)) { }
+		public ClothingItem(fbs.clothing.ClothingItem item, bool accountBound, bool isInRemoteInventory) : base(item.DescriptorId) { _accountBound = accountBound; _wornAmount = accountBound ? item.AccountBoundWornAmount : item.WornAmount; _activePalette = item.ActivePalette; _styleIndex = item.SelectedStyle; }
 
 		public ClothingItem(ClothingEntity entity, ClothingDescriptor descriptor) : base(default(string)) { }
 
@@ -57,7 +57,7 @@ namespace Highrise
 		/// The count parameter defaults to one piece, and activePalette defaults to an empty
 		/// ColorId.
 		/// </summary>
-		public ClothingItem(ClothingDescriptor descriptor, bool accountBound = false, ItemMetaData metadata = null, bool isInRemoteInventory = false, int count = 1, ColorId activePalette = new ColorId(), uint styleIndex = 0) : base(default(string)) { }
+		public ClothingItem(ClothingDescriptor descriptor, bool accountBound = false, ItemMetaData metadata = null, bool isInRemoteInventory = false, int count = 1, ColorId activePalette = new ColorId(), uint styleIndex = 0) : base(descriptor) { _accountBound = accountBound; _metaData = metadata; _activePalette = activePalette.Raw; _styleIndex = styleIndex; }
 
 		public ClothingItem(GameItem gameItem, bool isInRemoteInventory) : base(default(string)) { }
 	}
