@@ -1378,7 +1378,7 @@ namespace Highrise
         }
 
         [StructLayout(LayoutKind.Sequential)]
-        internal struct RenderSkeleton
+        internal partial struct RenderSkeleton
         {
             public CharacterSkeleton Skeleton;
             public CharacterSkeleton.RuntimeSide Side;
@@ -1430,7 +1430,7 @@ namespace Highrise
         /// <summary>
         /// Index 0 of this span has a null skeleton, and outfit skeleton i is at i + 1.
         /// </summary>
-        internal Span<CharacterAsset.RenderSkeleton> RenderSkeletons => _renderSkeletons.AsSpan();
+        internal ref CharacterAsset.RenderSkeleton[] RenderSkeletons => ref _renderSkeletons;
         internal unsafe UnsafeSpan<ushort> Indices => new((ushort*)NativeArrayUnsafeUtility.GetUnsafeReadOnlyPtr(_indices), _indices.Length);
         internal NativeArray<CharacterRenderer.RuntimeVertex> Vertices { get; private set; }
         internal UnsafeSpan<Slot> Slots { get; private set; }

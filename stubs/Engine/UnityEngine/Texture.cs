@@ -305,6 +305,13 @@ namespace UnityEngine
 		public static void ReleaseTemporary(RenderTexture temp) { temp?.Release(); }
 	}
 
+	// A sprite's border in pixels: left, bottom, right, top.
+	public struct Border
+	{
+		public float Left, Bottom, Right, Top;
+		public static readonly Border Zero = default;
+	}
+
 	public sealed class Sprite : Object
 	{
 		Texture2D m_Texture;
@@ -323,6 +330,14 @@ namespace UnityEngine
 			if (texture == null) return null;
 			// pivot is given in normalized rect coordinates; the sprite keeps it in pixels, as the engine reports it.
 			return new Sprite { m_Texture = texture, m_Rect = rect, m_Pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height), m_PixelsPerUnit = pixelsPerUnit, m_Border = border, name = texture.name };
+		}
+
+		// A sprite of a whole texture, its border given as a Border (as the character builder calls it).
+		public static Sprite CreateRegion(Texture2D texture, Border border, Vector2 pivot, string name)
+		{
+			var sprite = Create(texture, texture == null ? default : new Rect(0, 0, texture.width, texture.height), pivot, 100f, 0, SpriteMeshType.FullRect, new Vector4(border.Left, border.Bottom, border.Right, border.Top));
+			if (sprite != null) sprite.name = name;
+			return sprite;
 		}
 
 		public Texture2D texture => m_Texture;
