@@ -73,7 +73,7 @@ namespace Highrise
                     Id = s.Id,
                     // Every side of a torso draws the skeleton's own body part.
                     Attachments = Enumerable.Repeat(new TorsoAttachment { BodyPartId = s.Id }, (int)CharacterSide.Max + 2).ToArray(),
-                    Animations = s.Animations.Where(a => a.Asset != null).GroupBy(a => a.Name).ToDictionary(g => g.Key, g => g.First().Asset),
+                    Animations = s.Animations.Where(a => a.Asset != null && a.Name != null).GroupBy(a => a.Name).ToDictionary(g => g.Key, g => g.First().Asset),
                 }).ToList();
                 Loaders = Skeletons.Select(s => new CharacterSkeleton.SkeletonLoader(s)).ToArray();
                 var worn = outfit.ClothingEntities.ToArray();

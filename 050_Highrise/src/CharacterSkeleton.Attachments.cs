@@ -97,7 +97,7 @@ namespace Highrise
         /// </summary>
         public CharacterAttachment GetAttachment(int slotIndex, ObjectId torsoId)
         {
-            if (torsoId != Id || _sides == null || _sides.Length == 0 || _sides[0].Meshes == null)
+            if (torsoId != Id || _sides == null || _sides.Length == 0 || _sides[0].Meshes == null || _sides[0].Vertices == null || _sides[0].Indices == null)
                 return null;
             var side = _sides[0];
             var slot = side.Slots[slotIndex];

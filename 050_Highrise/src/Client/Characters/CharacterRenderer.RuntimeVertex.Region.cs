@@ -24,7 +24,9 @@ namespace Highrise.Client.Characters
                             regionIndex = 0;
                             return;
                         }
-                        s_regions.Add(value);
+                        // A slot's vertices share one region: it is kept once.
+                        if (!ReferenceEquals(s_regions[^1], value))
+                            s_regions.Add(value);
                         regionIndex = s_regions.Count - 1;
                     }
                 }
