@@ -28,39 +28,14 @@ namespace Highrise
             else
                 _id = fbs.Id;
             
-            // Items and dyes are copied into new arrays, so the Look does not keep references into
-            // the buffer.
-            _outfit = new Outfit { Items = new Item[fbs.OutfitLength] };
-            for (int i = 0; i < fbs.OutfitLength; ++i)
-            {
-                var item = fbs.Outfit.Value.Entities(i).Value;
-                _outfit.Items[i] = new Item
-                {
-                    Id = item.Id,
-                    Dye = new DyeAssignment[item.DyeLength]
-                };
-
-                for (var j = 0; j < item.DyeLength; ++j)
-                {
-                    var dye = item.Dye(j);
-
-                    _outfit.Items[i].Dye[j] = new DyeAssignment
-                    {
-                        ChannelId = dye.Asset,
-                        Value = dye.Value
-                    };
-                }
-
-            }
+            // The outfit's entries are copied out of the buffer by the outfit, so the Look does not
+            // keep references into the buffer.
+            _outfit = new Outfit(fbs.Outfit, fbs.Pet);
 
             var p = fbs.Pose;
             if (p.HasValue)
             {
-                var bodytransform = new BodyTransform(
-                        new VectorUnion(p.Value.Pose.A),
-                        new VectorUnion(p.Value.Position.A),
-                        p.Value.Rotation.A);
-                _pose = new Pose { Id = null, Transform = bodytransform };
+                _pose = new Pose(p.Value);
             }
             
             var petID = fbs.Pet;
@@ -68,16 +43,14 @@ namespace Highrise
             {
                 var species = petID.Value.Species;
                 var color = petID.Value.Color;
-                var metadata = petID.Value.Metadata;
                 // A pet is only built when both species and color are present. Otherwise Pet stays
-                // null.
+                // null. Its metadata is read by the entity itself.
                 if (species != null && color != null)
                 {
-                    _pet = new PetEntity
+                    _pet = new PetEntity(petID)
                     {
                         Color = color,
-                        Species = species,
-                        Metadata = metadata.HasValue ? new PetMetadata(metadata.Value) : default
+                        Species = species
                     };
                 }
             }
@@ -106,37 +79,14 @@ namespace Highrise
 
         public Offset<fbs.look.Look> Serialize(FlatBufferBuilder fbb)
         {
-            // Dye strings and item ids are created before StartOutfit, because FlatBuffers does
-            // not allow nested builds inside an open table.
-            var i = 0;
-            Offset<Fbml>[] itemOffsets = new Offset<Fbml>[_outfit.Items.Length];
-            foreach (var item in _outfit.Items)
-            {
-                Offset<Fbml>[] dyeOffsets = new Offset<Fbml>[item.Dye.Length];
-                var j = 0;
-                foreach (var dye in item.Dye)
-                {
-                    dyeOffsets[j] = Fbml.CreateFbml(fbb,
-                        fbb.CreateString(dye.ChannelId),
-                        fbb.CreateString(dye.Value)
-                    );
-                    j++;
-                }
-
-                var dyevector = Outfit.CreateDyeVector(fbb, dyeOffsets);
-                var item_id = fbb.CreateString(item.Id);
-                Outfit.StartOutfit(fbb);
-                Outfit.AddId(fbb, item_id);
-                Outfit.AddDye(fbb, dyevector);
-                itemOffsets[i] = Outfit.EndOutfit(fbb);
-                i++;
-            }
+            // The outfit's list is built before StartLook, because FlatBuffers does not allow
+            // nested builds inside an open table.
 
             // The pose offset is a default, zero offset, so the stored Pose is not written by this
             // method.
             Offset<fbs.user.Pose> pose = new Offset<fbs.user.Pose>();
             
-            var outfitVector = fbs.look.Look.CreateOutfitVector(fbb, itemOffsets);
+            var outfitVector = _outfit.Serialize(fbb);
 
             // Strings must be created before StartLook. A zero offset means no background.
             StringOffset profileBackgroundId = default;
