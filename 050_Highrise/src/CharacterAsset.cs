@@ -919,7 +919,7 @@ namespace Highrise
                                             {
                                                 Source = CharacterAnimation.SourceType.Emote,
                                                 Type = emote.Type,
-                                                Side = CharacterSkeleton.RuntimeSide.Front,
+                                                AnimationSide = CharacterSkeleton.RuntimeSide.Front,
                                                 Attributes = null,
                                                 Body = skeleton.Body,
                                                 Name = string.Empty,
@@ -929,7 +929,7 @@ namespace Highrise
                                             {
                                                 Source = CharacterAnimation.SourceType.Emote,
                                                 Type = emote.Type,
-                                                Side = CharacterSkeleton.RuntimeSide.Back,
+                                                AnimationSide = CharacterSkeleton.RuntimeSide.Back,
                                                 Attributes = null,
                                                 Body = skeleton.Body,
                                                 Name = string.Empty,
@@ -942,7 +942,7 @@ namespace Highrise
 
                                     emotes.Add(new CharacterAnimation
                                     {
-                                        Side = front.Side,
+                                        AnimationSide = front.AnimationSide,
                                         Name = emote.AssetId,
                                         Body = front.Body,
                                         Attributes = skeleton.Attributes,
