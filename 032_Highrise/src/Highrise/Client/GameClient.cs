@@ -118,11 +118,11 @@ namespace Highrise.Client
                 await asyncLoading;
 
                 mainCamera.gameObject.SetActive(true);
-                GlobalScene = await SceneManager.LoadSceneAsync("GlobalScene", new LoadSceneParameters
+                GlobalScene = await LoadedWorldScene(SceneManager.LoadSceneAsync("GlobalScene", new LoadSceneParameters
                 {
                     loadSceneMode = LoadSceneMode.Additive,
                     localPhysicsMode = LocalPhysicsMode.None,
-                });
+                }));
                 ActiveScene = GlobalScene;
 
                 Url = Room.Url;
@@ -719,7 +719,7 @@ namespace Highrise.Client
 
                 sceneId.LoadUncached<fbs.game.WorldScene>(html =>
                 {
-                    ActiveScene = new WorldScene(this, aWorldSceneManager, html.Value);
+                    ActiveScene = new GameObject().AddComponent<WorldScene>().Init(this, aWorldSceneManager, html.Value);
                 }, "client:RoomScene.bin");
 
                 var preloadedSceneId = sceneId;
@@ -781,7 +781,7 @@ namespace Highrise.Client
 
             scene.LoadUncached<fbs.game.WorldScene>(html =>
             {
-                new WorldScene(this, aWorldSceneManager, html.Value);
+                new GameObject().AddComponent<WorldScene>().Init(this, aWorldSceneManager, html.Value);
             });
 
             var preloadedSceneId = scene;
@@ -1234,7 +1234,7 @@ namespace Highrise.Client
 
                 AudioManager.Instance.SetAudioSceneScale(Room.WorldBounds.size.x, Room.WorldBounds.size.z);
                 
-                HandlePlayerCharacterChanged(new fbs.game.PlayerCharacterChanged(LocalPlayer.UserId));
+                HandlePlayerCharacterChanged(new fbs.game.PlayerCharacterChanged(LocalPlayer.Id));
                 ActiveScene.Init();
 
                 foreach (var entity in ObjectRegistry.entity.All.OfType<CoTEntity>())
@@ -1730,7 +1730,7 @@ namespace Highrise.Client
         bool _userKickedFromRoom;
         bool _skipFixedUpdate;
 
-        public int Id => Room != null ? Room.RoomInfo.Id : 0;
+        public int Id => Room != null && int.TryParse(Room.RoomInfo.Id, out var id) ? id : 0;
         public int VirtualId { get; }
         public bool IsVirtual => VirtualId > 0;
         public string Url { get; private set; }

@@ -93,7 +93,7 @@ namespace Highrise.Client
 
         public bool IsBlocked => User.IsBlocked;
 
-        public User User { get; }
+        public User User { get; protected set; }
         public Character Character
         {
             get => _character;
@@ -123,7 +123,7 @@ namespace Highrise.Client
         /// </summary>
         [LuaAPI(OverrideApiCompatibility = LuaScriptType.TrustedAuthor)]
         public bool HasPet => _pet != null;
-        public bool IsLocal { get; }
+        public bool IsLocal { get; protected set; }
 
         /// <summary>
         /// Returns the sub-transform on the player's head, from which Games can use to attach chat bubbles.
