@@ -19,7 +19,7 @@ namespace Highrise.Client
 
         public CoTPlayer(Dictionary<uint, Player> players, Dictionary<string, Player> playersByUserId,
             IReadOnlyDictionary<ObjectId, Object> assets, uint id)
-            : base(GameClient.Current, id)
+            : base(GameClient.OwnerOf(players), id)
         {
             _players = players;
             _playersByUserId = playersByUserId;
@@ -42,16 +42,17 @@ namespace Highrise.Client
         /// <summary>The player's user as the client builds it for itself: the player joins the tables.</summary>
         public void OnAdded(fbs.game.User user)
         {
-            Added(new User(user.Id, user.Info.Username), user.Id == GameClient.Current?.Room?.VM?.UserId);
+            Added(new User(user.Id, user.Info.Username));
         }
 
         /// <summary>The player's user as the server sent it: the player joins the tables.</summary>
-        public void OnAdded(fbs.user.User? user) => Added(new User(user), false);
+        public void OnAdded(fbs.user.User? user) => Added(new User(user));
 
-        private void Added(User user, bool isLocal)
+        /// <summary>The player is the client's own when its user is the client's user.</summary>
+        private void Added(User user)
         {
             User = user;
-            IsLocal = isLocal;
+            IsLocal = user.Id != null && user.Id == Client?.Room?.VM?.UserId;
             _userId ??= user.Id;
             _players[Id] = this;
             if (UserId != null)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -8,6 +9,18 @@ namespace Highrise.Client
     {
         /// <summary>The id of the local player the client holds (0 while it has none).</summary>
         private uint _playerId => LocalPlayer?.Id ?? 0;
+
+        /// <summary>The client whose player table this is (the current client when none holds it).</summary>
+        internal static GameClient OwnerOf(Dictionary<uint, Player> players)
+        {
+            lock (s_clients)
+            {
+                foreach (var client in s_clients.Values)
+                    if (client._players == players)
+                        return client;
+            }
+            return s_current;
+        }
 
         /// <summary>
         /// Waits for a scene load and gives the world scene of the scene it loaded last: the one its
