@@ -22,7 +22,7 @@ namespace Highrise.Tests
             return type;
         }
 
-        [Fact(Skip = "The analytics path is not in the build yet: AnalyticsManager, RemoteEnvironment and SingularProvider are left out (build/Highrise/excluded.txt).")]
+        [Fact]
         public async Task EventReachesTheSingularSdkWithItsProperties()
         {
             var environmentType = GameType("Highrise.RemoteEnvironment");

@@ -46,7 +46,7 @@ namespace Highrise.Tests
 			throw new MissingFieldException(target.GetType().FullName, name);
 		}
 
-		[Fact(Skip = "The start path is not in the build yet: UIApplication, GameApplication and MobileApplication are left out (build/Highrise/excluded.txt) until the classes they use from the signals, analytics, localization, shop and UI files come in.")]
+		[Fact]
 		public void StartPathReachesIsLoadedWithModulesBound()
 		{
 			Assembly game = typeof(Module).Assembly;
@@ -68,24 +68,34 @@ namespace Highrise.Tests
 			Module[] modules = app.GetProperty("modules").EnumerateArray()
 				.Select(n => (Module)ScriptableObject.CreateInstance(FindType(n.GetString())))
 				.ToArray();
-			SetField(application, "_modules", ModuleLoader.CreateInstance(new ModuleLoader[0], modules));
+			ModuleLoader loader = ModuleLoader.CreateInstance(new ModuleLoader[0], modules);
+			SetField(application, "_modules", loader);
 			SetField(application, "_panel", ScriptableObject.CreateInstance<UnityEngine.UIElements.PanelSettings>());
 
-			go.SetActive(true);
-			PropertyInfo isLoaded = FindType("Highrise.UI.UIApplication").GetProperty("IsLoaded", BindingFlags.Public | BindingFlags.Static);
-			Assert.True(PlayerLoopRunner.RunUntil(() => (bool)isLoaded.GetValue(null), 3000), "the start path did not reach IsLoaded");
-
-			foreach (Module module in modules)
+			// The module registry is static: the modules are unbound at the end for the other tests.
+			try
 			{
-				Type type = module.GetType();
-				Assert.Same(module, type.BaseType.GetProperty("Instance", BindingFlags.Public | BindingFlags.Static).GetValue(null));
-				for (Type t = type; t != null && t != typeof(Module); t = t.BaseType)
-					foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-					{
-						var inject = field.GetCustomAttribute<InjectAttribute>();
-						if (inject != null && !inject.AllowNull)
-							Assert.NotNull(field.GetValue(module));
-					}
+				go.SetActive(true);
+				PropertyInfo isLoaded = FindType("Highrise.UI.UIApplication").GetProperty("IsLoaded", BindingFlags.Public | BindingFlags.Static);
+				Assert.True(PlayerLoopRunner.RunUntil(() => (bool)isLoaded.GetValue(null), 3000), "the start path did not reach IsLoaded");
+
+				foreach (Module module in modules)
+				{
+					Type type = module.GetType();
+					Assert.Same(module, type.BaseType.GetProperty("Instance", BindingFlags.Public | BindingFlags.Static).GetValue(null));
+					for (Type t = type; t != null && t != typeof(Module); t = t.BaseType)
+						foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+						{
+							var inject = field.GetCustomAttribute<InjectAttribute>();
+							if (inject != null && !inject.AllowNull)
+								Assert.NotNull(field.GetValue(module));
+						}
+				}
+			}
+			finally
+			{
+				loader.UnloadModules();
+				UnityEngine.Object.Destroy(go);
 			}
 		}
 	}

@@ -4,7 +4,7 @@ using Peltabex.Client;
 
 namespace Peltabex.Assets
 {
-    public interface IAssetManager
+    public interface IAssetManager : IModule
     {
         int CacheSize { get; set; }
 
