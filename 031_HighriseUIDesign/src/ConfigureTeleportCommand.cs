@@ -20,7 +20,7 @@ namespace Highrise.UI.Design
             _configuration = configuration;
             // Taken in the constructor, so the previous target is read before this command changes
             // anything.
-            _previousConfiguration = Furniture.GetTeleportConfiguration();
+            _previousConfiguration = Furniture.TeleportConfiguration;
         }
     }
 }

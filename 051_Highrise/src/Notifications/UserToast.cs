@@ -1,6 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 using Highrise.Notifications.Views;
 using Highrise.UI;
+using Highrise.UI.Notifications.Views;
 
 namespace Highrise.Notifications
 {

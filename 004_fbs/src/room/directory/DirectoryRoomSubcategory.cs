@@ -15,7 +15,8 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x6000596")]
         [global::Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
         public DirectoryRoomSubcategory __assign(int _i, ByteBuffer _bb) {
-            return default(DirectoryRoomSubcategory);
+            __init(_i, _bb);
+            return this;
         }
 
         /// <summary>
@@ -26,7 +27,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x6000598")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6E1B0", Offset = "0xF6C9B0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -39,7 +40,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x6000597")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -50,6 +51,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }

@@ -7,6 +7,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using UnityEngine;
 
+using Peltabex.Downloads;
+
 namespace Highrise.Downloads;
 
 #nullable enable

@@ -1,4 +1,5 @@
 using Highrise;
+using Highrise.Downloads;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

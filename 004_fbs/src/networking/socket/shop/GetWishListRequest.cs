@@ -54,7 +54,7 @@ public struct GetWishListRequest : IFlatbufferObject
   /// Each rarity is stored as one byte. The loop runs backwards because the builder prepends, so
   /// the elements come out in array order, for example {a, b, c} is read back as a, b, c.
   /// </summary>
-  public static VectorOffset CreateRarityVector(FlatBufferBuilder builder, global::fbs.item.ItemRarity[] data) { builder.StartVector(1, data.Length, 1); for (int i = data.Length - 1; i >= 0; i--) builder.Add((byte)data[i]); return builder.EndVector(); }
+  public static VectorOffset CreateRarityVector(FlatBufferBuilder builder, global::fbs.item.ItemRarity[] data) { builder.StartVector(1, data.Length, 1); for (int i = data.Length - 1; i >= 0; i--) builder.AddByte((byte)data[i]); return builder.EndVector(); }
   public static void AddClothesFilter(FlatBufferBuilder builder, Offset<global::fbs.networking.socket.shop.ClothesFilter> clothesFilterOffset) { builder.AddOffset(3, clothesFilterOffset.Value, 0); }
   public static void AddFurnitureFilter(FlatBufferBuilder builder, Offset<global::fbs.networking.socket.shop.FurnitureFilter> furnitureFilterOffset) { builder.AddOffset(4, furnitureFilterOffset.Value, 0); }
   public static void AddEmotesFilter(FlatBufferBuilder builder, Offset<global::fbs.networking.socket.shop.EmotesFilter> emotesFilterOffset) { builder.AddOffset(5, emotesFilterOffset.Value, 0); }

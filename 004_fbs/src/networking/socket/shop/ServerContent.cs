@@ -57,7 +57,7 @@ public struct ServerContent : IFlatbufferObject
     // __indirect follows the stored relative offset to the child table's absolute start. An absent
     // slot yields null instead of a default table, so "no content" stays distinguishable from an
     // empty one.
-    return o != 0 ? (TTable?)new TTable().__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
+    return o != 0 ? (TTable?)__p.__union<TTable>(o + __p.bb_pos) : null;
   }
   /// <summary>
   /// Each ContentAs method assumes the content is present and is of the named type. Calling .Value

@@ -11,7 +11,7 @@ namespace Highrise.UI.Notifications.Views {
 	/// <summary>
 	/// Toast view with a user thumbnail and a message label, both filled by binding.
 	/// </summary>
-	public class UIUserToast : UIToast
+	public partial class UIUserToast : UIToast
 	{
 		[Bind] private UIUserThumbnail _userThumbnail = null;
 		[Bind] private UILabel _message = null;

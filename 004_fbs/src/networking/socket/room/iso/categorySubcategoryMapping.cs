@@ -18,10 +18,10 @@ public struct CategorySubcategoryMapping : IFlatbufferObject
   public fbs.room.directory.DirectoryRoomCategory Category { get { int o = __p.__offset(4); return o != 0 ? (fbs.room.directory.DirectoryRoomCategory)__p.bb.GetSbyte(o + __p.bb_pos) : fbs.room.directory.DirectoryRoomCategory.Chat; } }
 
   /// <summary>
-  /// Each element is one signed byte, so element j sits j bytes past the vector start. Returns null
+  /// Each element is a 4-byte offset to a subcategory table, so element j sits 4 * j bytes past the vector start. Returns null
   /// when the field is absent, but j is not range-checked against SubcategoriesLength.
   /// </summary>
-  public fbs.room.directory.DirectoryRoomSubcategory? Subcategories(int j) { int o = __p.__offset(6); return o != 0 ? (fbs.room.directory.DirectoryRoomSubcategory)__p.bb.GetSbyte(__p.__vector(o) + j * 1) : (fbs.room.directory.DirectoryRoomSubcategory?)null; }
+  public fbs.room.directory.DirectoryRoomSubcategory? Subcategories(int j) { int o = __p.__offset(6); return o != 0 ? (fbs.room.directory.DirectoryRoomSubcategory?)(new fbs.room.directory.DirectoryRoomSubcategory()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : (fbs.room.directory.DirectoryRoomSubcategory?)null; }
   /// <summary>
   /// Zero when the field is absent, so an empty list and a missing one look the same.
   /// </summary>
