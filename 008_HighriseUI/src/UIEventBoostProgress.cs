@@ -111,7 +111,7 @@ namespace Highrise.UI
             _progressLabel.text = $"{current}";
             _progressLabel.style.color = accentColor;
 
-            Show(showBar);
+            this.Show(showBar);
         }
 
         #endregion

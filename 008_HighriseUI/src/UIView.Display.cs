@@ -1,0 +1,37 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Shorthands the views use on themselves: showing or hiding, switching a style class, and
+    /// finding the view they sit in.
+    /// </summary>
+    public partial class UIView
+    {
+        /// <summary>Shows the view (display flex).</summary>
+        public void Show() => this.SetDisplay(true);
+
+        /// <summary>Shows the view when show is true, hides it (display none) otherwise.</summary>
+        public void Show(bool show) => this.SetDisplay(show);
+
+        /// <summary>Hides the view (display none).</summary>
+        public void Hide() => this.SetDisplay(false);
+
+        /// <summary>Adds the style class when enable is true, removes it otherwise.</summary>
+        public void ToggleClass(string className, bool enable) => EnableInClassList(className, enable);
+
+        /// <summary>The nearest ancestor of type TView, or null when the view is not inside one.</summary>
+        protected TView GetParentView<TView>() where TView : class
+        {
+            return TryGetAncestor<TView>(out var view) ? view : null;
+        }
+    }
+
+    /// <summary>
+    /// The same class switch for elements that are not views (images, labels).
+    /// </summary>
+    public static class UIViewClassExtensions
+    {
+        public static void ToggleClass(this VisualElement element, string className, bool enable) => element.EnableInClassList(className, enable);
+    }
+}
