@@ -13,7 +13,7 @@ public class FreeXpClaimInfo
     /// NextClaimAt is taken as DateTime ticks, and Value throws when the buffer leaves it unset.
     /// </summary>
     public FreeXpClaimInfo(fbs.season.FreeXpClaimInfo fbs) :
-        this(new DateTime(fbs.NextClaimAt.Value), fbs.CurrentClaimsToday, fbs.MaxClaimsPerDay) { }
+        this(new DateTime(fbs.NextClaimAt), fbs.CurrentClaimsToday, fbs.MaxClaimsPerDay) { }
 
     /// <summary>
     /// Accepts a nullable struct, but a null argument throws instead of yielding an empty claim

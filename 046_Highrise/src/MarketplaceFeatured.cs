@@ -15,7 +15,7 @@ public class MarketplaceFeatured
     /// </summary>
     public MarketplaceFeatured(GetFeaturedContentResponse fbs)
     {
-        HotItems = fbs.HotItemsLength.For(i => new MarketplaceItem(fbs.HotItems(i)));
-        Gachas = fbs.GachasLength.For(i => new MarketplaceGacha(fbs.Gachas(i)));
+        HotItems = fbs.HotItemsLength.For(i => new MarketplaceItem(fbs.HotItems(i).Value));
+        Gachas = fbs.GachasLength.For(i => new MarketplaceGacha(fbs.Gachas(i).Value));
     }
 }

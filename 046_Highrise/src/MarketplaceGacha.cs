@@ -20,7 +20,7 @@ public class MarketplaceGacha
         Id = fbs.Id;
         // An unparseable or missing colour string yields Color.clear, so the background becomes
         // transparent instead of throwing.
-        BackgroundColor = ColorUtility.TryParseHtmlString(fbs.BackgroundColor, out var color) ? color : Color.clear;
+        BackgroundColor = ColorUtility.TryParseHtmlString(fbs.BackgroundColor?.ToHtmlString(), out var color) ? color : Color.clear;
         PrimaryImageUrl = fbs.PrimaryImageUrl;
         SecondaryImageUrl = fbs.SecondaryImageUrl;
         BannerImageUrl = fbs.BannerImageUrl;

@@ -15,7 +15,7 @@ public class MarketplaceItemsResponse
     /// </summary>
     public MarketplaceItemsResponse(GetMarketplaceItemsResponse fbs)
     {
-        Items = fbs.ItemsLength.For(i => new MarketplaceItem(fbs.Items(i)));
+        Items = fbs.ItemsLength.For(i => new MarketplaceItem(fbs.Items(i).Value));
         HasMore = fbs.HasMore;
         LastElasticSearchIndex = fbs.LastElasticSearchIndex;
     }

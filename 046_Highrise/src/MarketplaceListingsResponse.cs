@@ -13,7 +13,7 @@ public class MarketplaceListingsResponse
     /// </summary>
     public MarketplaceListingsResponse(GetListingsResponse fbs)
     {
-        Listings = fbs.ListingsLength.For(i => new MarketplaceListing(fbs.Listings(i)));
+        Listings = fbs.ListingsLength.For(i => new MarketplaceListing(fbs.Listings(i).Value));
         HasMore = fbs.HasMore;
     }
 }

@@ -16,5 +16,7 @@ namespace Highrise
         Unique = 7,
         /// <summary>The rarity of an item whose shop details are not known.</summary>
         RareMythic = 8,
+        /// <summary>The top tier, shown in gold: the same as Mythical.</summary>
+        Gold = Mythical,
     }
 }

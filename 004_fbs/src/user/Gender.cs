@@ -13,6 +13,8 @@ namespace fbs.user
 		// Token: 0x04000059 RID: 89
 		[Cpp2ILInjected.Token(Token = "0x4000059")]
 		Female,
+		// Non-binary; the wire value after Female.
+		Other,
 		// Not given; the same as Unknown.
 		NotSpecified = Unknown
 	}

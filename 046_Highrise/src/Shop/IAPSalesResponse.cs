@@ -15,7 +15,7 @@ namespace Highrise.Shop
 			// Copies every sale into the list right away. A missing entry throws when Value is
 			// read.
 			Sales = Enumerable.Range(0, response.SalesLength).Select(i => new IAPSaleV2(response.Sales(i).Value)).ToList();
-			ShouldShowAutoPopup = response.ShowPopup;
+			ShouldShowAutoPopup = response.ShouldShowAutoPopup;
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace Highrise.UI
         {
             var user = _users[index];
             var cell = DequeueCell<TCell>();
-            cell.user = user;
+            cell.BindUser(user);
             _bind?.Invoke(cell, user);
             return cell;
         }

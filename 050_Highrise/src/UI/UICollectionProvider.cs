@@ -5,7 +5,7 @@ namespace Highrise.UI
     /// <summary>
     /// Base for objects that supply cells to a UICollectionCells host and report changes to it.
     /// </summary>
-    public abstract class UICollectionProvider : IDisposable
+    public abstract partial class UICollectionProvider : IDisposable
     {
         private UICollectionCells _cells;
 
