@@ -2,6 +2,7 @@ using Peltabex.Shop;
 using System.Linq;
 using fbs.shop;
 using CollectionOfferItem = Highrise.Shop.CollectionOfferItem;
+using ItemCollectionSection = Highrise.Shop.ItemCollectionSection;
 
 namespace Peltabex.UI
 {

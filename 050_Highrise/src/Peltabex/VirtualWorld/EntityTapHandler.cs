@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Highrise.VirtualWorld;
 using UnityEngine;
 
 namespace Peltabex.VirtualWorld

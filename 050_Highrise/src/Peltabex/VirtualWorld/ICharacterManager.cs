@@ -1,3 +1,5 @@
+using Highrise;
+
 namespace Peltabex.VirtualWorld
 {
     // Interface for managing character skeletons in the virtual world

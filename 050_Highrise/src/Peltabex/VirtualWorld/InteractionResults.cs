@@ -10,6 +10,10 @@ namespace Peltabex.VirtualWorld
         ConsumedByFailure = 1,
         
         // The interaction was consumed and succeeded
-        ConsumedBySuccess = 2
+        ConsumedBySuccess = 2,
+
+        // Not consumed: the next handler gets the interaction (also what nothing handling it gives)
+        Continue = Ignored,
+        Default = Ignored
     }
 }

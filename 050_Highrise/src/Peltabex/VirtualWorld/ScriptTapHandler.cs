@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Highrise.VirtualWorld;
 using UnityEngine;
 
 namespace Peltabex.VirtualWorld

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Highrise.VirtualWorld;
 using UnityEngine;
 
 namespace Peltabex.VirtualWorld

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Peltabex.Analytics.GA;
 using Peltabex.Lua;
+using Highrise.Analytics;
 
 namespace Peltabex.Analytics.Events;
 

@@ -1,5 +1,6 @@
 using Peltabex.Analytics.GA;
 using Peltabex.Lua;
+using Highrise.Analytics;
 
 namespace Peltabex.Analytics.Events;
 
