@@ -16,5 +16,9 @@ namespace Highrise
         System,
         /// <summary>A plain message, as a bot's reply to a player reads.</summary>
         Normal,
+        /// <summary>A shouted message, shown in upper case.</summary>
+        Shout,
+        /// <summary>An action line ("/me ..."), shown in italics.</summary>
+        Me,
     }
 }

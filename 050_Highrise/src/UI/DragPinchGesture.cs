@@ -48,13 +48,13 @@ namespace Highrise.UI
 
             switch (touches.Count)
             {
-                case 1: return UpdateOneTouch(primary);
-                case 2: return UpdateTwoTouch(touches[0], touches[1]);
+                case 1: return UpdateOneTouch(phase, primary);
+                case 2: return UpdateTwoTouch(phase, touches[0], touches[1]);
                 default: throw new NotSupportedException();
             }
         }
 
-        GestureState UpdateTwoTouch(Touch touch0, Touch touch1)
+        GestureState UpdateTwoTouch(GestureUpdatePhase phase, Touch touch0, Touch touch1)
         {
             // The midpoint of the two fingers is used as the gesture position.
             var position = Vector2.Lerp(touch0.screenPosition, touch1.screenPosition, 0.5f);
@@ -104,7 +104,7 @@ namespace Highrise.UI
             return GestureState.Possible;
         }
 
-        GestureState UpdateOneTouch(Touch touch)
+        GestureState UpdateOneTouch(GestureUpdatePhase phase, Touch touch)
         {
             // A single finger has no spread, so distance is zero and Scale falls back to 1.
             if (phase == GestureUpdatePhase.StartTracking || _lastNumberOfTouches != 1)

@@ -25,7 +25,7 @@ namespace Highrise.UI
         {
             unchecked
             {
-                return (int)_item.Id ^ _isPinned.GetHashCode();
+                return _item.Id.GetHashCode() ^ _isPinned.GetHashCode();
             }
         }
     }

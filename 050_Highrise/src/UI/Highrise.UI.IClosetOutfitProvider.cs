@@ -1,6 +1,7 @@
 using Cpp2ILInjected;
 using Highrise.Lua;
 using System.Collections.Generic;
+using Peltabex.Shop;
 
 namespace Highrise.UI
 {

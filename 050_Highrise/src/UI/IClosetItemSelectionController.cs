@@ -1,6 +1,7 @@
 using Highrise.Shop;
 using Highrise.Shop.UI;
 using fbs.clothing;
+using Peltabex.Shop;
 
 namespace Highrise.UI
 {

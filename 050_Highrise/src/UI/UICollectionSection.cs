@@ -30,7 +30,7 @@ namespace Highrise.UI {
 			Cells = cells;
 			// Cells is told its owning section right away, so any section built with cells is
 			// already linked to them.
-			Cells.SetSection( this);
+			Cells.BindSection( this);
 		}
 
 		internal void Bind( UICollection view) {

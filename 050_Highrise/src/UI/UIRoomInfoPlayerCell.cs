@@ -3,6 +3,7 @@ namespace Highrise.UI
     using Highrise.Lua.Generated;
     using Highrise.Signals;
     using Highrise.Voice;
+    using VoiceSpeakersUpdated = Peltabex.Signals.VoiceSpeakersUpdated;
     using CaltaNia.Tweening;
     using UnityEngine;
     using UnityEngine.Scripting;

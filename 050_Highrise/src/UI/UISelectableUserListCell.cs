@@ -83,7 +83,7 @@ namespace Highrise.UI
             SetEnabled(!isDisabled);
             _toggle.SetEnabled(!isDisabled);
             
-            _thumbnail.LoadFromUser(user);
+            _thumbnail.Load(user);
         }
         
         #endregion

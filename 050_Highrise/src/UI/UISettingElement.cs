@@ -68,7 +68,7 @@ namespace Highrise.UI
         /// </summary>
         public void Update()
         {
-            if (this.IsDisplayed())
+            if (this.IsDisplayed)
             {
                 if (IsFirst(0))
                 {

@@ -30,7 +30,7 @@ namespace Highrise.UI {
             _commandDescription.text = command.Description;
             OnSelect = onSelect;
 
-            SetVisibility(true);
+            this.SetVisibility(true);
         }
     }
 }

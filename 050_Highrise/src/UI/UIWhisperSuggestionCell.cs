@@ -41,7 +41,7 @@ namespace Highrise.UI
 		void BindContent( User user )
 		{
 			// The thumbnail is used without a null check, unlike the two labels.
-			_thumbnail.BindUser( user );
+			_thumbnail.Load( user );
 			
 			if ( _username != null )
 			{
