@@ -13,7 +13,7 @@ namespace Highrise.UI
         // Methods
         protected override MyItemsSelectionMode GetSelectionMode()
         {
-            return MyItemsSelectionMode.Multiple;
+            return MyItemsSelectionMode.WholeStack;
         }
 
         protected override bool GetShowAddItemsButton()

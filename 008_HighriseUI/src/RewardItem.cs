@@ -28,7 +28,7 @@ namespace Highrise.UI
             // Both conditions are required; an item excluded from swapping is never swappable,
             // whatever its rarity.
             return IncludeInSwapping &&
-                   swappableRarities.Contains(Item.asset.Rarity);
+                   swappableRarities.Contains(Item.Rarity);
         }
 
         public RewardItem Update(bool includeInSwapping, bool isFromContainer)

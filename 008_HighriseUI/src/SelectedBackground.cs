@@ -15,7 +15,7 @@ namespace Highrise.UI
         /// <summary>
         /// Null when there is no descriptor, so two values without a descriptor compare equal.
         /// </summary>
-        public string Id => Descriptor?.ID;
+        public string Id => Descriptor?.Id;
 
         public SelectedBackground(ProfileBackground descriptor, Vector2Int? size)
         {

@@ -6,7 +6,7 @@ namespace Highrise;
 /// Wraps a FlatBuffers speaker record; every value is read once in the constructor, so the object
 /// stays the same afterwards.
 /// </summary>
-public class CutsceneSpeaker
+public partial class CutsceneSpeaker
 {
 	public string Id { get; }
 	public string Name { get; }

@@ -14,7 +14,7 @@ namespace Highrise.Inbox.UI
         /// <summary>
         /// Null when no message is held, so callers matching rows by id must allow for a null id.
         /// </summary>
-        public string MessageId => Message?.id;
+        public string MessageId => Message?.Id;
 
         /// <summary>
         /// The <see cref="Message"/> associated with this item.

@@ -1,0 +1,11 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Makes views from their layouts (see UIView.Instantiate).
+    /// </summary>
+    public static class Factory
+    {
+        /// <summary>A new bound view from the layout named after its type.</summary>
+        public static TView Instantiate<TView>() where TView : UIView, new() => UIView.Instantiate<TView>();
+    }
+}
