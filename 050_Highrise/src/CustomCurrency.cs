@@ -26,7 +26,7 @@ namespace Highrise
         /// </summary>
         public CustomCurrency(fbs.item.CustomCurrency currency)
         {
-            _id = currency.CustomCurrencyId;
+            _id = currency.Id;
             _amount = currency.Amount;
         }
     }

@@ -36,7 +36,7 @@ namespace Highrise
             // Presumably empty or null when there are no more pages; callers should check for both
             // before requesting another page.
             NextPageId = fbs.NextPageId;
-            HasLanguageFilter = fbs.HasLanguageFilter;
+            HasLanguageFilter = fbs.LanguageFilter;
 
             Filters = new DirectoryFilter[fbs.FiltersLength];
             for (int i = 0; i < fbs.FiltersLength; i++)

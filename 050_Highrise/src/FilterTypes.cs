@@ -54,7 +54,7 @@ namespace Highrise
                 case ColorType.Blue:    return ColorTag.Blue;
                 case ColorType.Brown:   return ColorTag.Brown;
                 case ColorType.Green:   return ColorTag.Green;
-                case ColorType.Grey:    return ColorTag.Grey;
+                case ColorType.Grey:    return ColorTag.Gray;
                 case ColorType.Orange:  return ColorTag.Orange;
                 case ColorType.Pink:    return ColorTag.Pink;
                 case ColorType.Purple:  return ColorTag.Purple;

@@ -49,7 +49,7 @@ namespace Highrise
         /// </summary>
         public static void Reset()
         {
-            ImageProviderCount.Sample(0);
+            ImageProviderCount.Value = 0;
         }
     }
 }

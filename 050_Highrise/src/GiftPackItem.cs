@@ -18,7 +18,7 @@ namespace Highrise
         /// <summary>
         /// The base receives default instead of a descriptor.
         /// </summary>
-        public GiftPackItem(GameItem item) : base(default)
+        public GiftPackItem(GameItem item) : base(default(GiftPackDescriptor))
         {
         }
     }

@@ -1,6 +1,6 @@
 using Highrise.Localization;
 using Highrise.Lua.Extensions;
-using Highrise.Settings.Graphics;
+using Highrise;
 using UnityEngine.Rendering.Universal;
 
 namespace Highrise;

@@ -13,7 +13,7 @@ namespace Highrise
         /// </summary>
         public HashtagInfo(SearchTagResult result)
         {
-	        Name = result.Tag;
+	        Name = result.Name;
 	        Count = result.Count;
 	        ThumbnailUrl = result.ThumbnailUrl;
         }

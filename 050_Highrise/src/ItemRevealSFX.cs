@@ -17,7 +17,7 @@ namespace Highrise
         /// <summary>
         /// Defaults to COMMON until a caller assigns the revealed item's rarity.
         /// </summary>
-        private ItemRarity rarity = ItemRarity.COMMON;
+        private ItemRarity rarity = ItemRarity.Common;
         
         public ItemRarity Rarity { 
             get => rarity;

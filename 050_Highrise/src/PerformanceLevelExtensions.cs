@@ -1,4 +1,4 @@
-using Highrise.Settings.Graphics;
+using Highrise;
 
 namespace Highrise;
 

@@ -18,7 +18,7 @@ namespace Highrise
         /// <summary>
         /// Fixed at Maximum and read-only, so the inherited setter cannot lower a press's rank.
         /// </summary>
-        public override GesturePriority Priority => GesturePriority.Maximum;
+        public override GesturePriority Priority => GesturePriority.Highest;
     }
 
     #region Events

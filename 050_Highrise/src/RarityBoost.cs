@@ -12,7 +12,7 @@ namespace Highrise
 		{
 			// Converts the serialized rarity by numeric value, so both enums must keep matching
 			// values.
-			_rarity = (ItemRarity)fbs.Rarity;
+			_rarity = (ItemRarity)fbs.ItemRarity;
 			_boost = fbs.Boost;
 		}
 	}

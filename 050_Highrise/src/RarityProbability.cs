@@ -14,7 +14,7 @@ namespace Highrise
 		
 		public RarityProbability(fbs.item.RarityProbability fbs)
 		{
-			_rarity = fbs.Rarity;
+			_rarity = fbs.ItemRarity;
 			_probability = fbs.Probability;
 			_denominator = fbs.Denominator;
 		}

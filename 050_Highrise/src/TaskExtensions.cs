@@ -20,7 +20,7 @@ namespace Highrise
             // TrySet calls let completion and cancellation race without throwing; whichever comes
             // first wins.
             asyncOperation.completed += (a) => { taskCompletionSource.TrySetResult(true); };
-            ctx.RegisterCallback(() =>
+            ctx.Token.Register(() =>
             {
                 taskCompletionSource.TrySetCanceled();
             });

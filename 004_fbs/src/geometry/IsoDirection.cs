@@ -22,6 +22,8 @@ namespace fbs.geometry
         South = 6,
         West = 7,
         N = North, NE = NorthEast, E = East, SE = SouthEast, S = South, SW = SouthWest, W = West, NW = NorthWest,
-        Ne = NorthEast, Se = SouthEast, Sw = SouthWest, Nw = NorthWest
+        Ne = NorthEast, Se = SouthEast, Sw = SouthWest, Nw = NorthWest,
+        // No direction chosen (a camera route or outfit pose that keeps the current facing).
+        None = -1
     }
 }

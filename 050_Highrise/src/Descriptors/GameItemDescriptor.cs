@@ -31,7 +31,7 @@ namespace Highrise.Descriptors
             // Dependencies keep the stored order and length, so unsupported entries stay as null
             // slots.
             Dependencies = Enumerable.Range(0, fbs.DependenciesLength)
-                .Select((int i) => DescriptorUtils.Deserialize(fbs.Dependencies(i)))
+                .Select((int i) => DescriptorUtils.Deserialize(fbs.Dependencies(i).Value))
                 .ToArray();
         }
 

@@ -8,7 +8,7 @@ namespace Highrise.Networking
         /// <summary>
         /// A null response falls back to a fixed message, so the exception always has a message.
         /// </summary>
-        public RequiresAdminOverrideException(ErrorResponse response) : base(response?.message ?? "REQUIRES ADMIN OVERRIDE")
+        public RequiresAdminOverrideException(ErrorResponse response) : base(response.Message ?? "REQUIRES ADMIN OVERRIDE")
         {
         }
     }

@@ -8,7 +8,7 @@ namespace Highrise.Networking
         /// <summary>
         /// A null response falls back to a fixed message rather than throwing.
         /// </summary>
-        public RequiresPasswordException(ErrorResponse response) : base(response?.message ?? "REQUIRES PASSWORD")
+        public RequiresPasswordException(ErrorResponse response) : base(response.Message ?? "REQUIRES PASSWORD")
         {
         }
     }

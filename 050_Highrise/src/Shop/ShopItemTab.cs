@@ -12,7 +12,7 @@ namespace Highrise.Shop
 
         public ShopItemTab(fbs.shop.ShopItemTab fbs)
         {
-            TabId = fbs.Id;
+            TabId = fbs.TabId;
             Title = fbs.Title;
         }
     }

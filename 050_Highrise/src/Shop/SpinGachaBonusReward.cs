@@ -20,7 +20,7 @@ namespace Highrise.Shop
             _rewards = (from i in Enumerable.Range(0, fbs.RewardsLength)
                 select fbs.Rewards(i) into reward
                 where reward != null
-                select new GameItem(reward.Item.Value)).ToArray();
+                select new GameItem(reward.Value)).ToArray();
             _type = fbs.Type;
         }
     }

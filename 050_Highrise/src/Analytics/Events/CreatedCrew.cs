@@ -13,9 +13,6 @@ namespace Highrise.Analytics.Events
 
         public string SingularName => "crew_created_each";
 
-        public AnalyticsProviderMask ProviderMask => new AnalyticsProviderMask
-        {
-            UnityAnalytics = true
-        };
+        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.Singular;
     }
 }

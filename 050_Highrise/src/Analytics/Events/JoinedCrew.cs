@@ -11,9 +11,6 @@ namespace Highrise.Analytics.Events
         public string Name => "crew_joined";
         public string SingularName => "crew_joined_each";
 
-        public AnalyticsProviderMask ProviderMask => new AnalyticsProviderMask
-        {
-            UnityAnalytics = true
-        };
+        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.Singular;
     }
 }

@@ -11,9 +11,6 @@ namespace Highrise.Analytics.Events
         public string Name => "requested_join";
         public string SingularName => "requested_join_each";
 
-        public AnalyticsProviderMask ProviderMask => new AnalyticsProviderMask
-        {
-            UnityAnalytics = true
-        };
+        public AnalyticsProviderMask ProviderMask => AnalyticsProviderMask.Singular;
     }
 }
