@@ -24,7 +24,7 @@ namespace Highrise.UI
 
     private void OnPress()
     {
-      _bindProvider.BindItemsToPet();
+      _bindProvider.OpenPetCloset();
     }
 
     public new class UxmlFactory : UxmlFactory<UIPetEditLookCell, VisualElement.UxmlTraits> { }

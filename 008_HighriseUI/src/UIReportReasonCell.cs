@@ -16,7 +16,7 @@ namespace Highrise.UI
         public new static UIReportReasonCell Instantiate(ReportReason reason,
             System.Action<ReportReason> clickHandler)
         {
-            var content = Resources.LoadFromFile<VisualTreeAsset>("UI/Screens/Report/UIReportReasonCell")
+            var content = UnityEngine.Resources.Load<VisualTreeAsset>("UI/Screens/Report/UIReportReasonCell")
                 .CloneTree();
 
             var screen = content.Q<UIReportReasonCell>();

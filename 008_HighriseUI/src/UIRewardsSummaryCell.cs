@@ -21,7 +21,7 @@ namespace Highrise.UI
         private void BindContent(GameItem item, bool isNewlyAcquired)
         {
             if (_itemCard != null)
-                _itemCard.Item = item;
+                _itemCard.Bind(item);
 
             // Display is set both ways so a reused cell also hides a badge left over from earlier.
             _newItemBadge?.SetDisplay(isNewlyAcquired);

@@ -8,6 +8,7 @@ using Highrise.UI.Model.Rooms;
 using Highrise.UI.Model.Worlds;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Peltabex.UI;
 
 namespace Highrise.UI
 {

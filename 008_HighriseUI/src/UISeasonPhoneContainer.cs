@@ -90,7 +90,7 @@ namespace Highrise.UI
 
         // Methods
         public static UISeasonPhoneContainer Instantiate(
-            RouteToSeasonPhone.StoryPhonePage page = RouteToSeasonPhone.StoryPhonePage.None)
+            RouteToSeasonPhone.StoryPhonePage page = default)
         {
             return null;
         }

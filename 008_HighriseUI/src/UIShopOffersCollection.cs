@@ -5,6 +5,7 @@ using I2.Loc;
 using Elrotix.Core.Async;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Peltabex.UI;
 
 namespace Highrise.UI {
     /// <summary>

@@ -91,7 +91,7 @@ namespace Highrise.UI {
       }
 
       string currentText = _fullText.Substring(0, _letterIndex);
-      _label.SetPrelocalizedEmojiText(currentText);
+      _label.SetEmojiPrelocalizedText(currentText);
       _label.visible = true;
     }
 

@@ -98,6 +98,7 @@ namespace Highrise.UI
             IsBound = true;
             BindFields();
             Bind();
+            RunPostBindActions();
         }
 
         /// <summary>
