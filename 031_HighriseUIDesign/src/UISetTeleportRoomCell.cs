@@ -16,7 +16,7 @@ namespace Highrise.UI.Design
     /// <summary>
     /// Row for one room, with a home marker for the default room.
     /// </summary>
-    public class UISetTeleportRoomCell : UIRecyclableCell
+    public partial class UISetTeleportRoomCell : UIRecyclableCell
     {
         private Action<RoomInfo> _onTap;
         private RoomInfo _roomInfo;

@@ -6,6 +6,7 @@ using Peltabex.Client.Anchors.Modes;
 using System;
 using System.Threading.Tasks;
 
+using Highrise;
 using Highrise.Client;
 using Highrise.Client.Characters;
 
