@@ -17,8 +17,8 @@ public class GallerySection
         this.Id       = fbs.Id!;
         this.Title    = fbs.Title!;
         // The start and end values are used directly as DateTime ticks.
-        this.StartsAt = new(fbs.StartsAt);
-        this.ExpiresAt= new(fbs.ExpiresAt);
+        this.StartsAt = new(fbs.StartsIn);
+        this.ExpiresAt= new(fbs.ExpiresIn);
         // Every cutscene entry must be present, because a missing one throws at Value; an empty
         // vector gives an empty array.
         this.Cutscenes= fbs.CutscenesLength.Range(i => new Cutscene(fbs.Cutscenes(i)!.Value)).ToArray();

@@ -17,6 +17,6 @@ public class MarketplaceItemsResponse
     {
         Items = fbs.ItemsLength.For(i => new MarketplaceItem(fbs.Items(i).Value));
         HasMore = fbs.HasMore;
-        LastElasticSearchIndex = fbs.LastElasticSearchIndex;
+        LastElasticSearchIndex = fbs.LastEsIndex;
     }
 }

@@ -21,8 +21,8 @@ namespace Highrise.Shop
 
 		public MarketplaceConfiguration(MarketplaceHudFeatureV2 feature)
 		{
-			_taxPercentage = feature.TaxPercentage;
-			_priceConstraints = new ListingPriceConstraints(feature.PriceConstraints);
+			_taxPercentage = feature.TaxPct;
+			_priceConstraints = new ListingPriceConstraints(feature.DefaultPriceConstraints);
 			// Lazy: each enumeration builds new RarityListingPriceConstraints objects from the
 			// buffer, so references differ between passes.
 			_rarityPriceConstraints = Enumerable.Range(0, feature.RarityPriceConstraintsLength).Select(i => new RarityListingPriceConstraints(feature.RarityPriceConstraints(i).Value));

@@ -19,7 +19,7 @@ namespace Highrise.UI
             optionPicker._optionSwitchPickerLabel.text = switchLabel;
             // Wired before the default is assigned; assigning value only sets the stored field and
             // neither touches the switch nor calls onSelect.
-            optionPicker._optionSwitch.ValueChanged(evt =>
+            optionPicker._optionSwitch.RegisterValueChangedCallback(evt =>
             {
                 onSelect(evt.newValue);
             });

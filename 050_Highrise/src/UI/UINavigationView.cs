@@ -4,7 +4,7 @@ using Highrise.Client;
 
 namespace Highrise.UI
 {
-	public class UINavigationView : UIView
+	public partial class UINavigationView : UIView
 	{
 		[UnityEngine.Scripting.Preserve]
 		public new class UxmlFactory : UxmlBaseViewFactory<UINavigationView, VisualElement.UxmlTraits> { }
