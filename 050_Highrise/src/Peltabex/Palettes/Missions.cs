@@ -7,7 +7,7 @@ namespace Peltabex.Palettes;
 /// that table, so renaming one breaks it. Each read returns a new Color, with alpha left at its
 /// default of 1.
 /// </summary>
-public static class Missions
+public static partial class Missions
 {
 	public static Color Chartreuse => new Color(0.9f, 0.15f, 1f);
 

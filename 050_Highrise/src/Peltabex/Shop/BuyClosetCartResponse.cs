@@ -20,9 +20,9 @@ namespace Peltabex.Shop
             _result = fbs.Result;
             // The array length follows the wire cart length, so an empty cart gives an empty
             // array, never null.
-            _cart = new ClosetItem[fbs.CartLength];
-            for (int index = 0; index < fbs.CartLength; index++)
-                _cart[index] = new ClosetItem(fbs.Cart(index).Value);
+            _cart = new ClosetItem[fbs.Success?.CartLength ?? 0];
+            for (int index = 0; index < _cart.Length; index++)
+                _cart[index] = new ClosetItem(fbs.Success.Value.Cart(index).Value);
         }
 
         public BuyClosetCartResponse(fbs.networking.socket.shop.closet.BuyClosetCartResult result, ClosetItem[] cart)

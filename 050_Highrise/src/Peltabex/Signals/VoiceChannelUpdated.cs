@@ -26,12 +26,12 @@ namespace Peltabex.Signals
         /// <summary>
         /// True if the speaking state has changed.
         /// </summary>
-        public bool SpeakerChanged => Properties.HasFlag(VoiceChannelProperty.Speaking);
+        public bool SpeakerChanged => Properties.HasFlag(VoiceChannelProperty.Speaker);
 
         /// <summary>
         /// True if the mute state has changed either on the local user or for the room overall.
         /// </summary>
-        public bool MuteChanged => Properties.HasFlag(VoiceChannelProperty.MuteState) || Properties.HasFlag(VoiceChannelProperty.LocalMuteState);
+        public bool MuteChanged => Properties.HasFlag(VoiceChannelProperty.Muted) || Properties.HasFlag(VoiceChannelProperty.Muted);
 
         /// <summary>
         /// True if this channel has changed to enabled or disabled.
@@ -46,6 +46,6 @@ namespace Peltabex.Signals
         /// <summary>
         /// True if the deafen state of the user has changed.
         /// </summary>
-        public bool DeafenedChanged => Properties.HasFlag(VoiceChannelProperty.IsLocalDeafened);
+        public bool DeafenedChanged => Properties.HasFlag(VoiceChannelProperty.Deafened);
     }
 }
