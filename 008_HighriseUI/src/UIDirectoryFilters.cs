@@ -1,3 +1,4 @@
+using Peltabex.UI;
 namespace Highrise.UI
 {
     public class UIDirectoryFilters : UIView

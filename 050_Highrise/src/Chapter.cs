@@ -8,7 +8,7 @@ namespace Highrise
     /// chapters that have not started from those that have.
     /// </summary>
     [Cpp2ILInjected.Token(Token = "0x2000341")]
-    public class Chapter
+    public partial class Chapter
     {
         // Fields
         [Cpp2ILInjected.Token(Token = "0x4000BAD")]

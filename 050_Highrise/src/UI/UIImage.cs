@@ -7,7 +7,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     [LuaType(Serializable = false)]
-    public class UIImage : Image, IDisposable
+    public partial class UIImage : Image, IDisposable
     {
         public new class UxmlFactory : UxmlFactory<UIImage, UxmlTraits> { }
         public new class UxmlTraits : Image.UxmlTraits
