@@ -44,7 +44,7 @@ namespace Highrise.UI
 				return;
 			}
 
-			_thumbnail.Bind(evt.User);
+			_thumbnail.Load(evt.User);
 			_chatMessage.BindContent(evt);
 		}
 
@@ -53,7 +53,7 @@ namespace Highrise.UI
 			this.AddToClassList(UssChatHistoryCell);
 			_content.AddToClassList(UssChatHistoryCellGroup);
 			_chatMessage.OnLabelSizeUpdated += OnLabelSizeUpdated;
-			this.RegisterCallback<LongPressEvent>(evt => OnCellLongPress());
+			this.RegisterCallback<LongPressEndedEvent>(evt => OnCellLongPress());
 		}
 
 		private void DoNothing()

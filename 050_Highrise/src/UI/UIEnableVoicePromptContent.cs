@@ -25,13 +25,13 @@ namespace Highrise.UI
         {
             _channel = channel;
             // The toggle starts ON only when the channel is already private.
-            _privateToggle.value = channel.AccessPolicy == PrivateAccessPolicy;
+            _privateToggle.Value = channel.AccessPolicy == PrivateAccessPolicy;
         }
 
         /// <summary>
         /// Private channel's <see cref="fbs.room.channel.ChannelAccessPolicy"/> value
         /// </summary>
-        public fbs.room.channel.ChannelAccessPolicy AccessPolicy => _privateToggle.value ? fbs.room.channel.ChannelAccessPolicy.Private : fbs.room.channel.ChannelAccessPolicy.Public;
+        public fbs.room.channel.ChannelAccessPolicy AccessPolicy => _privateToggle.Value ? fbs.room.channel.ChannelAccessPolicy.Private : fbs.room.channel.ChannelAccessPolicy.Public;
         
         private fbs.room.channel.ChannelAccessPolicy PrivateAccessPolicy => fbs.room.channel.ChannelAccessPolicy.Private;
 

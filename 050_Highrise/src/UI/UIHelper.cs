@@ -1,0 +1,17 @@
+using UnityEngine;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Small helpers the views share.
+    /// </summary>
+    public static partial class UIHelper
+    {
+        /// <summary>
+        /// A copy of color (white when none is given) with its alpha set to alpha.
+        /// </summary>
+        public static Color Dup(float alpha) => Dup(alpha, Color.white);
+
+        public static Color Dup(float alpha, Color color) => new Color(color.r, color.g, color.b, alpha);
+    }
+}

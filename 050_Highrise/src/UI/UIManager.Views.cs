@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+
+namespace Highrise.UI
+{
+	public sealed partial class UIManager
+	{
+		private readonly Dictionary<Type, UIView> _views = new();
+
+		/// <summary>
+		/// The manager's view of type TView: made from its layout on the first call (or after
+		/// the last one was disposed) and handed out again on later calls.
+		/// </summary>
+		public TView Get<TView>() where TView : UIView, new()
+		{
+			if (_views.TryGetValue(typeof(TView), out var view) && view is TView held && !held.IsDisposed)
+				return held;
+			var created = UIView.Instantiate<TView>();
+			_views[typeof(TView)] = created;
+			return created;
+		}
+	}
+}
