@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Highrise.Shop;
+using Peltabex.Shop;
 
 namespace Highrise.UI;
 
@@ -16,7 +17,7 @@ internal class OutfitInspectorSectionProvider : UICollectionProvider
         // Items are copied into an array sorted by rarity, then by name, so later index lookups
         // see a fixed order even if the source sequence changes.
         _items = (from i in items
-                  orderby i.Rarity, i.Name
+                  orderby i.Item.Rarity, i.Item.Name
                   select i).ToArray();
         _parent = parent;
     }

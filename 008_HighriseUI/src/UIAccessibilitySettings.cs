@@ -26,7 +26,7 @@ namespace Highrise.UI
 		{
 			base.Bind();
 			// The initial value is set before the callback is registered.
-			_enableDoubleClick.SetValue(Settings.DoubleClickEnabled);
+			_enableDoubleClick.Value = Settings.DoubleClickEnabled;
 			_enableDoubleClick.RegisterValueChangedCallback(OnValueChanged);
 		}
 		

@@ -5,7 +5,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// Provider over a fixed array; cells come from the factory and are filled by the binder.
 	/// </summary>
-	public class UIBasicProvider<TItem> : UICollectionProvider
+	public partial class UIBasicProvider<TItem> : UICollectionProvider
 	{
 		private TItem[] _items;
 		private Func<TItem, UIView> _cellFactory;

@@ -26,7 +26,7 @@ namespace Highrise.UI
 
         public void BindSubcategory(RoomSubcategory subcategory, bool isSelected, bool isFirst, bool isLast)
         {
-            _nameLabel.text = subcategory.Name;
+            _nameLabel.text = subcategory.DisplayName;
             SetSelected(isSelected);
             EnableInClassList(UssFirst, isFirst);
             EnableInClassList(UssLast, isLast);

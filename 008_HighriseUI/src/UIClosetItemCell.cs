@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using fbs.item;
 using Highrise.Shop;
+using Peltabex.Shop;
 
 namespace Highrise.UI
 {
+    using UIItemBadges = Peltabex.UI.UIItemBadges;
     /// <summary>
     /// Recyclable closet grid cell showing an item's image, price, badges and selection state.
     /// </summary>

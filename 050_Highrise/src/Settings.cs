@@ -34,7 +34,7 @@ namespace Highrise
     /// the volumes, the mute flags, the graphics settings, the content languages and the PIN state
     /// are held in instance fields, and those are filled by LoadAsync.
     /// </summary>
-    public class Settings : Module<Settings>, IModule
+    public partial class Settings : Module<Settings>, IModule
     {
         public const float DefaultVolume = 1f;
 
