@@ -10,7 +10,7 @@ namespace Highrise {
         /// Rewards are copied into an array. An entry without a value throws through .Value.
         /// </summary>
         public InviteGift(fbs.networking.socket.user.invite.InviteGift fbs) {
-            Rewards = Enumerable.Range(0, fbs.RewardsLength).Select(i => new GameItem(fbs.Rewards(i).Value)).ToArray();
+            Rewards = Enumerable.Range(0, fbs.ItemsLength).Select(i => new GameItem(fbs.Items(i).Value)).ToArray();
         }
     }
 }

@@ -14,12 +14,12 @@ namespace Highrise {
         /// </summary>
         public MarketAdListing(fbs.feed.MarketAdListing adListing)
         {
-            _id = adListing.Id.Value;
+            _id = adListing.Id;
             _seller = new User(adListing.Seller.Value);
             _item = new GameItem(adListing.Item.Value);
-            // Expires is read as a Windows file time (100 ns ticks since 1601, UTC), so the result
-            // is in UTC.
-            _expirationTime = DateTime.FromFileTimeUtc(adListing.Expires);
+            // The table holds the seconds left; the expiry is that many seconds from now, in
+            // UTC.
+            _expirationTime = DateTime.UtcNow.AddSeconds(adListing.SecondsRemaining);
         }
         
         readonly string _id;

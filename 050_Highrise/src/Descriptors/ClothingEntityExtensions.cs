@@ -16,7 +16,7 @@ namespace Highrise.Descriptors
         {
             foreach(var e in entities)
             {
-                if (descriptorProvider.TryGetCachedDescriptor(e.assetId, out ClothingDescriptor d))
+                if (descriptorProvider.TryGetDescriptor(e.DescriptorId, out ClothingDescriptor d))
                 {
                     yield return new ClothingEntityDescriptor(e, d);
                 }
@@ -30,7 +30,7 @@ namespace Highrise.Descriptors
             Dictionary<string, ClothingDescriptor> clothingDescriptors = descriptors.OfType<ClothingDescriptor>().ToDictionary((ClothingDescriptor d) => d.id);
             foreach (ClothingEntity entity in entities)
             {
-                if (clothingDescriptors.TryGetValue(entity.assetId, out var value))
+                if (clothingDescriptors.TryGetValue(entity.DescriptorId, out var value))
                 {
                     yield return new ClothingEntityDescriptor(entity, value);
                 }

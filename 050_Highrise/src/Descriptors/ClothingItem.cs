@@ -29,7 +29,7 @@ namespace Highrise.Descriptors
         {
             foreach (ClothingItem item in items)
             {
-                if (descriptorProvider.TryGetCachedDescriptor(item.assetId, out ClothingDescriptor d))
+                if (descriptorProvider.TryGetDescriptor(item.DescriptorId, out ClothingDescriptor d))
                 {
                     yield return new ClothingItemDescriptor(item, d);
                 }

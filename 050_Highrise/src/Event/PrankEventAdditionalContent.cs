@@ -13,8 +13,8 @@ namespace Highrise.Event
         public PrankEventAdditionalContent(PrankEvent fbs)
         {
             CurrentStreak = fbs.CurrentStreak;
-            CurrentStreakBonus = fbs.CurrentBonus;
-            StreakBonusActivation = fbs.BonusActivation;
+            CurrentStreakBonus = fbs.CurrentStreakBonus;
+            StreakBonusActivation = fbs.StreakBonusActivation;
         }
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace Highrise.Event
         /// </summary>
         public void Update(PrankUserResult result)
         {
-            CurrentStreakBonus = result.CurrentBonus;
+            CurrentStreakBonus = result.CurrentStreakBonus;
             CurrentStreak = result.CurrentStreak;
         }
     }

@@ -30,7 +30,7 @@ public class PrankUserResult
     NextPrankChance = fbs.NextPrankChance;
     CurrentStreak = fbs.CurrentStreak;
     CurrentStreakBonus = fbs.CurrentStreakBonus;
-    EventWallet = fbs.GetWallet().Convert();
+    EventWallet = fbs.EventWallet.Convert();
     // Array is sized to the response's reward count, so an empty reward list yields an empty
     // array, never null.
     ActionRewards = new GameItem[fbs.ActionRewardsLength];
