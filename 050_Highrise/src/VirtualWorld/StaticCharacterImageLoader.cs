@@ -9,7 +9,7 @@ using UnityEngine.Assertions;
 
 namespace Highrise.VirtualWorld;
 
-internal class StaticCharacterImageLoader : CharacterImageLoader
+internal partial class StaticCharacterImageLoader : CharacterImageLoader
 {
     private readonly CharacterImageOptions _options;
 

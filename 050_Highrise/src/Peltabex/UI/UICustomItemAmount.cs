@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using Peltabex.AvatarEditor;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
-using static Peltabex.UI.Item.UnityItemExtension;
+using static Peltabex.UI.UnityItemExtension;
 using Highrise.UI;
 using GameItem = Highrise.GameItem;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Peltabex.Client;
+using Highrise;
 using Highrise.VirtualWorld;
 using UnityEngine;
 

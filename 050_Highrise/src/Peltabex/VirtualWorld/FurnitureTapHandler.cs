@@ -45,7 +45,7 @@ namespace Peltabex.VirtualWorld
 
         private bool CanUseFurniture(Furniture furniture)
         {
-            return furniture.IsUseable && false;
+            return furniture.IsUsable && false;
         }
 
         private InteractionResults HandleUseFurniture(Furniture furniture)

@@ -20,7 +20,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
         protected override void Update(Blackboard blackboard)
         {
             if (_furniture == null) return;
-            _furniture.State = _stateName;
+            _furniture.SetState(_stateName);
         }
     }
 }
