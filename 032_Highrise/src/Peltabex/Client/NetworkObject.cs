@@ -23,8 +23,8 @@ namespace Peltabex.Client {
     /// </summary>
     public void OnDestroy() {
       if (_client != null) {
-        _client.Registry.UnregisterNetworkObject(this);
-        _client.Registry.UnregisterNetworkObject(transform);
+        _client.ObjectRegistry.UnregisterNetworkObject(this);
+        _client.ObjectRegistry.UnregisterNetworkObject(transform);
       }
       _client = null;
       _networkId = 0;
@@ -42,8 +42,8 @@ namespace Peltabex.Client {
 
       // Unregisters both entries from any earlier client before registering them again.
       if (_client != null) {
-        _client.Registry.UnregisterNetworkObject(this);
-        _client.Registry.UnregisterNetworkObject(transform);
+        _client.ObjectRegistry.UnregisterNetworkObject(this);
+        _client.ObjectRegistry.UnregisterNetworkObject(transform);
       }
 
       // Takes the first child transform that has its own network id.
@@ -66,8 +66,8 @@ namespace Peltabex.Client {
       networkId = Math.Max(networkId, _networkId + 2);
       _client = client;
 
-      client.Registry.RegisterNetworkObject(this);
-      client.Registry.RegisterNetworkObject(transform);
+      client.ObjectRegistry.RegisterNetworkObject(this);
+      client.ObjectRegistry.RegisterNetworkObject(transform);
     }
 
     public static uint GetNetworkId(GameObject gameObject) {
