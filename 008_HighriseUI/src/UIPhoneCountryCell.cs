@@ -36,7 +36,7 @@ namespace Highrise.UI
             _countryName = this.Q<UILabel>("CountryName");
             _countryName.dataSource = this;
 
-            this.RegisterActionCallback(OnPress);
+            this.SetOnPress(OnPress);
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace Highrise.UI
         }
         internal void Bind(PhoneCountryCellData data, int index)
         {
-            _countryCode.text = data.callingCode;
-            _countryName.text = data.countryName;
+            _countryCode.text = data.FormattedCountryCode;
+            _countryName.text = data.CountryName;
             _index = index;
         }
 

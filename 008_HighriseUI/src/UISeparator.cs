@@ -30,7 +30,7 @@ namespace Highrise.UI
 
     public static UISeparator Instantiate()
     {
-      return Prefab.Instantiate<UISeparator>();
+      return UIView.Instantiate<UISeparator>();
     }
 
     private int? _height;

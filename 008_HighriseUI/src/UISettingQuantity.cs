@@ -4,7 +4,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     [Preserve]
-    public class UISettingQuantity : UISettingElement, INotifyValueChanged<int>
+    public partial class UISettingQuantity : UISettingElement, INotifyValueChanged<int>
     {
         const string UssSettingQuantity = "setting-quantity";
 
@@ -122,7 +122,7 @@ namespace Highrise.UI
                 }
 
                 var title = _title.GetValueFromBag(bag, cc);
-				uiSettingQuantity.title = title;
+				uiSettingQuantity.SetTitle(title);
 
                 var maxValue = _maxValue.GetValueFromBag(bag, cc);
                 // The max is set only from markup; code-built instances keep 0, so every positive

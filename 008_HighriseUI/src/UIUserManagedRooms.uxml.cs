@@ -102,7 +102,7 @@ namespace Highrise.UI
             // Called after every page fetch, including empty ones, so the refresh spinner always
             // stops.
             _dataFetched = true;
-            _pullToRefresh.EndRefresh();
+            _pullToRefresh.SetRefreshing(false);
         }
 
         //---------------------------------------------------------------------

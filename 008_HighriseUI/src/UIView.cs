@@ -326,6 +326,7 @@ namespace Highrise.UI
             else
             {
                 OnDisplayEnd();
+                RunDisplayEndActions();
                 DisplayEnd?.Invoke(this);
                 LuaDisplayEnd?.Invoke(this);
             }

@@ -28,7 +28,7 @@ namespace Highrise.UI
             _ratingsBar.BindWorld(profile);
             _cells.Clear();
             // Each bind builds a new provider, and only the last one is kept for disposal.
-            _cells.Build(_provider = new UIWorldReviewsProvider(profile.world.roomId.id));
+            _cells.Build(_provider = new UIWorldReviewsProvider(profile.Info.Id));
         }
         
         /// <summary>

@@ -13,6 +13,11 @@ namespace Highrise.UI
     {
         public virtual bool IsBaseView => true;
 
+        /// <summary>
+        /// The element name the views are known by in markup; the view's class name unless set.
+        /// </summary>
+        public string Name { get; set; } = typeof(TView).Name;
+
         public override VisualElement Create(IUxmlAttributes bag, CreationContext cc)
         {
             var element = base.Create(bag, cc);
