@@ -12,7 +12,7 @@ public class BuyListingResult
 
     public BuyListingResult(fbs.networking.socket.shop.marketplace.BuyListingResult fbs)
     {
-        Cost = CurrencyCost.From(fbs.Cost);
+        Cost = CurrencyCost.From(fbs.CurrencyCost);
         Item = GameItem.From(fbs.Item);
     }
 }

@@ -18,5 +18,7 @@ namespace Highrise
         RareMythic = 8,
         /// <summary>The top tier, shown in gold: the same as Mythical.</summary>
         Gold = Mythical,
+        /// <summary>A rarity that is not known: the same as None.</summary>
+        Unknown = None,
     }
 }

@@ -9,6 +9,12 @@ namespace fbs.shop
 		FreeSpin,
 		// Token: 0x04000100 RID: 256
 		[Cpp2ILInjected.Token(Token = "0x4000100")]
-		AdSpin
+		AdSpin,
+		// Spins paid in coins or gold: the values after the wire's two.
+		Coins,
+		Gold,
+		// Short names of the free and ad spins.
+		Free = FreeSpin,
+		Ad = AdSpin
 	}
 }

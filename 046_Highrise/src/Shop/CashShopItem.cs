@@ -15,9 +15,9 @@ namespace Highrise.Shop
         /// </summary>
         public CashShopItem(fbs.shop.CashShopItem item)
         {
-            _item = new GameItem(item.item);
-            _cost = new CurrencyCost(item.cost);
-            _iconUrl = item.iconUrl;
+            _item = new GameItem(item.Item);
+            _cost = new CurrencyCost(item.Cost);
+            _iconUrl = item.IconUrl;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Highrise.Shop
 		{
 			// A rarity byte outside the Unknown..Legendary range becomes Unknown instead of an
 			// undefined enum value.
-			_rarity = ((fbs.Rarity >= (byte)ItemRarity.Unknown && fbs.Rarity <= (byte)ItemRarity.Legendary) ? ((ItemRarity)fbs.Rarity) : ItemRarity.Unknown);
+			_rarity = (((byte)fbs.Rarity >= (byte)ItemRarity.Unknown && (byte)fbs.Rarity <= (byte)ItemRarity.Legendary) ? ((ItemRarity)fbs.Rarity) : ItemRarity.Unknown);
 			_constraints = new ListingPriceConstraints(fbs.Constraints);
 		}
 	}
