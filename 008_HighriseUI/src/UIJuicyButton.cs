@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// <summary>
     /// Styled button whose look is chosen by ButtonType.
     /// </summary>
-    public class UIJuicyButton : UIView
+    public partial class UIJuicyButton : UIView
     {
         public enum ButtonType
         {

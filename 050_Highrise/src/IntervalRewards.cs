@@ -5,7 +5,7 @@ namespace Highrise
     /// nothing assigns a default.
     /// </summary>
     [Cpp2ILInjected.Token(Token = "0x2000343")]
-    public class IntervalRewards
+    public partial class IntervalRewards
     {
         // Fields
         [Cpp2ILInjected.Token(Token = "0x4000BB3")]

@@ -1,0 +1,73 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The button's look per ButtonType and what runs when it is clicked.
+    /// </summary>
+    public partial class UIJuicyButton
+    {
+        public const string UssJuicyButton = "juicy-button";
+
+        private Action _onClick;
+        private Clickable _clickable;
+
+        /// <summary>Runs on each click; assigning replaces the previous action.</summary>
+        public Action onClick
+        {
+            get => _onClick;
+            set
+            {
+                _onClick = value;
+                EnsureClickable();
+            }
+        }
+
+        /// <summary>Raised on each click, after onClick.</summary>
+        public event Action clicked
+        {
+            add
+            {
+                _clicked += value;
+                EnsureClickable();
+            }
+            remove => _clicked -= value;
+        }
+
+        private Action _clicked;
+
+        /// <summary>Runs setup on this button and returns it, for one-line creation.</summary>
+        public UIJuicyButton With(Action<UIJuicyButton> setup)
+        {
+            setup?.Invoke(this);
+            return this;
+        }
+
+        /// <summary>
+        /// Gives the button the look of type: the "juicy-button" class plus one modifier class per
+        /// type (e.g. "juicy-button--secondary"); the classes of the other types are removed.
+        /// </summary>
+        public void AddStyle(ButtonType type)
+        {
+            AddToClassList(UssJuicyButton);
+            foreach (ButtonType other in Enum.GetValues(typeof(ButtonType)))
+                EnableInClassList(StyleClass(other), other == type);
+        }
+
+        private static string StyleClass(ButtonType type) => $"{UssJuicyButton}--{type.ToString().ToLowerInvariant()}";
+
+        /// <summary>The click manipulator is added once, on the first handler.</summary>
+        private void EnsureClickable()
+        {
+            if (_clickable != null)
+                return;
+            _clickable = new Clickable(() =>
+            {
+                _onClick?.Invoke();
+                _clicked?.Invoke();
+            });
+            this.AddManipulator(_clickable);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Highrise
+{
+    public partial class IntervalRewards
+    {
+        /// <summary>The interval's image and items, as the cells read them: this record itself.</summary>
+        public IntervalRewards IntervalRewardsInfo => this;
+    }
+}
