@@ -27,7 +27,7 @@ namespace Highrise
         {
         }
 
-        public bool IsCustomCurrency() => _gameItemType == fbs.item.GameItemType.custom_currency;
+        public bool IsCustomCurrency() => _gameItemType == fbs.item.GameItemType.CustomCurrency;
 
         public CurrencyItem(GameItem gameItem) :
             base(gameItem.pack_url ?? gameItem.name)
@@ -36,7 +36,7 @@ namespace Highrise
             
             // CustomCurrencyId is read only for custom currencies and stays null for every other
             // type.
-            if (_gameItemType == fbs.item.GameItemType.custom_currency)
+            if (_gameItemType == fbs.item.GameItemType.CustomCurrency)
             {
                 _customCurrencyId = gameItem.custom_currency_id;
             }

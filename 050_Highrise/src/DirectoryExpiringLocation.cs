@@ -41,13 +41,13 @@ public class DirectoryExpiringLocation
     public DirectoryExpiringLocation(fbs.room.directory.DirectoryExpiringLocation fbs)
     {
         Title = fbs.Title;
-        // DateTime.Parse throws FormatException on text it cannot read and ArgumentNullException
-        // on null, so one bad timestamp aborts the whole conversion.
-        StartsAt = DateTime.Parse(fbs.StartsAt);
-        ExpiresAt = DateTime.Parse(fbs.ExpiresAt);
+        // The table holds Unix seconds; they are turned into local times, the clock that
+        // IsActive and IsExpired compare with.
+        StartsAt = fbs.StartsAt.FromUnixTimeSecondsToLocal();
+        ExpiresAt = fbs.ExpiresAt.FromUnixTimeSecondsToLocal();
         ImageUrl = fbs.ImageUrl;
         Caption = fbs.Caption;
-        NotificationSettingsId = fbs.NotificationSettingsId;
+        NotificationSettingsId = fbs.NotificationSettingId;
         IsNotificationSet = fbs.IsNotificationSet;
     }
 

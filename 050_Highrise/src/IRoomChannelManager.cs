@@ -60,12 +60,12 @@ namespace Highrise
         /// <summary>
         /// Async join; the join type defaults to Normal.
         /// </summary>
-        Task JoinChannelAsync(string channelId, ChannelJoinType joinType = ChannelJoinType.Normal);
+        Task JoinChannelAsync(string channelId, ChannelJoinType joinType = ChannelJoinType.Default);
 
         /// <summary>
         /// force requests a join even where the call would otherwise skip it.
         /// </summary>
-        void JoinChannel(string channelId, bool force = false, ChannelJoinType joinType = ChannelJoinType.Normal);
+        void JoinChannel(string channelId, bool force = false, ChannelJoinType joinType = ChannelJoinType.Default);
 
         /// <summary>
         /// Handles a failed join, which carries a JoinChannelErrorCode.
@@ -92,7 +92,7 @@ namespace Highrise
         /// skipAgeCheck leaves out the age verification gate when deciding whether a join is
         /// allowed.
         /// </summary>
-        bool CanJoinChannel(string channelId, bool skipAgeCheck = false, ChannelJoinType joinType = ChannelJoinType.Normal);
+        bool CanJoinChannel(string channelId, bool skipAgeCheck = false, ChannelJoinType joinType = ChannelJoinType.Default);
 
         bool CanUserJoinChannel(string userId, string channelId);
 
