@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using Peltabex.Shop;
 using Item = Highrise.Item;
 using RoomAssetItem = Highrise.RoomAssetItem;
+using BackdropItem = Highrise.Shop.BackdropItem;
+using Highrise.UI;
 
 namespace Peltabex.UI.Design
 {
