@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// The game's text field: a text field with a placeholder shown while it is empty, and an
     /// optional clear button and search icon.
     /// </summary>
-    public class UITextField : TextField
+    public partial class UITextField : TextField
     {
         public static readonly string UssTextField = "ui-text-field";
         public static readonly string UssTextFieldInput = "ui-text-field__input";
