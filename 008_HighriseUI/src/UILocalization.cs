@@ -1,0 +1,19 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Interface texts by key.
+    /// </summary>
+    public partial class UILocalization
+    {
+        /// <summary>
+        /// The translation of key in the current language, or fallback (the English text) when no
+        /// translation is held for it.
+        /// </summary>
+        public static string Get(string key, string fallback)
+        {
+            if (!string.IsNullOrEmpty(key) && I18N.TryGetCachedTranslation(key, out var translation) && !string.IsNullOrEmpty(translation))
+                return translation;
+            return fallback;
+        }
+    }
+}
