@@ -24,14 +24,14 @@ namespace Highrise
             ContentId = announcement.ContentId;
             Title = announcement.Title;
             ThumbnailUrl = announcement.ThumbnailUrl;
-            // Parsed with the current culture, then kept in UTC so it compares with
+            // The table counts seconds from now; the times are kept in UTC so they compare with
             // DateTime.UtcNow.
-            StartTime = DateTime.Parse(announcement.StartTime).ToUniversalTime();
+            StartTime = DateTime.UtcNow.AddSeconds(announcement.StartsIn);
 
-            if (announcement.ExpirationTime != null)
-                ExpirationTime = DateTime.Parse(announcement.ExpirationTime).ToUniversalTime();
+            if (announcement.EndsIn != null)
+                ExpirationTime = DateTime.UtcNow.AddSeconds(announcement.EndsIn.Value.Value);
 
-            IsUnread = !announcement.HasRead;
+            IsUnread = announcement.IsUnread;
         }
     }
 }

@@ -16,17 +16,17 @@ namespace Highrise
         [UsedImplicitly] public string VerifyAgeUrl { get; }
 
         /// <summary>
-        /// Only an ErrorResponse whose Type is Suspended is accepted; any other type throws
-        /// InvalidOperationException instead. Suspension is assumed to be non-null for that type.
+        /// Only an ErrorResponse that carries a SuspensionError is accepted; any other throws
+        /// InvalidOperationException instead.
         /// </summary>
         public UserSuspendedException(ErrorResponse error)
         {
-            if (error.Type == ErrorType.Suspended)
+            if (error.SuspensionError.HasValue)
             {
-                Type = error.Suspension!.Type;
-                Reason = error.Suspension!.Reason;
-                EndsIn = error.Suspension!.EndsIn;
-                VerifyAgeUrl = error.Suspension!.VerifyAgeLink;
+                Type = error.SuspensionError.Value.Type;
+                Reason = error.SuspensionError.Value.ReasonMessage;
+                EndsIn = error.SuspensionError.Value.SuspensionEndsIn;
+                VerifyAgeUrl = error.SuspensionError.Value.VerifyAgeUrl;
             }
             else
             {

@@ -56,19 +56,17 @@ namespace Highrise.Event
             // carry a user, a crew, both or neither.
             User = fbs.User.HasValue ? new User(fbs.User.Value) : null;
             Crew = fbs.Crew.HasValue ? new Crew(fbs.Crew.Value) : null;
-            // long.Parse throws on a null, empty or non-numeric rank string, and on values outside
-            // the long range, so one malformed row makes the whole constructor fail.
-            Rank = long.Parse(fbs.Rank);
-            // The value string goes through the same strict parse as the rank, so "1500" gives
-            // 1500 tickets while "" or "1.5" throws.
-            Tickets = long.Parse(fbs.Value);
+            // The table holds the rank and the tickets as numbers; an absent field reads as 0.
+            // (Rank_ is the rank field: the table type is named Rank too.)
+            Rank = fbs.Rank_;
+            Tickets = fbs.Tickets;
             IconUrl = fbs.IconUrl;
 
             // With no entry table, EntryOutfit keeps its default of null rather than getting an
             // empty outfit.
-            if (fbs.Entry.HasValue)
+            if (fbs.EntryOutfit.HasValue)
             {
-                Outfit created = new Outfit(fbs.Entry.Value);
+                Outfit created = new Outfit(fbs.EntryOutfit.Value);
                 EntryOutfit = created;
             }
         }
