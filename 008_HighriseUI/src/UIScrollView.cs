@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// The game's scroll view: a scroll view along one axis whose content can be told to fade at
     /// its edges, and that reports when a scroll ends.
     /// </summary>
-    public class UIScrollView : UnityEngine.UIElements.ScrollView
+    public partial class UIScrollView : UnityEngine.UIElements.ScrollView
     {
         public static readonly string UssScrollView = "ui-scroll-view";
         public static readonly string UssScrollViewViewport = "ui-scroll-view__viewport";

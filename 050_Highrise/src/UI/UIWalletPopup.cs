@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// A view shown in a popup with a wallet above it: the wallet shows the currencies its
     /// WalletConfig lists.
     /// </summary>
-    public class UIWalletPopup : UIView
+    public partial class UIWalletPopup : UIView
     {
         public const string UssWalletPopup = "wallet-popup";
 
