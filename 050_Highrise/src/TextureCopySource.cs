@@ -3,7 +3,7 @@ using Unity.Collections;
 
 namespace Highrise
 {
-    public unsafe struct TextureCopySource
+    public unsafe partial struct TextureCopySource
     {
         /// <summary>
         /// Copies of this struct share one NativeArray buffer, so it must be disposed once.
