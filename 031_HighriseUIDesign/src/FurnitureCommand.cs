@@ -7,7 +7,7 @@ namespace Highrise.UI.Design
 	/// Base for undoable commands on a single piece of furniture; applying hands the command to its
 	/// context.
 	/// </summary>
-	public class FurnitureCommand : UndoCommand
+	public partial class FurnitureCommand : UndoCommand
 	{
 		public interface IContext
 		{
