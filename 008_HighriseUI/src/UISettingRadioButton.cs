@@ -6,7 +6,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     [Preserve]
-    public class UISettingRadioButton : UISettingElement
+    public partial class UISettingRadioButton : UISettingElement
     {
         const string UssSettingRadioButton = "setting-radio-button";
 
@@ -30,7 +30,7 @@ namespace Highrise.UI
         {
             AddToClassList(UssSettingRadioButton);
 
-            this.title = title;
+            SetTitle(title);
             this.isChecked = isChecked;
             _onPressed = onPressed;
 

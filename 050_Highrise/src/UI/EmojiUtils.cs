@@ -163,7 +163,7 @@ namespace Highrise.UI
         }
 
         [System.Serializable]
-        public struct EmojiData
+        public partial struct EmojiData
         {
             public string name;
             public string short_name;
