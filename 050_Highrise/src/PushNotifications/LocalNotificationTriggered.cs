@@ -1,3 +1,5 @@
+using Peltabex.PushNotifications;
+
 namespace Highrise.PushNotifications
 {
     public struct LocalNotificationTriggered : ISignal

@@ -1,5 +1,6 @@
 namespace Highrise.PushNotifications {
 using AppCommands;
+using Peltabex.PushNotifications;
 using Highrise;
 using Highrise.Client;
 using Highrise.Codes;
