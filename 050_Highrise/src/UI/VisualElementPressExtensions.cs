@@ -24,19 +24,32 @@ namespace Highrise.UI
             Effect = PressEffect.Highlight;
             return this;
         }
+
+        internal const string UssPressed = "pressed";
     }
 
     public static class VisualElementPressExtensions
     {
         /// <summary>
-        /// Sets the element's press up through configure, then registers it as the element's
-        /// press callback (replacing the previous one, see RegisterPressCallback).
+        /// Sets the element's press up through configure: each click (press and release on the
+        /// element) runs the registered actions; with an effect other than NONE the element
+        /// carries the "pressed" style class while the pointer is down on it.
         /// </summary>
         public static void RegisterPress(this VisualElement self, Action<PressRegistration> configure)
         {
+            if (self == null)
+                return;
+
             var registration = new PressRegistration();
             configure?.Invoke(registration);
-            self.RegisterPressCallback(registration.Action, registration.Effect);
+            if (registration.Action != null)
+                self.AddManipulator(new Clickable(registration.Action));
+            if (registration.Effect != PressEffect.NONE)
+            {
+                self.RegisterCallback<PointerDownEvent>(_ => self.AddToClassList(PressRegistration.UssPressed));
+                self.RegisterCallback<PointerUpEvent>(_ => self.RemoveFromClassList(PressRegistration.UssPressed));
+                self.RegisterCallback<PointerLeaveEvent>(_ => self.RemoveFromClassList(PressRegistration.UssPressed));
+            }
         }
     }
 }
