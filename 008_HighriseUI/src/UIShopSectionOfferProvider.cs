@@ -7,7 +7,7 @@ namespace Highrise.UI {
     /// <summary>
     /// Supplies the offer cells for one section and reports taps through the stored callback.
     /// </summary>
-    public class UIShopSectionOfferProvider : UICollectionProvider {
+    public partial class UIShopSectionOfferProvider : UICollectionProvider {
         private readonly CollectionOfferItem[] _offerItems;
         private readonly Action<CollectionOfferItem> _onOfferItemClicked;
     }
