@@ -8,7 +8,7 @@ namespace Highrise.Voice
     /// Keeps a log of who spoke over which time span, relative to _startTime, and turns it into
     /// markup lines.
     /// </summary>
-    public class VoiceScriber
+    public partial class VoiceScriber
     {
         private class LogEntry
         {
@@ -59,7 +59,7 @@ namespace Highrise.Voice
                 // On the first call this logs an empty span that starts at default(DateTime);
                 // GenerateTranscript skips spans that end before _startTime.
                 AddLog(_currentSpeakerIds, _currentSpeakerNames, _currentStartTime, time.Value);
-                _currentSpeakerIds = speakerIds.Select(s => s.UserId).ToArray();
+                _currentSpeakerIds = speakerIds.Select(s => s.Id).ToArray();
                 _currentSpeakerNames = speakerIds.Select(s => s.Username).ToArray();
                 _currentStartTime = time.Value;
             }
