@@ -48,7 +48,7 @@ namespace Highrise.UI
 			// dispose cancels it.
 			if (_focusContext == null)
 			{
-				_focusContext = AsyncContext.Create();
+				_focusContext = AsyncContext.New();
 			}
 
 			_ = FocusPasswordInput();
@@ -84,7 +84,7 @@ namespace Highrise.UI
 		private async Task FocusPasswordInput()
 		{
 			// Focus the text input once its hierarchy is ready
-			await _focusContext.NextFrame();
+			await _focusContext.WaitForRenderFrames();
 			_passwordInput.Focus();
 		}
 	}
