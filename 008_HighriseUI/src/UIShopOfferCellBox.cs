@@ -33,7 +33,7 @@ namespace Highrise.UI
         public void SetUp(ShopPageOfferEntry entry, bool isDisabled)
         {
             // The entry must not be null.
-            _boxImage.SetImage(entry.Icon);
+            _boxImage.SetImage(entry.ThumbnailUrl);
             
             if(isDisabled)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 
@@ -6,6 +7,11 @@ namespace Highrise.UI
 {
     public partial class EmojiUtils
     {
+        /// <summary>
+        /// Every emoji of the loaded emoji table, in its order; none while no table is loaded.
+        /// </summary>
+        public static IEnumerable<EmojiData> Contents => s_table?.AllEmojis ?? Array.Empty<EmojiData>();
+
         public partial struct EmojiData
         {
             /// <summary>
