@@ -3,7 +3,7 @@ using Google.FlatBuffers;
 
 namespace Highrise.Inbox
 {
-    public struct MessageMediaRequest
+    public partial struct MessageMediaRequest
     {
         public fbs.inbox.MessageMediaType Type;
         public int Width;

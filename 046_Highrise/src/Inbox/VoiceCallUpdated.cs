@@ -17,7 +17,7 @@ namespace Highrise.Inbox
         {
             // A null Call matches only a null callId, because the null-conditional yields null on
             // both sides.
-            return Call?.groupCallId == callId;
+            return Call?.Id == callId;
         }
 
         public bool MatchesActiveConversationCall()
@@ -31,7 +31,7 @@ namespace Highrise.Inbox
         /// </summary>
         public bool MatchesActiveConversationCall(string conversationId)
         {
-            return IsActiveConversationCall && Call?.conversationId == conversationId;
+            return IsActiveConversationCall && Call?.ConversationId == conversationId;
         }
     }
 }
