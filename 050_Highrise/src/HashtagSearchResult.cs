@@ -13,15 +13,15 @@ namespace Highrise {
         /// </summary>
         public HashtagSearchResult(SearchTagsResponse fbs)
         {
-            Recent = new HashtagInfo[fbs.RecentsLength];
-            SearchResult = new HashtagInfo[fbs.SearchResultsLength];
-            Suggested = new HashtagInfo[fbs.SuggestionsLength];
-            for(uint i = 0; i<fbs.RecentsLength; ++i)
-                Recent[i] = new HashtagInfo(fbs.Recents((int)i).Value);
-            for(uint i = 0; i<fbs.SearchResultsLength; ++i)
-                SearchResult[i] = new HashtagInfo(fbs.SearchResults((int)i).Value);
-            for(uint i = 0; i<fbs.SuggestionsLength; ++i)
-                Suggested[i] = new HashtagInfo(fbs.Suggestions((int)i).Value);
+            Recent = new HashtagInfo[fbs.RecentLength];
+            SearchResult = new HashtagInfo[fbs.ResultLength];
+            Suggested = new HashtagInfo[fbs.SuggestedLength];
+            for(uint i = 0; i<fbs.RecentLength; ++i)
+                Recent[i] = new HashtagInfo(fbs.Recent((int)i).Value);
+            for(uint i = 0; i<fbs.ResultLength; ++i)
+                SearchResult[i] = new HashtagInfo(fbs.Result((int)i).Value);
+            for(uint i = 0; i<fbs.SuggestedLength; ++i)
+                Suggested[i] = new HashtagInfo(fbs.Suggested((int)i).Value);
         }
     }
 }

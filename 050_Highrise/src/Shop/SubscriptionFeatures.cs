@@ -81,8 +81,8 @@ namespace Highrise.Shop
                 : Array.Empty<ISubscriptionFeature>();
 
             // Null info entries are skipped in the same way; both arrays are never null.
-            _featureInfos = fbs.FeatureInfosLength > 0
-                ? (from it in Enumerable.Range(0, fbs.FeatureInfosLength) select fbs.FeatureInfos(it) into it where it != null select new SubscriptionFeatureInfo(it.Value)).ToArray()
+            _featureInfos = fbs.FeatureInfoLength > 0
+                ? (from it in Enumerable.Range(0, fbs.FeatureInfoLength) select fbs.FeatureInfo(it) into it where it != null select new SubscriptionFeatureInfo(it.Value)).ToArray()
                 : Array.Empty<SubscriptionFeatureInfo>();
         }
     }
