@@ -36,7 +36,7 @@ namespace Highrise.UI
     {
       base.Bind();
 
-      _button.OnPress = OnPress;
+      _button.OnPress += OnPress;
     }
 
     void OnPress()
