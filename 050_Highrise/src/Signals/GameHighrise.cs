@@ -4,7 +4,7 @@ namespace Highrise.Signals {
   /// Value-type signal carrying the room's head counts; copies are independent, so a handler that
   /// edits its copy does not change what other handlers see.
   /// </summary>
-  public struct RoomCountsChanged : ISignal {
+  public partial struct RoomCountsChanged : ISignal {
     public int AvatarCount;
     public int MaxAvatarCount;
     public int SpectatorCount;

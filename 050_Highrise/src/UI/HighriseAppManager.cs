@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// App-wide state that purchase dialogs share: the background blur that open dialogs ask
     /// for, the hard pause, the local user's balances, and requests for a membership refresh.
     /// </summary>
-    public static class HighriseAppManager
+    public static partial class HighriseAppManager
     {
         /// <summary>
         /// What to do when a refresh finds the membership expired.
