@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-public class MigrationManager : Module<MigrationManager>, IModule
+public partial class MigrationManager : Module<MigrationManager>, IModule
 {
 	readonly List<IMigration> _migrations = new List<IMigration>();
 

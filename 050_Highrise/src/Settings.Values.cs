@@ -1,0 +1,59 @@
+using Newtonsoft.Json;
+
+namespace Highrise
+{
+    public partial class Settings
+    {
+        /// <summary>
+        /// A stored preference by key: strings, ints, floats and bools as the storage keeps them,
+        /// other types as JSON. A key not stored gives defaultValue.
+        /// </summary>
+        public static T Get<T>(string key, T defaultValue = default)
+        {
+            var storage = G.Client.StorageProvider;
+            if (!storage.HasKey(key))
+                return defaultValue;
+
+            object value;
+            if (typeof(T) == typeof(string))
+                value = storage.GetString(key);
+            else if (typeof(T) == typeof(int))
+                value = storage.GetInt(key, 0);
+            else if (typeof(T) == typeof(float))
+                value = storage.GetFloat(key, 0f);
+            else if (typeof(T) == typeof(bool))
+                value = storage.GetBool(key, false);
+            else
+            {
+                var json = storage.GetString(key);
+                return string.IsNullOrEmpty(json) ? defaultValue : JsonConvert.DeserializeObject<T>(json);
+            }
+            return (T)value;
+        }
+
+        /// <summary>Stores a preference under key (in the same forms Get reads) and saves.</summary>
+        public static void Set<T>(string key, T value)
+        {
+            var storage = G.Client.StorageProvider;
+            switch (value)
+            {
+                case string s:
+                    storage.SetString(key, s);
+                    break;
+                case int i:
+                    storage.SetInt(key, i);
+                    break;
+                case float f:
+                    storage.SetFloat(key, f);
+                    break;
+                case bool b:
+                    storage.SetBool(key, b);
+                    break;
+                default:
+                    storage.SetString(key, JsonConvert.SerializeObject(value));
+                    break;
+            }
+            storage.Save();
+        }
+    }
+}
