@@ -2,8 +2,6 @@ using System;
 using Highrise.UI;
 using Peltabex.Client;
 using Peltabex.UI;
-using UnityEngine;
-using UnityEngine.UIElements;
 
 namespace Highrise.Client
 {
@@ -11,41 +9,13 @@ namespace Highrise.Client
   /// Settings for showing a script's UI on the world plane given: the UXML tree the view is built from.
   /// </summary>
   [Serializable]
-  public class UITKAsset : IUIOutputSettings, IDisposable
+  public class UITKAsset : WorldUIAsset
   {
-    public VisualTreeAsset Tree;
-
-    [NonSerialized]
-    private World3DUI _plane;
-
-    [NonSerialized]
-    private UIView _view;
-
-    /// <summary>Builds the view from the tree (when there is one).</summary>
-    public void Apply(LuaBehaviour behaviour, UIView view)
-    {
-      _view = view;
-      if (Tree != null && view != null)
-        Tree.CloneTree(view);
-    }
-
     /// <summary>Builds the instance's view and shows it on the world plane given.</summary>
     public void BuildUI(long localId, LuaBehaviour behaviour, World3DUI plane, UILuaView view)
     {
-      if (behaviour == null || view == null)
-        return;
-      _plane = plane;
-      Apply(behaviour, view);
-      if (_plane != null)
-        _plane.Attach(view);
-    }
-
-    public void Dispose()
-    {
-      if (_plane != null && _view != null)
-        _plane.Detach(_view);
-      _view = null;
-      _plane = null;
+      if (behaviour != null && view != null)
+        Show(behaviour, plane, view);
     }
   }
 }
