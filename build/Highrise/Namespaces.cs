@@ -129,6 +129,7 @@ namespace Highrise.Client.DataLoading { }
 namespace Highrise.Client.Database { }
 namespace Highrise.Client.Descriptors { }
 namespace Highrise.Client.Design { }
+namespace Highrise.Client.Effects { }
 namespace Highrise.Client.Events { }
 namespace Highrise.Client.FriendEvents { }
 namespace Highrise.Client.Gameplay { }
@@ -264,6 +265,7 @@ namespace Highrise.Dialogs { }
 namespace Highrise.Discovery { }
 namespace Highrise.Drawers { }
 namespace Highrise.Economy { }
+namespace Highrise.Effects { }
 namespace Highrise.Economy.View { }
 namespace Highrise.Editor.Module.Extensions { }
 namespace Highrise.Emotes { }
