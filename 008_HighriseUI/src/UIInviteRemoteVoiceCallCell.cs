@@ -43,7 +43,7 @@ namespace Highrise.UI
         public void Bind(User user, bool isChecked, Action<bool> onToggle)
         {
             _name.text = user.Name;           
-            _thumbnail.SetUser(user);
+            _thumbnail.Load(user);
             // SetValueWithoutNotify keeps restoring the checked state from firing OnToggle, so
             // binding a recycled row never reports a change the user did not make.
             _toggle.SetValueWithoutNotify(isChecked);

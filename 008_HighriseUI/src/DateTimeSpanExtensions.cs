@@ -1,0 +1,20 @@
+using System;
+using System.Globalization;
+
+namespace Highrise.UI
+{
+    public static class DateTimeSpanExtensions
+    {
+        /// <summary>
+        /// The span from start to end as short local dates, such as "Dec 1 - Dec 8"; the year is
+        /// added to both ends when they fall in different years.
+        /// </summary>
+        public static string ToRelativeTime(this DateTime start, DateTime end)
+        {
+            var from = start.ToLocalTime();
+            var to = end.ToLocalTime();
+            var format = from.Year == to.Year ? "MMM d" : "MMM d, yyyy";
+            return $"{from.ToString(format, CultureInfo.InvariantCulture)} - {to.ToString(format, CultureInfo.InvariantCulture)}";
+        }
+    }
+}
