@@ -22,7 +22,7 @@ namespace Highrise.UI
         // Methods
         public override UIView CellForIndex(int index)
         {
-            UIView cell = this._producer.Produce();
+            UIView cell = DequeueCell<UIItemCardRecyclable>();
             return cell;
         }
 

@@ -20,7 +20,7 @@ namespace Highrise.UI
         // Methods
         public override UIView CellForIndex(int index)
         {
-            UIView cell = this._producer.Produce();
+            UIView cell = DequeueCell<UIInventoryCollectionCell>();
             return cell;
         }
 
