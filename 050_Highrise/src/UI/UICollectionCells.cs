@@ -8,7 +8,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     [LuaType]
-    public class UICollectionCells : VisualElement, IDisposable
+    public partial class UICollectionCells : VisualElement, IDisposable
     {
         public delegate void CellSelectionChangedDelegate(UIView cell, int cellIndex, bool selected);
         public delegate bool EnumerateCellDelegate(UIView cell, int cellIndex, bool selected);
