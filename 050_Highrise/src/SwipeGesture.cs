@@ -12,7 +12,11 @@ namespace Highrise {
             Left,
             Right,
             Up,
-            Down
+            Down,
+            RightUp,
+            LeftUp,
+            LeftDown,
+            RightDown
         }
 
         private Direction _direction;

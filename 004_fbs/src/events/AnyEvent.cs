@@ -20,5 +20,7 @@ namespace fbs.events
 		style_StyleEvent = 3,
 		[Cpp2ILInjected.Token(Token = "0x4000CFA")]
 		studio_StudioEvent = 4,
+		StyleChallengeEvent = 5,
+		LimitedItemCardPackEvent = 6,
 	}
 }

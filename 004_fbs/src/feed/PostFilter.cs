@@ -3,7 +3,7 @@ using Google.FlatBuffers;
 namespace fbs.feed
 {
     // Filter for a feed page for post queries
-    public struct PostFilter : IFlatbufferObject
+    public partial struct PostFilter : IFlatbufferObject
     {
         /// <summary>
         /// Write-side helper: builds a two-field filter table with the FlatBuffers builder.

@@ -8,7 +8,7 @@ namespace Highrise.Feed
 	    public fbs.feed.PostType? PostType;
 
         public static PostFilter LooksOnly =>
-            new PostFilter(fbs.feed.PostType.FeedPostLook);
+            new PostFilter(fbs.feed.PostType.Look);
 
         public PostFilter(fbs.feed.PostType? postType)
         {

@@ -10,6 +10,12 @@ namespace Highrise.OOTD
         FeedPostShared,
         FeedDiscoverTabBanner,
         ClosetButton,
-        DeepLink
+        DeepLink,
+        Unknown,
+        CharacterEditor,
+        Closet,
+        Profile,
+        AppIcon,
+        Branding
     }
 }

@@ -15,6 +15,7 @@ namespace fbs.room.directory
 		Trade,
 		// Token: 0x040001CB RID: 459
 		[Cpp2ILInjected.Token(Token = "0x40001CB")]
-		Other
+		Other,
+		All
 	}
 }
