@@ -122,6 +122,9 @@ namespace CaltaNia.Tweening
 		/// <summary>Adds a step that passes the value from one number to the other to the callback, running alongside the steps added the same way.</summary>
 		public Tween To(float from, float to, float duration, Action<float> callback) => Parallel(FloatValue(from, to, duration, callback));
 
+		/// <summary>The same step with its progress eased by the given curve.</summary>
+		public Tween To(float from, float to, float duration, Action<float> callback, Ease easing) => Parallel(FloatValue(from, to, duration, callback).SetEase(easing));
+
 		public Tween SetLoop(Loop loop) => loop == Tweening.Loop.Yoyo ? SetLoops(-1, LoopType.Yoyo) : Loop(-1);
 
 		// ---- more static shapes ----

@@ -7,6 +7,12 @@ namespace Peltabex.Voice
         VoiceCall = 0,
         
         // Virtual world channel
-        VW = 1
+        VW = 1,
+
+        // Channels by reach, loudest first (see VoiceChannelTypeExtensions.GetVolumeLevel)
+        Global,
+        Team,
+        Located,
+        Proximity
     }
 }
