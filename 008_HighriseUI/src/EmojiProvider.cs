@@ -32,7 +32,7 @@ namespace Highrise.UI
 			return Task.FromResult<PrefetchResult<EmojiUtils.EmojiData>?>(new PrefetchResult<EmojiUtils.EmojiData>
 			{
 				ViewNumber = pageIndex,
-				Items = _emojis,
+				Items = [.. _emojis],
 				AllowFlushingPreviousView = true
 			});
 		}

@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// <summary>
     /// One page fetched by an async collection provider: its items, and whether more pages follow.
     /// </summary>
-    public struct PrefetchResult<TData>
+    public partial struct PrefetchResult<TData>
     {
         public List<TData> Items { get; set; }
 
