@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using static Highrise.Client.UITileLoader;
 using Object = UnityEngine.Object;
+using AppLog = Highrise.Logging.Logger;
 
 
 namespace Highrise.UI
