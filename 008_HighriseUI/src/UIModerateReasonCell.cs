@@ -18,10 +18,10 @@ namespace Highrise.UI
 		void Bind(Moderate.ModerateReason reason)
 		{
 			// The title comes from the reason's query text.
-			this._titleLabel.localizableText = reason.query;
+			this._titleLabel.localizableText = reason.Title;
 			// Only the second subtitle entry is shown, so each reason needs at least two subtitles
 			// or indexing throws.
-			this._subtitleLabel.localizableText = reason.subtitle[1];
+			this._subtitleLabel.localizableText = reason.Subtitle?.ToString();
 		}
 
 		public new class UxmlFactory : UxmlViewFactory<UIModerateReasonCell, VisualElement.UxmlTraits> { }

@@ -17,7 +17,7 @@ namespace Highrise.UI
     /// Shows a user's outfit items, grid-like items in one flat grid and the rest grouped into
     /// sections by category.
     /// </summary>
-    public class UIOutfitInspector : UIView
+    public partial class UIOutfitInspector : UIView
     {
         public const string UssOutfitInspector = "outfit-inspector";
         public const string UssOutfitInspectorSection = "outfit-inspector__section";

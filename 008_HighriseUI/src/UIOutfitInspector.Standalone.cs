@@ -1,0 +1,28 @@
+using System.Threading.Tasks;
+
+namespace Highrise.UI
+{
+    public partial class UIOutfitInspector
+    {
+        /// <summary>The player whose outfit is shown; set before RefreshAsync.</summary>
+        public User User
+        {
+            get => _user;
+            set => _user = value;
+        }
+
+        /// <summary>The emote shown with the outfit, or null.</summary>
+        public string emoteId
+        {
+            get => _emoteId;
+            set => _emoteId = value;
+        }
+
+        /// <summary>Sets the panel up again from User and emoteId, which renders the outfit anew.</summary>
+        public Task RefreshAsync()
+        {
+            Setup(_user, _emoteId);
+            return Task.CompletedTask;
+        }
+    }
+}
