@@ -6,7 +6,7 @@ namespace fbs.events
 
 using global::Google.FlatBuffers;
 
-public struct CrewChestCycle : IFlatbufferObject
+public partial struct CrewChestCycle : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

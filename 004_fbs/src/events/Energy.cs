@@ -6,7 +6,7 @@ namespace fbs.events
 
 using global::Google.FlatBuffers;
 
-public struct Energy : IFlatbufferObject
+public partial struct Energy : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

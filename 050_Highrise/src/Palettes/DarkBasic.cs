@@ -1,4 +1,5 @@
 using UnityEngine;
+using Peltabex.Palettes;
 using static Highrise.Palettes.ColorHex;
 
 namespace Highrise.Palettes
