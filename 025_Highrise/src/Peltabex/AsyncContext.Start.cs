@@ -1,0 +1,17 @@
+using System;
+using System.Threading.Tasks;
+
+namespace Peltabex
+{
+    public partial class AsyncContext
+    {
+        /// <summary>
+        /// A context that starts its action on the main thread at once, as Run does; callers that
+        /// fire and forget keep the instance only to cancel it.
+        /// </summary>
+        public AsyncContext(Func<AsyncContext, Task> action) : this(TaskRunner.RunTaskThunk, action)
+        {
+            RunOnMainThead();
+        }
+    }
+}
