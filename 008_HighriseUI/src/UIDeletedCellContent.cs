@@ -15,7 +15,7 @@ namespace Highrise.UI
         
         public static UIDeletedCellContent Instantiate()
         {
-            return DefaultInstantiate();
+            return Instantiate<UIDeletedCellContent>();
         }
     }
 }

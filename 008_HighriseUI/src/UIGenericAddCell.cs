@@ -1,4 +1,5 @@
 using System;
+using HighriseView = Highrise.UI.UIView;
 using UnityEngine;
 using UnityEngine.UIElements;
 

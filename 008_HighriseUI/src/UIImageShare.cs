@@ -37,7 +37,7 @@ namespace Highrise.UI
 
       public void SetImage(Texture2D texture)
       {
-         _image.style.backgroundImage = Background.FromTexture2D(texture);
+         _image.style.backgroundImage = UnityEngine.UIElements.Background.FromTexture2D(texture);
       }
 
       /// <summary>
@@ -46,14 +46,14 @@ namespace Highrise.UI
       /// </summary>
       public void SetRoomThumbnailButtonVisible(bool show)
       {
-         var button = _roomThumbnailButton.Q(className: UIButton.ClassName);
+         var button = _roomThumbnailButton.Q(className: UIButton.UssButton);
          button.style.display = show ? DisplayStyle.Flex : DisplayStyle.None;
          button.Children().First().style.display = show ? DisplayStyle.Flex : DisplayStyle.None;
       }
 
       public void SetChatButtonVisible(bool show)
       {
-         var button = _chatButton.Q(className: UIButton.ClassName);
+         var button = _chatButton.Q(className: UIButton.UssButton);
          button.style.display = show ? DisplayStyle.Flex : DisplayStyle.None;
          button.Children().First().style.display = show ? DisplayStyle.Flex : DisplayStyle.None;
       }
