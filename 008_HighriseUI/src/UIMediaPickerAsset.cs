@@ -28,7 +28,7 @@ namespace Highrise.UI
         public float Duration { get; }
         public int Width { get; }
         public int Height { get; }
-        public MediaRotation Rotation { get => this.Metadata.rotation; }
+        public MediaRotation Rotation { get => this.Metadata.Rotation; }
         public RectInt CropRectInt { get; }
 
         public Texture2D Thumbnail()
@@ -45,7 +45,7 @@ namespace Highrise.UI
         {
             // Quarter-turn rotations (90 or 270 degrees) swap width and height, so they get a 90
             // correction; 0 and 180 need none.
-            int rotationCorrection = (Rotation == MediaRotation.DEGREES_90 || Rotation == MediaRotation.DEGREES_270) ? 90 : 0;
+            int rotationCorrection = (Rotation == MediaRotation.Clockwise90 || Rotation == MediaRotation.Clockwise270) ? 90 : 0;
 
             // Without a crop rect, a zero-sized rect at (0.5, 0.5) is used, i.e. the centre point
             // in normalised coordinates.

@@ -57,7 +57,7 @@ namespace Peltabex.Media
 		}
 	}
 
-	public class MediaMetadata
+	public partial class MediaMetadata
 	{
 		public enum MediaType
 		{
