@@ -3,7 +3,7 @@ namespace Peltabex
     /// <summary>
     /// The services the Peltabex views share.
     /// </summary>
-    public static class Context
+    public static partial class Context
     {
         public static AnimationManager AnimationManager { get; } = new AnimationManager();
     }
