@@ -27,10 +27,10 @@ namespace Highrise.UI
 
         private void UpdateContent()
         {
-            _hashtag.text = $"#{_hashtagInfo.tag}";
+            _hashtag.text = $"#{_hashtagInfo.Name}";
             // A count of exactly 1 takes the singular label; every other value, 0 included, takes
             // the plural.
-            _count.text = _hashtagInfo.usage_count + (_hashtagInfo.usage_count == 1 ? " request" : " requests");
+            _count.text = _hashtagInfo.Count + (_hashtagInfo.Count == 1 ? " request" : " requests");
         }
     }
 }
