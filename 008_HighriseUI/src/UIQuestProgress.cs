@@ -31,16 +31,16 @@ namespace Highrise.UI
         {
             // A completed quest shows a localized "collected" label and the completed fill style;
             // otherwise the label shows the target amount, not current progress.
-            bool flag = quest.IsCompleted;
-            this._fill.ClassToggle(UssQuestProgressCompleted, flag);
+            bool flag = quest.IsCollected;
+            this._fill.ToggleClass(UssQuestProgressCompleted, flag);
             if (flag)
             {
-                this._label.key = "reward.collected";
+                this._label.TextKey = "reward.collected";
                 this._label.useActiveLocale = true;
             }
             else
             {
-                this._label.text = quest.TargetAmount.ToString();
+                this._label.text = quest.ProgressMax.ToString();
             }
         }
 

@@ -8,5 +8,19 @@ namespace Highrise.UI
             get => LocalizedText;
             set => LocalizedText = value;
         }
+
+        private bool _useActiveLocale;
+
+        /// <summary>Whether the text key is shown in the active locale; setting it shows the key again.</summary>
+        public bool useActiveLocale
+        {
+            get => _useActiveLocale;
+            set
+            {
+                _useActiveLocale = value;
+                if (_textKey != null)
+                    UpdateKeyText();
+            }
+        }
     }
 }
