@@ -336,6 +336,22 @@ namespace CaltaNia.Tweening
 			return tween.OnStart(() => { if (transform != null) from = transform.localRotation; });
 		}
 
+		/// <summary>Moves the transform's local position from where it is when the tween starts to the target, eased.</summary>
+		public static Tween MoveToLocal(this Transform transform, Vector3 to, float duration, Ease ease = null)
+		{
+			Vector3 from = Vector3.zero;
+			var tween = new Tween(duration, p => { if (transform != null) transform.localPosition = Vector3.LerpUnclamped(from, to, p); }).SetTarget(transform);
+			return tween.OnStart(() => { if (transform != null) from = transform.localPosition; }).SetEase(ease);
+		}
+
+		/// <summary>Scales the transform's local scale from what it is when the tween starts to the target, eased.</summary>
+		public static Tween ScaleToLocal(this Transform transform, Vector3 to, float duration, Ease ease = null)
+		{
+			Vector3 from = Vector3.one;
+			var tween = new Tween(duration, p => { if (transform != null) transform.localScale = Vector3.LerpUnclamped(from, to, p); }).SetTarget(transform);
+			return tween.OnStart(() => { if (transform != null) from = transform.localScale; }).SetEase(ease);
+		}
+
 		/// <summary>
 		/// Moves the transform's local position along a quadratic curve that starts at from, bends toward
 		/// controlHeight above it and ends endHeight above it, after delay, over duration.
