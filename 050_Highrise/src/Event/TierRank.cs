@@ -31,11 +31,11 @@ public class TierReward {
   public TierReward(global::fbs.events.TierReward fbs) {
     this.Min = fbs.Min;
     this.Max = fbs.Max;
-    this.Rewards = new Highrise.Event.GameItem[fbs.RewardsLength];
+    this.Rewards = new Highrise.GameItem[fbs.RewardsLength];
     for (int i = 0;i < fbs.RewardsLength; i = i + 1)
     {
       // Each entry is a nullable struct; Value throws if one is absent.
-      this.Rewards[i] = fbs.Rewards_(i).Value.Convert();
+      this.Rewards[i] = fbs.Rewards(i).Value.Convert();
     }
     this.IconUrl = fbs.IconUrl;
   }

@@ -6,7 +6,7 @@ namespace fbs.networking.socket.events
 
 using global::Google.FlatBuffers;
 
-public struct GetTierRewardsResponseV2 : IFlatbufferObject
+public partial struct GetTierRewardsResponseV2 : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
