@@ -1,10 +1,8 @@
-using UnityEngine;
-
 namespace Highrise.Client
 {
     /// <summary>
     /// The client's log for problems found in content or state that the player is not told about:
-    /// lines go to the debug log only.
+    /// lines go to the game's log front (Highrise.Logging.Logger) only.
     /// </summary>
     public static class HiddenLog
     {
@@ -13,7 +11,7 @@ namespace Highrise.Client
         /// </summary>
         public static void Error(string message)
         {
-            Debug.LogError(message);
+            Highrise.Logging.Logger.Error(message);
         }
 
         /// <summary>
@@ -21,7 +19,7 @@ namespace Highrise.Client
         /// </summary>
         public static void Internal(string message)
         {
-            Debug.LogWarning(message);
+            Highrise.Logging.Logger.LogWarning(message);
         }
     }
 }
