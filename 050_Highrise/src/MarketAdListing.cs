@@ -1,8 +1,8 @@
 using System;
 
 namespace Highrise {
-    public class MarketAdListing {
-        public string Id => _id;
+    public partial class MarketAdListing {
+        public string Id { get => _id; set => _id = value; }
         public User Seller => _seller;
         public GameItem Item => _item;
         public DateTime ExpirationTime => _expirationTime;
@@ -22,7 +22,7 @@ namespace Highrise {
             _expirationTime = DateTime.UtcNow.AddSeconds(adListing.SecondsRemaining);
         }
         
-        readonly string _id;
+        string _id;
         readonly User _seller;
         readonly GameItem _item;
         readonly DateTime _expirationTime;

@@ -24,6 +24,10 @@ public enum FeedPostKind : byte
   QuestCompletedPostData = 11,
   TipPostData = 12,
   TradePostData = 13,
+  PhotoPostData = 14,
+  VideoPostData = 15,
+  RoomPostData = 16,
+  MarketPostData = 17,
 }
 
 /// <summary>The kind of a badge's data.</summary>
@@ -80,6 +84,10 @@ public class FeedPostUnion
       case global::fbs.feed.FeedPostKind.QuestCompletedPostData: return new global::fbs.feed.QuestCompletedPostData().__assign(pos, bb);
       case global::fbs.feed.FeedPostKind.TipPostData: return new global::fbs.feed.TipPostData().__assign(pos, bb);
       case global::fbs.feed.FeedPostKind.TradePostData: return new global::fbs.feed.TradePostData().__assign(pos, bb);
+      case global::fbs.feed.FeedPostKind.PhotoPostData: return new global::fbs.feed.PhotoPostData().__assign(pos, bb);
+      case global::fbs.feed.FeedPostKind.VideoPostData: return new global::fbs.feed.VideoPostData().__assign(pos, bb);
+      case global::fbs.feed.FeedPostKind.RoomPostData: return new global::fbs.feed.RoomPostData().__assign(pos, bb);
+      case global::fbs.feed.FeedPostKind.MarketPostData: return new global::fbs.feed.MarketPostData().__assign(pos, bb);
       default: return null;
     }
   }

@@ -1,21 +1,23 @@
 namespace fbs.shop
 {
     /// <summary>
-    /// Offer details view whose gacha list is always empty.
+    /// Offer details view: the gachas of a shop page's offer.
     /// </summary>
     public struct ShopPageOfferDetails : Google.FlatBuffers.IFlatbufferObject
     {
         private Google.FlatBuffers.Table __p;
-        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { }
-        public ShopPageOfferDetails __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { return new ShopPageOfferDetails(); }
+        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
+        public ShopPageOfferDetails __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { __init(_i, _bb); return this; }
+        /// <summary>True for a view never set on a buffer (no details).</summary>
+        public bool IsNull => __p.bb == null;
 
         /// <summary>
-        /// Null for any index; GachasLength is zero.
+        /// Null when the offer lists no gachas.
         /// </summary>
         public Gacha? Gachas(int j)
         {
-            return null;
+            int o = __p.__offset(4); return o != 0 ? (Gacha?)(new Gacha()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null;
         }
-        public int GachasLength { get { return 0; } }
+        public int GachasLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
     }
 }

@@ -1,5 +1,6 @@
-// A FlatBuffers table of the protocol. No file holds its schema and it has no World B twin, so
-// only the table handle stands here.
+// A FlatBuffers table of the protocol: a banner of the room directory, its kind, pictures, link,
+// texts, the dates it shows between (unix seconds; absent reads as unset), its player count and
+// its entries.
 
 namespace fbs.room.directory
 {
@@ -12,6 +13,17 @@ public struct DirectoryBanner : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public DirectoryBanner __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public DirectoryBannerType Type { get { int o = __p.__offset(4); return o != 0 ? (DirectoryBannerType)__p.bb.GetSbyte(o + __p.bb_pos) : DirectoryBannerType.ExternalLink; } }
+  public string BackgroundUrl { get { int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string Uri { get { int o = __p.__offset(8); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string Title { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string Subtitle { get { int o = __p.__offset(12); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public global::System.DateTime? StartDate { get { int o = __p.__offset(14); return o != 0 ? global::System.DateTimeOffset.FromUnixTimeSeconds(__p.bb.GetLong(o + __p.bb_pos)).UtcDateTime : null; } }
+  public global::System.DateTime? EndDate { get { int o = __p.__offset(16); return o != 0 ? global::System.DateTimeOffset.FromUnixTimeSeconds(__p.bb.GetLong(o + __p.bb_pos)).UtcDateTime : null; } }
+  public int PlayerCount { get { int o = __p.__offset(18); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public DirectoryBannerEntry? Entries(int j) { int o = __p.__offset(20); return o != 0 ? (DirectoryBannerEntry?)(new DirectoryBannerEntry()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int EntriesLength { get { int o = __p.__offset(20); return o != 0 ? __p.__vector_len(o) : 0; } }
 };
 
 
