@@ -36,16 +36,16 @@ namespace Highrise
 
         public Cutscene(fbs.room.story.Cutscene fbs)
         {
-            _id = fbs.id;
-            _title = fbs.title;
-            _imageUrl = fbs.imageUrl;
-            _speakers = fbs.speakers.For(i => new CutsceneSpeaker(fbs.speakers[i]));
-            _nodes = fbs.nodes.For(i => new CutsceneNode(fbs.nodes[i]));
+            _id = fbs.Id;
+            _title = fbs.Title;
+            _imageUrl = fbs.ImageUrl;
+            _speakers = fbs.SpeakersLength.For(i => new CutsceneSpeaker(fbs.Speakers(i).Value));
+            _nodes = fbs.CutsceneNodesLength.For(i => new CutsceneNode(fbs.CutsceneNodes(i).Value));
             // Nodes are sorted by Id with ordinal string comparison, so "10" sorts before "2".
             // Playback order comes from NextId and choices, not from this order.
             Array.Sort(_nodes, (node, node2) => node.Id.CompareTo(node2.Id));
-            Status = fbs.status;
-            _unlocksAt = fbs.unlocksAt;
+            Status = fbs.Status;
+            _unlocksAt = fbs.UnlocksIn is { } unlocksIn ? DateTime.UtcNow.AddSeconds(unlocksIn.Value) : null;
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace Highrise
 
         public CutsceneChoice(fbs.room.story.CutsceneChoice fbs)
         {
-            _text = fbs.text;
-            _nextId = fbs.nextId;
+            _text = fbs.Text;
+            _nextId = fbs.NextId;
         }
     }
 
@@ -140,14 +140,14 @@ namespace Highrise
 
         public CutsceneNode(fbs.room.story.CutsceneNode fbs)
         {
-            _id = fbs.id;
-            _text = fbs.text;
-            _nextId = fbs.nextId;
-            _choices = fbs.choices.For(i => new CutsceneChoice(fbs.choices[i]));
-            _speakerId = fbs.speakerId;
-            _audioUrl = fbs.audioUrl;
-            _backgroundImageUrl = fbs.backgroundImageUrl;
-            _emote = fbs.emote;
+            _id = fbs.Id;
+            _text = fbs.Text;
+            _nextId = fbs.NextId;
+            _choices = fbs.ChoicesLength.For(i => new CutsceneChoice(fbs.Choices(i).Value));
+            _speakerId = fbs.SpeakerId;
+            _audioUrl = fbs.AudioUrl;
+            _backgroundImageUrl = fbs.BackgroundImageUrl;
+            _emote = fbs.Emote;
         }
     }
 }

@@ -10,12 +10,12 @@ namespace Highrise;
 public static class IntIndexExtensions
 {
     /// <summary>Reads every index now and keeps the results, in index order.</summary>
-    public static IEnumerable<T> For<T>(this int count, Func<int, T> select)
+    public static T[] For<T>(this int count, Func<int, T> select)
     {
-        var results = new List<T>(Math.Max(count, 0));
+        var results = new T[Math.Max(count, 0)];
         for (int i = 0; i < count; i++)
         {
-            results.Add(select(i));
+            results[i] = select(i);
         }
         return results;
     }

@@ -52,13 +52,14 @@ namespace Highrise
             XpReward = fbs.XpReward;
             // A zero epoch means no start or end date, so these properties stay null instead of
             // holding a 1970 date.
-            ulong startsAtEpoch = fbs.StartsAtEpoch;
+            // The table gives the seconds until the quest starts and ends; as Unix seconds here.
+            long startsAtEpoch = fbs.StartsIn is { } startsIn ? DateTimeOffset.UtcNow.ToUnixTimeSeconds() + startsIn.Value : 0;
             StartsAt = ((startsAtEpoch > 0) ? new DateTime?(Epoch64.ToUTCDateTime(startsAtEpoch)) : ((DateTime?)null));
-            ulong endsAtEpoch = fbs.EndsAtEpoch;
+            long endsAtEpoch = fbs.EndsIn is { } endsIn ? DateTimeOffset.UtcNow.ToUnixTimeSeconds() + endsIn.Value : 0;
             EndsAt = ((endsAtEpoch > 0) ? new DateTime?(Epoch64.ToUTCDateTime(endsAtEpoch)) : ((DateTime?)null));
             TemplateId = fbs.TemplateId;
-            IsRepeatable = fbs.IsRepeatable;
-            uint rewardsLength = fbs.RewardsLength;
+            IsRepeatable = fbs.Repeatable;
+            int rewardsLength = fbs.RewardsLength;
             if (rewardsLength != 0)
             {
                 // With no rewards the array stays null rather than empty, so callers must check
@@ -66,32 +67,8 @@ namespace Highrise
                 Rewards = new GameItem[rewardsLength];
                 for (int i = 0; i < rewardsLength; i++)
                 {
-                    // Credit and fuel rewards keep only their amount; gift rewards keep the item
-                    // id and its customization list.
-                    if (fbs.Rewards(i) is ItemCredit itemCredit)
-                    {
-                        Rewards[i] = new GameItem(ItemType.Credit, itemCredit.Amount);
-                    }
-                    else if (fbs.Rewards(i) is ItemFuel itemFuel)
-                    {
-                        Rewards[i] = new GameItem(ItemType.Fuel, itemFuel.Amount);
-                    }
-                    else
-                    {
-                        if (!(fbs.Rewards(i) is ItemGift itemGift))
-                        {
-                            // A reward of any other type leaves a null slot at that index, so
-                            // entries in Rewards can be null.
-                            continue;
-                        }
-                        int customizationLength = (int)itemGift.CustomizationsLength;
-                        List<string> list = new List<string>();
-                        for (int j = 0; j < customizationLength; j++)
-                        {
-                            list.Add(itemGift.Customizations(j));
-                        }
-                        Rewards[i] = new GameItem(itemGift.ItemId, list.ToArray());
-                    }
+                    // Each reward is an item table: the item keeps its id, type and amount.
+                    Rewards[i] = new GameItem(fbs.Rewards(i).Value);
                 }
             }
             // The flatbuffer constructor never sets IsCollected, so it starts false until a caller

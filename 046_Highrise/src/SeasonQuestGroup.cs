@@ -19,7 +19,7 @@ namespace Highrise
             Quests = new SeasonQuest[questsLength];
             for (int i = 0; i < questsLength; i++)
             {
-                Quests[i] = new SeasonQuest(fbs.Quests(i));
+                Quests[i] = new SeasonQuest(fbs.Quests(i).Value);
             }
             Name = fbs.Name;
             // ResetsAt is always converted, even when the epoch is zero, unlike the nullable dates

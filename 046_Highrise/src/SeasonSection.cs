@@ -21,7 +21,7 @@ namespace Highrise
             Tiers = new SeasonSectionTier[tiersLength];
             for (int i = 0; i < tiersLength; i++)
             {
-                Tiers[i] = new SeasonSectionTier(fbs.Tiers(i), sectionIndex);
+                Tiers[i] = new SeasonSectionTier(fbs.Tiers(i).Value);
             }
             SectionIndex = sectionIndex;
         }

@@ -19,29 +19,23 @@ namespace Highrise.Inbox
 
         public Gift(fbs.inbox.Gift gift)
         {
-            Id = gift.id;
+            Id = gift.Id;
             // A gift with no sender id is attributed to a temporary user with the id "mod".
-            Sender = User.Temporary(gift.sender_id ?? "mod");
-            Subtitle = gift.subtitle;
-            Title = gift.title;
-            IconUrl = gift.icon_url;
-            IconOpenedUrl = gift.icon_opened_url;
-            WrappingPaperUrl = gift.wrapping_paper_url;
-            ExpiresIn = gift.expires_in?.Value;
-            // A gift counts as redeemed whenever the message carries any opened value at all.
-            IsRedeemed = gift.opened != null;
-            var rewardCount = gift.rewards.Count;
+            Sender = User.Temporary(gift.Sender?.Id ?? "mod");
+            Subtitle = gift.Subtitle;
+            Title = gift.Title;
+            IconUrl = gift.IconUrl;
+            IconOpenedUrl = gift.IconOpenedUrl;
+            WrappingPaperUrl = gift.WrappingPaperUrl;
+            ExpiresIn = gift.HasExpiration ? gift.ExpiresIn : null;
+            IsRedeemed = gift.Redeemed;
+            var rewardCount = gift.RewardsLength;
             Rewards = new GameItem[rewardCount];
             for (int i = 0; i < rewardCount; ++i)
             {
-                Reward reward = gift.rewards[i];
-                // Only the first content entry of each reward is used; any further entries are
-                // ignored.
-                item_reference itemReference = reward.content[0];
-                // Reward item ids take the form "store.item", e.g. store_id "s1" and item_id "42"
-                // give "s1.42".
-                var itemId = string.Concat(itemReference.store_id, ".", itemReference.item_id);
-                Rewards[i] = new GameItem(itemId, reward.quantity);
+                // Each reward is an item table: the item keeps its id, type and amount.
+                var reward = gift.Rewards(i).Value;
+                Rewards[i] = new GameItem(reward);
             }
         }
 
