@@ -33,7 +33,7 @@ namespace Highrise.UI
         
         public UISettingButton(string title) : this()
         {
-            Title.text = title;
+            _title.text = title;
         }
 
         public void SetValue(string value)

@@ -29,7 +29,7 @@ namespace Highrise
 	/// Two ads count as equal when their campaign id and selection id match. Placement source and
 	/// content details are not compared.
 	/// </summary>
-	public class AdMetadata : IEquatable<AdMetadata>
+	public partial class AdMetadata : IEquatable<AdMetadata>
 	{
 		public string CampaignId { get; private set; }
 		public string SelectionId { get; private set; }

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 namespace Highrise
 {
-    public static class Constants
+    public static partial class Constants
     {
         /// <summary>
         /// Never assigned here, so it holds default(DateTime), not the Unix epoch.

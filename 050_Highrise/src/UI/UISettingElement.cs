@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// Base for a settings row with a title label; rows tag themselves "first" so styles can treat
     /// the top visible row differently.
     /// </summary>
-    public abstract class UISettingElement : UIView
+    public abstract partial class UISettingElement : UIView
     {
         private const string UssSettingElement = "setting-element";
         private const string UssFirst = "first";
