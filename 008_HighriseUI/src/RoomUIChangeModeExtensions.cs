@@ -8,22 +8,22 @@ namespace Highrise.UI
     {
         public static bool HidesTabBar(this RoomUIChangeMode mode)
         {
-            return mode == RoomUIChangeMode.CameraLock;
+            return mode == RoomUIChangeMode.PhoneCustscene;
         }
 
         public static bool ShowsLandscapeTabBarPlaceholder(this RoomUIChangeMode mode)
         {
-            return mode == RoomUIChangeMode.CameraLock;
+            return mode == RoomUIChangeMode.PhoneCustscene;
         }
 
         public static bool ExtendWorldHudUI(this RoomUIChangeMode mode)
         {
-            return mode == RoomUIChangeMode.User;
+            return mode == RoomUIChangeMode.World;
         }
 
         public static bool DisplayChatWorldHudOverlay(this RoomUIChangeMode mode)
         {
-            return mode == RoomUIChangeMode.User;
+            return mode == RoomUIChangeMode.World;
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Highrise.UI
             var userId = info.UserId;
             // The state shown depends on whether UserId is the local user, not on whether an
             // action was supplied.
-            bool isOtherUser = userId != Services.UserStateService.LocalUser.userId;
+            bool isOtherUser = userId != User.Local?.Id;
 
             if (isOtherUser)
             {
@@ -48,9 +48,9 @@ namespace Highrise.UI
                 _actionButton.RemoveFromHierarchy();
                 // OtherUserEmptyImageClass defaults to null in the constructor, so the artwork
                 // class may be empty for callers that omit it.
-                _emptyArtwork.SetClassName(info.OtherUserEmptyImageClass);
+                _emptyArtwork.SetIcon(info.OtherUserEmptyImageClass);
 
-                _otherUserEmpty.SetMessage(info.OtherUserEmptyMessage);
+                _otherUserEmpty.Bind(info.OtherUserEmptyMessage);
             }
             else
             {
@@ -58,7 +58,7 @@ namespace Highrise.UI
                 _otherUserEmpty.ClearClassList();
                 _otherUserEmpty.AddToClassList("actionable-empty-state__no-show");
 
-                _emptyArtwork.SetClassName(info.ImageClass);
+                _emptyArtwork.SetIcon(info.ImageClass);
                 _localEmptyMessage.SetText(info.LocalUserEmptyMessage);
                 _actionButtonLabel.SetText(info.LocalUserEmptyButtonMessage);
 

@@ -12,21 +12,21 @@ namespace Highrise.UI
         public static void FullscreenStateChangeHandler(this UIBottomDrawer drawer, UIView view,
             UIBottomDrawer.DrawerStateChange change, params VisualElement[] topButtons)
         {
-            switch (change)
+            switch (change.NewState)
             {
-                case UIBottomDrawer.DrawerStateChange.WillShowSmallDrawer:
+                case UIBottomDrawer.DrawerState.HalfExpanded:
                     // The small-drawer branch leaves the collapsing class unchanged.
                     foreach (var visualElement in topButtons) visualElement.RemoveFromClassList("fullscreen");
                     break;
-                case UIBottomDrawer.DrawerStateChange.WillShowLargeDrawer:
+                case UIBottomDrawer.DrawerState.Expanded:
                     foreach (var visualElement in topButtons) visualElement.AddToClassList("fullscreen");
 
                     SetCollapsingClass(view, false);
                     break;
-                case UIBottomDrawer.DrawerStateChange.WillCollapseDrawer:
+                case UIBottomDrawer.DrawerState.Collapsing:
                     SetCollapsingClass(view, true);
                     break;
-                case UIBottomDrawer.DrawerStateChange.DidCollapseDrawer:
+                case UIBottomDrawer.DrawerState.Collapsed:
                     SetCollapsingClass(view, false);
                     break;
             }

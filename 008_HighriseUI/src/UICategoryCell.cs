@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// <summary>
     /// Tappable subcategory row; the first and last style classes let a list round its ends.
     /// </summary>
-    public class UICategoryCell : UIView
+    public partial class UICategoryCell : UIView
     {
         public Action OnTap;
 
@@ -34,7 +34,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            Bind<UILabel>();
+            base.Bind();
             // Taps fire on pointer release; OnTap is invoked only when something is assigned.
             RegisterCallback<PointerUpEvent>(_ => OnPress());
             focusable = true;

@@ -9,9 +9,7 @@ namespace Highrise.UI
     {
         public static UICreatePostCell Instantiate()
         {
-            return UISystem.Instance.CreateVisualElementView<UICreatePostCell>(
-                UILevel.BaseFaded,
-                UIGroup.GroupD);
+            return Instantiate<UICreatePostCell>();
         }
 
         protected override void Bind()

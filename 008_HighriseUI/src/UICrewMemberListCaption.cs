@@ -1,4 +1,5 @@
 using Highrise.Lib.Localization;
+using Highrise.Localization;
 using Highrise.Tools;
 using UnityEngine.UIElements;
 
@@ -12,12 +13,12 @@ namespace Highrise.UI
 
         public void Update(int memberCount, int memberLimit)
         {
-            _title.text = LocKey.HR_MENUS_CREW_CREW_CREW_SIZE_TITLE.Localize(memberCount, memberLimit);
+            _title.text = "HR_MENUS_CREW_CREW_CREW_SIZE_TITLE".AsLocalizedKey().Format($"{memberCount}", $"{memberLimit}");
             // A crew at or over its limit shows the full text; anything below, including zero
             // members, shows the other one. For example 10 of 10 counts as full.
             _subtitle.text = memberCount >= memberLimit
-                ? LocKey.HR_MENUS_CREW_CREW_CREW_SIZE_FULL_DESCRIPTION.Localize()
-                : LocKey.HR_MENUS_CREW_CREW_CREW_SIZE_EMPTY_DESCRIPTION.Localize();
+                ? "HR_MENUS_CREW_CREW_CREW_SIZE_FULL_DESCRIPTION".Localized()
+                : "HR_MENUS_CREW_CREW_CREW_SIZE_EMPTY_DESCRIPTION".Localized();
         }
 
         public new class UxmlFactory : UxmlViewFactory<UICrewMemberListCaption, VisualElement.UxmlTraits>

@@ -18,7 +18,7 @@ namespace Highrise.UI
         /// </summary>
         public void BindPressUser(Action action)
         {
-            _thumbnail.onClickedEvent += user => action?.Invoke();
+            _thumbnail.SetUserClickListener(user => action?.Invoke());
         }
 
         public void BindPressCancel(Action action)
@@ -38,13 +38,13 @@ namespace Highrise.UI
         /// </summary>
         public void BindUser(User user)
         {
-            _thumbnail.userName = user.username;
+            _thumbnail.Load(user);
             _nameLabel.text = user.username;
         }
 
         public void UnbindUser()
         {
-            _thumbnail.userName = null;
+            _thumbnail.Unload();
             _nameLabel.text = string.Empty;
         }
 

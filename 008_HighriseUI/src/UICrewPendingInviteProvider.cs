@@ -24,7 +24,7 @@ namespace Highrise.UI
             }
 
             // The page index is not passed; the whole list for this crew is fetched at once.
-            var pendingInvites = await CoreApp.Client.CrewService.GetPendingInvites(ctx, _crewId);
+            var pendingInvites = await CrewManager.Instance.GetInvitedUsers(ctx, _crewId, null);
 
             return new PrefetchResult<User>(pendingInvites);
         }

@@ -19,7 +19,7 @@ namespace Highrise.UI
             User lastKnownItem)
         {
             // No crew id is passed; which crew's requests come back depends on the service.
-            var (users, hasMore) = await CoreApp.Client.CrewService.GetJoinRequests(ctx, pageIndex);
+            var (users, hasMore) = await CrewManager.Instance.GetJoinRequests(ctx, (uint)pageIndex);
 
             return new PrefetchResult<User>(users, hasMore);
         }

@@ -334,7 +334,7 @@ namespace Highrise
         /// Selects the entry from _cardRarityFXDataList whose rarity equals this card's rarity.
         /// Equality is exact, so a rarity with no entry matches nothing.
         /// </summary>
-        bool MatchesCardRarity(CardRarityFXData data) => data.Rarity == _rarity;
+        bool MatchesCardRarity(CardRarityFXData data) => data.Rarity == _gameItem.Rarity;
         /// <summary>
         /// Method-group wrappers with no arguments, usable as callbacks for the matching instance
         /// methods.
