@@ -87,7 +87,7 @@ namespace Highrise.UI
 
         public static UIEmailSettings Instantiate()
         {
-            return UI.Instantiate<UIEmailSettings>("EmailSettings");
+            return Instantiate<UIEmailSettings>("EmailSettings");
         }
 
         /// <summary>
@@ -122,8 +122,8 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            UI.Bind(this);
-            UI.Localize(this);
+            BindHierarchy(this);
+            LocalizeHierarchy(this);
 
             _email = RegistrationStatus.Email.Address;
 

@@ -29,11 +29,11 @@ namespace Highrise.UI
 
 		protected override void Bind()
 		{
-			if (_emoji != null)
+			if (_emoji.unified != null)
 			{
 				// Localization is turned off so the emoji text is displayed as given.
 				_emojiLabel.LocalizationEnabled = false;
-				_emojiLabel.Text = _emoji.PlaintextWithEmojiType;
+				_emojiLabel.Text = _emoji.Emoji;
 				// This runs on each Bind of a recycled cell, so AddButton is called again every
 				// time.
 				this.AddButton(OnEmojiSelected);

@@ -25,7 +25,7 @@ namespace Highrise.UI
 
         public static UIGiftItemWrappedCell Instantiate(Action onGiftPress, string wrappingPaperUrl)
         {
-            var gift = Instance<UIGiftItemWrappedCell>();   
+            var gift = Instantiate<UIGiftItemWrappedCell>();   
              gift._onGiftPress = onGiftPress;
             gift._wrappingPaperUrl = wrappingPaperUrl;
             // Setup runs after the URL is assigned, because it reads _wrappingPaperUrl.

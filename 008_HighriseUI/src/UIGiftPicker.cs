@@ -29,7 +29,7 @@ namespace Highrise.UI
         //------------------------
         public static UIGiftPicker Instantiate(string userId)
         {
-            var picker = Instance<UIGiftPicker>();
+            var picker = Instantiate<UIGiftPicker>();
             picker.SetUp(userId);
             return picker;
         }

@@ -26,7 +26,7 @@ namespace Highrise.UI
         /// </summary>
         public static UIGiftPreview Instantiate(ContainerItem gift, Action onPreviewTap)
         {
-            var view = Instance<UIGiftPreview>();
+            var view = Instantiate<UIGiftPreview>();
             view.SetUp(gift, onPreviewTap);
             return view;
         }

@@ -12,15 +12,15 @@ namespace Highrise.UI
 
         public static UIGrabSettings Instantiate()
         {
-            return UI.Instantiate<UIGrabSettings>("GrabSettings");
+            return Instantiate<UIGrabSettings>("GrabSettings");
         }
 
         protected override void Bind()
         {
             base.Bind();
 
-            UI.Bind(this);
-            UI.Localize(this);
+            BindHierarchy(this);
+            LocalizeHierarchy(this);
 
             // A missing key defaults to 1, so the confirmation is on until the user turns it off.
             // Any stored value other than 1 counts as off.

@@ -63,7 +63,7 @@ namespace Highrise.UI
             // is gone before the drawer animates away.
             drawer?.OnDrawerStateChange(change =>
             {
-                if (change == UIBottomDrawer.DrawerStateChange.BeginClosing)
+                if (change.NewState == UIBottomDrawer.DrawerState.Collapsing)
                 {
                     Hide();
                 }

@@ -7,7 +7,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIBottomDrawer : VisualElement, IDisposable
+    public partial class UIBottomDrawer : VisualElement, IDisposable
     {
         public new class UxmlFactory : UxmlFactory<UIBottomDrawer, UxmlTraits>
         {

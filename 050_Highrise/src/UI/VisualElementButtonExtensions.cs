@@ -3,7 +3,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public static class VisualElementButtonExtensions
+    public static partial class VisualElementButtonExtensions
     {
         /// <summary>
         /// Makes the element act as a button: each click (press and release on it) calls the
