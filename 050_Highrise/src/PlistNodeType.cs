@@ -12,5 +12,11 @@ public enum PlistNodeType
     String,
     Bool,
     Integer,
-    Float
+    Float,
+    // The names the plist reader gives its element kinds: a dict, a bool, an array, and a number
+    // (an integer or a real).
+    Dictionary = Dict,
+    Boolean = Bool,
+    Array = 6,
+    Number = 7
 }

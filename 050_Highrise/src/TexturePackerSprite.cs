@@ -8,7 +8,7 @@ namespace Highrise
     /// telling whether its image ships in the bundle (2), is only referenced (1) or neither (0).
     /// A reference type, so a lookup that finds no sprite answers null.
     /// </summary>
-    public class TexturePackerSprite
+    public partial class TexturePackerSprite
     {
         public string Name;
         public Rect Frame;

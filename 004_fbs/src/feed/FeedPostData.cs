@@ -28,6 +28,7 @@ public enum FeedPostKind : byte
   VideoPostData = 15,
   RoomPostData = 16,
   MarketPostData = 17,
+  FollowPostData = 18,
 }
 
 /// <summary>The kind of a badge's data.</summary>

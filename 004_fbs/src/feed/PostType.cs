@@ -21,5 +21,12 @@ namespace fbs.feed
 		FollowRecommendation = 5,
 		[Cpp2ILInjected.Token(Token = "0x4000CE3")]
 		Look = 6,
+		// The kinds of a timeline post's data, by the tags of its data (FeedPostKind).
+		FeedText = 7,
+		FeedPhoto = 14,
+		FeedVideo = 15,
+		FeedRoom = 16,
+		FeedMarket = 17,
+		FeedFollow = 18,
 	}
 }

@@ -9,7 +9,7 @@ using Google.FlatBuffers;
 /// Read-only view over a timeline table; every accessor resolves fields lazily from the shared
 /// buffer.
 /// </summary>
-public struct GetTimelineResponse : IFlatbufferObject
+public partial struct GetTimelineResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
