@@ -10,7 +10,7 @@ namespace Highrise.UI
 	/// Lays out cells for a collection and must be disposed by its owner.
 	/// </summary>
 	[Token(Token = "0x2000A53")]
-	public interface UICollectionLayout : IDisposable
+	public partial interface UICollectionLayout : IDisposable
 	{
 		[Token(Token = "0x17000E43")]
 		int Count

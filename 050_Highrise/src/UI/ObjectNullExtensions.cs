@@ -1,6 +1,6 @@
 namespace Highrise
 {
-    public static class ObjectNullExtensions
+    public static partial class ObjectNullExtensions
     {
         /// <summary>
         /// False for null and for an engine object that has been destroyed.

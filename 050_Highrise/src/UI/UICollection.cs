@@ -6,7 +6,7 @@ using UnityEngine.Pool;
 using UnityEngine.UIElements;
 namespace Highrise.UI {
 	[LuaTypeAttribute]
-	public class UICollection : UIView {
+	public partial class UICollection : UIView {
 		public new class UxmlFactory : UICollectionFactory<UnityEngine.UIElements.VisualElement.UxmlTraits> {
 			public UxmlFactory () { }
 		}

@@ -190,7 +190,7 @@ namespace Highrise.UI
                 _selection.Clear();
 
                 _provider = value;
-                _provider.NotNull().Cells = this;
+                _provider.NotNull().Bind(this);
 
                 RemoveFromClassList(UssClassEmpty);
                 

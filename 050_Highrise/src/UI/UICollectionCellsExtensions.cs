@@ -1,6 +1,6 @@
 namespace Highrise.UI
 {
-    public static class UICollectionCellsExtensions
+    public static partial class UICollectionCellsExtensions
     {
         /// <summary>
         /// Typed overloads let scripts assign a stack layout, since the Layout property is hidden

@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// the owner should call Dispose when the layout is discarded.
     /// </summary>
     [Lua.LuaType]
-    public class UICollectionGridLayout : UICollectionLayout, IDisposable
+    public partial class UICollectionGridLayout : UICollectionLayout, IDisposable
     {
         private readonly float _desiredSpacing;
         private readonly bool _fixedHeight;

@@ -67,6 +67,8 @@ namespace Highrise.UI
         /// </summary>
         internal void Bind(UICollectionCells cells)
         {
+            Cells = cells;
+            Bind();
         }
         protected internal virtual void Bind()
         {
@@ -76,24 +78,30 @@ namespace Highrise.UI
         }
         protected void UpdateCell(int index)
         {
+            NeedsCellReload?.Invoke(index);
         }
         protected void UpdateCellIgnoreVisibility(int index)
         {
         }
         protected void RebuildCell(int index)
         {
+            NeedsCellReload?.Invoke(index);
         }
         protected void RemoveCell(int index)
         {
+            RemoveCells(index, 1);
         }
         protected void RemoveCells(int index, int count)
         {
+            Cells?.Section?.RemoveCells(index, count);
         }
         protected void InsertCell(int index)
         {
+            InsertCells(index, 1);
         }
         protected void InsertCells(int index, int count)
         {
+            Cells?.Section?.InsertCells(index, count);
         }
         /// <summary>
         /// Virtual, so subclasses that override it should also call the base implementation.

@@ -3,7 +3,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI {
 	[Lua.LuaType]
-	public class UICollectionSection : VisualElement {
+	public partial class UICollectionSection : VisualElement {
 		private const string UssCollectionViewSection = "collection-section";
 		private static VisualElement _emptyElement;
 

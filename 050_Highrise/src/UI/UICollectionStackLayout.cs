@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Sized by size provider, placed in a linear stack
     /// </summary>
     [Lua.LuaType]
-    public class UICollectionStackLayout : UICollectionLayout, IDisposable
+    public partial class UICollectionStackLayout : UICollectionLayout, IDisposable
     {
         /// <summary>
         /// Estimated sizes come from the configured estimate; Calculated marks a size taken from
@@ -156,7 +156,7 @@ namespace Highrise.UI
             // height, e.g. 800 × 0.5 gives 400, overriding the fixed estimate.
             if (_windowInsetMultiplier > 0f)
             {
-                return _host.Cells.WindowHeight * _windowInsetMultiplier;
+                return _host.WindowHeight * _windowInsetMultiplier;
             }
             
             if (_items != null)

@@ -1,0 +1,56 @@
+namespace Highrise.UI {
+	public partial class UICollectionSection {
+		private int _cellCount;
+
+		/// <summary>
+		/// How many cells the section holds, as its provider announced them.
+		/// </summary>
+		public int CellCount => _cellCount;
+
+		/// <summary>
+		/// The provider that fills the section's cells.
+		/// </summary>
+		public UICollectionProvider DataProvider => Cells?.Provider;
+
+		/// <summary>
+		/// The section's place among its parent's sections.
+		/// </summary>
+		public int DataProviderIndex => parent == null ? 0 : parent.IndexOf(this);
+
+		/// <summary>
+		/// Adds count cells at index and lets the cells place them.
+		/// </summary>
+		public void InsertCells(int index, int count) {
+			if (count <= 0) {
+				return;
+			}
+
+			_cellCount += count;
+			Cells?.InsertCells(index, count);
+			InvalidateLayout();
+		}
+
+		/// <summary>
+		/// Takes count cells out from index (clamped to what the section holds).
+		/// </summary>
+		public void RemoveCells(int index, int count) {
+			count = System.Math.Min(count, _cellCount - index);
+			if (index < 0 || count <= 0) {
+				return;
+			}
+
+			Cells?.RemoveCells(index, count);
+			_cellCount -= count;
+			InvalidateLayout();
+		}
+
+		/// <summary>
+		/// After the provider asked for a full reload: the cells were recycled, so the section's cells are
+		/// placed again from the start.
+		/// </summary>
+		public void ReloadReset() {
+			InvalidateLayout();
+			Cells?.Layout?.UpdateLayout();
+		}
+	}
+}
