@@ -18,7 +18,7 @@ namespace Highrise.UI
         {
             // Loads the cell from its UXML through the shared panel factory, as UIMediaPicker
             // does.
-            return UIPanelFactory.Instantiate(UIMediaPickerAddMediaCell.UXML);
+            return Instantiate<UIMediaPickerAddMediaCell>();
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Highrise.UI
             var outfit= _outfits[index];
             // The index is captured in the closure, so each cell reports the position it was
             // created for.
-            var cell = UIMissionsQuestCell.Instantiate(outfit, view => OnCellPress(index));
+            var cell = UIMissionsOutfitCell.Instantiate();
             return cell;
         }
 
@@ -58,7 +58,7 @@ namespace Highrise.UI
         {
             // The cast yields null when the cell is not a quest cell, and that null is passed on
             // to SetSelected.
-            var missionsQuestCell = cell as UIMissionsQuestCell;
+            var missionsQuestCell = cell as UIMissionsOutfitCell;
             SetSelected(missionsQuestCell, index);
         }
         
@@ -71,6 +71,14 @@ namespace Highrise.UI
         /// </summary>
         private void OnCellPress(int index)
         {
+        }
+
+        /// <summary>
+        /// Binds the outfit at the given index to the cell (a null cell is skipped)
+        /// </summary>
+        private void SetSelected(UIMissionsOutfitCell cell, int index)
+        {
+            cell?.Bind(_outfits[index]);
         }
         
 #endregion

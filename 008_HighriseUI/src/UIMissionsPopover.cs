@@ -42,7 +42,7 @@ namespace Highrise.UI
         {
             // Style is applied before the items are added, and items only when a collection was
             // given.
-            var popover = UIService.Get.AddVisualElement<UIMissionsPopover>();
+            var popover = Instantiate<UIMissionsPopover>();
             popover.SetUpStyle(style);
             popover.SetUp(itemViews, boundingElement, origin);
             // With null itemViews the content keeps whatever children it already had.

@@ -17,7 +17,7 @@ namespace Highrise.UI
         /// </summary>
         public static UIQuestProgress Instantiate(SeasonQuest quest)
         {
-            var ui = Chrome.Content.Templates.SeasonPass.QuestProgressTemplate.Instantiate<UIQuestProgress>();
+            var ui = Instantiate<UIQuestProgress>();
             ui.BindQuest(quest);
             return ui;
         }

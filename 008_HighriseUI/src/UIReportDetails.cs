@@ -33,7 +33,7 @@ namespace Highrise.UI
         /// </summary>
         public static UIReportDetails Instantiate(IReportSubject subject, ReportReason reason)
         {
-            var content = Resources.LoadFromFile<VisualTreeAsset>("UI/Screens/Report/UIReportDetails").CloneTree();
+            var content = UnityEngine.Resources.Load<VisualTreeAsset>("UI/Screens/Report/UIReportDetails").CloneTree();
             var screen = UIView.Find<UIReportDetails>(content);
             screen._subject = subject;
             screen._reason = reason;
@@ -50,12 +50,12 @@ namespace Highrise.UI
         {
             // When we initialise the subviews, we need to make sure that the parent element of the UITextField
             // is transparent, so it doesn't show the black rectangle over the navigation item.
-            navigationItem.title = $"{_subject.SubjectType.Capitalized()} Report";
-            navigationItem.hidesBackButton = false;
+            NavigationItem.Title = $"{_subject.SubjectType.Capitalized()} Report";
+            NavigationItem.HidesBackButton = false;
             // A fully transparent colour (alpha 0) so the comment field's parent does not cover
             // the navigation item.
-            navigationItem.contentContainer.style.backgroundColor = new StyleColor(new UnityEngine.Color(0, 0, 0, 0));
-            navigationBar.translucent = false;
+            NavigationItem.OverrideBackgroundColor = new UnityEngine.Color(0, 0, 0, 0);
+            NavigationItem.Style = UINavigationBarStyle.Default;
         }
 
         private void SetUpSubviews()

@@ -10,7 +10,7 @@ namespace Highrise.UI
     {
         public static UIReportInstructions Instantiate()
         {
-            var content = Resources.LoadFromFile<VisualTreeAsset>("UI/Screens/Report/UIReportInstructions").CloneTree();
+            var content = UnityEngine.Resources.Load<VisualTreeAsset>("UI/Screens/Report/UIReportInstructions").CloneTree();
             var screen = UIView.Find<UIReportInstructions>(content);
             return screen;
         }
@@ -20,10 +20,10 @@ namespace Highrise.UI
         /// </summary>
         private void SetUpNavigationItem()
         {
-            navigationItem.title = "Report Instructions";
-            navigationItem.hidesBackButton = false;
-            navigationItem.contentContainer.style.backgroundColor = new StyleColor(new UnityEngine.Color(0, 0, 0, 0));
-            navigationBar.translucent = false;
+            NavigationItem.Title = "Report Instructions";
+            NavigationItem.HidesBackButton = false;
+            NavigationItem.OverrideBackgroundColor = new UnityEngine.Color(0, 0, 0, 0);
+            NavigationItem.Style = UINavigationBarStyle.Default;
         }
         
         #region UxmlFactory

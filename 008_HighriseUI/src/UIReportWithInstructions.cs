@@ -16,7 +16,7 @@ namespace Highrise.UI
 
         public static UIReportWithInstructions Instantiate(IReportSubject subject)
         {
-            var content = Resources.LoadFromFile<VisualTreeAsset>("UI/Screens/Report/UIReportWithInstructions").CloneTree();
+            var content = UnityEngine.Resources.Load<VisualTreeAsset>("UI/Screens/Report/UIReportWithInstructions").CloneTree();
             var screen = UIView.Find<UIReportWithInstructions>(content);
             screen._subject = subject;
             return screen;
@@ -24,10 +24,10 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            navigationItem.title = $"{_subject.SubjectType.Capitalized()} Report";
-            navigationItem.hidesBackButton = false;
-            navigationItem.contentContainer.style.backgroundColor = new StyleColor(new UnityEngine.Color(0, 0, 0, 0));
-            navigationBar.translucent = false;
+            NavigationItem.Title = $"{_subject.SubjectType.Capitalized()} Report";
+            NavigationItem.HidesBackButton = false;
+            NavigationItem.OverrideBackgroundColor = new UnityEngine.Color(0, 0, 0, 0);
+            NavigationItem.Style = UINavigationBarStyle.Default;
         }
 
         /// <summary>

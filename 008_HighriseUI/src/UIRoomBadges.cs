@@ -29,11 +29,11 @@ namespace Highrise.UI {
         // --------------------------------------------------------------------
         public void Setup(RoomInfo roomInfo) 
         {
-            bool isLiveBroadcast = roomInfo.IsLiveBroadcastActive;
+            bool isLiveBroadcast = roomInfo.IsLiveBroadcastRoom;
             // A nonzero top-level boost count takes precedence; otherwise the room's own boost
             // counter is shown. For example, top-level 0 and counter 3 gives 3.
-            int boostCount = roomInfo.RoomBoostTopLevelBoostCount != 0 ? roomInfo.RoomBoostTopLevelBoostCount : roomInfo.RoomBoostCounter;
-            bool isEventRoom = roomInfo.EventDataJson != null;
+            int boostCount = roomInfo.BoostCount != 0 ? roomInfo.BoostCount : roomInfo.BoostCount;
+            bool isEventRoom = roomInfo.IsEventRoom;
 
             Setup(isLiveBroadcast, boostCount, isEventRoom);
         }
@@ -68,7 +68,7 @@ namespace Highrise.UI {
         public void Setup(WorldInfo worldInfo) 
         {
             bool isLiveBroadcast = false;
-            int boostCount = worldInfo.WorldBoostTopLevelBoostCount;
+            int boostCount = worldInfo.BoostCount;
             bool isEventRoom = false;
 
             Setup(isLiveBroadcast, boostCount, isEventRoom);

@@ -11,7 +11,7 @@ using Newtonsoft.Json;
 namespace Highrise
 {
     [ModuleInterface(typeof(IUniversalReactionManager))]
-    public class UniversalReactionManager : Module<UniversalReactionManager>, IModule, IUniversalReactionManager
+    public partial class UniversalReactionManager : Module<UniversalReactionManager>, IModule, IUniversalReactionManager
     {
         public const int ReactionsLimit = 21;
         

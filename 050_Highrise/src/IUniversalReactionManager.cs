@@ -12,5 +12,9 @@ namespace Highrise
         /// Returns at most n reaction ids, most used first.
         /// </summary>
         public string[] GetTopUsedEmojis(int n);
+        /// <summary>
+        /// The quick reactions the runtime config offers, as unified emoji names.
+        /// </summary>
+        public string[] RcOptions { get; }
     }
 }

@@ -11,7 +11,7 @@ namespace Highrise.UI
     /// Holds the left, middle and right elements of one navigation bar entry, plus its title and
     /// presentation flags.
     /// </summary>
-    public class UINavigationItem
+    public partial class UINavigationItem
     {
         private VisualElement _left;
         private VisualElement _middle;
