@@ -55,7 +55,7 @@ public struct GetGachaProbabilitiesRequest : IFlatbufferObject
 /// Every accessor returns a fixed value: lengths are 0, strings are null and nullable entries are
 /// null. Loops bounded by a Length property run zero times.
 /// </summary>
-public struct GetGachaProbabilitiesResponse : IFlatbufferObject
+public partial struct GetGachaProbabilitiesResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb)
@@ -64,27 +64,25 @@ public struct GetGachaProbabilitiesResponse : IFlatbufferObject
     }
 
   /// <summary>
-  /// Rewards(j) pairs with RewardsLength, so valid j lies in [0, RewardsLength). Since the length
-  /// is 0, no index is valid.
+  /// Rewards(j) pairs with RewardsLength, so valid j lies in [0, RewardsLength).
   /// </summary>
-  public global::fbs.item.GameItemProbability? Rewards(int j) { return default; }
-  public int RewardsLength { get { return 0; } }
+  public global::fbs.item.GameItemProbability? Rewards(int j) { int o = __p.__offset(4); return o != 0 ? (global::fbs.item.GameItemProbability?)(new global::fbs.item.GameItemProbability()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int RewardsLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   /// <summary>
-  /// The caller must handle null here, because this getter always returns it.
+  /// Null when the response carries no title.
   /// </summary>
-  public string LocalizedTitle { get { return null; } }
+  public string LocalizedTitle { get { int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   /// <summary>
-  /// Same pairing as Rewards: RarityProbabilities(j) is bounded by RarityProbabilitiesLength, which
-  /// is 0.
+  /// Same pairing as Rewards: RarityProbabilities(j) is bounded by RarityProbabilitiesLength.
   /// </summary>
-  public global::fbs.item.RarityProbability? RarityProbabilities(int j) { return default; }
-  public int RarityProbabilitiesLength { get { return 0; } }
-  public string EventTitle { get { return null; } }
+  public global::fbs.item.RarityProbability? RarityProbabilities(int j) { int o = __p.__offset(8); return o != 0 ? (global::fbs.item.RarityProbability?)(new global::fbs.item.RarityProbability()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int RarityProbabilitiesLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public string EventTitle { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   /// <summary>
-  /// Same pairing again: RarityBoosts(j) is bounded by RarityBoostsLength, which is also 0.
+  /// Same pairing again: RarityBoosts(j) is bounded by RarityBoostsLength.
   /// </summary>
-  public global::fbs.item.RarityBoost? RarityBoosts(int j) { return default; }
-  public int RarityBoostsLength { get { return 0; } }
+  public global::fbs.item.RarityBoost? RarityBoosts(int j) { int o = __p.__offset(12); return o != 0 ? (global::fbs.item.RarityBoost?)(new global::fbs.item.RarityBoost()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int RarityBoostsLength { get { int o = __p.__offset(12); return o != 0 ? __p.__vector_len(o) : 0; } }
 }
 
 
