@@ -17,8 +17,8 @@ namespace Highrise.UI
 		{
 			switch (rank)
 			{
-				case CrewRank.Member: return CrewRank.Officer;
-				case CrewRank.Officer: return CrewRank.Leader;
+				case CrewRank.Member: return CrewRank.Admin;
+				case CrewRank.Admin: return CrewRank.Founder;
 				default: return null;
 			}
 		}
@@ -31,8 +31,8 @@ namespace Highrise.UI
 		{
 			switch (rank)
 			{
-				case CrewRank.Leader: return CrewRank.Officer;
-				case CrewRank.Officer: return CrewRank.Member;
+				case CrewRank.Founder: return CrewRank.Admin;
+				case CrewRank.Admin: return CrewRank.Member;
 				default: return null;
 			}
 		}
@@ -41,7 +41,7 @@ namespace Highrise.UI
 		{
 			// Only leaders are protected; every other rank, including any not named here, can be
 			// removed.
-			return rank != CrewRank.Leader;
+			return rank != CrewRank.Founder;
 		}
 	}
 }

@@ -14,20 +14,20 @@ namespace Highrise.UI
         public RoomInviteCellInfo(RoomInfo roomInfo)
         {
             ThumbnailUrl = roomInfo.ThumbnailUrl;
-            // Name is taken from the room's image field, and both it and Owner become null when
-            // TypedData is absent.
-            Name = roomInfo.TypedData?.image?.ToString();
-            Owner = roomInfo.TypedData?.owner?.ToString();
-            CurrentCount = roomInfo.CachedCount;
-            MaxCount = roomInfo.MaxUsers;
+            // Name and owner come from the room itself; Owner is null when the room has no
+            // owner user.
+            Name = roomInfo.Name;
+            Owner = roomInfo.OwnerName;
+            CurrentCount = roomInfo.CurrentCount;
+            MaxCount = roomInfo.MaxCount;
         }
 
         public RoomInviteCellInfo(WorldInfo worldInfo)
         {
-            ThumbnailUrl = worldInfo.ThumbnailUrl;
+            ThumbnailUrl = worldInfo.ThumbnailIconUrl;
             Name = worldInfo.Name;
-            Owner = worldInfo.OwnerName;
-            CurrentCount = worldInfo.CurrentCount;
+            Owner = null; // a world's info names no owner
+            CurrentCount = worldInfo.ActiveUsersCount;
             // Worlds always report a capacity of 15 here rather than a value from the world info.
             MaxCount = 15;
         }

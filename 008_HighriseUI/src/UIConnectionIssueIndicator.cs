@@ -17,10 +17,10 @@ namespace Highrise.UI
         
         protected override void Bind()
         {
-            Events.Subscribe<SessionBegin>(OnSessionBegin);
-            Events.Subscribe<SessionEnd>(OnSessionEnd);
-            Events.Subscribe<SessionConnectionLost>(OnSessionConnectionLost);
-            Events.Subscribe<SessionConnectionRestored>(OnSessionConnectionRestored);
+            Signal.Subscribe<SessionBegin>(OnSessionBegin);
+            Signal.Subscribe<SessionEnd>(OnSessionEnd);
+            Signal.Subscribe<SessionConnectionLost>(OnSessionConnectionLost);
+            Signal.Subscribe<SessionConnectionRestored>(OnSessionConnectionRestored);
             
             // Starts hidden until a connection loss is signalled.
             Hide();
@@ -28,10 +28,10 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            Events.Unsubscribe<SessionBegin>(OnSessionBegin);
-            Events.Unsubscribe<SessionEnd>(OnSessionEnd);
-            Events.Unsubscribe<SessionConnectionLost>(OnSessionConnectionLost);
-            Events.Unsubscribe<SessionConnectionRestored>(OnSessionConnectionRestored);
+            Signal.Unsubscribe<SessionBegin>(OnSessionBegin);
+            Signal.Unsubscribe<SessionEnd>(OnSessionEnd);
+            Signal.Unsubscribe<SessionConnectionLost>(OnSessionConnectionLost);
+            Signal.Unsubscribe<SessionConnectionRestored>(OnSessionConnectionRestored);
             
             // The running tween is finished before disposal so it does not keep animating this
             // element.

@@ -35,6 +35,7 @@ using UI.Textile.Internal;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 
 namespace Highrise.UI;
 

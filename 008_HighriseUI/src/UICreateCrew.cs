@@ -3,6 +3,7 @@ using Highrise.Haptics;
 using UnityEngine;
 using UnityEngine.UIElements;
 using CrewFlag = fbs.crew.CrewFlag;
+using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 
 namespace Highrise.UI
 {

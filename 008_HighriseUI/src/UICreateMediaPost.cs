@@ -21,6 +21,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Logger = Peltabex.Log;
 using Highrise.Logging;
+using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 
 namespace Highrise.UI
 {

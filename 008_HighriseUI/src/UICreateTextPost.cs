@@ -4,6 +4,7 @@ using Highrise.Feed;
 using Highrise.Lib.Gql.Schemas;
 using UnityEngine;
 using UnityEngine.UIElements;
+using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 
 namespace Highrise.UI
 {
