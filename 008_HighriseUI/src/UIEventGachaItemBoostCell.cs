@@ -31,19 +31,19 @@ public class UIEventGachaItemBoostCell : UIView
 	{
 		// Four rarities have localisation keys with an English fallback; others use the rarity
 		// title untranslated.
-		if (rarityBoost.Rarity == Character.Rarity.Common)
+		if (rarityBoost.Rarity == ItemRarity.Common)
 		{
 			_rarity.Localize("rarity_common@shop", $"Common: {rarityBoost.Boost}x");
 		}
-		else if (rarityBoost.Rarity == Character.Rarity.Rare)
+		else if (rarityBoost.Rarity == ItemRarity.Rare)
 		{
 			_rarity.Localize("rarity_rare@shop", $"Rare: {rarityBoost.Boost}x");
 		}
-		else if (rarityBoost.Rarity == Character.Rarity.Epic)
+		else if (rarityBoost.Rarity == ItemRarity.Epic)
 		{
 			_rarity.Localize("rarity_epic@shop", $"Epic: {rarityBoost.Boost}x");
 		}
-		else if (rarityBoost.Rarity == Character.Rarity.Mythic)
+		else if (rarityBoost.Rarity == ItemRarity.Mythical)
 		{
 			_rarity.Localize("rarity_mythic@shop", $"Mythic: {rarityBoost.Boost}x");
 		}
@@ -52,7 +52,7 @@ public class UIEventGachaItemBoostCell : UIView
 			_rarity.Localize(rarityBoost.Rarity.GetTitle() + $": {rarityBoost.Boost}x");
 		}
 		// The boost label is always hidden; the multiplier shows inside the rarity text instead.
-		_boost.Visibility(visible: false);
-		_separator.Visibility(showSeparator);
+		_boost.SetVisibility(visible: false);
+		_separator.SetVisibility(showSeparator);
 	}
 }

@@ -27,9 +27,9 @@ namespace Highrise.UI
 
             root.Query<UILabel>().ForEach(label =>
             {
-                if (database.TryGetString(label.text, out var localized, false))
+                if (database.TryGetString(label.text, out var localized, false) && localized.Format() is { } text)
                 {
-                    label.Text = localized.Format();
+                    label.Text = text;
                 }
             });
         }
