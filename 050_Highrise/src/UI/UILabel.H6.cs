@@ -11,6 +11,20 @@ namespace Highrise.UI
         /// </summary>
         public bool LocalizationEnabled { get; set; } = true;
 
+        /// <summary>The text shown (the same as Text).</summary>
+        public string label
+        {
+            get => Text;
+            set => Text = value;
+        }
+
+        /// <summary>The colour of the label's text (its inline style color).</summary>
+        public UnityEngine.Color color
+        {
+            get => style.color.value;
+            set => style.color = value;
+        }
+
         /// <summary>
         /// Shows the string of key in the loaded language with args in its placeholders. While the
         /// key is not found, the key itself is shown with args in its "{0}"-style placeholders; a
