@@ -9,5 +9,6 @@ namespace Highrise
         Default,
         Performance,
         Custom,
+        Low,
     }
 }

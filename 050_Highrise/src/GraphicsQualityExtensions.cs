@@ -5,7 +5,7 @@ using UnityEngine.Rendering.Universal;
 
 namespace Highrise;
 
-public static class GraphicsQualityExtensions
+public static partial class GraphicsQualityExtensions
 {
     /// <summary>
     /// Readonly with no initializer, so it reads 0 unless a static constructor sets it.

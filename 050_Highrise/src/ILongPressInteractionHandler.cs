@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public interface ILongPressInteractionHandler : IDisposable
+    public partial interface ILongPressInteractionHandler : IDisposable
     {
         /// <summary>
         /// Begin gets the hit entity, point, normal and collider; end gets only a screen position

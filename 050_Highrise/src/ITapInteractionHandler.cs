@@ -8,7 +8,7 @@ namespace Highrise
     /// <summary>
     /// Handles taps on world entities; disposable so it can release resources on teardown.
     /// </summary>
-    public interface ITapInteractionHandler : IDisposable
+    public partial interface ITapInteractionHandler : IDisposable
     {
         public Task<InteractionResults> HandleTapAsync(Entity entity, Vector3 position, Vector3 normal, Collider collider);
     }

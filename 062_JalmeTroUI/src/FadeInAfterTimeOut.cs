@@ -1,6 +1,7 @@
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
+using Highrise.UI;
 
 public class FadeInAfterTimeOut : MonoBehaviour
 {

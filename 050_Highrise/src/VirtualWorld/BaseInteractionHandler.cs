@@ -42,7 +42,7 @@ namespace Highrise.VirtualWorld
         {
             // The dark invalid-marker prefab is chosen on low graphics quality when running on
             // mobile or in the editor.
-            var invalidTransform = AssetServiceCore.Provider.Instantiate(GraphicsQuality.Low.OnMobileOrEditor ? AssetBundles.VIRTUAL_WORLD_SHARED_RESOURCES.POINT_AND_CLICK_INVALID_DARK_PREFAB : AssetBundles.VIRTUAL_WORLD_SHARED_RESOURCES.POINT_AND_CLICK_INVALID_PREFAB).transform;
+            var invalidTransform = AssetServiceCore.Provider.Instantiate(GraphicsQuality.Low.OnMobileOrEditor() ? AssetBundles.VIRTUAL_WORLD_SHARED_RESOURCES.POINT_AND_CLICK_INVALID_DARK_PREFAB : AssetBundles.VIRTUAL_WORLD_SHARED_RESOURCES.POINT_AND_CLICK_INVALID_PREFAB).transform;
             // The marker is placed at the cursor with z at -0.1.
             invalidTransform.position = new Vector3(HudManager.Instance.Cursor.Position.x, HudManager.Instance.Cursor.Position.y, -0.1f);
         } // Method

@@ -33,9 +33,9 @@ namespace Highrise.VirtualWorld
         public async Task<InteractionResults> HandleTapAsync(Entity entity, Vector3 position, Vector3 normal, Collider collider)
         {
             // Try finding a handler by the type of the component.
-            if (entity.Component != null)
+            if (entity.Component<Entity>() != null)
             {
-                var componentType = entity.Component.GetType();
+                var componentType = entity.Component<Entity>().GetType();
                 // Lookup uses the exact runtime type, so a handler registered for a base class is
                 // not found for a subclass.
                 if (_tapHandlers != null && _tapHandlers.TryGetValue(componentType, out var componentHandler))
@@ -67,9 +67,9 @@ namespace Highrise.VirtualWorld
             ILongPressInteractionHandler handler = null;
             // The previous long press handler is cleared before lookup, so a begin that finds no
             // handler drops any press still in progress.
-            if (entity.Component != null)
+            if (entity.Component<Entity>() != null)
             {
-                var componentType = entity.Component.GetType();
+                var componentType = entity.Component<Entity>().GetType();
                 _longPressHandlers?.TryGetValue(componentType, out handler);
             }
 

@@ -69,7 +69,7 @@ namespace Highrise.Plaza
                 _moveTween = transform.MoveToLocal(flyPosition, _flyTime, Ease.OutQuint).SetOnComplete(OnComplete);
             }
 
-            AudioPlayOneShot.Create("bird_fly", transform, Util.GetRandomVolume(1), useMasterGroup: false);
+            AudioPlayOneShot.Create("bird_fly", transform, Highrise.UI.Util.GetRandomVolume(1), useMasterGroup: false);
             // Scaling runs even when the bird is inactive and lasts the same 0.6 s as the move, so
             // the bird shrinks as it flies off.
             transform.ScaleToLocal(flyScale, _flyTime, Ease.OutQuint);

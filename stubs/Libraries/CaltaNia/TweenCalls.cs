@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's other call shapes (CaltaNia.Tweening): tweens combined with *, value tweens built from a start, an end and a duration or speed, appended delays and timed steps, the TweenSystem factories and the callback shapes that are extensions.
+// Stand-in for the CaltaNia tweening library's other call shapes (CaltaNia.Tweening): tweens combined with *, value tweens built from a start, an end and a duration or speed, appended delays and timed steps, the TweenSystem factories, the callback shapes that are extensions, Timer (a call after a delay while its owner lives), and A.To with AlphaParameters (a fade of a UI graphic's alpha).
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -330,5 +330,53 @@ namespace CaltaNia.Tweening
 		static UnityEngine.UIElements.StyleSheet s_instance;
 
 		public static UnityEngine.UIElements.StyleSheet Instance => s_instance ??= ScriptableObject.CreateInstance<UnityEngine.UIElements.StyleSheet>();
+	}
+
+	/// <summary>Calls an action once after a delay, unless its owner (an engine object) has been destroyed by then.</summary>
+	public static class Timer
+	{
+		public static Tween Schedule(UnityEngine.Object owner, float seconds, Action action)
+			=> Tween.Delay(seconds, () =>
+			{
+				if (owner != null) action?.Invoke();
+			});
+	}
+
+	/// <summary>What a fade of a UI graphic does: its target, the alpha it ends at, how long it takes, on unscaled time or not, and its curve.</summary>
+	public sealed class AlphaParameters
+	{
+		public AlphaParameters(UnityEngine.UI.Graphic target, float alpha, float duration, bool unscaledTime)
+		{
+			Target = target;
+			Alpha = alpha;
+			Duration = duration;
+			UnscaledTime = unscaledTime;
+		}
+
+		public UnityEngine.UI.Graphic Target { get; }
+		public float Alpha { get; }
+		public float Duration { get; }
+		public bool UnscaledTime { get; }
+		public Ease Curve { get; set; }
+	}
+
+	/// <summary>Starts tweens from parameter sets.</summary>
+	public static class A
+	{
+		/// <summary>Fades the graphic's alpha from where it is when the tween starts to the parameters' alpha; the other channels stay.</summary>
+		public static Tween To(AlphaParameters parameters)
+		{
+			var target = parameters.Target;
+			float from = 0f;
+			var tween = new Tween(parameters.Duration, p =>
+			{
+				if (target == null) return;
+				var color = target.color;
+				color.a = Mathf.LerpUnclamped(from, parameters.Alpha, p);
+				target.color = color;
+			}).SetTarget(target).SetEase(parameters.Curve);
+			tween.OnStart(() => { if (target != null) from = target.color.a; });
+			return parameters.UnscaledTime ? tween.SetUnscaled() : tween;
+		}
 	}
 }

@@ -183,6 +183,7 @@ namespace CaltaNia.Tweening
 	{
 		public static readonly EaseCurve Linear = EaseCurve.Linear;
 		public static readonly EaseCurve QuadraticEaseIn = EaseCurve.InQuad, QuadraticEaseOut = EaseCurve.OutQuad, QuadraticEaseInOut = EaseCurve.InOutQuad;
+		public static readonly EaseCurve CircOut = EaseCurve.OutCirc;
 	}
 
 	/// <summary>The range of a named element tween.</summary>

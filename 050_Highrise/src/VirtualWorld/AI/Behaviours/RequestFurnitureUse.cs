@@ -22,7 +22,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
         /// <summary>
         /// Shorthand for a request with no specific action: passes FurnitureVWAction.None.
         /// </summary>
-        public RequestFurnitureUse(Furniture furniture, Action onRequestFailure): this(furniture, onRequestFailure, FurnitureVWAction.None)
+        public RequestFurnitureUse(Furniture furniture, Action onRequestFailure): this(furniture, onRequestFailure, default)
         {
         }
 

@@ -1,0 +1,16 @@
+namespace Highrise.VirtualWorld
+{
+    public abstract partial class Character2D
+    {
+        private Movement2D _movement2D;
+
+        /// <summary>The character's movement on the floor's plane, made on first use.</summary>
+        public Movement2D Movement2D => _movement2D ??= new Movement2D(this);
+
+        /// <summary>
+        /// Set by whoever handles a tap on this character, read by behaviour conditions; false until
+        /// the first tap.
+        /// </summary>
+        public bool WasClicked { get; set; }
+    }
+}
