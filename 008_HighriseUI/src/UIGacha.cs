@@ -1,3 +1,4 @@
+using CurrencyType = fbs.item.CurrencyType;
 using System;
 using System.Threading.Tasks;
 using fbs.networking.socket.shop;

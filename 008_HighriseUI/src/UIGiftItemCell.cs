@@ -1,3 +1,4 @@
+using CurrencyType = fbs.item.CurrencyType;
 
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -1,3 +1,4 @@
+using Highrise.App;
 using CaltaNia;
 using CaltaNia.Tweening;
 using UnityEngine;
