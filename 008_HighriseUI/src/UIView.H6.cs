@@ -1,3 +1,4 @@
+using System;
 using Highrise.Localization;
 using UnityEngine.UIElements;
 
@@ -32,6 +33,39 @@ namespace Highrise.UI
                     label.Text = text;
                 }
             });
+        }
+    
+        /// <summary>
+        /// Calls handler with each TSignal sent while the view is not detached from its panel
+        /// (from now on, stopping when the view leaves the panel and starting again when it comes
+        /// back).
+        /// </summary>
+        protected void On<TSignal>(Action<TSignal> handler) where TSignal : ISignal
+        {
+            SignalDelegate<TSignal> listener = signal => handler(signal);
+            var listening = false;
+
+            void Start()
+            {
+                if (!listening && !IsDisposed)
+                {
+                    Signal<TSignal>.AddListener(listener);
+                    listening = true;
+                }
+            }
+
+            void Stop()
+            {
+                if (listening)
+                {
+                    Signal<TSignal>.RemoveListener(listener);
+                    listening = false;
+                }
+            }
+
+            Start();
+            RegisterCallback<AttachToPanelEvent>(_ => Start());
+            RegisterCallback<DetachFromPanelEvent>(_ => Stop());
         }
     }
 }

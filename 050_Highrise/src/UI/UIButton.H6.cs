@@ -1,3 +1,4 @@
+using System;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -19,5 +20,23 @@ namespace Highrise.UI
 					Add(new Label(value));
 			}
 		}
+	
+		private Action _onClick;
+
+		/// <summary>
+		/// The action a press on the button runs (through OnPress); null runs nothing.
+		/// </summary>
+		public Action onClick {
+			get => _onClick;
+			set {
+				if (_onClick == null && value != null)
+					OnPress += RunOnClick;
+				else if (_onClick != null && value == null)
+					OnPress -= RunOnClick;
+				_onClick = value;
+			}
+		}
+
+		private void RunOnClick() => _onClick?.Invoke();
 	}
 }
