@@ -70,7 +70,7 @@ namespace Highrise
                         }
                         else if (fbs.Banner.Value.RoomInstanceId.HasValue)
                         {
-                            var world = new WorldInfo(fbs.Banner.Value.World.Value.Name);
+                            var world = new WorldInfo(null, fbs.Banner.Value.World.Value.Name);
                             ExpiringLocation = new DirectoryExpiringLocation(
                                 fbs.Banner.Value.RoomInstanceId.Value,
                                 fbs.Banner.Value.World.Value.ThumbnailUrl,

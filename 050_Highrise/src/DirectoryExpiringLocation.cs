@@ -5,7 +5,7 @@ namespace Highrise{
 /// Time-limited featured location built from a server message; activity and expiry are recomputed
 /// from the local clock on every read.
 /// </summary>
-public class DirectoryExpiringLocation
+public partial class DirectoryExpiringLocation
 {
     public string Title { get; private set; }
     public DateTime StartsAt { get; private set; }

@@ -10,7 +10,7 @@ namespace fbs.room.directory
     /// position, so a copy reads the same bytes and the buffer must outlive every copy.
     /// </summary>
     [global::Cpp2ILInjected.Token(Token = "0x20000CC")]
-    public struct DirectoryEntry : IFlatbufferObject
+    public partial struct DirectoryEntry : IFlatbufferObject
     {
         [global::Cpp2ILInjected.Token(Token = "0x40001C3")]
         [global::Cpp2ILInjected.FieldOffset(Offset = "0x0")]
@@ -23,7 +23,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x6000570")]
         [global::Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
         public DirectoryEntry __assign(int _i, ByteBuffer _bb) {
-            return default(DirectoryEntry);
+            __init(_i, _bb); return this;
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x6000576")]
             [global::Cpp2ILInjected.Address(RVA = "0xF8AC50", Offset = "0xF89450", Length = "0x15B")]
             get {
-                return null;
+                int o = __p.__offset(12); return o != 0 ? (DirectoryExpiringLocation?)(new DirectoryExpiringLocation()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
             }
         }
 
@@ -47,7 +47,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x6000575")]
             [global::Cpp2ILInjected.Address(RVA = "0xF8A990", Offset = "0xF89190", Length = "0x156")]
             get {
-                return null;
+                int o = __p.__offset(14); return o != 0 ? (fbs.ad.AdMetadata?)(new fbs.ad.AdMetadata()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
             }
         }
 
@@ -59,7 +59,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x6000574")]
             [global::Cpp2ILInjected.Address(RVA = "0xF8AAF0", Offset = "0xF892F0", Length = "0x15B")]
             get {
-                return null;
+                int o = __p.__offset(10); return o != 0 ? (DirectoryBanner?)(new DirectoryBanner()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
             }
         }
 
@@ -72,7 +72,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x6000573")]
             [global::Cpp2ILInjected.Address(RVA = "0xF8ADB0", Offset = "0xF895B0", Length = "0x156")]
             get {
-                return null;
+                int o = __p.__offset(8); return o != 0 ? (RoomInfo?)(new RoomInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
             }
         }
 
@@ -81,7 +81,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x6000572")]
             [global::Cpp2ILInjected.Address(RVA = "0xF8AF10", Offset = "0xF89710", Length = "0x156")]
             get {
-                return null;
+                int o = __p.__offset(6); return o != 0 ? (fbs.world.WorldInfo?)(new fbs.world.WorldInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
             }
         }
 
@@ -93,7 +93,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x6000571")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -105,6 +105,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }
