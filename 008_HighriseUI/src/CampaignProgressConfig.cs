@@ -29,16 +29,16 @@ namespace Highrise.UI
 
         public CampaignProgressConfig(CampaignV2 campaign)
         {
-            _expCollected = campaign.XpGained;
+            _expCollected = campaign.ExpCollected;
             // Zip pairs rewards and intervals by position and stops at the shorter sequence, so
             // extra entries on either side are dropped.
-            _intervalRewards = campaign.IntervalRewards
-                .Zip(campaign.Intervals, (IntervalRewards rewards, CampaignRewardInterval interval) =>
+            _intervalRewards = campaign.Rewards.Rewards
+                .Zip(campaign.RewardIntervals, (IntervalRewards rewards, CampaignRewardInterval interval) =>
                 {
                     return new IntervalRewardInfo(interval, rewards);
                 })
                 .ToArray();
-            _missionsPointsClass = UIMissionsClass.CAMPAIGN_CHEST.ToStylingClass();
+            _missionsPointsClass = "mission-points-sprite--campaign"; // the campaign chest's points icon class
             _missionsPointsSprite = "Images/Icons/rocks.png";
             _showCurrentExp = false;
             // Campaign rewards can be claimed from the track; referral rewards can't and instead
@@ -53,9 +53,9 @@ namespace Highrise.UI
             // For referrals the progress value is the count of referrals sent, and a reward is
             // collectable once that count reaches its milestone, for example 5 sent against
             // milestone 5.
-            _expCollected = status.GetTotalReferralSentCount();
-            _intervalRewards = status.unlockedRewards
-                .Select(r => new IntervalRewardInfo(r, _expCollected >= r.milestone, customPressAction))
+            _expCollected = (int)status.NumRecruited;
+            _intervalRewards = status.Rewards
+                .Select(r => new IntervalRewardInfo(r, _expCollected >= r.AwardsAt, customPressAction))
                 .ToArray();
             _missionsPointsClass = "mission-points-sprite--referral";
             _missionsPointsSprite = "Images/Icons/party-popper.png";

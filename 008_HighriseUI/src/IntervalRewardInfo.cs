@@ -30,28 +30,28 @@ namespace Highrise.UI
         /// </summary>
         public IntervalRewardInfo(CampaignRewardInterval interval, IntervalRewards rewards)
         {
-            _id = interval._id;
-            _expThreshold = interval.threshold;
-            _isCollected = interval.collected;
-            _imageUrl = interval.imageUrl;
-            _rewards = rewards.items;
-            _isCollectable = interval.isCollectable;
+            _id = null; // a campaign interval carries no id of its own
+            _expThreshold = interval.ExpThreshold;
+            _isCollected = interval.IsCollected;
+            _imageUrl = rewards.ImageUrl;
+            _rewards = rewards.Rewards;
+            _isCollectable = !interval.IsCollected; // campaign rewards are claimed from the track until collected
         }
 
         public IntervalRewards ToIntervalRewards()
         {
             // Wraps the same item array without copying it, so the rendering helpers can reuse the
             // IntervalRewards views.
-            return new IntervalRewards {items = _rewards};
+            return new IntervalRewards(_imageUrl, _rewards);
         }
 
         public IntervalRewardInfo(ReferralReward reward, bool isCollectable, Action<VisualElement, IntervalRewardInfo> customPressAction)
         {
-            _id = reward.id;
-            _expThreshold = reward.milestone;
-            _isCollected = reward.collected;
-            _imageUrl = reward.imageUrl;
-            _rewards = reward.items;
+            _id = reward.Id;
+            _expThreshold = (int)reward.AwardsAt;
+            _isCollected = reward.IsClaimed;
+            _imageUrl = reward.Reward?.ImageUrl;
+            _rewards = new[] { reward.Reward };
             _isCollectable = isCollectable;
             _customPressAction = customPressAction;
         }

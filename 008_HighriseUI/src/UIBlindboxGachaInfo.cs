@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using Highrise.Shop;
+using Highrise.Localization;
 
 namespace Highrise.UI {
 	/// <summary>
@@ -35,7 +36,7 @@ namespace Highrise.UI {
 		private void Setup(Gacha gacha) {
 			// The key is "$" followed by the gacha id and "-info". The leading "$" is literal text
 			// inside the interpolated string.
-			SetHeaderTitle(Locals.GetText($"${gacha.Id}-info"));
+			Title = $"${gacha.Id}-info".Localized();
 
 			// Only the swap section is set up here. The hint, event boost and probability sections
 			// keep whatever state the layout gives them.
@@ -43,15 +44,15 @@ namespace Highrise.UI {
 		}
 		private void SetupHint(Gacha gacha) {
 			// A null or empty hint hides the whole hint section instead of showing a blank label.
-			var hintActive = !string.IsNullOrEmpty(gacha.Hint);
+			var hintActive = gacha.HasHint;
 			_hintSection.EnableInClassList("hide", !hintActive);
 
 			if (!hintActive) { return; }
-			_hintText.SetText(gacha.Hint);
+			_hintText.SetText(gacha.Hint.message);
 		}
 		private void SetupSwap(Gacha gacha) {
 			// The swap view stays hidden, and is never set up, when SwapPrice is null.
-			var swapActive = gacha.SwapPrice != null;
+			var swapActive = gacha.IsSwappable();
 			_swapInfo.EnableInClassList("hide", !swapActive);
 
 			if (!swapActive) { return; }
