@@ -283,7 +283,7 @@ namespace Highrise.UI
                 {
                     _state.CommitFetch(
                         result.Value.Items,
-                        result.Value.PageIndex,
+                        pageIndex,
                         result.Value.HasMore,
                         forceReload
                     );

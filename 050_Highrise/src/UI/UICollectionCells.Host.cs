@@ -33,5 +33,10 @@ namespace Highrise.UI
         /// The cells on show.
         /// </summary>
         public IEnumerable<UIView> Cells => VisibleCells;
+
+        /// <summary>
+        /// The cells on show, as elements.
+        /// </summary>
+        public IEnumerable<VisualElement> Elements() => VisibleCells;
     }
 }

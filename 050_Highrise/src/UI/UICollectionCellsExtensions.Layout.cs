@@ -114,5 +114,30 @@ namespace Highrise.UI
             if (cell is Button button && button.clickable != null)
                 button.RemoveManipulator(button.clickable);
         }
+        /// <summary>
+        /// Hands the cell the item it shows (kept as the element's userData).
+        /// </summary>
+        public static void bind<TData>(this UIView cell, TData item)
+        {
+            if (cell != null)
+                cell.userData = item;
+        }
+
+        /// <summary>
+        /// A new view of the same kind as this one, in a container of its own (as a markup clone is).
+        /// </summary>
+        public static TemplateContainer CloneTree(this UIView view)
+        {
+            var container = new TemplateContainer();
+            if (view != null)
+            {
+                var clone = (UIView)Activator.CreateInstance(view.GetType());
+                foreach (var ussClass in view.GetClasses())
+                    clone.AddToClassList(ussClass);
+                container.Add(clone);
+            }
+
+            return container;
+        }
     }
 }

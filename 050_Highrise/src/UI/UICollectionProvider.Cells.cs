@@ -73,5 +73,85 @@ namespace Highrise.UI
 
             return flags;
         }
+        /// <summary>
+        /// Raised after a page of data was loaded and its cells announced.
+        /// </summary>
+        public event Action DataLoaded;
+
+        /// <summary>
+        /// Raised when a refresh starts, and when its first page replaced the old data.
+        /// </summary>
+        public event Action RefreshBegan;
+        public event Action RefreshEnded;
+
+        private int? _numberOfCells;
+        private readonly object _updatingLock = new object();
+
+        /// <summary>
+        /// How many cells the host shows for this provider.
+        /// </summary>
+        public int CellCount => Cells?.CellCount ?? 0;
+
+        /// <summary>
+        /// Cells in one page of data: one screen's worth (a value nothing else gives).
+        /// </summary>
+        public virtual int CellsPerPage => 20;
+
+        /// <summary>
+        /// True while the provider is bound to cells.
+        /// </summary>
+        protected bool IsBound => Cells != null;
+
+        /// <summary>
+        /// The cells the provider fills (the same as Cells).
+        /// </summary>
+        protected UICollectionCells _collection => Cells;
+
+        /// <summary>
+        /// Taken while the UI switches the cells' state, so that an update from elsewhere waits for it.
+        /// </summary>
+        protected object UpdatingLock => _updatingLock;
+
+        /// <summary>
+        /// The number of cells a reload builds: the one set through SetNumberOfCells, else the current count.
+        /// </summary>
+        protected int NumberOfCells => _numberOfCells ?? CellCount;
+
+        protected void SetNumberOfCells(int count)
+        {
+            _numberOfCells = System.Math.Max(0, count);
+        }
+
+        /// <summary>
+        /// Builds every cell again: the cells are taken out and NumberOfCells cells are put in.
+        /// </summary>
+        public void ReloadData()
+        {
+            var count = NumberOfCells;
+            RemoveCells(0, CellCount);
+            InsertCells(0, count);
+            NeedsSectionReload?.Invoke();
+        }
+
+        protected void NotifyDataSetChanged()
+        {
+            // Every cell goes: the new data announces its own cells.
+            RemoveCells(0, CellCount);
+            NeedsSectionReload?.Invoke();
+        }
+
+        protected void NotifyCellsInserted(int index, int count) => InsertCells(index, count);
+
+        protected void NotifyCellUpdated(int index) => UpdateCell(index);
+
+        protected void NotifyCellRemoved(int index) => RemoveCell(index);
+
+        public void NotifyCellsRemoved(int index, int count) => RemoveCells(index, count);
+
+        protected void NotifyDataLoaded() => DataLoaded?.Invoke();
+
+        protected void NotifyRefreshBegin() => RefreshBegan?.Invoke();
+
+        protected void NotifyRefreshEnd() => RefreshEnded?.Invoke();
     }
 }

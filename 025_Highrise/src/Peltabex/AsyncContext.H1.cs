@@ -1,0 +1,24 @@
+using System;
+
+namespace Peltabex
+{
+    public partial class AsyncContext
+    {
+        /// <summary>
+        /// A new context for work on the main thread (as Foreground).
+        /// </summary>
+        public static AsyncContext Main()
+        {
+            return Foreground();
+        }
+
+        /// <summary>
+        /// After an await: stops the work here when the context was cancelled or disposed meanwhile.
+        /// </summary>
+        public void Ensure()
+        {
+            if (!IsActive)
+                throw new OperationCanceledException(CancellationToken);
+        }
+    }
+}
