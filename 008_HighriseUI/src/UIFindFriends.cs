@@ -43,7 +43,7 @@ namespace Highrise.UI
         public static UIFindFriends Instantiate(UIFindFriendsMode mode = UIFindFriendsMode.Default,
             bool skipContactsSync = false)
         {
-            UIFindFriends view = UI.Instantiate<UIFindFriends>();
+            UIFindFriends view = Instantiate<UIFindFriends>();
             view.BindContent(mode, skipContactsSync);
             view.DisplayUI();
             return view;

@@ -33,7 +33,7 @@ namespace Highrise.UI
             const string UI_GACHA_INFO_STYLE_SHEET = "Shop/Gachas/ui_gacha_info__style_sheet";
             const string UI_GACHA_INFO_VISUAL_TREE = "Shop/Gachas/ui_gacha_info__visual_tree";
 
-            return UI.Instantiate<UIGachaInfo>(UI_GACHA_INFO_VISUAL_TREE, UI_GACHA_INFO_STYLE_SHEET)
+            return Instantiate<UIGachaInfo>(UI_GACHA_INFO_VISUAL_TREE, UI_GACHA_INFO_STYLE_SHEET)
                 .With(x => x.Setup(gacha));
         }
 

@@ -35,7 +35,7 @@ namespace Highrise.UI
             const string UI_GACHA_PROBABILITIES_STYLE_SHEET = "Shop/Gachas/ui_gacha_probabilities__style_sheet";
             const string UI_GACHA_PROBABILITIES_VISUAL_TREE = "Shop/Gachas/ui_gacha_probabilities__visual_tree";
 
-            return UI.Instantiate<UIGachaProbabilities>(
+            return Instantiate<UIGachaProbabilities>(
                 UI_GACHA_PROBABILITIES_VISUAL_TREE,
                 UI_GACHA_PROBABILITIES_STYLE_SHEET
             ).With(x => x.SetUp(gacha));

@@ -24,7 +24,7 @@ namespace Highrise.UI
 
         public static UIGachaProbabilityCell Instantiate()
         {
-            return UI.Instantiate<UIGachaProbabilityCell>(UI_ITEMS_CELL_VISUAL_TREE, UI_ITEMS_CELL_STYLE_SHEET);
+            return Instantiate<UIGachaProbabilityCell>(UI_ITEMS_CELL_VISUAL_TREE, UI_ITEMS_CELL_STYLE_SHEET);
         }
         
         /// <summary>

@@ -79,7 +79,7 @@ namespace Highrise.UI
 
         public static UIGachaProgressReward Instantiate(Gacha gacha, GachaProgressRewardType type, int progressRewardIndex)
         {
-            var uiGachaProgress = UI.Instantiate<UIGachaProgressReward>(
+            var uiGachaProgress = Instantiate<UIGachaProgressReward>(
                     "GachaProgressReward/ui_gacha_progress_reward__visual_tree",
                     "GachaProgressReward/ui_gacha_progress_reward__style_sheet")
                 .With(x => x.SetUp(gacha, type, progressRewardIndex));

@@ -67,5 +67,21 @@ namespace Highrise.UI
             RegisterCallback<AttachToPanelEvent>(_ => Start());
             RegisterCallback<DetachFromPanelEvent>(_ => Stop());
         }
+    
+        /// <summary>
+        /// A new bound view from the layout at layoutPath (see Instantiate(string)), with the style
+        /// sheet at styleSheetPath added to it when that sheet loads.
+        /// </summary>
+        public static TView Instantiate<TView>(string layoutPath, string styleSheetPath) where TView : UIView, new()
+        {
+            var view = Instantiate<TView>(layoutPath);
+            var styleSheet = string.IsNullOrEmpty(styleSheetPath) ? null : UnityEngine.Resources.Load<StyleSheet>(styleSheetPath);
+            if (styleSheet != null)
+            {
+                view.styleSheets.Add(styleSheet);
+            }
+
+            return view;
+        }
     }
 }
