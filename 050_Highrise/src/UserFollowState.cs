@@ -10,5 +10,8 @@ public enum UserFollowState
     Following,
     Blocked,
     Requested,
-    Friends
+    Friends,
+    // A follow request sent (the same as Requested), and the state a follow's outcome leaves.
+    FollowRequested = Requested,
+    Followed = 6
 }

@@ -11,6 +11,14 @@ namespace fbs.networking.socket.feed {
         [Cpp2ILInjected.Token(Token = "0x40009BB")]
         Blocked = 3,
         [Cpp2ILInjected.Token(Token = "0x40009BC")]
-        FollowRequestSent = 4
+        FollowRequestSent = 4,
+        // The names the follow-state reader gives the outcomes: followed (a success), a request
+        // sent, and the failures it tells apart.
+        Followed = Success,
+        RequestSent = FollowRequestSent,
+        SpamWarning = 5,
+        SystemError = 6,
+        TargetUserNotFound = 7,
+        ThreadDoesNotExistYet = 8
     }
 }
