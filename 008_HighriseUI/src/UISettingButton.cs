@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// Settings row that acts as a button and shows a current value beside a navigation icon.
     /// </summary>
     [Preserve]
-    public class UISettingButton : UISettingElement
+    public partial class UISettingButton : UISettingElement
     {
         private const string UssSettingButton = "setting-button";
         
