@@ -6,7 +6,7 @@ namespace Highrise
     /// Parsed form of a deep link: the full url, its path, its query values and whether it is a
     /// singular link.
     /// </summary>
-    public struct DeepLink
+    public partial struct DeepLink
     {
         public readonly string Url;
 

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 namespace Highrise
 {
-    public interface INativeAudioEncoder
+    public partial interface INativeAudioEncoder
     {
         /// <summary>
         /// buffer points to native memory holding samplesCount samples; it must stay valid during

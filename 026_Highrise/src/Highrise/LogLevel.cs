@@ -9,6 +9,9 @@ namespace Highrise
 		Error,
 		Warning,
 		Info,
-		Verbose
+		Verbose,
+		// Crash reports tell these two apart from plain errors; they come after the verbosity scale.
+		Assert,
+		Exception
 	}
 }

@@ -6,7 +6,7 @@ using Highrise.VirtualWorld;
 
 namespace Highrise.Client
 {
-  public class WorldManager : Module<WorldManager>, IModule, IRoomFactory
+  public partial class WorldManager : Module<WorldManager>, IModule, IRoomFactory
   {
     public void Unload()
     {
