@@ -105,42 +105,11 @@ namespace Highrise
         /// </summary>
         public SearchConversationsResult(fbs.networking.socket.inbox.SearchConversationsResponse fbs, bool voiceCallingEnabled)
         {
-            var items = fbs.Results;
-            // The response list is nullable, so check for it before reading ItemCount.
-            if (items != null)
-            {
-                // The array is sized from the response count. For example, 3 results give length
-                // 3, filled in response order.
-                SearchResults = new Conversation[items.Value.ItemCount];
-                for (var i = 0; i < items.Value.ItemCount; ++i)
-                    SearchResults[i] = new Conversation(items.Value.Items(i).Value, voiceCallingEnabled);
-            }
-            else
-                SearchResults = Array.Empty<Conversation>();
-
-            // This reuses the same variable and the same rule for trades: a missing list becomes
-            // an empty array.
-            items = fbs.Trades;
-            if (items != null)
-            {
-                Trades = new Conversation[items.Value.ItemCount];
-                for (var i = 0; i < items.Value.ItemCount; ++i)
-                    Trades[i] = new Conversation(items.Value.Items(i).Value, voiceCallingEnabled);
-            }
-            else
-                Trades = Array.Empty<Conversation>();
-
-            // Groups follow the same rule, so callers can iterate all three arrays without null
-            // checks.
-            items = fbs.Groups;
-            if (items != null)
-            {
-                Groups = new Conversation[items.Value.ItemCount];
-                for (var i = 0; i < items.Value.ItemCount; ++i)
-                    Groups[i] = new Conversation(items.Value.Items(i).Value, voiceCallingEnabled);
-            }
-            else
-                Groups = Array.Empty<Conversation>();
+            // Each list is read from its vector in response order. A missing list becomes an empty
+            // array, so callers can iterate all three arrays without null checks.
+            SearchResults = fbs.SearchResultsLength.For(i => new Conversation(fbs.SearchResults(i).Value, voiceCallingEnabled));
+            Trades = fbs.TradesLength.For(i => new Conversation(fbs.Trades(i).Value, voiceCallingEnabled));
+            Groups = fbs.GroupConversationsLength.For(i => new Conversation(fbs.GroupConversations(i).Value, voiceCallingEnabled));
         }
     }
 

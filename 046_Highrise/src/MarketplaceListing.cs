@@ -16,11 +16,9 @@ public class MarketplaceListing
     {
         Id = fbs.Id;
         Price = CurrencyCost.From(fbs.Price);
-        // Prefers the specific item version and falls back to the base item when no version is
-        // sent.
-        Item = GameItem.From(fbs.ItemVersion) ?? GameItem.From(fbs.Item);
-        Seller = User.From(fbs.Seller);
+        Item = GameItem.From(fbs.Item);
+        Seller = new User(fbs.Seller);
         CreatedAt = fbs.CreatedAt.ToDateTime();
-        ExpiresAt = fbs.ExpireAt.ToDateTime();
+        ExpiresAt = fbs.ExpiresAt.ToDateTime();
     }
 }

@@ -20,11 +20,11 @@ public class MyListing
     {
         Id = fbs.Value.Id;
         Price = CurrencyCost.From(fbs.Value.Price);
-        Item = GameItem.From(fbs.Value.ItemVersion) ?? GameItem.From(fbs.Value.Item);
+        Item = GameItem.From(fbs.Value.Item);
         Status = fbs.Value.Status;
         // SoldAt stays null while the listing is unsold.
         SoldAt = fbs.Value.SoldAt?.ToDateTime();
-        ExpiresAt = fbs.Value.ExpireAt.ToDateTime();
+        ExpiresAt = fbs.Value.ExpiresAt.ToDateTime();
     }
 
     public MyListing(

@@ -16,7 +16,7 @@ public class MyListingsData
 		// objects, so the response buffer must stay alive while it is used.
 		Listings = Enumerable.Range(0, fbs.ListingsLength)
 					   .Select(i => new MyListing(fbs.Listings(i).Value));
-		ClaimingInfo = new MyListingsClaimingInfo(fbs.ClaimingInfo.Value);
+		ClaimingInfo = new MyListingsClaimingInfo(fbs.UncollectedListingsCount, CurrencyCost.From(fbs.UncollectedSum));
 		HasMore = fbs.HasMore;
 	}
 }

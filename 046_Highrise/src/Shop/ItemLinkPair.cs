@@ -17,12 +17,11 @@ namespace Highrise.Shop
 
 		public ItemLinkPair(fbs.networking.socket.shop.ItemLinkPair pair)
 		{
-			_id = pair.Id;
-			// Each page Id must be a ShopPageSource name. Otherwise Enum.Parse throws and the
-			// whole pair fails.
-			_links = (from i in Enumerable.Range(0, pair.PagesLength)
-					  select pair.Pages(i).Value into page
-					  select new ShopPageLink(Enum.Parse<ShopPageSource>(page.Id), page.SlotId)).ToArray();
+			_id = pair.ItemId;
+			// Each link is a shop page link table, read in order.
+			_links = (from i in Enumerable.Range(0, pair.LinksLength)
+					  select pair.Links(i).Value into page
+					  select new ShopPageLink(page)).ToArray();
 		}
 	}
 }

@@ -31,14 +31,11 @@ namespace Highrise.Shop
 			_rewards = new GameItem[response.RewardsLength];
 			for (int i = 0; i < response.RewardsLength; i++)
 			{
-				Reward reward = response.Rewards(i).Value;
-				_rewards[i] = new GameItem(reward.Id, new GameItemAssetMetadata
-				{
-					CDN = reward.Metadata
-				});
+				var reward = response.Rewards(i).Value;
+				_rewards[i] = new GameItem(reward);
 			}
-			// NextSpin is null when the response has no next spin.
-			NextSpin = (response.HasNextSpin ? new NextLuckyWheelSpin(response.NextSpin.Value.Type, response.NextSpin.Value.UnlockInSeconds) : null);
+			// The response always names the next spin: its type and the seconds until it unlocks.
+			NextSpin = new NextLuckyWheelSpin(response.NextLuckyWheelSpinType, response.NextLuckyWheelSpinIn);
 		}
 
 		/// <summary>

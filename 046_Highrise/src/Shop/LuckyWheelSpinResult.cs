@@ -22,12 +22,9 @@ namespace Highrise.Shop
 		{
 			_wonRewardIndex = response.WonRewardIndex;
 			// WonReward must be present, because reading Value throws when it is absent.
-			_wonReward = new GameItem(response.WonReward.Value.Id, new GameItemAssetMetadata
-			{
-				CDN = response.WonReward.Value.Metadata
-			});
-			// Null when the response carries no next spin.
-			_nextSpin = (response.HasNextSpin ? new NextLuckyWheelSpin(response.NextSpin.Value.Type, response.NextSpin.Value.UnlockInSeconds) : null);
+			_wonReward = new GameItem(response.WonReward.Value);
+			// The response always names the next spin: its type and the seconds until it unlocks.
+			_nextSpin = new NextLuckyWheelSpin(response.NextLuckyWheelSpinType, response.NextLuckyWheelSpinInV2);
 		}
 	}
 }
