@@ -21,7 +21,7 @@ namespace Highrise.UI
 
     public override UIView CellForIndex(int index)
     {
-      var cell = UICrewFlagColorCell.Instantiate();
+      var cell = UICrewFlagColorCell.Instantiate(_colors[index]);
       cell.AddToClassList("gift-type");
       cell.Color = _colors[index];
       cell.SetSelected(_colors[index] == null);
@@ -32,9 +32,9 @@ namespace Highrise.UI
 
     public void Populate()
     {
-      var datasource = AppContext.ColorPalette;
+      var datasource = CrewManager.Instance.FlagColors;
 
-      foreach (var colorEntry in datasource.All())
+      foreach (var colorEntry in datasource.Colors)
       {
         _colors.Add(colorEntry.Color);
       }
@@ -70,7 +70,7 @@ namespace Highrise.UI
     /// </summary>
     private void OnCellClicked(UICrewFlagColorCell cell)
     {
-      var cells = ChildrenOfType<UICrewFlagColorCell>();
+      var cells = Cells.VisibleCells;
       foreach (var item in cells)
       {
         var icc = (UICrewFlagColorCell)item;

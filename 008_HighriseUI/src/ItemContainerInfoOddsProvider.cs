@@ -56,7 +56,7 @@ namespace Highrise.UI
             RefreshCells();
             if (notifyObserverChanged)
             {
-                Changed();
+                SetNumberOfCells(Odds?.Length ?? 0); ReloadData();
             }
         }
 
@@ -66,7 +66,7 @@ namespace Highrise.UI
 
         protected override UIView CellFor(int index)
         {
-            if (!IsContent)
+            if (_showingSkeletons)
             {
                 // Placeholder state indexes straight into the three skeleton cells, so the
                 // collection must not ask for more than three rows here.
@@ -85,7 +85,7 @@ namespace Highrise.UI
         {
             // Skeleton cells and the initial state are left unbound. Only real odds cells receive
             // data.
-            if (!(cell is UIItemContainerInfoOddsCell oddsCell) || IsInitial)
+            if (!(cell is UIItemContainerInfoOddsCell oddsCell) || _showingSkeletons)
             {
                 return;
             }
@@ -105,7 +105,7 @@ namespace Highrise.UI
 
         private void RefreshCells()
         {
-            Refresh(() => { });
+            ReloadData();
         }
 
         #endregion

@@ -28,13 +28,13 @@ namespace Highrise.UI
             // IsPremium keep whatever they were before.
             if (item == null || !item.HasIcon)
             {
-                _image?.EnqueueAsSprite(null);
+                _image?.SetImage(null);
                 // _premiumFrame is not null-checked, unlike _image.
                 _premiumFrame.style.display = DisplayStyle.None;
                 return this;
             }
-            _image?.EnqueueAsSprite(item.Icon);
-            IsPremium = item.PremiumState == PremiumEnum.Premium;
+            _image?.SetImage(item.Icon);
+            IsPremium = item.IsPremium;
             _premiumFrame.style.display = IsPremium ? DisplayStyle.Flex : DisplayStyle.None;
             // Marks the cell as a filled background and drops the transparent look when an icon is
             // present.

@@ -7,7 +7,7 @@ namespace Highrise.UI
 	/// A swatch for an optional colour: with a colour it shows that colour; with none it shows
 	/// medium purple and an add icon.
 	/// </summary>
-	public class UICrewFlagColorCell : UIView
+	public partial class UICrewFlagColorCell : UIView
 	{
 		// -------------------------------------------------------------------
 		// UI Bindings
