@@ -109,13 +109,13 @@ namespace Highrise.UI
         {
             // All three style classes are removed before one is added, so repeated calls never
             // leave two states applied at once.
-            _nextButton.RemoveFromClassList(Bindings.Classes.Style.Primary);
-            _nextButton.RemoveFromClassList(Bindings.Classes.UserLogin.NextButtonIdle);
-            _nextButton.RemoveFromClassList(Bindings.Classes.UserLogin.NextButtonActive);
+            _nextButton.RemoveFromClassList(UIPhoneLoginBindings.Classes.Style.Primary);
+            _nextButton.RemoveFromClassList(UIPhoneLoginBindings.Classes.UserLogin.NextButtonIdle);
+            _nextButton.RemoveFromClassList(UIPhoneLoginBindings.Classes.UserLogin.NextButtonActive);
 
             // Only the primary or idle class is ever added here; the active class is just cleared.
             _nextButton.AddToClassList(
-                _showNext ? Bindings.Classes.Style.Primary : Bindings.Classes.UserLogin.NextButtonIdle);
+                _showNext ? UIPhoneLoginBindings.Classes.Style.Primary : UIPhoneLoginBindings.Classes.UserLogin.NextButtonIdle);
         }
 
         private bool IsValid()

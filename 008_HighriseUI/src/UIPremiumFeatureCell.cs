@@ -101,10 +101,10 @@ namespace Highrise.UI
             // Text is set before the thumbnail await, so the labels show while the image is still
             // loading.
             _title.text = feature.Title;
-            _description.text = feature.Caption;
+            _description.text = feature.Description;
             
             // The thumbnail is an addressable key looked up as an image asset.
-            await _icon.SetImage(await Client.Player.LookupAddressable(feature.Thumbnail, AssetType.Image));
+            _icon.SetImage(feature.IconUrl);
         }
 
         [UnityEngine.Scripting.Preserve]

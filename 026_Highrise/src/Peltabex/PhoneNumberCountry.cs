@@ -6,7 +6,7 @@ namespace Peltabex
     /// <summary>
     /// Pairs a dialing code with a region string; Invalid serves as the not-found value.
     /// </summary>
-    public struct PhoneNumberCountry : IEquatable<PhoneNumberCountry>
+    public partial struct PhoneNumberCountry : IEquatable<PhoneNumberCountry>
     {
         public int Code;
         public string Region;

@@ -5,7 +5,7 @@ namespace Highrise.Shop
     /// <summary>
     /// Display data for one subscription perk: icon, texts, design and badge.
     /// </summary>
-    public class SubscriptionFeatureInfo
+    public partial class SubscriptionFeatureInfo
     {
         private readonly string _iconUrl;
         private readonly string _title;
