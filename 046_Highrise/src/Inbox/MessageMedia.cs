@@ -40,48 +40,13 @@ namespace Highrise.Inbox
             type = media.Type;
             
 
-            // A type outside these four cases leaves URLs, size and duration at their defaults.
-            switch (media.Type)
-            {
-                case fbs.inbox.MessageMediaType.IMAGE:
-                    var image = new fbs.inbox.MessageMediaImage();
-                    media.Media(image);
-                    mediaUrl = image.MediaUrl;
-                    thumbnailUrl = image.ThumbnailUrl;
-                    Size = new Vector2Int(image.Size.Width, image.Size.Height);
-                    bytesSize = image.Size.BinarySizeInBytes;
-                    durationInSeconds = 0;
-                    break;
-                case fbs.inbox.MessageMediaType.VIDEO:
-                    var video = new fbs.inbox.MessageMediaVideo();
-                    media.Media(video);
-                    mediaUrl = video.MediaUrl;
-                    thumbnailUrl = video.ThumbnailUrl;
-                    Size = new Vector2Int(video.Size.Width, video.Size.Height);
-                    bytesSize = video.Size.BinarySizeInBytes;
-                    durationInSeconds = video.DurationInSeconds;
-                    break;
-                case fbs.inbox.MessageMediaType.GIF:
-                    var gif = new fbs.inbox.MessageMediaGif();
-                    media.Media(gif);
-                    mediaUrl = gif.MediaUrl;
-                    thumbnailUrl = gif.ThumbnailUrl;
-                    Size = new Vector2Int(gif.Size.Width, gif.Size.Height);
-                    bytesSize = gif.Size.BinarySizeInBytes;
-                    durationInSeconds = 0;
-                    break;
-                case fbs.inbox.MessageMediaType.AUDIO:
-                    var audio = new fbs.inbox.MessageMediaAudio();
-                    media.Media(audio);
-                    mediaUrl = audio.MediaUrl;
-                    thumbnailUrl = audio.ThumbnailUrl;
-                    // Audio has no dimensions, so the size stays at its default and
-                    // IsMediaSizeKnown reports false.
-                    Size = default;
-                    bytesSize = audio.BinarySizeInBytes;
-                    durationInSeconds = audio.DurationInSeconds;
-                    break;
-            }
+            // Every media type carries its URLs, size and duration in the same fields; a field the
+            // table leaves out reads as zero or null.
+            mediaUrl = media.MediaUrl;
+            thumbnailUrl = media.ThumbnailUrl;
+            Size = new Vector2Int((int)media.Width, (int)media.Height);
+            bytesSize = (int)media.MediaSizeInBytes;
+            durationInSeconds = (int)media.DurationInSeconds;
         }
 
         public MessageMedia(fbs.inbox.MessageMediaType type, string mediaUrl)
@@ -99,17 +64,16 @@ namespace Highrise.Inbox
             // its upload task.
             Id = upload.PendingId;
 
-            // Audio is not listed here, so an audio upload keeps the enum's default type.
             switch (upload.Request.Type)
             {
-                case fbs.inbox.MessageMediaType.IMAGE:
-                    Type = fbs.inbox.MessageMediaType.IMAGE;
+                case fbs.inbox.MessageMediaType.Image:
+                    Type = fbs.inbox.MessageMediaType.Image;
                     break;
-                case fbs.inbox.MessageMediaType.VIDEO:
-                    Type = fbs.inbox.MessageMediaType.VIDEO;
+                case fbs.inbox.MessageMediaType.Video:
+                    Type = fbs.inbox.MessageMediaType.Video;
                     break;
-                case fbs.inbox.MessageMediaType.GIF:
-                    Type = fbs.inbox.MessageMediaType.GIF;
+                case fbs.inbox.MessageMediaType.Gif:
+                    Type = fbs.inbox.MessageMediaType.Gif;
                     break;
             }
 

@@ -55,14 +55,12 @@ namespace Highrise.Inbox
             return fbs.inbox.MessageMediaRequest.CreateMessageMediaRequest(
                 fbb, 
                 Type, 
-                Width, 
-                Height,
-                DurationInSeconds,
-                BinarySizeInBytes,
-                ThumbnailSizeInBytes,
-                MediaUrl == null ? Offset<string>.Empty : fbb.CreateString(MediaUrl),
-                MediaPath == null ? Offset<string>.Empty : fbb.CreateString(MediaPath),
-                ThumbnailPath == null ? Offset<string>.Empty : fbb.CreateString(ThumbnailPath));
+                (uint)Width, 
+                (uint)Height,
+                (uint)BinarySizeInBytes,
+                (uint)DurationInSeconds,
+                MediaUrl == null ? default : fbb.CreateString(MediaUrl),
+                (uint)ThumbnailSizeInBytes);
         }
     }
 

@@ -37,14 +37,14 @@ namespace Highrise.Inbox
 
 		/// <summary>
 		/// taskCount only presizes the list; tasks are still added through AddTask. Each batch gets
-		/// a fresh GUID id and starts Pending.
+		/// a fresh GUID id and starts InProgress.
 		/// </summary>
 		public PendingMediaUpload(string conversationId, int taskCount, MediaMessageUploader uploader)
 		{
 			this.Id = Guid.NewGuid().ToString();
 			this.ConversationId = conversationId;
 			this.Tasks = new List<PendingMediaUploadTask>(taskCount);
-			this.State = PendingMediaUploadState.Pending;
+			this.State = PendingMediaUploadState.InProgress;
 			this._uploader = uploader;
 		}
 
@@ -66,7 +66,7 @@ namespace Highrise.Inbox
 		public async Task Execute()
 		{
 			List<PendingMediaUploadTask> list = this.Tasks;
-			await this._uploader.UploadMedias(list);
+			await this._uploader(this);
 			// Set after every upload call returns; it counts all tasks, not only successful ones.
 			this.UploadCount = this.Tasks.Count;
 			if (this.Tasks.Any((PendingMediaUploadTask t) => t.State == PendingMediaUploadState.Failed))

@@ -2,7 +2,7 @@ using System;
 
 namespace Highrise.Inbox
 {
-	public class PendingMediaUploadTask
+	public partial class PendingMediaUploadTask
 	{
 		public MessageMedia Media;
 
