@@ -29,11 +29,9 @@ namespace Highrise
             for (var i = 0; i < trade.TraderOneOffersLength; i++)
             {
                 var item = trade.TraderOneOffers(i).Value;
-                // Each offer keeps its custom token, item id and unpacked wear. For example, two
-                // offers give two GameItems in server order.
-                TraderOneOffers[i] = new GameItem(
-                    item.ItemCustomToken, item.ItemId,
-                    new Wear(item.ItemWear.Unpack()));
+                // Each offer is an item table. For example, two offers give two GameItems in
+                // server order.
+                TraderOneOffers[i] = new GameItem(item);
             }
             
             // Trader two's offers are built by the same rule as trader one's.
@@ -41,9 +39,7 @@ namespace Highrise
             for (var i = 0; i < trade.TraderTwoOffersLength; i++)
             {
                 var item = trade.TraderTwoOffers(i).Value;
-                TraderTwoOffers[i] = new GameItem(
-                    item.ItemCustomToken, item.ItemId,
-                    new Wear(item.ItemWear.Unpack()));
+                TraderTwoOffers[i] = new GameItem(item);
             }
             
             TraderOneState = trade.TraderOneState;

@@ -19,23 +19,23 @@ namespace Highrise.Shop
         /// </summary>
         public CashShop(fbs.shop.CashShop cashShop, ICachedDescriptorProvider descriptorProvider)
         {
-            IapItems = Enumerable.Range(0, cashShop.iapItemsLength)
-                .Select(i => new IapItem(cashShop.iapItems(i), descriptorProvider))
+            IapItems = Enumerable.Range(0, cashShop.Iaps?.IapsLength ?? 0)
+                .Select(i => new IapItem(cashShop.Iaps.Value.Iaps(i).Value, descriptorProvider))
                 .ToArray();
-            IapSales = Enumerable.Range(0, cashShop.iapSalesLength)
-                .Select(i => new IAPSaleV2(cashShop.iapSales(i), descriptorProvider))
+            IapSales = Enumerable.Range(0, cashShop.Iaps?.IapSalesV2Length ?? 0)
+                .Select(i => new IAPSaleV2(cashShop.Iaps.Value.IapSalesV2(i).Value))
                 .ToArray();
-            BubbleOffers = Enumerable.Range(0, cashShop.bubbleOffersLength)
-                .Select(i => new CashShopItem(cashShop.bubbleOffers(i)))
+            BubbleOffers = Enumerable.Range(0, cashShop.BubbleOffersLength)
+                .Select(i => new CashShopItem(cashShop.BubbleOffers(i).Value))
                 .ToArray();
-            GoldBarOffers = Enumerable.Range(0, cashShop.goldBarOffersLength)
-                .Select(i => new CashShopItem(cashShop.goldBarOffers(i)))
+            GoldBarOffers = Enumerable.Range(0, cashShop.GoldBarsLength)
+                .Select(i => new CashShopItem(cashShop.GoldBars(i).Value))
                 .ToArray();
-            SubscriptionItems = Enumerable.Range(0, cashShop.subscriptionItemsLength)
-                .Select(i => new IapItem(cashShop.subscriptionItems(i), descriptorProvider))
+            SubscriptionItems = Enumerable.Range(0, cashShop.Iaps?.SubscriptionsLength ?? 0)
+                .Select(i => new IapItem(cashShop.Iaps.Value.Subscriptions(i).Value, descriptorProvider))
                 .ToArray();
-            ShopSections = Enumerable.Range(0, cashShop.shopSectionsLength)
-                .Select(i => new CashShopPageSection(cashShop.shopSections(i), descriptorProvider))
+            ShopSections = Enumerable.Range(0, cashShop.CustomPagesLength)
+                .Select(i => new CashShopPageSection(cashShop.CustomPages(i).Value))
                 .ToArray();
         }
 
