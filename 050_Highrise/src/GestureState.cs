@@ -15,5 +15,7 @@ namespace Highrise
         Completed,
         Pending,
         Ended,
+        /// <summary>The same as Completed.</summary>
+        Complete = Completed,
     }
 }

@@ -15,5 +15,10 @@ namespace Highrise
         Updated,
         Canceled,
         Failed,
+        // The touch phases as the tap reads them: the first touch began, a second touch began,
+        // the last touch ended.
+        First = Began,
+        Second = 10,
+        Last = Ended,
     }
 }

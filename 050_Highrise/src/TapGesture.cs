@@ -40,7 +40,7 @@ namespace Highrise {
                     return GestureState.Failed;
 
                 using (TapEvent evt = TapEvent.GetPooled()) {
-                    Haptics.Selection();
+                    Peltabex.Haptics.Taptic.Selection();
                     // The position is stored in the target's local space, not screen space.
                     evt.Position = target.WorldToLocal(end);
                     target.SendEvent(evt);
