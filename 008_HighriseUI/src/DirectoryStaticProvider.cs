@@ -24,14 +24,14 @@ namespace Highrise.UI
             IDirectoryProviderEntry lastKnownItem)
         {
             // Each fetch requests the whole directory again.
-            var page = await DirectoryData.StaticDirectoryAsync(_placement, _placementId);
+            var page = await RoomDirectoryManager.Instance.GetDirectoryAsync(_placement, _placementId);
 
             // The callback always receives true. Any exception from the await leaves it uncalled.
             _onLoaded?.Invoke(true);
 
             // false means no further page is ever requested.
             return new PrefetchResult<IDirectoryProviderEntry>(
-                page.sections.GetDirectoryProviderEntries(),
+                page.Sections.GetDirectoryProviderEntries(),
                 -1,
                 false);
         }

@@ -89,7 +89,7 @@ namespace Highrise.UI
             {
                 return;
             }
-            var isSecret = _configuration?.Item.IsSecret ?? false;
+            var isSecret = _configuration?.GachaItemConfiguration?.IsSecret() ?? false;
             var probability = Odds[index];
             oddsCell.Bind(
                 probability: probability,

@@ -74,13 +74,12 @@ namespace Highrise
         {
             _fading = true;
 
-            this.Tween("FadeStar",
-                new TweenProperty<float>(0f,(t) =>
+            CaltaNia.Tweening.Tween.FloatValue(1f, 0f, 0.75f, (t) =>
                 {
                     // The tween runs t down to zero, shrinking from the target scale, not from the
                     // scale the star had reached.
                     transform.localScale = t * Vector3.one * _targetScale;
-                }), 0.75f).OnComplete(() =>
+                }).SetTarget(this).SetName("FadeStar").OnComplete(() =>
             {
                 Destroy(this.gameObject);
             });
