@@ -60,7 +60,7 @@ namespace Highrise.UI {
         {
             // Weight is taken from the body font type so the error line matches body text.
             var font = GetUIFontType(UIFontType.Body);
-            _errorLabel.SetFontWieght(font.Weight);
+            _errorLabel.SetFontWeight(font.Weight);
         }
 
         private void UpdateUI()

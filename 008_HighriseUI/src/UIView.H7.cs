@@ -1,3 +1,4 @@
+using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -12,6 +13,14 @@ namespace Highrise.UI
             var view = root?.Q<TView>();
             BindHierarchy(view);
             return view;
+        }
+
+        /// <summary>
+        /// How the type scale draws the given text role: body text is of normal weight.
+        /// </summary>
+        protected static UIFont GetUIFontType(UIFontType type)
+        {
+            return new UIFont(FontStyle.Normal);
         }
     }
 }
