@@ -36,7 +36,7 @@ namespace Highrise
     /// A client socket with two background loops. Callers enqueue messages with Write and poll
     /// incoming ones with TryRead, so they never await the network themselves.
     /// </summary>
-    public class ThreadedWebSocket : WebSocket
+    public partial class ThreadedWebSocket : WebSocket
     {
         private struct QueuedMessage
         {

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using Highrise.Notifications.Views;
 using Highrise.UI;
+using Highrise.App;
 using UnityEngine;
 
 namespace Highrise.Notifications
@@ -12,7 +13,7 @@ namespace Highrise.Notifications
     /// </summary>
     [SuppressMessage("StyleCop.CSharp.OrderingRules", "SA1201:Elements should appear in the correct order",
         Justification = "Invoking the base after setting properties from derived classes would be confusing.")]
-    public class IconToast : Toast
+    public partial class IconToast : Toast
     {
         /// <summary>
         /// Every voice-chat toast below uses this one icon class, with different message text.

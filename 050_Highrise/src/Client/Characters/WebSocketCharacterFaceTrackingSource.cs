@@ -16,7 +16,7 @@ namespace Highrise.Client.Characters
         protected override void StartTracking()
         {
             // Captures the current async context at start so later work can be tied to it.
-            _connectContext = Task.CurrentContext;
+            _connectContext = AsyncContext.Current;
 
             _socket = new();
 

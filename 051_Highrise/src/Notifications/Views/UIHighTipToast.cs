@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using Highrise.UI;
+using Highrise.App;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 

@@ -55,9 +55,9 @@ namespace Highrise.VirtualWorld.AI.Navigation
 
                 return new NavLink
                 {
-                    StartPoint = link.Value.startPos,
-                    EndPoint = link.Value.endPos,
-                    Height = link.Value.linkType == OffMeshLinkType.LinkTypeStartEndManual ? link.Value.endPos.y - link.Value.startPos.y : 0f
+                    StartPosition = link.Value.startPos,
+                    EndPosition = link.Value.endPos,
+                    Height = link.Value.linkType == OffMeshLinkType.LinkTypeManual ? link.Value.endPos.y - link.Value.startPos.y : 0f
                 };
             }
         }

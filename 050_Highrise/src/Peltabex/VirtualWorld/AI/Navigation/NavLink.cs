@@ -3,7 +3,7 @@ using UnityEngine;
 namespace Peltabex.VirtualWorld.AI.Navigation
 {
     // Represents a navigation link between two points
-    public struct NavLink
+    public partial struct NavLink
     {
         // The type of navigation link
         public NavLinkType Type;
