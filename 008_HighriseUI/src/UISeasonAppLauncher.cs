@@ -27,7 +27,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             _icon.SetImage(Chrome.Content.Season);
-            _label.key = "static-banner.locked";
+            _label.TextKey = "static-banner.locked";
             
             ShowIndicator(false);
         }
@@ -37,14 +37,14 @@ namespace Highrise.UI
             if (show)
                 this.AddClass(UssIndicatorVisible);
             else
-                this.RemoveClass(UssIndicatorVisible);
+                this.RemoveFromClassList(UssIndicatorVisible);
         }
         
         
         public void Install(Action onInstalled)
         {
             _onInstalled = onInstalled;
-            _progress.value = 0;
+            _progress.Progress = 0;
             SetState(InstallationState.Installing);
             
             // Any earlier install timer is paused first so two timers never advance the same bar.
@@ -56,8 +56,8 @@ namespace Highrise.UI
         {
             // Each tick adds 1/38 of the bar, so the fill takes about 38 ticks at 38 ms each,
             // roughly 1.4 seconds in all.
-            _progress.value += 1f / ProgressUpdateInterval;
-            if (_progress.value < 1f)
+            _progress.Progress += 1f / ProgressUpdateInterval;
+            if (_progress.Progress < 1f)
                 return;
             
             // Once the value reaches 1 the timer stops before the state changes and the callback
@@ -89,14 +89,14 @@ namespace Highrise.UI
                     // The label shows the raw "label" attribute text and clears the localization
                     // key set in Bind.
                     _label.text = _name;
-                    _label.key = null;
+                    _label.TextKey = null;
                     
                     break;
                 
                 case InstallationState.Installing:
                     _icon.SetImage(Chrome.Content.SeasonPass.Icon);
                     _label.text = _name;
-                    _label.key = null;
+                    _label.TextKey = null;
                     
                     break;
             }
