@@ -14,10 +14,10 @@ namespace Highrise.Streaks
         /// </summary>
         public RestoreMetadata(fbs.streak.RestoreMetadata fbs)
         {
-            StreakId = fbs.StreakId().ToString();
-            RestoreableUntil = UnixTimestampUtils.ConvertTsToDateTime(fbs.RestoreableUntil());
-            Price = new CurrencyCost(fbs.Price());
-            FreeRestoresLeft = fbs.FreeRestoresLeft();
+            StreakId = fbs.StreakId;
+            RestoreableUntil = UnixTimestampUtils.ConvertTsToDateTime(fbs.RestoreableUntil);
+            Price = new CurrencyCost(fbs.Price);
+            FreeRestoresLeft = fbs.FreeRestoresLeft;
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Highrise.Inbox;
+using fbs.item;
 
 namespace Highrise.Analytics.Events
 {
@@ -50,20 +51,20 @@ namespace Highrise.Analytics.Events
 
                 foreach (var c in cost)
                 {
-                    // TipCoin counts as gold and Chat as bubbles; every other currency goes into
+                    // Gold and bubbles have their own counts; every other currency goes into
                     // the additional costs instead.
-                    if (c.Currency == CurrencyType.TipCoin)
-                        gold_spent += c.Amount;
-                    else if (c.Currency == CurrencyType.Chat)
-                        bubbles_spent += c.Amount;
+                    if (c.Cost.Type == CurrencyType.Gold)
+                        gold_spent += c.Cost.Amount;
+                    else if (c.Cost.Type == CurrencyType.Bubbles)
+                        bubbles_spent += c.Cost.Amount;
                 }
 
                 // Each other currency becomes a key like "<currency>_spent" in lower case; for
                 // example, 5 of a currency named Gems gives ("gems_spent", 5). Two entries of the
                 // same currency give duplicate keys.
                 _additionalCosts = cost
-                    .Where(c => c.Currency != CurrencyType.TipCoin && c.Currency != CurrencyType.Chat)
-                    .Select(c => new KeyValuePair<string, object>($"{c.Currency.ToString().ToLowerInvariant()}_spent", c.Amount))
+                    .Where(c => c.Cost.Type != CurrencyType.Gold && c.Cost.Type != CurrencyType.Bubbles)
+                    .Select(c => new KeyValuePair<string, object>($"{c.Cost.Type.ToString().ToLowerInvariant()}_spent", c.Cost.Amount))
                     .ToArray();
             }
 
