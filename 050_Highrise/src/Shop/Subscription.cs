@@ -8,7 +8,7 @@ namespace Highrise.Shop
     /// A user's subscription as read from the FlatBuffers record: product, status, store source and
     /// next billing time.
     /// </summary>
-    public class Subscription
+    public partial class Subscription
     {
         private readonly string _productId;
         private readonly fbs.shop.SubscriptionStatus _status;

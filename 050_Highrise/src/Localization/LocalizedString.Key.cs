@@ -1,0 +1,11 @@
+namespace Highrise.Localization
+{
+    public partial struct LocalizedString
+    {
+        /// <summary>
+        /// The string of a key in the loaded database; None (index 0) when the key is not known or
+        /// nothing is loaded.
+        /// </summary>
+        public LocalizedString(string key) => Index = key.AsLocalizedKey().Index;
+    }
+}
