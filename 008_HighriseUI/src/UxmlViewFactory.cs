@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// factory. A base view binds itself when it joins a panel; a factory whose views are bound by
     /// their owner (a Lua view) answers false to IsBaseView.
     /// </summary>
-    public class UxmlViewFactory<TView, TTraits> : UxmlFactory<TView, TTraits>
+    public partial class UxmlViewFactory<TView, TTraits> : UxmlFactory<TView, TTraits>
         where TView : UIView, new()
         where TTraits : UxmlTraits, new()
     {

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Highrise;
 
-public class CallsDebouncer
+public partial class CallsDebouncer
 {
     public Action OnReady;
     public bool IsCallInProgress;

@@ -42,7 +42,7 @@ namespace Highrise.UI
 
         public void BindStation(RadioStation station)
         {
-            _nameLabel._label.text = station.Name;
+            _nameLabel.text = station.Name;
         }
 
         private void OnPreviewButtonClicked()

@@ -1,0 +1,24 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public partial class UxmlViewFactory<TView, TTraits>
+    {
+        /// <summary>
+        /// The markup template the views are made from, when the factory was given one; null otherwise.
+        /// </summary>
+        public string Template { get; }
+
+        public UxmlViewFactory()
+        {
+        }
+
+        /// <summary>
+        /// A factory that names the markup template its views are made from.
+        /// </summary>
+        public UxmlViewFactory(string template)
+        {
+            Template = template;
+        }
+    }
+}
