@@ -57,7 +57,7 @@ namespace Highrise.VirtualWorld
 
         void SetDefault()
         {
-            _furniture.State = "Default";
+            _furniture.SetState("Default");
 
             if (_coroutine != null)
                 StopCoroutine(_coroutine);
@@ -70,7 +70,7 @@ namespace Highrise.VirtualWorld
             float stepDuration = RollDuration / NumberOfStepsFloat; // Time per step
             int currentStep = 0;
 
-            _furniture.State = "Start";
+            _furniture.SetState("Start");
 
             // Elapsed time grows by frame time, so a slow frame can skip steps; the face shown is
             // picked from the step index modulo 6.
@@ -92,14 +92,14 @@ namespace Highrise.VirtualWorld
 
 
                     // Trigger the state transition or animation for the current face
-                    _furniture.SetState(1,x);
+                    _furniture.SetState(x, (fbs.geometry.IsoDirection)1);
                 }
 
                 yield return null;
             }
 
             // Settles on the rolled face once the animation time is up.
-            _furniture.State = INumber(resultState);
+            _furniture.SetState(INumber(resultState));
 
         }
     }
