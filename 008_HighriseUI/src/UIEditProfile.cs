@@ -98,7 +98,7 @@ namespace Highrise.UI
             view.SetSettings(
                 new ProfileSettings
                 {
-                    DisplayName = profile.display_name,
+                    displayName = profile.display_name,
                     Online = profile.onlineActive,
                     CurrentRoom = profile.currentRoom,
                     Bio = profile.bio,
@@ -398,7 +398,7 @@ namespace Highrise.UI
             _displayNameField.OnUsernameStateChange += OnDisplayNameChange;
             // OnDisplayBegin and PresentSettings both add OnDisplayNameChange and the bio
             // callback. If both run, each handler is registered twice.
-            _displayNameField.text = _original.DisplayName;
+            _displayNameField.text = _original.displayName;
                 
             _bioTextField.value = _original.Bio;
             _bioTextField.SetValueWithoutNotify(_original.Bio);
@@ -440,12 +440,12 @@ namespace Highrise.UI
 
             // Also store the Bio string as it's unique in the layout
             _originalBio = settings.Bio;
-            _originalDisplayName = settings.DisplayName;
+            _originalDisplayName = settings.displayName;
             
             // Store the settings again for the current which is what is updated/validated on change
             _current = new ProfileSettings(settings);
             _currentBio = settings.Bio;
-            _currentDisplayName = settings.DisplayName;
+            _currentDisplayName = settings.displayName;
         }
 
 
@@ -471,7 +471,7 @@ namespace Highrise.UI
         {
             // Username state updated when the increment random username button is pressed
             _displayNameField.OnUsernameStateChange += OnDisplayNameChange;
-            _displayNameField.text = _original.DisplayName;
+            _displayNameField.text = _original.displayName;
             
             // Bio operates like this as it's a desired field (cannot be null)
             _bioTextField.value = _original.Bio;
@@ -552,7 +552,7 @@ namespace Highrise.UI
         private void SetDisplayName(string displayName)
         {
             _displayNameField.text = displayName;
-            _current.DisplayName = displayName;
+            _current.displayName = displayName;
         }
 
         private void OnBioTextFieldChanged(ChangeEvent<string> evt)
@@ -680,7 +680,7 @@ namespace Highrise.UI
 
         private void OnUserAccountStatusUpdated(UserAccountStatusUpdated signal)
         {
-            UpdateVerifyAgeButton(signal.status);
+            UpdateVerifyAgeButton(signal.Status);
         }
 
         private void UpdateVerifyAgeButton(UserAccountStatus status)
@@ -816,7 +816,7 @@ namespace Highrise.UI
             {
                 _saveButton.SetEnabled(false);
             }
-            else if (_displayNameValid || !string.IsNullOrWhiteSpace(_current.DisplayName))
+            else if (_displayNameValid || !string.IsNullOrWhiteSpace(_current.displayName))
             {
                 _saveButton.SetEnabled(true);
             }

@@ -85,7 +85,7 @@ namespace Highrise.UI
 
         private void OnEmoteSelected(Item item, int index)
         {
-            SelectedAnimation = item.id;
+            SelectedAnimation = item.ID;
             UpdateEmoteItems();
             Changed?.Invoke();
         }

@@ -76,9 +76,9 @@ namespace Highrise.UI
 
             _rewardsContainer.Clear();
 
-            for (var i = 0; i < _crewChest.tiers.Count; i++)
+            for (var i = 0; i < _crewChest.Tiers.Count; i++)
             {
-                var tier = _crewChest.tiers[i];
+                var tier = _crewChest.Tiers[i];
 
                 var container = new VisualElement();
 
@@ -89,7 +89,7 @@ namespace Highrise.UI
                 container.userData = i;               
 
                 // Every tier except the last gets the not-last class.
-                if (!_crewChest.tiers.IsLastIndex(i))
+                if (!_crewChest.Tiers.IsLastIndex(i))
                 {
                     container.AddClass("event-crew-chesty-cycle-block__coins-and-items-container--not-last");
                 }
@@ -193,7 +193,7 @@ namespace Highrise.UI
             {
                 // The inventory signal fires only after the server returns the collected items; if
                 // the call throws, neither signal fires.
-                var collectedItems = await ApiManager.Instance.Events.Collect(crewChestCycle.id, crewChestCycle.tiers[tierIndex].tier);
+                var collectedItems = await ApiManager.Instance.Events.Collect(crewChestCycle.id, crewChestCycle.Tiers[tierIndex].tier);
 
                 SignalBus.Push(new InventoryUpdated { Delta = collectedItems });
 

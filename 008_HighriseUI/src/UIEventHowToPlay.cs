@@ -70,7 +70,7 @@ namespace Highrise.UI
             {
                 // One empty image is added per slide; images are filled later through LoadImage.
                 _carousel.contentContainer.Add(new UIImage { scaleMode = ScaleMode.ScaleToFit } );
-                _caption.text = _slides[0].caption;
+                _caption.text = _slides[0].Caption;
             }
         }
 
@@ -91,7 +91,7 @@ namespace Highrise.UI
         private void OnPageChanged(PageChanged evt)
         {
             _slideIndex = evt.pageIndex;
-            _caption.text = _slides[_slideIndex].caption;
+            _caption.text = _slides[_slideIndex].Caption;
             // Prev is hidden on the first slide. Next is always visible, and on the last slide it
             // closes the view.
             _prevButton.Show(_slideIndex > 0);

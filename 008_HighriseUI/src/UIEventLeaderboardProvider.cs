@@ -57,10 +57,10 @@ namespace Highrise.UI
             // from 1 up to PageSize and reports page 1.
             EventLeaderboard listPage = await _leaderboardPage.client.event_clientService.leaderboard.GetOrDefaultTopRanks(_eventId, 1, PageSize);
 
-            if (listPage != null && listPage.ranks != null)
+            if (listPage != null && listPage.Ranks != null)
             {
                 // Create a rank item for each rank
-                foreach (EventRank rank in listPage.ranks)
+                foreach (EventRank rank in listPage.Ranks)
                     itemsToAdd.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
             }
 
@@ -191,12 +191,12 @@ namespace Highrise.UI
 
                     // On cancel or an empty response nothing is inserted, nothing is cached, and
                     // onExpanded is not called.
-                    if (ctx.isCancelled || leaderboardPage == null || leaderboardPage.ranks == null)
+                    if (ctx.IsCancelled || leaderboardPage == null || leaderboardPage.Ranks == null)
                         return;
 
                     // Convert to display items, keeping only the ranks of this tier
                     List<UIEventLeaderboardRankItem> rankItems = new();
-                    foreach (EventRank rank in leaderboardPage.ranks.Where(candidate => tierReward.minRank <= candidate.rank && candidate.rank <= tierReward.maxRank))
+                    foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.minRank <= candidate.rank && candidate.rank <= tierReward.maxRank))
                         rankItems.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
 
                     _fetchedRankItems[tierReward] = rankItems;
@@ -241,11 +241,11 @@ namespace Highrise.UI
             {
                 EventLeaderboard leaderboardPage = await _leaderboardPage.client.event_clientService.leaderboard.GetTopRanksAround(_eventId, tierReward.minRank, nextPage, PageSize);
 
-                if (ctx.isCancelled || leaderboardPage == null || leaderboardPage.ranks == null)
+                if (ctx.IsCancelled || leaderboardPage == null || leaderboardPage.Ranks == null)
                     return;
 
                 // Filter out of tier ranks from the server response
-                foreach (EventRank rank in leaderboardPage.ranks.Where(candidate => tierReward.minRank <= candidate.rank && candidate.rank <= tierReward.maxRank))
+                foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.minRank <= candidate.rank && candidate.rank <= tierReward.maxRank))
                     itemsToAdd.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
 
                 // New rows go in at the load-more position. This places them above the control,
@@ -273,7 +273,7 @@ namespace Highrise.UI
                     {
                         // The header shows the local player's row only when their rank falls
                         // inside minRank..maxRank, with both ends included.
-                        UIEventLeaderboardDisplayItem localItem = _localRank != null && tierReward.tier.minRank <= _localRank.rank && _localRank.rank <= tierReward.tier.maxRank ? new UIEventLeaderboardRankItem(_localRank, _themeIndex) : null;
+                        UIEventLeaderboardDisplayItem localItem = _localRank != null && tierReward.tier.minRank <= _localRank.Rank && _localRank.Rank <= tierReward.tier.maxRank ? new UIEventLeaderboardRankItem(_localRank, _themeIndex) : null;
                         tierRewardCell.BindItem(tierReward, localItem);
                     }
                     break;

@@ -50,7 +50,7 @@ namespace Highrise.UI
 
         public override void BindItem(UIEventLeaderboardRankInfoItem item)
         {
-            _userThumbnail.SetUser(item.rank?.user, onUserPress: (user) =>
+            _userThumbnail.SetUser(item.Rank?.user, onUserPress: (user) =>
             {
                 UIManager uiManager = thisView.uiManager;
                 var profileItem = new UIUserVfmListingItem(user);
@@ -58,12 +58,12 @@ namespace Highrise.UI
             });
 
             // Update the fetch data to match the value of the grid element bound to it
-            _rank = item.rank;
+            _rank = item.Rank;
 
             // _rank must be set before this call, because SetUpOverview reads its tierRank and
             // points.
             SetUpOverview(item.leaderboardPage);
-            SetUpNextTierInfo(item.leaderboardPage, item.ticketsToNextRank);
+            SetUpNextTierInfo(item.leaderboardPage, item.TicketsToNextRank);
         }
 
         #endregion

@@ -194,7 +194,7 @@ namespace Highrise.UI
 
         private void SetUpDrawer()
         {
-            BottomSheetContainer bottomSheet = UIManager.instance.HudLayout.BottomSheetContainer;
+            BottomSheetContainer bottomSheet = UIManager.Instance.HudLayout.BottomSheetContainer;
             UIBottomDrawer drawer = bottomSheet.ActiveDrawer as UIBottomDrawer;
             if (drawer == null)
             {
@@ -348,7 +348,7 @@ namespace Highrise.UI
             // assertion in builds where assertions run.
             UnityEngine.Assertions.Assert.AreNotEqual(0, accessor.Rows.Count);
             return new LocalEventRanks(cachedValues.ActiveEvent.EventType,
-                cachedValues.TimePeriod, cachedValues.Repository, _scrollView.content, _scrollView, accessor.Rows, themeIndex);
+                cachedValues.TimePeriod, cachedValues.Repository, _scrollView.Content, _scrollView, accessor.Rows, themeIndex);
         }
         
         private void Setup(Highrise.Event.Event activeEvent, LocalEventRanks localRanks, TierRank rank)
@@ -375,7 +375,7 @@ namespace Highrise.UI
         {
             var school = EventEventManager.instance.MyCrewSchool;
             var repository = localRanks.Repository;
-            var view = _scrollView.content;
+            var view = _scrollView.Content;
             var rank = repository;
             
             var instantiateRanks = new List<int>();
@@ -420,7 +420,7 @@ namespace Highrise.UI
             // First throws if no node meets that condition.
             rankNodes.First(query1).dataIntent.pointRange = new PointRange();
 
-            var firstNodeContainer = _scrollView.content.Q<VisualElement>("unity-2");
+            var firstNodeContainer = _scrollView.Content.Q<VisualElement>("unity-2");
             // When the player has a crew and tier 0 was not filled, a green placeholder for the
             // first rank is put at the very front.
             if (school != null && !instantiateRanks.Contains(0))
@@ -433,7 +433,7 @@ namespace Highrise.UI
                 firstNode.dataIntent.tint = ColorPalette.instance.green2;
                 firstNode.dataIntent.renderable = localRanks.PrefabStyleBook.renderables[0];
                 
-                _scrollView.content.Insert(0, firstNode);
+                _scrollView.Content.Insert(0, firstNode);
             }
             
             // Every tier not filled above gets a red placeholder showing its minimum points; the
@@ -458,7 +458,7 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    _scrollView.content.Add(node);
+                    _scrollView.Content.Add(node);
                 }
             }
             
@@ -485,12 +485,12 @@ namespace Highrise.UI
                 }
             });
 
-            _scrollView.content.tabIndex = 1;
+            _scrollView.Content.tabIndex = 1;
         }
 
         private void SetupCrewChest()
         {
-            var view = _scrollView.content;
+            var view = _scrollView.Content;
             view.AddToClassList(UssEventOverview + UssSuffix.Content);
 
             // With empty content, no crew chest is added.

@@ -305,7 +305,7 @@ namespace Highrise.UI
             }
 
             _caption.Visible(true);
-            _caption.text = userPost.Message;
+            _caption.Text = userPost.Message;
             // The scroll view only shows when the label clips with an ellipsis, meaning the
             // caption is longer than the visible area.
             _captionScrollView.Visible(_caption.clippingMode == UITextField.ClippingMode.ClipAndEllipsis);
@@ -315,7 +315,7 @@ namespace Highrise.UI
                 {
                     // The plain message is shown at once and then replaced by the decorated form
                     // when it arrives, so a slow decoration never leaves the caption blank.
-                    _caption.text = await TextProcessor
+                    _caption.Text = await TextProcessor
                         .I.DecorateAsync(userPost.TransformedMessage, _captionScrollView, Colors.White,
                             TextProcessor.Mode.PlainText);
 

@@ -21,7 +21,7 @@ namespace Highrise.UI
 		private FriendSuggestion _suggestion;
 		private UserPressMode _userPressMode;
 		private Action<User> _onRemoved;
-		private User User => _suggestion.user;
+		private User User => _suggestion.User;
 
 		public enum UserPressMode
 		{
@@ -52,17 +52,17 @@ namespace Highrise.UI
 			// Clears any press handler left on the thumbnail by earlier use, so only the cell's
 			// own press opens a profile.
 			_thumbnail.SetOnPress(null);
-			_thumbnail.SetUser(friendSuggestion.user);
+			_thumbnail.SetUser(friendSuggestion.User);
 
 			var displayName = isContactNamePrimary
-				? friendSuggestion.user.username
-				: friendSuggestion.user.DisplayName;
+				? friendSuggestion.User.username
+				: friendSuggestion.User.DisplayName;
 
 			_name.SetTextKeepLayout(displayName, maxChars: 30);
 			_caption.text = friendSuggestion.name;
 			// In MiniProfile mode the session user is passed to the follow button; in UserProfile
 			// mode null is passed.
-			_follow.SetUser(_userPressMode == UserPressMode.MiniProfile ? Application.session.user : null, friendSuggestion.user);
+			_follow.SetUser(_userPressMode == UserPressMode.MiniProfile ? Application.session.user : null, friendSuggestion.User);
 		}
 
 		private void OnUserPress()

@@ -95,9 +95,9 @@ namespace Highrise.UI
             // real gacha.
             _gachaHeaderCells.DataSource = new PlaceholderDataSource(5);
 
-            _closeButton.Clicked += OnClosePress;
+            _closeButton.clicked += OnClosePress;
             _buttons.OnGachaButtonSelected += OnGachaButtonClicked;
-            _gachaSwap.Clicked += OnSwapPress;
+            _gachaSwap.clicked += OnSwapPress;
             _gachaWallet.Resolve(Game.Context);        
 
             _limitedTimeKompuBanner.OnRewardClicked += OnLimitedTimeKompuRewardClicked;
@@ -453,7 +453,7 @@ namespace Highrise.UI
             {
                 var popup = UIView.Instantiate<UIPopupItem>();
                 popup.Name = item.Name;
-                popup.Description = item.Description;
+                popup.Description = item.description;
                 popup.Cost = cost;
                 popup.Source = item;
                 popup.Kind = item.Kind;

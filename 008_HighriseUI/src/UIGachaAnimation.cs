@@ -173,7 +173,7 @@ namespace Highrise.UI
             
             GameItem gameItem = _rewards[0];
             
-            Scene item = SceneManager.Get<Item>(gameItem.ObjectId);
+            Scene item = SceneManager.Get<Item>(gameItem.objectId);
             
             if (item is UIPetEgg egg)
             {
@@ -230,8 +230,8 @@ namespace Highrise.UI
 
             foreach (KeyValuePair<GameItem,int> keyValuePair in instancesPerItem)
             {
-                Scene scene = SceneManager.GetObject(SceneManager.Scene, keyValuePair.Key.ObjectId)
-                              ?? SceneManager.AddSceneObject(keyValuePair.Key.ObjectId, Scene.MainSceneId);
+                Scene scene = SceneManager.GetObject(SceneManager.Scene, keyValuePair.Key.objectId)
+                              ?? SceneManager.AddSceneObject(keyValuePair.Key.objectId, Scene.MainSceneId);
 
                 scene.VisualAssetPrefix = keyValuePair.Key.AssetPrefix;
             }
@@ -240,7 +240,7 @@ namespace Highrise.UI
             _ = _useContainerContext?.Run(async ctx =>
             {
                 Item[] items = instancesPerItem.Keys
-                    .Select(gameItem => SceneManager.GetObject(SceneManager.Scene, gameItem.ObjectId) as Item)
+                    .Select(gameItem => SceneManager.GetObject(SceneManager.Scene, gameItem.objectId) as Item)
                     .Where(item => item != null)
                     .ToArray();
 
@@ -264,7 +264,7 @@ namespace Highrise.UI
                 
                 foreach (KeyValuePair<GameItem,int> keyValuePair in instancesPerItem)
                 {
-                    Scene scene = SceneManager.GetObject(SceneManager.Scene, keyValuePair.Key.ObjectId);
+                    Scene scene = SceneManager.GetObject(SceneManager.Scene, keyValuePair.Key.objectId);
                     string prefix = null;
 
                     UIVisuals image = (scene as Item)?.Visuals?.Find(vis => vis is Effect);
@@ -275,7 +275,7 @@ namespace Highrise.UI
                         prefix = image.AssetPrefix;
                     }
 
-                    _openAll.AddQuickReward((keyValuePair.Key.ObjectId, keyValuePair.Value, prefix));
+                    _openAll.AddQuickReward((keyValuePair.Key.objectId, keyValuePair.Value, prefix));
                 }
             });
         }
@@ -488,12 +488,12 @@ namespace Highrise.UI
         {
             // Containers have no card model; their contents come from the container opening flow
             // instead.
-            if (ObjectIdUtils.IsContainer(reward.ObjectId))
+            if (ObjectIdUtils.IsContainer(reward.objectId))
             {
                 return;
             }
 
-            if (VirtualInstance.TryFind(reward.ObjectId, out var item))
+            if (VirtualInstance.TryFind(reward.objectId, out var item))
             {
                 Item itemData = (Item)item;
                 string assetPrefix = reward.AssetPrefix;
@@ -510,7 +510,7 @@ namespace Highrise.UI
                     return;
                 }
                 
-                UIManager.Instance.LoadItem(reward.ObjectId, _animatedCardContainer.contentContainer.ElementAt(0),
+                UIManager.Instance.LoadItem(reward.objectId, _animatedCardContainer.contentContainer.ElementAt(0),
                     int.MaxValue, true);
 
                 ItemRarity itemRarity;
@@ -587,7 +587,7 @@ namespace Highrise.UI
             // multiple rewards also go to the summary on this tap.
             if (_rewards.Length == 1)
             {
-                if (ObjectIdUtils.IsContainer(_rewards[0].ObjectId))
+                if (ObjectIdUtils.IsContainer(_rewards[0].objectId))
                 {
                     _drawAnimation.SetVisible(false);
                     _buttonsContainer.SetVisible(false);
@@ -691,7 +691,7 @@ namespace Highrise.UI
         {
             // A container counts only when it is the single reward; in multi-reward draws
             // containers are handled by open-all.
-            bool isContainer = _rewards.Length == 1 && ObjectIdUtils.IsContainer(_rewards[0].ObjectId);
+            bool isContainer = _rewards.Length == 1 && ObjectIdUtils.IsContainer(_rewards[0].objectId);
             
             _gotItButton.SetVisible(isContainer == false && _rewards.Length == 1);
             _wooButton.SetVisible(isContainer == false && _rewards.Length == 1 && UIGacha.IsSwapMode == false &&
@@ -763,7 +763,7 @@ namespace Highrise.UI
             
             // Restores the button layout that OnWhatCanIGetPressed hid, using the same
             // single-reward and container rules.
-            bool isContainer = _rewards.Length == 1 && ObjectIdUtils.IsContainer(_rewards[0].ObjectId);
+            bool isContainer = _rewards.Length == 1 && ObjectIdUtils.IsContainer(_rewards[0].objectId);
 
             _gotItButton.SetVisible(isContainer == false && _rewards.Length == 1);
             _wooButton.SetVisible(isContainer == false && _rewards.Length == 1 &&
@@ -818,7 +818,7 @@ namespace Highrise.UI
             
             _gotItButton.SetEnabled(false);
             
-            bool isContainer = _rewards.Length == 1 && ObjectIdUtils.IsContainer(_rewards[0].ObjectId);
+            bool isContainer = _rewards.Length == 1 && ObjectIdUtils.IsContainer(_rewards[0].objectId);
 
             _gotItButton.SetVisible(isContainer == false && _rewards.Length == 1);
             _wooButton.SetVisible(isContainer == false && _rewards.Length == 1 &&

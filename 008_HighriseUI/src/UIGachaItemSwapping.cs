@@ -802,7 +802,7 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
             _items.SelectMany(item =>
                 Enumerable.Range(0, _cells.CellCount)
                 .Select(i => _cells.CellView(i)).Where(c => c != null).OfType<UIGachaItemSwappingCell.SlotData>()
-                .Where(i => i.item != null && ReferenceEquals(i.item, item.BaseItem)).Where(d => !item.IsSwapped && d.item != null && !item.item.HasValue && item.Selected)
+                .Where(i => i.item != null && ReferenceEquals(i.item, item.BaseItem)).Where(d => !item.IsSwapped && d.item != null && !item.Item.HasValue && item.Selected)
                 .Select(f => item)).Reverse();
 
         if (_singleItemCell != null)

@@ -262,7 +262,7 @@ namespace Highrise.UI
                 size.x = MaxGifDimensionsSum * ratio / (ratio + 1f);
                 size.y = MaxGifDimensionsSum / (ratio + 1f);
                 
-                gif = new Gif(gif.mediaType, size, gif.url, gif.previewUrl, gif.duration);
+                gif = new Gif(gif.mediaType, size, gif.Url, gif.previewUrl, gif.duration);
             }
             
             _onGifSelected?.Invoke(gif);
@@ -278,10 +278,10 @@ namespace Highrise.UI
         {
             Gif gif;
             
-            if (media.tinyGif.size.x + media.tinyGif.size.y <= MaxGifDimensionsSum)
-                gif = media.tinyGif;
-            else if (media.mediumGif.size.x + media.mediumGif.size.y <= MaxGifDimensionsSum)
-                gif = media.mediumGif;
+            if (media.TinyGif.size.x + media.TinyGif.size.y <= MaxGifDimensionsSum)
+                gif = media.TinyGif;
+            else if (media.MediumGif.size.x + media.MediumGif.size.y <= MaxGifDimensionsSum)
+                gif = media.MediumGif;
             else
                 gif = media.gif;
 

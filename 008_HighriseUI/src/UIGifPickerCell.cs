@@ -40,7 +40,7 @@ namespace Highrise.UI
 
             // Binding sets the full URL even though IsLoaded is still false, so the first
             // UnloadGif swaps in the preview.
-            _image.map.gif = gif.url;
+            _image.map.gif = gif.Url;
             _image.style.width = width;
             _image.style.height = width / gif.aspectRatio;
             // The cell is given its own height so column layout has the size before the image
@@ -55,7 +55,7 @@ namespace Highrise.UI
             if (IsLoaded)
                 return;
 
-            _image.map.gif = _gif.url;
+            _image.map.gif = _gif.Url;
             IsLoaded = true;
         }
 

@@ -50,7 +50,7 @@ namespace Highrise.UI
             _pageLinkCells.onItemClicked += (index, view) => Route(UINavigationAction.Show,
                 ViewPath.Gifting.ShopPageAt(_pageLinkCells.GetItem<ShopPageLink>(index).shop_page_id));
 
-            _pullToRefresh.onRefresh = Refresh;
+            _pullToRefresh.OnRefresh = Refresh;
         }
 
         //------------------------

@@ -102,8 +102,8 @@ namespace Highrise.UI
                 _titleLabel.LocalizedText = "Expiring: {0} {1}";
                 _titleLabel.Parameters = new object[]
                 {
-                    _item.amount,
-                    _item.displayName                    
+                    _item.Amount,
+                    _item.DisplayName                    
                 };
             }
             else

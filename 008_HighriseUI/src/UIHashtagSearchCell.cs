@@ -62,7 +62,7 @@ namespace Highrise.UI
             }
 
             // A zero count shows no label.
-            if (_hashtagInfo.count == 0)
+            if (_hashtagInfo.Count == 0)
             {
                 _count.label = "";
                 return;
@@ -70,13 +70,13 @@ namespace Highrise.UI
 
             // Counts of 1 and -1 use the singular text. For example, 1 gives the single-post label
             // and 5 goes to the formatted message.
-            if (_hashtagInfo.count <= 1 && _hashtagInfo.count >= -1)
+            if (_hashtagInfo.Count <= 1 && _hashtagInfo.Count >= -1)
             {
                 _count.label = R.Client.SearchPage.Post;
                 return;
             }
 
-            _count.label = R.Client.SearchPage.FormatPostCountMessage(_hashtagInfo.count);
+            _count.label = R.Client.SearchPage.FormatPostCountMessage(_hashtagInfo.Count);
         }
     }
 }

@@ -72,7 +72,7 @@ namespace Highrise.UI
          UIHint hintUi = new()
          {
             _prelocalizedHintText = hint.prelocalizedKey,
-            _hintText = hint.text,
+            _hintText = hint.Text,
             _hintIconUrl = hint.icon,
             _showDismissButton = hint.close
          };

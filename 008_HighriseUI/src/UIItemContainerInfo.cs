@@ -94,7 +94,7 @@ namespace Highrise.UI
             var result = await _configuration.Value.itemProvider.Fetch(_loadContext);
             // After cancellation the fetched details are dropped, but RefreshUI still runs with
             // whatever _itemDetails already held.
-            if (!_loadContext.cancelled) _itemDetails = result;
+            if (!_loadContext.Cancelled) _itemDetails = result;
 
             RefreshUI();
         }
@@ -113,8 +113,8 @@ namespace Highrise.UI
             {
                 var configuration = _configuration.Value;
 
-                if(configuration.item != null)
-                    return configuration.item;
+                if(configuration.Item != null)
+                    return configuration.Item;
 
                 if(configuration.itemReference.id != 0)
                     return Game.Inventory.ItemFromId(configuration.itemReference.id);
@@ -337,7 +337,7 @@ namespace Highrise.UI
             _hatchButton.SetHatchable(Container != null && (limitedTimeSale || limitedKompuGacha));
 
             // Once everything is in place, measure everything and setup text wrapping.
-            schedule.Execute(_textLabelsContainer.Setup);
+            schedule.Execute(_textLabelsContainer.SetUp);
         }
 
         private void SetupItemDescription()
@@ -631,7 +631,7 @@ namespace Highrise.UI
             }
 
             // If the container is an open item, display "Might Contain . . "
-            if (Container.type == Highrise.Containers.Container.Type.Open)
+            if (Container.Type == Highrise.Containers.Container.Type.Open)
             {
                 _itemsTitleLabel.SetText(CoreApp.Text.Get("ui.popup.item_details.container_title_open"));
                 _itemsTitleLabel.SetVisibility(true);
@@ -639,7 +639,7 @@ namespace Highrise.UI
             }
 
             // Weighted containers without their own title get the generic linear title.
-            if (Container.type == Highrise.Containers.Container.Type.Weighted && string.IsNullOrEmpty(Container.title))
+            if (Container.Type == Highrise.Containers.Container.Type.Weighted && string.IsNullOrEmpty(Container.title))
             {
                 _itemsTitleLabel.SetText(CoreApp.Text.Get("ui.popup.item_details.container_title_linear"));
                 _itemsTitleLabel.SetVisibility(true);
@@ -789,7 +789,7 @@ namespace Highrise.UI
             }
 
             // Only cells of weighted container items should be populated.
-            if (Container == null || Container.type != Highrise.Containers.Container.Type.Weighted)
+            if (Container == null || Container.Type != Highrise.Containers.Container.Type.Weighted)
             {
                 _itemOddsCell.CellCountProvider = null;
                 return;
@@ -899,12 +899,12 @@ namespace Highrise.UI
                 _ownedAmountLabel.SetVisibility(false);
                 _textLabelsContainer.SetVisibility(false);
 
-                _countdown.Setup(sale, starting: true);
+                _countdown.SetUp(sale, starting: true);
             }
             else if (sale.endTime == null || DateTime.Now <= ((PSTDateTime) sale.endTime).ToDateTime())
             {
                 _textLabelsContainer.SetVisibility(false);
-                _countdown.Setup(sale);
+                _countdown.SetUp(sale);
             }
             else
             {

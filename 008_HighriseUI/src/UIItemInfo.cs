@@ -184,7 +184,7 @@ namespace Highrise.UI
 
     void OnWishlistUpdate(WishlistUpdate signal)
     {
-      if (signal.item.itemId.AccountBoundId == _item.id.AccountBoundId)
+      if (signal.Item.itemId.AccountBoundId == _item.id.AccountBoundId)
       {
         _isOnWishlist = signal.isOnWishlist;
         UpdateWishlistButtonSmall();
@@ -224,7 +224,7 @@ namespace Highrise.UI
       else if (ShopItemInfo is { } shopItemInfo)
       {
         SetupTraits(shopItemInfo.item.traits);
-        _styleSelector.Setup(shopItemInfo.item, shopItemInfo.product);
+        _styleSelector.SetUp(shopItemInfo.item, shopItemInfo.product);
       }
       else if (CollectionItemInfo is { } collectionItemInfo)
       {

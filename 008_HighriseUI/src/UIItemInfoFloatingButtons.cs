@@ -44,7 +44,7 @@ namespace Highrise.UI
             _item = null;
 
             // The nametag button is set up for every type before the per-type visibility below.
-            _petNametagButton.SetUp(_configuration.ItemInfo, onPreviewButtonClicked);
+            _petNametagButton.Setup(_configuration.ItemInfo, onPreviewButtonClicked);
             _onClose = onClose;
             _onPreviewButtonClicked = onPreviewButtonClicked;
             _onAddToCollectionClicked = onAddToCollectionClicked;
@@ -96,7 +96,7 @@ namespace Highrise.UI
         private void SetupUserGrabItemEdit()
         {
             _itemPurchaseButton.SetDisplay(false);
-            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
             _quantityPicker.SetPercentPerClick(1);
             _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
             _itemShowcaseButton.SetDisplay(false);
@@ -108,7 +108,7 @@ namespace Highrise.UI
         private void SetupGachaItem()
         {
             _petNametagButton.SetDisplay(false);
-            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
             _quantityPicker.Display(ItemQuantity.NoQuantity);
             _itemShowcaseButton.SetDisplay(false);
             _itemPurchaseButton.SetDisplay(false);
@@ -134,7 +134,7 @@ namespace Highrise.UI
             _itemShowcaseButton.SetDisplay(false);
             bool hasAddToCollectionButton = ClientUtils.HasAddToCollectionButton(_configuration.ItemInfo);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
-            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Primary, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Primary);
+            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Primary, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Primary);
             _quantityPicker.SetDisplay(hasEditMode);
             if (hasEditMode)
             {
@@ -151,10 +151,10 @@ namespace Highrise.UI
             _itemShowcaseButton.SetDisplay(false);
             // Setup runs even though the button is hidden, so its data is ready if it is shown
             // later.
-            _itemShowcaseButton.Setup(_configuration.ItemInfo);
+            _itemShowcaseButton.SetUp(_configuration.ItemInfo);
             bool hasAddToCollectionButton = Configuration.HasAddToCollectionButton(_configuration.ItemInfo, _configuration.Type);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
-            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
             _quantityPicker.SetDisplay(hasEditMode);
             if (hasEditMode)
             {
@@ -166,7 +166,7 @@ namespace Highrise.UI
         private void SetupShowcase()
         {
             _addToCollectionButton.SetDisplay(false);
-            _quantityPicker.Setup(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
             // One percent per click gives 100 steps across the range.
             _quantityPicker.SetPercentPerClick(1);
             _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);

@@ -432,11 +432,11 @@ namespace Highrise.UI
                 CostRawValue2 = 0f,
                 ItemCount = info.config.cost.Count,
                 Quantity = amount,
-                Taxonomy = _configuration.item.category,
-                ItemName = _configuration.item.ItemName,
-                ItemId = _configuration.item.item_id,
-                ItemRecCustomUserid = _configuration.item.rec_customuserid,
-                Gender = _configuration.item.gender == PzConstants.ClothingGenderFemale ? AnalyticsConstants.ClothingGenderFemale : AnalyticsConstants.ClothingGenderMale,
+                Taxonomy = _configuration.Item.category,
+                ItemName = _configuration.Item.ItemName,
+                ItemId = _configuration.Item.item_id,
+                ItemRecCustomUserid = _configuration.Item.rec_customuserid,
+                Gender = _configuration.Item.gender == PzConstants.ClothingGenderFemale ? AnalyticsConstants.ClothingGenderFemale : AnalyticsConstants.ClothingGenderMale,
                 TotalQuantity = info.config.quantity,
                 CurseId = PzApi.MyCurrencyObjGet().cur_id,
                 CurseAmount = PzApi.MyCurrencyValue.Gold
@@ -455,7 +455,7 @@ namespace Highrise.UI
             label.text = "Take it out of your stash so others can see it.";
             layout.Add(label);
 
-            var itemPath = AssetPromise<Sprite>.Acquire(_configuration.item.Thumbnail);
+            var itemPath = AssetPromise<Sprite>.Acquire(_configuration.Item.Thumbnail);
             var itemImage = new UIAssetImage(itemPath) {style = {width = 230,height = 230}};
 
             layout.Add(itemImage);
@@ -616,7 +616,7 @@ namespace Highrise.UI
             var context = Module.Get<AsyncController>().SomeContext;
 
             var currentOutfit = PzApi.OutfitGetEquipped().Clone();
-            var category = newItem.category;
+            var category = newItem.Category;
 
             // The category is cleared on the client only before the item is acquired and the
             // avatar outfit is set.

@@ -43,13 +43,13 @@ namespace Highrise.UI
                     switch (limit.availabilityType)
                     {
                         case "ownQuantity":
-                            _limitInfoLabel.textKey = LocalizationDatabase.FormatKey(LocalizationID.OwnQuantity,
+                            _limitInfoLabel.TextKey = LocalizationDatabase.FormatKey(LocalizationID.OwnQuantity,
                                 config.Limit.peopleOwnQuantity);
                             return;
 
                         case "limitedTime":
                             // The raw timestamps go to the format key unconverted.
-                            _limitInfoLabel.textKey = LocalizationDatabase.FormatKey(LocalizationID.LimitedTime,
+                            _limitInfoLabel.TextKey = LocalizationDatabase.FormatKey(LocalizationID.LimitedTime,
                                 config.Limit.startTimestamp, config.Limit.endTimestamp);
                             return;
                     }
@@ -77,12 +77,12 @@ namespace Highrise.UI
                         LocalizationID.GetClothingIDName,
                         LocalizationID.GetClosetHangerIDName);
                     
-                    _limitInfoLabel.textKey = LocalizationDatabase.FormatKey(LocalizationID.QuantitySpecificItem,
+                    _limitInfoLabel.TextKey = LocalizationDatabase.FormatKey(LocalizationID.QuantitySpecificItem,
                         config.Limit.peopleOwnGroupQuantity, itemName);
                 }
                 else
                 {
-                    _limitInfoLabel.textKey = LocalizationDatabase.FormatKey(LocalizationID.QuantityOutfitItems,
+                    _limitInfoLabel.TextKey = LocalizationDatabase.FormatKey(LocalizationID.QuantityOutfitItems,
                         config.Limit.peopleOwnGroupQuantity);
                 }
             }

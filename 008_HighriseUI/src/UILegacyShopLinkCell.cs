@@ -96,7 +96,7 @@ namespace Highrise.UI
 
             if (_gacha == null)
             {
-                _title.localizedText = Localized.Empty;
+                _title.LocalizedText = Localized.Empty;
                 _image.image = null;
                 _badgesContainer.Clear();
                 return this;
@@ -110,7 +110,7 @@ namespace Highrise.UI
             }
             else
             {
-                _title.localizedText = Localized.Literal(_gacha.name);
+                _title.LocalizedText = Localized.Literal(_gacha.Name);
                 _infoButton.style.display = DisplayStyle.None;
             }
 
@@ -121,7 +121,7 @@ namespace Highrise.UI
             // The page link is cleared so this cell holds only one kind of source, besides a
             // possibly stale item collection.
             _pageLink = null;
-            SetupBanner(_gacha.productImageUrlBanner, _gacha.productImageUrl, _gacha.productSecondaryImageUrl, _gacha.backgroundColor);
+            SetupBanner(_gacha.productImageUrlBanner, _gacha.productImageUrl, _gacha.productSecondaryImageUrl, _gacha.BackgroundColor);
 
             Shop.GachaAdSpin adSpin = _gacha.adSpinInfo;
             // An enabled ad spin shows a free or cooldown badge in place of the price, and the
@@ -132,7 +132,7 @@ namespace Highrise.UI
             }
             else
             {
-                SetupCost(_gacha.cost);
+                SetupCost(_gacha.Cost);
             }
 
             // Badges are rebuilt last; SetupBadges clears the container before adding, so
@@ -148,7 +148,7 @@ namespace Highrise.UI
         /// </summary>
         private void ShowGachaInfo(Highrise.Shop.Gacha gacha)
         {
-            _title.localizedText = Localized.Literal(gacha.name);
+            _title.LocalizedText = Localized.Literal(gacha.Name);
             _infoButton.style.display = DisplayStyle.Flex;
             _infoButton.RegisterPressHandler(() =>
             {
@@ -172,20 +172,20 @@ namespace Highrise.UI
 
             if (_itemCollection == null)
             {
-                _title.localizedText = Localized.Empty;
+                _title.LocalizedText = Localized.Empty;
                 _image.image = null;
                 _badgesContainer.Clear();
                 return this;
             }
 
-            _title.localizedText = Localized.Literal(_itemCollection.name);
+            _title.LocalizedText = Localized.Literal(_itemCollection.name);
             _pageLink = null;
             _infoButton.style.display = DisplayStyle.None;
 
             // Banner fields may be null or empty; SetupBanner then falls back to the primary,
             // secondary and background layout.
             SetupBanner(_itemCollection.productImageUrlBanner, _itemCollection.productImageUrl,
-                _itemCollection.productSecondaryImageUrl, _itemCollection.backgroundColor);
+                _itemCollection.productSecondaryImageUrl, _itemCollection.BackgroundColor);
             SetupCost(_itemCollection.cost);
             SetupBadges(itemCollection);
 
@@ -200,12 +200,12 @@ namespace Highrise.UI
             if (pageLink == null)
             {
                 _pageLink = null;
-                _title.localizedText = Localized.Empty;
+                _title.LocalizedText = Localized.Empty;
                 _image.image = null;
                 return this;
             }
 
-            _title.localizedText = pageLink._titleLocalized;
+            _title.LocalizedText = pageLink._titleLocalized;
             _pageLink = pageLink;
             // A page link replaces a gacha binding, so the gacha info display and the gacha
             // refresh stop applying.
@@ -213,7 +213,7 @@ namespace Highrise.UI
             _infoButton.style.display = DisplayStyle.None;
 
             SetupBanner(pageLink._bannerImageUrl, pageLink._productImageUrl, pageLink._productImageUrlSecondary, pageLink._bgColor);
-            SetupCost(_pageLink.cost);
+            SetupCost(_pageLink.Cost);
 
             SetupBadges(pageLink);
             return this;
@@ -241,7 +241,7 @@ namespace Highrise.UI
                 // null paths.
                 _gacha = null;
                 _pageLink = null;
-                _title.localizedText = Localized.Empty;
+                _title.LocalizedText = Localized.Empty;
                 _image.image = null;
                 _badgesContainer.Clear();
             }
@@ -261,7 +261,7 @@ namespace Highrise.UI
                 _imageBG.style.display = DisplayStyle.Flex;
                 _bg.style.display = DisplayStyle.None;
 
-                _image.url = bannerUrl;
+                _image.Url = bannerUrl;
                 _image.style.left = 0;
                 _image.style.bottom = 0;
                 _image.style.width = Length.Percent(100);
@@ -271,7 +271,7 @@ namespace Highrise.UI
             {
                 // Without a banner, the background image URL is cleared so a previous banner
                 // cannot show through on a reused cell.
-                _imageBG.url = null;
+                _imageBG.Url = null;
                 _imageBG.style.display = DisplayStyle.None;
                 _imageSecondary.style.display = DisplayStyle.Flex;
 
@@ -279,16 +279,16 @@ namespace Highrise.UI
                 // and the image stays visible.
                 if (primaryImageUrl == null)
                 {
-                    _image.url = null;
+                    _image.Url = null;
                     _image.style.display = DisplayStyle.None;
                 }
                 else
                 {
                     _image.style.display = DisplayStyle.Flex;
-                    _image.url = primaryImageUrl;
+                    _image.Url = primaryImageUrl;
                 }
 
-                _imageSecondary.url = secondaryImageUrl;
+                _imageSecondary.Url = secondaryImageUrl;
 
                 // A null colour hides the background element rather than keeping the last colour
                 // set.
@@ -352,14 +352,14 @@ namespace Highrise.UI
             bool hasAdSpin = adSpin != null && adSpin.enabled;
             // Server shop badges are shown only when neither a discount nor an ad-spin badge is
             // present, which keeps the badge row short.
-            if (hasDiscount == false && hasAdSpin == false && gacha.badges.Length > 0)
+            if (hasDiscount == false && hasAdSpin == false && gacha.Badges.Length > 0)
             {
-                AddShopBadges(gacha.badges);
+                AddShopBadges(gacha.Badges);
             }
             
             // Swappable badge
             if (Services.TryGet(out GachaService gachaService) && 
-                gacha.id != gachaService.outfitSwapPackageId)
+                gacha.Id != gachaService.outfitSwapPackageId)
             {
                 // Force hide if swapper limit is reached or outfit freemium index is 0
                 if (Services.TryGet(out FreemiumService freemiumService) &&
@@ -392,7 +392,7 @@ namespace Highrise.UI
             // Width is in pixels, wider than the 36 px a server Star badge uses.
             _starBadgeImage.style.width = 48;
             
-            _starBadgeLabel.localizedText = "Swap!".ToLocalized();
+            _starBadgeLabel.LocalizedText = "Swap!".ToLocalized();
             
             _starBadge.RegisterPressHandler(OnSwappablePressed);
         }
@@ -439,15 +439,15 @@ namespace Highrise.UI
 
             // With no Star badge in the list the star slot is hidden; when one exists
             // AddShopBadges shows and styles it.
-            Shop.ShopBadge? starBadgeNullable = GetStarBadge(pageLink.badges);
+            Shop.ShopBadge? starBadgeNullable = GetStarBadge(pageLink.Badges);
             if (starBadgeNullable.HasValue == false)
             {
                 _starBadge.style.display = DisplayStyle.None;
             }
 
-            if (pageLink.badges.Length > 0)
+            if (pageLink.Badges.Length > 0)
             {
-                AddShopBadges(pageLink.badges);
+                AddShopBadges(pageLink.Badges);
             }
 
             AddLimitedSaleBadges(pageLink._limitedSaleType, pageLink._limitedSaleStartTime, pageLink._limitedSaleExpirationTime,
@@ -458,9 +458,9 @@ namespace Highrise.UI
         {
             _badgesContainer.Clear();
 
-            if (itemCollection.badges.Length > 0)
+            if (itemCollection.Badges.Length > 0)
             {
-                AddShopBadges(itemCollection.badges);
+                AddShopBadges(itemCollection.Badges);
             }
 
             // The item collection passes the stock stored by BindCell, not a stock field from the
@@ -686,7 +686,7 @@ namespace Highrise.UI
             }
 
             UILabel label = new UILabel();
-            label.localizedText = Localized.Literal(text);
+            label.LocalizedText = Localized.Literal(text);
             label.style.color = textColor;
             // Neither label nor icon shrinks, so a long text widens the badge instead of being
             // squeezed.
@@ -729,12 +729,12 @@ namespace Highrise.UI
         private void OnItemCollectionStockUpdate(Highrise.Shop.ItemCollectionStockUpdate signal)
         {
             // Only updates for the collection bound to this cell trigger a rebind.
-            if (_itemCollection == null || signal.id != _itemCollection.id)
+            if (_itemCollection == null || signal.id != _itemCollection.Id)
             {
                 return;
             }
 
-            BindCell(_itemCollection, signal.stock);
+            BindCell(_itemCollection, signal.Stock);
         }
 
         private void StartAutoRefresh()
