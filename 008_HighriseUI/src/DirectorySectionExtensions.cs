@@ -19,7 +19,7 @@ namespace Highrise.UI
 
         public static IEnumerable<IDirectoryProviderEntry> GetDirectoryProviderEntries(this DirectorySection section)
         {
-            return section.entries.GetDirectoryProviderEntries();
+            return section.Entries.GetDirectoryProviderEntries();
         }
 
         /// <summary>

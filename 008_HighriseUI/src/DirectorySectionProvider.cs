@@ -162,7 +162,7 @@ namespace Highrise.UI
         /// True when the selected filter's label is "all", in any case. A null or unknown selection
         /// matches no filter and gives false.
         /// </summary>
-        private bool IsDefaultFilterSelected => _section.filters.Where(f => f.uuid == _selectedFilter)
+        private bool IsDefaultFilterSelected => _section.Filters.Where(f => f.uuid == _selectedFilter)
             .Select(f => f.label.ToLowerInvariant())
             .Contains("all");
 

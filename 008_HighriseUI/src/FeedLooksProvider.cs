@@ -48,7 +48,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnFollowStateUpdated(UserProfileFollowStateUpdated signal) 
         {
-            UserProfile userProfile = HighriseContent.Instance.GetUserProfile(userId: signal.userId);
+            UserProfile userProfile = HighriseContent.Instance.GetUserProfile(userId: signal.UserId);
             if (userProfile == null)
             {
                 // Profiles not in the cache are skipped, and no update is sent.
@@ -58,7 +58,7 @@ namespace Highrise.UI
             userProfile.isFollowing = signal.isFollowing;
             userProfile.followingCount = signal.FollowingCount;
             userProfile.isFollowedBy = signal.isFollowedBy;
-            Manager.Send(signal: new Global.UserProfileUpdated(userId: signal.userId, profile: userProfile));
+            Manager.Send(signal: new Global.UserProfileUpdated(userId: signal.UserId, profile: userProfile));
         }
 
         protected override void OnItemRemoved(int itemIndex)

@@ -319,7 +319,7 @@ namespace Highrise.UI {
             SpinUserGrabSuccess resultSuccess
         ) {
             _claimPresenter.OnGrabSuccess(
-                new RewardClaimed(resultSuccess.reward, _grab.id)
+                new RewardClaimed(resultSuccess.reward, _grab.Id)
             );
 
             UIPlayerNotificationsManager.ShowCelebration(
@@ -341,7 +341,7 @@ namespace Highrise.UI {
                                                            .Present(
                                                                 new RewardClaimed(
                                                                     resultSuccess.reward,
-                                                                    _grab.id
+                                                                    _grab.Id
                                                                 ),
                                                                 _grab,
                                                                 OnClose
@@ -377,7 +377,7 @@ namespace Highrise.UI {
         }
 
         void PresentBanner() {
-            _banner.BindProbabilities(_grab.probabilities);
+            _banner.BindProbabilities(_grab.Probabilities);
         }
 
         void PresentGrabName() {
@@ -441,8 +441,8 @@ namespace Highrise.UI {
             }
 
             // Unsubscribing first keeps a single handler when redraws call this again.
-            _disableButton.onPress -= OnDisableClick;
-            _disableButton.onPress += OnDisableClick;
+            _disableButton.OnPress -= OnDisableClick;
+            _disableButton.OnPress += OnDisableClick;
         }
 
         /// <summary>
@@ -488,7 +488,7 @@ namespace Highrise.UI {
         void OnUserGrabUpdated(UserGrabUpdated signal) {
             var grab = signal.grab;
 
-            if (_grab == null || grab.id != _grab.id) {
+            if (_grab == null || grab.id != _grab.Id) {
                 return;
             }
 
@@ -513,7 +513,7 @@ namespace Highrise.UI {
         /// </summary>
         protected override void OnDisplayEnd() {
             if (_asyncContext != null) {
-                _asyncContext.cancelled = true;
+                _asyncContext.Cancelled = true;
                 _asyncContext = null;
             }
 

@@ -38,7 +38,7 @@ namespace Highrise.UI {
             // "33.33%" and 50 gives "50%".
             label.text = pair.proportion.ToString("0.##") + "%";
 
-            switch (pair.rarity) {
+            switch (pair.Rarity) {
                 case UGCItemRarity.Level.Common: {
                     label.AddToClassList(UIConstants.rarityCommonClassName);
 

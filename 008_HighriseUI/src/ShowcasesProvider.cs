@@ -43,7 +43,7 @@ namespace Highrise.UI
         public override async Task<PrefetchResult<IShowcaseItem>?> FetchPageAsync(int pageIndex, IShowcaseItem lastKnownItem)
         {
             var game = Dependencies.Get<Game>();
-            var showcases = await game.Showcase.LoadShowcases(_user.userId);
+            var showcases = await game.Showcase.LoadShowcases(_user.UserId);
             // Showcase items keep the order returned by LoadShowcases; the add item is then placed
             // ahead of them.
             var result = new List<IShowcaseItem>(showcases.Select(it => new ShowcaseItem(it)));
@@ -72,7 +72,7 @@ namespace Highrise.UI
                 // The index shift below applies only when the user is someone else and an add
                 // action is set; UIShowcases passes a null action for other users, so through that
                 // path the index is used unchanged.
-                var isOtherUser = _user.userId != Services.UserStateService.LocalUser.userId;
+                var isOtherUser = _user.UserId != Services.UserStateService.LocalUser.userId;
                 if (isOtherUser && _addNewShowcaseAction != null)
                 {
                     index -= 1;
@@ -98,7 +98,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnShowcaseItemPinnedStatusChange(ShowcaseItemPinnedStatusChange signal)
         {
-            OnPinStatusChange(signal.Item);
+            OnPinStatusChange(signal.item);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace Highrise.UI
                 // differs, and it is left null when there is no add action.
                 return UIActionableEmptyState.Instantiate(_addNewShowcaseAction != null ? new UIActionableEmptyState.ActionableEmptyStateInfo
                 {
-                    UserId = _user.userId,
+                    UserId = _user.UserId,
                     LocalUserEmptyMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.local_user_showcases"),
                     LocalUserEmptyButtonMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.local_user_showcases.button"),
                     OtherUserEmptyMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.other_user_showcases"),
@@ -202,7 +202,7 @@ namespace Highrise.UI
                     OtherUserEmptyImageClass = "actionable-empty-state__other-user-showcases-artwork"
                 } : new UIActionableEmptyState.ActionableEmptyStateInfo()
                 {
-                    UserId = _user.userId,
+                    UserId = _user.UserId,
                     LocalUserEmptyMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.local_user_showcases"),
                     LocalUserEmptyButtonMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.local_user_showcases.button"),
                     OtherUserEmptyMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.other_user_showcases"),

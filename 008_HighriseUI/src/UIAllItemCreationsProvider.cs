@@ -29,7 +29,7 @@ namespace Highrise.UI
 
             return new PrefetchResult<GameItem>
             {
-                items = creations,
+                Items = creations,
             };
         }
 

@@ -55,7 +55,7 @@ namespace Highrise.UI
                 return;
             }
             
-            var title = string.IsNullOrEmpty(_announcement.title) ? "Untitled" : _announcement.title;
+            var title = string.IsNullOrEmpty(_announcement.Title) ? "Untitled" : _announcement.Title;
             // Dates use the invariant culture with English month names, e.g. "05 March, 2024 - 12
             // March, 2024" when an end date exists.
             var date = $"{_announcement.startDate.ToString("dd MMMM, yyyy", System.Globalization.CultureInfo.InvariantCulture)}";

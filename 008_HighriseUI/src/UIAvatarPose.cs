@@ -58,9 +58,9 @@ namespace Highrise.UI
 		{
 			LoadRoom();
 			LoadEmotes();
-			_rotateButton.Clicked = OnRotateClicked; 
-			_save.Clicked = OnSave;
-			_cancel.Clicked = OnCancel;
+			_rotateButton.onClick = OnRotateClicked; 
+			_save.onClick = OnSave;
+			_cancel.onClick = OnCancel;
 			_poseSlider.RegisterValueChangedCallback(OnSliderChange);
 			_emotes.SelectionChanged = SelectEmote;
 			// The list always has at least the "no emote" slot, so this guard only matters if the

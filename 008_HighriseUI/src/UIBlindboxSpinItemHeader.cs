@@ -158,7 +158,7 @@ namespace Highrise.UI
             }
             else
             {
-                var rewardLength = _gacha.rewards.Count;
+                var rewardLength = _gacha.Rewards.Count;
                 // When rewards are not filtered by key, one cell is added beyond the rewards.
                 // Three rewards give four cells, and none give zero.
                 _rewardCells.SetItemCount(rewardLength > 0 ? rewardLength + 1 : rewardLength);
@@ -228,7 +228,7 @@ namespace Highrise.UI
                 });
                 return;
             }
-            var nextState = ClientManager.Instance.UI.GetNextScreenStackStateWithBlindboxLearnMoreItemCardViewOpen(_gacha.gameItemId, reward.gameItemId);
+            var nextState = ClientManager.Instance.UI.GetNextScreenStackStateWithBlindboxLearnMoreItemCardViewOpen(_gacha.gameItemId, reward.GameItemId);
             var args = new UIItemInfoCardView.Arguments
             {
                 ItemCard = new ItemCardModel(GachaReward.GenerateFakeGachaRewardIfNeeded(reward.inventoryItem, _gacha)),

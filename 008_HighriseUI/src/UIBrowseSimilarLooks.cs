@@ -70,7 +70,7 @@ namespace Highrise.UI
 		protected override void Bind()
 		{
 			base.Bind();
-			base.title = string.Format(format: UIViewAsset<UIBrowseSimilarLooks>.titleFormat, arg0: this._item.displayName);
+			base.Title = string.Format(format: UIViewAsset<UIBrowseSimilarLooks>.titleFormat, arg0: this._item.DisplayName);
 			base.searchVisible = true;
 		}
 

@@ -59,7 +59,7 @@ namespace Highrise.UI
         {
             var instance = new UICardRewardReveal();
             instance.BindContent(gacha, scene,
-                gachaBonusRewards.SelectMany(bonusReward => bonusReward.rewards.Select(r => new CardRewardDisplayItem(r) { isNestedCard = true })),
+                gachaBonusRewards.SelectMany(bonusReward => bonusReward.Rewards.Select(r => new CardRewardDisplayItem(r) { isNestedCard = true })),
                 null, backgroundUrl);
             return instance;
         }
@@ -97,7 +97,7 @@ namespace Highrise.UI
             _cardItems = rewards; 
             // The reward list is read once here, so later calls to FillFinalRewards are the only
             // way to expand containers into their contents.
-            _finalRewards = rewards.Select(reward => reward.reward).ToList();
+            _finalRewards = rewards.Select(reward => reward.Reward).ToList();
 
             // load scene
             LoadScene(scene);
@@ -651,7 +651,7 @@ namespace Highrise.UI
         {
             var rewards = new List<RewardItem>();
 
-            foreach (var item in _cardItems.Select(cardItem => cardItem.reward))
+            foreach (var item in _cardItems.Select(cardItem => cardItem.Reward))
             {
                 // A container item is expanded into its contents only when no card item shares its
                 // type hash. Random grants are always expanded, and every other reward is kept as
@@ -660,7 +660,7 @@ namespace Highrise.UI
                     rItem.item_kind == ItemKind.CONTAINER)
                 {
                     // if the container is not included, let's fill the cards contained in the box.
-                    if(!_cardItems.Any(x=>x.reward.item_type_hash == rItem.item_type_hash))
+                    if(!_cardItems.Any(x=>x.Reward.item_type_hash == rItem.item_type_hash))
                     {
                         rewards.AddRange(Shop.ItemHelper.GetAllContentsFromContainer(rItem, ConstantPaths.PRIZE_COLLECTION_PATH));
                     }

@@ -58,7 +58,7 @@ namespace Highrise.UI
 
 		protected override void Bind()
 		{
-			_pageView.pageCount = 0;
+			_pageView.PageCount = 0;
 		}
 
 		protected override void OnDispose()
@@ -76,7 +76,7 @@ namespace Highrise.UI
 				_source = source;
 				_dropAnalyticsData = dropAnalyticsData;
 				_pageIndicator.pageCount = group.Sales.Length;
-				_pageView.pageCount = group.Sales.Length;
+				_pageView.PageCount = group.Sales.Length;
 				_pageView.ManuallyUpdatePages();
 				UpdateGroup(group);
 			}
@@ -125,7 +125,7 @@ namespace Highrise.UI
 
 		public override void PrepareForReuse()
 		{
-			_pageView.pageCount = 0;
+			_pageView.PageCount = 0;
 			_pageIndicator.ResetPageIndicator();
 		}
 

@@ -98,7 +98,7 @@ namespace Highrise.UI
         private void UpdateState()
         {
             if (_applyButton != null)
-                _applyButton.Text = GetString(16038, _selectedIndices.Count);
+                _applyButton.text = GetString(16038, _selectedIndices.Count);
         }
         
         private void SetIndex(int index)

@@ -1078,7 +1078,7 @@ namespace Highrise.UI
             _safeAreaBottom.SupportsBottomMargin = false;
             _isUsingCommonAvatarView = GetIsUsingCommonAvatarView();
 
-            SetTitle(_ootd.title == null ? Resource.CLOSET__TITLE__OOTD_DEFAULT : Locale._(_ootd.title));
+            SetTitle(_ootd.Title == null ? Resource.CLOSET__TITLE__OOTD_DEFAULT : Locale._(_ootd.Title));
 
             // OOTD always confirms with Select rather than Save.
             _saveButtonText.text = Resource.COMPONENTS__BUTTONS__SELECT;
@@ -1268,7 +1268,7 @@ namespace Highrise.UI
         private void UpdatePetCamera()
         {
             // Falls back to the default rect when the view or character is missing or destroyed.
-            var targetRect = _avatarView.IsNull() || _avatarView.character.IsNull() ? PetCamera.DefaultTargetRect : _avatarView.character.TotalRect;
+            var targetRect = _avatarView.IsNull() || _avatarView.Character.IsNull() ? PetCamera.DefaultTargetRect : _avatarView.Character.TotalRect;
             // Keeps the character's horizontal framing but pins the vertical position to the
             // default. This keeps the pet camera height stable.
             targetRect.position = new Vector2(targetRect.position.x, PetCamera.DefaultTargetRect.position.y);

@@ -37,7 +37,7 @@ namespace Highrise.UI
 			_background.StyleSheets.Add(isHighlight ? UIResources.EventDarkBackgroundStyle : UIResources.BackgroundStyle);
 			AnalyticsManager.ReportEvent(DevEventName.find_me_ftux_screen_open);
 			_backButton.Clicked += _cancel.Invoke;
-			_cancel.Clicked += Pop;
+			_cancel.clicked += Pop;
 
 			_actionContext = new AsyncContext();
 			_loadContext = new AsyncContext();

@@ -654,7 +654,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     protected override void Bind()
     {
         base.Bind();
-        _cells.Setup(this, new UICollectionCells.Settings
+        _cells.SetUp(this, new UICollectionCells.Settings
         {
             HideBottomLoadingIndicator = false,
             InteractionHandlers = new UIConversationMessageInteractionLogger()
@@ -881,7 +881,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnMessageUpdatedEvent(ServerMessage<MessageUpdatedEvent> signal)
     {
-        Highrise.Inbox.Message message = signal.Data?.Message;
+        Highrise.Inbox.Message message = signal.data?.Message;
         if (message != null)
         {
             _messagesProvider.OnMessageUpdated(message);
@@ -972,7 +972,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     {
                         ServerMessage<MessageOutboundEvent> message = new ServerMessage<MessageOutboundEvent>
                         {
-                            Data = new MessageOutboundEvent
+                            data = new MessageOutboundEvent
                             {
                                 Message = new Highrise.Inbox.Message
                                 {
@@ -1072,7 +1072,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnPinnedMessageUpdated(ServerMessage<PinnedMessageUpdatedEvent> signal)
     {
-        PinnedMessageUpdatedEvent data = signal.Data;
+        PinnedMessageUpdatedEvent data = signal.data;
         if (data?.Message == null)
         {
             return;
@@ -1800,19 +1800,19 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnTypingIndicatorEvent(ServerMessage<TypingIndicatorEvent> signal)
     {
-        string userId = signal.Data.UserId;
+        string userId = signal.data.UserId;
         // The local player's own typing events are ignored.
         if (userId == Player.LocalPlayerInfo?.Id)
         {
             return;
         }
-        string conversationId = signal.Data.ConversationId;
+        string conversationId = signal.data.ConversationId;
         // Events are accepted for either the current id or the deprecated id.
         if (_config.Id != conversationId && _config.DeprecatedId != conversationId)
         {
             return;
         }
-        bool isTyping = signal.Data.IsTyping;
+        bool isTyping = signal.data.IsTyping;
         if (isTyping)
         {
             _typingUsernames.Add(userId);
@@ -2435,7 +2435,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         UIActionSheet.Button button = new UIActionSheet.Button
         {
             id = "start_dm",
-            text = Localization.GetString("core_social_options_sheet_send_dm"),
+            Text = Localization.GetString("core_social_options_sheet_send_dm"),
             onActivate = delegate
             {
                 AsyncContext.Foreground().Async(delegate
@@ -2447,7 +2447,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         UIActionSheet.Button button2 = new UIActionSheet.Button
         {
             id = "add_friend",
-            text = Localization.GetString("core_social_options_sheet_add_friend"),
+            Text = Localization.GetString("core_social_options_sheet_add_friend"),
             onActivate = delegate
             {
                 AsyncContext.Foreground().Async(delegate
@@ -2459,7 +2459,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         UIActionSheet.Button button3 = new UIActionSheet.Button
         {
             id = "send_tip",
-            text = Localization.GetString("conversation_action_tip"),
+            Text = Localization.GetString("conversation_action_tip"),
             onActivate = delegate
             {
                 OpenTipModal(_config);
@@ -2468,7 +2468,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         UIActionSheet.Button button4 = new UIActionSheet.Button
         {
             id = "sending_streak_gifts",
-            text = Localization.GetString("core_social_options_sheet_gift_streak_rewards"),
+            Text = Localization.GetString("core_social_options_sheet_gift_streak_rewards"),
             onActivate = delegate
             {
                 AsyncContext.Foreground().Async(delegate
@@ -2480,7 +2480,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         UIActionSheet.Button button5 = new UIActionSheet.Button
         {
             id = "hide_conversation",
-            text = Localization.GetString("core_social_options_sheet_hide_conversation"),
+            Text = Localization.GetString("core_social_options_sheet_hide_conversation"),
             onActivate = delegate
             {
                 Resources.inboxModel.HideConversation(AsyncContext.Foreground(), _config.Id);
@@ -2490,7 +2490,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         UIActionSheet.Button button6 = new UIActionSheet.Button
         {
             id = "report_user",
-            text = Localization.GetString("conversation_action_user_report"),
+            Text = Localization.GetString("conversation_action_user_report"),
             onActivate = delegate
             {
                 Analytics.UITap("report_user", Analytics.SourcePageReject);
@@ -2548,24 +2548,24 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // Tipping is offered unless safety tips are blocked or the user's tipping is restricted.
         if (!foundation.flags.SafetyTipsBlocked && !user.RestrictedTipping)
         {
-            list[0].buttons.Add(button3);
+            list[0].Buttons.Add(button3);
         }
         // Streak gifting requires a mutual friend, or a joined user who has a streak with someone.
         if (user.RelationshipStatus == RelationshipStatus.MutualFriend || (user.HasStreakWithSomeone && user.HasJoinedHighrise))
         {
-            list[0].buttons.Add(button4);
+            list[0].Buttons.Add(button4);
         }
         // Hide is offered when the user came from the inbox, or when the pressed message was not
         // sent by the local player.
         if (base.Navigation.Previous is UIInbox || (press.translatable is Highrise.Inbox.Message { IsCurrentUserOriginator: false }))
         {
-            list[0].buttons.Add(button5);
+            list[0].Buttons.Add(button5);
         }
         list.Add(new UIActionSheet.Category(button6));
         list.Add(new UIActionSheet.Category(new UIActionSheet.Button
         {
             id = "cancel",
-            text = Localization.GetString("form_base_cancel_button"),
+            Text = Localization.GetString("form_base_cancel_button"),
             onActivate = delegate
             {
             }

@@ -171,7 +171,7 @@ namespace Highrise.UI
             _toggle.value = isSelected;
 
             this.EnableInClassList(UssConversationCellAlert, isUnread);
-            _previewLabel.Label.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
+            _previewLabel.label.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
             _fromUsernameLabel.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
             _fromDisplayNameLabel.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
 
@@ -347,8 +347,8 @@ namespace Highrise.UI
 
                 if (isCallActive)
                 {
-                    _joinCallButton.Button.AddToClassList("join-div-call-button-active");
-                    _joinCallButton.Button.RemoveFromClassList("join-div-call-button-idle");
+                    _joinCallButton.AddToClassList("join-div-call-button-active");
+                    _joinCallButton.RemoveFromClassList("join-div-call-button-idle");
 
                     bool isUserJoined = Client.Instance.Social.VoiceManager.InChannel(Conversation.Id);
                     // Once the user has joined this call, the join button and its label are
@@ -358,8 +358,8 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    _joinCallButton.Button.RemoveFromClassList("join-div-call-button-active");
-                    _joinCallButton.Button.AddToClassList("join-div-call-button-idle");
+                    _joinCallButton.RemoveFromClassList("join-div-call-button-active");
+                    _joinCallButton.AddToClassList("join-div-call-button-idle");
                 }
             }
             else

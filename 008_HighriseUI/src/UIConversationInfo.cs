@@ -1058,7 +1058,7 @@ namespace Highrise.UI
                 this._conversation.id,
                 _conversation.display_name,
                 mute,
-                _pinToggle.value);
+                _pinToggle.Value);
         }
 
         private void UpdateConversationMuteNotification(NotificationMuteType muteDuration)
@@ -1150,7 +1150,7 @@ namespace Highrise.UI
                             prefetchedUsers.AddItem(User.Create(
                                     inboxInvite.user_id,
                                     foundUser.username,
-                                    foundUser.avatar,
+                                    foundUser.Avatar,
                                     foundUser.active_outfit,
                                     inboxInvite.user_id,
                                     foundUser.GetOfficialAvatars())
@@ -1175,7 +1175,7 @@ namespace Highrise.UI
                                 User apiUser = await ApiManager.GetUser(inboxInvite.user_id);
                                 userBuilder.AsInvited(
                                     apiUser.username,
-                                    apiUser.avatar,
+                                    apiUser.Avatar,
                                     apiUser.active_outfit,
                                         apiUser.GetOfficialAvatars(),
                                                     invitee: inboxInvite.invitee

@@ -39,7 +39,7 @@ namespace Highrise.UI
             Assert.IsNotNull(user);
             
             _userThumbnail.Bind(user.objectId, onUserClicked == null ? null : () => onUserClicked(user));
-            _displayName.Bind(user.displayName);
+            _displayName.Bind(user.DisplayName);
             // This second bind on the name toggles the online class from user state changes; the
             // plain text bind above stays in effect.
             _displayName.Bind(user.objectId, Client.UserState.OnOnline, UxmlUtils.Classes(USS.Online), UxmlUtils.ClassesRemove(USS.Online));

@@ -96,7 +96,7 @@ namespace Highrise.UI
 
                 // Crew chats are handled by the crew rows, and a group with no members yet is
                 // skipped until it is filled in.
-                if (conversation.isCrew || (conversation.isGroup && conversation.members.Count <= 0))
+                if (conversation.isCrew || (conversation.IsGroup && conversation.members.Count <= 0))
                 {
                     // We don't care about group chats, that means a crew chat has been created
                     return;
@@ -396,7 +396,7 @@ namespace Highrise.UI
                         default:
                         {
                             var displayItem = Items[index] as ConversationDisplayItem;
-                            if (displayItem.conversation.isCrew)
+                            if (displayItem.Conversation.isCrew)
                             {
                                 return UICollectionCellTypes.ConversationsCrew;
                             }
@@ -404,8 +404,8 @@ namespace Highrise.UI
                             // Machine users, and chats whose first other member has the
                             // DEVELOPER_MAIN collectibles type, get their own cell type. That
                             // keeps recycled cells from mixing layouts.
-                            return displayItem.conversation.machineUser != null
-                                   || displayItem.conversation.otherMembers.FirstOrDefault()?.collectiblesType ==
+                            return displayItem.Conversation.machineUser != null
+                                   || displayItem.Conversation.otherMembers.FirstOrDefault()?.collectiblesType ==
                                    CollectiblesType.DEVELOPER_MAIN
                                 ? UICollectionCellTypes.ConversationCreatorsNormalConversation
                                 : UICollectionCellTypes.ConversationNormal;
@@ -457,7 +457,7 @@ namespace Highrise.UI
                         case ConversationFilterType.CreatorMarketplace:
                         {
                             UIConversationUserCell userCell = (UIConversationUserCell)cell;
-                            userCell.Bind(conversationItem.conversation);
+                            userCell.Bind(conversationItem.Conversation);
                             userCell.OnUserClick((conversation, user) => _onUserClicked(user));
                             break;
                         }
@@ -467,18 +467,18 @@ namespace Highrise.UI
                             {
                                 case ConversationSectionType.Normal:
                                     UIConversationCell conversationCell = (UIConversationCell)cell;
-                                    conversationCell.Bind(conversationItem.conversation, InEditMode,
+                                    conversationCell.Bind(conversationItem.Conversation, InEditMode,
                                         conversationItem.isDeleted);
                                     conversationCell.OnConversationClick(c => OnConversationClicked(c, conversationCell));
                                     conversationCell.OnConversationSelected(OnConversationSelected);
                                     // Selection is applied again on every bind, because recycled
                                     // cells may still show another row's state.
                                     conversationCell.ApplySelectionState(
-                                        _selectedConversations.Contains(conversationItem.conversation.id));
+                                        _selectedConversations.Contains(conversationItem.Conversation.id));
                                     break;
                                 case ConversationSectionType.Crews:
                                     UICrewCell crewCell = (UICrewCell)cell;
-                                    crewCell.Bind(conversationItem.conversation);
+                                    crewCell.Bind(conversationItem.Conversation);
                                     // The lambda captures this item, so a rebound cell always
                                     // points at the crew of its latest bind.
                                     crewCell.OnConversationClick(() => _onCrewClicked(conversationItem.conversation.crew));
@@ -670,13 +670,13 @@ namespace Highrise.UI
                             case ConversationSectionType.Search:
                             {
                                 UIConversationSearchCell conversationCell = (UIConversationSearchCell)cell;
-                                conversationCell.Bind(conversationItem.conversation);
+                                conversationCell.Bind(conversationItem.Conversation);
                                 break;
                             }
                             default:
                             {
                                 UIConversationUserCell userCell = (UIConversationUserCell)cell;
-                                userCell.Bind(conversationItem.conversation);
+                                userCell.Bind(conversationItem.Conversation);
                                 break;
                             }
                         }
@@ -698,14 +698,14 @@ namespace Highrise.UI
                     switch (conversationItem.sectionType)
                     {
                         case ConversationSectionType.Search:
-                            if (conversationItem.conversation.machineUser != null)
+                            if (conversationItem.Conversation.machineUser != null)
                             {
                                 return UICollectionCellTypes.ConversationsSearchUser;
                             }
 
                             return UICollectionCellTypes.ConversationsSearchNormal;
                         default:
-                            if (conversationItem.conversation.machineUser != null)
+                            if (conversationItem.Conversation.machineUser != null)
                             {
                                 return UICollectionCellTypes.ConversationsSearchUserHeader;
                             }
@@ -954,12 +954,12 @@ namespace Highrise.UI
 
         private void OnConversationUpdated(ConversationUpdated signal)
         {
-            _conversationsProvider.UpdateConversation(signal.conversation);
+            _conversationsProvider.UpdateConversation(signal.Conversation);
         }
 
         private void OnConversationDeleted(ConversationDeleted signal)
         {
-            _conversationsProvider.DeleteConversation(signal.conversationId);
+            _conversationsProvider.DeleteConversation(signal.ConversationId);
         }
 
         private void OnVoiceCallUpdated(VoiceCallUpdated signal)
@@ -975,7 +975,7 @@ namespace Highrise.UI
 
         private void OnNewInboxMessage(NewInboxMessage signal)
         {
-            _conversationsProvider.UpdateConversation(signal.conversation);
+            _conversationsProvider.UpdateConversation(signal.Conversation);
         }
 
         protected override void OnDisplayBegin()
@@ -1141,7 +1141,7 @@ namespace Highrise.UI
                     new PromptOptionData("Confirm", actionType: PromptActionType.Confirm),
                     new PromptOptionData("Cancel", actionType: PromptActionType.Cancel)));
             _ = ModulesClient.Instance.UIController.Dismiss();
-            _ = ModulesClient.Instance.UIManager.UIRooms.ShowCrewDetail(crew.id);
+            _ = ModulesClient.Instance.UIManager.UIRooms.ShowCrewDetail(crew.Id);
         }
 
         private void OnConversationClicked(Highrise.Inbox.Conversation conversation)
@@ -1350,7 +1350,7 @@ namespace Highrise.UI
 
         private void OnRequestOpenConversation(RequestOpenConversation signal)
         {
-            var conversation = signal.conversation;
+            var conversation = signal.Conversation;
             _ = ModulesClient.Instance.UIManager.UIMessages.ShowChat(conversation);
         }
 

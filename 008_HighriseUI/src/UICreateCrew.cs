@@ -348,7 +348,7 @@ namespace Highrise.UI
     {
       id = _flag.logoId ?? CrewFlag.Default.logoId,
       colorScheme = _flag.colorScheme ?? CrewFlag.Default.colorScheme,
-      name = _nameField.text.Trim(),
+      Name = _nameField.text.Trim(),
       bio = _bioField.text,
       access = _isPublic ? CrewAccess.Public : CrewAccess.Private
     };

@@ -135,7 +135,7 @@ namespace Highrise.UI
 			_logo = UIElement.Q<UIImage>("crew-logo");
 			_saveButton = UIElement.Q<UIButton>("save-btn");
 
-			_saveButton.Button.clicked += OnSaveClick;
+			_saveButton.clicked += OnSaveClick;
 		}
 		
 		protected override void OnDisplayBegin()

@@ -597,7 +597,7 @@ namespace Highrise.UI
             // collapses like a swipe down.
             if (_drawer.IsExpanded)
             {
-                switch (evt.direction)
+                switch (evt.Direction)
                 {
                     case SwipeDirection.Up:
                         ExpandAvatarView(true);
@@ -2342,7 +2342,7 @@ namespace Highrise.UI
                 return;
             }
 
-            if (background.id == _selectedBackground?.Id)
+            if (background.Id == _selectedBackground?.Id)
             {
                 return;
             }
@@ -2384,7 +2384,7 @@ namespace Highrise.UI
                 {
                     _selectedBackground = new ProfileBackground
                     {
-                        Id = item.id,
+                        Id = item.Id,
                         Background = item,
                         ColorId = null
                     };

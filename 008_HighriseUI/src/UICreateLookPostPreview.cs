@@ -47,7 +47,7 @@ public class UICreateLookPostPreview : UIView
 	/// </summary>
 	public void SetCaptionText(string text)
 	{
-		_previewCaptionText.text = text;
+		_previewCaptionText.Text = text;
 		ScheduleAction(delegate
 		{
 			_previewCaptionText.UpdateCollapsedState();
@@ -76,7 +76,7 @@ public class UICreateLookPostPreview : UIView
 		// Starts out blank until the owner fills it in.
 		_previewUserThumbnail.Bind((UserData)null);
 		_previewUserLabel.text = string.Empty;
-		_previewCaptionText.text = string.Empty;
+		_previewCaptionText.Text = string.Empty;
 	}
 
 	private void OnEditCoverPress()

@@ -52,7 +52,7 @@ namespace Highrise.UI
             // The button and the colour classes set above are reset here, so the branch below
             // alone decides what shows; a crew that is neither joined, requestable nor pending
             // shows no button and no label.
-            _joinButton.display = false;
+            _joinButton.SetDisplay(false);
 
             _requestedLabel.display = false;
             _joinButton.RemoveFromClassList("hr-button-primary");
@@ -79,7 +79,7 @@ namespace Highrise.UI
             _joinButton.AddToClassList("hr-button-primary");
             _joinButton.style.height = 36;
             _joinButton.style.minWidth = 61;
-            _joinButton.display = true;
+            _joinButton.SetDisplay(true);
             _requestedLabel.display = false;
             
             // Crews not yet joined always get the charade colour, whatever GreenButton says.
@@ -96,7 +96,7 @@ namespace Highrise.UI
         {
             // The class goes on the cell itself, not on the join button.
             ClassListAdd("hr-button-tertiary");
-            _joinButton.display = false;
+            _joinButton.SetDisplay(false);
             _buttonLabel.display = false;
             _requestedLabel.display = true;
         }
@@ -134,8 +134,8 @@ namespace Highrise.UI
             AddToClassList(UssCrewsList);
 
             _searchInput.SetActive(false);
-            _createButton.display = true;
-            _cancelSearchButton.display = false;
+            _createButton.SetDisplay(true);
+            _cancelSearchButton.SetDisplay(false);
             _searchInput.maxLength = CrewManager.CrewNameMaxChars;
             
             OnMessage<CrewCreated>(OnCrewCreated);
@@ -179,8 +179,8 @@ namespace Highrise.UI
             _listSection.ClearCells();
             _searchSection.SetDisplay(false);
             _searchInput.SetActive(false);
-            _createButton.display = true;
-            _cancelSearchButton.display = false;
+            _createButton.SetDisplay(true);
+            _cancelSearchButton.SetDisplay(false);
             // Reapplies the same state as Bind so a reopened view starts with search closed and an
             // empty query.
             _searchInput.maxLength = CrewManager.CrewNameMaxChars;
@@ -243,8 +243,8 @@ namespace Highrise.UI
         private void OnCancelSearchClick()
         {
             _searchInput.SetActive(false);
-            _createButton.display = true;
-            _cancelSearchButton.display = false;
+            _createButton.SetDisplay(true);
+            _cancelSearchButton.SetDisplay(false);
 
             _searchInput.SetValueWithoutNotify(string.Empty);
             // Called directly with null because the value was set without notify, so the change
@@ -318,7 +318,7 @@ namespace Highrise.UI
                 // extra empty fetch.
                 return new PrefetchResult<CrewProfile>
                 {
-                    hasMore = data.Length >= PageSize,
+                    HasMore = data.Length >= PageSize,
                     data = data
                 };
             }

@@ -142,7 +142,7 @@ namespace Highrise.UI
                 var memberResults = details.MemberResults.ToArray();
                 return new PrefetchResult<CrewEventMemberResult>
                 {
-                    hasMore = memberResults.Length >= PageSize,
+                    HasMore = memberResults.Length >= PageSize,
                     data = memberResults
                 };
             }

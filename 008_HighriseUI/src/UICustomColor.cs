@@ -58,9 +58,9 @@ namespace Highrise.UI
 			_cancelButton = UIElement.Q<UIButton>("cancel-btn");
 			_textField = UIElement.Q<UITextField>("color-code");
 			
-			_applyButton.Button.clicked += OnApply;
+			_applyButton.clicked += OnApply;
 
-			_cancelButton.Button.clicked += OnCancel;
+			_cancelButton.clicked += OnCancel;
 			
 			// Every edit parses the text again, so Apply always works with the latest valid entry.
 			_textField.Input.RegisterValueChangedCallback((evt) => OnTextChange(evt.newValue));

@@ -30,7 +30,7 @@ namespace Highrise.UI
                 case AppType.Prize:
                 {
                     _metadata = activity.metadata as DeeplinkActivityMetadata;
-                    _image.URL = new ObjectId(_metadata?.prize?.item);
+                    _image.Url = new ObjectId(_metadata?.prize?.item);
 
                     _container.title.text = _metadata?.title;
                     _container.description.text = _metadata?.description;

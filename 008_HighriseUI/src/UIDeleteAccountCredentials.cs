@@ -42,12 +42,12 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            _nextButton.Clicked += OnNextButtonPress;
-            _cancelButton.Clicked += OnCancelButtonPress;
+            _nextButton.clicked += OnNextButtonPress;
+            _cancelButton.clicked += OnCancelButtonPress;
             // The callback wraps the handler so it receives just the new text rather than the
             // change event.
             _passwordInput.RegisterValueChangedCallback(evt => OnPasswordChanged(evt.newValue));
-            _forgotPasswordButton.Clicked += OnForgotPasswordPress;
+            _forgotPasswordButton.clicked += OnForgotPasswordPress;
 
             // The phone option in social sign-in is offered only when the device can place calls.
             var phoneEnabled = TelephonyCallout.CanPhone;

@@ -56,9 +56,9 @@ namespace Highrise.UI
 
         private void BindActions()
         {
-            _cancelButton.Clicked += OnCancelDeletionTapped;
-            _credentialsButton.Clicked += OnEnterCredentialsTapped;
-            _beginButton.Clicked += OnBeginDeletionTapped;
+            _cancelButton.clicked += OnCancelDeletionTapped;
+            _credentialsButton.clicked += OnEnterCredentialsTapped;
+            _beginButton.clicked += OnBeginDeletionTapped;
 
             var backButton = new ImageButton();
             backButton.image = AssetMap.instance.Load<Sprite>("HeadingBackButton");

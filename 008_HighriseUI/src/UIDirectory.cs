@@ -330,7 +330,7 @@ namespace Highrise.UI
                     if (_customHeaders != null)
                         collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(_customHeaders)) { Foldable = true }));
                     UICollectionProvider provider =
-                        collections.All(set => set.Item1.entries.Length == 0)
+                        collections.All(set => set.Item1.Entries.Length == 0)
                             ? new EmptyDirectoryProvider()
                             : new UIDirectoryMultiCollectionProvider(this, collections.ToArray());
                     var multiCollection = new UICollectionSection(
@@ -398,7 +398,7 @@ namespace Highrise.UI
                 {
                     case DirectorySectionStyle.Multiple:
                         carouselType = directorySections[i].attributes.carouselType;
-                        if (section.entries.Length > 0 && (carouselType == CarouselType.Internal || carouselType == CarouselType.External))
+                        if (section.Entries.Length > 0 && (carouselType == CarouselType.Internal || carouselType == CarouselType.External))
                         {
                             switch (carouselType)
                             {
@@ -425,16 +425,16 @@ namespace Highrise.UI
 						var columnCount = ColumnCount(section);
                         // Splits entries into rows of columnCount; e.g. 7 entries with 3 columns
                         // give rows of 3, 3 and 1.
-                        for (int j = 0; j < section.entries.Length; j += columnCount)
+                        for (int j = 0; j < section.Entries.Length; j += columnCount)
                         {
                             // The last row takes whatever remains, so it may be shorter than
                             // columnCount.
-                            int count = Math.Min(columnCount, section.entries.Length - j);
+                            int count = Math.Min(columnCount, section.Entries.Length - j);
                             var entries = new DirectorySectionEntry[count];
-                            Array.Copy(section.entries, j, entries, 0, count);
+                            Array.Copy(section.Entries, j, entries, 0, count);
                             collections.Add(
                                 Tuple.Create(
-                                    new DirectorySection(section.id, section.layout, section.attributes, entries),
+                                    new DirectorySection(section.Id, section.layout, section.attributes, entries),
                                     new UICollectionSection(DequeueCollection(), new UIDirectorySectionProvider(this, section, entries)))
                             );
                         }
@@ -446,7 +446,7 @@ namespace Highrise.UI
 
                 // Empty sections and ones placed before the leaderboard stay pending, so they
                 // merge into the next group instead of closing one.
-                if (section.entries.Length <= 0 || currentSection.attributes.customPosition == CustomPosition.BeforeLeaderboard)
+                if (section.Entries.Length <= 0 || currentSection.attributes.customPosition == CustomPosition.BeforeLeaderboard)
                     continue;
 
                 // Passing true for the last section stops CreateGroupSection from looking one

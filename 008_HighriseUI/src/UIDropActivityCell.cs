@@ -25,7 +25,7 @@ namespace Highrise.UI
                 case AppType.Drop:
                 {
                     _metadata = activity.metadata as ActivityDropMetadata;
-                    _image.URL = new ObjectId(_metadata?.dropRewardItemId ?? _metadata?.dropItemId);
+                    _image.Url = new ObjectId(_metadata?.dropRewardItemId ?? _metadata?.dropItemId);
 
                     _container.title.text = activity.Title;
                     _container.description.text = activity.Description;

@@ -433,7 +433,7 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
             try
             {
                 _backgroundAsset = await ImageAsset.Load(context, backgroundUrl);
-                _specialBackground.SetBackground(_backgroundAsset.texture);
+                _specialBackground.SetBackground(_backgroundAsset.Texture);
             }
             catch
             {

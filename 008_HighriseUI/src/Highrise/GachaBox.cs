@@ -665,8 +665,8 @@ namespace Highrise
         public void OnSwipeChanged(SwipeDistanceChanged evt)
         {
             // Store raw swipe progress for line rendering
-            _swipeProgress = evt.swipeProgress;
-            UpdateTabsWithProgress(evt.swipeProgress);
+            _swipeProgress = evt.SwipeProgress;
+            UpdateTabsWithProgress(evt.SwipeProgress);
         }
 
         private void UpdateTabsWithProgress(float swipeProgress)

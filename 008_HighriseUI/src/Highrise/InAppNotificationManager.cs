@@ -91,29 +91,29 @@ namespace Highrise
                 case InAppNotificationType.UniversalTemplate:
                     break;
                 case InAppNotificationType.FeedReactionAdded:
-                    var routeToPost = new RouteToPost() { postId = notification.FeedReactionAdded.post_id };
+                    var routeToPost = new RouteToPost() { PostId = notification.FeedReactionAdded.post_id };
                     banner = await FeedBannerAsync(notification, routeToPost);
                     break;
                 case InAppNotificationType.FeedCommentAdded:
                     var routeToPostComment = new RouteToPostComment()
-                        { postId = notification.FeedCommentAdded.post_id, commentId = notification.FeedCommentAdded.comment_id };
+                        { PostId = notification.FeedCommentAdded.post_id, CommentId = notification.FeedCommentAdded.comment_id };
                     banner = await FeedCommentBannerAsync(notification, routeToPostComment);
                     break;
                 case InAppNotificationType.FeedPostMention:
-                    var mentionPostMention = new RouteToPost() { postId = notification.FeedPostMention.post_id };
+                    var mentionPostMention = new RouteToPost() { PostId = notification.FeedPostMention.post_id };
                     banner = await FeedBannerAsync(notification, mentionPostMention);
                     break;
                 case InAppNotificationType.FeedCommentMention:
                     var routeToMentionPostComment = new RouteToPostComment()
                     {
-                        postId = notification.FeedCommentMention.post_id, commentId = notification.FeedCommentMention.comment_id
+                        PostId = notification.FeedCommentMention.post_id, CommentId = notification.FeedCommentMention.comment_id
                     };
                     banner = await FeedCommentBannerAsync(notification, routeToMentionPostComment);
                     break;
                 case InAppNotificationType.ConversationMessageReceived:
                     var routeToConversation = new RouteToConversation()
                     {
-                        conversationId = notification.ConversationMessageReceived.conversation_id,
+                        ConversationId = notification.ConversationMessageReceived.conversation_id,
                     };
                     banner = await ConversationBannerAsync(notification, routeToConversation);
                     break;
@@ -394,7 +394,7 @@ namespace Highrise
                 return null;
             }
             
-            var post = await PostManager.Instance.FetchPostByID(routeToPost.postId);
+            var post = await PostManager.Instance.FetchPostByID(routeToPost.PostId);
             if (post == null)
             {
                 Debug.Log("No post data");
@@ -409,19 +409,19 @@ namespace Highrise
             
             if (UIService.Instance.GetModal<ReportModal>() != null)
             {
-                Debug.Log("Blocked by Report Modal of " + routeToPost.postId);
+                Debug.Log("Blocked by Report Modal of " + routeToPost.PostId);
                 return null;
             }
 
             if (UIService.Instance.GetModal<FullscreenMedia>() != null)
             {
-                Debug.Log("Blocked by Full Screen Media Modal of " + routeToPost.postId);
+                Debug.Log("Blocked by Full Screen Media Modal of " + routeToPost.PostId);
                 return null;
             }
 
             if (UIService.Instance.GetModal<MediaCarousel>() != null)
             {
-                Debug.Log("Blocked by Media Carousel Modal of " + routeToPost.postId);
+                Debug.Log("Blocked by Media Carousel Modal of " + routeToPost.PostId);
                 return null;
             }
             
@@ -446,7 +446,7 @@ namespace Highrise
                 var postPage = UIController.Instance.CurrentView.Page as PostPage;
                 if (postPage != null)
                 {
-                    if (postPage.Post.ID == routeToPost.postId)
+                    if (postPage.Post.ID == routeToPost.PostId)
                     {
                         return null;
                     }
@@ -492,19 +492,19 @@ namespace Highrise
             
             if (UIService.Instance.GetModal<ReportModal>() != null)
             {
-                Debug.Log("Blocked by Report Modal of " + routeToPostComment.postId);
+                Debug.Log("Blocked by Report Modal of " + routeToPostComment.PostId);
                 return null;
             }
 
             if (UIService.Instance.GetModal<FullscreenMedia>() != null)
             {
-                Debug.Log("Blocked by Full Screen Media Modal of " + routeToPostComment.postId);
+                Debug.Log("Blocked by Full Screen Media Modal of " + routeToPostComment.PostId);
                 return null;
             }
 
             if (UIService.Instance.GetModal<MediaCarousel>() != null)
             {
-                Debug.Log("Blocked by Media Carousel Modal of " + routeToPostComment.postId);
+                Debug.Log("Blocked by Media Carousel Modal of " + routeToPostComment.PostId);
                 return null;
             }
             
@@ -514,14 +514,14 @@ namespace Highrise
                 var postPage = UIController.Instance.CurrentView.Page as CommentPage;
                 if (postPage != null)
                 {
-                    if (postPage.Post.ID == routeToPostComment.postId)
+                    if (postPage.Post.ID == routeToPostComment.PostId)
                     {
                         return null;
                     }
                 }
             }
             
-            var post = await PostManager.Instance.FetchPostByID(routeToPostComment.postId);
+            var post = await PostManager.Instance.FetchPostByID(routeToPostComment.PostId);
             if (post == null)
             {
                 return null;
@@ -553,7 +553,7 @@ namespace Highrise
                 return null;
             }
 
-            var conversation = await InboxManager.Instance.GetConversationById(routeToConversation.conversationId);
+            var conversation = await InboxManager.Instance.GetConversationById(routeToConversation.ConversationId);
             if (conversation == null)
             {
                 return null;

@@ -238,15 +238,15 @@ namespace Peltabex.UI
 		{
 			List<UIPopoverEntry> list = new List<UIPopoverEntry>();
 			list.Add(UICrewUserDropdownMenuFactory.CreateInviteToDMButton());
-			list.AddRange(UICrewUserDropdownMenuFactory.CreateFromPostsSection(member.user));
-			list.AddRange(UICrewUserDropdownMenuFactory.CreateSocialSection(member.user));
+			list.AddRange(UICrewUserDropdownMenuFactory.CreateFromPostsSection(member.User));
+			list.AddRange(UICrewUserDropdownMenuFactory.CreateSocialSection(member.User));
 			// The viewer is matched by looking up their own membership in the profile and
 			// comparing it to the tapped member. When the viewer is not in the crew, the lookup
 			// result is compared as it is.
 			bool flag = this._profile.GetMember(UserService.Shared.user.user_id) == member;
 			if (!flag)
 			{
-				list.AddRange(UICrewUserDropdownMenuFactory.CreateReportBlockSection(member.user, null));
+				list.AddRange(UICrewUserDropdownMenuFactory.CreateReportBlockSection(member.User, null));
 			}
 			CrewMemberRole role = this._profile.role;
 			// Viewers get management entries only for other members. Owners and co-owners get

@@ -192,7 +192,7 @@ namespace Highrise.Inbox.UI
             
             // Only two Normal messages from the same sender group; any other type breaks the run
             // on both sides.
-            bool shouldGroup = hasPreviousMessage && previousMessage.sender == message.sender &&
+            bool shouldGroup = hasPreviousMessage && previousMessage.Sender == message.Sender &&
                                previousMessage.message_type == (int)MessageType.Normal &&
                                message.message_type == (int)MessageType.Normal;
 

@@ -73,7 +73,7 @@ namespace Highrise.Inbox.UI
             // The cursor is sent in UTC. A null cursor (an item that is neither kind) also falls
             // back to now.
             var updatedAt = (sentAt ?? DateTime.Now).ToUniversalTime();
-            var messages = await ClientObject.Inbox.GetConversationChat(_conversation.ID, updatedAt, reachEnd);
+            var messages = await ClientObject.Inbox.GetConversationChat(_conversation.Id, updatedAt, reachEnd);
             if (reachEnd)
             {
                 var streakInfo = await ClientObject.Ugc.StreakService.GetUserStreakStatusAsync(_conversation.PartnerInfo.UserInfo.Id);
@@ -433,7 +433,7 @@ namespace Highrise.Inbox.UI
 
                     // Matches either a pending AttemptId or a server ID, so one call covers both
                     // unsent and sent messages.
-                    return (message as PendingMessage)?.AttemptId == messageId || message.ID == messageId;
+                    return (message as PendingMessage)?.AttemptId == messageId || message.Id == messageId;
                 }) as MessageDisplayItem;
 
             if (updated == null)
@@ -455,7 +455,7 @@ namespace Highrise.Inbox.UI
                     if (it is not MessageDisplayItem { Message: var message })
                         return false;
 
-                    return (message as PendingMessage)?.AttemptId == messageId || message.ID == messageId;
+                    return (message as PendingMessage)?.AttemptId == messageId || message.Id == messageId;
                 }) as MessageDisplayItem;
 
             return displayItem;
