@@ -6,6 +6,7 @@ using fbs.networking.socket.user.streak;
 using Highrise.Inbox;
 using Highrise.Models.Catalog;
 using System.Threading.Tasks;
+using Google.FlatBuffers;
 using Highrise.Connection;
 using Highrise.Connection.Docking;
 using Highrise.Tracking;
@@ -18,22 +19,16 @@ namespace Highrise
     public static class StreakManager
     {
         /// <summary>
-        /// The call completes normally only when the server reports success. Otherwise it throws
-        /// GameServicesException carrying the server's error, so callers must catch it to handle a
-        /// failed restore.
+        /// The call completes normally only when the server accepts the restore. Otherwise the
+        /// request throws with the server's error, so callers must catch it to handle a failed
+        /// restore.
         /// </summary>
         public static async Task RestoreStreakAsync(AsyncContext ctx, string streakId, CurrencyCost price)
         {
-            var fbData = new RestoreStreakRequest(ctx, streakId, price);
-            var responseTask = ctx.Connection.SendRequest(fbData, true).AsTask();
-            var response = await responseTask;
-
-            // A response that arrives but is unsuccessful is turned into an exception rather than
-            // returned.
-            if (!response.Success)
-            {
-                throw new GameServicesException("Request RestoreStreakRequest failed.", response.Error);
-            }
+            var fbData = new FlatBufferBuilder(128);
+            fbData.Finish(RestoreStreakRequest.CreateRestoreStreakRequest(fbData, fbData.CreateString(streakId), price.Serialize(fbData)).Value);
+            var responseTask = ctx.Request<RestoreStreakResponse>(fbData);
+            await responseTask;
         }
     }
 }
