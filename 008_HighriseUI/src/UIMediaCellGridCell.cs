@@ -1,3 +1,4 @@
+using Highrise.App;
 using System;
 using System.Collections.Generic;
 using Highrise.Av;

@@ -1,3 +1,4 @@
+using Highrise.App;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 

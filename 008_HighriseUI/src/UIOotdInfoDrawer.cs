@@ -1,3 +1,4 @@
+using Highrise.App;
 using System.Collections.Generic;
 using Highrise.Analytics;
 using Highrise.Client;

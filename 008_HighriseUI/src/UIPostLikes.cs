@@ -1,3 +1,4 @@
+using Highrise.App;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Audio;

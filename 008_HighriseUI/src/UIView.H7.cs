@@ -6,6 +6,16 @@ namespace Highrise.UI
     public partial class UIView
     {
         /// <summary>
+        /// A view whose content is the layout asset at layoutPath, cloned into it; empty when
+        /// there is no such layout.
+        /// </summary>
+        protected UIView(string layoutPath) : this()
+        {
+            var asset = Resources.Load<VisualTreeAsset>(layoutPath);
+            asset?.CloneTree(this);
+        }
+
+        /// <summary>
         /// The first TView in the tree under root (root included), bound; null when there is none.
         /// </summary>
         public static TView Find<TView>(VisualElement root) where TView : UIView
