@@ -1,3 +1,5 @@
+using Highrise.Analytics;
+using Highrise.Client;
 using System;
 using System.Linq;
 using System.Collections.Generic;

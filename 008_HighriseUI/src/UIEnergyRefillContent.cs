@@ -1,3 +1,4 @@
+using fbs.events;
 using Highrise.Event;
 using Highrise.Lib.Animation;
 using Highrise.Lib.Arkleseizure;

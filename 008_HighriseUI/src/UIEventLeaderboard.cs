@@ -1,3 +1,4 @@
+using Peltabex.Localization;
 using System.Collections.Generic;
 using fbs.events;
 using Highrise.Event;

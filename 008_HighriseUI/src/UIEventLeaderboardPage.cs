@@ -1,3 +1,4 @@
+using Peltabex.Localization;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UIElements;

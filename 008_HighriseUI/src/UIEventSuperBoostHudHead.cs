@@ -1,3 +1,4 @@
+using Highrise.Event;
 using CurrencyType = fbs.item.CurrencyType;
 using System;
 using System.Linq;

@@ -1,3 +1,4 @@
+using Highrise.Notifications;
 using System;
 using System.Collections.Generic;
 using System.Linq;

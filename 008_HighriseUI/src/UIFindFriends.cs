@@ -1,3 +1,4 @@
+using Highrise.Notifications;
 using System;
 using System.Threading.Tasks;
 using Highrise.Client;

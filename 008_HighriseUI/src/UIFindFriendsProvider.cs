@@ -1,3 +1,4 @@
+using Peltabex.Client;
 using fbs.networking.socket.user;
 using Highrise;
 using Highrise.Client.UI;

@@ -1,3 +1,4 @@
+using Highrise.Notifications.Views;
 using Cysharp.Threading.Tasks;
 using CaltaNia;
 using System.Threading.Tasks;

@@ -1,3 +1,4 @@
+using UnityEngine;
 using System;
 using System.Threading.Tasks;
 using Highrise.App;

@@ -1,3 +1,4 @@
+using fbs.user;
 using System;
 using fbs.networking.socket.shop;
 using Highrise.Analytics;

@@ -1,3 +1,4 @@
+using UnityEngine.Pool;
 using Highrise.DesignSystem;
 using Highrise.Localization;
 using UnityEngine.UIElements;

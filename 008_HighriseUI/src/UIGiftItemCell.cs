@@ -1,3 +1,4 @@
+using Peltabex.UI;
 using CurrencyType = fbs.item.CurrencyType;
 
 using UnityEngine;

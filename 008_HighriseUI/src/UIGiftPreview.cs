@@ -1,3 +1,4 @@
+using Highrise.Analytics;
 using System;
 
 using Highrise.Containers;

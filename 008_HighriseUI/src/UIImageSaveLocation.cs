@@ -1,3 +1,4 @@
+using Highrise.Notifications;
 using System;
 using System.IO;
 using System.Linq;

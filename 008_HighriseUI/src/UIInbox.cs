@@ -1,3 +1,4 @@
+using Highrise.Notifications.Views;
 using System;
 using Highrise.Client;
 using Highrise.Indicators;

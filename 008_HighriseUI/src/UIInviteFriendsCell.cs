@@ -1,3 +1,4 @@
+using UnityEngine;
 using Highrise.App;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

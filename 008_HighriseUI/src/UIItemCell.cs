@@ -1,3 +1,4 @@
+using Peltabex.UI;
 using System;
 using fbs.account;
 using fbs.common;

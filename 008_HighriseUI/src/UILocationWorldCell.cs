@@ -1,3 +1,5 @@
+using Highrise.Localization;
+using fbs.shop;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,3 +1,5 @@
+using Highrise.Analytics;
+using Highrise.App;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
