@@ -7,7 +7,7 @@ namespace Highrise
     /// A banner of the room directory: a titled picture over a set of rooms, shown between two
     /// dates. The banner leads to its first room.
     /// </summary>
-    public class DirectoryRoomBanner
+    public partial class DirectoryRoomBanner
     {
         public RoomInfo[] Rooms { get; }
 

@@ -30,5 +30,10 @@ namespace Highrise
             IsFavorited = info.IsFavorited;
             Requires18Plus = info.Requires18Plus;
         }
+
+        /// <summary>A room as the room directory lists it (its room info table).</summary>
+        public RoomInfo(fbs.networking.room.RoomInfoV3 info) : this(info.Info, null)
+        {
+        }
     }
 }

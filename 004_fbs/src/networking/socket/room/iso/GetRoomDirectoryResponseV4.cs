@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 /// Directory result with separate room lists for rooms, public banners, continue-playing and
 /// friends' rooms, plus one event banner.
 /// </summary>
-public struct GetRoomDirectoryResponseV4 : IFlatbufferObject
+public partial struct GetRoomDirectoryResponseV4 : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
