@@ -12,5 +12,13 @@ namespace Highrise.VirtualWorld
         /// the first tap.
         /// </summary>
         public bool WasClicked { get; set; }
+
+        private CharacterNavigationController _navigationController;
+
+        /// <summary>The engine nav mesh agent on this character's object; null when it has none.</summary>
+        public UnityEngine.AI.NavMeshAgent NavMeshAgent => GetComponent<UnityEngine.AI.NavMeshAgent>();
+
+        /// <summary>Walks the character along nav mesh paths, made on first use.</summary>
+        public CharacterNavigationController NavigationController => _navigationController ??= new CharacterNavigationController(this);
     }
 }

@@ -8,7 +8,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
     /// <summary>
     /// Handle the character wandering when idle for too long
     /// </summary>
-    public class Wander : Move
+    public partial class Wander : Move
     {
         /// <summary>
         /// Walks to a random reachable point between the min and max distance from the character.
