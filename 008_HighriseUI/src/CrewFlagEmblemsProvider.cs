@@ -40,7 +40,7 @@ namespace Highrise.UI
 
 		public void Populate()
 		{
-			NotifyDataInvalidated();
+			SetNumberOfCells(_emblems.Count); ReloadData();
 		}
 
 		public void Select(string emblem)
@@ -61,8 +61,8 @@ namespace Highrise.UI
 			_onCellSelected?.Invoke(_emblems[_selectedIndex]);
 			App.HapticService.Play(HapticAsset.ButtonClick);
 
-			RefreshCell(lastIndex);
-			RefreshCell(index);
+			NotifyCellUpdated(lastIndex);
+			NotifyCellUpdated(index);
 		}
 	}
 }

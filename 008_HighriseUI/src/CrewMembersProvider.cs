@@ -26,7 +26,7 @@ namespace Highrise.UI
 
 		protected internal override void Bind()
 		{
-			NotifyDataInvalidated();
+			SetNumberOfCells(_members.Count); ReloadData();
 		}
 
 		public override UIView CellForIndex(int index)

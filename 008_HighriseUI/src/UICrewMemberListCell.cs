@@ -6,7 +6,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UICrewMemberListCell : UIView
+    public partial class UICrewMemberListCell : UIView
     {
         public Action OnPress;
         public Action OnMorePress;
