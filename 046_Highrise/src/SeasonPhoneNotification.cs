@@ -15,33 +15,26 @@ namespace Highrise
         public readonly int XpReward;
 
         /// <summary>
-        /// Only quest_progessed and quest_completed events fill fields; any other action leaves
+        /// The event carries the updated quest. A quest still in progress fills the title and its
+        /// progress; a completed one fills the title and its XP. An event without a quest leaves
         /// Title null and all numbers zero.
         /// </summary>
         public SeasonPhoneNotification(SeasonQuestUpdatedEvent evt)
         {
-            EventAction eventAction = evt.Action;
-            if (eventAction == EventAction.quest_progessed)
+            if (evt.Quest is not { } quest)
             {
-                Title = evt.Text;
-                // The first "at/max" pair in the text gives progress, e.g. "Win 3/10 games" yields
-                // 3 and 10. With no such pair both stay zero.
-                Match match = new Regex("\\d+/\\d+", RegexOptions.CultureInvariant | RegexOptions.Compiled).Match(evt.Text);
-                if (match != null && !string.IsNullOrEmpty(match.Value))
-                {
-                    string[] array = match.Value.Split('/');
-                    ProgressAt = int.Parse(array[0]);
-                    ProgressMax = int.Parse(array[1]);
-                }
                 return;
             }
-            if (eventAction == EventAction.quest_completed)
+            if (quest.ProgressAt < quest.ProgressMax)
             {
-                Title = evt.Text;
-                // XpReward is set only for completed quests; progress notifications keep it at
-                // zero.
-                XpReward = evt.Xp;
+                Title = quest.Text;
+                ProgressAt = quest.ProgressAt;
+                ProgressMax = quest.ProgressMax;
+                return;
             }
+            Title = quest.Text;
+            // XpReward is set only for completed quests; progress notifications keep it at zero.
+            XpReward = quest.XpReward;
         }
 
         public SeasonPhoneNotification(string title, int progressAt, int progressMax, int xpReward)
