@@ -19,7 +19,7 @@ namespace Highrise.UI
 
         public static UIFollowing Instantiate(User user)
         {
-            var following = ViewFactory.Instantiate<UIFollowing>();
+            var following = Instantiate<UIFollowing>();
             following._user = user;
             
             return following;
@@ -56,7 +56,7 @@ namespace Highrise.UI
         private void SetUpNavigationItem()
         {
             // Uses the followed user's name, not the viewer's.
-            navigationTitle = $"{_user.Name}'s Follows";
+            Title = $"{_user.Name}'s Follows";
         }
 
         private void OnWorldsPress()

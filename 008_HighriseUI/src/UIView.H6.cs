@@ -83,5 +83,15 @@ namespace Highrise.UI
 
             return view;
         }
+    
+        /// <summary>
+        /// Whether the view is left out of the layout (its display set to none); setting it hides
+        /// or shows the view.
+        /// </summary>
+        public bool DisplayIsHidden
+        {
+            get => style.display.value == DisplayStyle.None;
+            set => style.display = value ? DisplayStyle.None : DisplayStyle.Flex;
+        }
     }
 }
