@@ -29,7 +29,7 @@ namespace Highrise.UI
 
             // Only these two product ids get an image; any other id leaves the image empty and
             // only logs.
-            switch (item.Id)
+            switch (item.ProductId)
             {
                 case "gift_gold_subscription_base_pack_InAppPurchase_android":
                    await _rewardImage.SetImage(await Client.Player.LookupAddressable("2b7f9a26-1d27-4eb5-9fca-18fb9e872e16", AssetType.Image));
@@ -38,7 +38,7 @@ namespace Highrise.UI
                     await _rewardImage.SetImage(await Client.Player.LookupAddressable("9d3ce5de-f1ae-4e0b-a71b-ea9f515df535", AssetType.Image));
                     break;
                 default:
-                    UnityEngine.Debug.Log($"Reward type {item.Id} is not yet implemented");
+                    UnityEngine.Debug.Log($"Reward type {item.ProductId} is not yet implemented");
                     break;
             }
         }

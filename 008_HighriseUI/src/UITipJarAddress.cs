@@ -39,7 +39,7 @@ namespace Highrise.UI
         public bool IsLocalUserOwner()
         {
             var owner = RoomOwner();
-            return owner != null && owner.id == Profiles.me.Id;
+            return owner != null && owner.Id == Profiles.me.Id;
         }
 
         public string RoomName()

@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UIElements;
 
@@ -26,6 +27,20 @@ namespace Highrise.UI
         {
             get => style.rotate.value.angle;
             set => style.rotate = new Rotate(value);
+        }
+
+        /// <summary>
+        /// Shows the asset; a null asset clears the image. Done when the image is set, after
+        /// onComplete runs.
+        /// </summary>
+        public Task SetImage(ImageAsset asset, System.Action onComplete = null)
+        {
+            if (asset == null)
+                image = null;
+            else
+                image = asset.Texture;
+            onComplete?.Invoke();
+            return Task.CompletedTask;
         }
     }
 }
