@@ -11,13 +11,13 @@ namespace fbs.networking.socket.shop
 
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     public fbs.shop.Gacha? UpdatedGacha
     {
       get
       {
-        return null;
+        int o = __p.__offset(4); return o != 0 ? (fbs.shop.Gacha?)(new fbs.shop.Gacha()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
       }
     }
 
@@ -29,14 +29,14 @@ namespace fbs.networking.socket.shop
         int j
     )
     {
-      return null;
+      int o = __p.__offset(6); return o != 0 ? (fbs.networking.socket.shop.SpinGachaBonusReward?)(new fbs.networking.socket.shop.SpinGachaBonusReward()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null;
     }
 
     public int BonusRewardsLength
     {
       get
       {
-        return 0;
+        int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0;
       }
     }
   }

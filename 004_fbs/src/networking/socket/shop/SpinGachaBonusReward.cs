@@ -10,6 +10,7 @@ namespace fbs.networking.socket.shop
 
     public void __init(int _i, ByteBuffer _bb)
     {
+      __p = new Table(_i, _bb);
     }
 
     /// <summary>
@@ -18,7 +19,8 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public SpinGachaBonusReward __assign(int _i, ByteBuffer _bb)
     {
-      return default(SpinGachaBonusReward);
+      __init(_i, _bb);
+      return this;
     }
 
     /// <summary>
@@ -28,9 +30,8 @@ namespace fbs.networking.socket.shop
     {
       get
       {
-        GachaBonusRewardType rewardType;
-        rewardType = default(GachaBonusRewardType);
-        return rewardType;
+        int o = __p.__offset(4);
+        return o != 0 ? (GachaBonusRewardType)__p.bb.GetSbyte(o + __p.bb_pos) : default(GachaBonusRewardType);
       }
     }
 
@@ -39,9 +40,9 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public fbs.item.GameItem? Rewards(int j)
     {
-      return default(fbs.item.GameItem?);
+      int o = __p.__offset(6); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null;
     }
 
-    public int RewardsLength { get; }
+    public int RewardsLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
   }
 }
