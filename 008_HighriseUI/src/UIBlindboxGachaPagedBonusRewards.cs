@@ -44,13 +44,10 @@ namespace Highrise.UI {
 		
 		private void UpdatePageView() {
 			// Page View
-			var setPage = _pageView.Page;
-			_pageView.Setup(
-					provider: this,
-					 count: _rewards.Length,
-					 initialPage: Mathf.Max(setPage, 0),
-					 scrollVertical: true
-				);
+			var setPage = _pageView.PageIndex;
+			// The page view counts its pages through its provider; it has no vertical mode of its own.
+			_pageView.Provider = this;
+			_pageView.SetPage(Mathf.Max(setPage, 0), false);
 		}
 		
 		// Refresh
@@ -67,7 +64,7 @@ namespace Highrise.UI {
 
 			if (_rewards != null) {
 				for(int i = 0; i < _rewards.Length; ++i) {
-					if (_rewards[i].Completed) {
+					if (_rewards[i].IsProgressComplete()) {
 						farthestIncompleteIndex = i + 1;
 					} else {
 						break;
