@@ -2,6 +2,7 @@ using fbs.networking.socket.events.donate;
 using Highrise.Client;
 using Highrise.Event;
 using Highrise.UI;
+using DonateTrack = Highrise.Event.DonateTrackInfo;
 
 namespace Highrise;
 
@@ -23,7 +24,7 @@ public class RouteToDonateEvent : IAppCommand
 
     public RouteToDonateEvent(UIDonateIndicator.DonateConfiguration config)
 	{
-		bot = config.Bot;
+		bot = config.Bot?.User;
 		donateOrder = config.Order;
 		track = config.Track;
 	}
