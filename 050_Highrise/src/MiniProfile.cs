@@ -4,7 +4,7 @@ namespace Highrise {
 	/// <summary>
 	/// The short profile card data: status, bio, crew and whether to hide the subscription status.
 	/// </summary>
-	public class MiniProfile {
+	public partial class MiniProfile {
 		private readonly UserStatus userStatus;
 		private readonly string bio;
 		private readonly string bioLanguage;

@@ -97,6 +97,15 @@ namespace fbs.user
 		PURCHASED = 29,
 		POST_ARTICLE = 30,
 		POST_USER_BLAST = 31,
-		NUX_REWARD_COIN_BONUS = 32
+		NUX_REWARD_COIN_BONUS = 32,
+		// The activity kinds the thumbnail badges name, after the wire's own values.
+		FriendRequest = 33,
+		Message = 34,
+		Achievement = 35,
+		PieceAcquired = 36,
+		Certificate = 37,
+		RoomLayout = 38,
+		RoomLike = 39,
+		Invite = 40
 	}
 }

@@ -3,7 +3,7 @@ namespace Highrise.Signals
     /// <summary>
     /// Properties is a bit mask of which user fields changed; several bits may be set at once.
     /// </summary>
-    public struct UserUpdated : ISignal
+    public partial struct UserUpdated : ISignal
     {
         public User User;
         public UserProperty Properties;

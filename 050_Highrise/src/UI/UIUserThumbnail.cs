@@ -169,7 +169,7 @@ namespace Highrise.UI
         ///     Loads the image thumbnail for the given user id
         /// </summary>
         /// <param name="userId">user id to load</param>
-        public void Load(string userId) => Execute(async ctx =>
+        public void Load(string userId) => RunAsync(async ctx =>
         {
             // Recorded before the async lookup so other load paths can reset it while the lookup
             // is pending.
