@@ -63,7 +63,7 @@ namespace Highrise.UI
                 SetUp(collectionInfo.Value);
                 return;
             }
-            var hccInfo = _configuration.HCCInfo;
+            var hccInfo = _configuration.HCCItemConfiguration;
             if (hccInfo.HasValue)
             {
                 SetUp(hccInfo.Value);

@@ -23,7 +23,7 @@ namespace Highrise.UI
 
 		protected override void Bind()
 		{
-            _quantityInput.value = _configuration?.UserGrabItemEditInfo?.ItemsGrabbed.Count.ToString() ?? "1";
+            _quantityInput.value = _configuration?.UserGrabItemEditConfiguration?.ItemsGrabbed.Count.ToString() ?? "1";
 			_quantityInput.RegisterValueChangedCallback(OnQuantityChange);
 			
 			_quantityPositiveButton.clickable = new UnityEx.Clickable(() => _positiveAction?.Invoke());
@@ -35,8 +35,8 @@ namespace Highrise.UI
 			_quantityNegativeButton.pickingMode = _negativeAction == null ? PickingMode.Ignore : PickingMode.Position;
 
             ItemType itemType = _configuration?.Item.ItemType ?? ItemType.CLOTHING;
-            if (_configuration != null && _configuration.Value.TradeInfo != null && _configuration.Value.TradeInfo.Value.HasItems)
-                itemType = _configuration.Value.TradeInfo.Value.Items[0].ItemType;
+            if (_configuration != null && _configuration.Value.TradeConfiguration != null && _configuration.Value.TradeConfiguration.Value.HasItems)
+                itemType = _configuration.Value.TradeConfiguration.Value.Items[0].ItemType;
 
             switch (itemType)
 			{
@@ -60,7 +60,7 @@ namespace Highrise.UI
                     break;
             }
 
-            if (CanOpenContainer || _configuration?.TradeInfo != null)
+            if (CanOpenContainer || _configuration?.TradeConfiguration != null)
 			{
                 _quantityInput.style.display = DisplayStyle.None;
 				_quantityNegativeButton.style.display = itemType == ItemType.BLINDBOX ? DisplayStyle.Flex : DisplayStyle.None;
@@ -72,17 +72,17 @@ namespace Highrise.UI
 				_quantityPositiveButton.EnableInClassList("wide", true);
 			}
 
-			if (_configuration != null && _configuration.Value.UserGrabItemEditInfo != null)
-				SetupUserGrabItemEdit(_configuration.Value.UserGrabItemEditInfo.Value);
-			else if (_configuration != null && _configuration.Value.TradeInfo != null)
-				SetUpTrade(_configuration.Value.TradeInfo.Value);
+			if (_configuration != null && _configuration.Value.UserGrabItemEditConfiguration != null)
+				SetupUserGrabItemEdit(_configuration.Value.UserGrabItemEditConfiguration.Value);
+			else if (_configuration != null && _configuration.Value.TradeConfiguration != null)
+				SetUpTrade(_configuration.Value.TradeConfiguration.Value);
 		}
 
 		private void OnQuantityChange(ChangeEvent<string> changeEvent)
 		{
-			if (_configuration?.TradeInfo != null)
+			if (_configuration?.TradeConfiguration != null)
 			{
-				OnNegativeTradeAction(_configuration.Value.TradeInfo.Value);
+				OnNegativeTradeAction(_configuration.Value.TradeConfiguration.Value);
 				return;
 			}
 			
@@ -113,9 +113,9 @@ namespace Highrise.UI
                     return;
 				}
 				else
-					amount = Math.Max(_configuration?.UserGrabItemEditInfo != null ? 0 : 1, Math.Min(amount, maxAllowedAmount));
+					amount = Math.Max(_configuration?.UserGrabItemEditConfiguration != null ? 0 : 1, Math.Min(amount, maxAllowedAmount));
 
-                if (_configuration?.UserGrabItemEditInfo != null)
+                if (_configuration?.UserGrabItemEditConfiguration != null)
                 {
                     int oldValue = _quantityInput.value != null ? _quantityInput.value.Length : 0;
                     _quantityInput.value = amount.ToString();
@@ -337,10 +337,10 @@ namespace Highrise.UI
 			switch (item)
 			{
 				case Highrise.Item productItem:
-					if (_configuration?.TradeInfo != null) //Trade case
+					if (_configuration?.TradeConfiguration != null) //Trade case
 					{
-						int tradeControlNumber = _configuration.Value.TradeInfo.Value.ControlNumber;
-                        ProfileStep[] profileSteps = _configuration.Value.TradeInfo.Value.ProfileSteps;
+						int tradeControlNumber = _configuration.Value.TradeConfiguration.Value.ControlNumber;
+                        ProfileStep[] profileSteps = _configuration.Value.TradeConfiguration.Value.ProfileSteps;
 
                         int modifiedCount = 0;
                         int initialCount = 0;
@@ -356,11 +356,11 @@ namespace Highrise.UI
                             if (tradeItem != null)
                                 modifiedCount += tradeItem.qty;
 
-                            var _tradeItem = _configuration.Value.TradeInfo.Value.Items.Find(x => x.InventoryId == productItem.Id);
+                            var _tradeItem = _configuration.Value.TradeConfiguration.Value.Items.Find(x => x.InventoryId == productItem.Id);
                             if (_tradeItem != null && _tradeItem.StackId == null)
                                 initialCount += _tradeItem.InitialQuantity;
 
-                            var _tradeBody = _configuration.Value.TradeInfo.Value.Body.Find(x => x.BodyPartId == productItem.Id);
+                            var _tradeBody = _configuration.Value.TradeConfiguration.Value.Body.Find(x => x.BodyPartId == productItem.Id);
                             if (_tradeBody != null && _tradeBody.StackId == null)
                                 initialCount += _tradeBody.Quantity;
                         }
@@ -370,23 +370,23 @@ namespace Highrise.UI
 
                         if (int.TryParse(productItem.StackId, out int stackId)) //Only stacks can trade more than 1 item
                         {
-                            if (_configuration.Value.TradeInfo.Value.IsReceiving.Value) //Receiving the item
+                            if (_configuration.Value.TradeConfiguration.Value.IsReceiving.Value) //Receiving the item
                             {
                                 var giftItem = profileSteps[tradeControlNumber].gift_items.Find(x => x.item_id == productItem.Id);
-                                maxResult = (giftItem == null ? _configuration.Value.TradeInfo.Value.MaxAmountReceiving.Value : giftItem.max_qty) - modifiedCount;
+                                maxResult = (giftItem == null ? _configuration.Value.TradeConfiguration.Value.MaxAmountReceiving.Value : giftItem.max_qty) - modifiedCount;
                             }
                             else //Trading the item
                             {
                                 var tradeItem = profileSteps[tradeControlNumber].trade_items.Find(x => x.item_id == productItem.Id);
-                                maxResult = (tradeItem == null ? _configuration.Value.TradeInfo.Value.MaxAmountReceiving.Value : tradeItem.max_qty) - modifiedCount;
+                                maxResult = (tradeItem == null ? _configuration.Value.TradeConfiguration.Value.MaxAmountReceiving.Value : tradeItem.max_qty) - modifiedCount;
                             }
                         }
                         else
-                            maxResult = _configuration.Value.TradeInfo.Value.Items.Concat(_configuration.Value.TradeInfo.Value.Body).First(x => x.InventoryId == productItem.Id).Quantity;
+                            maxResult = _configuration.Value.TradeConfiguration.Value.Items.Concat(_configuration.Value.TradeConfiguration.Value.Body).First(x => x.InventoryId == productItem.Id).Quantity;
                     }
-                    else if (_configuration?.UserGrabItemEditInfo != null) //Edit in locker/clothing drawer info
+                    else if (_configuration?.UserGrabItemEditConfiguration != null) //Edit in locker/clothing drawer info
                     {
-                        maxResult = _configuration.Value.UserGrabItemEditInfo.Value.ItemsGrabbed.FirstOrDefault().Value.Count;
+                        maxResult = _configuration.Value.UserGrabItemEditConfiguration.Value.ItemsGrabbed.FirstOrDefault().Value.Count;
                     }
                     else
                     {
@@ -449,10 +449,10 @@ namespace Highrise.UI
             switch (_configuration.Value.Item)
             {
                 case Highrise.Item item:
-                    if (_configuration?.TradeInfo != null) //Trade case
+                    if (_configuration?.TradeConfiguration != null) //Trade case
                     {
-                        int tradeControlNumber = _configuration.Value.TradeInfo.Value.ControlNumber;
-                        ProfileStep[] profileSteps = _configuration.Value.TradeInfo.Value.ProfileSteps;
+                        int tradeControlNumber = _configuration.Value.TradeConfiguration.Value.ControlNumber;
+                        ProfileStep[] profileSteps = _configuration.Value.TradeConfiguration.Value.ProfileSteps;
 
                         int modifiedCount = 0;
                         int initialCount = 0;
@@ -468,11 +468,11 @@ namespace Highrise.UI
                             if (tradeItem != null)
                                 modifiedCount += tradeItem.qty;
 
-                            var _tradeItem = _configuration.Value.TradeInfo.Value.Items.Find(x => x.InventoryId == item.Id);
+                            var _tradeItem = _configuration.Value.TradeConfiguration.Value.Items.Find(x => x.InventoryId == item.Id);
                             if (_tradeItem != null)
                                 initialCount += _tradeItem.InitialQuantity;
 
-                            var _tradeBody = _configuration.Value.TradeInfo.Value.Body.Find(x => x.BodyPartId == item.Id);
+                            var _tradeBody = _configuration.Value.TradeConfiguration.Value.Body.Find(x => x.BodyPartId == item.Id);
                             if (_tradeBody != null)
                                 initialCount += _tradeBody.Quantity;
                         }
@@ -482,19 +482,19 @@ namespace Highrise.UI
 
                         if (int.TryParse(item.StackId, out int stackId)) //Only stacks can trade more than 1 item
                         {
-                            if (_configuration.Value.TradeInfo.Value.IsReceiving.Value) //Receiving the item
+                            if (_configuration.Value.TradeConfiguration.Value.IsReceiving.Value) //Receiving the item
                             {
                                 var giftItem = profileSteps[tradeControlNumber].gift_items.Find(x => x.item_id == item.Id);
-                                maxResult = (giftItem == null ? _configuration.Value.TradeInfo.Value.MaxAmountReceiving.Value : giftItem.max_qty) - modifiedCount;
+                                maxResult = (giftItem == null ? _configuration.Value.TradeConfiguration.Value.MaxAmountReceiving.Value : giftItem.max_qty) - modifiedCount;
                             }
                             else //Trading the item
                             {
                                 var tradeItem = profileSteps[tradeControlNumber].trade_items.Find(x => x.item_id == item.Id);
-                                maxResult = (tradeItem == null ? _configuration.Value.TradeInfo.Value.MaxAmountReceiving.Value : tradeItem.max_qty) - modifiedCount;
+                                maxResult = (tradeItem == null ? _configuration.Value.TradeConfiguration.Value.MaxAmountReceiving.Value : tradeItem.max_qty) - modifiedCount;
                             }
                         }
                         else
-                            maxResult = _configuration.Value.TradeInfo.Value.Items.Concat(_configuration.Value.TradeInfo.Value.Body).First(x => x.InventoryId == item.Id).Quantity;
+                            maxResult = _configuration.Value.TradeConfiguration.Value.Items.Concat(_configuration.Value.TradeConfiguration.Value.Body).First(x => x.InventoryId == item.Id).Quantity;
                     }
                     else
                     {

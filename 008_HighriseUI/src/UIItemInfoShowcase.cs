@@ -38,8 +38,8 @@ namespace Highrise.UI
 			
 			// With no showcase info the item is sent to the server at once with add false; the
 			// callback then returns early because ShowcaseInfo is empty.
-			if (configuration.ShowcaseInfo.HasValue)
-				SetUp(configuration.ShowcaseInfo.Value);
+			if (configuration.ShowcaseConfiguration.HasValue)
+				SetUp(configuration.ShowcaseConfiguration.Value);
 			else
 				AddToShowcase(configuration.Items[configuration.CurrentItemIndex], false);
 		}
@@ -69,8 +69,8 @@ namespace Highrise.UI
 		{
 			App.Instance.UIRoot.ShowOverlay<UIAddToShowcases>(new AddToShowcaseArguments
 			{
-				Items = _configuration.Value.ShowcaseInfo.Value.ShowcasedItems,
-				CurrentItem = _configuration.Value.Items[_configuration.Value.ShowcaseInfo.Value.ShowcaseIndex],
+				Items = _configuration.Value.ShowcaseConfiguration.Value.ShowcasedItems,
+				CurrentItem = _configuration.Value.Items[_configuration.Value.ShowcaseConfiguration.Value.ShowcaseIndex],
 				OnClose = _onClose
 			});
 		}
@@ -79,8 +79,8 @@ namespace Highrise.UI
 		{
 			App.Instance.UIRoot.ShowOverlay<UIRemoveFromShowcases>(new RemoveFromShowcaseArguments
 			{
-				Items = _configuration.Value.ShowcaseInfo.Value.ShowcasedItems,
-				CurrentItem = _configuration.Value.Items[_configuration.Value.ShowcaseInfo.Value.ShowcaseIndex],
+				Items = _configuration.Value.ShowcaseConfiguration.Value.ShowcasedItems,
+				CurrentItem = _configuration.Value.Items[_configuration.Value.ShowcaseConfiguration.Value.ShowcaseIndex],
 				OnClose = _onClose
 			});
 		}
