@@ -10,10 +10,19 @@ namespace Highrise.Shop
         
         public CashShopPageSection(fbs.shop.CashShopPageSection page)
         {
+            Title = page.Title;
+            // The links keep the order the table lists them in.
+            Pages = new ShopPageLink[page.PagesLength];
+            for (int i = 0; i < Pages.Length; i++)
+            {
+                Pages[i] = new ShopPageLink(page.Pages(i).Value);
+            }
         }
         
         public CashShopPageSection(string Title, ShopPageLink[] Pages)
         {
+            this.Title = Title;
+            this.Pages = Pages;
         }
     }
 }
