@@ -6,7 +6,7 @@ using Action = System.Action;
 
 namespace Highrise.UI
 {
-    public class UIMediaPickerAsset
+    public partial class UIMediaPickerAsset
     {
         public string Id;
         public bool SupportsCropping;

@@ -90,14 +90,14 @@ namespace Highrise.UI
         /// </summary>
         private IEnumerable<UIMediaPickerAsset> TrimAssets(UIMediaPickerAsset[] assets, UIMediaPickerConfiguration config)
         {
-            if (config.maximumImageCount > 0 && config.maximumVideoCount > 0)
+            if (config.MaxSelectionCount > 0 && config.MaxVideoSelectionCount > 0)
             {
                 foreach (var asset in assets)
                 {
                     yield return asset;
                 }
             }
-            else if (config.maximumImageCount > 0)
+            else if (config.MaxSelectionCount > 0)
             {
                 foreach (var asset in assets)
                 {
@@ -107,7 +107,7 @@ namespace Highrise.UI
                     }
                 }
             }
-            else if (config.maximumVideoCount > 0)
+            else if (config.MaxVideoSelectionCount > 0)
             {
                 foreach (var asset in assets)
                 {

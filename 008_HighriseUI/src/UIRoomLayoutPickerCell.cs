@@ -17,8 +17,8 @@ namespace Highrise.UI
         /// </summary>
         public static UIRoomLayoutPickerCell Instantiate(RoomLayout layout)
         {
-            var element = UINavigation.InstantiateVisualTreeAsset<UIRoomLayoutPickerCell>(
-                UITemplateService.Instance.LayoutRadioButtonUXML);
+            var element = Instantiate<UIRoomLayoutPickerCell>(
+                "LayoutRadioButton");
             
             element.SetLayout(layout);
 
@@ -29,8 +29,8 @@ namespace Highrise.UI
         {
             // The thumbnail arrives through a callback, so the name label can show before the
             // image.
-            RoomsManager.Instance.LoadLayoutPreview(layout, sprite => _thumbnailImage.Image.sprite = sprite);
-            _nameLabel.Text = layout.Name;
+            _thumbnailImage.image = layout.Thumbnail;
+            _nameLabel.Text = layout.DisplayName;
         }
         
         public new class UxmlFactory : UxmlViewFactory<UIRoomLayoutPickerCell, VisualElement.UxmlTraits> { }
