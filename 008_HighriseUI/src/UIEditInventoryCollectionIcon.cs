@@ -34,9 +34,9 @@ namespace Highrise.UI
         
         protected override void Bind()
         {
-            this.Bind(Q<UIImage>("editInventoryCollectionIcon__icon"));
-            this.Bind(Q<VisualElement>("editInventoryCollectionIcon__iconsContainer"));
-            this.Bind(Q<UIButton>("editInventoryCollectionIcon__back"));
+            this.Bind(this.Q<UIImage>("editInventoryCollectionIcon__icon"));
+            this.Bind(this.Q<VisualElement>("editInventoryCollectionIcon__iconsContainer"));
+            this.Bind(this.Q<UIButton>("editInventoryCollectionIcon__back"));
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Highrise.UI
             this._currentIconUrl = currentIconUrl;
             this._iconUrls = iconUrls;
             
-            this._icon.style.backgroundImage = new StyleBackground(Background.FromTexture2D(Client.World.TextureManager.CreateInventoryCollectionIcon(this._currentIconUrl)));
+            this._icon.style.backgroundImage = new StyleBackground(UnityEngine.UIElements.Background.FromTexture2D(Client.World.TextureManager.CreateInventoryCollectionIcon(this._currentIconUrl)));
             this.SetUpAvailableIcons();
         }
         
@@ -78,7 +78,7 @@ namespace Highrise.UI
                 // Each iteration has its own iconUrl, so every cell reports its own icon.
                 normalCell.OnPress += () => OnIconSelected(iconUrl);
                 normalCell.AddToClassList(UIEditInventoryCollectionIconItem);
-                normalCell.Q(className: "inventory-collection-cell__contents").style.backgroundImage = new StyleBackground(Background.FromTexture2D(Client.World.TextureManager.CreateInventoryCollectionIcon(iconUrl)));
+                normalCell.Q(className: "inventory-collection-cell__contents").style.backgroundImage = new StyleBackground(UnityEngine.UIElements.Background.FromTexture2D(Client.World.TextureManager.CreateInventoryCollectionIcon(iconUrl)));
                 this._iconsContainer.Add(normalCell);
             }
         }

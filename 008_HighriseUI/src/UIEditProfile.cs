@@ -126,12 +126,12 @@ namespace Highrise.UI
 
             _keyboardContainer.RegisterValueChangedCallback(OnKeyboardContainerStateChanged);
 
-            _saveButton = Q<UIButton>("save");
+            _saveButton = this.Q<UIButton>("save");
             _saveButton.userData = "save_edit_profile_text_button";
             _saveButton.SetDebounce(0f);
             _saveButton.AddTouchAction(OnSavePress);
 
-            _cancelButton = Q<UIButton>("cancel");
+            _cancelButton = this.Q<UIButton>("cancel");
             _cancelButton.userData = "cancel_edit_profile_text_button";
             _cancelButton.SetDebounce(0f);
             _cancelButton.AddTouchAction(OnCancelPress);

@@ -30,10 +30,10 @@ namespace Highrise.UI
         
         protected override void Bind()
         {
-            this.Bind(Q<UIImage>("inventory-collection-cell__contents"));
-            this.Bind(Q<UILabel>("inventory-collection-cell__title"));
-            this.Bind(Q<UILabel>("inventory-collection-cell__subtitle"));
-            this.Bind(Q<VisualElement>("inventory-collection-cell__plus-icon-container"));
+            this.Bind(this.Q<UIImage>("inventory-collection-cell__contents"));
+            this.Bind(this.Q<UILabel>("inventory-collection-cell__title"));
+            this.Bind(this.Q<UILabel>("inventory-collection-cell__subtitle"));
+            this.Bind(this.Q<VisualElement>("inventory-collection-cell__plus-icon-container"));
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace Highrise.UI
                     // A collection without Data or an iconUrl key passes null and gets the default
                     // icon texture.
                     icon = Highrise.Client.World.TextureManager.CreateInventoryCollectionIcon(collection.Data != null && collection.Data.ContainsKey("iconUrl") ? collection.Data["iconUrl"] : null);
-                    this._icon.style.backgroundImage = new StyleBackground(Background.FromTexture2D(icon));
+                    this._icon.style.backgroundImage = new StyleBackground(UnityEngine.UIElements.Background.FromTexture2D(icon));
 
                     this._title.text = collection.Name;
                     // The count is pluralised from ItemCount, so zero items still get a localised
@@ -69,7 +69,7 @@ namespace Highrise.UI
                     this._subtitle.style.display = DisplayStyle.Flex;
 
                     icon = Highrise.Client.World.TextureManager.CreateInventoryCollectionIcon(collection.Data != null && collection.Data.ContainsKey("iconUrl") ? collection.Data["iconUrl"] : null);
-                    this._icon.style.backgroundImage = new StyleBackground(Background.FromTexture2D(icon));
+                    this._icon.style.backgroundImage = new StyleBackground(UnityEngine.UIElements.Background.FromTexture2D(icon));
 
                     this._title.text = collection.Name;
                     this._subtitle.text = HighriseLocalization.GetStringPlural("ui.inventory_collections.items_count", "Item", collection.ItemCount);
