@@ -6,6 +6,7 @@ using UnityEngine.UIElements;
 using Highrise.Lib.Haptics;
 using Highrise.Lib.Signals;
 using Highrise.Localization;
+using Currency = Highrise.Shop.Currency;
 
 
 namespace Highrise.UI {

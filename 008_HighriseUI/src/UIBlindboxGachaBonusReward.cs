@@ -5,6 +5,7 @@ using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using AssetManager = Highrise.Assets.AssetManager;
 
 namespace Highrise.UI
 {

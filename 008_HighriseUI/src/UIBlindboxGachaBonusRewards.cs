@@ -3,6 +3,7 @@ using System.Linq;
 using Highrise.Shop;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using AssetManager = Highrise.Assets.AssetManager;
 
 namespace Highrise.UI
 {

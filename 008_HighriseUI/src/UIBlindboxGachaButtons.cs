@@ -2,6 +2,7 @@ using System;
 using Highrise.Shop;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using AssetManager = Highrise.Assets.AssetManager;
 
 namespace Highrise.UI
 {

@@ -7,6 +7,7 @@ using Highrise.Model.Studio.Extensions;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using UINotification = Highrise.Notifications.Views.UINotification;
 
 namespace Highrise.UI
 {

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using Highrise.Lua;
+using UIChat = Peltabex.UI.UIChat;
 
 namespace Highrise.UI
 {

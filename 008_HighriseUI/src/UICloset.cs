@@ -23,6 +23,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.Set;
+using GameClient = Highrise.Client.GameClient;
 
 namespace Highrise.UI
 {

@@ -13,6 +13,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using JetBrains.Annotations;
+using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 
 namespace Highrise.UI {
     public class UIContainerRewardButtons : UIView {

@@ -11,6 +11,7 @@ using Highrise.OOTD;
 using static Highrise.Constants;
 using UnityEngine.Scripting;
 using Post = Highrise.Feed.Post;
+using UIToast = Highrise.Notifications.Views.UIToast;
 
 namespace Highrise.UI
 {

@@ -17,6 +17,8 @@ using Highrise.UI.RightSlideShow;
 using Highrise.VirtualWorld;
 using Highrise.UserType;
 using Highrise.Feed;
+using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
+using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
 
 namespace Highrise
 {
