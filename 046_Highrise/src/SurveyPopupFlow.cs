@@ -23,10 +23,9 @@ namespace Highrise
 
 		public void Start()
 		{
-			// Each Start adds another SurveyPopupUI component. If the cast yields null, nothing
-			// opens, and the flow still waits for SurveyPopupClosed.
-			var surveyPopup = _popup.AddComponent<SurveyPopupUI>() as SurveyPopupUI;
-			surveyPopup?.Open();
+			// The game opens the survey's popup on ShowSurveyPopup; the flow finishes when
+			// SurveyPopupClosed arrives.
+			SignalCenter.Get<ShowSurveyPopup>().Dispatch(new ShowSurveyPopup { Popup = _popup });
 		}
 
 		private void OnSurveyPopupClosed(SurveyPopupClosed signal) => this.Finish();

@@ -23,11 +23,9 @@ namespace Highrise
 
 		public void Start()
 		{
-			// The post is shown through a status feed dialog with a placeholder user. Backdrop
-			// taps don't hide it, so finishing depends on WhatsNewPopupClosed.
-			var content = new StatusFeedContent("whatsnew", User.dummyUserInfo, new StatusMessageData(_postId, 0));
-			new StatusFeedDetailsDialog(content,
-				tryHideOnBackdropTouch: false).Open();
+			// The game shows the post on ShowWhatsNewPopup; the flow finishes when
+			// WhatsNewPopupClosed arrives.
+			SignalCenter.Get<ShowWhatsNewPopup>().Dispatch(new ShowWhatsNewPopup { PostId = _postId });
 		}
 
 		private void OnWhatsNewPopupClosed(WhatsNewPopupClosed signal) => this.Finish();
