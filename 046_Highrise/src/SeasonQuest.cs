@@ -50,9 +50,9 @@ namespace Highrise
             ProgressAt = fbs.ProgressAt;
             ProgressMax = fbs.ProgressMax;
             XpReward = fbs.XpReward;
-            // A zero epoch means no start or end date, so these properties stay null instead of
-            // holding a 1970 date.
-            // The table gives the seconds until the quest starts and ends; as Unix seconds here.
+            // The table gives the seconds until the quest starts and ends, read here as Unix
+            // seconds. A missing time (zero epoch) means no start or end date, so these properties
+            // stay null instead of holding a 1970 date.
             long startsAtEpoch = fbs.StartsIn is { } startsIn ? DateTimeOffset.UtcNow.ToUnixTimeSeconds() + startsIn.Value : 0;
             StartsAt = ((startsAtEpoch > 0) ? new DateTime?(Epoch64.ToUTCDateTime(startsAtEpoch)) : ((DateTime?)null));
             long endsAtEpoch = fbs.EndsIn is { } endsIn ? DateTimeOffset.UtcNow.ToUnixTimeSeconds() + endsIn.Value : 0;
