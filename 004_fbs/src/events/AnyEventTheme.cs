@@ -20,5 +20,7 @@ namespace fbs.events
 		donate_DonateTheme = 3,
 		[Cpp2ILInjected.Token(Token = "0x4000D06")]
 		studio_StudioTheme = 4,
+		// The style theme as the event theme reader names it.
+		StyleTheme = style_StyleTheme,
 	}
 }

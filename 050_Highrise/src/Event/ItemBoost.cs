@@ -3,7 +3,7 @@ namespace Highrise.Event {
 	/// Read-only pairing of an item id with its boost value; no constructor or setter is shown, so
 	/// values are fixed once set.
 	/// </summary>
-	public class ItemBoost {
+	public partial class ItemBoost {
 		private readonly string itemId;
 		private readonly float boost;
 

@@ -38,7 +38,7 @@ namespace Highrise.Event {
 		public static readonly EventHowToPlaySlide[] HowToPlaySlides;
 	}
 
-	public class LuckyTokenBoost {
+	public partial class LuckyTokenBoost {
 		private readonly float current;
 		private readonly int numIncrements;
 		private readonly int incrementCost;

@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// View over a style theme table, read straight from the buffer without copying.
 /// </summary>
 [Cpp2ILInjected.Token(Token = "0x20005FC")]
-public struct StyleTheme : IFlatbufferObject
+public partial struct StyleTheme : IFlatbufferObject
 {
   [Cpp2ILInjected.Token(Token = "0x4000D2A")]
   [Cpp2ILInjected.FieldOffset(Offset = "0x0")]
