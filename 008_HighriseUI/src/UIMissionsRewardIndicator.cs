@@ -26,7 +26,7 @@ namespace Highrise.UI
         /// </summary>
         public static UIMissionsRewardIndicator Instantiate(Config config)
         {
-            var view = UI.Instantiate<UIMissionsRewardIndicator>();
+            var view = Instantiate<UIMissionsRewardIndicator>();
             view.SetUp(config);
             return view;
         }

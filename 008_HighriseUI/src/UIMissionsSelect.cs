@@ -52,7 +52,7 @@ namespace Highrise.UI
 
         public static UIMissionsSelect Instantiate(CampaignSelection campaignSelections)
         {
-            var view = UI.Instantiate<UIMissionsSelect>();
+            var view = Instantiate<UIMissionsSelect>();
             view.SetUp(campaignSelections);
             
             return view;
@@ -152,7 +152,7 @@ namespace Highrise.UI
                 if (_trackSelection != null)
                     _trackSelection.RemoveFromHierarchy();
                 
-                _trackConfirmation = UI.Instantiate<UIMissionsTrackConfirmation>();
+                _trackConfirmation = Instantiate<UIMissionsTrackConfirmation>();
                 _trackConfirmation.Bind(Launcher.PlayerData.CurrentCampaign, _ => SetUp(Launcher.PlayerData.CurrentCampaign));
                 _contentContainer.Add(_trackConfirmation);
             }
@@ -163,7 +163,7 @@ namespace Highrise.UI
                 if (_trackSelection != null)
                     _trackSelection.RemoveFromHierarchy();
                 
-                _trackSelection = UI.Instantiate<UIMissionsTrackSelection>();
+                _trackSelection = Instantiate<UIMissionsTrackSelection>();
                 _trackSelection.Bind(Launcher.PlayerData.CurrentCampaign, _ => SetUp(Launcher.PlayerData.CurrentCampaign));
                 _contentContainer.Add(_trackSelection);
             }

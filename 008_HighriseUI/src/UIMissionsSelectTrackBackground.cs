@@ -18,7 +18,7 @@ namespace Highrise.UI
 
         public static UIMissionsSelectTrackBackground Instantiate(CampaignRewards track)
         {
-            var view = UI.Instantiate<UIMissionsSelectTrackBackground>();
+            var view = Instantiate<UIMissionsSelectTrackBackground>();
             view.SetUp(track);
             return view;
         }

@@ -25,7 +25,7 @@ namespace Highrise.UI
 
         public static UIMissionsTrackCell Instantiate(CampaignRewards rewards)
         {
-            var view = UI.Instantiate<UIMissionsTrackCell>();
+            var view = Instantiate<UIMissionsTrackCell>();
             view.SetUp(rewards);
             return view;
         }

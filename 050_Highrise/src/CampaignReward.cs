@@ -17,7 +17,7 @@ namespace Highrise
         }
     }
 
-    public class CampaignRewards
+    public partial class CampaignRewards
     {
         public string Id {get; private set;}
 
