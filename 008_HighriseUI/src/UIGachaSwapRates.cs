@@ -22,7 +22,7 @@ namespace Highrise.UI
         public static UIGachaSwapRates Instantiate(string swapRewardsId, Gacha gacha)
         {
             var view = new UIGachaSwapRates();
-            view.Create();
+            view.Initialize();
             view.Setup(swapRewardsId, gacha);
             return view;
         }

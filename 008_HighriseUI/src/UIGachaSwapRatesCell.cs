@@ -18,7 +18,7 @@ namespace Highrise.UI
         public static UIGachaSwapRatesCell Instantiate(GachaRarityRewards rewards)
         {
             var view = new UIGachaSwapRatesCell();
-            view.Create();
+            view.Initialize();
             view.Setup(rewards);
             return view;
         }
@@ -26,7 +26,7 @@ namespace Highrise.UI
         public static UIGachaSwapRatesCell InstantiateAccountBoundRewards(GameItemProbability[] rewards)
         {
             var view = new UIGachaSwapRatesCell();
-            view.Create();
+            view.Initialize();
             view.SetupAccountBound(rewards);
             return view;
         }
