@@ -5,7 +5,7 @@ namespace Highrise.Client
   /// <summary>
   /// Base for a named value owned by a world behaviour, exposing the foreign object's reference.
   /// </summary>
-  public abstract class Value : IObjectRefProvider, IDisposable
+  public abstract partial class Value : IObjectRefProvider, IDisposable
   {
     protected GameInterop.ForeignObject _self;
     private readonly WorldBehaviour _owner;
