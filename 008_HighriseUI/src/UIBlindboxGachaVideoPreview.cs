@@ -125,7 +125,7 @@ public class UIBlindboxGachaVideoPreview : UIView
 			MusicAddressGroup defaultAddressGroup = MusicAddressGroup.DefaultAddressGroup;
 			AudioManager.Instance.PlayMusic(defaultAddressGroup);
 		});
-		_skipButton.Visibility(visible: false);
+		_skipButton.SetVisibility(visible: false);
 	}
 
 	private void NotifyWatched(bool isFirstTime)

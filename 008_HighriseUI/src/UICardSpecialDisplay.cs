@@ -75,7 +75,7 @@ public class UICardSpecialDisplay : UIView
 	private void BindContent(CardRevealHandler cardHandler)
 	{
 		_cardHandler = cardHandler;
-		_darkenPanel.Visibility(visible: false);
+		_darkenPanel.SetVisibility(visible: false);
 		switch (_cardHandler.RevealType)
 		{
 		case CardRevealType.Gacha:
@@ -103,8 +103,8 @@ public class UICardSpecialDisplay : UIView
 
 	protected void OpenDisplayCardPanel(Highrise.Shop.GachaReward reward, bool enableRTCamera = true, bool isSecret = false)
 	{
-		_darkenPanel.Visibility(visible: true);
-		_displayCardPanel.Visibility(visible: true);
+		_darkenPanel.SetVisibility(visible: true);
+		_displayCardPanel.SetVisibility(visible: true);
 		Service.UI.AttachToPanel(_newDisplay, UIView.PanelLocation.MiniGame);
 		// Secret rewards always use the secret card reveal; otherwise blindbox rewards use the
 		// in-case reveal and the rest the daily-case one.
@@ -124,15 +124,15 @@ public class UICardSpecialDisplay : UIView
 		}).ExecuteLater(200L);
 		if (isSecret)
 		{
-			_panelDescriptionContainer.Visibility(visible: true);
-			_displayCardDesc.Visibility(visible: false);
+			_panelDescriptionContainer.SetVisibility(visible: true);
+			_displayCardDesc.SetVisibility(visible: false);
 			_displayCardTitle.SetFont(Font.GetById("font/highrise-canela-bold"));
 			_displayCardTitle.Localize("gacha_got_this@items", reward.Item.DisplayName);
 		}
 		else
 		{
-			_panelDescriptionContainer.Visibility(visible: false);
-			_displayCardDesc.Visibility(visible: true);
+			_panelDescriptionContainer.SetVisibility(visible: false);
+			_displayCardDesc.SetVisibility(visible: true);
 			_displayCardTitle.SetFont(Font.GetById("font/highrise-canela-bold"));
 			_displayCardTitle.Localize(reward.Item.DisplayName);
 			_displayCardDesc.Localize("gacha_got_this@items", reward.DisplayName);
@@ -144,8 +144,8 @@ public class UICardSpecialDisplay : UIView
 		}
 		// These repeat the visibility set in the branches above, so both end in the same state
 		// either way.
-		_panelDescriptionContainer.Visibility(isSecret);
-		_displayCardDesc.Visibility(!isSecret);
+		_panelDescriptionContainer.SetVisibility(isSecret);
+		_displayCardDesc.SetVisibility(!isSecret);
 		// Loops forever fading the tooltip in and out over one second, with no handle kept to stop
 		// it.
 		new StitchTween().SetDuration(1f).SetLoop(-1).SetYoyo()
@@ -235,13 +235,13 @@ public class UICardSpecialDisplay : UIView
 	public void OnContinue()
 	{
 		LayoutUtility.SetLockVisible(visible: false);
-		_displayCardPanel.Visibility(visible: false);
+		_displayCardPanel.SetVisibility(visible: false);
 		Service.UI.DetachFromPanel(_newDisplay);
 		// The darken panel may already be hidden, as it is for wish results opened from
 		// OpenDisplayCardPanel's default path only when shown.
 		if (_darkenPanel.visible)
 		{
-			_darkenPanel.Visibility(visible: false);
+			_darkenPanel.SetVisibility(visible: false);
 		}
 		switch (_cardHandler.RevealType)
 		{
@@ -389,7 +389,7 @@ public class UICardSpecialDisplay : UIView
 		instance.PlaySFX(AudioAddress.GetById("sfx/shooting_star"));
 		_cardHandler.Renderer.MagicLightroom.SetActive(value: false);
 		_cardHandler.Renderer.SecretCamera.SetActive(value: false);
-		_displayCardPanel.Visibility(visible: false);
+		_displayCardPanel.SetVisibility(visible: false);
 		CardRenderData currentCard = _cardHandler.RenderHandler.CurrentCard;
 		// The shooting star length is scaled by a cached multiplier that defaults to 1.
 		float durationMultiplier = currentCard.ShootingStarAnimationLength * SerializableCache.Get("card_reveal_wish_shooting_star_become_smaller_multiplier", 1f);

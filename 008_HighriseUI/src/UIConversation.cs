@@ -263,13 +263,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetupConversationHint(ConversationConfiguration configuration)
     {
-        _conversationHint.SetDisplayed(configuration.Mode == ConversationConfigurationMode.NewConversation);
+        _conversationHint.SetDisplay(configuration.Mode == ConversationConfigurationMode.NewConversation);
     }
 
     private void SetupInput(ConversationConfiguration configuration)
     {
         _messageRequestPrompt.Display = configuration.Mode == ConversationConfigurationMode.NewConversation;
-        _inputContainer.SetDisplayed(_messageRequestPrompt.isHidden);
+        _inputContainer.SetDisplay(_messageRequestPrompt.isHidden);
     }
 
     private void SetupStreakInfo(ConversationConfiguration configuration)
@@ -1690,7 +1690,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         base.OnDisplayBegin();
         UIView.target = this;
-        _drawerButton.SetDisplayed(enable: false);
+        _drawerButton.SetDisplay(display: false);
         UpdateUnseenConversationsIndicator();
         _conversationInput?.Focus();
         if (_conversationInput != null)
@@ -1736,7 +1736,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             int count = await numberOfUnseenPrivateConversationsAsync;
             ctx.Post(delegate
             {
-                _drawerUnseenIndicator.SetDisplayed(count > 0);
+                _drawerUnseenIndicator.SetDisplay(count > 0);
             });
         });
     }
@@ -1893,7 +1893,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     {
                         _textCommands.CheckCommands();
                     }
-                    _typingIndicator.SetDisplayed(enable: false);
+                    _typingIndicator.SetDisplay(display: false);
                     break;
             }
         });
@@ -1917,7 +1917,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void UpdateTrustAndSafetyOverlayButton(bool focusIfSafetyShown = false)
     {
-        _trustAndSafetyOverlayButton.SetDisplayed(_conversationInput.text_input.hasFocus && UIRoot.Instance.Trust.Conversation.ExistsLocalPlayerMessage(Conversation) == false);
+        _trustAndSafetyOverlayButton.SetDisplay(_conversationInput.text_input.hasFocus && UIRoot.Instance.Trust.Conversation.ExistsLocalPlayerMessage(Conversation) == false);
         if (focusIfSafetyShown && _trustAndSafetyOverlayButton.isDisplayed)
         {
             UIRoot.Instance.Trust.SetFocusOnProtectionButton(_trustAndSafetyOverlayButton);

@@ -210,7 +210,7 @@ namespace Highrise.UI
         {
             SetLocalizedText(_allPinnedMessagesButton.Q<UILabel>("text"), "All Pinned Messages");
             
-            _allPinnedMessagesButton.OnPress(ShowAllPinnedMessages);
+            _allPinnedMessagesButton.OnClick(ShowAllPinnedMessages);
             
             // The conversation is taken from the presenter at bind time and can be null, which
             // leaves the bar empty.

@@ -829,9 +829,9 @@ namespace Highrise.UI
                 }
             });
 
-            _readAll.OnPress(ReadAll);
+            _readAll.OnClick(ReadAll);
 
-            _deleteConversations.OnPress(OnDeleteSelectedConversations);
+            _deleteConversations.OnClick(OnDeleteSelectedConversations);
             
             RegisterAnimatedButton(_seeAllSuggestions);
 
@@ -884,7 +884,7 @@ namespace Highrise.UI
 
             // A new press handler is added on every focus, so earlier handlers may pile up on the
             // same button.
-            _cancelSearchButton.OnPress(() =>
+            _cancelSearchButton.OnClick(() =>
             {
                 _searchInput.value = string.Empty;
                 this.ExFadeInOutBottomUp(_conversationsCollection.Q(UICollectionCellTypes.ConversationNormal),

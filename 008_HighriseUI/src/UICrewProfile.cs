@@ -61,7 +61,7 @@ namespace Highrise.UI
             // The room cell pool is preallocated with 30 slots.
             _roomCollectionCells.SetCellProvider(_ => UIRoomInfoCell.Instantiate(), () => new UIRoomInfoList.Item[30]);
 
-            _seeAllRooms.OnPress(_ => OnSeeAllRoomsPress());
+            _seeAllRooms.OnClick(_ => OnSeeAllRoomsPress());
 
             _pullToRefresh.RefreshAction = async ctx =>
             {
