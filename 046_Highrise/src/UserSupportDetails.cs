@@ -31,30 +31,29 @@ namespace Highrise
 		public UserSupportDetails(User user, fbs.shop.UserSupportDetails details)
 		{
 			List<string> list = new List<string>();
-			// With no profile info the email falls back to the account's login email, but only in
-			// the log; the Email property stays null.
-			string text = ((details?.ProfileInfo == null) ? ("Email: " + AccountManager.get().Logins.Email) : ("Email: " + (details.ProfileInfo.Email ?? "null")));
+			// The email the server holds for the account; "null" in the log when it has none.
+			string text = "Email: " + (details.Email ?? "null");
 			list.Add(text);
 			// The birthday is stored as a yyyy-MM-dd string so CalculateAge can parse it back with
 			// the same exact format.
-			string text2 = ((details?.ProfileInfo == null) ? null : ((DateTime)details.ProfileInfo.Birthday).ToString("yyyy-MM-dd"));
+			string text2 = details.Birthday;
 			list.Add("Birthdate: " + (text2 ?? "null"));
-			TotalSpend = details?.PaymentInfo?.TotalSpend ?? 0;
+			TotalSpend = details.CumulativeSpend;
 			// TotalSpend is in cents; 1999 logs as $19.99.
 			list.Add($"Total Spend: ${(float)TotalSpend / 100f}");
-			IsRecentSpender = details?.PaymentInfo?.IsRecentSpender ?? false;
+			IsRecentSpender = details.IsRecentSpender;
 			list.Add($"Is Recent Spender: {IsRecentSpender}");
-			SessionCount = details?.CommunityInfo?.SessionCount ?? 0;
+			SessionCount = details.NumberOfSessions;
 			list.Add($"Session Count: {SessionCount}");
-			Email = details?.ProfileInfo?.Email;
+			Email = details.Email;
 			Birthday = text2;
-			FollowerCount = details?.CommunityInfo?.FollowerCount ?? 0;
+			FollowerCount = (int)(details.Profile?.NumFollowers ?? 0);
 			list.Add($"Follower Count: {FollowerCount}");
-			SubscriptionStatus = details?.SubscriptionInfo?.SubscriptionStatus;
+			SubscriptionStatus = details.Subscription?.Status.ToString();
 			list.Add("Subscription Status: " + (SubscriptionStatus ?? "null"));
-			SubscriptionProductId = details?.SubscriptionInfo?.SubscriptionProductId;
+			SubscriptionProductId = details.Subscription?.ProductId;
 			list.Add("Subscription Product Id: " + (SubscriptionProductId ?? "null"));
-			SubscriptionRenewsAt = details?.SubscriptionInfo?.SubscriptionRenewsAt;
+			SubscriptionRenewsAt = details.Subscription?.NextBillingDateIn is { } renewsIn ? DateTime.UtcNow.AddSeconds(renewsIn.Value).ToString("u") : null;
 			list.Add("Subscription Renews At: " + (SubscriptionRenewsAt ?? "null"));
 			foreach (string item in list)
 			{
