@@ -110,7 +110,7 @@ namespace Highrise.UI
 
             // A listing lasts three days. Items with no userClaimedId are listed with an
             // Incomplete claim status, all others with Complete.
-            var listing = await Client.Api.Data.App.Main.Marketplace.CreateListing(_item.sku, _item.category,
+            var listing = await Client.Api.Data.App.Main.Marketplace.CreateListing(_item.sku, _item.Category,
                 cost: _askingPrice.ToDescription(),
                 expiresInDays: 3,
                 claimStatusRequired: _item.userClaimedId == null ? ListingClaimStatus.Incomplete : ListingClaimStatus.Complete,

@@ -95,10 +95,10 @@ namespace Highrise.UI
 
             // The price is shown only while the listing is new, listed, locked or expired.
             _price.Display =
-                _listing.status == MyListingStatus.NewListing ||
-                _listing.status == MyListingStatus.Listed ||
-                _listing.status == MyListingStatus.Locked ||
-                _listing.status == MyListingStatus.Expired
+                _listing.Status == MyListingStatus.NewListing ||
+                _listing.Status == MyListingStatus.Listed ||
+                _listing.Status == MyListingStatus.Locked ||
+                _listing.Status == MyListingStatus.Expired
                     ? CurrencyCostDescriptor.Create(_listing.sale_price)
                     : null;
 
@@ -148,11 +148,11 @@ namespace Highrise.UI
         private void PresentButtons()
         {
             _removeButton.Display(ShowRemoveButton);
-            _claimButton.Display(_listing.status is MyListingStatus.Unclaimed);
-            _relistButton.Display(_listing.status is MyListingStatus.NewListing);
+            _claimButton.Display(_listing.Status is MyListingStatus.Unclaimed);
+            _relistButton.Display(_listing.Status is MyListingStatus.NewListing);
         }
 
-        private string StatusMessage => ListingStatusString(StatusString(_listing.status));
+        private string StatusMessage => ListingStatusString(StatusString(_listing.Status));
 
         /// <summary>
         /// For a NewListing this returns the same upload or processing text as StatusString, so the
@@ -160,7 +160,7 @@ namespace Highrise.UI
         /// </summary>
         private string ListingStatusString(string message)
         {
-            var status = _listing.status;
+            var status = _listing.Status;
 
             if (status == MyListingStatus.NewListing)
             {
@@ -253,7 +253,7 @@ namespace Highrise.UI
             return "Expired " + Title.NaturalTimeDifference(utcTime);
         }
 
-        private bool ShowRemoveButton => _removeButtonStatuses.Contains(_listing.status);
+        private bool ShowRemoveButton => _removeButtonStatuses.Contains(_listing.Status);
 
         private void OnRemovePress()
         {
@@ -274,21 +274,21 @@ namespace Highrise.UI
 
             // The state transition is checked before anything changes, so an invalid state leaves
             // the UI and server untouched.
-            if (!_listing.status.IsValidTransition(MyListingStatus.Removed))
+            if (!_listing.Status.IsValidTransition(MyListingStatus.Removed))
             {
-                Debug.LogWarning($"Attempted to remove listing in invalid state {_listing.status}");
+                Debug.LogWarning($"Attempted to remove listing in invalid state {_listing.Status}");
                 return;
             }
 
             //Set the state immediately and wait for next refresh of data
-            _listing.status = MyListingStatus.Removed;
+            _listing.Status = MyListingStatus.Removed;
             PresentUI();
 
             //Dispatch the remove event with proper data
-            OnRemove?.Invoke(_listing.id);
+            OnRemove?.Invoke(_listing.Id);
 
             //Perform the api call
-            Client.Api.Data.App.Main.Marketplace.RetractListing(_listing.id);
+            Client.Api.Data.App.Main.Marketplace.RetractListing(_listing.Id);
         }
 
         private void OnClaimPress()
@@ -353,23 +353,23 @@ namespace Highrise.UI
         private async Task ClaimListingAsync(AsyncContext context)
         {
             //You can only claim listings who's status is Unclaimed
-            if (!_listing.status.IsValidTransition(MyListingStatus.Expired))
+            if (!_listing.Status.IsValidTransition(MyListingStatus.Expired))
             {
                 UserLog.Error("Cannot claim invalid listing status");
                 return;
             }
 
             //Pressing claim will set the listing status to expired so that the user does not continue to be able to claim it
-            _listing.status = MyListingStatus.Expired;
+            _listing.Status = MyListingStatus.Expired;
             PresentUI();
 
             // The status changes again right after the UI shows Expired, so listeners of OnClaim
             // see Removed.
-            _listing.status = MyListingStatus.Removed;
-            OnClaim?.Invoke(_listing.id);
+            _listing.Status = MyListingStatus.Removed;
+            OnClaim?.Invoke(_listing.Id);
 
             //Wait for the response from the api call, do not remove anything from ui from this delegate and only update other subsystems based off the response
-            var claimResponse = await Client.Api.Data.App.Main.Marketplace.ClaimListing(_listing.id);
+            var claimResponse = await Client.Api.Data.App.Main.Marketplace.ClaimListing(_listing.Id);
 
             //Any time you get a response from the api, update the shop function
             //this response always corresponds to the fbs user

@@ -105,7 +105,7 @@ namespace Highrise.UI
 			if ((height == 768 && width == 512) || (width == 500 && height == 500))
 			{
 				// (1 - 0.96) / 2 = 0.02, so the returned rect spans y from 0.02 to 0.98.
-				float otherNotOnSlider = ((_selectedAsset.width == 720 && _selectedAsset.height == 720) || (_selectedAsset.width == 720) && (_selectedAsset.height == 1280)) ?
+				float otherNotOnSlider = ((_selectedAsset.Width == 720 && _selectedAsset.Height == 720) || (_selectedAsset.Width == 720) && (_selectedAsset.Height == 1280)) ?
 					(1 - 0.96f) / 2 : 0;
 				complementCropRect = new Rect(0, otherNotOnSlider, 1, 1 - 2 * otherNotOnSlider);
 			}
@@ -136,7 +136,7 @@ namespace Highrise.UI
 			if (_selectedAsset == asset)
 				return;
 					
-			CloudContext.Log("loaded " + asset.id);
+			CloudContext.Log("loaded " + asset.Id);
 			_selectedAsset = asset;
 
 			await _dataSource.PrepareThumbnailFile(AsyncContext.SwitchToMain, asset);
@@ -146,7 +146,7 @@ namespace Highrise.UI
 			{
 				var token = PerfTag.TcsBegin("UIMediaPickerEditor.LoadAsset.Image");
 				Debug.Log($"token: {token}");
-				var data = await _dataSource.AssetImageData(AsyncContext.Default, asset.id);
+				var data = await _dataSource.AssetImageData(AsyncContext.Default, asset.Id);
 				// A null result stops loading before sizing, snapping and _loadedAssetId are
 				// updated. The geometry callback will not resize until a later load succeeds.
 				if (data == null)
@@ -183,7 +183,7 @@ namespace Highrise.UI
 
 			// Set last so the GeometryChangedEvent handler resizes only once this asset has
 			// finished loading.
-			_loadedAssetId = asset.id;
+			_loadedAssetId = asset.Id;
 		}
 
 		#endregion
@@ -231,7 +231,7 @@ namespace Highrise.UI
 				ImageRect = SelectedCropRect(_width, _height, ImageRect);
 
 				img.SetUp(ImageRect);
-				_infoLabel.text = $"{_selectedAsset.width}x{_selectedAsset.height}";
+				_infoLabel.text = $"{_selectedAsset.Width}x{_selectedAsset.Height}";
 				
 				if (vid != null)
 					vid.Video.Play();
@@ -248,10 +248,10 @@ namespace Highrise.UI
 			switch (_config.PreviewStyle)
 			{
 				case UIMediaPickerConfiguration.Preview.Fit:
-					ImageRect = CalculateFitImageRect(asset.width, asset.height);
+					ImageRect = CalculateFitImageRect(asset.Width, asset.Height);
 					break;
 				case UIMediaPickerConfiguration.Preview.Fill:
-					ImageRect = CalculateFillImageRect(asset.width, asset.height);
+					ImageRect = CalculateFillImageRect(asset.Width, asset.Height);
 					break;
 			}
 			
@@ -268,7 +268,7 @@ namespace Highrise.UI
 			
 			ImageRect = SelectedCropRect(_width, _height, ImageRect);
 
-			_infoLabel.text = $"{_selectedAsset.width}x{_selectedAsset.height}";
+			_infoLabel.text = $"{_selectedAsset.Width}x{_selectedAsset.Height}";
 
 			SaveTransform();
 		}
@@ -287,7 +287,7 @@ namespace Highrise.UI
 			// for it.
 			RegisterCallback<GeometryChangedEvent>(_ => 
 			{
-				if (_loadedAssetId == _selectedAsset?.id)
+				if (_loadedAssetId == _selectedAsset?.Id)
 				{
 					UpdateSize(_selectedAsset);
 				}
@@ -437,7 +437,7 @@ namespace Highrise.UI
 				case UIMediaPickerConfiguration.Preview.Fit:
 					_config.PreviewStyle = UIMediaPickerConfiguration.Preview.Fill;
 					_image.parent.transform.position = Vector3.zero;
-					rect = CalculateFillImageRect(_selectedAsset.width, _selectedAsset.height);
+					rect = CalculateFillImageRect(_selectedAsset.Width, _selectedAsset.Height);
 					// The Fill rect is rescaled about the origin to match the viewport width
 					// exactly, then offset to the viewport origin.
 					rect = ScaleRect(rect, _viewportRect.size.x / rect.size.x, Vector2.zero);
@@ -477,7 +477,7 @@ namespace Highrise.UI
 					break;
 				case UIMediaPickerConfiguration.Preview.Grid:
 					_config.PreviewStyle = UIMediaPickerConfiguration.Preview.Fit;
-					rect = CalculateFitImageRect(_selectedAsset.width, _selectedAsset.height);
+					rect = CalculateFitImageRect(_selectedAsset.Width, _selectedAsset.Height);
 					break;
 			}
 
@@ -627,7 +627,7 @@ namespace Highrise.UI
 
 			if (_config.PreviewStyle == UIMediaPickerConfiguration.Preview.Fit)
 			{
-				ImageRect = CalculateFitImageRect(_selectedAsset.width, _selectedAsset.height);
+				ImageRect = CalculateFitImageRect(_selectedAsset.Width, _selectedAsset.Height);
 			}
 			
 			ImageRect = SelectedCropRect(_width, _height, ImageRect);

@@ -42,10 +42,10 @@ namespace Highrise.UI
                 new UIMediaPickerAsset
                 {
                     thumbnail = Resources.Load<Texture2D>("MediaThumbnails/invalid"), 
-                    id = temporaryFilePath,
+                    Id = temporaryFilePath,
                     file = new CloudFile(temporaryFilePath),
-                    width = _width,
-                    height = _height,
+                    Width = _width,
+                    Height = _height,
                     declaredType = UIMediaPickerAsset.Type.Image,
                 }
             };

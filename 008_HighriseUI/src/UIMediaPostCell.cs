@@ -34,7 +34,7 @@ namespace Highrise.UI
         public Action OnCellSizeUpdate { get => ccs; set => ccs = value; }
         public bool CellSizeUpdateInProgress { get => cct; set => cct = value; }
 
-        [CanBeNull] private Highrise.Feed.MediaPost Post => _item?.post as Highrise.Feed.MediaPost;
+        [CanBeNull] private Highrise.Feed.MediaPost Post => _item?.Post as Highrise.Feed.MediaPost;
         private Highrise.ILocationInfo Location => Post ?? _postHeader?.Location;
         public UIPostContent Media => _mediaContent?.Content;
 
@@ -153,7 +153,7 @@ namespace Highrise.UI
         private void UpdateContent()
         {
             // Only update buttons if post belongs to a logged user
-            if (Account.CurrentId == _item.post.author.Id.id)
+            if (Account.CurrentId == _item.Post.author.Id.id)
             {
                 if (Post != null)
                     _reaction.likeButton.visible = Highrise.Sdk.IsLocationFeedPostLikingAllowed(_item);

@@ -102,11 +102,11 @@ namespace Highrise.UI
         {
             // Media are matched by ID, not by reference, so an equal item from another fetch still
             // resolves to its index.
-            var selectedIndex = Array.FindIndex(_media, media => media.ID == initialMedia.ID);
+            var selectedIndex = Array.FindIndex(_media, media => media.Id == initialMedia.Id);
 
             if (selectedIndex == -1)
             {
-                PromiseExt.CapturedException($"Final media is not in Message. MediaID: {initialMedia.ID}");
+                PromiseExt.CapturedException($"Final media is not in Message. MediaID: {initialMedia.Id}");
                 return;
             }
 

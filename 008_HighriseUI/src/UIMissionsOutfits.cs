@@ -50,7 +50,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            _cancel.Clicked = OnCancelPress;
+            _cancel.clicked = OnCancelPress;
         } 
 
         /// <summary>

@@ -602,7 +602,7 @@ namespace Highrise.UI
             {
                 item_type = gameItem.type,
                 lookup_id = gameItem.identifier,
-                quantity = gameItem.quantity.value,
+                quantity = gameItem.Quantity.value,
                 gameItem = gameItem,
             });
             var itemViews = new[] { itemView };

@@ -40,7 +40,7 @@ namespace Highrise.UI
 			// Clears earlier cells so a repeated setup never duplicates rewards.
 			this._content.RemoveChildren();
 
-			foreach (var reward in this._track.rewards)
+			foreach (var reward in this._track.Rewards)
 			{
 				UIMissionsPackReward packReward = UIMissionsPackReward.Instantiate(reward);
 				// Each press reports the pressed element together with its own reward, captured

@@ -95,12 +95,12 @@ public partial class UIModerate : UINavigationView
 		// Offenses in this set are reported through the user path even outside the
 		// "explore_offense" section.
 		HashSet<string> hashSet = new HashSet<string> { "inappropriate_profile_photo" };
-		if (reason.section == "explore_offense" || hashSet.Contains(reason.offense))
+		if (reason.section == "explore_offense" || hashSet.Contains(reason.Offense))
 		{
-			Debug.Log("[UIModerate] -------------- request moderation report, reason" + reason.offense);
+			Debug.Log("[UIModerate] -------------- request moderation report, reason" + reason.Offense);
 			// A profile photo report targets the user alone; other explore offenses report the
 			// user's widget post.
-			if (reason.offense == "inappropriate_profile_photo")
+			if (reason.Offense == "inappropriate_profile_photo")
 			{
 				global::Highrise.User user = _user;
 				DoModerate(reason, ResolutionType.report_user, user?.Id);
@@ -111,11 +111,11 @@ public partial class UIModerate : UINavigationView
 				DoModerate(reason, ResolutionType.report_user_widget_post, user?.Id);
 			}
 		}
-		else if (reason.offense == "unfollow")
+		else if (reason.Offense == "unfollow")
 		{
 			ShowUnfollowPopup();
 		}
-		else if (reason.offense == "block_user")
+		else if (reason.Offense == "block_user")
 		{
 			global::Highrise.User user = _user;
 			BlockUser(user);
@@ -126,13 +126,13 @@ public partial class UIModerate : UINavigationView
 			UserPost post = _post;
 			// A missing post sends an empty post id instead of null, while a missing comment sends
 			// a null comment id.
-			SubmitModeration(null, ((post != null) ? post.Id : null) ?? "", _comment?.data.id, reason.offense, ResolutionType.appeal);
+			SubmitModeration(null, ((post != null) ? post.Id : null) ?? "", _comment?.data.id, reason.Offense, ResolutionType.appeal);
 		}
 		else
 		{
 			Debug.Log("[UIModerate] -------------- request activity report");
 			UserPost post2 = _post;
-			SubmitModeration(null, ((post2 != null) ? post2.Id : null) ?? "", _comment?.data.id, reason.offense, ResolutionType.report_user_comment);
+			SubmitModeration(null, ((post2 != null) ? post2.Id : null) ?? "", _comment?.data.id, reason.Offense, ResolutionType.report_user_comment);
 		}
 	}
 

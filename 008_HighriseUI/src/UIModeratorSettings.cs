@@ -44,8 +44,8 @@ namespace Highrise.UI
 		{
 			// The toggle is set again each time the page is shown, so a change made elsewhere
 			// replaces the last value the user picked here.
-			_hiddenSpectator.value = game.world.removePlayer(game.main.playerId);
-			_showDeletedPosts.value = PlayerPrefs.GetInt(PlayerPrefsKey.SHOW_DELETED_POSTS, 0) == 1;
+			_hiddenSpectator.Value = game.world.removePlayer(game.main.playerId);
+			_showDeletedPosts.Value = PlayerPrefs.GetInt(PlayerPrefsKey.SHOW_DELETED_POSTS, 0) == 1;
 		}
 
 		public static UIModeratorSettings Instantiate()

@@ -91,7 +91,7 @@ namespace Highrise.UI
             // cannot be chosen.
             var show_stepper = items.Length == 1 && items[0].CanRecoverMultiple();
             var title = GetTitle(items.Length, show_stepper);
-            _titleLabel.Label = title;
+            _titleLabel.label = title;
 
             var currencies = AggregateRewardCurrencies();
             PresentTotalSummary();
@@ -111,7 +111,7 @@ namespace Highrise.UI
                 if (totalBubble != null)
                 {
                     _totalBubblesImage.SetImage(totalBubble.Image);
-                    _totalBubblesLabel.Label = $"+{totalBubble.Amount:N0}";
+                    _totalBubblesLabel.label = $"+{totalBubble.Amount:N0}";
                 }
                 else
                 {
@@ -174,7 +174,7 @@ namespace Highrise.UI
         {
             _stepper.visible = true;
             _youOwnLabel.visible = true;
-            _youOwnLabel.Label = $"You Own {item.Amount:N0}";
+            _youOwnLabel.label = $"You Own {item.Amount:N0}";
             // Adds a rarity-based style class to the background. It is never removed, so calling
             // this repeatedly keeps adding the same class.
             var rarityClass = $"rarity-{item.ItemRarity.ToString().SnakeCaseToCamelCase()}";
@@ -213,7 +213,7 @@ namespace Highrise.UI
                 label.style.display = DisplayStyle.Flex;
                 
                 image.SetImage(reward.Image);
-                label.Label = $"{reward.Amount:N0}"; // stepper base: show plain number per recoverable, no "+"
+                label.label = $"{reward.Amount:N0}"; // stepper base: show plain number per recoverable, no "+"
             }
 
             // When the second reward is not a bubble, it goes into thread slot 2 only if the
@@ -236,7 +236,7 @@ namespace Highrise.UI
                 imageTarget.style.display = DisplayStyle.Flex;
                 labelTarget.style.display = DisplayStyle.Flex;
                 imageTarget.SetImage(reward.Image);
-                labelTarget.Label = $"{reward.Amount:N0}"; // stepper base
+                labelTarget.label = $"{reward.Amount:N0}"; // stepper base
             }
 
             // With three or more rewards there is no room for the ownership label, so it is
@@ -306,7 +306,7 @@ namespace Highrise.UI
             if (totalBubble != null)
             {
                 _totalBubblesImage.SetImage(totalBubble.Image);
-                _totalBubblesLabel.Label = $"+{totalBubble.Amount:N0}";
+                _totalBubblesLabel.label = $"+{totalBubble.Amount:N0}";
                 _totalBubbles.visible = true;
 
             }
@@ -324,12 +324,12 @@ namespace Highrise.UI
                 if (total.Amount < 0)
                 {
                     _totalThreadsImage1.SetImage(total.Image);
-                    _totalThreadsLabel1.Label = $"{UnityEngine.Mathf.Abs(total.Amount):N0}";
+                    _totalThreadsLabel1.label = $"{UnityEngine.Mathf.Abs(total.Amount):N0}";
                 }
                 else
                 {
                     _totalThreadsImage1.SetImage(total.Image);
-                    _totalThreadsLabel1.Label = $"+{total.Amount:N0}";
+                    _totalThreadsLabel1.label = $"+{total.Amount:N0}";
                 }
 
                 _totalThreads.visible = true;
@@ -347,12 +347,12 @@ namespace Highrise.UI
                 if (total.Amount < 0)
                 {
                     _totalThreadsImage2.SetImage(total.Image);
-                    _totalThreadsLabel2.Label = $"{UnityEngine.Mathf.Abs(total.Amount):N0}";
+                    _totalThreadsLabel2.label = $"{UnityEngine.Mathf.Abs(total.Amount):N0}";
                 }
                 else
                 {
                     _totalThreadsImage2.SetImage(total.Image);
-                    _totalThreadsLabel2.Label = $"+{total.Amount:N0}";
+                    _totalThreadsLabel2.label = $"+{total.Amount:N0}";
                 }
 
                 _totalThreadsImage2.visible = true;

@@ -94,7 +94,7 @@ namespace Highrise.UI
         public void SetSelectedItems(GameItem[] selectedItems)
         {
             _selectedItems = selectedItems;
-            _label.Label = GetTitle(_selectedItems.Length);
+            _label.label = GetTitle(_selectedItems.Length);
 
             bool hasSellableItem  = _selectedItems.Any(i => i.IsSellable);
             bool hasRecyclableItem = _selectedItems.Any(i => i.IsRecyclable);

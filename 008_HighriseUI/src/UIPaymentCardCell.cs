@@ -117,10 +117,10 @@ namespace Highrise.UI
             _purchaseButton.AddManipulator(new Clickable(InitiatePurchase));
             _claimButton.AddManipulator(new Clickable(DoClaim));
 
-            _totalPriceCurrency.Currency = card.Offer.TotalPrice.Currency;
+            _totalPriceCurrency.currency = card.Offer.TotalPrice.currency;
             _totalPriceCurrency.Value = card.Offer.TotalPrice.Value;
 
-            _claimCurrency.Currency = card.Offer.TotalPrice.Currency;
+            _claimCurrency.currency = card.Offer.TotalPrice.currency;
             _claimCurrency.Value = card.Offer.TotalPrice.Value;
 
             SetupTimeDependantData();

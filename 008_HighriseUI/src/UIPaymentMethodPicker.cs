@@ -132,7 +132,7 @@ namespace Highrise.UI
 
         private async Task<DisplayPaymentMethod> CreateDisplayPaymentMethod(Highrise.Shop.PaymentMethod method)
         {
-            return new DisplayPaymentMethod(method, await CatalogManager.instance.GetBalanceWithCostCurrency(method));
+            return new DisplayPaymentMethod(method, await CatalogManager.Instance.GetBalanceWithCostCurrency(method));
         }
 
         //-------------------------------------------------------------------------

@@ -40,7 +40,7 @@ namespace Highrise.UI
       _itemGrid.InitCell = InitCell;
 
       _bindItemsButton.ClickedWithDelay += OnBindItems;
-      _cancelButton.Clicked += Close;
+      _cancelButton.clicked += Close;
 
       // Upper bounds for the small (up to 7 items) and large (up to 16) layouts;
       // SetupUISizeForItemCount reads index 0 and 1, so the list needs at least two ascending
@@ -222,7 +222,7 @@ namespace Highrise.UI
       _itemGrid.InitCell = null;
 
       _bindItemsButton.ClickedWithDelay -= OnBindItems;
-      _cancelButton.Clicked -= Close;
+      _cancelButton.clicked -= Close;
 
       _onConfirmClicked = null;
       _items = null;

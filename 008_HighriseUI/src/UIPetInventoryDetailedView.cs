@@ -109,12 +109,12 @@ namespace Highrise.UI
 
     private void SetupItemName(GameItem item)
     {
-      _name.text = item.isNft ? item.nft.name :
+      _name.text = item.IsNFT ? item.nft.name :
         item.throwableType == ThrowableType.Pickup ? "Mystery Item" : item.name;
-      _name.visible = !item.isNft;
+      _name.visible = !item.IsNFT;
       _name.EnableInClassList("pet-gog-inventory-cell-nfi-long", item.throwableType != ThrowableType.Pickup && item.GetMinPickAge() > 0);
-      _name.EnableInClassList("pet-gog-inventory-cell-nfi-short", item.isNft);
-      _name.EnableInClassList("pet-gog-inventory-cell-nfi-medium", item.isNft == false && item.throwableType != ThrowableType.Pickup && item.GetMinPickAge() == 0);
+      _name.EnableInClassList("pet-gog-inventory-cell-nfi-short", item.IsNFT);
+      _name.EnableInClassList("pet-gog-inventory-cell-nfi-medium", item.IsNFT == false && item.throwableType != ThrowableType.Pickup && item.GetMinPickAge() == 0);
     }
 
     private void SetupItemSubType(GameItem item)
@@ -128,7 +128,7 @@ namespace Highrise.UI
       }
       else
       {
-        if (item.isNft)
+        if (item.IsNFT)
         {
           if (!string.IsNullOrEmpty(item.nfiInfo.flavor))
           {

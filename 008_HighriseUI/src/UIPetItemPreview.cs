@@ -55,7 +55,7 @@ namespace Highrise.UI
             CharacterOutfit defaultOutfit;
 
             SetTitle(item.Name);
-            SetClothingDescription(item.Description);
+            SetClothingDescription(item.description);
             // Interaction stays off for the whole preview; the view only displays the item.
             SetInteractable(false);
             

@@ -79,7 +79,7 @@ namespace Highrise.UI
             
             UIManager.Instance.CloseAll();
             UIManager.GoToScreen(UIScreenNames.Closet);
-            OutfitDesigner.Instance.scrollToCategory(_pet.ToGameItem().GameItemType);
+            OutfitDesigner.Instance.scrollToCategory(_pet.ToGameItem().gameItemType);
         }
 
         private void UseTag()

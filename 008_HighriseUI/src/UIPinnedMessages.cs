@@ -68,7 +68,7 @@ namespace Highrise.UI
             const int directionalSnapping = 0;
             const bool virtualizedOnTouchDown = false;
             
-            _cells.Setup(
+            _cells.SetUp(
                 _provider,
                 UICollectionCells.Direction.Vertical,
                 UICollectionCells.SizingMode.DefaultSizeExpandMain,

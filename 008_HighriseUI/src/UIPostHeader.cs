@@ -26,7 +26,7 @@ namespace Highrise.UI {
 		private ITranslatable      _translatable;
 
 		protected override void Bind() {
-			Root.Layout(UI.Layout.FlexRow);
+			Root.layout(UI.layout.FlexRow);
 
 			OnPress(_userThumbnail, OnUserThumbnailPress);
 			OnPress(_thumbnail,     OnThumbnailPress);

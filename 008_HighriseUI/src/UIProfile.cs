@@ -217,7 +217,7 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            Localize.Key(_user.Username.UserQualifiedName).Into(_expandedNameLabel.Label);
+            Localize.Key(_user.Username.UserQualifiedName).Into(_expandedNameLabel.label);
 
             _expandedTopBar.ShowByDisplay(IsExpanded);
             _phoneTopBarButton.ShowByDisplay(!IsExpanded);
@@ -232,7 +232,7 @@ namespace Highrise.UI
                 // The title is given a fixed preferred width of 200 in expanded mode.
                 Pager.TitleView.SetPreferredTitleWidth(200);
                 
-                _landscapeTitle.Label.RegisterTapCallback(() =>
+                _landscapeTitle.label.RegisterTapCallback(() =>
                 {
                     Impression.Send(ImpressionAction.Profile_DisplayNameButtonTapped, "phone");
                     _landscapeScrollView.ScrollTo(_profileContent);
@@ -467,7 +467,7 @@ namespace Highrise.UI
             {
                 new RegistrationStatusUpdated(user => user.IsLocalUserRegistered),
                 new UserProfileStale { UserId = UserId.Local },
-                new UserUpdated { UserId = UserId.Local },
+                new UserUpdated { userId = UserId.Local },
                 new UserFollowedEvent { Followed = new fbs.networking.socket.common.UserId{ value = UserId.Local.Value} },
                 new RemoveFollowerResponse { UserToRemove = new fbs.networking.socket.common.UserId{ value = UserId.Local.Value} }
             };
@@ -1388,7 +1388,7 @@ namespace Highrise.UI
             // shifted by the pager content top minus 1. For example, a ratio of 1, x offset 0.25
             // and yMin 10 gives 0.25*2 + 10 - 1 = 9.5.
             var offsetY = Mathf.Clamp01(_landscapeScrollView.scrollOffset.x * horizontalRangeRatio) * 2 + Pager.RectContentContainer.yMin - 1;
-            _landscapeTitle.Label.style.translate = new StyleTranslate(new Translate(0, offsetY));
+            _landscapeTitle.label.style.translate = new StyleTranslate(new Translate(0, offsetY));
         }
 
         private void AnimatePlaceholderFadeOut()

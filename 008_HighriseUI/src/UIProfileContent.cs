@@ -220,7 +220,7 @@ namespace Highrise.UI
 
         private void OnCrewCreated(CrewCreated signal)
         {
-            _crew = signal.crew;
+            _crew = signal.Crew;
             // Re-emits the profile-loaded signal for this user so other listeners can refresh
             // after the crew is made.
             Session.Notifications.ProfileLoaded.Emit(_user);

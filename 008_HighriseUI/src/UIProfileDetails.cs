@@ -590,7 +590,7 @@ namespace Highrise.UI
                 button.AddToClassList("social_button");
                 // The lowercase link type becomes a USS class, so each link type can be styled by
                 // its own class.
-                button.AddToClassList(link.type.ToString().ToLower());
+                button.AddToClassList(link.Type.ToString().ToLower());
                 _socialLinksContainer.Add(button);
             }
 

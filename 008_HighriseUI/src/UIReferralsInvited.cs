@@ -137,7 +137,7 @@ namespace Highrise.UI
             // over.
             if (context.IsCancellationRequested) return;
             
-            UpdateCollections(response.recruited, response.notRecruited);
+            UpdateCollections(response.Recruited, response.notRecruited);
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Highrise.UI
         {
             _user = user;
             
-            _displayNameLabel.SetText(user.displayName);
+            _displayNameLabel.SetText(user.DisplayName);
             _nameLabel.SetText("@" + user.username);
             _thumbnail.SetUser(user);
         }

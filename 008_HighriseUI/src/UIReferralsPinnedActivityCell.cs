@@ -39,10 +39,10 @@ namespace Highrise.UI
         private void SetUp(PinnedActivityInviteeJoined activity)
         {
             _titleLabel.LocalizedText = "{0} has joined your world!";
-            _titleLabel.Parameters = new object[] { activity.invitee.username };
-            _thumbnail.SetUp(activity.invitee.head);
+            _titleLabel.Parameters = new object[] { activity.Invitee.username };
+            _thumbnail.SetUp(activity.Invitee.head);
 
-            _invitee = activity.invitee;
+            _invitee = activity.Invitee;
         }
 
         private void OnPress()

@@ -133,8 +133,8 @@ namespace Highrise.UI
             // Filter out cards, currencies and boosters from the list of rewards
             this._rewards = (
                 spinResponse != null ?
-                    spinResponse.Value.rewards.Select(r => r.gotItem) :
-                    rewards.Select(r => r.item)
+                    spinResponse.Value.Rewards.Select(r => r.gotItem) :
+                    rewards.Select(r => r.Item)
             )
                 .Where(r => r.type != ItemType.POINT_CARD && r.type != ItemType.CURRENCY && ((r.type != ItemType.ITEM) || !((ItemData)r).itemSubtype.IsBooster()))
                 .ToArray();

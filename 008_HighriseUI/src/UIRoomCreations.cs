@@ -60,7 +60,7 @@ namespace Highrise.UI
 
         private void OpenAllRooms()
         {
-            VisualElement visualElement = base.root;
+            VisualElement visualElement = base.Root;
             UIAllRoomCreations uIAllRoomCreations = UIAllRoomCreations.Instantiate(_userId);
             visualElement.Add(uIAllRoomCreations);
         }
@@ -196,7 +196,7 @@ namespace Highrise.UI
         private UILocationRoomCell CreateRoomCell(RoomInfo it)
         {
             UILocationRoomCell item = new();
-            item.texture = it.imageUrl;
+            item.texture = it.ImageUrl;
             item.userId = _userId;
             if (Engine.FeatureService.isPinningCreationsAvailable)
             {

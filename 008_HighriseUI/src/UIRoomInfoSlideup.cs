@@ -375,7 +375,7 @@ namespace Highrise.UI
         {
             var isOwnedWorld = worldRoom != null;
 
-            var url = worldRoom?.World.imageUrl ?? info.imageUrl;
+            var url = worldRoom?.World.ImageUrl ?? info.ImageUrl;
             // With no image URL, the placeholder animation is played and nothing is loaded.
             if (string.IsNullOrEmpty(url))
             {
@@ -1237,7 +1237,7 @@ namespace Highrise.UI
 
             var prompt = UIBottomDrawer.Instantiate();
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerTitle>(out var subscriptionTitle));
-            subscriptionTitle.Title = title.text(profile.name, profile.owner.username);
+            subscriptionTitle.Title = title.text(profile.Name, profile.owner.username);
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var planName));
             planName.Text = $"<b>{plan.key}:</b>";
 
@@ -1347,7 +1347,7 @@ namespace Highrise.UI
                 // create-world views are refreshed or popped. The royale create-world view then
                 // ends up as the only pushed screen.
                 PopAll();
-                Nav.Push(UICreateWorld.MakeRoyale(ownedRoom.id, true));
+                Nav.Push(UICreateWorld.MakeRoyale(ownedRoom.Id, true));
             }
 
             RenewPressed();
@@ -1359,7 +1359,7 @@ namespace Highrise.UI
             {
                 // The owned room is patched before sharing. When the patched owner no longer lists
                 // this world, an error toast is shown and the haptic is skipped.
-                var uploadTask = await Runtime.Web.Client.OwnedRooms.PatchOwnedRoom(world.OwnedRoom.id, true, a);
+                var uploadTask = await Runtime.Web.Client.OwnedRooms.PatchOwnedRoom(world.OwnedRoom.Id, true, a);
                 var patchedWorld = uploadTask.Res;
                 var ownedRoom = patchedWorld.owner.ownedRooms.FirstOrDefault(x => x.worldId == world.OwnedRoom.worldId);
                 if (ownedRoom == null)

@@ -133,7 +133,7 @@ namespace Highrise.UI
 
                 // If the user is subscribed to this world, go directly to the room
                 if(!string.IsNullOrEmpty(hostedWorldId))
-                    GameClient.Signal.PublishAsync(new RoomOwnedHostedRequestSignal(ownedRoom.owner.username, ownedRoom.RoomId, true, true));
+                    GameClient.Signal.PublishAsync(new RoomOwnedHostedRequestSignal(ownedRoom.Owner.username, ownedRoom.RoomId, true, true));
                 
                 // Otherwise check if they're visiting an owned world.  If so, just press that specific world
                 else if(GameClient.Room.Entitlement.IsOwnedRoom(ownedRoom.RoomId))
