@@ -1,3 +1,4 @@
+using SubscriptionTier = fbs.shop.SubscriptionTier;
 using System;
 using Highrise.Lib.Chat;
 using Highrise.Shop;

@@ -1,3 +1,4 @@
+using Peltabex.UI;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

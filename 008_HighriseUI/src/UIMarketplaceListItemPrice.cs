@@ -1,3 +1,4 @@
+using Peltabex.UI;
 using System;
 using fbs.shop;
 using Highrise.CAS;

@@ -1,3 +1,4 @@
+using Peltabex.UI;
 using Highrise.App;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using fbs.networking.socket.room;
 using System;
 using Highrise.Notifications;
 using UnityEngine.Scripting;

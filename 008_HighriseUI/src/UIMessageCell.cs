@@ -1,3 +1,4 @@
+using fbs.furniture;
 using System;
 using System.Linq;
 using Highrise.Client;

@@ -1,3 +1,4 @@
+using Peltabex.Media;
 using System;
 using System.IO;
 using Highrise.Inbox;

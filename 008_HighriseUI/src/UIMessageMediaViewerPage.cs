@@ -1,3 +1,4 @@
+using Peltabex.Media;
 using Highrise.Calendar;
 using Highrise.Inbox;
 using Highrise.Media;

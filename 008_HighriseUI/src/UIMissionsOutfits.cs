@@ -1,3 +1,4 @@
+using Highrise.Client;
 using System;
 using System.Linq;
 using UnityEngine;

@@ -1,3 +1,4 @@
+using fbs.item;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

@@ -1,3 +1,5 @@
+using Highrise.Assets;
+using Peltabex.Shop;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;

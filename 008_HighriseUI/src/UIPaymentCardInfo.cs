@@ -1,3 +1,4 @@
+using Highrise.Client;
 using Highrise.Analytics;
 using Highrise.Shop;
 using Highrise.UI;

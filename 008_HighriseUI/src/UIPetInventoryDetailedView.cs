@@ -1,3 +1,4 @@
+using Highrise.Assets;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using Highrise.Client;
 using System.Linq.Expressions;
 using System;
 using System.Collections.Generic;

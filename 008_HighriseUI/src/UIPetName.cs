@@ -1,3 +1,4 @@
+using Highrise.Localization;
 using Highrise.Client;
 using Highrise.Client;
 using UnityEngine.Scripting;

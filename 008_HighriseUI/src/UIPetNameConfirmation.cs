@@ -1,3 +1,4 @@
+using Highrise.Localization;
 using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Client;

@@ -1,3 +1,4 @@
+using fbs.user;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,3 +1,4 @@
+using Peltabex.UI;
 using System;
 using fbs.feed;
 using Feed.Looks;

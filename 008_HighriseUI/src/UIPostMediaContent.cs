@@ -1,3 +1,4 @@
+using fbs.feed;
 using System;
 using System.Linq;
 using Highrise.AsyncTasks;

@@ -1,3 +1,4 @@
+using Highrise.Localization;
 using System.Collections.Generic;
 using System.Linq;
 using Core.ObjectId;

@@ -1,3 +1,4 @@
+using fbs.networking.socket.user.invite;
 using System.Collections.Generic;
 using Highrise.Client;
 using UnityEngine;

@@ -1,3 +1,5 @@
+using Highrise.Notifications.Views;
+using fbs.item;
 using System;
 using System.Linq;
 using System.Text;

@@ -1,3 +1,4 @@
+using Peltabex.Localization;
 using System;
 using Highrise.Localization;
 using fbs.room.directory;

@@ -1,3 +1,4 @@
+using Highrise.Client;
 using System;
 using System.Collections.Generic;
 using UnityEngine.UIElements;

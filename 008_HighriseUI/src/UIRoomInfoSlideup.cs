@@ -1,3 +1,4 @@
+using Highrise.Analytics;
 using Cysharp.Threading.Tasks;
 using Highrise.Assets;
 using Highrise.Build;

@@ -1,3 +1,4 @@
+using Highrise.App;
 using Highrise.Client;
 using Highrise.Design;
 using Highrise.Inbox;

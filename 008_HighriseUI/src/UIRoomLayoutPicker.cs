@@ -1,3 +1,4 @@
+using Peltabex.Localization;
 using System;
 using System.Linq;
 using Highrise.Localization;

@@ -1,3 +1,6 @@
+using Highrise.Client;
+using Highrise.Localization;
+using fbs.shop;
 using System.Linq;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

@@ -1,3 +1,4 @@
+using Highrise.Shop;
 using System;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;

@@ -1,3 +1,5 @@
+using Highrise.Client;
+using Highrise.VirtualWorld;
 using System;
 using System.Collections.Generic;
 using System.Linq;
