@@ -4,14 +4,14 @@ namespace Highrise.Event
     /// One page of an event's how-to-play walkthrough: a picture, its caption and, optionally, a
     /// link to read more.
     /// </summary>
-    public class EventHowToPlaySlide
+    public partial class EventHowToPlaySlide
     {
         /// <summary>
         /// Addressable key of the slide's picture.
         /// </summary>
-        public string ImageAddressable { get; }
+        public string ImageAddressable { get; init; }
 
-        public string Caption { get; }
+        public string Caption { get; init; }
 
         /// <summary>
         /// Null when the slide has no read-more link.
