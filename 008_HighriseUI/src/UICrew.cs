@@ -54,7 +54,7 @@ namespace Highrise.UI
             // shows no button and no label.
             _joinButton.SetDisplay(false);
 
-            _requestedLabel.display = false;
+            _requestedLabel.SetDisplay(false);
             _joinButton.RemoveFromClassList("hr-button-primary");
             _buttonLabel.RemoveFromClassList("hr-color-charade");
             _buttonLabel.RemoveFromClassList("hr-color-boxing");
@@ -80,7 +80,7 @@ namespace Highrise.UI
             _joinButton.style.height = 36;
             _joinButton.style.minWidth = 61;
             _joinButton.SetDisplay(true);
-            _requestedLabel.display = false;
+            _requestedLabel.SetDisplay(false);
             
             // Crews not yet joined always get the charade colour, whatever GreenButton says.
             if (!crewProfile.Joined)
@@ -97,8 +97,8 @@ namespace Highrise.UI
             // The class goes on the cell itself, not on the join button.
             ClassListAdd("hr-button-tertiary");
             _joinButton.SetDisplay(false);
-            _buttonLabel.display = false;
-            _requestedLabel.display = true;
+            _buttonLabel.SetDisplay(false);
+            _requestedLabel.SetDisplay(true);
         }
     }
 

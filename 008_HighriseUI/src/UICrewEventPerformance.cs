@@ -32,7 +32,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _descriptionLabel.display = false;
+            _descriptionLabel.SetDisplay(false);
           
             // The list is built only after the fetch finishes; a null or empty reply leaves
             // _results null, so only the description shows.
@@ -72,7 +72,7 @@ namespace Highrise.UI
         {
             _descriptionLabel.text = "Compete against other crews to earn Tickets and Trophies based on your overall result in events!\n";
             
-            _descriptionLabel.display = true;
+            _descriptionLabel.SetDisplay(true);
             _descriptionLabel.RemoveFromClassList("hr-button-primary");
             
             // Cleared so the label falls back to its stylesheet values.
