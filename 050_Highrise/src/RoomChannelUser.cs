@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace Highrise
 {
-    public class RoomChannelUser
+    public partial class RoomChannelUser
     {
         public string UserId { get; private set; }
         public string ChannelId { get; private set; }

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace Highrise
+{
+    public partial class RoomChannelUser
+    {
+        /// <summary>
+        /// A role the user holds in the channel.
+        /// </summary>
+        public class Role
+        {
+            public string Id { get; }
+
+            public Role(string id)
+            {
+                Id = id;
+            }
+        }
+
+        /// <summary>
+        /// True when this channel user is the signed-in user.
+        /// </summary>
+        public bool IsLocalPlayer => UserId != null && UserId == User.Local?.Id;
+
+        /// <summary>
+        /// The user's roles in the channel; the wire's channel user carries none, so the list starts empty.
+        /// </summary>
+        public List<Role> Roles { get; } = new List<Role>();
+    }
+}
