@@ -1,5 +1,7 @@
-// A FlatBuffers table of the protocol. No file holds its schema and it has no World B twin, so
-// only the table handle stands here.
+// A FlatBuffers table of the protocol: a conversation's streak. No file holds its schema and its
+// World B twin lists no accessors, so the fields stand in the order the client reads them: the
+// active streak, its status, when it started (Unix seconds), its count, when it next updates, how
+// it can be restored, and when it last changed.
 
 namespace fbs.streak
 {
@@ -12,6 +14,14 @@ public struct StreakInfo : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public StreakInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public string ActiveStreakId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public StreakStatus Status { get { int o = __p.__offset(6); return o != 0 ? (StreakStatus)__p.bb.GetSbyte(o + __p.bb_pos) : (StreakStatus)0; } }
+  public long StartedAt { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
+  public int StreakCount { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public long NextStreakUpdateAt { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
+  public RestoreMetadata? RestoreMetadata { get { int o = __p.__offset(14); return o != 0 ? (RestoreMetadata?)(new RestoreMetadata()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public long UpdatedAt { get { int o = __p.__offset(16); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
 };
 
 

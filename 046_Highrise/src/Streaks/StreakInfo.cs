@@ -18,16 +18,16 @@ namespace Highrise.Streaks
 
         public StreakInfo(fbs.streak.StreakInfo fbs)
         {
-            ActiveStreakId = fbs.ActiveStreakId().ToString();
-            Status = fbs.Status();
-            StartedAt = UnixTimestampUtils.ConvertTsToDateTime(fbs.StartedAt());
-            StreakCount = fbs.StreakCount();
-            NextStreakUpdateAt = UnixTimestampUtils.ConvertTsToDateTime(fbs.NextStreakUpdateAt());
-            var restoreMetadata = fbs.RestoreMetadata();
+            ActiveStreakId = fbs.ActiveStreakId;
+            Status = fbs.Status;
+            StartedAt = UnixTimestampUtils.ConvertTsToDateTime(fbs.StartedAt);
+            StreakCount = fbs.StreakCount;
+            NextStreakUpdateAt = UnixTimestampUtils.ConvertTsToDateTime(fbs.NextStreakUpdateAt);
+            var restoreMetadata = fbs.RestoreMetadata;
             // Restore data is optional; when absent, RestoreMetadata is null and CanRestore is
             // false.
             RestoreMetadata = restoreMetadata.HasValue ? new RestoreMetadata(restoreMetadata.Value) : null;
-            UpdatedAt = UnixTimestampUtils.ConvertTsToDateTime(fbs.UpdatedAt());
+            UpdatedAt = UnixTimestampUtils.ConvertTsToDateTime(fbs.UpdatedAt);
         }
 
         /// <summary>
