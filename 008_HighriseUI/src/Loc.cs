@@ -14,5 +14,13 @@ namespace Highrise.App
         public static Language DefaultLanguage => LocalizationManager.DefaultLanguage;
 
         public static IEnumerable<Language> Languages => LocalizationManager.Database?.Languages ?? new Language[0];
+
+        /// <summary>
+        /// Loads the string tables of the language.
+        /// </summary>
+        public static void SetLanguage(Language language)
+        {
+            LocalizationManager.Database?.Load(language?.Code);
+        }
     }
 }

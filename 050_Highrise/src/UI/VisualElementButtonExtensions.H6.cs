@@ -12,5 +12,21 @@ namespace Highrise.UI
         {
             element.AddButtonCallback(action);
         }
+    
+        /// <summary>
+        /// Calls handler on each press (click) of the element (see AddButtonCallback).
+        /// </summary>
+        public static void RegisterPressHandler(this VisualElement element, Action handler)
+        {
+            element.AddButtonCallback(handler);
+        }
+
+        /// <summary>
+        /// Puts the element in the layout or leaves it out (its display; see SetDisplay).
+        /// </summary>
+        public static void SetDisplayed(this VisualElement element, bool displayed)
+        {
+            element.SetDisplay(displayed);
+        }
     }
 }
