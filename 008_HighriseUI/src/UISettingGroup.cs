@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// Titled group whose children go into an inner content element, so the title label stays
     /// outside the slot that markup and Add() fill.
     /// </summary>
-    public class UISettingGroup : VisualElement
+    public partial class UISettingGroup : VisualElement
     {
         const string UssSettingGroup = "setting-group";
 

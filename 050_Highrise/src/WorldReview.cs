@@ -6,7 +6,7 @@ namespace Highrise {
   /// <summary>
   /// A player's verdict and play time; both change only through private setters.
   /// </summary>
-  public class WorldReview {
+  public partial class WorldReview {
     private fbs.world.LikeStatus likeStatus;
     private TimeSpan playTime;
 

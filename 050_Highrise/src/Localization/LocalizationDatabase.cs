@@ -13,7 +13,7 @@ namespace Highrise.Localization
     /// A language built from one string table, with the code, culture and strings used to match it
     /// against requested language codes.
     /// </summary>
-    public class Language
+    public partial class Language
     {
         /// <summary>
         /// Contains the following groups:
