@@ -1,6 +1,7 @@
 using System;
 using Highrise.Client;
 using Highrise.Lib.Localization;
+using Highrise.Localization;
 using Highrise.Lib.Tools;
 using UnityEngine.UIElements;
 
@@ -36,7 +37,7 @@ namespace Highrise.UI
             // Hidden by default so a recycled cell shows no mark until BindUser decides.
             _seniorIcon.SetVisibility(false);
 
-            _thumbnail.onClickedEvent += OnThumbnailClicked;
+            _thumbnail.SetUserClickListener(OnThumbnailClicked);
         }
 
         private void OnPressed()
@@ -53,7 +54,7 @@ namespace Highrise.UI
         {
             base.OnDispose();
 
-            _thumbnail.onClickedEvent -= OnThumbnailClicked;
+            _thumbnail.SetUserClickListener(null);
             _moreButton.clicked -= OnMorePressed;
         }
 
@@ -64,23 +65,23 @@ namespace Highrise.UI
             var ownerUser = owner.User;
 
             // Owner is found by comparing ids with OwnerDetails, not from a flag on the member.
-            var isOwner = member.user_id == ownerUser.id;
-            var isLocal = CoreApp.User.id == member.user_id;
+            var isOwner = member.User.Id == ownerUser.Id;
+            var isLocal = User.Local?.Id == member.User.Id;
             var canViewProfile = settings.CanViewProfile;
             var canRemove = settings.CanRemove;
 
-            _thumbnail.userName = member.username;
-            _nameLabel.text = member.username;
+            _thumbnail.Load(member.User);
+            _nameLabel.text = member.User.Username;
             // The owner never gets the senior mark, even when flagged senior, since the owner
             // label already marks that row.
-            _seniorIcon.SetVisibility(member.is_senior && !isOwner);
+            _seniorIcon.SetVisibility(member.Rank == fbs.crew.CrewRank.Senior && !isOwner);
             // No menu for the owner or yourself, and none when neither profile viewing nor removal
             // is allowed.
             _moreButton.SetVisibility(!isOwner && !isLocal && (canViewProfile || canRemove));
 
             if (isOwner)
             {
-                _descriptionLabel.text = LocKey.HR_MENUS_CREW_OWNER.Localize();
+                _descriptionLabel.text = "HR_MENUS_CREW_OWNER".Localized();
             }
             else
             {
@@ -94,7 +95,7 @@ namespace Highrise.UI
         /// </summary>
         public void UnbindUser()
         {
-            _thumbnail.userName = null;
+            _thumbnail.Unload();
             _nameLabel.text = string.Empty;
             _descriptionLabel.text = string.Empty;
             _seniorIcon.SetVisibility(false);

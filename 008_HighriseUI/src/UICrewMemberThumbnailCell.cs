@@ -19,34 +19,34 @@ namespace Highrise.UI
         {
             _seniorIcon.SetVisibility(false);
 
-            _thumbnail.onClickedEvent += OnThumbnailClicked;
+            _thumbnail.SetUserClickListener(OnThumbnailClicked);
         }
 
         protected override void OnDispose()
         {
             base.OnDispose();
 
-            _thumbnail.onClickedEvent -= OnThumbnailClicked;
+            _thumbnail.SetUserClickListener(null);
         }
 
         public void BindUser(CrewMember member)
         {
             // Kept so a later click knows which member to report.
             _member = member;
-            _thumbnail.userName = member.username;
-            _nameLabel.text = member.username;
+            _thumbnail.Load(member.User);
+            _nameLabel.text = member.User.Username;
 
             var settings = CrewList.Settings;
             var owner = settings.OwnerDetails;
             var ownerUser = owner.User;
 
             // Same rule as the list cell: seniors get the mark unless they own the crew.
-            _seniorIcon.SetVisibility(member.is_senior && member.user_id != ownerUser.id);
+            _seniorIcon.SetVisibility(member.Rank == fbs.crew.CrewRank.Senior && member.User.Id != ownerUser.Id);
         }
 
         public void UnbindUser()
         {
-            _thumbnail.userName = null;
+            _thumbnail.Unload();
             _nameLabel.text = string.Empty;
             _seniorIcon.SetVisibility(false);
         }
@@ -56,7 +56,7 @@ namespace Highrise.UI
             var settings = CrewList.Settings;
 
             // Clicking yourself, or any member when profile viewing is off, does nothing.
-            if (CoreApp.User.id == _member.user_id || !settings.CanViewProfile)
+            if (User.Local?.Id == _member.User.Id || !settings.CanViewProfile)
             {
                 return;
             }
