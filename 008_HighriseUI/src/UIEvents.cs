@@ -61,7 +61,7 @@ namespace Highrise.UI
             base.OnDisplayBegin();
             // Info is refreshed on every display, and Setup runs both here and on each loading
             // update, so it can run more than once per view.
-            EventManager.instance.RefreshEventInfo();
+            EventManager.Instance.RefreshEventInfo();
             Setup();
         }
 
@@ -78,7 +78,7 @@ namespace Highrise.UI
             _pageView.SetPageCount(4);
             _pageView.RegisterCallback<PageChanged>(OnPageChanged);
 
-            EventManager instance = EventManager.instance;
+            EventManager instance = EventManager.Instance;
             instance.signalEventLoadingUpdate.Listen(OnEventLoadingUpdate);
 
             // The loads are started and not awaited. SetUpTabs instantiates these prefabs later,
@@ -93,7 +93,7 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            EventManager instance = EventManager.instance;
+            EventManager instance = EventManager.Instance;
             instance.signalEventLoadingUpdate.Remove(OnEventLoadingUpdate);
 
             // Each Release here pairs with a label load in Bind; adding a page type means adding
@@ -147,13 +147,13 @@ namespace Highrise.UI
             // The room theme follows the event type. A tropic event takes its colour from the
             // current weekly meta event, and any unlisted type falls back to theme 0.
             int themeIndex = 0;
-            switch (EventManager.instance.currentEvent.EventType)
+            switch (EventManager.Instance.currentEvent.EventType)
             {
                 case fbs.events.AnyEvent.TowerDefenseEvent:
                     themeIndex = UIStyleBook.instance.eventGreenThemeIndex;
                     break;
                 case fbs.events.AnyEvent.TropicEvent:
-                    var weeklyMetaEvent = EventManager.instance.currentWeeklyMetaEvent;
+                    var weeklyMetaEvent = EventManager.Instance.currentWeeklyMetaEvent;
                     switch (weeklyMetaEvent.EventType)
                     {
                         case fbs.events.AnyEvent.TowerDefenseEvent:
@@ -189,7 +189,7 @@ namespace Highrise.UI
         {
             // The currency key comes from the localization lookup on the ticket's currency type
             // and is then used to find the player's balance.
-            string message = LocalizationManager.instance.GetLocalizedStringForGem(EventManager.instance.currentTicket.CurrencyType);
+            string message = LocalizationManager.Instance.GetLocalizedStringForGem(EventManager.Instance.currentTicket.CurrencyType);
             _eventWallet.Balance = Player.instance.ItemCollections.GetCurrency(message).Balance;
         }
 
@@ -241,7 +241,7 @@ namespace Highrise.UI
         {
             // The tickets tab is hidden only during a running event when the player has no ticket.
             // After the event ends it is always shown.
-            if (index == 0 && EventManager.instance.state != EventState.Ended && !EventManager.instance.hasTicket)
+            if (index == 0 && EventManager.Instance.state != EventState.Ended && !EventManager.Instance.hasTicket)
             {
                 return;
             }
@@ -277,7 +277,7 @@ namespace Highrise.UI
         {
             // Page-switch analytics are logged only while the event is not ended. Tab selection
             // updates in either case.
-            if (EventManager.instance.state != EventState.Ended)
+            if (EventManager.Instance.state != EventState.Ended)
             {
                 switch (evt.pageIndex)
                 {
@@ -339,7 +339,7 @@ namespace Highrise.UI
         
         private async Task<LocalEventRanks> GetRanks(AsyncContext ctx, string activeEventId, int themeIndex)
         {
-            var cachedValues = EventManager.instance.localEventRanks;
+            var cachedValues = EventManager.Instance.localEventRanks;
             
             var tierRankRepository = EventService.instance.eventTierRanksRepository;
             await ctx.Defer(tierRankRepository.GetTierRanks(activeEventId));
@@ -356,7 +356,7 @@ namespace Highrise.UI
         {
             // The ranking notification is attached only when the crew chest handler is registered;
             // otherwise it is skipped without error.
-            var crewchestNotificationHandler = NotificationManager.instance.GetNotificationHandler(CrewChestNotificationHandler.Name) as CrewChestNotificationHandler;
+            var crewchestNotificationHandler = NotificationManager.Instance.GetNotificationHandler(CrewChestNotificationHandler.Name) as CrewChestNotificationHandler;
             if (crewchestNotificationHandler is not null)
             {
                 var rankingNotificationHandler = new EventRankingNotificationHandler(localRanks.Repository, activeEvent);
@@ -502,7 +502,7 @@ namespace Highrise.UI
 
             var eventCrewChest =
                 AssetManager.instance.Instantiate<EventCrewChest>(
-                    int.Parse(EventEventManager.instance.MyCrewSchool), $"School/Event/EventCrewChest{EventManager.instance.currentEvent.EventTheme + 1}");
+                    int.Parse(EventEventManager.instance.MyCrewSchool), $"School/Event/EventCrewChest{EventManager.Instance.currentEvent.EventTheme + 1}");
             eventCrewChest.Setup();
             eventCrewChest.bgImage.AddToClassList(UssEventOverview + "-crew-chest" + UssSuffix.Background);
             view.Insert(0, eventCrewChest);
@@ -512,15 +512,15 @@ namespace Highrise.UI
         {
             bool query(UIRankableEvent x)
             {
-                return x.Classify(EventManager.instance.currentEvent);
+                return x.Classify(EventManager.Instance.currentEvent);
             }
 
             // Loads the hint prefabs for this theme, keeps those matching the current event, and
             // inserts the one of the given type at the front. First throws if none matches.
             AssetManager.instance.InstantiateWithRewardDataAsync<UIRankableEvent>(
                     int.Parse(EventEventManager.instance.MyCrewSchool),
-                    EventManager.instance.currentEvent.ActiveEventId, EventManager.instance.currentEvent.Tabs, font: UIStyleBook.instance.font,
-                    $"Event/EventHint{EventManager.instance.currentEvent.EventTheme + 1}")
+                    EventManager.Instance.currentEvent.ActiveEventId, EventManager.Instance.currentEvent.Tabs, font: UIStyleBook.instance.font,
+                    $"Event/EventHint{EventManager.Instance.currentEvent.EventTheme + 1}")
                 .Then(result => result.Where(query))
                 .Then(result => result.First(x => x.eventType == eventType))
                 .Then(tabComponent => _scrollView.Add(0, tabComponent, UssEventOverview + UssSuffix.RankedEvent));

@@ -46,7 +46,7 @@ namespace Highrise.UI
             // The deeplink event is sent only when the home dialog is open while the preview
             // binds.
             if (DialogActive<UIHome>())
-                AnalyticsManager.instance.DeeplinkSent(analyticsEvents.app_deeplink_send_page_gift_from_chat_h);
+                AnalyticsManager.Instance.DeeplinkSent(analyticsEvents.app_deeplink_send_page_gift_from_chat_h);
         }
 
         //-------------------------------
