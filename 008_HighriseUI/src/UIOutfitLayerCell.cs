@@ -8,7 +8,7 @@ namespace Highrise.UI
 	/// A recyclable list cell that wraps a UIItemCell. The inner cell can be swapped between cells
 	/// so a layer can be moved without rebinding its item.
 	/// </summary>
-	public class UIOutfitLayerCell : UIRecyclableCell
+	public partial class UIOutfitLayerCell : UIRecyclableCell
 	{
 		public int Index;
 		public Action<ClothingItem> OnPress;
@@ -39,7 +39,7 @@ namespace Highrise.UI
 		public static UIOutfitLayerCell Instantiate()
 		{
 			var instance = new UIOutfitLayerCell();
-			instance._innerCell = UIItemCell.Instantiate();
+			instance._innerCell = UIItemCell.Instantiate<UIItemCell>();
 			instance._innerCell.AddToClassList(BaseStyle);
 			instance._innerCell.AddToClassList("cell-overlay");
 			instance._innerCell.AddToClassList("button");
