@@ -20,5 +20,14 @@ namespace Highrise.VirtualWorld
 
         /// <summary>Walks the character along nav mesh paths, made on first use.</summary>
         public CharacterNavigationController NavigationController => _navigationController ??= new CharacterNavigationController(this);
+
+        private CharacterStateMachine _stateMachine;
+        private AnimationTargetController _animationTargetController;
+
+        /// <summary>What the character is doing, as a state, made on first use.</summary>
+        public CharacterStateMachine StateMachine => _stateMachine ??= new CharacterStateMachine(this);
+
+        /// <summary>The animations the character plays toward others, made on first use.</summary>
+        public AnimationTargetController AnimationTargetController => _animationTargetController ??= new AnimationTargetController();
     }
 }

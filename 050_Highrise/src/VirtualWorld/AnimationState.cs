@@ -1,0 +1,15 @@
+namespace Highrise.VirtualWorld
+{
+    /// <summary>
+    /// The state of a character playing an animation: the animation's name.
+    /// </summary>
+    public class AnimationState : CharacterMachineState
+    {
+        public AnimationState(string animation)
+        {
+            Animation = animation;
+        }
+
+        public string Animation { get; }
+    }
+}
