@@ -8,5 +8,9 @@ public enum TranslationState
     Disabled,
     Enabled,
     Translating,
-    Translated
+    Translated,
+    // A translatable text not yet translated (the translate button shows), and a translated text
+    // switched back to its original.
+    Translatable,
+    Original
 }

@@ -20,5 +20,10 @@ namespace Peltabex
             if (!IsActive)
                 throw new OperationCanceledException(CancellationToken);
         }
+
+        /// <summary>
+        /// True once the context was cancelled or disposed: work running in it should stop.
+        /// </summary>
+        public bool ShouldCancel => !IsActive;
     }
 }

@@ -5,7 +5,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UITranslatableLabel : UILabel, ITranslatable
+    public partial class UITranslatableLabel : UILabel, ITranslatable
     {
         public TranslationState TranslationState => _state;
 
