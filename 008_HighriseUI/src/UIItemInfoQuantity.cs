@@ -34,13 +34,13 @@ namespace Highrise.UI
 			_quantityNegativeButton.EnableInClassList("disabled", _negativeAction == null);
 			_quantityNegativeButton.pickingMode = _negativeAction == null ? PickingMode.Ignore : PickingMode.Position;
 
-            ItemType itemType = _configuration?.Item.ItemType ?? ItemType.CLOTHING;
+            ItemType itemType = _configuration?.Item.ItemType ?? ItemType.Clothing;
             if (_configuration != null && _configuration.Value.TradeConfiguration != null && _configuration.Value.TradeConfiguration.Value.HasItems)
                 itemType = _configuration.Value.TradeConfiguration.Value.Items[0].ItemType;
 
             switch (itemType)
 			{
-				case ItemType.CLOTHING:
+				case ItemType.Clothing:
                     _quantityPositiveButtonLabel.Text = "Equip";
                     _quantityNegativeButtonLabel.Text = "Try";
                     break;
@@ -48,7 +48,7 @@ namespace Highrise.UI
 					_quantityPositiveButtonLabel.Text = "Open";
                     _quantityNegativeButtonLabel.Text = "Autospin";
                     break;
-                case ItemType.CONTAINER:
+                case ItemType.Container:
                     _quantityPositiveButtonLabel.Text = "Open";
                     _quantityNegativeButtonLabel.Text = "- -";
                     break;
@@ -143,7 +143,7 @@ namespace Highrise.UI
 
 					switch (configuration.Item.ItemType)
 					{
-						case ItemType.CLOTHING:
+						case ItemType.Clothing:
                             _quantityPositiveButtonLabel.Text = "Equip";
                             _quantityNegativeButtonLabel.Text = "Try";
                             break;
@@ -151,7 +151,7 @@ namespace Highrise.UI
 							_quantityPositiveButtonLabel.Text = "Open";
                             _quantityNegativeButtonLabel.Text = "Autospin";
                             break;
-						case ItemType.CONTAINER:
+						case ItemType.Container:
 							_quantityPositiveButtonLabel.Text = "Open";
 							_quantityNegativeButtonLabel.Text = "- -";
 							break;
@@ -178,7 +178,7 @@ namespace Highrise.UI
 			}
         }
 
-        private bool CanOpenContainer => (_configuration?.Item as Highrise.Item)?.ItemType is ItemType.BLINDBOX or ItemType.CONTAINER; //Only the normal containers can be opened, not the "Item Group to Grab" ones
+        private bool CanOpenContainer => (_configuration?.Item as Highrise.Item)?.ItemType is ItemType.BLINDBOX or ItemType.Container; //Only the normal containers can be opened, not the "Item Group to Grab" ones
 
         private void SetupUserGrabItemEdit(ItemInfoConfiguration.UserGrabItemEditInfo info)
         {
@@ -392,10 +392,10 @@ namespace Highrise.UI
                     {
                         switch (productItem.ItemType)
                         {
-                            case ItemType.CLOTHING:
+                            case ItemType.Clothing:
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
-                                ClothingP[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.CLOTHING ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
+                                ClothingP[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
                                 maxResult = listItemWornP.FirstOrDefault(x => x.item_id == productItem.Id) == null ? 0 : 1;
                                 break;
 #if _MAX_AMOUNT_TO_INVENTORY
@@ -500,10 +500,10 @@ namespace Highrise.UI
                     {
                         switch (item.ItemType)
                         {
-                            case ItemType.CLOTHING:
+                            case ItemType.Clothing:
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
-                                ClothingP[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(item.ItemType == ItemType.CLOTHING ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
+                                ClothingP[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(item.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
                                 maxResult = listItemWornP.FirstOrDefault(x => x.item_id == item.Id) == null ? 0 : 1;
                                 break;
                             default:
@@ -514,10 +514,10 @@ namespace Highrise.UI
                                 {
                                     int stackId = -1;
                                     _ = int.TryParse(item.StackId, out stackId);
-                                    ModelItemList tempResponseGetAllMyMods = Client.GameItems.GetAllModelIds(ItemType.CLOTHING, item.ItemType, stackId);
+                                    ModelItemList tempResponseGetAllMyMods = Client.GameItems.GetAllModelIds(ItemType.Clothing, item.ItemType, stackId);
                                     for (int i = 0; i < tempResponseGetAllMyMods.items.Length; i++)
                                     {
-                                        if (item.ItemType == ItemType.CLOTHING)
+                                        if (item.ItemType == ItemType.Clothing)
                                         {
                                             if (stackId == tempResponseGetAllMyMods.items[i].stackId || tempResponseGetAllMyMods.items[i].equippableCollectionIds.Contains(stackId.ToString()))
                                             {
@@ -552,7 +552,7 @@ namespace Highrise.UI
 						case ItemType.BLINDBOX:
 							SetUpBlindBoxOpen();
 							break;
-						case ItemType.CONTAINER:
+						case ItemType.Container:
 							_positiveAction = OnOpenContainerItem;
 							break;
 					}

@@ -106,7 +106,7 @@ namespace Highrise.UI
 				// everything else is treated as room items.
 				ItemType itemType = productItem.MappedItemType;
 
-				if (itemType == ItemType.CLOTHING) //Avatar items
+				if (itemType == ItemType.Clothing) //Avatar items
 				{
                     bool hasColor = false;
 					ClothingP[] setItems = null;
