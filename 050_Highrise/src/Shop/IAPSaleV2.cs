@@ -309,7 +309,7 @@ namespace Highrise.Shop
     /// <summary>
     /// Indicates a feature representation.
     /// </summary>
-    public interface ISubscriptionFeature
+    public partial interface ISubscriptionFeature
     {
         [CanBeNull]
         public static ISubscriptionFeature From(SubscriptionFeature feature)

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using Highrise.Networking;
 using JetBrains.Annotations;
+using CurrencyType = fbs.item.CurrencyType;
 
 namespace Highrise.Shop
 {
