@@ -1,3 +1,4 @@
+using Highrise.Localization;
 using Highrise.Notifications;
 using System;
 using System.IO;

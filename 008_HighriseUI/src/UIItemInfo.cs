@@ -1,3 +1,4 @@
+using Highrise.Localization;
 using Peltabex.UI;
 using System;
 using System.Collections.Generic;
