@@ -29,7 +29,7 @@ namespace Highrise.UI
         {
             _separator.Toggle(showSeparator);
             _unbanButton.RegisterButtonCallback(() => unbanAction(user));
-            _userThumbnail.SetUser(user);
+            _userThumbnail.Load(user);
             
             return this;
         }

@@ -139,12 +139,12 @@ namespace Highrise.UI
 
         public void OnUserSelected(Action<Highrise.Inbox.Conversation, User> action)
         {
-            _thumbnail.OnUserSelected(user => action(Conversation, user));
+            _thumbnail.SetUserClickListener(user => action(Conversation, user));
         }
 
         public void OnCrewSelected(Action<Crew> action)
         {
-            _thumbnail.OnCrewSelected(action);
+            _thumbnail.SetCrewClickListener(action);
         }
 
         #region UI
@@ -175,7 +175,7 @@ namespace Highrise.UI
             _fromUsernameLabel.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
             _fromDisplayNameLabel.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
 
-            _thumbnail.BindUser(member);
+            _thumbnail.Load(member);
 
             _previewLabel.text = MessageTextFormatter.FormatMessageText(lastMessage, member, true);
 

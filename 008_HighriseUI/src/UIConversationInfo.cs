@@ -136,7 +136,7 @@ namespace Highrise.UI
                     _conversation.avatar,
                     _conversation.active_outfit,
                     _conversation.official_avatars_featured);
-                _chatImage.SetUser(user);
+                _chatImage.Load(user);
             }
 
             // A mute value of null is treated like MuteNone, and both turn the toggle on, because
