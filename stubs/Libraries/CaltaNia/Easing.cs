@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's easing (CaltaNia.Tweening): ease curves by name, in the several spellings the game uses (Ease, Easing, EasingFunctions, EaseType, TweenType, EasingFunction), each mapping progress 0..1 to eased progress.
+// Stand-in for the CaltaNia tweening library's easing (CaltaNia.Tweening): ease curves by name, in the several spellings the game uses (Ease, Easing, EaseLibrary, EasingFunctions, EaseType, TweenType, EasingFunction), each mapping progress 0..1 to eased progress.
 using System;
 
 namespace CaltaNia.Tweening
@@ -129,6 +129,13 @@ namespace CaltaNia.Tweening
 		}
 
 		public static float Evaluate(Ease ease, float t) => (ease ?? Ease.Linear).Evaluate(t);
+	}
+
+	/// <summary>The curve families under the EaseLibrary spelling (EaseLibrary.Expo.Out).</summary>
+	public static class EaseLibrary
+	{
+		public static readonly Ease Linear = Ease.Linear;
+		public static readonly Ease Sine = Ease.Sine, Quadratic = Ease.Quadratic, Cubic = Ease.Cubic, Quartic = Ease.Quartic, Quintic = Ease.Quintic, Circ = Ease.Circ, Back = Ease.Back, Expo = Ease.Expo, Elastic = Ease.Elastic, Bounce = Ease.Bounce;
 	}
 
 	public static class EasingFunctions

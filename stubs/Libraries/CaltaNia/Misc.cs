@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, Util, KeyboardType, Result, FaultedError, UVChannelFlags and its Mesh.SetUVs form, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
+// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, Callback, Util, KeyboardType, Result, FaultedError, UVChannelFlags and its Mesh.SetUVs form, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
 using System;
 using UnityEngine;
 
@@ -26,6 +26,12 @@ namespace CaltaNia
 	}
 
 	/// <summary>Imported under an alias; no member of it is called.</summary>
+	/// <summary>Wraps a callback so it can be handed on (to a debouncer, a queue); calling it runs the callback.</summary>
+	public static class Callback
+	{
+		public static Func<bool> Create(Func<bool> callback) => callback;
+	}
+
 	public static class Util
 	{
 	}

@@ -476,12 +476,12 @@ namespace CaltaNia.Tweening
 		// ---- callbacks ----
 
 		public Tween OnStart(Action action) { _onStart += action; return this; }
-		/// <summary>Adds an update callback that gets the eased progress; null removes every update callback.
+		/// <summary>Adds an update callback that gets the eased progress (a value tween: its current value); null removes every update callback.
 		/// The other callback shapes are extensions (TweenCallbacks), so a null or a one-parameter lambda picks this one.</summary>
 		public Tween OnUpdate(Action<float> action)
 		{
 			if (action == null) { _onUpdate = null; _onUpdateTween = null; }
-			else _onUpdate += () => action(EasedProgress);
+			else _onUpdate += () => { float value = UpdateValue; if (!SkipsUpdate(value)) action(value); };
 			return this;
 		}
 		internal Tween AddUpdate(Action<Tween> action) { _onUpdateTween += action; return this; }

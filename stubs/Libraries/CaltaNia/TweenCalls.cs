@@ -124,7 +124,6 @@ namespace CaltaNia.Tweening
 		public Tween Speed(float speed) { TimeScale = speed; return this; }
 		public Tween TweenSpeed(float speed) => Speed(speed);
 		public Tween SetLoopCount(int count) => Loop(count);
-		public Tween Easing(EaseCurve ease) => SetEase(ease);
 		public Tween With(Action<Tween> action) { action?.Invoke(this); return this; }
 		public Tween Parameterize(Action<Tween> action) => With(action);
 		public Tween GetValueOrDefault() => this;
