@@ -5,7 +5,7 @@ namespace Highrise
     /// <summary>
     /// Text whose displayed language can be toggled between original and translated.
     /// </summary>
-    public interface ITranslatable
+    public partial interface ITranslatable
     {
         public TranslationState TranslationState { get; }
         public void ToggleTranslation();

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public class TranslationManager : Module<TranslationManager>, IModule
+    public partial class TranslationManager : Module<TranslationManager>, IModule
     {
         Task IModule.LoadAsync(AsyncContext context)
         {
