@@ -62,7 +62,7 @@ namespace Highrise.UI
             _searchIconContainer.OnPress(OnSearchIconPress);
             _cancelLabel.OnPress(OnCancelSearchPress);
             _searchField.RegisterValueChangedCallback(OnSearchValueChange);
-            _createCollectionButton.OnPress(OnAddNewCollection);
+            _createCollectionButton.OnPress += OnAddNewCollection;
 
             // A null filter means the list starts unfiltered. Select mode makes empty results
             // drive the empty-state layout.

@@ -26,15 +26,15 @@ namespace Highrise.UI
 
 		protected override void Bind()
 		{
-			_light.Clicked += () => App.Haptics.Play(HapticFeedback.ImpactLight);
-			_medium.Clicked += () => App.Haptics.Play(HapticFeedback.ImpactMedium);
-			_heavy.Clicked += () => App.Haptics.Play(HapticFeedback.ImpactHeavy);
-			_failure.Clicked += () => App.Haptics.Play(HapticFeedback.NotificationFailure);
-			_warning.Clicked += () => App.Haptics.Play(HapticFeedback.NotificationWarning);
-			_success.Clicked += () => App.Haptics.Play(HapticFeedback.NotificationSuccess);
-			_vibrate.Clicked += () => App.Haptics.Play(HapticFeedback.Vibrate);
-			_default.Clicked += () => App.Haptics.Play(HapticFeedback.Default);
-			_selection.Clicked += () => App.Haptics.Play(HapticFeedback.Selection);
+			_light.clicked += () => App.Haptics.Play(HapticFeedback.ImpactLight);
+			_medium.clicked += () => App.Haptics.Play(HapticFeedback.ImpactMedium);
+			_heavy.clicked += () => App.Haptics.Play(HapticFeedback.ImpactHeavy);
+			_failure.clicked += () => App.Haptics.Play(HapticFeedback.NotificationFailure);
+			_warning.clicked += () => App.Haptics.Play(HapticFeedback.NotificationWarning);
+			_success.clicked += () => App.Haptics.Play(HapticFeedback.NotificationSuccess);
+			_vibrate.clicked += () => App.Haptics.Play(HapticFeedback.Vibrate);
+			_default.clicked += () => App.Haptics.Play(HapticFeedback.Default);
+			_selection.clicked += () => App.Haptics.Play(HapticFeedback.Selection);
 		}
 
 		/// <summary>

@@ -30,7 +30,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             if (_goToShopButton != null)
-                _goToShopButton.OnPress(OnGoToShop);
+                _goToShopButton.OnPress += OnGoToShop;
         }
 
         private void SetUp(bool showButton, LocalizedString message)

@@ -31,7 +31,7 @@ namespace Highrise.UI
 
         protected override void Bind() 
         {
-            _cancelButton.OnPress = OnCancelButtonPress;
+            _cancelButton.OnPress += OnCancelButtonPress;
             _loadingIndicator.SetDisplay(false);
         }
 

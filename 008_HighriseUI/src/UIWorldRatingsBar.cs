@@ -24,8 +24,8 @@ namespace Highrise.UI
 
         protected override void Bind() 
         {
-            _like.OnPress(OnLikePressed);
-            _dislike.OnPress(OnDislikePressed);
+            _like.OnPress += OnLikePressed;
+            _dislike.OnPress += OnDislikePressed;
         }
 
         public void BindWorld(WorldProfile profile)

@@ -28,8 +28,8 @@ namespace Highrise.UI
         
         protected override void Bind() 
         {
-            _like.OnPress(OnLikePressed);
-            _dislike.OnPress(OnDislikePressed);
+            _like.OnPress += OnLikePressed;
+            _dislike.OnPress += OnDislikePressed;
         }
         
         private void OnLikePressed() => OnRatingPressed(fbs.world.LikeStatus.USER_LIKE);
