@@ -59,7 +59,7 @@ namespace Highrise.Media.Processing
         private bool _initialized;
 
         private static int _poolCount = 5;
-        private static Semaphore _semaphore = new Semaphore(_poolCount, _poolCount);
+        private static SemaphoreSlim _semaphore = new SemaphoreSlim(_poolCount, _poolCount);
 
         
         public FFmpegMediaProcessor(
@@ -368,9 +368,9 @@ namespace Highrise.Media.Processing
 
                 return line.Substring(idx + ROTATION_TAG.Length).Trim().ToLower() switch
                 {
-                    "90" => MediaRotation.CW90,
-                    "180" => MediaRotation.Flip180,
-                    "270" => MediaRotation.CCW90,
+                    "90" => MediaRotation.Clockwise90,
+                    "180" => MediaRotation.Clockwise180,
+                    "270" => MediaRotation.Clockwise270,
                     _ => MediaRotation.None,
                 };
             }
