@@ -8,7 +8,7 @@ namespace Highrise
     /// Logo loader made of eight image parts that bob up and down in a staggered wave while a
     /// refresh is in progress. Dispose stops the running tween and detaches the geometry callback.
     /// </summary>
-    public class UIRefreshIndicator : VisualElement, System.IDisposable
+    public partial class UIRefreshIndicator : VisualElement, System.IDisposable
     {
         public const string UssRefreshIndicator = "refresh-indicator";
         public const string UssRefreshIndicatorContainer = "refresh-indicator__container";

@@ -55,7 +55,7 @@ namespace Highrise.UI
         private const float AnimationDuration = .25f; // fade/animation duration
         private const float AnimationDelay = .4f; // duration of the animation play through
 
-        private IScrollView           _scrollView;
+        private ScrollView            _scrollView;
         private VisualElement         _container;
         private UIRefreshIndicator    _indicator;
         public  Action                OnRefresh;
