@@ -16,6 +16,14 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Takes every child out of the element.
+        /// </summary>
+        public static void RemoveChildren(this VisualElement element)
+        {
+            element.Clear();
+        }
+
+        /// <summary>
         /// Takes the element out of its parent; one without a parent is left as it is.
         /// </summary>
         public static void RemoveFromParent(this VisualElement element)
