@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using MessageContent = Highrise.Placeholders.MessageContent;
+using Highrise.App;
 
 namespace Highrise.UI
 {

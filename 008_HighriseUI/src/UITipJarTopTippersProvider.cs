@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.Client;
+using Highrise.App;
 
 namespace Highrise.UI {
 	/// <summary>

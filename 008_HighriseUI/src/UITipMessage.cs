@@ -2,6 +2,7 @@ using System;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Highrise.App;
 
 namespace Highrise.UI
 {

@@ -8,6 +8,7 @@ using UnityEngine.Events;
 
 using CaltaNia;
 using Pz.Cs.ObjectId;
+using Highrise.App;
 
 namespace Highrise.UI
 {

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 
 using Pz.Cs.ObjectId;
+using Highrise.App;
 
 namespace Highrise.UI
 {

@@ -6,6 +6,7 @@ using UnityEngine.UIElements;
 
 using CaltaNia.UI;
 using Pz.Cs.ObjectId;
+using Highrise.App;
 
 namespace Highrise.UI
 {

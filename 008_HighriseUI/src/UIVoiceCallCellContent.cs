@@ -10,6 +10,7 @@ using Highrise.Localization;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Highrise.App;
 
 namespace Highrise.UI
 {
