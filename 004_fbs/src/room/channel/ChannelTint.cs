@@ -12,6 +12,19 @@ namespace fbs.room.channel
 		Live,
 		// Token: 0x040001E3 RID: 483
 		[Cpp2ILInjected.Token(Token = "0x40001E3")]
-		Voice
+		Voice,
+		// The colours a channel can be tinted with in the room info, after the wire's own values.
+		Red,
+		Orange,
+		Yellow,
+		Lime,
+		Green,
+		Turquoise,
+		Cyan,
+		Blue,
+		Violet,
+		Purple,
+		Pink,
+		Magenta
 	}
 }
