@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's part-built tweens (CaltaNia.Tweening): a tween made of parts (ValueTween, PosXFrom) with run conditions and ignored values, TweenManager, Sequence with timed entries, element groups (Tween.CreateGroup), the scheduler and vector element tweens, and TweenParameters. They run on the same frame loop as Tween and call their callbacks.
+// Stand-in for the CaltaNia tweening library's part-built tweens (CaltaNia.Tweening): a tween made of parts (ValueTween, PosXFrom) with run conditions and ignored values, TweenManager, Sequence with timed entries, element groups (Tween.CreateGroup), the scheduler and vector element tweens, TweenParameters, and a target's step sequence (target.Sequence().Pause/Color/Scale/Add, target.Kill). They run on the same frame loop as Tween and call their callbacks.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -363,5 +363,77 @@ namespace CaltaNia.Tweening
 			tween.OnStart(() => onStart?.Invoke(tween));
 			return tween;
 		}
+	}
+
+	/// <summary>How a scale step eases toward its value: Slow eases out (slows near the end), Fast eases in.</summary>
+	public enum NumberRoundingMode { Linear, Slow, Fast }
+
+	/// <summary>Steps run one after another on one target (a sprite renderer, a transform or a component):
+	/// pauses, colour and scale changes from the value when the step starts, and added tweens.</summary>
+	public class TargetSequence : Tween
+	{
+		readonly UnityEngine.Object _target;
+
+		internal TargetSequence(UnityEngine.Object target) : base((object)target) { _target = target; }
+
+		public TargetSequence Pause(float seconds)
+		{
+			Append(Wait(Math.Max(0f, seconds)));
+			return this;
+		}
+
+		/// <summary>Changes a sprite renderer's colour to the colour.</summary>
+		public TargetSequence Color(Color to, float duration)
+		{
+			var renderer = _target as SpriteRenderer;
+			Color from = default;
+			var step = new Tween(duration, p => { if (renderer != null) renderer.color = UnityEngine.Color.LerpUnclamped(from, to, p); });
+			step.OnStart(() => { if (renderer != null) from = renderer.color; });
+			Append(step);
+			return this;
+		}
+
+		/// <summary>Scales the target's transform in x and y to the value (z is kept).</summary>
+		public TargetSequence Scale(float to, float duration, NumberRoundingMode roundingMode = NumberRoundingMode.Linear)
+		{
+			var transform = _target as Transform ?? (_target as Component)?.transform;
+			Vector3 from = default;
+			var step = new Tween(duration, p =>
+			{
+				if (transform == null) return;
+				transform.localScale = new Vector3(Mathf.LerpUnclamped(from.x, to, p), Mathf.LerpUnclamped(from.y, to, p), from.z);
+			});
+			step.OnStart(() => { if (transform != null) from = transform.localScale; });
+			step.SetEase(roundingMode == NumberRoundingMode.Slow ? EaseCurve.OutQuad : roundingMode == NumberRoundingMode.Fast ? EaseCurve.InQuad : EaseCurve.Linear);
+			Append(step);
+			return this;
+		}
+
+		/// <summary>Makes the step's tween from the factory when the sequence reaches it.</summary>
+		public TargetSequence Add(Func<Tween> factory)
+		{
+			Append(Defer(factory));
+			return this;
+		}
+
+		/// <summary>The action runs when the sequence is killed (stopped before its end).</summary>
+		public TargetSequence OnKilled(Action action)
+		{
+			OnStop(action);
+			return this;
+		}
+	}
+
+	public static class TargetSequenceExtensions
+	{
+		/// <summary>A step sequence on the target; unless reentrant, it first stops the target's running tweens.</summary>
+		public static TargetSequence Sequence(this UnityEngine.Object target, bool reentrant = false)
+		{
+			if (!reentrant) Tweener.Kill(target);
+			return new TargetSequence(target);
+		}
+
+		/// <summary>Stops the target's running tweens.</summary>
+		public static void Kill(this UnityEngine.Object target) => Tweener.Kill(target);
 	}
 }
