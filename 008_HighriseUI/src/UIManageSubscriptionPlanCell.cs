@@ -40,7 +40,7 @@ namespace Highrise.UI
             // tiers throw while the cell is being built.
             _planName.text = subscription.Tier switch
             {
-                SubscriptionTier.None => throw new ArgumentOutOfRangeException(),
+                SubscriptionTier.NONE => throw new ArgumentOutOfRangeException(),
                 SubscriptionTier.NonProratedReward => throw new ArgumentOutOfRangeException(),
                 SubscriptionTier.Bronze => "Bronze",
                 SubscriptionTier.Gold => "Gold",
@@ -52,7 +52,7 @@ namespace Highrise.UI
             // example "500 Diamonds, 100 Gold".
             _planCaption.text = subscription.Tier switch
             {
-                SubscriptionTier.None => throw new ArgumentOutOfRangeException(),
+                SubscriptionTier.NONE => throw new ArgumentOutOfRangeException(),
                 SubscriptionTier.NonProratedReward => throw new ArgumentOutOfRangeException(),
                 SubscriptionTier.Bronze => $"{subscription.MonthlyDiamonds} Diamonds",
                 SubscriptionTier.Gold => $"{subscription.MonthlyDiamonds} Diamonds, {goldStipend} Gold",

@@ -275,7 +275,7 @@ namespace Highrise.UI
             // rebuilds the same list to turn the picker index back into a group, so the order of
             // both must match.
             var clothingSelectableValues = Highrise.Client.ClothingSubGroups.GloballyAvailable;
-            clothingSelectableValues.Add(fbs.clothing.ClothingGroupType.HAIR);
+            clothingSelectableValues.Add(fbs.clothing.ClothingGroupType.Hair);
 
             _clothingTypePicker.BindOptions(
                 clothingSelectableValues.Select(type => type.ToStringSpacedLowercaseAndCapitalized()));
@@ -514,7 +514,7 @@ namespace Highrise.UI
         {
             var selectedValue = _clothingTypePicker.GetSelectedOption();
             var clothingSelectableValues = Highrise.Client.ClothingSubGroups.GloballyAvailable;
-            clothingSelectableValues.Add(fbs.clothing.ClothingGroupType.HAIR);
+            clothingSelectableValues.Add(fbs.clothing.ClothingGroupType.Hair);
 
             // Picking a clothing group clears every clothing subtype filter first, so a subtype
             // from an earlier group is never sent along with the new group.

@@ -154,7 +154,7 @@ namespace Highrise.UI
         private void UpdateContent()
         {
             // Only update buttons if post belongs to a logged user
-            if (Account.CurrentId == _item.Post.author.Id.id)
+            if (Account.CurrentId == _item.Post.Author.Id.id)
             {
                 if (Post != null)
                     _reaction.likeButton.visible = Highrise.Sdk.IsLocationFeedPostLikingAllowed(_item);

@@ -52,7 +52,7 @@ namespace Highrise.UI
             // on this marker. A null entry in Rewards leaves itemsReward null, which hides the
             // label.
             var reward = config.IntervalInfo.Rewards[UI.DependencyInjector.LocalUser.User.mission_interval];
-            var itemsReward = reward?.item;
+            var itemsReward = reward?.Item;
             var isCollectable = config.IntervalInfo.Collectables.Contains(UI.DependencyInjector.LocalUser.User.mission_interval);
             var isCollected = config.IntervalInfo.Collected.Contains(UI.DependencyInjector.LocalUser.User.mission_interval);
 

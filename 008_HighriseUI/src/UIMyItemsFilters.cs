@@ -75,19 +75,19 @@ public class UIMyItemsFilters : UIView
                     case MyItemsFilterType.REWARDED_PICTURES:
                         _filterSettings.Rarities.Add(Highrise.Lib.Model.Rarity.REWARDED);
                         break;
-                    case MyItemsFilterType.RARITY:
+                    case MyItemsFilterType.Rarity:
                         _filterSettings.Rarities.Add(Highrise.Lib.Model.Rarity.RARE);
                         break;
-                    case MyItemsFilterType.COLOR:
-                        _filterSettings.Colors = new List<Highrise.FilterTypes.ColorType>() { Highrise.FilterTypes.ColorType.ALL };
+                    case MyItemsFilterType.Color:
+                        _filterSettings.Colors = new List<Highrise.FilterTypes.ColorType>() { Highrise.FilterTypes.ColorType.All };
                         break;
-                    case MyItemsFilterType.CLOTHING_GROUP_TYPE:
+                    case MyItemsFilterType.ClothingGroupType:
                         _filterSettings.ClothingTypes = new List<fbs.clothing.ClothingType>() { fbs.clothing.ClothingType.ALL };
                         break;
-                    case MyItemsFilterType.CLOTHING_TYPE:
+                    case MyItemsFilterType.ClothingType:
                         _filterSettings.ClothingTypes = new List<fbs.clothing.ClothingType>() { fbs.clothing.ClothingType.ALL };
                         break;
-                    case MyItemsFilterType.FURNITURE_TYPE:
+                    case MyItemsFilterType.FurnitureType:
                         _filterSettings.FurnitureTypes = new List<fbs.furniture.FurnitureType>() { fbs.furniture.FurnitureType.ALL };
                         break;
                     case MyItemsFilterType.CONSUMABLE:
@@ -96,7 +96,7 @@ public class UIMyItemsFilters : UIView
                             Highrise.Lib.Model.ConsumableType.GIFT, Highrise.Lib.Model.ConsumableType.EGG
                         };
                         break;
-                    case MyItemsFilterType.SORT:
+                    case MyItemsFilterType.Sort:
                         _filterSettings.Sort = SortOptions.OLDEST;
                         break;
                 }
@@ -216,14 +216,14 @@ public class UIMyItemsFilters : UIView
     private void SetUpClothingGroupTypePicker()
     {
         _clothingGroupTypePicker.ClearOptions();
-        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.ALL.ToString() });
-        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.TOP.ToString() });
+        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.All.ToString() });
+        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.Top.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.HAND.ToString() });
-        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.BOTTOM.ToString() });
+        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.Bottom.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.FULL.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.SHOES.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.HAIR_FRONT.ToString() });
-        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.HAIR_BACK.ToString() });
+        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.HairBack.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.FACE_HAIR.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.EXPRESSION.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.SWIMSUIT.ToString() });
@@ -323,7 +323,7 @@ public class UIMyItemsFilters : UIView
         // The caption follows one rule: if ALL is present, show the ALL name; with none selected,
         // show "ALL"; with one, show its name; otherwise show a count. For example, three picks
         // display "3 Selected".
-        var display = types.Contains(ClothingGroupType.ALL) == true ? Highrise.EnumMapping.ClothingGroupType.NameForClothingGroupType(ClothingGroupType.ALL) : types.Count == 0 ? "ALL" : types.Count == 1 ? Highrise.EnumMapping.ClothingGroupType.NameForClothingGroupType(types[0]) : $"{types.Count} Selected";
+        var display = types.Contains(ClothingGroupType.All) == true ? Highrise.EnumMapping.ClothingGroupType.NameForClothingGroupType(ClothingGroupType.All) : types.Count == 0 ? "ALL" : types.Count == 1 ? Highrise.EnumMapping.ClothingGroupType.NameForClothingGroupType(types[0]) : $"{types.Count} Selected";
         _clothingGroupTypePicker.Display = display;
         _filterSettings.ClothingGroupTypes = types;
         _onFiltersChange(_filterSettings);
@@ -342,7 +342,7 @@ public class UIMyItemsFilters : UIView
     {
         // Uses the same caption rule as the clothing pickers, applied to the colors passed in by
         // the color picker.
-        var display = colors.Contains(Highrise.FilterTypes.ColorType.ALL) == true ? Highrise.EnumMapping.ColorType.NameForKey(Highrise.FilterTypes.ColorType.ALL) : colors.Count() == 0 ? "ALL" : colors.Count() == 1 ? Highrise.EnumMapping.ColorType.NameForKey(colors.First()) : $"{colors.Count()} Selected";
+        var display = colors.Contains(Highrise.FilterTypes.ColorType.All) == true ? Highrise.EnumMapping.ColorType.NameForKey(Highrise.FilterTypes.ColorType.All) : colors.Count() == 0 ? "ALL" : colors.Count() == 1 ? Highrise.EnumMapping.ColorType.NameForKey(colors.First()) : $"{colors.Count()} Selected";
         _multiColorPicker.Display = display;
         _filterSettings.Colors = colors.ToList();
         _onFiltersChange(_filterSettings);
@@ -485,21 +485,21 @@ public class UIMyItemsFilters : UIView
         {
             case MyItemsFilterType.REWARDED_PICTURES:
                 return _rarityPicker;
-            case MyItemsFilterType.RARITY:
+            case MyItemsFilterType.Rarity:
                 return _rarityPicker;
-            case MyItemsFilterType.COLOR:
+            case MyItemsFilterType.Color:
                 return _multiColorPicker;
-            case MyItemsFilterType.CLOTHING_GROUP_TYPE:
+            case MyItemsFilterType.ClothingGroupType:
                 return _clothingGroupTypePicker;
-            case MyItemsFilterType.CLOTHING_TYPE:
+            case MyItemsFilterType.ClothingType:
                 return _clothingTypePicker;
-            case MyItemsFilterType.FURNITURE_TYPE:
+            case MyItemsFilterType.FurnitureType:
                 return _furnitureTypePicker;
             case MyItemsFilterType.CONSUMABLE:
                 return _consumableTypePicker;
-            case MyItemsFilterType.GENDER:
+            case MyItemsFilterType.Gender:
                 return _genderPicker;
-            case MyItemsFilterType.SORT:
+            case MyItemsFilterType.Sort:
                 return _sortPicker;
         }
         return null;

@@ -393,7 +393,7 @@ namespace Highrise.UI
             {
                 switch (item.Type)
                 {
-                    case ItemType.PET:
+                    case ItemType.Pet:
                     // A COMMON item flagged IsPet counts as a pet, the same as ItemType.PET.
                     case ItemType.COMMON when item is { Type: ItemType.COMMON, IsPet: true }:
                         break;
@@ -406,7 +406,7 @@ namespace Highrise.UI
             {
                 switch (item.Type)
                 {
-                    case ItemType.PET:
+                    case ItemType.Pet:
                     case ItemType.COMMON when item is { Type: ItemType.COMMON, IsPet: true }:
                         break;
                     default:
@@ -418,7 +418,7 @@ namespace Highrise.UI
             {
                 switch (item.Type)
                 {
-                    case ItemType.PET:
+                    case ItemType.Pet:
                     case ItemType.COMMON when item is { Type: ItemType.COMMON, IsPet: true }:
                         break;
                     default:
@@ -429,7 +429,7 @@ namespace Highrise.UI
             switch ((item.Type, _context.Type))
             {
                 // Assigning a pet from the pet inventory never blocks pet items.
-                case (ItemType.PET, UIMyItems.MyItemsContext.AssignSupportedTypes)
+                case (ItemType.Pet, UIMyItems.MyItemsContext.AssignSupportedTypes)
                     when _mode.HasAnyFlagNoAlloc(UIMyItems.MyItemsMode.PetAssign)
                     && _type == MyItemsType.PetInventory:
                     return false;

@@ -50,7 +50,7 @@ namespace Highrise.UI
         {
             // The target defaults to the local player and is switched to the preferred variant
             // only when a pet has no default outfit.
-            var targetCharacterId = Player._id;
+            var targetCharacterId = Player.Id;
             var itemId = item.id;
             var itemIsPet = ZooManager.ItemIsMount(itemId);
             CharacterOutfit defaultOutfit;
@@ -76,14 +76,14 @@ namespace Highrise.UI
             _loadContext = AsyncContext.PrepareNext();
             // The preferred-variant descriptor provider is used only when the target really
             // changed away from the player's own id, so it is skipped if both ids are equal.
-            _ = LoadAsync(targetCharacterId, defaultOutfit, item, targetCharacterId == Player._preferredVariantID && targetCharacterId != Player._id ? ClothingUIDescriptorProvider.FromMyPlayerAndItemWithPreferredVariant(item) : ClothingUIDescriptorProvider.FromMyPlayerAndItem(item));
+            _ = LoadAsync(targetCharacterId, defaultOutfit, item, targetCharacterId == Player._preferredVariantID && targetCharacterId != Player.Id ? ClothingUIDescriptorProvider.FromMyPlayerAndItemWithPreferredVariant(item) : ClothingUIDescriptorProvider.FromMyPlayerAndItem(item));
         }
 
         async Task LoadAsync(string targetCharacterId, CharacterOutfit defaultOutfit, GameItem item, IDescriptorProvider descriptorProvider)
         {
             // The second character is omitted (null) when showing the preferred variant or a pet
             // outfit, so the player's own model is not loaded alongside.
-            await _room.SetModelFromCharactersAndClothing(targetCharacterId, targetCharacterId == Player._preferredVariantID || defaultOutfit != null ? null : Player._id, descriptorProvider, defaultOutfit);
+            await _room.SetModelFromCharactersAndClothing(targetCharacterId, targetCharacterId == Player._preferredVariantID || defaultOutfit != null ? null : Player.Id, descriptorProvider, defaultOutfit);
             
             // A newer SetUp replaces _loadContext; if this load is no longer the current one, the
             // result is dropped and the room is left for the newer load.

@@ -182,7 +182,7 @@ namespace Highrise.UI
 
         void SetUpTabs()
         {
-            UIProfileShowcases showcases = UIProfileShowcases.Instantiate(_userProfile._user);
+            UIProfileShowcases showcases = UIProfileShowcases.Instantiate(_userProfile.User);
             _pages = new ProfileTabPage[3];
             _views = new UIView[3];
             _pages[0] = ProfileTabPage.Posts;

@@ -43,7 +43,7 @@ namespace Highrise.UI
         /// </summary>
         UICollectionCells Cells => _mode == ProfilePostsMode.Posts ? _postCells : _looksCells;
 
-        User _user => _userProfile?._user;
+        User _user => _userProfile?.User;
 
 
         protected override void Bind()

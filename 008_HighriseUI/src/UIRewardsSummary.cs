@@ -136,7 +136,7 @@ namespace Highrise.UI
                     spinResponse.Value.Rewards.Select(r => r.gotItem) :
                     rewards.Select(r => r.Item)
             )
-                .Where(r => r.type != ItemType.POINT_CARD && r.type != ItemType.CURRENCY && ((r.type != ItemType.ITEM) || !((ItemData)r).itemSubtype.IsBooster()))
+                .Where(r => r.type != ItemType.POINT_CARD && r.type != ItemType.Currency && ((r.type != ItemType.ITEM) || !((ItemData)r).itemSubtype.IsBooster()))
                 .ToArray();
 
             // All fields must be set before RefreshUI, because it reads them.
