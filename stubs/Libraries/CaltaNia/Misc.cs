@@ -25,13 +25,13 @@ namespace CaltaNia
 		public static readonly TouchScreenKeyboardType NUMBER_PAD = TouchScreenKeyboardType.NumberPad;
 	}
 
-	/// <summary>Imported under an alias; no member of it is called.</summary>
 	/// <summary>Wraps a callback so it can be handed on (to a debouncer, a queue); calling it runs the callback.</summary>
 	public static class Callback
 	{
 		public static Func<bool> Create(Func<bool> callback) => callback;
 	}
 
+	/// <summary>Imported under an alias; no member of it is called.</summary>
 	public static class Util
 	{
 	}
