@@ -57,8 +57,8 @@ namespace Highrise.UI
             _config = config;
 
             _image.SetSize(50.0f);
-            _nameLabel.SetLabel(string.Empty);
-            _ownedLabel.SetLabel(string.Empty);
+            _nameLabel.text = string.Empty;
+            _ownedLabel.text = string.Empty;
             _ownedLabel.EnableInClassList(UssHiddenOwnedLabel, config.HideOwnedAmount);
 
             _purchaseButton.RegisterCallback<PointerUpEvent>(OnPurchaseButtonPointerUp);
@@ -83,7 +83,7 @@ namespace Highrise.UI
             _cooldown = cooldown;
 
             _image.BindShopItemIcon(item);
-            _nameLabel.SetLabel($"{item.NominalAmount} {item.Name}");
+            _nameLabel.text = $"{item.NominalAmount} {item.Name}";
             _redeemAmountField.SetIntValue(redeemAmount);
             _ownedAmount = ownedAmount;
 
@@ -132,7 +132,7 @@ namespace Highrise.UI
             // always comes from bindableText.
             void SetUp(string text, int costAmount)
             {
-                _purchaseButtonLabel.value = text;
+                _purchaseButtonLabel.text = text;
 
                 _purchaseButtonIcon.SetSpriteById(_config.ItemPurchaseIconSpriteId);
                 _purchaseButtonIcon.value = UIImage.Value.Image;
@@ -211,9 +211,9 @@ namespace Highrise.UI
                         }
                     })
                     : "$key:Shop.Tradable.OwnershipStatus.Owned$")
-                .Bind(_purchaseButtonLabel, nameof(_purchaseButtonLabel.value));
+                .Bind(_purchaseButtonLabel, nameof(_purchaseButtonLabel.text));
 
-            _purchaseButtonLabel.value = bindableText;
+            _purchaseButtonLabel.text = bindableText;
 
             // This is the inverse of the balance-ok condition above, so exactly one of the two
             // classes is on at any time.
