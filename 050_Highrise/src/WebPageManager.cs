@@ -31,7 +31,7 @@ namespace Highrise
                 throw new Exception("failed to create web login token");
             }
 
-            return WebPageUrlBuilder.BuildTokenUrl(client.ApiAddress!, response.Token);
+            return WebPageUrlBuilder.BuildTokenUrl(client.ApiAddress!, response.Value.Token);
         }
     }
 }

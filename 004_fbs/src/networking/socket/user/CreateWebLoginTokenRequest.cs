@@ -8,7 +8,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 using fbs.user;
 
-public struct CreateWebLoginTokenRequest : IFlatbufferObject
+public partial struct CreateWebLoginTokenRequest : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
