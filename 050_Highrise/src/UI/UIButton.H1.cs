@@ -1,0 +1,17 @@
+using UnityEngine;
+
+namespace Highrise.UI {
+	public partial class UIButton {
+		/// <summary>
+		/// True while the button takes presses (enabled itself).
+		/// </summary>
+		public bool IsEnabled => enabledSelf;
+
+		/// <summary>
+		/// Tints the button's background picture.
+		/// </summary>
+		public void SetTintColor(Color color) {
+			style.unityBackgroundImageTintColor = color;
+		}
+	}
+}
