@@ -7,6 +7,8 @@ using Highrise.Localization;
 using Highrise.ModuleManagement;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
+using Highrise.Notifications.Views;
+using Highrise.Shop;
 
 namespace Highrise.UI
 {

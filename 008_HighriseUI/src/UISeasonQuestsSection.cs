@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Highrise.Notifications.Views;
 
 namespace Highrise.UI
 {

@@ -10,6 +10,7 @@ using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using Highrise.Signals;
 using Object = UnityEngine.Object;
+using Highrise.Assets;
 
 namespace Highrise.UI {
   /// <summary>

@@ -2,6 +2,7 @@ using Highrise.Lua.Generated.JAS;
 using Highrise.UI.Generated.Bindings;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Highrise.Notifications.Views;
 
 namespace Highrise.UI
 {

@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using Highrise.Content;
+using Highrise.Assets;
 
 namespace Highrise.UI {
   /// <summary>

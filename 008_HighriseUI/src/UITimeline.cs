@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Highrise.Feed;
 using Highrise.Signals;
 using System.Threading;
+using fbs.feed;
 
 
 namespace Highrise.UI

@@ -9,6 +9,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using MessageContent = Highrise.Placeholders.MessageContent;
 using Highrise.App;
+using fbs.item;
 
 namespace Highrise.UI
 {

@@ -5,6 +5,7 @@ using Highrise.Localization;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Peltabex.Localization;
 
 namespace Highrise.UI
 {

@@ -2,6 +2,7 @@ using System;
 using Highrise.Feed;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Peltabex.Media;
 
 namespace Highrise.UI
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using Highrise.Client.Networking;
 using Highrise.Haptics;
 using Highrise.Haptics.Internal;
+using fbs.container;
 
 namespace Highrise.UI
 {

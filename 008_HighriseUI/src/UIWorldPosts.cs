@@ -10,6 +10,7 @@ using Highrise.UIComponents;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using static Highrise.Client.Analyticsv2;
+using Highrise.Signals;
 
 
 namespace Highrise.UI

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Highrise.Localization;
 
 namespace Highrise.UI
 {

@@ -1,6 +1,7 @@
 using HighriseBackend;
 
 using DS2 = Highrise.Client.DS2;
+using Highrise.Localization;
 
 namespace Highrise.UI
 {
