@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's part-built tweens (CaltaNia.Tweening): a tween made of parts (ValueTween, PosXFrom) with run conditions and ignored values, TweenManager, Sequence with timed entries, element groups (Tween.CreateGroup), the scheduler and vector element tweens, TweenParameters, and a target's step sequence (target.Sequence().Pause/Color/Scale/Add, target.Kill). They run on the same frame loop as Tween and call their callbacks.
+// Stand-in for the CaltaNia tweening library's part-built tweens (CaltaNia.Tweening): a tween made of parts (ValueTween, PosXFrom) with run conditions and ignored values, TweenManager, Sequence with timed entries, element groups (Tween.CreateGroup), the scheduler and vector element tweens, TweenParameters, a target's step sequence (target.Sequence().Pause/Color/Scale/Add, target.Kill), and delayed calls (schedule.In(ms).Execute(action)) on an element's scheduler or a tween. They run on the same frame loop as Tween and call their callbacks.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -67,6 +67,9 @@ namespace CaltaNia.Tweening
 		}
 
 		internal void SetUpdate(Action<float> update) => _update = update;
+
+		/// <summary>Delayed calls tied to this tween: schedule.In(ms).Execute(action).</summary>
+		public TweenSchedule schedule => new TweenSchedule(this);
 
 		/// <summary>Tween.Easing.X: the ease curves by their long names.</summary>
 		public static class Easing
@@ -435,5 +438,55 @@ namespace CaltaNia.Tweening
 
 		/// <summary>Stops the target's running tweens.</summary>
 		public static void Kill(this UnityEngine.Object target) => Tweener.Kill(target);
+	}
+
+	/// <summary>Delayed calls tied to a tween: a call is dropped if the tween was stopped before its time.</summary>
+	public readonly struct TweenSchedule
+	{
+		readonly Tween _owner;
+
+		internal TweenSchedule(Tween owner) { _owner = owner; }
+
+		public TweenDelayedCall In(long delayMs) => new TweenDelayedCall(_owner, delayMs);
+	}
+
+	public readonly struct TweenDelayedCall
+	{
+		readonly Tween _owner;
+		readonly long _delayMs;
+
+		internal TweenDelayedCall(Tween owner, long delayMs)
+		{
+			_owner = owner;
+			_delayMs = delayMs;
+		}
+
+		/// <summary>Runs the action after the delay (on the tween frame loop) unless the tween was stopped; returns the wait, which can be stopped.</summary>
+		public Tween Execute(Action action)
+		{
+			var owner = _owner;
+			return Tween.Delay(Math.Max(0L, _delayMs) / 1000f, () => { if (owner == null || !owner.IsStopped) action?.Invoke(); }).Play();
+		}
+	}
+
+	/// <summary>Delayed calls on an element's scheduler: scheduler.In(ms).Execute(action).</summary>
+	public readonly struct SchedulerDelayedCall
+	{
+		readonly IVisualElementScheduler _scheduler;
+		readonly long _delayMs;
+
+		internal SchedulerDelayedCall(IVisualElementScheduler scheduler, long delayMs)
+		{
+			_scheduler = scheduler;
+			_delayMs = delayMs;
+		}
+
+		/// <summary>Runs the action once, after the delay, through the element's scheduler.</summary>
+		public IVisualElementScheduledItem Execute(Action action) => _scheduler.Execute(action).StartingIn(Math.Max(0L, _delayMs));
+	}
+
+	public static class SchedulerDelayExtensions
+	{
+		public static SchedulerDelayedCall In(this IVisualElementScheduler scheduler, long delayMs) => new SchedulerDelayedCall(scheduler, delayMs);
 	}
 }
