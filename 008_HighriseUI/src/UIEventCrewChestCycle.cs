@@ -105,7 +105,7 @@ namespace Highrise.UI
 
                 _rewardsContainer.Add(container);
 
-                switch (tier.state)
+                switch (tier.State)
                 {
                     case CrewChestTierState.Available:
                         {

@@ -196,7 +196,7 @@ namespace Highrise.UI
 
                     // Convert to display items, keeping only the ranks of this tier
                     List<UIEventLeaderboardRankItem> rankItems = new();
-                    foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.minRank <= candidate.rank && candidate.rank <= tierReward.maxRank))
+                    foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.minRank <= candidate.Rank && candidate.Rank <= tierReward.maxRank))
                         rankItems.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
 
                     _fetchedRankItems[tierReward] = rankItems;
@@ -245,7 +245,7 @@ namespace Highrise.UI
                     return;
 
                 // Filter out of tier ranks from the server response
-                foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.minRank <= candidate.rank && candidate.rank <= tierReward.maxRank))
+                foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.minRank <= candidate.Rank && candidate.Rank <= tierReward.maxRank))
                     itemsToAdd.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
 
                 // New rows go in at the load-more position. This places them above the control,

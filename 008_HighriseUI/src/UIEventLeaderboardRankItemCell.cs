@@ -84,14 +84,14 @@ namespace Highrise.UI
             // Update the fetch data to match the value of the grid element bound to it
             _item = item;
 
-            _rank.text = $"{item.Rank.rank}";
+            _rank.text = $"{item.Rank.Rank}";
             // Hidden keeps the divider's space, so rows with and without a divider stay the same
             // height.
             _divider.style.visibility = item.displayDivider ? Visibility.Visible : Visibility.Hidden;
 
             // A rank with no user still shows its rank and points, with "-" in place of a name and
             // no thumbnail.
-            if (item.Rank.user == null)
+            if (item.Rank.User == null)
             {
                 _thumbnail.style.display = DisplayStyle.None;
                 _name.text = "-";
@@ -101,8 +101,8 @@ namespace Highrise.UI
             {
                 _thumbnail.style.display = DisplayStyle.Flex;
                 // Tapping the user or their crew both open the user's profile.
-                _thumbnail.SetUser(item.Rank.user, onUserPress: (a) => OnRankItemPress(), onCrewPress: (a) => OnRankItemPress());
-                _name.text = item.Rank.user.username;
+                _thumbnail.SetUser(item.Rank.User, onUserPress: (a) => OnRankItemPress(), onCrewPress: (a) => OnRankItemPress());
+                _name.text = item.Rank.User.username;
                 _ticketsLabel.text = $"{item.Rank.points}";
             }
         }
@@ -116,7 +116,7 @@ namespace Highrise.UI
             // The rank is read from _item at tap time, so the tap follows whatever item the reused
             // cell is bound to now.
             if (_item?.rank?.user != null)
-                GoToProfile(_item.Rank.user);
+                GoToProfile(_item.Rank.User);
         }
 
         private void GoToCrew(Crew crew)

@@ -432,7 +432,7 @@ namespace Highrise.UI
                 CostRawValue2 = 0f,
                 ItemCount = info.config.cost.Count,
                 Quantity = amount,
-                Taxonomy = _configuration.Item.category,
+                Taxonomy = _configuration.Item.Category,
                 ItemName = _configuration.Item.ItemName,
                 ItemId = _configuration.Item.item_id,
                 ItemRecCustomUserid = _configuration.Item.rec_customuserid,

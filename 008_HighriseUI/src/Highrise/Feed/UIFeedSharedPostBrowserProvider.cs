@@ -150,7 +150,7 @@ namespace Highrise.Feed
             var item = _cells[index].Result as UIFeedPostDisplayItem;
             // Looks posts are expected to carry apparel ids; a missing or empty list is logged but
             // the item is still returned.
-            if (item.post?.LooksApparelIds == null || item.post.LooksApparelIds.Count == 0)
+            if (item.Post?.LooksApparelIds == null || item.Post.LooksApparelIds.Count == 0)
             {
                 Debug.LogError($"[UIPostItemCell.Bind] Not set correctly");
             }
