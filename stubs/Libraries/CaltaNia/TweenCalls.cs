@@ -211,6 +211,7 @@ namespace CaltaNia.Tweening
 				_unscaled = _unscaled, _update = _update, TimeScale = TimeScale, Target = Target,
 				_onStart = _onStart, _onComplete = _onComplete, _onEnd = _onEnd, _onStop = _onStop,
 				_onUpdate = _onUpdate, _onUpdateTween = _onUpdateTween,
+				_valueFrom = _valueFrom, _valueTo = _valueTo, _ignoredValue = _ignoredValue, _muted = _muted,
 			};
 			foreach (var child in _children) copy.Adopt(child.Clone());
 			return copy;
