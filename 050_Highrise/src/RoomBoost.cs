@@ -6,7 +6,7 @@ namespace Highrise
     /// A boost a player put on a room: who boosted, by how much, for how long, and when it ends.
     /// The boost ticker also uses it to carry a player's running boost total.
     /// </summary>
-    public class RoomBoost
+    public partial class RoomBoost
     {
         public string UserId { get; set; }
 

@@ -9,7 +9,7 @@ namespace Highrise.UI
 	/// Disposable, so the owner must call Dispose when the room info view closes.
 	/// </summary>
 	[Token(Token = "0x2000C32")]
-	public interface IRoomInfoProvider : IDisposable
+	public partial interface IRoomInfoProvider : IDisposable
 	{
 		[Token(Token = "0x17000FF6")]
 		IRoom Room

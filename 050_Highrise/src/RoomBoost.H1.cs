@@ -1,0 +1,15 @@
+namespace Highrise
+{
+    public partial class RoomBoost
+    {
+        /// <summary>
+        /// The boosting user's id (as UserId).
+        /// </summary>
+        public string user_id => UserId;
+
+        /// <summary>
+        /// How many boosts this entry counts (as Amount).
+        /// </summary>
+        public uint boost_count => Amount;
+    }
+}
