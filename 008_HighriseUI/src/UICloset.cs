@@ -324,12 +324,12 @@ namespace Highrise.UI
 
             // In a room with nothing being previewed, the outfit goes through the game client.
             // Otherwise only the local avatar is updated.
-            if (GameClient.Instance.IsInRoom && !GetPreviewingEntities().Any())
+            if (GameClient.Current.IsInRoom && !GetPreviewingEntities().Any())
             {
-                GameClient.Instance.SetAvatarOutfit(Avatar.Outfits.Normal, result, false);
-                if (GameClient.Instance.GetAvatarState().Attributes.HairColor != null)
+                GameClient.Current.SetAvatarOutfit(Avatar.Outfits.Normal, result, false);
+                if (GameClient.Current.GetAvatarState().Attributes.HairColor != null)
                 {
-                    GameClient.Instance.SendChangeState("personal_style");
+                    GameClient.Current.SendChangeState("personal_style");
                 }
             }
             else
@@ -337,13 +337,13 @@ namespace Highrise.UI
                 Avatar.SetOutfit(Avatar.Outfits.Normal, result);
                 if (Avatar.State.Attributes.HairColor != null)
                 {
-                    GameClient.Instance.SendChangeState("personal_style");
+                    GameClient.Current.SendChangeState("personal_style");
                 }
 
                 // Jump pad blockers are only sent when an avatar is actually present in the room.
-                if (GameClient.Instance.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false)
+                if (GameClient.Current.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false)
                 {
-                    GameClient.Instance.SendJumppadClothingBlockers(result.GetEntities());
+                    GameClient.Current.SendJumppadClothingBlockers(result.GetEntities());
                 }
             }
 
@@ -964,7 +964,7 @@ namespace Highrise.UI
         {
             // The facing comes from the in-room presentation when present, otherwise from the
             // local avatar. It is stored on the starting outfit.
-            var avatarFacingLeft = (GameClient.Instance.IsInRoom && GameClient.Instance.AvatarPresentation != null) ? GameClient.Instance.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
+            var avatarFacingLeft = (GameClient.Current.IsInRoom && GameClient.Current.AvatarPresentation != null) ? GameClient.Current.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
             //* Note: In the future, we may want to to just not pass an outfit to closet,and let closet use the player's current avatar
             //* Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
             var outfitToUse = outfit ?? CurrentOutfitProvider?.Outfit ?? Highrise.Outfit.FromAvatarController(Avatar);
@@ -1065,7 +1065,7 @@ namespace Highrise.UI
         /// </summary>
         private void SetUp(OOTD.OutfitOfTheDayInfo ootd, Outfit outfit, bool showPrompt)
         {
-            var avatarFacingLeft = (GameClient.Instance.IsInRoom && GameClient.Instance.AvatarPresentation != null) ? GameClient.Instance.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
+            var avatarFacingLeft = (GameClient.Current.IsInRoom && GameClient.Current.AvatarPresentation != null) ? GameClient.Current.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
 
             // Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
             var startingOutfit = outfit ?? CurrentOutfitProvider?.Outfit ?? Outfit.FromAvatarController(Avatar);
@@ -1209,7 +1209,7 @@ namespace Highrise.UI
             _navBox.Clear();
             _navBox.Add(_navBoxHeader);
 
-            var chromeButton = GameClient.Instance.ChromeManager.Chrome.GetButtonById("ChangeCharacterPartsButton");
+            var chromeButton = GameClient.Current.ChromeManager.Chrome.GetButtonById("ChangeCharacterPartsButton");
             RegisterButton(chromeButton, UDebugFeature.ClosetNavBarSwapButton);
 
             //Neutral Header Background color
@@ -1473,7 +1473,7 @@ namespace Highrise.UI
         {
             // With no room, or with anything being previewed, only the local avatar is saved.
             // Otherwise the game client sends the outfit.
-            var savingForAvatar = !GameClient.Instance.IsInRoom || GetPreviewingEntities().Any();
+            var savingForAvatar = !GameClient.Current.IsInRoom || GetPreviewingEntities().Any();
             var allowReports = savingForAvatar && HasVisuallyChangedOutfit();
 
             //Check if just saving the avatar controller outfit, or if we are doing previewing.
@@ -1482,21 +1482,21 @@ namespace Highrise.UI
                 Avatar.SetOutfit(Avatar.Outfits.Normal, Outfit);
                 if (Avatar.State.Attributes.HairColor != null)
                 {
-                    GameClient.Instance.SendChangeState("personal_style");
+                    GameClient.Current.SendChangeState("personal_style");
                 }
             }
             else
             {
-                GameClient.Instance.SetAvatarOutfit(Avatar.Outfits.Normal, Outfit, true, false);
-                if (GameClient.Instance.GetAvatarState().Attributes.HairColor != null)
+                GameClient.Current.SetAvatarOutfit(Avatar.Outfits.Normal, Outfit, true, false);
+                if (GameClient.Current.GetAvatarState().Attributes.HairColor != null)
                 {
-                    GameClient.Instance.SendChangeState("personal_style");
+                    GameClient.Current.SendChangeState("personal_style");
                 }
             }
 
-            if (GameClient.Instance.IsInRoom && (GameClient.Instance.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false) && !GetPreviewingEntities().Any())
+            if (GameClient.Current.IsInRoom && (GameClient.Current.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false) && !GetPreviewingEntities().Any())
             {
-                GameClient.Instance.SendJumppadClothingBlockers(Outfit.GetEntities());
+                GameClient.Current.SendJumppadClothingBlockers(Outfit.GetEntities());
             }
 
             // The popup is closed before reporting, and the completion callback runs last.
@@ -1542,13 +1542,13 @@ namespace Highrise.UI
             {
                 // Pet saves send the first pet look in the preview outfit, so the preview must
                 // hold at least one pet entry. First() throws on an empty dictionary.
-                GameClient.Instance.SendPetSaveLook(PetItem, AvatarView.GetPreviewOutfitForClone().PetOutfit.First().Value);
+                GameClient.Current.SendPetSaveLook(PetItem, AvatarView.GetPreviewOutfitForClone().PetOutfit.First().Value);
                 return;
             }
 
-            if (GameClient.Instance.IsInRoom && (GameClient.Instance.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false) && !GetPreviewingEntities().Any())
+            if (GameClient.Current.IsInRoom && (GameClient.Current.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false) && !GetPreviewingEntities().Any())
             {
-                GameClient.Instance.SendJumppadClothingBlockers(Outfit.GetEntities());
+                GameClient.Current.SendJumppadClothingBlockers(Outfit.GetEntities());
             }
 
             // The saved-outfit signal and style notification are sent only in Default mode.
@@ -1591,10 +1591,10 @@ namespace Highrise.UI
 
         private void UpdatePet()
         {
-            if (GameClient.Instance.IsInRoom)
+            if (GameClient.Current.IsInRoom)
             {
                 // Sends the pet's look to the room when in one, and always configures it locally.
-                GameClient.Instance.SendPetConfigureOutfit(PetItem, AvatarView.GetPreviewOutfitForClone().PetOutfit.First().Value);
+                GameClient.Current.SendPetConfigureOutfit(PetItem, AvatarView.GetPreviewOutfitForClone().PetOutfit.First().Value);
             }
 
             GameServices.Pet.Configure(PetItem, AvatarView.GetPreviewOutfitForClone().PetOutfit.First().Value);
@@ -1607,9 +1607,9 @@ namespace Highrise.UI
             CurrentOutfitProvider.Outfit.IsFlipped = Avatar.IsFlipped;
             CurrentOutfitProvider.IsFlipping = false;
 
-            if (GameClient.Instance.IsInRoom)
+            if (GameClient.Current.IsInRoom)
             {
-                GameClient.Instance.AvatarPresentation?.SetFlipped(Avatar.IsFlipped, new ChangeFacingMessage(ChangeFacingMessage.AvatarType.player));
+                GameClient.Current.AvatarPresentation?.SetFlipped(Avatar.IsFlipped, new ChangeFacingMessage(ChangeFacingMessage.AvatarType.player));
             }
         }
 
@@ -2766,7 +2766,7 @@ namespace Highrise.UI
                         }
 
                         // The depth should be 1, only the popup thats doing this, not any nested popups
-                        GameClient.Instance.SetPlayerState("");
+                        GameClient.Current.SetPlayerState("");
 
                         //Post signal to update picker one last time with original equipped outfit
                         GameServices.SignalBusService.Post(new SelectedStyleChanged(StyleCategory.Gameplay, null, true));
@@ -2785,7 +2785,7 @@ namespace Highrise.UI
                         }
 
                         // The depth should be 1, only the popup thats doing this, not any nested popups
-                        GameClient.Instance.SetPlayerState("");
+                        GameClient.Current.SetPlayerState("");
 
                         // Confirming exit saves first. The original close callback runs only after
                         // the save completes.
@@ -2827,7 +2827,7 @@ namespace Highrise.UI
             }
 
             // Only crafts arent ownable. This case happens if using a trial outfit, then modifing it.
-            if (!GameClient.Instance.CharacterInventory.IsOwned(entity, false) &&
+            if (!GameClient.Current.CharacterInventory.IsOwned(entity, false) &&
                  !(AvatarView.IsPreviewingOutfit && DescriptorRepository.Instance.GetDescriptor(entity.GetAssetId()) is CraftItemDescriptor))
             {
                 if(GameServices.CharacterInventory.IsOwned(entity.GetAssetId(), o => o is WearableItem))
@@ -2851,16 +2851,16 @@ namespace Highrise.UI
         {
             // The flag is set before popups are dismissed so they close in screenshot mode. The
             // capture runs a frame later.
-            GameClient.Instance.IsCapturingScreenshot = true;
+            GameClient.Current.IsCapturingScreenshot = true;
 
             UIPopup.DismissPopups(popup => !(popup is UILegendaryAvatarSelectorPopup || (popup is UIProfileDetail detail && detail.IsSelectorViewActive)), isPopupClosing: true);
-            GameClient.Instance.ExecuteNextFrame(() =>
+            GameClient.Current.ExecuteNextFrame(() =>
             {
                 // The animation loop is paused for the capture. OnDisplayEnd turns it back on.
                 UMediaPlayer.ExecuteAnimationLoop = false;
                 _ = ScreenshotSystem.Singleton.CaptureAndShare(RenderTexture.GetTemporary(
-                    GameClient.Instance.ScreenWidth,
-                    GameClient.Instance.ScreenHeight));
+                    GameClient.Current.ScreenWidth,
+                    GameClient.Current.ScreenHeight));
             });
         }
 
