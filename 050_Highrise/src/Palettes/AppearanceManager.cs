@@ -1,4 +1,5 @@
 using Highrise.Signals;
+using Peltabex.Palettes;
 using UnityEngine;
 using UnityEngine.UIElements;
 
@@ -116,7 +117,7 @@ namespace Highrise.Palettes
             _isDark = false;
 #endif
 
-            Signals<AppFocusChanged>.AddListener(OnAppFocusChanged);
+            Signal<AppFocusChanged>.AddListener(OnAppFocusChanged);
         }
 
         public static void Unload()

@@ -123,6 +123,8 @@ namespace UnityEngine.UIElements
 		// ---- hierarchy ----
 
 		public VisualElement parent => m_Parent;
+		/// <summary>The topmost element of the tree this element is in (itself when it has no parent).</summary>
+		public VisualElement root { get { var e = this; while (e.m_Parent != null) e = e.m_Parent; return e; } }
 		public IPanel panel => m_Panel;
 		public virtual VisualElement contentContainer => this;
 		public Hierarchy hierarchy => new Hierarchy(this);
