@@ -107,11 +107,11 @@ namespace Highrise.UI
             _titleLabel.style.color = item.isClaimable ? new StyleColor(StyleKeyword.Null) : new StyleColor(seasonColor);
 
             // Completed quests show XP with a leading plus sign. hideXp leaves the label empty.
-            _xpLabel.Text = item.hideXp
+            _xpLabel.text = item.hideXp
                 ? ""
                 : item.isCompleted ? $"+{item.xp} XP" : $"{item.xp} XP";
             _rewardImage.SetAssetImage(item.reward.IconImage, out _, _viewLifetime);
-            _rewardAmountLabel.Text = item.reward.amount.ToString();
+            _rewardAmountLabel.text = item.reward.amount.ToString();
 
             var skuSpec =
                 item.rewardItemSpec != null && _season.SeasonSkuIdMap.TryGet(item.rewardItemSpec.skuId, out var skuSpec2)

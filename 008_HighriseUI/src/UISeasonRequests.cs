@@ -369,7 +369,7 @@ namespace Highrise.UI
             // quest was skipped.
             if (group.questType is SeasonQuestType.RepeatableDaily or SeasonQuestType.RepeatableJob)
             {
-                var jobRerollCount = (group.quests.Any(static q => q is { skipped: true }) ? 1 : 0);
+                var jobRerollCount = (group.Quests.Any(static q => q is { skipped: true }) ? 1 : 0);
                 var result = new SeasonQuestDisplayItem[1 + jobRerollCount];
                 result[0] = new SeasonQuestDisplayItem
                 {
@@ -395,7 +395,7 @@ namespace Highrise.UI
                 return result;
             }
 
-            var nonRepeatable = group.quests.Where(static q => !q.IsRepeatable);
+            var nonRepeatable = group.Quests.Where(static q => !q.IsRepeatable);
             // When the pass has expired and the player is in the aquarium room, only tier-reward
             // quests are listed.
             if (_season.IsPassExpired(GameSession.Current.character) && GameSession.Current.IsPlayerInAquariumRoom(out _))

@@ -39,7 +39,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _itemCard.onPress += OnPress;
+            _itemCard.OnPress += OnPress;
             _claimLabel.text = Localization.GetString(ClaimButton.LabelKey, true);
             _claimLabel.SetDisplay(false);
         }
@@ -52,7 +52,7 @@ namespace Highrise.UI
                 _claimTween = null;
             }
 
-            _itemCard.onPress -= OnPress;
+            _itemCard.OnPress -= OnPress;
         }
 
         public void BindTier(SeasonTierDisplayItem displayItem, Action<SeasonTierDisplayItem, bool> onTierClaimPress)

@@ -124,7 +124,7 @@ public partial class UISendGift : UINavigationView
 		// Uses the current user id, which SetUp assigns only after the view is bound.
 		SetupReceiverData(_userId);
 		_wallet.Display = true;
-		_sendButton.Clicked(OnSendButtonPress, Sound.ButtonConfirm);
+		_sendButton.clicked(OnSendButtonPress, Sound.ButtonConfirm);
 	}
 
 	private void OnSendButtonPress()

@@ -116,7 +116,7 @@ namespace Highrise.UI
 
         private void SetUpProvider()
         {
-            _itemCells.provider = new UICollectionProvider()
+            _itemCells.Provider = new UICollectionProvider()
             {
                 numberOfCells = _entries.Length,
                 BindCell = BindCell,

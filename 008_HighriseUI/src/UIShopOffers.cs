@@ -54,7 +54,7 @@ namespace Highrise.UI
                 // The page-start analytics event fires only if the collection has already resolved
                 // when the view attaches.
                 if (_itemCollection != null)
-                    GlobalServices.TriggerAnalytics?.ShopTracking?.TabNavPageStart(_itemCollection.asset.id, _itemCollection.id);
+                    GlobalServices.TriggerAnalytics?.ShopTracking?.TabNavPageStart(_itemCollection.asset.id, _itemCollection.Id);
             });
 
             RegisterCallback<DetachFromPanelEvent>(evt =>
@@ -142,8 +142,8 @@ namespace Highrise.UI
             if (_itemCollection != null)
             {
                 GlobalServices.TriggerAnalytics?.ShopTracking?.TabNavFeatureStart(_itemCollection.asset.id, "Offers");
-                ShopTrackingEvent.LaunchedShopFeature(_itemCollection.id, EventTracking.ShopFeatures.OFFERS.ToString());
-                ShopTrackingEvent.LaunchOffer(_itemCollection.id, EventTracking.ShopFeatures.OFFERS.ToString());
+                ShopTrackingEvent.LaunchedShopFeature(_itemCollection.Id, EventTracking.ShopFeatures.OFFERS.ToString());
+                ShopTrackingEvent.LaunchOffer(_itemCollection.Id, EventTracking.ShopFeatures.OFFERS.ToString());
             }
 
             GlobalServices.Snackbars.Unlock("shop_items_oftw_secure");

@@ -34,7 +34,7 @@ namespace Highrise.UI
                 }
                 // The card is bound only when an owner is set; the press handler below is wired
                 // either way.
-                _itemCard.Bind(_item, _owner.userId, ownerText);
+                _itemCard.Bind(_item, _owner.UserId, ownerText);
             }
             _itemCard.OnPress = OnItemPressed;
         }

@@ -41,11 +41,11 @@ namespace Highrise.UI
             var loggedInUserId = Services.UserStateService.LocalUser.userId;
             // Viewing someone else's profile gets no add action, so there is neither an add cell
             // nor an empty-state button.
-            bool isOtherUser = _user.userId != loggedInUserId;
+            bool isOtherUser = _user.UserId != loggedInUserId;
             
             // The provider captures the user at setup, so calling Setup again builds a new
             // provider for the new user.
-            _showcaseCells.Setup(new ShowcasesProvider(_user, isOtherUser ? null : AddNewShowcase), null, isOtherUser);
+            _showcaseCells.SetUp(new ShowcasesProvider(_user, isOtherUser ? null : AddNewShowcase), null, isOtherUser);
         }
         
         /// <summary>

@@ -36,9 +36,9 @@ namespace Highrise.UI
 		private void OnSocialLinkTap(SocialLink link)
 		{
 			// Links with no type do nothing on tap and are never reported.
-			if (link.type.HasValue)
+			if (link.Type.HasValue)
 			{
-				switch (link.type.Value)
+				switch (link.Type.Value)
 				{
 					// Email links take no action on tap.
 					case SocialLink.SocialLinkType.Email:
@@ -113,8 +113,8 @@ namespace Highrise.UI
 
 		private void ReportLinkVisit(SocialLink link)
 		{
-			if (link.type.HasValue)
-				_ = new FriendLinkVisitRequest(link.type.Value).SendAsync(Services.app.Root.InScreen);
+			if (link.Type.HasValue)
+				_ = new FriendLinkVisitRequest(link.Type.Value).SendAsync(Services.app.Root.InScreen);
 		}
 
 		public class UxmlFactory : UxmlViewFactory<UISocialLink, UxmlTraits> {}

@@ -59,7 +59,7 @@ namespace Highrise.UI
             });
             // Set after the callback is registered, so the change event writes the same value back
             // to HapticsService.
-            _hapticFeedback.value = App.HapticsService.Enabled;
+            _hapticFeedback.Value = App.HapticsService.Enabled;
             
             SetUpVolumeSliderValues(_musicVolumeSlider);
             // Sends the current value to the audio service once, because setting the value in
@@ -109,8 +109,8 @@ namespace Highrise.UI
         {
             // The range is set before the value so a stored value up to 10 is not clamped by the
             // old range.
-            slider.lowValue = MinVolumeSliderValue;
-            slider.highValue = MaxVolumeSliderValue;
+            slider.LowValue = MinVolumeSliderValue;
+            slider.HighValue = MaxVolumeSliderValue;
             // Reads the slider's mixer group setting, so each slider needs its MixerGroup
             // assigned.
             slider.value = App.AudioService.GetAudioMixerGroupSettingsValue(slider.MixerGroup);

@@ -92,7 +92,7 @@ namespace Highrise.UI
         /// </summary>
         private static string DurationText(StreakInfo info)
         {
-            switch (info.status)
+            switch (info.Status)
             {
                 case fbs.streak.StreakStatus.UserReset:
                 case fbs.streak.StreakStatus.PartnerReset:

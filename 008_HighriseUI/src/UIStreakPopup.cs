@@ -65,7 +65,7 @@ namespace Highrise.UI
                     return _overrideStatus.Value;
                 }
 
-                var foundStatus = StreakInfo.status;
+                var foundStatus = StreakInfo.Status;
 
                 // Ensure PartnerReset is only happening for 1:1s
                 if (foundStatus == StreakStatus.PartnerReset & _conversation.otherUsers.Length > 1)

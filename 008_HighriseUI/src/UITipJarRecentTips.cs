@@ -65,7 +65,7 @@ namespace Highrise.UI
         {
             // Each refresh builds a new provider, which restarts paging from the first page and
             // picks up the current room owner.
-            _recentTipsCells.provider = new UITipJarRecentTipsProvider(
+            _recentTipsCells.Provider = new UITipJarRecentTipsProvider(
                 _address,
                 _address.RoomOwner(),
                 OnTipLongTap,

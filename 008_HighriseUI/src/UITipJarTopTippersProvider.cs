@@ -25,7 +25,7 @@ namespace Highrise.UI {
 				return null;
 
 			int pageSize = 15;
-			var result = await Client.TipJars.GetTopTippersAsync(_address.contentRef, _address.instanceId, pageSize, pageIndex);
+			var result = await Client.TipJars.GetTopTippersAsync(_address.contentRef, _address.InstanceId, pageSize, pageIndex);
 
 			if (!result.IsOk)
 				return null;

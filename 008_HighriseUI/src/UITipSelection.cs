@@ -126,10 +126,10 @@ namespace Highrise.UI
                 Haptic.Play("SliderTickMedium");
             });
 
-            _tipSlider.lowValue = 0;
+            _tipSlider.LowValue = 0;
             // The slider covers every option index. With 3 options the range is 0 to 2; an empty
             // option array gives a high value of -1.
-            _tipSlider.highValue = _options.Length - 1;
+            _tipSlider.HighValue = _options.Length - 1;
             _tipSlider.value = 0;
             
             // Two handlers are registered, and only the second is unregistered on dispose, because
@@ -273,8 +273,8 @@ namespace Highrise.UI
         
         private void PresentSlider()
         {
-            _tipSlider.lowValue = 0;
-            _tipSlider.highValue = _options.Length - 1;
+            _tipSlider.LowValue = 0;
+            _tipSlider.HighValue = _options.Length - 1;
             _tipSlider.value = _selectedIndex;
         }
         

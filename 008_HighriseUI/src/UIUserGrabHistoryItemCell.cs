@@ -39,7 +39,7 @@ namespace Highrise.UI
 			
 			// Time of day in 24 hour form followed by the colored gold cost, for example 14:05 |
 			// cost.
-			_spinCostAndTime.text = $"{item.SpinRecord.timestamp:HH:mm} | {StylesHelper.GoldAmountWithColor(item.SpinRecord.cost)}";
+			_spinCostAndTime.text = $"{item.SpinRecord.timestamp:HH:mm} | {StylesHelper.GoldAmountWithColor(item.SpinRecord.Cost)}";
 			_userWonLabel.text = Loc.Get(ur, userWonOn);
 
 			var isLocal = User.Load(item.SpinRecord.player.Id) is { } localUser;

@@ -34,8 +34,8 @@ namespace Highrise.UI
         
         public bool ToggleValue
         {
-            get => _toggle.value;
-            set => _toggle.value = value;
+            get => _toggle.Value;
+            set => _toggle.Value = value;
         }
 
         public bool ToggleEnabled

@@ -76,7 +76,7 @@ namespace Highrise.UI
 		private void UpdateUI()
 		{
 			_customFpsLabel.Text = $"{App.GraphicsManager.CurrentFPS} FPS";
-			_customFpsSlider.Value = CustomFrameRate;
+			_customFpsSlider.value = CustomFrameRate;
 			_highQuality.Value = HighQuality;
 		}
 

@@ -91,7 +91,7 @@ namespace Highrise.UI
 
             Messages.VoiceCallDidUpdate.AddListener(OnVoiceCallUpdated);
             Messages.VoiceChannelUpdated.AddListener(OnVoiceChannelUpdated);
-            HighriseClient.instance.voice.onSpeakersUpdated += OnSpeakersUpdated;
+            HighriseClient.Instance.voice.onSpeakersUpdated += OnSpeakersUpdated;
 
             UpdateUI();
         }
@@ -112,7 +112,7 @@ namespace Highrise.UI
             // the dead sheet keeps receiving updates.
             Messages.VoiceCallDidUpdate.RemoveListener(OnVoiceCallUpdated);
             Messages.VoiceChannelUpdated.RemoveListener(OnVoiceChannelUpdated);
-            HighriseClient.instance.voice.onSpeakersUpdated -= OnSpeakersUpdated;
+            HighriseClient.Instance.voice.onSpeakersUpdated -= OnSpeakersUpdated;
         }
 
         protected override void OnDisplayBegin()
@@ -152,7 +152,7 @@ namespace Highrise.UI
             
             if (string.IsNullOrEmpty(voiceCallId))
             {
-                var createPromise = HighriseClient.instance.inbox.VoiceCallCreate(conversationId);
+                var createPromise = HighriseClient.Instance.inbox.VoiceCallCreate(conversationId);
                 
                 await createPromise.Task;
 
@@ -164,7 +164,7 @@ namespace Highrise.UI
                 // The context is kept in a field so OnDispose can dispose it if the sheet goes
                 // away while the request is still pending.
                 _callContext = new AsyncContext(callPromise.Resolve, callPromise.AsyncGuardHandler);
-                HighriseClient.instance.inbox.VoiceCallRequestInfo(voiceCallId, _callContext);
+                HighriseClient.Instance.inbox.VoiceCallRequestInfo(voiceCallId, _callContext);
                 var result = await callPromise.Task;
                 _call = result.value;
             }
@@ -195,7 +195,7 @@ namespace Highrise.UI
             }
             
             // Only the creator sees the invite row, and only while the call has not ended.
-            if (call.creatorId == HighriseClient.instance.user.id && call.state != VoiceCallState.ended)
+            if (call.creatorId == HighriseClient.Instance.user.id && call.state != VoiceCallState.ended)
             {
                 _items.Add(VoiceCallSheetInviteUsersDisplayItem.instance);
             }
@@ -354,7 +354,7 @@ namespace Highrise.UI
                 return;
             }
 
-            var voice = HighriseClient.instance.voice;
+            var voice = HighriseClient.Instance.voice;
 
             // The blur classes are swapped as a pair, so exactly one of them is applied at a time.
             if (voice.state == Voice.CallState.idle)
@@ -380,12 +380,12 @@ namespace Highrise.UI
 
         private void OnCallEndPress()
         {
-            _ = HighriseClient.instance.voice.EndCallAsync();
+            _ = HighriseClient.Instance.voice.EndCallAsync();
         }
         
         private void OnJoinCallPress()
         {
-            var voice = HighriseClient.instance.voice;
+            var voice = HighriseClient.Instance.voice;
 
             // Joining is only attempted from the idle voice state, which avoids starting a second
             // join while one is in progress.
@@ -407,7 +407,7 @@ namespace Highrise.UI
                     return;
                 }
 
-                await voice.JoinCallAsync(call.id);
+                await voice.JoinCallAsync(call.Id);
             }
         }
         
@@ -415,18 +415,18 @@ namespace Highrise.UI
         {
             // Repeats the enablement check, because a press can arrive after the state has
             // changed.
-            if (!_voiceButton.visible || HighriseClient.instance.voice.state != Voice.CallState.idle)
+            if (!_voiceButton.visible || HighriseClient.Instance.voice.state != Voice.CallState.idle)
             {
                 return;
             }
 
-            if (HighriseClient.instance.voice.local.isMuted)
+            if (HighriseClient.Instance.voice.local.isMuted)
             {
-                HighriseClient.instance.voice.UnmuteLocalAudio();
+                HighriseClient.Instance.voice.UnmuteLocalAudio();
             }
             else
             {
-                HighriseClient.instance.voice.MuteLocalAudio();
+                HighriseClient.Instance.voice.MuteLocalAudio();
             }
             
             UpdateVoiceButton();
@@ -452,17 +452,17 @@ namespace Highrise.UI
 
         private void OnInvitePress()
         {
-            var voice = HighriseClient.instance.voice;
+            var voice = HighriseClient.Instance.voice;
             var call = _call;
 
             // Inviting requires an idle voice client, an idle call, and the local user being the
             // creator.
-            if (voice.state != Voice.CallState.idle || call == null || call.state != VoiceCallState.idle || call.creatorId != HighriseClient.instance.user.id)
+            if (voice.state != Voice.CallState.idle || call == null || call.state != VoiceCallState.idle || call.creatorId != HighriseClient.Instance.user.id)
             {
                 return;
             }
 
-            var invitedUsers = HighriseClient.instance.friends.friends;
+            var invitedUsers = HighriseClient.Instance.friends.friends;
             var hasInvitesAvailable = false;
             
             foreach (IVoiceCallSheetDisplayItem item in _items)
@@ -513,7 +513,7 @@ namespace Highrise.UI
 
             // The menu is told whether the local user created the call and whether reporting is
             // enabled, and it chooses its actions from those two flags.
-            var moreOption = new VoiceCallMoreOptionsMenu(HighriseClient.instance.user.id == call.creatorId, DataProviders.GetIsReportEnabled());
+            var moreOption = new VoiceCallMoreOptionsMenu(HighriseClient.Instance.user.id == call.creatorId, DataProviders.GetIsReportEnabled());
             moreOption.onActionPress.AddListener((action) =>
             {
                 switch (action)
@@ -526,7 +526,7 @@ namespace Highrise.UI
                         break;
                 }
             });
-            HighriseClient.instance.ui.PresentMenu(moreOption);
+            HighriseClient.Instance.ui.PresentMenu(moreOption);
         }
 
         private void ReportCall()
@@ -572,7 +572,7 @@ namespace Highrise.UI
             if (App.instance.device.type == DevicePlatform.Mobile)
             {
                 // Presenter showing available microphones
-                HighriseClient.instance.voice.GetAvailableMicrophones(callback);
+                HighriseClient.Instance.voice.GetAvailableMicrophones(callback);
             }
             else
             {
@@ -588,7 +588,7 @@ namespace Highrise.UI
                     return;
                 }
 
-                var voice = HighriseClient.instance.voice;
+                var voice = HighriseClient.Instance.voice;
 
                 var voiceChatOptionsTitle = Localization.GetLocalizedString("prompt.voicechatoptions");
                 var optionsOptionsWindow = new UIGenericPopupWindow.Options() { showsCancelButton = false };
@@ -749,15 +749,15 @@ namespace Highrise.UI
 
         private async Task InviteFriendsAsync(string callId, string[] users)
         {
-            var result = await HighriseClient.instance.inbox.VoiceCallInviteUsers(callId, users);
+            var result = await HighriseClient.Instance.inbox.VoiceCallInviteUsers(callId, users);
 
             if (result.success)
             {
-                Messages.DisplayError(HighriseClient.instance.ui.root, Localization.GetLocalizedString("dialog.callsent"));
+                Messages.DisplayError(HighriseClient.Instance.ui.root, Localization.GetLocalizedString("dialog.callsent"));
             }
             else
             {
-                Messages.DisplayError(HighriseClient.instance.ui.root, Localization.GetLocalizedString("prompt.failedtoinitiatecall"));
+                Messages.DisplayError(HighriseClient.Instance.ui.root, Localization.GetLocalizedString("prompt.failedtoinitiatecall"));
             }
         }
 
@@ -770,7 +770,7 @@ namespace Highrise.UI
             {
                 return false;
             }
-            var speakerIds = HighriseClient.instance.voice.activeSpeakers;
+            var speakerIds = HighriseClient.Instance.voice.activeSpeakers;
             if (speakerIds == null)
             {
                 return false;

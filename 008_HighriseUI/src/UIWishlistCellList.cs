@@ -71,9 +71,9 @@ namespace Highrise.UI
             // The local user opens the item in the showroom; for other users a tap tries to buy
             // the item.
             if (_user.IsLocalUser) {
-                Game.Signals.Publish(new Showroom.TabOutfitPayload.ShowOutfitRequest(TAB, item.item.PatternString));
+                Game.Signals.Publish(new Showroom.TabOutfitPayload.ShowOutfitRequest(TAB, item.Item.PatternString));
             } else {
-                ShopPaymentManager.Instance.TryPurchaseCartItems(item.item);
+                ShopPaymentManager.Instance.TryPurchaseCartItems(item.Item);
             }
         }
 

@@ -56,13 +56,13 @@ namespace Highrise.UI
                 if (((ITranslatable)this).TranslationState == TranslationState.ShowTranslation)
                 {
                     _rating.SetUp(_post.metadataDict["world_review"]);
-                    _content.Bind(this, _post.translatedText.translated_text ?? _post.text);
+                    _content.Bind(this, _post.translatedText.translated_text ?? _post.Text);
                     ((ITranslatable)this).ToggleTranslation();
                 }
                 else
                 {
                     _rating.SetUp(_post.metadataDict["world_review"]);
-                    _content.Bind(this, _post.text);
+                    _content.Bind(this, _post.Text);
                 }
             }
 

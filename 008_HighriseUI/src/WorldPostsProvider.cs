@@ -169,7 +169,7 @@ namespace Highrise.UI
             RefreshCellAt(itemIndex);
 
             // Tells other listeners that this update has been applied.
-            Client.UINotifications.Post(PostEvents.PostUpdatedConsumed, new UpdatePostResponse() { post = signal.responseData.post });
+            Client.UINotifications.Post(PostEvents.PostUpdatedConsumed, new UpdatePostResponse() { Post = signal.responseData.post });
         } 
     }
 }

@@ -27,7 +27,7 @@ namespace Highrise.UI.Pinning
           Action<RoomInfo> onPinStatusChange = null,
           VisualElement origin = null)
         {
-            var isPinned = roomInfo.isPinned;
+            var isPinned = roomInfo.IsPinned;
             var inventory = new List<string[]>()
             {
                 new[] {"PinSwipeToast_MenuOption_PinRoom_Label", "PinSwipeToast_MenuOption_PinRoom_Desc"},
@@ -96,7 +96,7 @@ namespace Highrise.UI.Pinning
 
         private static void UpdateRoomPinStatus(RoomInfo roomInfo, bool newPinnedStatus, Action<RoomInfo> onPinStatusChange = null)
         {
-                roomInfo.isPinned = newPinnedStatus;
+                roomInfo.IsPinned = newPinnedStatus;
                 // The returned task is discarded; the local flag and callback are updated whatever
                 // the request's outcome.
                 _ = PinOrUnpinUtil.SetRoomSensitivity(roomInfo, c: newPinnedStatus);
@@ -233,7 +233,7 @@ namespace Highrise.UI.Pinning
         public static void OpenOwnerPostMenu(Highrise.Feed.UserPost post, Action<Highrise.Feed.UserPost> onPinStatusChange = null,
           VisualElement origin = null)
         {
-            var isPinned = post.isPinned;
+            var isPinned = post.IsPinned;
             var inventory = new List<string[]>()
             {
                 new[] { "PinSwipeToast_MenuOption_PinPost_Label", "PinSwipeToast_MenuOption_PinPost_Desc" },
@@ -263,7 +263,7 @@ namespace Highrise.UI.Pinning
         private static void UpdatePostPinStatus(Highrise.Feed.UserPost post, bool newPinnedStatus,
           Action<Highrise.Feed.UserPost> onPinStatusChange = null)
         {
-            post.isPinned = newPinnedStatus;
+            post.IsPinned = newPinnedStatus;
             // Fire-and-forget; the local flag is set first, so it can differ from the stored state
             // if the request fails.
             _ = PinOrUnpinUtil.SetPostSensitivity(post, c: newPinnedStatus);
