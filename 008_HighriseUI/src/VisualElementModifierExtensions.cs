@@ -30,6 +30,14 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Adds the class when enable is true, removes it otherwise.
+        /// </summary>
+        public static void EnableClass(this VisualElement element, string className, bool enable)
+        {
+            element.EnableInClassList(className, enable);
+        }
+
+        /// <summary>
         /// Removes one modifier class.
         /// </summary>
         public static void RemoveModifier(this VisualElement element, string modifier)
