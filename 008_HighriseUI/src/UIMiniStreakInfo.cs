@@ -53,7 +53,7 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            Style.overflow = Overflow.Visible;
+            style.overflow = Overflow.Visible;
 
             _label.Show();
             _riskIcon.Hide();
