@@ -207,7 +207,7 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            UINavigationBar.LeftItem navigationBarLeftItem = navigationItem.LeftItem;
+            UINavigationBar.LeftItem navigationBarLeftItem = NavigationItem.LeftItem;
             navigationBarLeftItem.OnTap += OnClose;
         }
         

@@ -57,7 +57,7 @@ namespace Highrise.UI
         
         private void SetUpNavigationItem()
         {
-            navigationItem.title = LocalizationManager.Localize("room_font20_titlesubscriptions");
+            NavigationItem.Title = LocalizationManager.Localize("room_font20_titlesubscriptions");
 
             leftBarButton.AddToClassList("button-gold-dark");
             leftBarButton.style.backgroundImage = null;
