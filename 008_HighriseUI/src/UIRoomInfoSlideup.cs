@@ -1950,7 +1950,7 @@ namespace Highrise.UI
         {
             async UniTask PickUpFurniturePressed()
             {
-                Engine.ApiClient.Mailboxes.SendMessage(Mailbox.GetPickupAllItems(roomId, instanceId));
+                Engine.ApiClient.Mailboxes.SendMessage(MailBox.GetPickupAllItems(roomId, instanceId));
                 RoomItemsUpdated.Raise();
             }
 
@@ -2085,7 +2085,7 @@ namespace Highrise.UI
         {
             async UniTask PickUpMyFurniturePressed()
             {
-                Engine.ApiClient.Mailboxes.SendMessage(Mailbox.GetPickupMyItems(roomId, userId, instanceId));
+                Engine.ApiClient.Mailboxes.SendMessage(MailBox.GetPickupMyItems(roomId, userId, instanceId));
                 RoomItemsUpdated.Raise();
             }
 

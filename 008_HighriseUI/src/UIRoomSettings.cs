@@ -42,7 +42,7 @@ namespace Highrise.UI
         {
             // BindRoom only stores the profile; Bind reads _roomProfile, so it must be set before
             // the view is bound.
-            return UiManager.Instance.RegisterInstantiate<UIRoomSettings>(Assets.RoomSettings)
+            return UIManager.Instance.RegisterInstantiate<UIRoomSettings>(Assets.RoomSettings)
                 .BindRoom(roomProfile);
         }
         
@@ -53,7 +53,7 @@ namespace Highrise.UI
         {
             // Owned rooms keep the world profile too, which later routes saving to
             // SendOwnedRoomSettings.
-            return UiManager.Instance.RegisterInstantiate<UIRoomSettings>(Assets.RoomSettings)
+            return UIManager.Instance.RegisterInstantiate<UIRoomSettings>(Assets.RoomSettings)
                 .BindOwnedRoom(worldProfile);
         }
 
@@ -324,7 +324,7 @@ namespace Highrise.UI
         
         public static UIRoomSettingsBaseDrawer Instantiate(UIView childView, IScrollView scrollView, string title, string subtitle = null)
         {
-            var result = UiManager.Instance
+            var result = UIManager.Instance
                 .RegisterInstantiate<UIRoomSettingsBaseDrawer>(Assets.RoomSettingsBaseDrawer);
             
             result.Setup(childView, scrollView, title, subtitle);
