@@ -65,8 +65,8 @@ namespace Peltabex.UI
         /// </summary>
         private void PresentMetadata()
         {
-            _floorPrice.cost = new CurrencyCost(nameof(Soft), Metadata.FloorPrice, _item.Currency);
-            _averagePrice.cost = new CurrencyCost(nameof(Soft), Metadata.AveragePrice, _item.Currency);
+            _floorPrice.SetCurrency(new CurrencyCost(nameof(Soft), Metadata.FloorPrice, _item.Currency));
+            _averagePrice.SetCurrency(new CurrencyCost(nameof(Soft), Metadata.AveragePrice, _item.Currency));
             _numOfListingsLabel.text = $"{Metadata.NumOfListings}";
         }
         

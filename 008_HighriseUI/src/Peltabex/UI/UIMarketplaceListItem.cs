@@ -92,7 +92,7 @@ namespace Peltabex.UI
             this.Q<Label>("titleText").text =
                 _previousListingPrice.IsZero() ? "#FreeCapsTitle".GetLoc() : "#MarketplaceItemPriceTitle".GetLoc();
 
-            this.Q<UICurrency>("priceCost").cost = _previousListingPrice;
+            this.Q<UICurrency>("priceCost").SetCurrency(_previousListingPrice);
             (this.Q<UINineSlice>("previousInfoBackground") 
              ?? throw new System.InvalidOperationException()).SetShowBackgroundByScreenSize();
         }

@@ -71,7 +71,7 @@ namespace Peltabex.UI
             _expirationLabel.style.display = isCash ? DisplayStyle.None : DisplayStyle.Flex;
             _usernameLabel.style.display = isCash ? DisplayStyle.None : DisplayStyle.Flex;
             _thumbnail.visible = !isCash;
-            _price.cost = new CurrencyCost(nameof(Soft), _listing.Price, _listing.CurrencyType);
+            _price.SetCurrency(new CurrencyCost(nameof(Soft), _listing.Price, _listing.CurrencyType));
 
             // Listings with no expiry, and cash voucher listings, keep whatever expiry text the
             // label had before.
