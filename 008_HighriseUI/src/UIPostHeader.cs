@@ -26,7 +26,7 @@ namespace Highrise.UI {
 		private ITranslatable      _translatable;
 
 		protected override void Bind() {
-			Root.layout(UI.layout.FlexRow);
+			Root.Layout(UI.Layout.FlexRow);
 
 			OnPress(_userThumbnail, OnUserThumbnailPress);
 			OnPress(_thumbnail,     OnThumbnailPress);
