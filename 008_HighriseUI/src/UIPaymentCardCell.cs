@@ -117,10 +117,10 @@ namespace Highrise.UI
             _purchaseButton.AddManipulator(new Clickable(InitiatePurchase));
             _claimButton.AddManipulator(new Clickable(DoClaim));
 
-            _totalPriceCurrency.currency = card.Offer.TotalPrice.currency;
+            _totalPriceCurrency.currency = card.Offer.TotalPrice.Currency;
             _totalPriceCurrency.Value = card.Offer.TotalPrice.Value;
 
-            _claimCurrency.currency = card.Offer.TotalPrice.currency;
+            _claimCurrency.currency = card.Offer.TotalPrice.Currency;
             _claimCurrency.Value = card.Offer.TotalPrice.Value;
 
             SetupTimeDependantData();
