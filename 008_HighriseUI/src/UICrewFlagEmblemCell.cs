@@ -7,7 +7,7 @@ namespace Highrise.UI
 	/// Shows one emblem by putting its name on the image as a USS class; a null emblem shows the
 	/// "icon-none" class.
 	/// </summary>
-	public class UICrewFlagEmblemCell : UIView
+	public partial class UICrewFlagEmblemCell : UIView
 	{
 		// -------------------------------------------------------------------
 		// UI Bindings
