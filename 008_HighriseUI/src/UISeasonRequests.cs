@@ -405,7 +405,7 @@ namespace Highrise.UI
 
             return nonRepeatable.OrderBy(QuestOrder).Select(static quest => new SeasonQuestDisplayItem
             {
-                quest = quest,
+                Quest = quest,
                 isLocked = !quest.Unlocked,
                 hidesDescription = !quest.Unlocked
             });
@@ -578,10 +578,10 @@ namespace Highrise.UI
         private UISeasonQuestCell CreateCell(SeasonQuestDisplayItem item)
         {
             // Display items without a quest are repeatable-group entries.
-            if (item.quest == null)
+            if (item.Quest == null)
                 return CreateRepeatableQuest(item.repeatableQuest.questGroup);
 
-            var cell = item.quest.IsTierReward ? new UISeasonTierRewardQuest() : new UISeasonQuestCell();
+            var cell = item.Quest.IsTierReward ? new UISeasonTierRewardQuest() : new UISeasonQuestCell();
             cell.BindQuest(item);
             return cell;
         }

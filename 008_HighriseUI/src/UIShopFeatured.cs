@@ -176,9 +176,9 @@ namespace Highrise.UI
         {
             // A spin triggers a forced reload only when its offer id matches an offer on this
             // page; null offers or ids never match.
-            if (_shopPage?.offers == null) return;
+            if (_shopPage?.Offers == null) return;
 
-            if (!_shopPage.offers.Any(o => o != null && o.id != null && o.id.Equals(signal.shopOfferId))) return;
+            if (!_shopPage.Offers.Any(o => o != null && o.id != null && o.id.Equals(signal.shopOfferId))) return;
 
             Refresh(true);
         }

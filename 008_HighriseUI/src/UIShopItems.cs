@@ -176,7 +176,7 @@ namespace Highrise.UI
         private void SetUpContent()
         {
             // After the load is cancelled, the entry list is left unchanged.
-            if (_loadContext?.IsCanceled() ?? false) return;
+            if (_loadContext?.IsCanceled ?? false) return;
 
             _entries = _filteredEntries.ToArray();
         }

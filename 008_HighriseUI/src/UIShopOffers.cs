@@ -151,12 +151,12 @@ namespace Highrise.UI
 
         private async Task LoadAsync(AsyncContext ctx)
         {
-            if (ctx.IsCanceled()) return;
+            if (ctx.IsCanceled) return;
 
             // The link must resolve before the title, list and content are built. A cancelled
             // context stops the build after either check.
             _itemCollection = await ItemCollection.Resolve(_linkId, ctx);
-            if (ctx.IsCanceled()) return;
+            if (ctx.IsCanceled) return;
 
             SetUpNavigationItem();
             BindItems(_linkId, _stock);

@@ -25,12 +25,12 @@ namespace Highrise.UI
             base.Bind();
             if (_owner != null)
             {
-                var ownerText = _owner.userName;
+                var ownerText = _owner.UserName;
                 // Names longer than 16 characters are cut. For example, a 20-character name shows
                 // its first 16 characters followed by "...".
-                if (_owner.userName.Length > 16)
+                if (_owner.UserName.Length > 16)
                 {
-                    ownerText = $"{_owner.userName.Substring(0, 16)}...";
+                    ownerText = $"{_owner.UserName.Substring(0, 16)}...";
                 }
                 // The card is bound only when an owner is set; the press handler below is wired
                 // either way.

@@ -482,7 +482,7 @@ namespace Highrise.UI
             // Maps each trader state to an icon class. Created or other states keep the locked
             // class, locked shows the unlocked class, and accepted or committed show the accepted
             // class.
-            if (stateOne is TraderState.accepted or TraderState.committed)
+            if (stateOne is TraderState.Accepted or TraderState.committed)
             {
                 _traderOneIcon.EnableInClassList(UssTradeIconLocked, false);
                 _traderOneIcon.EnableInClassList(UssTradeIconAccepted, true);
@@ -493,7 +493,7 @@ namespace Highrise.UI
                 _traderOneIcon.EnableInClassList(UssTradeIconUnlocked, true);
             }
             
-            if (stateTwo is TraderState.accepted or TraderState.committed)
+            if (stateTwo is TraderState.Accepted or TraderState.committed)
             {
                 _traderTwoIcon.EnableInClassList(UssTradeIconLocked, false);
                 _traderTwoIcon.EnableInClassList(UssTradeIconAccepted, true);
@@ -518,9 +518,9 @@ namespace Highrise.UI
             // assign the next state based on the current state
             _nextTraderState = myState switch
             {
-                TraderState.created => TraderState.locked,
-                TraderState.locked => TraderState.accepted,
-                TraderState.accepted => TraderState.committed,
+                TraderState.created => TraderState.Locked,
+                TraderState.Locked => TraderState.Accepted,
+                TraderState.Accepted => TraderState.committed,
                 _ => null
             };
         }
@@ -633,21 +633,21 @@ namespace Highrise.UI
             // Done. Pairs that are not listed, such as accepted against created, fall to Lock.
             return myTrader.state switch
             {
-                TraderState.accepted when otherTrader.state == TraderState.accepted => TradeButtonState.Confirm,
-                TraderState.accepted when otherTrader.state == TraderState.committed => TradeButtonState.Collect,
-                TraderState.accepted when otherTrader.state == TraderState.locked => TradeButtonState.Unlock,
+                TraderState.Accepted when otherTrader.state == TraderState.Accepted => TradeButtonState.Confirm,
+                TraderState.Accepted when otherTrader.state == TraderState.committed => TradeButtonState.Collect,
+                TraderState.Accepted when otherTrader.state == TraderState.Locked => TradeButtonState.Unlock,
                 
                 TraderState.committed when otherTrader.state == TraderState.committed => TradeButtonState.Done,
-                TraderState.committed when otherTrader.state == TraderState.accepted => TradeButtonState.WaitingToCollect,
+                TraderState.committed when otherTrader.state == TraderState.Accepted => TradeButtonState.WaitingToCollect,
                 TraderState.committed when otherTrader.state != TraderState.committed => TradeButtonState.Done,
                 
-                TraderState.locked when otherTrader.state == TraderState.locked => TradeButtonState.Lock,
-                TraderState.locked when otherTrader.state == TraderState.created => TradeButtonState.Unlock,
-                TraderState.locked when otherTrader.state == TraderState.accepted => TradeButtonState.WaitingToConfirm,
+                TraderState.Locked when otherTrader.state == TraderState.Locked => TradeButtonState.Lock,
+                TraderState.Locked when otherTrader.state == TraderState.created => TradeButtonState.Unlock,
+                TraderState.Locked when otherTrader.state == TraderState.Accepted => TradeButtonState.WaitingToConfirm,
                 
                 TraderState.created when otherTrader.state == TraderState.created => TradeButtonState.Lock,
-                TraderState.created when otherTrader.state == TraderState.locked => TradeButtonState.Lock,
-                TraderState.created when otherTrader.state == TraderState.accepted => TradeButtonState.WaitingToConfirm,
+                TraderState.created when otherTrader.state == TraderState.Locked => TradeButtonState.Lock,
+                TraderState.created when otherTrader.state == TraderState.Accepted => TradeButtonState.WaitingToConfirm,
                 TraderState.created when otherTrader.state == TraderState.committed => TradeButtonState.Lock,
                 
                 _ => TradeButtonState.Lock,
@@ -670,7 +670,7 @@ namespace Highrise.UI
             // which makes them unclickable and stops them from getting a status icon.
             var state = traderState switch
             {
-                TraderState.created or TraderState.accepted => TraderState.locked,
+                TraderState.created or TraderState.Accepted => TraderState.Locked,
                 _ => traderState
             };
             collectionSection.SetProvider(new TradeItemsProvider(items.Select((it) => (ITradeItem)new TradeGameItem(it, forLocalUser, state is TraderState.committed)).ToArray(), OnItemClick));

@@ -195,7 +195,7 @@ namespace Highrise.UI
             }
             
             // Only the creator sees the invite row, and only while the call has not ended.
-            if (call.creatorId == HighriseClient.Instance.user.id && call.state != VoiceCallState.ended)
+            if (call.creatorId == HighriseClient.Instance.user.id && call.state != VoiceCallState.Ended)
             {
                 _items.Add(VoiceCallSheetInviteUsersDisplayItem.instance);
             }
@@ -209,7 +209,7 @@ namespace Highrise.UI
         {
             // This relies on the enum order: every state declared before ended compares lower, so
             // all of them count as a live call.
-            if (CallState < VoiceCallState.ended)
+            if (CallState < VoiceCallState.Ended)
             {
                 _moreButton.visible = true;
             }
@@ -228,7 +228,7 @@ namespace Highrise.UI
 
                 // A call that is not loaded yet is treated as ended, so the tool buttons stay
                 // hidden until the call arrives.
-                return call != null ? call.state : VoiceCallState.ended;
+                return call != null ? call.state : VoiceCallState.Ended;
             }
         }
 
@@ -306,7 +306,7 @@ namespace Highrise.UI
         {
             // Once the call has ended the timer is paused, but this final tick still runs to the
             // end so the labels show their last values.
-            if (CallState == VoiceCallState.ended)
+            if (CallState == VoiceCallState.Ended)
             {
                 _scheduledItem?.Pause();
             }
@@ -332,7 +332,7 @@ namespace Highrise.UI
         {
             var call = _call;
 
-            if (call != null && call.state < VoiceCallState.ended)
+            if (call != null && call.state < VoiceCallState.Ended)
             {
                 _callEndButton.visible = true;
             }
@@ -347,7 +347,7 @@ namespace Highrise.UI
         {
             var call = _call;
 
-            if (call == null || call.state == VoiceCallState.ended)
+            if (call == null || call.state == VoiceCallState.Ended)
             {
                 _voiceButton.buttonEnabled = false;
                 _voiceButton.visible = false;
@@ -506,7 +506,7 @@ namespace Highrise.UI
         {
             var call = _call;
 
-            if (call == null || call.state == VoiceCallState.ended)
+            if (call == null || call.state == VoiceCallState.Ended)
             {
                 return;
             }
