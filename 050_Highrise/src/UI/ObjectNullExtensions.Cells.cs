@@ -23,6 +23,11 @@ namespace Highrise
         }
 
         /// <summary>
+        /// The text, or an empty one for null (for values that are sent or shown as text).
+        /// </summary>
+        public static string NotNull(this string value) => value ?? string.Empty;
+
+        /// <summary>
         /// The sequence without the given item (compared with Equals); a null item leaves it as it is.
         /// </summary>
         public static IEnumerable<T> Not<T>(this IEnumerable<T> source, T item) where T : class
