@@ -40,7 +40,7 @@ namespace Highrise.UI
         
         public UISettingEnum(string title) : this()
         {
-            Title.text = title;
+            _title.text = title;
         }
 
         public void Initialize<TEnum>(
