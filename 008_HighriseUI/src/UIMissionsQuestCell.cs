@@ -24,7 +24,7 @@ namespace Highrise.UI
         /// <returns>An instance of this container element.</returns>
         public static UIMissionsQuestCell Instantiate(QuestV2 quest, Action<VisualElement> onQuestPressed)
         {
-            var cell = UIService.Get.AddVisualElement<UIMissionsQuestCell>();
+            var cell = Instantiate<UIMissionsQuestCell>();
             cell.SetUpQuest(quest, onQuestPressed);
             return cell;
         }
@@ -56,7 +56,7 @@ namespace Highrise.UI
             }
             else
             {
-                _text.text = quest?.description;
+                _text.text = quest?.Text;
             }
             
             if (isValid)
@@ -66,15 +66,15 @@ namespace Highrise.UI
                 _exp.text = $"+ {expAmount}";
 
                 // When there's no progress or no goal, display only the progress
-                var hasProgress = quest.progress > 0;
+                var hasProgress = quest.ProgressAt > 0;
                 // Without progress, or without a positive goal, only the raw count is shown, which
                 // also prevents division by zero below.
-                var shouldDisplayOnlyProgress = !hasProgress || quest.goal <= 0;
-                if (shouldDisplayOnlyProgress) _progress.text = $"{quest.progress}";
-                else _progress.text = $"{quest.progress}/{quest.goal}";
+                var shouldDisplayOnlyProgress = !hasProgress || quest.ProgressMax <= 0;
+                if (shouldDisplayOnlyProgress) _progress.text = $"{quest.ProgressAt}";
+                else _progress.text = $"{quest.ProgressAt}/{quest.ProgressMax}";
                 
                 // When only the progress is displayed the ratio stays at zero, otherwise it's clamped to the goal
-                var progressRatio = shouldDisplayOnlyProgress ? 0f : Mathf.Clamp01((float)quest.progress / quest.goal);
+                var progressRatio = shouldDisplayOnlyProgress ? 0f : Mathf.Clamp01((float)quest.ProgressAt / quest.ProgressMax);
                     
                 // Outfit quests keep an empty progress bar. Otherwise a quest without progress keeps the bar empty,
                 // and the bar is sized by its progress ratio
@@ -86,8 +86,8 @@ namespace Highrise.UI
                 {
                     // With progress and a goal the width goes back to the stylesheet value; with
                     // progress but no goal it takes the cell's own width.
-                    _progressBar.style.width = quest.progress > 0
-                        ? quest.goal > 0
+                    _progressBar.style.width = quest.ProgressAt > 0
+                        ? quest.ProgressMax > 0
                             ? new StyleLength(StyleKeyword.Null)
                             : new StyleLength((int) Mathf.Ceil(style.width.value.value))
                         : new StyleLength(0f);
