@@ -83,11 +83,11 @@ namespace Highrise.UI
                 }
             };
 
-            _closeButton.onPress = OnClosePress;
-            _callEndButton.onPress = OnCallEndPress;
-            _joinButton.onPress = OnJoinCallPress;
-            _voiceButton.onPress = OnVoiceButtonPress;
-            _moreButton.onPress = OnMoreButtonPress;
+            _closeButton.OnPress += OnClosePress;
+            _callEndButton.OnPress += OnCallEndPress;
+            _joinButton.OnPress += OnJoinCallPress;
+            _voiceButton.OnPress += OnVoiceButtonPress;
+            _moreButton.OnPress += OnMoreButtonPress;
 
             Messages.VoiceCallDidUpdate.AddListener(OnVoiceCallUpdated);
             Messages.VoiceChannelUpdated.AddListener(OnVoiceChannelUpdated);
