@@ -47,7 +47,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             _mediaContent.OnTap = OnMediaPressed;
-            _caption.OnExpanded = OnExpandedInternal;
+            _caption.OnExpanded += OnExpandedInternal;
         }
 
         protected override void OnDisplayBegin()

@@ -741,15 +741,15 @@ namespace Highrise.UI
 
             var creatorNameKey = _profile.WorldInfo.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
             _creatorName.Text(creatorNameKey, _profile.WorldInfo.Creator);
-            _shortDescription.Text(_profile.WorldInfo.ShortDescription);
+            _shortDescription.Text = _profile.WorldInfo.ShortDescription;
 
-            _expandedName.Text(world.Name);
+            _expandedName.Text = world.Name;
             _downloads.FetchWorldImage(_profile.WorldInfo, 0, _thumbnail);
-            _name.Text(world.Name);
+            _name.Text = world.Name;
             _createdAt.Text("profile.created_at", ObjectId.Create(_profile.WorldInfo).Time);
             // The update time is shown in local time, in month/day/year 12-hour format, regardless
             // of locale.
-            _updatedAt.Text(UIUtilities.GetLocalTimeFromUtcIsoString(_profile.WorldInfo.UpdatedAt).ToString("MM/d/yyyy hh:mm tt"));
+            _updatedAt.Text = UIUtilities.GetLocalTimeFromUtcIsoString(_profile.WorldInfo.UpdatedAt).ToString("MM/d/yyyy hh:mm tt");
 
             UpdateFollowStatus();
             UpdateFollowerCount();
@@ -944,12 +944,12 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateStats()
         {
-            _activeUsers.Text(_profile.WorldInfo.TotalActiveUsers.ToString());
+            _activeUsers.Text = _profile.WorldInfo.TotalActiveUsers.ToString();
             _stats.TryGetValue(_profile.WorldInfo.ObjectId(), out var stat);
             // The cached stats entry wins over the profile's count when one exists. One is added
             // to whichever is used, so 41 stored visits display as 42.
-            _totalVisits.Text(((stat?.TotalVisits ?? _profile.WorldInfo.TotalVisits) + 1).ToString());
-            _likesCount.Text(_profile.WorldInfo.TotalLikes.ToString());
+            _totalVisits.Text = ((stat?.TotalVisits ?? _profile.WorldInfo.TotalVisits) + 1).ToString();
+            _likesCount.Text = _profile.WorldInfo.TotalLikes.ToString();
         }
         
         /// <summary>
