@@ -195,9 +195,9 @@ namespace Highrise.UI
         {
             // Signals for other items are ignored. Only this world's favourite state is mirrored
             // into the cached WorldInfo and the button.
-            if (signal.ObjectId != ObjectId.Create(_profile.WorldInfo)) return;
+            if (signal.ObjectId != ObjectId.Create(_profile.Info)) return;
             
-            _profile.WorldInfo.IsFavorited = signal.IsFavorited;
+            _profile.Info.IsFavorited = signal.IsFavorited;
             UpdateFavoriteButton(signal.IsFavorited);
         }
         
@@ -214,7 +214,7 @@ namespace Highrise.UI
                 return;
             }
 
-            var worldInfo = _profile.WorldInfo;
+            var worldInfo = _profile.Info;
 
             // If user has a published world, check if their content approval is pending, and allow them to view the
             // details in that context
@@ -392,8 +392,8 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
         }
         
         private void OnReportPressed()
@@ -407,15 +407,15 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
         }
         
         private async void OnFollowersPressed()
         {
             var context = this.NewContext();
             
-            var profiles = await Feed.FetchFollowProfiles(context, ObjectId.Create(_profile.WorldInfo));
+            var profiles = await Feed.FetchFollowProfiles(context, ObjectId.Create(_profile.Info));
             // If the view's context was cancelled while awaiting, this stops before any UI is
             // touched.
             context.ThrowIfCanceled();
@@ -435,8 +435,8 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
         }
         
         private async void OnFollowPressed()
@@ -448,18 +448,18 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
             
             using var context = this.NewContext();
-            await Feed.FollowUser(context, ObjectId.Create(_profile.WorldInfo));
+            await Feed.FollowUser(context, ObjectId.Create(_profile.Info));
             // The local follow state and count change only after the server call returns without
             // cancellation, so a failed follow leaves the display unchanged.
             context.ThrowIfCanceled();
-            _profile.WorldInfo.IsFollowed = true;
+            _profile.Info.IsFollowed = true;
             // This is an optimistic +1 on the cached count. A later FollowedWorldsUpdate
             // overwrites it with the server's total.
-            _profile.WorldInfo.TotalFollowers += 1;
+            _profile.Info.TotalFollowers += 1;
             UpdateFollowStatus();
             UpdateFollowerCount();
         }
@@ -475,29 +475,29 @@ namespace Highrise.UI
                 UIAnalyticsEvents.UIWindowClickActionOpen,
                 UIAnalyticsEvents.UIWindowClickFavoriteClick,
                 "worlds",
-                _profile.WorldInfo.ObjectType.ToString(),
+                _profile.Info.ObjectType.ToString(),
                 "added",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
             
             using var context = this.NewContext();
             
             // The action toggles based on the cached flag. The button and the cached count change
             // only after the server call completes. The analytics event always reports "added",
             // even when unfavoriting.
-            if (!_profile.WorldInfo.IsFavorited)
+            if (!_profile.Info.IsFavorited)
             {
-                await Feed.FavoriteItem(context, ObjectId.Create(_profile.WorldInfo));
+                await Feed.FavoriteItem(context, ObjectId.Create(_profile.Info));
                 UpdateFavoriteButton(true);
-                _profile.WorldInfo.IsFavorited = true;
-                _profile.WorldInfo.TotalFavorites += 1;
+                _profile.Info.IsFavorited = true;
+                _profile.Info.TotalFavorites += 1;
             }
             else
             {
-                await Feed.UnfavoriteItem(context, ObjectId.Create(_profile.WorldInfo));
+                await Feed.UnfavoriteItem(context, ObjectId.Create(_profile.Info));
                 UpdateFavoriteButton(false);
-                _profile.WorldInfo.IsFavorited = false;
-                _profile.WorldInfo.TotalFavorites -= 1;
+                _profile.Info.IsFavorited = false;
+                _profile.Info.TotalFavorites -= 1;
             }
         }
         
@@ -510,15 +510,15 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
             
             using var context = this.NewContext();
-            await Feed.UnfollowUser(context, ObjectId.Create(_profile.WorldInfo));
+            await Feed.UnfollowUser(context, ObjectId.Create(_profile.Info));
             context.ThrowIfCanceled();
-            _profile.WorldInfo.IsFollowed = false;
+            _profile.Info.IsFollowed = false;
             // This is a local −1 that mirrors the follow path. The count is not clamped at zero.
-            _profile.WorldInfo.TotalFollowers -= 1;
+            _profile.Info.TotalFollowers -= 1;
             UpdateFollowStatus();
             UpdateFollowerCount();
         }
@@ -532,8 +532,8 @@ namespace Highrise.UI
                 "",
                 "",
                 UIAnalyticsEvents.UIWindowClickReviewsAndRatingsAction,
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id,
+                _profile.Info.Slug,
+                _profile.Info.Id,
                 UIAnalyticsEvents.UIWindowClickReviewsAndRatingsHasReview,
                 _profile.Reviews.Entries > 0 ? "true" : "false");
 
@@ -541,7 +541,7 @@ namespace Highrise.UI
             // reference to the navigation manager to spawn the review popup, so that we can open the reviews list
             // from the reviews popup.
             _reviewsPopup = Parent.Parent.OpenView<UIWorldReviews>(UI.Screen.WorldReviewsPopup);
-            _reviewsPopup.SetReviewsData(_profile.WorldInfo, _profile.Reviews.Entries);
+            _reviewsPopup.SetReviewsData(_profile.Info, _profile.Reviews.Entries);
             
             // The popup's ratings summary is found by element name "WorldRatingsSummary". Renaming
             // that element in the popup's layout breaks this lookup, and the same lookup in
@@ -559,12 +559,12 @@ namespace Highrise.UI
                 "select_card",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id,
-                _profile.WorldInfo.Creator.Slug);
+                _profile.Info.Slug,
+                _profile.Info.Id,
+                _profile.Info.Creator.Slug);
             
             WindowManager.Open<UIProfileInfo>(UI.Screen.UserProfile)
-                .BindProfile(_profile.WorldInfo.Creator);
+                .BindProfile(_profile.Info.Creator);
         }
         
         private async void OnSeeAllPostsPressed()
@@ -578,11 +578,11 @@ namespace Highrise.UI
             {
                 FeedType = DiscoveryQuery.Types.FeedType.WorldPostsWithComments,
                 PostId = 0, // Fetch latest posts
-                WorldId = ObjectId.Create(_profile.WorldInfo),
+                WorldId = ObjectId.Create(_profile.Info),
                 PostCount = 50
             }, discoveryFeed);
 
-            var discoveryQuery = Feed.CreateWorldPostsDiscoveryQuery(ObjectId.Create(_profile.WorldInfo));
+            var discoveryQuery = Feed.CreateWorldPostsDiscoveryQuery(ObjectId.Create(_profile.Info));
             var feedCurve = new UIStackView.StackCurveSettings(1f, 1f, 0.013f);
 
             await UIFeedPostCell.OpenExpandedPostCellCarousel(this, discoveryFeed, discoveryQuery, 0, feedCurve);
@@ -594,8 +594,8 @@ namespace Highrise.UI
                 "select_card",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
         }
         
         private async void OnCreatePostPressed()
@@ -615,20 +615,20 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
             
             using var context = this.NewContext();
             
             TextPostRestrictions postRestriction = TextPostRestrictions.None;
             var restrictions = (await Feed.FetchTextPostRestrictions(context))?.PostRestrictions;
             // With no restrictions returned, posting defaults to TextPostRestrictions.None.
-            postRestriction = restrictions?.EnforceRestrictions(_profile.WorldInfo.ToObjectId()) ?? TextPostRestrictions.None;
+            postRestriction = restrictions?.EnforceRestrictions(_profile.Info.ToObjectId()) ?? TextPostRestrictions.None;
             
             var createPostView = WindowManager.Open<UICreateFeedPost>(UI.Screen.CreateFeedPost);
             createPostView.Restrictions = restrictions;
             createPostView.Restriction = postRestriction;
-            createPostView.PostItem = _profile.WorldInfo;
+            createPostView.PostItem = _profile.Info;
             createPostView.SetValue(UICreateFeedPost.ComposeTextProperty, "reviews.suggested_post_text".LocalizeKey());
         }
         
@@ -641,28 +641,28 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id,
+                _profile.Info.Slug,
+                _profile.Info.Id,
                 _drawer.Expanded ? UIWindow.Interaction.button.ToString() : "swipe",
                 _hasPublicWorld ? UIWindow.Interaction.cta.ToString() : UIWindow.Interaction.privateCTA.ToString());
             
             var roomPermissionData = new RoomPermissionData[]
             {
-                new(_profile.UserRoomInfo?.UserRoom ?? _profile.WorldInfo.ServerId, 
-                    UserPermissions.FromDefault(_profile.WorldInfo.UserPermissions))
+                new(_profile.UserRoomInfo?.UserRoom ?? _profile.Info.ServerId, 
+                    UserPermissions.FromDefault(_profile.Info.UserPermissions))
             };
             
             _authManager.CurrentUser.UpdateRoomUserPermissions(roomPermissionData);
             
             // The password passed to Instantiate is forwarded here. It is null when none was
             // given.
-            var roomAddress = new RoomAddress(_profile.WorldInfo.Id, 
+            var roomAddress = new RoomAddress(_profile.Info.Id, 
                 _password, 
                 _profile.UserRoomInfo != null ?
                     new UserRoomInfo
                     {
                         UserRoom = _profile.UserRoomInfo.UserRoom,
-                        MinimumAccessLevel = UserPermissions.FromDefault(_profile.WorldInfo.UserPermissions)
+                        MinimumAccessLevel = UserPermissions.FromDefault(_profile.Info.UserPermissions)
                     } : null);
 
             EnterWorld(roomAddress);
@@ -671,8 +671,8 @@ namespace Highrise.UI
         private void OnEnterDevWorldPressed()
         {
             // The world is marked as in edit before the dev room address is built and entered.
-            _profile.WorldInfo.IsInEdit = true;
-            EnterWorld(_profile.WorldInfo.GetDevRoomAddress());
+            _profile.Info.IsInEdit = true;
+            EnterWorld(_profile.Info.GetDevRoomAddress());
         }
         
         /// <summary>
@@ -687,15 +687,15 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.WorldInfo.Slug,
-                _profile.WorldInfo.Id);
+                _profile.Info.Slug,
+                _profile.Info.Id);
             
             // Get users
             var showWorld = WindowManager.Open<UIShowWorld>(UI.Screen.ExpandWorld);
             // The friends sheet is opened, peeked, and then this view is brought back to the front
             // and refocused, so the profile stays on top of the sheet.
             showWorld.SetupView(this,
-                _profile.WorldInfo,
+                _profile.Info,
                 UIShowWorld.SortMode.Name,
                 UIShowWorld.FilterMode.Friends,
                 localizeSort: false);
@@ -735,21 +735,21 @@ namespace Highrise.UI
             
             // The WorldInfo that was passed in replaces the fetched one. Later local edits, such
             // as follow counts, apply to that same object.
-            profile.WorldInfo = world;
+            profile.Info = world;
 
             _releaseNotes.worldInfo = world;
 
-            var creatorNameKey = _profile.WorldInfo.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
-            _creatorName.Text(creatorNameKey, _profile.WorldInfo.Creator);
-            _shortDescription.Text = _profile.WorldInfo.ShortDescription;
+            var creatorNameKey = _profile.Info.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
+            _creatorName.Text(creatorNameKey, _profile.Info.Creator);
+            _shortDescription.Text = _profile.Info.ShortDescription;
 
             _expandedName.Text = world.Name;
-            _downloads.FetchWorldImage(_profile.WorldInfo, 0, _thumbnail);
+            _downloads.FetchWorldImage(_profile.Info, 0, _thumbnail);
             _name.Text = world.Name;
-            _createdAt.Text("profile.created_at", ObjectId.Create(_profile.WorldInfo).Time);
+            _createdAt.Text("profile.created_at", ObjectId.Create(_profile.Info).Time);
             // The update time is shown in local time, in month/day/year 12-hour format, regardless
             // of locale.
-            _updatedAt.Text = UIUtilities.GetLocalTimeFromUtcIsoString(_profile.WorldInfo.UpdatedAt).ToString("MM/d/yyyy hh:mm tt");
+            _updatedAt.Text = UIUtilities.GetLocalTimeFromUtcIsoString(_profile.Info.UpdatedAt).ToString("MM/d/yyyy hh:mm tt");
 
             UpdateFollowStatus();
             UpdateFollowerCount();
@@ -824,15 +824,15 @@ namespace Highrise.UI
             }
             
             // Load latest post and set up parent relationships for the post cell
-            _latestPost = ((await Feed.FetchWorldPosts(this.NewContext(), _profile.WorldInfo, 1, 0)).Entries)[0];
+            _latestPost = ((await Feed.FetchWorldPosts(this.NewContext(), _profile.Info, 1, 0)).Entries)[0];
             
             if (_latestPost == null)
             {
                 return;
             }
             
-            _latestPost.Parent = _profile.WorldInfo;
-            _latestPost.ParentId = ObjectId.Create(_profile.WorldInfo);
+            _latestPost.Parent = _profile.Info;
+            _latestPost.ParentId = ObjectId.Create(_profile.Info);
             
             // An entry that is not a post with a comment is treated as having no post, and the
             // empty state stays shown.
@@ -891,12 +891,12 @@ namespace Highrise.UI
             // With exactly one device image there is nothing to page through. In that case the
             // indicator is hidden and auto scroll is turned off (null); otherwise the carousel
             // advances every 5 seconds.
-            var hasOneImage = _profile.WorldInfo.DeviceImages.Length == 1;
+            var hasOneImage = _profile.Info.DeviceImages.Length == 1;
             UIUtilities.SetVisibility(_pageIndicator, !hasOneImage);
             _carousel.AutoScroll = hasOneImage ? (float?)null : 5f;
             // The page count matches the carousel's count, which excludes the thumbnail. For
             // example, 3 images give 2 pages.
-            _pageIndicator.Count = Mathf.Abs(_profile.WorldInfo.DeviceImages.Length - 1);
+            _pageIndicator.Count = Mathf.Abs(_profile.Info.DeviceImages.Length - 1);
             _carousel.SetContentDataSourceWithState(this);
         }
         
@@ -905,7 +905,7 @@ namespace Highrise.UI
         /// <summary>
         /// Gets the count total images that carousel should contain.
         /// </summary>
-        int ICarouselDataSource.ImageCount => _profile.WorldInfo.DeviceImages.Length - 1;
+        int ICarouselDataSource.ImageCount => _profile.Info.DeviceImages.Length - 1;
         
         /// <summary>
         /// Called by the carousel to request a specific index image data.
@@ -914,7 +914,7 @@ namespace Highrise.UI
         {
             // Carousel index 0 maps to device image 1. Image 0 is shown separately as the
             // thumbnail, so the carousel only covers the remaining images.
-            _downloads.FetchWorldImage(_profile.WorldInfo, index + 1, image);
+            _downloads.FetchWorldImage(_profile.Info, index + 1, image);
         }
         
         /// <summary>
@@ -934,7 +934,7 @@ namespace Highrise.UI
         {
             // The dev button is shown to anyone with the UpdateWorld permission. It is clickable
             // only if a public or private world flag is also set.
-            var updatePermissions = _profile.WorldInfo.CurrentPermissions.HasPermission(WorldPermissionFlags.UpdateWorld);
+            var updatePermissions = _profile.Info.CurrentPermissions.HasPermission(WorldPermissionFlags.UpdateWorld);
             _enterDevWorld.style.display = updatePermissions ? DisplayStyle.Flex : DisplayStyle.None;
             _enterDevWorld.SetEnabled(updatePermissions && (_hasPublicWorld || _hasPrivateWorld));
         }
@@ -944,12 +944,12 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateStats()
         {
-            _activeUsers.Text = _profile.WorldInfo.TotalActiveUsers.ToString();
-            _stats.TryGetValue(_profile.WorldInfo.ObjectId(), out var stat);
+            _activeUsers.Text = _profile.Info.TotalActiveUsers.ToString();
+            _stats.TryGetValue(_profile.Info.ObjectId(), out var stat);
             // The cached stats entry wins over the profile's count when one exists. One is added
             // to whichever is used, so 41 stored visits display as 42.
-            _totalVisits.Text = ((stat?.TotalVisits ?? _profile.WorldInfo.TotalVisits) + 1).ToString();
-            _likesCount.Text = _profile.WorldInfo.TotalLikes.ToString();
+            _totalVisits.Text = ((stat?.TotalVisits ?? _profile.Info.TotalVisits) + 1).ToString();
+            _likesCount.Text = _profile.Info.TotalLikes.ToString();
         }
         
         /// <summary>
@@ -959,10 +959,10 @@ namespace Highrise.UI
         {
             // The follower count, the divider and the update time are all hidden when the count is
             // zero.
-            _followers.Text("world.followers_count", _profile.WorldInfo.TotalFollowers).SetLocKey("world.followers_count");
-            UIUtilities.SetVisibility(_followersContainer, _profile.WorldInfo.TotalFollowers > 0);
-            UIUtilities.SetVisibility(_updateDivider, _profile.WorldInfo.TotalFollowers > 0);
-            UIUtilities.SetVisibility(_updatedAtContainer, _profile.WorldInfo.TotalFollowers > 0);
+            _followers.Text("world.followers_count", _profile.Info.TotalFollowers).SetLocKey("world.followers_count");
+            UIUtilities.SetVisibility(_followersContainer, _profile.Info.TotalFollowers > 0);
+            UIUtilities.SetVisibility(_updateDivider, _profile.Info.TotalFollowers > 0);
+            UIUtilities.SetVisibility(_updatedAtContainer, _profile.Info.TotalFollowers > 0);
         }
 
         /// <summary>
@@ -970,8 +970,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateFollowStatus()
         {
-            UIUtilities.SetVisibility(_follow, !_profile.WorldInfo.IsFollowed);
-            UIUtilities.SetVisibility(_unfollow, _profile.WorldInfo.IsFollowed);
+            UIUtilities.SetVisibility(_follow, !_profile.Info.IsFollowed);
+            UIUtilities.SetVisibility(_unfollow, _profile.Info.IsFollowed);
         }
 
         /// <summary>
@@ -1001,8 +1001,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateCreatorSection()
         {
-            var isClothingVendor = _profile.WorldInfo.Creator.Type == ProfileType.ClothingVendor;
-            var isSpecialProfile = _profile.WorldInfo.Creator.IsSpecialProfile;
+            var isClothingVendor = _profile.Info.Creator.Type == ProfileType.ClothingVendor;
+            var isSpecialProfile = _profile.Info.Creator.IsSpecialProfile;
             
             // Creator name, info and followers are hidden together for clothing vendors and
             // special profiles.
@@ -1026,7 +1026,7 @@ namespace Highrise.UI
             foreach (var review in _profile.Reviews.Reviews)
             {
                 // Each review is linked back to this world before the bar reads the reviews.
-                review.WorldInfo = _profile.WorldInfo;
+                review.WorldInfo = _profile.Info;
             }
             
             _ratingsBar.Reviews = _profile.Reviews;
@@ -1092,13 +1092,13 @@ namespace Highrise.UI
         {
             // Only the first entry of the update is checked. Updates for other worlds are ignored.
             var followedWorld = signal.FollowedWorlds.Entries[0].World;
-            if (followedWorld.ObjectId != ObjectId.Create(_profile.WorldInfo))
+            if (followedWorld.ObjectId != ObjectId.Create(_profile.Info))
             {
                 return;
             }
                 
-            _profile.WorldInfo.IsFollowed = followedWorld.IsFollowed;
-            _profile.WorldInfo.TotalFollowers = followedWorld.TotalFollowers;
+            _profile.Info.IsFollowed = followedWorld.IsFollowed;
+            _profile.Info.TotalFollowers = followedWorld.TotalFollowers;
 
             UpdateFollowStatus();
             UpdateFollowerCount();
@@ -1122,13 +1122,13 @@ namespace Highrise.UI
         private async void RefreshProfileAndReviews()
         {
             using var context = this.NewContext();
-            var worldProfile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.WorldInfo));
+            var worldProfile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.Info));
             // The whole profile is replaced under the UpdateAll key. The open reviews popup, if
             // any, is refreshed with the new reviews.
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateAll);
             {
                 _profile = worldProfile;
-                _releaseNotes.worldInfo = _profile.WorldInfo;
+                _releaseNotes.worldInfo = _profile.Info;
                 UpdateReviews();
 
                 if (World != null && _reviewsPopup != null)
@@ -1145,7 +1145,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnRoomLoading(RoomLoading signal)
         {
-            if (_profile.WorldInfo.ObjectId() != signal.World)
+            if (_profile.Info.ObjectId() != signal.World)
             {
                 return;
             }
@@ -1199,7 +1199,7 @@ namespace Highrise.UI
         {
             using var context = this.NewContext();
             
-            var profile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.WorldInfo));
+            var profile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.Info));
             // Only the Posts field is taken from the refetched profile. Everything else in the
             // cached profile is kept.
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateLatestPosts);
@@ -1228,7 +1228,7 @@ namespace Highrise.UI
 
         private async void OnWorldReviewLike(WorldReviewLike signal)
         {
-            _reviewPosts = await Feed.FetchReviewsForWorld(this.NewContext(), ObjectId.Create(_profile.WorldInfo));
+            _reviewPosts = await Feed.FetchReviewsForWorld(this.NewContext(), ObjectId.Create(_profile.Info));
             
             semaphore.Take(UI.Semaphores.UINavigationView.UpdatePosts);
             {
@@ -1237,7 +1237,7 @@ namespace Highrise.UI
                 var review = Array.Find(_reviewPosts, t => t == signal.PostReview);
                 signal.PostReview.Copy(review);
                 _profile.Reviews.Reviews.Modify(signal.PostReview, review);
-                review.WorldInfo = _profile.WorldInfo;
+                review.WorldInfo = _profile.Info;
                 UpdateReviews();
             }
             semaphore.Release(UI.Semaphores.UINavigationView.UpdatePosts);
@@ -1279,13 +1279,13 @@ namespace Highrise.UI
             
             // The join time is stamped and a favourite status signal is sent before the session
             // starts. This lets listeners reorder the world first.
-            _profile.WorldInfo.LastRoomJoinedAt = DateTime.UtcNow.ToUniversalTime();
-            _authManager.CurrentUser.NotifySignalFavoritedStatusChanged(_profile.WorldInfo);
+            _profile.Info.LastRoomJoinedAt = DateTime.UtcNow.ToUniversalTime();
+            _authManager.CurrentUser.NotifySignalFavoritedStatusChanged(_profile.Info);
             // The session task is not awaited. The promo flow and the peak reset run immediately
             // after it is started.
             _ = StartRoomSession(new[] { roomAddress });
-            _promos.MaybeStartUserPromoFlow(UIArturoPromoFlow.TriggerTypeStartedToPlay, _profile.WorldInfo.ToObjectId());
-            _profile.WorldInfo.CurrentPeak = 0;
+            _promos.MaybeStartUserPromoFlow(UIArturoPromoFlow.TriggerTypeStartedToPlay, _profile.Info.ToObjectId());
+            _profile.Info.CurrentPeak = 0;
         }
         
         /// <summary>
