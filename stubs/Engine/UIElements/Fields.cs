@@ -145,6 +145,16 @@ namespace UnityEngine.UIElements
 			selectIndex = selectionIndex;
 		}
 
+		/// <summary>The text between the select index and the cursor (empty when nothing is selected).</summary>
+		public string selectedText => m_Text.Substring(Math.Min(m_CursorIndex, m_SelectIndex), Math.Abs(m_CursorIndex - m_SelectIndex));
+
+		/// <summary>Moves the cursor to the end of the text, dropping any selection.</summary>
+		public void PlaceCursorAtEnd()
+		{
+			m_CursorIndex = m_Text.Length;
+			m_SelectIndex = m_Text.Length;
+		}
+
 		public Vector2 MeasureTextSize(string textToMeasure, float width, MeasureMode widthMode, float height, MeasureMode heightMode)
 		{
 			var te = new TextElement();
