@@ -3,7 +3,7 @@ namespace Highrise
 	/// <summary>
 	/// A price: the amount to pay, with the descriptor of the currency it is paid in.
 	/// </summary>
-	public class CurrencyCostDescriptor
+	public partial class CurrencyCostDescriptor
 	{
 		public CurrencyCost Cost { get; }
 
