@@ -6,7 +6,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// Fixed appearance values that interface code names directly, grouped by feature.
 	/// </summary>
-	public static class UIAppearance
+	public static partial class UIAppearance
 	{
 		public static class Colors
 		{

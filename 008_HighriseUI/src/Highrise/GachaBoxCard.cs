@@ -11,7 +11,7 @@ using Random = UnityEngine.Random;
 
 namespace Highrise
 {
-    public class GachaBoxCard : WorldItemCard
+    public partial class GachaBoxCard : WorldItemCard
     {
         /// <summary>
         /// Listed in the order a card moves through its reveal, from face-down to fully revealed.
