@@ -32,9 +32,9 @@ namespace Highrise.UI
             // The provider is created at bind time, so country names use the language current at
             // that moment.
             _provider = new PhoneCountryProvider(OnCountrySelected);
-            _countryCells.Assign(_provider);
+            _countryCells.SetUp(_provider);
 
-            _debouncer = new CallsDebouncer(200, null, null);
+            _debouncer = new CallsDebouncer(200);
             _search.RegisterValueChangedCallback(OnSearchFieldValueChanged);
         }
         protected override void OnDispose()

@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// The Rooms Search lets you search for rooms by name.
     /// It shows the players their recent rooms and the rooms that come up from search results.
     /// </summary>
-    public class UIRoomsSearch : UIView, ISearchPage
+    public partial class UIRoomsSearch : UIView, ISearchPage
     {
         [Bind] private UICollectionSection _recentRooms;
         [Bind] private UICollectionSection _searchRooms;
@@ -24,7 +24,7 @@ namespace Highrise.UI
         
         public static UIRoomsSearch Instantiate()
         {
-            return UIView.Instantiate<UIRoomsSearch>(Assets.RoomsSearch);
+            return UIView.Instantiate<UIRoomsSearch>("RoomsSearch");
         }
 
         protected override void Bind()
