@@ -15,7 +15,9 @@ namespace Highrise
 
 		private static CurrencyDescriptor CachedCurrency(CurrencyCost cost, ICachedDescriptorProvider provider)
 		{
-			return provider != null && provider.TryGetDescriptor(cost.CurrencyId, out CurrencyDescriptor descriptor) ? descriptor : null;
+			return provider != null && provider.TryGetDescriptors(new[] { cost.CurrencyId }, out CurrencyDescriptor[] descriptors) && descriptors.Length > 0
+				? descriptors[0]
+				: null;
 		}
 	}
 }
