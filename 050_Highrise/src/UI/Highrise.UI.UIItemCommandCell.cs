@@ -23,7 +23,7 @@ namespace Highrise.UI
         /// </summary>
         protected override void Bind()
         {
-            RegisterPointerEvent(PointerDownEvent.Type, () =>
+            RegisterPointerEvent(PointerDownEvent.TypeId(), () =>
             {
                 OnSelect?.Invoke();
             });
@@ -32,7 +32,7 @@ namespace Highrise.UI
         public void Bind(GameItem item, Action onSelect)
         {
             _itemName.Text = item.FullName;
-            _itemCard.Item = item;
+            _itemCard.Bind(item);
             OnSelect = onSelect;
         }
 

@@ -1,0 +1,24 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public partial class UIView
+    {
+        /// <summary>
+        /// Runs the action on every pointer event of the given type id (down, up, move or cancel)
+        /// that reaches this view; other type ids register nothing.
+        /// </summary>
+        protected void RegisterPointerEvent(long eventTypeId, Action action)
+        {
+            if (eventTypeId == PointerDownEvent.TypeId())
+                RegisterCallback<PointerDownEvent>(_ => action());
+            else if (eventTypeId == PointerUpEvent.TypeId())
+                RegisterCallback<PointerUpEvent>(_ => action());
+            else if (eventTypeId == PointerMoveEvent.TypeId())
+                RegisterCallback<PointerMoveEvent>(_ => action());
+            else if (eventTypeId == PointerCancelEvent.TypeId())
+                RegisterCallback<PointerCancelEvent>(_ => action());
+        }
+    }
+}
