@@ -9,7 +9,7 @@ namespace Highrise.UI
 	/// Pop-up for typing a colour code. Apply passes the parsed colour to the callback, clears the
 	/// field and closes the pop-up.
 	/// </summary>
-	public class UICustomColor : UIView
+	public partial class UICustomColor : UIView
 	{
 		// -------------------------------------------------------------------
 		// UI Bindings
@@ -54,16 +54,16 @@ namespace Highrise.UI
 		
 		protected override void Bind()
 		{
-			_applyButton = UIElement.Q<UIButton>("apply-btn");
-			_cancelButton = UIElement.Q<UIButton>("cancel-btn");
-			_textField = UIElement.Q<UITextField>("color-code");
+			_applyButton = this.Q<UIButton>("apply-btn");
+			_cancelButton = this.Q<UIButton>("cancel-btn");
+			_textField = this.Q<UITextField>("color-code");
 			
 			_applyButton.clicked += OnApply;
 
 			_cancelButton.clicked += OnCancel;
 			
 			// Every edit parses the text again, so Apply always works with the latest valid entry.
-			_textField.Input.RegisterValueChangedCallback((evt) => OnTextChange(evt.newValue));
+			_textField.RegisterValueChangedCallback((evt) => OnTextChange(evt.newValue));
 		}
 		
 
@@ -78,7 +78,7 @@ namespace Highrise.UI
 			_onColorEntered?.Invoke(_color.Value);
 			// Clearing the field fires OnTextChange, which sets _color back to null and disables
 			// Apply for the next use.
-			_textField.Input.value = "";
+			_textField.value = "";
 			ClosePopUp();
 
 			App.HapticService.Play(HapticAsset.ButtonClick);
