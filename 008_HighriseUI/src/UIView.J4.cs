@@ -6,6 +6,12 @@ namespace Highrise.UI
     public partial class UIView
     {
         /// <summary>
+        /// True while the view or one of its ancestors is disabled (SetEnabled(false)); pickers
+        /// ignore clicks then.
+        /// </summary>
+        public bool IsDisabled => !enabledInHierarchy;
+
+        /// <summary>
         /// Runs the action on every pointer event of the given type id (down, up, move or cancel)
         /// that reaches this view; other type ids register nothing.
         /// </summary>
