@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using Peltabex.VirtualWorld;
 
 namespace Highrise.VirtualWorld
 {
