@@ -18,7 +18,8 @@ namespace Highrise
             return parts.Count == 0 ? "less than a minute" : string.Join(", ", parts);
         }
 
-        private static void Add(List<string> parts, int count, string unit)
+        /// <summary>Adds "count unit(s)" to parts when count is above zero.</summary>
+        internal static void Add(List<string> parts, int count, string unit)
         {
             if (count > 0)
                 parts.Add(count == 1 ? $"1 {unit}" : $"{count} {unit}s");

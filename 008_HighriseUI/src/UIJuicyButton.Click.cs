@@ -4,27 +4,15 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     /// <summary>
-    /// The button's look per ButtonType and what runs when it is clicked.
+    /// The button's look per ButtonType and the event raised when it is clicked.
     /// </summary>
     public partial class UIJuicyButton
     {
         public const string UssJuicyButton = "juicy-button";
 
-        private Action _onClick;
         private Clickable _clickable;
 
-        /// <summary>Runs on each click; assigning replaces the previous action.</summary>
-        public Action onClick
-        {
-            get => _onClick;
-            set
-            {
-                _onClick = value;
-                EnsureClickable();
-            }
-        }
-
-        /// <summary>Raised on each click, after onClick.</summary>
+        /// <summary>Raised on each click (the one replaceable action is UIView.onClick).</summary>
         public event Action clicked
         {
             add
@@ -62,11 +50,7 @@ namespace Highrise.UI
         {
             if (_clickable != null)
                 return;
-            _clickable = new Clickable(() =>
-            {
-                _onClick?.Invoke();
-                _clicked?.Invoke();
-            });
+            _clickable = new Clickable(() => _clicked?.Invoke());
             this.AddManipulator(_clickable);
         }
     }

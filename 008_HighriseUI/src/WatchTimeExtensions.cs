@@ -18,24 +18,16 @@ namespace Highrise
         public static string ToWatchableTime(this TimeSpan time)
         {
             var parts = new List<string>();
-            Add(parts, (int)time.TotalDays, "day");
-            Add(parts, time.Hours, "hour");
-            Add(parts, time.Minutes, "minute");
-            Add(parts, time.Seconds, "second");
+            DurationFormatExtensions.Add(parts, (int)time.TotalDays, "day");
+            DurationFormatExtensions.Add(parts, time.Hours, "hour");
+            DurationFormatExtensions.Add(parts, time.Minutes, "minute");
+            DurationFormatExtensions.Add(parts, time.Seconds, "second");
             if (parts.Count == 0)
             {
                 return "0 seconds";
             }
 
             return parts.Count == 1 ? parts[0] : parts[0] + " " + parts[1];
-        }
-
-        private static void Add(List<string> parts, int count, string unit)
-        {
-            if (count > 0)
-            {
-                parts.Add(count == 1 ? $"1 {unit}" : $"{count} {unit}s");
-            }
         }
     }
 }

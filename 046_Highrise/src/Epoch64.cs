@@ -8,6 +8,6 @@ namespace Highrise
     public static class Epoch64
     {
         /// <summary>The UTC date and time of a Unix second count.</summary>
-        public static DateTime ToUTCDateTime(long seconds) => DateTimeOffset.FromUnixTimeSeconds(seconds).UtcDateTime;
+        public static DateTime ToUTCDateTime(long seconds) => seconds.FromUnixTimeSeconds();
     }
 }

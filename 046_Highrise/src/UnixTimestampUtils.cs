@@ -8,6 +8,6 @@ namespace Highrise
     public static class UnixTimestampUtils
     {
         /// <summary>The UTC date and time of a Unix second count.</summary>
-        public static DateTime ConvertTsToDateTime(long timestamp) => DateTimeOffset.FromUnixTimeSeconds(timestamp).UtcDateTime;
+        public static DateTime ConvertTsToDateTime(long timestamp) => timestamp.FromUnixTimeSeconds();
     }
 }

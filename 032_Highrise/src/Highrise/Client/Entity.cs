@@ -1,4 +1,3 @@
-using Google.FlatBuffers;
 using Peltabex.Client;
 using UnityEngine;
 
@@ -6,7 +5,7 @@ namespace Highrise.Client
 {
     /// <summary>
     /// The game client's root entity of a scene load: a networked object whose place is the
-    /// client's offset in the world, with its meta (network id) and a builder for its messages.
+    /// client's offset in the world, with its meta (network id).
     /// </summary>
     internal class Entity
     {
@@ -25,9 +24,6 @@ namespace Highrise.Client
         public GameClient Client { get; }
 
         public fbs.game.EntityMeta Meta { get; }
-
-        /// <summary>The builder the entity's messages are written with.</summary>
-        public FlatBufferBuilder builder { get; } = new FlatBufferBuilder(64);
 
         /// <summary>The entity's place; setting it moves its object (rotation in euler degrees).</summary>
         public fbs.game.Transform Transform
