@@ -16,9 +16,9 @@ public class GallerySection
     {
         this.Id       = fbs.Id!;
         this.Title    = fbs.Title!;
-        // The start and end values are used directly as DateTime ticks.
-        this.StartsAt = new(fbs.StartsIn);
-        this.ExpiresAt= new(fbs.ExpiresIn);
+        // The table gives the start and end as seconds from now.
+        this.StartsAt = DateTime.UtcNow.AddSeconds(fbs.StartsIn);
+        this.ExpiresAt= DateTime.UtcNow.AddSeconds(fbs.ExpiresIn);
         // Every cutscene entry must be present, because a missing one throws at Value; an empty
         // vector gives an empty array.
         this.Cutscenes= fbs.CutscenesLength.Range(i => new Cutscene(fbs.Cutscenes(i)!.Value)).ToArray();
