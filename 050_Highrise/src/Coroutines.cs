@@ -26,6 +26,13 @@ namespace Highrise
             return _runner.StartCoroutine(routine);
         }
 
+        /// <summary>A null handle, or one already finished, stops nothing.</summary>
+        public static void Stop(Coroutine coroutine)
+        {
+            if (coroutine != null && _runner != null)
+                _runner.StopCoroutine(coroutine);
+        }
+
         private sealed class Runner : MonoBehaviour
         {
         }
