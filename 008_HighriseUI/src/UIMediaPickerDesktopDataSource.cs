@@ -41,13 +41,13 @@ namespace Highrise.UI
 
                 if (_supportedImageExtensions.Contains(extension))
                 {
-                    var metadata = await MediaProcessor.InspectImage(ctx, filePath);
-                    assets.Add(new UIMediaPickerAsset(metadata, UIMediaPickerAssetSource.FileDialog));
+                    var metadata = await _mediaProcessor.GetMetadata(ctx, filePath);
+                    assets.Add(new UIMediaPickerAsset(filePath, metadata));
                 }
                 else if (_supportedVideoExtensions.Contains(extension))
                 {
-                    var metadata = await MediaProcessor.InspectVideo(ctx, filePath);
-                    assets.Add(new UIMediaPickerAsset(metadata, UIMediaPickerAssetSource.FileDialog));
+                    var metadata = await _mediaProcessor.GetMetadata(ctx, filePath);
+                    assets.Add(new UIMediaPickerAsset(filePath, metadata));
                 }
             }
 
@@ -71,7 +71,7 @@ namespace Highrise.UI
 
         protected virtual string[] GetPathsFromFileDialog()
         {
-            return FileBrowser.OpenFiles(SupportedExtensions);
+            return OpenFileDialog.OpenFiles(SupportedExtensions);
         }
 
         protected override Task<UIMediaPickerAsset[]> Assets(AsyncContext ctx)

@@ -42,7 +42,7 @@ namespace Highrise.UI
 
         public static UITipJarMessageCell Instantiate(Action<TipJarRecentTip> onLongPress)
         {
-            var cell = AssetUI.Instantiate<UITipJarMessageCell>();
+            var cell = Factory.Instantiate<UITipJarMessageCell>();
             cell._onLongPress = onLongPress;
             return cell;
         }

@@ -31,7 +31,7 @@ namespace Highrise.UI
 
         public static UITipJarRecentTips Instantiate(UITipJarAddress address)
         {
-            var view = AssetUI.Instantiate<UITipJarRecentTips>();
+            var view = Factory.Instantiate<UITipJarRecentTips>();
             view._address = address;
             return view;
         }

@@ -25,7 +25,7 @@ namespace Highrise.UI
 
         public static UITipJarTipperCell Instantiate()
         {
-            return AssetUI.Instantiate<UITipJarTipperCell>();
+            return Factory.Instantiate<UITipJarTipperCell>();
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Highrise.UI
 
         public static UITipJarTopTippers Instantiate(UITipJarAddress address)
         {
-            var view = AssetUI.Instantiate<UITipJarTopTippers>();
+            var view = Factory.Instantiate<UITipJarTopTippers>();
             view._address = address;
             return view;
         }

@@ -1,0 +1,47 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Texts by localization key, looked up through Strings. A text's named places are written
+    /// "{NAME}": Replace, ReplaceToken and WithParam fill one of them.
+    /// </summary>
+    public static class Locale
+    {
+        /// <summary>
+        /// The key's text, its {0}, {1}, ... places filled from args.
+        /// </summary>
+        public static string Get(string key, params object[] args) => Strings.Get(key, args);
+
+        /// <summary>
+        /// The key's text, or the key itself while no text is known for it.
+        /// </summary>
+        public static string Find(string key) => Strings.Get(key);
+
+        /// <summary>
+        /// The key's text with its {token} place filled with value.
+        /// </summary>
+        public static string Replace(string key, string token, string value)
+        {
+            var text = Find(key);
+            ReplaceToken(ref text, token, value);
+            return text;
+        }
+
+        /// <summary>
+        /// Fills the {token} place of text with value, in place.
+        /// </summary>
+        public static void ReplaceToken(ref string text, string token, string value)
+        {
+            if (!string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(token))
+                text = text.Replace("{" + token + "}", value ?? string.Empty);
+        }
+
+        /// <summary>
+        /// The text with its {name} place filled with value.
+        /// </summary>
+        public static string WithParam(this string text, string name, string value)
+        {
+            ReplaceToken(ref text, name, value);
+            return text;
+        }
+    }
+}
