@@ -18,7 +18,7 @@ namespace Highrise.UI
             // Clearing first means repeated updates do not stack duplicate buttons.
             Clear();
 
-            foreach (var button in gacha.BackendButtons)
+            foreach (var button in GachaButton.ButtonsFor(gacha))
             {
                 var gachaButtonInstance = UIGachaButton.Instantiate(button);
 

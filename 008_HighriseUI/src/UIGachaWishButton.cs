@@ -25,7 +25,7 @@ public class UIGachaWishButton : UIView
             return;
         
         _gacha = gacha;
-        var wwi = gacha.WonRewardWithItem;
+        var wwi = gacha.WonReward;
         // With no won reward, the display is left as it was.
         if (wwi is null)
             return;
@@ -39,7 +39,7 @@ public class UIGachaWishButton : UIView
             return;
         }
         
-        _wishRewardImage.id = wish.Id;
+        _wishRewardImage.Url = wish.ThumbnailUrl;
         _notSelectedContainer.style.display = DisplayStyle.None;
         _selectedContainer.style.display = DisplayStyle.Flex;
     }

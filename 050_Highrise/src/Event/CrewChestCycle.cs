@@ -48,7 +48,7 @@ namespace Highrise.Event
         }
     }
 
-    public class CrewChestTier
+    public partial class CrewChestTier
     {
         private readonly GameItem[] _rewards;
         private fbs.events.CrewChestTierState _state;
