@@ -49,7 +49,7 @@ namespace Highrise.UI
             value = defaultValue;
         }
 
-        public IScrollView ScrollView => _collection;
+        public IScrollView ScrollView => _collection.ScrollView;
 
         /// <summary>
         /// Stores the index and moves the highlighted row without invoking onSelect.

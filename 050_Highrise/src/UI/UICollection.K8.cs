@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace Highrise.UI {
+	public partial class UICollection {
+		private bool _bounces = true;
+
+		/// <summary>
+		/// Whether scrolling may go past the ends and spring back; on unless turned off.
+		/// </summary>
+		public bool bounces {
+			get { return _bounces; }
+			set { _bounces = value; }
+		}
+
+		/// <summary>
+		/// A collection holding the given sections in order, each bound to it.
+		/// </summary>
+		public static UICollection Instantiate(UICollectionSection[] sections) {
+			var collection = new UICollection();
+			collection._sections = new List<UICollectionSection>(sections);
+			foreach (var section in sections) {
+				collection.hierarchy.Add(section);
+				section.Bind(collection);
+			}
+			return collection;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+namespace Highrise.UI {
+	public partial class UICollectionSection {
+		/// <summary>
+		/// A section over the given cells that holds count cells.
+		/// </summary>
+		public static UICollectionSection Instantiate(UICollectionCells cells, int count) {
+			var section = new UICollectionSection(cells);
+			section.InsertCells(0, count);
+			return section;
+		}
+
+		/// <summary>
+		/// Selects the cell at the path's index in this section's cells; animated is not used by
+		/// the selection itself.
+		/// </summary>
+		public void SelectIndexPath(UICollectionPath path, bool animated) {
+			Cells?.Select(path.Index);
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System.Threading.Tasks;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Small helpers views share for layout and for work they start without awaiting.
+    /// </summary>
+    public static class UIViewUtility
+    {
+        /// <summary>
+        /// Stretches the element over its whole parent: absolute position with every edge at 0.
+        /// </summary>
+        public static void FillParent(VisualElement element)
+        {
+            element.style.position = Position.Absolute;
+            element.style.left = 0;
+            element.style.top = 0;
+            element.style.right = 0;
+            element.style.bottom = 0;
+        }
+
+        /// <summary>
+        /// Runs the task on without awaiting it; a failure is logged instead of going unobserved.
+        /// </summary>
+        public static void StartTaskWithExceptionHandling(Task task) => TaskHelpers.Forget(task);
+    }
+}
