@@ -17,7 +17,7 @@ namespace Highrise.UI
         {
             UIView root = UINavigation.GetActiveRoot();
 
-            UIBannerSafeArea view = root.Add(new UIBannerSafeArea());
+            UIBannerSafeArea view = root.Add<UIBannerSafeArea>();
 
             view.Bind(imageUrl, backgroundColor, hide);
 

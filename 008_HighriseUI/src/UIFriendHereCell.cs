@@ -8,7 +8,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIFriendHereCell : UIRecyclableCell
+    public partial class UIFriendHereCell : UIRecyclableCell
     {
         /// <summary>
         /// Receives this cell's user, which is null after PrepareForReuse until BindUser is called
@@ -40,7 +40,7 @@ namespace Highrise.UI
         {
             _user = user;
             _nameLabel.Text = _user.Name;
-            _thumbnail.SetAvatarImage(_user.Thumbnail, _user.Name, _user.Id);
+            _thumbnail.SetAvatarImage(_user.PhotoUrl, _user.Name, _user.Id);
         }
 
         /// <summary>

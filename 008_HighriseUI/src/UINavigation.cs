@@ -1,0 +1,67 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The screens' way into the view stack: pushes views in popups (through UIView.Push and
+    /// UIPopup), builds views from layout assets, and finds the top-level view shown last.
+    /// </summary>
+    public class UINavigation
+    {
+        public static UINavigation Instance { get; } = new UINavigation();
+
+        /// <summary>
+        /// Opens a new TView in a popup after setup has run on it (as UIView.Push).
+        /// </summary>
+        public static TView Push<TView>(Action<TView> setup) where TView : UIView, new()
+        {
+            return UIView.Push(setup);
+        }
+
+        /// <summary>
+        /// Opens a new TView in a popup (as UIView.Push).
+        /// </summary>
+        public TView Push<TView>() where TView : UIView, new()
+        {
+            return UIView.Push<TView>();
+        }
+
+        /// <summary>
+        /// A new bound TView: the first TView of the asset's tree, or, without one, a view that
+        /// builds its bound elements itself.
+        /// </summary>
+        public static TView InstantiateVisualTreeAsset<TView>(VisualTreeAsset asset) where TView : UIView, new()
+        {
+            var view = asset != null ? asset.Instantiate().Q<TView>() : null;
+            if (view == null)
+            {
+                view = new TView();
+            }
+            else
+            {
+                view.RemoveFromHierarchy();
+            }
+
+            UIView.BindHierarchy(view);
+            return view;
+        }
+
+        /// <summary>
+        /// The top-level view shown last that is still in the tree, or null.
+        /// </summary>
+        public static UIView GetActiveRoot()
+        {
+            var views = ViewCoordinator.Views;
+            for (int i = views.Count - 1; i >= 0; i--)
+            {
+                if (views[i].parent != null && !views[i].IsDisposed)
+                {
+                    return views[i];
+                }
+            }
+
+            return null;
+        }
+    }
+}
