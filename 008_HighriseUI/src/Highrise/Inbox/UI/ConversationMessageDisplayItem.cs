@@ -26,7 +26,9 @@ namespace Highrise.Inbox.UI
 
     public enum MessageTimestampFormat
     {
+        None,
         Date,
         Time,
+        DateTime,
     }
 }

@@ -193,8 +193,8 @@ namespace Highrise.Inbox.UI
             // Only two Normal messages from the same sender group; any other type breaks the run
             // on both sides.
             bool shouldGroup = hasPreviousMessage && previousMessage.Sender == message.Sender &&
-                               previousMessage.message_type == (int)MessageType.Normal &&
-                               message.message_type == (int)MessageType.Normal;
+                               previousMessage.message_type == (int)fbs.inbox.MessageType.Text &&
+                               message.message_type == (int)fbs.inbox.MessageType.Text;
 
             return shouldGroup;
         }
