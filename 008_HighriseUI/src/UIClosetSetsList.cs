@@ -58,7 +58,7 @@ namespace Highrise.UI
 		public static UIClosetSetsList Instantiate(ISetSource setSource)
 		{
 			// The root element is not kept; only the typed view is returned to the caller.
-			var (root, list) = Create<UIClosetSetsList>(PackedViews.ClosetSetsList, Layer.Overlay1);
+			var (root, list) = Create<UIClosetSetsList>(PackedViews.ClosetSetsList, UILayer.Window);
 
 			list._setSource = setSource;
 

@@ -17,7 +17,7 @@ namespace Highrise.UI
 			// Shown on Overlay1_5 so the popup draws between the Overlay1 closet lists and higher
 			// layers.
 			var (_, popup) = Create<UIClosetUpgradePopup>(PackedViews.ClosetUpgradePopup,
-				layer: Layer.Overlay1_5);
+				layer: UILayer.Window);
 			return popup;
 		}
 		
@@ -30,7 +30,7 @@ namespace Highrise.UI
 
 		private void OnCloseClicked()
 		{
-			Destroy();
+			Dispose();
 		}
 
 		[Preserve]

@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// <summary>
     /// Cell showing one collection's icon, name and item count.
     /// </summary>
-    public class UIInventoryCollectionCell : UIView
+    public partial class UIInventoryCollectionCell : UIView
     {
         private const string UssInventoryCollectionCellSpecial = "inventory-collection-cell--special";
 
@@ -46,7 +46,7 @@ namespace Highrise.UI
 
             switch (mode)
             {
-                case UIInventoryCollections.Mode.Decorate:
+                case UIInventoryCollections.Mode.Browse:
                     this._plusIconContainer.style.display = DisplayStyle.None;
                     this._icon.style.display = DisplayStyle.Flex;
                     this._title.style.display = DisplayStyle.Flex;
@@ -54,25 +54,25 @@ namespace Highrise.UI
                     
                     // A collection without Data or an iconUrl key passes null and gets the default
                     // icon texture.
-                    icon = Highrise.Client.World.TextureManager.CreateInventoryCollectionIcon(collection.Data != null && collection.Data.ContainsKey("iconUrl") ? collection.Data["iconUrl"] : null);
+                    icon = Highrise.Client.World.TextureManager.CreateInventoryCollectionIcon(collection.IconUrl);
                     this._icon.style.backgroundImage = new StyleBackground(UnityEngine.UIElements.Background.FromTexture2D(icon));
 
                     this._title.text = collection.Name;
                     // The count is pluralised from ItemCount, so zero items still get a localised
                     // label.
-                    this._subtitle.text = HighriseLocalization.GetStringPlural("ui.inventory_collections.items_count", "Item", collection.ItemCount);
+                    this._subtitle.text = HighriseLocalization.GetStringPlural("ui.inventory_collections.items_count", "Item", (int)collection.NumOfItems);
                     break;
-                case UIInventoryCollections.Mode.Denims:
+                case UIInventoryCollections.Mode.Select:
                     this._plusIconContainer.style.display = DisplayStyle.None;
                     this._icon.style.display = DisplayStyle.Flex;
                     this._title.style.display = DisplayStyle.Flex;
                     this._subtitle.style.display = DisplayStyle.Flex;
 
-                    icon = Highrise.Client.World.TextureManager.CreateInventoryCollectionIcon(collection.Data != null && collection.Data.ContainsKey("iconUrl") ? collection.Data["iconUrl"] : null);
+                    icon = Highrise.Client.World.TextureManager.CreateInventoryCollectionIcon(collection.IconUrl);
                     this._icon.style.backgroundImage = new StyleBackground(UnityEngine.UIElements.Background.FromTexture2D(icon));
 
                     this._title.text = collection.Name;
-                    this._subtitle.text = HighriseLocalization.GetStringPlural("ui.inventory_collections.items_count", "Item", collection.ItemCount);
+                    this._subtitle.text = HighriseLocalization.GetStringPlural("ui.inventory_collections.items_count", "Item", (int)collection.NumOfItems);
                     break;
             }
         }

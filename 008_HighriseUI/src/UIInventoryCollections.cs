@@ -20,7 +20,8 @@ namespace Highrise.UI
         public enum Mode
         {
             Browse,
-            Select
+            Select,
+            Add
         }
 
         [Bind] private UICollectionSection _section;
