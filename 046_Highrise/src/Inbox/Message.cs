@@ -10,7 +10,7 @@ using UnityEngine;
 
 namespace Highrise.Inbox
 {
-	public partial class Message
+	public class Message
 	{
 		public class TradeMessage
 		{

@@ -33,7 +33,7 @@ namespace Highrise.Inbox.UI
                 yield break;
 
             // sort messages from earliest to latest
-            Array.Sort(messages, (a, b) => a.sent_at.CompareTo(b.sent_at));
+            Array.Sort(messages, (a, b) => a.Received.CompareTo(b.Received));
             
             const int GroupTimeThresholdHours = 1;
 
@@ -42,14 +42,14 @@ namespace Highrise.Inbox.UI
             var dateHeaders = new List<DateTime>();
             for (int i = 0; i < messages.Length; i++)
             {
-                var date = messages[i].sent_at;
+                var date = messages[i].Received;
                 var previousMsg = i > 0 ? messages[i - 1] : null;
 
                 // Days are compared in UTC, so two messages on the same local day can still get
                 // separate headers.
-                if (previousMsg == null || previousMsg.sent_at.UtcDateTime.Date != date.UtcDateTime.Date)
+                if (previousMsg == null || previousMsg.Received.ToUniversalTime().Date != date.ToUniversalTime().Date)
                 {
-                    dateHeaders.Add(date.UtcDateTime.Date);
+                    dateHeaders.Add(date.ToUniversalTime().Date);
                 }
             }
 
@@ -96,7 +96,7 @@ namespace Highrise.Inbox.UI
                 // Time gaps are measured from the group's first message, not its last, so a long
                 // group can exceed the threshold even when its last message is close to the next
                 // one.
-                var firstMessageDate = firstMessageItem.Message.sent_at;
+                var firstMessageDate = firstMessageItem.Message.Received;
 
                 for (var j = 0; j < currentGroupSize; j++)
                 {
@@ -111,8 +111,8 @@ namespace Highrise.Inbox.UI
                         var nextGroup = groupItems[i + 1];
                         var nextMessage = nextGroup[0].Message;
 
-                        var sameDay = firstMessageDate.UtcDateTime.Date == nextMessage.sent_at.UtcDateTime.Date;
-                        var timeDiff = (nextMessage.sent_at - firstMessageDate).TotalHours;
+                        var sameDay = firstMessageDate.ToUniversalTime().Date == nextMessage.Received.ToUniversalTime().Date;
+                        var timeDiff = (nextMessage.Received - firstMessageDate).TotalHours;
 
                         if (timeDiff > GroupTimeThresholdHours)
                         {
@@ -145,10 +145,10 @@ namespace Highrise.Inbox.UI
                 foreach (var item in group)
                 {
                     // add date headers as necessary before the message
-                    if (dateHeaders.Contains(item.Message.sent_at.UtcDateTime.Date))
+                    if (dateHeaders.Contains(item.Message.Received.ToUniversalTime().Date))
                     {
-                        yield return new DateHeaderDisplayItem(item.Message.sent_at.UtcDateTime.Date);
-                        dateHeaders.Remove(item.Message.sent_at.UtcDateTime.Date);
+                        yield return new DateHeaderDisplayItem(item.Message.Received.ToUniversalTime().Date);
+                        dateHeaders.Remove(item.Message.Received.ToUniversalTime().Date);
                     }
 
                     yield return item;
@@ -193,8 +193,8 @@ namespace Highrise.Inbox.UI
             // Only two Normal messages from the same sender group; any other type breaks the run
             // on both sides.
             bool shouldGroup = hasPreviousMessage && previousMessage.Sender == message.Sender &&
-                               previousMessage.message_type == (int)fbs.inbox.MessageType.Text &&
-                               message.message_type == (int)fbs.inbox.MessageType.Text;
+                               previousMessage.Type == fbs.inbox.MessageType.Text &&
+                               message.Type == fbs.inbox.MessageType.Text;
 
             return shouldGroup;
         }
