@@ -54,25 +54,25 @@ namespace Highrise.UI
             // A cell built without a result stays blank.
             if (_result == null) return;
 
-            _order.text = $"{_result.Rank}";
+            _order.text = $"{_result.Order}";
             // Name and avatar fill in whenever the profile request finishes, after the rank and
             // tickets are already shown.
-            UserManager.TryFetchProfileAsync(_result.User.UserId)._then(profile =>
+            UserManager.Instance.GetUserProfileByIdAsync(AsyncContext.New(), _result.User.UserId).ContinueInContext(this, profile =>
             {
                 _nameLabel.text = profile.User.Name;
-                _thumbnail.Init(profile.User);
+                _thumbnail.Load(profile.User);
             });
             
             _ticketsLabel.text = $"{_result.Tickets}";
             // Rank 15 is the last paying place, so no separator is drawn from there down.
-            _separator.style.display = _result.Rank >= 15 ? DisplayStyle.None : DisplayStyle.Flex;
+            _separator.style.display = _result.Order >= 15 ? DisplayStyle.None : DisplayStyle.Flex;
         }
 
         private void OnUserThumbnailPress(User user) => ShowProfile(user);
         private void OnUserNamePress() => ShowProfile(_result.User);
         private void ShowProfile(User user)
         {
-            GetView<UIUserProfile>().Show(user);
+            UIMiniProfile.Open(user);
         }
     }
 }

@@ -6,7 +6,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIRoomCategoryPill : UIView
+    public partial class UIRoomCategoryPill : UIView
     {
         [Bind]
         private UIImage _icon;
@@ -43,7 +43,7 @@ namespace Highrise.UI
             Category = category;
             _nameLabel.LocalizedText = category.Name;
             // Falls back to the "home" icon when the category has no icon.
-            _icon.Icon = string.IsNullOrEmpty(category.Icon) ? "home" : category.Icon;
+            _icon.SetIcon(string.IsNullOrEmpty(category.Icon) ? "home" : category.Icon);
             ChangeToggleValue(UIToggle.ToggleValue.Unchecked);
         }
         
