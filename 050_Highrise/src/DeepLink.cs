@@ -18,7 +18,10 @@ namespace Highrise
 
         public DeepLink(string url, string path, NameValueCollection query, bool isSingularLink)
         {
-            this = default;
+            Url = url;
+            Path = path;
+            Query = query;
+            IsSingularLink = isSingularLink;
         }
     }
 }
