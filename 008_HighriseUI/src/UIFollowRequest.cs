@@ -17,7 +17,7 @@ namespace Highrise.UI
         {
             SetUpNavigationItem();
 
-            _section.provider = new FollowRequestsCellsProvider();
+            _section.Provider = new FollowRequestsCellsProvider();
         }
 
         protected override void OnDisplayBegin()

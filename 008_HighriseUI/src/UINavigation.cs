@@ -12,6 +12,15 @@ namespace Highrise.UI
         public static UINavigation Instance { get; } = new UINavigation();
 
         /// <summary>
+        /// The side a screen slides to when the stack moves.
+        /// </summary>
+        public enum Animation
+        {
+            None,
+            Right
+        }
+
+        /// <summary>
         /// Opens a new TView in a popup after setup has run on it (as UIView.Push).
         /// </summary>
         public static TView Push<TView>(Action<TView> setup) where TView : UIView, new()
@@ -45,6 +54,35 @@ namespace Highrise.UI
 
             UIView.BindHierarchy(view);
             return view;
+        }
+
+        /// <summary>
+        /// A new bound TView from its layout, not shown yet (as UIView.Instantiate).
+        /// </summary>
+        public static TView CreateScreen<TView>() where TView : UIView, new()
+        {
+            return UIView.Instantiate<TView>();
+        }
+
+        /// <summary>
+        /// Builds a TView from the asset (see InstantiateVisualTreeAsset) and opens it in a popup.
+        /// </summary>
+        public static TView PushView<TView>(VisualTreeAsset asset) where TView : UIView, new()
+        {
+            var view = InstantiateVisualTreeAsset<TView>(asset);
+            UIPopup.Open(view);
+            return view;
+        }
+
+        /// <summary>
+        /// Opens an existing view in a popup.
+        /// </summary>
+        public static void Show(UIView view)
+        {
+            if (view != null && !view.IsDisposed)
+            {
+                UIPopup.Open(view);
+            }
         }
 
         /// <summary>

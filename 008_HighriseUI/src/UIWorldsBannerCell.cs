@@ -22,7 +22,7 @@ namespace Highrise.UI
         
         protected override void Bind() 
         {
-            OnPress(OnPress);
+            SetOnPress(OnPress);
         }
         
         private Action<WorldsBannerInfo> _onBannerSelected;
@@ -65,7 +65,7 @@ namespace Highrise.UI
         {
             if (_bannerInfo.IsUrlBanner)
             {
-                Application.OpenURL(_bannerInfo.UrlBanner.url);
+                Application.OpenURL(_bannerInfo.UrlBanner.URI);
                 _ = HighriseContext.Game.Service<TrackingService>().BannerClickTracking(_bannerInfo.UrlBanner);
             }
             else

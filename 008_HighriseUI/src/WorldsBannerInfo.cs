@@ -3,7 +3,7 @@ namespace Highrise.UI
     /// <summary>
     /// Immutable image, link and text for one banner; each value is set once in the constructor.
     /// </summary>
-    public struct WorldsBannerInfo
+    public partial struct WorldsBannerInfo
     {
         public string ImageUrl { get; }
         public string LinkUrl { get; }
