@@ -54,7 +54,7 @@ namespace Highrise.UI {
 			this._rewardList.scrollOffsetChanged -= OnScrollOffsetChange;
 
 			// Disposes the cell views owned by this list.
-			UISmartView.DisposeAll(_cells.Views);
+			DisposeChildren(_cells);
 		}
 
 		private void OnScrollOffsetChange(ChangeEvent<float> evt) {
