@@ -20,7 +20,7 @@ using Highrise.Libs.CoreSystems.Localization;
 using Highrise.Networking.Services.AppIntegrityCheck;
 using Highrise.PlayFab.Client;
 using Highrise.UI.LanguageSelector.Modals;
-using Highrise.UI.Localization;
+using static Highrise.UI.Localization;
 using Highrise.UI.Modals.External;
 using Highrise.Logging;
 using Highrise.Logging.Session;

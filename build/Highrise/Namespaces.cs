@@ -708,7 +708,6 @@ namespace Highrise.UI.Journaling { }
 namespace Highrise.UI.LanguageSelector.Modals { }
 namespace Highrise.UI.Level { }
 namespace Highrise.UI.Loading { }
-namespace Highrise.UI.Localization { }
 namespace Highrise.UI.Maintenance { }
 namespace Highrise.UI.Managers { }
 namespace Highrise.UI.Marketplace { }

@@ -1,0 +1,33 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Texts by localization key for views, looked up through Strings under the names their
+    /// callers use; the UI_* members are the texts of the keys of the same name.
+    /// </summary>
+    public static class Localization
+    {
+        public static string GetString(string key, params object[] args) => Strings.Get(key, args);
+
+        public static string GetText(string key) => Strings.Get(key);
+
+        public static string GetLocalizedString(string key) => Strings.Get(key);
+
+        public static string Get(string key) => Strings.Get(key);
+
+        /// <summary>
+        /// A text (not a key) with its {0}, {1}, ... places filled from args.
+        /// </summary>
+        public static string Format(string text, params object[] args) => Localize.Format(text, args);
+
+        public static string UI_CLAIM => Strings.Get(nameof(UI_CLAIM));
+        public static string UI_GIFTS_FROM => Strings.Get(nameof(UI_GIFTS_FROM));
+        public static string UI_GIFTS_FROM_WITH_TITLE => Strings.Get(nameof(UI_GIFTS_FROM_WITH_TITLE));
+        public static string UI_GIFTS_LIVE_STREAM => Strings.Get(nameof(UI_GIFTS_LIVE_STREAM));
+        public static string UI_GIFTS_SELECT_ALL => Strings.Get(nameof(UI_GIFTS_SELECT_ALL));
+        public static string UI_GIFTS_DESELECT_ALL => Strings.Get(nameof(UI_GIFTS_DESELECT_ALL));
+        public static string UI_GIFTS_WORTH_EMOJI => Strings.Get(nameof(UI_GIFTS_WORTH_EMOJI));
+        public static string UI_GIFTS_WORTH_BUCKS => Strings.Get(nameof(UI_GIFTS_WORTH_BUCKS));
+        public static string UI_POP_GIFT_EXPIRES_ON => Strings.Get(nameof(UI_POP_GIFT_EXPIRES_ON));
+        public static string UI_POP_GIFT_EXPIRES_IN_24H => Strings.Get(nameof(UI_POP_GIFT_EXPIRES_IN_24H));
+    }
+}
