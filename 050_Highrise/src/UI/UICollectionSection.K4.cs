@@ -18,5 +18,34 @@ namespace Highrise.UI {
 		public void Reload() {
 			Cells?.Reload();
 		}
+
+		/// <summary>
+		/// Sets the provider of this section's cells (see Provider) and, when reload is true,
+		/// reloads its data; a null provider removes the cells shown.
+		/// </summary>
+		public void SetProvider(UICollectionProvider provider, bool reload = true) {
+			if (provider == null) {
+				Cells?.Cleanup();
+				return;
+			}
+
+			Provider = provider;
+			if (reload)
+				provider.ReloadData();
+		}
+
+		/// <summary>
+		/// Sets the provider of this section's cells (see Provider).
+		/// </summary>
+		public void BindProvider(UICollectionProvider provider) {
+			Provider = provider;
+		}
+
+		/// <summary>
+		/// Reloads the data of this section's provider (see Reload).
+		/// </summary>
+		public void Refresh() {
+			Reload();
+		}
 	}
 }

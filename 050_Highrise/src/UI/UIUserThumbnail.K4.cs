@@ -1,3 +1,5 @@
+using System;
+
 namespace Highrise.UI
 {
     public partial class UIUserThumbnail
@@ -10,6 +12,33 @@ namespace Highrise.UI
         {
             _userBeingLoaded = userId;
             Load(userId, url, SpriteLoaderHelper.PriorityHint.Avatar, 0);
+        }
+
+        /// <summary>
+        /// Shows the user's picture (see Load(User)); the press actions, when given, replace the
+        /// ones set before. Returns the thumbnail.
+        /// </summary>
+        public UIUserThumbnail SetUser(User user, Action<User> onUserPress = null, Action<Crew> onCrewPress = null)
+        {
+            if (user != null)
+                Load(user);
+
+            if (onUserPress != null)
+                SetUserClickListener(onUserPress);
+
+            if (onCrewPress != null)
+                SetCrewClickListener(onCrewPress);
+
+            return this;
+        }
+
+        /// <summary>
+        /// Clears the picture and forgets the user shown.
+        /// </summary>
+        public void ResetUser()
+        {
+            _user = null;
+            Unload();
         }
     }
 }
