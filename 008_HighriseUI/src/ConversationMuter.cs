@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using UnityEngine.UIElements;
+using Toast = Highrise.UI.UIToastManager.Toast;
 
 namespace Highrise.UI
 {

@@ -10,7 +10,7 @@ namespace Highrise.UI
   /// Bottom sheet that lists buttons grouped into categories, with a separator element between
   /// consecutive non-empty categories.
   /// </summary>
-  public class UIActionSheet : UIView
+  public partial class UIActionSheet : UIView
   {
     const string UssActionSheetSeparator = "action-sheet-separator";
 
@@ -116,7 +116,7 @@ namespace Highrise.UI
       Destructive
     }
 
-    public struct Button
+    public partial struct Button
     {
       public string Icon { readonly get; set; }
       public string Title { readonly get; set; }
