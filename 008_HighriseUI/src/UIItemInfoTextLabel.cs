@@ -60,7 +60,7 @@ namespace Highrise.UI
 			// type, for example "Name (Type)".
 			if (textLabel.IsHyperlink)
 			{
-				_icon.Icon = $"item-info_{textLabel.AssetType}-icon";
+				_icon.SetIcon($"item-info_{textLabel.AssetType}-icon");
 				_label.text = $"{textLabel.Text} ({Loc.Get(_textLabel.AssetTypeLocKey)})";
 				_label.AddToClassList("item-info_thumb_text");
 			}

@@ -36,7 +36,7 @@ namespace Highrise.UI
         public static UIPetName Instantiate(Pet pet, CharacterInventoryItem nametag, bool isInitialNaming)
         {
             // The view is pushed first so its bound elements exist before SetUp writes to them.
-            var instance = UIScreenStack.current.Push<UIPetName>(null);
+            var instance = Push<UIPetName>(null);
             instance.SetUp(pet, nametag, isInitialNaming);
             return instance;
         }
@@ -53,13 +53,13 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             base.OnDisplayBegin();
-            AddSystemBackPressHandler(OnSystemBackPress);
+            AddSystemBackHandler(OnSystemBackPress);
         }
 
         protected override void OnDisplayEnd()
         {
             base.OnDisplayEnd();
-            RemoveSystemBackPressHandler(OnSystemBackPress);
+            RemoveSystemBackHandler(OnSystemBackPress);
         }
 
         private void SetUp(Pet pet, CharacterInventoryItem nametag, bool isInitialNaming)
@@ -74,7 +74,7 @@ namespace Highrise.UI
             _input.maxLength = MaxNameLength;
             // A pet with no name yet starts with an empty field instead of null, so the Length
             // check in UpdateContinueButton stays valid.
-            _input.value = ClientManager.Instance.PetSimCollect.GetPetName(_pet) ?? "";
+            _input.value = _pet.Metadata?.PetMetadata?.PetName ?? "";
             _input.Focus();
             _cancel.SetVisible(_state == State.InitialNaming);
             // Cancel shows only on first naming, while Later also shows when renaming with a name
@@ -142,7 +142,7 @@ namespace Highrise.UI
 
         private void OnCancelPress()
         {
-            Close();
+            Close<UIPetName>();
         }
 
         private void OnLaterPress()
@@ -152,12 +152,12 @@ namespace Highrise.UI
                 OnLaterPressConfirmation();
                 return;
             }
-            Close();
+            Close<UIPetName>();
         }
 
         private void OnLaterPressConfirmation()
         {
-            Close();
+            Close<UIPetName>();
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 #nullable disable
 namespace Highrise;
 
-public abstract class ItemInfoTextLabel
+public abstract partial class ItemInfoTextLabel
 {
   protected ItemInfoTextLabel()
   {

@@ -17,7 +17,7 @@ namespace Highrise.Localization
     /// Static front for the localization database; every language change re-applies the input
     /// language.
     /// </summary>
-    public class LocalizationManager : Module<LocalizationManager>, IModule
+    public partial class LocalizationManager : Module<LocalizationManager>, IModule
     {
         private static LocalizationDatabase _database;
         public static LocalizationDatabase Database
