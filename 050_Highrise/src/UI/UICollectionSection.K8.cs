@@ -10,10 +10,11 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
-		/// Selects the cell at the path's index in this section's cells; animated is not used by
-		/// the selection itself.
+		/// Makes the cell at the path's index the only selected one of this section's cells;
+		/// animated is not used by the selection itself.
 		/// </summary>
 		public void SelectIndexPath(UICollectionPath path, bool animated) {
+			Cells?.DeselectAll();
 			Cells?.Select(path.Index);
 		}
 	}
