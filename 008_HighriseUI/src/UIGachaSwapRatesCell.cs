@@ -47,7 +47,7 @@ namespace Highrise.UI
             
             switch (rarity)
             {
-                case ItemRarity.Elite:
+                case ItemRarity.Rare:
                     _title.AddClass(UIConstants.Style.Text.Elite);
                     break;
                 case ItemRarity.Epic:
@@ -93,7 +93,7 @@ namespace Highrise.UI
         {
             return rarity switch
             {
-                ItemRarity.Elite => Loc.Get("@swap_rates_title_elite"),
+                ItemRarity.Rare => Loc.Get("@swap_rates_title_elite"),
                 ItemRarity.Epic => Loc.Get("@swap_rates_title_epic"),
                 ItemRarity.Legendary => Loc.Get("@swap_rates_title_legendary"),
                 _ => Loc.Get("@swap_rates_title_common")

@@ -11,6 +11,11 @@ public class GachaRarityRewards {
     public ItemRarity Rarity => _rarity;
     public GameItemProbability[] Rewards => _rewards;
 
-    public GachaRarityRewards(RarityRewards fbs) {}
+    public GachaRarityRewards(RarityRewards fbs) {
+        _rarity = (ItemRarity)fbs.Rarity;
+        _rewards = new GameItemProbability[fbs.RewardsLength];
+        for (int i = 0; i < _rewards.Length; i++)
+            _rewards[i] = new GameItemProbability(fbs.Rewards(i).Value);
+    }
 }
 }

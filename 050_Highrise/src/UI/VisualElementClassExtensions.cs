@@ -5,7 +5,7 @@ namespace Highrise.UI
     /// <summary>
     /// Class-list and children helpers that views chain on their elements.
     /// </summary>
-    public static class VisualElementClassExtensions
+    public static partial class VisualElementClassExtensions
     {
         /// <summary>
         /// Adds each class to the element's class list and returns the element.
