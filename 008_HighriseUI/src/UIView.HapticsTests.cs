@@ -1,5 +1,6 @@
 using Highrise;
 using Highrise.Notifications;
+using HapticFeedback = Peltabex.Haptics.HapticFeedbackType;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -29,7 +30,7 @@ namespace Highrise.UI
 			_light.clicked += () => App.Haptics.Play(HapticFeedback.ImpactLight);
 			_medium.clicked += () => App.Haptics.Play(HapticFeedback.ImpactMedium);
 			_heavy.clicked += () => App.Haptics.Play(HapticFeedback.ImpactHeavy);
-			_failure.clicked += () => App.Haptics.Play(HapticFeedback.NotificationFailure);
+			_failure.clicked += () => App.Haptics.Play(HapticFeedback.NotificationError);
 			_warning.clicked += () => App.Haptics.Play(HapticFeedback.NotificationWarning);
 			_success.clicked += () => App.Haptics.Play(HapticFeedback.NotificationSuccess);
 			_vibrate.clicked += () => App.Haptics.Play(HapticFeedback.Vibrate);

@@ -4,7 +4,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     [Lua.LuaType(Serializable = false)]
-    public class UISlider : UIView, INotifyValueChanged<int>
+    public partial class UISlider : UIView, INotifyValueChanged<int>
     {
         public class UxmlFactory : UxmlViewFactory<UISlider, UxmlTraits>
         {
