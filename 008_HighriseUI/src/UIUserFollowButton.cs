@@ -10,7 +10,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// Follow or unfollow button for a user; its style classes show follow and friend state.
 	/// </summary>
-	public class UIUserFollowButton : UIButton, IDisposable
+	public partial class UIUserFollowButton : UIButton, IDisposable
 	{
 		public class UxmlFactory : UxmlFactory<UIUserFollowButton, UIButton.UxmlTraits>
 		{

@@ -42,7 +42,7 @@ namespace Highrise.UI
 
 			_userStatus = userStatus;
 			
-			User = userStatus.user;
+			User = userStatus.User;
 			
 			_thumbnail.SetUser(User);
 			_username.text = $"@{User.Username}";
@@ -50,13 +50,13 @@ namespace Highrise.UI
 
 			// Treats both a missing OGDetail and an empty display name as absent, so the label is
 			// hidden rather than shown blank.
-			if (string.IsNullOrEmpty(User.OGDetail?.DisplayName))
+			if (string.IsNullOrEmpty(User.DisplayName))
 			{
 				_displayName.EnableInClassList(Styles.Hide, true);
 			}
 			else
 			{
-				_displayName.text = User.OGDetail.DisplayName;
+				_displayName.text = User.DisplayName;
 				_displayName.EnableInClassList(Styles.Hide, false);
 			}
 
