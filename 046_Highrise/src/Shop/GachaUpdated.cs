@@ -10,6 +10,7 @@ namespace Highrise.Shop
         public Gacha Gacha => gacha;
 
         public GachaUpdated(Gacha gacha){
+            this.gacha = gacha;
         }
     }
 }
