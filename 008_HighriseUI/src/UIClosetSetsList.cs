@@ -46,7 +46,7 @@ namespace Highrise.UI
 		/// <inheritdoc />
 		protected override void OnDispose()
 		{
-			Signal.Clear(this);
+			Signal.DisconnectAll(this);
 		}
 		
 		/// <inheritdoc />
