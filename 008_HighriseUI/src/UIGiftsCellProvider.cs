@@ -38,7 +38,7 @@ public class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
 		}
 	}
 
-	protected override UIView SkeletonCell => UIGiftSkeletonCell.Instantiate();
+	protected override UIView SkeletonCell => UIGiftSkeletonCell.Instantiate<UIGiftSkeletonCell>();
 
 	protected override int NumberOfSkeletonCells => 6;
 
