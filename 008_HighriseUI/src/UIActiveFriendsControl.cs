@@ -2,6 +2,7 @@ using System.Linq;
 using Highrise.Client;
 using Highrise.Localization;
 using System;
+using Peltabex.Localization;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 

@@ -5,7 +5,7 @@ namespace Peltabex.Localization
     /// <summary>
     /// The localization table's entries read by name, each with the arguments its text takes.
     /// </summary>
-    public class LocalizedStrings
+    public partial class LocalizedStrings
     {
         public static LocalizedStrings Instance { get; } = new LocalizedStrings();
 
