@@ -1,3 +1,4 @@
+using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -9,5 +10,26 @@ namespace Highrise.UI
         /// application's root while the view is not attached to a panel.
         /// </summary>
         public VisualElement rootVisualElement => panel?.visualTree ?? UIApplication.Root;
+
+        /// <summary>
+        /// The first element of type T named name under the view (the view included), or null.
+        /// </summary>
+        protected T Get<T>(string name) where T : VisualElement => this.Q<T>(name);
+
+        /// <summary>
+        /// Clones the layout of the component (the layout asset named after it) into the view and
+        /// binds the views it brought (the view itself is bound as usual, when it is shown or
+        /// instantiated); the view stays empty when there is no such layout.
+        /// </summary>
+        protected void LoadComponent(UIComponentDef component)
+        {
+            var asset = Resources.Load<VisualTreeAsset>(component.ToString());
+            if (asset == null)
+                return;
+
+            asset.CloneTree(this);
+            foreach (var child in new System.Collections.Generic.List<VisualElement>(hierarchy.Children()))
+                BindHierarchy(child);
+        }
     }
 }

@@ -16,6 +16,8 @@ namespace Highrise.UI
 		[Token(Token = "0x40044A0")]
 		Horizontal,
 		[Token(Token = "0x40044A1")]
-		Vertical
+		Vertical,
+		// No axis: the piece cannot be moved (the toolbar greys its move icon).
+		None
 	}
 }

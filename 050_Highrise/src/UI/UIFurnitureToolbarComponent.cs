@@ -205,7 +205,7 @@ namespace Highrise.UI
                     moveIcon.AddToClassList("furniture-toolbar-button__icon-disabled");
                 }
                 break;
-                case MoveDirection.Both:
+                case MoveDirection.All:
                 {
                     moveIcon.RemoveFromClassList("furniture-toolbar-button__icon-disabled");
                     moveIcon.RemoveFromClassList("furniture-toolbar-button__icon-movex");
@@ -313,7 +313,7 @@ namespace Highrise.UI
         /// Uses rich-text color tags, so the target Label needs rich text enabled for the grey
         /// number to render instead of showing the tags.
         /// </summary>
-        private static string NumberedString(LocalizedString text, int number)
+        private static string NumberedString(string text, int number)
         {
             return string.Concat(text.ToString(), " <color=#8d8d8d>(", number.ToString(), ")</color>");
         }

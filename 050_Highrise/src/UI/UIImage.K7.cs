@@ -1,0 +1,14 @@
+namespace Highrise.UI
+{
+    public partial class UIImage
+    {
+        /// <summary>
+        /// The image's source, as the layout's "src" attribute names it: the same as Url.
+        /// </summary>
+        public string src
+        {
+            get => _pendingUrl;
+            set => SetImageFromUrl(value);
+        }
+    }
+}
