@@ -4,6 +4,7 @@ using fbs.inbox;
 using UnityEngine.Networking;
 using Highrise.Inbox;
 using MessageMedia = Highrise.Inbox.MessageMedia;
+using Highrise.Client;
 
 namespace Highrise.UI
 {
@@ -72,15 +73,15 @@ namespace Highrise.UI
         {
             var filePath = path;
             var fileType = type;
-            if (fileType == MessageMediaType.IMG)
+            if (fileType == MessageMediaType.Image)
             {
                 await PermissionManager.instance.SaveImageToGalleryAsync(filePath);
             }
-            else if (fileType == MessageMediaType.GIF)
+            else if (fileType == MessageMediaType.Gif)
             {
                 await PermissionManager.instance.SaveImageToGalleryAsync(filePath);
             }
-            else if (fileType == MessageMediaType.VIDEO)
+            else if (fileType == MessageMediaType.Video)
             {
                 await PermissionManager.instance.SaveVideoToGalleryAsync(filePath);
             }

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace Highrise.Client
 {
     /// <summary>The platform the client runs on: its mode, from the engine's platform.</summary>
-    public static class PlatformConfig
+    public static partial class PlatformConfig
     {
         public class ClientConfig
         {

@@ -5,7 +5,7 @@ namespace Highrise
     /// <summary>
     /// Log lines for diagnostics, written to the engine's log.
     /// </summary>
-    public static class DebugLog
+    public static partial class DebugLog
     {
         public static void Warning(string message) => Debug.LogWarning(message);
     }

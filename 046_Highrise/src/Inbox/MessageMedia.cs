@@ -8,7 +8,7 @@ namespace Highrise.Inbox
     /// Client-side view of one attachment, built from server data, from a bare type and URL, or
     /// from a local upload still in flight.
     /// </summary>
-    public class MessageMedia
+    public partial class MessageMedia
     {
         private string id;
         private fbs.inbox.MessageMediaType type;
