@@ -29,7 +29,7 @@ namespace Highrise.UI
 
         public void SetUp(InventoryCollection collection)
         {
-            _collectionTitleLabel.text = collection.Title;
+            _collectionTitleLabel.text = collection.Name;
 
             if (collection.IsFavoriteCollection)
             {
@@ -42,7 +42,7 @@ namespace Highrise.UI
                 // The subtitle is shown only when no view is marked main. Otherwise its hidden
                 // state is left as it was before this call.
                 if (mainView == null)
-                    _subtitleLabel.RemoveFromClassList(CalmetroUtilities.UssHidden);
+                    _subtitleLabel.RemoveFromClassList(Constants.UssHidden);
             }
             else if (collection.IsHiddenCollection)
             {
@@ -50,7 +50,7 @@ namespace Highrise.UI
 
                 var mainView = collection.Views.FirstOrDefault(x => x.IsMainView);
                 if (mainView == null)
-                    _subtitleLabel.RemoveFromClassList(CalmetroUtilities.UssHidden);
+                    _subtitleLabel.RemoveFromClassList(Constants.UssHidden);
             }
             else
             {
@@ -67,22 +67,22 @@ namespace Highrise.UI
                     {
                         var otherView = collection.Views.FirstOrDefault();
                         if (otherView == null)
-                            _subtitleLabel.AddToClassList(CalmetroUtilities.UssHidden);
+                            _subtitleLabel.AddToClassList(Constants.UssHidden);
                         else
                         {
                             _subtitleLabel.text = $"{otherView.Title} (more views available)";
-                            _subtitleLabel.RemoveFromClassList(CalmetroUtilities.UssHidden);
+                            _subtitleLabel.RemoveFromClassList(Constants.UssHidden);
                         }
                     }
                     else
                     {
                         _subtitleLabel.text = $"{mainView.Title} (more views available)";
-                        _subtitleLabel.RemoveFromClassList(CalmetroUtilities.UssHidden);
+                        _subtitleLabel.RemoveFromClassList(Constants.UssHidden);
                     }
                 }
                 else
                 {
-                    _subtitleLabel.RemoveFromClassList(CalmetroUtilities.UssHidden);
+                    _subtitleLabel.RemoveFromClassList(Constants.UssHidden);
                     var view = collection.Views.FirstOrDefault();
                     // With at most one view, the subtitle shows that view's title, or "All" when
                     // there are no views.

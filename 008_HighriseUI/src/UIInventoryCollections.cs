@@ -31,7 +31,7 @@ namespace Highrise.UI
         /// next displayed.
         /// </summary>
         private bool _refreshOnDisplay;
-        private InventoryCollectionFilter _currentFilter;
+        private InventoryCollectionFilter? _currentFilter;
         private AsyncContext _loadContext;
         private List<InventoryCollectionDisplayItem> _items;
         private Mode _mode;
@@ -48,11 +48,11 @@ namespace Highrise.UI
             _emptyStateSection.OnCellPress = _ => { OnAddPress(); };
             _section.CallOnAddCollection = _ => { OnAddPress(); };
 
-            this.Signals<InventoryCollectionCreated>().Handler(OnInventoryCollectionCreated);
-            this.Signals<InventoryCollectionUpdated>().Handler(OnInventoryCollectionUpdated);
-            this.Signals<InventoryCollectionDeleted>().Handler(OnInventoryCollectionDeleted);
-            this.Signals<HiddenCollectionUpdated>().Handler(OnHiddenCollectionUpdated);
-            this.Signals<FavoritesCollectionUpdated>().Handler(OnFavoritesCollectionUpdated);
+            On<InventoryCollectionCreated>(OnInventoryCollectionCreated);
+            On<InventoryCollectionUpdated>(OnInventoryCollectionUpdated);
+            On<InventoryCollectionDeleted>(OnInventoryCollectionDeleted);
+            On<HiddenCollectionUpdated>(OnHiddenCollectionUpdated);
+            On<FavoritesCollectionUpdated>(OnFavoritesCollectionUpdated);
         }
 
         protected override void OnDispose()
@@ -83,7 +83,7 @@ namespace Highrise.UI
         /// Every callback may be null. A null filter shows all collections. This starts a load
         /// straight away.
         /// </summary>
-        public void SetUp(Mode mode, InventoryCollectionFilter filter, Action<InventoryCollection> onCollectionSelected,
+        public void SetUp(Mode mode, InventoryCollectionFilter? filter, Action<InventoryCollection> onCollectionSelected,
             Action onAddCollection, Action<int> onCollectionsLoaded)
         {
             _mode = mode;
@@ -102,16 +102,16 @@ namespace Highrise.UI
             // Replaces the previous load, so an older, slower response cannot overwrite the newer
             // one.
             _loadContext?.Dispose();
-            _loadContext = AsyncContext.Create(this, LoadCollectionsAsync, null, false, true);
+            _loadContext = RunAsync(LoadCollectionsAsync);
         }
 
         private async Task LoadCollectionsAsync(AsyncContext a)
         {
-            var collections = await M.Create<Client.Api.InventoryCollections>()
-                .GetMyCollections(a.CancellationToken);
+            var collections = await InventoryCollectionsManager.Instance
+                .GetInventoryCollectionsAsync();
             // Stops here if the context was replaced or disposed while awaiting, leaving _items
             // and the UI unchanged.
-            if (a.ShouldEndAsync()) return;
+            if (a.ShouldCancel) return;
 
             _items = collections
                 .Select(c => ToDisplayItem(c))
@@ -170,7 +170,7 @@ namespace Highrise.UI
         /// </summary>
         private void TryRefreshCollections()
         {
-            if (IsOnScreen)
+            if (IsDisplayed)
             {
                 LoadData();
                 return;
@@ -199,15 +199,15 @@ namespace Highrise.UI
                 _section.RemoveFromClassList("inventory-collection__filter--hidden-mode");
             }
 
-            _emptyStateSection.RemoveFromClassList(CalmetroUtilities.UssHidden);
-            _section.RemoveFromClassList(CalmetroUtilities.UssHidden);
+            _emptyStateSection.RemoveFromClassList(Constants.UssHidden);
+            _section.RemoveFromClassList(Constants.UssHidden);
             if (_mode == Mode.Select && filteredItems.Length == 0 && _currentFilter == null)
             {
-                _emptyStateSection.AddToClassList(CalmetroUtilities.UssHidden);
+                _emptyStateSection.AddToClassList(Constants.UssHidden);
             }
             else
             {
-                _section.AddToClassList(CalmetroUtilities.UssHidden);
+                _section.AddToClassList(Constants.UssHidden);
             }
 
             // Reports the count after the title filter, not the total. For example, 5 collections
@@ -224,7 +224,7 @@ namespace Highrise.UI
                 yield break;
             }
 
-            var title = _currentFilter?.Title;
+            var title = _currentFilter?.SearchQuery;
 
             foreach (var item in _items)
             {
@@ -232,8 +232,8 @@ namespace Highrise.UI
                 // case-insensitive substring, so "hat" matches "Top Hats". Collections with a null
                 // title never match a non-empty filter.
                 if (string.IsNullOrEmpty(title) ||
-                    (item.Collection.Title != null &&
-                     item.Collection.Title.IndexOf(title, StringComparison.OrdinalIgnoreCase) >= 0))
+                    (item.Collection.Name != null &&
+                     item.Collection.Name.IndexOf(title, StringComparison.OrdinalIgnoreCase) >= 0))
                 {
                     yield return item;
                 }
@@ -243,7 +243,7 @@ namespace Highrise.UI
         /// <summary>
         /// Filters the items already loaded, without fetching again.
         /// </summary>
-        public void ApplyFilter(InventoryCollectionFilter filter)
+        public void ApplyFilter(InventoryCollectionFilter? filter)
         {
             _currentFilter = filter;
             RefreshItems();

@@ -94,7 +94,7 @@ namespace Highrise.UI
 
         private void OnSearchIconPress()
         {
-            _expandedSearch.RemoveFromClassList(CalmetroUtilities.UssHidden);
+            _expandedSearch.RemoveFromClassList(Constants.UssHidden);
         }
 
         private void OnCancelSearchPress()
@@ -102,7 +102,7 @@ namespace Highrise.UI
             // Clearing the field raises the value-change callback, which removes the filter before
             // the search is hidden.
             _searchField.value = string.Empty;
-            _expandedSearch.AddToClassList(CalmetroUtilities.UssHidden);
+            _expandedSearch.AddToClassList(Constants.UssHidden);
         }
 
         private void OnSearchValueChange(ChangeEvent<string> evt)
@@ -158,16 +158,16 @@ namespace Highrise.UI
         {
             // Resets both elements, then hides exactly one of them. A count of 0 shows the empty
             // state without the header.
-            _emptyState.RemoveFromClassList(CalmetroUtilities.UssHidden);
-            _header.RemoveFromClassList(CalmetroUtilities.UssHidden);
+            _emptyState.RemoveFromClassList(Constants.UssHidden);
+            _header.RemoveFromClassList(Constants.UssHidden);
 
             if (count > 0)
             {
-                _emptyState.AddToClassList(CalmetroUtilities.UssHidden);
+                _emptyState.AddToClassList(Constants.UssHidden);
             }
             else
             {
-                _header.AddToClassList(CalmetroUtilities.UssHidden);
+                _header.AddToClassList(Constants.UssHidden);
             }
         }
     }

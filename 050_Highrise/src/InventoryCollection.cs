@@ -8,7 +8,7 @@ namespace Highrise
     /// Id, name, icon and type are fixed at construction. Only the item count can change
     /// afterwards, through UpdateCount.
     /// </summary>
-    public class InventoryCollection
+    public partial class InventoryCollection
     {
         readonly string id;
         readonly string name;

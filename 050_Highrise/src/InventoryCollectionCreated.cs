@@ -1,0 +1,10 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Signal raised when the player creates an inventory collection. It carries nothing: the
+    /// lists that hear it load the collections again.
+    /// </summary>
+    public struct InventoryCollectionCreated : ISignal
+    {
+    }
+}
