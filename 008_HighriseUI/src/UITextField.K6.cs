@@ -1,0 +1,10 @@
+namespace Highrise.UI
+{
+    public partial class UITextField
+    {
+        /// <summary>
+        /// Sets the field's text (the same as setting Text), notifying value listeners.
+        /// </summary>
+        public void SetText(string text) => Text = text;
+    }
+}

@@ -1,0 +1,12 @@
+namespace Highrise.UI
+{
+    public partial class UIImage
+    {
+        /// <summary>The same as Url: the URL shown; setting it downloads and shows it.</summary>
+        public string ImageUrl
+        {
+            get => _pendingUrl;
+            set => SetImageFromUrl(value);
+        }
+    }
+}
