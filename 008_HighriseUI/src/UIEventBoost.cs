@@ -143,8 +143,8 @@ namespace Highrise.UI
         private void OnPageChanged(PageChanged evt)
         {
             // Exactly one tab is shown as selected, matching the page the view reports.
-            _tabBar.Q<AwaitableButton>(null, "-model").SetSelected(evt.Page == (int)EventBoostPage.Model);
-            _tabBar.Q<AwaitableButton>(null, "-judge").SetSelected(evt.Page == (int)EventBoostPage.Leaderboard);
+            _tabBar.Q<AwaitableButton>(null, "-model").SetSelected(evt.NewPage == (int)EventBoostPage.Model);
+            _tabBar.Q<AwaitableButton>(null, "-judge").SetSelected(evt.NewPage == (int)EventBoostPage.Leaderboard);
         }
 
         /// <inheritdoc/>

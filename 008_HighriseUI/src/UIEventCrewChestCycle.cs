@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using Highrise.Event;
 using Highrise.Signals;
+using CrewChestTierState = fbs.events.CrewChestTierState;
 using UnityEngine;
 using UnityEngine.UIElements;
 

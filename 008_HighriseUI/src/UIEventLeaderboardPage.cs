@@ -59,7 +59,7 @@ namespace Highrise.UI
             FindBindings(this);
             BindContent(_page);
 
-            _scrollUpButton.onPress += OnScrollUpPress;
+            _scrollUpButton.OnPress += OnScrollUpPress;
             // Listens for float ChangeEvents bubbling from descendants, which assumes scroll
             // offsets arrive this way.
             RegisterCallback<UnityEngine.UIElements.ChangeEvent<float>>(OnScroll);
@@ -67,7 +67,7 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            _scrollUpButton.onPress -= OnScrollUpPress;
+            _scrollUpButton.OnPress -= OnScrollUpPress;
             UnregisterCallback<UnityEngine.UIElements.ChangeEvent<float>>(OnScroll);
         }
 

@@ -230,11 +230,11 @@ namespace Highrise.UI
             if (!(items[index] is UIEventLeaderboardLoadMoreItem loadMoreItem))
                 return;
 
-            TierReward tierReward = loadMoreItem.tierReward;
+            TierReward tierReward = loadMoreItem.TierReward;
             // The page counter moves forward before the request. A failed or cancelled request
             // still uses up that page, so a page that was 0 will ask for page 1 next time.
-            uint nextPage = loadMoreItem.page + 1;
-            loadMoreItem.page = nextPage;
+            uint nextPage = loadMoreItem.Page + 1;
+            loadMoreItem.Page = nextPage;
             List<UIEventLeaderboardDisplayItem> itemsToAdd = new();
 
             async Task fetchPageAsync(AsyncContext ctx)

@@ -50,7 +50,7 @@ namespace Highrise.UI
 
         public override void BindItem(UIEventLeaderboardRankInfoItem item)
         {
-            _userThumbnail.SetUser(item.Rank?.user, onUserPress: (user) =>
+            _userThumbnail.SetUser(item.Rank?.User, onUserPress: (user) =>
             {
                 UIManager uiManager = thisView.uiManager;
                 var profileItem = new UIUserVfmListingItem(user);

@@ -162,8 +162,8 @@ namespace Highrise.UI
         private void SetupWorldProfileData(WorldProfile worldProfile)
         {
             SetupWorldOwner(worldProfile);
-            SetUpButtons(worldProfile, worldProfile.worldInfo);
-            SetupWorldModerators(worldProfile.worldInfo);
+            SetUpButtons(worldProfile, worldProfile.Info);
+            SetupWorldModerators(worldProfile.Info);
             SetupFriends(worldProfile, worldProfile);
             SetupDescription(worldProfile, worldProfile);
         }
@@ -234,7 +234,7 @@ namespace Highrise.UI
         private void SetupRoomProfileData(RoomProfile roomProfile)
         {
             _roomOwner.clickable.clicked += OnRoomOwnerPressed;
-            SetupRoomOwner(roomProfile.roomInfo);
+            SetupRoomOwner(roomProfile.RoomInfo);
             SetupModerators(roomProfile);
             SetupDescription(roomProfile, null);
             SetUpButtons(roomProfile, null);
@@ -255,7 +255,7 @@ namespace Highrise.UI
 
         private void SetupRoomBadges(RoomProfile roomProfile)
         {
-            var category = roomProfile.category;
+            var category = roomProfile.Category;
             var hideCategoryBadge = category == AssetCategory.Uncategorized;
             _categoryBadge.style.display = hideCategoryBadge ? DisplayStyle.None : DisplayStyle.Flex;
 
@@ -264,7 +264,7 @@ namespace Highrise.UI
                 _categoryBadgeLabel.text = category.ToDisplayString();
             }
 
-            var createdDate = roomProfile.roomInfo.createdAt;
+            var createdDate = roomProfile.RoomInfo.createdAt;
             var createdText =
                 DateTimeOffset.Now.ToLocalTime().Date == createdDate.Date
                     ? "common.today"
@@ -282,9 +282,9 @@ namespace Highrise.UI
         private void SetupModerators(RoomProfile roomProfile)
         {
             var validModerators = new Dictionary<User, int>();
-            if (roomProfile.roomInfo.moderators != null)
+            if (roomProfile.RoomInfo.moderators != null)
             {
-                foreach (var moderator in roomProfile.roomInfo.moderators.ToList())
+                foreach (var moderator in roomProfile.RoomInfo.moderators.ToList())
                 {
                     validModerators.Add(moderator.Key, moderator.Value);
                 }
@@ -351,7 +351,7 @@ namespace Highrise.UI
         {
             // Friends are hidden for an empty room or a world whose spawn limit is int.MaxValue.
             // Null profiles make both tests false, so the section shows.
-            if (roomProfile?.roomInfo.userCount == 0 || worldProfile?.worldInfo.config.spawns == int.MaxValue)
+            if (roomProfile?.RoomInfo.userCount == 0 || worldProfile?.Info.config.spawns == int.MaxValue)
             {
                 _friends.AddToClassList("hidden");
                 return;
@@ -469,7 +469,7 @@ namespace Highrise.UI
 
         private void SetupRoomOwner(RoomInfo room)
         {
-            if (room is { owner: { username: { } byOwnerUsername } })
+            if (room is { Owner: { username: { } byOwnerUsername } })
             {
                 _roomOwner.text = byOwnerUsername;
             }
@@ -518,7 +518,7 @@ namespace Highrise.UI
             {
                 // The entry button's style class is chosen once the instance load settles, with a
                 // loader shown meanwhile. A null instance id gives the plain wide style.
-                var loaded = Engine.LoadAsync(roomProfile.roomInfo.instanceId);
+                var loaded = Engine.LoadAsync(roomProfile.RoomInfo.instanceId);
                 loaded.Then(
                     ctx => _enterRoomButton.AddToClassList(ctx.Res == NullInstanceId
                         ? "button-wide"
@@ -553,7 +553,7 @@ namespace Highrise.UI
 
                 // The current favourite state is read at tap time, so each tap asks for the
                 // opposite of what the profile holds.
-                _starButton.clicked += () => FavoriteRoom(!roomProfile.IsFavorite, roomProfile.roomInfo.id, isOwnedRoom);
+                _starButton.clicked += () => FavoriteRoom(!roomProfile.IsFavorite, roomProfile.RoomInfo.id, isOwnedRoom);
             }
             else
             {
@@ -565,7 +565,7 @@ namespace Highrise.UI
         {
             // Any room profile whose room info has a non-null instanceId counts as being in the
             // room.
-            var isInRoom = roomProfile?.roomInfo is { instanceId: { } };
+            var isInRoom = roomProfile?.RoomInfo is { instanceId: { } };
             var isOwnedWorld = worldInfo != null;
             if (isOwnedWorld)
             {
@@ -700,7 +700,7 @@ namespace Highrise.UI
             if (signal == null || _roomProfile == null) return;
             var newStatus = signal.IsFavorite;
 
-            if (signal.Id == _roomProfile.roomInfo.id)
+            if (signal.Id == _roomProfile.RoomInfo.id)
             {
                 _roomProfile.IsFavorite = newStatus;
                 // The profile state is updated even when the current room hides more options. Only
@@ -746,8 +746,8 @@ namespace Highrise.UI
             {
                 _cancelContext = new AsyncContext();
 
-                if ((_roomProfile.roomInfo.passwordProtected ?? false) &&
-                    string.IsNullOrEmpty(_roomProfile.roomInfo.accessKey))
+                if ((_roomProfile.RoomInfo.passwordProtected ?? false) &&
+                    string.IsNullOrEmpty(_roomProfile.RoomInfo.accessKey))
                 {
                     var formData = new UIForm(new UITextField(new UITextFieldModel("")
                     {
@@ -851,12 +851,12 @@ namespace Highrise.UI
 
                 _cancelContext = null;
 
-                var room = new VirtualWorld.Room(Runtime.VW, _roomProfile.roomInfo.instanceId);
+                var room = new VirtualWorld.Room(Runtime.VW, _roomProfile.RoomInfo.instanceId);
 
                 Action<RoomPrivilege> onPrivilegeChanged = privilege => { CanManagePermissions(privilege); };
 
                 var runningTask = Runtime.VW.Send(
-                    new JoinRoom(_roomProfile.roomInfo.id, _roomProfile.roomInfo.accessKey),
+                    new JoinRoom(_roomProfile.RoomInfo.id, _roomProfile.RoomInfo.accessKey),
                     new UIWorldPlacement()
                 );
 
@@ -907,7 +907,7 @@ namespace Highrise.UI
         {
             // The room profile's owner is preferred, then the world's owner. The profile's own
             // owner field is used when the first choice is null.
-            var owner = (_roomProfile != null ? _roomProfile.roomInfo.owner : _worldInfo.World.owner) ??
+            var owner = (_roomProfile != null ? _roomProfile.RoomInfo.owner : _worldInfo.World.owner) ??
                         _roomProfile.owner;
             Nav.Push(UIProfilePopup.Instantiate(owner));
         }
@@ -1219,7 +1219,7 @@ namespace Highrise.UI
 
             // The title key depends on whether the world has a running instance, and it takes the
             // world name and the owner name as parameters.
-            var title = NullInstanceId == profile.worldInfo.InstanceID
+            var title = NullInstanceId == profile.Info.InstanceID
                 ? LocalizationKeys.RenewWorldSubscription1ByOwner2
                 : LocalizationKeys.RenewOwnWorldSubscription;
 
@@ -1303,7 +1303,7 @@ namespace Highrise.UI
 
                 if (profileInfo.Res is not WorldProfile worldProfile) return;
 
-                var profileWorldInfo = worldProfile.worldInfo;
+                var profileWorldInfo = worldProfile.Info;
                 var world = new VirtualWorld.Room(Runtime.VW, profileWorldInfo.InstanceID);
                 var loadContext = new AsyncContext();
 
@@ -1451,7 +1451,7 @@ namespace Highrise.UI
         {
             var optionsDrawer = UIBottomDrawer.Instantiate();
 
-            var imageUrl = roomProfile.roomInfo.imageUrl;
+            var imageUrl = roomProfile.RoomInfo.imageUrl;
             if (!string.IsNullOrEmpty(imageUrl))
             {
                 var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
@@ -1465,14 +1465,14 @@ namespace Highrise.UI
                 });
 
                 var roomNameAndOptionsContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
-                roomNameAndOptionsContainer.title = roomProfile.roomInfo.name;
+                roomNameAndOptionsContainer.title = roomProfile.RoomInfo.name;
 
                 var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
                 roomOwnerAndMembersContainer.title =
-                    roomProfile.roomInfo.owner?.username ??
+                    roomProfile.RoomInfo.owner?.username ??
                     Runtime.Localization.options.toString(LocalizationKeys.MiniProfileDeletedUser.key);
                 roomOwnerAndMembersContainer.label =
-                    $"{roomProfile.roomInfo.userCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.key)}  •  {roomProfile.likeCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.key)}";
+                    $"{roomProfile.RoomInfo.userCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.key)}  •  {roomProfile.likeCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.key)}";
 
                 headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer);
 
@@ -1495,7 +1495,7 @@ namespace Highrise.UI
 
             optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
 
-            var roomInfo = roomProfile.roomInfo;
+            var roomInfo = roomProfile.RoomInfo;
             // Owners, chiefs and mods get edit, pick up all and delete. Everyone else can only
             // pick up their own furniture.
             if (roomInfo.privilege == RoomPrivilege.Owner || roomInfo.privilege == RoomPrivilege.Chief ||
@@ -1616,7 +1616,7 @@ namespace Highrise.UI
 
                 // Only a result for the room on this card updates its state and broadcasts the
                 // change. Other rooms still get the folder toast.
-                if (roomId == _roomProfile.roomInfo.id)
+                if (roomId == _roomProfile.RoomInfo.id)
                 {
                     _roomProfile.IsFavorite = favorite;
 
@@ -1655,13 +1655,13 @@ namespace Highrise.UI
         {
             async UniTask Report(AsyncContext ctx)
             {
-                var roomInfo = roomProfile.roomInfo;
+                var roomInfo = roomProfile.RoomInfo;
                 _loadContext = new AsyncContext();
                 var safetyStatusesData = await Client.Api.Safety.GetStatuses(_loadContext);
 
                 // The safety statuses are stored on the profile before the report flow opens, so
                 // the report screen can read them.
-                roomProfile.roomInfo.reportAPI = new Client.BetterJsonObject(safetyStatusesData.Text).asObject;
+                roomProfile.RoomInfo.reportAPI = new Client.BetterJsonObject(safetyStatusesData.Text).asObject;
 
                 if (roomInfo.owner != null)
                 {
@@ -1702,7 +1702,7 @@ namespace Highrise.UI
 
         private void ShareRoom(RoomProfile roomProfile)
         {
-            var roomLink = roomProfile.roomInfo.JoinLink;
+            var roomLink = roomProfile.RoomInfo.JoinLink;
 
             // Only the host of the join link is passed to the share dialog. A join link that is
             // not an absolute URI throws here.
@@ -1717,14 +1717,14 @@ namespace Highrise.UI
                 shareRoomDialog.PopCommand();
             }
             
-            Nav.Push(UIRoomShareDialog.Instantiate(roomProfile.roomInfo.imageUrl, roomProfile.roomInfo.name, host, roomLink));
+            Nav.Push(UIRoomShareDialog.Instantiate(roomProfile.RoomInfo.imageUrl, roomProfile.RoomInfo.name, host, roomLink));
         }
 
         private void MakeRoomHome(RoomProfile roomProfile)
         {
             async UniTask MakeRoomHomePressed()
             {
-                var home = await Client.Api.Home.PatchHomeRoom(roomProfile.roomInfo.id,
+                var home = await Client.Api.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
                     Client.Analytics.StartRequest());
 
                 UINextUpdate.Schedule(() =>
@@ -1740,8 +1740,8 @@ namespace Highrise.UI
                 Client.Analytics.Event(
                     home.roomCreated! ? Events.HomeRoomCreated : Events.HomeRoomSet,
                     Param.RoomId(home.shortRoom.id),
-                    Param.CopyHome(roomProfile.roomInfo.id),
-                    Param.CopyReferrer(roomProfile.roomInfo.id)
+                    Param.CopyHome(roomProfile.RoomInfo.id),
+                    Param.CopyReferrer(roomProfile.RoomInfo.id)
                 );
             }
 
@@ -1798,7 +1798,7 @@ namespace Highrise.UI
         private void RoomProfileUpdated(RoomProfile updatedRoom)
         {
             if (_roomProfile != null &&
-                string.Equals(updatedRoom.roomInfo.id, _roomProfile.roomInfo.id, StringComparison.Ordinal))
+                string.Equals(updatedRoom.RoomInfo.id, _roomProfile.RoomInfo.id, StringComparison.Ordinal))
             {
                 PopCommand();
             }
@@ -1834,14 +1834,14 @@ namespace Highrise.UI
 
             Client.Analytics.Event(
                 Events.PickupFurniturePopup,
-                Param.RoomId(roomProfile.roomInfo.id)
+                Param.RoomId(roomProfile.RoomInfo.id)
             );
 
             var worldInfoObject = worldInfo != null;
             // For a world, the world name stands in as the room id in analytics and in the pick-up
             // message.
-            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.roomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.roomInfo.instanceId;
+            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
+            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.instanceId;
             void PickUpFurniture()
             {
                 async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
@@ -1981,12 +1981,12 @@ namespace Highrise.UI
 
             Client.Analytics.Event(
                 Events.PickupFurniturePopup,
-                Param.RoomId(roomProfile.roomInfo.id)
+                Param.RoomId(roomProfile.RoomInfo.id)
             );
 
             var worldInfoObject = worldInfo != null;
-            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.roomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.roomInfo.instanceId;
+            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
+            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.instanceId;
             void PickUpMyFurnitureConfirmed()
             {
                 async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
@@ -2265,7 +2265,7 @@ namespace Highrise.UI
 
             Client.Analytics.Event(
                 Events.EditRoomButton,
-                Param.RoomId(roomProfile.roomInfo.id)
+                Param.RoomId(roomProfile.RoomInfo.id)
             );
         }
         

@@ -187,7 +187,7 @@ public class UISeasonHudContainer : UIView
    
    private void OnShowSeasonPhoneIntro(ShowSeasonPhoneIntro signal)
    {
-      ShowIntro(signal.speaker);
+      ShowIntro(signal.Speaker);
    }
 
    private void OnHideSeasonPhoneIntro(HideSeasonPhoneIntro signal)
@@ -398,7 +398,7 @@ public class UISeasonHudContainer : UIView
 
    private void OnSeasonPhoneShowRequested(SeasonPhoneShowRequested signal)
    {
-      OnSeasonPhoneShowRequested(signal.targetPage);
+      OnSeasonPhoneShowRequested(signal.TargetPage);
    }
 
    private void OnSeasonPhoneShowRequested(RouteToSeasonPhone.StoryPhonePage targetPage)
@@ -587,10 +587,10 @@ public class UISeasonHudContainer : UIView
    private void OnShowSeasonPhoneHint(ShowSeasonPhoneHint signal)
    {
       ShowHint(signal.message, 
-         signal.speaker, 
+         signal.Speaker, 
          signal.isCutscene, 
          signal.hasTapIndicator, 
-         signal.onFinished);
+         signal.OnFinished);
    }
 
    private void ShowHint(string message, CutsceneSpeaker speaker, bool isCutscene, bool showTapIndicator, Action onFinished)
@@ -607,7 +607,7 @@ public class UISeasonHudContainer : UIView
    
    private void OnOnboardingPreventInput(OnboardingPreventInput signal)
    {
-      PreventInput(signal.preventInput);
+      PreventInput(signal.PreventInput);
    }
 
    private void PreventInput(bool prevent)

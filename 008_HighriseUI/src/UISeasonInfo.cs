@@ -32,17 +32,17 @@ namespace Highrise.UI
 		private Tween _tween = null;
 
 		public static UISeasonInfo Instantiate()
-			=> Instantiate(ScreenRoot.Transform).GetComponent<UISeasonInfo>();
+			=> Instantiate<UISeasonInfo>();
 		
 		protected override void Bind()
 		{
-			this.Q<VisualElement>("Anim").RegisterCallback<AnimationStartEvent>(_ => StartAnimation(), TrickleDown.TrickleDown);
+			this.Q<VisualElement>("Anim").RegisterCallback<TransitionRunEvent>(_ => StartAnimation(), TrickleDown.TrickleDown);
 			_closeButton.RegisterCallback<ClickEvent>(_ => OnClose());
 		}
 
 		protected override void OnDisplayBegin()
 		{
-			_closeButton.SetDisabled(false);
+			_closeButton.SetEnabled(true);
 		}
 
 		protected override void OnDispose()
@@ -53,7 +53,7 @@ namespace Highrise.UI
 		}
 
 		private void OnClose()
-			=> Manager.Close(this);
+			=> UIPopup.Close(this);
 		
 		private void StartAnimation()
 		{
@@ -65,28 +65,28 @@ namespace Highrise.UI
 			
 			// The close button stays disabled for the rest of the intro; only OnDisplayBegin
 			// re-enables it.
-			_closeButton.SetDisabled(true);
+			_closeButton.SetEnabled(false);
 			_played = true;
 
 			// Weeks 1 to 3 each highlight one step; any other value leaves all three steps
 			// unhighlighted.
 			var seasonWeek = SeasonInfoTask.Instance.GetSeasonWeek();
 
-			_completeStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number-selected", seasonWeek == 1);
-			_getXpStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number-selected", seasonWeek == 2);
-			_rewardsStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number-selected", seasonWeek == 3);
+			_completeStep.Q<UILabel>("NumberLabel").EnableInClassList("season-step-number-selected", seasonWeek == 1);
+			_getXpStep.Q<UILabel>("NumberLabel").EnableInClassList("season-step-number-selected", seasonWeek == 2);
+			_rewardsStep.Q<UILabel>("NumberLabel").EnableInClassList("season-step-number-selected", seasonWeek == 3);
 
-			_completeStep.EnableClassIf("season-step-active", seasonWeek == 1);
-			_completeStep.Q<UITextLabel>("StepText").EnableClassIf("screen-title", seasonWeek == 1);
-			_completeStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number", seasonWeek == 1);
+			_completeStep.EnableInClassList("season-step-active", seasonWeek == 1);
+			_completeStep.Q<UILabel>("StepText").EnableInClassList("screen-title", seasonWeek == 1);
+			_completeStep.Q<UILabel>("NumberLabel").EnableInClassList("season-step-number", seasonWeek == 1);
 			
-			_getXpStep.EnableClassIf("season-step-active", seasonWeek == 2);
-			_getXpStep.Q<UITextLabel>("StepText").EnableClassIf("screen-title", seasonWeek == 2);
-			_getXpStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number", seasonWeek == 2);
+			_getXpStep.EnableInClassList("season-step-active", seasonWeek == 2);
+			_getXpStep.Q<UILabel>("StepText").EnableInClassList("screen-title", seasonWeek == 2);
+			_getXpStep.Q<UILabel>("NumberLabel").EnableInClassList("season-step-number", seasonWeek == 2);
 			
-			_rewardsStep.EnableClassIf("season-step-active", seasonWeek == 3);
-			_rewardsStep.Q<UITextLabel>("StepText").EnableClassIf("screen-title", seasonWeek == 3);
-			_rewardsStep.Q<UITextLabel>("NumberLabel").EnableClassIf("season-step-number", seasonWeek == 3);
+			_rewardsStep.EnableInClassList("season-step-active", seasonWeek == 3);
+			_rewardsStep.Q<UILabel>("StepText").EnableInClassList("screen-title", seasonWeek == 3);
+			_rewardsStep.Q<UILabel>("NumberLabel").EnableInClassList("season-step-number", seasonWeek == 3);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Highrise.Localization;
 using Highrise.Feed;
 using Highrise.UI;
 using UnityEngine;

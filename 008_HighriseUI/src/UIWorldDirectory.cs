@@ -2,6 +2,7 @@ using UnityEngine.UIElements;
 using Highrise.Haptics;
 using Highrise.Notifications;
 using Highrise.Signals;
+using Highrise.Localization;
 
 namespace Highrise.UI
 {

@@ -1,5 +1,6 @@
 using CaltaNia.Tweening;
 using System;
+using Highrise.Localization;
 using UnityEngine;
 using UnityEngine.UIElements;
 

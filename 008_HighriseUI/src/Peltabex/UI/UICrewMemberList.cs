@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Peltabex.Model;
 using UnityEngine.UIElements;
 using Highrise.UI;
+using CrewDataUpdatedSignal = Highrise.CrewDataUpdatedSignal;
 using fbs.crew;
 using User = Highrise.User;
 
