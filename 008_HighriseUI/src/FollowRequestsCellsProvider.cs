@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Lib.Localization;
 using Highrise.Logic;
+using Highrise.App;
 
 // ReSharper disable once CheckNamespace
 namespace Highrise.UI
@@ -16,8 +17,8 @@ namespace Highrise.UI
             var users = await ClientContext.ProxyClient.PaginateFollowRequestsAsync(lastKnownItem);
 
             return users != null
-                ? new PrefetchResult<User>(users.Count() < 28 ? 0 : 1, users)
-                : new PrefetchResult<User>(0, null);
+                ? new PrefetchResult<User>(users, users.Count() >= 28)
+                : new PrefetchResult<User>(null, false);
         }
 
         /// <inheritdoc />

@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// Base class for UI Collection Providers that load data for each cell asynchronously.
     /// IMPORTANT: Be sure ot call base.Dispose() when implementing Dispose.
     /// </summary>
-    public abstract class UICollectionAsyncProvider<TData> : UICollectionProvider
+    public abstract partial class UICollectionAsyncProvider<TData> : UICollectionProvider
     {
         /// <summary>
         /// Page data and fetch progress shared by a root provider and every provider built from it;
