@@ -127,13 +127,13 @@ namespace Highrise.UI
 		
 		protected override void Bind()
 		{
-			_backgroundSection = UIElement.Q<UICollectionSection>("background-section");
-			_patternSection = UIElement.Q<UICollectionSection>("pattern-section");
-			_patternColorSection = UIElement.Q<UICollectionSection>("pattern-color-section");
-			_emblemSection = UIElement.Q<UICollectionSection>("emblem-section");
-			_emblemColorSection = UIElement.Q<UICollectionSection>("emblem-color-section");
-			_logo = UIElement.Q<UIImage>("crew-logo");
-			_saveButton = UIElement.Q<UIButton>("save-btn");
+			_backgroundSection = this.Q<UICollectionSection>("background-section");
+			_patternSection = this.Q<UICollectionSection>("pattern-section");
+			_patternColorSection = this.Q<UICollectionSection>("pattern-color-section");
+			_emblemSection = this.Q<UICollectionSection>("emblem-section");
+			_emblemColorSection = this.Q<UICollectionSection>("emblem-color-section");
+			_logo = this.Q<UIImage>("crew-logo");
+			_saveButton = this.Q<UIButton>("save-btn");
 
 			_saveButton.clicked += OnSaveClick;
 		}

@@ -20,7 +20,7 @@ namespace Highrise.UI
 
         public static UIWorldsSection Instantiate(WorldSection section)
         {
-            var view = ViewModelLoader.Instance.Instantiate<UIWorldsSection>();
+            var view = UIView.Instantiate<UIWorldsSection>();
             view.BindSection(section);
             return view;
         }
@@ -28,7 +28,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             _pullToRefresh.Container = this;
-            _pullToRefresh.RefreshSignal.AddListener(RefreshWorlds);
+            _pullToRefresh.OnRefresh += RefreshWorlds;
         }
 
         private void BindSection(WorldSection section)

@@ -35,19 +35,19 @@ namespace Highrise.UI
             // No LastPage marker is set, so the end of the list is left to the base class.
             return new PrefetchResult<WorldInfo>()
             {
-                Page = worldsPage.Worlds,
+                Items = worldsPage.Worlds,
                 Container = _container,
             };
         }
 
         protected override UIView AsyncCellForIndex(int index)
         {
-            return ViewModelLoader.Instance.Instantiate<UIWorldCell>();
+            return UIView.Instantiate<UIWorldCell>();
         }
 
         protected override UIView SkeletonCell
         {
-            get { return ViewModelLoader.Instance.Instantiate<UIWorldCell>(); }
+            get { return UIView.Instantiate<UIWorldCell>(); }
         }
 
         protected override int NumberOfSkeletonCells
@@ -61,7 +61,7 @@ namespace Highrise.UI
 
             // The press handler captures this world, so a reused cell reports the world it was
             // last bound to.
-            var world = _fetchedItems[index];
+            var world = Items[index];
             ((UIWorldCell)cell).Bind(world, _container, () => { OnWorldPress(world); });
         }
 
