@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// <summary>
     /// One row in the top tippers ranking.
     /// </summary>
-    public class UITipJarTipperCell : UIRecyclableCell
+    public partial class UITipJarTipperCell : UIRecyclableCell
     {
         [Bind]
         private UILabel _order;
@@ -33,7 +33,7 @@ namespace Highrise.UI
         /// </summary>
         protected override void Bind()
         {
-            _userImage.clicked += _ => OnUserTap();
+            _userImage.SetUserClickListener(_ => OnUserTap());
         }
 
         private void OnUserTap()
@@ -69,7 +69,7 @@ namespace Highrise.UI
             _order.text = $"{index}.";
             _amountTipped.SetCurrency(tipper.gold);
 
-            _userImage.Bind(_user);
+            _userImage.Load(_user);
         }
 
         [Preserve]

@@ -3,7 +3,7 @@ namespace Highrise
 	/// <summary>
 	/// A user and the total amount they have tipped into a room's tip jar.
 	/// </summary>
-	public class TipJarTopTipper
+	public partial class TipJarTopTipper
 	{
 		private User user;
 
