@@ -1,0 +1,25 @@
+namespace Highrise.UI
+{
+    public partial class UIView
+    {
+        /// <summary>
+        /// Closes this view: with its popup when it is shown in one, otherwise it is disposed.
+        /// </summary>
+        public void Close()
+        {
+            if (IsDisposed)
+            {
+                return;
+            }
+
+            if (UIPopup.IsInPopup(this))
+            {
+                UIPopup.Close(this, true);
+            }
+            else
+            {
+                Dispose();
+            }
+        }
+    }
+}
