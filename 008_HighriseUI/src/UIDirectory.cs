@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Lib.Signals;
 using Highrise.Signals;
+using static Highrise.SignalBus;
 using JetBrains.Annotations;
 using CaltaNia.Tweening;
 using fbs.networking.socket.room;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Core.ObjectId;
 using Highrise.Client;
+using static Highrise.Client.GatewayImpl;
 using Highrise.Client.Networking;
 using Highrise.Client.Window;
 using Highrise.Event;

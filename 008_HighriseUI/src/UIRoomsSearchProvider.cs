@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Threading.Tasks;
 using fbs.core.room;
 using fbs.networking.socket.room.iso;
