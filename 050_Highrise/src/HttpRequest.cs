@@ -1,6 +1,6 @@
 namespace Highrise
 {
-    public struct HttpRequest
+    public partial struct HttpRequest
     {
         /// <summary>
         /// Arrays are references, so copies of this struct share one Payload.

@@ -5,7 +5,7 @@ using Debug = UnityEngine.Debug;
 using UnityEngine.Networking;
 
 namespace Highrise {
-    public class HttpResponse {
+    public partial class HttpResponse {
 
         public Google.FlatBuffers.ByteBuffer Payload;
         public long ResponseCode { get; set; }

@@ -13,7 +13,7 @@ namespace Highrise {
 	/// Searches the station directory by name and returns one page of up to PageSize stations per
 	/// call.
 	/// </summary>
-	public class RadioManager : Module<RadioManager>, IModule {
+	public partial class RadioManager : Module<RadioManager>, IModule {
 		
 		[SerializeField]
 		private int PageSize = 20;

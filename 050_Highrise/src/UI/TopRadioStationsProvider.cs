@@ -25,7 +25,7 @@ namespace Highrise.UI
 
             // The top list is returned in one call, so the page index and last item are ignored
             // and the result reports no further pages.
-            return new PrefetchResult<RadioStation>(stations, false, 0);
+            return new PrefetchResult<RadioStation>(stations, 0, false);
         }
     }
 }
