@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// <summary>
     /// One row in the top tippers ranking.
     /// </summary>
-    public partial class UITipJarTipperCell : UIRecyclableCell
+    public class UITipJarTipperCell : UIRecyclableCell
     {
         [Bind]
         private UILabel _order;
