@@ -4,6 +4,7 @@ using System.Linq;
 using Highrise;
 using Highrise.Feed;
 using Highrise.Signals;
+using static Peltabex.Signal;
 using UnityEngine;
 using UnityEngine.UIElements;
 

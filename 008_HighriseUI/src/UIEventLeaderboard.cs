@@ -486,7 +486,7 @@ namespace Highrise.UI
 
         private void BindIndividualEvent(EventLeaderboardPage initialPage)
         {
-            AddClass("individual-style-leaderboard");
+            this.AddClass("individual-style-leaderboard");
 
             AddTab(EventLeaderboardPages.TopTab, LocalizedStrings.EventLeaderboardPage_TopTab);
             AddTab(EventLeaderboardPages.FriendsTab, LocalizedStrings.EventLeaderboardPage_FriendsTab);
@@ -507,7 +507,7 @@ namespace Highrise.UI
 
         private void BindStyleEvent(EventLeaderboardPage initialPage)
         {
-            AddClass("style-leaderboard");
+            this.AddClass("style-leaderboard");
 
             // Three tabs, same count as the individual layout. StyleEvents must yield no more
             // pages than this, or SetUpPages overruns its array.

@@ -12,6 +12,7 @@ using Highrise.Client.Generated.Api;
 using Highrise.Lua;
 using Highrise.Model;
 using Highrise.Signals;
+using static Peltabex.Signal;
 using Highrise.Testing;
 using Highrise.VirtualWorld;
 using CaltaNia.Tweening;
