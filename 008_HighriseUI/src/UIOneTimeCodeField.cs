@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// Six single-digit text fields that act as one code input, handling typing, pasting, backspace
     /// and layout.
     /// </summary>
-    public class UIOneTimeCodeField : UIView
+    public partial class UIOneTimeCodeField : UIView
     {
         const int HorizontalSpacing = 8;
         
@@ -188,20 +188,20 @@ namespace Highrise.UI
                 if (fieldIndex == 0)
                 {
                     // The first field keeps only the last rejected character.
-                    textField.Text = evt.newData[^1..];
+                    textField.Text = evt.rejectedValue[^1..];
                 }
                 else if (fieldIndex - 1 == _deletedFieldValueIndex)
                 {
                     // PadLeft(1) never changes a two-character string, so the value is used as
                     // given; its last character goes here and the rest to the previous field.
-                    var newValue = evt.newData.Length == 2 ? evt.newData.PadLeft(1, '0') : evt.newData;
+                    var newValue = evt.rejectedValue.Length == 2 ? evt.rejectedValue.PadLeft(1, '0') : evt.rejectedValue;
                     textField.Text = newValue[^1..];
                     _fields[fieldIndex - 1].Text = newValue[..^1];
                 }
                 //Delete the number in the current field.
                 else if (fieldIndex == _deletedFieldValueIndex)
                 {
-                    var value = evt.newData.Length == 2 ? evt.newData.PadLeft(1, '0') : evt.newData;
+                    var value = evt.rejectedValue.Length == 2 ? evt.rejectedValue.PadLeft(1, '0') : evt.rejectedValue;
                     textField.Text = value[^1..];
                     // The pending deletion clears once the deleted field gets a new value.
                     _deletedFieldValueIndex = -1;
@@ -209,13 +209,13 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    var value = evt.newData.Length == 2 ? evt.newData.PadLeft(1, '0') : evt.newData;
+                    var value = evt.rejectedValue.Length == 2 ? evt.rejectedValue.PadLeft(1, '0') : evt.rejectedValue;
                     textField.Text = value[^1..];
                 }
             }
             else
             {
-                var value = evt.newData.Length == 2 ? evt.newData.PadLeft(1, '0') : evt.newData;
+                var value = evt.rejectedValue.Length == 2 ? evt.rejectedValue.PadLeft(1, '0') : evt.rejectedValue;
                 textField.Text = value[^1..];
             }
         }

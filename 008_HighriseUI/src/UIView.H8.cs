@@ -5,7 +5,7 @@ namespace Highrise.UI
         /// <summary>
         /// USS class names that views put on their elements by state or role.
         /// </summary>
-        public static class Styles
+        public static partial class Styles
         {
             public const string Hide = Constants.UssHidden;
             public const string Disabled = "disabled";
