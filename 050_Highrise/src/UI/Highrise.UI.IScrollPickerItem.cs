@@ -6,7 +6,7 @@ namespace Highrise.UI
 	/// Item shown in a scroll picker.
 	/// </summary>
 	[Token(Token = "0x2000A24")]
-	public interface IScrollPickerItem
+	public partial interface IScrollPickerItem
 	{
 		/// <summary>
 		/// Text shown for this item in the picker.
