@@ -47,7 +47,7 @@ namespace Highrise.UI
         {
             // Cells always come from AsyncCellForIndex, so the cast holds.
             var worldCell = (UIFollowingWorldCell)cell;
-            var world = Collection.Get(index);
+            var world = Item(index);
 
             worldCell.BindWorld(world);
 
