@@ -22,14 +22,14 @@ namespace Highrise.UI
 
         public static UIInviteLocalVoiceCallCell Instantiate()
         {
-            return PUI.CreateInstance<UIInviteLocalVoiceCallCell>();
+            return Factory.Instantiate<UIInviteLocalVoiceCallCell>();
         }
 
         protected override void Bind()
         {
             base.Bind();
 
-            _call.PressAction = () => { _onPress?.Invoke(); };
+            _call.onClick = () => { _onPress?.Invoke(); };
         }
 
         public void Bind(User user, InviteLocalUserState state, System.Action onPress)
@@ -54,14 +54,14 @@ namespace Highrise.UI
                         _call.AddToClassList(UssButtonJoined);
                         _call.SetState(EUIButtonState.Disabled);
                         break;
-                    case InviteLocalUserState.CanInvite:
+                    case InviteLocalUserState.Invite:
                         _call.AddToClassList(UssButtonInvite);
                         _call.RemoveFromClassList(UssButtonCalling);
                         _call.RemoveFromClassList(UssButtonJoined);
                         _call.SetState(EUIButtonState.Normal);
                         break;
                     default:
-                        PUI.LogError("Unhandle InviteLocalUserState: " + state);
+                        Debug.LogError("Unhandle InviteLocalUserState: " + state);
                         break;
                 }
 
@@ -96,14 +96,14 @@ namespace Highrise.UI
                             _call.AddToClassList(UssButtonJoined);
                             _call.SetState(EUIButtonState.Disabled);
                             break;
-                        case InviteLocalUserState.CanInvite:
+                        case InviteLocalUserState.Invite:
                             _call.AddToClassList(UssButtonInvite);
                             _call.RemoveFromClassList(UssButtonCalling);
                             _call.RemoveFromClassList(UssButtonJoined);
                             _call.SetState(EUIButtonState.Normal);
                             break;
                         default:
-                            PUI.LogError("Unhandle InviteLocalUserState: " + state);
+                            Debug.LogError("Unhandle InviteLocalUserState: " + state);
                             break;
                     }
 
@@ -135,10 +135,10 @@ namespace Highrise.UI
                     return "--calling";
                 case InviteLocalUserState.Joined:
                     return "--joined";
-                case InviteLocalUserState.CanInvite:
+                case InviteLocalUserState.Invite:
                     return "--invite";
                 default:
-                    PUI.LogError("Unhandle InviteLocalUserState: " + state);
+                    Debug.LogError("Unhandle InviteLocalUserState: " + state);
                     return "--invite";
             }
         }
@@ -151,11 +151,11 @@ namespace Highrise.UI
                     return "Calling...";
                 case InviteLocalUserState.Joined:
                     return "Joined!";
-                case InviteLocalUserState.CanInvite:
+                case InviteLocalUserState.Invite:
                     return "Invite";
                 // Unknown states are logged and fall back to the Invite title.
                 default:
-                    PUI.LogError("Unhandle InviteLocalUserState: " + state);
+                    Debug.LogError("Unhandle InviteLocalUserState: " + state);
                     return "Invite";
             }
         }

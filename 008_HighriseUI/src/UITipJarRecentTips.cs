@@ -44,7 +44,7 @@ namespace Highrise.UI
             _hint.text = Translate("tip-jar-recent-tips-hint");
             _dataFetched = false;
 
-            _pullToRefresh.refresh += OnRefresh;
+            _pullToRefresh.OnRefresh += OnRefresh;
             // Fetches at bind time as well, so the first display leads to a second refresh.
             OnRefresh();
         }

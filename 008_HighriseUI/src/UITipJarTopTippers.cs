@@ -39,7 +39,7 @@ namespace Highrise.UI
             // Bind fetches immediately and also sets up the single later fetch on first display.
             _dataFetched = false;
 
-            _pullToRefresh.refresh += OnRefresh;
+            _pullToRefresh.OnRefresh += OnRefresh;
             OnRefresh();
         }
 
