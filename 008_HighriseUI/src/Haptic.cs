@@ -1,0 +1,22 @@
+using Peltabex.Haptics;
+using UnityEngine;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Haptic feedback for interface code, by HapticType; it hands on to Highrise.App.Haptics,
+    /// which plays it while haptics are on.
+    /// </summary>
+    public static class Haptic
+    {
+        /// <summary>Whether the device can vibrate at all.</summary>
+        public static bool IsSupportedOnDevice() => SystemInfo.supportsVibration;
+
+        public static void Play(HapticType type) => Highrise.App.Haptics.Play(type.ToFeedbackType());
+
+        public static void Vibrate(HapticType type) => Play(type);
+
+        /// <summary>The light tap of a press.</summary>
+        public static void TriggerLight() => Play(HapticType.Light);
+    }
+}

@@ -1,0 +1,26 @@
+using Peltabex.Haptics;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Named haptic feedbacks; each hands on to Highrise.App.Haptics, which plays it while haptics
+    /// are on.
+    /// </summary>
+    public static class HapticManager
+    {
+        /// <summary>A heavy impact.</summary>
+        public static void Heavy() => Highrise.App.Haptics.Play(HapticFeedbackType.ImpactHeavy);
+
+        /// <summary>
+        /// The short selection tick felt while scrolling through choices; returns whether it played
+        /// (haptics on).
+        /// </summary>
+        public static bool FastPeek()
+        {
+            if (!Highrise.Haptics.VibrationManager.HasHaptics)
+                return false;
+            Highrise.App.Haptics.Play(HapticFeedbackType.Selection);
+            return true;
+        }
+    }
+}

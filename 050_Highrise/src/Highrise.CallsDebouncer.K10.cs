@@ -1,0 +1,21 @@
+using System;
+
+namespace Highrise;
+
+public partial class CallsDebouncer : IDisposable
+{
+    /// <summary>
+    /// Runs action once the calls have stopped for the delay (as CallDebounced).
+    /// </summary>
+    public void Debounce(Action action) => CallDebounced(action);
+
+    /// <summary>
+    /// Drops the pending call, so its action does not run (as Terminate).
+    /// </summary>
+    public void Cancel() => Terminate();
+
+    /// <summary>
+    /// Stops every pending wait and drops the action (as Terminate); the owner calls it when done.
+    /// </summary>
+    public void Dispose() => Terminate();
+}
