@@ -53,6 +53,7 @@ namespace Highrise
         /// </summary>
         void UntrackAll(GestureRecognizer except = null)
         {
+            _tracked.RemoveAll(recognizer => recognizer != except);
         }
 
         void SetGesturesLevelUsing(
@@ -85,6 +86,7 @@ namespace Highrise
 
         void IModule.Unload()
         {
+            UntrackAll();
         }
         #endregion
     }

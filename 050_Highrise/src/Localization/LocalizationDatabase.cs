@@ -49,12 +49,33 @@ namespace Highrise.Localization
         /// <param name="strings"></param>
         public Language(StringTable strings)
         {
-
+            Strings = strings;
+            // The table names its language by the engine's enum; the code is that language's
+            // neutral culture name (Chinese by script), "invariant" when unknown.
+            string name = strings.SystemLanguage.ToString();
+            Code = strings.SystemLanguage switch
+            {
+                SystemLanguage.Chinese or SystemLanguage.ChineseSimplified => "zh-Hans",
+                SystemLanguage.ChineseTraditional => "zh-Hant",
+                SystemLanguage.SerboCroatian => "sr",
+                SystemLanguage.Unknown => "invariant",
+                _ => CultureInfo.GetCultures(CultureTypes.NeutralCultures)
+                    .FirstOrDefault(c => c.EnglishName == name)?.Name ?? "invariant"
+            };
+            Culture = GetCultureInfo(Code);
+            DisplayName = Culture.DisplayName;
         }
 
         CultureInfo GetCultureInfo(string code)
         {
-            return null;
+            if (string.IsNullOrEmpty(code) || code == "invariant") {
+                return CultureInfo.InvariantCulture;
+            }
+            try {
+                return CultureInfo.GetCultureInfo(code);
+            } catch (CultureNotFoundException) {
+                return CultureInfo.InvariantCulture;
+            }
         }
 
         /// <summary>
@@ -201,6 +222,32 @@ namespace Highrise.Localization
         /// <param name="language"></param>
         public void Load(string language)
         {
+            // Keys are numbered by their position in the index, which is what a LocalizedString holds.
+            _indexByKey = new Dictionary<string, int>();
+            for (int i = 0; i < (_index != null ? _index.KeyCount : 0); i++) {
+                _indexByKey[_index[i]] = i;
+            }
+
+            _languages = (_strings ?? Array.Empty<StringTable>()).Where(t => t != null).Select(t => new Language(t)).ToArray();
+            _systemLanguage = FindLanguage(CultureInfo.CurrentUICulture.Name);
+            _defaultLanguage = string.IsNullOrEmpty(language) ? null : FindLanguage(language);
+            _language = _defaultLanguage ?? _systemLanguage
+                ?? (_defaultStrings != null ? new Language(_defaultStrings) : _languages.FirstOrDefault());
+
+            // Each key takes its entry from the current language's table, else from the default
+            // table; a key neither holds keeps a null table and formats to null.
+            _jump = new JumpTableEntry[_indexByKey.Count];
+            for (int i = 0; i < _jump.Length; i++) {
+                string key = _index[i];
+                if (_language != null && _language.Strings.TryGetEntry(key, out var entry)) {
+                    _jump[i].Table = _language.Strings;
+                    _jump[i].Entry = entry;
+                } else if (_defaultStrings != null && _defaultStrings.TryGetEntry(key, out entry)) {
+                    _jump[i].Table = _defaultStrings;
+                    _jump[i].Entry = entry;
+                }
+                _jump[i].StyleIndex = _styles != null && _styles.TryGetStyleIndex(key, out var style) ? style : -1;
+            }
         }
         /// <summary>
         /// Loads the string tables of the user's language, or of the system language when the
@@ -217,6 +264,12 @@ namespace Highrise.Localization
         /// </summary>
         public void Unload()
         {
+            _indexByKey = null;
+            _jump = null;
+            _language = null;
+            _systemLanguage = null;
+            _defaultLanguage = null;
+            _languages = Array.Empty<Language>();
         }
 
         public string Format(
@@ -229,7 +282,13 @@ namespace Highrise.Localization
             LocalizedValue param6,
             LocalizedValue param7)
         {
-            return null;
+            // Null while nothing is loaded or the string is in no table.
+            if (_jump == null || lstr.Index < 0 || lstr.Index >= _jump.Length || _jump[lstr.Index].Table == null) {
+                return null;
+            }
+            var jump = _jump[lstr.Index];
+            return jump.Table.Format(jump.Entry, new LocalizedStyle(_styles, jump.StyleIndex),
+                param1, param2, param3, param4, param5, param6, param7);
         }
 
         public string FormatPlural(
@@ -240,7 +299,12 @@ namespace Highrise.Localization
             LocalizedValue param4,
             LocalizedValue param5)
         {
-            return null;
+            if (_jump == null || lstr.Index < 0 || lstr.Index >= _jump.Length || _jump[lstr.Index].Table == null) {
+                return null;
+            }
+            var jump = _jump[lstr.Index];
+            return jump.Table.FormatPlural(jump.Entry, new LocalizedStyle(_styles, jump.StyleIndex), count,
+                param2, param3, param4, param5);
         }
 
         /// <summary>

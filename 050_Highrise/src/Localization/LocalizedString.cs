@@ -36,30 +36,33 @@ namespace Highrise.Localization
         /// </summary>
         public static implicit operator string(LocalizedString s)
         {
-            return null;
+            return s.Format();
         }
 
         public override string ToString()
         {
-            return null;
+            return Format();
         }
 
+        /// <summary>
+        /// Null while no database is loaded or the string is in none of its tables.
+        /// </summary>
         public readonly string Format()
         {
-            return null;
+            return Format(LocalizedValue.None);
         }
 
         public readonly string Format(
             LocalizedValue param1)
         {
-            return null;
+            return LocalizationManager.Database?.Format(this, param1, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None);
         }
 
         public readonly string Format(
             LocalizedValue param1,
             LocalizedValue param2)
         {
-            return null;
+            return LocalizationManager.Database?.Format(this, param1, param2, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None);
         }
 
         public readonly string Format(
@@ -67,7 +70,7 @@ namespace Highrise.Localization
             LocalizedValue param2,
             LocalizedValue param3)
         {
-            return null;
+            return LocalizationManager.Database?.Format(this, param1, param2, param3, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None);
         }
 
         public readonly string Format(
@@ -76,7 +79,7 @@ namespace Highrise.Localization
             LocalizedValue param3,
             LocalizedValue param4)
         {
-            return null;
+            return LocalizationManager.Database?.Format(this, param1, param2, param3, param4, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None);
         }
 
         public readonly string Format(
@@ -86,7 +89,7 @@ namespace Highrise.Localization
             LocalizedValue param4,
             LocalizedValue param5)
         {
-            return null;
+            return LocalizationManager.Database?.Format(this, param1, param2, param3, param4, param5, LocalizedValue.None, LocalizedValue.None);
         }
 
         public readonly string Format(
@@ -98,7 +101,7 @@ namespace Highrise.Localization
             LocalizedValue param6,
             LocalizedValue param7)
         {
-            return null;
+            return LocalizationManager.Database?.Format(this, param1, param2, param3, param4, param5, param6, param7);
         }
 
         /// <summary>
@@ -116,19 +119,19 @@ namespace Highrise.Localization
         /// </summary>
         public readonly string FormatPlural(decimal count)
         {
-            return null;
+            return LocalizationManager.Database?.FormatPlural(this, count, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None);
         }
 
         public readonly string FormatPlural(decimal count, LocalizedValue param2)
         {
-            return null;
+            return LocalizationManager.Database?.FormatPlural(this, count, param2, LocalizedValue.None, LocalizedValue.None, LocalizedValue.None);
         }
 
         public readonly string FormatPlural(decimal count,
             LocalizedValue param2,
             LocalizedValue param3)
         {
-            return null;
+            return LocalizationManager.Database?.FormatPlural(this, count, param2, param3, LocalizedValue.None, LocalizedValue.None);
         }
 
         public readonly string FormatPlural(decimal count,
@@ -136,7 +139,7 @@ namespace Highrise.Localization
             LocalizedValue param3,
             LocalizedValue param4)
         {
-            return null;
+            return LocalizationManager.Database?.FormatPlural(this, count, param2, param3, param4, LocalizedValue.None);
         }
 
         public readonly string FormatPlural(decimal count,
@@ -145,7 +148,7 @@ namespace Highrise.Localization
             LocalizedValue param4,
             LocalizedValue param5)
         {
-            return null;
+            return LocalizationManager.Database?.FormatPlural(this, count, param2, param3, param4, param5);
         }
     }
 }

@@ -11,13 +11,13 @@ public class StringIndex : ScriptableObject
     [SerializeField]
     private string[] _keys = null!;
 
-    public int KeyCount { get; }
+    public int KeyCount { get => _keys?.Length ?? 0; }
 
-    public IEnumerable<string> Keys { get; }
+    public IEnumerable<string> Keys { get => _keys ?? System.Array.Empty<string>(); }
 
     public string this[int index]
     {
-        get { return null; }
+        get { return _keys[index]; }
     }
 
     /// <summary>

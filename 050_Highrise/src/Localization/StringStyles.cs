@@ -69,12 +69,25 @@ public class StringStyles : ScriptableObject
 
     private void OnEnable()
     {
+        _entriesById = new Dictionary<string, int>();
+        for (int i = 0; i < (_entries?.Length ?? 0); i++)
+        {
+            _entriesById[_entries[i].Id] = i;
+        }
     }
 
     public bool TryGetStyleIndex(string key, out int index)
     {
+        if (_entriesById == null)
+        {
+            OnEnable();
+        }
+        if (key != null && _entriesById.TryGetValue(key, out index))
+        {
+            return true;
+        }
         index = 0;
-        return default(bool);
+        return false;
     }
 
     /// <summary>
@@ -82,10 +95,46 @@ public class StringStyles : ScriptableObject
     /// </summary>
     public void Begin(int entryIndex, int rangeIndex, StringBuilder builder)
     {
+        // Each style opens as a rich text tag; End closes them in reverse order.
+        if (entryIndex < 0 || entryIndex >= (_entries?.Length ?? 0))
+        {
+            return;
+        }
+        Range range = _ranges[_entries[entryIndex].RangeIndex + rangeIndex];
+        for (int i = range.StyleIndex; i < range.StyleIndex + range.StyleCount; i++)
+        {
+            Style style = _styles[i];
+            builder.Append(style.Type switch
+            {
+                StyleType.Size => $"<size={style.Value}>",
+                StyleType.Italic => "<i>",
+                StyleType.Bold => "<b>",
+                StyleType.Color => $"<color=#{ColorUtility.ToHtmlStringRGBA(_colorValues[style.Value])}>",
+                StyleType.Link => $"<link={_stringValues[style.Value]}>",
+                _ => string.Empty
+            });
+        }
     }
 
     public void End(int entryIndex, int rangeIndex, StringBuilder builder)
     {
+        if (entryIndex < 0 || entryIndex >= (_entries?.Length ?? 0))
+        {
+            return;
+        }
+        Range range = _ranges[_entries[entryIndex].RangeIndex + rangeIndex];
+        for (int i = range.StyleIndex + range.StyleCount - 1; i >= range.StyleIndex; i--)
+        {
+            builder.Append(_styles[i].Type switch
+            {
+                StyleType.Size => "</size>",
+                StyleType.Italic => "</i>",
+                StyleType.Bold => "</b>",
+                StyleType.Color => "</color>",
+                StyleType.Link => "</link>",
+                _ => string.Empty
+            });
+        }
     }
 
     internal static StringStyles Create(Entry[] entries, Range[] ranges, Style[] styles, Color[] colorValues, string[] stringValues)

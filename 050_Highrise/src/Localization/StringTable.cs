@@ -80,28 +80,67 @@ public class StringTable : ScriptableObject
     /// </summary>
     private static StringBuilder _builder;
 
-    public SystemLanguage SystemLanguage { get; }
+    public SystemLanguage SystemLanguage { get => _systemLanguage; }
 
-    public bool IsRTL { get; }
+    public bool IsRTL { get => _rightToLeft; }
 
     private void OnEnable()
     {
+        _entriesById = new Dictionary<string, int>();
+        for (int i = 0; i < (_entries?.Length ?? 0); i++)
+        {
+            _entriesById[_entries[i].Id] = i;
+        }
     }
 
     internal bool TryGetEntry(string id, out Entry entry)
     {
+        if (_entriesById == null)
+        {
+            OnEnable();
+        }
+        if (id != null && _entriesById.TryGetValue(id, out int position))
+        {
+            entry = _entries[position];
+            return true;
+        }
         entry = default(Entry);
-        return default(bool);
+        return false;
     }
 
     private string Format(Range range, LocalizedStyle style, string param1 = "", string param2 = "", string param3 = "", string param4 = "", string param5 = "", string param6 = "", string param7 = "")
     {
-        return null;
+        _builder ??= new StringBuilder();
+        _builder.Clear();
+        for (int i = range.Index; i < range.Index + range.Count; i++)
+        {
+            Part part = _parts[i];
+            switch (part.Type)
+            {
+                case PartType.Constant:
+                    _builder.Append(_constants[part.Index]);
+                    break;
+                case PartType.BeginStyle:
+                    style.Styles?.Begin(style.Entry, part.Index, _builder);
+                    break;
+                case PartType.EndStyle:
+                    style.Styles?.End(style.Entry, part.Index, _builder);
+                    break;
+                case PartType.Param:
+                    // Param parts count from 0 for the first parameter.
+                    _builder.Append(part.Index switch
+                    {
+                        0 => param1, 1 => param2, 2 => param3, 3 => param4, 4 => param5, 5 => param6, 6 => param7, _ => null
+                    });
+                    break;
+            }
+        }
+        return _builder.ToString();
     }
 
     internal string Format(Entry entry, LocalizedStyle style, string param1 = "", string param2 = "", string param3 = "", string param4 = "", string param5 = "", string param6 = "", string param7 = "")
     {
-        return null;
+        return Format(_strings[entry.Index], style, param1, param2, param3, param4, param5, param6, param7);
     }
 
     /// <summary>
@@ -110,7 +149,12 @@ public class StringTable : ScriptableObject
     /// </summary>
     internal string FormatPlural(Entry entry, LocalizedStyle style, decimal value, string param2 = "", string param3 = "", string param4 = "", string param5 = "")
     {
-        return null;
+        // The entry's plural forms are its consecutive strings; without a language rule, 1 takes
+        // the first (one) and any other count the second (other).
+        int plurals = Math.Max(entry.Plurals, 1);
+        int form = _pluralDelegate != null ? _pluralDelegate(value, plurals) : (value == 1 ? 0 : 1);
+        form = Math.Clamp(form, 0, plurals - 1);
+        return Format(_strings[entry.Index + form], style, value.ToString(), param2, param3, param4, param5);
     }
 
     internal static StringTable Create(SystemLanguage systemLanguage, IEnumerable<string> constants, IEnumerable<Part> parts, IEnumerable<Range> strings, IEnumerable<Entry> entries, bool rtl)
