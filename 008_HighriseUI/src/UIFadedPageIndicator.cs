@@ -14,7 +14,7 @@ namespace Highrise.UI
     // --  USS class names
     // --
 
-    public class UIFadedPageIndicator : UIView
+    public partial class UIFadedPageIndicator : UIView
     {
         public const string UssFadedIndicator = "faded-page-indicator-marker";
 
