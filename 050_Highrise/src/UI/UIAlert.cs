@@ -8,7 +8,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIAlert : UIView
+    public partial class UIAlert : UIView
     {
         [Bind] private UIView _content;
         [Bind] private UIWallet _wallet;

@@ -15,7 +15,7 @@ namespace Highrise.UI
 	/// Bar of currency balances that refreshes on inventory and event-wallet signals and can show
 	/// an unseen-notification marker.
 	/// </summary>
-	public class UIWallet : UIView
+	public partial class UIWallet : UIView
 	{
 		public class UxmlFactory : UxmlViewFactory<UIWallet, UxmlTraits> { }
 

@@ -44,6 +44,19 @@ namespace UnityEngine.UIElements
 			Add(EventBase<TEventType>.TypeId(), callback, userArgs, useTrickleDown, (e, a) => callback((TEventType)e, (TUserArgsType)a));
 		}
 
+		/// <summary>Runs callback for the first event of the type that reaches the handler, then unregisters it.</summary>
+		public void RegisterCallbackOnce<TEventType>(EventCallback<TEventType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new()
+		{
+			if (callback == null) throw new ArgumentException("callback parameter is null");
+			EventCallback<TEventType> once = null;
+			once = evt =>
+			{
+				UnregisterCallback(once, useTrickleDown);
+				callback(evt);
+			};
+			RegisterCallback(once, useTrickleDown);
+		}
+
 		public void UnregisterCallback<TEventType>(EventCallback<TEventType> callback, TrickleDown useTrickleDown = TrickleDown.NoTrickleDown) where TEventType : EventBase<TEventType>, new()
 			=> Remove(EventBase<TEventType>.TypeId(), callback, useTrickleDown);
 
