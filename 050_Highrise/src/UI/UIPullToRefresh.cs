@@ -40,7 +40,7 @@ namespace Highrise.UI
     /// indicator.Reset();
     /// </code>
     /// </example>
-    public class UIPullToRefresh : VisualElement
+    public partial class UIPullToRefresh : VisualElement
     {
         public new class UxmlFactory : UnityEngine.UIElements.UxmlFactory<UIPullToRefresh, VisualElement.UxmlTraits>
         {
