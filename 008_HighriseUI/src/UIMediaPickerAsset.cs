@@ -26,8 +26,8 @@ namespace Highrise.UI
         public bool IsVideo { get; }
         public bool IsImageOrGif { get; }
         public float Duration { get; }
-        public int Width { get; }
-        public int Height { get; }
+        public int Width { get; set; }
+        public int Height { get; set; }
         public MediaRotation Rotation { get => this.Metadata.Rotation; }
         public RectInt CropRectInt { get; }
 

@@ -27,7 +27,7 @@ namespace Highrise.UI
         /// <summary>
         /// Raw items before trimming and validation; callers go through ValidatedAssets instead.
         /// </summary>
-        protected abstract Task<UIMediaPickerAsset[]> Assets(AsyncContext ctx);
+        protected virtual Task<UIMediaPickerAsset[]> Assets(AsyncContext ctx) => Task.FromResult(Array.Empty<UIMediaPickerAsset>());
 
         public virtual void RegisterForAssetUpdates(string registrationId, Action<UIMediaPickerAsset[]> callback) { }
 
