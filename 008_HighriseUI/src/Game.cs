@@ -151,7 +151,7 @@ using Highrise.UI.ShopV2.UGCPacks.AR.Splash;
 using Highrise.UI.ShopV2.UI.Collections;
 using Highrise.UI.ShopV2.UI.UGCPacks.AR.Splash;
 using Highrise.UI.ShopV2.WishList;
-using Highrise.UI.Store;
+using static Highrise.UI.Store;
 using Highrise.UI.VirtualWorld.Challenges;
 using Highrise.UI.VirtualWorld.Controls.Transitions;
 using Highrise.UI.VirtualWorld.InGameEvent.Raffle;

@@ -766,7 +766,6 @@ namespace Highrise.UI.Shoppable { }
 namespace Highrise.UI.Snack { }
 namespace Highrise.UI.Sparks { }
 namespace Highrise.UI.Stars { }
-namespace Highrise.UI.Store { }
 namespace Highrise.UI.Styles { }
 namespace Highrise.UI.Systems { }
 namespace Highrise.UI.TouchKeyboard { }
