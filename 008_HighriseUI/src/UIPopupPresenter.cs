@@ -19,7 +19,7 @@ namespace Highrise.UI
         /// <summary>
         /// The open popup view of type TView, or null when none is open.
         /// </summary>
-        public TView FindInstance<TView>() where TView : UIView => UIView.FindPushed<TView>();
+        public TView FindInstance<TView>() where TView : UIView => UIView.GetView<TView>();
 
         public class Presenter
         {

@@ -13,7 +13,7 @@ namespace Highrise.UI
         /// <summary>
         /// The open view of type TView that Push opened, or null when none is open.
         /// </summary>
-        public static TView FindPushed<TView>() where TView : UIView =>
+        public static TView GetView<TView>() where TView : UIView =>
             Contains<TView>() ? (TView)s_pushedViews[typeof(TView)] : null;
     }
 }
