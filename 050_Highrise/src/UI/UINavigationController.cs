@@ -9,7 +9,7 @@ namespace Highrise.UI
 	/// Stacked navigation container that is both a VisualElement and IDisposable, so it belongs to
 	/// the UI tree and still needs an explicit Dispose from its owner.
 	/// </summary>
-	public class UINavigationController : VisualElement, IDisposable
+	public partial class UINavigationController : VisualElement, IDisposable
 	{
 		/// <summary>
 		/// Style class names follow the block__element pattern under "navigation-controller"; USS

@@ -1,0 +1,28 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	public partial class UIButton {
+		/// <summary>
+		/// Whether the button takes part in the layout and shows (display flex) or not (none).
+		/// </summary>
+		public bool Visible {
+			get => resolvedStyle.display != DisplayStyle.None;
+			set => style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
+		}
+
+		/// <summary>
+		/// Whether the button takes presses (as SetEnabled / IsEnabled).
+		/// </summary>
+		public bool Enabled {
+			get => enabledSelf;
+			set => SetEnabled(value);
+		}
+
+		/// <summary>
+		/// Calls action on each press of the button (as OnPress).
+		/// </summary>
+		public void RegisterEvent(Action action) => OnPress += action;
+	}
+}

@@ -1,0 +1,10 @@
+namespace Highrise.UI
+{
+    public partial class UILabel
+    {
+        /// <summary>
+        /// Shows the string of key in the loaded language with args in its placeholders (as Localize).
+        /// </summary>
+        public void SetLocalizedText(string key, params object[] args) => Localize(key, args);
+    }
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	public partial class UINavigationController
+	{
+		/// <summary>The pushed views, bottom first; the last one is shown.</summary>
+		private readonly List<UIView> _views = new List<UIView>();
+
+		/// <summary>
+		/// Shows view on top: the view below is hidden and kept, and a navigation view learns its
+		/// controller.
+		/// </summary>
+		public void Push(UIView view)
+		{
+			if (view == null)
+				return;
+
+			if (_views.Count > 0)
+				_views[_views.Count - 1].style.display = DisplayStyle.None;
+
+			_views.Add(view);
+			if (view is UINavigationView navigationView)
+				navigationView.NavigationController = this;
+			(_contentContainer ?? this).Add(view);
+		}
+
+		/// <summary>
+		/// Removes the top view and shows the one below it; the bottom view stays, and nothing is
+		/// popped while pop is locked. OnPop gets (removed view, shown view) before the removed
+		/// view is disposed.
+		/// </summary>
+		public void Pop()
+		{
+			if (_isPopLocked || _views.Count < 2)
+				return;
+
+			var popped = _views[_views.Count - 1];
+			_views.RemoveAt(_views.Count - 1);
+			var shown = _views[_views.Count - 1];
+
+			popped.RemoveFromHierarchy();
+			shown.style.display = DisplayStyle.Flex;
+			OnPop?.Invoke(popped, shown);
+			popped.Dispose();
+		}
+	}
+}
