@@ -10,7 +10,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// List cell for one follower, with a delete button that removes that follower.
 	/// </summary>
-	public class UIFollowerCell : UIView, IUserCell<FollowerDisplayItem>
+	public partial class UIFollowerCell : UIView, IUserCell<FollowerDisplayItem>
 	{
 		[Preserve]
 		public class UxmlFactory : UxmlViewFactory<UIFollowerCell, UxmlTraits>

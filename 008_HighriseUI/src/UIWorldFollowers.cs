@@ -46,12 +46,12 @@ namespace Highrise.UI
 
         protected override void OnDisplayBegin()
         {
-            PushSystemBackHandler(OnSystemBackPressed);
+            AddSystemBackHandler(OnSystemBackPressed);
         }
 
         protected override void OnDisplayEnd()
         {
-            PopSystemBackHandler(OnSystemBackPressed);
+            RemoveSystemBackHandler(OnSystemBackPressed);
         }
 
         private bool OnSystemBackPressed()

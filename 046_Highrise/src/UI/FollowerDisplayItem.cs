@@ -4,7 +4,7 @@ namespace Highrise.UI
     /// Immutable pairing of a follower's status with whether the entry should offer a
     /// remove-follower button; both values are fixed at construction.
     /// </summary>
-    public class FollowerDisplayItem
+    public partial class FollowerDisplayItem
     {
         private readonly UserStatus _userStatus;
         private readonly bool _shouldShowRemoveFollowerButton;

@@ -1,6 +1,15 @@
 namespace Highrise.UI
 {
-    public abstract partial class UICollectionAsyncProvider<TData>
+    /// <summary>
+    /// A provider that loads its data in pages: Fetch starts loading the next page (the first again
+    /// when forceReload is true).
+    /// </summary>
+    public interface IFetchingProvider
+    {
+        void Fetch(bool forceReload = false);
+    }
+
+    public abstract partial class UICollectionAsyncProvider<TData> : IFetchingProvider
     {
         /// <summary>
         /// The loaded item at index, or default while that index is not loaded.

@@ -47,5 +47,12 @@ namespace Highrise.UI {
 		public void Refresh() {
 			Reload();
 		}
+
+		/// <summary>
+		/// Starts loading the next page of a provider that loads in pages.
+		/// </summary>
+		public void Prefetch() {
+			(Provider as IFetchingProvider)?.Fetch();
+		}
 	}
 }

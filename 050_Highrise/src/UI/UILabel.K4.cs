@@ -1,7 +1,26 @@
+using System.Collections.Generic;
+
 namespace Highrise.UI
 {
     public partial class UILabel
     {
+        /// <summary>
+        /// Shows the text of the localization key with each {NAME} place filled from data.
+        /// </summary>
+        public void SetTextLocalized(string key, Dictionary<string, string> data = null)
+        {
+            var text = Strings.Get(key);
+            if (data != null)
+            {
+                foreach (var pair in data)
+                {
+                    text = text.Replace("{" + pair.Key + "}", pair.Value);
+                }
+            }
+
+            SetPrelocalizedText(text);
+        }
+
         /// <summary>
         /// What the label builds its shown text from (see LocalizedText and Parameters).
         /// </summary>
