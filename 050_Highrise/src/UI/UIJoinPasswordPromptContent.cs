@@ -10,7 +10,7 @@ namespace Highrise.UI
 	/// Password entry view. Submit returns the typed password, or null after showing the error row
 	/// when the field is empty.
 	/// </summary>
-	public class UIJoinPasswordPromptContent : UIView
+	public partial class UIJoinPasswordPromptContent : UIView
 	{
 		[Bind] private UITextField _passwordInput;
 		[Bind] private VisualElement _passwordErrorContainer;
