@@ -244,7 +244,7 @@ public class UIEventSuperBoostHudHead : UIView
     private async void OpenInactiveSuperBoostDialog()
     {
         // Only one super boost popup at a time; a second press while it is open does nothing.
-        if (UIManager.GetView<UIEventSuperBoostPopup>() != null)
+        if (UIView.GetView<UIEventSuperBoostPopup>() != null)
         {
             return;
         }
@@ -273,7 +273,7 @@ public class UIEventSuperBoostHudHead : UIView
         // asks to hide the boost item.
         while (confirming)
         {
-            if (UIManager.GetView<UIEventSuperBoostPopup>()?.ShouldHideBoostItem ?? false)
+            if (UIView.GetView<UIEventSuperBoostPopup>()?.ShouldHideBoostItem ?? false)
             {
                 break;
             }
@@ -289,7 +289,7 @@ public class UIEventSuperBoostHudHead : UIView
 
             // Checked again after the await because the popup state can change while the dialog is
             // open.
-            if (UIManager.GetView<UIEventSuperBoostPopup>()?.ShouldHideBoostItem ?? false)
+            if (UIView.GetView<UIEventSuperBoostPopup>()?.ShouldHideBoostItem ?? false)
             {
                 break;
             }
@@ -316,7 +316,7 @@ public class UIEventSuperBoostHudHead : UIView
                 {
                     App.Client.State.User.AddItems(boostItem.Id, 1);
                     App.Client.State.User.UpdatedCollectibleCount();
-                    var eventShop = UIManager.GetView<UIVirtualEventShop>();
+                    var eventShop = UIView.GetView<UIVirtualEventShop>();
                     if(eventShop != null)
                     {
                         eventShop.GetCategoryByType(VirtualEventShopCategoryType.BUNDLES)?.UpdateUI();
@@ -376,7 +376,7 @@ public class UIEventSuperBoostHudHead : UIView
             await SuperBoostManager.BuySuperBoost(item);
 
             // Update UI header
-            UIManager.GetView<UIEventSuperBoostHudHead>()?.UpdateUI();
+            UIView.GetView<UIEventSuperBoostHudHead>()?.UpdateUI();
 
             var boostItem = SuperBoostManager.SuperBoostItem.Item;
             if (boostItem!=null)
@@ -394,7 +394,7 @@ public class UIEventSuperBoostHudHead : UIView
 
     private static void OpenEventShopCollection()
     {
-        var eventShop = UIManager.GetView<UIVirtualEventShop>();
+        var eventShop = UIView.GetView<UIVirtualEventShop>();
         if (eventShop != null && eventShop.GetCategoryByType(VirtualEventShopCategoryType.GOLD) != null)
         {
             // do nothing if we are on gold page already
