@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// Shows a dot for each page. When there are more than MaxIndicators + 1 pages, the dot count
     /// is capped.
     /// </summary>
-    public class UIPageIndicator : UIView
+    public partial class UIPageIndicator : UIView
     {
         public const string UssPageIndicatorMarker = "page-indicator-marker";
         private const int MaxIndicators = 5;

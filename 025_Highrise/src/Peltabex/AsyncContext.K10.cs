@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace Peltabex
@@ -23,5 +24,20 @@ namespace Peltabex
             action(context);
             return Task.CompletedTask;
         });
+
+        /// <summary>Whether the context was cancelled (as IsCancelled).</summary>
+        public bool IsCancellationRequested => IsCancelled;
+
+        /// <summary>A new context for work that the caller cancels later (as Create).</summary>
+        public static AsyncContext Begin() => Create();
+
+        /// <summary>A new context (as Create) that is cancelled when token is.</summary>
+        public static AsyncContext Begin(CancellationToken token)
+        {
+            var context = Create();
+            if (token.CanBeCanceled)
+                token.Register(context.Cancel);
+            return context;
+        }
     }
 }

@@ -16,5 +16,8 @@ namespace Highrise.UI
             else
                 UpdateCells(0, CellCount);
         }
+
+        /// <summary>The shown cell at cellIndex, or null when it is not shown (as GetVisibleCell).</summary>
+        public UIView GetCell(int cellIndex) => GetVisibleCell(cellIndex);
     }
 }

@@ -6,5 +6,10 @@ namespace Highrise.UI
         /// Shows the string of key in the loaded language with args in its placeholders (as Localize).
         /// </summary>
         public void SetLocalizedText(string key, params object[] args) => Localize(key, args);
+
+        /// <summary>
+        /// Shows the string of key in the loaded language with args in its placeholders (as Localize).
+        /// </summary>
+        public void SetLocalizedKey(string key, params object[] args) => Localize(key, args);
     }
 }

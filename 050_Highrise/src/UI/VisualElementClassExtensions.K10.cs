@@ -8,5 +8,19 @@ namespace Highrise.UI
         /// Adds the class when enable is true, removes it otherwise.
         /// </summary>
         public static void SetClass(this VisualElement element, string className, bool enable) => element.EnableInClassList(className, enable);
+
+        /// <summary>
+        /// Removes each of the classes from element.
+        /// </summary>
+        public static void ClassListRemove(this VisualElement element, params string[] classNames)
+        {
+            foreach (var className in classNames)
+                element.RemoveFromClassList(className);
+        }
+
+        /// <summary>
+        /// Puts the element in the layout or leaves it out (its display; as SetDisplay).
+        /// </summary>
+        public static void Display(this VisualElement element, bool display) => element.SetDisplay(display);
     }
 }
