@@ -5,7 +5,7 @@ namespace fbs.user
 /// <summary>
 /// Card for a claimable tip jar; all optional fields read as null here.
 /// </summary>
-public struct PinnedActivityTipJarClaimable : IFlatbufferObject
+public partial struct PinnedActivityTipJarClaimable : IFlatbufferObject
 {
     private Table __p;
     public void __init(int _i, ByteBuffer _bb)

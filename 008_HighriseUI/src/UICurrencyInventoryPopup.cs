@@ -1,0 +1,18 @@
+using UnityEngine.Scripting;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Popup that shows the user's currencies, as its layout lays them out.
+    /// </summary>
+    public class UICurrencyInventoryPopup : UIView
+    {
+        public static UICurrencyInventoryPopup Instantiate() => Factory.Instantiate<UICurrencyInventoryPopup>();
+
+        [Preserve]
+        public new class UxmlFactory : UxmlViewFactory<UICurrencyInventoryPopup, VisualElement.UxmlTraits>
+        {
+        }
+    }
+}
