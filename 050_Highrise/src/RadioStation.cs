@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace Highrise {
     [LuaType]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class RadioStation {
+    public partial class RadioStation {
         /// <summary>
         /// Both values are fixed after construction and may be null when the source attribute was
         /// missing.

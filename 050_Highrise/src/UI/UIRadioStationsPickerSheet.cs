@@ -45,7 +45,7 @@ namespace Highrise.UI
 
     public void DeselectAll()
     {
-      foreach (var cellView in _cells)
+      foreach (var cellView in Cells)
       {
         cellView.UpdateSelection(false);
       }
