@@ -6,5 +6,14 @@ namespace Highrise.UI
         /// Shows the string of key in the loaded language on label (as UILabel.Localize); no label, nothing.
         /// </summary>
         protected static void SetLocalizedText(UILabel label, string key) => label?.Localize(key);
+
+        /// <summary>
+        /// A new bound TView from the layout at layoutPath, or from the layout named after the type
+        /// when none is given (as Instantiate).
+        /// </summary>
+        protected static TView InstantiateTemplate<TView>(string layoutPath = null) where TView : UIView, new()
+        {
+            return Instantiate<TView>(layoutPath ?? typeof(TView).Name);
+        }
     }
 }

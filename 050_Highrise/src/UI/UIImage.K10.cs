@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using UnityEngine;
 
 namespace Highrise.UI
@@ -12,5 +13,10 @@ namespace Highrise.UI
             get => image;
             set => SetTexture(value);
         }
+
+        /// <summary>
+        /// Loads url and shows it (as LoadAsync); the task ends once it is shown.
+        /// </summary>
+        public Task SetImageAsync(string url) => LoadAsync(new Params { url = url });
     }
 }
