@@ -62,6 +62,13 @@ namespace Highrise.UI
 			_view.Add(_description);
 			_view.Add(content);
 			_view.Add(buttons);
+
+			// A popup closed from outside (a tap on its background) takes the prompt with it.
+			_view.RegisterCallback<DetachFromPanelEvent>(_ =>
+			{
+				if (!destroyed && this != null)
+					Destroy(gameObject);
+			});
 		}
 
 		private void Confirm()
