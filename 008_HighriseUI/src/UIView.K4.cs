@@ -1,7 +1,14 @@
+using UnityEngine.UIElements;
+
 namespace Highrise.UI
 {
     public partial class UIView
     {
+        /// <summary>
+        /// The view's layout tree (the view itself): the area a field's touch watches cover.
+        /// </summary>
+        protected VisualElement schema => this;
+
         /// <summary>
         /// Closes this view: with its popup when it is shown in one, otherwise it is disposed.
         /// </summary>

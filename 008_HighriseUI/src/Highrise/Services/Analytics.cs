@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.Text;
+using Highrise.Analytics;
+using Highrise.UI;
+
+namespace Highrise.Services
+{
+    /// <summary>
+    /// The views' way to report flow events: each event goes to the analytics module by name, with
+    /// the values of its state, and is dropped while the module is not loaded.
+    /// </summary>
+    public static class Analytics
+    {
+        /// <summary>
+        /// A new, empty set of values for one event.
+        /// </summary>
+        public static AnalyticsState State => new AnalyticsState();
+
+        public static void Track(EventCode code, AnalyticsState state = null)
+        {
+            if (!AnalyticsManager.IsLoaded)
+                return;
+
+            AnalyticsManager.Instance.TrackEvent(SnakeCase(code.ToString()), state?.Values);
+        }
+
+        public static void Track(EventCode code, AnalyticsParam param, string value)
+        {
+            var state = State;
+            state.Set(param, value);
+            Track(code, state);
+        }
+
+        /// <summary>
+        /// The name in lower case words joined by underscores: CreateAccountStepOne gives
+        /// create_account_step_one.
+        /// </summary>
+        internal static string SnakeCase(string name)
+        {
+            var builder = new StringBuilder(name.Length + 8);
+            for (int i = 0; i < name.Length; i++)
+            {
+                var c = name[i];
+                if (char.IsUpper(c) && i > 0)
+                    builder.Append('_');
+                builder.Append(char.ToLowerInvariant(c));
+            }
+
+            return builder.ToString();
+        }
+    }
+}
