@@ -34,11 +34,7 @@ namespace Highrise.UI
                 directory = Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create);
             }
 
-            Directory.CreateDirectory(directory);
-            var target = Path.Combine(directory, Path.GetFileName(source));
-            await using var input = File.OpenRead(source);
-            await using var output = File.Create(target);
-            await input.CopyToAsync(output);
+            await new CloudFile(source).CopyToAsync(Path.Combine(directory, Path.GetFileName(source)));
         }
     }
 }

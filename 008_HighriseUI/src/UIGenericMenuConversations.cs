@@ -48,7 +48,7 @@ namespace Highrise.UI
             UIGenericMenuManager.Present(new UIActionSheet.Options
             {
                 Title = Loc.Get("CAMERA_MEDIA_MINOR_DIALOG_TITLE"),
-                Description = Loc.GetWithParams("CAMERA_MEDIA_MINOR_DIALOG_DESCRIPTION", "StaringLink"),
+                Description = Loc.Get("CAMERA_MEDIA_MINOR_DIALOG_DESCRIPTION", "StaringLink"),
                 Links = new Action<string>[] { (link) => UIGenericMenuManager.CreateLinkCallback(LinkAction.Default)[0].Invoke(Env.CapabilitiesUrl) },
                 Buttons = new UIActionSheet.Button[]
                 {

@@ -26,8 +26,7 @@ namespace Highrise.UI
                 BindCollection(item.Mode, item.Collection);
             }
 
-            OnPress = _ => onPress?.Invoke();
-            SetOnPress(isAdd ? onPress : OnPressInternal);
+            SetOnPress(onPress);
         }
     }
 }

@@ -11,14 +11,7 @@ namespace Highrise.UI
         /// <summary>
         /// Stretches the element over its whole parent: absolute position with every edge at 0.
         /// </summary>
-        public static void FillParent(VisualElement element)
-        {
-            element.style.position = Position.Absolute;
-            element.style.left = 0;
-            element.style.top = 0;
-            element.style.right = 0;
-            element.style.bottom = 0;
-        }
+        public static void FillParent(VisualElement element) => element.StretchToParent();
 
         /// <summary>
         /// Runs the task on without awaiting it; a failure is logged instead of going unobserved.
