@@ -3,8 +3,8 @@ using System;
 namespace Highrise.UI
 {
     /// <summary>
-    /// Keeps which screen of the app is shown, by name; the app's root listens to the changes and
-    /// shows the screen.
+    /// Keeps which screen of the app is shown, by name, and tells ScreenChanged's listeners (none
+    /// in this build yet) to show it.
     /// </summary>
     public class UISceneManager
     {
