@@ -8,8 +8,7 @@ namespace Highrise.UI
     public static class VisualElementBindingExtensions
     {
         /// <summary>
-        /// Makes source the data source of the element and of the elements under it that have none
-        /// of their own.
+        /// Makes source the element's data source.
         /// </summary>
         public static void BindProperties(this VisualElement element, object source)
         {
