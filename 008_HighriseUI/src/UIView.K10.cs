@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+
 namespace Highrise.UI
 {
     public partial class UIView
@@ -14,6 +17,14 @@ namespace Highrise.UI
         protected static TView InstantiateTemplate<TView>(string layoutPath = null) where TView : UIView, new()
         {
             return Instantiate<TView>(layoutPath ?? typeof(TView).Name);
+        }
+
+        /// <summary>
+        /// The first pushed view, still open, that match holds for; null when none does.
+        /// </summary>
+        public static UIView GetFirst(Func<UIView, bool> match)
+        {
+            return s_pushedViews.Values.FirstOrDefault(view => !view.IsDisposed && match(view));
         }
     }
 }
