@@ -104,7 +104,7 @@ namespace Highrise.UI
                 return _roomPanelController;
         
             //if we're in a page
-            var currentPage = ViewForPage(_views.currentIndex);
+            var currentPage = ViewForPage(_views.PageIndex);
             switch (currentPage)
             {
                 case UIDirectoryTab:
@@ -491,7 +491,7 @@ namespace Highrise.UI
 
             // ChangePage runs only when the page actually changes. The avatar scaling, button
             // selection and tab refresh below run on every call.
-            if((int)page != _views.currentIndex)
+            if((int)page != _views.PageIndex)
             {
                 _views.ChangePage((int)page, PageTransitionAnimation.None);
             }
@@ -633,7 +633,7 @@ namespace Highrise.UI
             // unregistered when the popup's onClosed fires.
             GameClient.UI.OpenPopup(view);
 
-            if (_views.currentIndex == (int) LandscapePage.Shop)
+            if (_views.PageIndex == (int) LandscapePage.Shop)
             {
                 // Records the frame on which a modal opened over the shop tab. This only happens
                 // when the shop page is current, and the marker is reset to Int32.MaxValue once
@@ -764,7 +764,7 @@ namespace Highrise.UI
         public override bool IsShopOpen()
         {
             // The shop counts as open only when its page is current.
-            return _views.currentIndex == (int)LandscapePage.Shop;
+            return _views.PageIndex == (int)LandscapePage.Shop;
         }
 
         public override void OpenInFeed(UIView content)
@@ -829,7 +829,7 @@ namespace Highrise.UI
         {
             // Gifts switch in place only when the profile page is current and has an inventory
             // component. Otherwise inbox or feed stacks pop to root before the profile opens.
-            if (_views.currentIndex == (int)LandscapePage.Profile
+            if (_views.PageIndex == (int)LandscapePage.Profile
                 && _profile != null
                 && _profile.TryGetComponent(out UIProfileInventoryComponent inventoryComponent))
             {
@@ -838,7 +838,7 @@ namespace Highrise.UI
             else
             {
                 // Inbox and feed stacks pop to root before the profile opens.
-                switch (_views.currentIndex)
+                switch (_views.PageIndex)
                 {
                     case (int)LandscapePage.Inbox:
                     {
@@ -1017,8 +1017,8 @@ namespace Highrise.UI
         /// The phone coach mark is allowed only on the world and directory pages.
         /// </summary>
         private bool PageAllowsPhoneCoachMark =>
-            _views.currentIndex == (int) LandscapePage.World
-            || _views.currentIndex == (int) LandscapePage.Directory;
+            _views.PageIndex == (int) LandscapePage.World
+            || _views.PageIndex == (int) LandscapePage.Directory;
         
         public override void UpdateTabsAppearance()
         {
@@ -1539,7 +1539,7 @@ namespace Highrise.UI
             }
 
             // Rendering stops only when the world page is current. Other tabs keep their state.
-            if (_views.currentIndex == (int) LandscapePage.World)
+            if (_views.PageIndex == (int) LandscapePage.World)
             {
                 StopRenderingVirtualWorld();
             }

@@ -200,8 +200,8 @@ namespace Highrise.UI
                 SelectTab(_tabDirectory);
             }
             
-            _keyboardContainer.OnKeyboardAnimationStart += OnKeyboardAnimationStart;
-            _keyboardContainer.OnKeyboardAnimationEnd += OnKeyboardAnimationEnd;
+            _keyboardContainer.OnAnimationStart += OnKeyboardAnimationStart;
+            _keyboardContainer.OnAnimationEnd += OnKeyboardAnimationEnd;
 
             // Signal handlers are only registered when UI is available. Without UI, room load and
             // unload never update the super-room state here.

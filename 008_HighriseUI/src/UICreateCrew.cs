@@ -77,7 +77,7 @@ namespace Highrise.UI
     {
       base.Bind();
 
-      _nameField.PlaceholderText(HighriseUI.ptc("Crew name"));
+      _nameField.SetPlaceholderText(HighriseUI.ptc("Crew name"));
       _nameField.MaxCharactersAllowed = MaxNameLength;
       _nameField.SetSocialText(_profile?.Name ?? "");
       _nameField.RegisterValueChangedCallback(OnInputsValueChanged);
@@ -86,7 +86,7 @@ namespace Highrise.UI
 
       _bioField.MaxCharactersAllowed = MaxBioLength;
       _bioField.SetSocialText(_profile?.Bio ?? "");
-      _bioField.PlaceholderText(HighriseUI.ptc("Crew bio"));
+      _bioField.SetPlaceholderText(HighriseUI.ptc("Crew bio"));
       _bioField.RegisterValueChangedCallback(OnInputsValueChanged);
       _bioTextFieldCounter.BindTextField(_bioField);
 

@@ -43,7 +43,7 @@ namespace Highrise.UI
                                                         // it's still in progress
                                                         || (!notEndedEvent && !eventResult.FailedResultsVisible);
             
-            navView.NavigationItem.SetTitle(navView._eventResult.Event.Name);
+            navView.NavigationItem.Title = navView._eventResult.Event.Name;
             
             navView._eventBanner.Model = eventResult.Event;
             navView._eventBanner.display = true;

@@ -83,7 +83,7 @@ namespace Highrise.UI
             }
             
             //Lucky token boost
-            _luckyTokenBoost = _theme.Boosts.RegularLuckyToken;
+            _luckyTokenBoost = _theme.ItemBoosts.RegularLuckyToken;
             const int maxIncrements = 21000;
             var boost = UIEventLuckyTokens.Instantiate(_luckyTokenBoost, _page.Accent, _page.Accent25);
 

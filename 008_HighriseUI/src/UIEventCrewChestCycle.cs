@@ -125,7 +125,7 @@ namespace Highrise.UI
                         {
                             UIUtils.UpdateLabelContent(container, "event-crew-chesty-cycle-block__reward-amount-and-missing",
                                 new UILabel(tier.claimPrice.total.ToString(CultureInfo.InvariantCulture)));
-                            container.SetDisabled(false);
+                            container.SetEnabled(true);
 
                             // Copied into a local so each lambda keeps its own index and not the
                             // loop variable.

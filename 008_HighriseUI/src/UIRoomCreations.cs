@@ -90,7 +90,7 @@ namespace Highrise.UI
                 int numOfPages = (int)Math.Ceiling((float)rooms.Count / 3f);
                 _roomsPages.pageViewProvider = this;
                 _roomsPages.InitPages(numOfPages);
-                _roomsPages.currentPage = targetPage;
+                _roomsPages.PageIndex = targetPage;
                 _roomsPages.topOffset = 0;
                 _seeAllRoomsButton.Toggle(!flag);
                 _roomsPages.visible = true;
@@ -102,7 +102,7 @@ namespace Highrise.UI
             UIView result;
             // Only the current page and the one after it are built; any other index gets an empty
             // view.
-            if (index < _roomsPages.currentPage || index > _roomsPages.currentPage + 1)
+            if (index < _roomsPages.PageIndex || index > _roomsPages.PageIndex + 1)
             {
                 result = new();
             }
@@ -189,7 +189,7 @@ namespace Highrise.UI
                 }
                 // Re-rendering keeps the current page so the user is not sent back to the first
                 // page.
-                RenderRooms(_rooms, _roomsPages.currentPage);
+                RenderRooms(_rooms, _roomsPages.PageIndex);
             }
         }
 

@@ -327,11 +327,11 @@ namespace Highrise.UI
         {
             // The room description wins over the world description. When both are empty, the block
             // and its divider are hidden.
-            if (!(roomProfile?.description).IsNullOrEmpty())
+            if (!(roomProfile?.Description).IsNullOrEmpty())
             {
                 _description.parent.RemoveFromClassList("hidden");
                 _descriptionDivider.RemoveFromClassList("hidden");
-                _description.TranslatedText = roomProfile?.description;
+                _description.TranslatedText = roomProfile?.Description;
                 return;
             }
 
@@ -518,7 +518,7 @@ namespace Highrise.UI
             {
                 // The entry button's style class is chosen once the instance load settles, with a
                 // loader shown meanwhile. A null instance id gives the plain wide style.
-                var loaded = Engine.LoadAsync(roomProfile.RoomInfo.instanceId);
+                var loaded = Engine.LoadAsync(roomProfile.RoomInfo.InstanceId);
                 loaded.Then(
                     ctx => _enterRoomButton.AddToClassList(ctx.Res == NullInstanceId
                         ? "button-wide"
@@ -565,7 +565,7 @@ namespace Highrise.UI
         {
             // Any room profile whose room info has a non-null instanceId counts as being in the
             // room.
-            var isInRoom = roomProfile?.RoomInfo is { instanceId: { } };
+            var isInRoom = roomProfile?.RoomInfo is { InstanceId: { } };
             var isOwnedWorld = worldInfo != null;
             if (isOwnedWorld)
             {
@@ -698,7 +698,7 @@ namespace Highrise.UI
         private void OnFavoriteStatusChanged(Highrise.Signals.ItemFavoritedStatusChanged signal)
         {
             if (signal == null || _roomProfile == null) return;
-            var newStatus = signal.IsFavorite;
+            var newStatus = signal.IsFavorited;
 
             if (signal.Id == _roomProfile.RoomInfo.id)
             {
@@ -851,7 +851,7 @@ namespace Highrise.UI
 
                 _cancelContext = null;
 
-                var room = new VirtualWorld.Room(Runtime.VW, _roomProfile.RoomInfo.instanceId);
+                var room = new VirtualWorld.Room(Runtime.VW, _roomProfile.RoomInfo.InstanceId);
 
                 Action<RoomPrivilege> onPrivilegeChanged = privilege => { CanManagePermissions(privilege); };
 
@@ -907,7 +907,7 @@ namespace Highrise.UI
         {
             // The room profile's owner is preferred, then the world's owner. The profile's own
             // owner field is used when the first choice is null.
-            var owner = (_roomProfile != null ? _roomProfile.RoomInfo.owner : _worldInfo.World.owner) ??
+            var owner = (_roomProfile != null ? _roomProfile.RoomInfo.Owner : _worldInfo.World.owner) ??
                         _roomProfile.owner;
             Nav.Push(UIProfilePopup.Instantiate(owner));
         }
@@ -1451,7 +1451,7 @@ namespace Highrise.UI
         {
             var optionsDrawer = UIBottomDrawer.Instantiate();
 
-            var imageUrl = roomProfile.RoomInfo.imageUrl;
+            var imageUrl = roomProfile.RoomInfo.ImageUrl;
             if (!string.IsNullOrEmpty(imageUrl))
             {
                 var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
@@ -1469,7 +1469,7 @@ namespace Highrise.UI
 
                 var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
                 roomOwnerAndMembersContainer.title =
-                    roomProfile.RoomInfo.owner?.username ??
+                    roomProfile.RoomInfo.Owner?.username ??
                     Runtime.Localization.options.toString(LocalizationKeys.MiniProfileDeletedUser.key);
                 roomOwnerAndMembersContainer.label =
                     $"{roomProfile.RoomInfo.userCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.key)}  •  {roomProfile.likeCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.key)}";
@@ -1663,7 +1663,7 @@ namespace Highrise.UI
                 // the report screen can read them.
                 roomProfile.RoomInfo.reportAPI = new Client.BetterJsonObject(safetyStatusesData.Text).asObject;
 
-                if (roomInfo.owner != null)
+                if (roomInfo.Owner != null)
                 {
                     void PushReportRoomFlowScreen()
                     {
@@ -1717,7 +1717,7 @@ namespace Highrise.UI
                 shareRoomDialog.PopCommand();
             }
             
-            Nav.Push(UIRoomShareDialog.Instantiate(roomProfile.RoomInfo.imageUrl, roomProfile.RoomInfo.name, host, roomLink));
+            Nav.Push(UIRoomShareDialog.Instantiate(roomProfile.RoomInfo.ImageUrl, roomProfile.RoomInfo.name, host, roomLink));
         }
 
         private void MakeRoomHome(RoomProfile roomProfile)
@@ -1841,7 +1841,7 @@ namespace Highrise.UI
             // For a world, the world name stands in as the room id in analytics and in the pick-up
             // message.
             var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.instanceId;
+            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.InstanceId;
             void PickUpFurniture()
             {
                 async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
@@ -1986,7 +1986,7 @@ namespace Highrise.UI
 
             var worldInfoObject = worldInfo != null;
             var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.instanceId;
+            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.InstanceId;
             void PickUpMyFurnitureConfirmed()
             {
                 async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
