@@ -4,6 +4,8 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
 	public partial class UIButton {
+		private Action _setOnPress;
+
 		/// <summary>
 		/// Whether the button takes part in the layout and shows (display flex) or not (none).
 		/// </summary>
@@ -21,8 +23,35 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
+		/// Whether the button refuses presses: the opposite of Enabled.
+		/// </summary>
+		public bool IsDisabled {
+			get => !enabledSelf;
+			set => SetEnabled(!value);
+		}
+
+		/// <summary>
+		/// Whether the button takes presses (as Enabled).
+		/// </summary>
+		public bool Interactable {
+			get => enabledSelf;
+			set => SetEnabled(value);
+		}
+
+		/// <summary>
 		/// Calls action on each press of the button (as OnPress).
 		/// </summary>
 		public void RegisterEvent(Action action) => OnPress += action;
+
+		/// <summary>
+		/// Calls action on each press of the button, in place of the action set before.
+		/// </summary>
+		public void SetOnPress(Action action) {
+			if (_setOnPress != null)
+				OnPress -= _setOnPress;
+			_setOnPress = action;
+			if (action != null)
+				OnPress += action;
+		}
 	}
 }

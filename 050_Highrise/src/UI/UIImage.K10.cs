@@ -18,5 +18,14 @@ namespace Highrise.UI
         /// Loads url and shows it (as LoadAsync); the task ends once it is shown.
         /// </summary>
         public Task SetImageAsync(string url) => LoadAsync(new Params { url = url });
+
+        /// <summary>
+        /// Shows no image: a load still running is dropped and the texture is cleared.
+        /// </summary>
+        public void ClearImage()
+        {
+            SetImageFromUrl(null);
+            image = null;
+        }
     }
 }

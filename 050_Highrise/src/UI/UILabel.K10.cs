@@ -1,3 +1,5 @@
+using UnityEngine.UIElements;
+
 namespace Highrise.UI
 {
     public partial class UILabel
@@ -11,5 +13,14 @@ namespace Highrise.UI
         /// Shows the string of key in the loaded language with args in its placeholders (as Localize).
         /// </summary>
         public void SetLocalizedKey(string key, params object[] args) => Localize(key, args);
+
+        /// <summary>
+        /// Whether the label takes part in the layout and shows (display flex) or not (none).
+        /// </summary>
+        public bool Visible
+        {
+            get => resolvedStyle.display != DisplayStyle.None;
+            set => style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
+        }
     }
 }

@@ -16,5 +16,17 @@ namespace Highrise.UI
             element.Add(child);
             return child;
         }
+
+        /// <summary>Whether the element takes part in the layout (its resolved display is not none).</summary>
+        public static bool IsDisplayed(this VisualElement element) => element.resolvedStyle.display != DisplayStyle.None;
+
+        /// <summary>Takes the element out of the layout at once, with no transition (display none).</summary>
+        public static void HideInstantly(this VisualElement element) => element.style.display = DisplayStyle.None;
+
+        /// <summary>The element's laid-out width.</summary>
+        public static float GetWidth(this VisualElement element) => element.resolvedStyle.width;
+
+        /// <summary>The element's laid-out height.</summary>
+        public static float GetHeight(this VisualElement element) => element.resolvedStyle.height;
     }
 }
