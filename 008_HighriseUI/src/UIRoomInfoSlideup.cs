@@ -327,11 +327,11 @@ namespace Highrise.UI
         {
             // The room description wins over the world description. When both are empty, the block
             // and its divider are hidden.
-            if (!(roomProfile?.Description).IsNullOrEmpty())
+            if (!(roomProfile?.RoomDescription).IsNullOrEmpty())
             {
                 _description.parent.RemoveFromClassList("hidden");
                 _descriptionDivider.RemoveFromClassList("hidden");
-                _description.TranslatedText = roomProfile?.Description;
+                _description.TranslatedText = roomProfile?.RoomDescription;
                 return;
             }
 

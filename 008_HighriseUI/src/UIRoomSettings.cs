@@ -65,7 +65,7 @@ namespace Highrise.UI
             name.Text = _roomProfile.Name;
 
             var desc = GetChild<UITextField>("description");
-            desc.Text = _roomProfile.Description;
+            desc.Text = _roomProfile.RoomDescription;
             
             // For owned rooms the name and description fields stay visible but are disabled, and
             // the basic settings section is hidden.

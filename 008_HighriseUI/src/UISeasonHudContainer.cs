@@ -589,7 +589,7 @@ public class UISeasonHudContainer : UIView
       ShowHint(signal.message, 
          signal.Speaker, 
          signal.isCutscene, 
-         signal.hasTapIndicator, 
+         signal.ShowTapIndicator, 
          signal.OnFinished);
    }
 

@@ -55,7 +55,7 @@ namespace Highrise.UI
             _name.text = info.Name;
             _avatarCount.text = info.VisitCount.ToAbbreviatedString();
             _description.text = info.Description;
-            _likesCount.text = info.LikeCount.ToAbbreviatedString();
+            _likesCount.text = info.LikesCount.ToAbbreviatedString();
             _activeFriendsIndicator.SetItems(info.WorldProfile?.ActiveFriends);
             // Cleared on every bind so a recycled cell that last showed a hosted room loses the
             // style.
