@@ -11,7 +11,7 @@ namespace Highrise.UI
     /// sequence of optional ShouldClose veto, WillClose/OnClosed callbacks, closing animation and
     /// then disposal.
     /// </summary>
-    public class UIPopup : UIView
+    public partial class UIPopup : UIView
     {
         public enum Animation
         {

@@ -47,7 +47,7 @@ namespace Highrise.UI
             _urlTextField.RegisterValueChangedCallback(OnTextFieldValueChange);
             _nameTextField.RegisterValueChangedCallback(OnTextFieldValueChange);
 
-            UIViewUtility.StartTaskWithExceptionHandling(Signals
+            UIViewUtility.StartTaskWithExceptionHandling(Instance<SignalHub>.Obj
                     .Get<ShowKeyboardSignal>()
                     .DispatchAsync(new ShowKeyboardParams(_nameTextField)));
         }
@@ -58,10 +58,10 @@ namespace Highrise.UI
             {
                 // Guards against opening the editor on the placeholder written when the radio is
                 // disabled.
-                Assert.IsFalse(customRadioStation.name == "Disabled", message: "Trying to edit a disabled radio station");
+                Assert.IsFalse(customRadioStation.Name == "Disabled", message: "Trying to edit a disabled radio station");
 
-                _nameTextField.value = customRadioStation.name;
-                _urlTextField.value = customRadioStation.url;
+                _nameTextField.value = customRadioStation.Name;
+                _urlTextField.value = customRadioStation.Url;
             }
         }
 
@@ -79,7 +79,7 @@ namespace Highrise.UI
                 var url = new RadioStation(name: nameValue, url: urlValue);
                 
                 // The saved notice is sent before OnSave, and only when validation passed.
-                Signals.Get<ShowMusicVibeUrlSavedSignal>().Dispatch();
+                Instance<SignalHub>.Obj.Get<ShowMusicVibeUrlSavedSignal>().Dispatch();
 
                 OnSave?.Invoke(url);
             }
