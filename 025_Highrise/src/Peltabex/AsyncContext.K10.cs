@@ -39,5 +39,14 @@ namespace Peltabex
                 token.Register(context.Cancel);
             return context;
         }
+
+        /// <summary>Runs action on the main thread unless the context is cancelled by then (as Post).</summary>
+        public void Invoke(Action action) => Post(action);
+
+        /// <summary>Whether the context has completed (as IsCompleted).</summary>
+        public bool IsComplete => IsCompleted;
+
+        /// <summary>Whether work in the context may still go on: neither cancelled nor completed (as IsActive).</summary>
+        public bool IsRunning => IsActive;
     }
 }

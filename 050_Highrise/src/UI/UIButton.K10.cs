@@ -53,5 +53,13 @@ namespace Highrise.UI
 			if (action != null)
 				OnPress += action;
 		}
+
+		/// <summary>
+		/// The action each press calls, in place of the one set before (as SetOnPress).
+		/// </summary>
+		public Action Press {
+			get => _setOnPress;
+			set => SetOnPress(value);
+		}
 	}
 }

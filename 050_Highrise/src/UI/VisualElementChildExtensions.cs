@@ -28,5 +28,11 @@ namespace Highrise.UI
 
         /// <summary>The element's laid-out height.</summary>
         public static float GetHeight(this VisualElement element) => element.resolvedStyle.height;
+
+        /// <summary>Puts the element in the layout or leaves it out (its display; as SetDisplay).</summary>
+        public static void Visible(this VisualElement element, bool visible) => element.SetDisplay(visible);
+
+        /// <summary>Puts the element in the layout or leaves it out (its display; as SetDisplay).</summary>
+        public static void Toggle(this VisualElement element, bool on) => element.SetDisplay(on);
     }
 }
