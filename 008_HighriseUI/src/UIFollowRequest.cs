@@ -10,7 +10,7 @@ namespace Highrise.UI
         public static UIFollowRequest Instantiate()
         {
             var prefab = UITemplate.current.followRequests;
-            return Instantiate(prefab);
+            return UINavigation.InstantiateVisualTreeAsset<UIFollowRequest>(prefab);
         }
 
         protected override void Bind()
@@ -41,7 +41,7 @@ namespace Highrise.UI
                 onClick = delegate { Close(); }
             };
 
-            navigationItem.SetLeftBarButtonItem(leftBarButtonItem, false);
+            NavigationItem.SetLeftBarButtonItem(leftBarButtonItem, false);
         }
 
         public new class UxmlFactory : UxmlViewFactory<UIFollowRequest, UxmlTraits> { }

@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The layouts screens and cells are built from, each loaded from the resources under the name
+    /// of the view it lays out.
+    /// </summary>
+    public class UITemplate
+    {
+        public static UITemplate current { get; } = new UITemplate();
+
+        public VisualTreeAsset followRequests => Resources.Load<VisualTreeAsset>("UIFollowRequest");
+
+        public VisualTreeAsset followRequestsCellPrefab => Resources.Load<VisualTreeAsset>("UIFollowRequestCell");
+
+        public VisualTreeAsset deeplinkActivityCellPrefab => Resources.Load<VisualTreeAsset>("UIDeeplinkActivityCell");
+
+        public VisualTreeAsset dropActivityCellPrefab => Resources.Load<VisualTreeAsset>("UIDropActivityCell");
+    }
+}
