@@ -41,7 +41,7 @@ namespace Highrise.UI
         {
             _content.OnExpanded += OnExpandedInternal;
             _versionHistoryButton.OnPress += OnVersionHistoryPress;
-            _content.OnHeightChanged += OnContentHeightChanged;
+            _content.OnLabelHeightChanged += OnContentHeightChanged;
         }
 
         private void UpdateUI()
@@ -51,7 +51,7 @@ namespace Highrise.UI
             if (_showTitle)
             {
                 _versionLabel.Text = _notes.Version;
-                _releaseDateLabel.Text = LocalizationManager.LocalizeDateTime(_notes.DateUpdated);
+                _releaseDateLabel.Text = LocalizationManager.LocalizeDateTime(_notes.CreatedAt);
             }
             else
             {
@@ -72,7 +72,7 @@ namespace Highrise.UI
                 _content.Collapse();
             }
            
-            _content.SetHTMLText(_notes.Description);
+            _content.Text = _notes.ReleaseNotes;
            
         }
 

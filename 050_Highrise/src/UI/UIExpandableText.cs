@@ -7,7 +7,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIExpandableText : VisualElement, IDisposable, ITranslatable
+    public partial class UIExpandableText : VisualElement, IDisposable, ITranslatable
     {
         public new class UxmlFactory : UxmlFactory<UIExpandableText, UxmlTraits> { }
         public new class UxmlTraits : VisualElement.UxmlTraits
