@@ -153,7 +153,7 @@ namespace Highrise.UI
 
             // The label shows the placeholder key for an empty selection, the all or none key for
             // a lone All or None, and the any key otherwise.
-            _label.SetLangKey(
+            _label.SetLocalizedKey(
                 _selectedColors.Count == 0 ? "ui.filter.colors" :
                 _selectedColors.Count == 1 && _selectedColors[0] == ColorType.All ? "ui.filter.colors.all" :
                 _selectedColors.Count == 1 && _selectedColors[0] == ColorType.None ? "ui.filter.colors.none" :

@@ -40,7 +40,8 @@ namespace Highrise
             Brown = 8,
             Black = 9,
             White = 10,
-            Grey = 11
+            Grey = 11,
+            None = 12 // no colour: the picker's exclusive "none" choice, beside All
         }
 
         /// <summary>
