@@ -5,8 +5,8 @@ namespace Highrise.UI
         /// <summary>The same as Url: the URL shown; setting it downloads and shows it.</summary>
         public string ImageUrl
         {
-            get => _pendingUrl;
-            set => SetImageFromUrl(value);
+            get => Url;
+            set => Url = value;
         }
     }
 }

@@ -7,8 +7,8 @@ namespace Highrise.UI
         /// </summary>
         public string src
         {
-            get => _pendingUrl;
-            set => SetImageFromUrl(value);
+            get => Url;
+            set => Url = value;
         }
     }
 }
