@@ -61,5 +61,14 @@ namespace Highrise.UI
 			get => _setOnPress;
 			set => SetOnPress(value);
 		}
+	
+
+		/// <summary>
+		/// The action each press calls, in place of the one set before (as SetOnPress).
+		/// </summary>
+		public Action OnPressed {
+			get => _setOnPress;
+			set => SetOnPress(value);
+		}
 	}
 }

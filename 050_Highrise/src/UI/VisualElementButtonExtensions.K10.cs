@@ -12,5 +12,25 @@ namespace Highrise.UI
         {
             element.AddButtonCallback(action);
         }
+
+        /// <summary>
+        /// Calls action on each tap (click) of the element (see AddButtonCallback).
+        /// </summary>
+        public static void OnTap(this VisualElement element, Action action)
+        {
+            element.AddButtonCallback(action);
+        }
+
+        /// <summary>
+        /// Calls action on each press of the element: a UIButton's OnPress, else a click (see
+        /// AddButtonCallback).
+        /// </summary>
+        public static void AddPressListener(this VisualElement element, Action action)
+        {
+            if (element is UIButton button)
+                button.OnPress += action;
+            else
+                element.AddButtonCallback(action);
+        }
     }
 }
