@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Linq;
+using UnityEngine;
 
 namespace Highrise.UI
 {
@@ -26,5 +28,11 @@ namespace Highrise.UI
         {
             return s_pushedViews.Values.FirstOrDefault(view => !view.IsDisposed && match(view));
         }
+
+        /// <summary>Runs routine as a coroutine of the interface (as UserInterfaceSystem.RunCoroutine).</summary>
+        public Coroutine StartCoroutine(IEnumerator routine) => UserInterfaceSystem.RunCoroutine(routine);
+
+        /// <summary>Stops a coroutine that StartCoroutine began (as UserInterfaceSystem.StopCoroutine).</summary>
+        public void StopCoroutine(Coroutine coroutine) => UserInterfaceSystem.StopCoroutine(coroutine);
     }
 }
