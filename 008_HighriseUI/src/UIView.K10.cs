@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
 using System.Linq;
+using Peltabex;
 using UnityEngine;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -34,5 +36,27 @@ namespace Highrise.UI
 
         /// <summary>Stops a coroutine that StartCoroutine began (as UserInterfaceSystem.StopCoroutine).</summary>
         public void StopCoroutine(Coroutine coroutine) => UserInterfaceSystem.StopCoroutine(coroutine);
+
+        /// <summary>
+        /// Listens to TSignal with handler on this view's behalf (as Signal.Add with the view as
+        /// owner, so Signal.Clear(view) removes it too).
+        /// </summary>
+        public void Subscribe<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal.Add(handler, this);
+
+        /// <summary>Listens to TSignal with handler on owner's behalf (as Signal.Add).</summary>
+        public void Subscribe<TSignal>(object owner, SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal.Add(handler, owner);
+
+        /// <summary>Stops listening to TSignal with handler (as Signal.Remove).</summary>
+        public void Unsubscribe<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal.Remove(handler);
+
+        /// <summary>Removes the TSignal listeners added for owner (as Signal.Remove).</summary>
+        public void Unsubscribe<TSignal>(object owner) where TSignal : ISignal => Signal.Remove<TSignal>(owner);
+
+        /// <summary>Whether the view takes part in the layout and shows (display flex) or not (none).</summary>
+        public bool IsVisible
+        {
+            get => resolvedStyle.display != DisplayStyle.None;
+            set => this.SetDisplay(value);
+        }
     }
 }
