@@ -156,7 +156,7 @@ namespace Highrise.UI
 		
 		void SetUpCollections()
 		{
-			UICollectionProvider backgroundColorsProvider = new UICrewFlagColorsProvider(OnBackgroundSelected);
+			UICollectionProvider backgroundColorsProvider = new CrewFlagColorsProvider(OnBackgroundSelected);
 			// The custom colour entry is added before the provider, and DefaultCellsCount is
 			// raised by one to make room for it.
 			AddCustomColor(_backgroundSection);
@@ -165,14 +165,14 @@ namespace Highrise.UI
 			UICollectionProvider patternsProvider = new CrewFlagPatternsProvider(OnPatternSelected);
 			_patternSection.AddProvider(patternsProvider);
 
-			UICollectionProvider patternColorsProvider = new UICrewFlagColorsProvider(OnPatternColorSelected);
+			UICollectionProvider patternColorsProvider = new CrewFlagColorsProvider(OnPatternColorSelected);
 			AddCustomColor(_patternColorSection);
 			_patternColorSection.AddProvider(patternColorsProvider);
 
 			UICollectionProvider emblemProvider = new CrewFlagEmblemsProvider(OnEmblemSelected);
 			_emblemSection.AddProvider(emblemProvider);
 
-			UICollectionProvider emblemColorsProvider = new UICrewFlagColorsProvider(OnEmblemColorSelected);
+			UICollectionProvider emblemColorsProvider = new CrewFlagColorsProvider(OnEmblemColorSelected);
 			AddCustomColor(_emblemColorSection);
 			_emblemColorSection.AddProvider(emblemColorsProvider);
 		}

@@ -83,7 +83,7 @@ namespace Highrise.UI
 
         private void SetProgress(SeasonQuest quest)
         {
-            quest.progress = 0;
+            quest.ProgressAt = 0;
         }
 
         private void SetState(SeasonQuestDisplayItem item, Color seasonColor)

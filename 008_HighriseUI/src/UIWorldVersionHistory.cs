@@ -41,7 +41,7 @@ namespace Highrise.UI
 
         void LoadData()
         {
-            _section.SetDataProvider(new WorldVersionHistoryProvider(_worldId));
+            _section.SetProvider(new WorldVersionHistoryProvider(_worldId));
             _section.HideSeparators();
         }
 
