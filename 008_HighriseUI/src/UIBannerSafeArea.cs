@@ -2,6 +2,7 @@ using Highrise.DataRecordValues;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
+using Highrise.Notifications.Views;
 
 namespace Highrise.UI
 {

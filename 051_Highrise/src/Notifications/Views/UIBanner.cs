@@ -15,7 +15,7 @@ namespace Highrise.Notifications.Views
     [SuppressMessage("Readability", "SA1118:Parameter should not span multiple lines", Justification = ".NET Specific")]
     [SuppressMessage("Layout", "SA1402:File may only contain a single type", Justification = ".NET Specific")]
     [SuppressMessage("StyleCop.CSharp.OrderingRules", "SA1201:Elements should appear in the correct order", Justification = "Preserves stable diffs with original code.")]
-    public class UIBanner : UINotification
+    public partial class UIBanner : UINotification
     {
         [Bind]
         VisualElement _content;

@@ -1,0 +1,33 @@
+using System;
+using System.Threading.Tasks;
+
+namespace Highrise
+{
+    /// <summary>
+    /// Runs code after a task ends, and tells how it ended.
+    /// </summary>
+    public static class TaskContinuationExtensions
+    {
+        /// <summary>
+        /// A task with what continuation makes of the task once it has ended.
+        /// </summary>
+        public static Task<TResult> ContinueWithTask<TResult>(this Task task, Func<Task, TResult> continuation)
+        {
+            return task.ContinueWith(continuation, TaskScheduler.Default);
+        }
+
+        /// <summary>
+        /// Runs continuation with the task once it has ended.
+        /// </summary>
+        public static Task ContinueWithTask<T>(this Task<T> task, Action<Task<T>> continuation)
+        {
+            return task.ContinueWith(continuation, TaskScheduler.Default);
+        }
+
+        /// <summary>True once the task has failed or was cancelled.</summary>
+        public static bool IsError(this Task task) => task.IsFaulted || task.IsCanceled;
+
+        /// <summary>True once the task has ended with its result.</summary>
+        public static bool IsSuccessful(this Task task) => task.IsCompletedSuccessfully;
+    }
+}
