@@ -58,5 +58,8 @@ namespace Highrise.UI
             get => resolvedStyle.display != DisplayStyle.None;
             set => this.SetDisplay(value);
         }
+
+        /// <summary>Listens to TSignal with handler on this view's behalf (as Subscribe).</summary>
+        public void AddSignal<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Subscribe(handler);
     }
 }
