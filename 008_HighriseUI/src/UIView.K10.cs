@@ -61,5 +61,8 @@ namespace Highrise.UI
 
         /// <summary>Listens to TSignal with handler on this view's behalf (as Subscribe).</summary>
         public void AddSignal<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Subscribe(handler);
+
+        /// <summary>Takes the view away: its popup closes, else it is disposed (as Close).</summary>
+        public void Dismiss() => Close();
     }
 }
