@@ -90,7 +90,7 @@ namespace Highrise.UI {
                 BindVisibility<NoUserRooms>(_pullToRefresh);
             }
 
-            _pullToRefresh.StartRefreshing();
+            _pullToRefresh.SetRefreshing(true);
         }
 
         protected override void OnDisplayEnd() 
@@ -111,7 +111,7 @@ namespace Highrise.UI {
         public override void Reset() 
         {
             base.Reset();
-            _pullToRefresh?.StopRefreshing();
+            _pullToRefresh?.SetRefreshing(false);
             _dataFetched = false;
         }
 
@@ -124,7 +124,7 @@ namespace Highrise.UI {
 
             _myrooms.Clear();
             _dataFetched = false;
-            _pullToRefresh.StartRefreshing();
+            _pullToRefresh.SetRefreshing(true);
         }
     }
 }
