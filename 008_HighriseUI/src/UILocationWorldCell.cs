@@ -110,7 +110,7 @@ namespace Highrise.UI
 
             // The subscription lives as long as the cell, across reuses, and is removed only in
             // OnDispose, which is why the handler must check for an unbound cell.
-            GameClient.Signal.Subscribe<OwnedRoomUpdated>(OnRoomUpdated);
+            GameClient.Current.Signal.Subscribe<OwnedRoomUpdated>(OnRoomUpdated);
         }
 
         public AdMetadata AdMetadata => _adMetadata;
@@ -262,7 +262,7 @@ namespace Highrise.UI
         /// </summary>
         void UpdateExpiration(WorldInfo info)
         {
-            var provider = GameClient.Room.Role != UserRole.Owner ?
+            var provider = GameClient.Current.Room.Role != UserRole.Owner ?
                 GameClient.Entitlement : GameClient.EntitlementDiscount;
 
             if (provider == null)
@@ -297,7 +297,7 @@ namespace Highrise.UI
             
             // This path looks up the catalog by id, while UpdatePrice and OnPress look it up by
             // RoomId.
-            var ownedRoom = GameClient.Room.Entitlement.Catalog.FirstOrDefault(x => x.RoomId == _world.id);
+            var ownedRoom = GameClient.Current.Room.Entitlement.Catalog.FirstOrDefault(x => x.RoomId == _world.id);
             if (ownedRoom == null || ownedRoom.Prices == null || ownedRoom.Prices.Length == 0)
             {
                 _priceContainer.RemoveFromClassList(UssLocationWorldCellMiddle);
@@ -330,7 +330,7 @@ namespace Highrise.UI
         {
             _priceContainer.HideInstantly();
 
-            var ownedRoom = GameClient.Room.Entitlement.Catalog.FirstOrDefault(x => x.RoomId == _world.RoomId);
+            var ownedRoom = GameClient.Current.Room.Entitlement.Catalog.FirstOrDefault(x => x.RoomId == _world.RoomId);
             if (ownedRoom == null ||  ownedRoom.Prices == null || ownedRoom.Prices.Length == 0)
             {
                 _priceContainer.RemoveFromClassList(UssLocationWorldCellMiddle);
@@ -395,11 +395,11 @@ namespace Highrise.UI
         {
             LogAdClick();
             
-            if (GameClient.Room.Role == UserRole.Owner)
+            if (GameClient.Current.Room.Role == UserRole.Owner)
                 OpenWorldProfile();
             else
             {
-                var ownedRoom = GameClient.Room.Entitlement.Catalog.FirstOrDefault(x => x.RoomId == _world.RoomId);
+                var ownedRoom = GameClient.Current.Room.Entitlement.Catalog.FirstOrDefault(x => x.RoomId == _world.RoomId);
                 var isOwnedRoom = ownedRoom != null;
 
                 if (isOwnedRoom)
@@ -417,7 +417,7 @@ namespace Highrise.UI
         {
             LogAdClick();
             
-            if (GameClient.Room.Role == UserRole.Owner)
+            if (GameClient.Current.Room.Role == UserRole.Owner)
             {
                 const string menuOptionOtherRoom = "menu_directory_filter1_block_others_from_entering";
                 const string menuOptionFriendsOnlyRoom = "menu_directory_filter1_allow_only_friends";
@@ -543,7 +543,7 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            GameClient.Signal.Unsubscribe<OwnedRoomUpdated>(OnRoomUpdated);
+            GameClient.Current.Signal.Unsubscribe<OwnedRoomUpdated>(OnRoomUpdated);
         }
         
         /// <summary>
@@ -553,7 +553,7 @@ namespace Highrise.UI
         /// </summary>
         private void JoinOwnedRoom(WorldInfo worldInfo)
         {
-            GameClient.Room.TravelTo(worldInfo.id, travelResult =>
+            GameClient.Current.Room.TravelTo(worldInfo.id, travelResult =>
             {
                 if (travelResult.errorCode == ErrorCode.Success)
                 {
