@@ -7,53 +7,45 @@ namespace Peltabex
 {
     public abstract partial class Signal
     {
-        /// <summary>
-        /// The removals of listeners added through Add, kept per owner (the handler's target, or the
-        /// owner named) with their signal type, so Remove&lt;TSignal&gt;(owner) and Clear(owner) undo them.
-        /// </summary>
-        static readonly ConditionalWeakTable<object, List<(Type type, Action remove)>> _addedByOwner = new ConditionalWeakTable<object, List<(Type, Action)>>();
-
         /// <summary>Listens to TSignal (as AddListener); Clear(handler's target) removes it again.</summary>
         public static void Add<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Add(handler, handler?.Target);
 
-        /// <summary>Listens to TSignal on owner's behalf; Remove&lt;TSignal&gt;(owner) or Clear(owner) removes it.</summary>
+        /// <summary>Listens to TSignal on owner's behalf (as Receiver(owner)); Remove&lt;TSignal&gt;(owner) or Clear(owner) removes it.</summary>
         public static void Add<TSignal>(SignalDelegate<TSignal> handler, object owner) where TSignal : ISignal
         {
-            Signal<TSignal>.AddListener(handler);
             if (owner == null)
-                return;
-            lock (_addedByOwner)
-                _addedByOwner.GetOrCreateValue(owner).Add((typeof(TSignal), () => Signal<TSignal>.RemoveListener(handler)));
+                Signal<TSignal>.AddListener(handler);
+            else
+                Receiver(owner).OnSignal(handler);
         }
 
-        /// <summary>Stops listening with handler (as RemoveListener).</summary>
-        public static void Remove<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal<TSignal>.RemoveListener(handler);
+        /// <summary>Stops listening with handler (as RemoveListener), and forgets it for its target.</summary>
+        public static void Remove<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal
+        {
+            Signal<TSignal>.RemoveListener(handler);
+            RemoveOwned(handler?.Target, owned => Equals(owned.handler, handler));
+        }
 
         /// <summary>Removes the TSignal listeners that were added for owner.</summary>
-        public static void Remove<TSignal>(object owner) where TSignal : ISignal => RemoveOwned(owner, typeof(TSignal));
+        public static void Remove<TSignal>(object owner) where TSignal : ISignal => RemoveOwned(owner, owned => owned.type == typeof(TSignal));
 
-        /// <summary>Removes every listener that was added through Add for owner.</summary>
-        public static void Clear(object owner) => RemoveOwned(owner, null);
+        /// <summary>Removes every listener that was added for owner (as DisconnectAll).</summary>
+        public static void Clear(object owner) => DisconnectAll(owner);
 
-        static void RemoveOwned(object owner, Type type)
+        static void RemoveOwned(object owner, Predicate<(Delegate handler, Type type, Action disconnect)> match)
         {
             if (owner == null)
                 return;
-            var removals = new List<Action>();
-            lock (_addedByOwner)
+            var removed = new List<(Delegate handler, Type type, Action disconnect)>();
+            lock (_ownedDisconnects)
             {
-                if (!_addedByOwner.TryGetValue(owner, out var added))
+                if (!_ownedDisconnects.TryGetValue(owner, out var owned))
                     return;
-                for (var i = added.Count - 1; i >= 0; i--)
-                {
-                    if (type != null && added[i].type != type)
-                        continue;
-                    removals.Add(added[i].remove);
-                    added.RemoveAt(i);
-                }
+                removed.AddRange(owned.FindAll(match));
+                owned.RemoveAll(match);
             }
-            foreach (var remove in removals)
-                remove();
+            foreach (var entry in removed)
+                entry.disconnect();
         }
 
         /// <summary>Sends signal to its listeners (as Send).</summary>

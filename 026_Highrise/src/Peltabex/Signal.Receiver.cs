@@ -8,10 +8,10 @@ namespace Peltabex
     public abstract partial class Signal
     {
         /// <summary>
-        /// What undoes each owner's subscriptions made through Receiver; an owner that is collected
-        /// drops its entry.
+        /// Each owner's subscriptions made through Receiver (or Add), with what undoes each; an owner
+        /// that is collected drops its entry.
         /// </summary>
-        static readonly ConditionalWeakTable<object, List<Action>> _ownedDisconnects = new ConditionalWeakTable<object, List<Action>>();
+        static readonly ConditionalWeakTable<object, List<(Delegate handler, Type type, Action disconnect)>> _ownedDisconnects = new ConditionalWeakTable<object, List<(Delegate, Type, Action)>>();
 
         /// <summary>Subscriptions made for owner, which DisconnectAll(owner) undoes together.</summary>
         public static SignalReceiver Receiver(object owner) => new SignalReceiver(owner);
@@ -19,15 +19,15 @@ namespace Peltabex
         /// <summary>Removes every listener that owner added through Receiver.</summary>
         public static void DisconnectAll(object owner)
         {
-            List<Action> disconnects;
+            List<(Delegate handler, Type type, Action disconnect)> disconnects;
             lock (_ownedDisconnects)
             {
                 if (!_ownedDisconnects.TryGetValue(owner, out disconnects))
                     return;
                 _ownedDisconnects.Remove(owner);
             }
-            foreach (var disconnect in disconnects)
-                disconnect();
+            foreach (var owned in disconnects)
+                owned.disconnect();
         }
 
         public readonly struct SignalReceiver
@@ -41,7 +41,7 @@ namespace Peltabex
             {
                 Signal<TSignal>.AddListener(handler);
                 lock (_ownedDisconnects)
-                    _ownedDisconnects.GetOrCreateValue(_owner).Add(() => Signal<TSignal>.RemoveListener(handler));
+                    _ownedDisconnects.GetOrCreateValue(_owner).Add((handler, typeof(TSignal), () => Signal<TSignal>.RemoveListener(handler)));
                 return this;
             }
         }
