@@ -40,21 +40,7 @@ namespace Highrise.UI
         /// A new bound TView: the first TView of the asset's tree, or, without one, a view that
         /// builds its bound elements itself.
         /// </summary>
-        public static TView InstantiateVisualTreeAsset<TView>(VisualTreeAsset asset) where TView : UIView, new()
-        {
-            var view = asset != null ? asset.Instantiate().Q<TView>() : null;
-            if (view == null)
-            {
-                view = new TView();
-            }
-            else
-            {
-                view.RemoveFromHierarchy();
-            }
-
-            UIView.BindHierarchy(view);
-            return view;
-        }
+        public static TView InstantiateVisualTreeAsset<TView>(VisualTreeAsset asset) where TView : UIView, new() => UIView.Instantiate<TView>(asset);
 
         /// <summary>
         /// A new bound TView from its layout, not shown yet (as UIView.Instantiate).

@@ -524,7 +524,15 @@ namespace Highrise.UI
         /// </summary>
         public static TView Instantiate<TView>(string layoutPath) where TView : UIView, new()
         {
-            var asset = string.IsNullOrEmpty(layoutPath) ? null : Resources.Load<VisualTreeAsset>(layoutPath);
+            return Instantiate<TView>(string.IsNullOrEmpty(layoutPath) ? null : Resources.Load<VisualTreeAsset>(layoutPath));
+        }
+
+        /// <summary>
+        /// A new bound view of type TView: the first TView of the asset's tree, or, without an asset
+        /// or such a view in it, a view that builds its bound elements itself.
+        /// </summary>
+        public static TView Instantiate<TView>(VisualTreeAsset asset) where TView : UIView, new()
+        {
             var view = asset != null ? asset.Instantiate().Q<TView>() : null;
             if (view == null)
             {
