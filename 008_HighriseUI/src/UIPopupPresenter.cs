@@ -36,18 +36,7 @@ namespace Highrise.UI
             /// </summary>
             public void Dismiss(UIView view, Action onDismissed = null)
             {
-                if (view != null && !view.IsDisposed)
-                {
-                    if (UIPopup.IsInPopup(view))
-                    {
-                        UIPopup.Close(view, true);
-                    }
-                    else
-                    {
-                        view.Dispose();
-                    }
-                }
-
+                view?.Close();
                 onDismissed?.Invoke();
             }
         }
