@@ -52,11 +52,11 @@ namespace Highrise.UI
         /// <summary>Removes the TSignal listeners added for owner (as Signal.Remove).</summary>
         public void Unsubscribe<TSignal>(object owner) where TSignal : ISignal => Signal.Remove<TSignal>(owner);
 
-        /// <summary>Whether the view takes part in the layout and shows (display flex) or not (none).</summary>
+        /// <summary>Whether the view takes part in the layout and shows (as Visible).</summary>
         public bool IsVisible
         {
-            get => resolvedStyle.display != DisplayStyle.None;
-            set => this.SetDisplay(value);
+            get => Visible;
+            set => Visible = value;
         }
 
         /// <summary>Listens to TSignal with handler on this view's behalf (as Subscribe).</summary>

@@ -17,11 +17,11 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Runs continuation with the task once it has ended.
+        /// Runs continuation with the task on the main thread once the task has ended.
         /// </summary>
         public static Task ContinueWithTask<T>(this Task<T> task, Action<Task<T>> continuation)
         {
-            return task.ContinueWith(continuation, TaskScheduler.Default);
+            return task.ContinueWith(t => Peltabex.AsyncContext.RunOnMainThread(() => continuation(t)), TaskScheduler.Default);
         }
 
         /// <summary>True once the task has failed or was cancelled.</summary>

@@ -19,11 +19,19 @@ namespace Peltabex
                 Receiver(owner).OnSignal(handler);
         }
 
-        /// <summary>Stops listening with handler (as RemoveListener), and forgets it for its target.</summary>
+        /// <summary>Stops listening with handler once (as RemoveListener), and forgets one entry of it for its target.</summary>
         public static void Remove<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal
         {
             Signal<TSignal>.RemoveListener(handler);
-            RemoveOwned(handler?.Target, owned => Equals(owned.handler, handler));
+            if (handler?.Target == null)
+                return;
+            lock (_ownedDisconnects)
+                if (_ownedDisconnects.TryGetValue(handler.Target, out var owned))
+                {
+                    var index = owned.FindIndex(entry => Equals(entry.handler, handler));
+                    if (index >= 0)
+                        owned.RemoveAt(index);
+                }
         }
 
         /// <summary>Removes the TSignal listeners that were added for owner.</summary>
@@ -36,12 +44,12 @@ namespace Peltabex
         {
             if (owner == null)
                 return;
-            var removed = new List<(Delegate handler, Type type, Action disconnect)>();
+            List<(Delegate handler, Type type, Action disconnect)> removed;
             lock (_ownedDisconnects)
             {
                 if (!_ownedDisconnects.TryGetValue(owner, out var owned))
                     return;
-                removed.AddRange(owned.FindAll(match));
+                removed = owned.FindAll(match);
                 owned.RemoveAll(match);
             }
             foreach (var entry in removed)

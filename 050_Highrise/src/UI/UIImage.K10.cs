@@ -20,12 +20,8 @@ namespace Highrise.UI
         public Task SetImageAsync(string url) => LoadAsync(new Params { url = url });
 
         /// <summary>
-        /// Shows no image: a load still running is dropped and the texture is cleared.
+        /// Shows no image (as RestoreDefault): a load still running is dropped and the texture is cleared.
         /// </summary>
-        public void ClearImage()
-        {
-            SetImageFromUrl(null);
-            image = null;
-        }
+        public void ClearImage() => RestoreDefault();
     }
 }
