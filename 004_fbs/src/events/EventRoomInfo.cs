@@ -3,7 +3,7 @@ using Google.FlatBuffers;
 namespace fbs.events
 {
     // EventRoomInfo
-    public struct EventRoomInfo : IFlatbufferObject
+    public partial struct EventRoomInfo : IFlatbufferObject
     {
         private Table __p;
 

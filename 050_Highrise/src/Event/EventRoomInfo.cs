@@ -63,7 +63,7 @@ namespace Highrise.Event
                 // A missing WearableAvatar turns into the struct's default value before the cache
                 // lookup, so the loop never throws on an absent avatar, and the slot holds
                 // whatever the cache returns for that default.
-                Bots[i] = Avatar2D.Instances.Get(fbs.Bots(i).WearableAvatar.GetValueOrDefault());
+                Bots[i] = Avatar2D.Instances.Get(fbs.Bots(i).GetValueOrDefault());
             }
 
             // Only the decoder matching EventId is run; the '!' asserts that the matching table is
@@ -110,7 +110,7 @@ namespace Highrise.Event
             EntryBot = Avatar2D.Instances.Get(fbs.EntryBot.GetValueOrDefault());
             IndicatorJudgeUrl = fbs.IndicatorJudgeUrl;
             IndicatorEntryUrl = fbs.IndicatorEntryUrl;
-            BaseTickets = fbs.BaseTickets;
+            BaseTickets = fbs.CurrentBaseTickets;
             // ComboStreak is stored unchecked; a zero or negative value from the server passes
             // through as is.
             ComboStreak = fbs.ComboStreak;
@@ -163,7 +163,7 @@ namespace Highrise.Event
             NextPrankChance = fbs.NextPrankChance;
             PrankActionImageUrl = fbs.PrankActionImageUrl;
             // Copied unchecked, so zero or negative values reach consumers unchanged.
-            CooldownSeconds = fbs.CooldownSeconds;
+            CooldownSeconds = fbs.PrankCooldown;
 
             // 3) indicator URLs
             IndicatorBonusUrl = fbs.IndicatorBonusUrl;
@@ -207,22 +207,22 @@ namespace Highrise.Event
             TrackABot = Avatar2D.Instances.Get(fbs.TrackABot.GetValueOrDefault());
 
             // 1) an absent order on the flatbuffer becomes null
-            TrackANextOrder = fbs.HasTrackANextOrder ? new DonateOrder(fbs.TrackANextOrder.Value) : null;
+            TrackANextOrder = fbs.TrackANextOrder.HasValue ? new DonateOrder(fbs.TrackANextOrder.Value) : null;
             // Track B is resolved the same way as track A, so both track bots follow the same null
             // rules.
             TrackBBot = Avatar2D.Instances.Get(fbs.TrackBBot.GetValueOrDefault());
 
             // 2) an absent order on the flatbuffer becomes null
-            TrackBNextOrder = fbs.HasTrackBNextOrder ? new DonateOrder(fbs.TrackBNextOrder.Value) : null;
+            TrackBNextOrder = fbs.TrackBNextOrder.HasValue ? new DonateOrder(fbs.TrackBNextOrder.Value) : null;
             // The bonus bot goes through the same lookup, so consumers must handle a null result
             // here as for the tracks.
             BonusBot = Avatar2D.Instances.Get(fbs.BonusBot.GetValueOrDefault());
 
             // 3) an absent order on the flatbuffer becomes null
-            BonusBotNextOrder = fbs.HasBonusBotNextOrder ? new DonateOrder(fbs.BonusBotNextOrder.Value) : null;
+            BonusBotNextOrder = fbs.BonusBotNextOrder.HasValue ? new DonateOrder(fbs.BonusBotNextOrder.Value) : null;
 
             // 4) scalar settings
-            DonateCooldown = fbs.DonateCooldown;
+            DonateCooldown = fbs.ScavengeCooldown;
 
             // 5) indicator URLs
             IndicatorRegularUrl = fbs.IndicatorRegularUrl;
