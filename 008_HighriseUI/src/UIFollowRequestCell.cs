@@ -16,7 +16,7 @@ namespace Highrise.UI
         public static UIFollowRequestCell Instantiate(User user)
         {
             var prefab = UITemplate.current.followRequestsCellPrefab;
-            var cell = Instantiate(prefab);
+            var cell = Instantiate<UIFollowRequestCell>(prefab);
             cell._user = user;
             cell.BindUser();
             return cell;
@@ -24,7 +24,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _thumbnail.onClick = OnThumbnailPress;
+            _thumbnail.SetUserClickListener(OnThumbnailPress);
 
             _nameLabel.tapCallback = OnNamePress;
             _nameLabel.hapticFeedback = Feedback.Input.Selection;
@@ -43,7 +43,7 @@ namespace Highrise.UI
         private void BindUser()
         {
             _thumbnail.SetProfile(_user.Id, _user.Position);
-            _nameLabel.text.SetText(_user.Name);
+            _nameLabel.text = _user.Name;
         }
 
         private void OnAcceptPress() => Respond(true);
