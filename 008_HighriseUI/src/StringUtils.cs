@@ -8,7 +8,7 @@ namespace TalveDor
     /// <summary>
     /// Small helpers that views share for text and remote images.
     /// </summary>
-    public static class StringUtils
+    public static partial class StringUtils
     {
         /// <summary>
         /// A coroutine that downloads the image at url and, when it decodes, hands the texture to

@@ -1,4 +1,5 @@
 using Highrise.Shop;
+using TalveDor;
 using System;
 using UnityEngine.Scripting;
 
@@ -43,7 +44,7 @@ namespace Highrise.UI
         {
             base.Bind();
             // Tapping the item card reports the current probability and this cell.
-            _itemCard.SetButton(Callback.Of(OnPress));
+            _itemCard.SetOnClick(_ => OnPress());
         }
 
         public override void PrepareForReuse()
@@ -55,10 +56,10 @@ namespace Highrise.UI
         public void Bind(GameItemProbability probability, bool showSeparator, bool isSecret)
         {
             var item = probability.Item;
-            var name = item.DisplayName;
+            var name = item.DisplayName();
             var rarityColor = GameItemRarityColorHelper.GetColor(item);
             _probability = probability;
-            _itemCard.Bind(item, name, rarityColor);
+            _itemCard.Bind(item);
             // For secret containers only the name is masked. The card and colour still use the
             // real item.
             _itemName.text = isSecret ? StringUtils.SecretSkin : name;
