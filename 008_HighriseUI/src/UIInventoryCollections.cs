@@ -125,7 +125,7 @@ namespace Highrise.UI
             return new InventoryCollectionDisplayItem
             {
                 Collection = c,
-                CurrentView = c.Views.FirstOrDefault()
+                Mode = _mode
             };
         }
 
