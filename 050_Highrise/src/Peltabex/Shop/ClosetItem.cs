@@ -6,6 +6,11 @@ using Peltabex.Content;
 using GameItem = Highrise.GameItem;
 using CurrencyCost = Highrise.CurrencyCost;
 using ClothingItem = Highrise.ClothingItem;
+using GameItemType = fbs.item.GameItemType;
+using ItemKey = Highrise.ItemKey;
+using ICachedDescriptorProvider = Highrise.Descriptors.ICachedDescriptorProvider;
+using ClothingManager = Highrise.ClothingManager;
+using WishlistItem = Highrise.Shop.WishlistItem;
 
 namespace Peltabex.Shop
 {
