@@ -402,7 +402,7 @@ namespace Highrise.UI
             _arrow.AddToClassList("popup-picker__arrow");
 
             _arrow.Image = "Highrise/UI/Icons/Icon_ChevronRightDown";
-            _arrow.TintColor = Color.white;
+            _arrow.tintColor = Color.white;
 
             RegisterClickEvent(_ =>
             {

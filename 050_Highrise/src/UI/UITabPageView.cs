@@ -91,7 +91,7 @@ namespace Highrise.UI {
 		}
 
 		private void OnPageViewPageChanged(PageChanged evt) {
-			var prev = _tabs.ElementAtOrDefault(evt.previous);
+			var prev = _tabs.ElementAtOrDefault(evt.OldPage);
 			
 			if(prev != null) {
 				prev.RemoveFromClassList(UIPageView.UssPageViewTabSelected);
@@ -101,7 +101,7 @@ namespace Highrise.UI {
 					prev.AddToClassList(UIPageView.UssPageViewTabAnimated);
 			}
 
-			var next = _tabs.ElementAtOrDefault(evt.next);
+			var next = _tabs.ElementAtOrDefault(evt.NewPage);
 			if(next != null) {
 				next.AddToClassList(UIPageView.UssPageViewTabSelected);
 				if(_interactable)
@@ -110,7 +110,7 @@ namespace Highrise.UI {
 				if(IsAnimated)
 					next.AddToClassList(UIPageView.UssPageViewTabAnimated);
 				
-				_scrollView.scrollView.ScrollTo(next);
+				_scrollView.ScrollTo(next);
 			}
 		}
 

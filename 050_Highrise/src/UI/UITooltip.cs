@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// <summary>
     /// Tooltips of interface elements: the text an element shows when the pointer rests on it.
     /// </summary>
-    public static class UITooltip
+    public static partial class UITooltip
     {
         /// <summary>
         /// Gives the element a tooltip whose text is read each time the pointer comes over it; with a

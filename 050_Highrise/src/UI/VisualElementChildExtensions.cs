@@ -2,7 +2,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public static class VisualElementChildExtensions
+    public static partial class VisualElementChildExtensions
     {
         /// <summary>
         /// A new bound TView from its layout (as UIView.Instantiate), named name when one is given

@@ -69,6 +69,18 @@ namespace UnityEngine.UIElements
 		public StyleSheet this[int index] => Sheets[index];
 	}
 
+	/// <summary>The states a selector's pseudo-classes match (:active, :hover, :checked, :disabled, :focus, :root).</summary>
+	[Flags]
+	public enum PseudoStates
+	{
+		Active = 1 << 0,
+		Hover = 1 << 1,
+		Checked = 1 << 3,
+		Disabled = 1 << 5,
+		Focus = 1 << 6,
+		Root = 1 << 7,
+	}
+
 	public partial class VisualElement : Focusable, ITransform, ICustomStyle
 	{
 		public static readonly string disabledUssClassName = "unity-disabled";
@@ -372,6 +384,24 @@ namespace UnityEngine.UIElements
 			m_EnabledSelf = value;
 			EnableInClassList(disabledUssClassName, !value);
 		}
+
+		private PseudoStates m_PseudoStates;
+
+		/// <summary>The element's own pseudo states; Disabled follows SetEnabled, Root marks a panel's visual tree.</summary>
+		public PseudoStates pseudoStates
+		{
+			get
+			{
+				var states = m_PseudoStates & ~(PseudoStates.Disabled | PseudoStates.Root);
+				if (!m_EnabledSelf) states |= PseudoStates.Disabled;
+				if (m_Panel != null && m_Panel.visualTree == this) states |= PseudoStates.Root;
+				return states;
+			}
+			set => m_PseudoStates = value;
+		}
+
+		/// <summary>The element's pseudo states with the ones it takes from its ancestors (Disabled when one is disabled).</summary>
+		public PseudoStates GetPropagatingPseudoStates() => pseudoStates | (enabledInHierarchy ? 0 : PseudoStates.Disabled);
 
 		public override bool canGrabFocus => visible && resolvedStyle.display != DisplayStyle.None && enabledInHierarchy && base.canGrabFocus;
 		public override FocusController focusController => (m_Panel as Panel)?.focusController;

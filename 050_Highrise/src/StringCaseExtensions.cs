@@ -1,0 +1,39 @@
+using System.Text;
+
+namespace Highrise
+{
+    public static class StringCaseExtensions
+    {
+        /// <summary>
+        /// "MaxSelectionCount" becomes "max-selection-count": a dash before each capital that follows a
+        /// lower-case letter or digit (or ends a run of capitals), everything lower-cased; spaces and
+        /// underscores become dashes.
+        /// </summary>
+        public static string ToKebabCase(this string text)
+        {
+            if (string.IsNullOrEmpty(text))
+                return text;
+
+            var sb = new StringBuilder(text.Length + 4);
+            for (var i = 0; i < text.Length; i++)
+            {
+                var c = text[i];
+                if (c == ' ' || c == '_' || c == '-')
+                {
+                    if (sb.Length > 0 && sb[sb.Length - 1] != '-')
+                        sb.Append('-');
+                    continue;
+                }
+                if (char.IsUpper(c) && sb.Length > 0 && sb[sb.Length - 1] != '-')
+                {
+                    var prev = text[i - 1];
+                    var nextIsLower = i + 1 < text.Length && char.IsLower(text[i + 1]);
+                    if (char.IsLower(prev) || char.IsDigit(prev) || (char.IsUpper(prev) && nextIsLower))
+                        sb.Append('-');
+                }
+                sb.Append(char.ToLowerInvariant(c));
+            }
+            return sb.ToString();
+        }
+    }
+}
