@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// pin signals. A provider built on a shared provider forwards fetches and signals to it and
     /// never subscribes itself.
     /// </summary>
-    public abstract class PostsDataProvider : UICollectionSkeletonAsyncProvider<UIFeedPostDisplayItem>
+    public abstract partial class PostsDataProvider : UICollectionSkeletonAsyncProvider<UIFeedPostDisplayItem>
     {
         private System.Func<AsyncContext,string, int, Task<(Post[], bool)>> _fetch;
         private PostsDataProvider _sharedPostsProvider;
@@ -66,7 +66,7 @@ namespace Highrise.UI
 
             // Paging uses the last loaded post's id (null on the first page) and totalSize + 1;
             // with 40 items loaded the request is for page 41.
-            var (posts, isLast) = await _fetch(_ctx, lastKnownItem?.PostID, (int)(_totalSize + 1));
+            var (posts, isLast) = await _fetch(_ctx, lastKnownItem?.Post.Id, (int)(_totalSize + 1));
 
             if (posts == null)
                 return PrefetchResult<UIFeedPostDisplayItem>.Empty();
@@ -99,7 +99,7 @@ namespace Highrise.UI
                 return;
             }
             
-            RemoveWhere(item => item.PostID == signal.postId);
+            RemoveWhere(item => item.Post.Id == signal.Post.Id);
         }
         
         protected virtual void OnPostUpdated(PostUpdated signal)
@@ -111,16 +111,16 @@ namespace Highrise.UI
             }
             
             // An edited post is moved to the top only when exactly one copy was removed.
-            if (RemoveWhere(item => item.PostID == signal.updatedBundle.Id) == 1)
-                _items.Insert(0, FeedPostProcessor.Instance.Process(signal.updatedBundle));
+            if (RemoveWhere(item => item.Post.Id == signal.Post.Id) == 1)
+                InsertItem(0, FeedPostProcessor.Instance.Process(signal.Post));
 
             // Items in already-fetched pages are also replaced with the edited version.
             RemapItemForAnyPageFetched(item =>
             {
-                if (item.Post.id != signal.updatedBundle.Id)
+                if (item.Post.Id != signal.Post.Id)
                     return item;
 
-                return FeedPostProcessor.Instance.Process(signal.updatedBundle);
+                return FeedPostProcessor.Instance.Process(signal.Post);
             });
         }
         
@@ -134,10 +134,10 @@ namespace Highrise.UI
             
             // Pinning removes the post here; unpinning reloads the whole list, since its old
             // position is not known.
-            if(signal.isPinned)
-                RemoveWhere(p => p.PostID == signal.postId);
+            if((signal.Post as UserPost)?.IsPinned == true)
+                RemoveWhere(p => p.Post.Id == signal.Post.Id);
             else
-                Reset();
+                Refresh();
         }
     }
 }
