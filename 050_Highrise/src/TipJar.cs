@@ -15,8 +15,8 @@ namespace Highrise
         {
             Id = tipjar.Id;
 
-            TippersCount = tipjar.TippersCount;
-            GoldCollected = (int)tipjar.GoldCollected;
+            TippersCount = (int)tipjar.TippersCount;
+            GoldCollected = CurrencyCost.From(tipjar.GoldCollected);
 
             var client = ClientAPI.Instance;
             var rooms = client.Rooms;
@@ -26,7 +26,7 @@ namespace Highrise
 
             RoomOwner = new User()
             {
-                Username = rooms.RoomOwner.Username,
+                name = rooms.RoomOwner.Username,
                 IsOnline = rooms.Users.FirstOrDefault(u => u.Id == rooms.RoomOwner.Id) is not null
             };
         }
