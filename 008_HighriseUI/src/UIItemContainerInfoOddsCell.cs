@@ -59,7 +59,7 @@ namespace Highrise.UI
             var name = item.DisplayName();
             var rarityColor = GameItemRarityColorHelper.GetColor(item);
             _probability = probability;
-            _itemCard.Bind(item);
+            _itemCard.Bind(item, name, rarityColor);
             // For secret containers only the name is masked. The card and colour still use the
             // real item.
             _itemName.text = isSecret ? StringUtils.SecretSkin : name;
