@@ -223,7 +223,7 @@ public class Conversation
 
 	public bool IsGroup()
 	{
-		return this.conversationType == fbs.inbox.ConversationType.Group;
+		return this.conversationType == fbs.inbox.ConversationType.GROUP;
 	}
 
 	public int MaxMemberCount
@@ -287,10 +287,10 @@ public class Conversation
 		this.MemberIds = new string[] { sender.Id };
 		this.AdminsIds = new string[] { sender.Id };
 		this.OwnerId = sender.Id;
-		this.LastMessage = new Message(sender, time, lastMessage);
+		this.LastMessage = new Message(true, lastMessage, time, this);
 		this.UnreadCount = 0;
 		this.From = sender.Id;
-		this.conversationType = fbs.inbox.ConversationType.Direct;
+		this.conversationType = fbs.inbox.ConversationType.SINGLE_CONVERSATION;
 		this.Crew = null;
 		this.IsPinned = false;
 		this.IsMuted = false;
@@ -306,9 +306,9 @@ public class Conversation
 
 	public Conversation(fbs.inbox.Conversation conversation, bool voiceCallingEnabled)
 	{
-		this.Id = conversation.Id;
-		this.HasActiveTrade = conversation.HasActiveTrade;
-		this.RecentMembers = new User[conversation.RecentMembersLength];
+		this.Id = conversation.id;
+		this.HasActiveTrade = conversation.hasActiveTrade;
+		this.RecentMembers = new User[conversation.recentMembersLength];
 		// Two passes over the recent members: flag records whether any member is already an admin,
 		// and flag2 whether any member is both admin and owner. The later fallbacks only run when
 		// these are still false.
@@ -316,7 +316,7 @@ public class Conversation
 		bool flag2 = false;
 		for (int i = 0; i < this.RecentMembers.Length; i++)
 		{
-			this.RecentMembers[i] = new User(conversation.RecentMembers(i).Value);
+			this.RecentMembers[i] = new User(conversation.recentMembers(i).Value);
 			flag |= this.RecentMembers[i].IsAdmin;
 			flag2 |= (this.RecentMembers[i].IsAdmin && this.RecentMembers[i].IsOwner);
 		}
@@ -324,7 +324,7 @@ public class Conversation
 		// and owner. When opt_owner is not among the recent members, nothing changes here.
 		if (!flag2)
 		{
-			string opt_owner = conversation.OwnerId;
+			string opt_owner = conversation.opt_owner;
 			if (opt_owner != null)
 			{
 				User user = this.RecentMembers.FirstOrDefault((User u) => u.Id == opt_owner);
@@ -342,7 +342,7 @@ public class Conversation
 		// from these fallbacks.
 		if (!flag)
 		{
-			string opt_sender = conversation.LastMessage?.SenderId; // the sender of the latest message, as in the (sender, time, lastMessage) constructor
+			string opt_sender = conversation.opt_sender;
 			if (opt_sender != null)
 			{
 				foreach (User user2 in this.RecentMembers)
@@ -359,55 +359,56 @@ public class Conversation
 			}
 		}
 		// NONE counts as joined as well as JOINED. Any other status leaves IsJoined false.
-		this.IsJoined = conversation.DidJoin;
-		this.MemberIds = new string[conversation.MemberIdsLength];
-		for (int i = 0; i < conversation.MemberIdsLength; i++)
+		this.IsJoined = (conversation.status == fbs.inbox.ConversationUserStatus.JOINED
+			|| conversation.status == fbs.inbox.ConversationUserStatus.NONE);
+		this.MemberIds = new string[conversation.memberIdsLength];
+		for (int i = 0; i < conversation.memberIdsLength; i++)
 		{
-			this.MemberIds[i] = conversation.MemberIds(i);
+			this.MemberIds[i] = conversation.memberIds(i);
 		}
-		this.AdminsIds = new string[conversation.AdminIdsLength];
-		for (int i = 0; i < conversation.AdminIdsLength; i++)
+		this.AdminsIds = new string[conversation.adminsIdsLength];
+		for (int i = 0; i < conversation.adminsIdsLength; i++)
 		{
-			this.AdminsIds[i] = conversation.AdminIds(i);
+			this.AdminsIds[i] = conversation.adminsIds(i);
 		}
-		this.OwnerId = conversation.OwnerId;
-		this.UnreadCount = conversation.UnreadCount;
-		int num = conversation.MemberCount;
-		int memberCountForDisplay = conversation.MemberCount;
-		string name = conversation.Name;
-		fbs.inbox.ConversationType conversationType = conversation.Type;
-		string opt_fromId = conversation.LastMessage?.SenderId;
-		fbs.inbox.Message? opt_latestMessage = conversation.LastMessage;
-		fbs.crew.Crew? opt_crew = conversation.Crew;
+		this.OwnerId = conversation.ownerId;
+		this.UnreadCount = conversation.unreadCount;
+		UInt32 num = conversation.memberCount;
+		int memberCountForDisplay = conversation.memberCountForDisplay;
+		string name = conversation.name;
+		fbs.inbox.ConversationType conversationType = conversation.typeId;
+		string opt_fromId = conversation.opt_fromId;
+		fbs.inbox.ChatMessage opt_latestMessage = conversation.opt_latestMessage;
+		fbs.inbox.Crew opt_crew = conversation.opt_crew;
 		// .Value is read unconditionally on the optional group settings and on the latest pinned
 		// message. A missing value surfaces here, before any of the fields below are assigned.
-		fbs.inbox.Conversation value = conversation; // the group settings stand on the conversation itself
-		fbs.inbox.Message? value2 = conversation.LatestPinnedMessage;
+		fbs.inbox.GroupSettings value = conversation.opt_groupSettings.Value;
+		fbs.inbox.ChatMessage value2 = conversation.opt_latestPinnedMessage.Value;
 		// StreakInfo is set only when a latest message exists. Otherwise it stays null.
-		this.StreakInfo = ((conversation.StreakInfo != null) ? new Highrise.Streaks.StreakInfo(conversation.StreakInfo.Value) : null);
+		this.StreakInfo = ((opt_latestMessage != null) ? Streaks.GetStreakInfo(opt_latestMessage.streak) : null);
 		this.Name = name;
 		this.From = opt_fromId;
 		this.conversationType = conversationType;
 		// memberCount arrives unsigned and is cast to int. Values above int.MaxValue would wrap to
 		// negative.
 		this.MemberCount = (int)num;
-		this.MaxMemberCount = value.MaxMemberCount;
-		this.Crew = ((opt_crew != null) ? new Crew(opt_crew.Value) : null);
+		this.MaxMemberCount = (int)value.maxMemberCount;
+		this.Crew = ((opt_crew != null) ? new Crew(opt_crew) : null);
 		// Only groups carry their own pinned flag. For other types IsPinned is forced to false and
 		// IsMuted comes from opt_isMuting instead of opt_isMuted.
 		if (this.IsGroup())
 		{
-			this.IsPinned = conversation.IsPinned;
-			this.IsMuted = conversation.Muted;
+			this.IsPinned = conversation.opt_isPinned;
+			this.IsMuted = conversation.opt_isMuted;
 		}
 		else
 		{
 			this.IsPinned = false;
-			this.IsMuted = conversation.Muted;
+			this.IsMuted = conversation.opt_isMuting;
 		}
 		// This must run after RecentMembers, MemberCount and Name are set, because
 		// CreateGroupConversationName reads all three and may return the server name.
-		if (this.Crew != null || this.conversationType == fbs.inbox.ConversationType.Direct)
+		if (this.Crew != null || this.conversationType == fbs.inbox.ConversationType.SINGLE_CONVERSATION)
 		{
 			this.Name = this.CreateGroupConversationName();
 		}
@@ -415,24 +416,24 @@ public class Conversation
 		// always null.
 		if (voiceCallingEnabled)
 		{
-			this.ActiveVoiceCallId = conversation.ActiveVoiceCallId;
+			this.ActiveVoiceCallId = conversation.opt_activeVoiceCallId;
 		}
 		else
 		{
 			this.ActiveVoiceCallId = null;
 		}
-		this.InvitedIds = new string[conversation.InvitedIdsLength];
-		for (int i = 0; i < conversation.InvitedIdsLength; i++)
+		this.InvitedIds = new string[conversation.invitedIdsLength];
+		for (int i = 0; i < conversation.invitedIdsLength; i++)
 		{
-			this.InvitedIds[i] = conversation.InvitedIds(i);
+			this.InvitedIds[i] = conversation.invitedIds(i);
 		}
-		this.isAlert = value.IsAlert;
+		this.isAlert = value.isAlert;
 		// A Message is built even when opt_latestMessage is null, so LastMessage is always
 		// replaced by a new Message here.
-		this.UpdateLastMessage((opt_latestMessage != null ? new Message(opt_latestMessage.Value) : null));
+		this.UpdateLastMessage(new Message(opt_latestMessage, this));
 		if (this.conversationType == fbs.inbox.ConversationType.PINNED_ALERT)
 		{
-			this.LatestPinnedMessage = new Message(value2.Value);
+			this.LatestPinnedMessage = new Message(value2, this);
 		}
 	}
 
@@ -563,7 +564,7 @@ public class Conversation
 		{
 			return 1;
 		}
-		return (int)new DateTimeOffset(this.LastMessage.Received).ToUnixTimeSeconds();
+		return this.LastMessage.Time;
 	}
 
 	private const string MAGIC_GROUP_NAME = "#Me Group";
