@@ -15,7 +15,7 @@ namespace Highrise.UI
     /// <summary>
     /// Post body element that relays double taps inside itself as heart animations.
     /// </summary>
-    public class UIPostContent : UIView
+    public partial class UIPostContent : UIView
     {
         private UserPost _post;
         private ScreenContext _context;
@@ -58,12 +58,12 @@ namespace Highrise.UI
         {
             if (_post == null) return;
             // Nested post contents both receive the event; only the nearest enclosing one reacts.
-            var selector = evt.Target?.GetFirstAncestorOfType<UIPostContent>();
+            var selector = evt.elementTarget?.GetFirstAncestorOfType<UIPostContent>();
             if (selector == null) return;
             if (selector != this) return;
             // The path is limited to a depth of 20 and lets the heart play on the matching
             // element.
-            var elementPath = evt.Target.GetElementPath(20);
+            var elementPath = evt.elementTarget.GetElementPath(20);
             // Re-emitted app-wide so every UIPostContent subscriber plays the heart for the path.
             AppController.Emit(new PostDoubleClickEvent(_post, elementPath), true);
         }

@@ -182,7 +182,7 @@ namespace Highrise
     }
     
     [global::Highrise.Lua.LuaTypeAttribute(ExportConstructors = false, Serializable = false)]
-    public class PostDoubleClickEvent : EventBase<PostDoubleClickEvent>
+    public partial class PostDoubleClickEvent : EventBase<PostDoubleClickEvent>
     {
         public Vector2 Position;
     }
