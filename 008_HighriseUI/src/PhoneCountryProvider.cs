@@ -30,21 +30,21 @@ namespace Highrise.UI
 
         public PhoneCountryProvider(Action<PhoneNumberCountry> onCountrySelected)
         {
-            var manager = IoCContext.Current.Get<IPhoneNumbersManager>();
+            var manager = ServiceLocator.Get<IPhoneNumbersManager>();
             string language = LocalizedString.Language ?? "en";
 
             // Built once per provider, so the names keep the language that was current when the
             // picker was created. A null language falls back to "en".
-            _countries = manager.AllowedCountries
+            _countries = manager.GetCountries()
             .Select(c => {
-                var code = manager.GetCountryCallingCode(c);
-                var name = manager.GetCountryDisplayName(c, language);
+                var code = "+" + c.Code;
+                var name = manager.GetCountryName(c.Region, language);
 
                 return new PhoneCountryCellData
                 {
-                    country = c,
-                    callingCode = code,
-                    countryName = name
+                    Country = c,
+                    FormattedCountryCode = code,
+                    CountryName = name
                 };
             })
             .ToArray();
@@ -71,12 +71,12 @@ namespace Highrise.UI
 
                 _filteredCountries = _countries
                     .Where(c =>
-                        (c.callingCode != null && c.callingCode.StartsWith(queryCode)) ||
-                        (c.countryName != null && c.countryName.StartsWith(query, StringComparison.InvariantCultureIgnoreCase))
+                        (c.FormattedCountryCode != null && c.FormattedCountryCode.StartsWith(queryCode)) ||
+                        (c.CountryName != null && c.CountryName.StartsWith(query, StringComparison.InvariantCultureIgnoreCase))
                     )
                     .OrderBy(c =>
-                        (c.countryName ?? "\0Z") +
-                        (c.callingCode ?? "999")
+                        (c.CountryName ?? "\0Z") +
+                        (c.FormattedCountryCode ?? "999")
                     )
                     .ToArray();
             }
@@ -100,7 +100,7 @@ namespace Highrise.UI
         private void OnCellPressed(int index)
         {
             var cell = _filteredCountries[index];
-            _onCountrySelected(cell.country);
+            _onCountrySelected(cell.Country);
         }
     }
 }
