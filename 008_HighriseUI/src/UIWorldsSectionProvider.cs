@@ -35,8 +35,8 @@ namespace Highrise.UI
             // No LastPage marker is set, so the end of the list is left to the base class.
             return new PrefetchResult<WorldInfo>()
             {
-                Items = worldsPage.Worlds,
-                Container = _container,
+                Items = new(worldsPage.Worlds),
+                Container = _collection,
             };
         }
 
@@ -62,7 +62,7 @@ namespace Highrise.UI
             // The press handler captures this world, so a reused cell reports the world it was
             // last bound to.
             var world = Items[index];
-            ((UIWorldCell)cell).Bind(world, _container, () => { OnWorldPress(world); });
+            ((UIWorldCell)cell).Bind(world, _collection, () => { OnWorldPress(world); });
         }
 
         private void OnWorldPress(WorldInfo world)
