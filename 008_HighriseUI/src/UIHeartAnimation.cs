@@ -4,13 +4,14 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using System.Runtime.CompilerServices;
 using UnityEngine.Scripting;
+using Rand = UnityEngine.Random;
 
 namespace Highrise.UI
 {
     /// <summary>
     /// Short-lived heart burst placed over a point, with a sound and light haptics.
     /// </summary>
-    public class UIHeartAnimation : UIView 
+    public partial class UIHeartAnimation : UIView 
     {
         [Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIHeartAnimation,UxmlTraits> { }
@@ -58,7 +59,7 @@ namespace Highrise.UI
             AVAudioPlayer.PlayOneShot("ui_heart");
 
             //Light haptics when the heart animation is componding
-            Haptic.Play(Haptic.Preset.Light);
+            Haptic.Play(HapticType.Light);
 
             // Every tween below starts together; only the scale steps inside the sequence run one
             // after another.

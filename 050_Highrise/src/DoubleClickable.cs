@@ -10,7 +10,7 @@ namespace Highrise
     /// </summary>
     public class DoubleClickable : Manipulator
     {
-        private GestureRecognizer _pressGesture;
+        private PressGesture _pressGesture;
 
         /// <summary>
         /// Last time when single click was registered
@@ -120,7 +120,7 @@ namespace Highrise
             // Task.Delay is wall-clock time, while the windows above use realtimeSinceStartup.
             await Task.Delay(TimeSpan.FromSeconds(this._maxDelay));
 
-            if (!ctx.Valid)
+            if (!ctx.IsActive)
                 return;
             
             this.SendSingleClickEvent(position);

@@ -6,7 +6,7 @@ using Highrise.Lua;
 namespace Highrise
 {
     [Highrise.Lua.LuaType(ExportConstructors = false, Serializable = false)]
-    public class PressGesture : Gesture
+    public partial class PressGesture : Gesture
     {
         protected override GestureState Update(
             GestureUpdatePhase phase,
@@ -24,7 +24,7 @@ namespace Highrise
     #region Events
 
     [Highrise.Lua.LuaType(ExportConstructors = false, Serializable = false)]
-    public class PressEvent : EventBase<PressEvent>
+    public partial class PressEvent : EventBase<PressEvent>
     {
         public Vector2 Position;
 
