@@ -29,13 +29,9 @@ namespace Highrise
         /// </summary>
         public RoomPrivilege(fbs.room.RoomPrivilege privilege)
         {
-            User = new User
-            {
-                Id = privilege.User.Id,
-                Username = privilege.User.Username,
-                DisplayName = privilege.User.DisplayName,
-                CreatedAt = (long) privilege.User.CreatedAt
-            };
+            // The user is read through User's wire-record constructor (id, user name, display name
+            // and the rest the record holds); the record carries no creation time.
+            User = new User(privilege.User);
 
             IsDesigner = privilege.IsDesigner;
             IsModerator = privilege.IsModerator;

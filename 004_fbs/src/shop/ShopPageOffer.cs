@@ -3,7 +3,7 @@ namespace fbs.shop
     /// <summary>
     /// Read-only view of a shop page offer; accessors return empty values.
     /// </summary>
-    public struct ShopPageOffer : Google.FlatBuffers.IFlatbufferObject
+    public partial struct ShopPageOffer : Google.FlatBuffers.IFlatbufferObject
     {
         private Google.FlatBuffers.Table __p;
         public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb)

@@ -14,7 +14,7 @@ namespace Highrise.Shop
         
         public ShopPageOffer(fbs.shop.ShopPageOffer fbs, ShopPageIdentifier shopPage)
         {
-            Id = fbs.Key;
+            Id = fbs.OfferId;
             ShopPage = shopPage;
             Type = fbs.Type;
             AvailableInUtc = fbs.AvailableInUtc;
@@ -23,11 +23,11 @@ namespace Highrise.Shop
             for(int i = 0; i < fbs.EntriesLength; i++)
                 Entries[i] = new ShopPageOfferEntry(fbs.Entries(i).Value);
 
-            // The device key combines page type, page id and offer id, so each offer on each page
+            // The device key combines the page (an identifier enum: its name) and offer id, so each offer on each page
             // is tracked separately. With no stored value the default is DateTime.MinValue, which
             // makes any offer with a later AvailableInUtc count as unseen.
             var lastSeen = GamePlayerPref.GetDateTime(
-                key: $"ShopPageOffer.LastSeen.{ShopPage.Type}.{ShopPage.Id}.{Id}", 
+                key: $"ShopPageOffer.LastSeen.{ShopPage}.{Id}", 
                 defaultValue: System.DateTime.MinValue); 
             
             // An offer becomes unseen again whenever its AvailableInUtc moves past the last
@@ -43,16 +43,15 @@ namespace Highrise.Shop
             
             // The key must match the one read in the constructor, or the seen state will not carry
             // over.
-            GamePlayerPref.SetDateTime($"ShopPageOffer.LastSeen.{ShopPage.Type}.{ShopPage.Id}.{Id}", System.DateTime.UtcNow);
+            GamePlayerPref.SetDateTime($"ShopPageOffer.LastSeen.{ShopPage}.{Id}", System.DateTime.UtcNow);
             IsUnseen = false;
         }
 
         public bool ContainsGacha(string gachaId)
         {
             foreach (var entry in Entries)
-                foreach(var item in entry.Items)
-                    if(item.Type == ShopPackItemType.Gacha && item.AsGacha.IsId(gachaId))
-                        return true;
+                if(entry.GachaId == gachaId)
+                    return true;
             
             return false;
         }

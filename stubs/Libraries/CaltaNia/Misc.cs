@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, Callback, Util, KeyboardType, Result, FaultedError, UVChannelFlags and its Mesh.SetUVs form, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
+// Stand-in for the CaltaNia utility names that the game uses besides tweening (CaltaNia.Logger, GamePlayerPref, Callback, Util, KeyboardType, Result, FaultedError, UVChannelFlags and its Mesh.SetUVs form, Extension.SwitchDefaultException): the logger writes to the engine's Debug log; results carry a value or an error.
 using System;
 using UnityEngine;
 
@@ -17,6 +17,23 @@ namespace CaltaNia
 		public static void Print(string format, params object[] args) => Debug.Log(args == null || args.Length == 0 ? format : string.Format(format, args));
 
 		public static void Warn(string message) => Debug.LogWarning(message);
+	}
+
+	/// <summary>Typed values in the engine's player prefs; a date is kept as its round-trip text in UTC.</summary>
+	public static class GamePlayerPref
+	{
+		/// <summary>The stored date, or the default when none is stored or the text does not parse.</summary>
+		public static DateTime GetDateTime(string key, DateTime defaultValue = default)
+		{
+			var raw = PlayerPrefs.GetString(key, string.Empty);
+			return DateTime.TryParse(raw, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind, out var value) ? value : defaultValue;
+		}
+
+		public static void SetDateTime(string key, DateTime value)
+		{
+			PlayerPrefs.SetString(key, value.ToUniversalTime().ToString("o", System.Globalization.CultureInfo.InvariantCulture));
+			PlayerPrefs.Save();
+		}
 	}
 
 	/// <summary>The on-screen keyboard layouts, as the engine's keyboard types.</summary>
