@@ -24,40 +24,45 @@ namespace Highrise.Shop
         public ShopPage(GetShopPageResponse fbs, ShopPageIdentifier pageId)
         {
             PageId = pageId;
-            DisplayId = fbs.Page?.DispId;
+            DisplayId = fbs.DisplayId;
 
-            var fbsLinks = fbs.Page;
+            var fbsLinks = fbs.Links;
             // A missing vector in the reply yields an empty array, never null, so callers can
             // iterate without checks.
-            var linksCount = fbsLinks.HasValue ? fbsLinks.Value.LinksLength : 0;
+            var linksCount = fbsLinks.HasValue ? fbsLinks.Value.Length : 0;
             Links = new ShopPageLink[linksCount];
             for (var i = 0; i < linksCount; i++)
             {
                 // The null-forgiving operator is sound here because the loop only runs when the
                 // vector has a value.
-                var link = fbsLinks!.Value.Links(i)!.Value;
-                // The page's links are plain link tables (the wire and the World B model hold no
-                // purchaseable-items link kind), so each becomes the generic link.
-                Links[i] = new ShopPageLink(link);
+                var link = fbsLinks!.Value[i];
+                // Purchaseable-item links get their own subclass; any other union type falls back
+                // to the generic link.
+                Links[i] = link.Value switch
+                {
+                    PurchaseableItemsLink purchaseableItemsLinkFbs =>
+                        new ShopPageLink_PurchaseableItems(this, purchaseableItemsLinkFbs),
+                    _ => new ShopPageLink(this, link)
+                };
             }
 
-            var fbsItemTabs = fbs;
-            var tabsCount = fbsItemTabs.TabsLength;
+            var fbsItemTabs = fbs.ItemTabs;
+            var tabsCount = fbsItemTabs.HasValue ? fbsItemTabs.Value.Length : 0;
             ItemTabs = new ShopItemTab[tabsCount];
             for (var i = 0; i < tabsCount; i++)
             {
-                var fbsTab = fbsItemTabs.Tabs(i)!.Value;
+                var fbsTab = fbsItemTabs!.Value[i];
                 ItemTabs[i] = new ShopItemTab(fbsTab);
             }
 
-            // Offers receive this page's id, under which each keeps its seen state.
-            var fbsOffers = fbs.Page;
-            var offersCount = fbsOffers.HasValue ? fbsOffers.Value.FreeOffersLength : 0;
+            // Offers receive this page as owner, so they can see PageId and the other page data.
+            var fbsOffers = fbs.Offers;
+            var offersCount = fbsOffers.HasValue ? fbsOffers.Value.Length : 0;
             Offers = new ShopPageOffer[offersCount];
             for (var i = 0; i < offersCount; i++)
             {
-                var fbsOffer = fbsOffers!.Value.FreeOffers(i)!.Value;
-                Offers[i] = new ShopPageOffer(fbsOffer, PageId);
+                var fbsOffer = fbsOffers!.Value[i];
+                Offers[i] = new ShopPageOffer(this, fbsOffer);
             }
         }
     }
