@@ -8,7 +8,7 @@ namespace Highrise
     /// chapters. No member validates or derives anything, and every setter is private.
     /// </summary>
     [Cpp2ILInjected.Token(Token = "0x200033D")]
-    public class CampaignV2
+    public partial class CampaignV2
     {
         // Nested Types
         [Cpp2ILInjected.Token(Token = "0x200033E")]

@@ -55,16 +55,16 @@ namespace Highrise
         {
             // Rebuilt wholesale from each session snapshot; any entries added by
             // AddOrUpdateCampaign since the last snapshot are replaced, not merged.
-            Campaigns = (from i in Enumerable.Range(0, signal.Metadata.CampaignsLength)
-                select new CampaignV2(signal.Metadata.Campaigns(i).AsNonNull("Campaign is null"))).ToArray();
-            UpdateAvailableCampaigns(signal.Metadata);
+            Campaigns = (from i in Enumerable.Range(0, signal.User.CampaignsV2Length)
+                select new CampaignV2(signal.User.CampaignsV2(i).AsNonNull("Campaign is null"))).ToArray();
+            UpdateAvailableCampaigns(signal.User);
 
             SignalBus.Dispatch(new MissionsUpdated());
         }
 
         private void OnCampaignUpdated(ServerMessage<CampaignV2UpdatedEvent> signal)
         {
-            var campaignUpdatedEvent = signal.Data.AsNonNull("Campaign updated event expected");
+            var campaignUpdatedEvent = signal.data.AsNonNull("Campaign updated event expected");
             var updatedCampaign = new CampaignV2(campaignUpdatedEvent.Campaign.AsNonNull("Campaign is null"));
 
             // Mutates the matching cached entry in place, so existing references stay valid; an
@@ -107,8 +107,8 @@ namespace Highrise
         {
             // Each entry is read with .Value, so a missing struct in the vector throws here and
             // leaves AvailableCampaigns unchanged.
-            var available = (from i in Enumerable.Range(0, metadata.UserCampaignsLength)
-                select new CampaignSelection(metadata.UserCampaigns(i).Value));
+            var available = (from i in Enumerable.Range(0, metadata.AvailableCampaignsLength)
+                select new CampaignSelection(metadata.AvailableCampaigns(i).Value));
             AvailableCampaigns = available.ToArray();
         }
 

@@ -7,7 +7,7 @@ namespace Highrise
 	/// Dispatch the server messages and the contents they contain.
 	/// Utilize the SubscribeToMessage extension to subscribe to individual messages
 	/// </summary>
-	public static class ServerMessageDispatcher
+	public static partial class ServerMessageDispatcher
 	{
 		/// <summary>
 		/// The struct constraint matches FlatBuffers tables, which are value types wrapping a
