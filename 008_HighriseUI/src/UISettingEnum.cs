@@ -71,7 +71,7 @@ namespace Highrise.UI
         {
             // A null value shows the first string in brackets instead of throwing.
             if (value == null)
-                return $"({Strings[0].Format()})";
+                return $"({Strings.Format("0")})";
             
             switch (_enumType)
             {
@@ -81,11 +81,11 @@ namespace Highrise.UI
                     switch ((AlertType)value)
                     {
                         case AlertType.Muted:
-                            return Strings["Common.AlertType.Muted.Title"].Format();
+                            return Strings.Format("Common.AlertType.Muted.Title");
                         case AlertType.Light:
-                            return Strings["Common.AlertType.Light.Title"].Format();
+                            return Strings.Format("Common.AlertType.Light.Title");
                         case AlertType.Heavy:
-                            return Strings["Common.AlertType.Heavy.Title"].Format();
+                            return Strings.Format("Common.AlertType.Heavy.Title");
                     }
                     break;
             }

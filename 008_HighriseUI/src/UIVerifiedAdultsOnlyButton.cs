@@ -70,7 +70,7 @@ namespace Highrise.UI
         
         private void OpenCommunityGuidelines()
         {
-            Screen.Push<UICommunityGuidelines>();
+            UIView.Push<UICommunityGuidelines>();
         }
 
         private void OnToggleValueChanged(ChangeEvent<bool> evt)
