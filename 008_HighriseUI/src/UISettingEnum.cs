@@ -71,7 +71,7 @@ namespace Highrise.UI
         {
             // A null value shows the first string in brackets instead of throwing.
             if (value == null)
-                return $"({Strings.Format("0")})";
+                return $"({Highrise.Localization.LocalizedString.None.Format()})";
             
             switch (_enumType)
             {
