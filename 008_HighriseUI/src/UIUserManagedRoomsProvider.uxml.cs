@@ -21,7 +21,7 @@ namespace Highrise.UI
         
         public async override Task<PrefetchResult<WorldInfo>?> FetchPageAsync(int pageIndex, WorldInfo lastKnownItem)
         {
-            var limit = _pageSize;
+            var limit = PageSize;
             var userId = _userId;
             var (worlds, hasMore) = await GameAPI.GetUserManagedWorldsPageAsync(userId, pageIndex, limit);
 
@@ -36,7 +36,7 @@ namespace Highrise.UI
                 return null;
             }
 
-            return new PrefetchResult<WorldInfo> { items = worlds, hasMore = hasMore };
+            return new PrefetchResult<WorldInfo> { Items = new(worlds), HasMore = hasMore };
         }
 
         protected override UIView AsyncCellForIndex(int index)
@@ -47,7 +47,7 @@ namespace Highrise.UI
         public override void BindCell(UIView cell, int index)
         {
             var detail  = (UIWorldDetail)cell;
-            var world    = _items[index];
+            var world    = Items[index];
             detail.SetState(world);
             // Adds a handler on each bind; a reused cell keeps any handlers attached earlier.
             detail.OnPress += () => UIWorldDetailScreen.Show(new WorldDetailArgs(world, isMyWorld: true));

@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// Recyclable row for one world. Every field set in BindWorld is reset in Bind or
     /// PrepareForReuse so a reused cell never shows the previous world.
     /// </summary>
-    public partial class UIWorldCell : UIRecyclableCell
+    public class UIWorldCell : UIRecyclableCell
     {
         [UnityEngine.Scripting.Preserve]
         public class UxmlFactory : UxmlViewFactory<UIWorldCell, VisualElement.UxmlTraits> { }

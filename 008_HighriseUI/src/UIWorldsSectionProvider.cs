@@ -62,7 +62,7 @@ namespace Highrise.UI
             // The press handler captures this world, so a reused cell reports the world it was
             // last bound to.
             var world = Items[index];
-            ((UIWorldCell)cell).Bind(world, _collection, () => { OnWorldPress(world); });
+            ((UIWorldCell)cell).BindWorld(world, () => { OnWorldPress(world); });
         }
 
         private void OnWorldPress(WorldInfo world)

@@ -37,7 +37,7 @@ namespace Highrise
             var fbb = new FlatBufferBuilder(128);
             var sectionId = fbb.CreateString(request.SectionId ?? string.Empty);
             fbb.Finish(GetWorldsRequest.CreateGetWorldsRequest(fbb, request.PageIndex, request.PageSize, sectionId).Value);
-            var response = await AsyncContext.Default.Request<GetWorldsResponse>(fbb);
+            var response = await AsyncContext.Default.Request<GetWorldsResponse>(AnyClientContent.GetWorldsRequest, fbb);
 
             var worlds = new List<WorldInfo>(response.ResultLength);
             for (var i = 0; i < response.ResultLength; i++)
