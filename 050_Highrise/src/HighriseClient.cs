@@ -31,7 +31,7 @@ namespace Highrise
                 var id = fbb.CreateString(worldId ?? string.Empty);
                 var ownedRoom = string.IsNullOrEmpty(ownedRoomId) ? default : fbb.CreateString(ownedRoomId);
                 fbb.Finish(GetWorldProfileRequest.CreateGetWorldProfileRequest(fbb, id, ownedRoom).Value);
-                var response = await AsyncContext.Default.Request<GetWorldProfileResponse>(fbb);
+                var response = await AsyncContext.Default.Request<GetWorldProfileResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldProfileRequest, fbb);
                 return response.Profile is { } profile ? new WorldProfile(profile) : null;
             }
         }
