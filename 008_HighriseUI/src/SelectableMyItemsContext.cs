@@ -83,7 +83,7 @@ namespace Highrise.UI
             _selectedItems = selectedItems
                 .ToDictionary((keySelector) =>
                 {
-                    var key = keySelector.ItemKey;
+                    var key = keySelector.Key;
                     if (keySelector is ClothingItem clothingItem && clothingItem.ShouldDisplayAsColored)
                     {
                         key.ColoredTags = Highrise.Client.Systems.KernelSystem.Player.GetClothColors(clothingItem.category, clothingItem.categoryIndex);
@@ -131,7 +131,7 @@ namespace Highrise.UI
 
                 var invItems = Main.LocalPlayer.Inventory.GetFromArray(mappedItems.Where((it) => it != null).ToArray());
 
-                return invItems.ToDictionary((it) => it.ItemKey, (keyPair) => 1);
+                return invItems.ToDictionary((it) => it.Key, (keyPair) => 1);
             }
 
             // default
@@ -140,7 +140,7 @@ namespace Highrise.UI
             {
                 var item = items[i];
                 // TryAdd keeps the first amount when two items share a key.
-                result.TryAdd(item.ItemKey, (int)item.Amount);
+                result.TryAdd(item.Key, (int)item.Amount);
             }
 
             return result;
@@ -165,7 +165,7 @@ namespace Highrise.UI
             // emptied selection becomes null.
             if (diff < 0)
             {
-                selectedItems.Remove(item.ItemKey);
+                selectedItems.Remove(item.Key);
 
                 if (selectedItems.Count == 0)
                 {
@@ -223,7 +223,7 @@ namespace Highrise.UI
                 return;
             }
 
-            var itemKey = item.ItemKey;
+            var itemKey = item.Key;
 
             if (!selectedItems.TryGetValue(itemKey, out var value))
             {
