@@ -46,8 +46,8 @@ namespace Highrise.UI
             _likesCount.text = null;
             _description.text = null;
 
-            this[UssClasses.Hoverable] = true;
-            this[UssClasses.Pressable] = true;
+            EnableInClassList(UssClasses.Hoverable, true);
+            EnableInClassList(UssClasses.Pressable, true);
         }
 
         public void BindWorld(WorldInfo info, Action onPress, Action onLongPress = null)

@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// Base list cell that stores its cell type for the recycler; subclasses clear their state in
     /// PrepareForReuse.
     /// </summary>
-    public class UIRecyclableCell : UIView, IRecyclableCell
+    public partial class UIRecyclableCell : UIView, IRecyclableCell
     {
         protected int _cellType;
 
