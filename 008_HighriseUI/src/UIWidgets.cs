@@ -7,6 +7,7 @@ using Highrise.Haptics;
 using Highrise.Haptics.Internal;
 using Highrise.Notifications.Interfaces;
 using Highrise.Notifications;
+using WidgetPosition = fbs.home.HomeWidgetPositionType;
 
 namespace Highrise.UI
 {
@@ -165,11 +166,11 @@ namespace Highrise.UI
                             hudHead.style.SetHeight(staticWidget.HudHeadSize.height);
 
                             OnStaticHudHeadSizeChanged(staticWidget.HudHeadSize, hudHead,
-                                staticWidget.NominalPosition);
+                                staticWidget.Position);
                             // The callback captures this hud head element, so it stays bound to
                             // the element from the most recent rebuild only.
                             staticWidget.OnHudHeadSizeChanged = newRect => OnStaticHudHeadSizeChanged(newRect, hudHead,
-                                staticWidget.NominalPosition);
+                                staticWidget.Position);
                         }
                         else
                         {

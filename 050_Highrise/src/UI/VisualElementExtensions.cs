@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Extension helpers for UI Toolkit elements: press and long-press binding with sound, haptics
     /// and pressed styling, plus layout, search and hit-test helpers.
     /// </summary>
-    public static class VisualElementExtensions
+    public static partial class VisualElementExtensions
     {
         /// <summary>
         /// Element property keys. Each element holds at most one recognizer, one press callback and
