@@ -29,7 +29,7 @@ namespace Highrise.UI
         CallsDebouncer _debouncer;
 
         public static UIUserSearch Instantiate() {
-            return UIView.Load<UIUserSearch>("!Views/UIUserSearch");
+            return UIView.Instantiate<UIUserSearch>("!Views/UIUserSearch");
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Highrise.UI
         /// </summary>
         public void UpdateQuery(string query) {
             _newQuery = query;
-            _debouncer.Call(PerformSearch);
+            _debouncer.CallDebounced(PerformSearch);
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Highrise.UI
 
             public void SetSearchQuery(string query) {
                 _searchText = query;
-                Reset();
+                Refresh();
             }
 
             public UserSearchProvider(CallsDebouncer debouncer, UIUserSearch owner, string searchText) {
@@ -201,7 +201,7 @@ namespace Highrise.UI
 
             public override void Bind(UIView cell, int index) {
                 if ((cell as UIUserCell) != null)
-                    (cell as UIUserCell).Bind(Source[index], Member.Action.Find.ToString());
+                    (cell as UIUserCell).Bind(Items[index], Member.Action.Find.ToString());
             }
 
             protected override void OnRefreshEnd() {
