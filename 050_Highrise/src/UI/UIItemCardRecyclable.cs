@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Recyclable list cell that wraps a UIItemCard and forwards its press, long-press and quantity
     /// events to list owners.
     /// </summary>
-    public class UIItemCardRecyclable : UIView, IRecyclableCell
+    public partial class UIItemCardRecyclable : UIView, IRecyclableCell
     {
         [PreserveAttribute]
         public class UxmlFactory : UxmlViewFactory<UIItemCardRecyclable, VisualElement.UxmlTraits> { }
@@ -30,7 +30,7 @@ namespace Highrise.UI
             return taskCompletion.Task.GetAwaiter().GetResult();
         }
         
-        CellRecycleStrategy IRecyclableCell.RecycleStrategy => CellRecycleStrategy.Default;
+        CellRecycleStrategy IRecyclableCell.RecycleStrategy => CellRecycleStrategy.RemoveFromHierarchy;
 
         [Bind] private UIItemCard _itemCard;
         
@@ -38,7 +38,7 @@ namespace Highrise.UI
         
         protected override void Bind()
         {
-            _itemCard.OnPress += InvokeOnPress;
+            _itemCard.OnPress(InvokeOnPress);
             _itemCard.OnLongPress += InvokeOnLongPress;
             _itemCard.OnQuantityPickerChange += OnQuantityPickerChangeInternal;
         }
@@ -71,7 +71,7 @@ namespace Highrise.UI
         {
             Item = item;
                         
-            _itemCard.BindGameItem(item.Uuid, item.Definition.Name);
+            _itemCard.BindGameItem(item.Id, item.Descriptor.Name);
         }
         
         public void BindMarketplaceItem(GameItem item, CurrencyCost cost, bool isNfiTemplate)
@@ -186,7 +186,7 @@ namespace Highrise.UI
         
         public void BindShopItemEntry(ShopItemEntry item)
         {
-            BindMarketplaceItem(item.gameItem, CurrencyCost.Undefined, isNfiTemplate: false);
+            BindMarketplaceItem(item.item, null, isNfiTemplate: false);
         }
         
         public void BindCollectionOfferItem(CollectionOfferItem item)
