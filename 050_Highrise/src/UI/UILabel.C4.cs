@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace Highrise.UI
 {
     public partial class UILabel
@@ -7,14 +5,6 @@ namespace Highrise.UI
         /// <summary>
         /// Colours the text with the given colour class, dropping any text colour class set before.
         /// </summary>
-        public void ChangeTextColor(string colorClass)
-        {
-            foreach (var old in GetClasses().Where(c => c.StartsWith("text-color-")).ToList())
-            {
-                RemoveFromClassList(old);
-            }
-
-            AddToClassList(colorClass);
-        }
+        public void ChangeTextColor(string colorClass) => UssClasses.Label.SetTextColor(this, colorClass);
     }
 }
