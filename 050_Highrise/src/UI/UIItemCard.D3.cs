@@ -7,6 +7,7 @@ namespace Highrise.UI
     public partial class UIItemCard
     {
         private Action _onLongPress;
+        private bool _longPressRegistered;
 
         /// <summary>
         /// Raised when the card is long-pressed.
@@ -15,8 +16,13 @@ namespace Highrise.UI
         {
             add
             {
-                if (_onLongPress == null)
+                // Registered once: after every handler is removed and one added again, the
+                // callback is still there and must not be registered a second time.
+                if (!_longPressRegistered)
+                {
+                    _longPressRegistered = true;
                     RegisterCallback<LongPressEndedEvent>(_ => RaiseLongPress());
+                }
                 _onLongPress += value;
             }
             remove => _onLongPress -= value;
