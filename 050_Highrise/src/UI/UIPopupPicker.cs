@@ -364,7 +364,7 @@ namespace Highrise.UI
                     {
                         // The callback may arrive after this element is gone, so late results are
                         // dropped.
-                        if (IsDestroyed)
+                        if (IsDisposed)
                             return;
 
                         value = newIndices;
@@ -378,7 +378,7 @@ namespace Highrise.UI
                     displayKeys: displayKeys,
                     onIndexSelected: index =>
                     {
-                        if (IsDestroyed)
+                        if (IsDisposed)
                             return;
 
                         // With a default entry the popup index is shifted by one, e.g. popup index

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Opens the picker popups that picker fields ask for, and closes popups for the views shown
+    /// in them. A picker is a menu (UIGenericMenuManager) with one button a choice, the chosen
+    /// ones marked with a check.
+    /// </summary>
+    public class PopupManager
+    {
+        private const string CheckMark = "\u2713";
+
+        public static PopupManager Instance { get; } = new PopupManager();
+
+        /// <summary>
+        /// The popups this manager opened and that are still open, the latest last.
+        /// </summary>
+        private readonly List<UIView> _popups = new List<UIView>();
+
+        /// <summary>
+        /// Single choice: pressing a choice closes the menu and passes its index on. When the
+        /// menu is closed without a choice and fallbackIndex is given, that index is passed on.
+        /// </summary>
+        public void OpenPickerView(string title, int selectedIndex, int? fallbackIndex, List<string> choiceKeys,
+            List<string> displayKeys, Action<int> onIndexSelected)
+        {
+            var picked = false;
+            var sheet = UIGenericMenuManager.Present(new UIActionSheet.Options
+            {
+                Title = title,
+                Buttons = choiceKeys.Select((choice, index) => new UIActionSheet.Button
+                {
+                    Title = index < displayKeys.Count ? displayKeys[index] : choice,
+                    Value = index == selectedIndex ? CheckMark : null,
+                    Action = () =>
+                    {
+                        picked = true;
+                        onIndexSelected?.Invoke(index);
+                    }
+                }).ToArray()
+            });
+
+            Track(sheet, () =>
+            {
+                if (!picked && fallbackIndex.HasValue)
+                    onIndexSelected?.Invoke(fallbackIndex.Value);
+            });
+        }
+
+        /// <summary>
+        /// Several choices: pressing a choice adds it to the selection (while fewer than
+        /// maxSelectionCount are chosen) or takes it out, and shows the menu again; the Done
+        /// button closes it and passes the chosen indices on.
+        /// </summary>
+        public void OpenPickerView(string title, int maxSelectionCount, IEnumerable<int> selectedIndices,
+            List<string> choiceKeys, List<string> displayKeys, Action<IEnumerable<int>> onIndicesSelected)
+        {
+            var selection = new List<int>(selectedIndices ?? Enumerable.Empty<int>());
+            var buttons = choiceKeys.Select((choice, index) => new UIActionSheet.Button
+            {
+                Title = index < displayKeys.Count ? displayKeys[index] : choice,
+                Value = selection.Contains(index) ? CheckMark : null,
+                Action = () =>
+                {
+                    if (!selection.Remove(index) && selection.Count < maxSelectionCount)
+                        selection.Add(index);
+
+                    OpenPickerView(title, maxSelectionCount, selection, choiceKeys, displayKeys, onIndicesSelected);
+                }
+            }).ToList();
+
+            buttons.Add(new UIActionSheet.Button
+            {
+                Title = Localize.Key("UI/Done"),
+                Style = UIActionSheet.ButtonStyle.Cancel,
+                Action = () => onIndicesSelected?.Invoke(selection)
+            });
+
+            Track(UIGenericMenuManager.Present(new UIActionSheet.Options
+            {
+                Title = title,
+                Buttons = buttons.ToArray()
+            }), null);
+        }
+
+        /// <summary>
+        /// Closes the latest popup this manager opened that is still open.
+        /// </summary>
+        public void CloseCurrentPopup()
+        {
+            _popups.RemoveAll(popup => popup.IsDisposed);
+            if (_popups.Count == 0)
+                return;
+
+            // It leaves the list when it leaves the screen (see Track).
+            _popups[_popups.Count - 1].Close();
+        }
+
+        /// <summary>
+        /// Goes back one step: closes the current popup.
+        /// </summary>
+        public void Back() => CloseCurrentPopup();
+
+        /// <summary>
+        /// Closes the popup that holds view (see UIView.Close), then runs onDismissed.
+        /// </summary>
+        public void Dismiss(UIView view, Action onDismissed)
+        {
+            view?.Close();
+
+            onDismissed?.Invoke();
+        }
+
+        /// <summary>
+        /// Keeps view among the open popups until it leaves the screen, then runs onClosed.
+        /// </summary>
+        private void Track(UIView view, Action onClosed)
+        {
+            _popups.Add(view);
+            view.RegisterCallback<DetachFromPanelEvent>(_ =>
+            {
+                if (_popups.Remove(view))
+                    onClosed?.Invoke();
+            });
+        }
+    }
+}
