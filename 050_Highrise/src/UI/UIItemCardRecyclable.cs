@@ -116,7 +116,7 @@ namespace Highrise.UI
                     collectionId: reward.CollectionId,
                     amountOwned: 1,
                     amountInStorage: 0,
-                    rarity: Rarity.Undefined,
+                    rarity: ItemRarity.None,
                     origin: GameItem.Origin.NA);
 
                 // The legacy mask is applied for secret rewards as well, because the secret branch
@@ -130,7 +130,7 @@ namespace Highrise.UI
                         collectionId: GachaReward.Secret,
                         amountOwned: 0,
                         amountInStorage: 0,
-                        rarity: Rarity.Undefined,
+                        rarity: ItemRarity.None,
                         origin: GameItem.Origin.NA);
 
                     // A secret reward always shows a quantity of 1, whatever amount was granted.
@@ -160,7 +160,7 @@ namespace Highrise.UI
                 collectionId: reward.CollectionId,
                 amountOwned: 1,
                 amountInStorage: 0,
-                rarity: Rarity.Undefined,
+                rarity: ItemRarity.None,
                 origin: origin
             );
 
