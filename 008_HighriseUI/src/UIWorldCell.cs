@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// Recyclable row for one world. Every field set in BindWorld is reset in Bind or
     /// PrepareForReuse so a reused cell never shows the previous world.
     /// </summary>
-    public class UIWorldCell : UIRecyclableCell
+    public partial class UIWorldCell : UIRecyclableCell
     {
         [UnityEngine.Scripting.Preserve]
         public class UxmlFactory : UxmlViewFactory<UIWorldCell, VisualElement.UxmlTraits> { }
@@ -62,7 +62,7 @@ namespace Highrise.UI
             EnableInClassList(UIWorldCell.UssManagedRoom, false);
             // Passing this as owner ties the download to the cell. The Bind callback sets the
             // image only through the cell handed in.
-            NetworkServices.Image.DownloadImageAsync(info.ImageId,
+            NetworkServices.Image.DownloadImageAsync(info.ImageUrl,
                     UIViewConfig.TumbnailMaxWidth,
                     UIViewConfig.TumbnailMaxHeight,
                     this)

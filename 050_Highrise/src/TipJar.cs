@@ -38,11 +38,11 @@ namespace Highrise
 
         public TipJar Update(fbs.networking.socket.room.tip_jar.TipJarOwnerUpdateEvent updateEvent)
         {
-            if (updateEvent.TipJar is not null)
+            if (updateEvent.TipJarId is not null)
             {
-                Id = updateEvent.TipJar.Id;
-                TippersCount = updateEvent.TipJar.TippersCount;
-                GoldCollected = (int)updateEvent.TipJar.GoldCollected;
+                Id = updateEvent.TipJarId;
+                TippersCount = (int)updateEvent.TippersCount;
+                GoldCollected = CurrencyCost.From(updateEvent.GoldEarned);
             }
 
             return this;

@@ -1,0 +1,6 @@
+namespace Highrise {
+  public partial class WorldProfile {
+    /// <summary>True for a world that is a managed (hosted) room, as its info says.</summary>
+    public bool IsHostedRoom => Info?.IsManagedRoom ?? false;
+  }
+}
