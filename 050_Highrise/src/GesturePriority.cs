@@ -12,5 +12,8 @@ namespace Highrise
         Highest = 100,
         // Below Normal: a drag yields to taps and presses that claim the same touch.
         Low = 25,
+        // Nothing gives its rank: above Normal, so an edge swipe claims the touch before the
+        // drags, taps and presses inside the container.
+        SwipeGesture = 75,
     }
 }

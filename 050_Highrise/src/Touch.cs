@@ -7,7 +7,7 @@ namespace Highrise
     /// is on screen, how far it moved since the last event, when it started and was last updated,
     /// and how fast it is moving. Gestures read it; the gesture manager feeds it events.
     /// </summary>
-    public class Touch
+    public partial class Touch
     {
         /// <summary>The finger's id, unique among the touches down at one time.</summary>
         public int fingerId { get; private set; }

@@ -3,12 +3,13 @@ using Peltabex.Lua;
 using UnityEngine.UIElements;
 using Debug = UnityEngine.Debug;
 using Gesture = Highrise.Gesture;
-using Touch = UnityEngine.Touch;
+using Touch = Highrise.Touch;
+using UnityEngine;
 
 namespace Peltabex.UI
 {
     // Recognizes swipes starting from the edge of the container.
-    public class SwipeFromEdgeGesture : Gesture
+    public partial class SwipeFromEdgeGesture : Gesture
     {
         public float MaxStartEdgeDistance;
         // Swipe must start from an edge and no more than specified ratio from the container size.
@@ -33,7 +34,7 @@ namespace Peltabex.UI
         /// </summary>
         protected override GestureState Update(GestureUpdatePhase phase, Touch primary, ArraySegment<Touch> touches)
         {
-            if (phase == GestureUpdatePhase.Begin)
+            if (phase == GestureUpdatePhase.Began)
             {
                 // A touch outside the container's vertical span, or one not in its Began phase,
                 // fails the gesture before any state or event is set.
@@ -50,7 +51,7 @@ namespace Peltabex.UI
             // velocity.
             UpdateLastState(primary);
 
-            if (primary.Phase == TouchPhase.Ended)
+            if (primary.phase == TouchPhase.Ended)
             {
                 if (GestureRecognized())
                 {
@@ -62,7 +63,7 @@ namespace Peltabex.UI
                 return GestureState.Canceled;
             }
 
-            if (primary.Phase == TouchPhase.Canceled)
+            if (primary.phase == TouchPhase.Canceled)
             {
                 SendCancelEventIfNeeded();
                 return GestureState.Canceled;
@@ -76,7 +77,7 @@ namespace Peltabex.UI
         {
             _startTime = touch.StartTime;
             // Copied component by component, so only x and y of the touch position are kept.
-            _startPosition = new (touch.Position.x, touch.Position.y);
+            _startPosition = new (touch.screenPosition.x, touch.screenPosition.y);
             _lastTime = _startTime;
             _lastPosition = _startPosition;
         }
@@ -85,7 +86,7 @@ namespace Peltabex.UI
         {
             var now = touch.Time;
             var timeDelta = now - _lastTime;
-            var lastPosition = new UnityEngine.Vector2(touch.Position.x, touch.Position.y);
+            var lastPosition = new UnityEngine.Vector2(touch.screenPosition.x, touch.screenPosition.y);
 
             var positionDelta = lastPosition - _lastPosition;
             // Touch times are in milliseconds, so multiplying by 1000 gives units per second;
@@ -114,19 +115,19 @@ namespace Peltabex.UI
         private bool GesturePossible(in Touch touch)
         {
             var containerFrame = Container.worldBound;
-            var y = touch.Position.y;
+            var y = touch.screenPosition.y;
             return y >= containerFrame.y &&
                    y <= containerFrame.yMax;
         }
 
         private bool ShouldStartTracking(in Touch touch)
         {
-            if (touch.Phase != TouchPhase.Began)
+            if (touch.phase != TouchPhase.Began)
             {
                 return false;
             }
             var containerFrame = Container.worldBound;
-            var touchX = touch.Position.x;
+            var touchX = touch.screenPosition.x;
             float startX;
             float endX;
             // The leading edge follows layout direction: left in left-to-right, right in
