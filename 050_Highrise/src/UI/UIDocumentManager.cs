@@ -8,7 +8,7 @@ namespace Highrise.UI
 	/// stack (UIView.Push and its popup), Pop closes the one pushed last, and Document is the
 	/// top-level view shown last.
 	/// </summary>
-	public class UIDocumentManager
+	public partial class UIDocumentManager
 	{
 		public static UIDocumentManager Instance { get; } = new UIDocumentManager();
 

@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using fbs.networking;
+using Highrise.App;
 using Highrise.Localization;
+using Highrise.Notifications.Views;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 
@@ -118,7 +120,7 @@ namespace Highrise.UI
 				// Any suspension type other than Banned is shown as a timed or open suspension.
 				return new Config
 				{
-					Type = suspensionType == SuspensionType.Banned
+					Type = suspensionType == SuspensionType.PERMANENT
 						? PopupType.Banned
 						: PopupType.Suspended,
 					Reason = reasonMessage,
@@ -132,7 +134,7 @@ namespace Highrise.UI
 				return new Config
 				{
 					Type = PopupType.SuspendVerifyAge,
-					Reason = Loc.GetString("main.trustAndSafety.age_restricted.reason"),
+					Reason = Loc.Get("main.trustAndSafety.age_restricted.reason"),
 				};
 			}
 		}
@@ -245,7 +247,7 @@ namespace Highrise.UI
 					{
 						_cancelButton.style.display = DisplayStyle.None;
 					}
-					_confirmButtonLabel.text = Loc.GetString("main.trustAndSafety.okay");
+					_confirmButtonLabel.text = Loc.Get("main.trustAndSafety.okay");
 					break;
 				case Config.PopupType.VerifyAgeUnderage:
 				case Config.PopupType.VerifyAgeError:
@@ -254,7 +256,7 @@ namespace Highrise.UI
 					{
 						_cancelButton.style.display = DisplayStyle.None;
 					}
-					_confirmButtonLabel.text = Loc.GetString("main.verifyAge.tryAgain");
+					_confirmButtonLabel.text = Loc.Get("main.verifyAge.tryAgain");
 					break;
 				case Config.PopupType.Banned:
 				case Config.PopupType.Suspended:
@@ -267,7 +269,7 @@ namespace Highrise.UI
 				case Config.PopupType.VoiceHostFirstUse:
 				// Warning and LockedVerifyAge fall to the default and get the "got it" label.
 				default:
-					_confirmButtonLabel.text = Loc.GetString("main.trustAndSafety.gotIt");
+					_confirmButtonLabel.text = Loc.Get("main.trustAndSafety.gotIt");
 					
 					break;
 			}
@@ -296,13 +298,13 @@ namespace Highrise.UI
 					// step may already have hidden the button.
 					break;
 				case Config.PopupType.SuspendVerifyAge:
-					_cancelButtonLabel.text = Loc.GetString("main.trustAndSafety.notNow");
+					_cancelButtonLabel.text = Loc.Get("main.trustAndSafety.notNow");
 					break;
 				case Config.PopupType.Warning:
 				case Config.PopupType.Muted:
 				case Config.PopupType.Suspended:
 				case Config.PopupType.Banned:
-					_cancelButtonLabel.text = Loc.GetString("main.trustAndSafety.gotIt");
+					_cancelButtonLabel.text = Loc.Get("main.trustAndSafety.gotIt");
 					break;
 			}
 		}
@@ -329,21 +331,21 @@ namespace Highrise.UI
 					_bulletsContainer.style.display = DisplayStyle.Flex;
 					// Needs at least two child rows each containing a UILabel. Three rows are
 					// needed for the feed-post case, or ElementAt throws.
-					_bulletsContainer.Children().First().Q<UILabel>().text = Loc.GetString("main.trustAndSafety.publicVoiceCallsReminder");
-					_bulletsContainer.Children().ElementAt(1).Q<UILabel>().text = Loc.GetString("main.trustAndSafety.voiceCallAgeVerificationReminder");
+					_bulletsContainer.Children().First().Q<UILabel>().text = Loc.Get("main.trustAndSafety.publicVoiceCallsReminder");
+					_bulletsContainer.Children().ElementAt(1).Q<UILabel>().text = Loc.Get("main.trustAndSafety.voiceCallAgeVerificationReminder");
 					break;
 				case Config.PopupType.FeedPostFirstUse:
 					_bulletsContainer.style.display = DisplayStyle.Flex;
-					_bulletsContainer.Children().ElementAt(0).Q<UILabel>().text = Loc.GetString("main.trustAndSafety.communityPostLabel_1of3");
-					_bulletsContainer.Children().ElementAt(1).Q<UILabel>().text = Loc.GetString("main.trustAndSafety.communityPostLabel_2of3");
-					_bulletsContainer.Children().ElementAt(2).Q<UILabel>().text = Loc.GetString("main.trustAndSafety.communityPostLabel_3of3");
+					_bulletsContainer.Children().ElementAt(0).Q<UILabel>().text = Loc.Get("main.trustAndSafety.communityPostLabel_1of3");
+					_bulletsContainer.Children().ElementAt(1).Q<UILabel>().text = Loc.Get("main.trustAndSafety.communityPostLabel_2of3");
+					_bulletsContainer.Children().ElementAt(2).Q<UILabel>().text = Loc.Get("main.trustAndSafety.communityPostLabel_3of3");
 					break;
 				case Config.PopupType.InboxFirstUse:
 				case Config.PopupType.VwChatFirstUse:
 				default:
 					_bulletsContainer.style.display = DisplayStyle.Flex;
-					_bulletsContainer.Children().ElementAt(0).Q<UILabel>().text = Loc.GetString("main.trustAndSafety.firstUseLabel.message1");
-					_bulletsContainer.Children().ElementAt(1).Q<UILabel>().text = Loc.GetString("main.trustAndSafety.firstUseLabel.message2");
+					_bulletsContainer.Children().ElementAt(0).Q<UILabel>().text = Loc.Get("main.trustAndSafety.firstUseLabel.message1");
+					_bulletsContainer.Children().ElementAt(1).Q<UILabel>().text = Loc.Get("main.trustAndSafety.firstUseLabel.message2");
 					break;
 			}
 		}
@@ -358,10 +360,10 @@ namespace Highrise.UI
 				case Config.PopupType.VoiceCallFirstUse:
 				case Config.PopupType.VoiceSpeakerFirstUse:
 				case Config.PopupType.VoiceHostFirstUse:
-					_title.text = Loc.GetString("main.trustAndSafety.firstUseLabel");
+					_title.text = Loc.Get("main.trustAndSafety.firstUseLabel");
 					break;
 				case Config.PopupType.Warning:
-					_title.text = Loc.GetString("main.trustAndSafety.accountSafetyLabel");
+					_title.text = Loc.Get("main.trustAndSafety.accountSafetyLabel");
 					break;
 				case Config.PopupType.Muted:
 				{
@@ -369,7 +371,7 @@ namespace Highrise.UI
 					// of a duration.
 					if (config.EndsIn < 0)
 					{
-						_title.text = Loc.GetString("main.trustAndSafety.restrictedMuted");
+						_title.text = Loc.Get("main.trustAndSafety.restrictedMuted");
 					}
 					else
 					{
@@ -377,7 +379,7 @@ namespace Highrise.UI
 						// Rounded up so a partial minute still shows as one; 61 seconds gives 2
 						// minutes.
 						var minutes = Math.Ceiling(time.TotalMinutes);
-						_title.text = Loc.GetString("main.trustAndSafety.temporarilyMuted", minutes);
+						_title.text = Loc.Get("main.trustAndSafety.temporarilyMuted", minutes);
 					}
 
 					break;
@@ -386,35 +388,35 @@ namespace Highrise.UI
 				{
 					if (config.EndsIn < 0)
 					{
-						_title.text = Loc.GetString("main.trustAndSafety.suspended");
+						_title.text = Loc.Get("main.trustAndSafety.suspended");
 					}
 					else
 					{
 						var time = TimeSpan.FromSeconds(config.EndsIn);
 						// Rounded up to whole days; 90000 seconds, about 1.04 days, shows as 2.
 						var days = Math.Ceiling(time.TotalDays);
-						_title.text = Loc.GetString("main.trustAndSafety.timedSuspension", days);
+						_title.text = Loc.Get("main.trustAndSafety.timedSuspension", days);
 					}
 
 					break;
 				}
 				case Config.PopupType.Banned:
-					_title.text = Loc.GetString("main.trustAndSafety.yourAccountHasBeenTerminated");
+					_title.text = Loc.Get("main.trustAndSafety.yourAccountHasBeenTerminated");
 					break;
 				case Config.PopupType.SuspendVerifyAge:
-					_title.text = Loc.GetString("main.trustAndSafety.ageVerification");
+					_title.text = Loc.Get("main.trustAndSafety.ageVerification");
 					break;
 				case Config.PopupType.VerifyAgeSuccess:
-					_title.text = Loc.GetString("main.verifyAge.successful");
+					_title.text = Loc.Get("main.verifyAge.successful");
 					break;
 				case Config.PopupType.VerifyAgeUnderage:
-					_title.text = Loc.GetString("main.verifyAge.notMeet");
+					_title.text = Loc.Get("main.verifyAge.notMeet");
 					break;
 				case Config.PopupType.VerifyAgeError:
-					_title.text = Loc.GetString("main.verifyAge.error");
+					_title.text = Loc.Get("main.verifyAge.error");
 					break;
 				case Config.PopupType.LockedVerifyAge:
-					_title.text = Loc.GetString("main.trustAndSafety.age_restricted.title");
+					_title.text = Loc.Get("main.trustAndSafety.age_restricted.title");
 					break;
 			}
 		}
@@ -429,30 +431,30 @@ namespace Highrise.UI
 				case Config.PopupType.VoiceCallFirstUse:
 				case Config.PopupType.VoiceSpeakerFirstUse:
 				case Config.PopupType.VoiceHostFirstUse:
-					_subtitle.text = Loc.GetString("main.trustAndSafety.firstTimeRule");
+					_subtitle.text = Loc.Get("main.trustAndSafety.firstTimeRule");
 					break;
 				case Config.PopupType.Warning:
-					_subtitle.text = Loc.GetString("main.trustAndSafety.communityViolation");
+					_subtitle.text = Loc.Get("main.trustAndSafety.communityViolation");
 					break;
 				case Config.PopupType.Suspended:
 				case Config.PopupType.Muted:
 				case Config.PopupType.SuspendVerifyAge:
-					_subtitle.text = Loc.GetString("main.trustAndSafety.anOffenseReported");
+					_subtitle.text = Loc.Get("main.trustAndSafety.anOffenseReported");
 					break;
 				case Config.PopupType.Banned:
-					_subtitle.text = Loc.GetString("main.trustAndSafety.cannotLogBackIn");
+					_subtitle.text = Loc.Get("main.trustAndSafety.cannotLogBackIn");
 					break;
 				case Config.PopupType.VerifyAgeSuccess:
-					_subtitle.text = Loc.GetString("main.verifyAge.expressionThoughtful");
+					_subtitle.text = Loc.Get("main.verifyAge.expressionThoughtful");
 					break;
 				case Config.PopupType.VerifyAgeUnderage:
-					_subtitle.text = Loc.GetString("main.verifyAge.keepSafeForTeens");
+					_subtitle.text = Loc.Get("main.verifyAge.keepSafeForTeens");
 					break;
 				case Config.PopupType.VerifyAgeError:
-					_subtitle.text = Loc.GetString("main.verifyAge.tryAgainLater");
+					_subtitle.text = Loc.Get("main.verifyAge.tryAgainLater");
 					break;
 				case Config.PopupType.LockedVerifyAge:
-					_subtitle.text = Loc.GetString("main.trustAndSafety.age_restricted.subtitle");
+					_subtitle.text = Loc.Get("main.trustAndSafety.age_restricted.subtitle");
 					break;
 			}
 		}
@@ -470,21 +472,21 @@ namespace Highrise.UI
 				case Config.PopupType.VoiceCallFirstUse:
 				case Config.PopupType.VoiceSpeakerFirstUse:
 				case Config.PopupType.VoiceHostFirstUse:
-					_footer.text = Loc.GetString("main.trustAndSafety.firstTimeRule.message3");
+					_footer.text = Loc.Get("main.trustAndSafety.firstTimeRule.message3");
 					openWebpage = _ =>
 					{
 						OpenWebpage(UIDocumentManager.serview.Get<CommunityGuideline>().CommunityGuidelines);
 					};
 					break;
 				case Config.PopupType.Warning:
-					_footer.text = Loc.GetString("main.trustAndSafety.accountReinstatementPolicy");
+					_footer.text = Loc.Get("main.trustAndSafety.accountReinstatementPolicy");
 					break;
 				case Config.PopupType.Suspended:
 				case Config.PopupType.Muted:
 				case Config.PopupType.Banned:
 				case Config.PopupType.SuspendVerifyAge:
 				case Config.PopupType.VerifyAgeError:
-					_footer.text = Loc.GetString("main.trustAndSafety.mightBeMistakeFooter");
+					_footer.text = Loc.Get("main.trustAndSafety.mightBeMistakeFooter");
 					openWebpage = _ =>
 					{
 						OpenWebpage(IntercomSupportUrl);
@@ -679,7 +681,7 @@ namespace Highrise.UI
 					// page opens after a one-second delay.
 					if (string.IsNullOrEmpty(url))
 					{
-						UIToast.Show(res == null ? Loc.GetString("main.verifyAge.error") : Loc.GetString("main.verifyAge.successful"));
+						UIToast.Show(res == null ? Loc.Get("main.verifyAge.error") : Loc.Get("main.verifyAge.successful"));
 					}
 					else
 					{

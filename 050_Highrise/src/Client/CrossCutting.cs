@@ -1,0 +1,41 @@
+using System.Threading.Tasks;
+using fbs.networking.socket.user;
+using Google.FlatBuffers;
+using Peltabex;
+
+namespace Highrise.Client
+{
+    /// <summary>
+    /// Account requests that several screens make: acknowledging the trust and safety warnings
+    /// shown to the user, and the link that verifies the user's age.
+    /// </summary>
+    public static class CrossCutting
+    {
+        /// <summary>
+        /// Tells the server that the local user has seen their warnings.
+        /// </summary>
+        public static async Task AcknowledgeTrustAndSafetyWarnings()
+        {
+            var fbb = new FlatBufferBuilder(64);
+            var userId = fbb.CreateString(User.Local?.Id ?? string.Empty);
+            fbb.Finish(AckWarningMessageRequest.CreateAckWarningMessageRequest(fbb, userId).Value);
+            await AsyncContext.Default.Request<AckWarningMessageResponse>(fbb);
+        }
+
+        /// <summary>
+        /// The age verification link: url when one is given, otherwise a new link from the
+        /// server; null when the server gives none.
+        /// </summary>
+        public static async Task<string> VerifyAge(string url)
+        {
+            if (!string.IsNullOrEmpty(url))
+                return url;
+
+            var fbb = new FlatBufferBuilder(16);
+            fbb.StartTable(0);
+            fbb.Finish(fbb.EndTable());
+            var response = await AsyncContext.Default.Request<GenerateVerifyAgeUrlResponse>(fbb);
+            return string.IsNullOrEmpty(response.VerifyAgeUrl) ? null : response.VerifyAgeUrl;
+        }
+    }
+}
