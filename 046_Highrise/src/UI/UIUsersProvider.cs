@@ -10,7 +10,7 @@ namespace Highrise.UI {
     /// Pages users into the list; a default item marks the empty-state cell, which is why IsLast
     /// checks for default rather than the end of the list.
     /// </summary>
-    public abstract class UIUsersProvider<TUser, TCell> : UICollectionSkeletonAsyncProvider<TUser> where TCell : UIView, IUserCell<TUser> {
+    public abstract partial class UIUsersProvider<TUser, TCell> : UICollectionSkeletonAsyncProvider<TUser> where TCell : UIView, IUserCell<TUser> {
         Action<TCell, TUser> _bind;
 
         public UIUsersProvider(Action<TCell , TUser> bind = null) {
@@ -40,7 +40,7 @@ namespace Highrise.UI {
             }
 
 
-            if (result.items.Length == 0) {
+            if (result.Items.Count == 0) {
                 // Only an empty first page adds the default marker, so the empty-state cell
                 // appears once and later empty pages add nothing.
                 if (pageIndex == 0) {
@@ -49,12 +49,12 @@ namespace Highrise.UI {
                 return result;
             }
 
-            AddItems(result.items);
+            AddItems(result.Items);
             return result;
         }
 
         protected override bool? IsLast(int index) {
-            return EqualityComparer<TUser>.Default.Equals(ItemAtIndex(index), default(TUser));
+            return EqualityComparer<TUser>.Default.Equals(Item(index), default(TUser));
         }
 
         protected abstract Task<PrefetchResult<TUser>> FetchUsersAsync(AsyncContext ctx, int pageIndex, TUser lastKnownItem);
@@ -69,8 +69,8 @@ namespace Highrise.UI {
             if (IsLast(index) == true) {
                 return;
             }
-            var user = ItemAtIndex(cell.index);
-            (cell as TCell).Bind(user);
+            var user = Item(index);
+            (cell as TCell).BindUser(user);
             _bind?.Invoke(cell as TCell,user);
         }
     }

@@ -1,0 +1,22 @@
+using System;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Hands out cells of type T: one scrapped by the collection's cells when there is one, else a
+    /// new one. A reused cell keeps its earlier row's state until it is bound again.
+    /// </summary>
+    public sealed class Pool<T> where T : UIView
+    {
+        public static Pool<T> Instance { get; } = new Pool<T>();
+
+        private Pool()
+        {
+        }
+
+        public T Get(UICollectionCells cells)
+        {
+            return cells?.TakeScrappedCell<T>() ?? Activator.CreateInstance<T>();
+        }
+    }
+}
