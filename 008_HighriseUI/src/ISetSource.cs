@@ -6,7 +6,7 @@ namespace Highrise.UI;
 /// <summary>
 /// Handles set selection and equipping.
 /// </summary>
-public interface ISetSource
+public partial interface ISetSource
 {
 	[Token(Token = "0x600231D")]
 	void OnSetSelected(Item item);
