@@ -6,7 +6,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIWorldLoading : UIView
+    public partial class UIWorldLoading : UIView
     {
         [UnityEngine.Scripting.Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIWorldLoading, VisualElement.UxmlTraits> { }
@@ -52,7 +52,7 @@ namespace Highrise.UI
             WorldProfile worldProfile = loadingInfo.World?.WorldProfile;
             if (worldProfile == null)
             {
-                DebugX.LogWarning("World profile not available");
+                Debug.LogWarning("World profile not available");
             }
 
             // Progress here is compared to the byte threshold and formatted as a byte size, so it
@@ -67,7 +67,7 @@ namespace Highrise.UI
             {
                 // Only subscribes when the bar is visible, so small downloads never update hidden
                 // labels.
-                SubscribeToSignal<Signals.WorldDownloadProgress>(UpdateDownloadProgress);
+                Subscribe<Signals.WorldDownloadProgress>(UpdateDownloadProgress);
                 _downloadProgress.SetText(string.Format("%f / %d".Localized(), 0, loadingInfo.Progress.ToBytesString()));
                 _downloadInfo.SetDisplay(true);
                 _progressBar.SetDisplay(true);
@@ -80,15 +80,15 @@ namespace Highrise.UI
             _cancelButton.SetDisplay(loadingInfo.LoadingType <= LoadingType.LocalWorld);
 
             _name.text = worldProfile?.Name ?? null;
-            _createdBy.text = worldProfile?.CreatedBy?.Name ?? null;
+            _createdBy.text = worldProfile?.Owner?.Name ?? null;
 
             NetworkServices.Image.DownloadImageAsync(worldProfile?.ImageId, UIViewConfig.TumbnailMaxWidth, UIViewConfig.TumbnailMaxHeight, this)
-                .Bind(this, (s, image) => s._background.SetImage(image, ImageResizeMode.PreserveAspectRatio))
+                .Bind(this, (s, image) => s._background.SetImage(image, ImageResizeMode.ScaleToFit))
                 .Forget();
             // Same image at 70% of the thumbnail bounds. If the max width were 400, this would
             // request 280.
             NetworkServices.Image.DownloadImageAsync(worldProfile?.ImageId, Mathf.FloorToInt(UIViewConfig.TumbnailMaxWidth * 0.7f), Mathf.FloorToInt(UIViewConfig.TumbnailMaxHeight * 0.7f), this)
-                .Bind(this, (s, image) => s._thumbnail.SetImage(image, ImageResizeMode.PreserveAspectRatio))
+                .Bind(this, (s, image) => s._thumbnail.SetImage(image, ImageResizeMode.ScaleToFit))
                 .Forget();
 
             ShowIndicatorWithDelay();

@@ -7,7 +7,7 @@ namespace Highrise;
 /// <summary>
 /// A coroutine-based interval timer that invokes a callback at a fixed frequency.
 /// </summary>
-public class CoroutineTimer
+public partial class CoroutineTimer
 {
     /// <summary>
     /// The empty default handler lets OnTick be invoked with no null check.

@@ -2,5 +2,8 @@ namespace Highrise {
   public partial class WorldProfile {
     /// <summary>True for a world that is a managed (hosted) room, as its info says.</summary>
     public bool IsHostedRoom => Info?.IsManagedRoom ?? false;
+
+    /// <summary>The world's image (its icon url, as its info holds it); null without info.</summary>
+    public string ImageId => Info?.ImageUrl;
   }
 }

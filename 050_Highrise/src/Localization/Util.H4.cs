@@ -7,5 +7,8 @@ namespace Highrise.UI
         /// the same each time.
         /// </summary>
         public static float GetRandomVolume(float volume) => volume * UnityEngine.Random.Range(0.8f, 1f);
+
+        /// <summary>True in a development (debug) build of the app.</summary>
+        public static bool IsDevelopmentBuild => UnityEngine.Debug.isDebugBuild;
     }
 }

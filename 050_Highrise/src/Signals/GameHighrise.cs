@@ -81,7 +81,7 @@ namespace Highrise.Signals {
   /// BytesRead and TotalSize are raw byte counts taken as given; no check ties one to the other. A
   /// progress fraction such as 512 of 2048 bytes giving 0.25 needs a guard for TotalSize of zero.
   /// </summary>
-  public struct WorldDownloadProgress : ISignal {
+  public partial struct WorldDownloadProgress : ISignal {
 
     private readonly ulong totalSize;
     private readonly ulong bytesRead;

@@ -5,7 +5,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     [LuaType(Serializable = false)]
-    public class UIProgressBar : VisualElement
+    public partial class UIProgressBar : VisualElement
     {
         public new class UxmlFactory : UxmlFactory<UIProgressBar, UxmlTraits> { }
 

@@ -1,0 +1,8 @@
+namespace Highrise.UI
+{
+    public static partial class AppState
+    {
+        /// <summary>What is being loaded now; null when nothing is.</summary>
+        public static LoadingInfo? LoadingInfo { get; set; }
+    }
+}
