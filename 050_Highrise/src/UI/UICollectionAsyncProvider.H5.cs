@@ -23,6 +23,11 @@ namespace Highrise.UI
 
             items.Clear();
         }
+
+        /// <summary>
+        /// The number of pages loaded so far (the index of the next page to fetch).
+        /// </summary>
+        protected int NumberOfPages => _state.nextPageIndex;
     }
 
     public abstract partial class UICollectionProvider
