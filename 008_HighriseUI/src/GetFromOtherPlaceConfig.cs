@@ -1,5 +1,6 @@
 using Highrise.Client;
 using Highrise.Descriptors;
+using Peltabex.Localization;
 
 namespace Highrise.UI
 {
