@@ -1,4 +1,6 @@
 using Highrise.Shop;
+using CaltaNia;
+using TalveDor;
 using System;
 using UnityEngine.Scripting;
 
@@ -43,7 +45,7 @@ namespace Highrise.UI
         public void Bind(GameItem item, bool isSecret)
         {
             _item = item;
-            var name = item.DisplayName;
+            var name = item.DisplayName();
             // Secret items use the secret colour instead of their rarity colour.
             var rarityColor = isSecret ? StringUtils.SecretColor : GameItemRarityColorHelper.GetColor(item);
             // Secret items keep their cover. Others have it hidden.

@@ -1,13 +1,29 @@
+using System;
+using UnityEngine.UIElements;
+
 namespace Highrise.UI
 {
-    // The mask legacy grab prizes are drawn with.
     public partial class UIImage
     {
         private const string UssLegacyGrabIconMask = "ui-image--legacy-grab-mask";
 
+        /// <summary>The mask legacy grab prizes are drawn with.</summary>
         public void ApplyLegacyGrabIconMask()
         {
             AddToClassList(UssLegacyGrabIconMask);
+        }
+
+        /// <summary>Makes the image a button: a press runs the action (see OnPress).</summary>
+        public void SetButton(Action onPress)
+        {
+            OnPress = onPress;
+        }
+
+        /// <summary>Sizes the image to the given share of its cell's width and height (1 = all of it).</summary>
+        public void ApplyWidthHeightModifiers(float width, float height)
+        {
+            style.width = Length.Percent(100f * width);
+            style.height = Length.Percent(100f * height);
         }
     }
 }

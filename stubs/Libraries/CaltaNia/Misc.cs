@@ -46,6 +46,8 @@ namespace CaltaNia
 	public static class Callback
 	{
 		public static Func<bool> Create(Func<bool> callback) => callback;
+
+		public static Action Of(Action callback) => callback;
 	}
 
 	/// <summary>Imported under an alias; no member of it is called.</summary>
