@@ -15,13 +15,13 @@ namespace Highrise
         Completed,
         Pending,
         Ended,
-        /// <summary>The same as Completed.</summary>
-        Complete = Completed,
         /// <summary>A continuous gesture (an edge swipe) has started on its first touch.</summary>
         Began,
         /// <summary>A started continuous gesture moved on.</summary>
         Changed,
         /// <summary>A started continuous gesture stopped short of being recognized.</summary>
         Canceled,
+        /// <summary>The same as Completed.</summary>
+        Complete = Completed,
     }
 }
