@@ -1,6 +1,6 @@
 namespace Highrise.UI
 {
-    public struct NativeKeyboardSizeChanged : ISignal
+    public partial struct NativeKeyboardSizeChanged : ISignal
     {
         public float From;
         public float To;

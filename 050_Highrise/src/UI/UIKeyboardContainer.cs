@@ -14,7 +14,7 @@ namespace Highrise.UI
     /// <summary>
     /// Used to animate its height based on the mobile keyboard appearing/disappearing.
     /// </summary>
-    public class UIKeyboardContainer : VisualElement, IDisposable
+    public partial class UIKeyboardContainer : VisualElement, IDisposable
     {
         private static readonly StyleLengthMemberProvider<IStyle> _provider = new("height");
 

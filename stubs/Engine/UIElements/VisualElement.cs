@@ -459,6 +459,27 @@ namespace UnityEngine.UIElements
 
 		private static bool IsRow(FlexDirection d) => d == FlexDirection.Row || d == FlexDirection.RowReverse;
 
+		/// <summary>The element's layout node (Yoga.YogaNode): what its content measures.</summary>
+		public Yoga.YogaNode yoga => m_Yoga ??= new Yoga.YogaNode(this);
+		private Yoga.YogaNode m_Yoga;
+
+		/// <summary>The size the in-flow children take, laid along the flex direction, with padding and borders.</summary>
+		internal Vector2 MeasureContent()
+		{
+			bool row = IsRow(m_ResolvedStyle.flexDirection);
+			float main = 0f, cross = 0f;
+			foreach (var c in m_Children)
+			{
+				if (c.m_ResolvedStyle.position == Position.Absolute) continue;
+				main += c.ComputeSize(row) + c.OuterMargin(row);
+				cross = Math.Max(cross, c.ComputeSize(!row) + c.OuterMargin(!row));
+			}
+			var r = m_ResolvedStyle;
+			float padW = r.paddingLeft + r.paddingRight + r.borderLeftWidth + r.borderRightWidth;
+			float padH = r.paddingTop + r.paddingBottom + r.borderTopWidth + r.borderBottomWidth;
+			return row ? new Vector2(main + padW, cross + padH) : new Vector2(cross + padW, main + padH);
+		}
+
 		private float OuterMargin(bool horizontal) => horizontal
 			? m_ResolvedStyle.marginLeft + m_ResolvedStyle.marginRight
 			: m_ResolvedStyle.marginTop + m_ResolvedStyle.marginBottom;

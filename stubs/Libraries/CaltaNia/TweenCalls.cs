@@ -54,6 +54,8 @@ namespace CaltaNia.Tweening
 
 		public Tween OnCompleted(Action action) => OnComplete(action);
 
+		public Tween SetOnCompleted(Action action) => OnComplete(action);
+
 		public Tween OnStopped(Action action) => OnStop(action);
 
 		/// <summary>Jumps to the end: the last value is applied and the completion callbacks run.</summary>
