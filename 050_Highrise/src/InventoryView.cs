@@ -19,7 +19,7 @@ namespace Highrise
     /// Client-side view of the server inventory, split by category; every array is filled once in
     /// the constructor.
     /// </summary>
-    public class InventoryView
+    public partial class InventoryView
     {
         public ClothingItem[] Clothing { get; private set; }
         public FurnitureItem[] Furniture { get; }
