@@ -32,7 +32,7 @@ namespace Highrise.UI
 			UISelectorHorizontal selector = new(index => OnQualitySelected((GraphicsQuality)index), 
 				names.ToArray());
 			selector.TintColor = Color.magenta;
-			_advancedSettingsGroup.SettingsContainer.Add(selector);
+			_advancedSettingsGroup.contentContainer.Add(selector);
 
 			_customFpsSlider.Q<SliderInt>().RegisterValueChangedCallback(OnCustomFrameRateChanged);
 			_highQuality.RegisterValueChangedCallback(OnCustomRenderQualityChanged);
@@ -49,7 +49,7 @@ namespace Highrise.UI
 		{
 			// Turning the toggle off for Low keeps it in line with HighQuality, which is false
 			// only for the Low preset.
-			_highQuality.SetData(quality != GraphicsQuality.Low);
+			_highQuality.SetValueWithoutNotify(quality != GraphicsQuality.Low);
 			App.GraphicsManager.SetPreset(quality);
 		}
 

@@ -10,5 +10,8 @@ namespace Highrise
         Performance,
         Custom,
         Low,
+        Intense,
+        Later,
+        Medium,
     }
 }
