@@ -20,7 +20,9 @@ namespace Highrise.Network
             var users = UserManager.Instance;
             object result = request switch
             {
-                "users" => await users.GetFriendsAsync(ctx, users.LocalUser?.Id, page),
+                // With no local user there is no friend graph: one empty, last page.
+                "users" when users.LocalUser == null => (Array.Empty<UserStatus>(), true),
+                "users" => await users.GetFriendsAsync(ctx, users.LocalUser.Id, page),
                 "online" => await users.GetOnlineFriendsAsync(ctx, page),
                 _ => throw new ArgumentException($"Unknown friend graph request '{request}'.", nameof(request))
             };
