@@ -6,7 +6,7 @@ namespace Highrise
 	/// <summary>
 	/// A preloaded cell that also carries ad metadata and is told when its ad has been viewed.
 	/// </summary>
-	public interface ITrackableCell : IPreloadedCell
+	public partial interface ITrackableCell : IPreloadedCell
 	{
 		// Properties
 		AdMetadata AdMetadata { get; }

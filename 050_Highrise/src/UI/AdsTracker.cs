@@ -204,7 +204,7 @@ namespace Highrise.UI
                 return false;
             }
 
-            var screenSpaceCellRect = cell.VisualElement.worldBound;
+            var screenSpaceCellRect = cell.Root.worldBound;
             var visibleCell = screenSpaceCellRect;
             visibleCell.x = Mathf.Max(screenSpaceCellRect.x, visibleRect.x);
             visibleCell.y = Mathf.Max(screenSpaceCellRect.y, visibleRect.y);
