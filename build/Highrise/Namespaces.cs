@@ -300,6 +300,7 @@ namespace Highrise.FightSystem { }
 namespace Highrise.Friends { }
 namespace Highrise.Frontend { }
 namespace Highrise.Furnishings { }
+namespace Highrise.Game { }
 namespace Highrise.GameClientRender { }
 namespace Highrise.GameContent { }
 namespace Highrise.GameData { }
