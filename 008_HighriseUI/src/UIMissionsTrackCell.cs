@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// <summary>
     /// Cell for one campaign track, showing its image inside a loaded document.
     /// </summary>
-    public class UIMissionsTrackCell : UIView
+    public partial class UIMissionsTrackCell : UIView
     {
         CampaignRewards _rewards;
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using Highrise.Media;
 using UnityEngine;
 using UnityEngine.UIElements;
 namespace Highrise.UI;
@@ -23,7 +24,7 @@ public class UIMissionsTrackSelection : UIView
 		{
 			// Matches by reference to the stored track; null when nothing is selected or the track
 			// is not among the cells.
-			return _container.Children().OfType<UIMissionsTrackCell>().FirstOrDefault(c => c.Track == _selectedTrack);
+			return _container.Children().OfType<UIMissionsTrackCell>().FirstOrDefault(c => c.Rewards == _selectedTrack);
 		}
 	}
 

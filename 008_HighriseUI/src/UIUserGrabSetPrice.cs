@@ -112,7 +112,7 @@ namespace Highrise.UI
         private void SetUpTextField()
         {
             // Five digits is the most that 99999 needs.
-            _priceTextField.MaxLength = MaximumPriceLength;
+            _priceTextField.maxLength = MaximumPriceLength;
         }
 
         private void PresentDescription()
@@ -155,7 +155,7 @@ namespace Highrise.UI
 
         private void PresentSaveButton()
         {
-            _saveButton.interactable = IsPriceValid;
+            _saveButton.Interactable = IsPriceValid;
         }
 
         private void OnPriceValueChanged()
@@ -169,7 +169,7 @@ namespace Highrise.UI
         {
             // Disabled before invoking so a second click cannot save again while the dialog
             // closes.
-            _saveButton.interactable = false;
+            _saveButton.Interactable = false;
 
             OnSave?.Invoke(SetPrice);
         }

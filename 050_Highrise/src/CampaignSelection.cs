@@ -7,7 +7,7 @@ namespace Highrise
     /// outside code reads these values but never assigns them.
     /// </summary>
     [Cpp2ILInjected.Token(Token = "0x200033B")]
-    public class CampaignSelection
+    public partial class CampaignSelection
     {
         // Fields
         [Cpp2ILInjected.Token(Token = "0x4000B97")]
