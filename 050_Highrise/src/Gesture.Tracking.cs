@@ -19,6 +19,7 @@ namespace Highrise
         /// </summary>
         protected void Track(Touch touch)
         {
+            Touches[touch.fingerId] = touch;
             _recognizer?.Track(this, touch);
         }
 

@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Lua are converted to viewport space.
     /// </summary>
     [UsedImplicitly(ImplicitUseTargetFlags.Members)]
-    public class PanGestureEvent<T> : EventBase<T>
+    public partial class PanGestureEvent<T> : EventBase<T>
         where T : EventBase<T>, new()
     {
         public Vector2 DeltaPosition;

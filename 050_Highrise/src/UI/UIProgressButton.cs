@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// Pairs every visual part with a "Top" twin; each setter writes both so the two layers never
     /// show different text, price, icon or tint.
     /// </summary>
-    public class UIProgressButton : UIView
+    public partial class UIProgressButton : UIView
     {
         [Bind] private UIButton       _button;
         [Bind] private UIButton       _buttonTop;

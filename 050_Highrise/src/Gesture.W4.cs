@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace Highrise
+{
+    public partial class Gesture
+    {
+        /// <summary>
+        /// The touches this gesture has claimed (Track), by finger id.
+        /// </summary>
+        public Dictionary<int, Touch> Touches { get; } = new Dictionary<int, Touch>();
+
+        /// <summary>
+        /// The finger id of the first touch this gesture has claimed; false while it claims none.
+        /// </summary>
+        public bool TryGetTrackingPointerId(out int pointerId)
+        {
+            foreach (var id in Touches.Keys)
+            {
+                pointerId = id;
+                return true;
+            }
+
+            pointerId = -1;
+            return false;
+        }
+    }
+}
