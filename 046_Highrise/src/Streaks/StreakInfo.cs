@@ -3,7 +3,7 @@ using static fbs.streak.StreakStatus;
 
 namespace Highrise.Streaks
 {
-    public class StreakInfo
+    public partial class StreakInfo
     {
         public const int MinStreakCount = 3;
         const int StreakOnARollCount = 2;

@@ -22,10 +22,10 @@ namespace Highrise.Inbox.Streaks
             }
 
             //  Check if the last sent message belonged to the other user
-            var lastSenderId = conversation.lastMessage?.senderId ?? string.Empty;
+            var lastSenderId = conversation.LastMessage?.Sender?.Id ?? string.Empty;
             // If the local user isn't loaded yet, the id is empty, so any message with a real
             // sender counts as at risk.
-            var localUserId = LocalUser.Instance?.Data?.serverId ?? string.Empty;
+            var localUserId = User.Local?.Id ?? string.Empty;
 
             if (lastSenderId == localUserId)
             {
