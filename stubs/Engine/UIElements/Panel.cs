@@ -17,6 +17,8 @@ namespace UnityEngine.UIElements
 		FocusController focusController { get; }
 		float scaledPixelsPerPoint { get; }
 		bool isDirty { get; }
+		/// <summary>The object that owns the panel (for a runtime panel, its PanelSettings).</summary>
+		object ownerObject { get; }
 		VisualElement Pick(Vector2 point);
 		VisualElement PickAll(Vector2 point, List<VisualElement> picked);
 	}
@@ -41,6 +43,7 @@ namespace UnityEngine.UIElements
 		public FocusController focusController { get; }
 		public bool isDirty => false;
 		public float scaledPixelsPerPoint => settings != null ? settings.ScaleFactor() : 1f;
+		public object ownerObject => settings;
 
 		/// <summary>The panel's size in points: the target texture or the screen, over the scale.</summary>
 		internal Vector2 size
