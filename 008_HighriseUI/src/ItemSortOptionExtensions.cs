@@ -7,16 +7,16 @@ namespace Highrise.UI
         /// <summary>
         /// Returns display labels for sort options. Any value not listed gets an empty label.
         /// </summary>
-        public static string DisplayName(this ItemSortOption option)
+        public static LocalizedString DisplayName(this ItemSortOption option)
         {
             return option switch
             {
-                ItemSortOption.Relevance => "Relevance",
-                ItemSortOption.RarityHighToLow => "Rarity: High-Low",
-                ItemSortOption.RarityLowToHigh => "Rarity: Low-High",
-                ItemSortOption.ReverseAlphabetical => "Name: Z-A",
-                ItemSortOption.Alphabetical => "Name: A-Z",
-                ItemSortOption.Recents => "Bought Date",
+                ItemSortOption.RELEVANCE => "Relevance",
+                ItemSortOption.RARITY_HIGH_TO_LOW => "Rarity: High-Low",
+                ItemSortOption.RARITY_LOW_TO_HIGH => "Rarity: Low-High",
+                ItemSortOption.ITEM_NAME_Z_TO_A => "Name: Z-A",
+                ItemSortOption.ITEM_NAME_A_TO_Z => "Name: A-Z",
+                ItemSortOption.PURCHASED_LOW_TO_HIGH => "Bought Date",
                 _ => ""
             };
         }

@@ -26,9 +26,7 @@ namespace Highrise.UI
         RarityHighToLow, // Mythic -> Common
         RarityLowToHigh, // Common -> Mythic
         Popularity, // Most viewed items
-        Alphabetical, // Alphabetical sorting (A-Z)
-        ReverseAlphabetical, // Alphabetical sorting reversed (Z-A)
-        Relevance // Relevance (the first choice of the inline sort picker)
+        Alphabetical // Alphabetical sorting (A-Z)
 
     }
 
