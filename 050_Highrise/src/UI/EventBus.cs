@@ -1,10 +1,8 @@
-using System;
-
 namespace Highrise.UI
 {
     /// <summary>
     /// Signals of type T for listeners that belong to an object: a listener hears the signals sent
-    /// while its owner is alive (Signal&lt;T&gt;), and is dropped once the owner is collected.
+    /// until its owner's listeners are cleared (Peltabex.Signal.Clear(owner) / Remove&lt;T&gt;(owner)).
     /// </summary>
     public static class EventBus<T> where T : ISignal
     {
@@ -13,19 +11,7 @@ namespace Highrise.UI
             if (listener == null)
                 return;
 
-            var weakOwner = new WeakReference(owner);
-            SignalDelegate<T> forward = null;
-            forward = signal =>
-            {
-                if (!weakOwner.IsAlive)
-                {
-                    Signal<T>.RemoveListener(forward);
-                    return;
-                }
-
-                listener(signal);
-            };
-            Signal<T>.AddListener(forward);
+            Peltabex.Signal.Add(listener, owner);
         }
     }
 }
