@@ -15,12 +15,12 @@ public partial class CoroutineTimer
     public event Action OnTick = delegate { };
     public float TotalInterval { get; private set; }
 
-    private readonly float _interval;
+    private float _interval;
     private Coroutine _coroutine;
 
     public CoroutineTimer(float interval)
     {
-        _interval = interval;
+        Delay = Interval = interval;
     }
 
     /// <summary>
@@ -50,13 +50,16 @@ public partial class CoroutineTimer
 
     private IEnumerator TimerCoroutine()
     {
-        while (true)
+        // The first tick comes after Delay, later ones every Interval; Loops ticks in all (0 for no end).
+        for (var tick = 0; Loops <= 0 || tick < Loops; tick++)
         {
-            yield return new WaitForSeconds(_interval);
+            var wait = tick == 0 ? Delay : Interval;
+            yield return new WaitForSeconds(wait);
             OnTick.Invoke();
             // Added after the tick, so handlers still see the total before this interval; with a
             // 0.5 s interval the third handler sees 1.0.
-            TotalInterval += _interval;
+            TotalInterval += wait;
         }
+        _coroutine = null;
     }
 }
