@@ -7,9 +7,9 @@ public partial class GachaReward {
     /// <summary>The definition name a secret reward is drawn with in place of its real item.</summary>
     public const string Secret = "secret";
 
-    public int AmountGranted => _item?.Amount ?? 0;
+    public int AmountGranted => itemAmount.amount;
 
-    public string DefinitionName => _item?.Id;
+    public string DefinitionName => GameItemId;
 
     // The reward's table carries no collection: the prize is drawn without one.
     public string CollectionId => null;
