@@ -123,7 +123,7 @@ namespace Highrise.UI
 
         private void UpdateDownloadProgress(Highrise.Signals.WorldDownloadProgress signal)
         {
-            _downloadProgress.SetText(string.Format("%f / %d".Localized(), signal.Progress.ToRelativeString(signal.Total), signal.Total.ToBytesString()));
+            _downloadProgress.SetText(string.Format("%f / %d".Localized(), signal.BytesRead.ToRelativeString(signal.TotalSize), signal.TotalSize.ToBytesString()));
 
             // NormalizedProgress 0.42 gives a 42% bar width. Values are expected in the 0 to 1
             // range.

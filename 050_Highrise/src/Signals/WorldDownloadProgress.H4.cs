@@ -1,11 +1,5 @@
 namespace Highrise.Signals {
   public partial struct WorldDownloadProgress {
-    /// <summary>The bytes read so far (BytesRead).</summary>
-    public readonly ulong Progress => BytesRead;
-
-    /// <summary>The size of the whole download in bytes (TotalSize).</summary>
-    public readonly ulong Total => TotalSize;
-
     /// <summary>The share read so far, 0 to 1; 0 while the total size is not known (zero).</summary>
     public readonly float NormalizedProgress => TotalSize == 0 ? 0f : (float) ((double) BytesRead / TotalSize);
   }
