@@ -11,7 +11,7 @@ namespace Highrise
         /// </summary>
         private const string Support = "support";
         private const string SteamSupport = "https://support.towerapp.example/en/";
-        private const string SteamCommunityGuidelines = "https://towerapp.example/community-guidelines";
+        internal const string SteamCommunityGuidelines = "https://towerapp.example/community-guidelines";
         private const string CommunityGuidelines = "community-guidelines";
         private const string PremiumFaq = "premium-faq";
         /// <summary>

@@ -5,7 +5,8 @@ namespace Highrise.UI
     /// </summary>
     public class CommunityGuideline
     {
-        // The same guidelines page the help (Intercom) opens; nothing else gives its address.
-        public string CommunityGuidelines { get; set; } = "https://towerapp.example/community-guidelines";
+        // The site's own guidelines page (Intercom.SteamCommunityGuidelines), not the support
+        // centre's guidelines article that Intercom.ShowCommunityGuidelines opens.
+        public string CommunityGuidelines { get; set; } = Intercom.SteamCommunityGuidelines;
     }
 }
