@@ -2,7 +2,7 @@ namespace Highrise
 {
     /// <summary>
     /// An item built from a prize's definition, as an item card draws a gacha reward: its
-    /// definition and collection, the amounts owned and in storage, and where it came from.
+    /// definition, the amount owned and its rarity.
     /// </summary>
     public partial class GameItem
     {
@@ -16,25 +16,16 @@ namespace Highrise
             Unknown
         }
 
-        /// <summary>The instance id; empty for a prize not yet owned.</summary>
-        public string Uuid { get; private init; }
-
-        public string CollectionId { get; private init; }
-
-        public int AmountInStorage { get; private init; }
-
-        public Origin ItemOrigin { get; private init; }
-
+        /// <summary>
+        /// The prize's item: its definition, amount owned and rarity. The instance id, collection,
+        /// amount in storage and origin are taken as the card passes them, and not kept (nothing reads them).
+        /// </summary>
         public GameItem(string uuid, string definitionName, string collectionId, int amountOwned, int amountInStorage,
             ItemRarity rarity, Origin origin)
         {
-            Uuid = uuid;
             Id = definitionName;
-            CollectionId = collectionId;
             Amount = amountOwned;
-            AmountInStorage = amountInStorage;
             Rarity = rarity;
-            ItemOrigin = origin;
         }
     }
 }
