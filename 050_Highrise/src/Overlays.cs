@@ -25,13 +25,13 @@ namespace Highrise
                 {
                     new UIActionSheet.Button
                     {
-                        Content = confirmText,
+                        Title = confirmText,
                         Style = UIActionSheet.ButtonStyle.Default,
                         Action = onConfirm
                     },
                     new UIActionSheet.Button
                     {
-                        Content = cancelText,
+                        Title = cancelText,
                         Style = UIActionSheet.ButtonStyle.Cancel,
                         Action = onCancel
                     }

@@ -12,10 +12,6 @@ namespace Highrise.UI
 
         public Coroutine StartCoroutine(IEnumerator routine) => UserInterfaceSystem.RunCoroutine(routine);
 
-        public void StopCoroutine(Coroutine coroutine)
-        {
-            if (coroutine != null)
-                UserInterfaceSystem.StopCoroutine(coroutine);
-        }
+        public void StopCoroutine(Coroutine coroutine) => UserInterfaceSystem.StopCoroutine(coroutine);
     }
 }
