@@ -18,13 +18,15 @@ namespace Highrise.UI
         {
             /// <summary>
             /// The image at url scaled to fit maxWidth x maxHeight (never scaled up), for the view
-            /// owner; null when there is no url.
+            /// owner; null when there is no url, or when owner is a view that left its panel while
+            /// the image loaded.
             /// </summary>
             public async Task<ImageAsset> DownloadImageAsync(string url, int maxWidth, int maxHeight, object owner)
             {
                 if (string.IsNullOrEmpty(url))
                     return null;
-                return await ImageAsset.LoadAsync(url, new Vector2Int(maxWidth, maxHeight), ImageResizeMode.ScaleToFit, ImageCropArea.Full, allowUpscale: false);
+                var image = await ImageAsset.LoadAsync(url, new Vector2Int(maxWidth, maxHeight), ImageResizeMode.ScaleToFit, ImageCropArea.Full, allowUpscale: false);
+                return owner is UnityEngine.UIElements.VisualElement { panel: null } ? null : image;
             }
         }
     }
