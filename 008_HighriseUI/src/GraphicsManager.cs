@@ -47,6 +47,12 @@ namespace Highrise.App
                 _handlers += handler;
             }
 
+            /// <summary>Stops telling handler (a screen leaving unsubscribes what it subscribed).</summary>
+            public void Unsubscribe(Action handler)
+            {
+                _handlers -= handler;
+            }
+
             internal void Fire()
             {
                 _handlers?.Invoke();

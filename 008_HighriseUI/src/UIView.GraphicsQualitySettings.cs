@@ -41,6 +41,12 @@ namespace Highrise.UI
 			// change, including changes made by this view's own handlers.
 			App.GraphicsManager.GraphicsSettingsChangedEvent.Subscribe(UpdateUI);
 		}
+
+		protected override void OnDispose()
+		{
+			App.GraphicsManager.GraphicsSettingsChangedEvent.Unsubscribe(UpdateUI);
+			base.OnDispose();
+		}
 #endregion
 
 #region Internal
