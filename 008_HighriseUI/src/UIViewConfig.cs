@@ -5,8 +5,8 @@ namespace Highrise.UI
     /// </summary>
     public static class UIViewConfig
     {
-        // No thumbnail size is given anywhere: the largest image size the app uploads bounds it.
-        public const int TumbnailMaxWidth = Constants.MaxUploadSize;
-        public const int TumbnailMaxHeight = Constants.MaxUploadSize;
+        // The app's thumbnail size (Constants.ThumbnailSize) bounds a thumbnail both ways.
+        public const int TumbnailMaxWidth = Constants.ThumbnailSize;
+        public const int TumbnailMaxHeight = Constants.ThumbnailSize;
     }
 }
