@@ -2,8 +2,8 @@ namespace Highrise
 {
     public partial class WorldInfo
     {
-        /// <summary>The world's full profile when one has been loaded for this entry; null otherwise.</summary>
-        public WorldProfile WorldProfile { get; set; }
+        /// <summary>The world's full profile when this entry was built as that profile's info; null otherwise.</summary>
+        public WorldProfile WorldProfile { get; internal set; }
 
         /// <summary>How many visits the world has had, as its profile counts them; 0 without a profile.</summary>
         public int VisitCount => WorldProfile?.VisitCount ?? 0;

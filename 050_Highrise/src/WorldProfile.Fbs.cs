@@ -12,6 +12,8 @@ namespace Highrise {
     /// </summary>
     public WorldProfile(fbs.world.WorldProfile fbs) {
       info = fbs.Info is { } worldInfo ? new WorldInfo(worldInfo) : null;
+      if (info != null)
+        info.WorldProfile = this;
       description = fbs.Description;
       owner = fbs.Owner is { } user ? new User(user) : null;
       imageUrls = Enumerable.Range(0, fbs.ImageUrlsLength).Select(fbs.ImageUrls).ToArray();
