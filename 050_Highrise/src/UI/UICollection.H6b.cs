@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -13,6 +15,15 @@ namespace Highrise.UI
         /// <summary>
         /// The cells the collection shows now.
         /// </summary>
-        public UICollectionCellRenderer CellRenderer => new UICollectionCellRenderer(this);
+        public UICollectionCellRenderer CellRenderer => _cellRenderer ??= new UICollectionCellRenderer(this);
+
+        private UICollectionCellRenderer _cellRenderer;
+
+        /// <summary>
+        /// The cells the collection's own sections show (a nested collection's cells are not among them).
+        /// </summary>
+        internal IEnumerable<VisualElement> SectionCellElements() =>
+            _sections?.Where(section => section.Cells != null).SelectMany(section => section.Cells.Elements())
+            ?? Enumerable.Empty<VisualElement>();
     }
 }

@@ -5,8 +5,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     /// <summary>
-    /// The cells a collection has laid out (the children of its UICollectionCells), as rendered
-    /// items.
+    /// The cells a collection has laid out (the cells its own sections show), as rendered items.
     /// </summary>
     public sealed class UICollectionCellRenderer
     {
@@ -64,7 +63,7 @@ namespace Highrise.UI
             if (_collection == null)
                 return Enumerable.Empty<VisualElement>();
 
-            return _collection.Query<UICollectionCells>().ToList().SelectMany(cells => cells.Children());
+            return _collection.SectionCellElements();
         }
     }
 }
