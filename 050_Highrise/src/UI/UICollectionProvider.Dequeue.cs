@@ -1,5 +1,3 @@
-using System;
-
 namespace Highrise.UI
 {
     public abstract partial class UICollectionProvider
@@ -8,9 +6,6 @@ namespace Highrise.UI
         /// A cell of type T for CellForIndex: one the host scrapped when there is one, else a new
         /// one. A reused cell keeps the state of its earlier row until it is bound again.
         /// </summary>
-        protected T DequeueCell<T>() where T : UIView
-        {
-            return Cells?.TakeScrappedCell<T>() ?? Activator.CreateInstance<T>();
-        }
+        protected T DequeueCell<T>() where T : UIView => Pool<T>.Instance.Get(Cells);
     }
 }
