@@ -22,13 +22,13 @@ namespace Highrise.UI
         private readonly List<UIView> _popups = new List<UIView>();
 
         /// <summary>
-        /// Single choice: pressing a choice closes the menu and passes its index on. When the
-        /// menu is closed without a choice and fallbackIndex is given, that index is passed on.
+        /// Single choice: pressing a choice closes the menu and passes its index on. Closing the
+        /// menu without a choice changes nothing: fallbackIndex is the picker's current index,
+        /// which it keeps then, so it is not passed on.
         /// </summary>
         public void OpenPickerView(string title, int selectedIndex, int? fallbackIndex, List<string> choiceKeys,
             List<string> displayKeys, Action<int> onIndexSelected)
         {
-            var picked = false;
             var sheet = UIGenericMenuManager.Present(new UIActionSheet.Options
             {
                 Title = title,
@@ -36,19 +36,11 @@ namespace Highrise.UI
                 {
                     Title = index < displayKeys.Count ? displayKeys[index] : choice,
                     Value = index == selectedIndex ? CheckMark : null,
-                    Action = () =>
-                    {
-                        picked = true;
-                        onIndexSelected?.Invoke(index);
-                    }
+                    Action = () => onIndexSelected?.Invoke(index)
                 }).ToArray()
             });
 
-            Track(sheet, () =>
-            {
-                if (!picked && fallbackIndex.HasValue)
-                    onIndexSelected?.Invoke(fallbackIndex.Value);
-            });
+            Track(sheet, null);
         }
 
         /// <summary>
