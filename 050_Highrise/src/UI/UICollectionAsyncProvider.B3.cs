@@ -3,6 +3,6 @@ namespace Highrise.UI
     public abstract partial class UICollectionAsyncProvider<TData>
     {
         /// <summary>The context of the page fetch in flight; null while none runs.</summary>
-        protected AsyncContext FetchContext => _state.fetchContext;
+        protected internal AsyncContext FetchContext => _state.fetchContext;
     }
 }
