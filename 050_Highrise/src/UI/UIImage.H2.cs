@@ -7,10 +7,13 @@ namespace Highrise.UI
     {
         private const string UssLegacyGrabIconMask = "ui-image--legacy-grab-mask";
 
-        /// <summary>The mask legacy grab prizes are drawn with.</summary>
-        public void ApplyLegacyGrabIconMask()
+        /// <summary>
+        /// The mask legacy grab prizes are drawn with; apply false takes it off again (a recycled
+        /// card drawing another prize).
+        /// </summary>
+        public void ApplyLegacyGrabIconMask(bool apply = true)
         {
-            AddToClassList(UssLegacyGrabIconMask);
+            EnableInClassList(UssLegacyGrabIconMask, apply);
         }
 
         /// <summary>Makes the image a button: a press runs the action (see OnPress).</summary>

@@ -148,6 +148,7 @@ namespace Highrise.UI
             }
 
             // Default: use proper Origin or unknown
+            _itemCard.ItemIcon.ApplyLegacyGrabIconMask(false);
             var origin = reward.Origin;
             // NA is reserved for the legacy and secret path above, so a normal reward without an
             // origin is shown as Unknown.
