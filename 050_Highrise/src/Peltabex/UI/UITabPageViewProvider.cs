@@ -3,7 +3,7 @@ using UnityEngine.UIElements;
 namespace Peltabex.UI
 {
     // Represents the minimal functionality for integrating with a UITabControl.
-    public interface UITabPageViewProvider : UIPageViewProvider
+    public partial interface UITabPageViewProvider : UIPageViewProvider
     {
 
         // Creates and returns the element displayed as the tab for the specified page.

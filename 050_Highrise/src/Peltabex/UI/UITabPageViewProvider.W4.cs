@@ -1,0 +1,17 @@
+namespace Peltabex.UI
+{
+    public partial interface UITabPageViewProvider
+    {
+        /// <summary>
+        /// How many pages a tab page view adds when this provider is set: a numbered provider's tab
+        /// count; other providers add their pages themselves (0).
+        /// </summary>
+        int TabPageCount => this is Highrise.UI.INumberedTabsProvider numbered ? numbered.NumberOfTabs : 0;
+
+        /// <summary>
+        /// What the tab of the page at index offers beyond selecting its page, bound to the tab's
+        /// element; none unless the provider gives one.
+        /// </summary>
+        Highrise.UI.ITabCapability CreateTabCapability(int index) => null;
+    }
+}
