@@ -9,7 +9,7 @@ namespace Highrise
     /// <summary>
     /// Live room state and the actions the local player can take in it.
     /// </summary>
-    public interface IRoom
+    public partial interface IRoom
     {
         public Camera Camera { get; }
 

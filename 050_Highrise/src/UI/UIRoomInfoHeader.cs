@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// Header strip bound to an IRoomInfoProvider. It shows the room icon, name and owner, and
     /// pressing it forwards to the provider.
     /// </summary>
-    public class UIRoomInfoHeader : UIView
+    public partial class UIRoomInfoHeader : UIView
     {
         [Bind] private UILabel      _roomName;
         [Bind] private UILabel      _roomOwner;
@@ -39,7 +39,7 @@ namespace Highrise.UI
             // Drops the subscription so the provider does not keep calling into a disposed view.
             if (_provider != null)
             {
-                _provider.onRoomInfoChanged -= OnRoomInfoChanged;
+                _provider.RoomInfoUpdated -= OnRoomInfoChanged;
                 _provider = null;
             }
         }
@@ -65,22 +65,22 @@ namespace Highrise.UI
             // Unsubscribes from the previous provider first, so rebinding never leaves two
             // providers firing into this view.
             if (_provider != null)
-                _provider.onRoomInfoChanged -= OnRoomInfoChanged;
+                _provider.RoomInfoUpdated -= OnRoomInfoChanged;
             _provider = provider;
             if (_provider != null)
-                _provider.onRoomInfoChanged += OnRoomInfoChanged;
+                _provider.RoomInfoUpdated += OnRoomInfoChanged;
             SetUpUI();
         }
 
         public void SetUpUI() =>
-            OnRoomInfoChanged(_provider?.currentRoomInfo);
+            OnRoomInfoChanged(_provider?.Room);
 
         private void OnHeaderPress()
         {
             if (_provider == null)
                 return;
                 
-            _provider.OnInfoButtonPress();
+            _provider.OpenAdditionalInfo();
         }
 
         private void OnRoomInfoChanged(IRoom room)
@@ -90,7 +90,7 @@ namespace Highrise.UI
             var currentRoomInfo = room as RoomInfo;
 
             UIAssetBundleManager.shared.LoadSpriteIntoImage(
-                currentRoomInfo != null ? currentRoomInfo.IconUrl : string.Empty,
+                currentRoomInfo != null ? currentRoomInfo.ThumbnailUrl : string.Empty,
                 _roomIcon);
             _roomName.text  = room?.Name;
             _roomOwner.text = room?.By;
