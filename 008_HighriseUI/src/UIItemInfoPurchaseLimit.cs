@@ -1,5 +1,6 @@
 using Highrise.Client;
 using Highrise.Inventory;
+using Highrise.Localization;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;

@@ -114,7 +114,7 @@ namespace Highrise.Localization
     /// int.MinValue puts this entry first in the Create menu.
     /// </summary>
     [CreateAssetMenu(menuName = "Highrise/Localization/Database", order = int.MinValue)]
-    public class LocalizationDatabase : ScriptableObject
+    public partial class LocalizationDatabase : ScriptableObject
     {
         [SerializeField]
         private StringIndex _index;

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace Highrise
+{
+    /// <summary>
+    /// What the purchase limit line reads of a configuration: the limit set on the item shown
+    /// (null when it has none), and the group of items an offer sells together (no group for a
+    /// single item).
+    /// </summary>
+    public partial struct ItemInfoConfiguration
+    {
+        public PurchaseLimit Limit;
+
+        public ItemGroupConfiguration collectionConfiguration;
+
+        /// <summary>
+        /// A limit on buying the item: by how many people may own it ("ownQuantity"), by a time
+        /// window ("limitedTime"), or by how many people may own the group it is sold in.
+        /// </summary>
+        public class PurchaseLimit
+        {
+            public string availabilityType;
+            public int peopleOwnQuantity;
+            public int peopleOwnGroupQuantity;
+            public long startTimestamp;
+            public long endTimestamp;
+        }
+
+        /// <summary>
+        /// The items of a pack or bundle, null or empty for a single item.
+        /// </summary>
+        public struct ItemGroupConfiguration
+        {
+            public List<ItemGroupEntry> group;
+        }
+
+        public struct ItemGroupEntry
+        {
+            public string itemid;
+        }
+    }
+}
