@@ -6,7 +6,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     [LuaType(Serializable = false, Include = new[] { "UnityEngine.UIElements" })]
-    public class UIScrollBar : VisualElement, INotifyValueChanged<float>
+    public partial class UIScrollBar : VisualElement, INotifyValueChanged<float>
     {
         public new class UxmlFactory : UxmlFactory<UIScrollBar, VisualElement.UxmlTraits>
         {

@@ -1,0 +1,36 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public partial class DragGesture
+    {
+        /// <summary>
+        /// Drag events that reached the element the gesture runs on.
+        /// </summary>
+        public event Action<DragGestureBegan> OnBegan;
+        public event Action<DragGestureChanged> OnChanged;
+        public event Action<DragGestureEnded> OnEnded;
+
+        /// <summary>
+        /// A drag on target: a recognizer of its own runs the gesture on target, and the drag
+        /// events target receives are handed on to OnBegan, OnChanged and OnEnded.
+        /// </summary>
+        public DragGesture(VisualElement target, float minDistance = MinDistance) : this(minDistance)
+        {
+            var recognizer = new GestureRecognizer();
+            Recognizer = recognizer;
+            recognizer.Add(this);
+            target.AddManipulator(recognizer);
+
+            target.RegisterCallback<DragGestureBegan>(evt => OnBegan?.Invoke(evt));
+            target.RegisterCallback<DragGestureChanged>(evt => OnChanged?.Invoke(evt));
+            target.RegisterCallback<DragGestureEnded>(evt => OnEnded?.Invoke(evt));
+        }
+
+        /// <summary>
+        /// Keeps the mouse on the element the gesture runs on, so the drag goes on outside it.
+        /// </summary>
+        public void CaptureMouse() => TargetElement?.CaptureMouse();
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// A plain element the UI code builds in place (sections, cells, spacers), styled by its
+    /// classes.
+    /// </summary>
+    public class UIVisualElement : VisualElement
+    {
+        public new class UxmlFactory : UxmlFactory<UIVisualElement, UxmlTraits>
+        {
+        }
+    }
+}
