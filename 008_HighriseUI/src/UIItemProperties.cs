@@ -34,7 +34,7 @@ namespace Highrise.UI
             foreach (var property in textLabels)
             {
                 // An item counts as NFT when it has a descriptor id other than ObjectId.None.
-                var isNFT = property.NFTDescriptorId != ObjectId.None;
+                var isNFT = property.NFTDescriptorId != ObjectId.Empty;
 
                 // Bold is taken before the flag is set, so the first NFT row and every row above
                 // it are bold, and all rows after it are regular.
