@@ -16,7 +16,7 @@ namespace Highrise
         {
             Gender.Male    => "male",
             Gender.Female  => "female",
-            Gender.NonBinary => "non_binary",
+            Gender.Other => "non_binary",
 
             var _          => "unknown"
         };
