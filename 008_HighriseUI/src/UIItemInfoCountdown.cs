@@ -1,4 +1,5 @@
 using System;
+using TalveDor;
 using Highrise.Pets;
 using Highrise.Shop;
 using UnityEngine.Scripting;

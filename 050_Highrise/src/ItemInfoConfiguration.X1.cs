@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Highrise.Shop;
 
 namespace Highrise
 {
@@ -12,6 +13,11 @@ namespace Highrise
         public PurchaseLimit Limit;
 
         public ItemGroupConfiguration collectionConfiguration;
+
+        /// <summary>
+        /// How the item's limited-time session renews; None when it has none.
+        /// </summary>
+        public RefreshCycle RefreshCycle;
 
         /// <summary>
         /// A limit on buying the item: by how many people may own it ("ownQuantity"), by a time
