@@ -68,8 +68,8 @@ namespace Highrise.UI
             // whether to request another page.
             var result = await HighriseClient.Get().GetWorldApi().GetVersionHistory(_worldId, true, _pageSize, pageIndex);
             // Every fetched entry starts collapsed.
-            var items = result.entries.Select((n) => new WorldVersionHistoryDisplayItem(n, false));
-            return new PrefetchResult<WorldVersionHistoryDisplayItem>(items, result.hasMore);
+            var items = result.ReleaseNotes.Select((n) => new WorldVersionHistoryDisplayItem(n, false));
+            return new PrefetchResult<WorldVersionHistoryDisplayItem>(items, result.HasMore);
         }
 
         protected override UIView AsyncCellForIndex(int index)
@@ -84,34 +84,34 @@ namespace Highrise.UI
             // rebinds and scrolls so the same row stays in view.
             void OnDragComplete()
             {
-                Data.Insert(index+1, new WorldVersionHistoryDisplayItem(Data[index].Notes, true));
-                Data.RemoveAt(index);
-                Collection.SetItemsSource(Data);
-                Collection.ScrollToItem(index);
+                Items.Insert(index+1, new WorldVersionHistoryDisplayItem(Items[index].Notes, true));
+                Items.RemoveAt(index);
+                _collection.SetItemsSource(Items);
+                _collection.ScrollTo(index);
             }            
 
             // While later rows exist, prefetches the page one page-length ahead, so with 32 per
             // page, binding row 5 enumerates the page holding row 37.
-            if (Data.Count > (index + 1))
+            if (Items.Count > (index + 1))
             {
                 EnumeratePageContaining(index + _pageSize);
             }
             
-            ((UIWorldVersionHistoryCell)cell).SetNotes(Data[index], true, OnDragComplete);
+            ((UIWorldVersionHistoryCell)cell).SetNotes(Items[index], true, OnDragComplete);
         }
 
         void OnCellExpanded(int index)
         {
-            Data[index].SetExpanded(true);
-            Data.RemoveAt(index);
-            Collection.SetItemsSource(Data);
+            Items[index].SetExpanded(true);
+            Items.RemoveAt(index);
+            _collection.SetItemsSource(Items);
         }
     }
 
     /// <summary>
     /// Pairs one set of release notes with whether its cell is shown expanded.
     /// </summary>
-    public class WorldVersionHistoryDisplayItem
+    public partial class WorldVersionHistoryDisplayItem
     {
         public WorldReleaseNotes Notes { get; private set; }
         public bool IsExpanded { get; private set; }

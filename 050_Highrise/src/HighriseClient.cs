@@ -7,7 +7,7 @@ namespace Highrise
     /// <summary>
     /// The game client as one object: its server API, grouped by what it is about.
     /// </summary>
-    public class HighriseClient
+    public partial class HighriseClient
     {
         public static HighriseClient Instance { get; } = new HighriseClient();
 
@@ -19,7 +19,7 @@ namespace Highrise
             public VenueApi Venue { get; } = new VenueApi();
         }
 
-        public class VenueApi
+        public partial class VenueApi
         {
             /// <summary>
             /// Asks the server for a world's profile (of one of its owned rooms when ownedRoomId is

@@ -5,7 +5,7 @@ namespace Highrise {
   /// <summary>
   /// One version entry; all three values are fixed once built.
   /// </summary>
-  public class WorldReleaseNotes {
+  public partial class WorldReleaseNotes {
     private readonly string version;
     private readonly DateTime createdAt;
     private readonly string releaseNotes;

@@ -4,7 +4,7 @@ namespace Highrise {
   /// <summary>
   /// One page of release notes; HasMore tells whether another page can be requested.
   /// </summary>
-  public class WorldReleaseNotesPage {
+  public partial class WorldReleaseNotesPage {
     private readonly WorldReleaseNotes[] releaseNotes;
     private readonly bool hasMore;
 
