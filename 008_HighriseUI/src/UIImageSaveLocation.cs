@@ -15,7 +15,7 @@ namespace Highrise.UI
     /// Lets the player pick a folder and file name for a captured texture and keeps a persisted
     /// list of folders used before.
     /// </summary>
-    public class UIImageSaveLocation : UIView
+    public partial class UIImageSaveLocation : UIView
     {
         private const string UssImageSaveLocationPreviousPath = "image-save-location__previous-path";
         /// <summary>
@@ -42,7 +42,7 @@ namespace Highrise.UI
         /// <param name="image"> Texture called when user presses save</param>
         public static UIImageSaveLocation Instantiate(Texture2D image)
         {
-            var view = CreateView<UIImageSaveLocation>();
+            var view = Instantiate<UIImageSaveLocation>();
             view._image = image;
             return view;
         }
@@ -95,7 +95,7 @@ namespace Highrise.UI
         {
             // Skipped while the view is hidden, so the button state can lag until the next text
             // change after showing again.
-            if (!this.Hidden)
+            if (!this.DisplayIsHidden)
             {
                 _saveButton.SetEnabled(_image != null && !string.IsNullOrEmpty(FullSavePath));
             }
