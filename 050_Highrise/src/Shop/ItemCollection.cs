@@ -11,7 +11,7 @@ namespace Highrise.Shop
     /// Read-only view of a shop collection, copied from the server buffer at construction so it
     /// does not keep referring to the buffer afterwards.
     /// </summary>
-    public class ItemCollection
+    public partial class ItemCollection
     {
         public string Id => _id;
         public string Title => _title;
