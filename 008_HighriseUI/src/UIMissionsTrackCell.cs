@@ -37,7 +37,7 @@ namespace Highrise.UI
         
         void SetUp(CampaignRewards rewards)
         {
-            var visualElementAwaiter = UI.InstantiateDocument(DependencyInjector.AssetLoader.LoadAsset<VisualTreeAsset>("UIMissionsTrackCellImage")).GetVisualElementAsync().GetAwaiter();
+            var visualElementAwaiter = UIManager.InstantiateDocument(DependencyInjector.AssetLoader.LoadAsset<VisualTreeAsset>("UIMissionsTrackCellImage")).GetVisualElementAsync().GetAwaiter();
 
             // While the document is loading, SetUp re-runs on completion, and Rewards stays unset
             // until then.
@@ -74,13 +74,13 @@ namespace Highrise.UI
 
                 foreach (var t in track)
                 {
-                    if (_rewards.namekey == t.namekey)
+                    if (_rewards.Name == t.Name)
                         return State.PreviouslyStarted;
                 }
             }
             else
             {
-                if (state.Current.namekey == _rewards.namekey)
+                if (state.Current.Name == _rewards.Name)
                     return State.NotStarted;
             }
 

@@ -1,0 +1,32 @@
+using System;
+using System.Threading.Tasks;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+	public sealed partial class UIManager
+	{
+		/// <summary>
+		/// A document instantiated from a layout; its root element is reached through
+		/// GetVisualElementAsync.
+		/// </summary>
+		public static Document InstantiateDocument(VisualTreeAsset asset) => new Document(asset);
+
+		public sealed class Document
+		{
+			private readonly VisualTreeAsset _asset;
+			private Task<VisualElement> _root;
+
+			public Document(VisualTreeAsset asset) => _asset = asset;
+
+			/// <summary>
+			/// The layout's root element, cloned once on the first call; fails when there is no
+			/// layout to clone.
+			/// </summary>
+			public Task<VisualElement> GetVisualElementAsync() =>
+				_root ??= _asset == null
+					? Task.FromException<VisualElement>(new InvalidOperationException("No layout to instantiate the document from."))
+					: Task.FromResult<VisualElement>(_asset.Instantiate());
+		}
+	}
+}
