@@ -1,5 +1,6 @@
 using System;
 using TalveDor;
+using Highrise.Localization;
 using Highrise.Pets;
 using Highrise.Shop;
 using UnityEngine.Scripting;
