@@ -8,6 +8,8 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.UI;
 using User = Highrise.User;
+using CallsDebouncer = Highrise.CallsDebouncer;
+using UserManager = Highrise.UserManager;
 
 namespace Peltabex.UI
 {
