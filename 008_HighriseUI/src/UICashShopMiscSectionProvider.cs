@@ -73,7 +73,7 @@ namespace Highrise.UI
 
         private void OnShopPageLinkClicked(ShopPageLink link)
         {
-            AppEvent.Dispatch(new ShowShopPage { Id = link.Id });
+            AppEvent.Dispatch(new ShowShopPage { Id = link.LinkId });
         }
 
         /// <summary>
@@ -93,10 +93,10 @@ namespace Highrise.UI
                     continue;
                 
                 // Link rows also carry the section title, but only header rows display it.
-                yield return new CashShopMiscEntry { Title = section.Header.Title };
+                yield return new CashShopMiscEntry { Title = section.Title };
                 
-                foreach (var link in section.Links)
-                    yield return new CashShopMiscEntry { Title = section.Header.Title, Link = link };
+                foreach (var link in section.Pages)
+                    yield return new CashShopMiscEntry { Title = section.Title, Link = link };
             }
         }
     }

@@ -3,7 +3,7 @@ namespace Highrise.Shop
     /// <summary>
     /// One titled group of shop page links, built from a FlatBuffers record or from plain values.
     /// </summary>
-    public class CashShopPageSection
+    public partial class CashShopPageSection
     {
         public string Title { get; private set; }
         public ShopPageLink[] Pages { get; private set; }
