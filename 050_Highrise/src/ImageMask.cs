@@ -8,7 +8,7 @@ namespace Highrise
     /// make a solid mask.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    public struct ImageMask
+    public partial struct ImageMask
     {
         [FieldOffset(0)]
         public Color TopColor;

@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// Compact item tile showing an icon, quantity, rarity stars and an effects badge, meant to be
     /// reused in lists through PrepareForReuse.
     /// </summary>
-    public class UITinyItemCard : UIView 
+    public partial class UITinyItemCard : UIView 
     {
         [PreserveAttribute]
         new public class UxmlFactory : UxmlViewFactory<UITinyItemCard, VisualElement.UxmlTraits> { }
@@ -150,7 +150,7 @@ namespace Highrise.UI
             // Ensures a reset to an empty texture to prevent
             // a stall affect; where the previous texture is
             // loaded
-            _itemImage.BindTexture(value: null);
+            _itemImage.BindTexture(texture: null);
             
             // Clears custom masks
             _itemImage.RemoveMask();
