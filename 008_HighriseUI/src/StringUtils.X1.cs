@@ -1,3 +1,4 @@
+using Highrise.Localization;
 using Highrise.Palettes;
 using UnityEngine;
 
@@ -5,9 +6,10 @@ namespace TalveDor
 {
     public static partial class StringUtils
     {
-        // The sale and session lines of the item info; looked up as keys, they show as written
-        // (with the time in {0}) while the string table has no text for them.
-        public const string SoldOutSale = "Sold out";
+        // The sale and session lines of the item info. Their caller colours them before it looks them
+        // up, so sold out is looked up here (its table text); the others have no table key and show
+        // as written (with the time in {0}).
+        public static string SoldOutSale => LocalizationDatabase.GetText(LocalizationID.WE_Catalog_SoldOut);
         public const string ExpiresIn = "Expires in {0}";
         public const string SessionEnded = "Session ended";
         public const string SessionEnds = "Session ends in {0}";
