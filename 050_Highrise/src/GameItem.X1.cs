@@ -4,13 +4,14 @@ namespace Highrise
 {
     /// <summary>
     /// The item's sale state as its info reads it: whether no more are for sale, and the last
-    /// date it is for sale (both set by the sale's maker).
+    /// date it is for sale.
     /// </summary>
     public partial class GameItem
     {
-        public bool IsSoldOut { get; set; }
+        // The item's data holds no sale state: never sold out, and its sale ends now (no time left).
+        public bool IsSoldOut => false;
 
-        public AvailabilityDate AvailabilityMaxDate { get; set; }
+        public AvailabilityDate AvailabilityMaxDate => new AvailabilityDate(DateTime.UtcNow);
 
         /// <summary>
         /// A date the item is available until; no date when unknown.

@@ -10,14 +10,15 @@ namespace Highrise
     /// </summary>
     public partial struct ItemInfoConfiguration
     {
-        public PurchaseLimit Limit;
+        // Nothing fills these from the item's data: no limit, no group, no renewing session.
+        public PurchaseLimit Limit => null;
 
-        public ItemGroupConfiguration collectionConfiguration;
+        public ItemGroupConfiguration collectionConfiguration => default;
 
         /// <summary>
         /// How the item's limited-time session renews; None when it has none.
         /// </summary>
-        public RefreshCycle RefreshCycle;
+        public RefreshCycle RefreshCycle => RefreshCycle.None;
 
         /// <summary>
         /// A limit on buying the item: by how many people may own it ("ownQuantity"), by a time

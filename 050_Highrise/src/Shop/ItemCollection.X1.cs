@@ -12,9 +12,8 @@ namespace Highrise.Shop
     public partial class ItemCollection
     {
         /// <summary>
-        /// The kind of the collection; the server record carries none, so it is Items unless its
-        /// maker sets it.
+        /// The kind of the collection; the server record carries none, so it is Items.
         /// </summary>
-        public ItemCollectionType Type { get; set; }
+        public ItemCollectionType Type => ItemCollectionType.Items;
     }
 }

@@ -9,9 +9,9 @@ namespace Highrise.Shop
     public static class KompuTimer
     {
         /// <summary>
-        /// When the current session closes (UTC); set by whoever opens the session.
+        /// When the current session closes (UTC). Nothing opens a session, so none is open.
         /// </summary>
-        public static DateTime CloseAt { get; set; }
+        public static DateTime CloseAt => default;
 
         /// <summary>
         /// The time left until CloseAt, zero once it has passed.
