@@ -12,6 +12,6 @@ namespace Highrise
         /// The track the player is on. The wire selection does not say which, so it is null (no
         /// track picked) until set.
         /// </summary>
-        public CampaignRewards Current { get; set; }
+        public CampaignRewards Current { get; private set; }
     }
 }

@@ -6,6 +6,6 @@ namespace Highrise.Shop
         /// The section's kind ("miscellaneous" ...). The wire section carries none, so it is null
         /// until set.
         /// </summary>
-        public string Type { get; set; }
+        public string Type { get; private set; }
     }
 }
