@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Threading.Tasks;
 using fbs.networking.socket.world;
 using Google.FlatBuffers;
@@ -22,19 +21,7 @@ namespace Highrise.UI
             var page = limit > 0 ? offset / limit : 0;
             fbb.Finish(GetFollowedWorldsRequestV2.CreateGetFollowedWorldsRequestV2(fbb, page, limit, userIdOffset).Value);
             var response = await AsyncContext.Default.Request<GetFollowedWorldsResponseV2>(AnyClientContent.GetFollowedWorldsRequestV2, fbb);
-
-            var worlds = new List<WorldProfile>(response.ResultLength);
-            for (var i = 0; i < response.ResultLength; i++)
-            {
-                if (response.Result(i) is { } profile)
-                    worlds.Add(new WorldProfile(profile));
-            }
-
-            return new FollowedWorldsResponse
-            {
-                Worlds = worlds.ToArray(),
-                HasMore = response.HasMore,
-            };
+            return new FollowedWorldsResponse(response);
         }
     }
 }

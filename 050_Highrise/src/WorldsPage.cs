@@ -38,6 +38,14 @@ namespace Highrise
         {
             Worlds = null;
             HasMore = false;
+            var worlds = new System.Collections.Generic.List<WorldProfile>(response.ResultLength);
+            for (var i = 0; i < response.ResultLength; i++)
+            {
+                if (response.Result(i) is { } profile)
+                    worlds.Add(new WorldProfile(profile));
+            }
+            Worlds = worlds.ToArray();
+            HasMore = response.HasMore;
         }
     }
 }
