@@ -31,7 +31,10 @@ namespace Highrise.UI
 			// The title goes in first, while the side slots are empty, so no action button takes it.
 			NavigationItem.Left = null;
 			NavigationItem.Right = null;
-			NavigationItem.Middle = new UIHeaderLabel();
+			// Title fills the UIHeaderLabel among Middle's children.
+			var middle = new VisualElement();
+			middle.Add(new UIHeaderLabel());
+			NavigationItem.Middle = middle;
 			NavigationItem.Title = mTitle;
 			NavigationItem.Left = left;
 			NavigationItem.Right = right;
