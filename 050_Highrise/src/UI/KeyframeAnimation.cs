@@ -26,11 +26,7 @@ namespace Highrise.UI
         public KeyframeAnimation(VisualElement element, UIScreen owner)
         {
             _element = element;
-            Owner = owner;
         }
-
-        /// <summary>The screen the animation runs for.</summary>
-        public UIScreen Owner { get; }
 
         public KeyframeAnimation Key(float time, Action<VisualElement> apply)
         {
