@@ -8,8 +8,7 @@ namespace Highrise.Notifications
 		public sealed class Presenter
 		{
 			/// <summary>
-			/// Queues an alert toast with the title and message ("Title: message"); an alert toast
-			/// has no buttons, so the cancel and confirm texts are not shown.
+			/// Shows an alert toast with the title and message ("Title: message").
 			/// </summary>
 			public void Show(ToastParameters parameters)
 			{
@@ -17,7 +16,7 @@ namespace Highrise.Notifications
 					return;
 
 				var text = string.IsNullOrEmpty(parameters.Title) ? parameters.Message : $"{parameters.Title}: {parameters.Message}";
-				Queue(new AlertToast(text));
+				Toast.Show(text);
 			}
 		}
 	}

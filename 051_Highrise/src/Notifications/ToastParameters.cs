@@ -1,24 +1,18 @@
 namespace Highrise.Notifications
 {
 	/// <summary>
-	/// What a toast asks: its title and message, and the texts of its cancel and confirm choices,
-	/// for the view that shows it.
+	/// What a toast shows: its title and message.
 	/// </summary>
 	public class ToastParameters
 	{
-		public object Owner { get; }
 		public string Title { get; }
 		public string Message { get; }
-		public string CancelText { get; }
-		public string ConfirmText { get; }
 
+		// The toast shows no buttons and belongs to no view: owner, cancelText and confirmText are not kept.
 		public ToastParameters(object owner, string title, string message, string cancelText, string confirmText)
 		{
-			Owner = owner;
 			Title = title;
 			Message = message;
-			CancelText = cancelText;
-			ConfirmText = confirmText;
 		}
 	}
 }
