@@ -9,7 +9,8 @@ namespace Highrise.UI
         private const string UssReticle = "tiny-item-card__reticle";
 
         private VisualElement _reticle;
-        private LogLevel _logLevel = LogLevel.Warning;
+        // Cards log warnings and errors; verbose binding traces stay quiet.
+        private const LogLevel MaxLogLevel = LogLevel.Warning;
 
         /// <summary>
         /// Builds a card in code, binds it and completes source with it.
@@ -34,11 +35,11 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Logs message when level is within the card's log level (warnings and errors by default).
+        /// Logs message when level is within MaxLogLevel.
         /// </summary>
         private void DebugLog(string message, LogLevel level)
         {
-            if (level == LogLevel.None || level > _logLevel)
+            if (level == LogLevel.None || level > MaxLogLevel)
                 return;
             if (level == LogLevel.Error)
                 Highrise.DebugLog.Error(message);
