@@ -111,7 +111,7 @@ namespace Highrise.UI
     /// <summary>
     /// Pairs one set of release notes with whether its cell is shown expanded.
     /// </summary>
-    public partial class WorldVersionHistoryDisplayItem
+    public class WorldVersionHistoryDisplayItem
     {
         public WorldReleaseNotes Notes { get; private set; }
         public bool IsExpanded { get; private set; }

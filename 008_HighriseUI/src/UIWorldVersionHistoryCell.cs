@@ -6,16 +6,6 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     /// <summary>
-    /// One version as a history row holds it: its release notes and whether the row shows them
-    /// expanded.
-    /// </summary>
-    public interface IReleaseNotesEntry
-    {
-        WorldReleaseNotes Notes { get; }
-        bool IsExpanded { get; }
-    }
-
-    /// <summary>
     /// A row of a world's version history: the version, its release date and its notes, shown
     /// collapsed unless the entry is expanded; expanding the notes calls the row's callback.
     /// </summary>
@@ -45,7 +35,7 @@ namespace Highrise.UI
         /// <summary>
         /// Shows the entry; showTitle shows the version and date row above the notes.
         /// </summary>
-        public void SetNotes(IReleaseNotesEntry entry, bool showTitle, Action onExpanded)
+        public void SetNotes(WorldVersionHistoryDisplayItem entry, bool showTitle, Action onExpanded)
         {
             _onExpanded = onExpanded;
             var notes = entry.Notes;

@@ -1,6 +1,0 @@
-namespace Highrise.UI
-{
-    public partial class WorldVersionHistoryDisplayItem : IReleaseNotesEntry
-    {
-    }
-}
