@@ -1,4 +1,3 @@
-using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -7,8 +6,5 @@ namespace Highrise.UI
     {
         /// <summary>The element the event was sent to.</summary>
         public VisualElement Element => target as VisualElement;
-
-        /// <summary>How far the pointer moved with this event, in screen pixels (as DeltaPosition).</summary>
-        public Vector2 Offset => DeltaPosition;
     }
 }

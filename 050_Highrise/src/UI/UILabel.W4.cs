@@ -3,12 +3,12 @@ namespace Highrise.UI
     public partial class UILabel
     {
         /// <summary>
-        /// The shown string, under the name value-style callers use (the same as text).
+        /// The shown string, under the name value-style callers use (the same as Text).
         /// </summary>
         public string value
         {
-            get => text;
-            set => text = value;
+            get => Text;
+            set => Text = value;
         }
     }
 }

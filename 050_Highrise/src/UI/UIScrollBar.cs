@@ -188,7 +188,7 @@ namespace Highrise.UI
         {
             // The drag offset is converted to parent coordinates and divided by the ratio, turning
             // thumb pixels into content units.
-            Value = _pageRatio == 1 ? 0 : Value + _thumb.ChangeCoordinatesTo(evt.Element.parent, evt.Offset).x / _pageRatio;
+            Value = _pageRatio == 1 ? 0 : Value + _thumb.ChangeCoordinatesTo(evt.Element.parent, evt.DeltaPosition).x / _pageRatio;
             _thumbDrag.CaptureMouse();
             evt.PreventDefault();
             evt.StopImmediatePropagation();

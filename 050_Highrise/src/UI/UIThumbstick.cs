@@ -149,7 +149,7 @@ public class UIThumbstick : UIView
             return;
         }
 
-        MoveContainerForBeganEvent(evt.position);
+        MoveContainerForBeganEvent(evt.Position);
         // Recorded after the move so a drag end returns the container to where the touch began,
         // already clamped.
         _initialContainerCenter = ContainerCenter;
@@ -165,7 +165,7 @@ public class UIThumbstick : UIView
 
         if (_dragGesture.Touches.TryGetValue(pointerId, out var touch))
         {
-            DragContainerForChangedEvent(touch.position);
+            DragContainerForChangedEvent(touch.screenPosition);
         }
     }
 
