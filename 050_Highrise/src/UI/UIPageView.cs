@@ -817,7 +817,7 @@ namespace Highrise.UI
             
             _state |= PageViewState.Drag;
 
-            _dragStart = _dragPosition = evt.startPosition.x;
+            _dragStart = _dragPosition = evt.StartPosition.x;
            
             PerformUpdates(() =>
             {
@@ -828,9 +828,9 @@ namespace Highrise.UI
                 }
 
                 // Move the container and center it vertically
-                var pos = new Vector2(evt.position.x, evt.position.y + resolvedStyle.height / 2);
+                var pos = new Vector2(evt.Position.x, evt.Position.y + resolvedStyle.height / 2);
 
-                UpdateDrag(evt.startPosition, pos);
+                UpdateDrag(evt.StartPosition, pos);
             });
         }
 
@@ -838,9 +838,9 @@ namespace Highrise.UI
         {
             PerformUpdates(()=>
             {
-                var pos = new Vector2(evt.position.x, evt.position.y + resolvedStyle.height / 2);
+                var pos = new Vector2(evt.Position.x, evt.Position.y + resolvedStyle.height / 2);
 
-                UpdateDrag(evt.startPosition, pos);
+                UpdateDrag(evt.StartPosition, pos);
             });
         }
 
@@ -854,7 +854,7 @@ namespace Highrise.UI
 
             PerformUpdates(() =>
             {
-                var endPosition = new Vector2(evt.position.x, evt.position.y + resolvedStyle.height / 2);
+                var endPosition = new Vector2(evt.Position.x, evt.Position.y + resolvedStyle.height / 2);
                 bool fullSwipe = false;
 
                 // If we are in a page change state then we set to that
@@ -863,11 +863,11 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    var worldStart = _pageContainer.LocalToWorld(evt.startPosition);
+                    var worldStart = _pageContainer.LocalToWorld(evt.StartPosition);
                     var end = new Vector2(endPosition.x, endPosition.y);
                     var worldEnd = _pageContainer.LocalToWorld(end);
 
-                    if(end.x > evt.startPosition.x)
+                    if(end.x > evt.StartPosition.x)
                     {
                         // A rightward drag moves back only if it passes the midpoint test or is a
                         // fast flick, and only if the current page is above 0.

@@ -1,4 +1,4 @@
-// Stand-in for the CaltaNia tweening library's kits of ready tweens (CaltaNia.Tweening): ParallelTween and SequenceTween groups, PropertyTween value steps, TweenFactory, CurveTween curves (quadratic, cubic Bezier), the element's TweenEaser (scale, rotation, a style length) and TweenJuicer (bounce), named element tweens over a TweenFloat range, TweenExtensions (fade, move, scale and wait on an element), eases with a strength, TweenMgr started from TweenSettingsFloat, and Easings (named ease functions and interpolation by them).
+// Stand-in for the CaltaNia tweening library's kits of ready tweens (CaltaNia.Tweening): ParallelTween and SequenceTween groups, PropertyTween value steps, TweenFactory, CurveTween curves (quadratic, cubic Bezier) and runs of a three-part AnimatedValue, the element's TweenEaser (scale, rotation, a style length) and TweenJuicer (bounce), named element tweens over a TweenFloat range, TweenExtensions (fade, move, scale and wait on an element), eases with a strength, TweenMgr started from TweenSettingsFloat, and Easings (named ease functions and interpolation by them).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -109,6 +109,49 @@ namespace CaltaNia.Tweening
 				}
 				return Bezier(y1, y2, t);
 			});
+		}
+
+		/// <summary>Runs the value over its duration on the target, handing the progress and the value at it to the update.</summary>
+		public static Tween Add(VisualElement target, AnimatedValue value, Action<float, AnimatedValue> update)
+			=> new Tween(value.Duration, p => update(p, value.At(p))).SetTarget(target);
+
+		/// <summary>Runs the value the factory makes over its duration on the target, eased by the square root of the
+		/// time (fast at first, slowing to the end), handing the target and the value to the update.</summary>
+		public static Tween BySquareRoot(VisualElement target, Func<AnimatedValue> value, Action<VisualElement, AnimatedValue> update)
+		{
+			var v = value();
+			return new Tween(v.Duration, p => update(target, v.At(p))).SetTarget(target).SetEase(EaseCurve.Custom(t => Mathf.Sqrt(Mathf.Clamp01(t))));
+		}
+	}
+
+	/// <summary>A value a curve tween runs over its duration, given as (start, middle, end): x runs from the start to the
+	/// end, o is the progress from 0 to 1, y keeps the middle part.</summary>
+	public struct AnimatedValue
+	{
+		public float x;
+		public float y;
+		public float o;
+		public readonly float Start;
+		public readonly float End;
+		public readonly float Duration;
+
+		public AnimatedValue((float start, float middle, float end) parts, float duration)
+		{
+			Start = parts.start;
+			End = parts.end;
+			Duration = duration;
+			x = parts.start;
+			y = parts.middle;
+			o = 0f;
+		}
+
+		/// <summary>The value at the progress (0 to 1).</summary>
+		public AnimatedValue At(float progress)
+		{
+			var v = this;
+			v.x = Mathf.LerpUnclamped(Start, End, progress);
+			v.o = progress;
+			return v;
 		}
 	}
 

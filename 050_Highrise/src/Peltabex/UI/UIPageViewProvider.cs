@@ -1,7 +1,7 @@
 namespace Peltabex.UI
 {
     // Represents the minimal functionality for integrating with a UIPageViewController.
-    public interface UIPageViewProvider
+    public partial interface UIPageViewProvider
     {
 
         // Creates and returns a UIView to be displayed for the specified index.
