@@ -21,5 +21,13 @@ namespace Highrise.UI
             var textElement = this.Q<TextElement>() ?? new Label();
             return textElement.MeasureTextSize(text, 0f, VisualElement.MeasureMode.Undefined, 0f, VisualElement.MeasureMode.Undefined).x;
         }
+
+        /// <summary>
+        /// Scrolls so the content is offset by offset.
+        /// </summary>
+        public void SetScrollOffset(UnityEngine.Vector2 offset)
+        {
+            scrollOffset = offset;
+        }
     }
 }

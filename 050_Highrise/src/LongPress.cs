@@ -64,7 +64,7 @@ namespace Highrise
     }
 
     [Highrise.Lua.LuaType(ExportConstructors = false)]
-    public class LongPressEndedEvent : EventBase<LongPressEndedEvent>
+    public partial class LongPressEndedEvent : EventBase<LongPressEndedEvent>
     {
         public Vector2 Position;
 

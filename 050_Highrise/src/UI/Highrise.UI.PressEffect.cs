@@ -18,6 +18,8 @@ namespace Highrise.UI
 		[Token(Token = "0x4003C2B")]
 		Press,
 		[Token(Token = "0x4003C2C")]
-		Highlight
+		Highlight,
+		// The slight press a tap shows (VisualElementExtensions.AddPressEffect); a flag apart from Press.
+		Tap = 4
 	}
 }

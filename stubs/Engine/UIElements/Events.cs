@@ -82,6 +82,10 @@ namespace UnityEngine.UIElements
 			m_Callbacks?.RemoveAll(e => e.typeId == typeId && e.phase == phase && Equals(e.callback, callback));
 		}
 
+		/// <summary>Whether callback is registered for the trickle-down phase of its event type.</summary>
+		public bool HasTrickleDownHandler<TEventType>(EventCallback<TEventType> callback) where TEventType : EventBase<TEventType>, new()
+			=> m_Callbacks != null && m_Callbacks.Exists(e => e.typeId == EventBase<TEventType>.TypeId() && e.phase == TrickleDown.TrickleDown && Equals(e.callback, callback));
+
 		/// <summary>Runs the callbacks of one phase that match the event's type.</summary>
 		internal void InvokeCallbacks(EventBase evt, TrickleDown phase)
 		{

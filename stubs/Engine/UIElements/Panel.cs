@@ -21,6 +21,10 @@ namespace UnityEngine.UIElements
 		object ownerObject { get; }
 		VisualElement Pick(Vector2 point);
 		VisualElement PickAll(Vector2 point, List<VisualElement> picked);
+		/// <summary>The reference resolution of the panel's settings.</summary>
+		Vector2Int referenceResolution { get; }
+		/// <summary>The panel's scale: pixels per point.</summary>
+		float scaleFactor { get; }
 	}
 
 	/// <summary>A runtime panel: the root of one tree of elements.</summary>
@@ -44,6 +48,8 @@ namespace UnityEngine.UIElements
 		public bool isDirty => false;
 		public float scaledPixelsPerPoint => settings != null ? settings.ScaleFactor() : 1f;
 		public object ownerObject => settings;
+		public Vector2Int referenceResolution => settings != null ? settings.referenceResolution : new Vector2Int(Screen.width, Screen.height);
+		public float scaleFactor => scaledPixelsPerPoint;
 
 		/// <summary>The panel's size in points: the target texture or the screen, over the scale.</summary>
 		internal Vector2 size
