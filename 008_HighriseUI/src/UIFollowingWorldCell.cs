@@ -11,7 +11,7 @@ namespace Highrise.UI
     /// One entry in the followed-worlds grid; cells are recycled, so everything BindWorld sets must
     /// be cleared or overwritten on reuse.
     /// </summary>
-    public class UIFollowingWorldCell : UIRecyclableCell
+    public partial class UIFollowingWorldCell : UIRecyclableCell
     {
         private const string UssArchived = "archived";
 
@@ -76,7 +76,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             _image.LoadingIcon();
-            _followButton.Pressed(OnFollowPress);
+            _followButton.Pressed += OnFollowPress;
             Clicked(OnPress);
         }
 

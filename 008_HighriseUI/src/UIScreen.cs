@@ -5,7 +5,7 @@ namespace Highrise.UI
     /// <summary>
     /// A full-screen page of the application, kept on the ScreenManager's stack.
     /// </summary>
-    public class UIScreen : UIView
+    public partial class UIScreen : UIView
     {
         /// <summary>Shows every element of the page again, whatever hid it.</summary>
         public void MakeAllVisible()
