@@ -8,8 +8,8 @@ namespace Highrise {
     /// What the current user may do with the world.
     /// </summary>
     public class WorldOption {
-      // Nothing reports an approval state, so a world is approved unless told otherwise.
-      public bool IsApproved { get; set; } = true;
+      // Nothing reports an approval state (neither WorldInfo nor the wire profile), so a world reads as approved.
+      public bool IsApproved => true;
     }
 
     private bool? isFollowingNow;
@@ -21,8 +21,8 @@ namespace Highrise {
     /// </summary>
     public bool IsHidden => IsArchived;
 
-    // Nothing reports a private world on this profile, so a world is not private unless told so.
-    public bool IsPrivate { get; set; }
+    // Nothing reports a private world (neither WorldInfo nor the wire profile), so a world reads as not private.
+    public bool IsPrivate => false;
 
     /// <summary>
     /// The user who made the world (its owner).

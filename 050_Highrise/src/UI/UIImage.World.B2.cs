@@ -1,6 +1,4 @@
 using System.Threading.Tasks;
-using fbs.networking.socket.world;
-using Google.FlatBuffers;
 
 namespace Highrise.UI
 {
@@ -14,15 +12,14 @@ namespace Highrise.UI
             if (string.IsNullOrEmpty(worldId))
                 return;
             _pendingUrl = null;
+            // A recycled image may be asked for another world meanwhile: only the latest ask shows.
+            VisualId = worldId;
             ShowLoadingIndicator(true);
-            var fbb = new FlatBufferBuilder(64);
-            var idOffset = fbb.CreateString(worldId);
-            fbb.Finish(GetWorldProfileRequest.CreateGetWorldProfileRequest(fbb, idOffset).Value);
-            var response = await AsyncContext.Default.Request<GetWorldProfileResponse>(AnyClientContent.GetWorldProfileRequest, fbb);
-            var info = response.Profile?.Info;
-            var url = info?.ThumbnailIconUrl ?? info?.IconUrl;
+            var info = (await HighriseClient.Instance.API.Venue.GetWorld(worldId, null))?.Info;
+            if (VisualId != worldId)
+                return;
             ShowLoadingIndicator(false);
-            SetImageFromUrl(url);
+            SetImageFromUrl(info?.ThumbnailIconUrl ?? info?.IconUrl);
         }
 
         /// <summary>
@@ -30,10 +27,8 @@ namespace Highrise.UI
         /// </summary>
         public void Release()
         {
-            _pendingUrl = null;
-            ShowLoadingIndicator(false);
-            image = null;
-            _state = ImageState.None;
+            VisualId = null;
+            RestoreDefault();
         }
 
         /// <summary>
