@@ -123,7 +123,7 @@ namespace Highrise.UI
                 if(File.Exists(filePath)) {
                     ToastParameters savingToastParams = new ToastParameters(this,
                         "image_save__dialog__title".Localized(),
-                        "share_image__toast__overwrite".Localized("fname", Path.GetFileName(FullSavePath)),
+                        Locale.Replace("share_image__toast__overwrite", "fname", Path.GetFileName(FullSavePath)),
                         "image_save__dialog__cancel".Localized(),
                         "image_save__dialog__overwrite".Localized()
                     );

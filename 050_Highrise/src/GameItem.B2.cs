@@ -32,13 +32,12 @@ namespace Highrise
         public Classification ItemClassification =>
             Type == fbs.item.GameItemType.Clothing ? Classification.Wearable : Classification.Furniture;
 
-        // Nothing reports a user grab for an item yet, so an item has none until it is set.
-        public UserGrab ItemUserGrab { get; set; } = UserGrab.NoneAvailable;
+        // Nothing reports a user grab for an item, so an item has none.
+        public UserGrab ItemUserGrab => UserGrab.NoneAvailable;
 
         /// <summary>
-        /// The sprite shown as the user grab's watermark; none without a user grab.
+        /// The sprite shown as the user grab's watermark: none, as no item has a user grab.
         /// </summary>
-        public string WatermarkSpriteIdentifier =>
-            ItemUserGrab == UserGrab.NoneAvailable ? null : "watermark-" + Id;
+        public string WatermarkSpriteIdentifier => null;
     }
 }

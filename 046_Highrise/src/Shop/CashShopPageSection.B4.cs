@@ -4,8 +4,8 @@ namespace Highrise.Shop
     {
         /// <summary>
         /// The section's kind ("miscellaneous" ...). The wire section carries none, so it is null
-        /// until set.
+        /// and the misc section provider lists no sections.
         /// </summary>
-        public string Type { get; private set; }
+        public string Type => null;
     }
 }

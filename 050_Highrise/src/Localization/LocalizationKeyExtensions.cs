@@ -34,20 +34,7 @@ namespace Highrise.Localization
             return database != null && database.TryGetString(key, out var localized) ? (string)localized ?? key : key;
         }
 
-        /// <summary>
-        /// The key's text with its places filled: name/value pairs ("fname", name) fill the text's
-        /// {fname}-style places, other args its {0}, {1}, ... places; the key itself while not known.
-        /// </summary>
-        public static string Localized(this string key, params object[] args)
-        {
-            var text = Highrise.UI.Strings.Get(key);
-            if (args != null && args.Length % 2 == 0 && args.Length > 0 && args[0] is string name && text.Contains("{" + name + "}"))
-            {
-                for (var i = 0; i + 1 < args.Length; i += 2)
-                    Highrise.UI.Locale.ReplaceToken(ref text, args[i] as string, args[i + 1]?.ToString());
-                return text;
-            }
-            return Highrise.UI.Strings.Get(key, args);
-        }
+        /// <summary>The key's text with its {0}, {1}, ... places filled; the key itself while not known.</summary>
+        public static string Localized(this string key, params object[] args) => Highrise.UI.Strings.Get(key, args);
     }
 }

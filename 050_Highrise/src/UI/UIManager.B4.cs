@@ -24,9 +24,8 @@ namespace Highrise.UI
 			/// layout to clone.
 			/// </summary>
 			public Task<VisualElement> GetVisualElementAsync() =>
-				_root ??= _asset == null
-					? Task.FromException<VisualElement>(new InvalidOperationException("No layout to instantiate the document from."))
-					: Task.FromResult<VisualElement>(_asset.Instantiate());
+				// A missing layout gives an empty element, as UIView.Instantiate(layoutPath) does.
+				_root ??= Task.FromResult(_asset?.Instantiate() ?? new VisualElement());
 		}
 	}
 }
