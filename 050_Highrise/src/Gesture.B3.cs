@@ -63,9 +63,8 @@ namespace Highrise
 
         private void UpdateTouches(GestureUpdatePhase phase, Touch primary)
         {
-            var touches = new Touch[Touches.Count];
-            Touches.Values.CopyTo(touches, 0);
-            UpdateInternal(phase, primary, new ArraySegment<Touch>(touches));
+            // UpdateInternal does not read the touch list, so none is built.
+            UpdateInternal(phase, primary, default(ArraySegment<Touch>));
         }
     }
 }
