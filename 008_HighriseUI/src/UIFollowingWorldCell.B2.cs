@@ -1,14 +1,10 @@
 using System;
-using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
     public partial class UIFollowingWorldCell
     {
-        private void _SetVisible(bool visible)
-        {
-            style.display = visible ? DisplayStyle.Flex : DisplayStyle.None;
-        }
+        private void _SetVisible(bool visible) => Show(visible);
 
         /// <summary>
         /// Runs onClick when the cell is clicked.
