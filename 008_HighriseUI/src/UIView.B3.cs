@@ -10,8 +10,7 @@ namespace Highrise.UI
         /// </summary>
         protected static T AddTo<T>(VisualElement parent, Action<T> setup = null) where T : VisualElement, new()
         {
-            var element = new T();
-            parent.Add(element);
+            var element = parent.Add<T>();
             setup?.Invoke(element);
             return element;
         }
