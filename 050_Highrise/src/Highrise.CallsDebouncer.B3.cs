@@ -19,15 +19,9 @@ public partial class CallsDebouncer
     }
 
     /// <summary>
-    /// Drops the pending CallAfter action and every debounced or throttled call.
+    /// Drops the pending CallAfter action and every debounced or throttled call (as Terminate).
     /// </summary>
-    public void CancelAll()
-    {
-        if (_callAfterCoroutine != null)
-            UserInterfaceSystem.StopCoroutine(_callAfterCoroutine);
-        _callAfterCoroutine = null;
-        Terminate();
-    }
+    public void CancelAll() => Terminate();
 
     private IEnumerator CallAfterWait(Action action, float delaySeconds)
     {

@@ -32,7 +32,7 @@ public partial class CallsDebouncer
     }
 
     /// <summary>
-    /// Cancels every pending wait and drops the action, so nothing runs afterwards.
+    /// Cancels every pending wait (CallAfter's too) and drops the action, so nothing runs afterwards.
     /// </summary>
     public void Terminate()
     {
@@ -40,6 +40,9 @@ public partial class CallsDebouncer
         if (_throttleCoroutine != null)
             UserInterfaceSystem.StopCoroutine(_throttleCoroutine);
         _throttleCoroutine = null;
+        if (_callAfterCoroutine != null)
+            UserInterfaceSystem.StopCoroutine(_callAfterCoroutine);
+        _callAfterCoroutine = null;
         IsCallInProgress = false;
         OnReady = null;
     }
