@@ -17,6 +17,6 @@ namespace Highrise.UI
     public sealed class UIAssetLoader
     {
         /// <summary>The asset under that name; null when the resources hold none.</summary>
-        public T LoadAsset<T>(string name) where T : Object => Resources.Load<T>(name);
+        public T LoadAsset<T>(string name) where T : Object => Controllers.I18nController.LoadAsset<T>(name);
     }
 }
