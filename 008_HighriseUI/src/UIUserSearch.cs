@@ -14,7 +14,7 @@ namespace Highrise.UI
     /// Member search. Input is debounced by 400 ms, and a search runs only when the query has
     /// changed since the last one.
     /// </summary>
-    public class UIUserSearch : UINavigationView, ISearchPage
+    public partial class UIUserSearch : UINavigationView, ISearchPage
     {
         public new class UxmlFactory : UxmlViewFactory<UIUserSearch, UxmlTraits> { }
 
@@ -177,7 +177,7 @@ namespace Highrise.UI
 
                 // More pages remain while TotalPages exceeds pageIndex + 1. For example, with 3
                 // pages total, page 1 has more and page 2 does not.
-                return new PrefetchResult<UserStatus>(result.Users.Select(seed => (UserStatus)seed).ToArray(), result.Pagination.TotalPages > (pageIndex + 1));
+                return new PrefetchResult<UserStatus>(result.SearchResult.Select(seed => (UserStatus)seed).ToArray(), result.HasMore);
             }
 
             protected override UIView AsyncCellForIndex(int index) {

@@ -1,0 +1,41 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// A row for one user (display name and username); a press on it reports the user.
+    /// </summary>
+    public class UIUserCell : UIView
+    {
+        public new class UxmlFactory : UxmlViewFactory<UIUserCell, UxmlTraits> { }
+
+        [Bind] private UILabel _displayName, _username;
+
+        private User _user;
+
+        /// <summary>Raised with the bound user when the cell is pressed.</summary>
+        public event Action<User> OnUserClicked;
+
+        /// <summary>Where the cell is shown (e.g. "Find"), as given to Bind.</summary>
+        public string Source { get; private set; }
+
+        protected override void Bind()
+        {
+            base.Bind();
+            this.AddPressListener(() =>
+            {
+                if (_user != null)
+                    OnUserClicked?.Invoke(_user);
+            });
+        }
+
+        public void Bind(UserStatus status, string source)
+        {
+            _user = status?.User;
+            Source = source;
+            _displayName.text = _user?.DisplayName ?? _user?.Username;
+            _username.text = _user?.Username;
+        }
+    }
+}
