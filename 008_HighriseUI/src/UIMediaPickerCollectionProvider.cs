@@ -238,10 +238,10 @@ namespace Highrise.UI
 
             async Task LoadThumbnail(AsyncContext ctx)
             {
-                if (asset.Image() != null)
+                if (asset.Image != null)
                 {
-                    if (asset.Image().Value.TextureAsync == null
-                        || asset.Image().Value.TextureAsync.Completed == false)
+                    if (asset.Image.Value.TextureAsync == null
+                        || asset.Image.Value.TextureAsync.Completed == false)
                     {
                         await _dataSource.FetchThumbnailIfNecessary(mediaIndex);
                     }
