@@ -5,8 +5,15 @@ namespace Highrise.UI
     public partial class UIView
     {
         /// <summary>
-        /// Runs gesture on this view, as VisualElementExtensions.RegisterGesture does for any element.
+        /// Runs gesture on this view: its recognizer (a new one if it has none) takes the gesture
+        /// and is attached to the view, so the gesture's events go to the view.
         /// </summary>
-        protected void RegisterGesture(Gesture gesture) => VisualElementExtensions.RegisterGesture(this, gesture);
+        protected void RegisterGesture(Gesture gesture)
+        {
+            var recognizer = gesture.Recognizer ?? new GestureRecognizer();
+            gesture.Recognizer = recognizer;
+            recognizer.Add(gesture);
+            this.AddManipulator(recognizer);
+        }
     }
 }
