@@ -63,8 +63,9 @@ namespace Highrise
 
         private void UpdateTouches(GestureUpdatePhase phase, Touch primary)
         {
-            // UpdateInternal does not read the touch list, so none is built.
-            UpdateInternal(phase, primary, default(ArraySegment<Touch>));
+            var touches = new Touch[Touches.Count];
+            Touches.Values.CopyTo(touches, 0);
+            UpdateInternal(phase, primary, new ArraySegment<Touch>(touches));
         }
     }
 }
