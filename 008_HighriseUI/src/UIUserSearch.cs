@@ -175,8 +175,7 @@ namespace Highrise.UI
                     page: pageIndex
                 );
 
-                // More pages remain while TotalPages exceeds pageIndex + 1. For example, with 3
-                // pages total, page 1 has more and page 2 does not.
+                // More pages remain while the reply says so (it carries no page total).
                 return new PrefetchResult<UserStatus>(result.SearchResult.Select(seed => (UserStatus)seed).ToArray(), result.HasMore);
             }
 

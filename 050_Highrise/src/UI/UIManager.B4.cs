@@ -20,11 +20,10 @@ namespace Highrise.UI
 			public Document(VisualTreeAsset asset) => _asset = asset;
 
 			/// <summary>
-			/// The layout's root element, cloned once on the first call; fails when there is no
-			/// layout to clone.
+			/// The layout's root element, cloned once on the first call; an empty element when there
+			/// is no layout to clone, as UIView.Instantiate(layoutPath) gives.
 			/// </summary>
 			public Task<VisualElement> GetVisualElementAsync() =>
-				// A missing layout gives an empty element, as UIView.Instantiate(layoutPath) does.
 				_root ??= Task.FromResult(_asset?.Instantiate() ?? new VisualElement());
 		}
 	}
