@@ -1,4 +1,3 @@
-using System.Linq;
 using Highrise.Localization;
 
 namespace Highrise.UI
@@ -30,39 +29,6 @@ namespace Highrise.UI
         /// key is not found, the key itself is shown with args in its "{0}"-style placeholders; a
         /// key without placeholders given one text argument shows that text (the caller's fallback).
         /// </summary>
-        public void Localize(string key, params object[] args)
-        {
-            var database = LocalizationManager.Database;
-            if (database != null && database.TryGetString(key, out var localized, false))
-            {
-                var values = args.Select(a => (LocalizedValue)(a?.ToString() ?? string.Empty)).ToArray();
-                var formatted = values.Length switch
-                {
-                    0 => localized.Format(),
-                    1 => localized.Format(values[0]),
-                    2 => localized.Format(values[0], values[1]),
-                    3 => localized.Format(values[0], values[1], values[2]),
-                    _ => localized.Format(values[0], values[1], values[2], values[3]),
-                };
-                if (formatted != null)
-                {
-                    Text = formatted;
-                    return;
-                }
-            }
-
-            if (key == null)
-            {
-                Text = string.Empty;
-            }
-            else if (key.Contains('{'))
-            {
-                Text = string.Format(key, args);
-            }
-            else
-            {
-                Text = args.Length == 1 && args[0] is string fallback ? fallback : key;
-            }
-        }
+        public void Localize(string key, params object[] args) => Text = LocalizationManager.LocalizeWithArguments(key, args);
     }
 }
