@@ -7,22 +7,16 @@ namespace Highrise.UI
     public partial class UIItemCard
     {
         private Action _onLongPress;
-        private bool _longPressRegistered;
 
         /// <summary>
-        /// Raised when the card is long-pressed.
+        /// Raised when the card is long-pressed (a long press that ends normally, see
+        /// VisualElementExtensions.RegisterLongPressCallback, which keeps one callback per element).
         /// </summary>
         public event Action OnLongPress
         {
             add
             {
-                // Registered once: after every handler is removed and one added again, the
-                // callback is still there and must not be registered a second time.
-                if (!_longPressRegistered)
-                {
-                    _longPressRegistered = true;
-                    RegisterCallback<LongPressEndedEvent>(_ => RaiseLongPress());
-                }
+                this.RegisterLongPressCallback(RaiseLongPress, PressEffect.NONE, sound: false);
                 _onLongPress += value;
             }
             remove => _onLongPress -= value;
