@@ -1,22 +1,20 @@
-using System.Collections.Generic;
-
 namespace Highrise.UI
 {
     public abstract partial class UICollectionAsyncProvider<TData>
     {
         /// <summary>The fetched items, as the cells read them.</summary>
-        protected ItemSource _source => new ItemSource(Items);
+        protected ItemSource _source => new ItemSource(this);
 
         /// <summary>
-        /// Read access to the fetched items by cell index.
+        /// Read access to the provider's fetched items by cell index.
         /// </summary>
         protected readonly struct ItemSource
         {
-            private readonly List<TData> _items;
+            private readonly UICollectionAsyncProvider<TData> _provider;
 
-            public ItemSource(List<TData> items)
+            public ItemSource(UICollectionAsyncProvider<TData> provider)
             {
-                _items = items;
+                _provider = provider;
             }
 
             /// <summary>
@@ -25,8 +23,9 @@ namespace Highrise.UI
             /// </summary>
             public TData GetItem(int index, out bool isValid)
             {
-                isValid = _items != null && index >= 0 && index < _items.Count && _items[index] != null;
-                return isValid ? _items[index] : default;
+                var item = _provider.Item(index);
+                isValid = index >= 0 && index < _provider.Items.Count && item != null;
+                return item;
             }
         }
     }
