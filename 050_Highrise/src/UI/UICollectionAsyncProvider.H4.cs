@@ -1,20 +1,22 @@
+using System.Collections.Generic;
+
 namespace Highrise.UI
 {
     public abstract partial class UICollectionAsyncProvider<TData>
     {
         /// <summary>The fetched items, as the cells read them.</summary>
-        protected ItemSource _source => new ItemSource(this);
+        protected ItemSource _source => new ItemSource(Items);
 
         /// <summary>
-        /// Read access to the provider's fetched items by cell index.
+        /// Read access to the fetched items by cell index.
         /// </summary>
         protected readonly struct ItemSource
         {
-            private readonly UICollectionAsyncProvider<TData> _provider;
+            private readonly List<TData> _items;
 
-            public ItemSource(UICollectionAsyncProvider<TData> provider)
+            public ItemSource(List<TData> items)
             {
-                _provider = provider;
+                _items = items;
             }
 
             /// <summary>
@@ -23,9 +25,8 @@ namespace Highrise.UI
             /// </summary>
             public TData GetItem(int index, out bool isValid)
             {
-                var item = _provider.Item(index);
-                isValid = index >= 0 && index < _provider.Items.Count && item != null;
-                return item;
+                isValid = _items != null && index >= 0 && index < _items.Count && _items[index] != null;
+                return isValid ? _items[index] : default;
             }
         }
     }
