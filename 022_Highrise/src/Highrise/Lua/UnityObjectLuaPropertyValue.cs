@@ -49,6 +49,22 @@ namespace Highrise.Lua
         }
 
         /// <summary>
+        /// The glue's wrappers declare no constructor; they start empty and take Value when set.
+        /// </summary>
+        protected UnityObjectLuaPropertyValue()
+        {
+        }
+
+        /// <summary>
+        /// A copy of the same wrapper type that holds the same engine object; wrappers that need
+        /// more override it.
+        /// </summary>
+        public override LuaPropertyValue Clone()
+        {
+            return (LuaPropertyValue) MemberwiseClone();
+        }
+
+        /// <summary>
         /// The object is pushed through the glue assembly, and exactly one value is reported.
         /// </summary>
         public unsafe override int PushLuaValue(LuaInterop.State* state)

@@ -4,7 +4,7 @@ namespace Peltabex.Lua.Glue
     using AOT;
     using Peltabex.Client;
     using Peltabex.Lua;
-    using Peltabex.Lua.LuaInterop;
+    using static Highrise.Lua.LuaInterop;
     using Logic.Gesture;
     using UnityEngine;
 
@@ -35,8 +35,8 @@ namespace Peltabex.Lua.Glue
         /// IL2CPP compiles ahead of time, so a static method handed to native Lua as a callback
         /// needs this attribute. Without it, the call from native code fails at runtime.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int New(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int New(Highrise.Lua.LuaInterop.State* __ptr)
         {
             // As in the Lua C API, the returned int is the number of results left on the Lua stack
             // for the script.
@@ -46,8 +46,8 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Overload paired with _New_13485706592158285619.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int New13485706592158285619(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int New13485706592158285619(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -55,8 +55,8 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Overload paired with _New_9566527900723955116.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int New9566527900723955116(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int New9566527900723955116(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -65,38 +65,38 @@ namespace Peltabex.Lua.Glue
         /// Backs the Lua __tostring metamethod, which runs when a script converts the value to
         /// text.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance___tostring(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance___tostring(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_Custom(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_Custom(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_HasReachedDuration(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_HasReachedDuration(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_HasReachedMinDistance(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_HasReachedMinDistance(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_Horizontal(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_Horizontal(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_Vertical(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_Vertical(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -105,7 +105,7 @@ namespace Peltabex.Lua.Glue
         /// Registers LuaName and this class's callbacks with the given Lua state. It must run
         /// before any script uses DragGesture.
         /// </summary>
-        public static unsafe  void RegisterType(Peltabex.Lua.LuaInterop.State* state)
+        public static unsafe  void RegisterType(Highrise.Lua.LuaInterop.State* state)
         {
         }
     }
@@ -123,8 +123,8 @@ namespace Peltabex.Lua.Glue
         public const string LuaName = "DragGestureChanged";
         public const UInt64 TypeCode = 8004942811465829398UL;
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance___tostring(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance___tostring(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -133,73 +133,73 @@ namespace Peltabex.Lua.Glue
         /// Property accessors follow the get_/set_ naming, one pair per exposed field. eventTypeId
         /// and the screen positions only have getters, so scripts cannot assign them.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_deltaPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_deltaPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_position(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_position(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_startPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_startPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_velocity(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_velocity(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_eventTypeId(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_eventTypeId(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_screenPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_screenPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_screenStartPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_screenStartPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_deltaPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_deltaPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_position(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_position(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_startPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_startPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_velocity(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_velocity(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        public static unsafe  void RegisterType(Peltabex.Lua.LuaInterop.State* state)
+        public static unsafe  void RegisterType(Highrise.Lua.LuaInterop.State* state)
         {
         }
     }
@@ -213,32 +213,32 @@ namespace Peltabex.Lua.Glue
         public const string LuaName = "DragGestureEnded";
         public const UInt64 TypeCode = 12860057520683188910UL;
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance___tostring(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance___tostring(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_deltaPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_deltaPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_position(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_position(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_startPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_startPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_velocity(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_velocity(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -246,56 +246,56 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Lets a script tell whether the drag ended by being cancelled rather than by release.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_cancelled(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_cancelled(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_eventTypeId(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_eventTypeId(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_screenPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_screenPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_screenStartPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_screenStartPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_deltaPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_deltaPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_position(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_position(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_startPosition(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_startPosition(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_velocity(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_velocity(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int set_cancelled(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int set_cancelled(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -304,7 +304,7 @@ namespace Peltabex.Lua.Glue
         /// Registers DragGestureEnded with the Lua state. It must run before scripts receive this
         /// event.
         /// </summary>
-        public static unsafe  void RegisterType(Peltabex.Lua.LuaInterop.State* state)
+        public static unsafe  void RegisterType(Highrise.Lua.LuaInterop.State* state)
         {
         }
     }

@@ -4,7 +4,7 @@ namespace Peltabex.Lua.Glue
     using AOT;
     using Peltabex.Client;
     using Peltabex.Lua;
-    using Peltabex.Lua.LuaInterop;
+    using static Highrise.Lua.LuaInterop;
     using CaltaNia.Tweening;
     using UnityEngine;
 
@@ -20,26 +20,26 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Static_ callbacks are called on the type itself, as in Easing.Back, not on an instance.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_Back(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_Back(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_Bounce(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_Bounce(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_Circle(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_Circle(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_Cubic(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_Cubic(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -48,32 +48,32 @@ namespace Peltabex.Lua.Glue
         /// Unlike the named curves, a cubic Bezier is defined by its control points, so this entry
         /// takes its shape from the caller's arguments.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_CubicBezier(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_CubicBezier(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_Elastic(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_Elastic(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_Exponential(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_Exponential(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_Quadratic(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_Quadratic(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_Sine(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_Sine(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -81,7 +81,7 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Registers the Easing table and its static functions with the given Lua state.
         /// </summary>
-        public static unsafe  void RegisterType(Peltabex.Lua.LuaInterop.State* state)
+        public static unsafe  void RegisterType(Highrise.Lua.LuaInterop.State* state)
         {
         }
     }

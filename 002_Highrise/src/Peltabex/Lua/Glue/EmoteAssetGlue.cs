@@ -5,7 +5,7 @@ namespace Peltabex.Lua.Glue
     using AOT;
     using Peltabex.Client;
     using Peltabex.Lua;
-    using Peltabex.Lua.LuaInterop;
+    using static Highrise.Lua.LuaInterop;
     using UnityEngine;
 
     /// <summary>
@@ -43,7 +43,7 @@ namespace Peltabex.Lua.Glue
             }
         }
 
-        public static unsafe  void RegisterType(Peltabex.Lua.LuaInterop.State* state)
+        public static unsafe  void RegisterType(Highrise.Lua.LuaInterop.State* state)
         {
         }
     }

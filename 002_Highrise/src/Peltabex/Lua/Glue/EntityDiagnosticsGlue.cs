@@ -4,7 +4,7 @@ namespace Peltabex.Lua.Glue
     using AOT;
     using Peltabex.Client;
     using Peltabex.Lua;
-    using Peltabex.Lua.LuaInterop;
+    using static Highrise.Lua.LuaInterop;
     using UnityEngine;
 
     /// <summary>
@@ -16,20 +16,20 @@ namespace Peltabex.Lua.Glue
         public const string LuaName = "EntityDiagnostics";
         public const UInt64 TypeCode = 9535136275187103346UL;
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance___tostring(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance___tostring(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int get_path(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int get_path(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_PushBool(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_PushBool(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -37,14 +37,14 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Opens a nested section, so later pushes can be grouped under a child entry.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_PushChild(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_PushChild(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_PushGameObject(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_PushGameObject(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -53,32 +53,32 @@ namespace Peltabex.Lua.Glue
         /// Records an explicit null entry, which scripts can use to mark a missing value in the
         /// output.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_PushNull(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_PushNull(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_PushNumber(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_PushNumber(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_PushQuaternion(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_PushQuaternion(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_PushString(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_PushString(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_PushVector3(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_PushVector3(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -87,7 +87,7 @@ namespace Peltabex.Lua.Glue
         /// Registers EntityDiagnostics with the Lua state. It must run before scripts call any Push
         /// method.
         /// </summary>
-        public static unsafe  void RegisterType(Peltabex.Lua.LuaInterop.State* state)
+        public static unsafe  void RegisterType(Highrise.Lua.LuaInterop.State* state)
         {
         }
     }

@@ -4,7 +4,7 @@ namespace Peltabex.Lua.Glue
     using AOT;
     using Peltabex.Client;
     using Peltabex.Lua;
-    using Peltabex.Lua.LuaInterop;
+    using static Highrise.Lua.LuaInterop;
     using UnityEngine;
 
     /// <summary>
@@ -26,14 +26,14 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Static helper called on the Enum table, not on an enum value.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_GetNames(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_GetNames(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Static_GetUnderlyingType(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Static_GetUnderlyingType(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -42,20 +42,20 @@ namespace Peltabex.Lua.Glue
         /// Base __tostring. The suffixed variants are further overloads chosen by the signatures
         /// above.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance___tostring(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance___tostring(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance___tostring2114714177753436438(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance___tostring2114714177753436438(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
         
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance___tostring816324925204185162(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance___tostring816324925204185162(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -63,8 +63,8 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Tests a flag on the enum value it is called on.
         /// </summary>
-        [global::AOT.MonoPInvokeCallback(typeof(Peltabex.Lua.LuaInterop.MethodDelegate))]
-        private static unsafe  int Instance_HasFlag(Peltabex.Lua.LuaInterop.State* __ptr)
+        [global::AOT.MonoPInvokeCallback(typeof(Highrise.Lua.LuaInterop.MethodDelegate))]
+        private static unsafe  int Instance_HasFlag(Highrise.Lua.LuaInterop.State* __ptr)
         {
             return 0;
         }
@@ -72,7 +72,7 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Registers Enum, its static helpers and its instance methods with the given Lua state.
         /// </summary>
-        public static unsafe  void RegisterType(Peltabex.Lua.LuaInterop.State* state)
+        public static unsafe  void RegisterType(Highrise.Lua.LuaInterop.State* state)
         {
         }
     }

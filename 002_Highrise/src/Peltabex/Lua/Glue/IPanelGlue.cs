@@ -1,15 +1,15 @@
 using System;
 using AOT;
 using Peltabex.Lua.Core;
-using Peltabex.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using Peltabex.Utils.Unity;
 using UnityEngine;
 using UnityEngine.UIElements;
-using static Peltabex.Lua.LuaInterop.Lua;
+using static Highrise.Lua.LuaInterop.Lua;
 
 namespace Peltabex.Lua.Glue
 {
-	using Lua = Peltabex.Lua.LuaInterop.Lua;
+	using Lua = Highrise.Lua.LuaInterop.Lua;
 
 	/// <summary>
 	/// Exposes UI Toolkit IPanel to Lua; no __tostring is bound here, unlike the other glue types.

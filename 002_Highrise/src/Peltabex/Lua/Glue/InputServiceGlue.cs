@@ -2,14 +2,14 @@ using System;
 using AOT;
 using Peltabex.Client;
 using Peltabex.Lua.Core;
-using Peltabex.Lua.LuaInterop;
+using static Highrise.Lua.LuaInterop;
 using UnityEngine;
 using UnityEngine.UIElements;
-using static Peltabex.Lua.LuaInterop.Lua;
+using static Highrise.Lua.LuaInterop.Lua;
 
 namespace Peltabex.Lua.Glue
 {
-	using Lua = Peltabex.Lua.LuaInterop.Lua;
+	using Lua = Highrise.Lua.LuaInterop.Lua;
 
 	/// <summary>
 	/// Binds the static InputService to Lua as the userdata type "Input"; every getter reads the
