@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.UIElements pointer and mouse events (PointerDown/Up/Move/Over/Out/Leave/Cancel,
-// ClickEvent, link tag events, Mouse*, WheelEvent, capture events) and the capture helpers (CapturePointer,
+// ClickEvent, link tag events, Mouse* (with the window enter/leave events), WheelEvent, capture events) and the capture helpers (CapturePointer,
 // CaptureMouse).
 using System;
 using System.Collections.Generic;
@@ -183,6 +183,8 @@ namespace UnityEngine.UIElements
 	public class MouseMoveEvent : MouseEventBase<MouseMoveEvent> { }
 	public class MouseOverEvent : MouseEventBase<MouseOverEvent> { }
 	public class MouseOutEvent : MouseEventBase<MouseOutEvent> { }
+	public class MouseEnterWindowEvent : MouseEventBase<MouseEnterWindowEvent> { }
+	public class MouseLeaveWindowEvent : MouseEventBase<MouseLeaveWindowEvent> { }
 	public class ContextClickEvent : MouseEventBase<ContextClickEvent> { }
 
 	public class WheelEvent : MouseEventBase<WheelEvent>

@@ -7,7 +7,7 @@ namespace Highrise.Client
     /// A script function held from managed code: a registry reference in its VM, with the object
     /// whose environment made it. Dispose releases the reference.
     /// </summary>
-    public class LuaFunction : IDisposable, IEquatable<LuaFunction>
+    public partial class LuaFunction : IDisposable, IEquatable<LuaFunction>
     {
         private readonly LuaState _state;
 
