@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.AI and the Unity.AI.Navigation package: agents, paths, hits, obstacles and surfaces. No navigation mesh is baked here, so queries find none; an agent walks straight toward its destination each frame.
+// Stand-in for the engine's UnityEngine.AI and the Unity.AI.Navigation package: agents, paths, hits, obstacles, off-mesh links and surfaces. No navigation mesh is baked here, so queries find none; an agent walks straight toward its destination each frame.
 using System;
 using System.Collections.Generic;
 
@@ -278,6 +278,11 @@ namespace UnityEngine.AI
 			transform.position = position + direction * step;
 			if (updateRotation && direction.sqrMagnitude > 0f) transform.rotation = Quaternion.LookRotation(new Vector3(direction.x, 0f, direction.z).sqrMagnitude > 0f ? new Vector3(direction.x, 0f, direction.z) : direction);
 		}
+	}
+
+	/// <summary>A hand-placed link between two points of the navigation mesh.</summary>
+	public class OffMeshLink : Behaviour
+	{
 	}
 
 	public class NavMeshObstacle : Behaviour

@@ -17,6 +17,15 @@ namespace Highrise.Lua
     {
         [SerializeField] public TStruct? _value;
 
+        /// <summary>
+        /// The held struct as the glue's wrappers read and write it; default when none is held.
+        /// </summary>
+        protected TStruct value
+        {
+            get => _value ?? default;
+            set => _value = value;
+        }
+
         public override Type ValueType
         {
             get => typeof(TStruct);

@@ -66,14 +66,20 @@ namespace Highrise.Lua
         [SerializeReference]
         protected List<LuaPropertyValue> _value;
 
+        /// <summary>
+        /// The elements as the glue's wrappers hold them, one T per script list entry.
+        /// </summary>
+        protected List<T> value;
+
         public override object RawValue
         {
             get
             {
-                return null;
+                return value;
             }
             set
             {
+                this.value = value as List<T>;
             }
         }
 
@@ -82,6 +88,24 @@ namespace Highrise.Lua
         /// </summary>
         public ArrayLuaPropertyValue(object value)
         {
+            this.value = value as List<T>;
+        }
+
+        /// <summary>
+        /// The glue's wrappers that declare no constructor start empty, as with
+        /// UnityObjectLuaPropertyValue.
+        /// </summary>
+        protected ArrayLuaPropertyValue()
+        {
+        }
+
+        /// <summary>
+        /// A copy of the same wrapper type that shares the element list; wrappers that need a
+        /// deeper copy override it.
+        /// </summary>
+        public override LuaPropertyValue Clone()
+        {
+            return (LuaPropertyValue) MemberwiseClone();
         }
 
         private object GetValue()

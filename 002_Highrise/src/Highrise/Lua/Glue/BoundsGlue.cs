@@ -25,7 +25,7 @@ namespace Highrise.Lua.Glue
         /// Property wrapper for a Bounds held by value as a struct, with conversions to Lua and C#
         /// source text.
         /// </summary>
-        public class BoundsLuaPropertyValue : LuaPropertyValue.LuaPropertyStruct<UnityEngine.Bounds>
+        public class BoundsLuaPropertyValue : Highrise.Lua.LuaPropertyStruct<UnityEngine.Bounds>
         {
             public override LuaPropertyValue Clone()
             {
@@ -48,7 +48,7 @@ namespace Highrise.Lua.Glue
         /// Property wrapper for a list of Bounds values, kept apart from the single-value wrapper
         /// by ArrayTypeCode.
         /// </summary>
-        public class BoundsArrayLuaPropertyValue : LuaPropertyValue.ArrayLuaPropertyValue<UnityEngine.Bounds>
+        public class BoundsArrayLuaPropertyValue : Highrise.Lua.ArrayLuaPropertyValue<UnityEngine.Bounds>
         {
             public BoundsArrayLuaPropertyValue(List<UnityEngine.Bounds> value) : base(null)
             {

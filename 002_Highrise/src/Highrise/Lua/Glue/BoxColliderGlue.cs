@@ -20,7 +20,7 @@ namespace Highrise.Lua.Glue
         /// A collider is a Unity object, so this wrapper holds a reference to it, not a copied
         /// struct as the Bounds wrapper does.
         /// </summary>
-        public class BoxColliderLuaPropertyValue : LuaPropertyValue.UnityObjectLuaPropertyValue<UnityEngine.BoxCollider>
+        public class BoxColliderLuaPropertyValue : Highrise.Lua.UnityObjectLuaPropertyValue<UnityEngine.BoxCollider>
         {
             public override LuaPropertyValue Clone()
             {
@@ -32,7 +32,7 @@ namespace Highrise.Lua.Glue
         /// <summary>
         /// Property wrapper for a list of colliders, identified by ArrayTypeCode.
         /// </summary>
-        public class BoxColliderArrayLuaPropertyValue : LuaPropertyValue.ArrayLuaPropertyValue<UnityEngine.BoxCollider>
+        public class BoxColliderArrayLuaPropertyValue : Highrise.Lua.ArrayLuaPropertyValue<UnityEngine.BoxCollider>
         {
             public BoxColliderArrayLuaPropertyValue(List<UnityEngine.BoxCollider> value) : base(null)
             {

@@ -37,7 +37,7 @@ internal static class ClothingCollectionGlue
 	/// <summary>
 	/// Wraps one ClothingCollection reference held in a script property.
 	/// </summary>
-	public class ClothingCollectionLuaPropertyValue : UnityObjectLuaPropertyValue<global::Highrise.ClothingCollection>
+	public class ClothingCollectionLuaPropertyValue : UnityObjectLuaPropertyValue<global::Peltabex.ClothingCollection>
 	{
 		public override global::Highrise.Lua.LuaPropertyValue Clone()
 		{
@@ -48,9 +48,9 @@ internal static class ClothingCollectionGlue
 	/// <summary>
 	/// Wraps a list of ClothingCollection references held in a script property.
 	/// </summary>
-	public class ClothingCollectionArrayLuaPropertyValue : ArrayLuaPropertyValue<global::Highrise.ClothingCollection>
+	public class ClothingCollectionArrayLuaPropertyValue : ArrayLuaPropertyValue<global::Peltabex.ClothingCollection>
 	{
-		public ClothingCollectionArrayLuaPropertyValue(List<global::Highrise.ClothingCollection> value) : base(null!)
+		public ClothingCollectionArrayLuaPropertyValue(List<global::Peltabex.ClothingCollection> value) : base(null!)
 		{
 		}
 

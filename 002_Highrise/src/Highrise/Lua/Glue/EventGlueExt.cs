@@ -124,20 +124,20 @@ namespace Highrise.Lua.Glue
         /// own entry.
         /// </summary>
         [LuaIgnore]
-        [LuaExtensionMethod(typeof(EventBase<UI.SwipeFromEdgeBegan>), OverrideManagedMember = nameof(EventBase<UI.SwipeFromEdgeBegan>.Dispose), MethodType = LuaMethodType.Method)]
-        internal static void __Instance_Dispose(this EventBase<UI.SwipeFromEdgeBegan> self) { }
+        [LuaExtensionMethod(typeof(EventBase<Peltabex.UI.SwipeFromEdgeBegan>), OverrideManagedMember = nameof(EventBase<Peltabex.UI.SwipeFromEdgeBegan>.Dispose), MethodType = LuaMethodType.Method)]
+        internal static void __Instance_Dispose(this EventBase<Peltabex.UI.SwipeFromEdgeBegan> self) { }
 
         [LuaIgnore]
-        [LuaExtensionMethod(typeof(EventBase<UI.SwipeFromEdgeCanceled>), OverrideManagedMember = nameof(EventBase<UI.SwipeFromEdgeCanceled>.Dispose), MethodType = LuaMethodType.Method)]
-        internal static void __Instance_Dispose(this EventBase<UI.SwipeFromEdgeCanceled> self) { }
+        [LuaExtensionMethod(typeof(EventBase<Peltabex.UI.SwipeFromEdgeCanceled>), OverrideManagedMember = nameof(EventBase<Peltabex.UI.SwipeFromEdgeCanceled>.Dispose), MethodType = LuaMethodType.Method)]
+        internal static void __Instance_Dispose(this EventBase<Peltabex.UI.SwipeFromEdgeCanceled> self) { }
 
         [LuaIgnore]
-        [LuaExtensionMethod(typeof(EventBase<UI.SwipeFromEdgeChanged>), OverrideManagedMember = nameof(EventBase<UI.SwipeFromEdgeChanged>.Dispose), MethodType = LuaMethodType.Method)]
-        internal static void __Instance_Dispose(this EventBase<UI.SwipeFromEdgeChanged> self) { }
+        [LuaExtensionMethod(typeof(EventBase<Peltabex.UI.SwipeFromEdgeChanged>), OverrideManagedMember = nameof(EventBase<Peltabex.UI.SwipeFromEdgeChanged>.Dispose), MethodType = LuaMethodType.Method)]
+        internal static void __Instance_Dispose(this EventBase<Peltabex.UI.SwipeFromEdgeChanged> self) { }
 
         [LuaIgnore]
-        [LuaExtensionMethod(typeof(EventBase<UI.SwipeFromEdgeEnded>), OverrideManagedMember = nameof(EventBase<UI.SwipeFromEdgeEnded>.Dispose), MethodType = LuaMethodType.Method)]
-        internal static void __Instance_Dispose(this EventBase<UI.SwipeFromEdgeEnded> self) { }
+        [LuaExtensionMethod(typeof(EventBase<Peltabex.UI.SwipeFromEdgeEnded>), OverrideManagedMember = nameof(EventBase<Peltabex.UI.SwipeFromEdgeEnded>.Dispose), MethodType = LuaMethodType.Method)]
+        internal static void __Instance_Dispose(this EventBase<Peltabex.UI.SwipeFromEdgeEnded> self) { }
 
         [LuaIgnore]
         [LuaExtensionMethod(typeof(EventBase<TapEvent>), OverrideManagedMember = nameof(EventBase<TapEvent>.Dispose), MethodType = LuaMethodType.Method)]

@@ -65,7 +65,7 @@ namespace Highrise.Lua.Glue
         /// boolean result together with the hit.
         /// </summary>
         [LuaExtensionMethod(typeof(NavMeshAgent))]
-        internal static System.Boolean FindClosestEdge(this UnityEngine.AI.NavMeshAgent self, [CustomLuaMarshaller(typeof(Highrise.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit)
+        internal static System.Boolean FindClosestEdge(this UnityEngine.AI.NavMeshAgent self, [CustomLuaMarshaller(typeof(Peltabex.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit)
         {
             hit = default;
             return false;
@@ -76,7 +76,7 @@ namespace Highrise.Lua.Glue
         /// This method is registered under NavMesh, even though its first parameter is the agent.
         /// </summary>
         [LuaExtensionMethod(typeof(NavMesh))]
-        internal static System.Boolean Raycast(this UnityEngine.AI.NavMeshAgent self, [MarshalAsPosition()] UnityEngine.Vector3 targetPosition, [CustomLuaMarshaller(typeof(Highrise.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit)
+        internal static System.Boolean Raycast(this UnityEngine.AI.NavMeshAgent self, [MarshalAsPosition()] UnityEngine.Vector3 targetPosition, [CustomLuaMarshaller(typeof(Peltabex.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit)
         {
             hit = default;
             return false;
@@ -88,7 +88,7 @@ namespace Highrise.Lua.Glue
         /// sample looks.
         /// </summary>
         [LuaExtensionMethod(typeof(NavMeshAgent))]
-        internal static System.Boolean SamplePathPosition(this UnityEngine.AI.NavMeshAgent self, System.Int32 areaMask, System.Single maxDistance, [CustomLuaMarshaller(typeof(Highrise.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit)
+        internal static System.Boolean SamplePathPosition(this UnityEngine.AI.NavMeshAgent self, System.Int32 areaMask, System.Single maxDistance, [CustomLuaMarshaller(typeof(Peltabex.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit)
         {
             hit = default;
             return false;

@@ -17,7 +17,7 @@ namespace Highrise.Lua.Glue
     {
         
         [LuaExtensionMethod(typeof(NavMesh))]
-        internal static System.Boolean FindClosestEdge([MarshalAsPosition()] UnityEngine.Vector3 sourcePosition, [CustomLuaMarshaller(typeof(Highrise.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit, System.Int32 areaMask)
+        internal static System.Boolean FindClosestEdge([MarshalAsPosition()] UnityEngine.Vector3 sourcePosition, [CustomLuaMarshaller(typeof(Peltabex.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit, System.Int32 areaMask)
         {
             hit = default;
             return false;
@@ -25,7 +25,7 @@ namespace Highrise.Lua.Glue
 
         
         [LuaExtensionMethod(typeof(NavMesh))]
-        internal static System.Boolean Raycast([MarshalAsPosition()] UnityEngine.Vector3 sourcePosition, [MarshalAsPosition()] UnityEngine.Vector3 targetPosition, [CustomLuaMarshaller(typeof(Highrise.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit, System.Int32 areaMask)
+        internal static System.Boolean Raycast([MarshalAsPosition()] UnityEngine.Vector3 sourcePosition, [MarshalAsPosition()] UnityEngine.Vector3 targetPosition, [CustomLuaMarshaller(typeof(Peltabex.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit, System.Int32 areaMask)
         {
             hit = default;
             return false;
@@ -37,7 +37,7 @@ namespace Highrise.Lua.Glue
         /// areas count.
         /// </summary>
         [LuaExtensionMethod(typeof(NavMesh))]
-        internal static System.Boolean SamplePosition([MarshalAsPosition()] UnityEngine.Vector3 sourcePosition, [CustomLuaMarshaller(typeof(Highrise.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit, System.Single maxDistance, System.Int32 areaMask)
+        internal static System.Boolean SamplePosition([MarshalAsPosition()] UnityEngine.Vector3 sourcePosition, [CustomLuaMarshaller(typeof(Peltabex.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit, System.Single maxDistance, System.Int32 areaMask)
         {
             hit = default;
             return false;

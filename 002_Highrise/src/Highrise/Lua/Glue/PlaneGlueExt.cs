@@ -12,7 +12,7 @@ namespace Highrise.Lua.Glue
         /// passed as a plain vector.
         /// </summary>
         [global::Highrise.Lua.LuaExtensionMethod(typeof(global::UnityEngine.Plane), OverrideManagedMember = ".ctor", MethodType = LuaMethodType.Constructor)]
-        internal static global::UnityEngine.Plane Plane_New(global::UnityEngine.Vector3 inNormal, [global::Highrise.Client.MarshalAsPosition] global::UnityEngine.Vector3 inPoint)
+        internal static global::UnityEngine.Plane Plane_New(global::UnityEngine.Vector3 inNormal, [global::Peltabex.Client.MarshalAsPosition] global::UnityEngine.Vector3 inPoint)
         {
             return new global::UnityEngine.Plane(inNormal, inPoint);
         }
@@ -23,7 +23,7 @@ namespace Highrise.Lua.Glue
         /// hit point.
         /// </summary>
         [global::Highrise.Lua.LuaExtensionMethod(typeof(global::UnityEngine.Plane))]
-        internal static bool Raycast(ref this global::UnityEngine.Plane plane, [global::Highrise.Client.CustomLuaMarshaller(typeof(global::Highrise.Client.MarshalRay))] global::UnityEngine.Ray ray, out float enter)
+        internal static bool Raycast(ref this global::UnityEngine.Plane plane, [global::Highrise.Lua.CustomLuaMarshaller(typeof(global::Peltabex.Client.MarshalRay))] global::UnityEngine.Ray ray, out float enter)
         {
             return plane.Raycast(ray, out enter);
         }

@@ -17,7 +17,7 @@ namespace Highrise.Lua.Glue
         /// modifier pass through unchanged, and the default mode is a continuous Force.
         /// </summary>
         [global::Highrise.Lua.LuaExtensionMethod(typeof(global::UnityEngine.Rigidbody), OverrideManagedMember = "AddExplosionForce", MethodType = LuaMethodType.InstanceMethod)]
-        internal static void AddExplosionForce(this global::UnityEngine.Rigidbody self, float explosionForce, [global::Highrise.Client.MarshalAsPosition] global::UnityEngine.Vector3 explosionPosition, float explosionRadius, float upwardsModifier = 0f, global::UnityEngine.ForceMode mode = global::UnityEngine.ForceMode.Force)
+        internal static void AddExplosionForce(this global::UnityEngine.Rigidbody self, float explosionForce, [global::Peltabex.Client.MarshalAsPosition] global::UnityEngine.Vector3 explosionPosition, float explosionRadius, float upwardsModifier = 0f, global::UnityEngine.ForceMode mode = global::UnityEngine.ForceMode.Force)
         {
             self.AddExplosionForce(explosionForce, explosionPosition, explosionRadius, upwardsModifier, mode);
         }
@@ -83,7 +83,7 @@ namespace Highrise.Lua.Glue
         /// mass also produces torque.
         /// </summary>
         [global::Highrise.Lua.LuaExtensionMethod(typeof(global::UnityEngine.Rigidbody), OverrideManagedMember = "AddForceAtPosition", MethodType = LuaMethodType.InstanceMethod)]
-        internal static void AddForceAtPosition(this global::UnityEngine.Rigidbody self, global::UnityEngine.Vector3 force, [global::Highrise.Client.MarshalAsPosition] global::UnityEngine.Vector3 position, global::UnityEngine.ForceMode mode = global::UnityEngine.ForceMode.Force)
+        internal static void AddForceAtPosition(this global::UnityEngine.Rigidbody self, global::UnityEngine.Vector3 force, [global::Peltabex.Client.MarshalAsPosition] global::UnityEngine.Vector3 position, global::UnityEngine.ForceMode mode = global::UnityEngine.ForceMode.Force)
         {
             self.AddForceAtPosition(force, position, mode);
         }
@@ -93,7 +93,7 @@ namespace Highrise.Lua.Glue
         /// return is false and hitInfo holds no useful data. maxDistance has no default here.
         /// </summary>
         [global::Highrise.Lua.LuaExtensionMethod(typeof(global::UnityEngine.Rigidbody), OverrideManagedMember = "SweepTest", MethodType = LuaMethodType.InstanceMethod)]
-        internal static bool SweepTest(this global::UnityEngine.Rigidbody self, global::UnityEngine.Vector3 direction, [global::Highrise.Client.CustomLuaMarshaller(typeof(global::Highrise.Client.MarshalRaycastHit))] out RaycastHit hitInfo, float maxDistance)
+        internal static bool SweepTest(this global::UnityEngine.Rigidbody self, global::UnityEngine.Vector3 direction, [global::Highrise.Lua.CustomLuaMarshaller(typeof(global::Peltabex.Client.MarshalRaycastHit))] out RaycastHit hitInfo, float maxDistance)
         {
             return self.SweepTest(direction, out hitInfo, maxDistance);
         }

@@ -5,6 +5,7 @@ namespace Peltabex.Lua.Glue
     using AOT;
     using Peltabex.Client;
     using Peltabex.Lua;
+    using Highrise.Lua;
     using static Highrise.Lua.LuaInterop;
     using UnityEngine;
 
@@ -24,16 +25,16 @@ namespace Peltabex.Lua.Glue
         /// <summary>
         /// Carries an emote asset as a Unity object property value.
         /// </summary>
-        public class EmoteAssetLuaPropertyValue : UnityObjectLuaPropertyValue<Peltabex.EmoteAsset>
+        public class EmoteAssetLuaPropertyValue : UnityObjectLuaPropertyValue<Highrise.EmoteAsset>
         {
         }
 
         /// <summary>
         /// Carries a list of emote assets as a property value.
         /// </summary>
-        public class EmoteAssetArrayLuaPropertyValue : ArrayLuaPropertyValue<Peltabex.EmoteAsset>
+        public class EmoteAssetArrayLuaPropertyValue : ArrayLuaPropertyValue<Highrise.EmoteAsset>
         {
-            public EmoteAssetArrayLuaPropertyValue(List<Peltabex.EmoteAsset> value) : base(null)
+            public EmoteAssetArrayLuaPropertyValue(List<Highrise.EmoteAsset> value) : base(null)
             {
             }
 
