@@ -2,10 +2,8 @@
 global using LuaMethodType = Peltabex.Lua.LuaMethodType;
 global using LuaScriptType = Peltabex.Lua.LuaScriptType;
 global using LuaAccessor = Peltabex.Lua.LuaAccessor;
-global using MethodDelegate = Highrise.Lua.LuaInterop.MethodDelegate;
-global using State = Highrise.Lua.LuaInterop.State;
-global using LuaInterop = Highrise.Lua.LuaInterop;
-global using LuaRuntimeMethodSignature = Highrise.Lua.LuaRuntimeMethodSignature;
+global using Highrise.Lua;
+global using static Highrise.Lua.LuaInterop;
 global using LuaFunction = Highrise.Client.LuaFunction;
 global using MarshalAsPosition = Peltabex.Client.MarshalAsPosition;
 global using MarshalAsTag = Peltabex.Client.MarshalAsTag;
