@@ -104,16 +104,6 @@ namespace Highrise.Lua
         {
             Extends = target;
         }
-
-        /// <summary>
-        /// Makes the method the getter or the setter of the script property member on target.
-        /// </summary>
-        public LuaExtensionMethod(Type target, string member, LuaAccessor accessor)
-        {
-            Extends = target;
-            OverrideManagedMember = member;
-            MethodType = accessor == LuaAccessor.Get ? LuaMethodType.Get : LuaMethodType.Set;
-        }
     }
     public class LuaHookAttribute : Attribute
     {

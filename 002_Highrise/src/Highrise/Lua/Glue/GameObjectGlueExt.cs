@@ -13,7 +13,7 @@ namespace Highrise.Lua.Glue
         private static ulong GameObjectTypeCode = CodeGeneration.ExportType.GetTypeCode(typeof(GameObject));
         private static ulong LuaScriptTypeCode = CodeGeneration.ExportType.GetTypeCode(typeof(LuaScript));
         private static readonly List<Component> s_components = new List<Component>();
-        private static readonly List<Peltabex.Client.LuaBehaviour> s_behaviours = new List<Peltabex.Client.LuaBehaviour>();
+        private static readonly List<Client.LuaBehaviour> s_behaviours = new List<Client.LuaBehaviour>();
 
         [LuaExtensionMethod(typeof(GameObject), OverrideManagedMember = nameof(GameObject.Find), MethodType = LuaMethodType.Default)]
         internal static GameObject __Static_Find(string name, LuaState state)
@@ -33,7 +33,7 @@ namespace Highrise.Lua.Glue
             return Find(null, name);
         }
 
-        private static GameObject FindInScene(Highrise.Client.WorldScene scene, string name)
+        private static GameObject FindInScene(Client.WorldScene scene, string name)
         {
             var rootObjects = scene.InjectedScene.GetRootGameObjects();
             for (var i = 0; i < rootObjects.Length; i++)
@@ -107,7 +107,7 @@ namespace Highrise.Lua.Glue
         { }
 
         [LuaExtensionMethod(typeof(GameObject))]
-        internal static GameObject FindWithTag([Peltabex.Client.MarshalAsTag] string tag, LuaState state)
+        internal static GameObject FindWithTag([Client.MarshalAsTag] string tag, LuaState state)
         {
 #if UNITY_WEBGL
             var cache = WebGLHelper.GetFindGameObjectsWithtagCache();
@@ -124,7 +124,7 @@ namespace Highrise.Lua.Glue
         }
 
         [LuaExtensionMethod(typeof(GameObject))]
-        internal static GameObject FindGameObjectWithTag([Peltabex.Client.MarshalAsTag] string tag, LuaState state)
+        internal static GameObject FindGameObjectWithTag([Client.MarshalAsTag] string tag, LuaState state)
         {
 #if UNITY_WEBGL
             var cache = WebGLHelper.GetFindGameObjectsWithtagCache();
@@ -140,7 +140,7 @@ namespace Highrise.Lua.Glue
         }
 
         [LuaExtensionMethod(typeof(GameObject))]
-        internal static GameObject[] FindGameObjectsWithTag([Peltabex.Client.MarshalAsTag] string tag, LuaState state)
+        internal static GameObject[] FindGameObjectsWithTag([Client.MarshalAsTag] string tag, LuaState state)
         {
             var results = ListExt.Get<GameObject>();
             GameObject.FindGameObjectsWithTag(tag, results);
@@ -151,7 +151,7 @@ namespace Highrise.Lua.Glue
         }
 
         [LuaExtensionMethod(typeof(GameObject))]
-        internal static bool CompareTag(this GameObject gameObject, [Peltabex.Client.MarshalAsTag] string tag)
+        internal static bool CompareTag(this GameObject gameObject, [Client.MarshalAsTag] string tag)
         {
 #if UNITY_WEBGL
             return gameObject.tag == tag;
@@ -167,14 +167,14 @@ namespace Highrise.Lua.Glue
         }
 
         [LuaExtensionMethod(typeof(GameObject), nameof(GameObject.tag), LuaAccessor.Set)]
-        internal static string set_tag(this GameObject gameObject, [Peltabex.Client.MarshalAsTag] string value)
+        internal static string set_tag(this GameObject gameObject, [Client.MarshalAsTag] string value)
         {
             return gameObject.tag = value;
         }
 
         [LuaExtensionMethod(typeof(GameObject), MethodType = LuaMethodType.Instance)]
         [LuaDisableMarshalling("GameObjectGlueExt.Instance_AddScript")]
-        internal static Peltabex.Client.LuaBehaviour AddScript(this GameObject self, LuaScript script)
+        internal static Client.LuaBehaviour AddScript(this GameObject self, LuaScript script)
         {
             if (self == null)
                 throw new UnexpectedNullException("Instance method", "GameObject::AddScript", nameof(GameObject), "<obj>");
@@ -184,10 +184,10 @@ namespace Highrise.Lua.Glue
             // Need to check if this behaviour already exists.  You cannot
             // have a script that is executed multiple times.  Only one instance
             // of a given script per game object.
-            var behaviour = self.GetComponent<Peltabex.Client.LuaBehaviour>();
+            var behaviour = self.GetComponent<Client.LuaBehaviour>();
             if (behaviour == null)
             {
-                behaviour = self.AddComponent<Peltabex.Client.LuaBehaviour>();
+                behaviour = self.AddComponent<Client.LuaBehaviour>();
                 behaviour.ApplyScript(script);
             }
 
@@ -302,7 +302,7 @@ namespace Highrise.Lua.Glue
                 {
                     var name = __heap.Get<string>(__callIndex + 1);
 
-                    var behaviour = self.AddComponent<Peltabex.Client.LuaBehaviour>();
+                    var behaviour = self.AddComponent<Client.LuaBehaviour>();
                     behaviour.ApplyScriptByName(name);
                     return LuaGlue.__Heap_Set(state, __callIndex + 2, behaviour);
                 }
@@ -516,9 +516,9 @@ namespace Highrise.Lua.Glue
             }
         }
 
-        private static Component GetComponent(ulong typeCode, System.Func<System.Type, Component> getComponent, System.Action<List<Peltabex.Client.LuaBehaviour>> getBehaviours)
+        private static Component GetComponent(ulong typeCode, System.Func<System.Type, Component> getComponent, System.Action<List<Client.LuaBehaviour>> getBehaviours)
         {
-            var behaviours = ListExt.Get<Peltabex.Client.LuaBehaviour>();
+            var behaviours = ListExt.Get<Client.LuaBehaviour>();
             getBehaviours(behaviours);
 
             for (var i = 0; i < behaviours.Count; i++)
@@ -573,7 +573,7 @@ namespace Highrise.Lua.Glue
 
             // Lua behaviours can match a Lua defined type, so we need to check those first.  We
             // don't prefer the actual component over the Lua defined component.
-            var behaviours = ListExt.Get<Peltabex.Client.LuaBehaviour>();
+            var behaviours = ListExt.Get<Client.LuaBehaviour>();
             gameObject.GetComponents(behaviours);
 
             for (var i = 0; i < behaviours.Count; i++)
@@ -627,7 +627,7 @@ namespace Highrise.Lua.Glue
 
             // Lua behaviours can match a Lua defined type, so we need to check those first.  We
             // don't prefer the actual component over the Lua defined component.
-            var behaviours = ListExt.Get<Peltabex.Client.LuaBehaviour>();
+            var behaviours = ListExt.Get<Client.LuaBehaviour>();
             gameObject.GetComponentsInChildren(includeInactive, behaviours);
 
             for (var i = 0; i < behaviours.Count; i++)
@@ -735,7 +735,7 @@ namespace Highrise.Lua.Glue
 
             // Lua behaviours can match a Lua defined type, so we need to check those first.  We
             // don't prefer the actual component over the Lua defined component.
-            var behaviours = ListExt.Get<Peltabex.Client.LuaBehaviour>();
+            var behaviours = ListExt.Get<Client.LuaBehaviour>();
             if (Client.ScriptingRuntime.Instance != null)
             {
                 var parentGameObjects = ListExt.Get<GameObject>();
@@ -784,7 +784,7 @@ namespace Highrise.Lua.Glue
                 for (var i = 0; i < components.Length; i++)
                 {
                     var e = components[i];
-                    if ((!e.GetType().IsOpenGeneric() && e.GetType() != typeof(Peltabex.Client.LuaBehaviour) && e.GetType().Name == cmpName) || LuaType.IsTypeAlias(cmpName, type))
+                    if ((!e.GetType().IsOpenGeneric() && e.GetType() != typeof(Client.LuaBehaviour) && e.GetType().Name == cmpName) || LuaType.IsTypeAlias(cmpName, type))
                         results.Add(e);
                 }
             }
@@ -807,7 +807,7 @@ namespace Highrise.Lua.Glue
                 for (var i = 0; i < behaviours.Count; i++)
                 {
                     var behaviour = behaviours[i];
-                    var baseBehaviour = behaviour as Peltabex.Client.LuaBehaviour;
+                    var baseBehaviour = behaviour as Client.LuaBehaviour;
                     if (baseBehaviour != null && baseBehaviour.BaseTypeNames != null)
                     {
                         foreach (var baseType in baseBehaviour.BaseTypeNames)
