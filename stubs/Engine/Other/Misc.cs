@@ -1,4 +1,4 @@
-// Stand-in for the engine's smaller namespaces: UnityEngine.Audio (mixers, AudioResource), UnityEngine.Video (clips), UnityEngine.Serialization, UnityEngine.LowLevel and UnityEngine.PlayerLoop (the player loop tree and its phases), UnityEngine.U2D (sprite atlases), UnityEngine.Localization.Settings, UnityEngine.Diagnostics, UnityEngine.Device, UnityEngine.Playables, UnityEngine.Animations, UnityEngine.ParticleSystemJobs, UnityEngine.TextCore.Text, TMPro and Unity.Services.Core/Analytics (which send nothing).
+// Stand-in for the engine's smaller namespaces: UnityEngine.Audio (mixers), UnityEngine.Video (clips), UnityEngine.Serialization, UnityEngine.LowLevel and UnityEngine.PlayerLoop (the player loop tree and its phases), UnityEngine.U2D (sprite atlases), UnityEngine.Localization.Settings, UnityEngine.Diagnostics, UnityEngine.Device, UnityEngine.Playables, UnityEngine.Animations, UnityEngine.ParticleSystemJobs, UnityEngine.TextCore.Text, TMPro and Unity.Services.Core/Analytics (which send nothing).
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -38,11 +38,6 @@ namespace UnityEngine.Audio
 		}
 
 		public AudioMixerSnapshot FindSnapshot(string name) => new AudioMixerSnapshot(this) { name = name };
-	}
-
-	/// <summary>An audio asset that a source can play.</summary>
-	public class AudioResource : Object
-	{
 	}
 
 	public enum AudioMixerUpdateMode { Normal = 0, UnscaledTime = 1 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine's audio: AudioClip (samples held in memory), AudioBehaviour (base of the audio components), AudioSource (play state timed by Time), AudioListener and AudioSettings. No sound is output.
+// Stand-in for the engine's audio: AudioClip (samples held in memory), AudioSource (play state timed by Time), AudioListener and AudioSettings. No sound is output.
 using System;
 
 namespace UnityEngine
@@ -55,12 +55,7 @@ namespace UnityEngine
 		}
 	}
 
-	/// <summary>Base of the audio components (AudioSource, AudioListener).</summary>
-	public class AudioBehaviour : Behaviour
-	{
-	}
-
-	public class AudioSource : AudioBehaviour
+	public class AudioSource : Behaviour
 	{
 		double m_StartTime = double.NaN;
 		double m_PausedAt = double.NaN;
@@ -146,7 +141,7 @@ namespace UnityEngine
 		public void GetSpectrumData(float[] samples, int channel, FFTWindow window) => Array.Clear(samples, 0, samples.Length);
 	}
 
-	public sealed class AudioListener : AudioBehaviour
+	public sealed class AudioListener : Behaviour
 	{
 		public static float volume { get; set; } = 1f;
 		public static bool pause { get; set; }
