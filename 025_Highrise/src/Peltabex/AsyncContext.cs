@@ -355,12 +355,12 @@ namespace Peltabex
             }
 
             var completionSource = new TaskCompletionSource<int>();
-            MainThreadQueueRunner.EnqueueTask(delegate
+            MainThreadQueueRunner.EnqueueTask(async delegate
             {
                 // Marks the flow started by this entry as queued so nested RunQueuedAsync calls
                 // run inline.
                 s_queued.Value = true;
-                return action().ContinueWith(delegate(Task t)
+                await action().ContinueWith(delegate(Task t)
                 {
                     // The returned task completes from completionSource and takes the action
                     // task's outcome through CopyResult.
