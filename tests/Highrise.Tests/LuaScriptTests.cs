@@ -1,0 +1,135 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Highrise.Client;
+using Highrise.Lua;
+using Highrise.Lua.Glue;
+using Highrise.Lua.Internal;
+using UnityEngine;
+using UnityEngine.UIElements;
+using Xunit;
+
+namespace Highrise.Tests
+{
+	/// <summary>
+	/// The Lua layer around the VM: script functions registered as UI event callbacks through the
+	/// glue's VisualElement helpers, and script property values written out as Lua that a VM reads
+	/// back. In the Core collection because the UI events come from the engine stand-in's pools.
+	/// </summary>
+	[Collection("Core")]
+	public class LuaScriptTests
+	{
+		static LuaScriptTests()
+		{
+			// As in LuaTests: the glue assembly loaded, then LuaGlue's load step as the engine runs it.
+			RuntimeHelpers.RunClassConstructor(typeof(LuaGlueImpl).TypeHandle);
+			if (!(bool)typeof(LuaGlue).GetField("_isLoaded", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
+			{
+				typeof(LuaGlue).GetMethod("Load", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+			}
+		}
+
+		/// <summary>
+		/// Runs a chunk on the VM and leaves its one result on the stack.
+		/// </summary>
+		private static unsafe void Run(LuaVM vm, string source)
+		{
+			LuaInterop.ByteCode* byteCode = LuaInterop.Compile(source);
+			Assert.True(byteCode != null, LuaInterop.GetCompileError());
+			LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+			LuaInterop.FreeByteCode(byteCode);
+			Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+		}
+
+		/// <summary>
+		/// The script function a chunk returns, held from managed code.
+		/// </summary>
+		private static unsafe LuaFunction Function(LuaVM vm, string source)
+		{
+			Run(vm, source);
+			int functionRef = LuaInterop.ToFunction(vm.Unmanaged, -1);
+			LuaInterop.Pop(vm.Unmanaged, 1);
+			return new LuaFunction(vm.Unmanaged, functionRef);
+		}
+
+		private static object Glue(string method, params object[] args)
+		{
+			return typeof(FloatChangeEvent).Assembly.GetType("Highrise.Lua.Glue.VisualElementGlueExt")
+				.GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
+		}
+
+		[Fact]
+		public unsafe void ScriptClickCallbackRunsForEachClickUntilUnregistered()
+		{
+			using LuaVM vm = new LuaVM();
+			vm.RegisterGlueTypes();
+			LuaFunction onClick = Function(vm, "clicks = 0 return function(e) if e ~= nil then clicks = clicks + 1 end end");
+			VisualElement button = new VisualElement();
+
+			LuaCallback callback = (LuaCallback)Glue("__RegisterCallback", button, typeof(ClickEvent), onClick, TrickleDown.NoTrickleDown);
+			button.SendEvent(new ClickEvent());
+			button.SendEvent(new ClickEvent());
+			Glue("__UnregisterCallback", button, callback);
+			button.SendEvent(new ClickEvent());
+
+			LuaInterop.GetGlobal(vm.Unmanaged, "clicks");
+			Assert.Equal(2, LuaInterop.ToNumber(vm.Unmanaged, -1));
+			Assert.Empty(VisualElementData.GetCallbackList(button, TrickleDown.NoTrickleDown));
+		}
+
+		[Fact]
+		public unsafe void ValueChangeReachesTheScriptAsItsOwnChangeEventWithBothValues()
+		{
+			using LuaVM vm = new LuaVM();
+			vm.RegisterGlueTypes();
+			// World A's glue gives the change event types no script type of their own: define
+			// IntChangeEvent as a managed type, as the glue does for script types, so the test can
+			// read back the object the script received.
+			ulong typeCode = LuaGlue.TypeToTypeCode(typeof(IntChangeEvent));
+			LuaInterop.DefineType(vm.Unmanaged, "IntChangeEvent", typeCode, 0, (int)LuaInterop.TypeFlags.Managed, 0);
+			LuaFunction onChange = Function(vm, "return function(e) changed = e end");
+			VisualElement slider = new VisualElement();
+
+			Glue("__RegisterCallback", slider, typeof(IntChangeEvent), onChange, TrickleDown.TrickleDown);
+			using (ChangeEvent<int> change = ChangeEvent<int>.GetPooled(3, 7))
+			{
+				slider.SendEvent(change);
+			}
+
+			LuaInterop.GetGlobal(vm.Unmanaged, "changed");
+			IntChangeEvent seen = ScriptBridge.ToObject(LuaInterop.ToObjectRef(vm.Unmanaged, -1)) as IntChangeEvent;
+			Assert.NotNull(seen);
+			Assert.Equal((3, 7), (seen.previousValue, seen.newValue));
+			Assert.Same(slider, seen.target);
+		}
+
+		[Fact]
+		public unsafe void StringPropertyWrittenAsLuaReadsBackUnchanged()
+		{
+			const string text = "it's \"quoted\" \\ back\nslash\r\ttab\a bell \u007f";
+			LuaPropertyValue property = LuaGlue.CreatePropertyValue(typeof(string), text);
+			using LuaVM vm = new LuaVM();
+
+			Run(vm, "return " + property.ToLua());
+
+			Assert.IsType<StringLuaPropertyValue>(property);
+			Assert.Equal(text, LuaInterop.ToManagedString(vm.Unmanaged, -1));
+		}
+
+		[Fact]
+		public unsafe void Vector3PropertySetFromVector3IntIsClonedAndWrittenAsLuaTheGlueBuilds()
+		{
+			using LuaVM vm = new LuaVM();
+			vm.RegisterGlueTypes();
+			// A Vector3 property given an integer vector, as the editor may hand it, converts it.
+			LuaPropertyValue property = LuaGlue.CreatePropertyValue(typeof(Vector3), new Vector3Int(1, 2, -3));
+			LuaPropertyValue copy = property.Clone();
+			property.RawValue = Vector3.zero;
+
+			Run(vm, "local v = " + copy.ToLua() + " return v.x + 10 * v.y + 100 * v.z");
+
+			Assert.Equal(1 + 20 - 300, LuaInterop.ToNumber(vm.Unmanaged, -1));
+			Assert.Equal(Vector3.zero, property.RawValue);
+		}
+	}
+}
