@@ -32,7 +32,8 @@ namespace SevenZip.Compression.LZMA
 		public void Code(Stream inStream, Stream outStream, long inSize, long outSize, ICodeProgress progress)
 		{
 			if (_properties == null) throw new InvalidOperationException("SetDecoderProperties was not called");
-			using var lzma = new SharpCompress.Compressors.LZMA.LzmaStream(_properties, inStream, inSize, outSize);
+			// Like the SDK's, inSize is not used (callers pass the file's length); outSize < 0 reads to the end marker.
+			using var lzma = new SharpCompress.Compressors.LZMA.LzmaStream(_properties, inStream, -1, outSize);
 			var buffer = new byte[81920];
 			long written = 0;
 			int read;

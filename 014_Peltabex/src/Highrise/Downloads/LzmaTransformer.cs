@@ -17,8 +17,9 @@ internal static class LzmaTransformer
         const int propLength = 5;
         byte[] properties = new byte[propLength];
         await source.ReadAsync(properties, 0, propLength);
-        // The position is 5 after the header, so this is the stream length plus 5.
-        long fileLength = source.Position +source.Length;
+        // The position is 5 after the header, so this is negative: the size is unknown and the
+        // decoder reads to the stream's end marker.
+        long fileLength = source.Position -source.Length;
        
         var decoder = new Decoder();
         decoder.SetDecoderProperties(properties);

@@ -709,9 +709,8 @@ namespace Highrise.Assets
                 return;
             }
 
-            // Cached entries drop the Asset reference; DisposeCache treats a null Asset as already
-            // unloading.
-            cachedAsset.Asset = null;
+            // Cached entries keep their Asset, so a later load takes it back and DisposeCache counts
+            // it against the budget.
         }
 
         /// <summary>
