@@ -1162,7 +1162,7 @@ namespace Highrise.UI
 
                 // An animated move to an index that was clamped turns off interaction.
                 Interactable = !animated || _pageIndex == pageIndex;
-                NotifyPageChanged(PageIndex, pageIndex);
+                NotifyPageChanged(prevPageIndex, pageIndex);
                 HideInvisiblePages();
 
                 if(prevPageIndex != pageIndex || forceForwardDirection)

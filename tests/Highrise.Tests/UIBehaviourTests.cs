@@ -1,0 +1,144 @@
+using System.Collections.Generic;
+using Highrise.UI;
+using Peltabex.UI;
+using UnityEngine;
+using UnityEngine.UIElements;
+using Xunit;
+
+namespace Highrise.Tests
+{
+	/// <summary>
+	/// The UI base the views rest on: press recognition (tap or long press), the collection's cell
+	/// recycling, closing a popup, and moving a page view between pages. In the Core collection
+	/// because presses are timed by the engine stand-in's scheduler.
+	/// </summary>
+	[Collection("Core")]
+	public class UIBehaviourTests
+	{
+		private static VisualElement OnPanel(VisualElement element)
+		{
+			var document = new GameObject("ui").AddComponent<UIDocument>();
+			document.panelSettings = ScriptableObject.CreateInstance<PanelSettings>();
+			document.rootVisualElement.Add(element);
+			return element;
+		}
+
+		private static void Send<T>(VisualElement target, float x = 0f) where T : PointerEventBase<T>, new()
+		{
+			using T e = EventBase<T>.GetPooled();
+			typeof(T).GetProperty("position").SetValue(e, new Vector3(x, 0f, 0f));
+			target.SendEvent(e);
+		}
+
+		private sealed class CountingProvider : UICollectionProvider
+		{
+			public int Made;
+
+			public override UIView CellForIndex(int index)
+			{
+				Made++;
+				return new UIView();
+			}
+		}
+
+		private sealed class ThreePages : UIPageViewProvider
+		{
+			public readonly List<string> Told = new List<string>();
+
+			public UIView ViewForPage(int index) => new UIView();
+
+			int UIPageViewProvider.GetPageCount() => 3;
+
+			void UIPageViewProvider.OnPageWillDisappear(UIView page) => Told.Add("-" + page.PageIndex);
+
+			void UIPageViewProvider.OnPageWillAppear(UIView page) => Told.Add("+" + page.PageIndex);
+		}
+
+		[Fact]
+		public void BindPressTellsATapFromALongPressAndDropsAPressThatMoves()
+		{
+			int taps = 0, longPresses = 0;
+			var button = OnPanel(new VisualElement()).BindPress(() => taps++, () => longPresses++, sound: false);
+			// The scheduler that times a hold is ticked from the frame time, and set back to it at the end.
+			long frame = (long)(Time.unscaledTimeAsDouble * 1000.0), now = frame;
+			VisualElementScheduler.Tick(now);
+
+			Send<PointerDownEvent>(button);
+			VisualElementScheduler.Tick(now += 100);
+			Send<PointerUpEvent>(button);
+			Assert.Equal((1, 0), (taps, longPresses));
+
+			Send<PointerDownEvent>(button);
+			Assert.True(button.ClassListContains("pressed"));
+			VisualElementScheduler.Tick(now += 500);
+			Send<PointerUpEvent>(button);
+			Assert.Equal((1, 1), (taps, longPresses));
+			Assert.False(button.ClassListContains("pressed"));
+
+			// Moving past the cancel threshold (5 pixels) makes the press neither.
+			Send<PointerDownEvent>(button);
+			Send<PointerMoveEvent>(button, 6f);
+			VisualElementScheduler.Tick(now += 500);
+			Send<PointerUpEvent>(button, 6f);
+			Assert.Equal((1, 1), (taps, longPresses));
+			VisualElementScheduler.Tick(frame);
+		}
+
+		[Fact]
+		public void RecycledCellsAreReusedBeforeTheProviderMakesANewOne()
+		{
+			var provider = new CountingProvider();
+			var cells = new UICollectionCells(null) { Provider = provider };
+			new UICollectionSection(cells).InsertCells(0, 2);
+
+			UIView first = cells.InstantiateCell(0), second = cells.InstantiateCell(1);
+			Assert.Equal(2, provider.Made);
+			Assert.Equal(new[] { first, second }, cells.Children());
+
+			cells.RecycleAllCells();
+			Assert.Empty(cells.VisibleCells);
+			Assert.Equal(0, cells.childCount);
+
+			UIView reused = cells.InstantiateCell(0);
+			Assert.Equal(2, provider.Made);
+			Assert.Contains(reused, new[] { first, second });
+			Assert.Same(reused, cells.GetVisibleCell(0));
+		}
+
+		[Fact]
+		public void ClosingFromInsideAPopupClosesTheNearestPopupAndItsContent()
+		{
+			var content = new UIView();
+			var button = new VisualElement();
+			content.Add(button);
+			var popup = UIPopup.Open(content);
+			OnPanel(popup);
+			Assert.True(UIPopup.IsInPopup(button));
+
+			UIPopup.Close(button);
+
+			Assert.True(popup.IsClosing);
+			Assert.True(content.IsDisposed);
+			Assert.Null(popup.parent);
+		}
+
+		[Fact]
+		public void SetPageTellsTheOldPageItDisappearsAndTheNewOneItAppears()
+		{
+			var pages = new ThreePages();
+			var view = new UIPageView { Provider = pages };
+			UIView first = view.Page, third = view.GetPage(2);
+			int changedTo = -1;
+			view.RegisterCallback<PageChanged>(e => changedTo = e.NewPage);
+
+			view.SetPage(2, animated: false);
+
+			Assert.Equal(2, view.PageIndex);
+			// The move is told first; the page is then applied again as the current one.
+			Assert.Equal(new[] { "-0", "+2" }, pages.Told.GetRange(0, 2));
+			Assert.False(first.PageEnabled);
+			Assert.True(third.PageEnabled);
+			Assert.Equal(2, changedTo);
+		}
+	}
+}
