@@ -166,6 +166,10 @@ namespace Highrise
         /// </summary>
         public WorldInfo(string id, string name, string imageUrl = null, RoomAddress address = null)
         {
+            this.id = id;
+            this.name = name;
+            iconUrl = imageUrl;
+            this.address = address;
         }
 
         /// <summary>
