@@ -7,6 +7,9 @@ using Peltabex;
 using UnityEngine;
 using Xunit;
 
+// The tests share the engine stand-in's static state (player loop, event pool, scenes): run them one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Highrise.Tests
 {
     public interface IGreeter : IModule
