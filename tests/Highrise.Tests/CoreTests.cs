@@ -7,7 +7,8 @@ using Peltabex;
 using UnityEngine;
 using Xunit;
 
-// The tests share the engine stand-in's static state (player loop, event pool, scenes): run them one at a time.
+// The tests share the engine stand-in's static state (player loop, event pool, scenes): run them one at a time
+// (this, not the Core collection the classes name, is what keeps them apart).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Highrise.Tests

@@ -29,10 +29,6 @@ namespace Highrise.Client
 		/// </summary>
 		public virtual Type ArgType => null;
 
-		public LuaCallback()
-		{
-		}
-
 		public LuaCallback(LuaFunction action)
 		{
 			Action = action;

@@ -67,7 +67,8 @@ namespace Highrise.Lua
         protected List<LuaPropertyValue> _value;
 
         /// <summary>
-        /// The elements as the glue's wrappers hold them, one T per script list entry.
+        /// The elements as the glue's wrappers that keep raw values hold them, one T per script list
+        /// entry; the others keep each element wrapped in _value.
         /// </summary>
         protected List<T> value;
 
@@ -75,11 +76,12 @@ namespace Highrise.Lua
         {
             get
             {
-                return value;
+                return (object) this.value ?? _value;
             }
             set
             {
                 this.value = value as List<T>;
+                _value = value as List<LuaPropertyValue>;
             }
         }
 
@@ -89,23 +91,7 @@ namespace Highrise.Lua
         public ArrayLuaPropertyValue(object value)
         {
             this.value = value as List<T>;
-        }
-
-        /// <summary>
-        /// The glue's wrappers that declare no constructor start empty, as with
-        /// UnityObjectLuaPropertyValue.
-        /// </summary>
-        protected ArrayLuaPropertyValue()
-        {
-        }
-
-        /// <summary>
-        /// A copy of the same wrapper type that shares the element list; wrappers that need a
-        /// deeper copy override it.
-        /// </summary>
-        public override LuaPropertyValue Clone()
-        {
-            return (LuaPropertyValue) MemberwiseClone();
+            _value = value as List<LuaPropertyValue>;
         }
 
         private object GetValue()

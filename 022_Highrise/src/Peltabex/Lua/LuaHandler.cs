@@ -46,9 +46,9 @@ namespace Peltabex.Lua {
 	public enum LuaMethodType {
 		Method, Get, Set, Constructor, Extension,
 		// Names the glue's LuaExtensionMethod attributes give the same kinds (nothing reads the kind at run time).
-		Static = Method, StaticMethod = Method, Instance = Method, InstanceMethod = Method, Default = Method, Tween = Method,
-		Getter = Get, GetMember = Get, GetProperty = Get, PropertyGetter = Get,
-		Setter = Set, SetMember = Set, SetProperty = Set, PropertySetter = Set
+		Static = Method, StaticMethod = Method, Instance = Method, InstanceMethod = Method, Tween = Method,
+		Getter = Get, GetMember = Get, PropertyGetter = Get,
+		Setter = Set, SetMember = Set, PropertySetter = Set
 	}
 
 	public enum LuaScriptType {

@@ -5,7 +5,6 @@ namespace Peltabex.Lua.Glue
     using AOT;
     using Peltabex.Client;
     using Peltabex.Lua;
-    using Highrise.Lua;
     using static Highrise.Lua.LuaInterop;
     using UnityEngine;
 

@@ -1,15 +1,15 @@
 using System;
 using AOT;
 using Peltabex.Lua.Core;
-using static Highrise.Lua.LuaInterop;
+using Peltabex.Lua.LuaInterop;
 using Peltabex.Utils.Unity;
 using UnityEngine;
 using UnityEngine.UIElements;
-using static Highrise.Lua.LuaInterop.Lua;
+using static Peltabex.Lua.LuaInterop.Lua;
 
 namespace Peltabex.Lua.Glue
 {
-	using Lua = Highrise.Lua.LuaInterop.Lua;
+	using Lua = Peltabex.Lua.LuaInterop.Lua;
 
 	/// <summary>
 	/// Exposes UI Toolkit IPanel to Lua; no __tostring is bound here, unlike the other glue types.

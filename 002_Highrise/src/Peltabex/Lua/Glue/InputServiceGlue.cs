@@ -2,14 +2,14 @@ using System;
 using AOT;
 using Peltabex.Client;
 using Peltabex.Lua.Core;
-using static Highrise.Lua.LuaInterop;
+using Peltabex.Lua.LuaInterop;
 using UnityEngine;
 using UnityEngine.UIElements;
-using static Highrise.Lua.LuaInterop.Lua;
+using static Peltabex.Lua.LuaInterop.Lua;
 
 namespace Peltabex.Lua.Glue
 {
-	using Lua = Highrise.Lua.LuaInterop.Lua;
+	using Lua = Peltabex.Lua.LuaInterop.Lua;
 
 	/// <summary>
 	/// Binds the static InputService to Lua as the userdata type "Input"; every getter reads the

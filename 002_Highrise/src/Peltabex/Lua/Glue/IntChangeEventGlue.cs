@@ -2,12 +2,12 @@ using System;
 using AOT;
 using Peltabex.Client;
 using Peltabex.Lua.Core;
-using static Highrise.Lua.LuaInterop;
-using static Highrise.Lua.LuaInterop.Lua;
+using Peltabex.Lua.LuaInterop;
+using static Peltabex.Lua.LuaInterop.Lua;
 
 namespace Peltabex.Lua.Glue
 {
-	using Lua = Highrise.Lua.LuaInterop.Lua;
+	using Lua = Peltabex.Lua.LuaInterop.Lua;
 
 	/// <summary>
 	/// Exposes IntChangeEvent instances to Lua as read-only integer fields plus Dispose; each call

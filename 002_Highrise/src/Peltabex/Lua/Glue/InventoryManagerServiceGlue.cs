@@ -2,12 +2,12 @@ using System;
 using AOT;
 using Peltabex.Client;
 using Peltabex.Lua.Core;
-using static Highrise.Lua.LuaInterop;
-using static Highrise.Lua.LuaInterop.Lua;
+using Peltabex.Lua.LuaInterop;
+using static Peltabex.Lua.LuaInterop.Lua;
 
 namespace Peltabex.Lua.Glue
 {
-	using Lua = Highrise.Lua.LuaInterop.Lua;
+	using Lua = Peltabex.Lua.LuaInterop.Lua;
 
 	/// <summary>
 	/// Glue for the static InventoryManagerService, published to Lua under the shorter name

@@ -4,7 +4,7 @@ using Peltabex.Client;
 using Peltabex.Lua;
 using Peltabex.Lua.Interop;
 using Peltabex.UI;
-using LuaException = Highrise.Lua.LuaInterop.LuaException;
+using LuaException = Peltabex.Lua.LuaInterop.LuaException;
 using Type = System.Type;
 
 namespace Peltabex.Lua.Glue
