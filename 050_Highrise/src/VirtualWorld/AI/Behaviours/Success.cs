@@ -24,6 +24,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
 
         protected override void Update(Blackboard blackboard)
         {
+            RequestedStatus = BehaviourNodeStatus.Success;
         }
     }
 }

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Highrise.VirtualWorld;
+using Highrise.VirtualWorld.AI.Behaviours;
+using Peltabex.VirtualWorld.AI.Behaviours;
+using UnityEngine;
+using Xunit;
+
+namespace Highrise.Tests
+{
+	public class VirtualWorldTests
+	{
+		/// <summary>
+		/// A node that keeps running (its update requests nothing) and records its status changes.
+		/// </summary>
+		private sealed class Hold : BehaviourNode
+		{
+			public readonly List<BehaviourNodeStatus> Seen = new List<BehaviourNodeStatus>();
+
+			protected override void OnStatusChanged(BehaviourNodeStatus oldStatus, BehaviourNodeStatus newStatus) => Seen.Add(newStatus);
+		}
+
+		[Fact]
+		public void UrgentNodeCancelsTheRunningRootThenTheTreeFallsBackToIt()
+		{
+			var root = new Hold();
+			var tree = new BehaviourTree(null, root);
+			tree.Run();
+			var urgent = new Success();
+			Assert.True(tree.Execute(urgent));
+
+			tree.Run();
+
+			Assert.Equal(BehaviourNodeStatus.Success, urgent.Status);
+			Assert.Equal(new[] { BehaviourNodeStatus.Running, BehaviourNodeStatus.Cancel, BehaviourNodeStatus.Running }, root.Seen);
+			Assert.True(root.IsRunning);
+		}
+
+		[Fact]
+		public void FailingConditionEndsTheNodeWithCancelAndAThrowingOneCountsAsPassed()
+		{
+			var blocked = new Success();
+			blocked.AddCondition(new Invert(new IsNull(_ => true)));
+			new BehaviourTree(null, blocked).Run();
+			Assert.True(blocked.IsDone);
+			Assert.Equal(BehaviourNodeStatus.Cancel, blocked.Status);
+
+			var passed = new Success();
+			passed.AddCondition(new IsNull(_ => throw new InvalidOperationException("broken condition")));
+			new BehaviourTree(null, passed).Run();
+			Assert.Equal(BehaviourNodeStatus.Success, passed.Status);
+		}
+
+		[Fact]
+		public void WhileAnUrgentNodeRunsALowerPriorityIsRefused()
+		{
+			var tree = new BehaviourTree(null, new Success());
+			var urgent = new Hold();
+			tree.Execute(urgent);
+			tree.Run();
+
+			Assert.True(urgent.IsRunning);
+			Assert.False(tree.Execute(new Success(), BehaviourNodePriority.Low));
+			Assert.True(tree.Execute(new Success(), BehaviourNodePriority.High));
+		}
+
+		private static Subfloor NewFloor(Room room, ObjectId id)
+		{
+			var floor = new GameObject("floor").AddComponent<Subfloor>();
+			floor.transform.SetParent(room.transform);
+			typeof(Entity).GetField("_id", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(floor, id);
+			return floor;
+		}
+
+		[Fact]
+		public void RoomEntityIsFoundByItsPartsRejectsASecondOfItsIdAndLeavesTheRoomWhenDisposed()
+		{
+			var room = new GameObject("room").AddComponent<Room2D>();
+			try
+			{
+				Subfloor floor = NewFloor(room, ObjectId.GenerateNewId());
+				var part = new GameObject("part");
+				part.transform.SetParent(floor.transform);
+				room.AddEntity(floor);
+
+				Assert.Same(floor, part.GetEntity());
+				Assert.Same(room, floor.Room);
+				Assert.Throws<Exception>(() => room.AddEntity(NewFloor(room, floor.Id)));
+
+				floor.Dispose();
+				Assert.Equal(0, room.Entities.Count);
+			}
+			finally
+			{
+				typeof(Room).GetProperty("Current").SetValue(null, null);
+				UnityEngine.Object.Destroy(room.gameObject);
+			}
+		}
+	}
+}
