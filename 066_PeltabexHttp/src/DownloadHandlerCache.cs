@@ -23,6 +23,7 @@ namespace Peltabex.Http
 		MD5 _md5;
 		string _path;
 		bool _useMD5;
+		internal string DataPath;
 
 		public DownloadHandlerCache(string path, bool useMD5 = true)
 		{
@@ -48,7 +49,7 @@ namespace Peltabex.Http
 					// Base64 can contain '/', a path separator, so it becomes '_' before the hash
 					// goes into a file name.
 					var md5 = System.Convert.ToBase64String(_md5.Hash).Replace('/', '_');
-					var path2 = $"{_path}x{md5}";
+					var path2 = DataPath = $"{_path}x{md5}";
 					// If a file with this hash already exists, the new copy is deleted and the
 					// existing one kept.
 					if (File.Exists(path2))

@@ -42,7 +42,7 @@ namespace Peltabex.Http
                 return new HttpResponse()
                 {
                     ResponseCode = request.responseCode,
-                    DataPath = newpath
+                    DataPath = downloadHandler.DataPath ?? newpath
                 };
             }
         }
