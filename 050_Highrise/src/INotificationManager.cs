@@ -2,7 +2,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise
 {
-    public interface INotificationManager
+    public interface INotificationManager : IModule
     {
         /// <summary>
         /// Toasts and banners go to separate containers, both assignable by the caller.

@@ -151,7 +151,7 @@ namespace Highrise.UI
         public override string text
         {
             get => base.text;
-            set { }
+            set => SetValue(value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
