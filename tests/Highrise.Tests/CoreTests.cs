@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -6,13 +8,25 @@ using Highrise;
 using Peltabex;
 using UnityEngine;
 using Xunit;
+using Xunit.Abstractions;
 
 // The tests share the engine stand-in's static state (player loop, event pool, scenes): run them one at a time
 // (this, not the Core collection the classes name, is what keeps them apart).
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("Highrise.Tests.StartFirstOrderer", "Highrise.Tests")]
 
 namespace Highrise.Tests
 {
+    /// <summary>
+    /// Runs the start path's collection first: the game takes the thread that first steps the player loop
+    /// as its main thread, as the engine has one, while xunit runs the test classes on threads of their own.
+    /// </summary>
+    public sealed class StartFirstOrderer : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections) =>
+            testCollections.OrderBy(c => c.DisplayName == "Start" ? 0 : 1);
+    }
+
     public interface IGreeter : IModule
     {
         string Greet(string name);

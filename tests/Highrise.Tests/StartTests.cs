@@ -14,7 +14,7 @@ namespace Highrise.Tests
 	/// UIApplication.IsLoaded, with every listed module bound and its [Inject] fields set.
 	/// Types are found by the names the scene holds, as start/Scene.cs does.
 	/// </summary>
-	[Collection("Core")]
+	[Collection("Start")]
 	public class StartTests
 	{
 		private static string ScenePath()
