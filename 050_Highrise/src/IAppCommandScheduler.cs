@@ -1,6 +1,6 @@
 namespace Highrise
 {
-    public interface IAppCommandScheduler
+    public interface IAppCommandScheduler : IModule
     {
         bool IsInitialized { get; }
         void SetExecutor(IAppCommandExecutor executor);

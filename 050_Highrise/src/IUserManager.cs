@@ -6,7 +6,7 @@ namespace Highrise
     /// <summary>
     /// User cache; TryGetUser checks it, while GetUser takes the details needed to build an entry.
     /// </summary>
-    public interface IUserManager
+    public interface IUserManager : IModule
     {
         public bool TryGetUser(string id, out User user);
 

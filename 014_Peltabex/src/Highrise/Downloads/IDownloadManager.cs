@@ -17,7 +17,7 @@ public delegate Task DownloadTransformDelegate(string sourcePath, string targetP
 /// <summary>
 /// Public contract of the download manager; the Tracked values can be cleared with ResetTracking.
 /// </summary>
-public interface IDownloadManager
+public interface IDownloadManager : IModule
 {
     long TrackedBytes { get; }
     long TrackedDownloads { get; }
