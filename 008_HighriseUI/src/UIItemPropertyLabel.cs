@@ -22,7 +22,7 @@ namespace Highrise.UI
 
             _icon = new UIImage();
             _icon.AddToClassList(UssIcon);
-            _icon.style.display = DisplayStyle.None;
+            _icon.SetDisplay(false);
             Add(_icon);
 
             _label = new UILabel();
@@ -43,16 +43,12 @@ namespace Highrise.UI
         /// </summary>
         public string Icon
         {
-            get => _iconName;
             set
             {
-                _iconName = value;
                 _icon.SetIcon(value);
-                _icon.style.display = string.IsNullOrEmpty(value) ? DisplayStyle.None : DisplayStyle.Flex;
+                _icon.SetDisplay(!string.IsNullOrEmpty(value));
             }
         }
-
-        private string _iconName;
 
         /// <summary>
         /// The text shown, as given.
