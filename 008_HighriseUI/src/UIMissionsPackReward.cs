@@ -17,8 +17,6 @@ namespace Highrise.UI
 
         public Action<VisualElement> OnPress;
 
-        public IntervalRewards Reward { get; private set; }
-
         public static UIMissionsPackReward Instantiate(IntervalRewards reward)
         {
             var view = Instantiate<UIMissionsPackReward>();
@@ -33,7 +31,6 @@ namespace Highrise.UI
 
         private void SetUp(IntervalRewards reward)
         {
-            Reward = reward;
             if (_image != null && !string.IsNullOrEmpty(reward?.ImageUrl))
                 _ = _image.SetImageAsync(reward.ImageUrl);
         }

@@ -17,9 +17,6 @@ namespace Highrise.UI
         /// <summary>Raised with the bound user when the cell is pressed.</summary>
         public event Action<User> OnUserClicked;
 
-        /// <summary>Where the cell is shown (e.g. "Find"), as given to Bind.</summary>
-        public string Source { get; private set; }
-
         protected override void Bind()
         {
             base.Bind();
@@ -33,7 +30,6 @@ namespace Highrise.UI
         public void Bind(UserStatus status, string source)
         {
             _user = status?.User;
-            Source = source;
             _displayName.text = _user?.DisplayName ?? _user?.Username;
             _username.text = _user?.Username;
         }

@@ -1,17 +1,14 @@
-using System.Collections.Generic;
-
 namespace Highrise.UI
 {
     /// <summary>
-    /// The experiments (by name, e.g. "exp_find_header") a view has removed for the current
-    /// state; resetting one makes it apply again.
+    /// The experiments (by name, e.g. "exp_find_header") a view removes or resets for the current
+    /// state.
     /// </summary>
     public class ViewExperiments
     {
-        private readonly HashSet<string> _removed = new HashSet<string>();
+        // Nothing reads which experiments were removed, so removing or resetting one keeps no state.
+        public void RemoveExperiment(string name) { }
 
-        public void RemoveExperiment(string name) => _removed.Add(name);
-
-        public void ResetExperiment(string name) => _removed.Remove(name);
+        public void ResetExperiment(string name) { }
     }
 }
