@@ -1,5 +1,3 @@
-using UnityEngine.UIElements;
-
 namespace Highrise.UI
 {
     public partial class UIView
@@ -8,12 +6,6 @@ namespace Highrise.UI
         /// Runs gesture on this view: its recognizer (a new one if it has none) takes the gesture
         /// and is attached to the view, so the gesture's events go to the view.
         /// </summary>
-        protected void RegisterGesture(Gesture gesture)
-        {
-            var recognizer = gesture.Recognizer ?? new GestureRecognizer();
-            gesture.Recognizer = recognizer;
-            recognizer.Add(gesture);
-            this.AddManipulator(recognizer);
-        }
+        protected void RegisterGesture(Gesture gesture) => GestureRecognizer.Attach(this, gesture);
     }
 }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UIElements;
 
 namespace Highrise
 {
@@ -24,6 +25,18 @@ namespace Highrise
         public Highrise.UI.DragGesture CreateDragGesture()
         {
             return new Highrise.UI.DragGesture() { Recognizer = this };
+        }
+
+        /// <summary>
+        /// Runs gesture on target: its recognizer (a new one if it has none) takes the gesture and
+        /// is attached to target, so the gesture's events go to target.
+        /// </summary>
+        internal static void Attach(VisualElement target, Gesture gesture)
+        {
+            var recognizer = gesture.Recognizer ?? new GestureRecognizer();
+            gesture.Recognizer = recognizer;
+            recognizer.Add(gesture);
+            target.AddManipulator(recognizer);
         }
     }
 }

@@ -18,10 +18,8 @@ namespace Highrise.UI
         /// </summary>
         public DragGesture(VisualElement target, float minDistance = MinDistance) : this(minDistance)
         {
-            var recognizer = new GestureRecognizer();
-            Recognizer = recognizer;
-            recognizer.Add(this);
-            target.AddManipulator(recognizer);
+            // A new gesture has no recognizer yet, so Attach gives it one of its own.
+            GestureRecognizer.Attach(target, this);
 
             target.RegisterCallback<DragGestureBegan>(evt => OnBegan?.Invoke(evt));
             target.RegisterCallback<DragGestureChanged>(evt => OnChanged?.Invoke(evt));
