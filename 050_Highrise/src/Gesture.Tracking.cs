@@ -19,7 +19,6 @@ namespace Highrise
         /// </summary>
         protected void Track(Touch touch)
         {
-            Touches[touch.fingerId] = touch;
             _recognizer?.Track(this, touch);
         }
 

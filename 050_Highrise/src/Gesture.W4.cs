@@ -5,7 +5,7 @@ namespace Highrise
     public partial class Gesture
     {
         /// <summary>
-        /// The touches this gesture has claimed (Track), by finger id.
+        /// The touches down on the element, by finger id.
         /// </summary>
         public Dictionary<int, Touch> Touches { get; } = new Dictionary<int, Touch>();
 
