@@ -29,9 +29,9 @@ namespace Highrise
 
         private readonly Dictionary<int, Press> _presses = new Dictionary<int, Press>();
 
-        public float LongPressDuration { get; set; } = 0.3f;
+        public float LongPressDuration { get; set; } = LongPressGesture.DefaultDurationThreshold;
 
-        public float LongPressCancelThreshold { get; set; } = 5f;
+        public float LongPressCancelThreshold { get; set; } = LongPressGesture.DefaultCancelThreshold;
 
         public event Action<TouchEvent> TapStarted;
         public event Action<TouchEvent> TapEnded;
