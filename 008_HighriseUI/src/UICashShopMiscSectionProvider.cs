@@ -41,7 +41,7 @@ namespace Highrise.UI
 
         protected internal override void Bind()
         {
-            AppEvent.Register<ShopPageLink>(this, OnShopPageLinkClicked);
+            MessageBus.Default.AddListener<ShopPageLink>(this, OnShopPageLinkClicked);
         }
 
         public override UIView CellForIndex(int index)
@@ -73,7 +73,7 @@ namespace Highrise.UI
 
         private void OnShopPageLinkClicked(ShopPageLink link)
         {
-            AppEvent.Dispatch(new ShowShopPage { Id = link.LinkId });
+            MessageBus.Default.SendSignal(new ShowShopPage { Id = link.LinkId });
         }
 
         /// <summary>
