@@ -33,7 +33,7 @@ namespace Highrise.UI
         {
             var view = UINavigation.Instance.Push<UIFollowingWorldCell>();
             // Starts hidden; the owning collection decides when the cell appears.
-            view._SetVisible(false);
+            view.Show(false);
             return view;
         }
 
@@ -77,7 +77,7 @@ namespace Highrise.UI
         {
             _image.LoadingIcon();
             _followButton.Pressed += OnFollowPress;
-            Clicked(OnPress);
+            RegisterClickEvent(_ => OnPress());
         }
 
         protected override void OnDispose()
