@@ -74,7 +74,7 @@ namespace Highrise.UI
 
         protected override UIView AsyncCellForIndex(int index)
         {
-            var view = UIElementUtilities.Instantiate<UIWorldVersionHistoryCell>().Root;
+            var view = UIView.Instantiate<UIWorldVersionHistoryCell>();
             return view;
         }
 
