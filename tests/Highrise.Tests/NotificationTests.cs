@@ -23,8 +23,7 @@ namespace Highrise.Tests
 			var manager = ScriptableObject.CreateInstance<NotificationManager>();
 			var loader = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { manager });
 			await AsyncContext.Run(ctx => loader.LoadModulesAsync(ctx));
-			var document = new GameObject("ui").AddComponent<UIDocument>();
-			document.panelSettings = ScriptableObject.CreateInstance<PanelSettings>();
+			var document = TestPanel.Open();
 			manager.ToastsContainer = document.rootVisualElement;
 			try
 			{

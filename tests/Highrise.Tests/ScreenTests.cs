@@ -13,19 +13,6 @@ namespace Highrise.Tests
 	/// </summary>
 	public class ScreenTests
 	{
-		private sealed class NoAttributes : IUxmlAttributes
-		{
-			public bool TryGetAttributeValue(string attributeName, out string value) => (value = null) != null;
-		}
-
-		private static T OnPanel<T>(T element) where T : VisualElement
-		{
-			var document = new GameObject("ui").AddComponent<UIDocument>();
-			document.panelSettings = ScriptableObject.CreateInstance<PanelSettings>();
-			document.rootVisualElement.Add(element);
-			return element;
-		}
-
 		private static void Press(VisualElement target)
 		{
 			using (var down = PointerDownEvent.GetPooled())
@@ -38,7 +25,7 @@ namespace Highrise.Tests
 		public void AppearanceSettingsCheckTheSavedAppearanceAndSaveTheOneClicked()
 		{
 			Settings.Appearance = Appearance.Dark;
-			var page = OnPanel(UIAppearanceSettings.Instantiate());
+			var page = TestPanel.On(UIAppearanceSettings.Instantiate());
 			var system = page.Q<UISettingRadioButton>("use-device-settings-button");
 			var dark = page.Q<UISettingRadioButton>("dark-mode-button");
 			var light = page.Q<UISettingRadioButton>("light-mode-button");
@@ -63,7 +50,7 @@ namespace Highrise.Tests
 			group.Add(first);
 			group.Add(second);
 			group.Add(third);
-			OnPanel(group);
+			TestPanel.On(group);
 
 			Press(third.Children().Last());
 
@@ -75,8 +62,8 @@ namespace Highrise.Tests
 		[Fact]
 		public void OneTimeCodePastedSpreadsItsDigitsOverTheFieldsAndIsPaddedToSix()
 		{
-			var field = (UIOneTimeCodeField)new UIOneTimeCodeField.UxmlFactory().Create(new NoAttributes(), default(CreationContext));
-			OnPanel(field);
+			var field = (UIOneTimeCodeField)new UIOneTimeCodeField.UxmlFactory().Create(new AttributeBag(), default(CreationContext));
+			TestPanel.On(field);
 			var digits = field.Query<UITextField>().ToList();
 			Assert.Equal(6, digits.Count);
 
@@ -94,7 +81,7 @@ namespace Highrise.Tests
 			view.OnSave += saved.Add;
 			// Bound before it joins a panel (as UIView.Instantiate binds), so its attach sets it up.
 			UIView.BindHierarchy(view);
-			OnPanel(new UINavigationController()).Push(view);
+			TestPanel.On(new UINavigationController()).Push(view);
 			var price = view.Q<UITextField>("price-text-field");
 			var save = view.Q<UIButton>("save-button");
 			var afterTax = view.Q<UILabel>("after-tax-label");

@@ -15,14 +15,6 @@ namespace Highrise.Tests
 	[Collection("Core")]
 	public class UIBehaviourTests
 	{
-		private static VisualElement OnPanel(VisualElement element)
-		{
-			var document = new GameObject("ui").AddComponent<UIDocument>();
-			document.panelSettings = ScriptableObject.CreateInstance<PanelSettings>();
-			document.rootVisualElement.Add(element);
-			return element;
-		}
-
 		private static void Send<T>(VisualElement target, float x = 0f) where T : PointerEventBase<T>, new()
 		{
 			using T e = EventBase<T>.GetPooled();
@@ -58,7 +50,7 @@ namespace Highrise.Tests
 		public void BindPressTellsATapFromALongPressAndDropsAPressThatMoves()
 		{
 			int taps = 0, longPresses = 0;
-			var button = OnPanel(new VisualElement()).BindPress(() => taps++, () => longPresses++, sound: false);
+			var button = TestPanel.On(new VisualElement()).BindPress(() => taps++, () => longPresses++, sound: false);
 			// The scheduler that times a hold is ticked from the frame time, and set back to it at the end.
 			long frame = (long)(Time.unscaledTimeAsDouble * 1000.0), now = frame;
 			VisualElementScheduler.Tick(now);
@@ -112,7 +104,7 @@ namespace Highrise.Tests
 			var button = new VisualElement();
 			content.Add(button);
 			var popup = UIPopup.Open(content);
-			OnPanel(popup);
+			TestPanel.On(popup);
 			Assert.True(UIPopup.IsInPopup(button));
 
 			UIPopup.Close(button);

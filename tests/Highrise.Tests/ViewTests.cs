@@ -6,34 +6,47 @@ using Xunit;
 
 namespace Highrise.Tests
 {
-    public class ViewTests
+    /// <summary>
+    /// The attributes of one UXML element, as a layout would give them to a factory.
+    /// </summary>
+    internal sealed class AttributeBag : IUxmlAttributes
     {
-        /// <summary>
-        /// The attributes of one UXML element, as a layout would give them to a factory.
-        /// </summary>
-        private sealed class AttributeBag : IUxmlAttributes
+        private readonly Dictionary<string, string> _attributes = new Dictionary<string, string>();
+
+        public AttributeBag With(string name, string value)
         {
-            private readonly Dictionary<string, string> _attributes = new Dictionary<string, string>();
-
-            public AttributeBag With(string name, string value)
-            {
-                _attributes[name] = value;
-                return this;
-            }
-
-            public bool TryGetAttributeValue(string attributeName, out string value)
-            {
-                return _attributes.TryGetValue(attributeName, out value);
-            }
+            _attributes[name] = value;
+            return this;
         }
 
-        private static UIDocument OpenDocument()
+        public bool TryGetAttributeValue(string attributeName, out string value)
+        {
+            return _attributes.TryGetValue(attributeName, out value);
+        }
+    }
+
+    /// <summary>
+    /// A UI panel for tests: a document on a new game object with its panel settings.
+    /// </summary>
+    internal static class TestPanel
+    {
+        public static UIDocument Open()
         {
             var document = new GameObject("ui").AddComponent<UIDocument>();
             document.panelSettings = ScriptableObject.CreateInstance<PanelSettings>();
             return document;
         }
 
+        /// <summary>Puts the element on a new panel and hands it back.</summary>
+        public static T On<T>(T element) where T : VisualElement
+        {
+            Open().rootVisualElement.Add(element);
+            return element;
+        }
+    }
+
+    public class ViewTests
+    {
         [Fact]
         public void ViewFromItsFactoryBindsItsElementsWhenOpened()
         {
@@ -45,7 +58,7 @@ namespace Highrise.Tests
             Assert.False(view.IsBound);
 
             // Opened on a panel: the view binds when it attaches, then is displayed.
-            OpenDocument().rootVisualElement.Add(view);
+            TestPanel.On(view);
 
             Assert.True(view.IsBound);
             Assert.True(view.IsDisplayed);
@@ -62,7 +75,7 @@ namespace Highrise.Tests
             var gift = new Label("A gift for you");
 
             var view = UIGiftWrapper.Instantiate(gift);
-            OpenDocument().rootVisualElement.Add(view);
+            TestPanel.On(view);
 
             var wrapper = view.Q("wrapper");
             Assert.NotNull(wrapper);
