@@ -15,6 +15,36 @@ using Xunit;
 namespace Highrise.Tests
 {
 	/// <summary>
+	/// A loopback HTTP listener on a free port, and a wait that runs the engine's queued
+	/// continuations until a task is done.
+	/// </summary>
+	internal static class Loopback
+	{
+		public static int FreePort()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			return port;
+		}
+
+		public static HttpListener Start(out int port)
+		{
+			port = FreePort();
+			var listener = new HttpListener();
+			listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+			listener.Start();
+			return listener;
+		}
+
+		public static void WaitRunningEngine(Task task)
+		{
+			Assert.True(SpinWait.SpinUntil(() => { PlayerLoopRunner.SynchronizationContext?.ExecuteTasks(); return task.IsCompleted; }, 10000), "no answer");
+		}
+	}
+
+	/// <summary>
 	/// The client's networking without a game server: the HTTP module against a loopback listener
 	/// named by the environment's own HTTP url, the session socket's failed connect, and the
 	/// session's rules while it has no connection. The environment, signals and the engine's
@@ -23,14 +53,6 @@ namespace Highrise.Tests
 	[Collection("Core")]
 	public class ClientTests
 	{
-		private static int FreePort()
-		{
-			var probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			return port;
-		}
 
 		// Answers one request with status and body; gives back the request's path and body.
 		private static async Task<(string Method, string Path, byte[] Body)> ServeOnce(HttpListener listener, int status, byte[] answer)
@@ -46,8 +68,8 @@ namespace Highrise.Tests
 		}
 
 		// Posts a CheckUsernameRequest through the HTTP module, the environment's HTTP url pointing at
-		// listener, and waits (running the engine's queued continuations) for the module's answer.
-		private static Task<HttpResponse> Post(HttpListener listener, int port)
+		// the listener on port, and waits (running the engine's queued continuations) for the module's answer.
+		private static Task<HttpResponse> Post(int port)
 		{
 			var environment = RemoteEnvironment.Instantiate("local", null, null, null);
 			typeof(RemoteEnvironment).GetField("_httpUrl", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -57,22 +79,19 @@ namespace Highrise.Tests
 			var check = CheckUsernameRequest.CreateCheckUsernameRequest(fbb, fbb.CreateString("ada"));
 			var task = ScriptableObject.CreateInstance<HttpManager>()
 				.SendAsync(AsyncContext.Default, fbb, HTTPRequestContent.CheckUsernameRequest, check.Value);
-			Assert.True(SpinWait.SpinUntil(() => { PlayerLoopRunner.SynchronizationContext?.ExecuteTasks(); return task.IsCompleted; }, 10000), "no answer");
+			Loopback.WaitRunningEngine(task);
 			return task;
 		}
 
 		[Fact]
 		public void HttpModulePostsItsRequestTableToTheEnvironmentAndHandsBackTheAnswer()
 		{
-			int port = FreePort();
-			using var listener = new HttpListener();
-			listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-			listener.Start();
+			using var listener = Loopback.Start(out int port);
 			var previous = RemoteEnvironment.Current;
 			try
 			{
 				var served = ServeOnce(listener, 200, new byte[] { 1, 2, 3 });
-				var response = Post(listener, port).Result;
+				var response = Post(port).Result;
 				var (method, path, body) = served.Result;
 
 				Assert.Equal("POST", method);
@@ -98,22 +117,19 @@ namespace Highrise.Tests
 		[Fact]
 		public void HttpFailureThrowsItsCodeButAForcedUpdateAnswerIsHandedBack()
 		{
-			int port = FreePort();
-			using var listener = new HttpListener();
-			listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-			listener.Start();
+			using var listener = Loopback.Start(out int port);
 			var previous = RemoteEnvironment.Current;
 			try
 			{
 				var served = ServeOnce(listener, 500, Array.Empty<byte>());
-				var failed = Post(listener, port);
+				var failed = Post(port);
 				served.Wait();
 				var error = Assert.IsType<HttpException>(failed.Exception?.InnerException);
 				Assert.Equal(500, error.ResponseCode);
 
 				// 426: the server wants a newer client; the caller gets the answer to show the prompt.
 				served = ServeOnce(listener, 426, Array.Empty<byte>());
-				var response = Post(listener, port).Result;
+				var response = Post(port).Result;
 				Assert.Equal(426, response.ResponseCode);
 				Assert.Contains("426", response.Error);
 			}
@@ -126,7 +142,7 @@ namespace Highrise.Tests
 		[Fact]
 		public async Task SocketThatCannotConnectThrowsConnectionExceptionWithItsSecureUrl()
 		{
-			int port = FreePort();
+			int port = Loopback.FreePort();
 			// An address without a scheme is taken as a secure socket's.
 			var socket = new ThreadedWebSocket($"127.0.0.1:{port}", false);
 

@@ -139,13 +139,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void DownloadIsWrittenToAFileAndReadBackAsJson()
 		{
-			var probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			using var listener = new HttpListener();
-			listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-			listener.Start();
+			using var listener = Loopback.Start(out int port);
 			var served = listener.GetContextAsync().ContinueWith(t =>
 			{
 				var body = System.Text.Encoding.UTF8.GetBytes("{\"Name\":\"hats\",\"Sizes\":[1,2,3]}");
@@ -154,7 +148,7 @@ namespace Highrise.Tests
 			});
 
 			var read = Peltabex.Http.HttpClient.ReadJsonAsync<Manifest>(new AsyncContext(), $"http://127.0.0.1:{port}/manifest.json");
-			Assert.True(SpinWait.SpinUntil(() => { PlayerLoopRunner.SynchronizationContext?.ExecuteTasks(); return read.IsCompleted; }, 10000), "no answer");
+			Loopback.WaitRunningEngine(read);
 			Assert.Equal("hats", read.Result.Name);
 			Assert.Equal(new[] { 1, 2, 3 }, read.Result.Sizes);
 		}
