@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using Highrise.Client;
 using Highrise.Lua;
 using Highrise.Lua.Glue;
@@ -21,12 +20,7 @@ namespace Highrise.Tests
 	{
 		static LuaScriptTests()
 		{
-			// As in LuaTests: the glue assembly loaded, then LuaGlue's load step as the engine runs it.
-			RuntimeHelpers.RunClassConstructor(typeof(LuaGlueImpl).TypeHandle);
-			if (!(bool)typeof(LuaGlue).GetField("_isLoaded", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
-			{
-				typeof(LuaGlue).GetMethod("Load", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-			}
+			LuaGlueSetup.EnsureLoaded();
 		}
 
 		/// <summary>

@@ -6,6 +6,23 @@ using Xunit;
 
 namespace Highrise.Tests
 {
+	internal static class LuaGlueSetup
+	{
+		/// <summary>
+		/// Loads the glue assembly, then runs LuaGlue's load step as the engine does before the
+		/// first scene (it finds the glue among the loaded assemblies).
+		/// </summary>
+		public static void EnsureLoaded()
+		{
+			RuntimeHelpers.RunClassConstructor(typeof(LuaGlueImpl).TypeHandle);
+			FieldInfo loaded = typeof(LuaGlue).GetField("_isLoaded", BindingFlags.Static | BindingFlags.NonPublic);
+			if (!(bool)loaded.GetValue(null))
+			{
+				typeof(LuaGlue).GetMethod("Load", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+			}
+		}
+	}
+
 	/// <summary>
 	/// Lua chunks run in a VM made by LuaVM with the glue registered: Angle and Vector3 values are
 	/// built and used through their glue, and a wrong argument raises the glue's own error.
@@ -14,14 +31,7 @@ namespace Highrise.Tests
 	{
 		static LuaTests()
 		{
-			// Loads the glue assembly, then runs LuaGlue's load step as the engine does before the
-			// first scene (it finds the glue among the loaded assemblies).
-			RuntimeHelpers.RunClassConstructor(typeof(LuaGlueImpl).TypeHandle);
-			FieldInfo loaded = typeof(LuaGlue).GetField("_isLoaded", BindingFlags.Static | BindingFlags.NonPublic);
-			if (!(bool)loaded.GetValue(null))
-			{
-				typeof(LuaGlue).GetMethod("Load", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-			}
+			LuaGlueSetup.EnsureLoaded();
 		}
 
 		/// <summary>
