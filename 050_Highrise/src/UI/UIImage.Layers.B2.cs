@@ -12,13 +12,12 @@ namespace Highrise.UI
         private const string UssSecondarySpriteLayer = "ui-image__sprite--secondary";
         private const string UssRarityPrefix = "rarity-stars--";
 
-        private readonly List<VisualElement> _spriteLayers = new();
-        private readonly List<(VisualElement layer, string ussClass)> _layerStyleClasses = new();
+        private readonly List<(VisualElement layer, string spriteId)> _spriteLayers = new();
         private string _rarityClass;
 
         /// <summary>
         /// What the image shows (an item identifier for item icons); an asynchronous load that
-        /// finishes after it changed is dropped.
+        /// finishes after it changed is not shown.
         /// </summary>
         public string VisualId { get; set; }
 
@@ -29,7 +28,8 @@ namespace Highrise.UI
 
         /// <summary>
         /// Loads the texture at the Addressables key and shows it, unless the image was given
-        /// something else to show meanwhile; the loaded icon is kept under VisualId.
+        /// something else to show meanwhile; the loaded icon is kept under the id it was loaded
+        /// for either way, so it is not loaded again.
         /// </summary>
         public void SetMainTextureAsync(string address)
         {
@@ -37,10 +37,11 @@ namespace Highrise.UI
             AsyncOperationHandle<Texture2D> handle = Addressables.LoadAssetAsync<Texture2D>(address);
             handle.Completed += op =>
             {
-                if (VisualId != visualId || op.Status != AsyncOperationStatus.Succeeded)
+                if (op.Status != AsyncOperationStatus.Succeeded)
                     return;
-                SetMainTexture(op.Result);
                 IconFactory.SetItemIcon(visualId, op.Result);
+                if (VisualId == visualId)
+                    SetMainTexture(op.Result);
             };
         }
 
@@ -56,15 +57,9 @@ namespace Highrise.UI
             layer.AddToClassList(secondary ? UssSecondarySpriteLayer : UssSpriteLayer);
             layer.StretchToParent();
             Add(layer);
-            _spriteLayers.Add(layer);
-            AddLayerStyleClass(layer, spriteId);
+            layer.AddToClassList(spriteId);
+            _spriteLayers.Add((layer, spriteId));
             SpriteId = spriteId;
-        }
-
-        private void AddLayerStyleClass(VisualElement layer, string ussClass)
-        {
-            layer.AddToClassList(ussClass);
-            _layerStyleClasses.Add((layer, ussClass));
         }
 
         /// <summary>
@@ -72,7 +67,7 @@ namespace Highrise.UI
         /// </summary>
         public void RemoveSprites()
         {
-            foreach (var layer in _spriteLayers)
+            foreach (var (layer, _) in _spriteLayers)
                 layer.RemoveFromHierarchy();
             _spriteLayers.Clear();
         }
@@ -82,7 +77,7 @@ namespace Highrise.UI
         /// </summary>
         public void RemoveLayerTextures()
         {
-            foreach (var layer in _spriteLayers)
+            foreach (var (layer, _) in _spriteLayers)
                 layer.style.backgroundImage = StyleKeyword.Null;
         }
 
@@ -97,13 +92,12 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Removes the style classes given to the layers.
+        /// Removes the style classes given to the layers (the layers stay until RemoveSprites).
         /// </summary>
         public void RemoveLayersStyleClasses()
         {
-            foreach (var (layer, ussClass) in _layerStyleClasses)
-                layer.RemoveFromClassList(ussClass);
-            _layerStyleClasses.Clear();
+            foreach (var (layer, spriteId) in _spriteLayers)
+                layer.RemoveFromClassList(spriteId);
         }
 
         /// <summary>
