@@ -5,23 +5,14 @@ namespace Highrise.UI
 {
     public partial class UIRoomInfoHeader
     {
-        private Action _clickable;
-        private bool _clickRegistered;
-
         /// <summary>
-        /// What a click anywhere on the header runs (null: a click does nothing).
+        /// What a click anywhere on the header runs (null: a click does nothing); the view's
+        /// press action (onClick).
         /// </summary>
         public Action ClickableID
         {
-            get => _clickable;
-            set
-            {
-                _clickable = value;
-                if (_clickRegistered)
-                    return;
-                _clickRegistered = true;
-                this.RegisterClickEvent(_ => _clickable?.Invoke());
-            }
+            get => onClick;
+            set => onClick = value;
         }
 
         /// <summary>
