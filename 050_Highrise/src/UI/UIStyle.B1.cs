@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace Highrise.UI
@@ -23,21 +22,10 @@ namespace Highrise.UI
             }
         }
 
-        /// <summary>Colours by name; a name it does not hold reads as clear.</summary>
+        /// <summary>Colours by name; every name (both transparent colours included) reads as clear.</summary>
         public sealed class Theme
         {
-            // Both transparent colours are fully clear until the theme is given others.
-            private readonly Dictionary<string, Swatch> _swatches = new Dictionary<string, Swatch>
-            {
-                { Transparent, new Swatch(Color.clear) },
-                { PanelTransparent, new Swatch(Color.clear) },
-            };
-
-            public Swatch this[string name]
-            {
-                get => _swatches.TryGetValue(name, out var swatch) ? swatch : new Swatch(Color.clear);
-                set => _swatches[name] = value;
-            }
+            public Swatch this[string name] => new Swatch(Color.clear);
         }
     }
 }
