@@ -20,11 +20,6 @@ namespace Highrise.UI
             label.text = Loc.Get(key);
         }
 
-        public static void SetLocalizedLabel(TextElement label, LocalizedString text)
-        {
-            label.text = text.Format();
-        }
-
         /// <summary>
         /// Lets the label's link tags show as links: its text is read as rich text and the label
         /// takes the explanation-link style.
