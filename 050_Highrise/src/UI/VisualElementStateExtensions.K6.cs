@@ -19,13 +19,8 @@ namespace Highrise.UI
         /// <summary>
         /// Adds a new element with the USS class className under parent and returns it.
         /// </summary>
-        public static VisualElement AddChild(this VisualElement parent, string className)
-        {
-            var child = new VisualElement();
-            child.AddToClassList(className);
-            parent.Add(child);
-            return child;
-        }
+        public static VisualElement AddChild(this VisualElement parent, string className) =>
+            parent.AddChild(VisualElementExtensions.Create(className));
 
         /// <summary>
         /// Puts the state class on the element.
