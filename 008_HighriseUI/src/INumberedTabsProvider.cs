@@ -13,4 +13,7 @@ public interface INumberedTabsProvider : UITabPageViewProvider, UIPageViewProvid
 		[Token(Token = "0x6002E88")]
 		get;
 	}
+
+	/// <summary>A numbered provider's tab pages are its tabs.</summary>
+	int UITabPageViewProvider.TabPageCount => NumberOfTabs;
 }

@@ -9,8 +9,8 @@ namespace Peltabex.UI
     /// </summary>
     public partial interface UIPageViewProvider
     {
-        /// <summary>How many pages the view shows: a tab provider's tab pages; otherwise none.</summary>
-        int GetPageCount() => this is UITabPageViewProvider tabs ? tabs.TabPageCount : 0;
+        /// <summary>How many pages the view shows: none unless the provider kind says (a tab provider gives its tab pages).</summary>
+        int GetPageCount() => 0;
 
         /// <summary>Makes the view shown for the page at index.</summary>
         UIView AcquirePage(Highrise.UI.UIPageView pageView, int index) => ViewForPage(index);
