@@ -34,13 +34,13 @@ namespace Highrise.UI
                 Title = title,
                 Buttons = choiceKeys.Select((choice, index) => new UIActionSheet.Button
                 {
-                    Title = index < displayKeys.Count ? displayKeys[index] : choice,
+                    Title = ChoiceTitle(choice, index, displayKeys),
                     Value = index == selectedIndex ? CheckMark : null,
                     Action = () => onIndexSelected?.Invoke(index)
                 }).ToArray()
             });
 
-            Track(sheet, null);
+            Track(sheet);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Highrise.UI
             var selection = new List<int>(selectedIndices ?? Enumerable.Empty<int>());
             var buttons = choiceKeys.Select((choice, index) => new UIActionSheet.Button
             {
-                Title = index < displayKeys.Count ? displayKeys[index] : choice,
+                Title = ChoiceTitle(choice, index, displayKeys),
                 Value = selection.Contains(index) ? CheckMark : null,
                 Action = () =>
                 {
@@ -76,7 +76,7 @@ namespace Highrise.UI
             {
                 Title = title,
                 Buttons = buttons.ToArray()
-            }), null);
+            }));
         }
 
         /// <summary>
@@ -93,31 +93,18 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Goes back one step: closes the current popup.
+        /// The title of the choice at index: its display key when there is one, else the choice.
         /// </summary>
-        public void Back() => CloseCurrentPopup();
+        private static string ChoiceTitle(string choice, int index, List<string> displayKeys) =>
+            index < displayKeys.Count ? displayKeys[index] : choice;
 
         /// <summary>
-        /// Closes the popup that holds view (see UIView.Close), then runs onDismissed.
+        /// Keeps view among the open popups until it leaves the screen.
         /// </summary>
-        public void Dismiss(UIView view, Action onDismissed)
-        {
-            view?.Close();
-
-            onDismissed?.Invoke();
-        }
-
-        /// <summary>
-        /// Keeps view among the open popups until it leaves the screen, then runs onClosed.
-        /// </summary>
-        private void Track(UIView view, Action onClosed)
+        private void Track(UIView view)
         {
             _popups.Add(view);
-            view.RegisterCallback<DetachFromPanelEvent>(_ =>
-            {
-                if (_popups.Remove(view))
-                    onClosed?.Invoke();
-            });
+            view.RegisterCallback<DetachFromPanelEvent>(_ => _popups.Remove(view));
         }
     }
 }

@@ -14,8 +14,6 @@ namespace Peltabex.UI
 
         public event Action selected;
 
-        public User User { get; private set; }
-
         public UIUserSuggestion()
         {
             focusable = true;
@@ -25,7 +23,6 @@ namespace Peltabex.UI
 
         public void View(User user)
         {
-            User = user;
             _username.text = user?.Username;
         }
     }
