@@ -44,17 +44,11 @@ namespace Highrise.Tests
 			Assert.True(new FileInfo(source).Length < text.Length / 10);
 
 			// The transform gets its files through the file manager module, as the worker's does.
-			var loader = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { ScriptableObject.CreateInstance<FileManager>() });
-			try
+			await TestModules.WithModules(async () =>
 			{
-				await AsyncContext.Run(ctx => loader.LoadModulesAsync(ctx));
 				var transform = Game.GetType("Highrise.Downloads.LzmaTransformer").GetMethod("TransformAsync");
 				await (Task)transform.Invoke(null, new object[] { source, target });
-			}
-			finally
-			{
-				loader.UnloadModules();
-			}
+			}, ScriptableObject.CreateInstance<FileManager>());
 			Assert.Equal(text, File.ReadAllText(target));
 		}
 
@@ -62,10 +56,8 @@ namespace Highrise.Tests
 		public async Task ReleasedAssetWaitsInTheCacheAndIsServedAgain()
 		{
 			var manager = (Module)ScriptableObject.CreateInstance(Game.GetType("Highrise.Assets.AssetManager"));
-			var loader = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { manager });
-			try
+			await TestModules.WithModules(async () =>
 			{
-				await AsyncContext.Run(ctx => loader.LoadModulesAsync(ctx));
 				var assets = (IAssetManager)manager;
 				int loads = 0;
 				// The load finishes the asset the manager made for the url.
@@ -81,11 +73,7 @@ namespace Highrise.Tests
 				Assert.Same(photo, await assets.LoadAssetAsync<ImageAsset>("image://cdn/Photo", load));
 				Assert.Equal(1, loads);
 				Assert.False(photo.IsDisposed);
-			}
-			finally
-			{
-				loader.UnloadModules();
-			}
+			}, manager);
 		}
 
 		[Fact]

@@ -65,15 +65,37 @@ namespace Highrise.Tests
         void IModule.Unload() => Unloaded = true;
     }
 
-    // The module registry is static, so these tests must not run side by side.
-    [Collection("Core")]
-    public class CoreTests
+    /// <summary>
+    /// Loads modules as the game's loader does, and runs a test body with them loaded.
+    /// </summary>
+    internal static class TestModules
     {
-        private static async Task LoadAsync(ModuleLoader loader)
+        public static async Task LoadAsync(ModuleLoader loader)
         {
             AsyncContext context = AsyncContext.Run(ctx => loader.LoadModulesAsync(ctx));
             await context;
         }
+
+        /// <summary>Loads the modules, runs the body, then unloads them (also when the load or body throws).</summary>
+        public static async Task WithModules(Func<Task> body, params Module[] modules)
+        {
+            var loader = ModuleLoader.CreateInstance(new ModuleLoader[0], modules);
+            try
+            {
+                await TestModules.LoadAsync(loader);
+                await body();
+            }
+            finally
+            {
+                loader.UnloadModules();
+            }
+        }
+    }
+
+    // The module registry is static, so these tests must not run side by side.
+    [Collection("Core")]
+    public class CoreTests
+    {
 
         [Fact]
         public async Task ModuleLoaderCreatesAndInjectsModules()
@@ -82,7 +104,7 @@ namespace Highrise.Tests
             // and unloading still unbinds it.
             var lonely = ScriptableObject.CreateInstance<ConsumerModule>();
             var failing = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { lonely });
-            var error = await Assert.ThrowsAsync<TargetInvocationException>(() => LoadAsync(failing));
+            var error = await Assert.ThrowsAsync<TargetInvocationException>(() => TestModules.LoadAsync(failing));
             Assert.IsType<GetModuleException>(error.InnerException);
             Assert.False(failing.IsLoaded);
             failing.UnloadModules();
@@ -94,7 +116,7 @@ namespace Highrise.Tests
             // Modules bind in array order, so the greeter is registered before the consumer asks.
             var loader = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { greeter, consumer });
 
-            await LoadAsync(loader);
+            await TestModules.LoadAsync(loader);
 
             Assert.True(loader.IsLoaded);
             Assert.Same(greeter, GreeterModule.Instance);

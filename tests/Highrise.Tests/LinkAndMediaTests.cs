@@ -33,17 +33,20 @@ namespace Highrise.Tests
 				.SetValue(environment, new AnalyticsProvider[] { ScriptableObject.CreateInstance<SingularProvider>() });
 			var previous = RemoteEnvironment.Current;
 			RemoteEnvironment.Current = environment;
-			var loader = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { ScriptableObject.CreateInstance<AnalyticsManager>() });
+			IReadOnlyList<SingularEvent> sent = null;
 			try
 			{
-				await AsyncContext.Run(ctx => loader.LoadModulesAsync(ctx));
-				SingularRuntime.Clear();
-				new SingularLinkProcessor().OnSingularLinkResolved(new SingularLinkParams(link, null, false));
-				return SingularRuntime.Sent;
+				await TestModules.WithModules(() =>
+				{
+					SingularRuntime.Clear();
+					new SingularLinkProcessor().OnSingularLinkResolved(new SingularLinkParams(link, null, false));
+					sent = SingularRuntime.Sent;
+					return Task.CompletedTask;
+				}, ScriptableObject.CreateInstance<AnalyticsManager>());
+				return sent;
 			}
 			finally
 			{
-				loader.UnloadModules();
 				RemoteEnvironment.Current = previous;
 			}
 		}
