@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using Highrise.Crash;
 using UnityEngine;
 
@@ -22,6 +23,9 @@ namespace Highrise
 
         public static void Load()
         {
+            // Taken off first, so a second Load does not hand each entry on twice.
+            Peltabex.Log.LogAdded -= OnLog;
+            Peltabex.Log.LogAdded += OnLog;
         }
 
         public static void DisableCloudDiagnosticsOnMobile()
@@ -33,10 +37,24 @@ namespace Highrise
         /// </summary>
         private static void OnLog(LogLevel type, string message)
         {
+            // An entry logged by a handler while it handles one is not handed on again.
+            if (IsLoggingMessage || s_handlers == null)
+                return;
+            IsLoggingMessage = true;
+            try
+            {
+                foreach (var handler in s_handlers)
+                    handler.Log(type, message);
+            }
+            finally
+            {
+                IsLoggingMessage = false;
+            }
         }
 
         public static void Unload()
         {
+            Peltabex.Log.LogAdded -= OnLog;
         }
 
         /// <summary>
@@ -45,6 +63,7 @@ namespace Highrise
         /// <param name="handler">Handler instance.</param>
         public static void AddHandler(ICrashReportHandler handler)
         {
+            (s_handlers ??= new List<ICrashReportHandler>()).Add(handler);
         }
 
         /// <summary>
@@ -53,6 +72,7 @@ namespace Highrise
         /// <param name="handler"><see cref="ICrashReportHandler"/> to remove.</param>
         public static void RemoveHandler(ICrashReportHandler handler)
         {
+            s_handlers?.Remove(handler);
         }
 
         /// <summary>
@@ -61,18 +81,25 @@ namespace Highrise
         /// </summary>
         public static void SetMetaData(string key, bool value)
         {
+            SetMetaData(key, value ? "true" : "false");
         }
 
         public static void SetMetaData(string key, int value)
         {
+            SetMetaData(key, value.ToString(CultureInfo.InvariantCulture));
         }
 
         public static void SetMetaData(string key, float value)
         {
+            SetMetaData(key, value.ToString(CultureInfo.InvariantCulture));
         }
 
         public static void SetMetaData(string key, string value)
         {
+            if (s_handlers == null)
+                return;
+            foreach (var handler in s_handlers)
+                handler.SetMetaData(key, value);
         }
 
         public static void EndAppStartup()

@@ -29,6 +29,7 @@ namespace Highrise.Mobile
         public static void Load()
         {
             var handler = new CrashlyticsReportHandler();
+            CrashManager.AddHandler(handler);
             FirebaseApp.CheckAndFixDependenciesAsync().ContinueWithOnMainThread(task =>
             {
                 if (task.Result == DependencyStatus.Available)

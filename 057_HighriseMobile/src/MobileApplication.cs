@@ -38,6 +38,8 @@ namespace Highrise.Mobile
 #if UNITY_ANDROID && !UNITY_EDITOR
             ApplyAndroidWorkaround();
 #endif
+            CrashManager.Load();
+            CrashlyticsReportHandler.Load();
             await base.StartAsync(ctx);
         }
 
