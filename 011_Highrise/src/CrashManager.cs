@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Globalization;
 using Highrise.Crash;
 using UnityEngine;
 
@@ -54,7 +53,6 @@ namespace Highrise
 
         public static void Unload()
         {
-            Peltabex.Log.LogAdded -= OnLog;
         }
 
         /// <summary>
@@ -72,7 +70,6 @@ namespace Highrise
         /// <param name="handler"><see cref="ICrashReportHandler"/> to remove.</param>
         public static void RemoveHandler(ICrashReportHandler handler)
         {
-            s_handlers?.Remove(handler);
         }
 
         /// <summary>
@@ -81,25 +78,18 @@ namespace Highrise
         /// </summary>
         public static void SetMetaData(string key, bool value)
         {
-            SetMetaData(key, value ? "true" : "false");
         }
 
         public static void SetMetaData(string key, int value)
         {
-            SetMetaData(key, value.ToString(CultureInfo.InvariantCulture));
         }
 
         public static void SetMetaData(string key, float value)
         {
-            SetMetaData(key, value.ToString(CultureInfo.InvariantCulture));
         }
 
         public static void SetMetaData(string key, string value)
         {
-            if (s_handlers == null)
-                return;
-            foreach (var handler in s_handlers)
-                handler.SetMetaData(key, value);
         }
 
         public static void EndAppStartup()
