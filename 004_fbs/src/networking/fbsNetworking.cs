@@ -22,6 +22,7 @@ namespace fbs.networking
   {
     private Table __p;
     public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+    public string VendorId { get { int o = __p.__offset(18); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 
     /// <summary>
     /// Every string argument must be created with builder.CreateString before this call, because

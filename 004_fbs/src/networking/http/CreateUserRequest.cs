@@ -13,6 +13,10 @@ public struct CreateUserRequest : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public CreateUserRequest __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
+  public string Username { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public fbs.networking.ClientMetadata? Metadata { get { int o = __p.__offset(10); if (o == 0) return null; var metadata = new fbs.networking.ClientMetadata(); metadata.__init(__p.__indirect(o + __p.bb_pos), __p.bb); return metadata; } }
+  public string Password { get { int o = __p.__offset(28); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+
   /// <summary>The outfit comes as the offset value of a finished ClothingEntityList.</summary>
   public static Offset<CreateUserRequest> CreateCreateUserRequest(FlatBufferBuilder builder,
       StringOffset username = default(StringOffset),

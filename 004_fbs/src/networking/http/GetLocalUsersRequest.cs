@@ -8,6 +8,7 @@ public struct GetLocalUsersRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public string VendorId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public static Offset<fbs.networking.http.GetLocalUsersRequest> CreateGetLocalUsersRequest(FlatBufferBuilder builder,
       StringOffset vendorIdOffset = default(StringOffset),
       StringOffset deviceIdOffset = default(StringOffset),

@@ -7,7 +7,12 @@ using global::Google.FlatBuffers;
 public partial struct HTTPRequest : IFlatbufferObject
 {
   private Table __p;
+  public static HTTPRequest GetRootAsHTTPRequest(ByteBuffer _bb) { return (new HTTPRequest()).__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb); }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public HTTPRequest __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public HTTPRequestContent ContentType { get { int o = __p.__offset(4); return o != 0 ? (HTTPRequestContent)__p.bb.Get(o + __p.bb_pos) : HTTPRequestContent.NONE; } }
+  public TTable? Content<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(6); return o != 0 ? (TTable?)__p.__union<TTable>(o + __p.bb_pos) : null; }
   public static Offset<fbs.networking.http.HTTPRequest> CreateHTTPRequest(FlatBufferBuilder builder,
       HTTPRequestContent content_type = HTTPRequestContent.NONE,
       int contentOffset = 0,

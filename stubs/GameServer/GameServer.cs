@@ -1,0 +1,535 @@
+// The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
+// users) and their websocket session, on this machine. It speaks the protocol through World A's
+// 004_fbs tables and keeps users, sessions and tokens in memory, answering from them.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.WebSockets;
+using System.Security.Cryptography;
+using System.Threading;
+using System.Threading.Tasks;
+using fbs.networking.http;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+
+namespace GameServer
+{
+	/// <summary>
+	/// Serves HTTP POSTs of an HTTPRequest (dispatched on its content type, not on the route) and
+	/// the websocket session at the socket path. Start it, point the client's environment at it,
+	/// Stop (or Dispose) it.
+	/// </summary>
+	public sealed class GameServer : IDisposable
+	{
+		private sealed class Account
+		{
+			public string Id;
+			public string Username;
+			public string Password;
+			// The vendor ids it signed up or signed on from.
+			public readonly HashSet<string> VendorIds = new HashSet<string>();
+		}
+
+		private sealed class Connection
+		{
+			public Account User;
+			public WebSocket Socket;
+			public uint Sequence;
+			public readonly SemaphoreSlim Sending = new SemaphoreSlim(1, 1);
+		}
+
+		private readonly object _gate = new object();
+		private readonly List<Account> _users = new List<Account>();
+		private readonly Dictionary<string, Account> _sessions = new Dictionary<string, Account>();
+		private readonly List<Connection> _connections = new List<Connection>();
+		// Socket requests by their ClientContent type's name ("EnterRoomRequest"): each handler gets
+		// the connection, the request id and the request table, and answers under that id. None yet:
+		// a job that sends a socket request adds its handler here.
+		private readonly Dictionary<string, Func<Connection, string, Table, Task>> _socketRequests = new Dictionary<string, Func<Connection, string, Table, Task>>();
+		private readonly TextWriter _log;
+		private HttpListener _listener;
+		private CancellationTokenSource _stopping;
+		private string _socketPath;
+
+		/// <param name="log">Gets a line when the server listens and one a request it serves.</param>
+		public GameServer(TextWriter log = null)
+		{
+			_log = log == null ? null : TextWriter.Synchronized(log);
+		}
+
+		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
+		public void Start(string host, int port, string socketPath = "/ws")
+		{
+			_socketPath = socketPath.TrimEnd('/');
+			_stopping = new CancellationTokenSource();
+			_listener = new HttpListener();
+			_listener.Prefixes.Add($"http://{host}:{port}/");
+			_listener.Start();
+			_log?.WriteLine($"game server listening on http://{host}:{port}/ (socket {socketPath})");
+			var listener = _listener;
+			Task.Run(() => ListenAsync(listener));
+		}
+
+		public void Stop()
+		{
+			if (_listener == null)
+				return;
+			_stopping.Cancel();
+			_listener.Close();
+			_listener = null;
+			lock (_gate)
+			{
+				foreach (var connection in _connections)
+					connection.Socket.Abort();
+			}
+		}
+
+		public void Dispose() => Stop();
+
+		private async Task ListenAsync(HttpListener listener)
+		{
+			while (listener.IsListening)
+			{
+				HttpListenerContext context;
+				try
+				{
+					context = await listener.GetContextAsync();
+				}
+				catch (Exception) when (!listener.IsListening)
+				{
+					return;
+				}
+				_ = Task.Run(() => ServeAsync(context));
+			}
+		}
+
+		private async Task ServeAsync(HttpListenerContext context)
+		{
+			try
+			{
+				if (context.Request.IsWebSocketRequest && context.Request.Url.AbsolutePath.TrimEnd('/') == _socketPath)
+					await SessionAsync(context);
+				else if (context.Request.HttpMethod == "POST")
+					await AnswerHttpAsync(context);
+				else
+					Refuse(context, 404);
+			}
+			catch (Exception e) when (!_stopping.IsCancellationRequested)
+			{
+				_log?.WriteLine($"{context.Request.Url.AbsolutePath} failed: {e.Message}");
+				if (!context.Request.IsWebSocketRequest)
+					Refuse(context, 500);
+			}
+		}
+
+		private static void Refuse(HttpListenerContext context, int status)
+		{
+			context.Response.StatusCode = status;
+			context.Response.Close();
+		}
+
+		#region HTTP
+
+		private async Task AnswerHttpAsync(HttpListenerContext context)
+		{
+			var body = new MemoryStream();
+			await context.Request.InputStream.CopyToAsync(body);
+			var bytes = new ByteBuffer(body.ToArray());
+			var request = HTTPRequest.GetRootAsHTTPRequest(bytes);
+			string user = null;
+			var answer = request.ContentType switch
+			{
+				HTTPRequestContent.LoginRequest => SignOn(request.Content<LoginRequest>().Value, LoginOf(bytes), out user),
+				HTTPRequestContent.CreateUserRequest => SignUp(request.Content<CreateUserRequest>().Value, out user),
+				HTTPRequestContent.GetLocalUsersRequest => LocalUsers(request.Content<GetLocalUsersRequest>().Value),
+				_ => HttpError(400, $"unsupported request {request.ContentType}"),
+			};
+			_log?.WriteLine($"http {context.Request.Url.AbsolutePath} {request.ContentType} {user ?? "-"}");
+			context.Response.StatusCode = 200;
+			context.Response.ContentType = "application/octet-stream";
+			context.Response.ContentLength64 = answer.Length;
+			await context.Response.OutputStream.WriteAsync(answer);
+			context.Response.Close();
+		}
+
+		/// <summary>
+		/// A LoginPassword or LoginDeviceId (LoginRequest's union, its slot 1), read by the slots of
+		/// the tables' twins: LoginPassword { username 0, password 1 }, LoginDeviceId { vendor_id 0,
+		/// device_id 1, user_id 2 }.
+		/// </summary>
+		private static Table LoginOf(ByteBuffer bytes) => Union(Union(Root(bytes), 1), 1);
+
+		private byte[] SignOn(LoginRequest request, Table login, out string user)
+		{
+			user = null;
+			Account account;
+			string token, deviceId = null, refused = null;
+			lock (_gate)
+			{
+				switch (request.LoginType)
+				{
+					case AnyLoginType.LoginPassword:
+						account = FindByName(Text(login, 0));
+						if (account == null)
+							refused = "Unknown user";
+						else if (account.Password != Text(login, 1))
+							refused = "Wrong password";
+						break;
+					case AnyLoginType.LoginDeviceId:
+						deviceId = Text(login, 1);
+						account = _users.Find(u => u.Id == Text(login, 2) && u.VendorIds.Contains(Text(login, 0) ?? string.Empty));
+						if (account == null)
+							refused = "User not known on this device";
+						break;
+					default:
+						account = null;
+						refused = $"Unsupported login {request.LoginType}";
+						break;
+				}
+				if (refused != null)
+				{
+					user = $"refused ({refused})";
+					return HttpError(401, refused);
+				}
+				if (request.ClientMetadata?.VendorId is { } vendorId)
+					account.VendorIds.Add(vendorId);
+				token = Issue(account);
+			}
+			user = account.Username;
+			return HttpAnswer(HTTPResponseContent.LoginResponse, fbb =>
+			{
+				var userOffset = UserTable(fbb, account);
+				var tokenOffset = fbb.CreateString(token);
+				var deviceIdOffset = deviceId == null ? default : fbb.CreateString(deviceId);
+				fbb.StartTable(4);
+				fbb.AddOffset(3, deviceIdOffset.Value, 0);
+				fbb.AddOffset(2, tokenOffset.Value, 0);
+				fbb.AddOffset(1, userOffset.Value, 0);
+				fbb.AddByte(0, (byte)LoginResponseCodeType.Success, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		private byte[] SignUp(CreateUserRequest request, out string user)
+		{
+			user = null;
+			var code = CreateUserResponseCodeType.Success;
+			Account account = null;
+			string token = null;
+			lock (_gate)
+			{
+				if (string.IsNullOrEmpty(request.Username))
+					code = CreateUserResponseCodeType.NameUnacceptable;
+				else if (FindByName(request.Username) != null)
+					code = CreateUserResponseCodeType.NameTaken;
+				else
+				{
+					account = new Account { Id = Guid.NewGuid().ToString("N"), Username = request.Username, Password = request.Password };
+					if (request.Metadata?.VendorId is { } vendorId)
+						account.VendorIds.Add(vendorId);
+					_users.Add(account);
+					token = Issue(account);
+					user = account.Username;
+				}
+			}
+			user ??= $"refused ({code})";
+			return HttpAnswer(HTTPResponseContent.CreateUserResponse, fbb =>
+			{
+				var userOffset = account == null ? default : UserTable(fbb, account);
+				var tokenOffset = token == null ? default : fbb.CreateString(token);
+				fbb.StartTable(3);
+				fbb.AddOffset(2, tokenOffset.Value, 0);
+				fbb.AddOffset(1, userOffset.Value, 0);
+				fbb.AddByte(0, (byte)code, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		private byte[] LocalUsers(GetLocalUsersRequest request)
+		{
+			Account[] users;
+			lock (_gate)
+				users = _users.Where(u => u.VendorIds.Contains(request.VendorId ?? string.Empty)).ToArray();
+			return HttpAnswer(HTTPResponseContent.GetLocalUsersResponse, fbb =>
+			{
+				var localUsers = fbb.CreateVectorOfTables(users.Select(u => UserTable(fbb, u)).ToArray());
+				fbb.StartTable(3);
+				fbb.AddBool(1, true, false);
+				fbb.AddOffset(0, localUsers.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		private Account FindByName(string username) => _users.Find(u => string.Equals(u.Username, username, StringComparison.OrdinalIgnoreCase));
+
+		private string Issue(Account account)
+		{
+			var token = Convert.ToHexString(RandomNumberGenerator.GetBytes(16)).ToLowerInvariant();
+			_sessions[token] = account;
+			return token;
+		}
+
+		/// <summary>A finished HTTPResponse { ContentType, Content } around the table content builds.</summary>
+		private static byte[] HttpAnswer(HTTPResponseContent type, Func<FlatBufferBuilder, int> content)
+		{
+			var fbb = new FlatBufferBuilder(256);
+			var contentOffset = content(fbb);
+			fbb.StartTable(2);
+			fbb.AddOffset(1, contentOffset, 0);
+			fbb.AddByte(0, (byte)type, 0);
+			fbb.Finish(fbb.EndTable());
+			return fbb.SizedByteArray();
+		}
+
+		private static byte[] HttpError(int code, string message) => HttpAnswer(HTTPResponseContent.networking_ErrorResponse, fbb => ErrorTable(fbb, code, message, null));
+
+		#endregion HTTP
+
+		#region Socket
+
+		private async Task SessionAsync(HttpListenerContext context)
+		{
+			Account account = null;
+			try
+			{
+				var hello = WebsocketFlatbuffer.GetRootAsWebsocketFlatbuffer(new ByteBuffer(Convert.FromBase64String(QueryValue(context.Request.RawUrl, "conn") ?? string.Empty)));
+				lock (_gate)
+				{
+					if (hello.SessionToken != null && _sessions.TryGetValue(hello.SessionToken, out var known) && known.Id == hello.UserId)
+						account = known;
+				}
+			}
+			catch (Exception)
+			{
+				// Not a WebsocketFlatbuffer: refused below.
+			}
+			if (account == null)
+			{
+				_log?.WriteLine("socket refused: no session token issued for that user");
+				Refuse(context, 401);
+				return;
+			}
+
+			var socket = (await context.AcceptWebSocketAsync(null)).WebSocket;
+			var connection = new Connection { User = account, Socket = socket };
+			lock (_gate)
+				_connections.Add(connection);
+			_log?.WriteLine($"socket connected {account.Username}");
+			try
+			{
+				await PushAsync(connection, "SessionMetadataEvent", ServerServiceType.System, (byte)fbs.networking.socket.system.AnyServerContent.SessionMetadataEvent, fbb =>
+				{
+					// user_session_metadata: a finished fbs.user.UserSessionMetadata { LocalUser }.
+					var metadata = new FlatBufferBuilder(128);
+					var localUser = UserTable(metadata, account);
+					metadata.StartTable(1);
+					metadata.AddOffset(0, localUser.Value, 0);
+					metadata.Finish(metadata.EndTable());
+					var userSessionMetadata = ByteVector(fbb, metadata.SizedByteArray());
+					fbb.StartTable(1);
+					fbb.AddOffset(0, userSessionMetadata.Value, 0);
+					return fbb.EndTable();
+				});
+				await PushAsync(connection, "ConnectionInfoEvent", ServerServiceType.System, (byte)fbs.networking.socket.system.AnyServerContent.ConnectionInfoEvent, fbb =>
+				{
+					fbb.StartTable(1);
+					return fbb.EndTable();
+				});
+				await ReceiveAsync(connection);
+			}
+			catch (Exception e) when (e is WebSocketException || e is OperationCanceledException)
+			{
+			}
+			finally
+			{
+				lock (_gate)
+					_connections.Remove(connection);
+				socket.Dispose();
+				_log?.WriteLine($"socket closed {account.Username}");
+			}
+		}
+
+		private async Task ReceiveAsync(Connection connection)
+		{
+			var buffer = new byte[8192];
+			while (connection.Socket.State == WebSocketState.Open)
+			{
+				var frame = new MemoryStream();
+				WebSocketReceiveResult received;
+				do
+				{
+					received = await connection.Socket.ReceiveAsync(buffer, _stopping.Token);
+					if (received.MessageType == WebSocketMessageType.Close)
+					{
+						await connection.Socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, null, CancellationToken.None);
+						return;
+					}
+					frame.Write(buffer, 0, received.Count);
+				}
+				while (!received.EndOfMessage);
+
+				if (frame.Length == 0)
+					await SendAsync(connection, Array.Empty<byte>()); // keep-alive
+				else
+					await RequestAsync(connection, ClientMessage.GetRootAsClientMessage(new ByteBuffer(frame.ToArray())));
+			}
+		}
+
+		/// <summary>
+		/// Hands a ClientMessage to the handler of its ClientContent's type; one that no handler
+		/// takes gets the Error frame.
+		/// </summary>
+		private async Task RequestAsync(Connection connection, ClientMessage message)
+		{
+			var payload = message.GetPayloadArray() ?? Array.Empty<byte>();
+			var content = payload.Length < sizeof(int) ? default(Table?) : Root(new ByteBuffer(payload));
+			var name = content == null ? null : ContentName(message.Type, Byte(content.Value, 0));
+			_log?.WriteLine($"socket {message.Type} {name ?? "-"} {connection.User.Username}");
+			if (name != null && _socketRequests.TryGetValue(name, out var handle))
+				await handle(connection, message.Id, Union(content.Value, 1));
+			else
+				await SendMessageAsync(connection, message.Id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 400, $"unsupported request {name ?? message.Type.ToString()}", message.Id)));
+		}
+
+		/// <summary>
+		/// The name of a ClientContent type: its service's AnyClientContent value (the service's
+		/// namespace is its lower-case name, fbs.networking.socket.system for System).
+		/// </summary>
+		private static string ContentName(ClientServiceType service, byte type)
+		{
+			var ns = service switch
+			{
+				ClientServiceType.IsoRoom => "room.iso",
+				ClientServiceType.Notifications => "notification",
+				ClientServiceType.Event => "events",
+				_ => service.ToString().ToLowerInvariant(),
+			};
+			var names = typeof(ClientMessage).Assembly.GetType($"fbs.networking.socket.{ns}.AnyClientContent");
+			return names == null ? null : Enum.GetName(names, Enum.ToObject(names, type));
+		}
+
+		/// <summary>
+		/// Sends a ServerMessage under id on the service: its payload a finished ServerContent of
+		/// that service { ContentType, Content } around the table content builds. An answer's id is
+		/// its request's, an event's its table's name.
+		/// </summary>
+		private Task PushAsync(Connection connection, string id, ServerServiceType service, byte contentType, Func<FlatBufferBuilder, int> content)
+		{
+			return SendMessageAsync(connection, id, service, Finish(fbb =>
+			{
+				var contentOffset = content(fbb);
+				fbb.StartTable(2);
+				fbb.AddOffset(1, contentOffset, 0);
+				fbb.AddByte(0, contentType, 0);
+				return fbb.EndTable();
+			}));
+		}
+
+		private async Task SendMessageAsync(Connection connection, string id, ServerServiceType service, byte[] payload)
+		{
+			await connection.Sending.WaitAsync();
+			try
+			{
+				var fbb = new FlatBufferBuilder(payload.Length + 64);
+				var message = ServerMessage.CreateServerMessage(fbb, fbb.CreateString(id ?? string.Empty), service, ServerMessage.CreatePayloadVector(fbb, payload), ++connection.Sequence);
+				ServerMessage.FinishServerMessageBuffer(fbb, message);
+				await connection.Socket.SendAsync(fbb.SizedByteArray(), WebSocketMessageType.Binary, true, _stopping.Token);
+			}
+			finally
+			{
+				connection.Sending.Release();
+			}
+		}
+
+		private async Task SendAsync(Connection connection, byte[] frame)
+		{
+			await connection.Sending.WaitAsync();
+			try
+			{
+				await connection.Socket.SendAsync(frame, WebSocketMessageType.Binary, true, _stopping.Token);
+			}
+			finally
+			{
+				connection.Sending.Release();
+			}
+		}
+
+		private static string QueryValue(string url, string name)
+		{
+			var query = url.IndexOf('?') is var start and >= 0 ? url.Substring(start + 1) : string.Empty;
+			foreach (var pair in query.Split('&'))
+			{
+				if (pair.StartsWith(name + "=", StringComparison.Ordinal))
+					return Uri.UnescapeDataString(pair.Substring(name.Length + 1));
+			}
+			return null;
+		}
+
+		#endregion Socket
+
+		#region Tables
+
+		/// <summary>fbs.user.User { Id, Username }.</summary>
+		private static Offset<fbs.user.User> UserTable(FlatBufferBuilder fbb, Account account)
+		{
+			return fbs.user.User.CreateUser(fbb, fbb.CreateString(account.Id), fbb.CreateString(account.Username));
+		}
+
+		/// <summary>fbs.networking.ErrorResponse { Message (slot 0), Code (10), Id (11) }.</summary>
+		private static int ErrorTable(FlatBufferBuilder fbb, int code, string message, string id)
+		{
+			var messageOffset = fbb.CreateString(message);
+			var idOffset = id == null ? default : fbb.CreateString(id);
+			fbb.StartTable(12);
+			fbb.AddOffset(11, idOffset.Value, 0);
+			fbb.AddInt(10, code, 0);
+			fbb.AddOffset(0, messageOffset.Value, 0);
+			return fbb.EndTable();
+		}
+
+		private static byte[] Finish(Func<FlatBufferBuilder, int> root)
+		{
+			var fbb = new FlatBufferBuilder(256);
+			fbb.Finish(root(fbb));
+			return fbb.SizedByteArray();
+		}
+
+		private static VectorOffset ByteVector(FlatBufferBuilder fbb, byte[] data)
+		{
+			fbb.StartVector(1, data.Length, 1);
+			for (var i = data.Length - 1; i >= 0; i--)
+				fbb.AddByte(data[i]);
+			return fbb.EndVector();
+		}
+
+		/// <summary>The root table of a finished buffer.</summary>
+		private static Table Root(ByteBuffer bytes) => new Table(bytes.GetInt(bytes.Position) + bytes.Position, bytes);
+
+		/// <summary>The table that a table's slot points at (a union's content, a nested table).</summary>
+		private static Table Union(Table table, int slot)
+		{
+			if (table.bb == null)
+				return default;
+			var o = table.__offset(4 + 2 * slot);
+			return o == 0 ? default : new Table(table.__indirect(o + table.bb_pos), table.bb);
+		}
+
+		private static string Text(Table table, int slot)
+		{
+			if (table.bb == null)
+				return null;
+			var o = table.__offset(4 + 2 * slot);
+			return o != 0 ? table.__string(o + table.bb_pos) : null;
+		}
+
+		private static byte Byte(Table table, int slot)
+		{
+			var o = table.__offset(4 + 2 * slot);
+			return o != 0 ? table.bb.Get(o + table.bb_pos) : (byte)0;
+		}
+
+		#endregion Tables
+	}
+}
