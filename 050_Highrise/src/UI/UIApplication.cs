@@ -253,6 +253,13 @@ namespace Highrise.UI
             }
 
             _root = root;
+            if (_panel != null)
+            {
+                // The root is shown on the application's panel.
+                var document = gameObject.AddComponent<UIDocument>();
+                document.panelSettings = _panel;
+                document.rootVisualElement.Add(root);
+            }
             _activeCamera = GetComponent<Camera>();
             _hackCamera = Camera.main;
 
