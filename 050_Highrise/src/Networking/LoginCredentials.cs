@@ -1,3 +1,4 @@
+using System;
 using fbs.networking.http;
 using Google.FlatBuffers;
 
@@ -20,14 +21,20 @@ public struct LoginCredentials
 
     public string VerificationCode;
 
+    /// <summary>
+    /// The stored login of a user of this device: its user id, and its session token as the device id.
+    /// </summary>
     public static LoginCredentials Session(string userId, string sessionToken)
     {
-        return default(LoginCredentials);
+        return new LoginCredentials { LoginType = AnyLoginType.LoginDeviceId, UserId = userId, AccessToken = sessionToken };
     }
 
+    /// <summary>
+    /// A phone login: the number (kept as the username) and the code sent to it.
+    /// </summary>
     public static LoginCredentials Phone(string phoneNumber, string verificationCode)
     {
-        return default(LoginCredentials);
+        return new LoginCredentials { LoginType = AnyLoginType.LoginPhoneNumber, Username = phoneNumber, VerificationCode = verificationCode };
     }
 
     /// <summary>
@@ -36,6 +43,15 @@ public struct LoginCredentials
     /// </summary>
     public int Serialize(FlatBufferBuilder fbb, string vendorId)
     {
-        return 0;
+        StringOffset Text(string value) => value == null ? default : fbb.CreateString(value);
+
+        return LoginType switch
+        {
+            AnyLoginType.LoginPassword => LoginPassword.CreateLoginPassword(fbb, Text(Username), Text(Password)).Value,
+            AnyLoginType.LoginDeviceId => LoginDeviceId.CreateLoginDeviceId(fbb, Text(vendorId), Text(AccessToken), Text(UserId)).Value,
+            AnyLoginType.LoginPhoneNumber => LoginPhoneNumber.CreateLoginPhoneNumber(fbb, Text(Username), Text(VerificationCode)).Value,
+            AnyLoginType.LoginApple => LoginApple.CreateLoginApple(fbb, Text(AccessToken)).Value,
+            _ => throw new NotSupportedException($"Unsupported login {LoginType}")
+        };
     }
 }

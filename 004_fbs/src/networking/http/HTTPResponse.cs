@@ -24,7 +24,7 @@ public struct HTTPResponse : IFlatbufferObject
   /// Returns null when content is absent; the type argument is not checked against ContentType, so
   /// a mismatch reads the wrong layout.
   /// </summary>
-  public TTable? Content<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(6); return o != 0 ? (TTable?)__p.__union<TTable>(o) : null; }
+  public TTable? Content<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(6); return o != 0 ? (TTable?)__p.__union<TTable>(o + __p.bb_pos) : null; }
   /// <summary>
   /// Value throws InvalidOperationException when content is absent, and every ContentAs method
   /// below does the same.

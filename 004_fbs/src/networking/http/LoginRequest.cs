@@ -16,7 +16,7 @@ public struct LoginRequest : IFlatbufferObject
   public LoginRequest __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public AnyLoginType LoginType { get { int o = __p.__offset(4); return o != 0 ? (AnyLoginType)__p.bb.Get(o + __p.bb_pos) : AnyLoginType.NONE; } }
-  public TTable? Login<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(6); return o != 0 ? (TTable?)__p.__union<TTable>(o) : null; }
+  public TTable? Login<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(6); return o != 0 ? (TTable?)__p.__union<TTable>(o + __p.bb_pos) : null; }
   public fbs.networking.ClientMetadata? ClientMetadata { get { int o = __p.__offset(8); if (o == 0) return null; var metadata = new fbs.networking.ClientMetadata(); metadata.__init(__p.__indirect(o + __p.bb_pos), __p.bb); return metadata; } }
 
   public static Offset<LoginRequest> CreateLoginRequest(FlatBufferBuilder builder,
