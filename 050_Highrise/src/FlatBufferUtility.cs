@@ -32,22 +32,52 @@ namespace Highrise
 
         /// <summary>
         /// The request for the table at offset, built in fbb: its bytes, a new id, the service it
-        /// goes to (envelope, or the default one) and its table type. Null when nothing was built.
+        /// goes to (envelope, or the one of the table's namespace) and its table type. Null when nothing was built.
         /// </summary>
         public static ClientRequest? CreateRequest<TIn>(FlatBufferBuilder fbb, Offset<TIn> offset, ClientServiceType? envelope) where TIn : struct
+            => CreateRequest(fbb, offset.Value, typeof(TIn).Namespace, typeof(TIn).Name, typeof(TIn), envelope);
+
+        /// <summary>
+        /// The request for the table named name of the namespace ns (of payloadType, when one is
+        /// declared) at offset in fbb. Its bytes are its service's ClientContent: the content type
+        /// named like the table, and the table. The service is the namespace's (or the nearest
+        /// enclosing one's that has an AnyClientContent: room.tip_jar's requests go on room).
+        /// </summary>
+        public static ClientRequest? CreateRequest(FlatBufferBuilder fbb, int offset, string ns, string name, Type payloadType, ClientServiceType? envelope)
         {
-            if (fbb == null || offset.Value == 0)
+            if (fbb == null || offset == 0)
                 return null;
 
-            fbb.Finish(offset.Value);
+            var contentTypes = default(Type);
+            while (ns != null && (contentTypes = typeof(ClientMessage).Assembly.GetType($"{ns}.AnyClientContent")) == null)
+                ns = ns.Contains('.') ? ns.Substring(0, ns.LastIndexOf('.')) : null;
+
+            // Every service's ClientContent: slot 0 the content type, slot 1 the content
+            fbb.StartTable(2);
+            fbb.AddOffset(1, offset, 0);
+            fbb.AddByte(0, contentTypes != null && Enum.TryParse(contentTypes, name, out var contentType) ? Convert.ToByte(contentType) : (byte)0, 0);
+            fbb.Finish(fbb.EndTable());
             return new ClientRequest
             {
                 Payload = fbb.SizedByteArray(),
                 Id = ClientId.Create(ClientSequenceId, Interlocked.Increment(ref _messageCounter)),
-                ClientServiceType = envelope ?? default,
-                PayloadType = typeof(TIn),
+                ClientServiceType = envelope ?? ServiceOf(ns) ?? default,
+                PayloadType = payloadType,
             };
         }
+
+        /// <summary>
+        /// The service of a service namespace: its name, lower case (IsoRoom's is room.iso,
+        /// Notifications' notification, Event's events); null for none.
+        /// </summary>
+        private static ClientServiceType? ServiceOf(string ns) => ns?.Substring(ns.IndexOf("socket.", StringComparison.Ordinal) + "socket.".Length) switch
+        {
+            "room.iso" => ClientServiceType.IsoRoom,
+            "notification" => ClientServiceType.Notifications,
+            "events" => ClientServiceType.Event,
+            { } service when Enum.TryParse(service, true, out ClientServiceType type) => type,
+            _ => null
+        };
 
         /// <summary>
         /// The id that the server's answer to request carries.

@@ -15,7 +15,10 @@ namespace Highrise
 		/// </summary>
 		public int Item2 => SocketUri?.Port ?? -1;
 
-		private Uri SocketUri
+		/// <summary>
+		/// WebSocketUrl as an address: its scheme (wss:// when it names none), host, port and path.
+		/// </summary>
+		internal Uri SocketUri
 		{
 			get
 			{

@@ -112,6 +112,11 @@ namespace Highrise
 
         private bool _isDisconnecting = false;
 
+        /// <summary>
+        /// True once a session of this run has begun (the next ones are not the first)
+        /// </summary>
+        private bool _hasBegun = false;
+
         private bool _disconnectReadFinalized = false;
         
         private uint? _lastKnownSequence = null;
@@ -140,6 +145,12 @@ namespace Highrise
 
             var task = base.LoadAsync(ctx);
 
+            // The environment picked at load (CoreData), the socket, and the session's own events
+            _environment = RemoteEnvironment.Current;
+            Socket = new ThreadedWebSocket();
+            ServerMessageDispatcher.Listen<SessionMetadataEvent>(OnSessionMetadataEvent);
+            ServerMessageDispatcher.Listen<ConnectionInfoEvent>(OnConnectionInfoEvent);
+
 #pragma warning disable
             ctx.DontDestroyOnExit(_dequeueContext);
             ctx.DontDestroyOnExit(_enqueueContext);
@@ -162,6 +173,9 @@ namespace Highrise
                 return;
 
             _state = state;
+
+            // Context requests go through this session's socket while it is connected
+            AsyncContextRequests.SocketTransport = _state is SessionState.Connected or SessionState.SessionResumed ? this : null;
 
             if (_state == SessionState.Invalid)
                 _stateCompletion?.TrySetResult(state);
@@ -189,26 +203,18 @@ namespace Highrise
         internal async System.Threading.Tasks.Task<(string userId, string sessionToken)> LoginAsync(LoginCredentials credentials, RemoteEnvironment environment = default)
         {
             var fbb = new FlatBufferBuilder(128);
-            var anyLoginType = AnyLoginType.NONE;
-
-            switch (credentials)
-            {
-                case { LoginType: AnyLoginType.simulator_login }:
-                    anyLoginType = AnyLoginType.simulator_login;
-                    break;
-            }
+            var anyLoginType = credentials.LoginType;
 
             // Build request that is send to the signon endpoint
             var request = Serialize.CreateRequest(
                 fbb,
                 anyLoginType,
-                fbb.GetOffsetFor(
-                    credentials switch
-                    {
-                        { LoginType: AnyLoginType.simulator_login } => new SimulatorLogin.Builder(fbb)
-                            .Finish(),
-                        _ => throw new NotSupportedException($"Unsupported credential {credentials.GetType().Name}")
-                    }),
+                credentials switch
+                {
+                    { LoginType: AnyLoginType.simulator_login } => fbb.GetOffsetFor(new SimulatorLogin.Builder(fbb)
+                        .Finish()),
+                    _ => credentials.Serialize(fbb, SystemInfo.deviceUniqueIdentifier)
+                },
                 await FlatBufferUtility.CreateClientMetadataAsync(fbb)
             );
 
@@ -249,13 +255,24 @@ namespace Highrise
                 {
                     Debug.LogError("Invalid credentials. Starting the session aborted.");
                     SetState(SessionState.Invalid);
+                    Signals.Send(new SessionEnd { Exception = new LoginException(new InvalidOperationException("Invalid credentials")) });
                     return;
                 }
 
                 UserId = userId;
                 SessionToken = sessionToken;
                 
-                await ConnectAsync(UserId, SessionToken);
+                try
+                {
+                    await ConnectAsync(UserId, SessionToken);
+                }
+                catch (ConnectionException e)
+                {
+                    // The socket refused the session's token or could not be reached
+                    Debug.LogError($"The session's socket did not connect: {e.Message}");
+                    SetState(SessionState.Invalid);
+                    Signals.Send(new SessionEnd { Exception = new LoginException(e) });
+                }
             });
         }
 
@@ -385,13 +402,13 @@ namespace Highrise
                 coord);
             
             builderBuffer.Finish(websocketFlatbufferOffset.Value);
-            var buffer = builderBuffer.DataBuffer;
 
-            builder.Scheme = "wss";
+            builder.Scheme = _environment.SocketUri.Scheme;
             builder.Host = _environment.Item1;
             builder.Port = _environment.Item2;
+            builder.Path = _environment.SocketUri.AbsolutePath;
             builder.Query =
-                $"conn={Convert.ToBase64String(buffer.ToFullArray(), 0, buffer.Length, Base64FormattingOptions.None)}";
+                $"conn={Uri.EscapeDataString(Convert.ToBase64String(builderBuffer.SizedByteArray(), Base64FormattingOptions.None))}";
             return builder.ToString();
         }
 
@@ -428,6 +445,9 @@ namespace Highrise
             _dequeueContext.Dispatch(DequeueMessages);
 
             _lostConnectionInBackground = Signals.IsBackgrounded;
+
+            Signals.Send(new SessionBegin { FirstSession = !_hasBegun });
+            _hasBegun = true;
         }
 
         /// <summary>
@@ -503,6 +523,18 @@ namespace Highrise
         private void HandleServerMessage(ServerMessage serverMessage)
         {
             Signals.Send(new OnIncomingMessageFromServer(serverMessage));
+
+            // An error answers the request of its id: the request's error handler takes it
+            if (serverMessage.Type == ServerServiceType.Error)
+            {
+                var error = ErrorResponse.GetRootAsErrorResponse(new ByteBuffer(serverMessage.GetPayloadArray()));
+                foreach (var handler in _errorHandlers.ToArray())
+                    if (handler(serverMessage.Id, error))
+                        break;
+                return;
+            }
+
+            ServerMessageDispatcher.Dispatch(serverMessage);
         }
 
         private async System.Threading.Tasks.Task CheckConnectionAsync()
@@ -577,15 +609,19 @@ namespace Highrise
         /// <summary>
         /// Serializes the builder's flatbuffer and enqueues it to the ServerClient's output queue. Returns a Task of the request's result or error
         /// </summary>
-        public async System.Threading.Tasks.Task<TOut> SendAsync<TIn, TOut>(AsyncContext ctx, FlatBufferBuilder fbb, Offset<TIn> offset, ClientServiceType? envelope = default) where TIn : struct where TOut : struct
+        public System.Threading.Tasks.Task<TOut> SendAsync<TIn, TOut>(AsyncContext ctx, FlatBufferBuilder fbb, Offset<TIn> offset, ClientServiceType? envelope = default) where TIn : struct where TOut : struct
+            => SendAsync<TOut>(ctx, FlatBufferUtility.CreateRequest(fbb, offset, envelope));
+
+        /// <summary>
+        /// Sends the request (FlatBufferUtility.CreateRequest) to the ServerClient. Returns a Task of the request's result or error
+        /// </summary>
+        public async System.Threading.Tasks.Task<TOut> SendAsync<TOut>(AsyncContext ctx, ClientRequest? request) where TOut : struct
         {
             // Ensure request is sent on main thread.
             if (!await AsyncContext.SwitchToMainThread(ctx))
             {
                 throw new OperationCanceledException();
             }
-
-            var request = FlatBufferUtility.CreateRequest(fbb, offset, envelope);
 
             if (request is not { } socketRequest)
                 throw new InvalidOperationException($"Failed to create request of type {typeof(TOut)}");
@@ -598,7 +634,10 @@ namespace Highrise
             var messageId = FlatBufferUtility.ToRequestId(socketRequest);
             var completion = new TaskCompletionSource<(TOut? Result, ErrorResponse? Error)>();
 
-            Signals.Recv<ServerMessage<TOut>>(this, signal =>
+            // The request's own handlers, so that its cleanup leaves other requests' handlers in place
+            var owner = new object();
+
+            Signals.Recv<ServerMessage<TOut>>(owner, signal =>
             {
                 if (messageId != signal.Id)
                     return;
@@ -656,13 +695,13 @@ namespace Highrise
                 // Cancels the request if the session ends
                 void SessionEndCallback(SessionEnd _) => completion.TrySetCanceled();
 
-                Signals.Recv<SessionEnd>(this, SessionEndCallback);
+                Signals.Recv<SessionEnd>(owner, SessionEndCallback);
                 
                 // Enqueue the current request for sending
-                await Socket.Send(FlatBufferUtility.Serialize(fbb, socketRequest));
+                await Socket.Send(FlatBufferUtility.Serialize(new FlatBufferBuilder(256), socketRequest));
                 
                 // Wait for either a completion, exception or cancellation
-                await System.Threading.Tasks.Task.WhenAny(completion.Task, ctx?.Task ?? System.Threading.Tasks.Task.CompletedTask);
+                await System.Threading.Tasks.Task.WhenAny(completion.Task, ctx?.Task ?? completion.Task);
                 
                 Signals.Unrecv<SessionEnd>(SessionEndCallback);
                 
@@ -700,7 +739,7 @@ namespace Highrise
 
             // Cleanup the cleanup token and the socket recv
             cancelRegistration.Dispose();
-            Signals.Unrecv(this);
+            Signals.Unrecv(owner);
             _errorHandlers.Remove(SocketErrorHandler);
 
             // Throw task cancellation when ctx is signalled as canceled
@@ -709,7 +748,7 @@ namespace Highrise
             // Throw an error if an error was returned in the response
             if (completion.Task is {Status: TaskStatus.RanToCompletion, Result: (null, not null) result})
             {
-                ThrowErrorResponse(typeof(TIn), result.Error.Value);
+                ThrowErrorResponse(socketRequest.PayloadType, result.Error.Value);
             }
 
             if (completion.Task is {Status: TaskStatus.RanToCompletion, Result: (not null, null) success})
@@ -922,6 +961,21 @@ namespace Highrise
                 // If the state is no longer connected,
                 if (_state != SessionState.Connected)
                     break;
+
+                // Read what the socket received: a ServerMessage a frame, an empty frame answers a keep-alive
+                while (Socket.TryRead(out var frame))
+                {
+                    if (frame.Length > 0)
+                        _messageQueue.Enqueue(ServerMessage.GetRootAsServerMessage(new ByteBuffer(frame)));
+                }
+
+                // A socket that closed ends the session
+                if (!IsSocketConnected)
+                {
+                    SetState(SessionState.Invalid);
+                    Signals.Send(new SessionEnd { Exception = new LostConnectionException(new ConnectionException("The session's socket closed", new SocketDiagnostics(Socket))) });
+                    break;
+                }
 
                 // If the elapsed time exceeds the keepalive interval or if we're forcing the keepalive
                 if ((ShouldForceKeepAlive != null && ShouldForceKeepAlive()) ||

@@ -201,7 +201,7 @@ namespace Highrise
                 // discard messages older than 2 seconds because it means the server is under duress
                 if (beginDelta < 2000)
                 {
-                    await _socket.SendAsync(new ArraySegment<byte>(message.Data), WebSocketMessageType.Text, true, _writeContext.Token);
+                    await _socket.SendAsync(new ArraySegment<byte>(message.Data), WebSocketMessageType.Binary, true, _writeContext.Token);
                 }
             }
             
@@ -214,7 +214,7 @@ namespace Highrise
                     continue;
                 }
                 
-                await _socket.SendAsync(new ArraySegment<byte>(data.Data), WebSocketMessageType.Text, true, _writeContext.Token);
+                await _socket.SendAsync(new ArraySegment<byte>(data.Data), WebSocketMessageType.Binary, true, _writeContext.Token);
             }
         }
 

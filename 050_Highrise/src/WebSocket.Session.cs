@@ -12,14 +12,14 @@ namespace Highrise
         public WebSocketState State => IsConnected ? WebSocketState.Open : WebSocketState.Closed;
 
         /// <summary>
-        /// Points the socket at url (the same wss:// rule as the constructor) and connects.
+        /// Points the socket at url (one without a scheme is taken as a wss:// address) and connects.
         /// </summary>
         public ValueTask Connect(string url)
         {
 #if UNITY_WEBGL && !UNITY_EDITOR
             _uri = new Uri(url.StartsWith("ws://") ? url : $"ws://{url}");
 #else
-            _uri = new System.Uri(url.StartsWith("wss://") ? url : $"wss://{url}");
+            _uri = new System.Uri(url.Contains("://") ? url : $"wss://{url}");
 #endif
             return new ValueTask(ConnectAsync());
         }

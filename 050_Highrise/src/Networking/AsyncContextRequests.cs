@@ -14,10 +14,10 @@ namespace Highrise;
 public static class AsyncContextRequests
 {
     /// <summary>
-    /// Sends a finished SocketRequest on the service and answers the response's bytes (a
-    /// flatbuffer whose root is the response). Set by the session while it is connected.
+    /// The session whose socket the requests go through (Session.SendAsync). Set by the session
+    /// while it is connected.
     /// </summary>
-    public static Func<AsyncContext, fbs.networking.socket.ClientServiceType?, FlatBufferBuilder, Task<ByteBuffer>> SocketTransport { get; set; }
+    public static Session SocketTransport { get; set; }
 
     /// <summary>
     /// Sends a socket request of the message type, its table written by build into a new builder,
@@ -29,7 +29,8 @@ public static class AsyncContextRequests
         fbb = new FlatBufferBuilder(1024);
         var request = new SocketRequestBuilder(fbb, messageType);
         build?.Invoke(request, fbb);
-        return SendAsync<TResponse>(ctx, messageType, request.Finish());
+        request.Finish();
+        return SendAsync<TResponse>(ctx, ((fbs.networking.socket.MessageType)messageType).ToString(), fbb);
     }
 
     /// <summary>
@@ -38,7 +39,7 @@ public static class AsyncContextRequests
     public static Task<TResponse> Request<TResponse>(this AsyncContext ctx, Enum messageType, FlatBufferBuilder fbb)
         where TResponse : struct, IFlatbufferObject
     {
-        return SendAsync<TResponse>(ctx, Convert.ToUInt64(messageType), fbb.SizedByteArray());
+        return SendAsync<TResponse>(ctx, messageType.ToString(), fbb);
     }
 
     /// <summary>
@@ -48,7 +49,7 @@ public static class AsyncContextRequests
     public static Task<TResponse> Request<TResponse>(this AsyncContext ctx, FlatBufferBuilder fbb)
         where TResponse : struct, IFlatbufferObject
     {
-        return SendAsync<TResponse>(ctx, RequestTypeOf(typeof(TResponse)), fbb.SizedByteArray());
+        return SendAsync<TResponse>(ctx, RequestNameOf(typeof(TResponse)), fbb);
     }
 
     /// <summary>
@@ -72,48 +73,33 @@ public static class AsyncContextRequests
             request.downloadHandler.data ?? Array.Empty<byte>());
     }
 
-    private static async Task<TResponse> SendAsync<TResponse>(AsyncContext ctx, ulong messageType, byte[] data)
+    /// <summary>
+    /// Sends the request table named request (of the response's namespace) that fbb is finished
+    /// with, through the session's socket, and waits for its response.
+    /// </summary>
+    private static async Task<TResponse> SendAsync<TResponse>(AsyncContext ctx, string request, FlatBufferBuilder fbb)
         where TResponse : struct, IFlatbufferObject
     {
         ctx ??= AsyncContext.Default;
-        var transport = SocketTransport ?? throw new InvalidOperationException($"Request {messageType} sent while no session is connected");
+        var transport = SocketTransport ?? throw new InvalidOperationException($"Request {request} sent while no session is connected");
         ctx.ThrowIfCancelled();
-        var fbb = new FlatBufferBuilder(data.Length + 64);
-        fbb.Finish(SocketRequest.CreateSocketRequest(fbb, messageType, SocketRequest.CreateDataVector(fbb, data)).Value);
-        var bytes = await transport(ctx, ServiceOf(typeof(TResponse)), fbb);
-        ctx.ThrowIfCancelled();
-        var response = new TResponse();
-        response.__init(bytes.GetInt(bytes.Position) + bytes.Position, bytes);
-        return response;
+        // The root table's offset in the builder, which the request's content goes on to wrap
+        var bb = fbb.DataBuffer;
+        var offset = bb.Length - (bb.Position + bb.GetInt(bb.Position));
+        var ns = typeof(TResponse).Namespace;
+        return await transport.SendAsync<TResponse>(ctx, FlatBufferUtility.CreateRequest(fbb, offset, ns, request, typeof(TResponse).Assembly.GetType($"{ns}.{request}"), null));
     }
 
     /// <summary>
-    /// The service that serves a response: the innermost part of its namespace that names one
-    /// (fbs.networking.socket.user answers on User, and so does fbs.networking.socket.user.pin).
+    /// The request that a response answers: XResponse answers XRequest.
     /// </summary>
-    private static fbs.networking.socket.ClientServiceType? ServiceOf(Type responseType)
-    {
-        var parts = (responseType.Namespace ?? string.Empty).Split('.');
-        for (var i = parts.Length - 1; i >= 0; i--)
-        {
-            if (Enum.TryParse(parts[i], true, out fbs.networking.socket.ClientServiceType type))
-                return type;
-        }
-        return null;
-    }
-
-    private static ulong RequestTypeOf(Type responseType)
+    private static string RequestNameOf(Type responseType)
     {
         var name = responseType.Name;
         if (name.EndsWith("Response", StringComparison.Ordinal))
         {
             name = name.Substring(0, name.Length - "Response".Length) + "Request";
         }
-        var messageTypes = responseType.Assembly.GetType("fbs.networking.socket.MessageType");
-        if (messageTypes == null || !Enum.TryParse(messageTypes, name, out var type))
-        {
-            throw new InvalidOperationException($"No message type {name} for {responseType}");
-        }
-        return Convert.ToUInt64(type);
+        return name;
     }
 }

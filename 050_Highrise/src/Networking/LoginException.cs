@@ -7,7 +7,7 @@ namespace Highrise.Networking;
 /// </summary>
 public class LoginException : Exception
 {
-    public LoginException(Exception e)
+    public LoginException(Exception e) : base(e?.Message, e)
     {
     }
 }

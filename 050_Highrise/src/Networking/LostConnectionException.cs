@@ -7,7 +7,7 @@ namespace Highrise.Networking;
 /// </summary>
 public class LostConnectionException : Exception
 {
-    public LostConnectionException(ConnectionException ex)
+    public LostConnectionException(ConnectionException ex) : base(ex?.Message, ex)
     {
     }
 }
