@@ -141,7 +141,7 @@ namespace GameServer
 			string user = null;
 			var answer = request.ContentType switch
 			{
-				HTTPRequestContent.LoginRequest => SignOn(request.Content<LoginRequest>().Value, LoginOf(bytes), out user),
+				HTTPRequestContent.LoginRequest => SignOn(request.Content<LoginRequest>().Value, out user),
 				HTTPRequestContent.CreateUserRequest => SignUp(request.Content<CreateUserRequest>().Value, out user),
 				HTTPRequestContent.GetLocalUsersRequest => LocalUsers(request.Content<GetLocalUsersRequest>().Value),
 				_ => HttpError(400, $"unsupported request {request.ContentType}"),
@@ -154,14 +154,7 @@ namespace GameServer
 			context.Response.Close();
 		}
 
-		/// <summary>
-		/// A LoginPassword or LoginDeviceId (LoginRequest's union, its slot 1), read by the slots of
-		/// the tables' twins: LoginPassword { username 0, password 1 }, LoginDeviceId { vendor_id 0,
-		/// device_id 1, user_id 2 }.
-		/// </summary>
-		private static Table LoginOf(ByteBuffer bytes) => Union(Union(Root(bytes), 1), 1);
-
-		private byte[] SignOn(LoginRequest request, Table login, out string user)
+		private byte[] SignOn(LoginRequest request, out string user)
 		{
 			user = null;
 			Account account;
@@ -171,15 +164,17 @@ namespace GameServer
 				switch (request.LoginType)
 				{
 					case AnyLoginType.LoginPassword:
-						account = FindByName(Text(login, 0));
+						var password = request.Login<LoginPassword>().GetValueOrDefault();
+						account = FindByName(password.Username);
 						if (account == null)
 							refused = "Unknown user";
-						else if (account.Password != Text(login, 1))
+						else if (account.Password != password.Password)
 							refused = "Wrong password";
 						break;
 					case AnyLoginType.LoginDeviceId:
-						deviceId = Text(login, 1);
-						account = _users.Find(u => u.Id == Text(login, 2) && u.VendorIds.Contains(Text(login, 0) ?? string.Empty));
+						var device = request.Login<LoginDeviceId>().GetValueOrDefault();
+						deviceId = device.DeviceId;
+						account = _users.Find(u => u.Id == device.UserId && u.VendorIds.Contains(device.VendorId ?? string.Empty));
 						if (account == null)
 							refused = "User not known on this device";
 						break;
@@ -514,14 +509,6 @@ namespace GameServer
 				return default;
 			var o = table.__offset(4 + 2 * slot);
 			return o == 0 ? default : new Table(table.__indirect(o + table.bb_pos), table.bb);
-		}
-
-		private static string Text(Table table, int slot)
-		{
-			if (table.bb == null)
-				return null;
-			var o = table.__offset(4 + 2 * slot);
-			return o != 0 ? table.__string(o + table.bb_pos) : null;
 		}
 
 		private static byte Byte(Table table, int slot)
