@@ -901,6 +901,14 @@ namespace Highrise
 
         private void OnSessionMetadataEvent(ServerMessage<fbs.networking.socket.system.SessionMetadataEvent> metadata)
         {
+            // Each area's metadata is a nested buffer; the user's is handed on with the event.
+            var user = metadata.Value.GetUserSessionMetadataArray();
+            Signals.Send(new SessionMetadata
+            {
+                MetaData = metadata.Value,
+                User = user is { Length: > 0 } ? fbs.user.UserSessionMetadata.GetRootAsUserSessionMetadata(new ByteBuffer(user)) : default,
+            });
+
             if (metadata.Value.PaymentIdsLength == 0)
                 return;
 

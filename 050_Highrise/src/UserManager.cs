@@ -1331,6 +1331,9 @@ namespace Highrise {
 
         private void OnSessionMetadata(SessionMetadata metadata)
         {
+            if (metadata.User.LocalUser is { } localUser)
+                LocalUser = GetUser(localUser);
+
             var userList = metadata.UserList;
             // Metadata without a user list is ignored.
             if (userList.HasValue == false) return;
