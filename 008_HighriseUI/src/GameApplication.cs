@@ -118,6 +118,10 @@ namespace Highrise.UI
             ExceptionHandler.AddExceptionFilter<AsyncCancelException>(OnAsyncCancelException);
             ExceptionHandler.AddExceptionFilter<ServerErrorException>(OnServerErrorException);
             ExceptionHandler.AddExceptionFilter<RichErrorException>(OnRichServerErrorException);
+
+            // The app has loaded: with no session open yet, the user signs in first.
+            if (!Session.Instance.IsConnected)
+                UIManager.Navigate(UIManager.Screen.Login);
         }
 
         protected override async Task LoadAsync(AsyncContext ctx)
@@ -180,6 +184,9 @@ namespace Highrise.UI
             NetworkManager.Instance.RecordBeginSession();
 
             Task.Run(SetUpAnalytics);
+
+            // The game has loaded for the session that began.
+            OnGameLoaded(sessionBegin.FirstSession);
         }
 
         private void OnGameLoaded(bool firstSession)
@@ -259,7 +266,9 @@ namespace Highrise.UI
 
         public void LoadGame(LoginCredentials credentials)
         {
-            _plazaManager = Module.Get<IPlazaManager>();
+            // No plaza module binds while PlazaManager is left out of the build: the session is
+            // opened without one then (the plaza stays null, as after UnloadGame).
+            Module.TryGet(out _plazaManager);
 
             // Mobile targets 60 fps and every other client targets 30.
             Application.targetFrameRate = PlatformConfig.Client.IsMobile ? 60 : 30;

@@ -1,4 +1,5 @@
 using System;
+using Highrise.Signals;
 using UnityEngine;
 
 namespace Highrise.Networking
@@ -27,6 +28,19 @@ namespace Highrise.Networking
         /// <summary>Called when a session could not be opened; cleared before leaving one.</summary>
         public Action<Exception> OnSessionFailedToConnect;
 
+        public NetworkManager()
+        {
+            // A refused sign-on ends the session with its exception, which the failure callback
+            // gets.
+            Signal.Subscribe<SessionEnd>(OnSessionEnd);
+        }
+
+        private void OnSessionEnd(SessionEnd sessionEnd)
+        {
+            if (sessionEnd.Exception != null)
+                OnSessionFailedToConnect?.Invoke(sessionEnd.Exception);
+        }
+
         public void SetBundleId(string bundleId)
         {
             BundleId = bundleId;
@@ -44,6 +58,7 @@ namespace Highrise.Networking
         {
             Plaza = plaza;
             Credentials = credentials;
+            Session.Instance.Connect(credentials, RemoteEnvironment.Current);
         }
 
         public void LeaveSession()

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Client;
 using TelvoDor.UI;
@@ -31,7 +32,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _deviceAccountList.Bind("row-spacer");
+            _deviceAccountList.AddToClassList("row-spacer");
             // The provider reports whether any account exists only once, on its first page, so the
             // owner can hide or show this screen.
             _deviceAccountList.SetProvider(new LocalUsersProvider(OnHasData, OnUserLogin));
@@ -56,7 +57,7 @@ namespace Highrise.UI
 
         private void LogIntoAnotherAccount()
         {
-            Client.UI.Navigate(UIView.Screen.Login);
+            UIManager.Navigate(UIManager.Screen.Login);
         }
 
         public class UxmlFactory : UxmlViewFactory<UIDeviceLogin, UxmlTraits> {}
@@ -79,13 +80,13 @@ namespace Highrise.UI
 
             public override async Task<PrefetchResult<User>?> FetchPageAsync(int pageIndex, User lastKnownItem)
             {
-                var result = await Client.FetchLocalUsersAsync(pageIndex, maxCount: 3);
+                var result = await UserManager.Instance.FetchLocalUsersAsync(pageIndex, maxCount: 3);
                 // A null result is passed through as null, and the has-data callback does not
                 // fire, so a later successful fetch can still report it.
                 if (result == null)
                     return null;
 
-                var users = result.users;
+                var users = result.LocalUsers.ToList();
                 if (!_initialLoaded)
                 {
                     _initialLoaded = true;
@@ -93,7 +94,7 @@ namespace Highrise.UI
                     _hasDataCallback(users.Count > 0);
                 }
 
-                return new PrefetchResult<User> { Items = users, HasMorePages = result.hasMorePages };
+                return new PrefetchResult<User> { Items = users, HasMore = result.HasMore };
             }
 
             protected override UIView AsyncCellForIndex(int index)

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Networking;
 using Highrise.Signals;
+using Highrise.Notifications;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
@@ -33,13 +34,39 @@ namespace Highrise.UI
         [Bind] private VisualElement _createAccountButton;
         [Bind] private VisualElement _createAccountDeviceLoginButton;
 
+        /// <summary>
+        /// The remote feature that turns the new user flow on, and the screens a user goes to after
+        /// a social sign-in (see GoToOnboarding).
+        /// </summary>
+        private const string NewUserFlowFeature = "new-user-flow";
+        private const string NewOnboardingScreen = "NewOnboarding";
+        private const string PlayScreen = "Play";
+
+        /// <summary>
+        /// Completes once the social login row has reported, either a sign-in or that social login
+        /// is unavailable.
+        /// </summary>
+        private readonly TaskCompletionSource<bool> _socialLoginComplete = new TaskCompletionSource<bool>();
+
+        private Task SocialLoginComplete => _socialLoginComplete.Task;
+
+        /// <summary>
+        /// Forces the device's accounts on, even before the device login reports any.
+        /// </summary>
+        private static bool DisplayDeviceLogin { get; set; }
+
+        /// <summary>
+        /// Sends a user who signed in with a social account on to onboarding or play.
+        /// </summary>
+        private static bool DisplayUserOnboarding { get; set; }
+
         //Called when view is injected with data.
         protected override void Bind()
         {
             // The loading screen is pushed first and only swapped for this view once
             // OnHasLocalUsers or OnSocialLoginUnavailable pops it and pushes this view.
             UIManager.PushView(UIView.LoadingScreen);
-            _router.SetPath("/login");
+            UISceneManager.Instance.GoToScreen("/login");
             TweenParameters.DisableFadeInTransition = true;
 
             _login.clicked += OnLoginButtonClicked;
@@ -48,16 +75,16 @@ namespace Highrise.UI
             // The username starts delayed so it reports a value only on commit; OnTextChanged
             // turns that off on the first change for both fields.
             _username.isDelayed = true;
-            _username.LimitLength(RemoteValidation.MaxUsernameLength);
-            _password.LimitLength(RemoteValidation.MaxPasswordLength);
+            _username.InputLengthLimit = RemoteValidation.MaxUsernameLength;
+            _password.InputLengthLimit = RemoteValidation.MaxPasswordLength;
             _username.RegisterValueChangedCallback(OnTextChanged);
             _password.RegisterValueChangedCallback(OnTextChanged);
             _username.RegisterCallback<ReturnEvent>(OnReturn);
             _password.RegisterCallback<ReturnEvent>(OnReturn);
-            _forgot.clicked += OnForgotClicked;
+            _forgot.tapCallback = OnForgotClicked;
             _environments.clicked += OnSelectEnvironment;
             _deviceId.AddManipulator(new Clickable(OnDeviceId));
-            _socialLogin.RegisterForm(this);
+            _socialLogin.Bind(this);
             _createAccountButton.AddManipulator(new Clickable(OnDisplayUserSignUp));
             _createAccountDeviceLoginButton.AddManipulator(new Clickable(OnDisplayUserSignUp));
             
@@ -68,8 +95,8 @@ namespace Highrise.UI
                 _deviceAccountLogin.ScrollTo();
             }
 
-            _deviceAccountLogin.onLocalUserSelected += OnLoginWithLocalUser;
-            _deviceAccountLogin.onHasLocalUsers += OnHasLocalUsers;
+            _deviceAccountLogin.SetLoginLocalUserCallback(OnLoginWithLocalUser);
+            _deviceAccountLogin.SetHasDataCallback(OnHasLocalUsers);
 
             _regularLogin?.RegisterCallback<GeometryChangedEvent>(OnGeometryChanged);
 
@@ -77,7 +104,7 @@ namespace Highrise.UI
             
             // The environment button shows for staff or when the current environment allows
             // changing; a null environment counts as not changeable.
-            _environments.visible = Application.IsStaff || (Application.Environment?.CanChange ?? false);
+            _environments.visible = UserManager.Instance.LocalUser is { IsStaff: true } || (RemoteEnvironment.Current?.CanChange ?? false);
             // The debug area shows when either of its buttons would be visible; the device id
             // button helper always returns false.
             _debugOptions.visible = _environments.visible || ShowDeviceIdButton();
@@ -96,26 +123,63 @@ namespace Highrise.UI
 
         private bool ShowDeviceIdButton() => false;
 
+        /// <summary>
+        /// Empties the username and password fields without reporting a change.
+        /// </summary>
+        private void ClearForm()
+        {
+            _username.SetValueWithoutNotify(string.Empty);
+            _password.SetValueWithoutNotify(string.Empty);
+        }
+
+        /// <summary>
+        /// The create-account buttons sign a new user up. The plaza's registration steps are not in
+        /// this build, so the new user's name and password are this form's: the user is created,
+        /// then logged in with them.
+        /// </summary>
+        private void OnDisplayUserSignUp()
+        {
+            async Task SignUpAsync()
+            {
+                var userInfo = new NewUserInfo { Name = _username.value, Password = _password.value };
+                var responseCode = await UserManager.Instance.CreateUserAsync(AsyncContext.Default, userInfo);
+                if (responseCode != fbs.networking.http.CreateUserResponseCodeType.Success)
+                {
+                    Toast.Show($"Could not create the account: {responseCode}");
+                    return;
+                }
+
+                LogInWithCredentials(new LoginCredentials()
+                {
+                    LoginType = fbs.networking.http.AnyLoginType.LoginPassword,
+                    Username = userInfo.Name,
+                    Password = userInfo.Password
+                });
+            }
+
+            _ = SignUpAsync();
+        }
+
         private void OnLoginWithLocalUser(User user)
         {
-            // Only the object id and session id are passed on, so the login resumes a stored
-            // session instead of using a password.
+            // Only the user's id is passed on: the device login signs on as a user known on this
+            // device instead of using a password.
             _deviceId.SetVisible(false);
-            Session.LastUserSessionId = user.SessionId;
-            Session.Login(new LoginCredentials { User = new User { ObjectId = user.ObjectId, SessionId = user.SessionId } });
+            GameApplication.Instance.LoadGame(new LoginCredentials { LoginType = fbs.networking.http.AnyLoginType.LoginDeviceId, UserId = user.Id });
         }
 
         private void GoToOnboarding()
         {
             // New onboarding is used only for this game's own auth provider, a player who has not
             // onboarded, and the remote flag enabled; every other case goes to Play.
-            if (Auth.Provider is HighriseAuthProvider && !Player.HasOnboarded && RemoteConfig.UseNewUserFlow)
+            if (NetworkManager.Instance.Credentials.LoginType is fbs.networking.http.AnyLoginType.LoginPassword or fbs.networking.http.AnyLoginType.LoginDeviceId &&
+                !Profile.Self.IsRegistered && RemoteEnvironment.Current.HasFeature(NewUserFlowFeature))
             {
-                UIManager.SwitchView(UIView.NewOnboarding);
+                UIManager.GoToScreen(NewOnboardingScreen);
             }
             else
             {
-                UIManager.SwitchView(UIView.Play);
+                UIManager.GoToScreen(PlayScreen);
             }
         }
         
@@ -125,7 +189,7 @@ namespace Highrise.UI
             // loading screen is replaced by this view; with saved users nothing changes here.
             if (!hasUsers && !DisplayDeviceLogin)
             {
-                Cell.SetVisible(true);
+                Root.SetVisible(true);
                 if (_regularLogin == null)
                 {
                     _deviceId.SetVisible(true);
@@ -166,30 +230,27 @@ namespace Highrise.UI
             var password = _password.value;
 
             // Only the username is logged; the password is kept out of the entry.
-            Logger.Log(new LogEntry()
-                .Group(LogGroup.User)
-                .Description("Player attempting to login with username and password.")
-                .Param("username", username));
+            Logger.Log($"[User] Player attempting to login with username and password. username: {username}");
 
             //If the username is blank, show a message
             if (string.IsNullOrEmpty(username))
             {
-                _loginFail.Show(_login, "Please enter username");
+                Toast.Show("Please enter username");
                 return;
             }
 
             //If the password is blank, show a message
             if (string.IsNullOrEmpty(password))
             {
-                _loginFail.Show(_login, "Please enter your password");
+                Toast.Show("Please enter your password");
                 return;
             }
 
-            // The username field fills the Email credential, so the field accepts whatever the
-            // server treats as an email login.
+            // The username field fills the password login's username.
             LogInWithCredentials(new LoginCredentials()
             {
-                Email = username,
+                LoginType = fbs.networking.http.AnyLoginType.LoginPassword,
+                Username = username,
                 Password = password
             });
         }
@@ -224,7 +285,7 @@ namespace Highrise.UI
                 Signal.Get<SessionEnd>().AddListener(OnSessionEnd);
 
 
-                Session.Login(credentials);
+                GameApplication.Instance.LoadGame(credentials);
 
                 await sessionCompletionSource.Task;
             }
@@ -260,7 +321,7 @@ namespace Highrise.UI
         {
             //any virtual keyboard size changed will fire this signal. I want to ignore them if
             //the login view is not active
-            if (Device.Orientation == ScreenOrientation.LandscapeLeft || Device.Orientation == ScreenOrientation.LandscapeRight || !UIManager.IsViewActive<UILogin>())
+            if (UnityEngine.Screen.orientation == ScreenOrientation.LandscapeLeft || UnityEngine.Screen.orientation == ScreenOrientation.LandscapeRight || !UIManager.IsViewActive<UILogin>())
             {
                 return;
             }
@@ -272,21 +333,20 @@ namespace Highrise.UI
 
             // Always 0 in practice, because landscape left already returned above, so the move is
             // immediate.
-            var duration = Device.Orientation == ScreenOrientation.LandscapeLeft ? 0.5f : 0;
+            var duration = UnityEngine.Screen.orientation == ScreenOrientation.LandscapeLeft ? 0.5f : 0;
             if (Application.isMobilePlatform)
             {
                 // The form moves up by half the keyboard height; a 600 pixel keyboard shifts it by
                 // -300 on y.
-                var offset = signal.keyboardHeight / 2;
-                if (signal.opening)
+                var offset = signal.Height / 2;
+                if (signal.IsKeyboardVisible)
                 {
-                    Cell.TweenTo(new Vector2(0, -offset), duration, Ease.CubicOut, touchEnabled: true);
+                    CreateEaseOutMoveToTween(new Vector3(0, -offset), duration);
                 }
                 else
                 {
-                    // The alternative transform is used on close, and the open tween enables touch
-                    // while it runs.
-                    Cell.TweenTo(Vector2.zero, duration, useAlternativeTransform: true);
+                    // On close the form moves back to where it was.
+                    CreateEaseOutMoveToTween(Vector3.zero, duration);
                 }
             }
         }
@@ -297,8 +357,8 @@ namespace Highrise.UI
 
         private void OnSelectEnvironment()
         {
-            _loginFail.Show("Environments only available in this build for internal playtesting or staff accounts.");
-            var isProduction = Application.BuildType == BuildType.Production;
+            Toast.Show("Environments only available in this build for internal playtesting or staff accounts.");
+            var isProduction = RuntimeUtils.IsProduction();
 
             // On production builds, we don't want to show the QA environments
             var options = isProduction ? RemoteEnvironment.ProdEnvironments : RemoteEnvironment.AllEnvironments;
@@ -306,16 +366,12 @@ namespace Highrise.UI
             var buttons = options.Select(e =>
                 new UIGenericMenu.Button
                 {
-                    title = e.Title,
-                    isSelected = e == Application.Environment,
-                    onClicked = () => Application.Environment = e
+                    Text = e.Title,
+                    Type = e == RemoteEnvironment.Current ? UIGenericMenu.ButtonType.Primary : UIGenericMenu.ButtonType.Secondary,
+                    Callback = () => RemoteEnvironment.Current = e
                 });
 
-            var menu = UIManager.PushView<UIGenericMenu>(UIView.GenericMenu);
-            menu.Bind(buttons, new GenericMenuOptions
-            {
-                noBorder = true, offset = new Vector2(40, 30)
-            });
+            UIGenericMenu.Open(buttons.ToArray());
         }
         #endregion
 
@@ -323,10 +379,10 @@ namespace Highrise.UI
 
         private void OnDeviceId()
         {
-            var environment = Application.Environment;
-            var currentOverride = Application.OverrideAddress;
+            var environment = RemoteEnvironment.Current;
+            var currentOverride = UIApplication.OverrideAddress;
             
-            _loginFail.Show(UIManager,
+            Toast.Show(
                 $"Current environment: {environment.Title}. Set your machine's IP address. Current override: {currentOverride ?? "<none>"}");
             
             UIManager.PushScreen(UIView.KeyboardMenu, (UIKeyboardMenu menu) =>
@@ -345,7 +401,7 @@ namespace Highrise.UI
                     }
                     else
                     {
-                        _loginFail.Show(UIManager, $"Invalid IP: {value}. Did you use this format: 192.168.000.000");
+                        Toast.Show($"Invalid IP: {value}. Did you use this format: 192.168.000.000");
                     }
                 });
             });
@@ -353,14 +409,14 @@ namespace Highrise.UI
 
         private void SetNewVendorId(string newVendorId)
         {
-            var environment = Application.Environment;
+            var environment = RemoteEnvironment.Current;
             
             Logger.Log($"New Server IP = {newVendorId}");
             // The override applies to the current environment and is shown in later prompts as the
             // current override.
-            Application.OverrideAddress = newVendorId;
+            UIApplication.OverrideAddress = newVendorId;
             
-            _loginFail.Show(UIManager, $"Overrode server IP for environment {environment.Title}. IP = {newVendorId}");
+            Toast.Show($"Overrode server IP for environment {environment.Title}. IP = {newVendorId}");
         }
 
         #endregion
@@ -377,6 +433,7 @@ namespace Highrise.UI
 
         public void OnSocialLoginSuccess(LoginCredentials credentials)
         {
+            _socialLoginComplete.TrySetResult(true);
             if (DisplayUserOnboarding)
             {
                 GoToOnboarding();
@@ -401,7 +458,8 @@ namespace Highrise.UI
         /// </summary>
         public void OnSocialLoginUnavailable()
         {
-            Cell.SetVisible(true);
+            _socialLoginComplete.TrySetResult(false);
+            Root.SetVisible(true);
             _loginOrContainer?.SetVisible(false);
             _deviceId.SetVisible(true);
             UIManager.PopView();

@@ -56,7 +56,8 @@ namespace Highrise.UI
 
         public void Bind(ISocialLoginForm form)
         {
-
+            _form = form;
+            SetUpSocialLogin();
         }
 
         protected override void OnDispose()
@@ -66,7 +67,19 @@ namespace Highrise.UI
 
         private void SetUpSocialLogin()
         {
+            // Social sign-in goes through the module that serves it; without one the form is told,
+            // so it can offer its other routes.
+            if (!Module.TryGet(out _socialAuthManager))
+            {
+                _form?.OnSocialLoginUnavailable();
+                return;
+            }
 
+            SetUpPhoneLoginButton(_phoneLogin, _phoneLabel);
+            SetUpSocialLoginButton(_facebookLogin, _facebookLabel, AnyLoginType.LoginFacebook);
+            SetUpSocialLoginButton(_googleLogin, _googleLabel, AnyLoginType.LoginGoogle);
+            SetUpSocialLoginButton(_appleLogin, _appleLabel, AnyLoginType.LoginApple);
+            SetUpSocialLoginButton(_snapchatLogin, _snapchatLabel, AnyLoginType.LoginSnapchat);
         }
         
         /// <summary>

@@ -486,18 +486,15 @@ namespace Highrise {
 
         /// <inheritdoc cref="IUserManager.CreateUserAsync(AsyncContext,NewUserInfo)"/>
         public async Task<SomeFBS.networking.http.CreateUserResponseCodeType> CreateUserAsync(AsyncContext ctx, NewUserInfo userInfo) {
-            // The device id is sent as a 128-bit value, so it must be a string that UINT128 can
-            // parse.
-            var deviceId = SystemInfo.deviceUniqueIdentifier;
-
             var fbb = new FlatBufferBuilder(1024);
-            FlatBufferSerializable.Serialize(fbb,
+            // The request goes in an HTTPRequest, as every request to the HTTP API does.
+            FlatBufferSerializable.Serialize(fbb, fbs.networking.http.HTTPRequest.CreateHTTPRequest(fbb,
+                fbs.networking.http.HTTPRequestContent.CreateUserRequest,
                 fbs.networking.http.CreateUserRequest.CreateCreateUserRequest(fbb,
                     username: fbb.CreateString(userInfo.Name),
                     password: fbb.CreateString(userInfo.Password),
-                    clientMetadata: fbs.networking.ClientMetadata.CreateClientMetadata(fbb,
-                        deviceID: new fbs.common.UINT128(deviceId)
-                    ),
+                    // The client's metadata names the device (its vendor id) the user signs up from.
+                    clientMetadata: await FlatBufferUtility.CreateClientMetadataAsync(fbb),
                     outfitHash: fbs.clothing.ClothingEntityList.CreateClothingEntityList(fbb,
                         fbs.clothing.ClothingEntityList.CreateEntitiesVector(fbb, new[] {
                             fbs.clothing.ClothingEntity.CreateClothingEntity(fbb, id: 2501, palette: 2799),
@@ -514,7 +511,7 @@ namespace Highrise {
                     }),
                     pose: new Pose().ToDefaultQuest().Serialize(fbb)
                 ).Value
-            );
+            ));
 
             var response = await ctx.RequestHttp( fbb, Highrise.Model.Config.Get("api/user/create"));
 
@@ -525,6 +522,28 @@ namespace Highrise {
             }
 
             return httpResponse.ResponseCode;
+        }
+
+        /// <summary>
+        /// Fetches a page of the users known on this device: those that signed up or signed on from
+        /// its vendor id. maxCount is the most the caller wants from one fetch; the request carries
+        /// no count, so the server sizes the page. Null when the request fails.
+        /// </summary>
+        public async Task<GetLocalUsersResponse> FetchLocalUsersAsync(int page, int maxCount) {
+            var fbb = new FlatBufferBuilder(128);
+            var request = SomeFBS.networking.http.GetLocalUsersRequest.CreateGetLocalUsersRequest(fbb,
+                vendorIdOffset: fbb.CreateString(SystemInfo.deviceUniqueIdentifier),
+                page: (uint)page);
+
+            var response = await RemoteEnvironment.Current.PostAsync(fbb,
+                SomeFBS.networking.http.HTTPRequest.CreateHTTPRequest(fbb, SomeFBS.networking.http.HTTPRequestContent.GetLocalUsersRequest, request.Value),
+                "users/local");
+
+            if(!response.IsSuccess || !response.TryGetResponse<SomeFBS.networking.http.GetLocalUsersResponse>(out var localUsers)) {
+                return null;
+            }
+
+            return new GetLocalUsersResponse(localUsers);
         }
 
         /// <inheritdoc cref="IUserManager.AddEmailRegistrationAsync(string,string)"/>

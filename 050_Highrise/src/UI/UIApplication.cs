@@ -115,6 +115,11 @@ namespace Highrise.UI
         public static bool IsShowingVW => _instance is not { _virtualWorldContainer: not null } || UnityEngine.Rendering.OnDemandRendering.renderFrameInterval != 1;
         public static AudioListener AudioListener => _instance == null ? null : _instance._listener;
         public static bool IsLoaded { get => _isLoaded; private set => _isLoaded = value; }
+
+        /// <summary>
+        /// The server address typed in to override the current environment's, null for none.
+        /// </summary>
+        public static string OverrideAddress { get; set; }
         public static IPanel Panel => _instance == null ? null : _instance._root.panel;
         public static PanelSettings PanelSettings => _instance == null ? null : _instance._panel;
         
@@ -250,6 +255,13 @@ namespace Highrise.UI
                     name = "_viruatlWorldContainerInternal",
                     style = { position = Position.Absolute, flexGrow = 1, left = 0, right = 0, top = 0, bottom = 0 }
                 });
+
+                // The root joins the panel of the application's settings through its document.
+                var document = GetComponent<UIDocument>();
+                if (document == null)
+                    document = gameObject.AddComponent<UIDocument>();
+                document.panelSettings = _panel;
+                document.rootVisualElement.Add(root);
             }
 
             _root = root;
@@ -643,6 +655,7 @@ namespace Highrise.UI
 
         public static void AddView(UIView view)
         {
+            _instance._root.Add(view);
             view.style.position = Position.Absolute;
             view.style.flexGrow = 1;
             view.style.left = view.style.right = view.style.bottom = view.style.top = 0;

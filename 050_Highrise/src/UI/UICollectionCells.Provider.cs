@@ -7,5 +7,10 @@ namespace Highrise.UI
 
         /// <summary>Sets the cells up with their provider.</summary>
         public void SetUp(UICollectionProvider provider) => Provider = provider;
+
+        /// <summary>Cells in one page of data, as the host shows them; 0 leaves it to the provider.</summary>
+        public int ItemsPerPage { get; private set; }
+
+        public void SetItemsPerPage(int itemsPerPage) => ItemsPerPage = itemsPerPage;
     }
 }

@@ -93,9 +93,9 @@ namespace Highrise.UI
         public int CellCount => Cells?.CellCount ?? 0;
 
         /// <summary>
-        /// Cells in one page of data: one screen's worth (a value nothing else gives).
+        /// Cells in one page of data: what the host sets (SetItemsPerPage), else one screen's worth.
         /// </summary>
-        public virtual int CellsPerPage => 20;
+        public virtual int CellsPerPage => Cells is { ItemsPerPage: > 0 } cells ? cells.ItemsPerPage : 20;
 
         /// <summary>
         /// True while the provider is bound to cells.

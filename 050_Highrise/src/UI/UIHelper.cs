@@ -13,5 +13,10 @@ namespace Highrise.UI
         public static Color Dup(float alpha) => Dup(alpha, Color.white);
 
         public static Color Dup(float alpha, Color color) => new Color(color.r, color.g, color.b, alpha);
+
+        /// <summary>
+        /// The class a field carries while it has the focus.
+        /// </summary>
+        public const string focused = "focused";
     }
 }

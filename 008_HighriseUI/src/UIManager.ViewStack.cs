@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+
+namespace Highrise.UI
+{
+	/// <summary>
+	/// The stack of the app's top views: a pushed view joins the application's views (see
+	/// UIApplication.AddView) on top of the others, and popping takes the top one off again.
+	/// </summary>
+	public sealed partial class UIManager
+	{
+		/// <summary>The app's screens that Navigate opens.</summary>
+		public enum Screen
+		{
+			Login
+		}
+
+		private static readonly List<UIView> s_viewStack = new List<UIView>();
+
+		/// <summary>
+		/// Puts view on top of the app's views; a view already pushed moves to the top.
+		/// </summary>
+		public static void PushView(UIView view)
+		{
+			s_viewStack.Remove(view);
+			s_viewStack.Add(view);
+			UIApplication.AddView(view);
+		}
+
+		/// <summary>
+		/// Pushes a view built from the layout at layoutPath (see UIView.Instantiate).
+		/// </summary>
+		public static UIView PushView(string layoutPath)
+		{
+			var view = UIView.Instantiate<UIView>(layoutPath);
+			PushView(view);
+			return view;
+		}
+
+		/// <summary>
+		/// Pushes a new TView built from the layout at layoutPath, after setup has run on it.
+		/// </summary>
+		public static TView PushScreen<TView>(string layoutPath, System.Action<TView> setup) where TView : UIView, new()
+		{
+			var view = UIView.Instantiate<TView>(layoutPath);
+			setup?.Invoke(view);
+			PushView(view);
+			return view;
+		}
+
+		/// <summary>
+		/// Takes the top view off the app's views; it stays bound, so it can be pushed again.
+		/// </summary>
+		public static void PopView()
+		{
+			if (s_viewStack.Count == 0)
+				return;
+			var view = s_viewStack[s_viewStack.Count - 1];
+			s_viewStack.RemoveAt(s_viewStack.Count - 1);
+			view.RemoveFromHierarchy();
+		}
+
+		/// <summary>True while the top view is a TView.</summary>
+		public static bool IsViewActive<TView>() where TView : UIView =>
+			s_viewStack.Count > 0 && s_viewStack[s_viewStack.Count - 1] is TView;
+
+		/// <summary>True when the screen keeps insets clear of the UI (a notch, a home bar).</summary>
+		public static bool IsSafeArea
+		{
+			get
+			{
+				var area = UIApplication.SafeArea;
+				return area.Left > 0 || area.Right > 0 || area.Top > 0 || area.Bottom > 0;
+			}
+		}
+
+		/// <summary>
+		/// Opens the screen: its view is made, bound and pushed.
+		/// </summary>
+		public static void Navigate(Screen screen)
+		{
+			switch (screen)
+			{
+				case Screen.Login:
+					var login = UILogin.Instantiate();
+					login.Initialize();
+					PushView(login);
+					break;
+			}
+		}
+	}
+}
