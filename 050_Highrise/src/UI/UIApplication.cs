@@ -265,13 +265,6 @@ namespace Highrise.UI
             }
 
             _root = root;
-            if (_panel != null)
-            {
-                // The root is shown on the application's panel.
-                var document = gameObject.AddComponent<UIDocument>();
-                document.panelSettings = _panel;
-                document.rootVisualElement.Add(root);
-            }
             _activeCamera = GetComponent<Camera>();
             _hackCamera = Camera.main;
 
