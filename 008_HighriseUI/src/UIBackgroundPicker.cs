@@ -205,7 +205,7 @@ namespace Highrise.UI
 
         public static UIBackgroundPicker Instantiate(UserProfile profile, Action<ProfileBackgroundItem> onSave)
         {
-            return ViewFactory
+            return UIView
                 .Instantiate<UIBackgroundPicker>()
                 .BindContent(profile, onSave);
         }

@@ -51,7 +51,7 @@ namespace Highrise.UI
 
         public static UIEmotePicker Instantiate(UserProfile profile, Action<Pose> onSave)
         {
-            return ViewFactory
+            return UIView
                 .Instantiate<UIEmotePicker>()
                 .BindContent(profile, onSave);
         }

@@ -85,8 +85,8 @@ namespace Highrise.UI
             // Both signals trigger a recount. The matching Unsubscribe calls in OnDispose create
             // new receiver delegates from the same methods, so removal depends on the dispatcher
             // matching receivers by their target method.
-            UIUtility.Subscribe<UnseenIndicatorsUpdated>(OnUnseenIndicatorsUpdated);
-            UIUtility.Subscribe<MissionsUpdated>(OnMissionsUpdated);
+            Subscribe<UnseenIndicatorsUpdated>(OnUnseenIndicatorsUpdated);
+            Subscribe<MissionsUpdated>(OnMissionsUpdated);
 
             // Runs once at bind so the dot reflects the current state before any signal arrives.
             UpdateUnseenIndicator();
@@ -94,8 +94,8 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            UIUtility.Dispatcher.Signal<UnseenIndicatorsUpdated>().Unsubscribe(new UnseenIndicatorsUpdated.Receiver(OnUnseenIndicatorsUpdated));
-            UIUtility.Dispatcher.Signal<MissionsUpdated>().Unsubscribe(new MissionsUpdated.Receiver(OnMissionsUpdated));
+            Unsubscribe<UnseenIndicatorsUpdated>(OnUnseenIndicatorsUpdated);
+            Unsubscribe<MissionsUpdated>(OnMissionsUpdated);
         }
 
         // Private functions

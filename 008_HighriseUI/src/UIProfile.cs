@@ -542,7 +542,7 @@ namespace Highrise.UI
 
             async Task refreshProfile(AsyncContext ctx)
             {
-                _profile = await _user.GetProfileAsync(ctx: ctx);
+                _profile = await UserManager.Instance.GetUserProfileByIdAsync(ctx, _user.Id);
 
                 User userWithBrand = _user;
                 userWithBrand.PersonaBrand = _profile.PersonaBrand;

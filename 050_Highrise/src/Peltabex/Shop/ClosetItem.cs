@@ -11,6 +11,7 @@ using ItemKey = Highrise.ItemKey;
 using ICachedDescriptorProvider = Highrise.Descriptors.ICachedDescriptorProvider;
 using ClothingManager = Highrise.ClothingManager;
 using WishlistItem = Highrise.Shop.WishlistItem;
+using ClothingEntity = Highrise.ClothingEntity;
 
 namespace Peltabex.Shop
 {
