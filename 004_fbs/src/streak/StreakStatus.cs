@@ -18,6 +18,8 @@ namespace fbs.streak
 		Restored,
 		// Token: 0x040000BE RID: 190
 		[Cpp2ILInjected.Token(Token = "0x40000BE")]
-		AtRisk
+		AtRisk,
+		Initial,
+		Ended
 	}
 }
