@@ -127,7 +127,7 @@ namespace Highrise {
 
             // The user name is passed as both id and name. The instance is keyed on UserName, so
             // it only merges with entries created under that same string.
-            var user = GetUser(fbs.UserName, fbs.UserName, new Outfit(fbs.CurrentOutfit.GetValueOrDefault()));
+            var user = GetUser(fbs.UserName, fbs.UserName, new Outfit(fbs.CurrentOutfit));
             user.privilege = fbs.Privilege;
             user.isSubscriber = fbs.IsSubscriber;
             user.IsAgeVerifiedAbove18 = fbs.IsAgeVerifiedAbove18;
@@ -154,7 +154,7 @@ namespace Highrise {
             if (fbs.UserName == null)
                 return null;
 
-            var user = GetUser(fbs.UserName, fbs.UserName, new Outfit(fbs.CurrentOutfit.GetValueOrDefault()));
+            var user = GetUser(fbs.UserName, fbs.UserName, new Outfit(fbs.CurrentOutfit));
             user.privilege = fbs.Privilege;
             user.isSubscriber = fbs.IsSubscriber;
             user.IsAgeVerifiedAbove18 = fbs.IsAgeVerifiedAbove18;
