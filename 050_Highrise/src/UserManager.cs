@@ -1343,8 +1343,11 @@ namespace Highrise {
         }
 
         void IModule.Unload() {
-            // After Unload, any method that reads _users throws NullReferenceException until
+            // The signals stop with the module: a handler would read _users, which is gone until
             // LoadAsync runs again.
+            SignalBus.RemoveListener<HomeRoomChanged>(OnHomeRoomChanged);
+            SignalBus.RemoveListener<SessionEnd>(OnSessionEnd);
+            SignalBus.RemoveListener<SessionMetadata>(OnSessionMetadata);
             _users = null;
         }
 
