@@ -132,9 +132,9 @@ namespace Highrise
 
                     MethodInfo getModuleMethod = typeof(ModuleInjector).GetMethod(nameof(GetModule), BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null);
                     MethodInfo genericGetModuleMethod = getModuleMethod.MakeGenericMethod(prop.PropertyType);
-                    // GetModule is called with throwIfNotFound true, so a missing module throws
-                    // GetModuleException wrapped in TargetInvocationException.
-                    object module = genericGetModuleMethod.Invoke(null, new object[] { true });
+                    // A missing module throws GetModuleException (wrapped in
+                    // TargetInvocationException) unless the member allows null.
+                    object module = genericGetModuleMethod.Invoke(null, new object[] { !injectAttribute.AllowNull });
                     if (module == null && !injectAttribute.AllowNull)
                         throw new NullReferenceException($"Did not inject {prop} because it's null.");
 
@@ -152,7 +152,7 @@ namespace Highrise
 
                     MethodInfo getModuleMethod = typeof(ModuleInjector).GetMethod(nameof(GetModule), BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null);
                     MethodInfo genericGetModuleMethod = getModuleMethod.MakeGenericMethod(field.FieldType);
-                    object module = genericGetModuleMethod.Invoke(null, new object[] { true });
+                    object module = genericGetModuleMethod.Invoke(null, new object[] { !injectAttribute.AllowNull });
                     if (module == null && !injectAttribute.AllowNull)
                         throw new NullReferenceException($"Did not inject {field} because it's null.");
 

@@ -2,7 +2,7 @@ using System.Threading.Tasks;
 
 namespace Highrise.Testing
 {
-    public interface IABTestingManager
+    public interface IABTestingManager : IModule
     {
         /// <summary>
         /// Variant values that count as switched on.
