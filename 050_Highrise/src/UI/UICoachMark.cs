@@ -135,8 +135,8 @@ namespace Highrise.UI
             VisualElement coachMarksContainer)
         {
             // SetUp writes to the bound elements, so Realize runs before it.
-            var instance = UIPage.ShowView<UICoachMark>();
-            instance.Realize();
+            var instance = Instantiate<UICoachMark>();
+            instance.Initialize();
             instance.SetUp(text, position, iconClass, backgroundColor, iconUrl, scale);
             return instance;
         }
@@ -147,7 +147,7 @@ namespace Highrise.UI
             // reads _parentElement.
             if (_positionCoroutine != null)
             {
-                Runner.Stop(_positionCoroutine);
+                Coroutines.Stop(_positionCoroutine);
                 _positionCoroutine = null;
             }
 
@@ -198,7 +198,7 @@ namespace Highrise.UI
             _parentElement?.UnregisterCallback<GeometryChangedEvent>(OnGeometryChanged);
             if (_positionCoroutine != null)
             {
-                Runner.Stop(_positionCoroutine);
+                Coroutines.Stop(_positionCoroutine);
                 _positionCoroutine = null;
             }
         }
@@ -215,7 +215,7 @@ namespace Highrise.UI
         private void SetUp(string text, Position position, string iconClass, Color backgroundColor, string iconUrl, bool scale)
         {
             _label.text = text;
-            _label.Reload();
+            _label.AdjustFontSize();
 
             if (this._iconCarrot != null)
             {
@@ -223,7 +223,7 @@ namespace Highrise.UI
                 // 0) when the caller gives null. In that case the carrot is tinted light grey
                 // (0.9) rather than transparent.
                 var carrotColor = backgroundColor == new Color() ? new Color(0.9f, 0.9f, 0.9f, 1f) : backgroundColor;
-                this._iconCarrot.tintColor.OverrideWithStaticValue(carrotColor);
+                this._iconCarrot.tintColor = carrotColor;
             }
 
             // A non-empty iconUrl wins over iconClass. The class list is cleared first so a USS
@@ -231,14 +231,14 @@ namespace Highrise.UI
             if (!string.IsNullOrEmpty(iconUrl))
             {
                 this._icon.ClearClassList();
-                this._icon.url = iconUrl;
+                this._icon.Url = iconUrl;
             }
             else if (!string.IsNullOrEmpty(iconClass))
             {
                 // The url is cleared before the class is applied, so a previously loaded asset
                 // does not remain under the USS icon.
-                this._icon.url = null;
-                this._icon.SetClass(iconClass);
+                this._icon.Url = null;
+                this._icon.SetClass(iconClass, true);
             }
             else
             {
@@ -321,8 +321,8 @@ namespace Highrise.UI
 
             this.SetAnchorPosition(
                 position: new Vector2 {
-                    x = this._parentElement.Anchor().position.x + this._parentElement.layout.width * 0.5f,
-                    y = this._parentElement.Anchor().position.y + this._parentElement.layout.height * 0.5f,
+                    x = this._parentElement.worldBound.position.x + this._parentElement.layout.width * 0.5f,
+                    y = this._parentElement.worldBound.position.y + this._parentElement.layout.height * 0.5f,
                 },
                 setStyle: false
             );
@@ -338,9 +338,9 @@ namespace Highrise.UI
         private void PositionInContainer()
         {
             // Calculate the required scale and position of this coach mark
-            var parentPosition = _parentElement.Anchor().position;
+            var parentPosition = _parentElement.worldBound.position;
             var containerSpacePosition = _coachMarksContainer.WorldToLocal(parentPosition);
-            var scaledNormalizedContainerSpacePosition = containerSpacePosition.Div(_coachMarksContainer.resolvedStyle.scale.value);
+            var scaledNormalizedContainerSpacePosition = containerSpacePosition / (Vector2)_coachMarksContainer.resolvedStyle.scale.value;
 
             var topLabel = _coachMarksContainer.Q("coach-mark-top-label");
             var rightLabel = _coachMarksContainer.Q("coach-mark-right-label");
@@ -486,11 +486,11 @@ namespace Highrise.UI
             VisualElement parent,
             VisualElement coachMarksContainer)
         {
-            var anchor = parent.Anchor();
+            var anchor = parent.worldBound;
             var anchorCenterScreenPosition = new Vector2
             {
-                x = anchor.position.x + anchor.layout.width * 0.5f,
-                y = anchor.position.y + anchor.layout.height * 0.5f,
+                x = anchor.position.x + anchor.width * 0.5f,
+                y = anchor.position.y + anchor.height * 0.5f,
             };
 
             var containerScaleX = coachMarksContainer.worldTransform.m00;
@@ -512,9 +512,9 @@ namespace Highrise.UI
             // it, then cleared, so the measured box includes the offset without leaving it on
             // screen. Reordering these three lines measures the box without the offset or leaves
             // the offset applied.
-            coachMark._container.style.SetTranslate(new Translate(32f, -69 - coachMark.BounceOffset));
-            var containerAnchorOffset = coachMark._container.boundingBox;
-            coachMark._container.style.SetTranslate(new Translate());
+            coachMark._container.style.translate = new Translate(32f, -69 - coachMark.BounceOffset);
+            var containerAnchorOffset = coachMark._container.layout;
+            coachMark._container.style.translate = new Translate();
 
             var newPosition = new Vector2
             {
@@ -540,11 +540,11 @@ namespace Highrise.UI
             coachMark._parentElement = parent;
 
             // Get the center of the element the coach mark is anchored to
-            var anchor = parent.Anchor();
+            var anchor = parent.worldBound;
             var anchorPosition = new Vector2
             {
-                x = anchor.position.x + anchor.layout.width * 0.5f,
-                y = anchor.position.y + anchor.layout.height * 0.5f,
+                x = anchor.position.x + anchor.width * 0.5f,
+                y = anchor.position.y + anchor.height * 0.5f,
             };
 
             coachMark.SetAnchorPosition(
@@ -596,7 +596,7 @@ namespace Highrise.UI
             // The old coroutine is stopped first so repeated geometry callbacks never leave two
             // loops moving the same mark.
             StopPositionUpdates();
-            _positionCoroutine = Run(PositioningCoroutine());
+            _positionCoroutine = Coroutines.Run(PositioningCoroutine());
         }
 
         /// <summary>
@@ -618,12 +618,12 @@ namespace Highrise.UI
         /// </summary>
         private void UpdatePositionInContainer()
         {
-            var anchor = _parentElement.Anchor();
+            var anchor = _parentElement.worldBound;
             var anchorPosition = new Vector2
             {
-                x = anchor.position.x + anchor.layout.width * 0.5f,
-                y = anchor.position.y + anchor.layout.height * 0.5f,
-            }.Rounded();
+                x = Mathf.Round(anchor.position.x + anchor.width * 0.5f),
+                y = Mathf.Round(anchor.position.y + anchor.height * 0.5f),
+            };
 
             // The anchor is compared after rounding, so movement of less than a pixel does not
             // trigger a recompute. _needsUpdate forces one after size changes, such as an icon
@@ -657,9 +657,9 @@ namespace Highrise.UI
                     // This uses the same measure-then-clear trick as GetAnchorPositionInContainer.
                     // The two must stay identical, or the position set on the first frame and the
                     // ones set on later frames will disagree.
-                    _container.style.SetTranslate(new Translate(32f, -69 - BounceOffset));
-                    var containerAnchorPosition = _container.boundingBox;
-                    _container.style.SetTranslate(new Translate());
+                    _container.style.translate = new Translate(32f, -69 - BounceOffset);
+                    var containerAnchorPosition = _container.layout;
+                    _container.style.translate = new Translate();
 
                     var newAnchor = new Vector2
                     {
@@ -690,7 +690,7 @@ namespace Highrise.UI
         {
             if (_positionCoroutine != null)
             {
-                Runner.Stop(_positionCoroutine);
+                Coroutines.Stop(_positionCoroutine);
                 _positionCoroutine = null;
             }
         }
@@ -816,15 +816,15 @@ namespace Highrise.UI
         /// <returns>The bounce offset vector for the container element</returns>
         private Vector3 GetBounceOffset(Position position)
         {
-            // The offsets scale with Highrise.DPS. For Top this is 16 * DPS on y plus 2 * DPS on
+            // The offsets scale with UIApplication.DisplayScale. For Top this is 16 * DPS on y plus 2 * DPS on
             // x; for Right it is 16 * DPS on x and 16 * DPS down. Any other value gives zero,
             // which means no motion.
             return position switch
             {
-                Position.Top => Vector3.up * Highrise.DPS * AnimationBounceOffset +
-                                Vector3.right * Highrise.DPS * this.BounceOffset * 2,
-                Position.Right => Vector3.right * Highrise.DPS * AnimationBounceOffset +
-                                 Vector3.down * Highrise.DPS * AnimationBounceOffset,
+                Position.Top => Vector3.up * UIApplication.DisplayScale * AnimationBounceOffset +
+                                Vector3.right * UIApplication.DisplayScale * this.BounceOffset * 2,
+                Position.Right => Vector3.right * UIApplication.DisplayScale * AnimationBounceOffset +
+                                 Vector3.down * UIApplication.DisplayScale * AnimationBounceOffset,
                 _ => new Vector3(),
             };
         }
