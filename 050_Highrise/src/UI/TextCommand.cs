@@ -10,16 +10,20 @@ namespace Highrise.UI
     {
         public TextCommandType Type { get; private set; }
         public string Subtitle { get; private set; }
-        public string Description { get; private set; }
-        public string Name { get; private set; }
+        public string Description { get; set; }
+        public string Name { get; set; }
+        /// <summary>
+        /// What the command's argument takes, shown while it is typed.
+        /// </summary>
+        public string Hint { get; set; }
+        public TextCommandHint[] Arguments { get; set; }
         /// <summary>
         /// Name always starts with "/", so this strips the slash, e.g. "/emote" gives "emote".
         /// </summary>
         public string SlashName => Name.Substring(1);
 
-        /// <summary>
-        /// Private: instances are made only from inside this class.
-        /// </summary>
+        public TextCommand() { }
+
         private TextCommand(TextCommandType type, string subtitle, string description)
         {
             Type = type;

@@ -355,7 +355,7 @@ namespace Highrise.UI {
             _textField.RegisterCallback<FocusInEvent>(OnFocusIn);
             _textField.RegisterCallback<GeometryChangedEvent>(OnFieldGeometryChanged);
 
-            Hide(true);
+            Hide();
         }
 
         protected override void OnDispose() {
@@ -504,6 +504,13 @@ namespace Highrise.UI {
         private void OnFocusIn(FocusInEvent evt) {
             SetScreenDisplay(true);
             OnInputChanged(_textField.value);
+        }
+
+        /// <summary>
+        /// Shows the commands panel on screen while the field takes input, hides it otherwise.
+        /// </summary>
+        private void SetScreenDisplay(bool display) {
+            Show(display);
         }
 
         private void OnFieldGeometryChanged(GeometryChangedEvent evt) {

@@ -19,55 +19,42 @@ namespace Highrise.UI {
             _input = input;
             _commands = input.Commands;
 
-            // One collection source per command, each holding a single cell; selecting a cell puts
-            // that command name into the input.
-            _section.source = _commands
-                .Select(c => new UICollectionSource<UIView>((cell, i) => {
-                    var tcCell = cell as UITextCommandsSearchCell;
-                    void Select() {
-                        input.ReplaceCommand(c.Name, false);
-                    }
+            // One cell per command; selecting a cell puts that command name into the input.
+            _section.SetData(_commands.Length, i => UITextCommandsSearchCell.Instantiate(), (cell, i) => {
+                var c = _commands[i];
+                var tcCell = cell as UITextCommandsSearchCell;
+                void Select() {
+                    input.ReplaceCommand(c.Name, false);
+                }
 
-                    tcCell.Bind(c, Select);
-                }, i => UITextCommandsSearchCell.Instantiate(), 1))
-                .Flatten()
-                .ToList();
+                tcCell.Bind(c, Select);
+            }, false);
         }
 
         public void UpdateSearch(string input) {
             if (input.StartsWith("/")) input = input[1..];
             input = input.Trim();
 
-            _section.source = _commands
+            var matches = _commands
                 .Where(c => input.Length <= 0
                             || c.Name.StartsWith(input.ToLower())
-                )
-                .Select(c => new UICollectionSource<UIView>((cell, i) => {
-                    var tcCell = cell as UITextCommandsSearchCell;
-                    void Select() {
-                        _input.ReplaceCommand(c.Name, false);
-                    }
+                ).ToArray();
+            _section.SetData(matches.Length, i => UITextCommandsSearchCell.Instantiate(), (cell, i) => {
+                var c = matches[i];
+                var tcCell = cell as UITextCommandsSearchCell;
+                void Select() {
+                    _input.ReplaceCommand(c.Name, false);
+                }
 
-                    tcCell.Bind(c, Select);
-                }, i => UITextCommandsSearchCell.Instantiate(), 1)
-                {
-                    size = new DynamicSize {
-                        CalculatedSize = DynamicSize.DynamicCell(
-                            c => c.resolvedStyle.height,
-                            UIAssets.Default.textCommandSearchCellHeight
-                        ),
-                        Count = _section.views.Length,
-                    }
-                })
-                .Flatten()
-                .ToList();
+                tcCell.Bind(c, Select);
+            }, false);
 
             // Layout runs before reading the height so the new row count is measured.
-            _section.Layout();
+            _section.ReloadReset();
 
             var rows = _section.resolvedStyle.height;
             // With no max height the list height is uncapped.
-            var max = _section.hasMaxHeight ? _section.maxHeight.value : float.PositiveInfinity;
+            var max = _section.style.maxHeight.keyword == StyleKeyword.Undefined ? _section.style.maxHeight.value.value : float.PositiveInfinity;
             var size = Mathf.Min(max, rows)
                        + resolvedStyle.paddingBottom + resolvedStyle.paddingTop;
 

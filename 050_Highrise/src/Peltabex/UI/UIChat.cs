@@ -17,6 +17,8 @@ using Rect = UnityEngine.Rect;
 using Highrise.UI;
 using User = Highrise.User;
 using Highrise;
+using Highrise.Signals;
+using Highrise.VirtualWorld;
 
 namespace Peltabex.UI
 {
