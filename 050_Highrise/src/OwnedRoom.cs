@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Google.FlatBuffers;
 using fbs.world;
 using Pz.Core;
+using ManagedRoom = Peltabex.ManagedRoom;
 
 namespace Highrise {
 
@@ -43,12 +44,10 @@ namespace Highrise {
 			// An empty moderator list is stored as null rather than an empty array, so readers
 			// must check for null.
 			Moderators = fbs.ModeratorsLength > 0 ?
-				CollectionUtils.GenerateArray(fbs.ModeratorsLength, i => new User(fbs.Moderators(i).Value)) :
+				Enumerable.Range(0, fbs.ModeratorsLength).Select(i => new User(fbs.Moderators(i).Value)).ToArray() :
 				null;
-			// ExpiresAt must be present in the buffer, because reading its Value fails when it is
-			// missing.
-			ExpiresAt = fbs.ExpiresAt.Value.ToDateTime();
-			Expired = fbs.Expired;
+			ExpiresAt = fbs.ExpiresAt.ToDateTime();
+			Expired = fbs.IsExpired;
 			Description = fbs.Description;
 			WillAutoRenew = fbs.WillAutoRenew;
 			Owner = fbs.Owner != null ? new User( fbs.Owner.Value ) : null;
@@ -87,25 +86,16 @@ namespace Highrise {
 			return new[] { Owner }.Concat(moderators).Select(u => {
 
 				if(designerIds.Contains(u.Id)) {
-					return new RoomPrivilege {
-						UserName = u.Name,
-						Kind = RoomPrivilege.PrivilegeKind.Designer
-					};
+					return new RoomPrivilege(u, true, false, false);
 				} else if(moderatorIds.Contains(u.Id)) {
-					return new RoomPrivilege {
-						UserName = u.Name,
-						Kind = RoomPrivilege.PrivilegeKind.Moderator
-					};
+					return new RoomPrivilege(u, false, true, false);
 				} else {
-					return new RoomPrivilege {
-						UserName = u.Name,
-						Kind = RoomPrivilege.PrivilegeKind.None
-					};
+					return new RoomPrivilege(u, false, false, false);
 				}
 			})
 			.OrderBy(rp => 
-				rp.Kind == RoomPrivilege.PrivilegeKind.Designer ? 0
-				: rp.Kind == RoomPrivilege.PrivilegeKind.Moderator ? 1
+				rp.IsDesigner ? 0
+				: rp.IsModerator ? 1
 				: 2)
 			.ToArray();
 		}
@@ -124,7 +114,7 @@ namespace Highrise {
 			Followers = fbs.Followers;
 
 			// Crew is optional in the buffer, and a missing value means no crew access.
-			Crew = fbs.Crew != null && fbs.Crew.Value;
+			Crew = fbs.Crew;
 		}
 
 		public OwnedRoomAccess( bool all, bool friends, bool followers, bool crew ) {
@@ -139,10 +129,10 @@ namespace Highrise {
 		/// effect. A null list throws.
 		/// </summary>
 		public OwnedRoomAccess( List<OwnedRoomAccessPolicy> selectedPolicies ) {
-			All = selectedPolicies.Contains(OwnedRoomAccessPolicy.All);
+			All = selectedPolicies.Contains(OwnedRoomAccessPolicy.Everyone);
 			Friends = selectedPolicies.Contains(OwnedRoomAccessPolicy.Friends);
 			Followers = selectedPolicies.Contains(OwnedRoomAccessPolicy.Followers);
-			Crew = selectedPolicies.Contains(OwnedRoomAccessPolicy.Crew);
+			Crew = selectedPolicies.Contains(OwnedRoomAccessPolicy.MyCrew);
 		}
 	}
 }

@@ -79,6 +79,10 @@ namespace Peltabex
         public User[] Designers { get; private set; }
         public bool IsHome { get; private set; }
         public Crew OwnerCrew { get; private set; }
+        /// <summary>
+        /// The thumbnail of the room's location; the managed room table carries none.
+        /// </summary>
+        public string locationThumbnailUrl { get; private set; }
 
         public ManagedRoom(fbs.world.ManagedRoom fbs)
         {
