@@ -24,7 +24,7 @@ namespace Highrise.Tests
 		private sealed class Run : IDisposable
 		{
 			private readonly GameServer.GameServer _server = new GameServer.GameServer();
-			private readonly Component _application;
+			private readonly UnityEngine.Component _application;
 			public int SessionBegins, GamesLoaded, SessionEnds;
 
 			public Run()

@@ -378,17 +378,6 @@ namespace Highrise.UI {
         }
 
         public void Attach(UITextField textField, float additionalOffset = 0f) {
-            // The panel follows the given field from now on: the field callbacks move over to it.
-            Detach();
-            _textField = textField;
-
-            _textField.RegisterCallback<ChangeEvent<string>>(OnTextChanged);
-            _textField.RegisterCallback<FocusOutEvent>(OnFocusOut);
-            _textField.RegisterCallback<FocusInEvent>(OnFocusIn);
-            _textField.RegisterCallback<GeometryChangedEvent>(OnFieldGeometryChanged);
-
-            _commandSearch.Bind(this);
-            UpdateOffset(additionalOffset);
         }
 
         public void UpdateOffset(float offset) {
@@ -420,23 +409,9 @@ namespace Highrise.UI {
         }
 
         public void Detach() {
-            if (_textField == null) return;
-
-            _textField.UnregisterCallback<ChangeEvent<string>>(OnTextChanged);
-            _textField.UnregisterCallback<FocusOutEvent>(OnFocusOut);
-            _textField.UnregisterCallback<FocusInEvent>(OnFocusIn);
-            _textField.UnregisterCallback<GeometryChangedEvent>(OnFieldGeometryChanged);
-            _textField = null;
-            _active = null;
-            SetScreenDisplay(false);
         }
 
         public void Refresh() {
-            if (_textField == null) return;
-
-            UpdateState();
-            UpdateCommandSearch();
-            UpdateCommandAutocomplete();
         }
 
         private void OnInputChanged(string input) {
@@ -498,15 +473,6 @@ namespace Highrise.UI {
         }
 
         public void ReplaceCommand(string replacement, bool includesMarkup) {
-            if (_textField == null) return;
-
-            // The command being typed runs from its match (the whitespace before its slash kept)
-            // to the end of the text; a plain replacement gets its slash, one with markup goes in
-            // as it is.
-            var text = _textField.value ?? string.Empty;
-            var start = _active.HasValue ? _active.Value.Position : text.Length;
-            var separator = start < text.Length && char.IsWhiteSpace(text[start]) ? text[start].ToString() : string.Empty;
-            _textField.value = text.Substring(0, start) + separator + (includesMarkup ? replacement : "/" + replacement) + " ";
         }
 
         private void OnTextChanged(ChangeEvent<string> evt) {
