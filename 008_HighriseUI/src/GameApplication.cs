@@ -178,6 +178,8 @@ namespace Highrise.UI
 
         private void OnSessionBegin(SessionBegin sessionBegin)
         {
+            Log.Info("GameApp Session Begin Callback Received! User: " + Highrise.Session.Instance.UserId);
+
             UpdateLoading(sessionBegin);
             GetVideoAdService();
 
@@ -191,6 +193,8 @@ namespace Highrise.UI
 
         private void OnGameLoaded(bool firstSession)
         {
+            Log.Info("GameApp Game Loaded! First session: " + firstSession);
+
             Signal.Send(new GameLoadingState { LoadingPercent = 1f, LoadingComplete = true });
 
             // A first session reports NewSession and any later one reports ReturnToLobby, which
