@@ -38,5 +38,56 @@ namespace Highrise.Tests
 			Assert.Equal(0u, read.Sequence);
 			Assert.Null(read.GetPayloadArray());
 		}
+
+		[Fact]
+		public void RequestGoesOutAsItsServicesClientContentInAClientMessage()
+		{
+			var fbb = new FlatBufferBuilder(64);
+			var request = fbs.networking.socket.user.GetUserProfileRequest.CreateGetUserProfileRequest(fbb, fbb.CreateString("u-1"));
+			var framed = FlatBufferUtility.CreateRequest(fbb, request, null).Value;
+
+			var message = ClientMessage.GetRootAsClientMessage(new ByteBuffer(FlatBufferUtility.Serialize(new FlatBufferBuilder(64), framed)));
+			var payload = new ByteBuffer(message.GetPayloadArray());
+			var content = new Google.FlatBuffers.Table(payload.GetInt(0), payload);
+
+			Assert.Equal(framed.Id, message.Id);
+			Assert.Equal(ClientServiceType.User, message.Type);
+			// The user service's content: its type names the table, then the table itself.
+			Assert.Equal((byte)fbs.networking.socket.user.AnyClientContent.GetUserProfileRequest, payload.Get(content.__offset(4) + content.bb_pos));
+			var table = new Google.FlatBuffers.Table(content.__indirect(content.__offset(6) + content.bb_pos), payload);
+			Assert.Equal("u-1", table.__string(table.__offset(4) + table.bb_pos));
+		}
+
+		[Fact]
+		public void ServerMessageIsDispatchedAsTheTableItsContentTypeNamesUnderItsId()
+		{
+			var content = new FlatBufferBuilder(64);
+			content.StartTable(1);
+			content.AddBool(0, true, false);
+			var info = content.EndTable();
+			content.StartTable(2);
+			content.AddOffset(1, info, 0);
+			content.AddByte(0, (byte)fbs.networking.socket.system.AnyServerContent.ConnectionInfoEvent, 0);
+			content.Finish(content.EndTable());
+			var fbb = new FlatBufferBuilder(64);
+			var message = ServerMessage.CreateServerMessage(fbb, fbb.CreateString("ConnectionInfoEvent"), ServerServiceType.System,
+				ServerMessage.CreatePayloadVector(fbb, content.SizedByteArray()), 1u);
+			ServerMessage.FinishServerMessageBuffer(fbb, message);
+
+			ServerMessage<fbs.networking.socket.system.ConnectionInfoEvent>? received = null;
+			SignalDelegate<ServerMessage<fbs.networking.socket.system.ConnectionInfoEvent>> listener = m => received = m;
+			ServerMessageDispatcher.Listen(listener);
+			try
+			{
+				ServerMessageDispatcher.Dispatch(ServerMessage.GetRootAsServerMessage(new ByteBuffer(fbb.SizedByteArray())));
+			}
+			finally
+			{
+				SignalBus.RemoveListener(listener);
+			}
+
+			Assert.Equal("ConnectionInfoEvent", received?.Id);
+			Assert.True(received.Value.Content.IsRestored);
+		}
 	}
 }
