@@ -18,7 +18,7 @@ namespace Highrise.UI
         public static UIDeviceLoginCell Instantiate(User user, Action<User> onLoginClick)
         {
             // The asset is loaded by the class name, so the UXML resource must share it.
-            var cell = Resources.Load<VisualTreeAsset>(nameof(UIDeviceLoginCell)).Instantiate().Q<UIDeviceLoginCell>();
+            var cell = Instantiate<UIDeviceLoginCell>(Resources.Load<VisualTreeAsset>(nameof(UIDeviceLoginCell)));
             cell.Bind(user, onLoginClick);
             
             return cell;

@@ -225,7 +225,9 @@ namespace Highrise.UI
                 return null;
             }
 
-            var element = (VisualElement)Activator.CreateInstance(type);
+            // A list of cells is built as code builds one (UINumberWheel): cells with the stack
+            // layout of their flex direction, in a section of their own.
+            var element = type == typeof(UICollectionCells) ? new UICollectionSection(new UICollectionCells(null)).Cells : (VisualElement)Activator.CreateInstance(type);
             element.name = elementName;
             return element;
         }

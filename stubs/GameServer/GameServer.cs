@@ -174,7 +174,8 @@ namespace GameServer
 					case AnyLoginType.LoginDeviceId:
 						var device = request.Login<LoginDeviceId>().GetValueOrDefault();
 						deviceId = device.DeviceId;
-						account = _users.Find(u => u.Id == device.UserId && u.VendorIds.Contains(device.VendorId ?? string.Empty));
+						// user_id: the id issued here, or the user's name, which the client keeps as a user's id.
+						account = _users.Find(u => (u.Id == device.UserId || u.Username == device.UserId) && u.VendorIds.Contains(device.VendorId ?? string.Empty));
 						if (account == null)
 							refused = "User not known on this device";
 						break;

@@ -192,7 +192,7 @@ namespace Highrise.UI
         }
 
         [LuaIgnore] 
-        public override UIView CellForIndex(int index) => null;
+        public override UIView CellForIndex(int index) => AsyncCellForIndex(index);
 
         [LuaIgnore]
         public override void BindCell(UIView cell, int index)

@@ -490,7 +490,7 @@ namespace Highrise.UI
             }
 
             // Instantiate a new cell if one was not able to be recycled
-            cell = Section?.DataProvider?.CreateCell(this);
+            cell = Section?.DataProvider?.CreateCell(this, cellIndex);
 
             if (cell == null)
             {

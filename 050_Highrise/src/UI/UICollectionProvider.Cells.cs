@@ -29,13 +29,13 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// A new cell for the host; it is bound to its own row (HandleCell) before it is shown. Null while
-        /// the section has no row.
+        /// A new cell for the host's row at index; it is bound to its own row (HandleCell) before it is
+        /// shown. Null while the section has no row.
         /// </summary>
-        public virtual UIView CreateCell(UICollectionCells cells)
+        public virtual UIView CreateCell(UICollectionCells cells, int index)
         {
             var host = cells ?? Cells;
-            return host == null || host.CellCount == 0 ? null : CellForIndex(0);
+            return host == null || host.CellCount == 0 ? null : CellForIndex(index);
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Highrise.UI {
 		public int DataProviderIndex => parent == null ? 0 : parent.IndexOf(this);
 
 		/// <summary>
-		/// Adds count cells at index and lets the cells place them.
+		/// Adds count cells at index and lets the cells and their layout place them.
 		/// </summary>
 		public void InsertCells(int index, int count) {
 			if (count <= 0) {
@@ -27,11 +27,13 @@ namespace Highrise.UI {
 
 			_cellCount += count;
 			Cells?.InsertCells(index, count);
+			Cells?.Layout?.Insert(index, count);
 			InvalidateLayout();
 		}
 
 		/// <summary>
-		/// Takes count cells out from index (clamped to what the section holds).
+		/// Takes count cells out from index (clamped to what the section holds), from the cells and
+		/// their layout.
 		/// </summary>
 		public void RemoveCells(int index, int count) {
 			count = System.Math.Min(count, _cellCount - index);
@@ -40,6 +42,7 @@ namespace Highrise.UI {
 			}
 
 			Cells?.RemoveCells(index, count);
+			Cells?.Layout?.Remove(index, count);
 			_cellCount -= count;
 			InvalidateLayout();
 		}

@@ -36,14 +36,22 @@ namespace Highrise.UI {
 		internal void Bind( UICollection view) {
 		}
 
+		/// <summary>
+		/// Places the section's cells that fall between min and max; the section's size is returned.
+		/// </summary>
 		public float UpdateLayout( float min, float max) {
-			return 0f;
+			return _size = Cells?.Layout?.Update( min, max) ?? 0f;
 		}
 
 		public void Rebuild() {
 		}
 
+		/// <summary>
+		/// The section's cells changed: they are placed again on the next frame, over the section's
+		/// whole length.
+		/// </summary>
 		public void InvalidateLayout() {
+			Cells?.schedule.Execute( () => UpdateLayout( 0f, float.MaxValue));
 		}
 
 		private float GetScale() {

@@ -139,9 +139,8 @@ namespace Highrise.UI
                 position += size + _spacing;
             }
             
-            // Only the item just after the last visible one and the last visible one itself are
-            // passed to recycling; lastVisible stays -1 when nothing intersected, which
-            // RecycleItem ignores.
+            // The item just after the last visible one is recycled; lastVisible stays -1 when
+            // nothing intersected, which RecycleItem ignores.
             RecycleItem(lastVisible);
 
             UnityEngine.Profiling.Profiler.EndSample();
@@ -167,8 +166,27 @@ namespace Highrise.UI
             return _estimatedItemSize;
         }
 
+        /// <summary>
+        /// Gives the item its cell when it has none yet (one the host recycled, else a new one of
+        /// the provider, bound to its row) and places it at position along the stack.
+        /// </summary>
         private void CreateCell(int index, float position, float maxWidth)
         {
+            var item = _items[index];
+            if (item.Element == null)
+            {
+                item.Element = _host.InstantiateCell(index);
+                item.Element.HandleCell(_host.Provider, _host.Section?.DataProviderIndex ?? 0, index);
+            }
+
+            this.LayoutMeasure(item.Element, _host.resolvedStyle.width, _host.resolvedStyle.height);
+            item.Element.style.position = Position.Absolute;
+            if (Orientation == StackOrientation.Horizontal)
+                item.Element.style.left = position;
+            else
+                item.Element.style.top = position;
+
+            _items[index] = item;
         }
         
         /// <summary>
@@ -216,12 +234,6 @@ namespace Highrise.UI
                     UpdateVisibility(index + 1, false);
                 }
             }
-
-            Item item2 = _items[index];
-            if (item2.Visible)
-            {
-                UpdateVisibility(index, false);
-            }
         }
 
         public void RecycleAllItems() {
@@ -239,10 +251,20 @@ namespace Highrise.UI
         {
         }
 
+        /// <summary>
+        /// New items start at the estimated size, which the stored total takes in.
+        /// </summary>
         public void Insert(int index, int count) {
+            for (var i = index; i < index + count; i++) {
+                _items.Insert(i, new Item { State = ItemState.Estimated, Size = GetEstimatedItemSize(i) });
+                _estimatedSize += _items[i].Size + _spacing;
+            }
         }
         
         public void Remove(int index, int count) {
+            for (var i = index; i < index + count; i++)
+                _estimatedSize -= _items[i].Size + _spacing;
+            _items.RemoveRange(index, count);
         }
 
         public void UpdateSize(int index, int count) {
