@@ -23,14 +23,19 @@ namespace Highrise.Tests
 	{
 		private sealed class Run : IDisposable
 		{
-			private readonly GameServer.GameServer _server = new GameServer.GameServer();
 			private readonly UnityEngine.Component _application;
 			public int SessionBegins, GamesLoaded, SessionEnds;
 
-			public Run()
+			public static GameServer.GameServer Server(out int port)
 			{
-				int port = Loopback.FreePort();
-				_server.Start("127.0.0.1", port);
+				port = Loopback.FreePort();
+				var server = new GameServer.GameServer();
+				server.Start("127.0.0.1", port);
+				return server;
+			}
+
+			public Run(int port)
+			{
 				Peltabex.Signal.AddListener<SessionBegin>(OnSessionBegin);
 				Peltabex.Signal.AddListener<GameLoaded>(OnGameLoaded);
 				Peltabex.Signal.AddListener<SessionEnd>(OnSessionEnd);
@@ -82,7 +87,6 @@ namespace Highrise.Tests
 					Session.Instance.Logout();
 				((ModuleLoader)typeof(UIApplication).GetField("_modules", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_application)).UnloadModules();
 				UnityEngine.Object.Destroy(_application.gameObject);
-				_server.Stop();
 			}
 		}
 
@@ -90,7 +94,8 @@ namespace Highrise.Tests
 		[Fact]
 		public void RefusedLoginStaysOnTheLoginViewThenSignUpBeginsTheSessionAndLoadsTheGame()
 		{
-			using var run = new Run();
+			using var server = Run.Server(out int port);
+			using var run = new Run(port);
 			run.Input(() => run.SessionEnds > 0,
 				"type username ada", "type password wrong", "tap login");
 
@@ -107,6 +112,21 @@ namespace Highrise.Tests
 			// The socket took the user id and token that the sign-on issued; the session's metadata
 			// names the user.
 			Assert.False(string.IsNullOrEmpty(Session.Instance.UserId));
+			Assert.Equal("ada", UserManager.Instance.LocalUser.Name);
+		}
+
+		[Fact]
+		public void DeviceLoginListsTheUsersThisDeviceSignedUpAndLogsTheChosenOneIn()
+		{
+			using var server = Run.Server(out int port);
+			using (var first = new Run(port))
+				first.Input(() => first.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+
+			using var run = new Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "tap login-button");
+
+			Assert.Equal("ada", UIApplication.Root.Q("device-account-list").Q<TextElement>("user-name").text);
+			Assert.True(Session.Instance.IsConnected);
 			Assert.Equal("ada", UserManager.Instance.LocalUser.Name);
 		}
 	}
