@@ -266,9 +266,7 @@ namespace Highrise.UI
 
         public void LoadGame(LoginCredentials credentials)
         {
-            // No plaza module binds while PlazaManager is left out of the build: the session is
-            // opened without one then (the plaza stays null, as after UnloadGame).
-            Module.TryGet(out _plazaManager);
+            _plazaManager = Module.Get<IPlazaManager>();
 
             // Mobile targets 60 fps and every other client targets 30.
             Application.targetFrameRate = PlatformConfig.Client.IsMobile ? 60 : 30;

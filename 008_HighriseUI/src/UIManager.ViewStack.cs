@@ -32,8 +32,18 @@ namespace Highrise.UI
 		public static UIView PushView(string layoutPath)
 		{
 			var view = UIView.Instantiate<UIView>(layoutPath);
+			view.name = layoutPath;
 			PushView(view);
 			return view;
+		}
+
+		/// <summary>
+		/// Takes the loading screen (UIView.LoadingScreen) off the app's views when it is the top one.
+		/// </summary>
+		public static void HideLoadingView()
+		{
+			if (s_viewStack.Count > 0 && s_viewStack[s_viewStack.Count - 1].name == UIView.LoadingScreen)
+				PopView();
 		}
 
 		/// <summary>

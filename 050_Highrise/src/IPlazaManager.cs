@@ -4,7 +4,7 @@ using System.Collections.Generic;
 #nullable enable
 namespace Highrise
 {
-    public interface IPlazaManager
+    public interface IPlazaManager : IModule
     {
         /// <summary>
         /// Static, so this quality setting is shared by every implementation and keeps its default

@@ -7,7 +7,7 @@ namespace Highrise
     public abstract partial class Module<T> : Module
         where T: class, IModule
     {
-        public static T Instance { get; private set; }
+        public static T Instance { get; protected set; }
         public static bool IsLoaded => Instance != null;
 
         /// <summary>

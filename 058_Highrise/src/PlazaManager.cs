@@ -12,6 +12,9 @@ using Highrise.Lib.Chat;
 using Highrise.Lib;
 using Highrise.Model;
 using Highrise.Plaza;
+using Highrise.Client;
+using Highrise.Client.Characters;
+using Google.FlatBuffers;
 
 namespace Highrise
 {
@@ -33,13 +36,13 @@ namespace Highrise
         /// component is first added.
         /// </summary>
         [Header("General")]
-        [SerializeField] PlazaCreatorRoom _plazaPrefab;
-        [SerializeField] PlazaCreatorRoom _plazaLandscapePrefab;
-        [SerializeField] PlazaCharacter _characterPrefab;
+        [SerializeField] VirtualScene _plazaPrefab;
+        [SerializeField] VirtualScene _plazaLandscapePrefab;
+        [SerializeField] ICharacter _characterPrefab;
         [SerializeField] CharacterSkeleton _characterSkeleton;
 
-        public PlazaCreatorRoom PlazaPrefab => _plazaPrefab;
-        public PlazaCharacter CharacterPrefab => _characterPrefab;
+        public VirtualScene PlazaPrefab => _plazaPrefab;
+        public ICharacter CharacterPrefab => _characterPrefab;
         public CharacterSkeleton CharacterSkeleton => _characterSkeleton;
 
         /// <summary>
@@ -128,25 +131,22 @@ namespace Highrise
         {
             // Guards against opening a second registration view while one is active. The caller
             // gets null instead of a view.
-            if (_plazaRegistration && _plazaRegistration.isActive)
+            if (_plazaRegistration != null && _plazaRegistration.IsDisplayed)
             {
                 return null;
             }
 
-            // Production builds use the regular prefab and all other environments use the beta
-            // prefab.
-            _plazaRegistration = Instantiate(Environment.IsProduction ? Plugin.Instance.UIPlazaRegistrationPrefab : Plugin.Instance.UIPlazaRegistrationBetaPrefab);
-            // The view starts inactive with its root canvas group disabled, so the open transition
-            // controls when it becomes interactive.
-            _plazaRegistration.isActive = false;
-            _plazaRegistration._rootCanvasGroup.enabled = false;
+            _plazaRegistration = UIView.Instantiate<UIPlazaRegistration>();
+            // The view starts disabled, so the open transition controls when it becomes
+            // interactive.
+            _plazaRegistration.SetEnabled(false);
             // Silhouettes are drawn from the built-in default outfits before any server outfits
             // are fetched.
             OutfitUtility.SetCharacterSilhouette(UIPlazaRegistration.DefaultOutfits);
             IsOpen = true;
             // The loading view is hidden before the transition is awaited, so the transition plays
             // on screen.
-            Highrise.UI.UI.HideLoadingView();
+            Highrise.UI.UIManager.HideLoadingView();
             UIPlazaRegistration opened = await _plazaRegistration.DoOpenTransition();
             return opened;
         }
@@ -168,40 +168,38 @@ namespace Highrise
                 System.DateTime.Now.ToString("HH:mm:ss"),
                 "LoadRegistrationOutfitsAsync call!");
 
-            // Caching is off so each call asks the server afresh. Up to 3 retries are allowed
-            // before the response is treated as final.
-            HttpRequest request = new HttpRequest()
-            {
-                method = HttpMethod.POST,
-                endpoint = "/client-grpc/user/GetRegistrationOutfits",
-                body = new GetRegistrationOutfitsRequest()
-                {
-                    referralInfo = FriendManager.Instance.ReferralInfo
-                }.Serialize(),
-                allowCaching = false,
-                maxRetries = 3,
-                logResponse = true
-            };
+            // Each call asks the server afresh: the request goes in an HTTPRequest to the current
+            // environment's server.
+            var fbb = new FlatBufferBuilder(64);
+            GetRegistrationOutfitsRequest.StartGetRegistrationOutfitsRequest(fbb);
+            var request = HTTPRequest.CreateHTTPRequest(fbb, HTTPRequestContent.GetRegistrationOutfitsRequest,
+                GetRegistrationOutfitsRequest.EndGetRegistrationOutfitsRequest(fbb).Value);
 
-            HttpResponse response = await Http.SendAsync(request);
+            var response = await RemoteEnvironment.Current.PostAsync(fbb, request, "client-grpc/user/GetRegistrationOutfits");
 
             if (!response.IsSuccess)
             {
-                Debug.LogWarningFormat("<b>[HDD]</b> LoadRegistrationOutfitsAsync FAIL! '{0}'", response.responseCode);
+                Debug.LogWarningFormat("<b>[HDD]</b> LoadRegistrationOutfitsAsync FAIL! '{0}'", response.ResponseCode);
                 // We return the hardcoded default outfits if this HTTP call fails for some reason.
                 return UIPlazaRegistration.DefaultOutfits;
             }
 
-            GetRegistrationOutfitsResponse parsedResponse;
+            List<Outfit> returnList = new List<Outfit>();
+            // The server's refusal comes as an ErrorResponse in place of the outfits.
+            bool refused = response.TryGetResponse(out ErrorResponse error);
             try
             {
                 // Parsing and decoding share one try block. If any single outfit fails to decode,
                 // the whole response is discarded, not just that entry.
-                parsedResponse = GetRegistrationOutfitsResponse.Parse(response.responseBody);
-
-                foreach(RepeatedOutfit ro in parsedResponse.repeatedOutfits)
+                if (!refused)
                 {
-                    ro.outfit = Environment.Global.Decode<Outfit>(ro.outfitEncoded);
+                    if (!response.TryGetResponse(out GetRegistrationOutfitsResponse parsedResponse))
+                        throw new FormatException("No GetRegistrationOutfitsResponse in the answer");
+
+                    for (int i = 0; i < parsedResponse.OutfitsLength; i++)
+                    {
+                        returnList.Add(new Outfit(parsedResponse.Outfits(i)));
+                    }
                 }
             }
             catch
@@ -213,28 +211,23 @@ namespace Highrise
 
             // The result code is checked only after decoding, so a well-formed but rejected
             // response still falls back to the defaults.
-            if (parsedResponse.result.code != GetRegistrationOutfitsResponseCodeType.OK)
+            if (refused)
             {
 
                 Debug.LogWarningFormat("<b>[{0}]</b> {1}",
                     System.DateTime.Now.ToString("HH:mm:ss"),
-                    "LoadRegistrationOutfitsAsync result.code != Ok! " + parsedResponse.result.code);
+                    "LoadRegistrationOutfitsAsync result.code != Ok! " + error.Code);
 
             
-                Debug.LogWarning("<b>[HDD]</b> GetRegistrationOutfits responded with return code: " + parsedResponse.result.code);
+                Debug.LogWarning("<b>[HDD]</b> GetRegistrationOutfits responded with return code: " + error.Code);
                 // We return the hardcoded default outfits if the response is not successfull.
                 return UIPlazaRegistration.DefaultOutfits;
             }
 
-            List<Outfit> returnList = new List<Outfit>();
 
 
 
 
-            foreach (RepeatedOutfit repeatedOutfit in parsedResponse.repeatedOutfits)
-            {
-                returnList.Add(repeatedOutfit.outfit);
-            }
             // An empty outfit list counts as a failure, so the caller never receives zero outfits.
             if (returnList.Count > 0)
             {

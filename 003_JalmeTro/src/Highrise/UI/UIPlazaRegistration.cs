@@ -41,6 +41,21 @@ public partial class UIPlazaRegistration : UIView
     /// Async context for the background room, kept apart from the room it drives.
     /// </summary>
     public AsyncContext _roomContext;
-    public PlazaCreatorRoom _room;
+    public VirtualScene _room;
     public IGestureHandler _gestureHandler;
+
+    /// <summary>
+    /// The outfits the registration shows while none come from the server.
+    /// </summary>
+    public static System.Collections.Generic.List<Outfit> DefaultOutfits { get; } = new System.Collections.Generic.List<Outfit>();
+
+    /// <summary>
+    /// Opens the view: it joins the app's views on top and becomes interactive. Answers the view.
+    /// </summary>
+    public System.Threading.Tasks.Task<UIPlazaRegistration> DoOpenTransition()
+    {
+        UIManager.PushView(this);
+        SetEnabled(true);
+        return System.Threading.Tasks.Task.FromResult(this);
+    }
 }

@@ -12,5 +12,19 @@ namespace Highrise.Client
         {
             return outfit != null ? CharacterOutfit.CreateInstance(outfit) : null;
         }
+
+        /// <summary>
+        /// The character outfits that characters show as silhouettes until their own outfits are
+        /// known: one for each of the outfits given.
+        /// </summary>
+        public static CharacterOutfit[] CharacterSilhouettes { get; private set; } = System.Array.Empty<CharacterOutfit>();
+
+        /// <summary>
+        /// Makes the silhouettes from the outfits given.
+        /// </summary>
+        public static void SetCharacterSilhouette(System.Collections.Generic.List<Outfit> outfits)
+        {
+            CharacterSilhouettes = outfits.ConvertAll(Create).ToArray();
+        }
     }
 }
