@@ -1,5 +1,4 @@
 using System;
-using Highrise.Signals;
 using UnityEngine;
 
 namespace Highrise.Networking
@@ -27,19 +26,6 @@ namespace Highrise.Networking
 
         /// <summary>Called when a session could not be opened; cleared before leaving one.</summary>
         public Action<Exception> OnSessionFailedToConnect;
-
-        public NetworkManager()
-        {
-            // A refused sign-on ends the session with its exception, which the failure callback
-            // gets.
-            Signal.Subscribe<SessionEnd>(OnSessionEnd);
-        }
-
-        private void OnSessionEnd(SessionEnd sessionEnd)
-        {
-            if (sessionEnd.Exception != null)
-                OnSessionFailedToConnect?.Invoke(sessionEnd.Exception);
-        }
 
         public void SetBundleId(string bundleId)
         {

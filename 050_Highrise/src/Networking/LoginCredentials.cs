@@ -21,20 +21,14 @@ public struct LoginCredentials
 
     public string VerificationCode;
 
-    /// <summary>
-    /// The stored login of a user of this device: its user id, and its session token as the device id.
-    /// </summary>
     public static LoginCredentials Session(string userId, string sessionToken)
     {
-        return new LoginCredentials { LoginType = AnyLoginType.LoginDeviceId, UserId = userId, AccessToken = sessionToken };
+        return default(LoginCredentials);
     }
 
-    /// <summary>
-    /// A phone login: the number (kept as the username) and the code sent to it.
-    /// </summary>
     public static LoginCredentials Phone(string phoneNumber, string verificationCode)
     {
-        return new LoginCredentials { LoginType = AnyLoginType.LoginPhoneNumber, Username = phoneNumber, VerificationCode = verificationCode };
+        return default(LoginCredentials);
     }
 
     /// <summary>
@@ -49,8 +43,6 @@ public struct LoginCredentials
         {
             AnyLoginType.LoginPassword => LoginPassword.CreateLoginPassword(fbb, Text(Username), Text(Password)).Value,
             AnyLoginType.LoginDeviceId => LoginDeviceId.CreateLoginDeviceId(fbb, Text(vendorId), Text(AccessToken), Text(UserId)).Value,
-            AnyLoginType.LoginPhoneNumber => LoginPhoneNumber.CreateLoginPhoneNumber(fbb, Text(Username), Text(VerificationCode)).Value,
-            AnyLoginType.LoginApple => LoginApple.CreateLoginApple(fbb, Text(AccessToken)).Value,
             _ => throw new NotSupportedException($"Unsupported login {LoginType}")
         };
     }
