@@ -25,6 +25,9 @@ namespace UnityEngine.UIElements
 		Vector2Int referenceResolution { get; }
 		/// <summary>The panel's scale: pixels per point.</summary>
 		float scaleFactor { get; }
+		/// <summary>The display's (the screen's) size in the panel's points: its pixels over the panel's scale.</summary>
+		float GetScaledDisplayWidth();
+		float GetScaledDisplayHeight();
 	}
 
 	/// <summary>A runtime panel: the root of one tree of elements.</summary>
@@ -50,6 +53,8 @@ namespace UnityEngine.UIElements
 		public object ownerObject => settings;
 		public Vector2Int referenceResolution => settings != null ? settings.referenceResolution : new Vector2Int(Screen.width, Screen.height);
 		public float scaleFactor => scaledPixelsPerPoint;
+		public float GetScaledDisplayWidth() => Screen.width / Math.Max(0.0001f, scaledPixelsPerPoint);
+		public float GetScaledDisplayHeight() => Screen.height / Math.Max(0.0001f, scaledPixelsPerPoint);
 
 		/// <summary>The panel's size in points: the target texture or the screen, over the scale.</summary>
 		internal Vector2 size

@@ -390,6 +390,8 @@ namespace UnityEngine
 		public void SetBuffer(string name, GraphicsBuffer value) => m_Props.Set(Shader.PropertyToID(name), value);
 		public string[] GetTexturePropertyNames() => m_Props.Ids.Where(id => id > 0 && m_Props.Get<Texture>(id, null) != null).Select(Shader.IdToName).ToArray();
 		public int[] GetTexturePropertyNameIDs() => m_Props.Ids.Where(id => id > 0 && m_Props.Get<Texture>(id, null) != null).ToArray();
+		public void GetTexturePropertyNames(List<string> outNames) { outNames.Clear(); outNames.AddRange(GetTexturePropertyNames()); }
+		public void GetTexturePropertyNameIDs(List<int> outNames) { outNames.Clear(); outNames.AddRange(GetTexturePropertyNameIDs()); }
 
 		public void EnableKeyword(string keyword) => m_Keywords.Add(keyword);
 		public void DisableKeyword(string keyword) => m_Keywords.Remove(keyword);
@@ -441,12 +443,15 @@ namespace UnityEngine
 		public Vector4[] GetVectorArray(int nameID) => m_Props.Get<Vector4[]>(nameID, null);
 		public Vector4[] GetVectorArray(string name) => m_Props.Get<Vector4[]>(Shader.PropertyToID(name), null);
 		public void GetVectorArray(int nameID, List<Vector4> values) { values.Clear(); var a = m_Props.Get<Vector4[]>(nameID, null); if (a != null) values.AddRange(a); }
+		public void GetVectorArray(string name, List<Vector4> values) => GetVectorArray(Shader.PropertyToID(name), values);
 		public float[] GetFloatArray(int nameID) => m_Props.Get<float[]>(nameID, null);
 		public float[] GetFloatArray(string name) => m_Props.Get<float[]>(Shader.PropertyToID(name), null);
 		public void GetFloatArray(int nameID, List<float> values) { values.Clear(); var a = GetFloatArray(nameID); if (a != null) values.AddRange(a); }
+		public void GetFloatArray(string name, List<float> values) => GetFloatArray(Shader.PropertyToID(name), values);
 		public Matrix4x4[] GetMatrixArray(int nameID) => m_Props.Get<Matrix4x4[]>(nameID, null);
 		public Matrix4x4[] GetMatrixArray(string name) => m_Props.Get<Matrix4x4[]>(Shader.PropertyToID(name), null);
 		public void GetMatrixArray(int nameID, List<Matrix4x4> values) { values.Clear(); var a = GetMatrixArray(nameID); if (a != null) values.AddRange(a); }
+		public void GetMatrixArray(string name, List<Matrix4x4> values) => GetMatrixArray(Shader.PropertyToID(name), values);
 		static readonly int s_ProbeOcclusion = Shader.PropertyToID("unity_ProbesOcclusion");
 		public void CopyProbeOcclusionArrayFrom(Vector4[] occlusionProbes) => m_Props.Set(s_ProbeOcclusion, (Vector4[])occlusionProbes.Clone());
 		public void CopyProbeOcclusionArrayFrom(List<Vector4> occlusionProbes) => m_Props.Set(s_ProbeOcclusion, occlusionProbes.ToArray());
@@ -469,6 +474,7 @@ namespace UnityEngine
 		public void SetVectorArray(int nameID, Vector4[] values) => m_Props.Set(nameID, values);
 		public void SetVectorArray(string name, Vector4[] values) => m_Props.Set(Shader.PropertyToID(name), values);
 		public void SetMatrixArray(int nameID, Matrix4x4[] values) => m_Props.Set(nameID, values);
+		public void SetMatrixArray(string name, Matrix4x4[] values) => m_Props.Set(Shader.PropertyToID(name), values);
 		public void SetBuffer(int nameID, GraphicsBuffer value) => m_Props.Set(nameID, value);
 		public void SetBuffer(string name, GraphicsBuffer value) => m_Props.Set(Shader.PropertyToID(name), value);
 		internal void CopyFrom(MaterialPropertyBlock other) { m_Props.Clear(); m_Props.CopyFrom(other.m_Props); }

@@ -53,6 +53,13 @@ namespace Highrise.Client
         }
 
         /// <summary>
+        /// For the glue's typed function wrappers: no VM and no reference, so it stays unregistered.
+        /// </summary>
+        protected LuaFunction()
+        {
+        }
+
+        /// <summary>
         /// Calls the function with the numArgs values on top of the stack, leaving numResults
         /// results.
         /// </summary>

@@ -28,7 +28,7 @@ namespace Amalgamated.Lua.Glue
             // arms above the discard to map this library's own types.
             return typeName switch
             {
-                _ => base.TypeNameToTypeCode(typeName),
+                _ => LuaGlueImpl.TypeNameToTypeCode(typeName),
             };
         }
 
@@ -37,7 +37,7 @@ namespace Amalgamated.Lua.Glue
         {
             return typeCode switch
             {
-                _ => base.TypeCodeToType(typeCode),
+                _ => LuaGlueImpl.TypeCodeToType(typeCode),
             };
         }
 
@@ -46,7 +46,7 @@ namespace Amalgamated.Lua.Glue
         {
             return type switch
             {
-                _ => base.TypeToTypeCode(type),
+                _ => LuaGlueImpl.TypeToTypeCode(type),
             };
         }
 
@@ -55,7 +55,7 @@ namespace Amalgamated.Lua.Glue
         {
             return typeCode switch
             {
-                _ => base.TypeCodeToPropertyValue(typeCode, value),
+                _ => LuaGlueImpl.TypeCodeToPropertyValue(typeCode, value),
             };
         }
 
@@ -64,7 +64,7 @@ namespace Amalgamated.Lua.Glue
         {
             return typeCode switch
             {
-                _ => base.TypeCodeIsSerializable(typeCode),
+                _ => LuaGlueImpl.TypeCodeIsSerializable(typeCode),
             };
         }
 

@@ -52,6 +52,6 @@ internal static class AssetGlue
     [Preserve]
     public static unsafe void RegisterType(State* state)
     {
-        Lua.RegisterType(typeof(Asset), "Asset", 10254254128777618683);
+        LuaInterop.DefineType(state, "Asset", 10254254128777618683, 0, (int)LuaInterop.TypeFlags.Managed, 0);
     }
 }

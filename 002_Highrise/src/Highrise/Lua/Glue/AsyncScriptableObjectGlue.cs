@@ -50,6 +50,6 @@ internal static class AsyncScriptableObjectGlue
     [Preserve]
     public static unsafe void RegisterType(State* state)
     {
-        Lua.RegisterType(typeof(AsyncScriptableObject), "AsyncScriptableObject", 17469929845344553255);
+        LuaInterop.DefineType(state, "AsyncScriptableObject", 17469929845344553255, 0, (int)LuaInterop.TypeFlags.Managed, 0);
     }
 }

@@ -35,7 +35,7 @@ namespace Highrise.Lua.Glue
             }
 
             public override LuaPropertyValue Clone() =>
-                new MeshRendererArrayLuaPropertyValue(new List<MeshRenderer>(base.Value));
+                new MeshRendererArrayLuaPropertyValue(new List<MeshRenderer>(base.value));
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Highrise.Lua.Glue
             }
 
             public override LuaPropertyValue Clone() =>
-                new MonoBehaviourArrayLuaPropertyValue(new List<MonoBehaviour>(base.Value));
+                new MonoBehaviourArrayLuaPropertyValue(new List<MonoBehaviour>(base.value));
         }
     }
 }

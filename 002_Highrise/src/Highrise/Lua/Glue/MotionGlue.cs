@@ -31,7 +31,7 @@ namespace Highrise.Lua.Glue
             }
 
             public override LuaPropertyValue Clone() =>
-                new MotionArrayLuaPropertyValue(new List<Motion>(base.Value));
+                new MotionArrayLuaPropertyValue(new List<Motion>(base.value));
         }
     }
 }

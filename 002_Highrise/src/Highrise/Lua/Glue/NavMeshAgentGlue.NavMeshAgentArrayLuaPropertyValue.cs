@@ -10,11 +10,11 @@ partial class NavMeshAgentGlue
         /// The base receives null and Value is set afterwards, so the base constructor never sees
         /// the list.
         /// </summary>
-        public NavMeshAgentArrayLuaPropertyValue(List<UnityEngine.AI.NavMeshAgent> value) : base(null) => Value = value;
+        public NavMeshAgentArrayLuaPropertyValue(List<UnityEngine.AI.NavMeshAgent> value) : base(null) => this.value = value;
         /// <summary>
         /// Clone shares the same List instance, so a change made through one copy is seen through
         /// the other.
         /// </summary>
-        public override LuaPropertyValue Clone() => new NavMeshAgentArrayLuaPropertyValue(this.Value);
+        public override LuaPropertyValue Clone() => new NavMeshAgentArrayLuaPropertyValue(this.value);
     } // End type NavMeshAgentArrayLuaPropertyValue
 }

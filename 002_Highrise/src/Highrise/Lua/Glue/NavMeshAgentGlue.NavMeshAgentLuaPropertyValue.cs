@@ -9,6 +9,6 @@ partial class NavMeshAgentGlue
         /// Clone makes a new wrapper around the same agent; the engine object itself is not
         /// duplicated.
         /// </summary>
-        public override LuaPropertyValue Clone() => new NavMeshAgentLuaPropertyValue(this.Value);
+        public override LuaPropertyValue Clone() => new NavMeshAgentLuaPropertyValue { Value = this.Value };
     } // End type NavMeshAgentLuaPropertyValue
 }

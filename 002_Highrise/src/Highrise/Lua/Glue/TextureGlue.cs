@@ -33,7 +33,7 @@ namespace Highrise.Lua.Glue
 		{
 			public TextureArrayLuaPropertyValue(List<UnityEngine.Texture> value) : base(value) { }
 			public override LuaPropertyValue Clone()
-				=> new TextureArrayLuaPropertyValue(Value != null ? new List<UnityEngine.Texture>(Value) : null);
+				=> new TextureArrayLuaPropertyValue(value != null ? new List<UnityEngine.Texture>(value) : null);
 		}
 
 		public const string LuaName = "Texture";
