@@ -2,8 +2,7 @@ using System.Collections.Generic;
 using AOT;
 using Highrise.Client;
 using static Highrise.Lua.LuaInterop;
-using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
-using static Highrise.Lua.LuaInterop.LuaApi;
+using ContentType=Highrise.Lua.Value.ValueType;
 
 namespace Highrise.Lua.Glue
 {
@@ -19,14 +18,14 @@ namespace Highrise.Lua.Glue
 		{
 		public TapHandlerArrayLuaPropertyValue(List<TapHandler> value) : base(null)
 		{
-		  this.Value = value;
+		  this.value = value;
 		}
 
 		public override LuaPropertyValue Clone()
 		{
 		  // Shallow copy: the clone gets its own list but shares the TapHandler objects. A null
 		  // list stays null.
-		  var list = this.Value == null ? null : new List<TapHandler>(this.Value);
+		  var list = this.value == null ? null : new List<TapHandler>(this.value);
 		  return new TapHandlerArrayLuaPropertyValue (list);
 		}
 

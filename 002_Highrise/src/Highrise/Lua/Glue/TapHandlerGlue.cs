@@ -2,8 +2,7 @@ using System;
 using AOT;
 using Highrise.Client;
 using static Highrise.Lua.LuaInterop;
-using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
-using static Highrise.Lua.LuaInterop.LuaApi;
+using ContentType=Highrise.Lua.Value.ValueType;
 
 namespace Highrise.Lua.Glue
 {
@@ -20,7 +19,7 @@ namespace Highrise.Lua.Glue
 			/// </summary>
 			public override LuaPropertyValue Clone()
 			{
-				TapHandler val = this.Value;
+				TapHandler val = (TapHandler)this.Value;
 				if(val != null) val = (TapHandler)val.ObjectWarmReference();
 				return new TapHandlerLuaPropertyValue { Value = val };
 			}

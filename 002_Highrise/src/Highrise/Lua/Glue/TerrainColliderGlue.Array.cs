@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using AOT;
 using static Highrise.Lua.LuaInterop;
-using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
-using static Highrise.Lua.LuaInterop.LuaApi;
+using ContentType=Highrise.Lua.Value.ValueType;
 
 namespace Highrise.Lua.Glue
 {
@@ -17,14 +16,14 @@ namespace Highrise.Lua.Glue
 		{
 		public TerrainColliderArrayLuaPropertyValue(List<UnityEngine.TerrainCollider> value) : base(null)
 		{
-		  this.Value = value;
+		  this.value = value;
 		}
 
 		public override LuaPropertyValue Clone()
 		{
 		  // A null list stays null; otherwise the clone gets a new list holding the same
 		  // TerrainCollider references.
-		  var list = this.Value == null ? null : new List<UnityEngine.TerrainCollider>(this.Value);
+		  var list = this.value == null ? null : new List<UnityEngine.TerrainCollider>(this.value);
 		  return new TerrainColliderArrayLuaPropertyValue (list);
 		}
 

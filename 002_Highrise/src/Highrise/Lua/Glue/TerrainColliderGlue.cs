@@ -1,8 +1,7 @@
 using System;
 using AOT;
 using static Highrise.Lua.LuaInterop;
-using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
-using static Highrise.Lua.LuaInterop.LuaApi;
+using ContentType=Highrise.Lua.Value.ValueType;
 
 namespace Highrise.Lua.Glue
 {
@@ -17,7 +16,7 @@ namespace Highrise.Lua.Glue
 			{
 				// A null value stays null; a non-null one is passed through ObjectWarmReference
 				// before wrapping.
-				UnityEngine.TerrainCollider val = this.Value;
+				UnityEngine.TerrainCollider val = (UnityEngine.TerrainCollider)this.Value;
 				if(val != null) val = (UnityEngine.TerrainCollider)val.ObjectWarmReference();
 				return new TerrainColliderLuaPropertyValue { Value = val };
 			}

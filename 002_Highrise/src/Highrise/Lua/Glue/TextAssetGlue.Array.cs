@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using AOT;
 using static Highrise.Lua.LuaInterop;
-using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
-using static Highrise.Lua.LuaInterop.LuaApi;
+using ContentType=Highrise.Lua.Value.ValueType;
 
 namespace Highrise.Lua.Glue
 {
@@ -17,13 +16,13 @@ namespace Highrise.Lua.Glue
 		/// </summary>
 		public TextAssetArrayLuaPropertyValue(List<UnityEngine.TextAsset> value) : base(null)
 		{
-		  this.Value = value;
+		  this.value = value;
 		}
 
 		public override LuaPropertyValue Clone()
 		{
 		  // Shallow copy: the assets are shared, and a null list stays null.
-		  var list = this.Value == null ? null : new List<UnityEngine.TextAsset>(this.Value);
+		  var list = this.value == null ? null : new List<UnityEngine.TextAsset>(this.value);
 		  return new TextAssetArrayLuaPropertyValue (list);
 		}
 

@@ -1,8 +1,7 @@
 using System;
 using AOT;
 using static Highrise.Lua.LuaInterop;
-using ContentType=Highrise.Lua.LuaInterop.LuaValue.ContentType;
-using static Highrise.Lua.LuaInterop.LuaApi;
+using ContentType=Highrise.Lua.Value.ValueType;
 
 namespace Highrise.Lua.Glue
 {
@@ -15,7 +14,7 @@ namespace Highrise.Lua.Glue
 		{
 			public override LuaPropertyValue Clone()
 			{
-				UnityEngine.TextAsset val = this.Value;
+				UnityEngine.TextAsset val = (UnityEngine.TextAsset)this.Value;
 				// A null value stays null; a non-null asset is passed through ObjectWarmReference
 				// before wrapping.
 				if(val != null) val = (UnityEngine.TextAsset)val.ObjectWarmReference();
