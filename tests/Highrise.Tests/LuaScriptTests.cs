@@ -76,11 +76,6 @@ namespace Highrise.Tests
 		{
 			using LuaVM vm = new LuaVM();
 			vm.RegisterGlueTypes();
-			// World A's glue gives the change event types no script type of their own: define
-			// IntChangeEvent as a managed type, as the glue does for script types, so the test can
-			// read back the object the script received.
-			ulong typeCode = LuaGlue.TypeToTypeCode(typeof(IntChangeEvent));
-			LuaInterop.DefineType(vm.Unmanaged, "IntChangeEvent", typeCode, 0, (int)LuaInterop.TypeFlags.Managed, 0);
 			LuaFunction onChange = Function(vm, "return function(e) changed = e end");
 			VisualElement slider = new VisualElement();
 

@@ -29,9 +29,9 @@ namespace Highrise.Lua.Glue
         {
             public override LuaPropertyValue Clone()
             {
-                if (base.Value.HasValue)
+                if (_value.HasValue)
                 {
-                    return LuaPropertyValue.New(base.Value.Value);
+                    return new Vector2LuaPropertyValue { Value = _value.Value };
                 }
                 // Unlike the list form, an empty single value cannot be cloned, so callers must
                 // check for a value before cloning.
@@ -40,12 +40,12 @@ namespace Highrise.Lua.Glue
 
             public override string ToLua()
             {
-                if (base.Value.HasValue)
+                if (_value.HasValue)
                 {
                     // The invariant culture keeps the decimal point as '.', so a comma from
                     // another locale cannot split one component into two script arguments; x =
                     // 1.5, y = -2 gives "Vector2.New(1.5, -2)".
-                    return string.Format(CultureInfo.InvariantCulture, "Vector2.New({0}, {1})", base.Value.Value.x, base.Value.Value.y);
+                    return string.Format(CultureInfo.InvariantCulture, "Vector2.New({0}, {1})", _value.Value.x, _value.Value.y);
                 }
                 // An empty value is written as the script's nil literal, so the output can still
                 // be pasted back as a valid expression.
@@ -54,12 +54,12 @@ namespace Highrise.Lua.Glue
 
             public override string ToCSharp()
             {
-                if (base.Value.HasValue)
+                if (_value.HasValue)
                 {
                     // Each component gets an F suffix so the emitted literal is a float rather
                     // than a double, which the float constructor would not accept without a cast;
                     // x = 1.5, y = -2 gives "new UnityEngine.Vector2(1.5F, -2F)".
-                    return string.Format(CultureInfo.InvariantCulture, "new UnityEngine.Vector2({0}F, {1}F)", base.Value.Value.x, base.Value.Value.y);
+                    return string.Format(CultureInfo.InvariantCulture, "new UnityEngine.Vector2({0}F, {1}F)", _value.Value.x, _value.Value.y);
                 }
                 // An empty value is written as the C# null literal, matching the nullable storage
                 // of the property.
@@ -78,15 +78,15 @@ namespace Highrise.Lua.Glue
 
             public override LuaPropertyValue Clone()
             {
-                if (base.Value != null)
+                if (base.value != null)
                 {
                     // The list is copied, so adding to or removing from the clone never changes
                     // the original. The elements are value types, so each vector is copied too.
-                    return new Vector2ArrayLuaPropertyValue(new List<UnityEngine.Vector2>(base.Value));
+                    return new Vector2ArrayLuaPropertyValue(new List<UnityEngine.Vector2>(base.value));
                 }
                 // A missing list clones to a nil value instead of throwing, which differs from the
                 // single-vector Clone.
-                return LuaPropertyValue.New((Nil?)null);
+                return new Vector2ArrayLuaPropertyValue(null);
             }
         }
 

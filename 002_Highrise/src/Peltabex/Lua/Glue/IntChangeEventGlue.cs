@@ -2,12 +2,12 @@ using System;
 using AOT;
 using Peltabex.Client;
 using Peltabex.Lua.Core;
-using Peltabex.Lua.LuaInterop;
-using static Peltabex.Lua.LuaInterop.Lua;
+using Highrise.Lua.Glue;
+using static Highrise.Lua.LuaInterop;
 
 namespace Peltabex.Lua.Glue
 {
-	using Lua = Peltabex.Lua.LuaInterop.Lua;
+	using Lua = Highrise.Lua.LuaInterop;
 
 	/// <summary>
 	/// Exposes IntChangeEvent instances to Lua as read-only integer fields plus Dispose; each call
@@ -19,28 +19,19 @@ namespace Peltabex.Lua.Glue
 		public const ulong TypeCode = 14138024107742001126UL;
 
 		public static unsafe void RegisterType(State* state){
-			// Type index 736 is keyed by the Lua name and must not collide with the other glue
-			// types registered beside it.
-			UserDataRegistrar.LuaName__TypeIndex.TryAdd("IntChangeEvent", 736);
-
-			BindIndexAccessible(state, TypeIndex.Add("IntChangeEvent", out var __typeIndex) ? __typeIndex : throw new Exception("Failed to add type IntChangeEvent"), static (__ptr) => {
-				var __tostring_metamethod = Lua.GetNamed((State*)__ptr, 3, "__tostring");
-				__tostring_metamethod.SetFunction(&IntChangeEventGlue.Instance___tostring);
-				var get_eventTypeId_index = Lua.NamedIndex((State*)__ptr, "eventTypeId");
-				get_eventTypeId_index.SetFunction(&IntChangeEventGlue.get_eventTypeId);
-				var get_newValue_index = Lua.NamedIndex((State*)__ptr, "newValue");
-				get_newValue_index.SetFunction(&IntChangeEventGlue.get_newValue);
-				var get_previousValue_index = Lua.NamedIndex((State*)__ptr, "previousValue");
-				get_previousValue_index.SetFunction(&IntChangeEventGlue.get_previousValue);
-				var dispose_index = Lua.NamedIndex((State*)__ptr, "Dispose");
-				dispose_index.SetFunction(&IntChangeEventGlue.Instance_Dispose);
-			});
+			// Instances are managed objects: each member below reads the event from stack index 1.
+			Lua.DefineType(state, LuaName, TypeCode, 0, (int)TypeFlags.Managed, 0);
+			AddTypeMember(state, TypeCode, MemberKind.MetaMethod, "__tostring", ToFunctionPointer(IntChangeEventGlue.Instance___tostring));
+			AddTypeMember(state, TypeCode, MemberKind.Getter, "eventTypeId", ToFunctionPointer(IntChangeEventGlue.get_eventTypeId));
+			AddTypeMember(state, TypeCode, MemberKind.Getter, "newValue", ToFunctionPointer(IntChangeEventGlue.get_newValue));
+			AddTypeMember(state, TypeCode, MemberKind.Getter, "previousValue", ToFunctionPointer(IntChangeEventGlue.get_previousValue));
+			AddTypeMember(state, TypeCode, MemberKind.Method, "Dispose", ToFunctionPointer(IntChangeEventGlue.Instance_Dispose));
 		}
 
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		unsafe static int Instance___tostring(LuaInterop.State* __ptr){
-			Lua.log.Write(Severity.Debug, LuaName);
-			LuaInterop.UnityEngineObjectUD.PushLuaString(LuaInterop.UnityEngineObjectUD.LogPathAndName(__ptr, (LuaInterop.UnityEngineObject)__ptr->simpleusr.value), __ptr);
+			Log.Debug(LuaName);
+			Lua.PushString(__ptr, ScriptBridge.GetObject(__ptr, 0)?.ToString());
 			return 1;
 		}
 
@@ -50,9 +41,9 @@ namespace Peltabex.Lua.Glue
 		/// </summary>
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		unsafe static int get_eventTypeId(LuaInterop.State* __ptr){
-			Lua.log.Write(Severity.Debug, $"{LuaName}get_eventTypeId");
+			Log.Debug($"{LuaName}get_eventTypeId");
 			try {
-				int value = ((Peltabex.Client.IntChangeEvent)LuaInterop.UnityEngineObject.FromArena(__ptr, 1)).eventTypeId;
+				int value = (int)((IntChangeEvent)ScriptBridge.GetObject(__ptr, 0)).eventTypeId;
 				// Values are pushed as Lua integers, so a C# int such as -5 stays -5 with no float
 				// conversion.
 				Lua.PushInteger(__ptr, value);
@@ -65,9 +56,9 @@ namespace Peltabex.Lua.Glue
 
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		unsafe static int get_newValue(LuaInterop.State* __ptr){
-			Lua.log.Write(Severity.Debug, $"{LuaName}get_newValue");
+			Log.Debug($"{LuaName}get_newValue");
 			try {
-				int value = ((Peltabex.Client.IntChangeEvent)LuaInterop.UnityEngineObject.FromArena(__ptr, 1)).newValue;
+				int value = ((IntChangeEvent)ScriptBridge.GetObject(__ptr, 0)).newValue;
 				Lua.PushInteger(__ptr, value);
 			}
 			catch (Exception ex) {
@@ -78,9 +69,9 @@ namespace Peltabex.Lua.Glue
 
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		unsafe static int get_previousValue(LuaInterop.State* __ptr){
-			Lua.log.Write(Severity.Debug, $"{LuaName}get_previousValue");
+			Log.Debug($"{LuaName}get_previousValue");
 			try {
-				int value = ((Peltabex.Client.IntChangeEvent)LuaInterop.UnityEngineObject.FromArena(__ptr, 1)).previousValue;
+				int value = ((IntChangeEvent)ScriptBridge.GetObject(__ptr, 0)).previousValue;
 				Lua.PushInteger(__ptr, value);
 			}
 			catch (Exception ex) {
@@ -95,9 +86,9 @@ namespace Peltabex.Lua.Glue
 		/// </summary>
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		unsafe static int Instance_Dispose(LuaInterop.State* __ptr){
-			Lua.log.Write(Severity.Debug, $"{LuaName}Dispose");
+			Log.Debug($"{LuaName}Dispose");
 			try {
-				((Peltabex.Client.IntChangeEvent)LuaInterop.UnityEngineObject.FromArena(__ptr, 1)).Dispose();
+				((IntChangeEvent)ScriptBridge.GetObject(__ptr, 0)).Dispose();
 			}
 			catch (Exception ex) {
 				Lua.Error(__ptr, ex.Message);
