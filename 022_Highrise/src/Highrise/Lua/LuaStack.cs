@@ -1,4 +1,5 @@
 using System;
+using Highrise.Lua.Internal;
 
 namespace Highrise.Lua
 {
@@ -56,6 +57,35 @@ namespace Highrise.Lua
 				if (obj == null || obj is T) return (T)obj;
 			}
 			throw new LuaRuntimeException($"bad argument #{index} ({type.Name} expected, got {value.TypeName})", Ptr);
+		}
+
+		/// <summary>
+		/// The engine object at a slot, or null for nil or any other value.
+		/// </summary>
+		public unsafe UnityEngine.Object GetUnityObject(int index) => ScriptBridge.GetObject(Ptr, index - 1) as UnityEngine.Object;
+
+		/// <summary>
+		/// The value at a slot as the property value that holds it (LuaGlue.CreatePropertyValue), or
+		/// null for nil.
+		/// </summary>
+		public unsafe LuaPropertyValue GetProperty(int index)
+		{
+			object value = ScriptBridge.GetObject(Ptr, index - 1);
+			return value == null ? null : LuaGlue.CreatePropertyValue(value.GetType(), value);
+		}
+
+		/// <summary>
+		/// Pushes nil.
+		/// </summary>
+		public void Push() => PushNil();
+
+		/// <summary>
+		/// Pushes the script value of a property value; nil for null.
+		/// </summary>
+		public unsafe void Push(LuaPropertyValue value)
+		{
+			if (value == null) PushNil();
+			else value.PushLuaValue(Ptr);
 		}
 
 		public unsafe void Push(bool value) => LuaInterop.PushBoolean(Ptr, value);

@@ -12,25 +12,28 @@ namespace Highrise.Lua
         [SerializeField]
         private AnimationCurve _value;
 
-        public AnimationCurve Value => null;
+        public AnimationCurve Value => _value;
 
         public override object RawValue
         {
             get
             {
-                return null;
+                return _value;
             }
             set
             {
+                CopyCurve(value as AnimationCurve);
             }
         }
 
         public AnimationCurvePropertyValue(object value)
         {
+            CopyCurve(value as AnimationCurve);
         }
 
         public AnimationCurvePropertyValue(AnimationCurve value)
         {
+            CopyCurve(value);
         }
 
         /// <summary>
@@ -39,11 +42,19 @@ namespace Highrise.Lua
         /// </summary>
         private void CopyCurve(AnimationCurve other)
         {
+            if (other == null)
+            {
+                _value = null;
+                return;
+            }
+            _value = new AnimationCurve();
+            _value.CopyFrom(other);
         }
 
         public unsafe override int PushLuaValue(LuaInterop.State* state)
         {
-            return 0;
+            Highrise.Lua.Internal.LuaGlue.PushObject(state, _value);
+            return 1;
         }
 
         /// <summary>
@@ -51,7 +62,7 @@ namespace Highrise.Lua
         /// </summary>
         public override LuaPropertyValue Clone()
         {
-            return null;
+            return new AnimationCurvePropertyValue(_value);
         }
     }
 
@@ -71,6 +82,11 @@ namespace Highrise.Lua
         /// entry; the others keep each element wrapped in _value.
         /// </summary>
         protected List<T> value;
+
+        /// <summary>
+        /// Whether a script made the list (a table built in Lua) rather than managed code.
+        /// </summary>
+        public bool created_lua;
 
         public override object RawValue
         {

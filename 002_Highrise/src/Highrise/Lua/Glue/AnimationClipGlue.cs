@@ -167,7 +167,7 @@ internal static class AnimationClipGlue
 		LuaStack stack = new LuaStack(state);
 		AnimationClip animationClip = stack.GetUnityObject(1) as AnimationClip;
 		// A null clip gives a default Bounds rather than nil.
-		LuaPropertyValue value = new BoundsLuaPropertyValue(animationClip?.localBounds ?? default(Bounds));
+		LuaPropertyValue value = new BoundsGlue.BoundsLuaPropertyValue { Value = animationClip?.localBounds ?? default(Bounds) };
 		stack.Push(value);
 		return 1;
 	}
@@ -182,7 +182,7 @@ internal static class AnimationClipGlue
 		if (animationClip != null)
 		{
 			// A nil argument gives a null array, which is assigned to the clip as is.
-			AnimationEvent[] events = ((AnimationEventGlue.AnimationEventArrayLuaPropertyValue)stack.GetProperty(index))?.value.ToArray();
+			AnimationEvent[] events = ((AnimationEventGlue.AnimationEventArrayLuaPropertyValue)stack.GetProperty(index))?.GetValue<List<AnimationEvent>>()?.ToArray();
 			animationClip.events = events;
 			// On success one value is pushed and returned; with no clip the top slot is popped and
 			// nothing is returned.
@@ -236,7 +236,7 @@ internal static class AnimationClipGlue
 		LuaStack stack = new LuaStack(state);
 		AnimationClip animationClip = stack.GetUnityObject(1) as AnimationClip;
 		// A nil bounds argument is replaced by a default Bounds before assignment.
-		Bounds value = ((BoundsLuaPropertyValue)stack.GetProperty(2))?.value ?? default(Bounds);
+		Bounds value = ((BoundsGlue.BoundsLuaPropertyValue)stack.GetProperty(2))?._value ?? default(Bounds);
 		if (animationClip != null)
 		{
 			animationClip.localBounds = value;
@@ -313,12 +313,12 @@ internal static class AnimationClipGlue
 		string relativePath = stack.Get<string>(2);
 		Type clipType = stack.Get<Type>(3);
 		string propertyName = stack.Get<string>(4);
-		AnimationCurveGlue.AnimationCurveLuaPropertyValue animationCurveLuaPropertyValue = (AnimationCurveGlue.AnimationCurveLuaPropertyValue)stack.GetProperty(5);
+		AnimationCurvePropertyValue animationCurveLuaPropertyValue = (AnimationCurvePropertyValue)stack.GetProperty(5);
 		// Skipped when the clip or the curve is missing; the path, type and property name are
 		// passed on unchecked.
 		if (animationClip != null && animationCurveLuaPropertyValue != null)
 		{
-			animationClip.SetCurve(relativePath, clipType, propertyName, animationCurveLuaPropertyValue.value);
+			animationClip.SetCurve(relativePath, clipType, propertyName, animationCurveLuaPropertyValue.Value);
 		}
 		return 0;
 	}
@@ -327,8 +327,8 @@ internal static class AnimationClipGlue
 	{
 		LuaState luaState = new LuaState(state);
 		LuaStack luaStack = new LuaStack(luaState);
-		// All keys, both properties and methods, go into one metatable; no separate member table
-		// is made under LuaName.
+		// All keys, both properties and methods, go into one metatable; the member table under
+		// LuaName stays empty.
 		luaStack.PushTable();
 
 		luaStack.Push("__tostring");
@@ -401,8 +401,9 @@ internal static class AnimationClipGlue
 		luaStack.PushCFunction(Instance_SetCurve);
 		luaStack.SetTable(-3);
 
-		// This SetTable pairs with no name pushed here, so it uses whatever key and value sit
-		// under the metatable.
+		// Stores the empty member table under LuaName in the metatable, which names the type.
+		luaStack.Push(LuaName);
+		luaStack.PushTable();
 		luaStack.SetTable(-3);
 		luaStack.SetTable(LuaIndex.Registry);
 	}

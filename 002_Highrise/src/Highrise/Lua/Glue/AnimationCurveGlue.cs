@@ -42,7 +42,7 @@ internal static partial class AnimationCurveGlue
 		// A null result pushes nil, so the call always returns exactly one value.
 		if (animationCurve != null)
 		{
-			luaStack.Push(new AnimationCurveGlue.AnimationCurveLuaPropertyValue(animationCurve));
+			luaStack.Push(new AnimationCurvePropertyValue(animationCurve));
 			return 1;
 		}
 		luaStack.Push();
@@ -61,7 +61,7 @@ internal static partial class AnimationCurveGlue
 		AnimationCurve animationCurve = AnimationCurve.EaseInOut(timeStart, valueStart, timeEnd, valueEnd);
 		if (animationCurve != null)
 		{
-			luaStack.Push(new AnimationCurveGlue.AnimationCurveLuaPropertyValue(animationCurve));
+			luaStack.Push(new AnimationCurvePropertyValue(animationCurve));
 			return 1;
 		}
 		luaStack.Push();
@@ -80,7 +80,7 @@ internal static partial class AnimationCurveGlue
 		AnimationCurve animationCurve = AnimationCurve.Linear(timeStart, valueStart, timeEnd, valueEnd);
 		if (animationCurve != null)
 		{
-			luaStack.Push(new AnimationCurveGlue.AnimationCurveLuaPropertyValue(animationCurve));
+			luaStack.Push(new AnimationCurvePropertyValue(animationCurve));
 			return 1;
 		}
 		luaStack.Push();
@@ -123,7 +123,7 @@ internal static partial class AnimationCurveGlue
 		// a null check.
 		KeyframeGlue.KeyframeLuaPropertyValue keyframe = (KeyframeGlue.KeyframeLuaPropertyValue)stack.GetProperty(2);
 		// Returns the index the engine gives for the new key.
-		stack.Push(animationCurve.AddKey(keyframe.value));
+		stack.Push(animationCurve.AddKey(keyframe.GetValue<Keyframe>()));
 		return 1;
 	}
 
@@ -146,11 +146,11 @@ internal static partial class AnimationCurveGlue
 		LuaState state = new LuaState(__ptr);
 		LuaStack stack = new LuaStack(state);
 		AnimationCurve animationCurve = stack.Get<AnimationCurve>(1);
-		AnimationCurveGlue.AnimationCurveLuaPropertyValue animationCurveLuaPropertyValue = (AnimationCurveGlue.AnimationCurveLuaPropertyValue)stack.GetProperty(2);
+		AnimationCurvePropertyValue animationCurveLuaPropertyValue = (AnimationCurvePropertyValue)stack.GetProperty(2);
 		if (animationCurve != null && animationCurveLuaPropertyValue != null)
 		{
 			// Both paths return 0, so CopyFrom gives no value to Lua whether or not the copy ran.
-			animationCurve.CopyFrom(animationCurveLuaPropertyValue.value);
+			animationCurve.CopyFrom(animationCurveLuaPropertyValue.Value);
 			return 0;
 		}
 		return 0;

@@ -23,6 +23,18 @@ namespace Highrise.Lua.Glue
         public const ulong TypeCode = 11489290332203537463UL;
 
         /// <summary>
+        /// A list of animation events as one property value; the clone shares the list.
+        /// </summary>
+        public class AnimationEventArrayLuaPropertyValue : ArrayLuaPropertyValue<AnimationEvent>
+        {
+            public AnimationEventArrayLuaPropertyValue(System.Collections.Generic.List<AnimationEvent> value) : base(value)
+            {
+            }
+
+            public override LuaPropertyValue Clone() => new AnimationEventArrayLuaPropertyValue(value);
+        }
+
+        /// <summary>
         /// Static methods called from native code need this attribute so ahead-of-time compiled
         /// builds can produce a callable entry point.
         /// </summary>
