@@ -49,6 +49,7 @@ namespace Highrise
         [Inject] private IDownloadManager _downloadManager;
         [Inject] private IAssetManager _assetManager;
         [Inject(AllowNull = true)] private IABTestingManager _abTestingManager;
+        [Inject(AllowNull = true)] private WorldManager _worldManager;
         
         private Dictionary<RoomType, IRoomFactory> _roomFactories = new();
         private AsyncContext _loadRoomContext;
@@ -66,6 +67,11 @@ namespace Highrise
             RegisterFactory(RoomType.Basic, factory);
             RegisterFactory(RoomType.FullBasic, factory);
             RegisterFactory(RoomType.Template, new DecorableRoomFactory());
+            // An address names an iso room unless the server gave another type; worlds join
+            // through the world manager.
+            RegisterFactory(RoomType.Iso, factory);
+            RegisterFactory(RoomType.ThreeD, _worldManager);
+            RegisterFactory(RoomType.ThreeDPrivate, _worldManager);
 
             PreviewLayer = LayerMask.NameToLayer("Preview");
 
@@ -74,7 +80,13 @@ namespace Highrise
 
         void IModule.Unload()
         {
-            
+            if (!_signalsRegistered)
+                return;
+            _signalsRegistered = false;
+            SignalBus.RemoveListener<ServerMessage<AvatarJoinedEvent>>(OnAvatarJoinedEvent);
+            SignalBus.RemoveListener<ServerMessage<AvatarLeftEvent>>(OnAvatarLeftEvent);
+            SignalBus.RemoveListener<ServerMessage<SpectatorCountChangedEvent>>(OnSpectatorCountChangedEvent);
+            SignalBus.RemoveListener<ServerMessage<fbs.networking.socket.world.LeaveRoomResponse>>(OnLeaveRoomResponse);
         }
 
         /// <summary>
@@ -103,6 +115,16 @@ namespace Highrise
         {
             // Cleanup any existing room before proceeding
             UnloadRoom();
+
+            //Listen to the room events once
+            if (!_signalsRegistered)
+            {
+                _signalsRegistered = true;
+                SignalBus.AddListener<ServerMessage<AvatarJoinedEvent>>(OnAvatarJoinedEvent);
+                SignalBus.AddListener<ServerMessage<AvatarLeftEvent>>(OnAvatarLeftEvent);
+                SignalBus.AddListener<ServerMessage<SpectatorCountChangedEvent>>(OnSpectatorCountChangedEvent);
+                SignalBus.AddListener<ServerMessage<fbs.networking.socket.world.LeaveRoomResponse>>(OnLeaveRoomResponse);
+            }
 
             //Get the room factory
             if (!_roomFactories.TryGetValue(address.type, out var factory))
@@ -231,6 +253,13 @@ namespace Highrise
             if (Room == null)
             {
                 return;
+            }
+
+            //Tell the server the room is left (an ended session has left it already)
+            if (!sessionEnded && Session.Instance.IsConnected)
+            {
+                var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+                Session.Instance.Send(fbb, LeaveCurrentRoomEvent.CreateLeaveCurrentRoomEvent(fbb, fbb.CreateString(Room.Info?.Id ?? string.Empty)));
             }
 
             //Tear down room

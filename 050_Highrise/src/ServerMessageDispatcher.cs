@@ -28,7 +28,8 @@ namespace Highrise
 		private static void Dispatch<TContent>(ServerMessage serverMessage, TContent content, Enum contentType) where TContent : struct
 		{
 			var table = typeof(TContent).GetMethod($"ContentAs{contentType}")?.ReturnType
-				?? typeof(TContent).Assembly.GetType($"{typeof(TContent).Namespace}.{contentType}");
+				?? typeof(TContent).Assembly.GetType($"{typeof(TContent).Namespace}.{contentType}")
+				?? TableOfOtherNamespace(typeof(TContent).Assembly, typeof(TContent).Namespace, contentType.ToString());
 			if (table == null)
 				return;
 
@@ -36,6 +37,25 @@ namespace Highrise
 			if (message != null)
 				typeof(ServerMessageDispatcher).GetMethod(nameof(Dispatch), 1, BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(ServerMessage), Type.MakeGenericMethodParameter(0) }, null)
 					.MakeGenericMethod(table).Invoke(null, new[] { serverMessage, message });
+		}
+
+		/// <summary>
+		/// A content type named "ns_Table" names the table of the namespace ns nearest the content's
+		/// (room.iso's room_AvatarJoinedEvent is room's AvatarJoinedEvent, room's voice_... room.voice's).
+		/// </summary>
+		private static Type TableOfOtherNamespace(Assembly assembly, string ns, string contentType)
+		{
+			var split = contentType.LastIndexOf('_');
+			if (split < 0)
+				return null;
+
+			var name = contentType.Substring(0, split).Replace('_', '.') + "." + contentType.Substring(split + 1);
+			for (; ns != null; ns = ns.Contains('.') ? ns.Substring(0, ns.LastIndexOf('.')) : null)
+			{
+				if (assembly.GetType($"{ns}.{name}") is { } table)
+					return table;
+			}
+			return null;
 		}
 
 		/// <summary>

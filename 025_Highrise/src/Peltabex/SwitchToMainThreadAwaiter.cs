@@ -22,9 +22,9 @@ namespace Peltabex
 
 		public void OnCompleted(Action continuation)
 		{
-			// Posts to the current context, so this only works when SynchronizationContext.Current
-			// is not null.
-			SynchronizationContext.Current.Post(SwitchToMainThreadAwaiter._postCallback, continuation);
+			// Posts to the main thread's dispatcher, whatever context the awaiting thread has (a
+			// worker thread has none).
+			new MainThreadDispatcherSynchronizationContext().Post(SwitchToMainThreadAwaiter._postCallback, continuation);
 		}
 
 		public void GetResult()

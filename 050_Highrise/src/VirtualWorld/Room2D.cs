@@ -77,6 +77,8 @@ namespace Highrise.VirtualWorld
 
         public override void Dispose()
         {
+            _updateRoomContext?.Dispose();
+            base.Dispose();
         }
 
         /// <summary>
@@ -112,6 +114,13 @@ namespace Highrise.VirtualWorld
 
         private async Task InstantiateAsyncInternal(fbs.room.iso.Room serializedRoom, bool designing, ConnectRoomResponse? connectRoomResponse)
         {
+            // The room as the server describes it: its info (and address), layout, rights and moderators.
+            Info = serializedRoom.Info.HasValue ? new RoomInfo(serializedRoom.Info.Value, null) : new RoomInfo();
+            LayoutName = serializedRoom.LayoutName;
+            _canModerate = serializedRoom.CanModerate;
+            _canDesign = serializedRoom.CanDesign;
+            ModeratorIds = Enumerable.Range(0, connectRoomResponse?.ModeratorIdsLength ?? 0).Select(i => connectRoomResponse.Value.ModeratorIds(i)).ToArray();
+            MarkLoaded();
         }
 
         void InstantiateSubFloor()
@@ -221,7 +230,9 @@ namespace Highrise.VirtualWorld
             ConnectRoomResponse? connectRoomResponse = null
         )
         {
-            return null;
+            var room = roomPrefab != null ? Instantiate(roomPrefab) : await LoadAsync<Room2D>(null);
+            await room.InstantiateAsyncInternal(serializedRoom, designing, connectRoomResponse);
+            return room;
         }
 
         /// <summary>
