@@ -1,6 +1,7 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session, on this machine. It speaks the protocol through World A's
-// 004_fbs tables and keeps users, sessions and tokens in memory, answering from them.
+// users) and their websocket session (the rooms: joining, leaving, moving), on this machine. It
+// speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
+// in memory, answering from them.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -38,15 +39,30 @@ namespace GameServer
 			public WebSocket Socket;
 			public uint Sequence;
 			public readonly SemaphoreSlim Sending = new SemaphoreSlim(1, 1);
+			// The room it is in (null for none), its actor id there and where it stands.
+			public RoomState Room;
+			public uint ActorId;
+			public float[] Location = new float[3];
+			public sbyte FaceDirection;
+		}
+
+		/// <summary>A room, made on its first join: who is in it, and the actor ids handed out there.</summary>
+		private sealed class RoomState
+		{
+			public string Id;
+			public string CodeName;
+			public uint Actors;
+			public readonly List<Connection> Present = new List<Connection>();
 		}
 
 		private readonly object _gate = new object();
 		private readonly List<Account> _users = new List<Account>();
 		private readonly Dictionary<string, Account> _sessions = new Dictionary<string, Account>();
 		private readonly List<Connection> _connections = new List<Connection>();
-		// Socket requests by their ClientContent type's name ("EnterRoomRequest"): each handler gets
-		// the connection, the request id and the request table, and answers under that id. None yet:
-		// a job that sends a socket request adds its handler here.
+		private readonly Dictionary<string, RoomState> _rooms = new Dictionary<string, RoomState>();
+		// Socket requests by their ClientContent type's name ("ConnectRoomRequest"): each handler gets
+		// the connection, the request id and the request table, and answers under that id (an event
+		// the client sends gets no answer). A job that sends a socket request adds its handler here.
 		private readonly Dictionary<string, Func<Connection, string, Table, Task>> _socketRequests = new Dictionary<string, Func<Connection, string, Table, Task>>();
 		private readonly TextWriter _log;
 		private HttpListener _listener;
@@ -57,6 +73,9 @@ namespace GameServer
 		public GameServer(TextWriter log = null)
 		{
 			_log = log == null ? null : TextWriter.Synchronized(log);
+			_socketRequests["ConnectRoomRequest"] = ConnectRoomAsync;
+			_socketRequests["LeaveCurrentRoomEvent"] = (connection, id, request) => LeaveRoomAsync(connection);
+			_socketRequests["FloorHitRequest"] = FloorHitAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -339,6 +358,7 @@ namespace GameServer
 			}
 			finally
 			{
+				await LeaveRoomAsync(connection);
 				lock (_gate)
 					_connections.Remove(connection);
 				socket.Dispose();
@@ -407,17 +427,22 @@ namespace GameServer
 
 		/// <summary>
 		/// Sends a ServerMessage under id on the service: its payload a finished ServerContent of
-		/// that service { ContentType, Content } around the table content builds. An answer's id is
+		/// that service { ContentType, Content } around the table content builds (room's and
+		/// room.iso's hold the room id first: { RoomId, ContentType, Content }). An answer's id is
 		/// its request's, an event's its table's name.
 		/// </summary>
-		private Task PushAsync(Connection connection, string id, ServerServiceType service, byte contentType, Func<FlatBufferBuilder, int> content)
+		private Task PushAsync(Connection connection, string id, ServerServiceType service, byte contentType, Func<FlatBufferBuilder, int> content, string roomId = null)
 		{
+			var first = service == ServerServiceType.Room || service == ServerServiceType.IsoRoom ? 1 : 0;
 			return SendMessageAsync(connection, id, service, Finish(fbb =>
 			{
 				var contentOffset = content(fbb);
-				fbb.StartTable(2);
-				fbb.AddOffset(1, contentOffset, 0);
-				fbb.AddByte(0, contentType, 0);
+				var roomIdOffset = roomId == null ? default : fbb.CreateString(roomId);
+				fbb.StartTable(2 + first);
+				fbb.AddOffset(first + 1, contentOffset, 0);
+				if (first == 1)
+					fbb.AddOffset(0, roomIdOffset.Value, 0);
+				fbb.AddByte(first, contentType, 0);
 				return fbb.EndTable();
 			}));
 		}
@@ -464,6 +489,164 @@ namespace GameServer
 
 		#endregion Socket
 
+		#region Rooms
+
+		/// <summary>
+		/// ConnectRoomRequest { RoomId, Codename, OwnerId, ... }: leaves the room the user is in, joins
+		/// the one addressed (by id, code name or its owner's home; made on its first join) and
+		/// answers ConnectRoomResponse { Room { Info, LocalAvatar, RemoteAvatars } }; the others in
+		/// the room get AvatarJoinedEvent.
+		/// </summary>
+		private async Task ConnectRoomAsync(Connection connection, string id, Table request)
+		{
+			string roomId = String(request, 0), codeName = String(request, 1), ownerId = String(request, 2);
+			var key = roomId ?? codeName ?? (ownerId == null ? null : "home-" + ownerId);
+			if (key == null)
+			{
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 400, "no room addressed", id)));
+				return;
+			}
+
+			await LeaveRoomAsync(connection);
+			RoomState room;
+			Connection[] others;
+			int occupancy;
+			lock (_gate)
+			{
+				if (!_rooms.TryGetValue(key, out room))
+					_rooms[key] = room = new RoomState { Id = key, CodeName = codeName };
+				others = room.Present.ToArray();
+				room.Present.Add(connection);
+				connection.Room = room;
+				connection.ActorId = ++room.Actors;
+				occupancy = room.Present.Count;
+			}
+			_log?.WriteLine($"room {room.Id}: {connection.User.Username} joined ({occupancy} in it)");
+
+			await PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)fbs.networking.socket.room.iso.AnyServerContent.ConnectRoomResponse, fbb =>
+			{
+				var remoteAvatars = fbb.CreateVectorOfTables(others.Select(o => new Offset<fbs.avatar.Avatar>(AvatarTable(fbb, o))).ToArray());
+				var localAvatar = AvatarTable(fbb, connection);
+				var info = RoomInfoTable(fbb, room, occupancy);
+				fbb.StartTable(5);
+				fbb.AddOffset(4, remoteAvatars.Value, 0);
+				fbb.AddOffset(3, localAvatar, 0);
+				fbb.AddOffset(0, info, 0);
+				var serializedRoom = fbb.EndTable();
+				fbb.StartTable(1);
+				fbb.AddOffset(0, serializedRoom, 0);
+				return fbb.EndTable();
+			}, room.Id);
+
+			foreach (var other in others)
+			{
+				await PushAsync(other, "AvatarJoinedEvent", ServerServiceType.IsoRoom, (byte)fbs.networking.socket.room.iso.AnyServerContent.room_AvatarJoinedEvent, fbb =>
+				{
+					var avatar = AvatarTable(fbb, connection);
+					var participantInfo = ParticipantInfoTable(fbb, occupancy);
+					var actorId = ActorIdTable(fbb, connection.ActorId);
+					fbb.StartTable(4);
+					fbb.AddOffset(3, actorId, 0);
+					fbb.AddOffset(2, participantInfo, 0);
+					fbb.AddOffset(0, avatar, 0);
+					return fbb.EndTable();
+				}, room.Id);
+			}
+		}
+
+		/// <summary>
+		/// Takes the user out of its room (on LeaveCurrentRoomEvent, on joining another, when its
+		/// socket closes); the others in the room get AvatarLeftEvent { UserId, participant info, actor id }.
+		/// </summary>
+		private async Task LeaveRoomAsync(Connection connection)
+		{
+			RoomState room;
+			Connection[] others;
+			lock (_gate)
+			{
+				room = connection.Room;
+				if (room == null)
+					return;
+				room.Present.Remove(connection);
+				connection.Room = null;
+				others = room.Present.ToArray();
+			}
+			_log?.WriteLine($"room {room.Id}: {connection.User.Username} left ({others.Length} in it)");
+
+			foreach (var other in others)
+			{
+				try
+				{
+					await PushAsync(other, "AvatarLeftEvent", ServerServiceType.IsoRoom, (byte)fbs.networking.socket.room.iso.AnyServerContent.room_AvatarLeftEvent, fbb =>
+					{
+						var userId = fbb.CreateString(connection.User.Id);
+						var participantInfo = ParticipantInfoTable(fbb, others.Length);
+						var actorId = ActorIdTable(fbb, connection.ActorId);
+						fbb.StartTable(3);
+						fbb.AddOffset(2, actorId, 0);
+						fbb.AddOffset(1, participantInfo, 0);
+						fbb.AddOffset(0, userId.Value, 0);
+						return fbb.EndTable();
+					}, room.Id);
+				}
+				catch (Exception e) when (e is WebSocketException || e is OperationCanceledException || e is ObjectDisposedException)
+				{
+					// That one's socket is closing too.
+				}
+			}
+		}
+
+		/// <summary>
+		/// FloorHitRequest { RoomId, Locations [Vec3], FaceDirection }: the user now stands at the
+		/// first location; answers FloorHitResponse, and the others in the room get FloorHitEvent
+		/// { UserId, Location, FaceDirection }.
+		/// </summary>
+		private async Task FloorHitAsync(Connection connection, string id, Table request)
+		{
+			var locations = Vector(request, 1);
+			RoomState room;
+			Connection[] others;
+			lock (_gate)
+			{
+				room = connection.Room;
+				others = room?.Present.Where(c => c != connection).ToArray();
+				if (room != null && locations.Length > 0)
+				{
+					var location = locations[0];
+					connection.Location = new[] { Float(location, 0), Float(location, 1), Float(location, 2) };
+					connection.FaceDirection = SByte(request, 2, 3);
+				}
+			}
+			if (room == null)
+			{
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 409, "not in a room", id)));
+				return;
+			}
+			var at = connection.Location;
+			_log?.WriteLine($"room {room.Id}: {connection.User.Username} moves to ({at[0]}, {at[1]}, {at[2]})");
+
+			await PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)fbs.networking.socket.room.iso.AnyServerContent.FloorHitResponse, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			}, room.Id);
+			foreach (var other in others)
+			{
+				await PushAsync(other, "FloorHitEvent", ServerServiceType.IsoRoom, (byte)fbs.networking.socket.room.iso.AnyServerContent.FloorHitEvent, fbb =>
+				{
+					var userId = fbb.CreateString(connection.User.Id);
+					var location = fbs.geometry.Vec3.CreateVec3(fbb, at[0], at[1], at[2]);
+					fbb.StartTable(3);
+					fbb.AddOffset(1, location.Value, 0);
+					fbb.AddOffset(0, userId.Value, 0);
+					fbb.AddSbyte(2, connection.FaceDirection, 0);
+					return fbb.EndTable();
+				}, room.Id);
+			}
+		}
+
+		#endregion Rooms
+
 		#region Tables
 
 		/// <summary>fbs.user.User { Id, Username }.</summary>
@@ -481,6 +664,49 @@ namespace GameServer
 			fbb.AddOffset(11, idOffset.Value, 0);
 			fbb.AddInt(10, code, 0);
 			fbb.AddOffset(0, messageOffset.Value, 0);
+			return fbb.EndTable();
+		}
+
+		/// <summary>fbs.avatar.Avatar { UserId, Username } of the connection's user.</summary>
+		private static int AvatarTable(FlatBufferBuilder fbb, Connection connection)
+		{
+			var userId = fbb.CreateString(connection.User.Id);
+			var username = fbb.CreateString(connection.User.Username);
+			fbb.StartTable(2);
+			fbb.AddOffset(1, username.Value, 0);
+			fbb.AddOffset(0, userId.Value, 0);
+			return fbb.EndTable();
+		}
+
+		/// <summary>fbs.room.RoomInfo { Name, Address { Id, Type Iso, CodeName, DisplayName }, CurrentCount }.</summary>
+		private static int RoomInfoTable(FlatBufferBuilder fbb, RoomState room, int occupancy)
+		{
+			var name = fbb.CreateString(room.CodeName ?? room.Id);
+			var address = fbs.room.RoomAddress.CreateRoomAddress(fbb, fbb.CreateString(room.Id), fbs.room.RoomType.Iso,
+				room.CodeName == null ? default : fbb.CreateString(room.CodeName), fbb.CreateString(room.CodeName ?? room.Id));
+			fbb.StartTable(6);
+			fbb.AddInt(5, occupancy, 0);
+			fbb.AddOffset(1, address.Value, 0);
+			fbb.AddOffset(0, name.Value, 0);
+			return fbb.EndTable();
+		}
+
+		/// <summary>The room's participant info { count { occupancy } }.</summary>
+		private static int ParticipantInfoTable(FlatBufferBuilder fbb, int occupancy)
+		{
+			fbb.StartTable(1);
+			fbb.AddUlong(0, (ulong)occupancy, 0);
+			var count = fbb.EndTable();
+			fbb.StartTable(1);
+			fbb.AddOffset(0, count, 0);
+			return fbb.EndTable();
+		}
+
+		/// <summary>An actor id { id }.</summary>
+		private static int ActorIdTable(FlatBufferBuilder fbb, uint actorId)
+		{
+			fbb.StartTable(1);
+			fbb.AddUint(0, actorId, 0);
 			return fbb.EndTable();
 		}
 
@@ -509,6 +735,34 @@ namespace GameServer
 				return default;
 			var o = table.__offset(4 + 2 * slot);
 			return o == 0 ? default : new Table(table.__indirect(o + table.bb_pos), table.bb);
+		}
+
+		private static string String(Table table, int slot)
+		{
+			var o = table.bb == null ? 0 : table.__offset(4 + 2 * slot);
+			return o == 0 ? null : table.__string(o + table.bb_pos);
+		}
+
+		private static float Float(Table table, int slot)
+		{
+			var o = table.__offset(4 + 2 * slot);
+			return o != 0 ? table.bb.GetFloat(o + table.bb_pos) : 0f;
+		}
+
+		private static sbyte SByte(Table table, int slot, sbyte fallback)
+		{
+			var o = table.__offset(4 + 2 * slot);
+			return o != 0 ? table.bb.GetSbyte(o + table.bb_pos) : fallback;
+		}
+
+		/// <summary>The tables of a table's vector slot.</summary>
+		private static Table[] Vector(Table table, int slot)
+		{
+			var o = table.bb == null ? 0 : table.__offset(4 + 2 * slot);
+			if (o == 0)
+				return Array.Empty<Table>();
+			var start = table.__vector(o);
+			return Enumerable.Range(0, table.__vector_len(o)).Select(i => new Table(table.__indirect(start + i * 4), table.bb)).ToArray();
 		}
 
 		private static byte Byte(Table table, int slot)
