@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.Resources and JsonUtility: assets load as blank placeholders of the asked type
-// (one per path and type); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
+// (one per path and type; a component's serialized Camera fields get a camera on its object); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,6 +37,11 @@ namespace UnityEngine
 				if (type.IsAbstract) return null;
 				var go = new GameObject(name, true);
 				asset = typeof(Transform).IsAssignableFrom(type) ? go.transform : go.AddComponent(type);
+				// A scene prefab renders through a camera of its own: its serialized Camera fields name it.
+				for (Type t = type; t != null && t != typeof(Component); t = t.BaseType)
+					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+						if (f.FieldType == typeof(Camera) && (f.IsPublic || f.IsDefined(typeof(SerializeField))))
+							f.SetValue(asset, go.GetComponent<Camera>() ?? go.AddComponent<Camera>());
 			}
 			else if (typeof(ScriptableObject).IsAssignableFrom(type)) asset = ScriptableObject.CreateInstance(type);
 			else if (type == typeof(Texture) || type == typeof(Texture2D)) asset = new Texture2D(2, 2);
