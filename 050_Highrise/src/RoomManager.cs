@@ -228,8 +228,10 @@ namespace Highrise
         //Updates the reconnect information for the currently launched room instance
         private void UpdateReconnectInfo(Room room)
         {
-            //Update last known room information
-            var info = room.Info;
+            //Update last known room information (a join the server answered without a room has none)
+            var info = room?.Info;
+            if (info == null)
+                return;
             // This address is recorded as soon as the room instance exists, before its assets
             // finish loading.
             App.LastKnownRoomAddress = info.Address;
