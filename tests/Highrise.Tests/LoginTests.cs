@@ -21,15 +21,15 @@ namespace Highrise.Tests
 	[Collection("Start")]
 	public class LoginTests
 	{
-		private sealed class Run : IDisposable
+		internal sealed class Run : IDisposable
 		{
 			private readonly UnityEngine.Component _application;
 			public int SessionBegins, GamesLoaded, SessionEnds;
 
-			public static GameServer.GameServer Server(out int port)
+			public static GameServer.GameServer Server(out int port, TextWriter log = null)
 			{
 				port = Loopback.FreePort();
-				var server = new GameServer.GameServer();
+				var server = new GameServer.GameServer(log);
 				server.Start("127.0.0.1", port);
 				return server;
 			}
