@@ -1,10 +1,8 @@
-using System.Collections.Generic;
-
 namespace Highrise.UI
 {
 	/// <summary>
-	/// The stack of the app's top views: a pushed view joins the application's views (see
-	/// UIApplication.AddView) on top of the others, and popping takes the top one off again.
+	/// The app's top views as a stack: a pushed view joins the application's views (see
+	/// UIApplication.AddView, ViewCoordinator) on top of the others, and popping takes the top one off again.
 	/// </summary>
 	public sealed partial class UIManager
 	{
@@ -14,17 +12,13 @@ namespace Highrise.UI
 			Login
 		}
 
-		private static readonly List<UIView> s_viewStack = new List<UIView>();
+		/// <summary>The app's top view: the one added to its views last (ViewCoordinator); null with none.</summary>
+		private static UIView Top => ViewCoordinator.Views.Count == 0 ? null : ViewCoordinator.Views[ViewCoordinator.Views.Count - 1];
 
 		/// <summary>
 		/// Puts view on top of the app's views; a view already pushed moves to the top.
 		/// </summary>
-		public static void PushView(UIView view)
-		{
-			s_viewStack.Remove(view);
-			s_viewStack.Add(view);
-			UIApplication.AddView(view);
-		}
+		public static void PushView(UIView view) => UIApplication.AddView(view);
 
 		/// <summary>
 		/// Pushes a view built from the layout at layoutPath (see UIView.Instantiate).
@@ -42,7 +36,7 @@ namespace Highrise.UI
 		/// </summary>
 		public static void HideLoadingView()
 		{
-			if (s_viewStack.Count > 0 && s_viewStack[s_viewStack.Count - 1].name == UIView.LoadingScreen)
+			if (Top?.name == UIView.LoadingScreen)
 				PopView();
 		}
 
@@ -62,16 +56,12 @@ namespace Highrise.UI
 		/// </summary>
 		public static void PopView()
 		{
-			if (s_viewStack.Count == 0)
-				return;
-			var view = s_viewStack[s_viewStack.Count - 1];
-			s_viewStack.RemoveAt(s_viewStack.Count - 1);
-			view.RemoveFromHierarchy();
+			if (Top is { } view)
+				ViewCoordinator.RemoveView(view);
 		}
 
 		/// <summary>True while the top view is a TView.</summary>
-		public static bool IsViewActive<TView>() where TView : UIView =>
-			s_viewStack.Count > 0 && s_viewStack[s_viewStack.Count - 1] is TView;
+		public static bool IsViewActive<TView>() where TView : UIView => Top is TView;
 
 		/// <summary>True when the screen keeps insets clear of the UI (a notch, a home bar).</summary>
 		public static bool IsSafeArea

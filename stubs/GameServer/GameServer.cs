@@ -342,7 +342,7 @@ namespace GameServer
 					metadata.StartTable(1);
 					metadata.AddOffset(0, localUser.Value, 0);
 					metadata.Finish(metadata.EndTable());
-					var userSessionMetadata = ByteVector(fbb, metadata.SizedByteArray());
+					var userSessionMetadata = ServerMessage.CreatePayloadVector(fbb, metadata.SizedByteArray());
 					fbb.StartTable(1);
 					fbb.AddOffset(0, userSessionMetadata.Value, 0);
 					return fbb.EndTable();
@@ -716,14 +716,6 @@ namespace GameServer
 			var fbb = new FlatBufferBuilder(256);
 			fbb.Finish(root(fbb));
 			return fbb.SizedByteArray();
-		}
-
-		private static VectorOffset ByteVector(FlatBufferBuilder fbb, byte[] data)
-		{
-			fbb.StartVector(1, data.Length, 1);
-			for (var i = data.Length - 1; i >= 0; i--)
-				fbb.AddByte(data[i]);
-			return fbb.EndVector();
 		}
 
 		/// <summary>The root table of a finished buffer.</summary>

@@ -22,6 +22,13 @@ namespace Highrise.UI
                     v.BringToFront();
         }
 
+        /// <summary>Takes view off the application's views.</summary>
+        public static void RemoveView(UIView view)
+        {
+            _views.Remove(view);
+            view.RemoveFromHierarchy();
+        }
+
         public static void Cleanup()
         {
             foreach (UIView view in _views)
