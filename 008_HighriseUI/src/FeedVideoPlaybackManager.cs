@@ -19,24 +19,24 @@ namespace Highrise.UI
 		{
 			this._collection = collection;
 			UICollection collection2 = this._collection;
-			collection2.onDisplayChanged += this.OnDisplayChanged;
+			collection2.RegisterCallback<DisplayChangedEvent>(this.OnDisplayChanged);
 		}
 
 		public void OnCellDisplay(IMediaPostCell cell)
 		{
 			// HashSet.Add returns false for a cell already tracked, so the scroll callback is
 			// registered only once per cell.
-			if (this._visibleMediaCells.Add(item: cell) && cell.eventRegistry != null)
+			if (this._visibleMediaCells.Add(item: cell) && cell.Media != null)
 			{
-				cell.eventRegistry.RegisterCallback<ChangeEvent<float>>(this.OnCollectionScroll);
+				cell.Media.RegisterCallback<ChangeEvent<float>>(this.OnCollectionScroll);
 			}
 		}
 
 		public void OnCellEndedDisplaying(IMediaPostCell cell)
 		{
-			if (this._visibleMediaCells.Remove(item: cell) && cell.eventRegistry != null)
+			if (this._visibleMediaCells.Remove(item: cell) && cell.Media != null)
 			{
-				cell.eventRegistry.UnregisterCallback<ChangeEvent<float>>(this.OnCollectionScroll);
+				cell.Media.UnregisterCallback<ChangeEvent<float>>(this.OnCollectionScroll);
 			}
 		}
 
@@ -48,12 +48,12 @@ namespace Highrise.UI
 		public void Dispose()
 		{
 			UICollection collection = this._collection;
-			collection.onDisplayChanged -= this.OnDisplayChanged;
+			collection.UnregisterCallback<DisplayChangedEvent>(this.OnDisplayChanged);
 			foreach (IMediaPostCell visibleMediaCell in this._visibleMediaCells)
 			{
-				if (visibleMediaCell.eventRegistry != null)
+				if (visibleMediaCell.Media != null)
 				{
-					visibleMediaCell.eventRegistry.UnregisterCallback<ChangeEvent<float>>(this.OnCollectionScroll);
+					visibleMediaCell.Media.UnregisterCallback<ChangeEvent<float>>(this.OnCollectionScroll);
 				}
 			}
 		}
@@ -67,14 +67,14 @@ namespace Highrise.UI
 		{
 			// Results are ordered by visible height, so this picks the most visible video; image
 			// cells are skipped.
-			IMediaPostCell mediaPostCell = this.VisibleMediaCellsOrdered().FirstOrDefault(predicate: (IMediaPostCell cell) => cell.isVideo);
+			IMediaPostCell mediaPostCell = this.VisibleMediaCellsOrdered().FirstOrDefault(predicate: (IMediaPostCell cell) => cell.Media?.Post?.Type == fbs.feed.PostType.Video);
 			if (this._playing == mediaPostCell)
 			{
 				return;
 			}
 			// When the best cell is missing or not loaded, the current video is paused rather than
 			// kept playing.
-			if (mediaPostCell == null || !mediaPostCell.isLoaded)
+			if (mediaPostCell == null || mediaPostCell.Media?.Post == null)
 			{
 				if (this._playing != null)
 				{
@@ -82,13 +82,13 @@ namespace Highrise.UI
 				}
 				return;
 			}
-			if (mediaPostCell.isReadyToPlay)
+			if (mediaPostCell.Media.panel != null)
 			{
 				if (this._playing != null)
 				{
 					this.PausePlaying();
 				}
-				mediaPostCell.Play();
+				mediaPostCell.PlayVideo();
 				this._playing = mediaPostCell;
 				return;
 			}
@@ -102,14 +102,14 @@ namespace Highrise.UI
 
 		private static float VisibleHeight(UICollection collection, IMediaPostCell cell)
 		{
-			if (cell == null || cell.feedElement == null)
+			if (cell == null || (cell as VisualElement) == null)
 			{
 				return 0f;
 			}
 			// Cell top relative to the viewport, for example 500 + 20 - 400 = 120.
-			float num2 = cell.feedElement.layout.y + cell.contentLayout.y - collection.scrollOffset;
+			float num2 = (cell as VisualElement).layout.y + cell.Media.layout.y - collection.ScrollView.value;
 			float num3 = Math.Max(val1: 0f, val2: num2);
-			float val = num2 + cell.contentLayout.height;
+			float val = num2 + cell.Media.layout.height;
 			float num4 = Math.Min(val1: collection.layout.height, val2: val);
 			// The clipped span is [max(0, top), min(viewport height, top + height)]; with top 120,
 			// height 300 and viewport 360 this gives 240. The result can be zero or negative when
@@ -128,7 +128,7 @@ namespace Highrise.UI
 
 		private void PausePlaying()
 		{
-			this._playing.Pause();
+			this._playing.PauseVideo();
 			this._playing = null;
 		}
 	}

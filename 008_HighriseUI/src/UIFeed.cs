@@ -30,16 +30,18 @@ namespace Highrise.UI
         public const string UssFeedSearch = "feed__search";
         public const string UssFeedNoTabs = "feed__no-tabs";
 
-        private readonly Lazy<UITabPageTitleView> _timelineTab = new(() => new UITabPageTitleView("Home".Loc()));
-        private readonly Lazy<UITabPageTitleView> _discoverTab = new(() => new UITabPageTitleView("Discover".Loc()));
+        private readonly Lazy<UITabPageTitleView> _timelineTab = new(() => UITabPageTitleView.Instantiate("Home".Loc(), UITabPageTitleView.UnseenIndicatorMode.None));
+        private readonly Lazy<UITabPageTitleView> _discoverTab = new(() => UITabPageTitleView.Instantiate("Discover".Loc(), UITabPageTitleView.UnseenIndicatorMode.None));
 
         private UITimeline _timeline;
         private UIDiscover _discover;
 
         public static UIFeed Instantiate()
         {
-            return Asset.Load<VisualTreeAsset>("UI/Feed/FeedView").Instantiate().Q<UIFeed>();
+            return Instantiate<UIFeed>("UI/Feed/FeedView");
         }
+
+        public static UIFeed New() => Instantiate();
 
         /// <summary>
         /// Created on first use and cached, so the reset hook is registered only once per view.
@@ -51,10 +53,9 @@ namespace Highrise.UI
             {
                 timeline = UITimeline.Instantiate();
 
-                this.WhenReset(evt =>
+                RegisterCallback<PageReset>(evt =>
                 {
-                    using var ctx = new AsyncContext(this);
-                    _ = timeline.Load(ctx);
+                    timeline.Refresh();
                 });
 
                 _timeline = timeline;
@@ -71,7 +72,7 @@ namespace Highrise.UI
                 discover = UIDiscover.Instantiate();
 
                 // Resetting the feed always refreshes Discover, whichever tab is active.
-                this.WhenReset(evt => discover.Refresh());
+                RegisterCallback<PageReset>(evt => discover.Refresh());
 
                 _discover = discover;
             }
@@ -91,12 +92,12 @@ namespace Highrise.UI
         {
             SetUpTabs();
 
-            this.OnSwipeBack(OnSwipeBack);
+            NavigationItem.OnSwipeBack = OnSwipeBack;
 
             _search.OnClick(() =>
             {
-                var view = UISearchFeed.Instantiate();
-                view.Show(this);
+                var view = UIUserSearch.Instantiate();
+                NavigationController.Push(view);
             });
             
             this.Subscribe<PostPinned>(evt =>
@@ -107,7 +108,7 @@ namespace Highrise.UI
 
         public void OpenTab(FeedTab tab)
         {
-            _tabPageView.ScrollToPage((int)tab);
+            _tabPageView.SetPage((int)tab);
         }
 
         private void SetUpTabs()
@@ -150,14 +151,14 @@ namespace Highrise.UI
                 _tabPageView.tabHeader.RemoveFromHierarchy();
             }
             
-            _timelineTab.Value.Update();
+            _timelineTab.Value.UpdateDisplay();
             _timelineTab.Value.PageIndex = 0;
             
-            _discoverTab.Value.Update();
+            _discoverTab.Value.UpdateDisplay();
             _discoverTab.Value.PageIndex = 1;
             
             // Runs after the tabs are added, so the current tab value points at a real page.
-            ResetTab((FeedTab)_tabPageView.value);
+            ResetTab((FeedTab)_tabPageView.PageIndex);
         }
         
         private void ResetTab(FeedTab activeTab)
@@ -169,7 +170,7 @@ namespace Highrise.UI
 
             tabs[0].RemoveClass(UITabPageTitleView.UssNewPage).RemoveClass(UITabPageTitleView.UssNewPageEnd);
 
-            _tabPageView.ScrollToPage((int)activeTab);
+            _tabPageView.SetPage((int)activeTab);
             if (activeTab == FeedTab.Timeline)
             {
                 for (int i = 1; i < tabs.Length; i++)
@@ -180,8 +181,7 @@ namespace Highrise.UI
                 var timeline = _timeline;
                 if (timeline != null)
                 {
-                    using var ctx = new AsyncContext(this);
-                    _ = timeline.LazyRefresh(ctx);
+                    timeline.Refresh();
                 }
             }
             else
@@ -207,7 +207,7 @@ namespace Highrise.UI
                 return _timeline;
             }
 
-            var vt = Asset.Load<VisualTreeAsset>("UI/Feed/FeedTab");
+            var vt = UnityEngine.Resources.Load<VisualTreeAsset>("UI/Feed/FeedTab");
             var tab = vt.Instantiate() as TemplateContainer;
 
             return tab;
@@ -230,7 +230,7 @@ namespace Highrise.UI
         {
             base.Reset();
 
-            if ((FeedTab)_tabPageView.value == FeedTab.Timeline)
+            if ((FeedTab)_tabPageView.PageIndex == FeedTab.Timeline)
                 Timeline().Reset();
             else
                 Discover().Reset();
@@ -238,7 +238,7 @@ namespace Highrise.UI
 
         public UIFeed Refresh()
         {
-            if ((FeedTab)_tabPageView.value == FeedTab.Timeline)
+            if ((FeedTab)_tabPageView.PageIndex == FeedTab.Timeline)
                 Timeline().Refresh();
             else
                 Discover().Refresh();

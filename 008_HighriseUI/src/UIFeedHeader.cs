@@ -44,43 +44,42 @@ namespace Highrise.UI
         {
             _timeline = timeline;
 
-            // A null name becomes an empty string, so the title still shows the "House" suffix.
-            _titleLabel.BindText(UIText.Spaced(timeline.name ?? "", " ", UIText.LightGray("House")));
+            // A null title becomes an empty string, so the title still shows the "House" suffix.
+            _titleLabel.text = UIText.Spaced(timeline.AnnouncementTitle ?? "", " ", UIText.LightGray("House"));
 
-            if (timeline.owner_name == null)
+            if (timeline.AnnouncementTitle == null)
             {
                 _typeLabel.text = "";
             }
             else
             {
-                var typeText = timeline.is_hangout switch
+                var typeText = (timeline.AnnouncementType == fbs.feed.announcements.AnnouncementType.Event) switch
                 {
-                    false => UIText.Spaced(UIText.Med("By"), UIText.LightGray(timeline.owner_name)),
-                    true => UIText.Spaced(UIText.Regular("Happening with"), UIText.LightGray(timeline.owner_name)),
+                    false => UIText.Spaced(UIText.Med("By"), UIText.LightGray(timeline.AnnouncementTitle)),
+                    true => UIText.Spaced(UIText.Regular("Happening with"), UIText.LightGray(timeline.AnnouncementTitle)),
                 };
                 _typeLabel.text = typeText;
             }
 
             _typeLabel.RemoveClass(UssFeedHeaderAnnouncementsSkeleton);
 
-            var unreadCount = timeline.NotifInfo?.UnreadCount ?? 0;
-            // The count shows here only when badges are off or the type label is hidden, so it
-            // never appears in both places.
-            if (unreadCount > 0 && (!SettingsController.Val.UserSettings.ShowShortcutNotificationBadge || !_typeLabel.visible))
+            var unreadCount = timeline.AnnouncementUnreadCount;
+            // There are no shortcut badges, so the count shows here whenever there is one.
+            if (unreadCount > 0)
             {
                 _unreadLabel.text = $"{unreadCount}";
-                _unreadLabel.RemoveFromClassList(UITitleView.Classes.Hidden);
+                _unreadLabel.RemoveFromClassList(Highrise.Constants.UssHidden);
                 // The unseen class and hidden class are added and then hidden is taken off again
                 // in the next lines, leaving the type label visible and marked unseen.
-                _typeLabel.AddClasses(UssFeedHeaderAnnouncementsUnseen, UITitleView.Classes.Hidden);
-                _titleLabel.RemoveFromClassList(UITitleView.Classes.Hidden);
-                _typeLabel.RemoveFromClassList(UITitleView.Classes.Hidden);
+                _typeLabel.AddClasses(UssFeedHeaderAnnouncementsUnseen, Highrise.Constants.UssHidden);
+                _titleLabel.RemoveFromClassList(Highrise.Constants.UssHidden);
+                _typeLabel.RemoveFromClassList(Highrise.Constants.UssHidden);
             }
             else
             {
-                _titleLabel.AddToClassList(UITitleView.Classes.Hidden);
+                _titleLabel.AddToClassList(Highrise.Constants.UssHidden);
                 _typeLabel.RemoveFromClassList(UssFeedHeaderAnnouncementsUnseen);
-                _unreadLabel.AddToClassList(UITitleView.Classes.Hidden);
+                _unreadLabel.AddToClassList(Highrise.Constants.UssHidden);
             }
         }
 
@@ -90,12 +89,12 @@ namespace Highrise.UI
             {
                 _typeLabel.AddToClassList(UssFeedHeaderAnnouncementsSkeleton);
                 // The animator is created on the first loading call and reused after that.
-                _skeletonLoadingAnimator ??= new SkeletonLoadingAnimator(_titleLabel, _typeLabel);
-                _skeletonLoadingAnimator.Activate();
+                _skeletonLoadingAnimator ??= new SkeletonLoadingAnimator();
+                _skeletonLoadingAnimator.StartAnimation(new VisualElement[] { _titleLabel, _typeLabel });
             }
             else
             {
-                _skeletonLoadingAnimator?.Reset();
+                _skeletonLoadingAnimator?.StopAnimation();
             }
         }
 
@@ -105,21 +104,8 @@ namespace Highrise.UI
             if (timeline == null)
                 return;
 
-            // Every branch opens the same chat thread, whether or not a hangout is active.
-            if (GameClient.InHangout || SceneParam.ParseNoThrow("hangout_id", out Guid _))
-            {
-                UIChatThread.Show(this, timeline.Id);
-                return;
-            }
-
-            var hangoutStatusUI = Scene().FindView<IHangoutStatusUI>();
-            if (hangoutStatusUI is { IsRoomReady: true })
-            {
-                UIChatThread.Show(this, timeline.Id);
-                return;
-            }
-
-            UIChatThread.Show(this, timeline.Id);
+            // The timeline's announcements open over this header.
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToAnnouncements().WithParent(this));
         }
     }
 }

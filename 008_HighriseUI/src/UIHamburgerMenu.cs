@@ -6,7 +6,7 @@ using Highrise.Lua;
 using Highrise.Navigation;
 using Highrise.UI.Modals;
 using UnityEngine.UIElements;
-using Point = Highrise.UI.Platform.Point;
+using Point = UnityEngine.Vector2;
 
 namespace Highrise.UI
 {
@@ -33,7 +33,7 @@ namespace Highrise.UI
         [Bind] private UIHamburgerMenuCell _supportCenterCell;
         [Bind] private UIHamburgerMenuCell _settingsCell;
 
-        private static readonly string CreatePortalUrl = Highrise.Client.WebUrl.Localize("/create-your-own-portal");
+        private static readonly string CreatePortalUrl = "/create-your-own-portal";
 
         /// <summary>
         /// Wires header visibility to scroll presses, resets scroll on profile tap, and hooks cell
@@ -43,8 +43,9 @@ namespace Highrise.UI
         {
             // On release, the header is hidden only when the content overflows the viewport and
             // the release point lies below the header band.
-            _scrollView.OnButtonReleased += pos =>
+            _scrollView.RegisterCallback<PointerUpEvent>(evt =>
             {
+                var pos = evt.position;
                 var root = _scrollView.Q("scroll-root");
                 var content = _scrollView.Q("scroll-content");
 
@@ -58,7 +59,7 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    Point rootPos = root.WorldPosition;
+                    Point rootPos = root.worldBound.position;
                     // The header band runs from the root's world top down by the header height,
                     // e.g. root at y 100 with header 80 covers y below 180.
                     isOnHeaderHeight = pos.y < rootPos.y + headerHeight;
@@ -68,8 +69,8 @@ namespace Highrise.UI
                                        || content.layout.height > root.layout.height;
                 _header.style.display = (isScrollOutside && !isOnHeaderHeight) ? DisplayStyle.None : DisplayStyle.Flex;
                 
-            };
-            _scrollView.OnButtonPressed += _ =>
+            });
+            _scrollView.RegisterCallback<PointerDownEvent>(_ =>
             {
                 var root = _scrollView.Q("scroll-root");
                 var content = _scrollView.Q("scroll-content");
@@ -80,11 +81,11 @@ namespace Highrise.UI
                 // On press the rule is inverted: the header is hidden when nothing overflows and
                 // shown while scrolling is possible.
                 _header.style.display = !isScrollOutside ? DisplayStyle.None : DisplayStyle.Flex;
-            };
+            });
 
             _header.OnButtonPressed += () =>
             {
-                _scrollView.ScrollOffset = 0;
+                _scrollView.SetScrollOffset(Point.zero);
             };
 
             BindCellEvents();
@@ -92,7 +93,7 @@ namespace Highrise.UI
 
             // A static event holds this view alive until OnDispose unsubscribes, so the two must
             // stay paired.
-            Mission.Signals.OnMissionsUpdatedLocally += OnMissionsUpdated;
+            Subscribe<MissionsUpdated>(OnMissionsUpdated);
         }
 
         /// <summary>
@@ -107,7 +108,7 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            Mission.Signals.OnMissionsUpdatedLocally -= OnMissionsUpdated;
+            Unsubscribe<MissionsUpdated>(OnMissionsUpdated);
         }
 
         private void BindCellEvents()
@@ -129,31 +130,30 @@ namespace Highrise.UI
 
         private void BindSignals()
         {
-            this.BindSignal<WalletTap>(OnWalletTapEvent);
-            this.BindSignal<CloseTopNavigation>(Hide);
-            this.BindSignal<UnseenIndicatorsUpdated>(OnUnseenIndicatorsUpdated);
+            Subscribe<WalletTap>(OnWalletTapEvent);
+            Subscribe<CloseTopNavigation>(_ => Hide());
+            Subscribe<UnseenIndicatorsUpdated>(OnUnseenIndicatorsUpdated);
         }
 
         private void UpdateCells()
         {
             var user = User.Local;
-            // Only a premium user with a known premium time counts as subscribed; either missing
-            // shows the upsell group.
-            var isHrPlusSubscriber = user.IsPremium && user.PremiumTime.HasValue;
+            // Only a subscriber counts as subscribed; others see the upsell group.
+            var isHrPlusSubscriber = user.IsSubscriber;
             _hrPlusGroup.style.display = isHrPlusSubscriber ? DisplayStyle.None : DisplayStyle.Flex;
-            _dailyQuestsCell.style.display = user.Settings.CanAccessDailyQuests() ? DisplayStyle.Flex : DisplayStyle.None;
-            // Daily rewards need both the role flag and an active subscription.
-            _dailyRewardsCell.style.display = user.UserRoles.HasFlag(UserRoles.CanPlayDailyReward) && isHrPlusSubscriber ? DisplayStyle.Flex : DisplayStyle.None;
-            _crewCell.SetupWithCrew(Crew.MyCrew());
-            // Settings appear only on platform versions strictly newer than 2.10.
-            _settingsCell.style.display = Platform.App.ActiveApp.HighrisePlatformVersion > HighriseRhPlatformVersion.Version2_10 ? DisplayStyle.Flex : DisplayStyle.None;
+            // Daily quests show while the user has missions.
+            _dailyQuestsCell.style.display = MissionsManager.Instance.Campaigns?.Length > 0 ? DisplayStyle.Flex : DisplayStyle.None;
+            // Daily rewards need an active subscription.
+            _dailyRewardsCell.style.display = isHrPlusSubscriber ? DisplayStyle.Flex : DisplayStyle.None;
+            _crewCell.SetupWithCrew(user.Crew);
+            _settingsCell.style.display = DisplayStyle.Flex;
         }
 
         private void SetupUnseenIndicators()
         {
             // The fetch is not awaited; the crew indicator updates when it completes, bound to
             // this view's async context.
-            _ = LoadUnseenIndicatorsAsync(this.NewAsyncContext());
+            RunAsync(ctx => LoadUnseenIndicatorsAsync(ctx));
             UpdateQuestsIndicator();
         }
 
@@ -161,91 +161,86 @@ namespace Highrise.UI
         {
             // Every cell closes the menu first, through the same path as a wallet tap, so the
             // opened screen is not covered by it.
-            this.OnWalletTapEvent(null);
-            UIWelcomeCharacter.Instantiate().Open();
+            this.OnWalletTapEvent(default);
+            Game.Instance.OpenLocalProfile(UserProfileMode.AvatarMenu);
         }
 
         private void OnCrewPressed()
         {
-            this.OnWalletTapEvent(null);
-            var myCrew = Crew.MyCrew();
+            this.OnWalletTapEvent(default);
+            var myCrew = User.Local.Crew;
             // With no crew the menu still closes but nothing opens.
             if (myCrew != null)
             {
-                UIModifyCrew.Instantiate().Open(myCrew);
+                Module.Get<IAppCommandExecutor>().Execute(new RouteToCrewProfile(myCrew));
             }
         }
 
         private void OnDailyQuestsPressed()
         {
-            this.OnWalletTapEvent(null);
-            UIDailyQuestsModal.Instantiate().Open();
+            this.OnWalletTapEvent(default);
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToSeasonQuests());
         }
 
         private void OnDailyRewardsPressed()
         {
-            this.OnWalletTapEvent(null);
-            _ = UIModalDailyReward.Instantiate().Open();
+            this.OnWalletTapEvent(default);
+            Game.Instance.ShowGifts();
         }
         
         private void OnSavedPressed()
         {
-            this.OnWalletTapEvent(null);
-            UIInventory.Instantiate().Open(initialPanel: new UIInventory.SavedItemsPanel(User.Local.UserId));
+            this.OnWalletTapEvent(default);
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToSavedItems());
         }
         
         private void OnMyItemsPressed()
         {
-            this.OnWalletTapEvent(null);
-            UIInventory.Instantiate().Open(initialPanel: new UIInventory.ItemTypePanel(AnatomicalType.Invalid));
+            this.OnWalletTapEvent(default);
+            Game.Instance.OpenLocalProfile(UserProfileMode.AvatarMenu);
         }
 
         private void OnMarketplacePressed()
         {
-            this.OnWalletTapEvent(null);
-            // When the store app is flagged new, both marketplace and sales open the unified store
-            // instead of their own tabs.
-            var newApp = Platform.App.ActiveApp.IsNewApp("Store");
-            _ = UIModalStore.Instantiate().Open(newApp ? Highrise.UI.UIModalStore.App.Store : Highrise.UI.UIModalStore.App.Marketplace);
+            this.OnWalletTapEvent(default);
+            // Both marketplace and sales open the store.
+            Game.Instance.OpenShopFullscreen();
         }
         
         private void OnSalesPressed()
         {
-            this.OnWalletTapEvent(null);
-            var newApp = Platform.App.ActiveApp.IsNewApp("Store");
-            _ = UIModalStore.Instantiate().Open(newApp ? Highrise.UI.UIModalStore.App.Store : Highrise.UI.UIModalStore.App.ItemStatsPlayer);
+            this.OnWalletTapEvent(default);
+            Game.Instance.OpenShopFullscreen();
         }
 
         private void OnGetHrPlusPressed()
         {
-            this.OnWalletTapEvent(null);
-            UGui.GoToHrPlusPage();
+            this.OnWalletTapEvent(default);
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToPremiumOverview(this));
         }
 
         private void OnCreatorCenterPressed()
         {
-            this.OnWalletTapEvent(null);
-            var navigationActivity = UICreatorCenterActivity.Instantiate().WithBackButton();
-            navigationActivity.Open();
+            this.OnWalletTapEvent(default);
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToWebPage(CreatePortalUrl));
         }
 
         private void OnInviteFriendsPressed()
         {
-            this.OnWalletTapEvent(null);
-            UGui.InviteFriends();
+            this.OnWalletTapEvent(default);
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToFindFriends());
         }
 
         private void OnSupportCenterPressed()
         {
-            this.OnWalletTapEvent(null);
-            UIReportModal.Instantiate().Open();
+            this.OnWalletTapEvent(default);
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToWebPage("/support"));
         }
         
         private void OnSettingsPressed()
         {
-            this.OnWalletTapEvent(null);
-            var navigationActivity = UISettingsActivity.Instantiate().WithBackButton();
-            navigationActivity.Open();
+            this.OnWalletTapEvent(default);
+            UIManager.PushView(Constants.SettingsUIPanel);
         }
 
         private void OnWalletTapEvent(WalletTap evt)
@@ -275,9 +270,9 @@ namespace Highrise.UI
             var quests = _dailyQuestsCell.Q("quests");
             var showIndicator = false;
             // The indicator shows if any mission has rewards; an empty mission list hides it.
-            foreach (var mission in Mission.AllMissions)
+            foreach (var mission in MissionsManager.Instance.Campaigns ?? System.Array.Empty<CampaignV2>())
             {
-                if (mission.HasRewards == false)
+                if (mission.Rewards == null)
                     continue;
 
                 showIndicator = true;
@@ -289,25 +284,19 @@ namespace Highrise.UI
 
         private void UpdateUnseenIndicators(UnseenIndicators indicators)
         {
-            UnseenCrewApplication unseenApplication = null;
-            // Takes the first crew application among the unseen indicators; other indicator kinds
-            // are ignored.
-            if (indicators.Unseen.Count > 0)
-            {
-                unseenApplication = indicators.Unseen
-                    .Select(x => x as UnseenCrewApplication)
-                    .FirstOrDefault(x => x != null);       
-            }
-            var crew = Crew.MyCrew();
-            // A missing crew counts as no permission, so the indicator stays hidden.
-            var canManageApplications = crew?.MyPermissions.HasFlag(CrewPermissions.ApproveApplications) ?? false;
+            // The unseen indicators carry no crew applications, so none is found among them.
+            object unseenApplication = null;
+            var crew = User.Local.Crew;
+            // A missing crew counts as no permission, so the indicator stays hidden; admins and
+            // founders approve applications.
+            var canManageApplications = crew != null && User.Local.CrewRank >= fbs.crew.CrewRank.Admin;
             var crewIndicator = canManageApplications ? unseenApplication : null;
             _crewCell.SetIndiciatorVisible(crewIndicator != null);
         }
 
         private async Task LoadUnseenIndicatorsAsync(AsyncContext context)
         {
-            var indicators = await Indicators.Get(User.Local.UserId);
+            var indicators = await User.GetUnseenIndicators();
             UpdateUnseenIndicators(indicators);
         }
 

@@ -20,6 +20,7 @@ namespace Highrise.UI
         
         private Highrise.Localization.LocalizedString _text;
         private string _iconClass;
+        public System.Action OnButtonPressed;
 
         /// <summary>
         /// Called from UXML traits, so label and icon are set before Bind runs.
@@ -28,13 +29,14 @@ namespace Highrise.UI
         {
             _iconClass = iconClass;
             // The localized text is kept so the label can be restored when the user has no crew.
-            _label.text = _text = Localization.Get(labelKey);
-            // The icon arrives asynchronously; until then the image keeps its previous value.
-            _ = Platform.StyleAssets.LoadImage(_iconClass).ContinueWith(x => _icon.image = x.Result);
+            _label.text = _text = new Highrise.Localization.LocalizedString(labelKey);
+            // The icon comes from its style class.
+            _icon.AddToClassList(_iconClass);
         }
 
         protected override void Bind()
         {
+            RegisterCallback<ClickEvent, UIHamburgerMenuCell>((_, x) => x.OnButtonPressed?.Invoke(), this);
             SetIndiciatorVisible(false);
             _icon.tintColor = default;
         }
@@ -54,16 +56,17 @@ namespace Highrise.UI
             if (hasCrew)
             {
                 _label.text = crew.Name;
-                _icon.image = crew.Image;
+                _ = _icon.SetImageAsync(crew.Flag.Emblem);
                 _icon.scaleMode = ScaleMode.ScaleToFit;
             }
             else
             {
                 _label.text = _text;
-                _ = Platform.StyleAssets.LoadImage(_iconClass).ContinueWith(x => _icon.image = x.Result);
+                _icon.image = null;
+                _icon.AddToClassList(_iconClass);
                 _icon.scaleMode = ScaleMode.ScaleAndCrop;
             }
-            _icon.tintColor = hasCrew ? default : Util.ToColor32("#190446FF");
+            _icon.tintColor = hasCrew ? default : (Color)new Color32(0x19, 0x04, 0x46, 0xFF);
         }
 
         public class UxmlTraits : VisualElement.UxmlTraits

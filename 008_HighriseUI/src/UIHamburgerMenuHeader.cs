@@ -25,10 +25,10 @@ namespace Highrise.UI
             _searchButton.RegisterCallback<ClickEvent, UIHamburgerMenuHeader>((_, x) => x.OnSearchButtonPressed(), this);
             _profileButton.RegisterCallback<ClickEvent, UIHamburgerMenuHeader>((_, x) => x.OnProfileButtonPressed(), this);
 
-            this.BindSignal<UserInfoUpdated>(x => UpdateUserInfo());
-            this.BindSignal<Platform.Notifications.AppNotificationDelivered>(x => UpdateUserInfo());
-            this.BindSignal<Platform.Notifications.AppNotificationRead>(x => UpdateUserInfo());
-            this.BindSignal<Friends.Signals.FriendLoaded>(x => UpdateUserInfo());
+            Subscribe<Highrise.Signals.UserUpdated>(x => UpdateUserInfo());
+            Subscribe<Highrise.Signals.NotificationDisplayed>(x => UpdateUserInfo());
+            Subscribe<Highrise.Signals.NotificationsCleared>(x => UpdateUserInfo());
+            Subscribe<Highrise.Signals.UserProfileFollowStateUpdated>(x => UpdateUserInfo());
         }
 
         protected override void OnDisplayBegin()
@@ -47,7 +47,7 @@ namespace Highrise.UI
             if (u == null)
                 return;
             var displayName = u.DisplayName;
-            var crew = u.Crew;
+            var crew = u.Crew?.Name;
             // The crew name is appended after a space, e.g. "Ana" with crew "Reds" shows "Ana
             // Reds".
             var crewSuffix = string.IsNullOrEmpty(crew) ? string.Empty : ' ' + crew;
@@ -61,20 +61,20 @@ namespace Highrise.UI
 
         private void OnSearchButtonPressed()
         {
-            this.SpawnView<UIModalSelectUser>();
+            Game.Instance.OpenModal(UISimpleUserSearch.Instantiate(), true);
         }
 
         private void OnProfileButtonPressed()
         {
             // Notifies the menu first so its scroll resets before the profile opens.
             this.OnButtonPressed?.Invoke();
-            this.SpawnView<UIProfile>().Open(User.Local);
+            Game.Instance.OpenLocalProfile();
         }
 
         private void OpenProfile(User user)
         {
             this.OnButtonPressed?.Invoke();
-            this.SpawnView<UIProfile>().Open(User.Local);
+            Game.Instance.OpenLocalProfile();
         }
 
         [UnityEngine.Scripting.Preserve]

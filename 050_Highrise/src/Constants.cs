@@ -14,6 +14,10 @@ namespace Highrise
         public static readonly DateTime UnixEpoch;
         public const string UssHidden = "hidden";
 
+        /// <summary>Flags that turn off the feed's Home (timeline) and Discover tabs; both are on unless set.</summary>
+        public static readonly StrongBox<bool> disableTimelineTab = new StrongBox<bool>(false);
+        public static readonly StrongBox<bool> disableOtdTab = new StrongBox<bool>(false);
+
         /// <summary>Gameplay tuning a character's movement reads.</summary>
         public static class Game
         {

@@ -5,6 +5,9 @@ namespace Highrise.UI
 {
     public class UITabPageTitleView : UIView
     {
+        public const string UssNewPage = "tab-page-title--new-page";
+        public const string UssNewPageEnd = "tab-page-title--new-page-end";
+
         // Identifies this view type within the UXML
         [Preserve]
         public new class UxmlFactory : UxmlViewFactory<UITabPageTitleView, VisualElement.UxmlTraits> { }
@@ -30,17 +33,24 @@ namespace Highrise.UI
         [Bind] private UILabel _unseenCountLabel;
         [Bind] private VisualElement _unseenDot;
 
+        /// <summary>The tab's title, as its title label shows it.</summary>
+        public string Title => _titleLabel?.text;
+
         /// <summary>
         /// Creates a UITabPageTitleView instance.
         /// </summary>
         /// <param name="title">Page title</param>
         public static UITabPageTitleView Instantiate(string title, UnseenIndicatorMode mode)
         {
-            return null;
+            var view = Instantiate<UITabPageTitleView>();
+            view.SetUp(title, mode);
+            return view;
         }
 
         private void SetUp(string title, UnseenIndicatorMode mode)
         {
+            _titleLabel.text = title;
+            _mode = mode;
         }
 
         /// <summary>

@@ -66,6 +66,20 @@ namespace Highrise.UI {
 
 		public VisualElement GetTab(int index) => _tabs[index];
 
+		public VisualElement tabHeader => _tabs;
+
+		/// <summary>
+		/// Whether the pager leaves wheel input to its pages' lists. The pager turns pages by
+		/// swipes and taps only, so it takes no wheel input either way.
+		/// </summary>
+		public bool ScrollWheelIgnore { get; set; } = true;
+
+		public void SetScrollWheelEnabled(bool enabled) => ScrollWheelIgnore = !enabled;
+
+		public void AddTabForwardButton(VisualElement button) => button.OnClick(() => SetPage(PageIndex + 1));
+
+		public void AddTabBackwardButton(VisualElement button) => button.OnClick(() => SetPage(PageIndex - 1));
+
 		protected override void Bind() {
 			base.Bind();
 			

@@ -29,6 +29,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Removes the class from the element's class list and returns the element.
+        /// </summary>
+        public static T RemoveClass<T>(this T element, string className) where T : VisualElement
+        {
+            element?.RemoveFromClassList(className);
+            return element;
+        }
+
+        /// <summary>
         /// The same as AddClasses.
         /// </summary>
         public static T AddToClassLists<T>(this T element, params string[] classNames) where T : VisualElement
