@@ -28,10 +28,12 @@ namespace Highrise.UI
 
         public static UIInbox Instantiate(InboxMode mode = InboxMode.Default)
         {
-            var view = Prefabs.Instantiate<UIInbox>();
+            var view = UIView.Instantiate<UIInbox>();
             view._mode = mode;
             return view;
         }
+
+        public static UIInbox New() => Instantiate();
         
         [Bind] private UITabPageView _tabPageView;
         [Bind] private UIButton _composeButton;
@@ -55,16 +57,16 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _composeButton.onClick.AddListener(() =>
+            _composeButton.onClick += () =>
             {
-                Conversations().AddConversation();
-            });
+                Conversations().ComposeNewConversation();
+            };
             
             _composeButton.style.display = DisplayStyle.None;
             _leftNavigationButtons.style.display = DisplayStyle.Flex;
 
-            _moreButton.onClick.AddListener(this.OnMorePress);
-            _doneButton.onClick.AddListener(this.OnDonePress);
+            _moreButton.onClick += this.OnMorePress;
+            _doneButton.onClick += this.OnDonePress;
             
             // Each title view is created on first use, so modes without a tab never build its
             // view. All three take the full width of their slot.
@@ -93,7 +95,7 @@ namespace Highrise.UI
             // where no scroll view was bound.
             RegisterCallback<PageReset>((evt) =>
             {
-                _scrollView?.ResetPosition();
+                _scrollView?.ScrollToStart();
             });
 
             _tabPageView.RegisterCallback<PageChanged>(this.OnPageChanged);
@@ -111,10 +113,10 @@ namespace Highrise.UI
                 _tabPageView.Add(TabForPage(i));
             }
 
-            var activeTab = GameService.Entitlements.HasAny(SharedEntitlements.UgcCreator, SharedEntitlements.Everything) ? InboxTab.Activity : InboxTab.Conversations;
+            var activeTab = User.Local is { IsStaff: true } ? InboxTab.Activity : InboxTab.Conversations;
             // The enum value is used as the page index. That holds for Default mode's order, but
             // in ConversationsOnly, Activity (1) points past the single page.
-            _tabPageView.SelectPage((int)activeTab, false);
+            _tabPageView.SetPage((int)activeTab, false);
             ResetTab(activeTab);
 
             UpdateDoneButton();
@@ -124,7 +126,7 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            this.TagHeader(Tag.Get("ea9e49a6-2f95-4084-8caf-74afe301f537", "Sistema: Bandejas"));
+            this.Title = UILocalization.Get("ea9e49a6-2f95-4084-8caf-74afe301f537", "Sistema: Bandejas");
 
             switch (_mode)
             {
@@ -172,7 +174,7 @@ namespace Highrise.UI
         {
             // If the selected value is not an InboxTab, this falls back to Conversations before
             // the base reset runs.
-            ResetTab(_tabPageView.selectedValue as UIInbox.InboxTab? ?? InboxTab.Conversations);
+            ResetTab(Tabs[_tabPageView.PageIndex] as UIInbox.InboxTab? ?? InboxTab.Conversations);
             base.Reset();
         }
 
@@ -247,15 +249,13 @@ namespace Highrise.UI
         }
         
         /// <summary>
-        /// The conversations view is created and initialised once, on first access, and then
-        /// reused. InitialSetUp runs only at creation.
+        /// The conversations view is created once, on first access, and then reused.
         /// </summary>
         private UIConversations Conversations()
         {
             if (_conversations == null)
             {
-                _conversations = Layout.Create<UIConversations>(this);
-                _conversations.InitialSetUp();
+                _conversations = Create<UIConversations>();
             }
 
             return _conversations; 
@@ -265,7 +265,7 @@ namespace Highrise.UI
         {
             if (_activities == null)
             {
-                _activities = Layout.Create<UIActivity>(this);
+                _activities = Create<UIActivity>();
             }
 
             return _activities;
@@ -275,7 +275,7 @@ namespace Highrise.UI
         {
             if (_gifts == null)
             {
-                _gifts = Layout.Create<UIGifts>(this);
+                _gifts = Create<UIGifts>();
             }
 
             return _gifts;
@@ -309,7 +309,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnPageChanged(PageChanged evt)
         {
-            ResetTab((InboxTab)evt.index);
+            ResetTab((InboxTab)evt.NewPage);
         }
 
         private async void LoadIndicators()
@@ -318,12 +318,12 @@ namespace Highrise.UI
             {
                 // This is an async void method, so failures never reach the caller. They are
                 // caught here and reported as a toast plus a log entry.
-                _indicators = await UnseenIndicators.Create(_indicatorsContext);
+                _indicators = await User.GetUnseenIndicators();
                 UpdateIndicators();
             }
             catch (Exception e)
             {
-                UIToast.Error("Error fetching notification indicators");
+                UIToast.Show("Error fetching notification indicators");
                 Debug.LogError(e);
             }
         }
@@ -339,8 +339,7 @@ namespace Highrise.UI
             // canceled.
             if (_indicatorsContext == null || !_indicatorsContext.IsCanceled)
             {
-                CancelPostTag();
-                TagRootView();
+                SetUpNavigationItem();
             }
         }
 
@@ -349,11 +348,11 @@ namespace Highrise.UI
             // Edit mode only applies to conversations, so entering it forces that page to be
             // selected first. IndexOf resolves the page from the view, and Conversations() creates
             // that view if it does not exist yet.
-            if (toggle.InMode && _tabPageView.selectedIndex != IndexOf(Conversations()))
+            if (toggle.IsInEditMode && _tabPageView.PageIndex != IndexOf(Conversations()))
             {
-                _tabPageView.SelectPage(IndexOf(Conversations()));
+                _tabPageView.SetPage(IndexOf(Conversations()));
             }
-            _moreButton.style.display = toggle.InMode ? DisplayStyle.None : DisplayStyle.Flex;
+            _moreButton.style.display = toggle.IsInEditMode ? DisplayStyle.None : DisplayStyle.Flex;
             UpdateDoneButton();
         }
 
@@ -362,7 +361,7 @@ namespace Highrise.UI
             // The done button shows only while the conversations page is selected and edit mode
             // has a value. Calling Conversations() here builds the view even if that page was
             // never opened.
-            _doneButton.style.display = _tabPageView.selectedIndex == IndexOf(Conversations()) && Conversations().EditModeHasValue ? DisplayStyle.Flex : DisplayStyle.None;
+            _doneButton.style.display = _tabPageView.PageIndex == IndexOf(Conversations()) && Conversations().InEditMode ? DisplayStyle.Flex : DisplayStyle.None;
         }
 
         /// <summary>
@@ -371,30 +370,32 @@ namespace Highrise.UI
         /// </summary>
         public void OpenTab(InboxTab tab)
         {
-            _tabPageView.SelectPage((int)tab, false);
+            _tabPageView.SetPage((int)tab, false);
         }
         
         private void OnMorePress()
         {
-            var popup = UIPopupMenu.Create<LayeredPopup>(_rightButtons, "UIPopupMenu");
-            popup.style.position = Position.Absolute;
-            // The popup's top is placed half the button's max height below the button's
-            // world-space top. Its left is shifted by half the popup's summed max measure.
-            popup.style.top = _moreButton.worldBound.y + (_moreButton.style.maxHeight.value.value / 2);
-            popup.style.left = _moreButton.worldBound.x - (popup.summedMaxMeasure * 0.5f);
-
-            popup.AddMenuItem("Seleccionar", () =>
+            UIGenericMenuManager.Present(new UIActionSheet.Options
             {
-                Audio.PlayOneShotUI(SharedAudioEvent.CoreUiOnbuttonpress);
-                Conversations().BeginEdit();
+                FocusElement = _moreButton,
+                Buttons = new[]
+                {
+                    new UIActionSheet.Button
+                    {
+                        Content = "Seleccionar",
+                        Action = () =>
+                        {
+                            AudioManager.SFX.Play(null, "core_ui_onbuttonpress");
+                            Conversations().ToggleEditMode();
+                        }
+                    }
+                }
             });
-            
-            popup.ShowAnchoredPopup();
         }
 
         private void OnDonePress()
         {
-            Conversations().EndEdit();
+            Conversations().ToggleEditMode();
         }
     }
 }
