@@ -26,4 +26,11 @@ public class ReactionStatus
     public string ReactionId => _reactionId;
     public int Count => _count;
     public bool LocalUserReacted => _localUserReacted;
+
+    public ReactionStatus(fbs.reaction.ReactionStatus fbs)
+    {
+        _reactionId = fbs.Id;
+        _count = fbs.Count;
+        _localUserReacted = fbs.LocalUserReacted;
+    }
 }

@@ -39,6 +39,7 @@ public struct Conversation : IFlatbufferObject
   public int InvitedIdsLength { get { int o = __p.__offset(40); return o != 0 ? __p.__vector_len(o) : 0; } }
   public fbs.streak.StreakInfo? StreakInfo { get { int o = __p.__offset(42); return o != 0 ? (fbs.streak.StreakInfo?)(new fbs.streak.StreakInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public bool IsAlert { get { int o = __p.__offset(44); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public string FromId { get { int o = __p.__offset(46); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 

@@ -10,6 +10,7 @@ namespace fbs.inbox
         Support = 1,
         Crew = 2,
         CrewInvite = 3,
-        Direct = 4
+        Direct = 4,
+        PINNED_ALERT = 5
     }
 }

@@ -40,6 +40,8 @@ public struct Message : IFlatbufferObject
   public int ContactsLength { get { int o = __p.__offset(42); return o != 0 ? __p.__vector_len(o) : 0; } }
   public fbs.streak.MessageMetadata? StreakMetadata { get { int o = __p.__offset(44); return o != 0 ? (fbs.streak.MessageMetadata?)(new fbs.streak.MessageMetadata()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public string Language { get { int o = __p.__offset(46); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public long Timestamp { get { int o = __p.__offset(48); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
+  public bool IsLocallyGenerated { get { int o = __p.__offset(50); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
 };
 
 

@@ -19,6 +19,12 @@ namespace fbs.inbox
         Reaction = 10,
         ContactFound = 11,
         Giftable = 12,
-        Streak = 13
+        Streak = 13,
+        BREAK = 14,
+        INTERACTABLE = 15,
+        TRADE_REQUEST = 16,
+        TRADE_COMPLETE = 17,
+        TRADE_INTERACTIVE = 18,
+        STICKER = 19
     }
 }

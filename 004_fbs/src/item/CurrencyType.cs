@@ -32,6 +32,10 @@ namespace fbs.item
         Bling = 14,
         USD = 15,
         // The coins a price of the shop is counted in when its currency is not known.
-        Coins = 16
+        Coins = 16,
+        // The names an inbox tip counts its currencies by: bolts are the second standard currency
+        // beside gold; tickets follow the other values.
+        BOLTS = Bling,
+        TICKETS = 17
     }
 }

@@ -20,6 +20,7 @@ namespace fbs.streak
 		[Cpp2ILInjected.Token(Token = "0x40000BE")]
 		AtRisk,
 		Initial,
-		Ended
+		Ended,
+		Resumable
 	}
 }

@@ -223,7 +223,7 @@ public class Conversation
 
 	public bool IsGroup()
 	{
-		return this.conversationType == fbs.inbox.ConversationType.GROUP;
+		return this.conversationType == fbs.inbox.ConversationType.Group;
 	}
 
 	public int MaxMemberCount
@@ -287,10 +287,10 @@ public class Conversation
 		this.MemberIds = new string[] { sender.Id };
 		this.AdminsIds = new string[] { sender.Id };
 		this.OwnerId = sender.Id;
-		this.LastMessage = new Message(true, lastMessage, time, this);
+		this.LastMessage = new Message(sender, time, lastMessage);
 		this.UnreadCount = 0;
 		this.From = sender.Id;
-		this.conversationType = fbs.inbox.ConversationType.SINGLE_CONVERSATION;
+		this.conversationType = fbs.inbox.ConversationType.Direct;
 		this.Crew = null;
 		this.IsPinned = false;
 		this.IsMuted = false;
@@ -306,9 +306,14 @@ public class Conversation
 
 	public Conversation(fbs.inbox.Conversation conversation, bool voiceCallingEnabled)
 	{
-		this.Id = conversation.id;
-		this.HasActiveTrade = conversation.hasActiveTrade;
-		this.RecentMembers = new User[conversation.recentMembersLength];
+		this.Id = conversation.Id;
+		this.HasActiveTrade = conversation.HasActiveTrade;
+		this.AdminsIds = new string[conversation.AdminIdsLength];
+		for (int i = 0; i < conversation.AdminIdsLength; i++)
+		{
+			this.AdminsIds[i] = conversation.AdminIds(i);
+		}
+		this.RecentMembers = new User[conversation.RecentMembersLength];
 		// Two passes over the recent members: flag records whether any member is already an admin,
 		// and flag2 whether any member is both admin and owner. The later fallbacks only run when
 		// these are still false.
@@ -316,15 +321,15 @@ public class Conversation
 		bool flag2 = false;
 		for (int i = 0; i < this.RecentMembers.Length; i++)
 		{
-			this.RecentMembers[i] = new User(conversation.recentMembers(i).Value);
-			flag |= this.RecentMembers[i].IsAdmin;
-			flag2 |= (this.RecentMembers[i].IsAdmin && this.RecentMembers[i].IsOwner);
+			this.RecentMembers[i] = new User(conversation.RecentMembers(i).Value);
+			flag |= IsAdmin(this.RecentMembers[i].Id);
+			flag2 |= (IsAdmin(this.RecentMembers[i].Id) && this.RecentMembers[i].IsOwner);
 		}
-		// If no recent member is marked owner, the member whose id matches opt_owner becomes admin
-		// and owner. When opt_owner is not among the recent members, nothing changes here.
+		// If no recent member is marked owner, the member whose id matches the owner id becomes
+		// admin and owner. When the owner is not among the recent members, nothing changes here.
 		if (!flag2)
 		{
-			string opt_owner = conversation.opt_owner;
+			string opt_owner = conversation.OwnerId;
 			if (opt_owner != null)
 			{
 				User user = this.RecentMembers.FirstOrDefault((User u) => u.Id == opt_owner);
@@ -332,7 +337,7 @@ public class Conversation
 				{
 					flag = true;
 					flag2 = true;
-					user.IsAdmin = true;
+					this.AdminsIds = this.AdminsIds.Append(user.Id).Distinct().ToArray();
 					user.IsOwner = true;
 				}
 			}
@@ -342,14 +347,14 @@ public class Conversation
 		// from these fallbacks.
 		if (!flag)
 		{
-			string opt_sender = conversation.opt_sender;
+			string opt_sender = conversation.FromId;
 			if (opt_sender != null)
 			{
 				foreach (User user2 in this.RecentMembers)
 				{
 					if (!(user2.Id != opt_sender))
 					{
-						user2.IsAdmin = true;
+						this.AdminsIds = this.AdminsIds.Append(user2.Id).Distinct().ToArray();
 						if (!flag2)
 						{
 							user2.IsOwner = true;
@@ -358,57 +363,43 @@ public class Conversation
 				}
 			}
 		}
-		// NONE counts as joined as well as JOINED. Any other status leaves IsJoined false.
-		this.IsJoined = (conversation.status == fbs.inbox.ConversationUserStatus.JOINED
-			|| conversation.status == fbs.inbox.ConversationUserStatus.NONE);
-		this.MemberIds = new string[conversation.memberIdsLength];
-		for (int i = 0; i < conversation.memberIdsLength; i++)
+		this.IsJoined = conversation.DidJoin;
+		this.MemberIds = new string[conversation.MemberIdsLength];
+		for (int i = 0; i < conversation.MemberIdsLength; i++)
 		{
-			this.MemberIds[i] = conversation.memberIds(i);
+			this.MemberIds[i] = conversation.MemberIds(i);
 		}
-		this.AdminsIds = new string[conversation.adminsIdsLength];
-		for (int i = 0; i < conversation.adminsIdsLength; i++)
-		{
-			this.AdminsIds[i] = conversation.adminsIds(i);
-		}
-		this.OwnerId = conversation.ownerId;
-		this.UnreadCount = conversation.unreadCount;
-		UInt32 num = conversation.memberCount;
-		int memberCountForDisplay = conversation.memberCountForDisplay;
-		string name = conversation.name;
-		fbs.inbox.ConversationType conversationType = conversation.typeId;
-		string opt_fromId = conversation.opt_fromId;
-		fbs.inbox.ChatMessage opt_latestMessage = conversation.opt_latestMessage;
-		fbs.inbox.Crew opt_crew = conversation.opt_crew;
-		// .Value is read unconditionally on the optional group settings and on the latest pinned
-		// message. A missing value surfaces here, before any of the fields below are assigned.
-		fbs.inbox.GroupSettings value = conversation.opt_groupSettings.Value;
-		fbs.inbox.ChatMessage value2 = conversation.opt_latestPinnedMessage.Value;
-		// StreakInfo is set only when a latest message exists. Otherwise it stays null.
-		this.StreakInfo = ((opt_latestMessage != null) ? Streaks.GetStreakInfo(opt_latestMessage.streak) : null);
+		this.OwnerId = conversation.OwnerId;
+		this.UnreadCount = conversation.UnreadCount;
+		int num = conversation.MemberCount;
+		string name = conversation.Name;
+		fbs.inbox.ConversationType conversationType = conversation.Type;
+		string opt_fromId = conversation.FromId;
+		fbs.inbox.Message? opt_latestMessage = conversation.LastMessage;
+		fbs.crew.Crew? opt_crew = conversation.Crew;
+		fbs.inbox.Message? value2 = conversation.LatestPinnedMessage;
+		this.StreakInfo = (conversation.StreakInfo.HasValue ? new Highrise.Streaks.StreakInfo(conversation.StreakInfo.Value) : null);
 		this.Name = name;
 		this.From = opt_fromId;
 		this.conversationType = conversationType;
-		// memberCount arrives unsigned and is cast to int. Values above int.MaxValue would wrap to
-		// negative.
-		this.MemberCount = (int)num;
-		this.MaxMemberCount = (int)value.maxMemberCount;
-		this.Crew = ((opt_crew != null) ? new Crew(opt_crew) : null);
+		this.MemberCount = num;
+		this.MaxMemberCount = conversation.MaxMemberCount;
+		this.Crew = (opt_crew.HasValue ? new Crew(opt_crew.Value) : null);
 		// Only groups carry their own pinned flag. For other types IsPinned is forced to false and
-		// IsMuted comes from opt_isMuting instead of opt_isMuted.
+		// IsMuted comes from the same muted flag either way.
 		if (this.IsGroup())
 		{
-			this.IsPinned = conversation.opt_isPinned;
-			this.IsMuted = conversation.opt_isMuted;
+			this.IsPinned = conversation.IsPinned;
+			this.IsMuted = conversation.Muted;
 		}
 		else
 		{
 			this.IsPinned = false;
-			this.IsMuted = conversation.opt_isMuting;
+			this.IsMuted = conversation.Muted;
 		}
 		// This must run after RecentMembers, MemberCount and Name are set, because
 		// CreateGroupConversationName reads all three and may return the server name.
-		if (this.Crew != null || this.conversationType == fbs.inbox.ConversationType.SINGLE_CONVERSATION)
+		if (this.Crew != null || this.conversationType == fbs.inbox.ConversationType.Direct)
 		{
 			this.Name = this.CreateGroupConversationName();
 		}
@@ -416,24 +407,23 @@ public class Conversation
 		// always null.
 		if (voiceCallingEnabled)
 		{
-			this.ActiveVoiceCallId = conversation.opt_activeVoiceCallId;
+			this.ActiveVoiceCallId = conversation.ActiveVoiceCallId;
 		}
 		else
 		{
 			this.ActiveVoiceCallId = null;
 		}
-		this.InvitedIds = new string[conversation.invitedIdsLength];
-		for (int i = 0; i < conversation.invitedIdsLength; i++)
+		this.InvitedIds = new string[conversation.InvitedIdsLength];
+		for (int i = 0; i < conversation.InvitedIdsLength; i++)
 		{
-			this.InvitedIds[i] = conversation.invitedIds(i);
+			this.InvitedIds[i] = conversation.InvitedIds(i);
 		}
-		this.isAlert = value.isAlert;
-		// A Message is built even when opt_latestMessage is null, so LastMessage is always
-		// replaced by a new Message here.
-		this.UpdateLastMessage(new Message(opt_latestMessage, this));
-		if (this.conversationType == fbs.inbox.ConversationType.PINNED_ALERT)
+		this.isAlert = conversation.IsAlert;
+		// With no latest message, LastMessage stays null and the conversation sorts as the oldest.
+		this.UpdateLastMessage(opt_latestMessage.HasValue ? new Message(opt_latestMessage.Value) : null);
+		if (this.conversationType == fbs.inbox.ConversationType.PINNED_ALERT && value2.HasValue)
 		{
-			this.LatestPinnedMessage = new Message(value2, this);
+			this.LatestPinnedMessage = new Message(value2.Value);
 		}
 	}
 
@@ -490,7 +480,7 @@ public class Conversation
 		}
 		// An owner may demote another admin who is not the owner. This is checked first, so it
 		// applies even in unpinned groups with more than two members.
-		if (!IsOwner(user.Id) && user.IsAdmin && !user.IsOwner && IsOwner(userId))
+		if (!IsOwner(user.Id) && IsAdmin(user.Id) && !user.IsOwner && IsOwner(userId))
 		{
 			return true;
 		}
@@ -499,7 +489,7 @@ public class Conversation
 		// members.
 		if (user.Id != userId)
 		{
-			return user.IsAdmin && !IsOwner(user.Id) && (!this.IsGroup() || this.IsPinned || this.MemberCount <= 2);
+			return IsAdmin(user.Id) && !IsOwner(user.Id) && (!this.IsGroup() || this.IsPinned || this.MemberCount <= 2);
 		}
 		// This is self-demotion: allowed for an admin who is not the owner, under the same gate.
 		return !IsOwner(userId) && IsAdmin(userId) && (!this.IsGroup() || this.IsPinned || this.MemberCount <= 2);
@@ -564,7 +554,7 @@ public class Conversation
 		{
 			return 1;
 		}
-		return this.LastMessage.Time;
+		return (int)new DateTimeOffset(this.LastMessage.Received, TimeSpan.Zero).ToUnixTimeSeconds();
 	}
 
 	private const string MAGIC_GROUP_NAME = "#Me Group";

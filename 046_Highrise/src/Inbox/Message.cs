@@ -7,6 +7,7 @@ using Highrise.Lib.Extensions;
 using Highrise.RealTime;
 using Highrise.Streaks;
 using UnityEngine;
+using Currencies = fbs.item.CurrencyType;
 
 namespace Highrise.Inbox
 {
@@ -127,7 +128,7 @@ namespace Highrise.Inbox
 
 		public MessageMedia[] Media { get; private set; }
 
-		public RepliedMessage RepliedMessage { get; private set; }
+		public RepliedMessage? RepliedMessage { get; private set; }
 
 		public MessageContact[] Contacts { get; private set; }
 
@@ -153,112 +154,90 @@ namespace Highrise.Inbox
 		public Message(fbs.inbox.Message message)
 		{
 			// A null body becomes empty, so server messages never carry null Content.
-			Content = message.Body ?? string.Empty;
-			Id = message.Id.ToHexString();
+			Content = message.Content ?? string.Empty;
+			Id = message.Id;
 			// The timestamp is divided from milliseconds to whole seconds and the remainder is
 			// dropped: 12345 becomes 12.
-			Received = InboxMessageConverter.FromUnixSeconds(message.Timestamp / 1000L);
+			Received = UnixTimestampUtils.ConvertTsToDateTime(message.Timestamp / 1000L);
 			Url = message.Url ?? string.Empty;
 			// A body wrapped in both break markers forces BREAK. Either marker alone keeps the
 			// server type.
 			Type = ((!((Content?.StartsWith(Constants.MESSAGE_START_BREAK_KEY) ?? false) && (Content?.EndsWith(Constants.MESSAGE_END_BREAK_KEY) ?? false))) ? message.Type : MessageType.BREAK);
-			Tip = InboxMessageConverter.ParseTip(message);
+			Tip = (message.Tip.HasValue ? new Tip(message.Tip.Value) : null);
 			Media = Enumerable.Range(0, message.MediaLength).Select(delegate(int m)
 			{
-				var media = message.GetMedia(m).Value;
-				return new MessageMedia
-				{
-					Url = media.Url,
-					Size = media.Size,
-					Width = media.Width,
-					Height = media.Height,
-					Type = media.Type,
-					Filename = media.Filename
-				};
+				var media = message.Media(m).Value;
+				return new MessageMedia(media);
 			}).ToArray();
 			Reactions = Enumerable.Range(0, message.ReactionsLength).Select(delegate(int idx)
 			{
-				var reaction = message.GetReactions(idx).Value;
-				return new ReactionStatus
-				{
-					NumUsers = reaction.NumUsers,
-					ReactionValue = reaction.ReactionValue,
-					Clickable = reaction.Clickable
-				};
+				var reaction = message.Reactions(idx).Value;
+				return new ReactionStatus(reaction);
 			}).ToArray();
 			IsLocallyGenerated = message.IsLocallyGenerated;
 			Caption = message.Caption ?? string.Empty;
 			EditCount = (int)message.EditCount;
-			// A missing PinnedBy means no pin state. False maps to UNPINNED and true to PINNED.
-			PinStatus = ((!message.PinnedBy.HasValue) ? PinStatus.EMPTY : ((!message.PinnedBy.Value) ? PinStatus.UNPINNED : PinStatus.PINNED));
-			WorldInfo = InboxMessageConverter.ParseWorldInfo(message, Constants.MESSAGE_WORLD_INFO_ID_KEY);
-			RepliedMessage = InboxMessageConverter.ParseRepliedMessage(message);
-			if (message.DeletedAt.HasValue)
+			// A missing pin status means no pin state. One without a pinning user maps to UNPINNED,
+			// one with a pinning user to PINNED.
+			PinStatus = ((!message.PinStatus.HasValue) ? PinStatus.EMPTY : (string.IsNullOrEmpty(message.PinStatus.Value.PinnedByUserId) ? PinStatus.UNPINNED : PinStatus.PINNED));
+			WorldInfo = (message.WorldInfo.HasValue ? new WorldInfo(message.WorldInfo.Value) : null);
+			RepliedMessage = message.RepliedMessage;
+			if (message.DeletedAt != 0)
 			{
-				DeletedAt = InboxMessageConverter.FromTimestamp(message.DeletedAt.Value);
+				DeletedAt = UnixTimestampUtils.ConvertTsToDateTime(message.DeletedAt);
 			}
-			RoomInfo = InboxMessageConverter.ParseRoomInfo(message);
-			// StreakMetadata stays null unless StreakVersion is positive.
-			if (message.StreakVersion > 0)
+			RoomInfo = (message.RoomInfo.HasValue ? new RoomInfo(message.RoomInfo.Value) : null);
+			// StreakMetadata stays null unless the message carries streak metadata.
+			if (message.StreakMetadata.HasValue)
 			{
-				StreakMetadata = InboxMessageConverter.ParseStreakMetadata(message);
+				StreakMetadata = new StreakMetadata(message.StreakMetadata.Value);
 			}
-			if (message.CreatorId.HasValue)
+			if (message.SenderId != null)
 			{
-				// A cache miss yields a User that holds only the id.
-				Sender = ClientContext.UserCache.Get(message.CreatorId.Value, out var _) ?? new User(message.CreatorId.Value);
+				// A user not known yet yields a User that holds only the id.
+				Sender = User.Get(message.SenderId, callbackOnLoad: false);
 			}
-			WhisperRoomName = InboxMessageConverter.ParseWhisperRoomName(message);
-			// This runs after the break check, so a trade subtype overrides BREAK even when the
-			// body carries the markers.
-			if (message.SubType == TradeType.CREATED)
+			WhisperRoomName = message.WhisperRoomName;
+			// This runs after the break check, so a trade's created, collected or cancelled key
+			// overrides BREAK even when the body carries the markers.
+			if (message.Type == MessageType.Trade && string.Equals(Content, TradeMessage.Created.Key, StringComparison.OrdinalIgnoreCase))
 			{
 				Type = MessageType.TRADE_REQUEST;
 			}
-			else if (message.SubType == TradeType.COMPLETE || message.SubType == TradeType.CANCELED)
+			else if (message.Type == MessageType.Trade && (string.Equals(Content, TradeMessage.Collected.Key, StringComparison.OrdinalIgnoreCase) || string.Equals(Content, TradeMessage.Cancelled.Key, StringComparison.OrdinalIgnoreCase)))
 			{
 				Type = MessageType.TRADE_COMPLETE;
 			}
 			if (message.CallId != null)
 			{
-				CallId = message.GetCallIdBytes().Value.ToHexString();
+				CallId = message.CallId;
 			}
-			TradeChanges = Enumerable.Range(0, message.LocalTradeChangesLength).Select(delegate(int idx)
+			TradeChanges = Enumerable.Range(0, message.TradeChangesLength).Select(delegate(int idx)
 			{
-				var change = message.GetLocalTradeChanges(idx).Value;
-				TradeStatus userStatus = change.UserStatus;
-				return new TradeChange
-				{
-					LocalTradeId = change.LocalTradeId,
-					UserId = change.UserId,
-					UserStatus = ((userStatus == TradeStatus.ACCEPTED || userStatus == TradeStatus.CANCELED || userStatus == TradeStatus.EXPIRED || userStatus == TradeStatus.ABORTED || userStatus == TradeStatus.COMPLETED || userStatus == TradeStatus.CREATED) ? userStatus : TradeStatus.NONE)
-				};
+				var change = message.TradeChanges(idx).Value;
+				return new TradeChange(change);
 			}).ToArray();
 			// With no contacts, Contacts stays null rather than empty. FormattedContent treats any
 			// non-null array, even an empty one, as a shared contact.
 			Contacts = ((message.ContactsLength > 0) ? Enumerable.Range(0, message.ContactsLength).Select(delegate(int id)
 			{
-				var contact = message.GetContacts(id).Value;
-				return new MessageContact
-				{
-					ContactType = contact.ContactType,
-					ContactValue = contact.ContactValue
-				};
+				return message.Contacts(id).Value;
 			}).ToArray() : null);
 			Language = message.Language;
 		}
 
 		public Message(LocalTradeUpdated updateSignal)
 		{
-			LocalTrade localTrade = updateSignal.LocalTrade;
-			User from = localTrade.From;
-			// Content and Id both hold the trade id as hex.
-			Content = localTrade.Id.ToHexString();
+			// The update was made here, so the local user sends it.
+			User from = User.Local;
+			// Content holds the trade message's key, which CreateTradeMessage turns into the local
+			// user's wording; Id holds the trade's conversation token.
+			Content = updateSignal.Message.Key;
 			Sender = from;
-			Received = Time.ServerNow.DateTime;
-			Id = localTrade.Id.ToHexString();
-			// Url holds the sender's profile photo at the preferred asset size.
-			Url = from.Photos[Profile.ProfilePictureSuffixForAssetSize(ClientContext.UserPosePack.PreferredAssetSize)];
+			Received = DateTime.UtcNow;
+			Id = updateSignal.ConversationToken;
+			// Url holds the sender's profile photo.
+			Url = from.PhotoUrl;
 			Type = MessageType.TRADE_INTERACTIVE;
 			IsLocallyGenerated = true;
 			Caption = from.Username;
@@ -269,58 +248,34 @@ namespace Highrise.Inbox
 			Tip = null;
 			Media = null;
 			Reactions = null;
-			// Any other status keeps TRADE_INTERACTIVE.
-			if (localTrade.Status == TradeStatus.CREATED)
+			// Any other trade message keeps TRADE_INTERACTIVE.
+			if (updateSignal.Message == TradeMessage.Created)
 			{
 				Type = MessageType.TRADE_REQUEST;
 			}
-			else if (localTrade.Status == TradeStatus.ABORTED || localTrade.Status == TradeStatus.COMPLETED || localTrade.Status == TradeStatus.EXPIRED)
+			else if (updateSignal.Message == TradeMessage.Cancelled || updateSignal.Message == TradeMessage.Collected)
 			{
 				Type = MessageType.TRADE_COMPLETE;
 			}
-			LocalTrade localTrade2 = updateSignal.LocalTrade;
-			// The list carries both parties only when the local user started the trade. Otherwise
-			// it holds the sender's entry alone.
-			TradeChange[] collection = ((!localTrade2.From.IsLocalUser) ? new TradeChange[1]
-			{
-				new TradeChange
-				{
-					LocalTradeId = localTrade2.Id,
-					UserId = localTrade2.From.Id,
-					UserStatus = (localTrade2.FromUserAccepted ? TradeStatus.ACCEPTED : TradeStatus.NONE)
-				}
-			} : new TradeChange[2]
-			{
-				new TradeChange
-				{
-					LocalTradeId = localTrade2.Id,
-					UserId = localTrade2.From.Id,
-					UserStatus = (localTrade2.FromUserAccepted ? TradeStatus.ACCEPTED : TradeStatus.NONE)
-				},
-				new TradeChange
-				{
-					LocalTradeId = localTrade2.Id,
-					UserId = localTrade2.To.Id,
-					UserStatus = (localTrade2.ToUserAccepted ? TradeStatus.ACCEPTED : TradeStatus.NONE)
-				}
-			});
+			// The list holds the one change the update made, if any.
+			TradeChange[] collection = ((updateSignal.Change == null) ? Array.Empty<TradeChange>() : new TradeChange[1] { updateSignal.Change });
 			TradeChanges = collection;
 		}
 
 		public Message(CurrencyCostDescriptor tipValue, string tipMessage)
 		{
-			User localUser = Singleton<UserService>.Main.LocalUser;
+			User localUser = User.Local;
 			// Every tip message built here shares this fixed Id.
 			Id = "tip";
-			Received = Time.ServerNow.DateTime;
+			Received = DateTime.UtcNow;
 			Caption = string.Empty;
 			Url = string.Empty;
 			MediaUrl = string.Empty;
 			Content = tipMessage;
 			Sender = localUser;
-			Type = MessageType.NORMAL;
+			Type = MessageType.Text;
 			Tip = new Tip();
-			Tip[tipValue.CurrencyType] = tipValue.Amount;
+			Tip[tipValue.Cost.Type] = tipValue.Cost.Amount;
 			Media = null;
 			Reactions = null;
 			IsLocallyGenerated = true;
@@ -333,15 +288,15 @@ namespace Highrise.Inbox
 
 		public Message(PendingMediaUpload upload)
 		{
-			User localUser = Singleton<UserService>.Main.LocalUser;
-			// The upload Guid keeps ids of concurrent pending uploads distinct.
-			Id = "media-" + upload.Guid;
-			Received = Time.ServerNow.DateTime;
+			User localUser = User.Local;
+			// The upload's id keeps ids of concurrent pending uploads distinct.
+			Id = "media-" + upload.Id;
+			Received = DateTime.UtcNow;
 			Caption = string.Empty;
 			Content = string.Empty;
 			Url = string.Empty;
 			Sender = localUser;
-			Type = MessageType.NORMAL;
+			Type = MessageType.Text;
 			Tip = null;
 			Media = upload.Tasks.Select((PendingMediaUploadTask task) => task.Media).ToArray();
 			Reactions = null;
@@ -356,22 +311,22 @@ namespace Highrise.Inbox
 
 		public Message(StreakInfo streakInfo)
 		{
-			Id = streakInfo.Id;
-			Received = streakInfo.Timestamp;
-			// Content is the marker followed by eight fields joined with '|'. Anything that splits
+			Id = streakInfo.ActiveStreakId;
+			Received = streakInfo.UpdatedAt;
+			// Content is the marker followed by four fields joined with '|'. Anything that splits
 			// this string must read the fields in this order.
-			Content = string.Join("|", Constants.STREAK_MARKER, streakInfo.StreakVersion, streakInfo.StreakBefore, streakInfo.StreakCurrent, streakInfo.SenderId, streakInfo.OtherParticipantId, streakInfo.EpisodeCount, streakInfo.StreakTimer, streakInfo.TimerExpiredFlag);
+			Content = string.Join("|", Constants.STREAK_MARKER, streakInfo.ActiveStreakId, streakInfo.Status, streakInfo.StreakCount, streakInfo.NextStreakUpdateAt);
 			Url = string.Empty;
 			MediaUrl = string.Empty;
 			Caption = string.Empty;
 			EditCount = 0;
-			StreakMetadata streakMetadata = new StreakMetadata(streakInfo);
+			StreakMetadata streakMetadata = new StreakMetadata(streakInfo.ActiveStreakId, streakInfo.Status, streakInfo.StreakCount);
 			StreakMetadata = streakMetadata;
 			// BREAK makes IsSystemMessage true, so Preview renders this message through
 			// FormattedContent.
 			Type = MessageType.BREAK;
-			User value = null;
-			Sender = ClientContext.UserCache.Get(streakMetadata.SenderId, out value) ?? new User(streakMetadata.SenderId);
+			// The conversation's streak is the local user's own.
+			Sender = User.Local;
 			Tip = null;
 			Media = null;
 			Reactions = null;
@@ -393,7 +348,7 @@ namespace Highrise.Inbox
 			{
 				return CreateImageMessage(fromLocalUser, isGroupConversation, senderName);
 			}
-			// Null means the message is neither a sticker nor a NORMAL tip, so the preview falls
+			// Null means the message is neither a sticker nor a text tip, so the preview falls
 			// through.
 			string text2 = CreateGiftableMessagePreview(fromLocalUser);
 			if (text2 != null)
@@ -429,7 +384,7 @@ namespace Highrise.Inbox
 					text = text.Replace($"{Tip.Msgs[Currencies.BOLTS]} {Tip.Value(Currencies.GOLD)}", $"<sprite name=\"Token_Ruby_Medium\">{0} <sprite name=\"Token_Gold_Medium\">{Tip.Value(Currencies.GOLD)}");
 				}
 				// Tips on other message types build the text but still return null.
-				if (Type == MessageType.NORMAL)
+				if (Type == MessageType.Text)
 				{
 					return text;
 				}
@@ -494,9 +449,7 @@ namespace Highrise.Inbox
 			// index 5.
 			if (int.Parse(array[0]) == 2 && int.Parse(array[6]) == -1)
 			{
-				return string.Format(I2.Loc.ScriptLocalization.common.MB_InviteWithMsg, array[3])
-					.AddBoldTag()
-					.AddSprite("RedDot_Small", 24, 24, new Vector2(0f, -0.2f))
+				return (I2.Loc.LocalizationManager.GetBoldString(string.Format(I2.Loc.ScriptLocalization.common.MB_InviteWithMsg, array[3])) + " <sprite name=RedDot_Small>")
 					.Replace("{{CUSTOM_MESSAGE}}", array[5]);
 			}
 			switch (int.Parse(array[0]))
@@ -505,10 +458,10 @@ namespace Highrise.Inbox
 				return string.Empty;
 			case 2:
 			case 8:
-				return string.Format(I2.Loc.ScriptLocalization.common.MB_Invite, array[3]).AddBoldTag();
+				return I2.Loc.LocalizationManager.GetBoldString(string.Format(I2.Loc.ScriptLocalization.common.MB_Invite, array[3]));
 			case 4:
 			case 14:
-				return string.Format(I2.Loc.ScriptLocalization.common.MB_Joined, array[3]).AddBoldTag();
+				return I2.Loc.LocalizationManager.GetBoldString(string.Format(I2.Loc.ScriptLocalization.common.MB_Joined, array[3]));
 			}
 		}
 
@@ -614,14 +567,14 @@ namespace Highrise.Inbox
 				num = StreakMetadata.StreakCurrent;
 				num2 = ((StreakMetadata.StreakBefore != num) ? StreakMetadata.StreakBefore : (num - 1));
 			}
-			else if (StreakMetadata.State == StreakMetadata.StreakState.Lost)
+			else if (StreakMetadata.Status == fbs.streak.StreakStatus.Lost)
 			{
 				// A lost state is only checked when current does not exceed count.
 				return FormatLostStreak(allowTimer);
 			}
 			if (StreakMetadata.TimerExpiredFlag)
 			{
-				return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Message_Timer_Expired, StreakMetadata.StreakCount, User.Get(StreakMetadata.SenderId, callbackOnLoad: false).Username);
+				return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Message_Timer_Expired, StreakMetadata.StreakCount, Sender.Username);
 			}
 			if (StreakMetadata.TimerCountdown != string.Empty)
 			{
@@ -656,7 +609,7 @@ namespace Highrise.Inbox
 			}
 			if (StreakMetadata.Length == 0)
 			{
-				return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Lost_Message_First, User.Get(StreakMetadata.SenderId, callbackOnLoad: false).Username, (StreakMetadata.Type != StreakType.Custom) ? string.Empty : ("\"" + StreakMetadata.ItemName + "\""));
+				return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Lost_Message_First, Sender.Username, (StreakMetadata.Type != fbs.streak.StreakType.Custom) ? string.Empty : ("\"" + StreakMetadata.ItemName + "\""));
 			}
 			// Length is used when positive, otherwise StreakBefore.
 			string text = ((StreakMetadata.Length <= 0) ? StreakMetadata.StreakBefore.ToString() : StreakMetadata.Length.ToString());
@@ -683,17 +636,17 @@ namespace Highrise.Inbox
 					{
 						text = text.Replace(oldValue, I2.Loc.LocalizationManager.GetBoldString(oldValue));
 					}
-					return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Timer, StreakMetadata.StreakMessageEmoji, StreakMetadata.StreakCount, ((StreakMetadata.Type == StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " " + text.Replace("h", I2.Loc.ScriptLocalization.messagebox.Streak_Message_Timer_Hour_Mobile).Replace("m", I2.Loc.ScriptLocalization.messagebox.Streak_Message_Timer_Minute_Mobile), User.Get(StreakMetadata.SenderId, callbackOnLoad: false).Username);
+					return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Timer, StreakMetadata.StreakMessageEmoji, StreakMetadata.StreakCount, ((StreakMetadata.Type == fbs.streak.StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " " + text.Replace("h", I2.Loc.ScriptLocalization.messagebox.Streak_Message_Timer_Hour_Mobile).Replace("m", I2.Loc.ScriptLocalization.messagebox.Streak_Message_Timer_Minute_Mobile), Sender.Username);
 				}
 			}
 			if (StreakMetadata.TimerExpiredFlag)
 			{
-				return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Timer_Expired, StreakMetadata.StreakMessageEmoji + I2.Loc.LocalizationManager.GetBoldString(text), User.Get(StreakMetadata.SenderId, callbackOnLoad: false).Username);
+				return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Timer_Expired, StreakMetadata.StreakMessageEmoji + I2.Loc.LocalizationManager.GetBoldString(text), Sender.Username);
 			}
 			// Custom streaks choose between timer and no-timer wording by AllowTimer. Other types
 			// always use the one-streak restore text.
-			string translation = ((StreakMetadata.Type == StreakType.Custom) ? (StreakMetadata.AllowTimer ? I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Custom_Message : I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Custom_Message_No_Timer) : I2.Loc.ScriptLocalization.messagebox.Streak_Lost_Message_One_Streak_Restore_Message);
-			return string.Format(translation, StreakMetadata.StreakMessageEmoji + I2.Loc.LocalizationManager.GetBoldString(text), User.Get(StreakMetadata.SenderId, callbackOnLoad: false).Username, ((StreakMetadata.Type == StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " ");
+			string translation = ((StreakMetadata.Type == fbs.streak.StreakType.Custom) ? (StreakMetadata.AllowTimer ? I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Custom_Message : I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Custom_Message_No_Timer) : I2.Loc.ScriptLocalization.messagebox.Streak_Lost_Message_One_Streak_Restore_Message);
+			return string.Format(translation, StreakMetadata.StreakMessageEmoji + I2.Loc.LocalizationManager.GetBoldString(text), Sender.Username, ((StreakMetadata.Type == fbs.streak.StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " ");
 		}
 
 		private string FormatStreakRestore()
@@ -710,7 +663,7 @@ namespace Highrise.Inbox
 					num2 += 60;
 				}
 				// Unlike the lost path, the timer here also requires the Resumable state.
-				if (num < 24 && StreakMetadata.State == StreakMetadata.StreakState.Resumable && (num > 0 || num2 > 0))
+				if (num < 24 && StreakMetadata.Status == fbs.streak.StreakStatus.Resumable && (num > 0 || num2 > 0))
 				{
 					text = StreakMetadata.TimerCountdown;
 					string[] array2 = array;
@@ -723,7 +676,7 @@ namespace Highrise.Inbox
 					// the current length, or when current equals count.
 					if ((StreakMetadata.Length == StreakMetadata.StreakCurrent && StreakMetadata.StreakResumed == 1) || StreakMetadata.StreakCurrent == StreakMetadata.StreakCount)
 					{
-						return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_First_Timer, StreakMetadata.StreakMessageEmoji, StreakMetadata.StreakCount, ((StreakMetadata.Type == StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " " + text2);
+						return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_First_Timer, StreakMetadata.StreakMessageEmoji, StreakMetadata.StreakCount, ((StreakMetadata.Type == fbs.streak.StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " " + text2);
 					}
 					return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Timer, StreakMetadata.StreakMessageEmoji, StreakMetadata.StreakCount, text2);
 				}
@@ -732,11 +685,11 @@ namespace Highrise.Inbox
 			{
 				if (StreakMetadata.Length == StreakMetadata.StreakCurrent && StreakMetadata.StreakResumed == 1)
 				{
-					return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_First, StreakMetadata.StreakMessageEmoji, I2.Loc.LocalizationManager.GetBoldString(text), ((StreakMetadata.Type == StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " ");
+					return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_First, StreakMetadata.StreakMessageEmoji, I2.Loc.LocalizationManager.GetBoldString(text), ((StreakMetadata.Type == fbs.streak.StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " ");
 				}
 				if (StreakMetadata.Length == StreakMetadata.StreakBefore)
 				{
-					return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Restore_First, StreakMetadata.StreakMessageEmoji, I2.Loc.LocalizationManager.GetBoldString(text), ((StreakMetadata.Type == StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " ");
+					return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message_Restore_First, StreakMetadata.StreakMessageEmoji, I2.Loc.LocalizationManager.GetBoldString(text), ((StreakMetadata.Type == fbs.streak.StreakType.Custom) ? $"\"{StreakMetadata.ItemName}\"" : string.Empty) + " ");
 				}
 				return string.Format(I2.Loc.ScriptLocalization.messagebox.Streak_Restoring_Message, StreakMetadata.StreakMessageEmoji, I2.Loc.LocalizationManager.GetBoldString(text), 1);
 			}
@@ -746,14 +699,14 @@ namespace Highrise.Inbox
 		private string CreateRoomInvitationMessage()
 		{
 			string fontColorString = I2.Loc.LocalizationManager.GetFontColorString("F6F4EF");
-			string roomName = RoomInfo.RoomName;
-			return "<color=" + fontColorString + "><b><size=18>" + roomName + "</size></b>\n" + RoomInfo.NumUsers + " Guests<color=#oyMulBx</color>";
+			string roomName = RoomInfo.Name;
+			return "<color=" + fontColorString + "><b><size=18>" + roomName + "</size></b>\n" + RoomInfo.CurrentCount + " Guests<color=#oyMulBx</color>";
 		}
 
 		private string CreateReactionMessage()
 		{
 			// Reactions must be non-empty, because only the first entry is shown.
-			string text = (IsLocallyGenerated ? I2.Loc.ScriptLocalization.messagebox.ReactionMessage_YouReactTo : I2.Loc.ScriptLocalization.messagebox.ReactionMessage_ReactTo.Replace("{{CAPTION}}", Caption)) + " " + Reactions[0].ReactionValue + ".";
+			string text = (IsLocallyGenerated ? I2.Loc.ScriptLocalization.messagebox.ReactionMessage_YouReactTo : I2.Loc.ScriptLocalization.messagebox.ReactionMessage_ReactTo.Replace("{{CAPTION}}", Caption)) + " " + Reactions[0].ReactionId + ".";
 			if (Content.Length > 0)
 			{
 				// Content longer than 40 characters is cut to 37 plus "...", so a 41-character
@@ -762,7 +715,7 @@ namespace Highrise.Inbox
 				if (string.IsNullOrEmpty(text2.Trim()))
 				{
 					text = IsLocallyGenerated ? I2.Loc.ScriptLocalization.messagebox.ReactionMessage_YouReactToYourOwnMessage : I2.Loc.ScriptLocalization.messagebox.ReactionMessage_ReactToYourOwnMessage.Replace("{{CAPTION}}", Caption);
-					text = text + " " + Reactions[0].ReactionValue + ".";
+					text = text + " " + Reactions[0].ReactionId + ".";
 				}
 				else
 				{
@@ -780,7 +733,7 @@ namespace Highrise.Inbox
 			}
 			// "#,##0" groups thousands with the current culture's separator: 12345 becomes
 			// "12,345". With no currency set, the reaction template is used instead.
-			return Tip.Any(out var currency) ? string.Format(I2.Loc.ScriptLocalization.messagebox.TipPreview, Caption, Tip[currency].ToString("#,##0"), currency.ToAssetLocalizedString().ToLower()) : I2.Loc.ScriptLocalization.messagebox.ReactionMessage_ReactTo.Replace("{{CAPTION}}", Caption);
+			return Tip.Any(out var currency) ? string.Format(I2.Loc.ScriptLocalization.messagebox.TipPreview, Caption, Tip[currency].ToString("#,##0"), Highrise.Shop.CurrencyDefinitionExtensions.GetDefinition(currency).Name.ToLower()) : I2.Loc.ScriptLocalization.messagebox.ReactionMessage_ReactTo.Replace("{{CAPTION}}", Caption);
 		}
 
 		private string CreateTradeMessage()

@@ -19,5 +19,12 @@ namespace Highrise.Inbox
             Item = item;
             ChangeAmount = changeAmount;
         }
+
+        public TradeChange(fbs.inbox.TradeChange fbs)
+        {
+            Type = fbs.Type;
+            Item = fbs.Item.HasValue ? new GameItem(fbs.Item.Value) : null;
+            ChangeAmount = fbs.ChangeAmount;
+        }
     }
 }
