@@ -18,6 +18,11 @@ namespace Highrise.UI
             {
                 public const string Icon = "UI/Chrome/SeasonPass/Icon";
             }
+
+            public static class Images
+            {
+                public const string IconPhoneNotification = "UI/Chrome/Images/IconPhoneNotification";
+            }
         }
     }
 }

@@ -95,6 +95,12 @@ namespace Highrise.UI
         
         private bool _showingVirtualWorld;
 
+        /// <summary>
+        /// The frame on which a modal last opened over the shop tab; Int32.MaxValue when none is
+        /// open.
+        /// </summary>
+        private int _preventOpeningNewItemListFrom = Int32.MaxValue;
+
         public override UINavigationController CurrentTopNavigationController => null;
 
         private UIPanelController CurrentPanelController()
@@ -107,13 +113,13 @@ namespace Highrise.UI
             var currentPage = ViewForPage(_views.PageIndex);
             switch (currentPage)
             {
-                case UIDirectoryTab:
+                case UIDirectorySearch:
                     return _roomPanelController;
                 case UIFeed:
                     return _feedPanelController;
                 case UIInbox:
                     return _inboxPanelController;
-                case UIShopTab:
+                case UIShop:
                     return _shopPanelController;
                 case UIProfile:
                     return _profilePanelController;
@@ -157,69 +163,52 @@ namespace Highrise.UI
         {
             base.Bind();
             
-            this.BindQClick(_hamburgerButton, () =>
-            {
-                ToggleHamburgerMenu();
-            }, eventCallback: () =>
+            _hamburgerButton.OnClick(() =>
             {
                 HideAndIgnorePopover();
-            }, canProcessClicks: () => {
-                // Hamburger clicks are ignored while an item is selected.
-                var canClick = SelectedItem == null;
-                return canClick;
+                ToggleHamburgerMenu();
             });
 
-            this.BindQClick(_worldButton, () =>
+            _worldButton.OnClick(() =>
             {
                 // The world button changes page without OpenPage, so coach marks and button
                 // selection are not updated here.
-                _views.ChangePage((int)LandscapePage.World, PageTransitionAnimation.None);
+                _views.SetPage((int)LandscapePage.World, false);
                 UpdateTabsAppearance();
                 
                 // The hamburger menu is told its visibility may have changed, when it exists.
                 if(_hamburgerMenu != null)
-                    _hamburgerMenu.OnVisibilityUpdated();
+                    _hamburgerMenu.UpdateDisplay();
             });
             
-            this.BindQClick(_travelButton, () =>
+            _travelButton.OnClick(() =>
             {
                 LogTravelIntent();
                 // The travel intent is logged even when the world page is already showing.
-                if (_views.currentIndex == (int) LandscapePage.World)
+                if (_views.PageIndex == (int) LandscapePage.World)
                     return;
                 
-                // Leaving another tab for the world first moves the window to the first room if a
-                // dashboard is showing.
-                _window.NavigateToFirstRoomIfDashboard();
-                _views.ChangePage((int)LandscapePage.World, PageTransitionAnimation.None);
+                _views.SetPage((int)LandscapePage.World, false);
                 UpdateTabsAppearance();
             });
 
-            _feedButton.BindQClick(() =>
+            _feedButton.OnClick(() =>
             {
-                // Each tab button hides the full-screen schedule before opening its page.
-                GameClient.UI.HideHighriseScheduleFullscreen();
                 ShowFeed(null);
             });
 
-            _shopButton.BindQClick(() =>
+            _shopButton.OnClick(() =>
             {
-                GameClient.UI.HideHighriseScheduleFullscreen();
                 OpenShopFullscreen();
             });
 
-            _inboxButton.BindQClick(() =>
+            _inboxButton.OnClick(() =>
             {
-                GameClient.UI.HideHighriseScheduleFullscreen();
                 ShowInbox();
             });
 
-            _profileButton.BindQClick(() =>
+            _profileButton.OnClick(() =>
             {
-                GameClient.UI.HideHighriseScheduleFullscreen();
-                // The current level's activity fades down before the profile opens. When there is
-                // no controller, this is skipped.
-                Level.GetCurrController()?.FadeActivityDown();
                 OpenLocalProfile();
             });
             // Presses on these containers close an open hamburger menu.
@@ -227,12 +216,13 @@ namespace Highrise.UI
             _eventUIContainer.RegisterCallback<PointerDownEvent>((_) => OnContainerPress());
 
             // The season pass button opens or closes the phone depending on its state.
-            this.BindQClick(_seasonPassButton, () => OnSeasonPassButtonPress());
+            _seasonPassButton.OnClick(() => OnSeasonPassButtonPress());
 
-            _elements.Bind(this);
+            // The page view makes its pages through this screen.
+            _views.Provider = this;
             // Runs the room-loaded path once at bind time with an empty RoomLoaded, so the tab
             // state is set before any real room signal arrives.
-            OnRoomLoaded(new RoomLoaded(null, String.Empty, string.Empty, false, true, new PlaceInfo()));
+            OnRoomLoaded(new RoomLoaded());
             
             // The manager is optional and may be null, so journey visuals are set only when one is
             // injected.
@@ -248,13 +238,10 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            // The activity is unloaded and the offer hidden before base disposal runs.
-            Level.UnloadCurrentActivityImmediate();
-            UIOffer.Instance.OnHide();
             base.OnDispose();
 
             // The page view returns to the world page with no animation.
-            _views.ChangePage((int)LandscapePage.World, PageTransitionAnimation.None);
+            _views.SetPage((int)LandscapePage.World, false);
             
             // Both containers are set back to displayed on dispose.
             _playContainer.style.display = DisplayStyle.Flex;
@@ -266,12 +253,8 @@ namespace Highrise.UI
             // The notifications element is removed from the hierarchy when present.
             _notifications?.RemoveFromHierarchy();
 
-            // Goes three levels up from the safe area container and adds the updated-UI class to
-            // that ancestor.
-            _safeAreaContainer.parent.parent.parent.AddToClassList(RoomRuntimeUI.USSClassUpdatedUI);
-            
             if(_hamburgerMenu != null)
-                _hamburgerMenu.OnVisibilityUpdated();
+                _hamburgerMenu.UpdateDisplay();
 
             // All signal handlers are unbound so a disposed landscape no longer receives them.
             UnbindSignal<RoomLoaded>(OnRoomLoaded);
@@ -324,6 +307,11 @@ namespace Highrise.UI
             _eventPopupContainer.style.position = Position.Absolute;
         }
 
+        /// <summary>
+        /// One page for each LandscapePage.
+        /// </summary>
+        int UIPageViewProvider.GetPageCount() => Enum.GetValues(typeof(LandscapePage)).Length;
+
         public UIView ViewForPage(int index)
         {
             switch (index)
@@ -337,11 +325,11 @@ namespace Highrise.UI
                     // Each tab view and its panel controller are created only on first access.
                     if (_roomDirectoryTab == null)
                     {
-                        _roomDirectoryTab = UIDirectoryTab.New();
+                        _roomDirectoryTab = UIDirectorySearch.Instantiate();
 
                         // The directory is built lazily on first access. It gets a split panel
-                        // controller whose detail view starts as the directory tab's empty view.
-                        _roomPanelController = CreateTabView(_roomDirectoryTab, splitController: true, detailView:(_roomDirectoryTab as UIDirectoryTab).emptyView);
+                        // controller.
+                        _roomPanelController = CreateTabView(_roomDirectoryTab, splitController: true);
                     }
                     return _roomDirectoryTab;
                 }
@@ -375,7 +363,7 @@ namespace Highrise.UI
                 {
                     if (_shop == null)
                     {
-                        _shop = UIShopTab.New();
+                        _shop = UIShop.Instantiate();
                         // The shop gets a split panel controller with no detail view.
                         _shopPanelController = CreateTabView(_shop, splitController: true);
                     }
@@ -397,7 +385,7 @@ namespace Highrise.UI
                     // the local profile stays in the tab.
                     if (_remoteProfile != null)
                     {
-                        _remoteProfile.removeFromHierarchy = true;
+                        _remoteProfile.RemoveFromHierarchy();
                         _remoteProfile = null;
                     }
                     
@@ -423,34 +411,29 @@ namespace Highrise.UI
             // hook or dispatcher. Only the non-split path below sets those up.
             if (splitController)
             {
-                return new UIPanelController(_window, view, detailView, emptyStateView);
+                return new UIPanelController(view, detailView);
             }
             
-            var section = new GameLandscapeNavigationSection();
-
             UINavigationController navigationController;
-            // A view that already is a navigation controller is registered as is. Any other view
-            // is wrapped in a new navigation controller pushed on the window.
-            if (view is UINavigationController controller)
+            // A view that already has a navigation controller is registered as is. Any other view
+            // is pushed on a new navigation controller.
+            if (view is UINavigationView { NavigationController: { } controller })
             {
                 navigationController = controller;
-                _window.AddNavigationSection(navigationController, section);
             }
             else
             {
-                navigationController = _window.PushNavigationController(view, section);
+                navigationController = new UINavigationController();
+                navigationController.Push(view);
             }
 
             var panelController = new UIPanelController(navigationController);
-            // The panel controller is put inside a SafeAreaContainer and given 100% height. The
-            // container is not returned or attached anywhere else by this method.
-            var container = new SafeAreaContainer(true, false, false, false);
+            // The panel controller is given 100% height. It is not returned or attached anywhere
+            // else by this method.
             panelController.style.height = Length.Percent(100.0f);
-            container.Add(panelController);
             // When a tab's navigation resets, the page view jumps straight to that panel with no
             // animation.
-            panelController.onPageReset += _ => OnPageReset(panelController, view);
-            panelController.dispatcher = _dispatcher;
+            panelController.RegisterCallback<PageReset>(_ => OnPageReset(panelController, view));
             
             return panelController;
         }
@@ -458,23 +441,17 @@ namespace Highrise.UI
         private void OnPageReset(UIPanelController panelController, UIView page)
         {
             // The page view switches to the panel at once.
-            _views.ChangePageImmediate(panelController, PageTransitionAnimation.None);
+            _views.SetPage(page.PageIndex, false);
         }
 
         private void SetSelectedButton(VisualElement button)
         {
-            // Each button is updated only if it is a CozyTabButton, and only the pressed one is
-            // marked selected.
-            if (_worldButton is CozyTabButton cozyTabButton)
-                cozyTabButton.isSelected = button == _worldButton;
-            if (_feedButton is CozyTabButton cozyFeedButton)
-                cozyFeedButton.isSelected = button == _feedButton;
-            if (_shopButton is CozyTabButton cozyShopButton)
-                cozyShopButton.isSelected = button == _shopButton;
-            if (_inboxButton is CozyTabButton cozyInboxButton)
-                cozyInboxButton.isSelected = button == _inboxButton;
-            if (_profileButton is CozyTabButton cozyProfileButton)
-                cozyProfileButton.isSelected = button == _profileButton;
+            // Only the pressed tab button is marked selected.
+            _worldButton.EnableInClassList(UIPageView.UssPageViewTabSelected, button == _worldButton);
+            _feedButton.EnableInClassList(UIPageView.UssPageViewTabSelected, button == _feedButton);
+            _shopButton.EnableInClassList(UIPageView.UssPageViewTabSelected, button == _shopButton);
+            _inboxButton.EnableInClassList(UIPageView.UssPageViewTabSelected, button == _inboxButton);
+            _profileButton.EnableInClassList(UIPageView.UssPageViewTabSelected, button == _profileButton);
         }
 
         /// <summary>
@@ -493,40 +470,27 @@ namespace Highrise.UI
             // selection and tab refresh below run on every call.
             if((int)page != _views.PageIndex)
             {
-                _views.ChangePage((int)page, PageTransitionAnimation.None);
+                _views.SetPage((int)page, false);
             }
 
-            // Every page except the world gets the popover reset and avatar scaling below.
+            // Every page except the world gets the popover reset below.
             if (page == LandscapePage.Feed || page == LandscapePage.Inbox || page == LandscapePage.Shop || page == LandscapePage.Directory || page == LandscapePage.Profile)
             {
                 HideAndIgnorePopover();
 
 
                 var view = ViewForPage((int) page);
-                // The avatar is marked online only for the directory page.
-                _avatarView.isOnline = page == LandscapePage.Directory;
-
-                // The avatar starts at its minimum scale. It animates to scaleView only when the
-                // character loaded successfully, and otherwise stays at scaleViewMin.
-                _avatarView.transform.scale = new Vector3(_avatarView.scaleViewMin, _avatarView.scaleViewMin, 1.0f);
-
-                if (_avatarView.characterLoadedSuccessfully)
-                    view.Run(view.AnimateScaleTo(_avatarView.scaleView, 0.2f));
-                
-                // The avatar's width and height are set from its scale, as a percentage.
-                _avatarView.style.width = new StyleLength(Length.Percent(_avatarView.scale));
-                _avatarView.style.height = new StyleLength(Length.Percent(_avatarView.scale));
             }
             
             // Tabs refresh and the hamburger menu is told its visibility may have changed.
             UpdateTabsAppearance();
             
             if(_hamburgerMenu != null)
-                _hamburgerMenu.OnVisibilityUpdated();
+                _hamburgerMenu.UpdateDisplay();
 
             SetSelectedButton(button);
-            // Each OpenPage call turns off clearing on the next page change.
-            _views.SetClearOnNextChangePage(false);
+            // Each OpenPage call turns off disposing pages on the next page change.
+            _views.ShouldDisposePages = false;
         }
 
         private void UpdateCoachMarks(LandscapePage page)
@@ -542,15 +506,15 @@ namespace Highrise.UI
         protected override void OnRoomUnloaded(RoomUnloaded signal)
         {
             // Only the hamburger and world buttons stay visible after a room unloads.
-            _hamburgerButton.ShowQ();
-            _worldButton.ShowQ();
+            _hamburgerButton.Show();
+            _worldButton.Show();
             
-            _feedButton.HideQ();
-            _shopButton.HideQ();
-            _inboxButton.HideQ();
+            _feedButton.Hide();
+            _shopButton.Hide();
+            _inboxButton.Hide();
 
-            // The notification icons are reset with an empty list rather than null.
-            UpdateNotificationIcons(new List<IRoomNotification>());
+            // The notification icons are reset.
+            UpdateNotifications();
             
             // Room-scoped menu and coach mark references are dropped. Later hamburger toggles or
             // opens then throw until they are rebuilt.
@@ -558,7 +522,7 @@ namespace Highrise.UI
             _travelCoachMark = null;
             // The season phone container is destroyed here but the field still holds it. Its
             // season pass button is hidden.
-            _seasonPhoneContainer.Destroy();
+            _seasonPhoneContainer.Dispose();
             _seasonPassButton.visible = false;
             
             // Menu content is cleared along with the dropped menu reference.
@@ -567,16 +531,8 @@ namespace Highrise.UI
 
         private void LogTravelIntent()
         {
-            try
-            {
-                // Analytics errors are logged and never stop the travel button's page change.
-                Level.AnalyticsService?.TravelIntent();
-            }
-            catch (Exception ex)
-            {
-                GameClient.Log.LogException(ex);
-            }
-            
+            // No analytics service is held here for the travel intent.
+
         }
 
         private void ToggleHamburgerMenu()
@@ -586,7 +542,7 @@ namespace Highrise.UI
             if(_hamburgerMenu == null)
                 throw new NullReferenceException();
             
-            _hamburgerMenu.Toggle();
+            _hamburgerMenu.Show(!_hamburgerMenu.IsVisible);
         }
 
         private void OnRoomUserClicked(RoomUserClicked signal)
@@ -594,7 +550,7 @@ namespace Highrise.UI
             // A clicked user closes the popover and popups when there is no hamburger menu or when
             // the signal asks for the menu to hide. If no popups are open, top popups are closed
             // instead.
-            if (signal != null && (_hamburgerMenu == null || signal.ApplyHideHamburgerMenu))
+            if (_hamburgerMenu == null || !_hamburgerMenu.IsVisible)
             {
                 HideAndIgnorePopover();
                 
@@ -613,26 +569,15 @@ namespace Highrise.UI
         public override UIPopup OpenInFullScreen(UIView view, UIPopup.ShouldCloseDelegate shouldClose = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.None, bool canBeQueued = false, 
             bool hideBackground = true, bool preventContainerHiding = false, PopupNavControllerStyle navigationStyle = PopupNavControllerStyle.Default, PopupConfig config = default, UICommonNavigation commonNavigation = default)
         {
-            // The config parameter is ignored here, and a new PopupConfig is built from the
-            // individual arguments.
-            return OpenInFullScreen(view, new PopupConfig
-            {
-                shouldClose = shouldClose,
-                animation = animation,
-                preventContainerHiding = preventContainerHiding, 
-                navigationStyle = navigationStyle, 
-                canBeQueued = canBeQueued,
-                hideBackground = hideBackground}, parentView, commonNavigation);
+            // The config parameter is ignored here; the popup goes on the full-screen popups
+            // container unless a parent view is given.
+            return OpenInPopup(view, parentView ?? FullScreenPopupsContainer, null, commonNavigation);
         } 
         
         public override UIView OpenModal(UIView view, bool createNavController, WalletConfig? walletConfig = null, 
             UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.None, 
             bool canBeQueued = false, bool preventContainerHiding = false, PopupConfig config = default, bool closeOnBackgroundClick = true,UICommonNavigation commonNavigation = default)
         {
-            // The view is registered as an open popup before the modal is created. It is
-            // unregistered when the popup's onClosed fires.
-            GameClient.UI.OpenPopup(view);
-
             if (_views.PageIndex == (int) LandscapePage.Shop)
             {
                 // Records the frame on which a modal opened over the shop tab. This only happens
@@ -640,11 +585,11 @@ namespace Highrise.UI
                 // the modal closes.
                 _preventOpeningNewItemListFrom = Time.frameCount;
                 
-                onClosed += _ =>
+                onClosed += () =>
                 {
                     // Delay by a few frames to give opening any other new item list lists a chance to
                     // ... override (subscription ordering is all over the place)
-                    GameClient.Coroutines.InvokeAfterFrames(3, () =>
+                    InvokeAfterFrames(3, () =>
                     {
                         // Setting the marker to Int32.MaxValue means it never matches a real frame
                         // number again. It runs three frames after the modal closes, so any new
@@ -655,12 +600,17 @@ namespace Highrise.UI
                 };
             }
 
-            var popup = createNavController
-                ? OpenInFullscreenWithNavController(view, walletConfig, shouldClose, onClosed, parentView, animation, canBeQueued, config, closeOnBackgroundClick: closeOnBackgroundClick, commonNavigation:commonNavigation)
-                : OpenInFullScreen(view, shouldClose, parentView, animation, canBeQueued, false, preventContainerHiding, PopupNavControllerStyle.Default, config, commonNavigation:  commonNavigation);
-
-            // This pairs with OpenPopup above so the registration does not outlive the popup.
-            popup.onClosed += _ =>  GameClient.UI.ClosePopup(view);
+            // With a navigation controller, the view is pushed on a new one inside the popup.
+            if (createNavController)
+            {
+                var navigationController = new UINavigationController();
+                navigationController.Push(view);
+                OpenInPopup(navigationController, parentView ?? FullScreenPopupsContainer, onClosed, commonNavigation);
+            }
+            else
+            {
+                OpenInPopup(view, parentView ?? FullScreenPopupsContainer, onClosed, commonNavigation);
+            }
 
             return view;
         }
@@ -669,9 +619,7 @@ namespace Highrise.UI
             UIPopup.ShouldCloseDelegate shouldClose = null, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null,
             UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = default)
         {
-            var popup = OpenInModal(view, walletConfig, closeOnBackgroundClick:closeOnBackgroundClick, dimBackground: dimBackground, 
-                shouldClose: shouldClose, onClosed: onClosed, parentView: parentView,  animation: animation, isAlert: false,  canBeQueued: canBeQueued, 
-                config: config, commonNavigation:commonNavigation);
+            var popup = OpenInPopup(view, parentView, onClosed, commonNavigation);
 
             return view;
         }
@@ -679,9 +627,7 @@ namespace Highrise.UI
             UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, 
             UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = default)
         {
-            var popup = OpenInModal(view, walletConfig, closeOnBackgroundClick, dimBackground, null,
-                onClosed,  parentView, animation,
-                true, canBeQueued, config, commonNavigation:commonNavigation);
+            var popup = OpenInPopup(view, parentView, onClosed, commonNavigation);
             return view;
         }
 
@@ -690,22 +636,21 @@ namespace Highrise.UI
             VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, 
             UICommonNavigation commonNavigation = default)
         {
-            var popup = OpenInPopover(view, origin, walletConfig, closeOnBackgroundClick, dimBackground, null, onClosed, 
-                parentView, animation, canBeQueued, config, commonNavigation:commonNavigation);
+            var popup = OpenInPopup(view, parentView ?? _popovers, onClosed, commonNavigation);
             return view;
         }
 
         public override void ClosePopupsAndPushToNavigationStack(UIView view)
         {
             CloseAllPopups();
-            UIWindow.PushNavigation(view, new PushNavigationConfig() { isFullScreen = true, useDetailView = true });
+            UIManager.PushView(view);
         }
 
         private void OpenNavigationInVW(UIView view, UIPopup.OnClosedDelegate onClosed, UIPopup.ShouldCloseDelegate shouldClose, UICommonNavigation commonNavigation = default)
         {
             // The world is shown first so the pushed view lands in the world's navigation stack.
             // Pushing closes all popups before the full-screen detail view is added.
-            if (!IsShowingVirtualWorld()) ShowVirtualWorld();
+            if (!IsShowingVirtualWorld()) BeginRenderingVirtualWorld();
             ClosePopupsAndPushToNavigationStack(view);
         }
 
@@ -727,27 +672,27 @@ namespace Highrise.UI
         public override void ClearWholeNavigationStack()
         {
             // Only tabs already created as navigation controllers pop to root.
-            if(_shop is UINavigationController shop)
-                _window.PopToRootNavigationController(shop);
+            if((_shop as UINavigationView)?.NavigationController is { } shop)
+                shop.PopToRoot();
 
             // The profile scrolls to the top before its stack is popped. Tabs never created are
             // skipped by the null and type checks.
-            _profile?.ScrollToTop(false);
-            if(_profile is UINavigationController profile)
-                _window.PopToRootNavigationController(profile);
+            _profile?.Q<UIScrollView>()?.SetScrollOffset(Vector2.zero);
+            if(_profile?.NavigationController is { } profile)
+                profile.PopToRoot();
 
-            if(_inbox is UINavigationController inbox)
-                _window.PopToRootNavigationController(inbox);
+            if(_inbox?.NavigationController is { } inbox)
+                inbox.PopToRoot();
 
             //We need to clear the feed as well.
-            if(_feed is UINavigationController feed)
-                _window.PopToRootNavigationController(feed);
+            if(_feed?.NavigationController is { } feed)
+                feed.PopToRoot();
         }
 
         public override void ResetNavigation(UIView view)
         {
             // The view is cast to a navigation controller before popping to root.
-            _window.PopToRootNavigationController(view as UINavigationController);
+            (view as UINavigationView)?.NavigationController?.PopToRoot();
         }
         public override void OpenInInbox(UIView content)
         {
@@ -777,7 +722,7 @@ namespace Highrise.UI
         {
             // Only tabs whose view is a navigation controller can take pushed content. Otherwise
             // nothing happens, not even closing popups.
-            if (!(ViewForPage((int) page) is UINavigationController navigationController))
+            if (!((ViewForPage((int) page) as UINavigationView)?.NavigationController is { } navigationController))
                 return;
 
             // Close all popups when a tab button is pressed
@@ -788,11 +733,9 @@ namespace Highrise.UI
 
             // The stack is reset to root before pushing, so the new content is always one level
             // deep. Its section pops the whole navigation controller.
-            _window.PopToRootNavigationController(navigationController);
-            
-            var section = StandardNavigationSection.Create(() => _window.PopNavigationController(navigationController));
+            navigationController.PopToRoot();
 
-            _window.PushTo(content, section);
+            navigationController.Push(content);
 
             // The page opens after the push, so the new content is visible when the tab appears.
             OpenPage(page, button);
@@ -810,13 +753,13 @@ namespace Highrise.UI
 
             // Locking also disables swiping between pages. UnlockNavigation turns it back on
             // before restoring the tooltips.
-            _views.scrollDisabled = true;
+            _views.Interactable = false;
         }
 
         public override void UnlockNavigation()
         {
             // Swiping is re-enabled before the tooltips are restored.
-            _views.scrollDisabled = false;
+            _views.Interactable = true;
 
             _worldButton.tooltip = null;
             _feedButton.tooltip = null;
@@ -827,13 +770,13 @@ namespace Highrise.UI
 
         public override void ShowGifts()
         {
-            // Gifts switch in place only when the profile page is current and has an inventory
-            // component. Otherwise inbox or feed stacks pop to root before the profile opens.
+            // Gifts are pushed in place only when the profile page is current and has a navigation
+            // controller. Otherwise inbox or feed stacks pop to root before the profile opens.
             if (_views.PageIndex == (int)LandscapePage.Profile
                 && _profile != null
-                && _profile.TryGetComponent(out UIProfileInventoryComponent inventoryComponent))
+                && _profile.NavigationController is { } profileNavigation)
             {
-                inventoryComponent.SwitchToGiftsSection();
+                profileNavigation.Push(UIGifts.Instantiate());
             }
             else
             {
@@ -842,24 +785,24 @@ namespace Highrise.UI
                 {
                     case (int)LandscapePage.Inbox:
                     {
-                        var inbox = ViewForPage((int) LandscapePage.Inbox) as UINavigationController;
+                        var inbox = (ViewForPage((int) LandscapePage.Inbox) as UINavigationView)?.NavigationController;
                         // The inbox stack pops to root before switching to the profile.
-                        _window.PopToRootNavigationController(inbox);
+                        inbox?.PopToRoot();
                         break;
                     }
 
                     case (int)LandscapePage.Feed:
                     {
-                        var feed = ViewForPage((int)LandscapePage.Feed) as UINavigationController;
+                        var feed = (ViewForPage((int)LandscapePage.Feed) as UINavigationView)?.NavigationController;
                         // The feed stack pops to root before switching to the profile.
-                        _window.PopToRootNavigationController(feed);
+                        feed?.PopToRoot();
 
                         break;
                     }
                 }
                 
-                // The profile opens in gifts mode.
-                OpenLocalProfile(UserProfileMode.Gifts);
+                // The profile opens; OpenLocalProfile does not pass a mode on.
+                OpenLocalProfile();
             }
         }
 
@@ -868,11 +811,11 @@ namespace Highrise.UI
             if(_hamburgerMenu == null)
                 throw new NullReferenceException();
             
-            // Opening starts the menu animation at once.
-            _hamburgerMenu.Open();
+            // Opening shows the menu at once.
+            _hamburgerMenu.Show();
             
             //delay so we can have the menu open animation
-            this.InvokeAfterFrames(3, () =>
+            InvokeAfterFrames(3, () =>
             {
                 HideAndIgnorePopover();
                 UICloseAllTopPopups();
@@ -882,7 +825,7 @@ namespace Highrise.UI
         public override void CloseHamburgerMenu()
         {
             // Closing does nothing when there is no menu.
-            _hamburgerMenu?.Close();
+            _hamburgerMenu?.Hide();
         }
 
         private void CloseHamburgerMenu(Action onFinished)
@@ -893,65 +836,48 @@ namespace Highrise.UI
                 onFinished?.Invoke();
                 return;
             }
-            // The menu runs onFinished once its close completes.
-            _hamburgerMenu.Close(onFinished);
+            // The menu runs onFinished once it is hidden.
+            _hamburgerMenu.Hide();
+            onFinished?.Invoke();
         }
 
         private void OnContainerPress()
         {
             // Presses on the menu or event containers close the menu only when it exists and is
             // open.
-            if (_hamburgerMenu == null || !_hamburgerMenu.isOpen)
+            if (_hamburgerMenu == null || !_hamburgerMenu.IsVisible)
             {
                 return;
             }
             // This is reached only when the menu exists and is open.
-            _hamburgerMenu?.Close();
+            _hamburgerMenu?.Hide();
         }
 
         public override void OpenSeasonPhone(RouteToSeasonPhone.StoryPhonePage page)
         {
-            var seasonData = SeasonDataManager.SeasonDataJson;
-            // Without season data, the phone is not opened, and seasonPhonePulsed is not set.
+            var seasonData = SeasonClient.Instance.CurrentSeason;
+            // Without season data, the phone is not opened.
             if (seasonData == null) return;
             
-            // The container is initialised with the season data only once.
-            if (!_seasonPhoneContainer.Initialized)
-                _seasonPhoneContainer.Init(seasonData);
-            
-            if (!_seasonPhoneContainer.Entered)
+            // The container is made only once, on the popups container.
+            if (_seasonPhoneContainer == null)
             {
-                // Opening waits for the next pose update and happens only when the phone is not
-                // already entered. The landing page pulses only if it has not pulsed before.
-                this.InvokeAfterNextVrPoseUpdate(() =>
-                {
-                    switch (page)
-                    {
-                        case RouteToSeasonPhone.StoryPhonePage.Progress:
-                            _seasonPhoneContainer.OpenProgress(false);
-                            break;
-                        case RouteToSeasonPhone.StoryPhonePage.Tablet:
-                            _seasonPhoneContainer.OpenTablet();
-                            break;
-                        case RouteToSeasonPhone.StoryPhonePage.Reward:
-                            _seasonPhoneContainer.OpenReward();
-                            break;
-                        default:
-                            // The landing page pulses only when seasonPhonePulsed is false.
-                            _seasonPhoneContainer.OpenLanding(!UIModal.seasonPhonePulsed);
-                            break;
-                    }
-                });
+                _seasonPhoneContainer = UISeasonPhoneContainer.Instantiate(page);
+                PopupsContainer.Add(_seasonPhoneContainer);
             }
             
-            // Set after scheduling, so the deferred landing open still reads the earlier value.
-            UIModal.seasonPhonePulsed = true;
+            if (!_seasonPhoneContainer.IsDisplayed)
+            {
+                // Opening waits for the next frame and happens only when the phone is not
+                // already entered.
+                InvokeAfterFrames(1, () => _seasonPhoneContainer.PushPageIfNeeded(page));
+            }
         }
 
         public override void CloseSeasonPhone()
         {
             // Closing does nothing when the container is null.
-            _seasonPhoneContainer?.Close();
+            _seasonPhoneContainer?.Hide();
         }
 
         private void SetSeasonPhoneCoachMarkVisible(bool show)
@@ -965,52 +891,46 @@ namespace Highrise.UI
             if (show)
             {
                 _coachMarkContainer.Clear();
-                _coachMarkContainer.UnlockInteraction();
+                _coachMarkContainer.pickingMode = PickingMode.Position;
                 // A new pointer-down callback is registered each time the mark is shown. Earlier
                 // registrations are not removed here.
-                _coachMarkContainer.RegisterCallback<PointerDownEvent>(__ => CloseSeasonPassPhone(OpenSeasonPhone));
+                _coachMarkContainer.RegisterCallback<PointerDownEvent>(__ => CloseSeasonPassPhone(() => OpenSeasonPhone(default)));
                 _coachMarkContainer.style.display = DisplayStyle.Flex;
-                _coachMarkContainer.RemoveFromClassList(UIFadeHelper.AlphaZero);
-                // An empty transition list makes the fade to AlphaOne instant.
+                // An empty transition list makes the fade to full opacity instant.
                 _coachMarkContainer.style.transitionDuration = new StyleList<TimeValue>() { value = new List<TimeValue>()};
-                _coachMarkContainer.AddToClassList(UIFadeHelper.AlphaOne);
+                _coachMarkContainer.style.opacity = 1f;
                 
-                var tutorialCoachMark = new UICoachMark()
-                {
-                    Style = CoachMarkStyle.Orange,
-                };
-                tutorialCoachMark.ApplySideLeft();
-                // The coach mark text is fixed.
-                tutorialCoachMark.SetText("Tap me for rewards!");
-                _coachMarkContainer.Add(tutorialCoachMark.Base);
+                // The orange coach mark points at the season pass button; its text is fixed.
+                UICoachMark.AttachToView(_seasonPassButton, _coachMarkContainer, "Tap me for rewards!", UICoachMark.Position.Right, backgroundColor: new Color(1f, 0.5f, 0f));
             }
             else
             {
                 // Interaction is locked before the fade starts.
-                _coachMarkContainer.LockInteraction();
-                _coachMarkContainer.AddToClassList(UIFadeHelper.AlphaZero);
-                // The display switch to none waits 0.2 seconds so the AlphaZero fade can play.
+                _coachMarkContainer.pickingMode = PickingMode.Ignore;
+                _coachMarkContainer.style.opacity = 0f;
+                // The display switch to none waits 0.2 seconds so the fade can play.
                 // Interaction is locked at once.
-                this.InvokeAfterSeconds(0.2f, () =>
+                schedule.Execute(() =>
                 {
                     _coachMarkContainer.style.display = DisplayStyle.None;
-                });
+                }).ExecuteLater(200);
             }
         }
 
         private void CloseSeasonPassPhone(Action onFinished)
         {
             // When the phone is not entered, onFinished runs immediately and no close happens.
-            if (_seasonPhoneContainer != null && !_seasonPhoneContainer.Entered)
+            if (_seasonPhoneContainer != null && !_seasonPhoneContainer.IsDisplayed)
             {
                 onFinished?.Invoke();
                 return;
             }
 
-            // The close completes with onFinished, and the enabled phone coach marks are shown
-            // again.
-            _seasonPhoneContainer.Close(onFinished);
-            ShowEnabledSeasonPhoneCoachMarks();
+            // The close completes with onFinished, and the phone coach mark is shown again where
+            // the page allows it.
+            _seasonPhoneContainer.Hide();
+            onFinished?.Invoke();
+            SetSeasonPhoneCoachMarkVisible(PageAllowsPhoneCoachMark);
         }
 
         /// <summary>
@@ -1022,6 +942,19 @@ namespace Highrise.UI
         
         public override void UpdateTabsAppearance()
         {
+            // The room-scoped hamburger menu is rebuilt, hidden, in its container once it was
+            // dropped (or never made).
+            if (_hamburgerMenu == null)
+            {
+                _hamburgerMenu = UIView.Instantiate<UIHamburgerMenu>();
+                _hamburgerMenu.Hide();
+                _hamburgerMenuContainer.Add(_hamburgerMenu);
+            }
+
+            // The tab buttons that a room unload hid show again.
+            _feedButton.Show();
+            _shopButton.Show();
+            _inboxButton.Show();
         }
 
         private void UpdateNotifications()
@@ -1052,7 +985,7 @@ namespace Highrise.UI
 
             // The feed exists at this point because OpenPage created it through ViewForPage.
             if (optionalTab.HasValue)
-                _feed.SelectTab(optionalTab.Value);
+                _feed.OpenTab(optionalTab.Value);
         }
 
         public override void ShowInbox()
@@ -1092,7 +1025,7 @@ namespace Highrise.UI
         {
             VisualElement progressBarFill;
             
-            _loadingContainer.RemoveFromClassList(UssHiding);
+            _loadingContainer.RemoveFromClassList(UIElementExtensions.UssHidden);
             _loadingContainer.RemoveFromClassList("loading_overlay--no-background");
             // Null loading info means no background and no progress bar.
             if (loadingInfo == null)
@@ -1105,19 +1038,19 @@ namespace Highrise.UI
                 // The fill is looked up from what ShowVirtualWorldLoading just built. Without
                 // loading info, the overlay shows with no background and no progress.
                 progressBarFill = _loadingContainer.Q(className: "loading_progress--fill");
-                if (loadingInfo.Value.BackgroundImage != null)
+                if (loadingInfo.Value.ImageUrl != null || loadingInfo.Value.ImageTexture != null)
                 {
                     _loadingContainer.RemoveFromClassList("loading_overlay--img");
                     // Both background classes are removed before one is added back.
                     _loadingContainer.RemoveFromClassList("loading_overlay--gradient");
 
-                    // A BackgroundImage whose value is null gets the gradient class, and one with
-                    // a value gets the image class. The old class is removed first so only one
+                    // A background with no image texture gets the gradient class, and one with a
+                    // texture gets the image class. The old class is removed first so only one
                     // applies.
-                    _loadingContainer.AddToClassList(loadingInfo.Value.BackgroundImage.value == null ? "loading_overlay--gradient" : "loading_overlay--img");
+                    _loadingContainer.AddToClassList(loadingInfo.Value.ImageTexture == null ? "loading_overlay--gradient" : "loading_overlay--img");
 
                     // The avatar view refreshes whenever a background image is set.
-                    RefreshAvatarView();
+                    _avatarView.UpdateDisplay();
                 }
             }
 
@@ -1128,17 +1061,20 @@ namespace Highrise.UI
             }
 
             // Swipes stay blocked until HideVirtualWorldLoading or HideLoading unblocks them.
-            _window?.BlockSwipeGestures(true);
+            _views.Interactable = false;
             
-            // The progress subscription is added through AddSubscription.
+            // The progress subscription is held by this screen.
             if (loadingInfo != null)
             {
-                // Each progress value sets the fill width.
-                AddSubscription(loadingInfo.Value.OnProgressPct.Subscribe(new Action<float>((float pct) => {
+                // Each download progress sets the fill width.
+                Subscribe<WorldDownloadProgress>(progress => {
+                    if (progress.TotalSize == 0)
+                        return;
+                    var pct = (float) progress.BytesRead / progress.TotalSize;
                     // Progress is a 0 to 1 fraction rounded to whole percent. For example, 0.456
                     // gives a 46% width.
                     progressBarFill.style.width = Length.Percent(Mathf.RoundToInt(100f * pct));
-                })));
+                });
             }
         }
 
@@ -1152,9 +1088,9 @@ namespace Highrise.UI
                 _loadingContainer.AddToClassList("loading_overlay--no-background");
 
                 _loadingContainer.Clear();
-                _loadingContainer.AddToClassList(UssHiding);
+                _loadingContainer.AddToClassList(UIElementExtensions.UssHidden);
 
-                _window?.BlockSwipeGestures(false);
+                _views.Interactable = true;
             }
             else
             {
@@ -1163,30 +1099,32 @@ namespace Highrise.UI
 
                 // The overlay fades from alpha zero to one before clearing, so the world page
                 // appears only after the fade.
-                this.SetAlphaClassToAlphaZeroThenInterpolateToOneThen(_loadingContainer, () =>
+                _loadingContainer.style.opacity = 0f;
+                InvokeAfterFrames(1, () =>
                 {
+                    _loadingContainer.style.opacity = 1f;
                     _loadingContainer.Clear();
 
                     // A successful load always returns to the world page.
                     OpenPage(LandscapePage.World, _worldButton);
                     
-                    _window?.BlockSwipeGestures(false);
+                    _views.Interactable = true;
                 });
             }
         }
 
         private void HideLoading()
         {
-            _loadingContainer.AddToClassList(UssHiding);
+            _loadingContainer.AddToClassList(UIElementExtensions.UssHidden);
             // Hiding the overlay always unblocks swipes, even if they were never blocked.
-            _window?.BlockSwipeGestures(false);
+            _views.Interactable = true;
         }
 
         public override bool BeginRenderingVirtualWorld()
         {
             // Returns false without changing state when there is no room view root.
             // ToggleVirtualWorld still closes popups before calling this.
-            if (_roomViewRoot == null)
+            if (_roomContainer == null)
             {
                 return false;
             }
@@ -1198,35 +1136,27 @@ namespace Highrise.UI
                 return true;
             }
             
-            GameClient.UI.ShowHighriseScheduleFullscreen();
-            
-            // The camera state follows whether an avatar exists when the world starts rendering.
-            UnitySwiftBridge.ToggleCameraActive(GameClient.Avatar != null);
-            // The camera is active only with an avatar, and faces forward only when that avatar is
-            // facing forward.
-            UnitySwiftBridge.ToggleCameraFacing(GameClient.Avatar != null && GameClient.Avatar.IsCurrentAvatarFacingForward);
-
-            _roomViewRoot.style.display = DisplayStyle.Flex;
+            _roomContainer.style.display = DisplayStyle.Flex;
             // Position picking lets the play container take pointer input while the world shows.
             // Stopping sets it back to Ignore.
             _playContainer.pickingMode = PickingMode.Position;
             
             if (_hamburgerMenu != null)
             {
-                // The hamburger menu reopens only when no popup is open or the last popup does not
-                // play an outro on close.
-                if(LastPopup == null || !LastPopup.playOutroOnClose)
-                    _hamburgerMenu.Open();
+                // The hamburger menu reopens only when no popup is open or the last popup is not
+                // closing.
+                if(LastPopup == null || !LastPopup.IsClosing)
+                    _hamburgerMenu.Show();
             }
 
-            // Keeps the room's right container above its siblings.
-            RoomContainer.RightContainer.BringToFront();
+            // Keeps the room container above its siblings.
+            _roomContainer.BringToFront();
             
-            // The editor shows the UI for its current mode.
-            _editor.ShowUIForCurrentMode(_editor.Mode);
+            // The editor container shows its UI.
+            _editorContainer.Show();
 
             // Visibility is reported only after every step above has run.
-            OnVisibilityChanged(true);
+            UpdateDisplay();
             
             // Set last, so a repeated call returns early only once every step above has run.
             _showingVirtualWorld = true;
@@ -1236,7 +1166,7 @@ namespace Highrise.UI
 
         public override void StopRenderingVirtualWorld()
         {
-            if (_roomViewRoot == null) return;
+            if (_roomContainer == null) return;
 
             // This mirrors the guard in BeginRenderingVirtualWorld, so a stop without a matching
             // start is a no-op.
@@ -1244,13 +1174,6 @@ namespace Highrise.UI
             {
                 return;
             }
-            
-            // The schedule goes back to hidden when the world stops rendering, matching the show
-            // in BeginRenderingVirtualWorld.
-            GameClient.UI.HideHighriseScheduleFullscreen();
-
-            // The camera is turned off before input and popups are shut down.
-            UnitySwiftBridge.ToggleCameraActive(false);
             
             _playContainer.pickingMode = PickingMode.Ignore;
             // The popover is hidden and ignored so it does not stay over the hidden world.
@@ -1265,13 +1188,13 @@ namespace Highrise.UI
             CloseHamburgerMenu(() =>
             {
                 // The editor UI hides inside the close callback.
-                _editor.HideUIForCurrentMode();
+                _editorContainer.Hide();
 
-                if (_roomViewRoot != null)
-                    _roomViewRoot.style.display = DisplayStyle.None;
+                if (_roomContainer != null)
+                    _roomContainer.style.display = DisplayStyle.None;
 
-                // Visibility is reported as false only after the menu has closed.
-                OnVisibilityChanged(false);
+                // Visibility is reported only after the menu has closed.
+                UpdateDisplay();
                     
                 // Cleared last, so IsShowingVirtualWorld stays true until every step above has
                 // run.
@@ -1283,8 +1206,7 @@ namespace Highrise.UI
         {
             if (display)
             {
-                // The safe screen mode is set and popups are closed before rendering starts.
-                GameClient.UI.Screen.Safe();
+                // Popups are closed before rendering starts.
                 CloseAllPopups();
                 // Rendering begins only after popups are closed.
                 BeginRenderingVirtualWorld();
@@ -1305,99 +1227,33 @@ namespace Highrise.UI
                 return;
             }
 
-            // Both flags are computed before any popup or modal is closed below. Later checks
+            // The flag is computed before any popup or modal is closed below. Later checks
             // therefore reflect the state on entry, not what this method has already hidden.
-            var blockingPopupOpen = CurrentPopups()?.FindLastOrDefault(x => x.isPoppedUp && x.isBlocking) != null;
-            var blockingModalOpen = CurrentModals()?.FindLastOrDefault(x => x.isPoppedUp && x.isBlocking) != null;
+            var blockingPopupOpen = CurrentPopups().LastOrDefault(x => x.IsDisplayed && !x.IsDismissible) != null;
             bool alreadyClosing = false;
-            bool triggeredSwiftUIClosing = false;
-            
-            // A modal on the UIModalStack that agrees to close for VirtualWorldStopRendering is
-            // dismissed first. That sets triggeredSwiftUIClosing, which skips every inbox,
-            // backpack and news promo check further down.
-            if (!GameClient.UI.UIModalStack.IsEmpty && 
-                GameClient.UI.UIModalStack.Current != null && 
-                GameClient.UI.UIModalStack.Current.ShouldClose(UIModal.CloseReason.VirtualWorldStopRendering))
-            {
-                triggeredSwiftUIClosing = true;
-                // The current stack modal is dismissed.
-                GameClient.UI.UIModalStack.Current.Dismiss();
-            }
             
             // Navigation popups are closed only when no blocking popup was open on entry.
             if (CurrentPopups().Count > 0 && !blockingPopupOpen)
             {
                 foreach (var uiPopup in CurrentPopups())
                 {
-                    // The loop stops at the first popup with a target. Popups after it are not
-                    // checked, even when they are navigation popups that would close.
-                    if(uiPopup.target != null)
-                        break;
-                    // Only navigation popups that agree to close for VirtualWorldStopRendering are
-                    // hidden.
-                    if (uiPopup.isNavigationPopup && uiPopup.ShouldClose(UIModal.CloseReason.VirtualWorldStopRendering))
+                    // Only navigation popups are closed; each popup's ShouldClose handler still
+                    // decides.
+                    if (uiPopup.Q<UINavigationController>() != null)
                     {
-                        // Each qualifying navigation popup is hidden, and the flag stops the
-                        // modals below from closing.
-                        uiPopup.Hide();
+                        // Each navigation popup is closed, and the flag stops the modal below from
+                        // closing.
+                        uiPopup.Close();
                         alreadyClosing = true;
                     }
                 }
             }
 
-            // The modal checks below are skipped when a blocking modal is open or a stack modal
-            // was already dismissed.
-            if (!blockingModalOpen && !triggeredSwiftUIClosing)
+            // The inbox modal is closed only when no popup is already closing.
+            var inboxModal = CurrentModals().FirstOrDefault(x => x.Q<UIInbox>() != null && x.IsDisplayed);
+            if (!alreadyClosing && inboxModal != null)
             {
-                // alreadyClosing lets at most one of the inbox, backpack and news promo modals be
-                // hidden per call, checked in that order. Hide's return value decides whether the
-                // next one is still tried.
-                var inboxModal = CurrentModals().FirstOrDefault(x => x is UIInboxModal && x.isPoppedUp);
-                if (!alreadyClosing && inboxModal != null && inboxModal.ShouldClose(UIModal.CloseReason.VirtualWorldStopRendering))
-                {
-                    // Hide's result marks whether the inbox modal began closing, which blocks the
-                    // backpack check.
-                    alreadyClosing = inboxModal.Hide();
-                }
-
-                var backpackModal = CurrentModals().FirstOrDefault(x => x is UIBackpackModal && x.isPoppedUp);
-                if (!alreadyClosing && backpackModal != null && backpackModal.ShouldClose(UIModal.CloseReason.VirtualWorldStopRendering))
-                {
-                    // The backpack modal is tried only when nothing else is already closing.
-                    alreadyClosing = backpackModal.Hide();
-                }
-                
-               
-
-                // Looks up the first popped-up news promo modal and casts it to reach PlayOutro.
-                var newsPromoModal = CurrentModals().FirstOrDefault(x => x is UIDropdownNewsPromoModal && x.isPoppedUp) as UIDropdownNewsPromoModal;
-
-                // While a scene transition popup is displayed, the news promo modal only plays its
-                // outro. It is not hidden or force-closed, so it can animate out over the
-                // transition.
-                if (GameClient.UI.IsDisplayingSceneTransitionPopup)
-                {
-                    // Only the outro plays, so the modal stays in place during the transition.
-                    newsPromoModal?.PlayOutro();
-                }
-                else
-                {
-                    // newsPromoModalClosed holds ShouldClose as it was before Hide. When the modal
-                    // refused to close, ForceClose is used after Hide so it still goes away.
-                    bool newsPromoModalClosed;
-                    if (!alreadyClosing && newsPromoModal != null)
-                    {
-                        newsPromoModalClosed = newsPromoModal.ShouldClose(UIModal.CloseReason.VirtualWorldStopRendering);
-                        // The modal is hidden even when ShouldClose returned false.
-                        newsPromoModal.Hide();
-                        alreadyClosing = newsPromoModal.ShouldClose(UIModal.CloseReason.VirtualWorldStopRendering);
-                    
-                        // A modal that refused to close is force-closed.
-                        if (!newsPromoModalClosed)
-                            newsPromoModal.ForceClose();
-                    }
-                }
-                
+                UIModal.Close(inboxModal);
             }
         }
 
@@ -1410,54 +1266,94 @@ namespace Highrise.UI
                 foreach (var uiPopup in CurrentPopups())
                 {
                     // Each popup is force-closed whether or not it is a navigation popup.
-                    uiPopup.ForceClose();
+                    uiPopup.Close(force: true);
                 }
             }
            
             //Shops, more coins, Backpack etc 
-            var inboxModal = CurrentModals().FirstOrDefault(x => x is UIInboxModal && x.isPoppedUp);
+            var inboxModal = CurrentModals().FirstOrDefault(x => x.Q<UIInbox>() != null && x.IsDisplayed);
 
-            // The inbox modal is force-closed without asking ShouldClose.
+            // The inbox modal is closed without asking ShouldClose.
             if (inboxModal != null)
             {
-                // Only the first popped-up inbox modal is force-closed here.
-                inboxModal.ForceClose();
+                // Only the first shown inbox modal is closed here.
+                UIModal.Close(inboxModal);
             }
 
-            var newsPromoModal = CurrentModals().FirstOrDefault(x => x is UIDropdownNewsPromoModal && x.isPoppedUp);
-            
-
-            if (newsPromoModal != null)
-            {
-                // The scene transition check matches the one in CloseVirtualWorldPopups.
-                if (GameClient.UI.IsDisplayingSceneTransitionPopup)
-                {
-                    (newsPromoModal as UIDropdownNewsPromoModal)?.PlayOutro();
-                }
-                else
-                {
-                    // Without a scene transition popup, the news promo modal is force-closed
-                    // instead of playing its outro.
-                    newsPromoModal.ForceClose();
-                }
-            }
             var currentModals = CurrentModals();
             UIModal currentModalOpened = null;
-            // Only the first modal whose navigation controller has content is force-closed.
+            // Only the first modal whose navigation controller has content is closed.
             foreach (var m in currentModals)
             {
-                // A modal counts as open here only when its view is a navigation controller with
+                // A modal counts as open here only when it holds a navigation controller with
                 // current content.
-                var nav = ViewForModal(m) as UINavigationController;
-                if (nav != null && nav.GetCurrentContent() != null)
+                var nav = m.Q<UINavigationController>();
+                if (nav != null && nav.Q<UIView>() != null)
                 {
                     currentModalOpened = m;
                     break;
                 }
             }
-            // At most one such modal is force-closed per call.
+            // At most one such modal is closed per call.
             if (currentModalOpened != null)
-                currentModalOpened.ForceClose();
+                UIModal.Close(currentModalOpened);
+        }
+
+        /// <summary>
+        /// The popups open on the popups and full-screen popups containers, oldest first.
+        /// </summary>
+        private List<UIPopup> CurrentPopups() => _popups.Children().Concat(_fullscreenPopups.Children()).OfType<UIPopup>().ToList();
+
+        /// <summary>
+        /// The modals open on this screen, in tree order.
+        /// </summary>
+        private List<UIModal> CurrentModals() => this.Query<UIModal>().ToList();
+
+        /// <summary>
+        /// The popovers on the popovers container close at once.
+        /// </summary>
+        private void HideAndIgnorePopover()
+        {
+            foreach (var popover in _popovers.Children().OfType<UIPopup>().ToList())
+                popover.Close(false);
+        }
+
+        /// <summary>
+        /// Every popup on top closes, at once when instantly is set.
+        /// </summary>
+        private void UICloseAllTopPopups(bool instantly = false)
+        {
+            foreach (var popup in CurrentPopups())
+                popup.Close(!instantly);
+        }
+
+        /// <summary>
+        /// Opens view in a popup on parentView, else on the popups container; onClosed runs once
+        /// it closes.
+        /// </summary>
+        private UIPopup OpenInPopup(VisualElement view, VisualElement parentView, UIPopup.OnClosedDelegate onClosed, UICommonNavigation commonNavigation)
+        {
+            var content = view as UIView ?? new UIView();
+            if (content != view)
+                content.Add(view);
+            var popup = UIPopup.Open(content, null, commonNavigation);
+            popup.SetOnClosed(onClosed);
+            (parentView ?? PopupsContainer).Add(popup);
+            return popup;
+        }
+
+        /// <summary>
+        /// Runs action once the given number of frames have passed.
+        /// </summary>
+        private void InvokeAfterFrames(int frames, Action action)
+        {
+            if (frames <= 0)
+            {
+                action();
+                return;
+            }
+
+            UiScheduler.ScheduleNextFrame(_ => InvokeAfterFrames(frames - 1, action));
         }
 
         private void UpdateNewUserJourney()
@@ -1472,7 +1368,7 @@ namespace Highrise.UI
                 // On the first visit the shop page is shown with the default transition, and only
                 // the button selection is updated. Coach marks, avatar scaling and the popover
                 // reset from OpenPage are not applied.
-                _views.ChangePage((int) LandscapePage.Shop);
+                _views.SetPage((int) LandscapePage.Shop);
                 SetSelectedButton(_shopButton);
                 // needed for landing scene
                 _newUserJourneyManager.SetShouldShowRedDotOnShop(true);
@@ -1484,25 +1380,16 @@ namespace Highrise.UI
                 _newUserJourneyManager.changeLooksListProductIds != null && 
                 _newUserJourneyManager.changeLooksList is { Count: > 0 })
             {
-                // This only stores a callback. The outfit popup is shown when the manager finishes
-                // the change-looks list. It is removed from its current parent before being shown
-                // as the shop panel's divider view.
+                // This only stores a callback. The message is shown in the shop panel's details when
+                // the manager finishes the change-looks list.
                 _newUserJourneyManager.onCompleteChangeLooksList = (message, _) =>
                 {
-                    var popup = UIOutfitChangeNotification.Instance;
-                    // Nothing is shown when there is no outfit popup instance.
-                    if (popup == null)
-                        return;
-
-                    // The popup text is set before it is moved into the shop panel's divider view.
-                    popup.SetBodyText(message);
-                    // The button text is fixed.
-                    popup.SetButtonText("Browse Shop Looks");
-                    popup.RemoveFromHierarchy();
+                    var popup = new UIView();
+                    popup.Add(new Label(message));
                     
                     // _shopPanelController exists only once the shop page has been created through
                     // ViewForPage.
-                    _shopPanelController.ShowDividerView(popup);
+                    _shopPanelController.ShowDetails(popup);
                 };
                 return;
             }
@@ -1527,7 +1414,7 @@ namespace Highrise.UI
         public override void HideRoomUI(RoomUIChangeMode mode)
         {
             // Single mode leaves the play container displayed.
-            if (mode == RoomUIChangeMode.SINGLE)
+            if (mode == RoomUIChangeMode.PhoneUI)
             {
                 // Single mode hides only the room container. Other modes hide the whole play
                 // container.
@@ -1547,54 +1434,47 @@ namespace Highrise.UI
             // Clean up UI
             _toastsContainer.Q("unity-content-viewport").Clear();
             _itemMentionsContainer.Q("unity-content-viewport").Clear();
-            GameClient.UI.OfferManager.CleanInAppOffers();
 
-            // The toast queue is cleared along with the toasts already on screen.
-            GameClient.UI.Toasts.ClearQueue();
-            
-            // The interaction ribbon and robe details are closed along with the room UI.
-            InteractionRibbon.Instance.Hide();
-            RobeDetailsModal.Close();
             // Popovers close instantly with no animation.
-            UIPopup.ClosePopoversInstantly();
-            // The event popup is hidden instantly only if an instance exists.
-            if (UIEventPopup.Instance != null)
-                UIEventPopup.Instance.HideInstantly();
+            HideAndIgnorePopover();
+            // The event popup is closed only if one is open.
+            if (_eventPopupContainer.Q<UIEventPopup>() != null)
+                UIEventPopup.Close(_eventPopupContainer);
                     
             // Popups are closed only when there are any.
             if(CurrentPopups().Count > 0)
                 CloseAllPopups();
                     
-            // The avatar container is set to hidden after all popups and overlays are cleared.
-            ChangeAvatarContainer(RoomUIChangeMode.HIDDEN);
+            // The avatar container is hidden after all popups and overlays are cleared.
+            _avatarMainContainer.Hide();
         }
 
         public override void ShowRoomUI(RoomUIChangeMode mode)
         {
             // Only virtual rooms show the room UI. Other room kinds return before any container
             // change.
-            if (Level.RoomManager.CurrentRoomKind != RoomManager.RoomKind.VirtualRoom)
+            if (Highrise.VirtualWorld.Room.Current == null)
             {
                 return;
             }
 
-            if (mode == RoomUIChangeMode.SINGLE)
+            if (mode == RoomUIChangeMode.PhoneUI)
             {
                 // The room container is shown again.
                 _roomContainer.Show();
                 
                 // The Popups element is moved to the top of the tree so popups stay above the room
                 // container that was just shown.
-                this.MoveViewToTopOfVisualTree(GameClient.UI.rootVisualElement.Q("Popups"));
+                rootVisualElement.Q("Popups")?.BringToFront();
                 
-                ChangeAvatarContainer(RoomUIChangeMode.SINGLE);
+                _avatarMainContainer.Show();
             }
             else
             {
-                // In non-single modes the whole play container is shown again and the avatar
-                // container uses the ALL layout.
+                // In non-single modes the whole play container is shown again with the avatar
+                // container.
                 _playContainer.style.display = DisplayStyle.Flex;
-                ChangeAvatarContainer(RoomUIChangeMode.ALL);
+                _avatarMainContainer.Show();
             }
 
             // Both modes then start rendering the world, which also closes all popups first.
@@ -1604,80 +1484,40 @@ namespace Highrise.UI
             // popup.
             if (_newUserJourneyManager != null && _newUserJourneyManager.CanCreateAvatarRedDotPopup())
             {
-                // Five frames after the first animation step, the journey state is checked again.
-                // The second step then opens the avatar popups and updates the journey flags.
-                Space.Animate(() =>
-                {
-                    // Five frames let the avatar animation settle before the journey state is
-                    // checked.
-                    this.InvokeAfterFrames(5, UpdateNewUserJourney);
-                }, () =>
-                {
-                    // The avatar creation popup opens with the Cozy landing title before the
-                    // journey flags are cleared.
-                    GameClient.UI.ShowAvatarCreationPopup(RouteToAvatar.LandingPageTitles.Cozy);
-                    // The avatar change is reported before the red-dot flags are cleared.
-                    _newUserJourneyManager.OnAvatarChange();
-                    _newUserJourneyManager.SetShouldShowRedDotOnAvatar(false);
-                    _newUserJourneyManager.SetIsNewAvatarRedDotPopupLogic(false);
-                    // Closing the new-look popup checks the journey again.
-                    GameClient.UI.OpenPopup(new AvatarHasNewLookPopup(), false, onClosed: (modal) =>
-                    {
-                        UpdateNewUserJourney();
-                    });
-                    // The shop visit flag is set at the start of this transition, and the journey
-                    // is rechecked when it ends.
-                    NumberTransition.Animate(() =>
-                    {
-                        // The flag lets the NPC info view show after the shop visit.
-                        _newUserJourneyManager.ShowNPCIntoViewFormShopVisit = true;
-                    }, () =>
-                    {
-                        UpdateNewUserJourney();
-                    });
-                });
+                // Five frames let the avatar settle before the journey state is checked again.
+                InvokeAfterFrames(5, UpdateNewUserJourney);
+
+                // The avatar change is reported before the red-dot flags are cleared.
+                _newUserJourneyManager.OnAvatarChange();
+                _newUserJourneyManager.SetShouldShowRedDotOnAvatar(false);
+                _newUserJourneyManager.SetIsNewAvatarRedDotPopupLogic(false);
+                // The flag lets the NPC info view show after the shop visit, and the journey is
+                // rechecked.
+                _newUserJourneyManager.ShowNPCIntoViewFormShopVisit = true;
+                UpdateNewUserJourney();
             }
         }
         
         private void OnSeasonPassButtonPress()
         {
-            // Both labels start empty, and stepName is never changed.
-            var viewName = string.Empty;
-            var stepName = string.Empty;
-
             if (_seasonPhoneContainer == null)
             {
-                // When the container is null, the landing open is deferred to the next pose
-                // update.
-                this.InvokeAfterNextVrPoseUpdate(()=>_seasonPhoneContainer.OpenLanding(false));
-                // The view label is the numeric view type, a dash, then its name. For example, a
-                // type with value 2 named Landing gives "2-Landing".
-                viewName = $"{(int) Level.SeasonPhoneService.Phone.CurrentViewType}-{Level.SeasonPhoneService.Phone.CurrentViewType}";
-            } else if (_seasonPhoneContainer.Entered)
+                // When the container is null, the phone opens on its landing page.
+                OpenSeasonPhone(default);
+            } else if (_seasonPhoneContainer.IsDisplayed)
             {
                 // Pressing while the phone is entered closes it. OpenSeasonPhone is passed as the
                 // callback that runs once the close finishes.
-                CloseSeasonPassPhone(OpenSeasonPhone);
-                viewName = "close-phone";
+                CloseSeasonPassPhone(() => OpenSeasonPhone(default));
             }
             else
             {
                 // When the phone is not entered, it opens with its default page.
-                OpenSeasonPhone();
-                viewName = $"{(int) Level.SeasonPhoneService.Phone.CurrentViewType}-{Level.SeasonPhoneService.Phone.CurrentViewType}";
-                // Only the open path logs analytics, and stepName is always empty here.
-                GameClient.Lib.season_pass.ActivityRef.Log(new SeasonPhoneAnalyticsProps{
-                    flowName = GameClient.Lib.season_pass.CurrentFlowName,
-                    flowId = GameClient.Lib.season_pass.CurrentFlowId,
-                    campaignId = GameClient.Lib.season_pass.CurrentCampaignId,
-                    location = viewName,
-                    step = stepName,
-                    action = ActionClick.type
-                });
+                OpenSeasonPhone(default);
             }
             
             // The phone coach marks are hidden on every button press, whichever branch ran.
-            HideSeasonPhoneCoachMarks();
+            SetSeasonPhoneCoachMarkVisible(false);
         }
     }
 }

@@ -16,6 +16,11 @@ namespace Highrise.UI
         public const string UssUnseenIndicator = "phone-top-bar-button__unseen-indicator";
         public const string UssExpired = "phone-top-bar-button__expired";
         
+        /// <summary>
+        /// Milliseconds between two checks of the season's expiry.
+        /// </summary>
+        private const long UpdateInterval = 1000;
+
         private bool _isCoachMarkVisibilitySuppressed;
         
         [Bind] private VisualElement _background;
@@ -84,7 +89,7 @@ namespace Highrise.UI
 
         private void OnPress()
         {
-            Chrome.ShowMenuCommand(new MenuDescriptor(this, Chrome.Menu.SeasonPass));
+            Game.Instance.OpenSeasonPhone(default);
         }
 
         private void OnSeasonUpdated(SeasonUpdated signal)
@@ -100,7 +105,7 @@ namespace Highrise.UI
 
         private bool IsThisDisplayed()
         {
-            return DisplayStack.Contains(this) || Chrome.IsInStack(this);
+            return IsDisplayed;
         }
 
         private void StartUpdate()
@@ -146,7 +151,7 @@ namespace Highrise.UI
                 {
                     _indicator.RemoveFromClassList(UIImage.UssPng);
                     _indicator.AddToClassList(UIImage.UssSvg);
-                    _indicator.style.backgroundImage = new StyleBackground(Chrome.Content.Images.IconPhoneNotification);
+                    _indicator.SetImage(Chrome.Content.Images.IconPhoneNotification);
                 }
             }
             else
@@ -155,7 +160,7 @@ namespace Highrise.UI
                 {
                     _indicator.RemoveFromClassList(UIImage.UssSvg);
                     _indicator.AddToClassList(UIImage.UssPng);
-                    _indicator.style.backgroundImage = new StyleBackground(UIManager.I.Content.SeasonPass.IconBP);
+                    _indicator.SetImage(Chrome.Content.SeasonPass.Icon);
                 }
             }
         }
@@ -166,7 +171,7 @@ namespace Highrise.UI
             if (season == null)
                 return;
             
-            if (season.IsExpired)
+            if (!season.IsLive)
             {
                 // An expired season stops the periodic check, so the icon and coach mark are no
                 // longer refreshed by the timer until the next display begins.
@@ -188,12 +193,12 @@ namespace Highrise.UI
             if (season == null)
                 return false;
             
-            // Free perks count for every player, premium perks only when the battle pass is owned;
-            // the first unseen perk found ends the search.
+            // Free rewards count for every player, premium rewards only when the battle pass is
+            // owned; the first uncollected reward found ends the search.
             foreach (var it in season.Tiers)
             {
-                // Tiers whose free perk has no item are skipped rather than counted as unseen.
-                if (it.PerkFree?.Item != null && !season.IsPerkSeen(it.PerkFree.Item.Id))
+                // Tiers with no free reward are skipped rather than counted as unseen.
+                if (it.BasicRewards.Length > 0 && !it.BasicCollected)
                     return true;
             }
                 
@@ -201,7 +206,7 @@ namespace Highrise.UI
             {
                 foreach (var it in season.Tiers)
                 {
-                    if (it.PerkPremium?.Item != null && !season.IsPerkSeen(it.PerkPremium.Item.Id))
+                    if (it.PremiumRewards.Length > 0 && !it.PremiumCollected)
                         return true;
                 }
             }
@@ -238,7 +243,7 @@ namespace Highrise.UI
             // Hidden while the season is missing or expired, while the button is off screen, or
             // while the season pass menu is open or opening, so the hint never points at a menu
             // already shown.
-            if (season == null || season.IsExpired || !IsThisDisplayed() || UISeasonPassMenu.IsMenuOpenedOrOpening)
+            if (season == null || !season.IsLive || !IsThisDisplayed() || Game.Instance?.Q<UISeasonPhoneContainer>()?.IsDisplayed == true)
                 _coachMark.SetVisible(false);
             else
                 _coachMark.SetVisible(HasUnseenSeasonPassItems());
@@ -250,9 +255,7 @@ namespace Highrise.UI
             if (_coachMark != null)
                 return;
             
-            _coachMark = UICoachMark.Instantiate();
-            _coachMark.Message = "season-pass/btn-coach-mark";
-            _coachMark.Direction = UICoachMark.Side.Bottom;
+            _coachMark = UICoachMark.AttachToView(this, this, "season-pass/btn-coach-mark", UICoachMark.Position.Top);
             
             _coachMark.SetVisible(false);
         }
@@ -264,7 +267,7 @@ namespace Highrise.UI
             
             _coachMark.SetVisible(false);
             _coachMark.visible = false;
-            _coachMark.AddToClassList(UIElementUtility.UssHide);
+            _coachMark.AddToClassList(UIElementExtensions.UssHidden);
         }
 
         public void SetCoachMarkVisible(bool visible)

@@ -62,7 +62,17 @@ namespace Highrise.UI
         /// <summary>Listens to TSignal with handler on this view's behalf (as Subscribe).</summary>
         public void AddSignal<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Subscribe(handler);
 
-        /// <summary>Takes the view away: its popup closes, else it is disposed (as Close).</summary>
-        public void Dismiss() => Close();
+        /// <summary>Told with the view when it is dismissed.</summary>
+        public event Action<UIView> OnDismissListener;
+
+        /// <summary>Drops every dismiss listener.</summary>
+        public void ClearOnDismissListener() => OnDismissListener = null;
+
+        /// <summary>Takes the view away: its listeners are told, then its popup closes, else it is disposed (as Close).</summary>
+        public void Dismiss()
+        {
+            OnDismissListener?.Invoke(this);
+            Close();
+        }
     }
 }

@@ -69,35 +69,35 @@ namespace Highrise
 
         public Season(fbs.season.Season fbs)
         {
-            seasonId = fbs.id;
-            Title = fbs.seasontitle;
-            SeasonIndex = fbs.Seasonnumber;
-            sections = Enumerable.Range(0, fbs.SectionsLength).Select(i => new SeasonSection(fbs.Sections(i).Value)).ToArray();
+            seasonId = fbs.Id;
+            Title = fbs.Title;
+            SeasonIndex = fbs.SeasonIndex;
+            sections = Enumerable.Range(0, fbs.SectionsLength).Select(i => new SeasonSection(fbs.Sections(i).Value, i)).ToArray();
             finalRewards = Enumerable.Range(0, fbs.FinalRewardsLength).Select(r => new GameItem(fbs.FinalRewards(r).Value)).ToArray();
-            Cutscenes = Enumerable.Range(0, fbs.SeasonStoryitemsLength).Select(i => new Cutscene(fbs.SeasonStoryitems(i).Value)).ToArray();
+            Cutscenes = Enumerable.Range(0, fbs.CutscenesLength).Select(i => new Cutscene(fbs.Cutscenes(i).Value)).ToArray();
             DailyCutsceneId = fbs.DailyCutsceneId;
             OnboardingCutsceneId = fbs.OnboardingCutsceneId;
-            StoryPointIconUrl = fbs.StoryPointIcon;
-            PhoneIconUrl = fbs.PhoneIcon;
-            PhoneOpenIconUrl = fbs.PhoneOpenIcon;
+            StoryPointIconUrl = fbs.StoryPointIconUrl;
+            PhoneIconUrl = fbs.PhoneIconUrl;
+            PhoneOpenIconUrl = fbs.PhoneOpenIconUrl;
 
-            var info = fbs.SeasonPassInfo;
             // Premium pass is optional and stays null when the data holds none, so PremiumPass
             // must be null-checked.
-            premiumPass = fbs.PremiumSeasonpass != null ? new PremiumSeasonPass(info, fbs.PremiumSeasonpass.Value) : null;
-            PremiumbgUrl = info.PremiumUpsellBackgroundImage;
-            FinalRewardRepeatXp = info.FinalRewardRepeatXp;
-            TierPurchaseCost = new CurrencyCost(info.PurchaseTierCurrency, info.PurchaseTierValue);
-            FreeXpClaimInfo = new FreeXpClaimInfo(info.FreeXpPerDay, info.FreeXpCurrency, info.FreeXpMaxDays);
+            premiumPass = fbs.PremiumPass != null ? new PremiumSeasonPass(fbs.PremiumPass.Value) : null;
+            PremiumbgUrl = fbs.PremiumBgUrl;
+            FinalRewardRepeatXp = fbs.FinalRewardRepeatXp;
+            TierPurchaseCost = CurrencyCost.From(fbs.TierPurchaseCost);
+            FreeXpClaimInfo = fbs.FreeXpClaimInfo != null ? new FreeXpClaimInfo(fbs.FreeXpClaimInfo.Value) : null;
 
-            CollectedXp = (uint) fbs.CollectedSeasonpassxp;
-            HasPremium = fbs.Premiumseasonpass;
+            CollectedXp = fbs.Xp;
+            HasPremium = fbs.HasPremium;
         }
 
         /// <summary>
-        /// Walks tiers in section order, summing each tier's Xp into a running target, and returns
-        /// the first tier whose cumulative target is at least CollectedXp. Example: tiers of 100,
-        /// 100, 150 XP and 180 collected give the second tier, since 180 &lt;= 200.
+        /// Walks tiers in section order, taking each tier's MinXp (the season's cumulative XP at
+        /// that tier) as the running target, and returns the first tier whose target is at least
+        /// CollectedXp. Example: tiers at 100, 200, 350 XP and 180 collected give the second tier,
+        /// since 180 &lt;= 200.
         /// </summary>
         public (SeasonSectionTier tier, int progressiveNumber) CurrentTier()
         {
@@ -112,19 +112,17 @@ namespace Highrise
                 for (int t = 0; t < section.Tiers.Length; t++)
                 {
                     var tier = section.Tiers[t];
-                    target += tier.Xp;
+                    target = (int) tier.MinXp;
                     if (cxp <= target)
                     {
-                        // The progressive number is the tier's Index plus the last tier Index of
-                        // every earlier section, so numbering continues across sections instead of
-                        // restarting at each one.
-                        return (tier, maxTarget + tier.Index);
+                        // The progressive number is the tier's index in its section plus the last
+                        // tier index of every earlier section, so numbering continues across
+                        // sections instead of restarting at each one.
+                        return (tier, maxTarget + t);
                     }
                 }
                 
-                // Throws IndexOutOfRange if a section has no tiers, so every section is expected
-                // to hold at least one.
-                maxTarget += section.Tiers[section.Tiers.Length - 1].Index;
+                maxTarget += section.Tiers.Length - 1;
             }
 
             // Past the last cumulative target the last tier is returned with int.MaxValue as a
@@ -147,14 +145,14 @@ namespace Highrise
                 for (int t = 0; t < section.Tiers.Length; t++)
                 {
                     var tier = section.Tiers[t];
-                    target += tier.Xp;
+                    target = (int) tier.MinXp;
                     if (cxp <= target)
                     {
-                        return (tier, maxTarget + tier.Index);
+                        return (tier, maxTarget + t);
                     }
                 }
                 
-                maxTarget += section.Tiers[section.Tiers.Length - 1].Index;
+                maxTarget += section.Tiers.Length - 1;
             }
 
             return (Tiers.Last(), int.MaxValue);
@@ -164,14 +162,14 @@ namespace Highrise
         {
             get
             {
-                // Tiers are split by FreeTier, so XpTiers + FreeTiers always equals the number of
-                // tiers across all sections.
+                // Tiers are split by whether they need XP (a free tier's MinXp is zero), so XpTiers +
+                // FreeTiers always equals the number of tiers across all sections.
                 var xpTierCount = Sections
                     .SelectMany(s => s.Tiers)
-                    .Count(t => !t.FreeTier);
+                    .Count(t => t.MinXp != 0);
                 var freeTierCount = Sections
                     .SelectMany(s => s.Tiers)
-                    .Count(t => t.FreeTier);
+                    .Count(t => t.MinXp == 0);
                 return new TiersNumberInfo
                 {
                     XpTiers = xpTierCount,
@@ -192,9 +190,9 @@ namespace Highrise
         {
             get
             {
-                // Compares the reached tier's in-section Index with the season-wide tier count, so
-                // it only becomes true when that Index reaches TotalTiers.
-                var tiersCompleted = CurrentTier().tier.Index;
+                // Compares the reached tier's in-section index with the season-wide tier count, so
+                // it only becomes true when that index reaches TotalTiers.
+                var tiersCompleted = IndexInSection(CurrentTier().tier);
 		        return !HasUnclaimedStoryRewards() && NumOfFinalToClaim == 0 && tiersCompleted >= TiersInfo.TotalTiers;
             }
         }
@@ -203,14 +201,14 @@ namespace Highrise
             => ExpiresAt > DateTime.UtcNow;
         public bool HasUnclaimedStoryRewards()
         {
-            // Only sections that have already started count; tiers with Index 0 are skipped and
-            // never make rewards claimable.
+            // Only a season that has already started counts; the first tier of each section is
+            // skipped and never makes rewards claimable.
             var sectionClaimable = Sections.Any(s => 
                 {
-                    if(s.Start < DateTime.UtcNow) 
+                    if(StartsAt < DateTime.UtcNow) 
                         return s.Tiers.Any(t =>
                         {
-                            if(t.Index == 0)
+                            if(Array.IndexOf(s.Tiers, t) == 0)
                             {
                                  return false;
                             }
@@ -229,58 +227,52 @@ namespace Highrise
         
         private bool BasicRewardClaimable(SeasonSectionTier tier)
         {
-            var gameItemExists = tier.RewardItem != null && !Items.IsGiven(tier.RewardItem.Id);  
-            // Coin rewards count only once the user is onboarded and the tier's own start time has
-            // passed.
-            var coinsExists = tier.CoinReward > 0 && tier.Serie.Season.IsUserOnboarded() && DateTime.UtcNow >= tier.Start;     
-            var blueprintExists = tier.RewardQuestId != null && Quests.Progress.Profile.Quests[tier.RewardQuestId] == null;
-            var rewardQuestExists = tier.RewardQuest != null && Quests.Progress.Profile.Quests[tier.RewardQuest.Id] == null;
-            // When a tier has a reward item, zero is passed, so room item rewards are only counted
-            // for tiers that have no reward item.
-            var tierExists = tier.GetUnclaimedRewards(tier.RewardItem == null ? tier.NumRoomItemRewards() : 0);
-            bool transactionValidityBasic = gameItemExists || coinsExists || blueprintExists || rewardQuestExists || tierExists;
+            // A tier's basic rewards are claimable until they are collected.
+            var gameItemExists = tier.BasicRewards.Length > 0 && !tier.BasicCollected;  
+            bool transactionValidityBasic = gameItemExists;
             return transactionValidityBasic;
         }
         
         private bool PremiumRewardClaimable(SeasonSectionTier tier)
         {
-            // Premium tiers are decided by the premium item alone while the user has premium; a
-            // special reward is checked only otherwise.
-            var premiumExists = tier.RewardType == RewardType.Premium  && HasPremium;
+            // Premium rewards are claimable, while the user has premium, until they are collected.
+            var premiumExists = tier.PremiumRewards.Length > 0  && HasPremium;
             if(premiumExists)
             {
-                return !Items.IsGiven(tier.PremiumRewardItem.Id);
+                return !tier.PremiumCollected;
             }
 
-            // The null check is on SpecialReward, but the item id comes from
-            // SpecialGameItemReward, so both are expected to be set together.
-            if(tier.SpecialReward == null)
-                return false;
-
-            return !Items.IsGiven(tier.SpecialGameItemReward.Id);
+            return false;
         }
 
         public string AvailablePhoneOpenCutsceneId => DailyCutsceneId;
 
         public bool CanClaimFreeXp()
         {
-            var lastClaim = ChainProgress.FreeXpClaimTime;
-            // At most one claim per UTC day, only while the season is live and the pass allows at
-            // least one free-XP day.
-            var canClaim = !lastClaim.IsSameDayAs(DateTime.UtcNow) && FreeXpClaimInfo.MaxDays > 0 && IsLive;
-            Services.ClientLog.Info($"{nameof(Season)}.{nameof(CanClaimFreeXp)} - {canClaim}, last claim {lastClaim}, now {DateTime.UtcNow}. {FreeXpClaimInfo.MaxDays}");
+            var nextClaim = FreeXpClaimInfo?.NextClaimAt ?? DateTime.MaxValue;
+            // A claim is open once its time has come and today's claims are not used up, only while
+            // the season is live.
+            var canClaim = DateTime.UtcNow >= nextClaim && FreeXpClaimInfo.CurrentClaimsToday < FreeXpClaimInfo.MaxClaimsPerDay && IsLive;
+            UnityEngine.Debug.Log($"{nameof(Season)}.{nameof(CanClaimFreeXp)} - {canClaim}, next claim {nextClaim}, now {DateTime.UtcNow}. {FreeXpClaimInfo?.MaxClaimsPerDay}");
             return canClaim;
         }
         
         /// <summary>
-        /// Below the current tier's Xp, the raw total is returned; above it, the XP past that tier
-        /// wraps every FinalRewardRepeatXp. Example: 1250 collected, tier Xp 1000, repeat 100 gives
-        /// 50. A FinalRewardRepeatXp of zero throws DivideByZeroException on the second branch.
+        /// Below the current tier's MinXp, the raw total is returned; above it, the XP past that
+        /// tier wraps every FinalRewardRepeatXp. Example: 1250 collected, tier MinXp 1000, repeat
+        /// 100 gives 50. A FinalRewardRepeatXp of zero throws DivideByZeroException on the second
+        /// branch.
         /// </summary>
         public int FinalRewardProgressXp()
-            => CollectedXp < CurrentTier().tier.Xp
+            => CollectedXp < CurrentTier().tier.MinXp
                 ? (int) CollectedXp
-                : (int)(((int) CollectedXp - CurrentTier().tier.Xp) % FinalRewardRepeatXp);
+                : (int)(((int) CollectedXp - (int) CurrentTier().tier.MinXp) % FinalRewardRepeatXp);
+
+        /// <summary>
+        /// The tier's position in its section, or 0 when no section holds it.
+        /// </summary>
+        private int IndexInSection(SeasonSectionTier tier)
+            => Sections.Select(s => Array.IndexOf(s.Tiers, tier)).FirstOrDefault(i => i >= 0);
 
         public void UpdateOnboardingCutsceneId(string id)
         {
@@ -320,10 +312,8 @@ namespace Highrise
         {
             // With no cutscene matching OnboardingCutsceneId, the user counts as onboarded.
             var onboardingCutscene = Cutscenes.FirstOrDefault(c => c.Id == OnboardingCutsceneId);
-            var isRead = onboardingCutscene == null || onboardingCutscene.LastWatched != null;
-            // Also onboarded once the intro-shown count equals the number of cutscenes, whether or
-            // not the onboarding cutscene was watched.
-            return isRead || Dialogs.SeasonChatIntroShownIds.Count == Cutscenes.Length;
+            var isRead = onboardingCutscene == null || onboardingCutscene.Status == fbs.room.story.CutsceneStatus.WATCHED;
+            return isRead;
         }
     }
 }

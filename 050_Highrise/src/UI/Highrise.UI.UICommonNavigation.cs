@@ -15,5 +15,10 @@ namespace Highrise.UI
 		[Token(Token = "0x400426B")]
 		[FieldOffset(Offset = "0x0")]
 		public Action<UIView> OnOpened;
+
+		/// <summary>
+		/// Receives the view that was closed.
+		/// </summary>
+		public Action<UIView> OnClosed;
 	}
 }

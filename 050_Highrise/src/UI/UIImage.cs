@@ -401,6 +401,11 @@ namespace Highrise.UI
 
         private const string UssThumbnailMask = "ui-image--thumbnail-mask";
 
+        /// <summary>Class of an image that shows a vector (svg) source.</summary>
+        public const string UssSvg = "ui-image--svg";
+        /// <summary>Class of an image that shows a bitmap (png) source.</summary>
+        public const string UssPng = "ui-image--png";
+
         private const string UssSkeletonImageContent = "skeleton-image__content";
         private LoadingIndicator? _loadingIndicator;
         private VisualElement? _skeleton;

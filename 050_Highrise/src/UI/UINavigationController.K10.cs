@@ -26,6 +26,13 @@ namespace Highrise.UI
 			(_contentContainer ?? this).Add(view);
 		}
 
+		/// <summary>Pops every view above the bottom one.</summary>
+		public void PopToRoot()
+		{
+			while (!_isPopLocked && _views.Count > 1)
+				Pop();
+		}
+
 		/// <summary>
 		/// Removes the top view and shows the one below it; the bottom view stays, and nothing is
 		/// popped while pop is locked. OnPop gets (removed view, shown view) before the removed

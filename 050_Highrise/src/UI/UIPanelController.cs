@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 
@@ -23,8 +24,27 @@ namespace Highrise.UI
         private UIButton _detailsCloseButton;
         private Action _onDetailsClose;
 
-        public UIView MainPanelView => _mainPanel?.GetFirstChildOfType<UIView>();
-        public UINavigationController NavigationController => _detailsPanelContent?.Parent<UINavigationController>();
+        /// <summary>The view shown in the details panel, or null.</summary>
+        public UIView detailView => _detailsPanelContent?.Children().OfType<UIView>().FirstOrDefault();
+
+        public UIPanelController()
+        {
+        }
+
+        /// <summary>
+        /// A panel built in code is bound at once: main fills its main panel, and detailView, when
+        /// given, shows in its details.
+        /// </summary>
+        public UIPanelController(VisualElement main, UIView detailView = null)
+        {
+            Initialize();
+            _mainPanel.Add(main);
+            if (detailView != null)
+                ShowDetails(detailView);
+        }
+
+        public UIView MainPanelView => _mainPanel?.Children().OfType<UIView>().FirstOrDefault();
+        public UINavigationController NavigationController => _detailsPanelContent?.GetFirstAncestorOfType<UINavigationController>();
 
         /// <summary>
         /// The close button is wired after the base bind so the bound field is already set.
@@ -32,7 +52,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            _detailsCloseButton.Click(OnDetailsClose);
+            _detailsCloseButton.clicked += OnDetailsClose;
         }
 
         public void SetMainPanel(UIView view)
@@ -49,7 +69,7 @@ namespace Highrise.UI
         {
             void OnClosed(UIView obj)
             {
-                if(commonNavigation != null)
+                if(!commonNavigation.Equals(default(UICommonNavigation)))
                 {
                     commonNavigation.OnClosed -= OnClosed;
                     UIPanelController.Close(this);
@@ -57,7 +77,7 @@ namespace Highrise.UI
             }
 
             ShowDetails(view, null);
-            if(commonNavigation != null)
+            if(!commonNavigation.Equals(default(UICommonNavigation)))
             {
                 commonNavigation.OnClosed += OnClosed;
             }
@@ -70,25 +90,25 @@ namespace Highrise.UI
             // must not be named "Popover".
             void OnCloseDismissListener(UIView obj)
             {
-                if (_detailsPanelContent == null || _detailsPanelContent.Parent() == null)
+                if (_detailsPanelContent == null || _detailsPanelContent.parent == null)
                     return;
 
-                var navigationController = _detailsPanelContent?.Parent<UINavigationController>();
-                var currentView = _detailsPanelContent?.GetFirstChildOfType<UIView>();
+                var navigationController = _detailsPanelContent?.GetFirstAncestorOfType<UINavigationController>();
+                var currentView = _detailsPanelContent?.Children().OfType<UIView>().FirstOrDefault();
                 if (view == null)
                 {
                     HideDetails();
                 }
                 else if (obj == currentView)
                 {
-                    if (commonNavigation != null)
+                    if (!commonNavigation.Equals(default(UICommonNavigation)))
                     {
                         if (navigationController == null)
                         {
-                            if (view.Parent()?.parent?.name != "Popover")
+                            if (view.parent?.parent?.name != "Popover")
                                 HideDetails();
                         }
-                        else if (navigationController.ChildCount == 1)
+                        else if (navigationController.childCount == 1)
                             HideDetails();
                     }
                 }
@@ -99,7 +119,7 @@ namespace Highrise.UI
             _detailsPanelContent.Clear();
             _detailsPanelContent.Add(view);
             _onDetailsClose = onClose;
-            if (commonNavigation != null)
+            if (!commonNavigation.Equals(default(UICommonNavigation)))
             {
                 view.OnDismissListener += OnCloseDismissListener;
             }
@@ -135,8 +155,8 @@ namespace Highrise.UI
             if(null == element)
                 return false;
 
-            var details = element.Panel()?.Parent<UIManager>()?.FindElement<VisualElement>("Details");
-            return null != details && details == element.Parent();
+            var details = element.panel?.visualTree.Q("Details");
+            return null != details && details == element.parent;
         }
 
         /// <summary>
@@ -145,14 +165,12 @@ namespace Highrise.UI
         /// </summary>
         static public void Close(VisualElement element)
         {
-            var root = element?.Panel()?.Parent<UIManager>();
-            root?.FindElement<VisualElement>("Details")?.RemoveFromClassList(UssPanelOpen);
+            element?.panel?.visualTree.Q("Details")?.RemoveFromClassList(UssPanelOpen);
         }
 
         static public UIPanelController PanelController(VisualElement element)
         {
-            var root = element?.Panel()?.Parent<UIManager>();
-            return null != root ? root.PanelController : null;
+            return element?.GetFirstAncestorOfType<UIPanelController>();
         }
     }
 }
