@@ -109,9 +109,9 @@ namespace Highrise.UI
 
             // Abort any earlier load before starting a new one, so a late result from an old
             // request cannot overwrite the list.
-            _localUserContext?.Abort();
+            _localUserContext?.Cancel();
             _localUserContext = new AsyncContext(nameof(UIFriendsList));
-            _localUserContext.TrackState(GetFriends(_localUserContext));
+            _localUserContext.Async(() => GetFriends(_localUserContext));
 
             SetUpCollection();
         }
@@ -120,8 +120,8 @@ namespace Highrise.UI
         {
             // Stops the pending friends load and drops this view's event subscriptions so nothing
             // calls back into a disposed view.
-            _localUserContext?.Abort();
-            Application.events.StopListening(this);
+            _localUserContext?.Cancel();
+            Peltabex.Signal.DisconnectAll(this);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Highrise.UI
             {
                 if (parent is UIModal ui)
                 {
-                    ui.Modal<UIModalFindFriends>(nameof(UIModalFindFriends));
+                    Peltabex.Signal.Send(new Highrise.Signals.ShowFindFriendsPopup());
                     return;
                 }
 
@@ -155,9 +155,9 @@ namespace Highrise.UI
         /// </summary>
         public void Refresh()
         {
-            _localUserContext?.Abort();
+            _localUserContext?.Cancel();
             _localUserContext = new AsyncContext(nameof(UIFriendsList));
-            _localUserContext.TrackState(GetFriends(_localUserContext));
+            _localUserContext.Async(() => GetFriends(_localUserContext));
         }
 
         /// <summary>
@@ -168,13 +168,12 @@ namespace Highrise.UI
         {
             try
             {
-                var users = await Application.services.userService.GetFriendsAsync(Application.session.userId,
-                    cancellation: ctx.Cancellation.Token);
+                var users = (await UserManager.Instance.GetFriendsAsync(ctx, UserManager.Instance.LocalUser.Id, 0)).users;
                 
                 var section = _friendsSection;
 
-                section.Bind<UIFriendCell, User>(users, BindFriendCell);
-                section.Update();
+                section.SetData(users.Length, _ => UIView.Instantiate<UIFriendCell>(), (cell, i) => BindFriendCell((UIFriendCell)cell, users[i].User), false);
+                section.Reload();
             }
             catch (OperationCanceledException)
             {
@@ -188,7 +187,7 @@ namespace Highrise.UI
 
         private void BindFriendCell(UIFriendCell cell, User user)
         {
-            cell.SetUser(user);
+            cell.BindUser(user);
             // The lambda captures this user, so each recycled cell invokes OnUserClicked for the
             // user it was last bound to.
             cell.SetOnPress(() => OnUserClicked?.Invoke(user));
