@@ -8,6 +8,8 @@ using Highrise.Client;
 using Highrise.Feed;
 using Highrise.Lib.Chat;
 using Highrise.OOTD;
+using fbs.networking.socket.events.ootd;
+using Google.FlatBuffers;
 using static Highrise.Constants;
 using UnityEngine.Scripting;
 using Post = Highrise.Feed.Post;
@@ -32,7 +34,7 @@ namespace Highrise.UI
 
         public static UIDiscover Instantiate()
         {
-            return Asset.Load<VisualTreeAsset>("UI/Feed/DiscoverView").Instantiate().Q<UIDiscover>();
+            return Instantiate<UIDiscover>("UI/Feed/DiscoverView");
         }
 
         [Bind]
@@ -65,27 +67,29 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            _cells.CellFactory = UIFeedPostCell.Factory;
-            // Each bound cell routes presses to OnCellClick; returning false leaves the press to
-            // the cell's own default handling.
-            _cells.CellBinder = (view, item) =>
+            // The posts load a page at a time as the cells are reached.
+            _cells.Provider = new CollectionAsyncProvider<Post>(FetchPostsAsync)
             {
-                var cell = (UIFeedCell)view;
-                var post = (Post)item;
-                cell.OnPress = p => {
-                    OnCellClick(p);
-                    
-                    return false;
-                };
-                cell.BindItem(new UIFeedPostDisplayItem(post));
+                OnCreateCell = index => UITimeline.InstantiatePostCell(Posts.Items[index], null, null, null, ScreenContext.Discover),
+                // Each bound cell routes presses to OnCellClick; returning false leaves the press to
+                // the cell's own default handling.
+                OnBindCell = (view, index) =>
+                {
+                    var cell = (UIFeedCell)view;
+                    var post = Posts.Items[index];
+                    cell.OnPress = p => {
+                        OnCellClick(p);
+                        
+                        return false;
+                    };
+                    cell.BindItem(new UIFeedPostDisplayItem(post));
+                },
             };
-            
-            // Lazy loading is set after the factory and binder so no cell is created without them.
-            _cells.LazyLoad = true;
 
             _submitLook.OnPress(OnSubmitLook);
             _viewLooks.OnPress(OnViewLooks);
-            _pullToRefresh.OnFirstPageLoaded(OnFirstPageLoaded);
+            _pullToRefresh.OnRefresh = Refresh;
+            _cells.Provider.DataLoaded += OnFirstPageLoaded;
             
             // Banner info loads once at bind time; a later Refresh only reloads the feed, not the
             // banner.
@@ -99,15 +103,8 @@ namespace Highrise.UI
             if (_ootdInfo == null)
                 return;
 
-            using var ctx = new AsyncContext(this);
-            var post = new Post();
-            post.Author = _ootdInfo.author;
-            post.Id = _ootdInfo.id;
-            // A stub post is built from the banner's author and id so the looks view can open it
-            // without fetching the full post.
-            post.Type = PostType.Oto;
-
-            Show(UIProfileLooks.Instantiate(UIProfileLooks.ViewMode.SingleItem, post), "profile_post");
+            // The looks are the posts under the event's hashtag.
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToHashtag(_ootdInfo.Hashtag));
         }
 
 
@@ -122,34 +119,21 @@ namespace Highrise.UI
         {
             // The design ratio is 480:320 = 1.5. If the element measures 600x300, the aspect is 2
             // and the background width becomes 200%, pinned to the bottom so the top is cropped.
-            UIAspectRatio.Apply(
-                designAspectRatio: 480f / 320f,
-                onApply: size =>
-                {
-                    var aspect = size.x / size.y;
+            var size = _ootd.layout.size;
+            var aspect = size.x / size.y;
 
-                    _ootd.style.backgroundSize = new BackgroundSize(Length.Percent(aspect * 100), Length.Auto());
+            _ootd.style.backgroundSize = new BackgroundSize(Length.Percent(aspect * 100), Length.Auto());
 
-                    _ootd.style.backgroundPositionY = new BackgroundPosition(BackgroundPositionKeyword.Bottom);
-                },
-                uiElement: _ootd);
+            _ootd.style.backgroundPositionY = new BackgroundPosition(BackgroundPositionKeyword.Bottom);
         }
 
         private void LoadOotdInfo()
         {
-            using var ctx = new AsyncContext(this);
-            var path = $"{Config.Val.Services.GameClient}/hangouts/outfit-of-the-day";
-
-            Call(ctx, () =>
+            AsyncContext.Run(async ctx =>
             {
-                return Api<OutfitOfTheDayInfo>.Get(ctx, path);
-            }).Receive(ctx, response =>
-            {
+                var response = await GetOotdInfoAsync(ctx);
                 _ootdInfo = response;
-                // The banner image is prefetched before being assigned as the source, so the load
-                // can be shared.
-                UpheadBanners.BulkPrefetch(new []{response.banner_url});
-                _ootd.Source = _ootdInfo.banner_url;
+                _ = _ootd.SetImageAsync(_ootdInfo.BannerUrl);
             });
         }
 
@@ -159,140 +143,93 @@ namespace Highrise.UI
         {
             base.Reset();
             
-            using var ctx = new AsyncContext(this);
-            _pullToRefresh.Load(ctx);
+            Refresh();
         }
 
         /// <summary>
-        /// While a hangout room is ready and at least one persistent room exists, a post press asks
-        /// about joining the hangout instead of opening the post.
+        /// A post press opens the post.
         /// </summary>
         private void OnCellClick(Post post)
         {
-            var hangoutStatusUIOpt = this.FindView<IHangoutStatusUI>();
-            var isHangoutInProgress = hangoutStatusUIOpt is { IsRoomReady: true };
-
-            void ShowPostClickedView()
-            {
-                UIOutfitOfTheDayPostWhileNotInHangoutModal.Show(this, onJoinHangout: () =>
-                {
-                    var room = RoomController.FindConnected();
-                    room.JoinNextSessionPost(HangoutPostType.OotdPostID, Constants.DiscoverFeed);
-                    hangoutStatusUIOpt?.SetVisible();
-                    // Only if this view was popped is the hangout view shown on the main scene.
-                    if (ViewParent.Pop())
-                        Scene<UISceneMain>()?.Show<UIHangoutView>();
-                });
-            }
-
-            void ShowOotdView()
-            {
-                // Oto posts are already complete; other types are fetched by id first so the
-                // browser gets the full post.
-                if (post.Type == PostType.Oto)
-                {
-                    Show(UIFeedPostBrowser.Instantiate(ScreenContext.Discover, null,
-                        new SingleOtdPostDataProvider(post)));
-                }
-                else
-                {
-                    GameClient.Feed.Post(this, id: post.Id).Receive(this, feedPost =>
-                        Show(UIFeedPostBrowser.Instantiate(ScreenContext.Discover, null,
-                            new SingleOtdPostDataProvider(feedPost))));
-                }
-            }
-
-            if (isHangoutInProgress && hangoutStatusUIOpt != null)
-            {
-                // A missing room count counts as zero, which falls through to opening the post.
-                var persistentRooms = hangoutStatusUIOpt.RoomsCountStatus.Value.GetValueOrDefault();
-                if (persistentRooms > 0)
-                {
-                    ShowPostClickedView();
-                    return;
-                }
-            }
-
-            ShowOotdView();
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToPost(post.Id));
         }
 
         private void OnSubmitLook()
         {
-            using var ctx = new AsyncContext(this);
-            _ = SubmitLook(ctx);
+            AsyncContext.Run(SubmitLook);
         }
 
         /// <summary>
-        /// Event info is fetched again on every submit rather than reusing the banner data, so the
-        /// submission window is checked against current values.
+        /// The event is checked again on every submit rather than reusing the banner data, so the
+        /// submission window is checked against the server's current state.
         /// </summary>
         private async Task SubmitLook(AsyncContext ctx)
         {
-            OutfitOfTheDayInfo ootdInfo = null;
+            CheckOOTDResponse? check = null;
 
             try
             {
-                ootdInfo = await Api<OutfitOfTheDayInfo>.Get(ctx,
-                    $"{Config.Val.Services.GameClient}/hangouts/outfit-of-the-day");
+                var fbb = new FlatBufferBuilder(64);
+                check = await Session.Instance.SendAsync<CheckOOTDRequest, CheckOOTDResponse>(ctx, fbb,
+                    CheckOOTDRequest.CreateCheckOOTDRequest(fbb, OOTDType.Daily));
             }
             catch (Exception)
             {
             }
 
-            if (ootdInfo == null)
+            if (check == null)
             {
                 UIToast.Show("Can't find outfit of the day event");
                 return;
             }
 
-            // Timestamps are Unix milliseconds, converted to UTC before the scenario is worked
-            // out.
-            var scenarioInfo = HighriseTime.GetActiveScenario(
-                DateTimeOffset.FromUnixTimeMilliseconds(ootdInfo.start_date_time).UtcDateTime,
-                DateTimeOffset.FromUnixTimeMilliseconds(ootdInfo.end_date_time).UtcDateTime,
-                DateTimeOffset.FromUnixTimeMilliseconds(ootdInfo.voting_end_date_time).UtcDateTime
-            );
-
-            // Submission is allowed only while the submit window is open, whether or not the user
-            // has already submitted.
-            if (scenarioInfo.Scenario != DiscoverLookScenario.BeforeSubmitGoing &&
-                scenarioInfo.Scenario != DiscoverLookScenario.HasSubmittedGoing)
+            // Submission is allowed only while the event is open.
+            if (!check.Value.IsActive)
             {
                 UIToast.Show("You can only upload your outfit during the submission process.");
                 return;
             }
 
-            Show(UIColorMatching.Instantiate(), "color-matching");
-            SubmitDiscoverLookTappedSignal.Publish();
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToCreatePost());
         }
         
         public void Refresh()
         {
-            using var ctx = new AsyncContext(this);
-
-            _ = _pullToRefresh.Refresh(ctx, async () =>
-            {
-                var page = await GameClient.Feed.Posts(ctx, Constants.DiscoverFeed);
-                // A page with no scroll is treated as empty, and the existing cells are kept.
-                if (page.Scroll == null)
-                {
-                    UIToast.Show("No Posts");
-                    return;
-                }
-
-                // The refresh guard wraps the provider swap and ends when the lambda returns.
-                using var guard = _cells.Refresh();
-
-                _cells.DataProvider = new UIDiscoverFeedPagedCellDataProvider(page);
-            });
+            Posts?.Refresh();
         }
+
+        /// <summary>
+        /// A page of the posts the discover feed shows: everyone's, after the post lastPostId.
+        /// </summary>
+        private async Task<(Post[] items, bool hasMore)> FetchPostsAsync(AsyncContext ctx, string lastPostId, int pageIndex)
+        {
+            var page = await Highrise.Network.Feed.GetPostsAsync(ctx, lastPostId);
+            // An empty first page shows a toast, and the existing cells are kept.
+            if (page.items.Length == 0 && pageIndex == 0)
+                UIToast.Show("No Posts");
+
+            return page;
+        }
+
+        /// <summary>
+        /// The event that the banner shows.
+        /// </summary>
+        private static async Task<OutfitOfTheDayInfo> GetOotdInfoAsync(AsyncContext ctx)
+        {
+            var fbb = new FlatBufferBuilder(64);
+            var response = await Session.Instance.SendAsync<GetOOTDInfoRequest, GetOOTDInfoResponse>(ctx, fbb,
+                GetOOTDInfoRequest.CreateGetOOTDInfoRequest(fbb, OOTDType.Daily));
+            return new OutfitOfTheDayInfo(response);
+        }
+
+        /// <summary>
+        /// The provider the cells page through.
+        /// </summary>
+        private CollectionAsyncProvider<Post> Posts => _cells.Provider as CollectionAsyncProvider<Post>;
 
         private void SetLoading(bool isLoading)
         {
-            if (isLoading)
-                _cells.SetLoading();
-            else
-                _cells.ClearLoading();
+            _cells.Loading = isLoading;
         }
     }
 }

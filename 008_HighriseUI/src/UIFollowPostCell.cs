@@ -13,7 +13,7 @@ namespace Highrise.UI
         [Bind] private UIFollowSuggestionCell _followSuggestionCell;
         private FollowPost _post;
 
-        public static UIFollowPostCell Instantiate() { return null; }
+        public static UIFollowPostCell Instantiate() { return Instantiate<UIFollowPostCell>(); }
 
         /// <summary>
         /// Binding an item may start the async content update, so the cell can still show older

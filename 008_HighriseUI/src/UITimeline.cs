@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Highrise.Feed;
 using Highrise.Signals;
 using System.Threading;
+using System.Linq;
 using fbs.feed;
 
 
@@ -44,7 +45,7 @@ namespace Highrise.UI
         #endregion
 
         public static UITimeline Instantiate() {
-            return UIView.Load<UITimeline>("!Views/UITimeline");
+            return Instantiate<UITimeline>("!Views/UITimeline");
         }
 
         #region Lifecycle
@@ -52,64 +53,49 @@ namespace Highrise.UI
         protected override void Bind() {
             base.Bind();
 
-            _playbackManager = new FeedVideoPlaybackManager();
-            _adsTracker = new AdsTracker();
+            _playbackManager = new FeedVideoPlaybackManager(_collection);
+            _adsTracker = new AdsTracker(_collection);
 
-            // Cells are created and bound from currentAsyncItem, the item the section is handling
-            // at that moment, not from the index argument.
+            // Cells are created and bound from the loaded post at the index.
             _postsSection.OnInit = () => {
-                var collectionSource = new CollectionAsyncProvider<Feed.Post>(FetchPostsAsync) {
-                    OnCreateCell = (index) => InstantiatePostCell(_postsSection.currentAsyncItem, null, _playbackManager, _adsTracker, GetContextResolver()),
+                var collectionSource = new CollectionAsyncProvider<Highrise.Feed.Post>(FetchPostsAsync) {
+                    OnCreateCell = (index) => InstantiatePostCell(Posts.Items[index], null, _playbackManager, _adsTracker, ScreenContext.Timeline),
 
                     OnBindCell = (cell, index) => {
-                        // Screenshot tracking is enabled only after the cell is bound and the
-                        // section's OnBind has run.
-                        GetScreenshotTrigger(_postsSection.currentAsyncItem, out var enable, out var disable);
-                        (cell as UIFeedCell)?.Bind(_postsSection.currentAsyncItem, expandable: false, enable, disable);
-                        _postsSection.OnBind();
-                        (cell as UIFeedCell)?.EnableScreenshotTracking();
+                        (cell as UIFeedCell)?.BindItem(new UIFeedPostDisplayItem(Posts.Items[index]));
                     },
 
                     OnRefreshEnd = _ => {
                         EndRefreshing();
-                        // Marks the data source dirty so the collection redraws once the fetched
-                        // page has been applied.
-                        _collection.SetDataSourceDirty();
+                        // Rebuilds the collection so it redraws once the fetched page has been
+                        // applied.
+                        _collection.Rebuild();
                         //Set flag if initially loaded
                         _isInitialLoadFinished = true;
                     },
 
                 };
                 //Set _postsSection LoadingCell - to fix spinner not getting removed
-                var loadingCellContainer = new VisualElement();
+                var loadingCellContainer = new UIView();
                 // The skeleton sits inside a growing container so it fills the section while posts
                 // load.
                 loadingCellContainer.style.flexGrow = 1;
                 loadingCellContainer.Add(new UITimelineSkeletonView());
-                _postsSection.LoadingCell = loadingCellContainer;
+                collectionSource.Loading = loadingCellContainer;
 
-                // Pull-to-refresh gets the same source the section pages through, so a pull
-                // reloads that source.
-                _pullToRefresh.Initialize(collectionSource, _collection);
-                _pullToRefresh.OnRefreshStart += SetRefreshing;
+                // Pull-to-refresh reloads the same source the section pages through.
+                _pullToRefresh.OnRefresh = collectionSource.Refresh;
+                _pullToRefresh.OnRefresh += SetRefreshing;
 
-                _postsSection?.AddCollectionViewSource(collectionSource, "Post Source");
+                _postsSection?.SetProvider(collectionSource);
             };
 
-            // Set to float.MaxValue, so the collection's appear trigger covers any scroll
-            // distance.
-            _collection.EndAppearTriggerDistance = float.MaxValue;
-
-            _header.OnBind();
-            _headerSection.OnBind();
-            _postsSection.OnBind();
-
-            AppEvents.User.UserBlocked.AddListener(OnUserBlocked);
-            AppEvents.Post.PostCreated.AddListener(OnPostCreated);
+            Subscribe<UserBlocked>(OnUserBlocked);
+            Subscribe<PostCreated>(OnPostCreated);
         }
 
         protected override void OnDisplayBegin() {
-            _collection.style.height = Resolved.height;
+            _collection.style.height = resolvedStyle.height;
 
             // Shown again on every display because legal pages hide it.
             Root.Q("PullToRefresh").style.display = DisplayStyle.Flex; // Make sure pull to refresh is visible, we only hide it from legal pages to prevent accidental refreshes.
@@ -125,24 +111,23 @@ namespace Highrise.UI
             // Runs each frame of the appear transition. Near the top the app header and
             // pull-to-refresh are shown, otherwise both are hidden. Returning false does not end
             // the loop early.
-            var results = RunAppear(delegate(float t) {
-                bool topReached = _collection.scrollOffset.y <= UILayout.TransitionTriggerDistance;
+            Func<float, bool> appear = delegate(float t) {
+                bool topReached = _collection.ScrollView.value <= UILayout.TransitionTriggerDistance;
 
                 if (topReached) {
-                    AppShell.ShowHeader();
+                    _header.Show();
                     Root.Q("PullToRefresh").style.display = DisplayStyle.Flex;
                 }
                 else {
-                    AppShell.HideHeader();
+                    _header.Hide();
                     Root.Q("PullToRefresh").style.display = DisplayStyle.None;
                 }
 
                 return false;
-            });
+            };
+            var results = appear(1f);
 
-            BroadcastMessage(nameof(UI.MessageCoinsRefresh));
-
-            _collection.RegisterValueChangedCallback(OnScrollChange);
+            _collection.ScrollView.RegisterValueChangedCallback(OnScrollChange);
 
             // Cleared here so posts created while the screen was away wait for the next refresh to
             // finish.
@@ -152,10 +137,10 @@ namespace Highrise.UI
         protected override void OnDisplayEnd() {
             // Undoes what OnDisplayBegin registered, and stops the ad and video tracking tied to
             // this collection before the base teardown.
-            _collection.UnregisterValueChangedCallback(OnScrollChange);
+            _collection.ScrollView.UnregisterValueChangedCallback(OnScrollChange);
             
-            _adsTracker.StopAdsTracking(_collection);
-            _playbackManager.StopPlaybackTracking(_collection);
+            _adsTracker.Dispose();
+            _playbackManager.Dispose();
 
             base.OnDisplayEnd();
         }
@@ -165,25 +150,25 @@ namespace Highrise.UI
         /// TransitionTriggerDistance threshold.
         /// </summary>
         void OnScrollChange(ChangeEvent<float> evt) {
-            if (_collection.scrollOffset.y > UILayout.TransitionTriggerDistance)
-                AppShell.HideHeader();
+            if (_collection.ScrollView.value > UILayout.TransitionTriggerDistance)
+                _header.Hide();
             else
-                AppShell.ShowHeader();
+                _header.Show();
         }
 
         protected override void OnDispose() {
             base.OnDispose();
             // The AppEvents listeners are removed here, so a disposed timeline no longer handles
             // block or post events.
-            AppEvents.User.UserBlocked.RemoveListener(OnUserBlocked);
-            AppEvents.Post.PostCreated.RemoveListener(OnPostCreated);
-            _pullToRefresh.Dispose();
+            Unsubscribe<UserBlocked>(OnUserBlocked);
+            Unsubscribe<PostCreated>(OnPostCreated);
+            _pullToRefresh.OnRefresh = null;
         }
 
         public override void Reset() {
             base.Reset();
 
-            _postsSection.Reset();
+            _postsSection.ReloadReset();
         }
 
         #endregion
@@ -193,13 +178,13 @@ namespace Highrise.UI
         /// Scrolls to the first page before reloading, so new results show from the top.
         /// </summary>
         public void Refresh() {
-            _collection.ScrollToPage(0);
-            _pullToRefresh.RefreshAsync(new CancellationTokenSource());
+            _collection.ScrollToBeginning();
+            _pullToRefresh.OnRefresh?.Invoke();
         }
 
         void SetRefreshing() {
             // delay the stop spin animation by a second, so we can also sooth the animation when the data is instantly available to show
-            var task = Task.Delay(1100, AppLifetime.ReloadCancelationTokenSource.Token);
+            var task = Task.Delay(1100);
 
             // start the flash animation on load
             var flashAnimation = Root.Q<UITimelineLoadingOverlay>();
@@ -209,15 +194,15 @@ namespace Highrise.UI
                 Debug.Log("SetRefreshing: Animation not found");
 
             void stopLoadingAnimation(Task t) {
-                Schedule(delegate {
+                RunOnMainThread(delegate {
                     if (flashAnimation != null)
                         flashAnimation.StopFlash();
                 });
             }
 
-            // OnlyOnRanToCompletion skips the stop when the delay is cancelled. The main-thread
-            // scheduler and Schedule keep the UI call on the UI thread.
-            task.ContinueWith(stopLoadingAnimation, AppLifetime.ReloadCancelationTokenSource.Token, TaskContinuationOptions.OnlyOnRanToCompletion, AppScheduler.MainThreadScheduler);
+            // OnlyOnRanToCompletion skips the stop when the delay is cancelled. RunOnMainThread keeps
+            // the UI call on the UI thread.
+            task.ContinueWith(stopLoadingAnimation, CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.Default);
         }
 
         void EndRefreshing() {
@@ -234,71 +219,54 @@ namespace Highrise.UI
             // Ends only after scrolling settles, so the indicator does not snap back in the middle
             // of a gesture.
             if (_pullToRefresh.IsRefreshing)
-                _pullToRefresh.BeginWhenScrollEnded(delegate { _pullToRefresh.End(); });
+                _pullToRefresh.SetRefreshing(false);
         }
         #endregion
 
         #region Feed
 
         async Task<(Highrise.Feed.Post[] items, bool hasMore)> FetchPostsAsync(AsyncContext ctx, string lastPostId, int pageIndex) {
-            var feed = await FeedManager.Instance.GetFollowingAsync(ctx.CancellationToken, lastPostId);
+            var feed = await Highrise.Network.Feed.GetTimelineAsync(ctx, lastPostId, pageIndex);
 
-            // A null Next cursor means there are no more pages. Paging is driven by lastPostId,
-            // and pageIndex is not used.
-            return (items: feed.Posts, hasMore: feed.Next != null);
+            // An empty page means there are no more pages. Posts of kinds the timeline does not
+            // know are left out.
+            var posts = feed.Posts.Where(post => post != null).ToArray();
+            return (items: posts, hasMore: posts.Length > 0);
         }
 
         /// <summary>
-        /// Picks the cell type from the post. Preview posts split on ItemType; any other post type
-        /// falls back to the outfit cell through the default case. Photo cells get no playback
-        /// manager.
+        /// Picks the cell type from the post's kind: room posts before the media posts they extend;
+        /// follow suggestions fall back through the default case. Only media cells get the
+        /// playback manager and ad tracker.
         /// </summary>
         public static UIFeedCell InstantiatePostCell(Highrise.Feed.Post post, Action<UIFeedPostDisplayItem> onExpand, FeedVideoPlaybackManager playbackManager, AdsTracker adsTracker, fbs.feed.ScreenContext context) {
             UIFeedCell cell;
 
-            if (post.IsPreview) {
-                if ((post as PreviewPost).ItemType == fbs.feed.PreviewItemType.Item)
-                    cell = new UIFeedPreviewPostItemCell {
-                        Logic = FeedPostLogic.Default,
-                        OnExpand = onExpand,
-                        MainAssetPlaybackManager = playbackManager,
-                        UserPictureAnchor = UIFeedPostUserInfoBase.UserPictureAnchorTypes.CenteredWithUI,
-                        AdTracker = adsTracker
-                    };
-                else
-                    cell = new UIFeedPreviewPostCell {
-                        Logic = FeedPostLogic.Default,
-                        OnExpand = onExpand,
-                        MainAssetPlaybackManager = playbackManager,
-                        UserPictureAnchor = UIFeedPostUserInfoBase.UserPictureAnchorTypes.CenteredWithUI,
-                        AdTracker = adsTracker
-                    };
+            switch (post) {
+                case RoomPost: cell = UIRoomPostCell.Instantiate(context, onExpand); break;
+                case MediaPost: cell = UIMediaPostCell.Instantiate(context, onExpand, playbackManager, adsTracker); break;
+                case TextPost: cell = UITextPostCell.Instantiate(context, onExpand); break;
+                case MarketPost: cell = UIMarketPostCell.Instantiate(); break;
+                default:
+                case FollowPost: cell = UIFollowPostCell.Instantiate(); break;
             }
-            else
-                switch (post.Type) {
-                    default:
-                    case PostType.Outfit: cell = new UIFeedOutfitCell { Logic = FeedPostLogic.Default, OnExpand = onExpand, MainAssetPlaybackManager = playbackManager, 
-                                                                        AdLoader = ModuleContainer.GetModule<AdsNativeModule>(),UserPictureAnchor = UIFeedPostUserInfoBase.UserPictureAnchorTypes.CenteredWithUI, AdTracker= adsTracker}; break;
-                    case PostType.Outfits: cell = new UIFeedOutfitsCell { Logic = FeedPostLogic.Default, OnExpand = onExpand,
-                                                                        MainAssetPlaybackManager = playbackManager, AdLoader = ModuleContainer.GetModule<AdsNativeModule>(),UserPictureAnchor = UIFeedPostUserInfoBase.UserPictureAnchorTypes.CenteredWithUI, AdTracker= adsTracker}; break;
-                    case PostType.Room: cell = new UIFeedRoomCell { Logic = FeedPostLogic.Default, OnExpand = onExpand,
-                                                                        MainAssetPlaybackManager = playbackManager, AdLoader = ModuleContainer.GetModule<AdsNativeModule>(),UserPictureAnchor = UIFeedPostUserInfoBase.UserPictureAnchorTypes.CenteredWithUI, AdTracker= adsTracker}; break;
-                    case PostType.Photo: cell = new UIFeedPhotoCell { Logic = FeedPostLogic.Default, OnExpand = onExpand, AdLoader = ModuleContainer.GetModule<AdsNativeModule>(),UserPictureAnchor = UIFeedPostUserInfoBase.UserPictureAnchorTypes.CenteredWithUI, AdTracker= adsTracker}; break;
-                    case PostType.Video: cell = new UIFeedVideoCell { Logic = FeedPostLogic.Default, OnExpand = onExpand, MainAssetPlaybackManager = playbackManager, AdLoader = ModuleContainer.GetModule<AdsNativeModule>(), UserPictureAnchor = UIFeedPostUserInfoBase.UserPictureAnchorTypes.CenteredWithUI, AdTracker= adsTracker}; break;
-                }
 
-            cell.Context = context;
             return cell;
         }
 
         /// <summary>
         /// Removes every loaded post whose creator is the blocked member.
         /// </summary>
-        void OnUserBlocked(UserBlocked signal) => _postsSection?.DataSource.Remove(p => p.Creator.ObjectId == signal.BlockedUser.UserObjectId);
+        void OnUserBlocked(UserBlocked signal) => Posts?.Remove(p => (p as UserPost)?.Author?.Id == signal.User?.Id);
         void OnPostCreated(PostCreated signal) {
             if (_isInitialLoadFinished)
-                _postsSection?.DataSource.Prepend(signal.Posts);
+                Posts?.Prepend(signal.Post);
         }
+
+        /// <summary>
+        /// The provider the posts section pages through; null before the section initializes.
+        /// </summary>
+        CollectionAsyncProvider<Highrise.Feed.Post> Posts => _postsSection?.Provider as CollectionAsyncProvider<Highrise.Feed.Post>;
 
         #endregion
     }

@@ -29,5 +29,57 @@ namespace Highrise.Network
                 .Select(status => new UserStatus(status.Value))
                 .ToArray();
         }
+
+        /// <summary>
+        /// A page of the local user's timeline: the page after the post lastPostId (null for the
+        /// first), with the page number, through the session.
+        /// </summary>
+        public static async Task<Highrise.Feed.Timeline> GetTimelineAsync(AsyncContext ctx, string lastPostId = null, int page = 0)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var lastPost = lastPostId != null ? fbb.CreateString(lastPostId) : default;
+            var request = GetTimelineRequest.CreateGetTimelineRequest(fbb, lastPost, page);
+
+            var response = await Session.Instance.SendAsync<GetTimelineRequest, GetTimelineResponse>(ctx, fbb, request);
+            return new Highrise.Feed.Timeline(response);
+        }
+
+        /// <summary>
+        /// A page of everyone's posts, after the post lastPostId (null for the first page),
+        /// through the session; posts of kinds the client does not know are left out.
+        /// </summary>
+        public static async Task<(Highrise.Feed.Post[] items, bool hasMore)> GetPostsAsync(AsyncContext ctx, string lastPostId = null)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var lastPost = lastPostId != null ? fbb.CreateString(lastPostId) : default;
+            var request = GetPostsRequest.CreateGetPostsRequest(fbb, lastPostIdOffset: lastPost);
+
+            var response = await Session.Instance.SendAsync<GetPostsRequest, GetPostsResponse>(ctx, fbb, request);
+            var posts = Enumerable.Range(0, response.PostsLength)
+                .Select(i => response.Posts(i))
+                .Where(post => post.HasValue)
+                .Select(post => ToPost(post.Value))
+                .Where(post => post != null)
+                .ToArray();
+            return (posts, response.HasMore);
+        }
+
+        /// <summary>
+        /// The client's post for a wire post, by the kind of its data (as the timeline reads them);
+        /// null for a kind it does not know.
+        /// </summary>
+        private static Highrise.Feed.Post ToPost(fbs.feed.Post post)
+        {
+            switch ((fbs.feed.PostType)post.PostDataType)
+            {
+                case fbs.feed.PostType.FeedFollow: return new Highrise.Feed.FollowPost(post);
+                case fbs.feed.PostType.FeedMarket: return new Highrise.Feed.MarketPost(post);
+                case fbs.feed.PostType.FeedPhoto:
+                case fbs.feed.PostType.FeedVideo: return new Highrise.Feed.MediaPost(post);
+                case fbs.feed.PostType.FeedRoom: return new Highrise.Feed.RoomPost(post);
+                case fbs.feed.PostType.FeedText: return new Highrise.Feed.TextPost(post);
+                default: return null;
+            }
+        }
     }
 }

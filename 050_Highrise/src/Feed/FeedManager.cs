@@ -83,10 +83,9 @@ namespace Highrise.Feed
 
             var data = GetTimelineRequest.EndGetTimelineRequest(fbb);
 
-            var response = await API.Socket.Request(ctx, NetworkCommand.GetTimeline, fbb, WorldServiceLayer.Zone, automatic: true);
-            var result = GetTimelineResponse.GetRootAsGetTimelineResponse(response.Message);
+            var result = await Session.Instance.SendAsync<GetTimelineRequest, GetTimelineResponse>(ctx, fbb, data);
 
-            var timeline = new Timeline(result.Timeline.Value);
+            var timeline = new Timeline(result);
             return timeline;
         }
 
@@ -102,8 +101,7 @@ namespace Highrise.Feed
 
             var data = GetExplorePostsRequest.EndGetExplorePostsRequest(fbb);
 
-            var response = await API.Socket.Request(ctx, NetworkCommand.GetExplorePosts, fbb, WorldServiceLayer.Zone);
-            var result = GetExplorePostsResponse.GetRootAsGetExplorePostsResponse(response.Message);
+            var result = await Session.Instance.SendAsync<GetExplorePostsRequest, GetExplorePostsResponse>(ctx, fbb, data);
 
             // Posts are converted through GetPost, so results share instances with the cache. A
             // null from an unknown payload type ends up in the array.
@@ -132,8 +130,7 @@ namespace Highrise.Feed
             
             var data = GetPostsWithItemRequest.EndGetPostsWithItemRequest(fbb);
 
-            var response = await API.Socket.Request(ctx, NetworkCommand.GetPostsWithItem, fbb, WorldServiceLayer.Zone);
-            var result = GetPostsWithItemResponse.GetRootAsGetPostsWithItemResponse(response.Message);
+            var result = await Session.Instance.SendAsync<GetPostsWithItemRequest, GetPostsWithItemResponse>(ctx, fbb, data);
 
             var posts = new Post[result.PostsLength];
             for (var postIndex = 0; postIndex < result.PostsLength; postIndex++)
@@ -158,8 +155,7 @@ namespace Highrise.Feed
             SavePostRequest.AddContext(fbb, context);
             var data = SavePostRequest.EndSavePostRequest(fbb);
 
-            var response = await API.Socket.Request(ctx, NetworkCommand.SavePost, fbb, WorldServiceLayer.Zone);
-            var result = SavePostResponse.GetRootAsSavePostResponse(response.Message);
+            var result = await Session.Instance.SendAsync<SavePostRequest, SavePostResponse>(ctx, fbb, data);
 
             // Compares the server's saved flag with the requested one; the cache is touched only
             // when they differ. The broadcast below always fires with the requested value.
@@ -203,8 +199,7 @@ namespace Highrise.Feed
             
             var data = GetSavedPostsRequest.EndGetSavedPostsRequest(fbb);
 
-            var response = await API.Socket.Request(ctx, NetworkCommand.GetSavedPosts, fbb, WorldServiceLayer.Zone);
-            var result = GetSavedPostsResponse.GetRootAsGetSavedPostsResponse(response.Message);
+            var result = await Session.Instance.SendAsync<GetSavedPostsRequest, GetSavedPostsResponse>(ctx, fbb, data);
 
             var posts = new Post[result.PostsLength];
             for (var postIndex = 0; postIndex < result.PostsLength; postIndex++)
@@ -235,8 +230,7 @@ namespace Highrise.Feed
 
             var data = GetCuratedPostsRequest.EndGetCuratedPostsRequest(fbb);
 
-            var response = await API.Socket.Request(ctx, NetworkCommand.GetCuratedPosts, fbb, WorldServiceLayer.Zone);
-            var result = GetCuratedPostsResponse.GetRootAsGetCuratedPostsResponse(response.Message);
+            var result = await Session.Instance.SendAsync<GetCuratedPostsRequest, GetCuratedPostsResponse>(ctx, fbb, data);
 
             var posts = new Post[result.PostsLength];
             for (var postIndex = 0; postIndex < result.PostsLength; postIndex++)
@@ -264,8 +258,7 @@ namespace Highrise.Feed
 
             var data = GetLikesRequest.EndGetLikesRequest(fbb);
 
-            var response = await API.Socket.Request(ctx, NetworkCommand.GetLikes, fbb, WorldServiceLayer.Zone);
-            var result = GetLikesResponse.GetRootAsGetLikesResponse(response.Message);
+            var result = await Session.Instance.SendAsync<GetLikesRequest, GetLikesResponse>(ctx, fbb, data);
 
             // Missing user entries become default structs through GetValueOrDefault, not
             // exceptions.
@@ -298,8 +291,7 @@ namespace Highrise.Feed
             LikePostRequest.AddContext(fbb, screenContext);
             var data = LikePostRequest.EndLikePostRequest(fbb);
 
-            var response = await API.Socket.Request(ctx, NetworkCommand.LikePost, fbb, WorldServiceLayer.Zone);
-            var result = LikePostResponse.GetRootAsLikePostResponse(response.Message);
+            var result = await Session.Instance.SendAsync<LikePostRequest, LikePostResponse>(ctx, fbb, data);
 
             // When the server returns the post, its like and comment state is copied onto the
             // caller's instance. Old counts are captured before assignment so the events can carry
@@ -1060,8 +1052,7 @@ namespace Highrise.Feed
             HidePostFromProfileRequest.AddAction(fbb, hide ? HidePostFromProfileOption.HidePost : HidePostFromProfileOption.ShowPost);
             var data = HidePostFromProfileRequest.EndHidePostFromProfileRequest(fbb);
 
-            var payload = await API.Socket.Request(ctx, NetworkCommand.HidePostFromProfile, fbb, WorldServiceLayer.Zone);
-            var response = HidePostFromProfileResponse.GetRootAsHidePostFromProfileResponse(payload.Message);
+            var response = await Session.Instance.SendAsync<HidePostFromProfileRequest, HidePostFromProfileResponse>(ctx, fbb, data);
 
             // The broadcast fires only on an actual change, so repeated calls with the same value
             // stay quiet.
@@ -1113,7 +1104,7 @@ namespace Highrise.Feed
                 NotInterestedInPostRequest.AddShowLessHashtags(fbb, showLessHashtagVector.Value);
 
             var data = NotInterestedInPostRequest.EndNotInterestedInPostRequest(fbb);
-            var payload = await API.Socket.Request(ctx, NetworkCommand.NotInterestedInPost, fbb, WorldServiceLayer.Zone);
+            var payload = await Session.Instance.SendAsync<NotInterestedInPostRequest, NotInterestedInPostResponse>(ctx, fbb, data);
         }
     }
 }
