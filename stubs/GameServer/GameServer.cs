@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving; the feed's pages), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -76,6 +76,8 @@ namespace GameServer
 			_socketRequests["ConnectRoomRequest"] = ConnectRoomAsync;
 			_socketRequests["LeaveCurrentRoomEvent"] = (connection, id, request) => LeaveRoomAsync(connection);
 			_socketRequests["FloorHitRequest"] = FloorHitAsync;
+			_socketRequests["GetTimelineRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetTimelineResponse);
+			_socketRequests["GetPostsRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetPostsResponse);
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -489,6 +491,25 @@ namespace GameServer
 		}
 
 		#endregion Socket
+
+		#region Feed
+
+		/// <summary>
+		/// GetTimelineRequest { LastPostId, Page } and GetPostsRequest { UserId, LastPostId, ... }: a
+		/// page of the posts the server keeps after LastPostId. It keeps none (no job of the build
+		/// creates a post), so every page is empty and the last: GetTimelineResponse { Posts [] },
+		/// GetPostsResponse { Posts [], HasMore false }.
+		/// </summary>
+		private Task FeedPageAsync(Connection connection, string id, fbs.networking.socket.feed.AnyServerContent response)
+		{
+			return PushAsync(connection, id, ServerServiceType.Feed, (byte)response, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			});
+		}
+
+		#endregion Feed
 
 		#region Rooms
 
