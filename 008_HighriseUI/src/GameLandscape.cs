@@ -119,7 +119,7 @@ namespace Highrise.UI
                     return _feedPanelController;
                 case UIInbox:
                     return _inboxPanelController;
-                case UIShop:
+                case UIShopOffersCollection:
                     return _shopPanelController;
                 case UIProfile:
                     return _profilePanelController;
@@ -363,7 +363,7 @@ namespace Highrise.UI
                 {
                     if (_shop == null)
                     {
-                        _shop = UIShop.Instantiate();
+                        _shop = UIView.Instantiate<UIShopOffersCollection>();
                         // The shop gets a split panel controller with no detail view.
                         _shopPanelController = CreateTabView(_shop, splitController: true);
                     }
@@ -479,7 +479,8 @@ namespace Highrise.UI
                 HideAndIgnorePopover();
 
 
-                var view = ViewForPage((int) page);
+                // The page view makes the page's view (through ViewForPage) and holds it.
+                var view = _views.GetPage((int) page);
             }
             
             // Tabs refresh and the hamburger menu is told its visibility may have changed.

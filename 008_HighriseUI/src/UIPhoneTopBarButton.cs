@@ -23,6 +23,7 @@ namespace Highrise.UI
 
         private bool _isCoachMarkVisibilitySuppressed;
         
+        [Bind] private VisualElement _container;
         [Bind] private VisualElement _background;
         [Bind] private UIImage _icon;
         [Bind] private UIImage _indicator;
@@ -31,6 +32,11 @@ namespace Highrise.UI
         private IVisualElementScheduledItem _updateSchedule;
         private AsyncContext _context;
         
+        /// <summary>
+        /// Whether the phone component that the button opens is on.
+        /// </summary>
+        public bool IsOn { get; set; }
+
         public bool IsCoachMarkVisibilitySuppressed
         {
             get => _isCoachMarkVisibilitySuppressed;
@@ -39,7 +45,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            this.Q<VisualElement>("container").AddManipulator(new PressManipulator(OnPress));
+            _container.AddManipulator(new PressManipulator(OnPress));
             
             AddCoachMark();
         }
