@@ -233,6 +233,53 @@ namespace Highrise.UI
 
         public virtual bool IsAvatarViewOnTop => false;
 
+        /// <summary>
+        /// Whether the screen has its UI: it is on a panel. Without it the screen's UI handlers are
+        /// not set up.
+        /// </summary>
+        protected bool IsUIAvailable => panel != null;
+
+        /// <summary>
+        /// Whether the virtual world player renders into this screen: the screen has its play
+        /// container.
+        /// </summary>
+        protected bool IsVirtualWorldPlayerForRendering => PlayContainer != null;
+
+        /// <summary>
+        /// Whether the screen is in the virtual world player's mode, and whether the room camera is
+        /// driven in first person.
+        /// </summary>
+        protected bool IsVirtualWorldPlayerMode { get; set; }
+
+        protected bool IsCameraController1p { get; set; }
+
+        /// <summary>
+        /// The colour of the style sheets' colour variable named key.
+        /// </summary>
+        protected static Color GetColorVariable(string key) => UIStyle.Current[key].color;
+
+        /// <summary>
+        /// Logs the analytics event named eventName, with its properties.
+        /// </summary>
+        protected static void Track(string eventName, System.Collections.Generic.Dictionary<string, object> properties = null) =>
+            Telemetry.SendEvent(new TrackedEvent(eventName, properties));
+
+        private readonly struct TrackedEvent : Highrise.Analytics.IAnalyticsEvent
+        {
+            private readonly System.Collections.Generic.Dictionary<string, object> _properties;
+
+            public TrackedEvent(string name, System.Collections.Generic.Dictionary<string, object> properties)
+            {
+                Name = name;
+                _properties = properties;
+            }
+
+            public string Name { get; }
+
+            public System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, object>> AdditionalData() =>
+                _properties ?? new System.Collections.Generic.Dictionary<string, object>();
+        }
+
         public VisualElement BottomContainer;
 
         public UIView RoomDesigner => _roomDesigner;

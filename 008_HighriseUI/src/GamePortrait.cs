@@ -98,6 +98,12 @@ namespace Highrise.UI
         private UICoachMark _directoryCoachMark;
         private bool _suppressDefaultTabAfterRoomJoin = false;
 
+        /// <summary>
+        /// The screen's navigation stack: the popups opened on it and the tab containers, the last
+        /// opened on top.
+        /// </summary>
+        private Stack<UIView> NavigationManager { get; } = new();
+
         public override UINavigationController CurrentTopNavigationController
         {
             get
@@ -160,7 +166,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             var loadingScreenTimeSpentEntry = new TimeSpentScreenEntry(TimeSpentScreen.LoadingScreen);
-            loadingScreenTimeSpentEntry.StartSession();
+            loadingScreenTimeSpentEntry.Unpause();
 
             _tabFeed = _tabs.Q(className: UssGamePortraitTabFeed);
             _tabInbox = _tabs.Q(className: UssGamePortraitTabInbox);
@@ -181,7 +187,6 @@ namespace Highrise.UI
                 new FeedIndicatorView(_feed, _tabDirectory, UssGamePortraitTabDirectory);
 
                 _roomContainer = new UIRoomPortraitContainer();
-                _roomContainer.HandleControllerType = BaseRoomCameraView.CameraHandleControllerType.Fake;
             }
 
             Track("tutorial_home_viewed");
@@ -192,7 +197,7 @@ namespace Highrise.UI
             _tabShop.AddManipulator(new Clickable(() => SelectTab(_tabShop)));
             _tabProfile.AddManipulator(new Clickable(() => OpenLocalProfile()));
 
-            _views.ViewProvider = this;
+            _views.Provider = this;
 
             void OnDirectoryTabClicked()
             {
@@ -217,7 +222,7 @@ namespace Highrise.UI
             // applied last. This lets the journey override coach marks after the tab styling has
             // been set.
             SelectDefaultTab();
-            ShowVirtualWorld();
+            BeginRenderingVirtualWorld();
 
             SetUpNewUserJourney();
         }
@@ -238,17 +243,17 @@ namespace Highrise.UI
             }
             
             // Inbox
-            switch (_newUserJourneyManager.CurrentJourneyState)
+            switch (Highrise.Settings.NewUserJourneyState ?? NewUserJourneyState.Default())
             {
-                case NewUserJourneyState.Initial:
-                case NewUserJourneyState.DirectoryShown:
-                    // In the early journey states the inbox indicator is forced visible.
+                case { FullDirectoryUnlocked: false }:
+                    // In the early journey states (the full directory not unlocked yet) the inbox
+                    // indicator is forced visible.
                     _inboxActivityIndicator.style.display = DisplayStyle.Flex;
                     break;
-                case NewUserJourneyState.DirectoryClosed:
+                case { DailyQuestOutfitChosen: false }:
                     ShowInboxCoachMark();
                     break;
-                case NewUserJourneyState.Complete:
+                default:
                     break;
             }
         }
@@ -257,16 +262,12 @@ namespace Highrise.UI
         {
             if (_directoryCoachMark == null)
             {
-                _directoryCoachMark = new UICoachMark
-                {
-                    DisplayMode = UICoachMark.Mode.CoachMark,
-                    Title = Texts.DirectoryOnboardingCoachMarkTitle,
-                    Subtitle = null,
-                    Icon = UITheme.GetIcon(UITheme.Current.Assets.GetSpecialImage(UITheme.IconKeys.CoachMarkDirectoryIcon)),
-                    ZIndex = 2,
-                    Position = UICoachMark.ArrowPosition.Top | UICoachMark.ArrowPosition.Right
-                };
-                _directoryCoachMark.AddToHierarchy(_coachMarkContainer);
+                _directoryCoachMark = UICoachMark.AttachToView(
+                    _tabDirectory,
+                    _coachMarkContainer,
+                    Strings.Get("directory.onboarding_coach_mark_title"),
+                    UICoachMark.Position.Top,
+                    iconClass: "coach-mark-directory-icon");
             }
             _directoryCoachMark.Show();
         }
@@ -292,15 +293,21 @@ namespace Highrise.UI
         {
             // The super-room state saved from the previous room's avatar view on unload is handed
             // to the newly loaded room.
-            VirtualWorld.CurrentRoom.IsSuperRoomClicked = _avatarView.IsSuperRoomClicked;
+            if (Highrise.VirtualWorld.Room.Current != null)
+            {
+                Highrise.VirtualWorld.Room.Current.IsSuperRoomClicked = _avatarView.IsSuperRoomClicked;
+            }
         }
 
         protected override void OnRoomUnloaded(RoomUnloaded signal)
         {
             // The state moves from the outgoing view to this screen's avatar view, and the
             // outgoing view is reset. This way only one holder has it at a time.
-            _avatarView.IsSuperRoomClicked = signal.AvatarView.IsSuperRoomClicked;
-            signal.AvatarView.IsSuperRoomClicked = false;
+            if (RoomContainer?.RoomAvatarView is { } outgoingAvatarView)
+            {
+                _avatarView.IsSuperRoomClicked = outgoingAvatarView.IsSuperRoomClicked;
+                outgoingAvatarView.IsSuperRoomClicked = false;
+            }
         }
 
         public bool SelectDefaultTab()
@@ -329,21 +336,14 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             // The A/B test work is cancelled before the reference is dropped.
-            _abTestingManager?.CancellationTokenSource?.Cancel();
+            _abTestContext?.Cancel();
             _abTestingManager = null;
 
             _avatarView = null;
             
             if(_abTestContext != null)
             {
-                Context?.Forget(_abTestContext);
-                _abTestContext.Clear();
-
-                // Unbind my context
-                if(_abTestContext.DataSource == this)
-                {
-                    _abTestContext.DataSource = null;
-                }
+                _abTestContext.Dispose();
                 
                 _abTestContext = null;
             }
@@ -361,7 +361,7 @@ namespace Highrise.UI
             RefreshTab(gameTab);
             // Selecting the directory hides the backdrop that OpenPopup turns on, so the world
             // behind it shows again.
-            if (gameTab == GameTab.Directory && _directoryTabBackground.style.display == DisplayStyle.Flex)
+            if (gameTab == GameTab.VW && _directoryTabBackground.style.display == DisplayStyle.Flex)
             {
                 _directoryTabBackground.style.display = DisplayStyle.None;
             }
@@ -373,7 +373,7 @@ namespace Highrise.UI
                 var nav = NavigationManager.Peek();
                 
                 // If now is only one popup and it does't requre showing original tab, just skip. It will remain on stack.
-                if (NavigationManager.Count == 1 && nav is UIPopup popup1 && !popup1.ShowOriginalTab)
+                if (NavigationManager.Count == 1 && nav is UIPopup { ShowOriginalTab: false })
                 {
                     break;
                 }
@@ -394,7 +394,7 @@ namespace Highrise.UI
 
                 // These popups close themselves instead of being popped here, so the loop moves on
                 // without touching the stack directly.
-                if (nav is UIPopup popup3 && popup3.IsCloseOnParentHide.GetValueOrDefault())
+                if (nav is UIPopup { IsCloseOnParentHide: true } popup3)
                 {
                     popup3.Close();
                     continue;
@@ -410,11 +410,11 @@ namespace Highrise.UI
             {
                 if (NavigationManager.Peek() is UIPopup popup)
                 {
-                    popup.Revert();
+                    popup.Show();
                 }
                 else if (NavigationManager.Peek() is UINavControllerContainer container)
                 {
-                    container.AddToHierarchy(_popups);
+                    _popups.Add(container);
                 }
             }
 
@@ -422,20 +422,45 @@ namespace Highrise.UI
 
             GamePortraitTab.SyncPresence(_tabFeed, gameTab == GameTab.Feed);
             GamePortraitTab.SyncPresence(_tabInbox, gameTab == GameTab.Inbox);
-            GamePortraitTab.SyncPresence(_tabDirectory, gameTab == GameTab.Directory);
+            GamePortraitTab.SyncPresence(_tabDirectory, gameTab == GameTab.VW);
             GamePortraitTab.SyncPresence(_tabShop, gameTab == GameTab.Shop);
             GamePortraitTab.SyncPresence(_tabProfile, gameTab == GameTab.Profile);
             
             // If the asset selector cannot map this tab yet, initialization is run on demand
             // before the tabs are restyled.
-            bool isReady = AssetSelector.Current != null && AssetSelector.Current.Map(tab);
+            bool isReady = _views.Page is { IsBound: true };
             if (!isReady)
             {
-                InitializeIfNeeded();
+                Initialize();
             }
             UpdateTabsAppearance();
         }
         
+        /// <summary>
+        /// Turns the page view to the tab's page (the directory tab shows the world's page), the
+        /// page made by ViewForPage when it is not made yet. A tab without a page leaves it as it is.
+        /// </summary>
+        private void RefreshTab(GameTab gameTab)
+        {
+            PortraitPage? page = gameTab switch
+            {
+                GameTab.Feed => PortraitPage.Feed,
+                GameTab.Inbox => PortraitPage.Inbox,
+                GameTab.VW => PortraitPage.Discover,
+                GameTab.Shop => PortraitPage.Shop,
+                GameTab.Profile => PortraitPage.Profile,
+                _ => null
+            };
+            if (page == null)
+            {
+                return;
+            }
+
+            var index = NewPages.IndexOf(page.Value);
+            _views.GetPage(index);
+            _views.SetPage(index, false);
+        }
+
         /// <summary>
         /// This mirrors the inbox part of SetUpNewUserJourney, but it never shows a coach mark.
         /// </summary>
@@ -445,15 +470,12 @@ namespace Highrise.UI
             {
                 return;
             }
-            switch (_newUserJourneyManager.CurrentJourneyState)
+            switch (Highrise.Settings.NewUserJourneyState ?? NewUserJourneyState.Default())
             {
-                case NewUserJourneyState.Initial:
-                case NewUserJourneyState.DirectoryShown:
+                case { FullDirectoryUnlocked: false }:
                     _inboxActivityIndicator.style.display = DisplayStyle.Flex;
                     break;
-                case NewUserJourneyState.DirectoryClosed:
-                    break;
-                case NewUserJourneyState.Complete:
+                default:
                     break;
             }
         }
@@ -467,6 +489,11 @@ namespace Highrise.UI
             });
         }
 
+        /// <summary>
+        /// The page view shows one page a tab (NewPages).
+        /// </summary>
+        public int GetPageCount() => NewPages.Count;
+
         public UIView ViewForPage(int index)
         {
             // The index must be 0 to 4 and is read through NewPages. Any other value throws before
@@ -477,13 +504,13 @@ namespace Highrise.UI
                 case PortraitPage.Feed:
                     // Views are built fresh on each call and share the hamburger menu field, which
                     // stays null until the menu is first opened.
-                    return ConstructTabView(() => new UIFeedView(_feed, _hamburgerMenu), false, out _);
+                    return ConstructTabView(() => _feed, false, out _);
                 case PortraitPage.Discover:
-                    return ConstructTabView(() => new UIDirectoryView(_hamburgerMenu), false, out _);
+                    return ConstructTabView(() => _roomContainer, false, out _);
                 case PortraitPage.Shop:
-                    return ConstructTabView(() => new UIShopView(_hamburgerMenu), false, out _);
+                    return ConstructTabView(() => Instantiate<UIShopOffersCollection>(), false, out _);
                 case PortraitPage.Inbox:
-                    return ConstructTabView(() => new UIInboxView(_inbox, _hamburgerMenu), false, out _);
+                    return ConstructTabView(() => _inbox, false, out _);
                 case PortraitPage.Profile:
                     return ConstructTabView(() => new UIProfile(_hamburgerMenu), false, out _);
             }
@@ -513,8 +540,8 @@ namespace Highrise.UI
                     AnimationSize = Screen.height * 0.6f
                 };
                 OpenPopover(
-                    new UIUserProfilePopOver(signal.Entity),
-                    signal.ParentView,
+                    UIProfile.New(new UserId(signal.User?.Id), false, UIProfile.AvatarMode.Default),
+                    _avatarView,
                     dimBackground: false,
                     animation: UIPopup.Animation.SlideInBottom,
                     canBeQueued: true,
@@ -540,7 +567,7 @@ namespace Highrise.UI
             // is the studio lobby.
             bool isFullScreenForVirtualWorlds =
                 !_showingVirtualWorld || UITheme.Current.AppView == UITheme.AppViews.StudioLobby;
-            // Here hideBackground set to true means no background view. Only false lets the world
+            // Here hideBackground set to true means no dimmed background. Only false lets the world
             // check decide.
             DisplayStyle backgroundDisplayStyle = hideBackground
                 ? DisplayStyle.None
@@ -549,25 +576,20 @@ namespace Highrise.UI
                     : DisplayStyle.None;
 
             VisualElement parent = parentView ?? _popups;
-            // Full-screen popups may only close while the bottom bar is hidden.
-            UIPopup popup = new(container, _ => !IsShowingBottomBar)
-            {
-                ShouldClose = shouldClose, 
-                PopupScreenView = backgroundDisplayStyle == DisplayStyle.Flex
-                    ? this.OpenPopup(new UIBackground(), dimBackground: false)
-                    : null,
-                Container = parent,
-                ParentPopup = parentView as UIPopup,
-                Animation = animation,
-                CanBeQueued = canBeQueued,
-                PreserveContainerState = preventContainerHiding,
-                Config = config
-            };
+            UIPopup popup = UIPopup.Open(container, new PopupOpenConfig(
+                animation,
+                shouldClose: shouldClose,
+                dimBackground: backgroundDisplayStyle == DisplayStyle.Flex,
+                parentView: parent,
+                canBeQueued: canBeQueued,
+                preventContainerHiding: preventContainerHiding,
+                navControllerStyle: navControllerStyle), commonNavigation);
             
-            // Context is injected only after Open, so the nav controller chain can see the popup
-            // it now belongs to.
-            popup.Open(this, false);
-            container.NavController.InjectContextChain(popup);
+            // Modules are injected only after the popup is opened on this screen, so the views
+            // see the popup they now belong to.
+            parent.Add(popup);
+            NavigationManager.Push(popup);
+            ModuleInjector.Inject(view, typeof(UIView));
 
             return popup;
         }
@@ -614,26 +636,7 @@ namespace Highrise.UI
             PopupConfig config = default,
             UICommonNavigation commonNavigation = new())
         {
-            // The wallet is dropped when it cannot be shown, and the modal opens without it.
-            if (walletConfig != null && !UIWallet.CanShowWallet)
-            {
-                walletConfig = null;
-            }
-
-            var container = new UINavControllerContainer(view, ViewType.Modal, walletConfig, navController =>
-            {
-                // For now, only close when the top popup is an alert
-                if(navController.ParentPopup is {IsAlert: true})
-                {
-                    navController.ParentPopup.Close();
-                }
-            }, commonNavigation)
-            {
-                VisualNavController =
-                {
-                    PointerMoveRaised = false
-                }
-            };
+            var container = new UINavControllerContainer(view, PopupNavControllerStyle.None, commonNavigation);
 
             bool isFullScreenForVirtualWorlds =
                 !_showingVirtualWorld || UITheme.Current.AppView == UITheme.AppViews.StudioLobby;
@@ -646,24 +649,20 @@ namespace Highrise.UI
                 : DisplayStyle.None;
 
             var parent = parentView ?? _popups;
-            var popup = new UIPopup(container, _ => !IsShowingBottomBar)
-            {
-                CloseOnBackgroundClick = closeOnBackgroundClick,
-                ShouldClose = shouldClose,
-                PopupScreenView = backgroundDisplayStyle == DisplayStyle.Flex
-                    ? this.OpenPopup(new UIBackground(), dimBackground: false)
-                    : null,
-                OnClosed = onClosed,
-                Container = parent,
-                ParentPopup = parentView as UIPopup,
-                Animation = animation,
-                CanBeQueued = canBeQueued,
-                PreserveContainerState = config.PreserveContainerState,
-                Config = config
-            };
+            var popup = UIPopup.Open(container, new PopupOpenConfig(
+                animation,
+                closeOnBackgroundClick,
+                backgroundDisplayStyle == DisplayStyle.Flex,
+                shouldClose: shouldClose,
+                onClosed: onClosed,
+                parentView: parent,
+                walletConfig: walletConfig,
+                canBeQueued: canBeQueued,
+                preventContainerHiding: config.PreserveContainerState), commonNavigation);
 
-            popup.Open(this);
-            container.NavController.InjectContextChain(popup);
+            parent.Add(popup);
+            NavigationManager.Push(popup);
+            ModuleInjector.Inject(view, typeof(UIView));
 
             // Every popup turns on the directory tab backdrop. SelectTab and UpdateTabsAppearance
             // are what hide it again.
@@ -711,32 +710,25 @@ namespace Highrise.UI
             PopupConfig config = default,
             UICommonNavigation commonNavigation = new())
         {
-            var container = new UINavControllerContainer(view, ViewType.Modal, commonNavigation);
+            var container = new UINavControllerContainer(view, PopupNavControllerStyle.None, commonNavigation);
 
             var parent = parentView ?? _popups;
-            // Popovers are always closable, whatever the bottom bar state is.
-            var popup = new UIPopup(container, _ => true)
-            {
-                ShouldClose = _ => true,
-                IsPopover = true,
-                CloseOnBackgroundClick = closeOnBackgroundClick,
-                ParentView = origin,
-                PopupScreenView = dimBackground
-                    ? this.OpenPopup(new UIBackground(), dimBackground: false)
-                    : null,
-                OnClosed = onClosed,
-                Container = parent,
-                ParentPopup = parentView as UIPopup,
-                CanBeQueued = canBeQueued,
-                Animation = animation,
-                PreserveContainerState = config.PreserveContainerState,
-                Config = config
-            };
+            // Popovers are always closable: they are opened without a close check, anchored at
+            // their origin.
+            var popup = UIPopup.Open(container, new PopupOpenConfig(
+                animation,
+                closeOnBackgroundClick,
+                dimBackground,
+                onClosed: onClosed,
+                parentView: origin,
+                canBeQueued: canBeQueued,
+                preventContainerHiding: config.PreserveContainerState), commonNavigation);
             
-            // The popover is opened with a null owner, unlike the other popup kinds.
-            popup.Open(null);
+            // The popover is not put on this screen's navigation stack, unlike the other popup
+            // kinds.
+            parent.Add(popup);
             
-            container.NavController.InjectContextChain(popup);
+            ModuleInjector.Inject(view, typeof(UIView));
 
             return popup;
         }
@@ -767,8 +759,8 @@ namespace Highrise.UI
                     continue;
                 }
 
-                var gameTab = GetGameTab(v[0].VisualElement);
-                var targetTab = views[0].VisualElement;
+                var gameTab = GetGameTab(v[0]);
+                var targetTab = views[0];
                 // Only shop and profile containers can be matched, by comparing their first view
                 // to the target's first view.
                 if ((gameTab == GameTab.Shop &&  targetTab == _tabShop) || 
@@ -818,9 +810,9 @@ namespace Highrise.UI
         {
             HideVirtualWorldLoading(true);
             
-            // In the editor with a play-room camera the directory is selected at once, because
-            // there is no feed or inbox to fall back to.
-            if(Application.isEditor && AssetSelector.Current.BaseRoomCamera is PlayRoomCameraView)
+            // In the editor the directory is selected at once, because there is no feed or inbox
+            // to fall back to.
+            if(Application.isEditor)
             {
                 SelectTab(_tabDirectory);
             }
@@ -914,7 +906,7 @@ namespace Highrise.UI
 
             if (tab.ClassListContains(UssGamePortraitTabDirectory))
             {
-                return GameTab.Directory;
+                return GameTab.VW;
             }
 
             Debug.LogWarning("[GamePortrait] Missing mapping for tab");
@@ -928,76 +920,57 @@ namespace Highrise.UI
 
         public override void ShowGifts()
         {
-            // The feed is shown on the next signal dispatch, not right away.
-            AddSignal(_ =>
+            // The feed is shown on the next frame, not right away; the feed holds no gifts tab, so
+            // it opens on the tab it shows.
+            UiScheduler.ScheduleNextFrame(_ =>
             {
-                ShowFeed(FeedTab.Gift);
+                ShowFeed(null);
             });
         }
         
         public override void OpenHamburgerMenu()
         {
             // The menu is created lazily once and then reused on every open.
-            _hamburgerMenu ??= new UIHamburgerMenu
-            {
-                MenuButtonMinSize = GetDefaultHamburgerOption()
-            };
+            _hamburgerMenu ??= new UIHamburgerMenu();
             this.OpenInFullScreen(_hamburgerMenu);
         }
 
         public override void CloseHamburgerMenu()
         {
-            _hamburgerMenu?.Popup?.Close();
+            if (_hamburgerMenu != null)
+            {
+                UIPopup.Close(_hamburgerMenu);
+            }
         }
 
         public override void OpenSeasonPhone(RouteToSeasonPhone.StoryPhonePage page)
         {
-            var view = new UIPhone();
-            var me = this;
-            view.TriggeredRoute.AddListener(
-                route =>
-                {
-                    if (route is RouteToChat {SeasonChatId: not null} chatRoute)
-                    {
-                        _ = Highrise.Client.Messages.Instance.ShowChat(chatRoute);
-                    }
-                    else
-                    {
-                        me.NavigateRoute(route);
-                    }
-                });
-            // Going home from the phone closes every popup down to an empty stack, unless a
-            // protected popup stops it.
-            view.TriggeredRouteHome.AddListener(me.CloseAllPopups);
-            UIPopup popup = this.OpenInFullScreen(view.NavigationView);
-            view.SeasonPhonePopup = popup;
-            view.SetPage(page);
+            var view = new UISeasonPhoneContainer();
+            UIPopup popup = this.OpenInFullScreen(view);
+            view.PushPageIfNeeded(page);
         }
 
         public override void CloseSeasonPhone()
         {
-            _hamburgerMenu?.Popup.CloseCurrentView();
+            if (_hamburgerMenu != null)
+            {
+                UIPopup.Close(_hamburgerMenu);
+            }
         }
 
         public override void UpdateTabsAppearance()
         {
-            BackgroundResource backgroundResource = BackgroundResource.Current;
-            var backgroundSettings = new UITheme.BackgroundSettings
-            {
-                Style = UITheme.BackgroundSettings.Mode.Flat,
-                // Custom background defines color by itself, so we must reset it first
-                CustomColor = GetColorVariable(UITheme.ColorKeys.Gray20),
-            };
+            Texture2D backgroundTexture = Resources.Load<Texture2D>("backgroundHighrise");
+            // Flat: the color alone. A custom background (the texture) is drawn over it.
+            Color backgroundColor = GetColorVariable(UITheme.ColorKeys.Gray20);
+            StyleBackground backgroundImage = StyleKeyword.None;
             
             VisualElement directoryTabButton = _tabDirectory;
             VisualElement shopButton = _tabShop;
             var showingVirtualWorld = IsShowingVirtualWorld();
             if (!showingVirtualWorld)
             {
-                backgroundSettings.Style = UITheme.BackgroundSettings.Mode.Custom;
-                backgroundSettings.Texture = new UIImageStyle(
-                    backgroundResource.landscape.portrait124,
-                    UIImageStyle.ImageMode.PixelPerfect);
+                backgroundImage = backgroundTexture;
 
                 if (_directoryTabBackground.style.display == DisplayStyle.None)
                 {
@@ -1027,8 +1000,10 @@ namespace Highrise.UI
                 shopButton?.RemoveFromClassList("game-portrait__tab--shop");
             }
             
-            this.SetBackground(_popups, true, backgroundSettings);
-            this.SetBackground(_tabs, true, backgroundSettings);
+            _popups.style.backgroundColor = backgroundColor;
+            _popups.style.backgroundImage = backgroundImage;
+            _tabs.style.backgroundColor = backgroundColor;
+            _tabs.style.backgroundImage = backgroundImage;
 
             // The no-lightmode tab style follows the same hidden-world condition.
             EnableInClassList(UssGamePortraitNoLightModeTabs, !showingVirtualWorld);
@@ -1039,7 +1014,7 @@ namespace Highrise.UI
             OpenInTab(_tabShop, content);
         }
 
-        public override bool IsShopOpen() => _tabShop != null && IsVisualElementSelected(_tabShop);
+        public override bool IsShopOpen() => _tabShop != null && _tabShop.ClassListContains(GamePortraitTab.UssSelected);
 
         public override void OpenShopFullscreen()
         {
@@ -1064,7 +1039,7 @@ namespace Highrise.UI
             {
                 // This assumes the selection left an entry on the stack. The content is pushed
                 // onto that top entry's root.
-                NavigationManager.Peek().Root.Push(content);
+                NavigationManager.Peek().Q<UINavigationController>()?.Push(content);
             }
         }
         
@@ -1094,20 +1069,19 @@ namespace Highrise.UI
         public override void ShowFeed(FeedTab? optionalTab)
         {
             // When the feed tab is not displayed, the inbox takes its place.
-            if (IsFeedTabDisplayed())
+            if (_tabFeed.IsDisplayed())
             {
                 SelectTab(_tabFeed);
             }
             else
             {
                 ShowInbox();
-                _abTestingManager?.RegisterReminderIfNeeded();
             }
             
             // The subtab is reset on the shared feed even when the inbox was shown instead.
             if (optionalTab != null)
             {
-                _feed.ResetFeedTab(optionalTab.Value);
+                _feed.OpenTab(optionalTab.Value);
             }
         }
 
@@ -1134,7 +1108,7 @@ namespace Highrise.UI
 
                 // If we need show virtual world, but other element currently displayed over it, we cannot know is it tab, popup, or we are entereng virtual world for first time
                 if (SideBarsContainer.childCount != 0 && PopupsContainer.childCount != 0 
-                                                      && _feed.VisualElement?.Q("experience-view") == null)
+                                                      && _feed?.Q("experience-view") == null)
                 {
                     return;
                 }
@@ -1145,10 +1119,9 @@ namespace Highrise.UI
             {
                 if (IsVirtualWorldPlayerForRendering)
                 {
-                    // Both camera flags and player mode are cleared before the player is hidden,
-                    // so nothing keeps driving the camera while it is hidden.
+                    // The camera flag and player mode are cleared before the player is hidden, so
+                    // nothing keeps driving the camera while it is hidden.
                     IsCameraController1p = false;
-                    PlayRoomCameraViewAutoZoom.IsCameraController1p = false;
                     IsVirtualWorldPlayerMode = false;
                     HideVirtualWorldPlayer();
                 }
@@ -1187,8 +1160,8 @@ namespace Highrise.UI
             }
 
             vwContent.style.display = DisplayStyle.Flex;
-            this.SetBackground(loadingScreen, mirrorImage: false, GetColorVariable(UITheme.ColorKeys.LobbyTexture),
-                GetColorVariable(UITheme.ColorKeys.LobbyPointer));
+            loadingScreen.style.backgroundColor = GetColorVariable(UITheme.ColorKeys.LobbyTexture);
+            loadingScreen.style.unityBackgroundImageTintColor = GetColorVariable(UITheme.ColorKeys.LobbyPointer);
             ShowRoomLoading(info);
         }
 
@@ -1199,20 +1172,19 @@ namespace Highrise.UI
             if (info != null)
             {
                 roomInfo.style.display = DisplayStyle.Flex;
-                BackgroundResource backgroundResource = BackgroundResource.Current;
-                var backgroundSettings =
-                    UIUtility.GetBackgroundSettings(backgroundResource, BackgroundScreenType.PlaceCard,
-                        info.Value.Background);
-                this.SetBackground(loadingScreen, mirrorImage: false, backgroundSettings);
+                // The place card's image, or the default background when the place has none.
+                loadingScreen.style.backgroundImage = info.Value.ImageTexture != null
+                    ? info.Value.ImageTexture
+                    : Resources.Load<Texture2D>("backgroundHighrise");
                 var loadingScreenRoomName =
                     loadingScreen.Q<UILabel>(UIResources.LoadingScreenRoomName);
-                loadingScreenRoomName.Data = info.Value.Room;
+                loadingScreenRoomName.Text = info.Value.RoomName;
                 var loadingScreenRoomCreator =
                     loadingScreen.Q<UILabel>(UIResources.LoadingScreenRoomCreator);
                 // A null creator is passed through as null instead of formatted.
-                loadingScreenRoomCreator.Data = info.Value.Creator != null
-                    ? Texts.WithUsername(info.Value.Creator)
-                    : info.Value.Creator;
+                loadingScreenRoomCreator.Text = info.Value.OwnerName != null
+                    ? "@" + info.Value.OwnerName
+                    : info.Value.OwnerName;
             }
         }
 
@@ -1232,8 +1204,8 @@ namespace Highrise.UI
             
             // After loading ends, if a room with a camera exists but the world is hidden, the
             // directory is selected.
-            if (!IsShowingVirtualWorld() && VirtualWorld.CurrentRoom is not null 
-                                         && VirtualWorld.CurrentRoom.HasCamera)
+            if (!IsShowingVirtualWorld() && Highrise.VirtualWorld.Room.Current is not null 
+                                         && Highrise.VirtualWorld.Room.Current.AvatarCamera != null)
             {
                 SelectTab(_tabDirectory);
             }
@@ -1272,8 +1244,8 @@ namespace Highrise.UI
                     return;
                 }
 
-                _homeTimeSpentEntry = new TimeSpentScreenEntry(TimeSpentScreen.HomeVirtualWorld);
-                _homeTimeSpentEntry.StartSession();
+                _homeTimeSpentEntry = new TimeSpentScreenEntry(TimeSpentScreen.Home);
+                _homeTimeSpentEntry.Unpause();
             }
             else
             {
@@ -1288,7 +1260,7 @@ namespace Highrise.UI
         {
             if (_homeTimeSpentEntry != null)
             {
-                _homeTimeSpentEntry.EndSessionAndTrack();
+                _homeTimeSpentEntry.Dispose();
                 _homeTimeSpentEntry = null;
             }
         }
@@ -1319,11 +1291,11 @@ namespace Highrise.UI
                 VisualElement view = NavigationManager.Peek();
                 if (view is UIPopup { KeyboardContainerDelegate: { } popupKeyboardContainerHandler })
                 {
-                    popupKeyboardContainerHandler.OnKeyboardAnimationEnd();
+                    popupKeyboardContainerHandler();
                 }
                 else if (view is INavControllerKeyboardHandler { KeyboardContainerHandler: { } containerHandler })
                 {
-                    containerHandler.OnKeyboardAnimationEnd();
+                    containerHandler();
                 }
             }
         }

@@ -26,6 +26,16 @@ namespace Highrise.UI
 
         public BaseModalController ModalController;
 
+        /// <summary>
+        /// The size the popup scales down from and the distance its opening animation covers (in
+        /// pixels), and whether the container under the popup keeps its state while it is open.
+        /// </summary>
+        public float DownScaleSize;
+
+        public float AnimationSize;
+
+        public bool PreserveContainerState;
+
         public PopupConfig(BottomSheetConfig? bottomSheetConfig)
         {
             BottomSheetConfig = bottomSheetConfig;

@@ -14,5 +14,9 @@ public enum RoomUIChangeMode
 	[Token(Token = "0x400242F")]
 	PhoneUI,
 	[Token(Token = "0x4002430")]
-	PhoneCustscene
+	PhoneCustscene,
+	DisableRaycastAndInput,
+	DisableInput,
+	HideAvatarView,
+	Default
 }

@@ -46,6 +46,12 @@ namespace Highrise.UI
 		public UIWorldDocumentInternal WorldDocument { get => _worldDocument; private set => _worldDocument = value; }
 		
 		public VirtualCamera PinchCamera { get => null; }
+
+		/// <summary>
+		/// Whether the super room was clicked in this view; the game screen hands it on between
+		/// the room's views.
+		/// </summary>
+		public bool IsSuperRoomClicked { get; set; }
 		public AvatarRoom Room => default;
 
 		private User _user;

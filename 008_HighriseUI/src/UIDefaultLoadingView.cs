@@ -31,39 +31,39 @@ namespace Highrise.UI
         
         public LoadingInfo? LoadingInfo;
 
-        public static UIDefaultLoadingView Instantiate() => UIManager.Instance.Load<UIDefaultLoadingView>();
+        public static UIDefaultLoadingView Instantiate() => Instantiate<UIDefaultLoadingView>();
         public void Show()
         {
-            _loadingIndicator.HideIndicator();
+            _loadingIndicator.Hide();
 
             _loadingLogoContainer.style.backgroundImage = new StyleBackground(Resources.Load<Sprite>("HiMain_HUD_Invert"));
             
             // When the indicator is hidden, the view is shown fully transparent and no tweens are
             // started.
-            visualContent.style.opacity = Loading.Instance.Indicator.Visible
+            contentContainer.style.opacity = UILoading.IsOpened
                 ? 1
                 : 0;
             
-            if (!Loading.Instance.Indicator.Visible)
+            if (!UILoading.IsOpened)
             {
                 base.Show();
                 return;
             }
             
-            visualContent.style.opacity = 0;
+            contentContainer.style.opacity = 0;
 
-            var from = VisualElementExtensions.From(visualContent);
-            var to = VisualElementExtensions.To(visualContent);
+            var from = Tween.Delay(IndicatorDelay, ShowLoadingIndicator);
+            var to = Tween.FloatValue(0f, 1f, 0.25f, v => contentContainer.style.opacity = v).SetDelay(0.2f);
             
             // The spinner appears after IndicatorDelay (1 s), while the content fades in after 0.2
             // s over 0.25 s.
-            _loadingIndicatorTween = (from.Delay(IndicatorDelay).Then(ShowLoadingIndicator).Parallel() + to.Delay(0.2f).Over(0.25f, null)).Start();
+            _loadingIndicatorTween = Tween.Parallel(from, to).Start();
             
             // LoadingInfo must be set before Show whenever the indicator is visible, because
             // .Value is read here.
-            visualContent.style.backgroundImage = this.LoadingInfo.Value.background.IsNull
+            contentContainer.style.backgroundImage = this.LoadingInfo.Value.ImageTexture == null
                 ? Resources.Load<Texture2D>("backgroundHighrise")
-                : this.LoadingInfo.Value.background.AssetAddress;
+                : this.LoadingInfo.Value.ImageTexture;
             
             base.Show();
         }
@@ -71,31 +71,29 @@ namespace Highrise.UI
         public void Hide()
         {
             // Cancels an unfinished close so two closing tweens never run together.
-            _closingTween.With(x => x.Cancel());
+            _closingTween?.Cancel();
             
             _loadingIndicator.style.display = DisplayStyle.Flex;
             
-            _loadingIndicator.ShowIndicator();
+            _loadingIndicator.Show();
             
-            Log("hide UIDefaultLoadingView");
+            Debug.Log("hide UIDefaultLoadingView");
             
             _loadingScreenContainer.visible = true;
             _loadingIndicator.visible = true;
             
-            var from = _loadingScreenContainer.From(onTweenComplete: OnClosingTweenComplete);
+            var from = Tween.FloatValue(1f, 0f, 0.45f, v => _loadingScreenContainer.style.opacity = v, EaseLibrary.Expo.Out);
             
-            var to = _loadingScreenContainer.To();
-            
-            _closingTween = (from + to.Over(0.45f, EaseLibrary.Expo.Out)).Start();
+            _closingTween = from.OnComplete(OnClosingTweenComplete).Start();
         }
 
         protected override void OnDispose()
         {
             // Both tweens are cancelled and reset so a disposed view gets no tween callbacks.
-            _loadingIndicatorTween.With(x => x.Cancel());
+            _loadingIndicatorTween?.Cancel();
             _loadingIndicatorTween = default;
 
-            _closingTween.With(x => x.Cancel());
+            _closingTween?.Cancel();
             
             _closingTween = default;
             
@@ -109,13 +107,13 @@ namespace Highrise.UI
 
         private void ShowLoadingIndicator()
         {
-            _loadingIndicator.ShowIndicator();
+            _loadingIndicator.Show();
         }
 
         private void OnClosingTweenComplete()
         {
-            View.Hide(_loadingIndicator);
-            Log("hide UIDefaultLoadingView complete");
+            _loadingIndicator.Hide();
+            Debug.Log("hide UIDefaultLoadingView complete");
             
             _loadingScreenContainer.visible = true;
             _loadingIndicator.visible = true;

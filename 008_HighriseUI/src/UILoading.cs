@@ -1,6 +1,7 @@
 using CaltaNia;
 using CaltaNia.Animations;
 using Highrise.Tweening;
+using CaltaNia.Tweening;
 using Highrise.Discovery;
 using UnityEngine;
 using UnityEngine.Scripting;
@@ -84,7 +85,7 @@ namespace Highrise.UI
         {
             if (_loadingView != null)
             {
-                _loadingView.SetLoadingContent(loadingInfo);
+                _loadingView.LoadingInfo = loadingInfo;
             }
         }
 
@@ -98,14 +99,14 @@ namespace Highrise.UI
             // ignored.
             if (Instance._pushCount == 0)
             {
-                if (RoomManager.IsEmpty)
+                if (RoomManager.Instance?.Room == null)
                 {
-                    Instance.HighriseLogError("Attempting to Pop - but there is no room");
+                    Debug.LogError("Attempting to Pop - but there is no room");
                     Instance._pushCount++;
                 }
                 else
                 {
-                    Instance.HighriseLogError("Attempting to Pop - mismatched count");
+                    Debug.LogError("Attempting to Pop - mismatched count");
                     return;
                 }
             }
@@ -119,67 +120,67 @@ namespace Highrise.UI
 
         public static void Instantiate()
         {
-            var ui = Create<UILoading>(layout: true);
-            ui.LowerInto(Layout.Overlay);
+            var ui = Create<UILoading>();
+            UIApplication.AddView(ui);
         }
 
         protected override void Bind()
         {
             // Move the view root to the Overlay layer and hold the indicator still until Open
             // starts it.
-            ViewRoot.SetLayer<Overlay>();
-            _loadingIndicator.StopDiscovery();
+            BringToFront();
+            _loadingIndicator.Hide();
 
-            _loadingView.WithLayout(this.WrapLayout(l =>
+            SchedulePostLayout(() =>
             {
-                _loadingView.SetLoadingContent();
+                _loadingView.LoadingInfo = null;
                 
                 // Discovery percent updates are handled on the loading view's parent, so there is
                 // no handler when the view has no parent.
                 if (_loadingView.parent != null)
                 {
-                    _loadingView.parent.HandleEvent<DiscoveryUpdatedSignal>(signal =>
+                    AddSignal<GameLoadingState>(signal =>
                     {
-                        _loadingIndicator.SetDiscoveryPercent(signal.Percent);
+                        if (signal.LoadingComplete) _loadingIndicator.Hide();
                     });
                 }
-            }));
+            });
             
             // The two halves slide apart, each by half its width, after 0.1 s, taking 0.12 s.
-            Highrise.Tweening.Tween.Value(
-                    _left.style.translate.Read(),
-                    new Translate(Length.Percent(-50.0f), Length.Percent(0.0f)), _left.style.translate.Write)
+            CaltaNia.Tweening.Tween.FloatValue(
+                    0.0f,
+                    -50.0f, 0.12f, v => _left.style.translate = new Translate(Length.Percent(v), Length.Percent(0.0f)))
                 .SetDuration(0.12f)
-                .SetEasing(HighriseEasings.CubicEaseInOut)
+                .SetEasing(CaltaNia.Tweening.Ease.InOutCubic)
                 .SetDelay(0.1f)
-                .Play(this);
+                .SetTarget(this).Play();
 
-           Highrise.Tweening.Tween.Value(
-                    _right.style.translate.Read(),
-                    new Translate(Length.Percent(50.0f), Length.Percent(0.0f)), _right.style.translate.Write)
+           CaltaNia.Tweening.Tween.FloatValue(
+                    0.0f,
+                    50.0f, 0.12f, v => _right.style.translate = new Translate(Length.Percent(v), Length.Percent(0.0f)))
                 .SetDuration(0.12f)
-                .SetEasing(HighriseEasings.CubicEaseInOut)
+                .SetEasing(CaltaNia.Tweening.Ease.InOutCubic)
                 .SetDelay(0.1f)
-                .Play(this);
+                .SetTarget(this).Play();
 
-            _loadingView.transform.HighriseScaleTween(0.9f, new Vector2(1.0f, 1.0f))
+            _loadingView.ScaleTo(new Vector2(1.0f, 1.0f), 0.9f)
                 .SetDelay(0.00f)
                 .Play();
             
-            _loadingView.transform.HighriseTimeTween(0.25f)
+            _loadingView.WaitForSeconds(0.25f)
                 .SetDelay(0.65f)
                 .Play();
 
-            UIRoot.SendViewSignal(new ViewLoaded(this));
+            DisplayBegin?.Invoke(this);
 
-            HandleEvent<GameLoading>(OnGameLoading);
-            HandleEvent<GameUnloaded>(OnGameUnloaded);
-            HandleEvent<GameLoaded>(OnGameLoaded);
-            HandleEvent<RegistrationUnloaded>(OnRegistrationUnloaded);
-            HandleEvent<RegistrationLoading>(OnRegistrationLoading);
-            HandleEvent<RegistrationLoaded>(OnRegistrationLoaded);
-            HandleEvent<RoomLoaded>(OnRoomLoaded);
-            HandleEvent<WorldLoaded>(OnWorldLoaded);
+            AddSignal<GameLoading>(OnGameLoading);
+            AddSignal<GameUnloaded>(OnGameUnloaded);
+            AddSignal<GameLoaded>(OnGameLoaded);
+            AddSignal<RegistrationUnloaded>(OnRegistrationUnloaded);
+            AddSignal<RegistrationLoading>(OnRegistrationLoading);
+            AddSignal<RegistrationLoaded>(OnRegistrationLoaded);
+            AddSignal<RoomLoaded>(OnRoomLoaded);
+            AddSignal<WorldLoaded>(OnWorldLoaded);
             
             // Applies the state fields as they stand right after binding, before any loading
             // signal arrives.
@@ -190,11 +191,11 @@ namespace Highrise.UI
         {
             // Sends the root to the back so the disposed overlay no longer draws above other
             // views.
-            if (View.ViewRoot)
-                View.ViewRoot.transform.SetAsFirstSibling();
+            if (parent != null)
+                SendToBack();
 
             IsOpened = false;
-            UIRoot.SendViewSignal(new ViewUnloaded(this));
+            DisplayEnd?.Invoke(this);
 
             // Resets the scale, fade and slide values changed by the Bind tweens so a later open
             // starts from the rest layout.
@@ -262,12 +263,12 @@ namespace Highrise.UI
             if (_gameState == LoadingState.Loaded && _registrationState == LoadingState.Loaded && !IsOpened)
             {
                 if (_loadingIndicator != null)
-                    _loadingIndicator.StartDiscovery();
+                    _loadingIndicator.Show();
 
                 return;
             }
             
-            if (_gameState == LoadingState.None && _registrationState == LoadingState.None && IsOpened)
+            if (_gameState != LoadingState.Loading && _registrationState != LoadingState.Loading && IsOpened)
             {
                 Close();
                 return;
@@ -288,17 +289,17 @@ namespace Highrise.UI
 			// announce it. A repeat call just keeps it displayed.
 			if (!IsOpened)
 			{
-				SetDisplayed(_loadingLogoContainer, true);
-				_loadingIndicator.StartDiscovery();
+				_loadingLogoContainer.SetDisplay(true);
+				_loadingIndicator.Show();
 				IsOpened = true;
 				
-				LowerInto(Layout.Overlay);
-				ViewRoot.SetAsLastSibling();
+				if (parent == null) UIApplication.AddView(this);
+				BringToFront();
 				dataSource = default; // Unsets the data source so we can find relevant data stores again
-				UIRoot.SendViewSignal(new ViewLoaded(this));
+				DisplayBegin?.Invoke(this);
 			}
             
-            SetDisplayed(true);
+            Show();
         }
 
         /// <summary>
@@ -306,8 +307,8 @@ namespace Highrise.UI
         /// </summary>
         private void Close()
         {
-            _loadingIndicator.StopDiscovery();
-            CloseImpl();
+            _loadingIndicator.Hide();
+            Close();
         }
 
         [Preserve]

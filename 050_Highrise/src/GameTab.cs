@@ -10,5 +10,6 @@ namespace Highrise
         Inbox,
         Shop,
         Profile,
+        None,
     }
 }

@@ -21,5 +21,6 @@ public enum TimeSpentScreen
     DropsFeatured,
     DropsInStock,
     Directory,
-    Home
+    Home,
+    LoadingScreen
 }

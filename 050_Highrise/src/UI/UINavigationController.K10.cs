@@ -8,6 +8,12 @@ namespace Highrise.UI
 		/// <summary>The pushed views, bottom first; the last one is shown.</summary>
 		private readonly List<UIView> _views = new List<UIView>();
 
+		/// <summary>The bottom view, the one the controller was started with; null when empty.</summary>
+		public UIView Root => _views.Count > 0 ? _views[0] : null;
+
+		/// <summary>The pushed views, bottom first.</summary>
+		public IReadOnlyList<UIView> Views => _views;
+
 		/// <summary>
 		/// Shows view on top: the view below is hidden and kept, and a navigation view learns its
 		/// controller.

@@ -92,6 +92,28 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Gives the element's position back to its style sheets (undoes StretchToParent and
+        /// placements set in code).
+        /// </summary>
+        public static void ResetPositionProperties(this VisualElement element)
+        {
+            element.style.position = StyleKeyword.Null;
+            element.style.left = StyleKeyword.Null;
+            element.style.top = StyleKeyword.Null;
+            element.style.right = StyleKeyword.Null;
+            element.style.bottom = StyleKeyword.Null;
+        }
+
+        /// <summary>
+        /// Gives the element's size back to its style sheets.
+        /// </summary>
+        public static void ResetSizeProperties(this VisualElement element)
+        {
+            element.style.width = StyleKeyword.Null;
+            element.style.height = StyleKeyword.Null;
+        }
+
+        /// <summary>
         /// Enumerates the element's children, so that a foreach can walk an element.
         /// </summary>
         public static System.Collections.Generic.IEnumerator<VisualElement> GetEnumerator(this VisualElement element)

@@ -18,5 +18,9 @@ namespace Highrise.Signals
         /// </summary>
         public RoomAddress Address;
         public RoomInfo RoomInfo;
+        /// <summary>
+        /// Whether the joined room is a super room.
+        /// </summary>
+        public bool IsSuperRoom;
     }
 }

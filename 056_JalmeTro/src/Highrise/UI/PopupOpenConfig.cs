@@ -36,4 +36,33 @@ public partial struct PopupOpenConfig
 	public bool CanBeQueued { get; }
 
 	public bool PreventContainerHiding { get; }
+
+	/// <summary>
+	/// A config with the given settings; the ones left out are as in Default.
+	/// </summary>
+	public PopupOpenConfig(
+		UIPopup.Animation animation,
+		bool closeOnBackgroundClick = false,
+		bool dimBackground = false,
+		bool hideBackground = false,
+		UIPopup.ShouldCloseDelegate shouldClose = null,
+		UIPopup.OnClosedDelegate onClosed = null,
+		VisualElement parentView = null,
+		WalletConfig? walletConfig = null,
+		bool canBeQueued = false,
+		bool preventContainerHiding = false,
+		PopupNavControllerStyle navControllerStyle = default)
+	{
+		Animation = animation;
+		CloseOnBackgroundClick = closeOnBackgroundClick;
+		DimBackground = dimBackground;
+		HideBackground = hideBackground;
+		ShouldClose = shouldClose;
+		OnClosed = onClosed;
+		ParentView = parentView;
+		WalletConfig = walletConfig;
+		CanBeQueued = canBeQueued;
+		PreventContainerHiding = preventContainerHiding;
+		NavControllerStyle = navControllerStyle;
+	}
 }

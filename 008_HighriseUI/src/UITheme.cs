@@ -1,0 +1,27 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The look the app runs with: the app view it shows (the studio's lobby keeps full-screen
+    /// popups dimmed over its world) and the names of the colour variables of the style sheets
+    /// (read through UIStyle).
+    /// </summary>
+    public class UITheme
+    {
+        public enum AppViews
+        {
+            Game,
+            StudioLobby
+        }
+
+        public static class ColorKeys
+        {
+            public const string Gray20 = "gray-20";
+            public const string LobbyTexture = "lobby-texture";
+            public const string LobbyPointer = "lobby-pointer";
+        }
+
+        public static UITheme Current { get; } = new UITheme();
+
+        public AppViews AppView { get; set; } = AppViews.Game;
+    }
+}
