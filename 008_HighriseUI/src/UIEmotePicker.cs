@@ -1,10 +1,12 @@
 using System;
+using System.Linq;
 using fbs.geometry;
 using Highrise.Add;
 using Highrise.Daily;
 using Highrise.Client;
 using Highrise.Lua;
 using Highrise.Throttle;
+using Highrise.VirtualWorld;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
@@ -23,13 +25,18 @@ namespace Highrise.UI
         private UserProfile _profile;
         private Action<Pose> _onSave;
 
-        public UICollection Collection => UICollection.Empty;
+        public UICollection Collection => this.Q<UICollection>();
 
         public IsoDirection SelectedDirection { get; private set; }
 
         public event Action Changed;
 
         public string SelectedAnimation { get; private set; }
+
+        /// <summary>
+        /// The chosen emote as a pose with the chosen facing, or null while none is chosen.
+        /// </summary>
+        public Pose SelectedPose => SelectedAnimation == null ? null : new Pose(SelectedAnimation, 0f, SelectedDirection);
 
         public bool IsModified
         {
@@ -41,11 +48,11 @@ namespace Highrise.UI
                     return false;
                 }
 
-                var emote = _profile.poses.Emote;
-                // A profile with no saved emote counts as modified once any emote is chosen.
+                var emote = _profile.Pose;
+                // A profile with no saved pose counts as modified once any emote is chosen.
                 return emote == null
-                       || emote.gesture != SelectedAnimation
-                       || emote.direction != SelectedDirection;
+                       || emote.AnimationId != SelectedAnimation
+                       || emote.FaceDirection != SelectedDirection;
             }
         }
 
@@ -56,22 +63,27 @@ namespace Highrise.UI
                 .BindContent(profile, onSave);
         }
 
+        /// <summary>
+        /// Shows the picker again for that profile.
+        /// </summary>
+        public void Bind(UserProfile profile) => BindContent(profile, _onSave);
+
         private UIEmotePicker BindContent(
             UserProfile profile,
             Action<Pose> onSave)
         {
             _profile = profile;
             _onSave = onSave;
-            SelectedAnimation = profile.poses.Emote?.gesture;
-            // Without a saved emote, the facing direction defaults to UpLeft.
-            SelectedDirection = profile.poses.Emote?.direction ?? IsoDirection.UpLeft;
+            SelectedAnimation = profile.Pose?.AnimationId;
+            // Without a saved pose, the facing direction defaults to back left (up and left).
+            SelectedDirection = profile.Pose?.FaceDirection ?? IsoDirection.BackLeft;
             UpdateEmoteItems();
             return this;
         }
 
         private void UpdateEmoteItems()
         {
-            var emotes = GridBoard.AvatarProfile.gestures.FilterEmotes(true);
+            var emotes = AvatarManager.Instance.CreatorItems.GetEmotes().ToArray();
             _emoteItems.SetEnabled(true);
             // Rebinding on every selection refreshes which cell is marked selected.
             _emoteItems.Bind(emotes, (index, view) =>
@@ -100,7 +112,7 @@ namespace Highrise.UI
         public void Save()
         {
             // SelectedAnimation may be null if nothing was picked.
-            _onSave?.Invoke(new Pose { gesture = SelectedAnimation, direction = SelectedDirection });
+            _onSave?.Invoke(new Pose(SelectedAnimation, 0f, SelectedDirection));
         }
     }
 }

@@ -22,6 +22,8 @@ namespace Highrise.UI
 
         [Bind] private VisualElement _icon;
 
+        private UnseenIndicators _indicators = UnseenIndicators.Empty();
+
         [UnityEngine.Scripting.Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIHamburgerButton, UxmlTraits>
         {
@@ -98,6 +100,15 @@ namespace Highrise.UI
             Unsubscribe<MissionsUpdated>(OnMissionsUpdated);
         }
 
+        /// <summary>
+        /// Styles the button for a change of the drawer that it opens: the foreground is faded
+        /// while that drawer is expanded.
+        /// </summary>
+        public void StyleForDrawerChange(UIBottomDrawer.DrawerStateChange change)
+        {
+            SetFadedForeground(change.NewState is UIBottomDrawer.DrawerState.Expanded or UIBottomDrawer.DrawerState.DraggingExpanded);
+        }
+
         // Private functions
 
         private void SetBackground(Background background)
@@ -121,6 +132,7 @@ namespace Highrise.UI
 
         private void OnUnseenIndicatorsUpdated(UnseenIndicatorsUpdated signal)
         {
+            _indicators = signal.Indicators;
             UpdateUnseenIndicator();
         }
 
@@ -149,7 +161,7 @@ namespace Highrise.UI
                 return;
             }
 
-            if (UIUtility.AreAnyIndicatorsUnseen())
+            if (!_indicators.Equals(UnseenIndicators.Empty()))
             {
                 EnableInClassList(UssUnseenIndicator, true);
             }

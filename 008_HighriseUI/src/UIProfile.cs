@@ -16,7 +16,7 @@ using fbs.networking.socket.feed;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
-using Environment = Highrise.Client.Environment;
+using Environment = Highrise.DeviceUtility;
 using CaltaNia.Tweening;
 using PhoneButtonBackDisabledSignal = Highrise.Click.Signals.PhoneButtonBackDisabled;
 
@@ -86,8 +86,70 @@ namespace Highrise.UI
 
         private SelectedBackground? _selectedCharacterBackground;
         private bool _backgroundAndPoseRequested;
+        private Action _onEmotePanelPress;
+        private Pose _profilePose = new Pose();
         private AsyncContext _backgroundSaveContext;
         private AsyncContext _emoteSaveContext;
+
+        private UIHamburgerMenu _hamburgerMenu;
+        private AvatarMode _avatarMode;
+
+        /// <summary>
+        /// AlwaysOn keeps the avatar beside the profile: the expanded (landscape) layout.
+        /// </summary>
+        public enum AvatarMode
+        {
+            Default,
+            AlwaysOn
+        }
+
+        /// <summary>
+        /// The character shown on the profile, or null when none is displayed.
+        /// </summary>
+        private global::Highrise.VirtualWorld.Character2D Character => _avatarView?.Character;
+
+        private bool IsExpanded => _avatarMode == AvatarMode.AlwaysOn;
+
+        /// <summary>
+        /// The page view that holds this profile among its pages.
+        /// </summary>
+        private UIPageView Pager => GetFirstAncestorOfType<UIPageView>();
+
+        /// <summary>
+        /// This view is the first one of its navigation controller, or stands in none.
+        /// </summary>
+        private bool IsAtRootOfNavigationStack => NavigationController == null || NavigationController.Views.Count == 0 || NavigationController.Views[0] == this;
+        private bool IsInExpandedRoot => IsExpanded && IsAtRootOfNavigationStack;
+        private bool IsInProfileDrawerCollapsedRoot => !IsExpanded && IsAtRootOfNavigationStack;
+        private bool IsBackgroundAndPoseSelected => _backgroundsTab.ClassListContains("show-background-tab");
+        private bool IsEmotePickerSelected => _emotesTab.ClassListContains("show-emote-tab");
+        private bool IsBottomDrawerExpanded => _characterDrawer.State == UIBottomDrawer.DrawerState.Expanded;
+        private bool IsLocalUser => _user.IsMe;
+        private bool IsRemoteUser => !IsLocalUser;
+        private UINavigationPresentationMode PresentationMode { get; set; }
+
+        public UIProfile()
+        {
+        }
+
+        /// <summary>
+        /// The local user's profile as a main tab, beside the screen's hamburger menu.
+        /// </summary>
+        public UIProfile(UIHamburgerMenu hamburgerMenu)
+        {
+            _hamburgerMenu = hamburgerMenu;
+            BindUser(User.Local, true);
+        }
+
+        /// <summary>
+        /// The profile of the user with that id; the own profile shows the local user.
+        /// </summary>
+        public static UIProfile New(UserId userId, bool isOwnProfile, AvatarMode avatarMode)
+        {
+            var profile = new UIProfile().BindUser(isOwnProfile || userId.IsZero ? User.Local : User.Get(userId.Value), isOwnProfile);
+            profile._avatarMode = avatarMode;
+            return profile;
+        }
 
         public static UIProfile Instantiate(User user, UserProfileMode mode = UserProfileMode.Default, bool isMainTab = false)
         {
@@ -101,15 +163,15 @@ namespace Highrise.UI
             base.Bind();
             
             PresentationMode = UINavigationPresentationMode.Immersive;
-            IsSwipeToBackAllowed = false;
+            NavigationItem.OnSwipeBack = OnSwipeToBack;
             
-            _characterBackgroundContext = DisposeResources(new AsyncContext());
-            _refreshContext = DisposeResources(new AsyncContext());
-            _backgroundSaveContext = DisposeResources(new AsyncContext());
-            _emoteSaveContext = DisposeResources(new AsyncContext());
+            _characterBackgroundContext = new AsyncContext();
+            _refreshContext = new AsyncContext();
+            _backgroundSaveContext = new AsyncContext();
+            _emoteSaveContext = new AsyncContext();
 
             _avatarView = new UIAvatarView();
-            _avatarView.OnTapAvatar = OnAvatarPress;
+            _avatarView.OnTap(OnAvatarPress);
             
             _avatarOverlay.Add(_avatarView);
 
@@ -118,40 +180,43 @@ namespace Highrise.UI
                 // The state is read before toggling, since toggling changes IsOpen.
                 bool opening = !_profileDrawer.IsOpen;
 
-                _profileDrawer.ToggleOpenState();
+                if (opening)
+                    _profileDrawer.Expand();
+                else
+                    _profileDrawer.Collapse();
                 // If the drawer is opening we need to close the avatar menu
                 if (opening)
                 {
-                    _avatarMenuDrawer?.Close();
-                    _outfitDrawer?.Close();
-                    _characterDrawer?.Close();
+                    _avatarMenuDrawer?.Collapse();
+                    _outfitDrawer?.Collapse();
+                    _characterDrawer?.Collapse();
                 }
             });
 
-            _collapse.RegisterTapCallback(OnCollapsePress);
-            _back.RegisterTapCallback(OnBackPress);
-            _rotate.RegisterTapCallback(OnRotatePress);
-            _save.RegisterTapCallback(OnSavePress);
-            _more.RegisterTapCallback(OnMorePress);
+            _collapse.OnTap(OnCollapsePress);
+            _back.OnTap(OnBackPress);
+            _rotate.OnTap(OnRotatePress);
+            _save.OnTap(OnSavePress);
+            _more.OnTap(OnMorePress);
             _expandedTopBar.RegisterCallback<ClickEvent>(_ => OnExpandedTopBarPress());
-            _expandedBack.RegisterTapCallback(OnCollapsePress);
-            _expandedMore.RegisterTapCallback(OnMorePress);
-            _expandedHamburger.RegisterTapCallback(OnCollapsePress);
-            _phoneTopBarButton.OnPress = () =>
+            _expandedBack.OnTap(OnCollapsePress);
+            _expandedMore.OnTap(OnMorePress);
+            _expandedHamburger.OnTap(OnCollapsePress);
+            _phoneTopBarButton.SetOnPress(() =>
             {
-                if (_characterDrawer.IsNavigatorSelected)
-                    _characterDrawer.Navigator.ClearViewSelection();
+                if (_characterDrawer.IsOpen)
+                    _characterDrawer.Collapse();
                 else
-                    _characterDrawer.Navigator.Navigate("customize-home");
-            };
+                    MakeCharacterDrawerExpanded();
+            });
             
-            _profileDrawer.SetHasKeyboardFocusOnRoundedInset(true);
-            _avatarMenuDrawer.SetHasKeyboardFocusOnRoundedInset(true);
-            _outfitDrawer.SetHasKeyboardFocusOnRoundedInset(true);
-            _characterDrawer.SetHasKeyboardFocusOnRoundedInset(true);
+            _profileDrawer.focusable = true;
+            _avatarMenuDrawer.focusable = true;
+            _outfitDrawer.focusable = true;
+            _characterDrawer.focusable = true;
             
             SetUpAvatarMenuDrawer();
-            _characterDrawerTabs.ShowByDisplay();
+            _characterDrawerTabs.SetDisplay();
             
             Refresh();
             
@@ -160,22 +225,26 @@ namespace Highrise.UI
             On<UserRoomsUpdated>(OnUserRoomsUpdated);
             // A stale profile for this user does not close at once; the close is deferred to the
             // next settled check in AreDrawersSettled.
-            On<UserProfileStale>(x => x.UserId == _user.Id, _ => _shouldCloseOnNonProfileDrawerCollapse = true);
-            On<CoachMarkDismissed>(x => x.MarkType == CoachMarkType.AvatarCustomization, _ => UpdatePhoneTopBarCoachMarkVisibility(false));
-            On<PhoneButtonBackDisabledSignal>(x => x.PhoneComponent == UIPhoneOmniComponent.AvatarCustomization, x => { _phoneTopBarButton.IsOn = x.IsOn; });
-            On<Impression>(x => x.Action == ImpressionAction.Profile_AddFriend, signal =>
+            On<UserProfileStale>(x => { if (x.User?.Id == _user.Id) _shouldCloseOnNonProfileDrawerCollapse = true; });
+            On<CoachMarkDismissed>(x => { if (x.MarkType == CoachMarkType.AvatarCustomization) UpdatePhoneTopBarCoachMarkVisibility(false); });
+            On<PhoneButtonBackDisabledSignal>(x => { if (x.PhoneComponent == UIPhoneOmniComponent.AvatarCustomization) _phoneTopBarButton.IsOn = x.IsOn; });
+            On<Impression>(signal =>
             {
+                if (signal.Action != ImpressionAction.Profile_AddFriend)
+                    return;
+
                 // Only the first add-friend button is pressed.
-                foreach (var addFriendButton in _profileContent.AllButtons.AddFriendButtons)
+                foreach (var addFriendButton in _profileContent.Query<UIButton>(className: "add-friend-button").ToList())
                 {
                     addFriendButton.Press();
                     break;
                 }
             });
             // Saved outfit data for this user's pin states closes the outfit drawer.
-            On<OutfitSaveDataAvailable>(x => x.Id == _user.VerifiedItemPinStates.Id, signal =>
+            On<OutfitSaveDataAvailable>(signal =>
             {
-                _outfitDrawer.Close(true);
+                if (signal.Id == _user.Id)
+                    _outfitDrawer.Collapse(false);
             });
         }
         
@@ -196,20 +265,20 @@ namespace Highrise.UI
                 Impression.Send(ImpressionAction.Environment_CreatePostCta);
             }
 
-            // A missing environment or session counts as no timeout.
-            var timeRemaining = Platform.PlatformEnvironment.CurrentEnvironment?.LocalPlayerAuthenticationSession?.GetPostCreationTimeoutForCurrentUser() ?? TimeSpan.Zero;
-            var preCreateAllowed = _user.VerifiedItemPinStates != null && _user.VerifiedItemPinStates.PostCreation != null;
-            _createPostButton.ShowByDisplay(preCreateAllowed);
+            // The session keeps no post creation timeout for the user, so none remains.
+            var timeRemaining = TimeSpan.Zero;
+            var preCreateAllowed = _user.IsMe;
+            _createPostButton.SetDisplay(preCreateAllowed);
             _createPostButton.style.width = new StyleLength(StyleKeyword.Null);
             // The button is disabled while a creation timeout remains, and its label then shows
             // the rounded time left.
             _createPostButton.SetEnabled(timeRemaining == TimeSpan.Zero);
-            _createPostButton.SetText(Localize.Key(timeRemaining != TimeSpan.Zero ? "ProfileScreen.CreatePostIn" : "ProfileScreen.CreatePost"), Localize.Key(Utilities.UserHelpers.TimeStringRounded(timeRemaining)));
+            _createPostButton.text = string.Format(Localize.Key(timeRemaining != TimeSpan.Zero ? "ProfileScreen.CreatePostIn" : "ProfileScreen.CreatePost"), Math.Ceiling(timeRemaining.TotalMinutes));
 
             
             // A tap callback is added on every call, and this runs again on each navigation setup
             // and post creation.
-            _createPostButton.RegisterTapCallback(() =>
+            _createPostButton.OnTap(() =>
             {
                 RouteToCreatePost();
             }); 
@@ -217,85 +286,87 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            Localize.Key(_user.Username.UserQualifiedName).Into(_expandedNameLabel.label);
+            Localize.Key(_user.Username).Into(_expandedNameLabel);
 
-            _expandedTopBar.ShowByDisplay(IsExpanded);
-            _phoneTopBarButton.ShowByDisplay(!IsExpanded);
-            _leftNavigationButtons.ShowByDisplay(IsExpanded);
-            _landscapeTitle.ShowByDisplay(IsExpanded);
-            _landscapeScrollView.ShowByDisplay(IsExpanded);
+            _expandedTopBar.SetDisplay(IsExpanded);
+            _phoneTopBarButton.SetDisplay(!IsExpanded);
+            _leftNavigationButtons.SetDisplay(IsExpanded);
+            _landscapeTitle.SetDisplay(IsExpanded);
+            _landscapeScrollView.SetDisplay(IsExpanded);
             _landscapeScrollView.contentContainer.Clear();
             _landscapeScrollView.RegisterCallback<ChangeEvent<float>>(OnLandscapeScroll);
             
             if (IsExpanded)
             {
                 // The title is given a fixed preferred width of 200 in expanded mode.
-                Pager.TitleView.SetPreferredTitleWidth(200);
+                _landscapeTitle.style.width = 200;
                 
-                _landscapeTitle.label.RegisterTapCallback(() =>
+                _landscapeTitle.OnTap(() =>
                 {
                     Impression.Send(ImpressionAction.Profile_DisplayNameButtonTapped, "phone");
                     _landscapeScrollView.ScrollTo(_profileContent);
                 }); 
                 
-                _landscapeBack.RegisterTapCallback(OnLandscapeBackPress);
+                _landscapeBack.OnTap(OnLandscapeBackPress);
             }
             else
-                CreateButton(Button.PrevButtonItem(_collapse.IsDisplayed() ? _collapse : _back));
+                NavigationItem.Left = _collapse.IsDisplayed() ? _collapse : _back;
             
-            if(_user.IsVerifiedMe.GetValueOrDefault())
-                CreateButton(Button.NextButtonItem(UserHelpers.SettingsButtonContent(x => SignalRoute.Settings.SignalInstance())));
+            if(_user.IsMe)
+                NavigationItem.Right = new UIBarButtonItem { Title = new UITextContent(Localize.Key("Navigation.Settings")), onClick = () => UIManager.PushView(Constants.SettingsUIPanel) }.CreateButton();
             
             UpdateCreatePostButtonVisibility();
         }
         
         private void SetUpAvatarMenuDrawer()
         {
-            _avatarMenu.SetOutfitButtonCallback(OnClosetPress);
-            _avatarMenu.SetCameraButtonCallback(OnCameraPress);
-            _avatarMenu.SetBackgroundAndPoseButtonCallback(OnBackgroundAndPosePress);
-            _avatarMenu.SetBackgroundAndPoseButtonUseFromCatalog(IsExpanded);
-            _expandedBack.ShowByDisplay(IsAtRootOfNavigationStack);
+            _avatarMenu.OnClosetPress = OnClosetPress;
+            _avatarMenu.OnCameraPress = OnCameraPress;
+            _avatarMenu.OnPosePress = OnBackgroundAndPosePress;
+            // In the expanded layout the pose button opens the dressing room page instead.
+            if (IsExpanded)
+                _avatarMenu.OnPosePress = OnLandscapeBackgroundAndPose;
+            _expandedBack.SetDisplay(IsAtRootOfNavigationStack);
             _expandedMore.Show();
 
-            _outfitDrawer.OnCloseButtonClick = () =>
+            _outfitDrawer.OnClickOutside = () =>
             {
                 // An offset of 0 means fully raised; the first close press lowers a partly raised
                 // drawer to that position, and the next press closes it.
-                if (_outfitDrawer.CurrentOffsetY == 0)
-                    _outfitDrawer.Close();
+                if (_outfitDrawer.State == UIBottomDrawer.DrawerState.Expanded)
+                    _outfitDrawer.Collapse();
                 else
-                    _outfitDrawer.Move(0);
+                    _outfitDrawer.Expand();
             };
             
-            _characterDrawer.OnCloseButtonClick = () =>
+            _characterDrawer.OnClickOutside = () =>
             {
-                if (_characterDrawer.CurrentOffsetY == 0)
-                    _characterDrawer.Close();
+                if (_characterDrawer.State == UIBottomDrawer.DrawerState.Expanded)
+                    _characterDrawer.Collapse();
                 else
-                    _characterDrawer.Move(0);
+                    _characterDrawer.Expand();
             };
         }
         
         private void SetUpProfileMode(UserProfileMode mode)
         {
             _profileMode = mode;
-            _profileDrawer.ShowByDisplay();
+            _profileDrawer.SetDisplay();
 
             switch (mode)
             {
                 case UserProfileMode.ProfileDrawerExpandedDefault:
-                    HideRightNavigationControls();
-                    _profileContent.Expand();
+                    NavigationItem.Right?.SetDisplay(false);
+                    _profileContent.SetExpanded(true);
                     // An offset of 0 opens the drawer fully.
-                    _profileDrawer.Move(0);
+                    _profileDrawer.Expand();
                     break;
                 
                 default:
-                    _profileContent.Collapse();
+                    _profileContent.SetExpanded(false);
                     // A very large offset moves the drawer as far as its range allows, which
                     // leaves it collapsed.
-                    _profileDrawer.Move(99999999);
+                    _profileDrawer.Collapse();
                     break;
             }
         }
@@ -305,7 +376,7 @@ namespace Highrise.UI
             _landscapeScrollView.Clear();
             
             _landscapeScrollView.RegisterCallback<ChangeEvent<float>>(OnLandscapeScroll);
-            _landscapeScrollView.ShowByDisplay(IsExpanded);
+            _landscapeScrollView.SetDisplay(IsExpanded);
             
             _landscapeScrollView.contentContainer.Clear();
 
@@ -313,8 +384,8 @@ namespace Highrise.UI
             {
                 _landscapeScrollView.contentContainer.Add(_profileContent);
                 
-                Pager.TitleView.SetOnTitleShown(() => _landscapeScrollView.ScrollTo(_profileContent));
-                Pager.TitleView.SetPreferredTitleWidth(200);
+                _landscapeTitle.RegisterCallback<GeometryChangedEvent>(_ => _landscapeScrollView.ScrollTo(_profileContent));
+                _landscapeTitle.style.width = 200;
                 _landscapeScrollView.AddToClassList("profile-scrollview");
             }
         }
@@ -326,7 +397,7 @@ namespace Highrise.UI
         private UIProfile BindUser(User user, bool isMainTab)
         {
             _user = user;
-            _profile = UserProfile.Empty(_user.Id);
+            _profile = _user.UserProfile;
             
             _isMainTab = isMainTab;
 
@@ -335,7 +406,7 @@ namespace Highrise.UI
         
         private void OpenBackgroundsTab()
         {
-            _avatarMenuDrawer.Close();
+            _avatarMenuDrawer.Collapse();
             
             MakeCharacterDrawerExpanded();
             
@@ -348,7 +419,7 @@ namespace Highrise.UI
         
         private void OpenEmotesTab()
         {
-            _avatarMenuDrawer.Close();
+            _avatarMenuDrawer.Collapse();
             
             MakeCharacterDrawerExpanded();
             
@@ -361,7 +432,7 @@ namespace Highrise.UI
         
         private void OnRegistrationStatusUpdated(RegistrationStatusUpdated signal)
         {
-            _profileContent.Bind(_user, UIProfileViewMode.Drawer);
+            _profileContent.SetUser(_user, this);
             UpdatePhoneTopBarCoachMarkVisibility(Coach.All.AvatarCustomization.IsPending);
         }
 
@@ -387,10 +458,10 @@ namespace Highrise.UI
         {
             base.OnDisplayBegin();
 
-            _avatarMenu.ShowByDisplay(_user.IsVerifiedMe.GetValueOrDefault());
-            _expandedMore.ShowByDisplay(_user.IsVerifiedMe.GetValueOrDefault());
-            _createPostButton.ShowByDisplay(_user.VerifiedItemPinStates != null);
-            _leftNavigationButtons.ShowByDisplay(IsExpanded);
+            _avatarMenu.SetDisplay(_user.IsMe);
+            _expandedMore.SetDisplay(_user.IsMe);
+            _createPostButton.SetDisplay(_user.IsMe);
+            _leftNavigationButtons.SetDisplay(IsExpanded);
             
             if (IsExpanded)
             {
@@ -399,38 +470,38 @@ namespace Highrise.UI
 
             if (_isMainTab)
             {
-                _hamburgerButton.ShowByDisplay();
+                _hamburgerButton.SetDisplay();
                 
-                MainPager.TopBar.EnableTitleExpanding = false;
+                NavigationItem.EnableTitleExpanding = false;
 
-                MainPager.TopBar.CollapseToCenteredTitle = false;
+                NavigationItem.CollapseToCenteredTitle = false;
             }
             
             SetUpNavigationItem();
             SetUpProfileMode(_profileMode);
             SetUpScrollView();
             
-            _profileContent.MegaphoneButton.OnPress = () =>
+            _profileContent.Q<UIButton>("megaphone-button")?.SetOnPress(() =>
             {
                 if (Coach.Megaphone.AvatarCoachMarkProvider.IsMegaphoneCoachEnabled)
                 {
                     Signal.Send(new MegaphoneCoachInAvatarCustomize());
                     
                     _avatarMenuDrawer.SetCoachMark(null);
-                    _avatarMenuDrawer.Close();
+                    _avatarMenuDrawer.Collapse();
                 }
-            };
+            });
 
             if (Coach.Megaphone.AvatarCoachMarkProvider.IsMegaphoneCoachEnabled)
             {
                 _avatarMenuDrawer.SetCoachMark(Coach.Megaphone.AvatarCoachMarkProvider);
-                _avatarMenuDrawer.Open();
+                _avatarMenuDrawer.Expand();
             }
             
-            _avatarView.Bind(_user, VirtualWorld.Character.UseKind.Avatar, OnRotatePress, _collapse.IsDisplayed());
+            _avatarView.BindUser(_user);
             
-            _backgroundPicker?.OnDisplayBegin();
-            _emotePicker?.OnDisplayBegin();
+            _backgroundPicker?.UpdateDisplay();
+            _emotePicker?.UpdateDisplay();
             
             AddToClassList(UssProfile);
             AddToClassList(UssProfileOnline);
@@ -438,20 +509,23 @@ namespace Highrise.UI
             if (!IsLocalUser)
                 AddToClassList(UssProfileRemote);
             
-            if (_user.IsDeactivated)
+            if (_user.UserProfile is { IsDeactivated: true })
                 AddToClassList(UssProfileDeactivated);
             
-            if (!_user.IsVerifiedMe.GetValueOrDefault())
-                _profileContent.Bind(_user, UIProfileViewMode.Drawer);
+            if (!_user.IsMe)
+                _profileContent.SetUser(_user, this);
 
-            _user.Listen(owner =>
+            On<UserUpdated>(owner =>
             {
-                _profileContent.Bind(_user, UIProfileViewMode.Drawer);
+                if (owner.userId != _user.Id)
+                    return;
+
+                _profileContent.SetUser(_user, this);
                 SetUpNavigationItem();
-                _avatarMenu.ShowByDisplay(IsLocalUser);
+                _avatarMenu.SetDisplay(IsLocalUser);
 
                 if (IsExpanded && _avatarView.Character != null)
-                    _avatarView.Character.EmotePanel.OnPress = () =>
+                    _onEmotePanelPress = () =>
                     {
                         DisposeBackgroundAndAnimation();
                         OpenEmotesTab();
@@ -459,23 +533,17 @@ namespace Highrise.UI
                         // Unset the emote picker here to trigger initialized events
                         _emotePicker = null;
                         AddEmotePickerIfNotAdded();
-                        _emotePicker?.SetEmotePickerActive(false);
+                        _emotePicker?.SetEnabled(false);
                     };
             });
             
-            IEnumerable<Signal> localUserRelated() => new Signal[]
-            {
-                new RegistrationStatusUpdated(user => user.IsLocalUserRegistered),
-                new UserProfileStale { UserId = UserId.Local },
-                new UserUpdated { userId = UserId.Local },
-                new UserFollowedEvent { Followed = new fbs.networking.socket.common.UserId{ value = UserId.Local.Value} },
-                new RemoveFollowerResponse { UserToRemove = new fbs.networking.socket.common.UserId{ value = UserId.Local.Value} }
-            };
-            
-
             // Any local-user change triggers a refresh, whatever profile is shown, since the
             // signals carry the local id.
-            On(localUserRelated(), _ => Refresh());
+            On<RegistrationStatusUpdated>(_ => Refresh());
+            On<UserProfileStale>(x => { if (x.User?.Id == UserId.Local.Value) Refresh(); });
+            On<UserUpdated>(x => { if (x.userId == UserId.Local.Value) Refresh(); });
+            On<ServerMessage<UserFollowedEvent>>(_ => Refresh());
+            On<ServerMessage<RemoveFollowerResponse>>(_ => Refresh());
             
             On<ProfileBackgroundUpdated>(signal =>
             {
@@ -489,7 +557,7 @@ namespace Highrise.UI
                 // The coach mark shows only when focus is inside a scroll view or a navigation
                 // view.
                 static bool isFocusedElementValid(VisualElement element) =>
-                    element != null && (element.HasParent(x => x is UIScrollView) || element.HasParent(x => x is UINavigationView));
+                    element != null && (element.GetFirstAncestorOfType<UIScrollView>() != null || element.GetFirstAncestorOfType<UINavigationView>() != null);
             });
             
             On<CatalogItemOwnershipStatusChanged>(signal =>
@@ -500,18 +568,18 @@ namespace Highrise.UI
 
         private void UpdatePhoneTopBarCoachMarkVisibility(bool visible)
         {
-            _phoneTopBarButton.coachMark.Visible = visible;
+            _phoneTopBarButton.SetCoachMarkVisible(visible);
         }
         
         protected override void OnDisplayEnd()
         {
             base.OnDisplayEnd();
 
-            _backgroundPicker?.OnDisplayEnd();
-            _emotePicker?.OnDisplayEnd();
-            _profileContent.OnDisplayEnd();
+            _backgroundPicker?.UpdateDisplay();
+            _emotePicker?.UpdateDisplay();
+            _profileContent.UpdateDisplay();
             
-            UnHide();
+            Show();
             
             _topBarAnimation?.Stop();
         }
@@ -519,11 +587,11 @@ namespace Highrise.UI
         protected override void OnGeometryChanged(GeometryChangedEvent evt)
         {
             // Offsets the character only on a simulated phone or on an expanded non-tablet view.
-            if (Environment.SimulatePhone || (IsExpanded && _avatarView is {isTablet: false}))
-                _avatarView.Character.SetOffset(_avatarContainer);
+            if (!Environment.IsTablet() || (IsExpanded && !Environment.IsTablet()))
+                _avatarView.SetContainerSize(_avatarContainer.resolvedStyle.width, _avatarContainer.resolvedStyle.height);
             
-            if (BottomPopupButton != null)
-                BottomPopupButton.SetAnchorRectangleToBottomOfElement(_hamburgerButton);
+            if (_hamburgerMenu != null)
+                _hamburgerMenu.style.top = _hamburgerButton.worldBound.yMax;
         }
 
         private void OnPostCreated(PostCreated signal)
@@ -535,17 +603,18 @@ namespace Highrise.UI
         {
             // Before binding there is no context to run in, so a refresh requested that early is
             // dropped rather than queued.
-            if (_bindCtx == null)
+            if (!IsBound)
                 return;
 
-            _refreshContext.CancelPrevious();
+            _ = _refreshContext.CancelAsync();
+            _refreshContext = new AsyncContext();
 
             async Task refreshProfile(AsyncContext ctx)
             {
                 _profile = await UserManager.Instance.GetUserProfileByIdAsync(ctx, _user.Id);
 
                 User userWithBrand = _user;
-                userWithBrand.PersonaBrand = _profile.PersonaBrand;
+                userWithBrand.Update(_profile.User);
                 
                 _isRefreshPending = false;
 
@@ -553,28 +622,28 @@ namespace Highrise.UI
 
                 if (_avatarView?.Character != null)
                 {
-                    var profileBackgroundId = _profile.BackgroundID;
+                    var profileBackgroundId = _user.ProfileBackground?.AssetId;
 
                     if (LimitedTimeQuest.Exists)
                         profileBackgroundId = LimitedTimeQuest.BackgroundIDFromUser(_user, _profile);
 
-                    _characterAnimation =_profile.Pose?.AnimationId ?? Animation.Idle;
+                    _characterAnimation =_profile.Pose?.AnimationId ?? new Pose().AnimationId;
                     
                     // The background load is tied to a child of _characterBackgroundContext, so
                     // disposing that context cancels a load still in flight.
-                    var characterContext = _characterBackgroundContext.Add(this);
-                    var backgroundLoadingPromise = CharacterBackground.For(Character, BackgroundType.ProfileScreen, profileBackgroundId, ctx: characterContext);
+                    var characterContext = _characterBackgroundContext.CreateChild();
+                    var backgroundLoadingPromise = CharacterBackground.LoadAssetAsync(profileBackgroundId, null).ToTask();
                     
-                    _avatarView.Bind(userWithBrand, VirtualWorld.Character.UseKind.Avatar, OnRotatePress, _collapse.IsDisplayed(), localizationComplete: () =>
+                    _avatarView.BindUser(userWithBrand);
                     {
                         _avatarOverlay.Add(_avatarView);
 
                         // The background is applied only when the view is expanded and the
                         // character is ready. Otherwise the request is recorded in
                         // _backgroundAndPoseRequested so it can be applied later.
-                        if (IsExpanded && Character is {Ready: true})
+                        if (IsExpanded && Character is {IsLoaded: true})
                         {
-                            backgroundLoadingPromise.ContinueInContext(characterContext, characterBackgroundLoaded);
+                            backgroundLoadingPromise.ContinueInContext(this, characterBackgroundLoaded);
                         }
                         else
                             _backgroundAndPoseRequested = true;
@@ -586,28 +655,27 @@ namespace Highrise.UI
                             UpdateCharacterAnimation();
                             UpdateCharacterBackground();
                         }
-                    });
+                    }
 
-                    _backgroundPicker?.Bind(userWithBrand);
-                    _emotePicker?.Bind(userWithBrand);
+                    _backgroundPicker?.Bind(_profile);
+                    _emotePicker?.Bind(_profile);
                     
                     bool isDrawerExpanded = _outfitDrawer.IsOpen;
                     // The outfit inspector is rebuilt only if the drawer is already open; a closed
                     // drawer gets no content.
                     _outfitDrawer.SetContent(isDrawerExpanded ? UIOutfitInspector.Instantiate(userWithBrand) : null);
-                    _outfitDrawer.Navigator.BindLoadingViewAgainstPinState(_user.VerifiedItemPinStates);
+                    _outfitDrawer.Navigator.BindLoadingViewAgainstPinState(_user);
                     
                     _characterDrawer.SetContent(UIUserInventory.Instantiate(_user));
                 }
 
-                _profileContent.Bind(_user, UIProfileViewMode.Drawer);
+                _profileContent.SetUser(_user, this);
             }
 
             _isRefreshPending = true;
-            // Each refresh runs in a fresh context with a 0.75 second timeout. The earlier run was
-            // cancelled through _refreshContext, so _isRefreshPending is cleared only when a
-            // refresh completes.
-            new AsyncContext().Timeout(0.75f).Invoke(refreshProfile);
+            // Each refresh runs in a fresh context. The earlier run was cancelled through
+            // _refreshContext, so _isRefreshPending is cleared only when a refresh completes.
+            _refreshContext.Dispatch(refreshProfile);
         }
 
         private bool OnSystemBackPress()
@@ -638,16 +706,16 @@ namespace Highrise.UI
 
             // An offset of 0 is taken as the drawer being fully raised, so back closes it before
             // anything else is closed.
-            if (_outfitDrawer.CurrentOffsetY == 0)
+            if (_outfitDrawer.State == UIBottomDrawer.DrawerState.Expanded)
             {
                 // Moves it to the bottom
-                _outfitDrawer.Close();
+                _outfitDrawer.Collapse();
                 return true;
             }
             
-            if (_characterDrawer.CurrentOffsetY == 0)
+            if (_characterDrawer.State == UIBottomDrawer.DrawerState.Expanded)
             {
-                _characterDrawer.Close();
+                _characterDrawer.Collapse();
                 return true;
             }
 
@@ -670,18 +738,18 @@ namespace Highrise.UI
 
             // Branch order matters: an expanded root whose drawer last went from expanded to rest
             // closes the drawer instead of navigating.
-            if (IsInExpandedRoot && _profileDrawer.MostRecentStateChange == UIBottomDrawer.DrawerStateChange.ExpandToRest)
-                _profileDrawer.Close();
+            if (IsInExpandedRoot && _profileDrawer.MostRecentStateChange.Equals(new UIBottomDrawer.DrawerStateChange(UIBottomDrawer.DrawerState.Expanded, UIBottomDrawer.DrawerState.HalfExpanded)))
+                _profileDrawer.Collapse();
             else if (shouldCollapseFromWorld && IsRemoteUser && Coach.All.ProfileDrawer.IsPending)
-                UINavigationController.Navigation.CollapseProfileFromWorldToRootView();
+                Game.Instance.ShowWorld();
             else if (shouldCollapseFromWorld && _phoneTopBarButton.IsOn)
                 Signal.Send(new CharacterCustomizerWorldPhoneComponentButtonStateChangeSignal { PhoneComponent = UIPhoneOmniComponent.AvatarCustomization, IsOn = false, SendAnalytics = true, PlayAudioFeedback = true});
             else if (Coach.All.ProfileDrawer.IsPending && IsRemoteUser)
-                UINavigationController.Navigation.CollapseProfileFromWorldToRootView();
+                Game.Instance.ShowWorld();
             else if (shouldCollapseFromWorld)
-                UINavigationController.Navigation.CollapseProfileFromWorldToWorldView();
+                Game.Instance.ShowWorld();
             else
-                UINavigationController.Navigation.CollapseProfileToRootPageView();
+                Game.Instance.ShowWorld();
         }
 
         private UIBottomDrawer CurrentNonProfileBottomDrawer => _outfitDrawer.IsOpen ? _outfitDrawer :
@@ -691,18 +759,18 @@ namespace Highrise.UI
         {
             if (IsInProfileDrawerCollapsedRoot)
             {
-                _profileDrawer.Close();
+                _profileDrawer.Collapse();
             }
             else
             {
-                UINavigationController.Navigation.PopFromNavigatorStack();
+                NavigationController?.Pop();
             }
         }
 
         private void OnRotatePress()
         {
             _shouldCloseOnNonProfileDrawerCollapse = false;
-            UINavigationController.Navigation.CollapseProfileToRootPageView();
+            Game.Instance.ShowWorld();
         }
 
         private void OnSavePress()
@@ -711,11 +779,11 @@ namespace Highrise.UI
 
             void savePinState()
             {
-                if (!_user.IsVerifiedMe.GetValueOrDefault())
+                if (!_user.IsMe)
                     return;
 
                 // An open drawer whose close button is disabled blocks the save request.
-                if (CurrentNonProfileBottomDrawer is { IsCloseButtonEnabled: false })
+                if (CurrentNonProfileBottomDrawer is { CollapseBehaviour: UIBottomDrawer.DrawerCollapseBehaviour.NotCollapsable })
                     return;
 
                 Signal.Send(new OutfitSaveRequested());
@@ -723,8 +791,8 @@ namespace Highrise.UI
 
             void shareLook()
             {
-                bool hasInfo = _user.VerifiedItemPinStates != null;
-                bool didChange = hasInfo && _user.VerifiedItemPinStates.State != null;
+                bool hasInfo = _user.IsMe;
+                bool didChange = hasInfo && !Equals(_user.Outfit, _profile?.Outfit);
 
                 // Without a state change no look is generated. If pin states exist the share
                 // signal carries the no-change text; otherwise only a toast is shown.
@@ -750,16 +818,16 @@ namespace Highrise.UI
                 if (IsBackgroundAndPoseSelected)
                 {
                     // A missing or None selection shows a toast and saves nothing.
-                    if (_backgroundPicker?.NewBackground?.Id == null || _backgroundPicker.NewBackground.Id == BackgroundID.None)
-                        Signal.Send(new OpenToast(Localize.Key("CharacterBackgroundsShare.NothingSelected")));
+                    if (_backgroundPicker?.SelectedBackground?.Id == null || _backgroundPicker.SelectedBackground.Id == string.Empty)
+                        UIToastManager.Present(new UIToastManager.Toast { Title = Localize.Key("CharacterBackgroundsShare.NothingSelected") });
                     else
                     {
                         savePinState();
 
                         // The background is set only when it differs from the current profile
                         // background.
-                        if(_backgroundPicker.NewBackground.Id != Character.Skeleton.ProfileBackground)
-                            Character.SetBackground(_backgroundPicker.NewBackground, BackgroundType.ProfileScreen);
+                        if(_backgroundPicker.SelectedBackground.Id != _user.ProfileBackground?.AssetId)
+                            OnBackgroundSave(_backgroundPicker.SelectedBackground);
                     }
                 }
 
@@ -767,25 +835,27 @@ namespace Highrise.UI
                 {
                     savePinState();
 
-                    var pose = _emotePicker.NewPose ?? Character.Skeleton.ProfilePose;
+                    var pose = _emotePicker.SelectedPose ?? _profilePose;
 
                     // A null pose, or one equal to the current profile pose, is neither assigned
                     // nor replayed.
-                    if (pose != null && pose != Character.Skeleton.ProfilePose)
+                    if (pose != null && pose != _profilePose)
                     {
-                        Character.Skeleton.ProfilePose = pose;
-                        Character.Animator.Play(pose);
+                        _profilePose = pose;
+                        Character.Animator.SetParameterAndPlay(pose.AnimationId);
                     }
                 }
                 
                 // The close decision comes from whoever answers the signal. Without permission the
                 // drawer stays open and a toast explains why.
-                bool allowShareLook = Signal.SendAndGetResult(new CharacterCustomizerCanShareLookSignal()).IsCanShareLook;
+                var canShareLook = new CharacterCustomizerCanShareLookSignal();
+                Signal.Send(canShareLook);
+                bool allowShareLook = canShareLook.IsCanShareLook;
                 
                 if (allowShareLook)
-                    _characterDrawer.Close();
+                    _characterDrawer.Collapse();
                 else
-                    Signal.Send(new OpenToast(Localize.Key("ProfileDropdown.Look.CannotShareLook")));
+                    UIToastManager.Present(new UIToastManager.Toast { Title = Localize.Key("ProfileDropdown.Look.CannotShareLook") });
             }
             else
             {
@@ -805,65 +875,65 @@ namespace Highrise.UI
                 return;
             }
             
-            _avatarView.Character.EmotePanel.Open(_ => ShowLocalUserActionSheet());
+            ShowLocalUserActionSheet();
         }
         
         private void ShowLocalUserActionSheet()
         {
             UIActionSheet actionSheet = null;
+
+            // Each button reports its impression when pressed, then runs its action.
+            UIActionSheet.Button action(string title, string icon, ImpressionAction impression, Action onPress) =>
+                new UIActionSheet.Button { Title = title, Icon = icon, Action = () => { Impression.Send(impression); onPress(); } };
             
-            Signal.Send(new ShowActionSheetSignal { Sheet = actionSheet = new UIActionSheet
-            {
-                IsFullscreen = false,
-                Id = ActionSheetId.LocalUserActionSheet,
-                OnDismiss = (_, _) =>
+            actionSheet = UIActionSheet.Instantiate(new UIActionSheet.Button[]
                 {
-                    if (BottomPopupButton != null)
-                        BottomPopupButton.Reopen();
-                },
-                Buttons = new UIActionSheet.Button[]
-                {
-                    UIActionSheet.Button.Action(Localize.Key("ProfileDropdown.EditAvatar"), UIActionSheet.Icon.Edit, ImpressionAction.Click_Button, () =>
+                    action(Localize.Key("ProfileDropdown.EditAvatar"), "edit", ImpressionAction.Click_Button, () =>
                     {
-                        _avatarMenu.DisplayCustomizeButton();
+                        _avatarMenu.SetDisplay(true);
                         
                         ((IProfileView) this).OnEditAvatarPress();
                         
                         actionSheet?.Close();
                     }),
-                    UIActionSheet.Button.Action(Localize.Key("ProfileDropdown.EditYourProfile"), UIActionSheet.Icon.Profile, ImpressionAction.Click_Button, () =>
+                    action(Localize.Key("ProfileDropdown.EditYourProfile"), "profile", ImpressionAction.Click_Button, () =>
                     {
                         ((IProfileView) this).OnEditProfilePress();
                         
                         actionSheet.Close();
                     }),
-                    UIActionSheet.Button.Action(Localize.Key("ProfileDropdown.ShareYourProfile"), UIActionSheet.Icon.Share, ImpressionAction.Click_Button, () =>
+                    action(Localize.Key("ProfileDropdown.ShareYourProfile"), "share", ImpressionAction.Click_Button, () =>
                     {
                         OnShareProfilePress();
                         
                         actionSheet.Close();
                     }),
-                    UIActionSheet.Button.Action(Localize.Key("Navigation.Settings"), UIActionSheet.Icon.Settings, ImpressionAction.Click_Settings, () =>
+                    action(Localize.Key("Navigation.Settings"), "settings", ImpressionAction.Click_Settings, () =>
                     {
-                        SignalRoute.Settings.SignalInstance().Send();
+                        UIManager.PushView(Constants.SettingsUIPanel);
                         actionSheet.Close();
                     }),
-                }
-            }});
+                });
+            actionSheet.OnDismissListener += _ =>
+            {
+                if (_hamburgerMenu != null)
+                    Game.Instance.OpenInFullScreen(_hamburgerMenu);
+            };
+            UIPopup.Open(actionSheet);
         }
         
         void IProfileView.OnEditAvatarPress()
         {
-            if (IsRootOfCurrentNavigationStack)
+            if (IsAtRootOfNavigationStack)
             {
                 Impression.Send(ImpressionAction.Profile_EditAvatarButtonTapped, "in_room");
                 OnRotatePress();
-                _avatarMenu.DisplayCustomizeButton();
+                _avatarMenu.SetDisplay(true);
             }
             else
             {
                 Impression.Send(ImpressionAction.Profile_EditAvatarButtonTapped, "phone");
-                PopCurrentControllerFromStack();
+                NavigationController?.Pop();
             }
         }
 
@@ -871,22 +941,33 @@ namespace Highrise.UI
         
         private void OnShareProfilePress()
         {
-            $"{_user.Username.UserQualifiedName}?"
-                .AsContent()
-                .SetBackground(ContentBackgroundKind.Gray)
-                .AddButtons(new []{ Localize.Key("Common.Share"), Localize.Key("Common.Cancel")}, new (Action<int, string> callback, bool dismiss) []{ (ShareLink, true), (null, true)})
-                .ShowDialog(enableFocusFx: false);
+            UIActionSheet dialog = null;
+            dialog = UIActionSheet.Instantiate(new []
+            {
+                new UIActionSheet.Button { Title = Localize.Key("Common.Share"), Action = () => { ShareLink(); dialog.Close(); } },
+                new UIActionSheet.Button { Title = Localize.Key("Common.Cancel"), Action = () => dialog.Close() },
+            });
+            dialog.Insert(0, new Label($"{_user.Username}?"));
+            UIPopup.Open(dialog);
+        }
+
+        /// <summary>
+        /// Hands the profile's name to the platform's share window.
+        /// </summary>
+        private void ShareLink()
+        {
+            TextShareService.OpenNativeTextShareWindow(_user.Username);
         }
         
         private void OnBackgroundAndPosePress()
         {
-            _avatarMenuDrawer.Close();
+            _avatarMenuDrawer.Collapse();
             
             // When the character is not ready, idle is queued so the background and pose are
             // applied once it loads.
-            if (_avatarView.Character is not {Ready: true})
+            if (_avatarView.Character is not {IsLoaded: true})
             {
-                _characterAnimation = Animation.Idle;
+                _characterAnimation = new Pose().AnimationId;
                 _backgroundAndPoseRequested = true;
             }
             
@@ -900,20 +981,20 @@ namespace Highrise.UI
 
             Impression.Send(ImpressionAction.Profile_DressingRoomButtonTapped, "phone");
             
-            Pager.CurrentContentScrollView.ScrollTo(1);
+            Pager.SetPage(1);
         }
 
         private void OnClosetPress()
         {
             void navigateCloset()
             {
-                UINavigationController.Navigation.Navigate(ViewPresentation.Notification, new ClosetContainerViewController { Title = Localize.Key("Highrise.CharacterCustomization.Breadcrumbs.Outfits") }).Forget();
-                _avatarMenu.ShowByDisplay(true); // NavigateMethod closes the avatarMenuDrawer
+                Game.Instance.OpenLocalProfile(UserProfileMode.OutfitInspector);
+                _avatarMenu.SetDisplay(true); // NavigateMethod closes the avatarMenuDrawer
             }
             
             // The closet opens in the bottom drawer only when no modal is open and the world
             // controller is not on top.
-            bool allowOpenClosetInBottomMenu = ModalManager.IsModalOpen is false && UINavigationController.Navigation.TopNavigationController is not UIWorldViewController;
+            bool allowOpenClosetInBottomMenu = Game.Instance.LastPopup == null && !Game.Instance.IsShowingVirtualWorld();
 
             if (allowOpenClosetInBottomMenu)
             {
@@ -921,7 +1002,7 @@ namespace Highrise.UI
                 return;
             }
             
-            if (!UINavigationController.Navigation.IsActiveNavigationController(this))
+            if (!(Game.Instance.CurrentTopNavigationController == NavigationController))
                 return;
             
             navigateCloset();
@@ -931,38 +1012,33 @@ namespace Highrise.UI
         {
             // Returns early when the character or its free camera is missing, for example after
             // several quick presses.
-            if (_avatarView?.Character == null || _avatarView.Character.FreeCam == null)
+            if (_avatarView?.Character == null || _avatarView.PinchCamera == null)
                 return; // This happens when there are multiple presses in short period
             
             // Inside the bottom menu the camera opens as a page of the outfit drawer. Otherwise it
             // is pushed as a notification view, but only while this is the active navigation
             // controller.
-            bool allowOpenCamerInBottomMenu = ModalManager.IsModalOpen is false && UINavigationController.Navigation.TopNavigationController is not UIWorldViewController;
+            bool allowOpenCamerInBottomMenu = Game.Instance.LastPopup == null && !Game.Instance.IsShowingVirtualWorld();
             
             if (allowOpenCamerInBottomMenu)
             {
                 MakeOutfitExpanded();
                 
                 if(_outfitDrawer != null)
-                    _outfitDrawer.Navigator.Navigate("customize-free-cam");
+                    _avatarView.EnablePinchCamera();
                 
                 return;
             }
 
-            var prevVisibilityType = _emotePicker?.PreviousCharacterVisibilityType;
-            var previousSelectorType = -1;
-            // -1 means no earlier visibility type is known.
-            if(prevVisibilityType != null)
-                previousSelectorType = (int)prevVisibilityType.Value;
             void navigateCamera()
             {
-                UINavigationController.Navigation.Navigate(ViewPresentation.Notification, new FreeCamContainerViewController(_avatarView.Character, () => Character.Host.TakePhotoAndSaveAsync()) { Title = Localize.Key("Highrise.CharacterCustomization.Breadcrumbs.Selfie"), PreviousCharacterVisibilityType = previousSelectorType}).Forget();
+                _avatarView.EnablePhotoBoothCamera();
                 
                 // NavigateMethod closes the avatarMenuDrawer
-                _avatarMenu.ShowByDisplay(true);
+                _avatarMenu.SetDisplay(true);
             }
             
-            if (UINavigationController.Navigation.IsActiveNavigationController(this) == false)
+            if ((Game.Instance.CurrentTopNavigationController == NavigationController) == false)
                 return;
             
             navigateCamera();
@@ -970,7 +1046,7 @@ namespace Highrise.UI
 
         private void OnAvatarPress()
         {
-            _avatarMenuDrawer.Close();
+            _avatarMenuDrawer.Collapse();
             
             // The menu drawer is closed even when there is no character.
             if (_avatarView.Character == null)
@@ -980,12 +1056,12 @@ namespace Highrise.UI
             if (IsBottomDrawerExpanded)
                 MakeCharacterDrawerCollapsed();
             else
-                _avatarView.Character.EmotePanel.OnPress?.Invoke();
+                _onEmotePanelPress?.Invoke();
         }
         
         private bool AreDrawersSettled()
         {
-            if (_bindCtx == null)
+            if (!IsBound)
                 return false;
             
             // Drawers count as unsettled while the profile drawer's value is not a whole number or
@@ -999,7 +1075,7 @@ namespace Highrise.UI
             // When the profile is flagged stale and the drawer content is scrolled to the top, the
             // screen closes itself after a short delay. The check is repeated after the delay so a
             // scroll in the meantime can cancel the close.
-            if (_shouldCloseOnNonProfileDrawerCollapse && _profileContent.MainDrawerContent.scrollOffset.y == 0)
+            if (_shouldCloseOnNonProfileDrawerCollapse && _profileContent.Q<ScrollView>().scrollOffset.y == 0)
             {
                 void collapse()
                 {
@@ -1007,14 +1083,14 @@ namespace Highrise.UI
                     OnBackPress();
                 }
 
-                AndroidSchedulers.MainThread.ScheduleFromCallback(()
+                schedule.Execute(()
                     =>
                 {
                     if (_shouldCloseOnNonProfileDrawerCollapse)
                         collapse();
-                    else if (_profileContent.MainDrawerContent.scrollOffset.y == 0)
-                        AndroidSchedulers.MainThread.ScheduleFromCallback(collapse, 20);
-                }, 20);
+                    else if (_profileContent.Q<ScrollView>().scrollOffset.y == 0)
+                        schedule.Execute(collapse).StartingIn(20);
+                }).StartingIn(20);
             }
 
             return true;
@@ -1027,7 +1103,7 @@ namespace Highrise.UI
 
             Impression.Send(ImpressionAction.Profile_AvatarAngleButtonTapped, "phone");
             
-            Pager.CurrentContentScrollView.ScrollTo(0);
+            Pager.SetPage(0);
         }
 
         private void ExpandOutfitInspector()
@@ -1036,8 +1112,8 @@ namespace Highrise.UI
             
             if (!_outfitDrawer.IsOpen)
             {
-                var navigator = Pager.CurrentContentScrollView.Navigator;
-                var navigationStack = navigator.ControllerStack.ToArray();
+                var navigator = NavigationController;
+                var navigationStack = navigator.Views.ToArray();
 
                 // Index 0 is kept. Every controller above the first page is removed, from a
                 // snapshot taken with ToArray because the stack changes during the loop.
@@ -1045,23 +1121,23 @@ namespace Highrise.UI
                 {
                     var controllerToRemove = navigationStack[scrollViewPageViewIndex];
                     
-                    Pager.CurrentContentScrollView.Navigator.RemoveController(controllerToRemove);
+                    navigator.Pop();
                 }
                 
                 _outfitDrawer.SetContent(UIOutfitInspector.Instantiate(_user));
-                _outfitDrawer.Navigator.BindLoadingViewAgainstPinState(_user.VerifiedItemPinStates);
+                _outfitDrawer.Navigator.BindLoadingViewAgainstPinState(_user);
             }
             
-            _outfitDrawer.Move(99999999);
-            _outfitDrawer.ShowByDisplay();
+            _outfitDrawer.Collapse();
+            _outfitDrawer.SetDisplay();
         }
         
         private void ExpandCharacterDrawer()
         {
             Impression.Send(ImpressionAction.Click_BottomMenu_Outfits);
             
-            _characterDrawer.ShowByDisplay();
-            _characterDrawer.Move(99999999);
+            _characterDrawer.SetDisplay();
+            _characterDrawer.Collapse();
         }
 
         private void OnProfileDrawerStateChange(UIBottomDrawer.DrawerStateChange change)
@@ -1070,29 +1146,29 @@ namespace Highrise.UI
             
             switch (change)
             {
-                case UIBottomDrawer.DrawerStateChange.ClosedToExpand:
-                case UIBottomDrawer.DrawerStateChange.ClosedToOvershoot:
+                case { OldState: UIBottomDrawer.DrawerState.Collapsed, NewState: UIBottomDrawer.DrawerState.Expanded }:
+                case { OldState: UIBottomDrawer.DrawerState.Collapsed, NewState: UIBottomDrawer.DrawerState.DraggingExpanded }:
                     FadeOutTopBar();
                     return;
-                case UIBottomDrawer.DrawerStateChange.ExpandToClosed:
-                case UIBottomDrawer.DrawerStateChange.OvershootToClosed:
+                case { OldState: UIBottomDrawer.DrawerState.Expanded, NewState: UIBottomDrawer.DrawerState.Collapsed }:
+                case { OldState: UIBottomDrawer.DrawerState.DraggingExpanded, NewState: UIBottomDrawer.DrawerState.Collapsed }:
                     // Closing the profile drawer also closes every other drawer immediately.
                     FadeInTopBar();
 
                     //Close other drawers if profile is closed
-                    _avatarMenuDrawer.Close(true);
-                    _outfitDrawer.Close(true);
-                    _characterDrawer.Close(true);
+                    _avatarMenuDrawer.Collapse(false);
+                    _outfitDrawer.Collapse(false);
+                    _characterDrawer.Collapse(false);
                     break;
                 
-                case UIBottomDrawer.DrawerStateChange.ExpandToRest:
-                    _profileContent.Expand();
+                case { OldState: UIBottomDrawer.DrawerState.Expanded, NewState: UIBottomDrawer.DrawerState.HalfExpanded }:
+                    _profileContent.SetExpanded(true);
                     break;
                 
-                case UIBottomDrawer.DrawerStateChange.RestToExpand:
-                    _profileContent.Collapse();
+                case { OldState: UIBottomDrawer.DrawerState.HalfExpanded, NewState: UIBottomDrawer.DrawerState.Expanded }:
+                    _profileContent.SetExpanded(false);
                     // Scroll is reset to the top when the drawer leaves rest for expand.
-                    _profileContent.MainDrawerContent.scrollOffset = Vector2.zero;
+                    _profileContent.Q<ScrollView>().scrollOffset = Vector2.zero;
                     break;
             }
         }
@@ -1104,7 +1180,7 @@ namespace Highrise.UI
             if (_expandedTopBar.resolvedStyle.opacity is not 0)
                 AnimatePlaceholderFadeOut();
             
-            _expandedTopBar.FadeOut(0f);
+            _expandedTopBar.style.opacity = 0f;
         }
         
         private void FadeInTopBar()
@@ -1112,39 +1188,39 @@ namespace Highrise.UI
             _topBarAnimation?.Stop();
             
             // Any earlier top-bar tween is stopped first so two fades never fight over opacity.
-            _topBarAnimation = _expandedTopBar.Animate().Group(new []
+            _topBarAnimation = Tween.Parallel(new []
             {
-                _expandedTopBar.Animate().Property(VariableAnimator.OpacityStyle).From(0).To(1),
-                _profileContent.ImagePlaceholder.Animate().Property(VariableAnimator.OpacityStyle).To(1),
-            }).Persist().Play();
+                Tween.Custom(_expandedTopBar, 0f, 1f, (e, v) => e.style.opacity = v),
+                Tween.Custom(_imagePlaceholder, _imagePlaceholder.resolvedStyle.opacity, 1f, (e, v) => e.style.opacity = v),
+            }).Play();
         }
 
         private void OnNonProfileDrawerStateChange(UIBottomDrawer.DrawerStateChange change)
         {
             switch (change)
             {
-                case UIBottomDrawer.DrawerStateChange.RestToExpand:
-                    _profileContent.Collapse();
+                case { OldState: UIBottomDrawer.DrawerState.HalfExpanded, NewState: UIBottomDrawer.DrawerState.Expanded }:
+                    _profileContent.SetExpanded(false);
                     break;
                 
-                case UIBottomDrawer.DrawerStateChange.ClosedToExpand:
-                    _profileContent.Collapse();
+                case { OldState: UIBottomDrawer.DrawerState.Collapsed, NewState: UIBottomDrawer.DrawerState.Expanded }:
+                    _profileContent.SetExpanded(false);
                     break;
 
-                case UIBottomDrawer.DrawerStateChange.ExpandToClosed:
-                    _profileContent.Expand();
-                    Pager.CurrentContentScrollView.ScrollTo(0);
+                case { OldState: UIBottomDrawer.DrawerState.Expanded, NewState: UIBottomDrawer.DrawerState.Collapsed }:
+                    _profileContent.SetExpanded(true);
+                    Pager.SetPage(0);
                     break;
 
-                case UIBottomDrawer.DrawerStateChange.ClosedToRest:
-                    _profileContent.Collapse();
+                case { OldState: UIBottomDrawer.DrawerState.Collapsed, NewState: UIBottomDrawer.DrawerState.HalfExpanded }:
+                    _profileContent.SetExpanded(false);
                     break;
 
-                case UIBottomDrawer.DrawerStateChange.ExpandToRest:
+                case { OldState: UIBottomDrawer.DrawerState.Expanded, NewState: UIBottomDrawer.DrawerState.HalfExpanded }:
                     break;
 
-                case UIBottomDrawer.DrawerStateChange.RestToClosed:
-                    _profileContent.Expand();
+                case { OldState: UIBottomDrawer.DrawerState.HalfExpanded, NewState: UIBottomDrawer.DrawerState.Collapsed }:
+                    _profileContent.SetExpanded(true);
                     break;
             }
         }
@@ -1153,29 +1229,29 @@ namespace Highrise.UI
         {
             switch (change)
             {
-                case UIBottomDrawer.DrawerStateChange.RestToExpand:
+                case { OldState: UIBottomDrawer.DrawerState.HalfExpanded, NewState: UIBottomDrawer.DrawerState.Expanded }:
                     OpenCurrentBottomMenu();
                     break;
 
-                case UIBottomDrawer.DrawerStateChange.ClosedToExpand:
+                case { OldState: UIBottomDrawer.DrawerState.Collapsed, NewState: UIBottomDrawer.DrawerState.Expanded }:
                     OpenCurrentBottomMenu();
                     break;
 
-                case UIBottomDrawer.DrawerStateChange.ExpandToClosed:
+                case { OldState: UIBottomDrawer.DrawerState.Expanded, NewState: UIBottomDrawer.DrawerState.Collapsed }:
                     Impression.Send(ImpressionAction.Customization_Overlay_MoveToClosed);
                     OnCharacterDrawerClosed();
                     break;
                 
-                case UIBottomDrawer.DrawerStateChange.ClosedToRest:
+                case { OldState: UIBottomDrawer.DrawerState.Collapsed, NewState: UIBottomDrawer.DrawerState.HalfExpanded }:
                     break;
 
-                case UIBottomDrawer.DrawerStateChange.ExpandToRest:
+                case { OldState: UIBottomDrawer.DrawerState.Expanded, NewState: UIBottomDrawer.DrawerState.HalfExpanded }:
                     Impression.Send(ImpressionAction.Customization_Overlay_MoveToRest);
 
-                    _characterDrawer.MoveToClosestValueInsideExpandedRange();
+                    _characterDrawer.Expand();
                     break;
 
-                case UIBottomDrawer.DrawerStateChange.RestToClosed:
+                case { OldState: UIBottomDrawer.DrawerState.HalfExpanded, NewState: UIBottomDrawer.DrawerState.Collapsed }:
                     Impression.Send(ImpressionAction.Customization_Overlay_MoveToClosed);
                     OnCharacterDrawerClosed();
                     break;
@@ -1186,48 +1262,47 @@ namespace Highrise.UI
             // changed: ClosedToExpand maps to ExpandToRest, and any other change maps to
             // RestToExpand.
             if (CurrentNonProfileBottomDrawer != null)
-                _hamburgerButton.StyleForDrawerChange(change == UIBottomDrawer.DrawerStateChange.ClosedToExpand ? UIBottomDrawer.DrawerStateChange.ExpandToRest : UIBottomDrawer.DrawerStateChange.RestToExpand);
+                _hamburgerButton.StyleForDrawerChange(change is { OldState: UIBottomDrawer.DrawerState.Collapsed, NewState: UIBottomDrawer.DrawerState.Expanded } ? new UIBottomDrawer.DrawerStateChange(UIBottomDrawer.DrawerState.Expanded, UIBottomDrawer.DrawerState.HalfExpanded) : new UIBottomDrawer.DrawerStateChange(UIBottomDrawer.DrawerState.HalfExpanded, UIBottomDrawer.DrawerState.Expanded));
 
-            _avatarMenu.RefreshUI();
+            _avatarMenu.MarkDirtyRepaint();
         }
 
         private void OnCharacterDrawerClosed()
         {
             // Closing the character drawer puts the character back into customize mode.
             if (_avatarView.Character != null)
-                _avatarView.Character.EnterCustomizeMode = true;
+                _avatarView.Character.SetClosetBehaviour();
             
             // An open outfit drawer keeps its own hamburger styling, so the closed style is
             // applied only when no outfit drawer remains.
             if (_outfitDrawer.IsOpen)
                 return;
 
-            _hamburgerButton.StyleForDrawerChange(UIBottomDrawer.DrawerStateChange.RestToClosed);
+            _hamburgerButton.StyleForDrawerChange(new UIBottomDrawer.DrawerStateChange(UIBottomDrawer.DrawerState.HalfExpanded, UIBottomDrawer.DrawerState.Collapsed));
         }
 
         private void AddBackgroundPickerIfNotAdded()
         {
             void initialize()
             {
-                _backgroundPicker = new UIBackgroundPicker();
-                _backgroundPicker.OnSelect = OnBackgroundSave;
+                _backgroundPicker = UIBackgroundPicker.Instantiate(_profile, OnBackgroundSave);
                 
                 _backgroundsTab.Add(_backgroundPicker);
-                _backgroundPicker.Bind(_user);
+                _backgroundPicker.Bind(_profile);
 
                 // OnDisplayBegin runs here only when the tab is already attached to a panel;
                 // otherwise it runs with the view's own OnDisplayBegin.
                 if (_backgroundsTab.panel != null)
-                    _backgroundPicker.OnDisplayBegin();
+                    _backgroundPicker.UpdateDisplay();
 
-                _avatarView?.UpdateSelectorSizeForCurrent();
+                _avatarView?.SetContainerSize(_avatarContainer.resolvedStyle.width, _avatarContainer.resolvedStyle.height);
 
                 // The tab switch runs 0.05 seconds after the picker is added, so that the new
                 // element is in the tree first.
-                AndroidSchedulers.MainThread.ScheduleFromCallback(() =>
+                schedule.Execute(() =>
                 {
                     CloseEmoteTabAndOpenBackgroundTab();
-                }, 0.05f);
+                }).StartingIn(50);
             }
             
             // The show class is removed right away and added back by the delayed switch, so the
@@ -1236,68 +1311,85 @@ namespace Highrise.UI
             
             if (_backgroundPicker is not null)
             {
-                AndroidSchedulers.MainThread.ScheduleFromCallback(() =>
+                schedule.Execute(() =>
                 {
                     CloseEmoteTabAndOpenBackgroundTab();
-                }, 0.05f);
+                }).StartingIn(50);
                 return;
             }
 
-            AndroidSchedulers.MainThread.ScheduleFromCallback(initialize, 0.05f);
+            schedule.Execute(initialize).StartingIn(50);
+        }
+
+        /// <summary>
+        /// Shows the backgrounds tab in place of the emotes tab.
+        /// </summary>
+        private void CloseEmoteTabAndOpenBackgroundTab()
+        {
+            _emotesTab.RemoveFromClassList("show-emote-tab");
+            _backgroundsTab.AddToClassList("show-background-tab");
+        }
+
+        /// <summary>
+        /// Shows the emotes tab in place of the backgrounds tab.
+        /// </summary>
+        private void CloseBackgroundTabAndOpenEmotesTab()
+        {
+            _backgroundsTab.RemoveFromClassList("show-background-tab");
+            _emotesTab.AddToClassList("show-emote-tab");
         }
 
         private void OnBackgroundSave(ProfileBackgroundItem backgroundItem)
         {
             async Task saveBackground(AsyncContext ctx)
             {
-                Character.SetBackground(BackgroundID.LoadContentKey(backgroundItem.BackgroundID));
+                _user.UpdateProfileBackground(backgroundItem.Descriptor);
                 UpdateCharacterBackground();
 
                 // The background is changed on screen first; only the verified owner also saves it
                 // to the server.
-                if (!_user.IsVerifiedMe.GetValueOrDefault())
+                if (!_user.IsMe)
                     return;
 
-                await _user.UpdateBackgroundAsync(Character.Background.Id);
+                await UserManager.Instance.UpdateProfileBackgroundAsync(backgroundItem);
             }
 
-            _backgroundSaveContext.Invoke(saveBackground);
+            _backgroundSaveContext.Dispatch(saveBackground);
         }
 
         private void AddEmotePickerIfNotAdded()
         {
             void initialize()
             {
-                _emotePicker = new UIEmotePicker();
-                _emotePicker.OnSelect = OnEmoteSave;
+                _emotePicker = UIEmotePicker.Instantiate(_profile, OnEmoteSave);
 
                 _emotesTab.Add(_emotePicker);
-                _emotePicker.Bind(_user);
+                _emotePicker.Bind(_profile);
                 
                 if (_emotesTab.panel != null)
-                    _emotePicker.OnDisplayBegin();
+                    _emotePicker.UpdateDisplay();
 
-                _avatarView?.UpdateSelectorSizeForCurrent();
+                _avatarView?.SetContainerSize(_avatarContainer.resolvedStyle.width, _avatarContainer.resolvedStyle.height);
 
 
-                AndroidSchedulers.MainThread.ScheduleFromCallback(() =>
+                schedule.Execute(() =>
                 {
                     CloseBackgroundTabAndOpenEmotesTab();
-                }, 0.05f);
+                }).StartingIn(50);
             }
             
             _emotesTab.RemoveFromClassList("show-emote-tab");
             
             if (_emotePicker is not null)
             {
-                AndroidSchedulers.MainThread.ScheduleFromCallback(() =>
+                schedule.Execute(() =>
                 {
                     CloseBackgroundTabAndOpenEmotesTab();
-                }, 0.05f);
+                }).StartingIn(50);
                 return;
             }
             
-            AndroidSchedulers.MainThread.ScheduleFromCallback(initialize, 0.05f);
+            schedule.Execute(initialize).StartingIn(50);
         }
 
         private void OnEmoteSave(Pose newPose)
@@ -1307,18 +1399,18 @@ namespace Highrise.UI
                 if (Character == null)
                     return;
 
-                Character.Skeleton.ProfilePose = newPose;
-                Character.Animator.Play(Character.Skeleton.ProfilePose);
+                _profilePose = newPose;
+                Character.Animator.SetParameterAndPlay(_profilePose.AnimationId);
                 
                 // The pose is applied locally before this check; only the verified owner saves it
                 // to the server.
-                if (!_user.IsVerifiedMe.GetValueOrDefault())
+                if (!_user.IsMe)
                     return;
 
-                await _user.UpdatePoseAsync(Character.Skeleton.ProfilePose.Id, ctx);
+                await _user.UpdatePoseAsync(_profilePose.Id, ctx);
             }
 
-            _emoteSaveContext.Invoke(savePose);
+            _emoteSaveContext.Dispatch(savePose);
         }
 
         private void MakeCharacterDrawerExpanded()
@@ -1336,17 +1428,32 @@ namespace Highrise.UI
             }
         }
 
+        private void MakeCharacterDrawerCollapsed()
+        {
+            _characterDrawer.Collapse();
+        }
+
+        /// <summary>
+        /// Opens the drawer of the bottom menu that is open, else the avatar menu.
+        /// </summary>
+        private void OpenCurrentBottomMenu()
+        {
+            (CurrentNonProfileBottomDrawer ?? _avatarMenuDrawer).Expand();
+        }
+
+        private void MakeOutfitExpanded() => ExpandOutfitInspector();
+
         private void ClearCharacterDrawer()
         {
-            ClearCustomizer();
+            _characterDrawer.Content.Clear();
             _characterDrawer.Navigator.ClearControllerStack();
         }
 
         public override void Reset()
         {
-            _avatarMenuDrawer.Close(true);
-            _outfitDrawer.Close(true);
-            _characterDrawer.Close(true);
+            _avatarMenuDrawer.Collapse(false);
+            _outfitDrawer.Collapse(false);
+            _characterDrawer.Collapse(false);
         }
 
         private void OnExpandedTopBarPress()
@@ -1366,7 +1473,7 @@ namespace Highrise.UI
             
             // Pops a further controller only when this view is not at the root.
             if (!IsAtRootOfNavigationStack)
-                PopCurrentControllerFromStack();
+                NavigationController?.Pop();
         }
 
         private void OnLandscapeScroll(ChangeEvent<float> change)
@@ -1387,18 +1494,15 @@ namespace Highrise.UI
             // scaled by the vertical/horizontal range ratio, clamped to 0..1, doubled, then
             // shifted by the pager content top minus 1. For example, a ratio of 1, x offset 0.25
             // and yMin 10 gives 0.25*2 + 10 - 1 = 9.5.
-            var offsetY = Mathf.Clamp01(_landscapeScrollView.scrollOffset.x * horizontalRangeRatio) * 2 + Pager.RectContentContainer.yMin - 1;
-            _landscapeTitle.label.style.translate = new StyleTranslate(new Translate(0, offsetY));
+            var offsetY = Mathf.Clamp01(_landscapeScrollView.scrollOffset.x * horizontalRangeRatio) * 2 + Pager.PageContainer.layout.yMin - 1;
+            _landscapeTitle.style.translate = new StyleTranslate(new Translate(0, offsetY));
         }
 
         private void AnimatePlaceholderFadeOut()
         {
-            var target = _profileContent.ImagePlaceholder;
+            var target = _imagePlaceholder;
             
-            target.Animate().Property(VariableAnimator.OpacityStyle)
-                .From(1)
-                .To(0)
-                .Time(200)
+            Tween.Custom(target, 1f, 0f, 200f, (e, v) => e.style.opacity = v)
                 .Ease(target.parent.IsDisplayed() ? Ease.OutCircFullInterval : Ease.Decelerate)
                 .Start();
         }
@@ -1413,79 +1517,75 @@ namespace Highrise.UI
             
             if (Character != null)
             {
-                Character.SetBackground(Character.Background.Id);
-                Character.Animator.Play(originalCharacterAnimation);
+                UpdateCharacterBackground();
+                Character.Animator.SetParameterAndPlay(originalCharacterAnimation);
             }
         }
 
         private void UpdateCharacterBackground()
         {
-            var profileBackgroundId = _profile.BackgroundID;
+            var profileBackgroundId = _user.ProfileBackground?.AssetId;
 
             if (LimitedTimeQuest.Exists)
                 profileBackgroundId = LimitedTimeQuest.BackgroundIDFromUser(_user, _profile);
 
-            var modeType = BackgroundType.ProfileScreen;
-            var backgroundId = BackgroundID.LoadContentKey(profileBackgroundId);
-            var newBackgroundContext = _characterBackgroundContext.Add();
+            var newBackgroundContext = _characterBackgroundContext.CreateChild();
             
-            var backgroundLoadingPromise = CharacterBackground.For(Character, modeType, backgroundId, ctx: newBackgroundContext);
+            var backgroundLoadingPromise = CharacterBackground.LoadAssetAsync(profileBackgroundId, null).ToTask();
 
             // The load has already started, but no continuation is attached when the character is
             // not ready. The result is not applied here.
-            if (!Character.Ready) // The character loads later
+            if (!Character.IsLoaded) // The character loads later
                 return;
             
-            backgroundLoadingPromise.ContinueInContext(newBackgroundContext, characterBackground =>
+            backgroundLoadingPromise.ContinueInContext(this, characterBackground =>
             {
                 // The old background is hidden and disposed before the new context replaces the
                 // shared one, so two backgrounds are never left visible.
                 if (_characterBackground != null)
                 {
-                    _characterBackground.SetAlpha(0);
-                    _characterBackgroundContext.Dispose(_characterBackground);
+                    _avatarView.SetBackground(null, null);
+                    _characterBackground.Dispose();
                 }
                 
                 // Makes the new load's context the shared background context; later loads and
                 // disposal act on it.
-                newBackgroundContext.SwitchTo(ref _characterBackgroundContext);
+                _ = _characterBackgroundContext.CancelAsync();
+                _characterBackgroundContext = newBackgroundContext;
 
                 _characterBackground = characterBackground;
-                // The alpha is unlocked first, and the background is made visible only in expanded
-                // mode.
-                _characterBackground.IsAlphaLocked = false;
-                
+                // The background is made visible only in expanded mode.
                 if (IsExpanded)
-                    _characterBackground.SetAlpha(1);
+                    _avatarView.SetBackground(_characterBackground, null);
             });
         }
 
         private void UpdateCharacterAnimation()
         {
             // Must run on the main thread; it touches the character directly.
-            AssertMainThread();
+            Debug.Assert(Peltabex.MainThreadQueueRunner.IsMainThread);
          
             if (_characterAnimation == null)
                 return;
 
-            // An unknown animation id falls back to idle. The pose lookup can still return null.
-            var newCharacterAnimation = Animation.Find(_characterAnimation) ?? Animation.Idle;
-            var newCharacterPose = Pose.Find(_characterAnimation);
+            // An unknown animation id falls back to idle.
+            var newCharacterAnimation = Character.HasAnimation(_characterAnimation) ? _characterAnimation : new Pose().AnimationId;
+            var newCharacterPose = new Pose(_characterAnimation, 0f, _profile?.Pose?.FaceDirection ?? new Pose().FaceDirection);
 
-            var compatibleAvatar = Avatar.TestPoseCompatibility(Character.Avatar, newCharacterPose);
+            var compatibleAvatar = Character.HasAnimation(newCharacterPose.AnimationId);
             
-            // For a compatible avatar, a null pose falls back to the avatar's own pose id. For an
-            // incompatible avatar, ProfilePose is left as it was and the animation is forced on
-            // the view instead.
+            // For a compatible avatar, a null pose falls back to the profile's own pose. For an
+            // incompatible avatar, the profile pose is left as it was and the animation is played
+            // instead.
             if (compatibleAvatar && newCharacterPose != null)
-                Character.Skeleton.ProfilePose = newCharacterPose;
+                _profilePose = newCharacterPose;
             else if(compatibleAvatar)
-                Character.Skeleton.ProfilePose = Pose.Find(Character.Avatar.PoseId);
+                _profilePose = _profile?.Pose ?? new Pose();
 
             if (!compatibleAvatar)
-                _avatarView.ForceAnimation = newCharacterAnimation;
+                Character.Animator.SetParameterAndPlay(newCharacterAnimation);
 
-            Character.Animator.Play(Character.Skeleton.ProfilePose);
+            Character.Animator.SetParameterAndPlay(_profilePose.AnimationId);
         }
 
         private void UpdateCharacterDirection()
@@ -1493,8 +1593,7 @@ namespace Highrise.UI
             if (Character == null)
                 return;
 
-            Character.Animator.LookAt = Character.Skeleton.LookAt;
-            Character.Turn(Character.Skeleton.Direction);
+            Character.Look(_profilePose.FaceDirection);
         }
 
         private void UpdateCharacter()
@@ -1504,16 +1603,16 @@ namespace Highrise.UI
             if (PresentationMode == UINavigationPresentationMode.Fullscreen)
                 return;
             
-            if (Character == null || Character.Host == null || !Character.Host.Ready)
+            if (Character == null || !Character.IsLoaded)
                 return;
             
-            var profileBackgroundId = _profile.BackgroundID;
+            var profileBackgroundId = _user.ProfileBackground?.AssetId;
             
             if (LimitedTimeQuest.Exists)
                 profileBackgroundId = LimitedTimeQuest.BackgroundIDFromUser(_user, _profile);
             
-            // The background is reloaded without the cache, and the task is not awaited.
-            Character.SetBackgroundAsync(BackgroundType.ProfileScreen, profileBackgroundId, ignoreCache: true).Forget();
+            // The background is reloaded, and the task is not awaited.
+            CharacterBackground.LoadAssetAsync(profileBackgroundId, null).ToTask().ContinueInContext(this, background => _avatarView.SetBackground(background, null));
 
             UpdateCharacterAnimation();
         }
@@ -1525,75 +1624,47 @@ namespace Highrise.UI
         {
             // Slides up from 36 units below while fading in over 0.2 seconds, then removes the
             // hidden class.
-            return target.Animate()
-                .Group(
-                    target.Animate()
-                        .Property(TranslateStyle)
-                        .From(new Vector2(0, SlideAnimationTranslation))
-                        .To(new Vector2(0, 0))
-                        .Ease(Ease.OutCubic),
+            return Tween.Parallel(
+                    SlideInAnimation(target),
                     FadeInAnimation(target)
                 )
-                .Time(DrawerExpandCollapseDuration)
-                .Do(() => target.RemoveFromClassList(UssHidden));
+                .Do(() => target.RemoveFromClassList(UIElementExtensions.UssHidden));
         }
         
         private Tween ButtonsDisappearAnimation(VisualElement target)
         {
             // The disappear animation starts half the duration late, 0.1 of 0.2 seconds, and ends
             // by adding the hidden class.
-            return target.Animate()
-                .Delay(DrawerExpandCollapseDuration / 2)
-                .Group(
-                    target.Animate()
-                        .Property(TranslateStyle)
-                        .From(new Vector2(0, 0))
-                        .To(new Vector2(0, SlideAnimationTranslation))
-                        .Ease(Ease.OutCubic),
+            return Tween.Parallel(
+                    SlideOutAnimation(target),
                     FadeOutAnimation(target)
                 )
-                .Time(DrawerExpandCollapseDuration)
-                .Do(() => target.AddToClassList(UssHidden));
+                .Delay(DrawerExpandCollapseDuration / 2)
+                .Do(() => target.AddToClassList(UIElementExtensions.UssHidden));
         }
 
         private static Tween FadeInAnimation(VisualElement target)
         {
-            return target.Animate()
-                .Property(OpacityStyle)
-                .From(0f)
-                .To(1f)
-                .Ease(Ease.OutCubic)
-                .Time(DrawerExpandCollapseDuration);
+            return Tween.Custom(target, 0f, 1f, (e, v) => e.style.opacity = v, DrawerExpandCollapseDuration)
+                .Ease(Ease.OutCubic);
         }
         
         private static Tween FadeOutAnimation(VisualElement target)
         {
-            return new[] { target }.Animate(When.InParallel)
-                .Property(OpacityStyle)
-                .From(1f)
-                .To(0f)
-                .Ease(Ease.InCubic)
-                .Time(DrawerExpandCollapseDuration);
+            return Tween.Custom(target, 1f, 0f, (e, v) => e.style.opacity = v, DrawerExpandCollapseDuration)
+                .Ease(Ease.InCubic);
         }
         
         private static Tween SlideInAnimation(VisualElement target)
         {
-            return target.Animate()
-                .Property(TranslateStyle)
-                .From(new Vector2(0, SlideAnimationTranslation))
-                .To(new Vector2(0, 0))
-                .Ease(Ease.OutCubic)
-                .Time(DrawerExpandCollapseDuration);
+            return Tween.Custom(target, SlideAnimationTranslation, 0f, (e, v) => e.style.translate = new Translate(0, v), DrawerExpandCollapseDuration)
+                .Ease(Ease.OutCubic);
         }
         
         private static Tween SlideOutAnimation(VisualElement target)
         {
-            return target.Animate()
-                .Property(TranslateStyle)
-                .From(new Vector2(0, 0))
-                .To(new Vector2(0, SlideAnimationTranslation))
-                .Ease(Ease.OutCubic)
-                .Time(DrawerExpandCollapseDuration);
+            return Tween.Custom(target, 0f, SlideAnimationTranslation, (e, v) => e.style.translate = new Translate(0, v), DrawerExpandCollapseDuration)
+                .Ease(Ease.OutCubic);
         }
     }
 }

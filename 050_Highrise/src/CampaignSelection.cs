@@ -30,6 +30,14 @@ namespace Highrise
         [Cpp2ILInjected.FieldOffset(Offset = "0x20")]
         private int cycleInDays;
 
+        /// <summary>
+        /// The selection that the session metadata lists. Its protocol table carries no fields
+        /// yet, so the values stay unset.
+        /// </summary>
+        public CampaignSelection(fbs.user.CampaignSelection fbs)
+        {
+        }
+
         // Properties
         [Cpp2ILInjected.Token(Token = "0x170003C0")]
         public string CampaignId { [Cpp2ILInjected.Token(Token = "0x6000F48")] [Cpp2ILInjected.Address(RVA = "0x464250", Offset = "0x462A50", Length = "0x5")] get { return campaignId; } [Cpp2ILInjected.Token(Token = "0x6000F49")] [Cpp2ILInjected.Address(RVA = "0x464260", Offset = "0x462A60", Length = "0xD")] private set { campaignId = value; } }

@@ -25,5 +25,21 @@ namespace Highrise
                 .Select(i => Chapter.FromTable(fbs.Chapters(i).AsNonNull("Chapter is null"), i))
                 .ToArray();
         }
+
+        /// <summary>
+        /// Takes the values of an update of this campaign, so references to this instance see
+        /// them.
+        /// </summary>
+        public void UpdateFrom(CampaignV2 updated)
+        {
+            Title = updated.Title;
+            ImageUrl = updated.ImageUrl;
+            CycleInDays = updated.CycleInDays;
+            StartedAt = updated.StartedAt;
+            ExpCollected = updated.ExpCollected;
+            Rewards = updated.Rewards;
+            RewardIntervals = updated.RewardIntervals;
+            Chapters = updated.Chapters;
+        }
     }
 }

@@ -9,6 +9,7 @@ using UnityEngine;
 using fbs.networking.messaging;
 using fbs.networking.socket.user;
 using fbs.user;
+using Google.FlatBuffers;
 
 namespace Highrise
 {
@@ -42,7 +43,7 @@ namespace Highrise
 
         Task IModule.LoadAsync(AsyncContext context)
         {
-            MainThreadSignal.Listen<SessionMetadata>(OnSessionMetadata).AddTo(gameObject);
+            Signal.Subscribe<SessionMetadata>(OnSessionMetadata);
             ServerMessageDispatcher.Listen<CampaignV2UpdatedEvent>(OnCampaignUpdated);
             return Task.CompletedTask;
         }
@@ -73,7 +74,7 @@ namespace Highrise
             {
                 if (campaign.Id == updatedCampaign.Id)
                 {
-                    campaign.UpdateStatus(updatedCampaign.Status.GetActiveStatus(), updatedCampaign.Items);
+                    campaign.UpdateFrom(updatedCampaign);
                 }
             }
 
@@ -86,7 +87,7 @@ namespace Highrise
             // property pattern rejects; only the first match with that id is updated.
             if (System.Array.Find(Campaigns, c => c.Id == updatedCampaign.Id) is { } oldCampaign)
             {
-                oldCampaign.UpdateStatus(updatedCampaign.Status.GetActiveStatus(), updatedCampaign.Items);
+                oldCampaign.UpdateFrom(updatedCampaign);
                 return true;
             }
 
@@ -114,13 +115,13 @@ namespace Highrise
 
         public async Task ClaimQuestAsync(string campaignId, int chapterIndex, int questIndex)
         {
-            var request = new ClaimQuestV2Request {
-                   UserCampaignId = campaignId,
-                ChapterIndex = chapterIndex,
-                    QuestIndex = questIndex 
-            };
+            var request = new FlatBufferBuilder(1024);
+            request.Finish(ClaimQuestV2Request.CreateClaimQuestV2Request(request,
+                   request.CreateString(campaignId),
+                fbs.misc.NullableInt.CreateNullableInt(request, chapterIndex),
+                    fbs.misc.NullableInt.CreateNullableInt(request, questIndex)).Value);
             
-            var response = await TcpConnectionService.ListenAsync(request);
+            var response = await AsyncContext.Default.Request<ClaimQuestV2Response>(request);
             var campaign = new CampaignV2(response.Campaign.AsNonNull("Campaign is null"));
             // The claim response carries the full campaign, so the cache is refreshed from it
             // without waiting for a CampaignV2UpdatedEvent; no signal is dispatched from here.
@@ -129,8 +130,9 @@ namespace Highrise
 
         public async Task<CampaignV2> ActivateCampaignAsync(string campaignId, string campaignRewardsId)
         {
-            var request = new ActivateCampaignRequest { CampaignId = campaignId, Reward = campaignRewardsId};
-            var response = await TcpConnectionService.ListenAsync(request);
+            var request = new FlatBufferBuilder(1024);
+            request.Finish(ActivateCampaignRequest.CreateActivateCampaignRequest(request, request.CreateString(campaignId), request.CreateString(campaignRewardsId)).Value);
+            var response = await AsyncContext.Default.Request<ActivateCampaignResponse>(request);
             var campaign = new CampaignV2(response.Campaign.AsNonNull("Campaign is null"));
             AddOrUpdateCampaign(campaign);
             return campaign;
@@ -138,10 +140,11 @@ namespace Highrise
 
         public async Task SetQuestNotificationAsync(string userCampaignId, bool enable)
         {
-            var request = new SetContentNotificationRequest { UserCampaignId = userCampaignId, Enabled = enable};
+            var request = new FlatBufferBuilder(1024);
+            request.Finish(SetContentNotificationRequest.CreateSetContentNotificationRequest(request, ContentNotificationType.Quest, request.CreateString(userCampaignId), enable).Value);
             // Only waits for the acknowledgement; the response is not read and no cached state
             // changes.
-            await TcpConnectionService.ListenAsync(request);
+            await AsyncContext.Default.Request<SetContentNotificationResponse>(request);
         }
 
         /// <summary>
@@ -150,8 +153,9 @@ namespace Highrise
         /// </summary>
         public async Task<IEnumerable<CampaignRewards>> GetCampaignInfoAsync(string campaignId)
         {
-            var request = new GetCampaignInfoRequest { CampaignId = campaignId};
-            var response = await TcpConnectionService.ListenAsync(request);
+            var request = new FlatBufferBuilder(1024);
+            request.Finish(GetCampaignInfoRequest.CreateGetCampaignInfoRequest(request, request.CreateString(campaignId)).Value);
+            var response = await AsyncContext.Default.Request<GetCampaignInfoResponse>(request);
 
             return from i in Enumerable.Range(0, response.RewardsLength)
                 select new CampaignRewards(response.Rewards(i).AsNonNull("Reward item expected"));

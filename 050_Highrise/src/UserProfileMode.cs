@@ -6,5 +6,6 @@ public enum UserProfileMode
 {
     Default,
     OutfitInspector,
-    AvatarMenu
+    AvatarMenu,
+    ProfileDrawerExpandedDefault
 }

@@ -6,6 +6,40 @@ namespace Highrise.UI
     public partial class UIBottomDrawer
     {
         /// <summary>
+        /// Open in any state but collapsed.
+        /// </summary>
+        public bool IsOpen => _state != DrawerState.Collapsed;
+
+        /// <summary>
+        /// The drawer's last change of state.
+        /// </summary>
+        public DrawerStateChange MostRecentStateChange { get; private set; }
+
+        private UICoachMark _coachMarkView;
+
+        /// <summary>
+        /// Points a coach mark at the drawer while the mark is pending; null takes it away.
+        /// </summary>
+        public void SetCoachMark(CoachMark mark)
+        {
+            _coachMarkView?.RemoveFromHierarchy();
+            _coachMarkView = null;
+
+            if (mark is { IsPending: true })
+                _coachMarkView = UICoachMark.AttachToView(this, this, mark.Type.ToString(), UICoachMark.Position.Top);
+        }
+
+        /// <summary>
+        /// A settle or inertia tween is moving the drawer.
+        /// </summary>
+        public bool IsVectorInterpolationActive => _settleAnimation is { IsPlaying: true } || _inertiaAnimation is { IsPlaying: true };
+
+        /// <summary>
+        /// The drawer rests on a whole position, as it does between moves.
+        /// </summary>
+        public bool IsCurrentValueValidIntValue => UnityEngine.Mathf.Approximately(_translationInternal, UnityEngine.Mathf.Round(_translationInternal));
+
+        /// <summary>
         /// Runs handler on each state change while owner stays in a panel; the handler is dropped
         /// when owner leaves the panel.
         /// </summary>

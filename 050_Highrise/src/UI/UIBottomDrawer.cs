@@ -988,7 +988,8 @@ namespace Highrise.UI
                 style.display = state == DrawerState.Collapsed ? DisplayStyle.None : DisplayStyle.Flex;
             }
 
-            OnStateChange?.Invoke(new DrawerStateChange(oldState, state));
+            MostRecentStateChange = new DrawerStateChange(oldState, state);
+            OnStateChange?.Invoke(MostRecentStateChange);
 
             if (state == DrawerState.Collapsed)
             {

@@ -71,6 +71,12 @@ namespace Highrise.UI
         public bool ShowCloseButtonOnBottom;
 
         /// <summary>
+        /// Whether the bar's title may expand, and whether a collapsing bar centres its title.
+        /// </summary>
+        public bool EnableTitleExpanding = true;
+        public bool CollapseToCenteredTitle = true;
+
+        /// <summary>
         /// If set, will call when the page is swiped back.
         /// </summary>
         public Action OnSwipeBack;

@@ -120,6 +120,11 @@ namespace Highrise.UI
         /// True only while a PerformUpdates batch is running.
         /// </summary>
         public bool IsPerformingUpdates => _state.HasFlag(PageViewState.Update);
+
+        /// <summary>
+        /// The pages are moving: dragged, settling after a drag, or animating to a set page.
+        /// </summary>
+        public bool IsTransitioning => _state is PageViewState.Drag or PageViewState.DragEnd or PageViewState.SetPage;
         public bool IsSettingPageDeferred { get; set; }
         public bool IsFadeAndScaleEffectEnabled { get; set; }
         public bool IsLoopingEnabled { get; set; }

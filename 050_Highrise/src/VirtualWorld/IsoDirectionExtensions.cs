@@ -18,5 +18,17 @@ namespace Highrise.VirtualWorld
             IsoDirection.West => IsoDirection.East,
             _ => IsoDirection.SouthEast,
         };
+
+        /// <summary>
+        /// The next of the four facings turning clockwise as seen from above (front right to
+        /// front left, to back left, to back right and round again).
+        /// </summary>
+        public static IsoDirection RotateRight(this IsoDirection direction) => direction switch
+        {
+            IsoDirection.FrontRight => IsoDirection.FrontLeft,
+            IsoDirection.FrontLeft => IsoDirection.BackLeft,
+            IsoDirection.BackLeft => IsoDirection.BackRight,
+            _ => IsoDirection.FrontRight,
+        };
     }
 }

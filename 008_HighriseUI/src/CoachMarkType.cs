@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    public enum CoachMarkType
+    {
+        AvatarCustomization,
+        ProfileDrawer,
+        Megaphone
+    }
+}

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Asks the outfit editor to save the outfit.
+    /// </summary>
+    public class OutfitSaveRequested : ISignal
+    {
+    }
+}
