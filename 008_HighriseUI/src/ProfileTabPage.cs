@@ -16,5 +16,9 @@ public enum ProfileTabPage
 	[Token(Token = "0x40021DA")]
 	Showcases,
 	[Token(Token = "0x40021DB")]
-	Wishlist
+	Wishlist,
+	// The tabs of the profile drawer's content (UIProfileContent.ActiveTabPage).
+	Newsfeed,
+	PinnedPosts,
+	PinnedCreations
 }

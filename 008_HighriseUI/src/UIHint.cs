@@ -36,7 +36,7 @@ namespace Highrise.UI
             var hint = ( UIHint ) ve;
             var text = _key.GetValueFromBag(bag, cc);
             if (!String.IsNullOrWhiteSpace(text))
-               hint.SetText(LocalizationManager.PreloadKeyWithCategory(text));
+               hint.SetText(LocalizationManager.GetText(text));
 
             hint._hintIconClass = _iconClass.GetValueFromBag(bag, cc);
             hint._showDismissButton = _showDismiss.GetValueFromBag(bag, cc);
@@ -71,10 +71,9 @@ namespace Highrise.UI
       {
          UIHint hintUi = new()
          {
-            _prelocalizedHintText = hint.prelocalizedKey,
-            _hintText = hint.Text,
-            _hintIconUrl = hint.icon,
-            _showDismissButton = hint.close
+            _prelocalizedHintText = hint.PrelocalizedText,
+            _hintText = hint.Text?.Format(),
+            _hintIconUrl = hint.IconUrl
          };
 
          if (ModuleShopVoucher.SHOP_SPOTLIGHT_IMAGE.Equals(hintUi._hintIconUrl))
@@ -87,29 +86,20 @@ namespace Highrise.UI
       }
 
       /// <summary>
-      /// Text falls back to a lookup by key when no literal text is given. The link keeps its key
-      /// and category and gets its text resolved the same way.
+      /// The text and the link text are resolved against the current language.
       /// </summary>
       public static UIHint Instantiate(LocalizedString text, LocalizedString? linkText, Action onLinkClick, string hintIconClass)
       {
          var hintUi = new UIHint
          {
-            _hintText = text.text ?? LocalizationManager.GetLocalizedString(text.key),
+            _hintText = text.Format(),
             _hintIconClass = hintIconClass,
             _onLinkClick = onLinkClick
          };
 
          if (linkText.HasValue)
          {
-            hintUi._linkText = new LocalizedString
-            {
-               key = linkText.Value.key,
-               category = linkText.Value.category,
-               text = linkText.Value.text ?? LocalizationManager.GetLocalizedString(
-                  linkText.Value.key,
-                  linkText.Value.category
-               )
-            };
+            hintUi._linkText = linkText.Value;
          }
 
          hintUi.UpdateUI();
@@ -123,7 +113,7 @@ namespace Highrise.UI
       {
          UIHint hintUi = new()
          {
-            _hintText = text.HasValue ? text.Value.text ?? LocalizationManager.GetLocalizedString(text.Value.key) : "",
+            _hintText = text.HasValue ? text.Value.Format() : "",
             _hintIconClass = hintIconClass
          };
 
@@ -135,7 +125,7 @@ namespace Highrise.UI
       {
          UIHint hintUi = new()
          {
-            _hintText = text.HasValue ? text.Value.text ?? LocalizationManager.GetLocalizedString(text.Value.key) : ""
+            _hintText = text.HasValue ? text.Value.Format() : ""
          };
 
          hintUi.UpdateUI();
@@ -182,7 +172,7 @@ namespace Highrise.UI
       /// </summary>
       private void UpdateUI()
       {
-         _hintLabel!.prelocalizedKey = _prelocalizedHintText;
+         _hintLabel!.prelocalizedText = _prelocalizedHintText;
          _hintLabel!.SetLocalizedText(_hintText);
          _hintLink!.SetLocalizedText(_linkText);
 
@@ -195,7 +185,7 @@ namespace Highrise.UI
             _hintIcon.AddToClassList(_hintIconClass);
             _hintIcon.visible = true;
             // An icon class takes priority; the URL is only used when no class is set.
-            _hintIcon.ShowSprite(_hintIconClass, true, false, null, null);
+            _hintIcon.SetIcon(_hintIconClass);
          }
          else
          {
@@ -206,7 +196,7 @@ namespace Highrise.UI
                _hintIcon.AddToClassList("hint-icon");
                _hintIcon.AddToClassList("hint-icon-url");
 
-               CoroutineRunner.StartCoroutine(_hintIcon.ShowImageFromUrl(_hintIconUrl));
+               _hintIcon.SetImageFromUrl(_hintIconUrl);
             }
          }
 

@@ -25,7 +25,7 @@ namespace Highrise.UI
         private bool _expanded;
 
         public float ProfileDetailsHeight => 0;
-        public float StatusContainerDrawerOffset => _profileDetails.RootElement.localBound.height;
+        public float StatusContainerDrawerOffset => _profileDetails.Root.localBound.height;
 
         /// <summary>
         /// Null while collapsed or before a user is set. Tab indices map to different pages by
@@ -37,30 +37,30 @@ namespace Highrise.UI
             get
             {
                 // HasData is checked first so the switch never reads a null user.
-                if (!_expanded || !HasData) return null;
+                if (!_expanded || _user == null) return null;
 
                 return _activeTabIndex switch
                 {
                     0 => HideNewsfeed ? ProfileTabPage.PinnedPosts : ProfileTabPage.Newsfeed,
-                    1 => _user.IsOwnedBy(Session.Current.User) ? ProfileTabPage.PinnedCreations : ProfileTabPage.PinnedPosts,
-                    2 => _user.IsOwnedBy(Session.Current.User) ? ProfileTabPage.Creations : ProfileTabPage.PinnedCreations,
+                    1 => _user.IsLocal ? ProfileTabPage.PinnedCreations : ProfileTabPage.PinnedPosts,
+                    2 => _user.IsLocal ? ProfileTabPage.Creations : ProfileTabPage.PinnedCreations,
                     3 => ProfileTabPage.Creations,
                     _ => null,
                 };
             }
         }
 
-        public bool UserHasPosts => _profileDetails.UserHasPosts;
+        public bool UserHasPosts => _profilePages.UserHasPosts;
 
         protected override void Bind()
         {
             _profileDetails = new UIProfileDetails();
             _profileDetails.AddToClassList("profile-details");
-            RootElement.Add(_profileDetails);
+            Root.Add(_profileDetails);
 
             _profilePages = new UIProfilePages();
             _profilePages.AddClass("profile-pages");
-            RootElement.Add(_profilePages);
+            Root.Add(_profilePages);
 
             _createPostButton = this.Q<UIButton>("create-post-button");
         }
@@ -100,9 +100,9 @@ namespace Highrise.UI
         {
             _user = user;
 
-            _profilePages.SetPages(user, profileView);
+            _profilePages.Refresh(user.UserProfile);
 
-            _profileDetails.SetUser(user, _profilePages, ProfileHighlightMenuItem.HighlightItem);
+            _profileDetails.SetProfileDetails(user, user.UserProfile, _expanded);
 
             _profileDetails.FriendsClicked += OnFriendsClicked;
             _profileDetails.FollowingClicked += OnFollowingPress;
@@ -123,9 +123,9 @@ namespace Highrise.UI
         {
             // The styled pages show for the owner, for followers, or when the profile itself is
             // styled; otherwise the details hide their styled-page entries.
-            var isMyProfile = Session.FetchedProfile.IsMe;
-            var isFollowing = Session.FetchedProfile.IsFollowing;
-            var isStyled = isMyProfile || isFollowing || _profile.IsStyled;
+            var isMyProfile = _profile.User.IsMe;
+            var isFollowing = _profile.IsFollowing;
+            var isStyled = isMyProfile || isFollowing || !_profile.HideLooks;
             _profilePages.Visible = isStyled;
             _profileDetails.SetHideStyledPages(!isStyled);
         }
@@ -133,15 +133,14 @@ namespace Highrise.UI
         /// <summary>
         /// The newsfeed stays hidden unless the viewer owns this user or follows them.
         /// </summary>
-        private bool HideNewsfeed => !_user.IsOwnedBy(Session.Current.User) && !Session.FetchedProfile.IsFollowing;
+        private bool HideNewsfeed => !_user.IsLocal && !_profile.IsFollowing;
 
         private void OnFriendsClicked()
         {
-            UIFriendsPage.FriendsListTarget = UIFriendsList.Target.Profile;
             UIFriendsPage.FriendsListUser = _user;
 
             // Matched by Id, so the viewer's own list opens through the self path.
-            if (_user.Id == Session.Current.User.Id)
+            if (_user.Id == User.Local?.Id)
             {
                 UIFriendsPage.OpenMyFriendsList();
             }
@@ -156,28 +155,23 @@ namespace Highrise.UI
         {
             // Both follow lists are gated on the friends count, so an empty friends list blocks
             // opening the following and followers lists too.
-            if (_profile.Friends.Count == 0) return;
+            if (_profile.FriendCount == 0) return;
 
-            ShowList("@ui_profile_following", new FollowingCollection(Session.Api, _user.Id));
+            ShowList("ui_profile_following".AsLocalizedKey(), new UIFollowsProvider<UIFollowerCell>(_user, false, null));
         }
 
         private void OnFollowersPress()
         {
-            if (_profile.Friends.Count == 0) return;
+            if (_profile.FriendCount == 0) return;
 
-            ShowList("@ui_profile_followers", new FollowersCollection(Session.Api, _user.Id));
+            ShowList("ui_profile_followers".AsLocalizedKey(), new UIFollowsProvider<UIFollowerCell>(_user, true, null));
         }
 
         private void ShowList(LocalizedString title, UICollectionProvider provider)
         {
-            var page = new UIFriendsList
-            {
-                Target = UIFriendsList.Target.Profile,
-                Title = title,
-                User = _user,
-            };
+            var page = new UIFriendsList();
 
-            page.Search();
+            page.Refresh();
         }
 
         private void OnCrewButtonPress()
@@ -200,10 +194,10 @@ namespace Highrise.UI
         {
             // Messaging needs a set user who is not the viewer and whose button flags allow it.
             if (_user == null ||
-                _user.Id == Session.CurrentUser.Id ||
-                !_user.GetButtonFlag().Has(UserButtonFlag.Message)) return;
+                _user.Id == User.Local?.Id ||
+                _user.IsBlocked || _user.IsBlockedByTarget) return;
 
-            UIManager.Open<UIChatRoomPage>()
+            UIView.Push<UIChatRoomPage>()
                 .BindTextConversation(new[] {_user});
         }
 
@@ -212,7 +206,7 @@ namespace Highrise.UI
             // Only the viewer can verify their own e-mail; presses on anyone else's profile do
             // nothing.
             if (_user == null ||
-                _user.Id != Session.CurrentUser.Id) return;
+                _user.Id != User.Local?.Id) return;
 
             var bottomsheet = new UIVerifyEmailBottomsheet();
             bottomsheet.Open();
@@ -221,20 +215,20 @@ namespace Highrise.UI
         private void OnCrewCreated(CrewCreated signal)
         {
             _crew = signal.Crew;
-            // Re-emits the profile-loaded signal for this user so other listeners can refresh
-            // after the crew is made.
-            Session.Notifications.ProfileLoaded.Emit(_user);
+            // Marks this user's profile stale so other listeners refresh it after the crew is
+            // made.
+            Peltabex.Signal.Send(new Highrise.Signals.UserProfileStale { User = _user });
         }
 
         private void OpenCrewProfile(Crew crew)
         {
-            var crewPage = UIManager.Open<UICrewPage>();
+            var crewPage = UIView.Push<UICrewPage>();
             crewPage.Bind(crew);
         }
 
         public void SetPageScrollWheelEnabled(bool wheelEnabled)
         {
-            _profilePages.scrollWheelEnabled = wheelEnabled;
+            _profilePages.SetPageScrollWheelEnabled(wheelEnabled);
         }
 
         #region UXMLFactory

@@ -1,6 +1,8 @@
 using System;
 using System.Threading.Tasks;
+using fbs.networking.socket.crew;
 using fbs.networking.socket.user;
+using Google.FlatBuffers;
 using Highrise.Client;
 using Highrise.Lib.Localization;
 using Highrise.Lib.UnityToolbag;
@@ -85,6 +87,22 @@ namespace Highrise.UI
         private System.Action _onVerifyEmailPress;
 
         private AsyncContext _statusContext;
+
+        // The press callbacks, also taken after Instantiate.
+        public event System.Action FriendsClicked { add => _onFriendsPress += value; remove => _onFriendsPress -= value; }
+        public event System.Action FollowingClicked { add => _onFollowingPress += value; remove => _onFollowingPress -= value; }
+        public event System.Action FollowersClicked { add => _onFollowersPress += value; remove => _onFollowersPress -= value; }
+        public event System.Action CrewButtonClicked { add => _onCrewButtonPress += value; remove => _onCrewButtonPress -= value; }
+        public event System.Action MessageButtonClicked { add => _onMessagePress += value; remove => _onMessagePress -= value; }
+        public event System.Action VerifyEmailPress { add => _onVerifyEmailPress += value; remove => _onVerifyEmailPress -= value; }
+
+        /// <summary>
+        /// Hides the entries of the styled pages (looks) when the viewer may not see them.
+        /// </summary>
+        public void SetHideStyledPages(bool hide)
+        {
+            EnableInClassList("hide-styled-pages", hide);
+        }
         
         public static UIProfileDetails Instantiate(
             User user, 
@@ -143,7 +161,7 @@ namespace Highrise.UI
             // later also assigns the button action (the verify callback or a deep link), so which
             // handlers run on a press depends on both.
             _verifyEmailBanner.Q<UIButton>().clickable.clicked += _onVerifyEmailPress;
-            _verifyEmailBanner.Q<UIButton>().label = EnUS.UIProfileDetails_VerifyEmailButton;
+            _verifyEmailBanner.Q<UIButton>().text = EnUS.UIProfileDetails_VerifyEmailButton;
             _verifyEmailBanner.Q<UILabel>("Text").text = EnUS.UIProfileDetails_VerifiedEmailBannerTitle;
 
             _activeNow.AddManipulator(new Clickable(() =>
@@ -151,28 +169,28 @@ namespace Highrise.UI
                 _onFriendsPress?.Invoke();
             }));
 
-            _follow.Bind();
-            _message.Bind();
-            _userNotFound.Bind();
+            BindHierarchy(_follow);
+            BindHierarchy(_message);
+            BindHierarchy(_userNotFound);
 
-            _secureYourAccount.Bind();
+            BindHierarchy(_secureYourAccount);
             
             // Initial follow state until the follow button gets the real relationship for this
             // user.
-            _follow.SetFollowState(Data.Rooms.user.Relationship.FollowState.Following);
+            _follow.ResetUser();
             
-            _crewButton.Q<UIButton>().action = () =>
+            _crewButton.Q<UIButton>().OnPressed = () =>
             {
                 // With a crew, open that crew's panel. Without one, open the crew landing panel
                 // for the profile user.
                 if (_profile.Crew != null)
                 {
                     _onCrewButtonPress?.Invoke();
-                    UI.Show<UICrew>().Set(_profile.Crew);
+                    UIView.Push<UICrewPage>().Bind(_profile.Crew);
                     return;
                 }
                 
-                UI.Show<UCrewPanetLand>().Set(_user);
+                new UICreateCrewBottomsheet().Open();
                 
             };
             
@@ -187,7 +205,7 @@ namespace Highrise.UI
                     return;
                 }
                 
-                UI.Show<UIFollowsLand>().Set(UIFollowsLand.Mode.Followers, _user, _profile);
+                UIFriendsPage.OpenUserFriendsList(_user);
             }));
             
             _followingStat.AddManipulator(new Clickable(() =>
@@ -199,7 +217,7 @@ namespace Highrise.UI
                     return;
                 }
                 
-                UI.Show<UIFollowsLand>().Set(UIFollowsLand.Mode.Following, _user, _profile);
+                UIFriendsPage.OpenUserFriendsList(_user);
             }));
 
             _friendsStat.AddManipulator(new Clickable(() =>
@@ -210,83 +228,65 @@ namespace Highrise.UI
                 // the list opens only for a positive count.
                 if (_friendCount <= 0) { return;}
                 
-                UI.Show<UIFriendsLand>().Set(_user, _profile);
+                UIFriendsPage.OpenUserFriendsList(_user);
             }));
 
-            _editAvatar.Q<UIButton>().action = () =>
+            _editAvatar.Q<UIButton>().OnPressed = () =>
             {
                 _onEditAvatarPress?.Invoke();
-                
-                Highrise.Client.AvatarEditorUtils.EditCurrentAvatar(ProvenanceWhereAnalytics.Profile);
             };
 
-            _editProfile.Q<UIButton>().action = () =>
+            _editProfile.Q<UIButton>().OnPressed = () =>
             {
                 _onEditProfilePress?.Invoke();
-                UI.Show<UIProfile>();
+                UIView.Push<UIProfile>();
             };
             
-            _message.OnActionCallback = () =>
+            _message.OnPressed = () =>
             {
                 _onMessagePress?.Invoke();
-                // Premium users go straight to chat with this profile. Everyone else sees the
-                // upgrade panel first, and chat opens only if the message setting reports VIP
-                // content enabled after that panel's callback.
-                if (_user.Generic.VipLevel == User.VipTypes.Premium)
+                // Subscribers go straight to chat with this profile. Everyone else gets chat only
+                // while the viewer's own subscription is on.
+                if (_user.IsSubscriber)
                 {
-                    UI.Show<UIChatMessage>().Set(new[] { $"{_profile.PlatformId}" });
+                    UIView.Push<UIChatRoomPage>().BindTextConversation(new[] { _user });
                     return;
                 }
                 
-                UI.Show<UIVipUpgradeLand>().Set((success) =>
+                if (User.Local?.IsSubscriber == true)
                 {
-                    Client.User.GetPimpMessageSetting((pimpMessageSetting) =>
-                    {
-                        if (pimpMessageSetting.enableVipContent)
-                        {
-                            UI.Show<UIChatMessage>().Set(new[] { $"{_profile.PlatformId}" });
-                        }
-                    }, (errorCode) =>
-                    {
-                        Api.WebError("failed to get pimp message setting", errorCode);
-                    });
-                });
+                    UIView.Push<UIChatRoomPage>().BindTextConversation(new[] { _user });
+                }
             };
 
-            _secureYourAccount.OnSecureAccountButtonClickedCallback = () =>
+            _secureYourAccount.SetOnPress(() =>
             {
-                UIForgotPassword.ShowWithSource(UIForgotPassword.Sources.Profile);
-            };
+                _ = +Create(RootHandler.RootTypes.Register);
+            });
             
-            _verifyAgeHint.Title = Lib.Localization.EnUS.UIRoomInfoPanel_AgeCheckRequiredTitle;
-            _verifyAgeHint.Message = Lib.Localization.EnUS.UIRoomInfoPanel_AgeCheckRequiredBannerText;
+            _verifyAgeHint.SetLink(Lib.Localization.EnUS.UIRoomInfoPanel_AgeCheckRequiredTitle, OnVerifyAgeRequested);
+            _verifyAgeHint.SetText(Lib.Localization.EnUS.UIRoomInfoPanel_AgeCheckRequiredBannerText);
             
             // Start in the skeleton state. SetProfileDetails turns it off by disposing the
             // animator once real data is set.
             SetLoading(true);
 
-            // Undone in OnDispose, together with both event subscriptions below, so a disposed
-            // view gets no more callbacks.
-            OnDisplayLand += OnLoadingFadeOutStop;
+            // Runs once the view is laid out. Both event subscriptions below are undone in
+            // OnDispose, so a disposed view gets no more callbacks.
+            SchedulePostLayout(OnLoadingFadeOutStop);
 
-            EventSystem.Callback<UserAccountStatusUpdated>
-                .Add(OnUserAccountStatusUpdated);
-            EventSystem.Callback<ServerMessage<AgeVerificationChangedEvent>>
-                .Add(OnAgeVerificationChangedEvent);
+            Subscribe<UserAccountStatusUpdated>(OnUserAccountStatusUpdated);
+            Subscribe<ServerMessage<AgeVerificationChangedEvent>>(OnAgeVerificationChangedEvent);
         }
 
         protected override void OnDispose()
         {
-            OnDisplayLand -= OnLoadingFadeOutStop;
-
-            EventSystem.Callback<UserAccountStatusUpdated>
-                .Remove(OnUserAccountStatusUpdated);
-            EventSystem.Callback<ServerMessage<AgeVerificationChangedEvent>>
-                .Remove(OnAgeVerificationChangedEvent);
+            Unsubscribe<UserAccountStatusUpdated>(OnUserAccountStatusUpdated);
+            Unsubscribe<ServerMessage<AgeVerificationChangedEvent>>(OnAgeVerificationChangedEvent);
             
-            // Null-conditional because SetLoading(false) may already have disposed and cleared the
+            // Null-conditional because SetLoading(false) may already have stopped and cleared the
             // animator.
-            _skeletonLoadingAnimator?.Dispose();
+            _skeletonLoadingAnimator?.StopAnimation();
             _skeletonLoadingAnimator = null;
         }
         
@@ -306,8 +306,8 @@ namespace Highrise.UI
         {
             // Shown by default only on the user's own profile while email verification is still
             // pending.
-            var shouldShowEmailVerificationBanner = _profile.IsSelf
-                                                    && Client.Data.Rooms.user.Verification.ShouldVerifyEmail;
+            var shouldShowEmailVerificationBanner = _profile.User.IsLocal
+                                                    && EmailVerification.ShouldVerifyEmail;
 
             // Once claimed-reward text has been set, the banner stays visible whatever the
             // verification flags say.
@@ -336,9 +336,9 @@ namespace Highrise.UI
             var updateLabelsAndRewards = false;
             // A negative index means no campaign reward. The lookup below expects 0 to 4, one per
             // entry in the table, and any higher index is out of range for the array.
-            var rewardIndex = Client.Data.Rooms.user.Verification.RewardCampaignIndex;
+            var rewardIndex = EmailVerification.RewardCampaignIndex;
 
-            if (!Client.Data.Rooms.user.Verification.ClaimedEmailReward && rewardIndex >= 0)
+            if (!EmailVerification.ClaimedEmailReward && rewardIndex >= 0)
             {
                 var pendingEmailRewards = new UIServerImageData[]
                 {
@@ -352,7 +352,7 @@ namespace Highrise.UI
                 // The index selects the campaign image and its item ids, e.g. 1 gives the red
                 // boots entry.
                 var rewardImageItemId = pendingEmailRewards[rewardIndex];
-                _verifiedEmailRewardImage.Source = rewardImageItemId;
+                _verifiedEmailRewardImage.SetImage(rewardImageItemId.ImageId);
                 _verifiedEmailRewardImage.ToggleDisplayStyle(true);
                 updateLabelsAndRewards = true;
             }
@@ -363,15 +363,15 @@ namespace Highrise.UI
 
             // Setting this text makes later calls return early at the checks above, so the claimed
             // state sticks for the life of this view.
-            if (Client.Data.Rooms.user.Verification.ClaimedEmailReward && rewardIndex >= 0)
+            if (EmailVerification.ClaimedEmailReward && rewardIndex >= 0)
             {
                 _verifiedEmailRewardLabel.text = EnUS.UIProfileDetails_VerifiedEmailRewardTitle;
             }
 
             // The button needs both flags. The banner itself can still show without it, e.g. when
             // only reward text applies.
-            var shouldVerifyEmail = Client.Data.Rooms.user.Verification.ShouldVerifyEmail
-                                    && Client.Data.Rooms.user.Verification.CanVerifyEmail;
+            var shouldVerifyEmail = EmailVerification.ShouldVerifyEmail
+                                    && EmailVerification.CanVerifyEmail;
             _verifyEmailBanner.Q<UIButton>().ToggleDisplayStyle(shouldVerifyEmail);
 
             // An index of exactly -1 adds the "checkmark" class for the no-campaign state.
@@ -389,27 +389,27 @@ namespace Highrise.UI
                 
                 // Indexes 0, 1, 2 and 4 get their own claim link. Any other index, e.g. 3 for the
                 // clothing set, keeps the generic claim link.
-                var code = DeepLinks.Codes.ClaimEmailReward;
+                var code = "claim_email_reward";
                 if (rewardIndex == 2)
                 {
-                    code = DeepLinks.Codes.ClaimEmailReward_Boots_White;
+                    code = "claim_email_reward_boots_white";
                 } 
                 else if (rewardIndex == 1)
                 {
-                    code = DeepLinks.Codes.ClaimEmailReward_Boots_Red;
+                    code = "claim_email_reward_boots_red";
                 } 
                 else if (rewardIndex == 0)
                 {
-                    code = DeepLinks.Codes.ClaimEmailReward_Boots_Black;
+                    code = "claim_email_reward_boots_black";
                 }
                 else if (rewardIndex == 4)
                 {
-                    code = DeepLinks.Codes.ClaimEmailReward_Top_Upper;
+                    code = "claim_email_reward_top_upper";
                 }
                 
-                var url = DeepLinks.Url(code);
-                _verifyEmailBanner.Q<UIButton>().action = () => {
-                    UI.Show<UIBrowserView>().Set(new Uri(url));
+                var url = code;
+                _verifyEmailBanner.Q<UIButton>().OnPressed = () => {
+                    OpenWebpage(url);
                 };
             }
             else
@@ -417,7 +417,7 @@ namespace Highrise.UI
                 _verifyEmailBanner.Q<UILabel>("Title").text = EnUS.UIProfileDetails_VerifiedEmailBannerTitle;
                 _verifyEmailBanner.Q<UILabel>("Text").text = EnUS.UIProfileDetails_VerifiedEmailBannerText;
                 // Without a pending reward, the button falls back to the plain verify flow.
-                _verifyEmailBanner.Q<UIButton>().action = _onVerifyEmailPress;
+                _verifyEmailBanner.Q<UIButton>().OnPressed = _onVerifyEmailPress;
             }
         }
         
@@ -485,45 +485,46 @@ namespace Highrise.UI
         private void UpdateProfile(UserProfile profile)
         {
             _nameLabel.text = profile.User.Name;
-            _displayNameLabel.text = profile.DisplayName;
+            _displayNameLabel.text = profile.User.DisplayName;
             // The display name row is hidden when the text is empty.
             _displayNameLabel.ToggleDisplayStyle(_displayNameLabel.text.Length > 0);
 
-            _thumbnail.SetProfile(profile);
+            _thumbnail.Load(profile.User);
 
             if (profile.Crew != null)
             {
                 // Invite shows only on one's own profile when the viewer is not the crew owner.
                 // Join shows when the viewer has no role.
-                _crewInvite.ToggleDisplayStyle(profile.IsSelf && profile.Crew.Role != Crew.Roles.Owner);
-                _crewJoin.ToggleDisplayStyle(profile.Crew.Role == Crew.Roles.None);
+                _crewInvite.ToggleDisplayStyle(profile.User.IsLocal && profile.User.CrewRank != fbs.crew.CrewRank.Founder);
+                _crewJoin.ToggleDisplayStyle(profile.User.CrewRank == fbs.crew.CrewRank.NONE);
 
-                _crewNameLabel.SetValue(profile.Crew.Name);
+                _crewNameLabel.SetValue<string>(profile.Crew.Name);
 
-                if (profile.Crew.Tag == null)
+                if (profile.Crew.Flag == null)
                 {
                     _crewFlag.Clear();
                 }
-                else if (profile.Crew.Tag.FlagId != -1)
+                else if (profile.Crew.Flag.Emblem != null)
                 {
-                    _crewFlag.SetImage(profile.Crew.Tag.FlagId);
+                    _crewFlag.SetIcon(profile.Crew.Flag.Emblem);
                 }
-                else if (profile.Crew.Tag.Image != null)
+                else
                 {
-                    _crewFlag.Source = profile.Crew.Tag.Image.Value.imagePath;
+                    _crewFlag.SetTintColor(profile.Crew.Flag.BaseColor);
                 }
             }
             
             _followingCount = profile.FollowingCount;
-            _followerCount = profile.FollowersCount;
+            _followerCount = profile.FollowerCount;
                 
-            SetupCountLabel(_followingCountLabel, _followingCount, profile.User.Preferences.FollowList.ShowFollowingList);
-            SetupCountLabel(_followerCountLabel, _followerCount, profile.User.Preferences.FollowList.ShowFollowerList);
+            // A private account keeps its counts to itself.
+            SetupCountLabel(_followingCountLabel, _followingCount, !profile.User.IsPrivateAccount);
+            SetupCountLabel(_followerCountLabel, _followerCount, !profile.User.IsPrivateAccount);
             
-            _friendCount = _followerCount;
-            SetupCountLabel(_friendCountLabel, _friendCount, profile.User.Preferences.FollowList.ShowFollowerList);
+            _friendCount = profile.FriendCount;
+            SetupCountLabel(_friendCountLabel, _friendCount, !profile.User.IsPrivateAccount);
 
-            _bio.SetValue(string.IsNullOrWhiteSpace(profile.Bio) ? EnUS.ProfileBioDefaultLabel : profile.Bio);
+            _bio.Text = string.IsNullOrWhiteSpace(profile.Bio) ? EnUS.ProfileBioDefaultLabel : profile.Bio;
             
             UpdateActiveTime(profile);
 
@@ -539,33 +540,33 @@ namespace Highrise.UI
 
                     return EnUS.UIProfileDetails_AccountCreated.Format(value.ToString("MMMM dd, yyyy"));
                 })
-                .SetValue(profile.JoinedDate);
+                .SetValue(profile.JoinedAt);
             UpdateVerifyEmailBanner();
 
-            _streamerBadge.ToggleDisplayStyle(profile.Generic.IsContentCreator);
-            _ageVerifiedBadge.ToggleDisplayStyle(profile.Generic.IsVerifiedAge);
+            _streamerBadge.ToggleDisplayStyle(profile.IsStreamer);
+            _ageVerifiedBadge.ToggleDisplayStyle(profile.User.IsAgeVerifiedAbove18);
 
-            if (profile.Country == null)
+            if (string.IsNullOrEmpty(profile.CountryCode))
             {
                 _countryContainer.ToggleDisplayStyle(false);
             }
             else
             {
                 _countryContainer.ToggleDisplayStyle(true);
-                _countryFlag.Source = profile.Country.ImagePath;
-                _countryName.text = profile.Country.Name;
+                _countryFlag.SetImage(Highrise.Localization.LocalizationManager.GetCountryFlag(profile.CountryCode));
+                _countryName.text = Highrise.Localization.LocalizationManager.TryGetCountryName(profile.CountryCode, out var countryName) ? countryName : profile.CountryCode;
             }
             
             ShowSocialLinks(profile);
 
             // Edit buttons only for the viewer's own profile. For others, a failed load shows "not
             // found" in place of the follow and message buttons.
-            var isSelf = _user.PlatformId == profile.User.PlatformId;
+            var isSelf = profile.User.IsLocal;
             _editAvatar.ToggleDisplayStyle(isSelf);
             _editProfile.ToggleDisplayStyle(isSelf);
-            _userNotFound.ToggleDisplayStyle(isSelf == false && profile.LoadFailed);
-            _follow.ToggleDisplayStyle(isSelf == false && !profile.LoadFailed);
-            _message.ToggleDisplayStyle(isSelf == false && !profile.LoadFailed);
+            _userNotFound.ToggleDisplayStyle(isSelf == false && profile.IsInvalid);
+            _follow.ToggleDisplayStyle(isSelf == false && !profile.IsInvalid);
+            _message.ToggleDisplayStyle(isSelf == false && !profile.IsInvalid);
         }
 
         private void ShowSocialLinks(UserProfile profile)
@@ -585,7 +586,7 @@ namespace Highrise.UI
                 var button = new UIButton();
                 button.clickable.clicked += () =>
                 {
-                    UI.Show<UIBrowserView>().Set(new Uri(link.url));
+                    OpenWebpage(link.Value);
                 };
                 button.AddToClassList("social_button");
                 // The lowercase link type becomes a USS class, so each link type can be styled by
@@ -595,7 +596,7 @@ namespace Highrise.UI
             }
 
 #pragma warning disable CS4014
-            Fit();
+            MarkDirtyRepaint();
 #pragma warning restore CS4014
         }
 
@@ -603,25 +604,33 @@ namespace Highrise.UI
         {
             async Task Invite(AsyncContext ctx)
             {
-                var payload = new InviteUserToCrewRequestPayload()
-                {
-                    recipientId = userId
-                };
+                var fbb = new FlatBufferBuilder(64);
+                var payload = SendCrewInvitationRequest.CreateSendCrewInvitationRequest(fbb, fbb.CreateString(userId));
+                fbb.Finish(payload.Value);
 
-                var result = await Client.Api.PostWithAsyncResponse(payload);
-                // Guards against acting after the view is gone before the toast is shown.
-                ctx.AssertDead();
-                if (result is InviteUserToCrewSuccessResponsePayload)
+                // A refused invite comes back as the server's error.
+                var sent = true;
+                try
                 {
-                    UI.Show<UINewToast>().Set(EnUS.UICrew_CrewInviteSent, UIToastTab.Success);
+                    await ctx.Request<SendCrewInvitationResponse>(fbb);
+                }
+                catch (Exception)
+                {
+                    sent = false;
+                }
+                // Guards against acting after the view is gone before the toast is shown.
+                ctx.Ensure();
+                if (sent)
+                {
+                    UIToastManager.Present(new UIToastManager.Toast { Title = EnUS.UICrew_CrewInviteSent, Icon = "success" });
                 }
                 else
                 {
-                    UI.Show<UINewToast>().Set(EnUS.OopsSomethingWentWrong, UIToastTab.Error);
+                    UIToastManager.Present(new UIToastManager.Toast { Title = EnUS.OopsSomethingWentWrong, Icon = "error" });
                 }
             }
 
-            Async.Run(Invite);
+            RunAsync(Invite);
         }
         
         private void SetupCountLabel(TextElement label, int count, bool enabled)
@@ -632,18 +641,18 @@ namespace Highrise.UI
                 label.text = string.Empty;
                 return;
             }
-            label.SetValue(count.ToString());
+            label.text = count.ToString();
         }
         
         private void UpdateActiveTime(UserProfile profile)
         {
             // Offline or unknown presence hides "active now". Null presence also hides the
             // last-active line.
-            if (profile.Presence == null || !profile.Presence.IsOnline)
+            if (profile.UserStatus == null || !profile.User.IsOnline)
             {
                 _activeNow.ToggleDisplayStyle(false);
 
-                if (profile.Presence == null)
+                if (profile.UserStatus == null)
                 {
                     _lastActive.ToggleDisplayStyle(false);
                     return;
@@ -651,11 +660,11 @@ namespace Highrise.UI
 
                 _lastActive.ToggleDisplayStyle(true);
 
-                if (profile.Presence.LocationType == Presence.Types.Room)
+                if (profile.UserStatus.ActiveRoomAddress != null)
                 {
-                    // The room's display name is preferred. If it is not valid, the raw location
-                    // string is used, and an empty result hides the line.
-                    var location = profile.Presence.RoomName.Valid(out var roomName) ? roomName : profile.Presence.Location;
+                    // The room's display name is preferred. If it is not valid, the room's id is
+                    // used, and an empty result hides the line.
+                    var location = profile.UserStatus.ActiveRoomAddress.Name.IsValid() ? profile.UserStatus.ActiveRoomAddress.Name : profile.UserStatus.ActiveRoomAddress.Id;
 
                     if (string.IsNullOrEmpty(location))
                     {
@@ -665,22 +674,22 @@ namespace Highrise.UI
                     {
                         _lastActive.ToggleDisplayStyle(true);
                         _lastActive
-                            .WithFormatter((in Presence value) => 
+                            .WithFormatter((in UserStatus value) => 
                             {
-                                // The formatter captures location, so the presence value it is
+                                // The formatter captures location, so the status value it is
                                 // given is only what triggers the update.
                                 return EnUS.UIProfileDetails_LastActiveRoom.Format(location);
                             })
-                            .SetValue(profile.Presence);    
+                            .SetValue(profile.UserStatus);    
                     }
                 }
                 else
                 {
-                    // Presence outside a room is described through the shared whereabouts text.
+                    // Presence outside a room is described by when the user was last active.
                     _lastActive
-                        .WithFormatter((in Presence value) => EnUS.UIProfileDetails_LastActiveWhere.Format(
-                            Lib.Localization.Legacy.WhereAbouts.GetWhereAbouts(profile.Presence)))
-                        .SetValue(profile.Presence);
+                        .WithFormatter((in UserStatus value) => EnUS.UIProfileDetails_LastActiveWhere.Format(
+                            Highrise.Localization.LocalizationManager.LocalizeDateTime(profile.User.LastActive)))
+                        .SetValue(profile.UserStatus);
                 }
                 return;
             }
@@ -690,22 +699,23 @@ namespace Highrise.UI
         
         private void SetupRoomName(UserProfile profile)
         {
-            _roomName.text = profile.RoomName;
+            var roomAddress = profile.UserStatus?.ActiveRoomAddress;
+            _roomName.text = roomAddress?.Name;
             // The room name label is marked with this class and its cursor style is reset on every
             // call, before the early return below can hide it.
             _roomName.AddToClassList("events_don't_override_pseudo");
             _roomName.style.cursor = StyleKeyword.Null;
 
-            var roomIdStr = profile.RoomId;
-            // The empty body is intended: when RoomId is null, Valid's out argument writes the
-            // presence location into roomIdStr.
-            if (profile.RoomId == null && profile.Presence?.Location.Valid(out roomIdStr) == true)
+            var roomIdStr = roomAddress?.Id;
+            // Without a room id, the address's raw room id stands in.
+            if (roomIdStr == null)
             {
+                roomIdStr = roomAddress?.RawRoomId;
             }
 
             // Both a valid room id and a non-blank room name are needed. Otherwise the label is
             // hidden and stops taking pointer input.
-            if (!roomIdStr.Valid(out var roomId) || string.IsNullOrWhiteSpace(profile.RoomName))
+            if (!roomIdStr.IsValid() || string.IsNullOrWhiteSpace(roomAddress?.Name))
             {
                 _roomName.ToggleDisplayStyle(false);
                 _roomName.pickingMode = PickingMode.Ignore;
@@ -718,33 +728,22 @@ namespace Highrise.UI
             
             _roomContainer.ToggleDisplayStyle(true);
             
-            if (profile.RoomInformation != null && profile.RoomInformation.CanClick())
+            if (!profile.IsInvalid)
             {
-                var visitState = profile.RoomInformation.visitState;
-                if (visitState == null)
-                {
-                    // A missing visit state is treated as code None with no end time, so the parse
-                    // below always gets a code.
-                    visitState = new RoomService.Get.RoomResponse.Payload.VisitState();
-                    var visitStateCode = VisitState.VisitStateCode_None;
-                    visitState.code = visitStateCode.ToString();
-                    visitState.endsAt = 0;
-                } 
-
-                // Parsing the code string can throw. Any failure logs the exception and falls back
-                // to a plain label with no icon or underline.
+                // The room's privacy decides how it is entered. Any failure logs the exception and
+                // falls back to a plain label with no icon or underline.
                 try
                 {
-                    var knockState = RoomService.KnockCardResponsePayload.Payload.knockingState.FromCodeString(visitState.code);
-                    // Legacy-locked gets the lock icon and available gets the open icon. Both are
-                    // underlined as links.
-                    if (knockState == RoomService.KnockCardResponsePayload.Payload.KnockingState.ByLegacyLocked)
+                    var roomPrivacy = profile.RoomPrivacy;
+                    // A room closed to visitors gets the lock icon and an open one the open icon.
+                    // Both are underlined as links.
+                    if (roomPrivacy == fbs.user.PrivacySetting.Nobody)
                     {
                         _roomName.AddToClassList("underline");
                         _roomName.AddToClassList("ico_lock");
                         _roomName.RemoveFromClassList("ico_open");
                     }
-                    else if (knockState == RoomService.KnockCardResponsePayload.Payload.KnockingState.Available)
+                    else if (roomPrivacy == fbs.user.PrivacySetting.Everyone)
                     {
                         _roomName.AddToClassList("underline");
                         _roomName.RemoveFromClassList("ico_lock");
@@ -773,45 +772,39 @@ namespace Highrise.UI
                 _roomName.RemoveFromClassList("ico_open");
             }
             
-            // A new click manipulator is added on each call. The room opens by the id parsed
-            // above.
-            _roomContainer.AddManipulator(new Clickable(() => Highrise.Client.RoomUtils.OpenRoomPage(roomId, "UIProfileDetails")));
+            // A new click manipulator is added on each call. The room opens by its address.
+            _roomContainer.AddManipulator(new Clickable(() => Game.Instance?.JoinRoom(roomAddress)));
         }
 
         private void SetLoading(bool loading)
         {
             if (!loading)
             {
-                _skeletonLoadingAnimator?.Dispose();
+                _skeletonLoadingAnimator?.StopAnimation();
                 _skeletonLoadingAnimator = null;
                 return;
             }
             
             _skeletonLoadingAnimator = new SkeletonLoadingAnimator();
 
-            _skeletonLoadingAnimator.RegisterFields(new Label[]
+            var fields = new VisualElement[]
             { 
                 _nameLabel, 
                 _displayNameLabel,
                 _followingCountLabel,
                 _followerCountLabel,
                 _friendCountLabel
-            });
+            };
             
-            _skeletonLoadingAnimator.RegisterClasses(new string[]
+            foreach (var field in fields)
             {
-                nameof(VisualElement),
-                nameof(Image)
-            });
-            
-            _skeletonLoadingAnimator.AddCustomSkeletonClass(UssSkeletonClass);
+                field.AddToClassList(UssSkeletonClass);
+            }
 
-            // Calling false before true restarts the animation from the off state.
-            _skeletonLoadingAnimator.Loading(false);
+            // Stopping before starting restarts the animation from the off state.
+            _skeletonLoadingAnimator.StopAnimation();
             
-            _skeletonLoadingAnimator.Loading(true);
-
-            _skeletonLoadingAnimator.Update();
+            _skeletonLoadingAnimator.StartAnimation(fields);
         }
 
         /// <summary>
@@ -826,7 +819,7 @@ namespace Highrise.UI
             }
             
             // Room setup waits until display has landed, after the skeleton is stopped.
-            _skeletonLoadingAnimator?.Loading(false);
+            _skeletonLoadingAnimator?.StopAnimation();
             
             SetupRoomName(_profile);
         }
@@ -841,13 +834,8 @@ namespace Highrise.UI
             
             // Once the content's world bounds next change, the two corners are animated again one
             // by one, so the radius lands on the final layout.
-            _content.OnNextWorldBoundsChange(new NoDispose(this), (data) =>
+            SchedulePostLayout(() =>
             {
-                if (data == null)
-                {
-                    return;
-                }
-                
                 BorderTopLeftRadiusAnimation(to);
                 BorderTopRightRadiusAnimation(to);
             });
@@ -918,12 +906,12 @@ namespace Highrise.UI
                     return 0;
                 }
                 
-                if (!_profile.IsSelf)
+                if (!_profile.User.IsLocal)
                 {
                     return 0;
                 }
 
-                if(_secureYourAccount.IsShown == false)
+                if(_secureYourAccount.IsDisplayed == false)
                 {
                     return 0;
                 }
@@ -935,7 +923,7 @@ namespace Highrise.UI
 
         private void LoadAccountStatus()
         {
-            UIClippingHelper.Remove(this);
+            style.overflow = Overflow.Visible;
             
             // A load still in progress is cancelled first, so only the latest load writes into the
             // prompt.
@@ -945,25 +933,24 @@ namespace Highrise.UI
                 _statusContext = null;
             }
 
-            _statusContext = new AsyncContext(this);
+            _statusContext = new AsyncContext(nameof(UIProfileDetails));
             
             async Task Load(AsyncContext ctx)
             {
-                var accountStatus = await Client.Data.Rooms.user.Account.GetStatus(ctx, null);
-                _secureYourAccount.Setup(accountStatus);
-                _secureYourAccount.ApplyInstantly();
+                var accountStatus = await UserAccountStatusManager.Instance.LoadStatusAsync();
+                SetUpVerifyAgeHint(accountStatus.VerifyAgeRequired && !accountStatus.VerifyAgeCompleted);
             }
             
-            Async.Run(Load);
+            RunAsync(Load);
         }
 
         private void OnUserAccountStatusUpdated(UserAccountStatusUpdated signal)
         {
-            // Signals without a status are ignored. Otherwise the prompt is set from the signal
+            // Signals without a status are ignored. Otherwise the age hint is set from the signal
             // right away, then reloaded from the account.
             if(signal.Status == null) { return; }
             
-            _secureYourAccount.Setup(signal.Status);
+            SetUpVerifyAgeHint(signal.Status.VerifyAgeRequired && !signal.Status.VerifyAgeCompleted);
             
             LoadAccountStatus();
         }
@@ -975,14 +962,14 @@ namespace Highrise.UI
         
         private void OnVerifyAgeRequested()
         {
-            AgeVerificationUtils.ShowVerificationWebView(AgeVerificationUtils.VerificationSource.RoomInfo);
+            RunAsync(async _ => OpenWebpage(await UserAccountStatusManager.Instance.GenerateVerifyAgeUrl()));
         }
 
         private void OnAgeVerificationChangedEvent(ServerMessage<AgeVerificationChangedEvent> signal)
         {
             // The hint shows whenever the account is not age-verified, each time a verification
             // change arrives.
-            SetUpVerifyAgeHint(!Client.Data.Rooms.user.Account.IsVerifiedForAge);
+            SetUpVerifyAgeHint(!(User.Local?.IsAgeVerifiedAbove18 ?? false));
         }
     }
 }

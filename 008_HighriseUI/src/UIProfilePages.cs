@@ -43,7 +43,7 @@ namespace Highrise.UI
                     case 1:
                         return ProfileTabPage.Looks;
                     case 2:
-                        return ProfileTabPage.Showcase;
+                        return ProfileTabPage.Showcases;
                     default:
                         return null;
                 }
@@ -57,7 +57,10 @@ namespace Highrise.UI
 
         public static UIProfilePages Instantiate(UserProfile userProfile, int activeTabIndex)
         {
-            return null;
+            var pages = new UIProfilePages();
+            pages.BindContent(userProfile, activeTabIndex);
+            BindHierarchy(pages);
+            return pages;
         }
 
         protected override void Bind()
@@ -65,7 +68,7 @@ namespace Highrise.UI
             base.Bind();
 
             _tabPageView.Provider = this;
-            _tabPageView.PageChanged += OnPageChanged;
+            _tabPageView.RegisterCallback<PageChanged>(OnPageChanged);
 
             // SetUpTabs reads _posts and _looks, so BindContent has to run before Bind or those
             // slots stay null.
@@ -95,7 +98,7 @@ namespace Highrise.UI
             // Guards the index because _views is only filled once SetUpTabs has run.
             if (_views != null && _activeTabIndex >= 0 && _activeTabIndex < _views.Length)
             {
-                _views[_activeTabIndex]?.DisplayBegin();
+                _views[_activeTabIndex]?.UpdateDisplay();
             }
             // The pager ignores wheel input while displayed so the active list scrolls instead.
             // SetPageScrollWheelEnabled switches this later.
@@ -105,8 +108,8 @@ namespace Highrise.UI
 
         protected override void OnDisplayEnd()
         {
-            _posts.DisplayEnd();
-            _looks.DisplayEnd();
+            _posts.UpdateDisplay();
+            _looks.UpdateDisplay();
             _tabPageView.SetScrollWheelEnabled(true);
         }
 
@@ -128,9 +131,9 @@ namespace Highrise.UI
             if (num2 >= (float)num3)
             {
                 _tabPageView.style.height = ExpandedTopBarHeight + num;
-                if ((bool)_drawer)
+                if (_drawer != null)
                 {
-                    _tabPageView.style.minHeight = _drawer.MinHeight;
+                    _tabPageView.style.minHeight = _drawer.CollapsedHeight;
                     return;
                 }
             }
@@ -142,20 +145,20 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            if ((bool)_posts)
+            if (_posts != null)
             {
-                UIDispose.Dispose(_posts);
+                _posts.Dispose();
             }
-            if ((bool)_looks)
+            if (_looks != null)
             {
-                UIDispose.Dispose(_looks);
+                _looks.Dispose();
             }
-            if ((bool)_drawer)
+            if (_drawer != null)
             {
-                // Unsubscribes before closing so a translation change during the close cannot
-                // resize a disposed view.
-                _drawer.TranslationChanged -= OnDrawerTranslationChange;
-                _drawer.Close();
+                // Unsubscribes before collapsing so a translation change during the collapse
+                // cannot resize a disposed view.
+                _drawer.OnTranslationChange -= OnDrawerTranslationChange;
+                _drawer.Collapse();
             }
         }
 
@@ -165,16 +168,16 @@ namespace Highrise.UI
             // starts at the beginning.
             _posts.ScrollToTop();
             _looks.ScrollToTop();
-            _activeTabIndex = evt.Index;
+            _activeTabIndex = evt.NewPage;
             // The index is checked against _pages but then used on _views. Both arrays have length
             // 3.
             if (_activeTabIndex >= 0 && _activeTabIndex < _pages.Length)
             {
                 // Ends both lists before starting the new view. This leaves only the active list
                 // displaying, even when the new tab is showcases.
-                _posts.DisplayEnd();
-                _looks.DisplayEnd();
-                _views[_activeTabIndex].DisplayBegin();
+                _posts.UpdateDisplay();
+                _looks.UpdateDisplay();
+                _views[_activeTabIndex].UpdateDisplay();
             }             
             UpdateTabs();
             ActiveTabPageChanged?.Invoke();
@@ -187,7 +190,7 @@ namespace Highrise.UI
             _views = new UIView[3];
             _pages[0] = ProfileTabPage.Posts;
             _pages[1] = ProfileTabPage.Looks;
-            _pages[2] = ProfileTabPage.Showcase;
+            _pages[2] = ProfileTabPage.Showcases;
             _views[0] = _posts;
             _views[1] = _looks;
             _views[2] = showcases;
@@ -221,14 +224,15 @@ namespace Highrise.UI
                 }
             }
             float height = Mathf.Min(ExpandedTopBarHeight + num, contentRect.height);
-            UIStyle.SetHeight(_tabPageView, height);
-            _tabPageView.RefreshPages();
-            _tabPageView.SetActivePage(_activeTabIndex);
+            _tabPageView.style.SetHeight(height);
+            _tabPageView.RemoveAllPages();
+            _tabPageView.AddPages(_pages.Length);
+            _tabPageView.SetPage(_activeTabIndex, false);
 
-            _separator.Color = UIColor.Shadow24;
+            _separator.style.backgroundColor = new Color(0f, 0f, 0f, 0.24f);
             // Matches the wheel setting to the current display state, because setup can happen
             // before or after OnDisplayBegin.
-            _tabPageView.ScrollWheelIgnore = IsDisplaying;
+            _tabPageView.ScrollWheelIgnore = IsDisplayed;
             _tabsSetUp = true;
             UpdateTabViewHeight();
             UpdateTabs();
@@ -278,15 +282,15 @@ namespace Highrise.UI
         {
             // Skips the update until a drawer, a panel and a real translation exist. A NaN
             // translation would otherwise spread into the style heights.
-            if (!(bool)_drawer || panel == null || float.IsNaN(_drawer.TranslationPixels))
+            if (_drawer == null || panel == null || float.IsNaN(_drawer.Translation))
             {
                 return;
             }
 
-            bool small = _drawer.CurrentState.Id is UIBottomDrawer.State.SmallId;
+            bool small = _drawer.State == UIBottomDrawer.DrawerState.HalfExpanded;
             Vector2 size = panel.visualTree.layout.size;
             // The small drawer state uses its own resting height in place of MinHeight.
-            float minHeight = small ? _drawer.SmallHeight : _drawer.MinHeight;
+            float minHeight = small ? _drawer.HalfExpandedHeight : _drawer.CollapsedHeight;
             float val = size.y - minHeight;
             int topBarHeight = ExpandedTopBarHeight;
             // The top bar gets up to 88 pixels, but never more than the space above the drawer's
@@ -295,19 +299,19 @@ namespace Highrise.UI
             // The body height grows as the drawer moves above its resting height. It is clamped to
             // at least 0 and at most the panel height minus 88. For example, a panel of 800, a min
             // height of 300 and a translation of -200 gives min(712, 500), which is 500.
-            float a = Math.Max(0f, Math.Min(size.y - topBarHeight, minHeight - _drawer.TranslationPixels));
+            float a = Math.Max(0f, Math.Min(size.y - topBarHeight, minHeight - _drawer.Translation));
             // Writes the style only when the height changes by 0.01 pixels or more, which avoids
             // relayout on every small translation event.
             if (!(Math.Abs(num + a - _tabPageView.style.height.value.value) < 0.01f))
             {
                 _tabPageView.style.height = num + a;
-                _tabPageView.style.minHeight = MathF.Max(0f, minHeight - _drawer.TranslationPixels);
+                _tabPageView.style.minHeight = MathF.Max(0f, minHeight - _drawer.Translation);
             }
         }
 
         public void SetPageScrollWheelEnabled(bool scrollLock)
         {
-            if ((bool)_tabPageView)
+            if (_tabPageView != null)
             {
                 // The parameter is true when lists should scroll. The pager then ignores the
                 // wheel, and the reverse when it is false.

@@ -31,10 +31,17 @@ namespace Highrise.UI
         private ProfilePostsMode _mode;
         private bool _fetchDataOnDisplay;
         private UIFeedSharedPostBrowserProvider _userPostsProvider;
+        private bool _scrollWheelEnabled = true;
 
         public static UIProfilePosts Instantiate(UserProfile userProfile, ProfilePostsMode mode, bool fetchDataOnSetup)
         {
-            return null;
+            var posts = new UIProfilePosts();
+            posts.Setup(userProfile, mode, fetchDataOnSetup);
+            posts._userPostsProvider = new UIFeedSharedPostBrowserProvider(posts._user?.Id, posts.PostsFetchFun,
+                posts.PostsCellFactory, () => new UIPostSkeletonCell(), posts.PostsCellBinder,
+                posts.OnCreatePostClicked, null, posts.EmptyState);
+            BindHierarchy(posts);
+            return posts;
         }
 
         /// <summary>
@@ -49,13 +56,13 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            this.RegisterSignal<ProfilePostHiddenStatusChanged>(OnProfilePostHiddenStatusChanged);
+            Subscribe<ProfilePostHiddenStatusChanged>(OnProfilePostHiddenStatusChanged);
             // Stays hidden until something changes the display style.
-            base.displayStyle = DisplayStyle.None;
-            _postCells.RefreshSelectableCellState();
-            if ((bool)_looksCells)
+            style.display = DisplayStyle.None;
+            _postCells.Refresh();
+            if (_looksCells != null)
             {
-                _looksCells.RefreshSelectableCellState();
+                _looksCells.Refresh();
             }
         }
 
@@ -78,7 +85,7 @@ namespace Highrise.UI
             _userPostsProvider.Filter = Filter;
             _userPostsProvider.IsNeedRefreshData = _fetchDataOnDisplay;
             _postCells.SetCellProvider(_userPostsProvider);
-            if ((bool)_looksCells)
+            if (_looksCells != null)
             {
                 _looksCells.SetCellProvider(_userPostsProvider);
             }
@@ -110,11 +117,12 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            if ((bool)_looksCells)
+            if (_looksCells != null)
             {
                 _looksCells.Dispose();
             }
-            UIDispose.Dispose(ref _userPostsProvider);
+            _userPostsProvider?.Dispose();
+            _userPostsProvider = null;
             _postCells.Dispose();
         }
 
@@ -124,12 +132,9 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Throws when the profile or its user is null, because _user.Id is read directly.
+        /// Looks mode asks for looks only; the user is the provider's own.
         /// </summary>
-        PostFilter Filter => new PostFilter
-        {
-            UserId = _user.Id.Value
-        };
+        PostFilter Filter => _mode == ProfilePostsMode.Looks ? PostFilter.LooksOnly : new PostFilter(null);
         
         async Task<(Post[], bool)> PostsFetchFun(AsyncContext ctx, string lastPostId)
         {
@@ -142,24 +147,21 @@ namespace Highrise.UI
             {
                 return new UIPostThumbnailCell();
             }
-            return new UILookThumbnailCell();
+            return new UIPostThumbnailCell();
         }
 
         void PostsCellBinder(UIView view, UIFeedPostDisplayItem item)
         {
             // Binds callbacks only for items that have data and a post, and only when the active
             // grid exists.
-            if (item.TryGetData(out var _, out var _) && (bool)Cells && item.Post != null)
+            if (item != null && Cells != null && item.Post != null && view is UIPostThumbnailCell cell)
             {
-                Cells.RegisterCellCallback(view, ControlState.Default, OnPostCellLongClicked);
-                Cells.RegisterCellCallback(view, null, delegate(Post _)
+                cell.OnLongClick = _ => OnPostCellLongClicked(view, item);
+                cell.OnClick = delegate(Post _)
                 {
                     OnLookCellClicked(item);
-                });
-                if (view is UILookThumbnailCell cell)
-                {
-                    cell.Image.TrySetImageWithSourceId(item.Post, Thumbnail.Default);
-                }
+                };
+                cell.BindPost(item.Post);
             }
         }
 
@@ -181,7 +183,7 @@ namespace Highrise.UI
             // depends on the grid children matching the item order.
             model.ShowAround(Cells.Container.ChildAt(item.Index));
             User user = _user;
-            if (user != null && user.IsSelf)
+            if (user != null && user.IsLocal)
             {
                 // Removing before adding keeps one pin handler per menu on repeated clicks. Only
                 // the user's own profile can change pins.
@@ -201,6 +203,20 @@ namespace Highrise.UI
             _postCells.Refresh();
         }
         
+        public void ScrollToTop()
+        {
+            Cells?.ScrollTo(0);
+        }
+
+        /// <summary>
+        /// Whether the grids take wheel input; the pages' pager sets it when it leaves the wheel
+        /// to them.
+        /// </summary>
+        public void SetScrollWheelEnabled(bool enabled)
+        {
+            _scrollWheelEnabled = enabled;
+        }
+
         [Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIProfilePosts, VisualElement.UxmlTraits>
         {

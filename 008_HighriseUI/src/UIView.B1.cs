@@ -10,6 +10,9 @@ namespace Highrise.UI
         /// <summary>The index of the page this view shows in its page view.</summary>
         public int PageIndex { get; set; }
 
+        /// <summary>The index of the cell this view shows in its collection.</summary>
+        public int CollectionIndex { get; set; }
+
         /// <summary>Whether the page takes input: the view's own enabled state.</summary>
         public bool PageEnabled
         {

@@ -1,4 +1,5 @@
 using Cysharp.Threading.Tasks;
+using Google.FlatBuffers;
 using Highrise.Client.Networking;
 using fbs.networking.socket.user;
 using fbs.login;
@@ -45,9 +46,9 @@ namespace Highrise
         {
             // Waits for the user module only when it is loaded, so the fetch does not go out
             // before the user is ready.
-            if(UserManager.Exists())
+            if(UserManager.IsLoaded)
             {
-                await UserManager.WaitForReadyAsync();      
+                await UserManager.Instance.LoadAsync(null);      
             }
 
             return await FetchStatusAsync();
@@ -55,11 +56,12 @@ namespace Highrise
 
         public async Task<string> GenerateVerifyAgeUrl()
         {
-            // Reuses the stored device GUID as the client id; a new GUID is generated only as the
-            // fallback value, and isNew is not used.
-            var clientId = SecureStorage.Load(AuthSystem.DeviceGuidKey, IdManager.GenerateNewGuid(out bool isNew));
+            // The request table carries no field: the server knows the session's device.
+            var fbb = new FlatBufferBuilder(16);
+            fbb.StartTable(0);
+            fbb.Finish(fbb.EndTable());
 
-            var generateVerifyAgeUrlResponse = await NetworkEngine.Instance.Send<GenerateVerifyAgeUrlResponse>(NetworkStore.LocalService, new GenerateVerifyAgeUrlRequest(clientId));
+            var generateVerifyAgeUrlResponse = await AsyncContext.Default.Request<GenerateVerifyAgeUrlResponse>(fbb);
 
             return generateVerifyAgeUrlResponse.VerifyAgeUrl;
         }
@@ -88,7 +90,7 @@ namespace Highrise
 
             _status = status;
 
-            SendSignal(new UserAccountStatusUpdated
+            Peltabex.Signal.Send(new UserAccountStatusUpdated
             {
                 Updates = (oldStatus ?? status).CalculateUpdates(status),
                 Status = status
@@ -106,16 +108,12 @@ namespace Highrise
 
         private async Task<UserAccountStatus> FetchStatusInternalAsync()
         {            
-            var getUserAccountStatusResponse = await NetworkEngine.Instance.Send<GetUserAccountStatusResponse>(NetworkStore.LocalService, new GetUserAccountStatusRequest());
+            var fbb = new FlatBufferBuilder(16);
+            GetUserAccountStatusRequest.StartGetUserAccountStatusRequest(fbb);
+            fbb.Finish(GetUserAccountStatusRequest.EndGetUserAccountStatusRequest(fbb).Value);
+            var getUserAccountStatusResponse = await AsyncContext.Default.Request<GetUserAccountStatusResponse>(fbb);
 
-            var status = new UserAccountStatus
-            {
-                VerifyAgeRequired = getUserAccountStatusResponse.VerifyAgeRequired,
-                IsVerifyAgeCompleted = getUserAccountStatusResponse.IsVerifyAgeCompleted,
-                IsBanned = getUserAccountStatusResponse.IsBanned,
-                TrialOnboardingShown = getUserAccountStatusResponse.TrialOnboardingShown,
-                TrialOnboardingAssetIds = getUserAccountStatusResponse.TrialOnboardingAssets?.Data?.ToArray0(0, getUserAccountStatusResponse.TrialOnboardingAssets.DataLength)
-            };
+            var status = new UserAccountStatus(getUserAccountStatusResponse.Status.Value);
             
             return status;
         }
@@ -133,23 +131,13 @@ namespace Highrise
         
         private void OnUserAccountStatusUpdatedEvent(ServerMessage<UserAccountStatusUpdatedEvent> message)
         {
-            // Assumes a status is already held; after SessionEnd clears it, a pushed update
-            // arriving before the next fetch completes finds null here.
-            var status = _status.Clone();
+            // The server event carries the whole status; an event without one changes nothing.
+            var pushed = message.Content.Status;
 
-            // The server event always carries the age-verification flag, so it is overwritten on
-            // every push; trial onboarding fields change only when that table is present.
-            status.IsVerifyAgeCompleted = message.Request.IsVerifyAgeCompleted;
-
-            var trialOnboarding = message.Request.TrialOnboarding;
-
-            if (trialOnboarding != null)
+            if (pushed != null)
             {
-                status.TrialOnboardingShown = trialOnboarding.Shown;
-                status.TrialOnboardingAssetIds = trialOnboarding.Assets?.Data?.ToArray0(0, trialOnboarding.Assets.DataLength);
+                UpdateStatus(new UserAccountStatus(pushed.Value));
             }
-
-            UpdateStatus(status);
         }
         #endregion
     }
@@ -170,7 +158,7 @@ namespace Highrise
             if (status.VerifyAgeRequired != other.VerifyAgeRequired)
                 updates |= UserAccountStatusProperty.VerifyAgeRequired;
 
-            if (status.IsVerifyAgeCompleted != other.IsVerifyAgeCompleted)
+            if (status.VerifyAgeCompleted != other.VerifyAgeCompleted)
                 updates |= UserAccountStatusProperty.VerifyAgeCompleted;
 
             return updates;
@@ -206,8 +194,8 @@ namespace Highrise
         {
             return stylePreference switch
             {
-                StylePreference.Male => fbs.user.Gender.Male,
-                StylePreference.Female => fbs.user.Gender.Female,
+                StylePreference.Masculine => fbs.user.Gender.Male,
+                StylePreference.Feminine => fbs.user.Gender.Female,
                 _ => fbs.user.Gender.Unknown
             };
         }
@@ -216,8 +204,8 @@ namespace Highrise
         {
             return gender switch
             {
-                fbs.user.Gender.Male => StylePreference.Male,
-                fbs.user.Gender.Female => StylePreference.Female,
+                fbs.user.Gender.Male => StylePreference.Masculine,
+                fbs.user.Gender.Female => StylePreference.Feminine,
                 _ => default
             };
         }

@@ -5,6 +5,7 @@ namespace Highrise;
 [Flags]
 public enum UserAccountStatusProperty : int
 {
+    None = 0,
     VerifyAgeRequired = 1,
     VerifyAgeCompleted = 1 << 1,
 

@@ -65,6 +65,28 @@ namespace Highrise.Network
         }
 
         /// <summary>
+        /// A page of the user's posts that match the filter (all of them when it is null), after
+        /// the post lastPostId (null for the first page), through the session.
+        /// </summary>
+        public static async Task<(Highrise.Feed.Post[] items, bool hasMore)> GetUserPostsAsync(AsyncContext ctx, string userId, Highrise.Feed.PostFilter filter, string lastPostId = null)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var filterOffset = (filter ?? new Highrise.Feed.PostFilter(null)).Serialize(fbb);
+            var user = userId != null ? fbb.CreateString(userId) : default;
+            var lastPost = lastPostId != null ? fbb.CreateString(lastPostId) : default;
+            var request = GetPostsRequest.CreateGetPostsRequest(fbb, user, lastPost, filterOffset: filterOffset);
+
+            var response = await Session.Instance.SendAsync<GetPostsRequest, GetPostsResponse>(ctx, fbb, request);
+            var posts = Enumerable.Range(0, response.PostsLength)
+                .Select(i => response.Posts(i))
+                .Where(post => post.HasValue)
+                .Select(post => ToPost(post.Value))
+                .Where(post => post != null)
+                .ToArray();
+            return (posts, response.HasMore);
+        }
+
+        /// <summary>
         /// The client's post for a wire post, by the kind of its data (as the timeline reads them);
         /// null for a kind it does not know.
         /// </summary>

@@ -25,12 +25,12 @@ namespace Highrise.UI
 
             // Subscribed here and removed in Dispose, so each provider must be disposed to stop
             // receiving FollowerRemoved.
-            Signals.Get<FollowerRemoved>().AddListener(OnFollowerRemoved);
+            Signal<FollowerRemoved>.AddListener(OnFollowerRemoved);
         }
         
         public override void Dispose()
         {
-            Signals.Get<FollowerRemoved>().RemoveListener(OnFollowerRemoved);
+            Signal<FollowerRemoved>.RemoveListener(OnFollowerRemoved);
             base.Dispose();
         }
 
@@ -39,20 +39,11 @@ namespace Highrise.UI
         {
             // The remove button appears only on follower lists that belong to the current user, or
             // when no user is given.
-            var shouldShowRemoveButton = _followers && (_user == null || _user.Self);
+            var shouldShowRemoveButton = _followers && (_user == null || _user.IsLocal);
 
-            var users = _followers
-                ? await Network.Follower.Invoke<UserStatus[]>("followers")
-                : await Network.Follower.Invoke<UserStatus[]>("following");
+            var users = await UserManager.Instance.GetFollowsAsync(ctx, _user?.Id, _followers, lastKnownItem?.User?.Id);
 
-            // On a following list every entry counts as followed back; on a followers list only
-            // friends do.
-            var items = users.Select(u => new FollowerDisplayItem
-            {
-                Origin = u.User,
-                IsFollowedBack = !_followers || u.Relation?.IsFriend == true,
-                ShowRemoveButton = shouldShowRemoveButton
-            }).ToArray();
+            var items = users.Select(u => new FollowerDisplayItem(u, shouldShowRemoveButton)).ToArray();
 
             // A short page, such as 7 items when PageSize is 20, marks the end of the list.
             return new PrefetchResult<FollowerDisplayItem>(lastKnownItem, items, users.Length < PageSize);
@@ -62,9 +53,12 @@ namespace Highrise.UI
 
         private void OnFollowerRemoved(FollowerRemoved signal)
         {
-            RemoveItems(f => f.Origin.Id == signal.UserId);
+            var index = Items.FindIndex(f => f.User?.Id == signal.UserId);
+            if (index >= 0)
+                RemoveItem(index);
             // After removal the empty-state view is shown once no items remain.
-            UpdateEmptyStateView(NumberOfItems == 0);
+            if (Items.Count == 0)
+                LayoutChanged();
         }
     }
 }

@@ -23,6 +23,9 @@ namespace Highrise.UI
         /// <summary>Takes the element out of the layout at once, with no transition (display none).</summary>
         public static void HideInstantly(this VisualElement element) => element.style.display = DisplayStyle.None;
 
+        /// <summary>Puts the element back in the layout at once, with no transition (display flex).</summary>
+        public static void ShowInstantly(this VisualElement element) => element.style.display = DisplayStyle.Flex;
+
         /// <summary>The element's laid-out width.</summary>
         public static float GetWidth(this VisualElement element) => element.resolvedStyle.width;
 

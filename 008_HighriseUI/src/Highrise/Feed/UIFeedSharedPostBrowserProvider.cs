@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using UnityEngine;
 using fbs.feed;
@@ -20,6 +21,28 @@ namespace Highrise.Feed
         Action _didLoad;
         Action<int> _onRemoved;
         Func<UIView> _emptyState;
+        bool _isNeedRefreshData;
+
+        /// <summary>
+        /// The posts FetchPostsWithLastPostId asks for: all of the user's posts when null.
+        /// </summary>
+        public PostFilter Filter { get; set; }
+
+        /// <summary>
+        /// Set, the provider fetches its posts again from the first page.
+        /// </summary>
+        public bool IsNeedRefreshData
+        {
+            get => _isNeedRefreshData;
+            set
+            {
+                _isNeedRefreshData = value;
+                if (value)
+                {
+                    Fetch(forceReload: true);
+                }
+            }
+        }
 
         /// <summary>
         /// Simple constructor that uses the default post fetching implementation.
@@ -34,7 +57,7 @@ namespace Highrise.Feed
             Action didLoad = null,
             Func<UIView> emptyState = null,
             Action<int> onRemoved = null
-        ) : base(null)
+        ) : base(fetch)
         {
             InitializeCommon(userId, cellFactory, skeletonCellFactory, cellBinder, onCreatePostClicked, didLoad, emptyState, onRemoved);
         }
@@ -52,7 +75,7 @@ namespace Highrise.Feed
             Action didLoad = null,
             Action<int> onRemoved = null
         )
-            : base(null)
+            : base(sharedPostDataProvider)
         {
             InitializeCommon(userId, cellFactory, skeletonCellFactory, cellBinder, onCreatePostClicked, didLoad, null, onRemoved);
         }
@@ -95,6 +118,16 @@ namespace Highrise.Feed
             return view;
         }
 
+        /// <summary>
+        /// The user's posts that match Filter, from the one after lastPostId (the first page when it
+        /// is null); true when the server has no more.
+        /// </summary>
+        public async Task<(Post[], bool)> FetchPostsWithLastPostId(AsyncContext ctx, string lastPostId)
+        {
+            var (posts, hasMore) = await Highrise.Network.Feed.GetUserPostsAsync(ctx, _userId, Filter, lastPostId);
+            return (posts, !hasMore);
+        }
+
         public override void Bind(UIView cell, int index)
         {
             _cellBinder(cell, GetItem(index));
@@ -119,38 +152,37 @@ namespace Highrise.Feed
         {
             // Indices past the posts count get type 1, keeping trailing non-post cells apart from
             // post cells when views are reused.
-            return index >= PostsCount ? 1 : 0;
+            return index >= Items.Count ? 1 : 0;
         }
 
         public void ExpandItem(UIFeedPostDisplayItem item)
         {
             // Looks up by PostId instead of reference, since the expanded item may be a fresh
             // instance.
-            var index = _cells.FindIndex(i => i is UIFeedPostDisplayItem existingItem && existingItem.PostId == item.PostId);
+            var index = Items.FindIndex(i => i is UIFeedPostDisplayItem existingItem && existingItem.Post.PostId == item.Post.PostId);
             if (index < 0) return;
             // Unresolved cells are left alone; the new item is stored only once the cell holds a
             // result.
-            if (_cells[index].IsResolved)
+            if (Items[index] != null)
             {
-                _cells[index].Result = item;
-                // The cast assumes every visible cell at this index is a UIPost.Post; a null
+                Items[index] = item;
+                // The cast assumes every visible cell at this index is a UIFeedCell; a null
                 // result means the cell is off screen.
-                var view = (UIPost.Post)CollectionView.View.FindCell(i => i.CollectionIndex == index);
+                var view = (UIFeedCell)Cells.VisibleCells.FirstOrDefault(i => i.CollectionIndex == index);
                 if (view != null)
                 {
-                    view.ShowDescription(selectAfterShow: true);
+                    view.BindItem(item);
                 }
             }
         }
 
         UIFeedPostDisplayItem GetItem(int index)
         {
-            // A cell whose result is not a UIFeedPostDisplayItem gives null here and the next
-            // check throws.
-            var item = _cells[index].Result as UIFeedPostDisplayItem;
+            // A null item here makes the next check throw.
+            var item = Items[index];
             // Looks posts are expected to carry apparel ids; a missing or empty list is logged but
             // the item is still returned.
-            if (item.Post?.LooksApparelIds == null || item.Post.LooksApparelIds.Count == 0)
+            if ((item.Post as UserPost)?.AvatarClothes == null || ((UserPost)item.Post).AvatarClothes.Length == 0)
             {
                 Debug.LogError($"[UIPostItemCell.Bind] Not set correctly");
             }
@@ -162,6 +194,7 @@ namespace Highrise.Feed
         /// </summary>
         protected override void OnPageInserted(bool replace, int cellsAdded, int pageIndex)
         {
+            base.OnPageInserted(replace, cellsAdded, pageIndex);
             // Runs after every page insert, including replacements, so the callback may fire many
             // times.
             _didLoad?.Invoke();
@@ -172,7 +205,7 @@ namespace Highrise.Feed
         /// </summary>
         protected override void OnCellsInserted(int index, int count)
         {
-            (CollectionView as PostListView)?.InvokePostsRetrieved(index, count);
+            (Cells as PostListView)?.InvokePostsRetrieved(index, count);
         }
     }
 }
