@@ -75,8 +75,15 @@ namespace Highrise.UI
                 // the cell's own default handling.
                 OnBindCell = (view, index) =>
                 {
-                    var cell = (UIFeedCell)view;
                     var post = Posts.Items[index];
+                    if (view is UIPostThumbnailCell thumbnail)
+                    {
+                        thumbnail.OnClick = OnCellClick;
+                        thumbnail.BindPost(post);
+                        return;
+                    }
+
+                    var cell = (UIFeedCell)view;
                     cell.OnPress = p => {
                         OnCellClick(p);
                         

@@ -36,6 +36,14 @@ namespace Highrise.UI
         private UITimeline _timeline;
         private UIDiscover _discover;
 
+        /// <summary>
+        /// The feed's header and tab page view come from its layout.
+        /// </summary>
+        public UIFeed()
+        {
+            UnityEngine.Resources.Load<VisualTreeAsset>("UI/Feed/FeedView")?.CloneTree(this);
+        }
+
         public static UIFeed Instantiate()
         {
             return Instantiate<UIFeed>("UI/Feed/FeedView");

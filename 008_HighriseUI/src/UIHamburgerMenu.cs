@@ -36,6 +36,13 @@ namespace Highrise.UI
         private static readonly string CreatePortalUrl = "/create-your-own-portal";
 
         /// <summary>
+        /// The menu's cells and header come from its layout.
+        /// </summary>
+        public UIHamburgerMenu() : base("UI/HamburgerMenu")
+        {
+        }
+
+        /// <summary>
         /// Wires header visibility to scroll presses, resets scroll on profile tap, and hooks cell
         /// and signal handlers; the missions handler added here is removed in OnDispose.
         /// </summary>

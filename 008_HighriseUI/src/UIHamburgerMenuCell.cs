@@ -23,15 +23,20 @@ namespace Highrise.UI
         public System.Action OnButtonPressed;
 
         /// <summary>
-        /// Called from UXML traits, so label and icon are set before Bind runs.
+        /// Called from UXML traits, before Bind runs; the label and icon are set once the cell is
+        /// bound.
         /// </summary>
         private void Setup(string iconClass, string labelKey)
         {
             _iconClass = iconClass;
             // The localized text is kept so the label can be restored when the user has no crew.
-            _label.text = _text = new Highrise.Localization.LocalizedString(labelKey);
-            // The icon comes from its style class.
-            _icon.AddToClassList(_iconClass);
+            _text = new Highrise.Localization.LocalizedString(labelKey);
+            PostBind(() =>
+            {
+                _label.text = _text;
+                // The icon comes from its style class.
+                _icon.AddToClassList(_iconClass);
+            });
         }
 
         protected override void Bind()

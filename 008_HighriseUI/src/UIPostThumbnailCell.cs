@@ -17,6 +17,7 @@ namespace Highrise.UI
 	{
 		protected override void Bind()
 		{
+			RegisterCallback<ClickEvent>(_ => OnClickCell());
 		}
 
 		private void OnPostUpdated(PostUpdated signal)
@@ -25,7 +26,7 @@ namespace Highrise.UI
 
 		public static UIPostThumbnailCell Instantiate()
 		{
-			return null;
+			return Instantiate<UIPostThumbnailCell>();
 		}
 
 		/// <summary>
@@ -34,6 +35,9 @@ namespace Highrise.UI
 		/// </summary>
 		public void BindPost(Post post, bool showPersonalStats = true)
 		{
+			_post = post as UserPost;
+			_showPersonalStats = showPersonalStats;
+			UpdateUI();
 		}
 
 		void IRecyclableCell.PrepareForReuse()
@@ -50,6 +54,9 @@ namespace Highrise.UI
 
 		private void UpdateUI()
 		{
+			_ = _image.SetImageAsync(_post?.ThumbnailUrl);
+			_pinnedIcon.style.display = _post is { IsPinned: true } ? DisplayStyle.Flex : DisplayStyle.None;
+			_text.text = _post?.Caption ?? string.Empty;
 		}
 
 		private bool ShowDeletedPost
@@ -62,6 +69,7 @@ namespace Highrise.UI
 
 		private void OnClickCell()
 		{
+			OnClick?.Invoke(_post);
 		}
 
 		private void OnLongClickCell()

@@ -63,6 +63,7 @@ namespace Highrise.UI
 
                     OnBindCell = (cell, index) => {
                         (cell as UIFeedCell)?.BindItem(new UIFeedPostDisplayItem(Posts.Items[index]));
+                        (cell as UIPostThumbnailCell)?.BindPost(Posts.Items[index]);
                     },
 
                     OnRefreshEnd = _ => {
@@ -98,7 +99,7 @@ namespace Highrise.UI
             _collection.style.height = resolvedStyle.height;
 
             // Shown again on every display because legal pages hide it.
-            Root.Q("PullToRefresh").style.display = DisplayStyle.Flex; // Make sure pull to refresh is visible, we only hide it from legal pages to prevent accidental refreshes.
+            _pullToRefresh.style.display = DisplayStyle.Flex; // Make sure pull to refresh is visible, we only hide it from legal pages to prevent accidental refreshes.
 
             // Any UILegal among the grandparent's children hides this timeline.
             var siblings = parent.parent.Children();
@@ -112,22 +113,22 @@ namespace Highrise.UI
             // pull-to-refresh are shown, otherwise both are hidden. Returning false does not end
             // the loop early.
             Func<float, bool> appear = delegate(float t) {
-                bool topReached = _collection.ScrollView.value <= UILayout.TransitionTriggerDistance;
+                bool topReached = (_collection.ScrollView?.value ?? 0f) <= UILayout.TransitionTriggerDistance;
 
                 if (topReached) {
                     _header.Show();
-                    Root.Q("PullToRefresh").style.display = DisplayStyle.Flex;
+                    _pullToRefresh.style.display = DisplayStyle.Flex;
                 }
                 else {
                     _header.Hide();
-                    Root.Q("PullToRefresh").style.display = DisplayStyle.None;
+                    _pullToRefresh.style.display = DisplayStyle.None;
                 }
 
                 return false;
             };
             var results = appear(1f);
 
-            _collection.ScrollView.RegisterValueChangedCallback(OnScrollChange);
+            _collection.scrollOffsetChanged += OnScrollChange;
 
             // Cleared here so posts created while the screen was away wait for the next refresh to
             // finish.
@@ -137,7 +138,7 @@ namespace Highrise.UI
         protected override void OnDisplayEnd() {
             // Undoes what OnDisplayBegin registered, and stops the ad and video tracking tied to
             // this collection before the base teardown.
-            _collection.ScrollView.UnregisterValueChangedCallback(OnScrollChange);
+            _collection.scrollOffsetChanged -= OnScrollChange;
             
             _adsTracker.Dispose();
             _playbackManager.Dispose();
@@ -150,7 +151,7 @@ namespace Highrise.UI
         /// TransitionTriggerDistance threshold.
         /// </summary>
         void OnScrollChange(ChangeEvent<float> evt) {
-            if (_collection.ScrollView.value > UILayout.TransitionTriggerDistance)
+            if ((_collection.ScrollView?.value ?? 0f) > UILayout.TransitionTriggerDistance)
                 _header.Hide();
             else
                 _header.Show();
@@ -235,20 +236,16 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Picks the cell type from the post's kind: room posts before the media posts they extend;
-        /// follow suggestions fall back through the default case. Only media cells get the
-        /// playback manager and ad tracker.
+        /// Picks the cell type from the post's kind: follow suggestions get their feed cell, every
+        /// other post shows as its thumbnail cell. The playback manager and ad tracker are for
+        /// cells that play media or show ads; these cells do neither.
         /// </summary>
-        public static UIFeedCell InstantiatePostCell(Highrise.Feed.Post post, Action<UIFeedPostDisplayItem> onExpand, FeedVideoPlaybackManager playbackManager, AdsTracker adsTracker, fbs.feed.ScreenContext context) {
-            UIFeedCell cell;
+        public static UIRecyclableCell InstantiatePostCell(Highrise.Feed.Post post, Action<UIFeedPostDisplayItem> onExpand, FeedVideoPlaybackManager playbackManager, AdsTracker adsTracker, fbs.feed.ScreenContext context) {
+            UIRecyclableCell cell;
 
             switch (post) {
-                case RoomPost: cell = UIRoomPostCell.Instantiate(context, onExpand); break;
-                case MediaPost: cell = UIMediaPostCell.Instantiate(context, onExpand, playbackManager, adsTracker); break;
-                case TextPost: cell = UITextPostCell.Instantiate(context, onExpand); break;
-                case MarketPost: cell = UIMarketPostCell.Instantiate(); break;
-                default:
                 case FollowPost: cell = UIFollowPostCell.Instantiate(); break;
+                default: cell = UIPostThumbnailCell.Instantiate(); break;
             }
 
             return cell;
