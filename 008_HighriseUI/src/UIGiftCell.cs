@@ -50,9 +50,12 @@ namespace Highrise.UI
         [Bind("expired-label")]
         private UILabel _expiredLabel;
 
+        [Bind("header-button")]
+        private UIButton _headerButton;
+
         public static UIGiftCell Instantiate()
         {
-            return DefaultControlsFactory.m_fal<UIGiftCell>("Data/UI/gift-cell");
+            return Instantiate<UIGiftCell>("Data/UI/gift-cell");
         }
 
         public UIGiftCell()
@@ -61,19 +64,19 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _cellRoot.AddToClassList("gift-cell");
-            _claimButton.On("pointerup", OnClaimButtonClicked, false, false);
+            AddToClassList("gift-cell");
+            _claimButton.clicked += OnClaimButtonClicked;
             // The sound depends on the pressed cell type: reward-summary cells with image support
             // get the chest sound, all others the loot sound.
-            _itemsSection.OnCellPress += delegate(UIView v, int i)
+            _itemsSection.Cells.CellSelectionChanged += delegate(UIView v, int i, bool selected)
             {
                 if (v is UIRewardsSummaryCell uIRewardsSummaryCell && uIRewardsSummaryCell.HasImageSupport)
                 {
-                    MonoBehaviourSingleton<AudioManager>.m_b_Instance.m_bg("sfx_ui_chest_open");
+                    AudioManager.SFX.Play(null, "sfx_ui_chest_open");
                 }
                 else
                 {
-                    MonoBehaviourSingleton<AudioManager>.m_b_Instance.m_bg("sfx_ui_loot_get");
+                    AudioManager.SFX.Play(null, "sfx_ui_loot_get");
                 }
             };
         }
@@ -92,13 +95,13 @@ namespace Highrise.UI
             PresentExpired(_gift);
 
             BindCommon(_claimedButton, gift, HideClaimButton, ShowClaimButton);
-            switch (gift.PresentedByUserProfile.Type)
+            switch (IsFromUser(gift))
             {
-                case AccountType.User:
+                case true:
                 {
                     // Only user senders get an avatar; the header button is removed because the
                     // title already names the sender.
-                    gift.PresentedByUserProfile.User.cg8(_boxImage.Image);
+                    _boxImage.Image = gift.Sender.PhotoUrl;
                     UIButton headerButton2 = _headerButton;
                     if (headerButton2 != null)
                     {
@@ -108,66 +111,92 @@ namespace Highrise.UI
                 }
 
                 default:
-                    _boxImage.PresentNoImage();
+                    _boxImage.RestoreDefault();
                     PresentHeader(string.Empty, false);
                     break;
             }
 
-            bool flag = _gift.Type == GiftType.ImmediateClaimable;
-            bool flag2 = _gift.Type == GiftType.Exchangeable;
+            bool flag = !_gift.IsGiftable();
+            bool flag2 = _gift.IsGiftable();
 
-            // Claim and claimed buttons are mutually exclusive. A gift type other than
-            // immediate-claimable or exchangeable shows a disabled claim button rather than hiding
-            // it.
-            _claimButton.Visible = !_gift.Claimed;
-            _claimedButton.Visible = _gift.Claimed;
+            // Claim and claimed buttons are mutually exclusive. A received gift is claimed at once
+            // and a giftable one is exchanged, so the claim button is enabled for both.
+            _claimButton.Visible = !_gift.IsRedeemed;
+            _claimedButton.Visible = _gift.IsRedeemed;
             _claimButton.SetEnabled(flag || flag2);
             _claimButtonLabel.text = Localization.UI_CLAIM;
 
             PresentClaimed();
             // A new provider is registered on every bind so a recycled cell never shows the
             // previous gift's items.
-            _itemsSection.RegisterProvider(new UIGiftCellCollectionProvider(_gift.PresentedItem.Items));
+            _itemsSection.SetData(_gift.Rewards.Length, (int index) => UIRewardsSummaryCell.Instantiate(_gift.Rewards[index]), null, false);
         }
 
         private void OpenUserProfile(User user)
         {
-            Action onDismiss = delegate ()
-            {
-                UIDynamicBackground.Instance.BlurOff();
-                UI.Main.DismissCover();
-            };
-
-            UI.Main.Present<UIProfile>(delegate (UIProfile ui)
-            {
-                UIDynamicBackground.Instance.BlurOn();
-                _ = ui.BindUser(user, onDismiss);
-            });
-
+            Game.Instance.OpenPopup(UIProfile.Instantiate(user));
         }
 
         private void OnWrappedGiftPress()
         {
-            UI.Main.Present<UIGiftWrappedDetailsView>(delegate (UIGiftWrappedDetailsView view)
+            UIGiftWrappedDetailsView view = Instantiate<UIGiftWrappedDetailsView>();
+            view.Bind(delegate ()
             {
-                view.Bind(delegate ()
-                {
-                    UI.Main.DismissCover();
-                }, _gift);
-            });
+                UIPopup.Close(view);
+            }, _gift);
+            Game.Instance.OpenPopup(view);
+        }
+
+        /// <summary>
+        /// Whether a user sent the gift: a gift read without a sender is kept under the "mod" id
+        /// (see Gift).
+        /// </summary>
+        private static bool IsFromUser(Gift gift)
+        {
+            return gift.Sender.Id != "mod";
+        }
+
+        /// <summary>
+        /// Shows the claimed button when the gift is redeemed, handing the gift id to onClaimed;
+        /// otherwise hides it and calls onUnclaimed.
+        /// </summary>
+        private void BindCommon(UIButton claimedButton, Gift gift, Action<string> onClaimed, Action onUnclaimed)
+        {
+            claimedButton.Visible = gift.IsRedeemed;
+            if (gift.IsRedeemed)
+            {
+                onClaimed(gift.Id);
+            }
+            else
+            {
+                onUnclaimed();
+            }
+        }
+
+        /// <summary>
+        /// Shows text on the header button, or hides the button.
+        /// </summary>
+        private void PresentHeader(string text, bool visible)
+        {
+            if (_headerButton == null)
+            {
+                return;
+            }
+            _headerButton.text = text;
+            _headerButton.Visible = visible;
         }
 
         /// <summary>
         /// Title depends on the sender type: users get a "from" text, with the gift title when it
-        /// is not blank. Collected NPCs get the live-stream text. Any other type gets an empty
+        /// is not blank. Bot senders get the live-stream text. Any other type gets an empty
         /// title.
         /// </summary>
         private string GetGiftTitle(Gift gift)
         {
-            if (gift.PresentedByUserProfile.Type == AccountType.User)
+            if (IsFromUser(gift))
             {
-                User user = gift.PresentedByUserProfile.User;
-                string displayedGiftTitle = gift.DisplayedGiftTitle;
+                User user = gift.Sender;
+                string displayedGiftTitle = gift.Title;
                 if (string.IsNullOrWhiteSpace(displayedGiftTitle))
                 {
                     return Localization.Format(Localization.UI_GIFTS_FROM, user.DisplayName);
@@ -176,7 +205,7 @@ namespace Highrise.UI
                 return Localization.Format(Localization.UI_GIFTS_FROM_WITH_TITLE, user.DisplayName, displayedGiftTitle);
             }
 
-            if (gift.PresentedByUserProfile.Type == AccountType.CollectedNpcs)
+            if (gift.Sender.IsBot)
             {
                 return Localization.UI_GIFTS_LIVE_STREAM;
             }
@@ -200,7 +229,7 @@ namespace Highrise.UI
             }
 
             // A claimed gift never shows as expired, even past its date.
-            if (giftExpiration is Expired expired && !_gift.Claimed)
+            if (giftExpiration is Expired expired && !_gift.IsRedeemed)
             {
                 _expiredLabel.Text = Localization.Format(Localization.UI_POP_GIFT_EXPIRES_ON, expired.DateString);
                 _expiredContainer.SetDisplayed(true);
@@ -217,23 +246,23 @@ namespace Highrise.UI
         {
             // A claim that failed counts as not claimed here, but the cell is still disabled
             // below, so both claimed and failed gifts block input.
-            bool flag = !_gift.ClaimFailed && _gift.Claimed;
-            // Hides any tooltip left open from a previous bind before the enabled state changes.
-            Tooltip.Hide();
+            bool flag = !_gift.ClaimFailed && _gift.IsRedeemed;
+            // Clears any tooltip left from a previous bind before the enabled state changes.
+            tooltip = null;
             if (flag)
             {
-                _cellRoot.SetEnabled(false);
+                SetEnabled(false);
 
                 return;
             }
 
             if (_gift.ClaimFailed)
             {
-                _cellRoot.SetEnabled(false);
+                SetEnabled(false);
             }
             else
             {
-                _cellRoot.SetEnabled(true);
+                SetEnabled(true);
             }
         }
 

@@ -31,6 +31,8 @@ public partial class UIGifts : UIView
 
 	private bool _initialLoadEnded;
 
+	private UIGiftsCellProvider _provider;
+
 	public static UIGifts Instantiate()
 	{
 		// Instances are built in code and must run Initialize before use, so the [Bind] fields are
@@ -42,9 +44,9 @@ public partial class UIGifts : UIView
 
 	protected override void Bind()
 	{
-		_collection.provider = new UIGiftsCellProvider();
-		_collection.OnRefresh = Refresh;
-		_collection.OnFetchBegin = delegate
+		_giftsSection.SetProvider(_provider = new UIGiftsCellProvider());
+		_pullToRefresh.OnRefresh = Refresh;
+		_provider.OnFetchBegin = delegate
 		{
 			// Only the first fetch swaps the list for the spinner; later page fetches keep the
 			// list visible.
@@ -57,22 +59,22 @@ public partial class UIGifts : UIView
 			// HasUnopenedGifts.
 			_claimAllButton.SetEnabled(value: false);
 		};
-		((UIGiftsCellProvider)_collection.provider).OnFetchEnd = delegate
+		_provider.OnFetchEnd = delegate
 		{
 			// Set before hiding the spinner so later fetches never bring it back until Reset
 			// clears the flag.
 			_initialLoadEnded = true;
 			_loadingIndicator.Hide();
 			_pullToRefresh.style.display = DisplayStyle.Flex;
-			_claimAllButton.SetEnabled(((UIGiftsCellProvider)_collection.provider).HasUnopenedGifts);
+			_claimAllButton.SetEnabled(_provider.HasUnopenedGifts);
 		};
-		((UIGiftsCellProvider)_collection.provider).OnClaim = OnClaimClicked;
-		_collection.OnReloadComplete = delegate
+		_provider.OnClaim = OnClaimClicked;
+		_provider.NeedsSectionReload += delegate
 		{
 			_giftsSection.title = Localization.GetText(Store.IsUGCApp() ? "COMMON_INVENTORY_COLLECTIBLES_HEADER" : "INBOX_GIFTS_HEADER");
 		};
-		_claimAllButton.clicked = OnClaimAllClicked;
-		BindingExtensions.BindWithContext<UIGifts, NewGift>(this, OnNewGiftReceived);
+		_claimAllButton.clicked += OnClaimAllClicked;
+		Peltabex.Signal.Receiver(this).OnSignal<NewGift>(OnNewGiftReceived);
 	}
 
 	protected override void OnDisplayBegin()
@@ -83,10 +85,10 @@ public partial class UIGifts : UIView
 		if (Gift.Unopened.Count == 0)
 		{
 			_pullToRefresh.style.display = DisplayStyle.None;
-			_collection.footer = null;
+			_claimAllButton.SetVisible(false);
 			_loadingIndicator.Show();
 		}
-		_collection.ReloadData();
+		_provider.ReloadData();
 	}
 
 	protected override void OnDisplayEnd()
@@ -102,37 +104,37 @@ public partial class UIGifts : UIView
 	{
 		// Runs only when the collection is free, so a new gift never edits items during a reload
 		// or fetch.
-		_collection.IfFree(delegate
+		if (!_collection.IsPerformingUpdates)
 		{
-			UpdateGift(signal.ObjectId, refresh: false);
-		});
+			UpdateGift(signal.Gift.Id, refresh: false);
+		}
 	}
 
 	private void StartRefreshing()
 	{
-		_pullToRefresh.StartRefreshing();
+		_pullToRefresh.SetRefreshing(true);
 	}
 
 	private void EndRefreshing()
 	{
-		_pullToRefresh.EndRefreshing();
+		_pullToRefresh.SetRefreshing(false);
 		if (Gift.Unopened.Count != 0)
 		{
 			// The section may have been removed when the list emptied, so it is appended again
 			// before items are added.
 			if (_giftsSection.parent == null)
 			{
-				_collection.AppendSection(null, _giftsSection);
+				_collection.Add(_giftsSection);
 			}
-			_collection.footer = _claimAllButton;
-			((UIGiftsCellProvider)_collection.provider).Add(Gift.Unopened.ToArray(), true, false);
-			_collection.ReloadData();
+			_claimAllButton.SetVisible(true);
+			_provider.Gifts.AddRange(Gift.Unopened.Where((Gift item) => _provider.Gifts.All((Gift held) => held.Id != item.Id)));
+			_provider.ReloadData();
 		}
-		else if (_collection.footer != null)
+		else if (_claimAllButton.resolvedStyle.display == DisplayStyle.Flex)
 		{
-			_collection.footer = null;
-			_collection.RemoveSection(_giftsSection);
-			_collection.ReloadData();
+			_claimAllButton.SetVisible(false);
+			_giftsSection.RemoveFromHierarchy();
+			_provider.ReloadData();
 		}
 		_loadingIndicator.Hide();
 	}
@@ -140,45 +142,125 @@ public partial class UIGifts : UIView
 	private void UpdateGift(string giftId, bool refresh = true)
 	{
 		Gift gift = Gift.GetById(giftId);
-		List<Gift> gifts = ((UIGiftsCellProvider)_collection.provider).Gifts;
+		List<Gift> gifts = _provider.Gifts;
 		int num = gifts.FindIndex((Gift item) => item.Id == giftId);
 		// An existing entry is removed first so an updated gift is never listed twice.
 		if (num >= 0)
 		{
-			((UIGiftsCellProvider)_collection.provider).Remove(num);
+			_provider.RemoveItem(num);
 		}
 		// An empty list has no rows to insert into, so the gift is added directly and the whole
 		// collection reloads.
-		if (((UIGiftsCellProvider)_collection.provider).Gifts.Count == 0)
+		if (_provider.Gifts.Count == 0)
 		{
-			_collection.footer = null;
+			_claimAllButton.SetVisible(false);
 			_loadingIndicator.Hide();
-			((UIGiftsCellProvider)_collection.provider).Add(gift, false, false);
+			_provider.Gifts.Add(gift);
 			if (refresh)
 			{
-				_collection.ReloadData();
+				_provider.ReloadData();
 			}
 		}
 		else
 		{
-			UIGiftsCellProvider provider = (UIGiftsCellProvider)_collection.provider;
+			UIGiftsCellProvider provider = _provider;
 			List<Gift> added = new List<Gift>();
 			added.Add(gift);
-			provider.Add(added, false, false);
+			provider.Gifts.AddRange(added);
 			if (refresh)
 			{
 				// Finds where the provider placed the gift, since its index may differ from the
 				// append position, and inserts that one row.
-				for (int i = 0; i < ((UIGiftsCellProvider)_collection.provider).Gifts.Count; i++)
+				for (int i = 0; i < _provider.Gifts.Count; i++)
 				{
-					if (gift.Id == ((UIGiftsCellProvider)_collection.provider).Gifts[i].Id)
+					if (gift.Id == _provider.Gifts[i].Id)
 					{
-						_collection.InsertItemAtIndex(i);
+						_giftsSection.InsertCells(i, 1);
 						break;
 					}
 				}
 			}
 		}
+	}
+
+	/// <summary>
+	/// Pulled to refresh: the unopened gifts are fetched again (each gift read is kept by its id),
+	/// and EndRefreshing lists them once the fetch is over.
+	/// </summary>
+	private void Refresh()
+	{
+		StartRefreshing();
+		AsyncContext.Run(async delegate(AsyncContext ctx)
+		{
+			try
+			{
+				await InboxManager.Instance.GetGiftsAsync(ctx, null, showUnopened: true);
+			}
+			finally
+			{
+				EndRefreshing();
+			}
+		});
+	}
+
+	/// <summary>
+	/// Claims one gift (cells pass false for the flag): the gift is marked redeemed once the server
+	/// has redeemed it, or as failed when the request fails, and its row is updated either way.
+	/// </summary>
+	private void OnClaimClicked(string giftId, bool exchange)
+	{
+		AsyncContext.Run(async delegate(AsyncContext ctx)
+		{
+			Gift gift = Gift.GetById(giftId);
+			try
+			{
+				await InboxManager.Instance.RedeemGiftAsync(ctx, giftId);
+				if (gift != null)
+				{
+					gift.IsRedeemed = true;
+				}
+			}
+			catch (System.Exception)
+			{
+				if (gift != null)
+				{
+					gift.ClaimFailed = true;
+				}
+				throw;
+			}
+			finally
+			{
+				if (gift != null)
+				{
+					UpdateGift(giftId);
+				}
+			}
+		});
+	}
+
+	/// <summary>
+	/// Claims every unopened gift at once; the redeemed ones are marked and the list refreshed.
+	/// Claim-all stays disabled until the next fetch ends.
+	/// </summary>
+	private void OnClaimAllClicked()
+	{
+		_claimAllButton.SetEnabled(value: false);
+		AsyncContext.Run(async delegate(AsyncContext ctx)
+		{
+			var result = await InboxManager.Instance.RedeemAllGiftsAsync(ctx);
+			if (result.Success)
+			{
+				foreach (string giftId in result.RedeemedGiftIds)
+				{
+					Gift gift = Gift.GetById(giftId);
+					if (gift != null)
+					{
+						gift.IsRedeemed = true;
+					}
+				}
+			}
+			Refresh();
+		});
 	}
 
 	public override void Reset()
@@ -188,8 +270,8 @@ public partial class UIGifts : UIView
 		// like a first load.
 		UIGiftsCellProvider uIGiftsCellProvider = new UIGiftsCellProvider();
 		uIGiftsCellProvider.ReloadData();
-		_collection.provider = uIGiftsCellProvider;
+		_giftsSection.SetProvider(_provider = uIGiftsCellProvider);
 		_initialLoadEnded = false;
-		_collection.ReloadData();
+		_provider.ReloadData();
 	}
 }

@@ -13,6 +13,8 @@ public class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
 {
 	public Action<string, bool> OnClaim;
 
+	public Action OnFetchBegin;
+
 	public Action OnFetchEnd;
 
 	private string _lastKnownGiftId;
@@ -57,6 +59,7 @@ public class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
 	/// </summary>
 	public override async Task<PrefetchResult<Gift>?> FetchPageAsync(int pageIndex, Gift lastKnownItem)
 	{
+		OnFetchBegin?.Invoke();
 		if (pageIndex == 0)
 		{
 			_allUnopenedFetched = false;

@@ -8,6 +8,11 @@ namespace Highrise.UI
         [Bind] private UIItemCard _itemCard;
 
         /// <summary>
+        /// Whether the cell can show its item's image: it has an item card to show it in.
+        /// </summary>
+        public bool HasImageSupport => _itemCard != null;
+
+        /// <summary>
         /// A null flag counts as not newly acquired, so the badge stays hidden.
         /// </summary>
         public static UIRewardsSummaryCell Instantiate(GameItem item, bool? isNewlyAcquired = null)

@@ -14,6 +14,10 @@ namespace Highrise.Inbox
         public int? ExpiresIn { get; private set; }
         public GameItem[] Rewards { get; private set; }
         public bool IsRedeemed { get; set; }
+        /// <summary>
+        /// Set when a request to claim the gift failed.
+        /// </summary>
+        public bool ClaimFailed { get; set; }
         public string IconOpenedUrl { get; private set; }
         public string WrappingPaperUrl { get; private set; }
 
@@ -37,6 +41,8 @@ namespace Highrise.Inbox
                 var reward = gift.Rewards(i).Value;
                 Rewards[i] = new GameItem(reward);
             }
+            if (Id != null)
+                _byId[Id] = this;
         }
 
         /// <summary>
