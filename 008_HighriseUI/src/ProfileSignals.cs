@@ -11,7 +11,10 @@ namespace Highrise.UI
 
     public class UserRoomsUpdated : ISignal
     {
-        
+        /// <summary>
+        /// The user whose rooms changed.
+        /// </summary>
+        public User GameUser;
     }
 
     public class CrewCreated : ISignal

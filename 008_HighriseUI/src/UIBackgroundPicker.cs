@@ -40,7 +40,7 @@ namespace Highrise.UI
 
         public event Action BackgroundChanged;
 
-        public UICollection Collection => UICollection.Empty;
+        public UICollection Collection => this.Q<UICollection>();
 
         /// <summary>
         /// False when either side is null, so a picker with no starting background never reports
@@ -61,16 +61,21 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Both Initial and Selected start as the profile's background or the registry default, so
-        /// IsModified is false right after binding.
+        /// Shows the picker again for that profile.
+        /// </summary>
+        public void Bind(UserProfile profile) => BindContent(profile, _onSave);
+
+        /// <summary>
+        /// Both Initial and Selected start as the profile's background, or none, so IsModified is
+        /// false right after binding.
         /// </summary>
         private UIBackgroundPicker BindContent(UserProfile profile, Action<ProfileBackgroundItem> onSave)
         {
             _profile = profile;
             _onSave = onSave;
 
-            InitialBackground = profile.parsedCustomization.background
-                                ?? BackgroundRegistry.DefaultBackground;
+            InitialBackground = profile.User?.ProfileBackground is { } background
+                                ? new ProfileBackgroundItem(background, false) : null;
             SelectedBackground = InitialBackground;
 
             UpdateBackgroundItems();
@@ -79,7 +84,8 @@ namespace Highrise.UI
 
         private void UpdateBackgroundItems()
         {
-            var backgrounds = BackgroundRegistry.Backgrounds;
+            // The profile's own background is the regular background that the client knows.
+            var backgrounds = new[] { InitialBackground }.Where(bg => bg != null);
             var initialBackgroundId = InitialBackground?.Id;
 
             // Keep the initial background visible even if the user has not unlocked it yet.
@@ -100,8 +106,8 @@ namespace Highrise.UI
 
             // Every numbered color from the palette has a matching solid-color (base)
             // background, so list those first.
-            var baseBackgrounds = ColorPalette.Colors
-                .Select(c => c?.Value?.ToProfileBackgroundItem());
+            var baseBackgrounds = Resources.Load<ColorPalette>(nameof(ColorPalette)).Colors
+                .Select(c => new ProfileBackgroundItem(c));
 
             // Base colours come first, so cell indices below always follow this order: palette
             // colours, then regular, then any appended initial.
@@ -117,7 +123,7 @@ namespace Highrise.UI
                 // thumbnails clear the inline colour.
                 view.style.backgroundColor =
                     background.ThumbnailUrl?.StartsWith("color:") == true
-                        ? new StyleColor(StringUtils.HexToColor(background.ThumbnailUrl.Replace("color:", "#")))
+                        ? new StyleColor(Palettes.ColorHex.Hex(background.ThumbnailUrl.Replace("color:", "#")))
                         : new StyleColor(StyleKeyword.Null);
                 // Selection is matched by Id, not reference, so a rebuilt item with the same Id
                 // still shows as selected.
@@ -160,35 +166,12 @@ namespace Highrise.UI
                 return;
             }
 
-            // Rebuild the profile background from the selected entry.
-            ProfileBackground background;
-            // Entries with colours are saved as a single-colour background from their first colour
-            // only.
-            if (SelectedBackground.Colors?.Length > 0)
-            {
-                // A solid-color entry from the color palette.
-                background = ProfileBackground.FromSingleColor(SelectedBackground.Colors[0]);
-            }
-            else if (!string.IsNullOrEmpty(SelectedBackground.Id))
-            {
-                // A regular background (From() keeps the same id/identifier/image).
-                var source = BackgroundRegistry.GetById(SelectedBackground.Id);
-                // An Id missing from the registry saves as no background rather than failing.
-                background = source != null ? ProfileBackground.From(source) : ProfileBackground.None;
-            }
-            else
-            {
-                background = ProfileBackground.None;
-            }
+            // The profile background is the selected entry's own (a palette entry's holds its
+            // colour).
+            ProfileBackground background = SelectedBackground.Descriptor;
 
-            // Serialised first, then parsed back, so parsedCustomization always matches the stored
-            // string.
-            _profile.customization = JsonSerializer.Serialize(
-                _profile.parsedCustomization with { background = background });
-            _profile.parsedCustomization = ProfileCustomization.Parse(_profile.customization);
-            // Mirrors the change onto the avatar profile so other views see it without reloading.
-            GridBoard.AvatarProfile.customization = _profile.customization;
-            GridBoard.AvatarProfile.parsedCustomization = _profile.parsedCustomization;
+            // Mirrors the change onto the profile's user so other views see it without reloading.
+            _profile.User?.UpdateProfileBackground(background);
             _onSave?.Invoke(SelectedBackground);
         }
 

@@ -82,7 +82,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             if (_icon is TextElement iconText)
-                iconText.text = UIUtility.GetIconGlyph(IconIndex.HamburgerMenu);
+                iconText.text = "\u2630";
 
             // Both signals trigger a recount. The matching Unsubscribe calls in OnDispose create
             // new receiver delegates from the same methods, so removal depends on the dispatcher
@@ -143,8 +143,8 @@ namespace Highrise.UI
 
         private void UpdateUnseenIndicator()
         {
-            // Preloaded instances never show the dot.
-            if (ForcePreload)
+            // Preloaded instances (not yet on a panel) never show the dot.
+            if (panel == null)
             {
                 return;
             }

@@ -273,7 +273,7 @@ namespace Highrise.UI
             // The button is disabled while a creation timeout remains, and its label then shows
             // the rounded time left.
             _createPostButton.SetEnabled(timeRemaining == TimeSpan.Zero);
-            _createPostButton.text = string.Format(Localize.Key(timeRemaining != TimeSpan.Zero ? "ProfileScreen.CreatePostIn" : "ProfileScreen.CreatePost"), Math.Ceiling(timeRemaining.TotalMinutes));
+            _createPostButton.text = Localize.Key(timeRemaining != TimeSpan.Zero ? "ProfileScreen.CreatePostIn" : "ProfileScreen.CreatePost").Format(Math.Ceiling(timeRemaining.TotalMinutes));
 
             
             // A tap callback is added on every call, and this runs again on each navigation setup
@@ -440,7 +440,7 @@ namespace Highrise.UI
         {
             // Marks the content as loaded from an instance when the room update belongs to a
             // different user.
-            _profileContent.SetWasInstancedLoaded(!UserComparer.Equality.Equals(_user, signal.GameUser.Id));
+            _profileContent.EnableInClassList("profile-content--instanced", _user.Id != signal.GameUser?.Id);
         }
 
         protected override void OnDispose()
@@ -614,7 +614,7 @@ namespace Highrise.UI
                 _profile = await UserManager.Instance.GetUserProfileByIdAsync(ctx, _user.Id);
 
                 User userWithBrand = _user;
-                userWithBrand.Update(_profile.User);
+                userWithBrand.UserProfile = _profile;
                 
                 _isRefreshPending = false;
 
@@ -663,10 +663,9 @@ namespace Highrise.UI
                     bool isDrawerExpanded = _outfitDrawer.IsOpen;
                     // The outfit inspector is rebuilt only if the drawer is already open; a closed
                     // drawer gets no content.
-                    _outfitDrawer.SetContent(isDrawerExpanded ? UIOutfitInspector.Instantiate(userWithBrand) : null);
-                    _outfitDrawer.Navigator.BindLoadingViewAgainstPinState(_user);
+                    _outfitDrawer.SetContent(isDrawerExpanded ? OutfitView(userWithBrand) : null);
                     
-                    _characterDrawer.SetContent(UIUserInventory.Instantiate(_user));
+                    _characterDrawer.SetContent(_characterDrawerTabs);
                 }
 
                 _profileContent.SetUser(_user, this);
@@ -684,16 +683,17 @@ namespace Highrise.UI
             {
                 int number = 0;
 
-                // The navigator is taken from the open outfit drawer first, then from the open
-                // character drawer, and only otherwise from this view.
-                var navigator = _outfitDrawer != null && _outfitDrawer.IsOpen ? _outfitDrawer.Navigator : _characterDrawer != null && _characterDrawer.IsOpen ? _characterDrawer.Navigator : Navigator;
+                // The views are taken from the open outfit drawer first, then from the open
+                // character drawer, and only otherwise from this view's navigation.
+                IEnumerable<VisualElement> navigator = _outfitDrawer != null && _outfitDrawer.IsOpen ? _outfitDrawer.Content.Children() : _characterDrawer != null && _characterDrawer.IsOpen ? _characterDrawer.Content.Children() : NavigationController?.Views;
 
                 if (navigator == null)
                     return 0;
 
-                foreach (var controller in navigator.ControllerStack)
+                // A view presented modally stands in a popup.
+                foreach (var controller in navigator)
                 {
-                    if (controller.Presentation == ViewPresentation.Modal)
+                    if (controller is UIPopup)
                         number++;
                 }
 
@@ -798,12 +798,12 @@ namespace Highrise.UI
                 // signal carries the no-change text; otherwise only a toast is shown.
                 if (!didChange)
                 {
-                    var item = Utilities.ProfileCustomization.Localization.NoChangesInLook;
+                    var item = Localize.Key("ProfileCustomization.NoChangesInLook");
 
                     if (hasInfo)
-                        Signal.Send(ShareLookSignal.Instantiate(item.Key, false));
+                        Signal.Send(ShareLookSignal.Instantiate(item, false));
                     else
-                        _ = item.DisplayToast();
+                        UIToastManager.Present(new UIToastManager.Toast { Title = item });
                 }
                 else
                 {
@@ -937,7 +937,7 @@ namespace Highrise.UI
             }
         }
 
-        void IProfileView.OnEditProfilePress() => SignalRoute.EditProfile.SignalInstance().Send();
+        void IProfileView.OnEditProfilePress() => Signal.Send(new EditProfileRequested());
         
         private void OnShareProfilePress()
         {
@@ -1124,8 +1124,7 @@ namespace Highrise.UI
                     navigator.Pop();
                 }
                 
-                _outfitDrawer.SetContent(UIOutfitInspector.Instantiate(_user));
-                _outfitDrawer.Navigator.BindLoadingViewAgainstPinState(_user);
+                _outfitDrawer.SetContent(OutfitView(_user));
             }
             
             _outfitDrawer.Collapse();
@@ -1407,7 +1406,7 @@ namespace Highrise.UI
                 if (!_user.IsMe)
                     return;
 
-                await _user.UpdatePoseAsync(_profilePose.Id, ctx);
+                await UserManager.Instance.UpdateProfile(ctx, new ProfileSettings { displayName = _user.DisplayName, about = _profile?.Bio, isPrivateAccount = _user.IsPrivateAccount }, _profilePose);
             }
 
             _emoteSaveContext.Dispatch(savePose);
@@ -1420,11 +1419,11 @@ namespace Highrise.UI
             _characterDrawerTabs.Show();
             ClearCharacterDrawer();
 
-            // The root view is pushed only when the stack holds at most one controller, which
-            // avoids stacking a second root.
-            if (_characterDrawer.Navigator.ControllerStack.Count <= 1)
+            // The root view (the backgrounds and emotes tabs) is set only when the drawer holds at
+            // most one view, which avoids stacking a second root.
+            if (_characterDrawer.Content.childCount <= 1)
             {
-                _characterDrawer.Navigator.PushControllerStack(new UICharacterDrawerRootView(CharacterCustomizerContext.Instance));
+                _characterDrawer.SetContent(_characterDrawerTabs);
             }
         }
 
@@ -1443,10 +1442,19 @@ namespace Highrise.UI
 
         private void MakeOutfitExpanded() => ExpandOutfitInspector();
 
+        /// <summary>
+        /// The user's outfit, worn by the user's own avatar.
+        /// </summary>
+        private static UIAvatarView OutfitView(User user)
+        {
+            var view = UIAvatarView.Instantiate(true);
+            view.BindUser(user);
+            return view;
+        }
+
         private void ClearCharacterDrawer()
         {
             _characterDrawer.Content.Clear();
-            _characterDrawer.Navigator.ClearControllerStack();
         }
 
         public override void Reset()

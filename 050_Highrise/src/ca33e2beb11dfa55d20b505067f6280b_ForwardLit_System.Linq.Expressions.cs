@@ -16,7 +16,7 @@ namespace Highrise
         private ColorEntry[] _colors;
 
         // Properties
-        public IEnumerable<ColorEntry> Colors { get { return null; } }
+        public IEnumerable<ColorEntry> Colors { get { return _colors ?? Array.Empty<ColorEntry>(); } }
         /// <summary>
         /// Indexed access to the entries in _colors, counted by ColorCount.
         /// </summary>

@@ -15,6 +15,17 @@ namespace Highrise.UI
         /// </summary>
         public DrawerStateChange MostRecentStateChange { get; private set; }
 
+        /// <summary>
+        /// Replaces what the drawer shows with content; null leaves it empty.
+        /// </summary>
+        public void SetContent(VisualElement content)
+        {
+            Content.Clear();
+
+            if (content != null)
+                Content.Add(content);
+        }
+
         private UICoachMark _coachMarkView;
 
         /// <summary>

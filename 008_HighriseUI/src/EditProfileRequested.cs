@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Asks the screen to open the local user's profile editor.
+    /// </summary>
+    public class EditProfileRequested : ISignal
+    {
+    }
+}
