@@ -8,6 +8,9 @@ using Highrise.Model.Blocking;
 using Highrise.Model.Channels;
 using Highrise.Services;
 using Highrise.Util;
+using Highrise.App;
+using Highrise.Notifications.Views;
+using Peltabex;
 using UnityEngine.UIElements;
 using Debug = UnityEngine.Debug;
 using Toggle = UnityEngine.UIElements.Toggle;
@@ -82,11 +85,11 @@ namespace Highrise.UI
 
         #region Bind
 
-        Highrise.Inbox.Conversation Conversation { get; set; }
+        public Highrise.Inbox.Conversation Conversation { get; private set; }
 
         protected override void Bind()
         {
-            _thumbnail.SetUpdateUser(true);
+            _thumbnail.ShowOnlineIndicator = true;
 
             _toggle.RegisterValueChangedCallback(OnToggleValueChanged);
 
@@ -101,22 +104,22 @@ namespace Highrise.UI
             _waveButton.RegisterCallback<NavigationSubmitEvent, UIConversationCell>(delegate(
                 NavigationSubmitEvent evt, UIConversationCell self) { self.OnWaveButtonPress(); }, this);
 
-            this.RegisterNavigationSubmitCallback(delegate(NavigationSubmitEvent evt) { OnCellPress(); });
+            this.RegisterCallback(delegate(NavigationSubmitEvent evt) { OnCellPress(); });
 
             // Subscribed once per bind of the element. It is paired with the unsubscribe in
             // OnDispose.
-            EventService.Subscribe<VoiceCallUpdated>(OnVoiceCallUpdated);
+            Signal.Subscribe<VoiceCallUpdated>(OnVoiceCallUpdated);
 
             _streakInfo.SetAccessible(false);
 
             UpdateStyles();
 
-            this.AddFocusRing();
+            focusable = true;
         }
 
         protected override void OnDispose()
         {
-            EventService.Unsubscribe<VoiceCallUpdated>(OnVoiceCallUpdated);
+            Signal.Unsubscribe<VoiceCallUpdated>(OnVoiceCallUpdated);
         }
 
         #endregion
@@ -149,6 +152,9 @@ namespace Highrise.UI
 
         #region UI
 
+        /// <summary>The conversation whose voice call the local user is in, from the last VoiceCallUpdated signals; null when in none.</summary>
+        static string _joinedCallConversationId;
+
         Action<Highrise.Inbox.Conversation> _onConversationPressed;
 
         Action<Highrise.Inbox.Conversation, bool> _onConversationSelected;
@@ -156,50 +162,49 @@ namespace Highrise.UI
         public void BindConversation(Highrise.Inbox.Conversation conversation, bool isSelected)
         {
             Conversation = conversation;
-            var self = Client.Instance.GetCurrentUser();
+            var self = User.Local;
             // First throws if every listed member is the current user, so a bound conversation
             // must list at least one other member; that member drives the thumbnail, preview,
             // badges and streak below.
-            var member = conversation.GetToMembersList().First(it => it.UserId != self.Id);
-            var lastMessage = conversation.LastMessages.FirstOrDefault(it => it.Sender.UserId != self.Id);
+            var member = conversation.RecentMembers.First(it => it.Id != self.Id);
+            var lastMessage = conversation.LastMessage is { } last && last.Sender?.Id != self.Id ? last : null;
 
-            var isUnread = Client.Instance.Inbox.IsUserMentioned(conversation) ||
-                           Client.Instance.Inbox.IsTaggedOnAvatar(conversation);
+            var isUnread = conversation.UnreadCount > 0;
             _unreadBadge.EnableInClassList("hidden", !isUnread);
 
             // Assigning value raises change callbacks, so selection handlers run during bind.
             _toggle.value = isSelected;
 
             this.EnableInClassList(UssConversationCellAlert, isUnread);
-            _previewLabel.label.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
+            _previewLabel.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
             _fromUsernameLabel.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
             _fromDisplayNameLabel.EnableInClassList(UssConversationCellPreviewLabelUnread, isUnread);
 
             _thumbnail.Load(member);
 
-            _previewLabel.text = MessageTextFormatter.FormatMessageText(lastMessage, member, true);
+            _previewLabel.text = lastMessage?.Preview(false, conversation.IsGroup(), member.DisplayName);
 
             if (conversation.IsGroup())
             {
                 // The current user is not among the listed members, so the first listed member is
                 // shown as if this were a one-to-one chat.
-                if (conversation.GetToMembersList().All(it => it.UserId != self.Id))
+                if (conversation.RecentMembers.All(it => it.Id != self.Id))
                 {
-                    var otherUser = conversation.GetToMembersList().First();
+                    var otherUser = conversation.RecentMembers.First();
                     _fromUsernameLabel.text = $"@{otherUser.Username.ToString()}";
                     _fromDisplayNameLabel.text = otherUser.DisplayName.ToString();
                 }
                 else
                 {
                     var titleFallbackCount = 3;
-                    var titleFallbackList = conversation.GetToMembersList().Take(titleFallbackCount)
+                    var titleFallbackList = conversation.RecentMembers.Take(titleFallbackCount)
                         .Select(it => it.DisplayName.ToString()).ToList();
                     // Members left out of the title, counting neither the current user nor the
                     // three names shown. Example: MembersCount 7 with the current user listed
                     // gives 7 - 1 - 3 = 3, so the title reads "A, B, C +3". A result of zero or
                     // less adds no suffix.
-                    var numberOfUserNotShow = conversation.MembersCount -
-                                              (conversation.GetToMembersList().Any(it => it.UserId == self.Id)
+                    var numberOfUserNotShow = conversation.MemberCount -
+                                              (conversation.RecentMembers.Any(it => it.Id == self.Id)
                                                   ? 1
                                                   : 0) - titleFallbackCount;
                     var titleName = string.Join(", ", titleFallbackList);
@@ -220,25 +225,29 @@ namespace Highrise.UI
                 SetDirectMessageSenderLabel(member);
             }
 
-            var timeLabelText = conversation.LastMessageAt.FriendlyFormatUTCToLocalTime(TimeFormat.Long);
+            var timeLabelText = conversation.LastMessage?.Received.ToLocalTime().ToString("g");
             _timeLabel.text = timeLabelText;
-            var tagContainer = member.GetOfficialTagContainer();
+            var tagContainer = member;
             _tradeBadge.EnableInClassList("hidden", tagContainer == null ||
-                                                    !(tagContainer.IsStaff || tagContainer.IsPartner ||
-                                                      tagContainer.IsVIP));
+                                                    !(tagContainer.IsStaff || tagContainer.IsModerator ||
+                                                      tagContainer.IsSubscriber));
 
             _groupChatIcon.EnableInClassList("hidden", !conversation.IsGroup());
-            _pinnedIcon.EnableInClassList("hidden", !Client.Instance.Inbox.IsPinned(conversation.Id));
-            _mutedIcon.EnableInClassList("hidden", !Client.Instance.Inbox.IsMuted(conversation.Id));
+            _pinnedIcon.EnableInClassList("hidden", !conversation.IsPinned);
+            _mutedIcon.EnableInClassList("hidden", !conversation.IsMuted);
 
-            bool hasStreak = Client.Instance.Social.GetStreak(StreakType.FriendStreak, member.Id, out var streak);
-            // Streaks are never shown for groups. BindStreak still receives the out value when
-            // there is no streak.
+            bool hasStreak = conversation.StreakInfo != null;
+            // Streaks are never shown for groups. Setup still runs when there is no streak.
             _streakInfo.EnableInClassList("hidden", conversation.IsGroup() || !hasStreak);
-            _streakInfo.BindStreak(streak);
+            _streakInfo.Setup(conversation);
 
             UpdateJoinCallButtonUI();
             UpdateStyles();
+        }
+
+        void UpdateStyles()
+        {
+            AddToClassList(UssConversationCell);
         }
 
         public override void PrepareForReuse()
@@ -266,46 +275,42 @@ namespace Highrise.UI
             }
             
             _waveContext = new AsyncContext();
-            TaskUtil.Track(SetLastMessageSenderDisplayName(conversation.LastMessages.FirstOrDefault(it =>
+            _ = SetLastMessageSenderDisplayName(new[] { conversation.LastMessage }.FirstOrDefault(it =>
                 {
-                    var self = Client.Instance.GetCurrentUser();
+                    var self = User.Local;
 
-                    return it.Sender.UserId != self.Id;
-                }), _waveContext));
+                    return it != null && it.Sender?.Id != self.Id;
+                }), _waveContext);
 
-            async Task SetLastMessageSenderDisplayName(Inbox.Message lastMessage, AsyncContext ctx)
+            async Task SetLastMessageSenderDisplayName(Highrise.Inbox.Message lastMessage, AsyncContext ctx)
             {
                 if (lastMessage == null)
                     return;
 
-                var self = Client.Instance.GetCurrentUser();
-                var user = new UserId(lastMessage.Sender.UserId);
-                var conversationUser = await Client.Instance.Users.GetUsers(new[]
-                {
-                    user
-                });
+                var self = User.Local;
+                var member = lastMessage.Sender;
+                await Task.Yield();
 
                 // The cell may have been rebound or its context cancelled while the user lookup
                 // was pending. Writing the label after that would show another conversation's
                 // sender.
-                if (ctx.WasCancelled())
+                if (ctx.IsCanceled)
                     return;
 
-                if (conversationUser.TryGetValue(user, out var member))
+                if (member != null)
                 {
                     // A typing indicator replaces the preview text and carries no sender prefix.
-                    if (!lastMessage.Data.IsTyping)
+                    if (!lastMessage.IsSystemMessage)
                     {
                         // Ids are compared as strings here, so the current user's own message is
                         // labelled "You".
                         var displayValue = member.Id == self.Id.ToString() ? "You" : member.DisplayName.ToString();
 
-                        _previewLabel.text = MessageTextFormatter.LocalizeMessageFormat(displayValue,
-                            MessageTextFormatter.FormatMessageText(lastMessage, member));
+                        _previewLabel.text = lastMessage.Preview(member.Id == self.Id, true, displayValue);
                         return;
                     }
                     
-                    _previewLabel.text = LocalizationUtil.Localize("Msg.TypingMsg");
+                    _previewLabel.text = Loc.Get("Msg.TypingMsg");
                 }
             }
         }
@@ -315,8 +320,7 @@ namespace Highrise.UI
             // Direct messages always hide the wave button on bind.
             _waveButton.style.display = DisplayStyle.None;
 
-            var inboxBlocking = Client.Instance.Inbox.InboxBlocking;
-            if (inboxBlocking.Any(it => it.Key.ToString() == member.Id && it.Value == InboxBlockingStatus.Blocked))
+            if (member.IsBlocked)
             {
                 // This appends to the preview already set from the last message, so it must run
                 // after that text is assigned in BindConversation.
@@ -328,29 +332,29 @@ namespace Highrise.UI
         {
             var joinCallButtonObject = _joinCallButton;
 
-            var self = Client.Instance.GetCurrentUser();
+            var self = User.Local;
 
             if (Conversation.IsGroup())
             {
                 // Groups that do not list the current user, and all direct messages, drop the call
                 // button and its label. They are not merely hidden.
-                if (Conversation.GetToMembersList().All(it => it.UserId != self.Id))
+                if (Conversation.RecentMembers.All(it => it.Id != self.Id))
                 {
-                    joinCallButtonObject.MarkDestroy();
-                    _joinCallButtonLabel.MarkDestroy();
+                    joinCallButtonObject.RemoveFromHierarchy();
+                    _joinCallButtonLabel.RemoveFromHierarchy();
 
                     return;
                 }
 
-                // A null participant list counts as no active call.
-                bool isCallActive = Conversation.VoiceCallParticipants is { Count: > 0 };
+                // A conversation with no active call id counts as no active call.
+                bool isCallActive = !string.IsNullOrEmpty(Conversation.ActiveVoiceCallId);
 
                 if (isCallActive)
                 {
                     _joinCallButton.AddToClassList("join-div-call-button-active");
                     _joinCallButton.RemoveFromClassList("join-div-call-button-idle");
 
-                    bool isUserJoined = Client.Instance.Social.VoiceManager.InChannel(Conversation.Id);
+                    bool isUserJoined = _joinedCallConversationId == Conversation.Id;
                     // Once the user has joined this call, the join button and its label are
                     // hidden.
                     joinCallButtonObject.EnableInClassList("hidden", isUserJoined);
@@ -364,8 +368,8 @@ namespace Highrise.UI
             }
             else
             {
-                joinCallButtonObject.MarkDestroy();
-                _joinCallButtonLabel.MarkDestroy();
+                joinCallButtonObject.RemoveFromHierarchy();
+                _joinCallButtonLabel.RemoveFromHierarchy();
             }
         }
 
@@ -373,18 +377,18 @@ namespace Highrise.UI
         {
             // Being in a different channel first raises a confirm popup. Only its open-current
             // choice goes on to open this conversation.
-            if (Client.Instance.Social.VoiceManager.InAnyChannel() &&
-                false == Client.Instance.Social.VoiceManager.InChannel(Conversation.Id))
+            if (_joinedCallConversationId != null &&
+                false == (_joinedCallConversationId == Conversation.Id))
             {
-                var popUp = AlertTwoButtonPopup.Create(new AlertTwoButtonPopupModel(
-                    OnCellPress,
-                    () => { },
-                    LocalizationUtil.Localize("Popup.AlreadyInCall.Message"),
-                    "Dialog.Cancel",
-                    "Popup.AlreadyInCall.OpenCurrent"
-                ));
-
-                popUp.Show();
+                UIGenericMenuManager.Present(new UIActionSheet.Options
+                {
+                    Description = Loc.Get("Popup.AlreadyInCall.Message"),
+                    Buttons = new[]
+                    {
+                        new UIActionSheet.Button { Content = Loc.Get("Popup.AlreadyInCall.OpenCurrent"), Action = OnCellPress },
+                        new UIActionSheet.Button { Content = Loc.Get("Dialog.Cancel"), Style = UIActionSheet.ButtonStyle.Cancel, Action = () => { } }
+                    }
+                });
                 return;
             }
 
@@ -393,7 +397,7 @@ namespace Highrise.UI
 
         void OnWaveButtonPress()
         {
-            var currentUser = Client.Instance.GetCurrentUser();
+            var currentUser = User.Local;
             var conversation = Conversation;
             if (conversation == null)
                 return;
@@ -402,23 +406,22 @@ namespace Highrise.UI
             // more waves while it runs.
             _waveButton.Enabled = false;
             
-            TaskUtil.Track(async () =>
+            RunAsync(async ctx =>
             {
                 // Get the last message's sender
-                var lastMessage = conversation.LastMessages.FirstOrDefault(it => it.Sender.UserId != currentUser.Id);
+                var lastMessage = new[] { conversation.LastMessage }.FirstOrDefault(it => it != null && it.Sender?.Id != currentUser.Id);
                 // With no message from another user there is no one to wave back to, so the task
                 // ends without a wave.
                 if (null == lastMessage)
                     return;
 
-                await Client.Instance.Inbox.WavePerson(lastMessage.Sender.UserId);
+                var waved = await InboxManager.Instance.CreateConversationAsync(ctx, new[] { lastMessage.Sender.Id }, "👋");
                 
-                var isNewConversation = await Client.Instance.Inbox.CheckIfNewConversation(conversation.Id);
-                // A wave that creates a new conversation closes any open chat popup.
+                var isNewConversation = waved != null && waved.Id != conversation.Id;
+                // A wave that creates a new conversation shows it at the top of the inbox.
                 if (isNewConversation)
                 {
-                    var popup = UIPopup.Find<UIPopupChatV2>();
-                    popup?.Close();
+                    Signal.Send(new NewConversationCreated(waved));
                 }
             });
         }
@@ -427,7 +430,15 @@ namespace Highrise.UI
         {
             // Only signals for this cell's conversation refresh the call button. The voice-call
             // subscription is released in OnDispose.
-            if (Conversation?.Id != signal.ChannelId)
+            if (signal.Call?.ConversationId is { } callConversationId)
+            {
+                if (signal.State == VoiceCallState.Joined)
+                    _joinedCallConversationId = callConversationId;
+                else if (_joinedCallConversationId == callConversationId)
+                    _joinedCallConversationId = null;
+            }
+
+            if (Conversation?.Id != signal.Call?.ConversationId)
             {
                 return;
             }
@@ -450,100 +461,100 @@ namespace Highrise.UI
         void OnCellLongPress()
         {
             // Blocked or blocking relations get no long-press menu at all.
-            if (Client.Instance.Inbox.InboxBlocking.TryGetValue(new UserId(Conversation.UserId),
-                out var blockingEntry) &&
-                (blockingEntry == InboxBlockingStatus.Blocked || blockingEntry == InboxBlockingStatus.BlockingUser))
+            if (Conversation.RecentMembers.FirstOrDefault(it => it.Id == Conversation.From) is { } blockingEntry &&
+                (blockingEntry.IsBlocked || blockingEntry.IsBlockedByTarget))
             {
                 return;
             }
 
-            var isPinned = Client.Instance.Inbox.IsPinned(Conversation.Id);
-            var isMuted = Client.Instance.Inbox.IsMuted(Conversation.Id);
+            var isPinned = Conversation.IsPinned;
+            var isMuted = Conversation.IsMuted;
 
             // Groups offer only leave and cancel. Pin, mute and delete apply only to direct
             // conversations.
             if (Conversation.IsGroup())
             {
-                var popup = AlertButtonListPopup.Create(new AlertButtonListPopupModel(
-                    new List<AlertButtonListPopupEntryModel>
+                UIGenericMenuManager.Present(new UIActionSheet.Options
+                {
+                    Buttons = new[]
                     {
-                        new(expanded: false, 3, true, LeaveGroup, "Chat.LeaveGroupConversation",
-                            "delete-icon"),
-                        new(expanded: false, 4, true, null, "Dialog.Cancel")
+                        new UIActionSheet.Button { Content = Loc.Get("Chat.LeaveGroupConversation"), Icon = "delete-icon", Action = LeaveGroup },
+                        new UIActionSheet.Button { Content = Loc.Get("Dialog.Cancel"), Style = UIActionSheet.ButtonStyle.Cancel }
                     }
-                ));
-
-                popup.Show();
+                });
                 return;
             }
 
-            var popupEntries = new List<AlertButtonListPopupEntryModel>();
-            popupEntries.Add(new AlertButtonListPopupEntryModel(expanded: false, 1, true,
-                () => PinConversation(!isPinned),
-                isPinned ? "Msg.Unpin" : "Msg.Pin", "pin-icon"));
-            popupEntries.Add(new AlertButtonListPopupEntryModel(expanded: false, 2, true,
-                () => MuteConversation(!isMuted),
-                isMuted ? "Msg.Unmute" : "Msg.Mute", "unmute-icon"));
-            popupEntries.Add(new AlertButtonListPopupEntryModel(expanded: false, 3, true,
-                DeleteConversation, "Chat.DeleteConversation",
-                "delete-conversation-icon"));
+            var popupEntries = new List<UIActionSheet.Button>();
+            popupEntries.Add(new UIActionSheet.Button { Action = () => PinConversation(!isPinned),
+                Content = Loc.Get(isPinned ? "Msg.Unpin" : "Msg.Pin"), Icon = "pin-icon" });
+            popupEntries.Add(new UIActionSheet.Button { Action = () => MuteConversation(!isMuted),
+                Content = Loc.Get(isMuted ? "Msg.Unmute" : "Msg.Mute"), Icon = "unmute-icon" });
+            popupEntries.Add(new UIActionSheet.Button { Action = DeleteConversation, Content = Loc.Get("Chat.DeleteConversation"),
+                Icon = "delete-conversation-icon", Style = UIActionSheet.ButtonStyle.Destructive });
 
-            popupEntries.Add(new AlertButtonListPopupEntryModel(expanded: false, 4, true, null, "Dialog.Cancel"));
+            popupEntries.Add(new UIActionSheet.Button { Content = Loc.Get("Dialog.Cancel"), Style = UIActionSheet.ButtonStyle.Cancel });
 
-            var popup2 = AlertButtonListPopup.Create(new AlertButtonListPopupModel(popupEntries));
-
-            popup2.Show();
+            UIGenericMenuManager.Present(new UIActionSheet.Options { Buttons = popupEntries.ToArray() });
         }
 
         void PinConversation(bool pin)
         {
             async Task ctx(AsyncContext runner)
             {
-                await Client.Instance.Inbox.PinConversation(Conversation.Id, pin);
+                await InboxManager.Instance.UpdateConversationAsync(runner, Conversation.Id, Conversation.Name, Conversation.IsMuted, pin);
             }
 
-            VisualTreeExtensions.RunWith(LocalizationUtil.Localize(pin ? "Msg.Pinning" : "Msg.Unpinning"),
-                this, ctx);
+            RunAsync(ctx);
         }
 
         void MuteConversation(bool mute)
         {
             async Task ctx(AsyncContext runner)
             {
-                if (!await InteractionGuard.RunInteraction()) return;
+                if (runner.IsCanceled) return;
                 // Unmuting goes back to the default mute type directly, without a choice. Muting
-                // asks for a type in MuteDialog.
+                // asks for a type.
                 if (!mute)
                 {
-                    await Client.Instance.Inbox.MuteConversation(Conversation.Id, NotificationMuteType.Default);
+                    await InboxManager.Instance.UpdateConversationAsync(runner, Conversation.Id, Conversation.Name, false, Conversation.IsPinned);
                     return;
                 }
 
-                UIPopup popup = VisualTreeExtensions.ShowPopup(MuteDialog, (type) =>
+                UIGenericMenuManager.Present(new UIActionSheet.Options
                 {
-                    async Task coro(AsyncContext context)
+                    Title = Loc.Get("Msg.Mute"),
+                    Buttons = ((NotificationMuteType[])Enum.GetValues(typeof(NotificationMuteType))).Select(type => new UIActionSheet.Button
                     {
-                        Debug.Log("[ChatDebug] Muting. muteType: " + type + ".");
-                        await Client.Instance.Inbox.MuteConversation(Conversation.Id, type);
-                    }
+                        Content = type.ToString(),
+                        Action = () =>
+                        {
+                            async Task coro(AsyncContext context)
+                            {
+                                Debug.Log("[ChatDebug] Muting. muteType: " + type + ".");
+                                await InboxManager.Instance.UpdateConversationAsync(context, Conversation.Id, Conversation.Name, true, Conversation.IsPinned);
+                            }
 
-                    VisualTreeExtensions.RunWith(LocalizationUtil.Localize("Msg.Muting"), this, coro);
+                            RunAsync(coro);
+                        }
+                    }).ToArray()
                 });
             }
 
-            VisualTreeExtensions.RunWith(LocalizationUtil.Localize(mute ? "Msg.Muting" : "Msg.Unmuting"), this, ctx);
+            RunAsync(ctx);
         }
 
         void DeleteConversation()
         {
             async Task ctx(AsyncContext runner)
             {
-                if (!await InteractionGuard.RunInteraction()) return;
+                if (runner.IsCanceled) return;
 
-                await Client.Instance.Inbox.DeleteConversation(Conversation.Id);
+                if (await InboxManager.Instance.DeleteConversationAsync(runner, Conversation.Id))
+                    Signal.Send(new ConversationDeleted(Conversation.Id));
             }
 
-            VisualTreeExtensions.RunWith(LocalizationUtil.Localize("Msg.Deleting"), this, ctx);
+            RunAsync(ctx);
         }
 
         void LeaveGroup()
@@ -552,45 +563,24 @@ namespace Highrise.UI
             {
                 async Task ctx(AsyncContext runner)
                 {
-                    if (!await InteractionGuard.RunInteraction()) return;
+                    if (runner.IsCanceled) return;
 
-                    // The leave request is cancelled if its progress display is cancelled. Any
-                    // open chat popup is closed as soon as the request starts.
+                    // The leave request is cancelled if its context is cancelled.
                     if (Conversation.IsGroup())
                     {
-                        var routine = VisualTreeExtensions.RunWith(
-                            LocalizationUtil.Localize("Chat.Community.LeavingWithDots"), this, (context) =>
-                            {
-                                var go = Client.Instance.Social.LeaveChat(Conversation.Id);
-                                context.OnCancel(() => go.Cancel());
-
-                                var popUp = UIPopup.Find<UIPopupChatV2_0>();
-                                if (null != popUp)
-                                {
-                                    popUp.Close(true);
-                                }
-
-                                return go.Task;
-                            });
-                        routine.OnSuccess((_) =>
-                        {
-                            UITabBar.OpenTab(Tab.Chats);
-                        });
-                        await routine.Task;
+                        if (await InboxManager.Instance.LeaveConversationAsync(runner, Conversation.Id))
+                            Signal.Send(new ConversationDeleted(Conversation.Id));
                     }
 
-                    // After a short wait the first page of 20 conversations is fetched again so
-                    // the inbox reflects the change.
+                    // After a short wait the first page of conversations is fetched again so the
+                    // inbox reflects the change.
                     const int waitAMoment = 2;
 
-                    await runner.Wait(waitAMoment);
-                    await Client.Instance.Inbox.GetConversations(new Inbox.ConversationFetchOptions(),
-                        new PageOptions { Count = 20, MaxId = null });
+                    await runner.WaitAsync(TimeSpan.FromSeconds(waitAMoment));
+                    await InboxManager.Instance.GetConversationsAsync(runner);
                 }
 
-                var leavingChatDisplay = VisualTreeExtensions
-                    .RunWith(LocalizationUtil.Localize("Chat.LeavingString"), this, ctx);
-                TaskUtil.Track(leavingChatDisplay.WhenDone());
+                RunAsync(ctx);
             }));
         }
 
@@ -598,27 +588,27 @@ namespace Highrise.UI
         {
             async Task ctx(AsyncContext runner)
             {
-                if (!await InteractionGuard.RunInteraction()) return;
+                if (runner.IsCanceled) return;
 
                 // Direct conversations cannot be left. The user is told so and nothing else
                 // happens.
                 if (!Conversation.IsGroup())
                 {
-                    var popup = AlertOneButtonPopup.Create(new AlertOneButtonPopupModel(
-                        LocalizationUtil.Localize("Chat.Community.LeaveIssue.GroupChatGate"),
-                        () => { },
-                        "OK"));
-                    popup.Show();
+                    UIGenericMenuManager.Present(new UIActionSheet.Options
+                    {
+                        Description = Loc.Get("Chat.Community.LeaveIssue.GroupChatGate"),
+                        Buttons = new[] { new UIActionSheet.Button { Content = "OK", Action = () => { } } }
+                    });
                     return;
                 }
 
                 var isOwner =
-                    Conversation.OwnerUserId == Client.Instance.GetCurrentUser().Id.ToString();
+                    Conversation.OwnerId == User.Local.Id.ToString();
 
-                var otherMembers = Conversation.GetToMembersList()
-                    .Where(it => it.UserId != Client.Instance.GetCurrentUser().Id).ToList();
+                var otherMembers = Conversation.RecentMembers
+                    .Where(it => it.Id != User.Local.Id).ToList();
 
-                var alertBody = String.Format(LocalizationUtil.Localize(MessageFormatter.MessageGroupLeaveText),
+                var alertBody = String.Format(Loc.Get("Chat.Community.LeaveGroupText"),
                     otherMembers.Count);
 
                 // An owner who still has other members cannot leave. The leave entry is disabled
@@ -628,48 +618,43 @@ namespace Highrise.UI
                 {
                     // pop warning
                     alertBody =
-                        LocalizationUtil.Localize(MessageFormatter.MessageGroupOwnershipNeedChangeBeforeLeaveText);
+                        Loc.Get("Chat.Community.GroupOwnershipNeedChangeBeforeLeave");
                 }
 
-                var leavePopup = AlertButtonListPopup.Create(new AlertButtonListPopupModel(
-                    new List<AlertButtonListPopupEntryModel>
+                UIGenericMenuManager.Present(new UIActionSheet.Options
+                {
+                    Description = alertBody,
+                    Buttons = new[]
                     {
-                        new(expanded: false, null, false, null,
-                            body: alertBody),
-                        new(expanded: false, 0, true, shouldShowChangeOwnershipOptions ? () => { } : onConfirmed,
-                            "Chat.LeaveGroupConversation", disabled: shouldShowChangeOwnershipOptions,
-                            disabledColor: UIButton.ButtonColor.Red),
-                        new(expanded: false, 1, true, shouldShowChangeOwnershipOptions
+                        new UIActionSheet.Button { Content = Loc.Get("Chat.LeaveGroupConversation"),
+                            Style = UIActionSheet.ButtonStyle.Destructive,
+                            Action = shouldShowChangeOwnershipOptions ? () => { } : onConfirmed },
+                        new UIActionSheet.Button { Content = Loc.Get("Msg.SelectNewOwner"), Action = shouldShowChangeOwnershipOptions
                             ? () =>
                             {
-                                // The current popup is closed before the profile picker opens. The
-                                // transfer request starts after a member is picked and the success
-                                // popup is shown.
-                                UIPopup.Get()?.Close(true);
-                                Client.Instance.OpenUserProfile(otherMembers, (member) =>
+                                // A member is picked from the other members; the transfer request
+                                // makes that member the owner.
+                                UIGenericMenuManager.Present(new UIActionSheet.Options
                                 {
-                                    var popupError =
-                                        new AlertOneButtonPopupModel(
-                                            LocalizationUtil.Localize(MessageFormatter.MessageGroupOwnershipChangeSuccess),
-                                            UIConfirmPopup.Find<UIProfilePopup>().Hide);
-                                    var popup = AlertOneButtonPopup.Create(popupError);
-                                    popup.Show();
-                                    TaskUtil.Track(async () =>
+                                    Buttons = otherMembers.Select(member => new UIActionSheet.Button
                                     {
-                                        await Client.Instance.Social.FriendManager.TransferGroupOwnership(
-                                            Conversation.Id,
-                                            member.Id);
-                                    });
+                                        Content = member.DisplayName,
+                                        Action = () => RunAsync(async context =>
+                                        {
+                                            await InboxManager.Instance.UpdateConversationAsync(context, Conversation.Id,
+                                                Conversation.Name, Conversation.IsMuted, Conversation.IsPinned,
+                                                promotedAdminIds: new List<string> { member.Id });
+                                            UIToast.Show(Loc.Get("Chat.Community.GroupOwnershipChangeSuccess"));
+                                        })
+                                    }).ToArray()
                                 });
                             }
-                            : null,
-                            "Msg.SelectNewOwner")
+                            : null }
                     }
-                ));
-                leavePopup.Show();
+                });
             }
 
-            var routine = this.RunWith(LocalizationUtil.Localize("Msg.Leaving"), ctx);
+            var routine = RunAsync(ctx);
         }
 
         #endregion
@@ -683,11 +668,26 @@ namespace Highrise.UI
         public int Type => 0;
         public Highrise.Inbox.Conversation Conversation => _conversation;
 
+        /// <summary>
+        /// Search results show in the Search section; other rows in Crews when the conversation
+        /// belongs to a crew, else in Normal.
+        /// </summary>
+        public ConversationSectionType sectionType => _actions == ConversationDisplayActions.Here
+            ? ConversationSectionType.Search
+            : _conversation.Crew != null ? ConversationSectionType.Crews : ConversationSectionType.Normal;
+
         private readonly Highrise.Inbox.Conversation _conversation;
+        private readonly ConversationDisplayActions _actions;
 
         public ConversationDisplayItem(Highrise.Inbox.Conversation conversation)
         {
             this._conversation = conversation;
+        }
+
+        public ConversationDisplayItem(Highrise.Inbox.Conversation conversation, ConversationDisplayActions actions)
+            : this(conversation)
+        {
+            this._actions = actions;
         }
     }
 }

@@ -14,6 +14,8 @@ using fbs.networking.socket.inbox;
 using Highrise.Inbox;
 using Highrise.Signals;
 using Highrise.Indicators;
+using Highrise.App;
+using Peltabex;
 
 namespace Highrise.UI
 {
@@ -39,6 +41,9 @@ namespace Highrise.UI
             private Highrise.Inbox.Conversation _cachedCrewConversation;
             private bool _isRefreshing;
 
+            /// <summary>The page load the view started on scroll; null while none runs.</summary>
+            public Task<PrefetchResult<UIConversationDisplayItem>?> InitialLoadTask;
+
             public UIConversationsProvider(ConversationFilterType filter,
                 Action<Highrise.Inbox.Conversation> onConversationClicked, Action onMessageRequestsClicked, Action<User> onUserClicked, Action onFetchEnd, Action<Crew> onCrewClicked)
             {
@@ -48,12 +53,12 @@ namespace Highrise.UI
                 _onUserClicked = onUserClicked;
                 _onFetchEnd = onFetchEnd;
                 _onCrewClicked = onCrewClicked;
-                NotificationManager.Add<UnseenIndicatorsUpdated>(OnIndicationsUpdated);
+                Signal.Add<UnseenIndicatorsUpdated>(OnIndicationsUpdated);
             }
 
             public override void Dispose()
             {
-                NotificationManager.Remove<UnseenIndicatorsUpdated>(OnIndicationsUpdated);
+                Signal.Remove<UnseenIndicatorsUpdated>(OnIndicationsUpdated);
                 _selectedConversations?.Clear();
                 _selectedConversations = null;
                 base.Dispose();
@@ -63,12 +68,12 @@ namespace Highrise.UI
             {
                 // Call ids only apply to the All and Priority lists; the other filters show user
                 // cells with no call state.
-                if (_filter is not (ConversationFilterType.All or ConversationFilterType.Priority))
+                if (_filter is not (ConversationFilterType.AllJoined or ConversationFilterType.Priority))
                 {
                     return false;
                 }
 
-                var item = Items.FirstOrDefault(i => i.id == conversationId);
+                var item = Items.OfType<ConversationDisplayItem>().FirstOrDefault(i => i.Conversation.Id == conversationId);
                 if (item == null)
                 {
                     return false;
@@ -76,12 +81,12 @@ namespace Highrise.UI
 
                 // A missing call id on both sides means nothing changed, so the caller can skip a
                 // rerender. Any other pair is written, even when the id is the same.
-                if (string.IsNullOrEmpty(callId) && string.IsNullOrEmpty(item.activeCallId))
+                if (string.IsNullOrEmpty(callId) && string.IsNullOrEmpty(item.Conversation.ActiveVoiceCallId))
                 {
                     return false;
                 }
 
-                item.activeCallId = callId;
+                item.Conversation.UpdateActiveCallId(callId);
                 return true;
             }
 
@@ -96,13 +101,13 @@ namespace Highrise.UI
 
                 // Crew chats are handled by the crew rows, and a group with no members yet is
                 // skipped until it is filled in.
-                if (conversation.isCrew || (conversation.IsGroup && conversation.members.Count <= 0))
+                if (conversation.Crew != null || (conversation.IsGroup() && conversation.MemberCount <= 0))
                 {
                     // We don't care about group chats, that means a crew chat has been created
                     return;
                 }
 
-                var existingIndex = Items.FindIndex(i => i.id == conversation.id);
+                var existingIndex = Items.FindIndex(i => (i as ConversationDisplayItem)?.Conversation.Id == conversation.Id);
 
                 // An unknown id is inserted in timestamp order without SortAndSplit or UpdateAt.
                 // It relies on the collection noticing the list change itself.
@@ -110,22 +115,18 @@ namespace Highrise.UI
                 {
                     // New conversation, see if we need to insert it
                     // First check if this conversation would even show up on this section, otherwise just bail
-                    if (_filter == ConversationFilterType.Priority && !conversation.isPriority)
+                    if (_filter == ConversationFilterType.Priority && !conversation.IsPinned)
                     {
                         return;
                     }
 
-                    // Figure out where to insert it
-                    var userStateService = CoreEngine.Instance.Get<UserStateService>();
-                    var currentUser = userStateService.CurrentUser;
-
                     // Finds the last item older than the new conversation. Both sides are read
-                    // through GetLastMessageTimestamp for the current user, so the order matches
-                    // the list's. For example, with stamps [30, 20, 10] and a new stamp of 25, the
-                    // last older item is at index 2, so the insert goes to index 3.
+                    // through the time of their last message, so the order matches the list's.
+                    // For example, with stamps [30, 20, 10] and a new stamp of 25, the last older
+                    // item is at index 2, so the insert goes to index 3.
                     var insertIndex = Items.FindLastIndex(i =>
-                        conversation.GetLastMessageTimestamp(currentUser.id)
-                        > i.conversation.GetLastMessageTimestamp(currentUser.id));
+                        conversation.LastMessage?.Received
+                        > (i as ConversationDisplayItem)?.Conversation.LastMessage?.Received);
 
                     // No older item was found, so the conversation goes to the top.
                     if (insertIndex < 0)
@@ -143,32 +144,22 @@ namespace Highrise.UI
                 }
 
                 // A known conversation that has lost its priority flag leaves the Priority list.
-                if (_filter == ConversationFilterType.Priority && !conversation.isPriority)
+                if (_filter == ConversationFilterType.Priority && !conversation.IsPinned)
                 {
                     Items.RemoveAt(existingIndex);
                     return;
                 }
 
-                // The section is read before the item is replaced, because the new display item
-                // works out its own section.
-                ConversationSectionType sectionBefore = Items[existingIndex].sectionType;
                 Items[existingIndex] = new ConversationDisplayItem(conversation, ConversationDisplayActions.None);
-                // Passing -1 crews when the item was in the crew section tells SortAndSplit to
-                // rebuild that section, and 0 otherwise. The meta only carries that hint; it is
-                // not server data.
-                GetConversationsResult.Meta newMeta = new GetConversationsResult.Meta()
-                {
-                    numOfNotJoinedCrews = sectionBefore == ConversationSectionType.Crews ? -1 : 0
-                };
-                SortAndSplit(Items, newMeta);
-                // UpdateAt uses the index from before sorting, so the refreshed row may not be the
-                // one the item moved to.
-                UpdateAt(existingIndex);
+                SortAndSplit(Items);
+                // UpdateCell uses the index from before sorting, so the refreshed row may not be
+                // the one the item moved to.
+                UpdateCell(existingIndex);
             }
 
             public void DeleteConversation(string conversationId)
             {
-                var existingIndex = Items.FindIndex(i => i.id == conversationId);
+                var existingIndex = Items.FindIndex(i => (i as ConversationDisplayItem)?.Conversation.Id == conversationId);
 
                 if (existingIndex < 0)
                 {
@@ -177,10 +168,10 @@ namespace Highrise.UI
 
                 // Crew rows stay in the list; the crew updated signal only needs the row redrawn
                 // to refresh its activity count.
-                if (Items[existingIndex].isCrewSection)
+                if ((Items[existingIndex] as ConversationDisplayItem)?.sectionType == ConversationSectionType.Crews)
                 {
                     // Called by the crew updated signal, so update the crew activity count
-                    UpdateAt(existingIndex);
+                    UpdateCell(existingIndex);
                     return;
                 }
 
@@ -200,30 +191,30 @@ namespace Highrise.UI
                 // the stored id, and a null id after that means the end.
                 if (pageIndex == 0 && _lastKnownPaginationId == null)
                 {
-                    // Now send the API call
-                    var call = new LoadConversationsCall(_filter, paginationId, size, false);
-                    var response = await CoreEngine.Instance.Get<CallService>().SendAsync(call);
-                    // A failed call ends paging (hasCompleted true) with an empty page.
-                    if (!response.success)
+                    // Now send the request
+                    var response = await InboxManager.Instance.GetConversationsAsync(FetchContext, _filter, paginationId);
+                    // A failed request ends paging with an empty page.
+                    if (response == null)
                     {
-                        return new PrefetchResult<UIConversationDisplayItem>(result, true);
+                        return PrefetchResult<UIConversationDisplayItem>.Success(result, true);
                     }
 
-                    // Result.Meta.numOfNotJoinedCrews may be null in the all conversations page
-                    if (_filter == ConversationFilterType.All && response.result.meta.numOfNotJoinedCrews != null)
+                    // Only the all conversations page heads its list with the conversations not
+                    // joined yet
+                    if (_filter == ConversationFilterType.AllJoined)
                     {
-                        // First insert the number of new Crews
-                        int numOfNotJoinedCrews = Convert.ToInt32(response.result.meta.numOfNotJoinedCrews);
+                        // First insert the number of message requests
+                        int numOfNotJoinedCrews = response.UnjoinedCount;
                         // The header count is clamped to zero, so a negative value from the server
                         // still shows a header reading 0.
                         if (numOfNotJoinedCrews != 0)
                         {
-                            result.Insert(0, new CrewsHeaderDisplayItem(this, Math.Max(0, numOfNotJoinedCrews)));
+                            result.Insert(0, new MessageRequestsDisplayItem(Math.Max(0, numOfNotJoinedCrews), response.UnreadUnjoinedCount));
                         }
                     }
 
                     // Insert the crew separately
-                    var crewConversation = response.result.conversations.FirstOrDefault(c => c.isCrew);
+                    var crewConversation = response.Conversations.FirstOrDefault(c => c.Crew != null);
                     if (crewConversation != null)
                     {
                         // Keeps the last crew conversation seen, so a page without one does not
@@ -233,25 +224,23 @@ namespace Highrise.UI
 
                     // The first page keeps crew conversations even with no messages or members;
                     // later pages drop them.
-                    var items = response.result.conversations.Where(c => c.messages != null
-                                                                         || c.members.Count > 0
-                                                                         || c.isCrew)
+                    var items = response.Conversations.Where(c => c.LastMessage != null
+                                                                 || c.MemberCount > 0
+                                                                 || c.Crew != null)
                         .Select(c => new ConversationDisplayItem(c, ConversationDisplayActions.None))
                         .Cast<UIConversationDisplayItem>().ToList();
 
-                    SortAndSplit(items, response.result.meta);
-                    // A null id from the server marks the last page. It is stored before the
-                    // result is returned so IsLast and the next fetch see it.
-                    _lastKnownPaginationId = response.result.paginationId;
+                    SortAndSplit(items);
+                    // The next page starts after the last conversation of this one; an empty page
+                    // leaves no id, which marks the last page. It is stored before the result is
+                    // returned so IsLast and the next fetch see it.
+                    _lastKnownPaginationId = response.Conversations.LastOrDefault()?.Id;
                     result.AddRange(items);
                     // _onFetchEnd reloads the collection and resets the friends list. It runs only
                     // after the first page loads, not after later pages.
                     _onFetchEnd();
-                    // The meta is disposed after SortAndSplit has read it, so nothing should keep
-                    // it afterwards.
-                    response.result.meta.Dispose();
 
-                    return new PrefetchResult<UIConversationDisplayItem>(result,
+                    return PrefetchResult<UIConversationDisplayItem>.Success(result,
                         _lastKnownPaginationId == null);
                 }
 
@@ -259,26 +248,24 @@ namespace Highrise.UI
                 if (paginationId == null)
                 {
                     // This means we already fetched all possible items, just return empty list
-                    return new PrefetchResult<UIConversationDisplayItem>(new List<UIConversationDisplayItem>(), true);
+                    return PrefetchResult<UIConversationDisplayItem>.Success(new List<UIConversationDisplayItem>(), true);
                 }
 
-                var loadConversationsCall = new LoadConversationsCall(_filter, paginationId, size, true);
                 var loadConversationsResponse =
-                    await CoreEngine.Instance.Get<CallService>().SendAsync(loadConversationsCall);
-                if (!loadConversationsResponse.success)
+                    await InboxManager.Instance.GetConversationsAsync(FetchContext, _filter, paginationId);
+                if (loadConversationsResponse == null)
                 {
-                    return new PrefetchResult<UIConversationDisplayItem>(result, true);
+                    return PrefetchResult<UIConversationDisplayItem>.Success(result, true);
                 }
 
-                result = loadConversationsResponse.result.conversations.Where(c =>
-                        c.messages != null || c.members.Count > 0)
+                result = loadConversationsResponse.Conversations.Where(c =>
+                        c.LastMessage != null || c.MemberCount > 0)
                     .Select(c => new ConversationDisplayItem(c, ConversationDisplayActions.None))
                     .Cast<UIConversationDisplayItem>().ToList();
 
-                _lastKnownPaginationId = loadConversationsResponse.result.paginationId;
-                // Later pages have no meta, so SortAndSplit gets null.
-                SortAndSplit(result, null);
-                return new PrefetchResult<UIConversationDisplayItem>(result, _lastKnownPaginationId == null);
+                _lastKnownPaginationId = loadConversationsResponse.Conversations.LastOrDefault()?.Id;
+                SortAndSplit(result);
+                return PrefetchResult<UIConversationDisplayItem>.Success(result, _lastKnownPaginationId == null);
             }
 
             protected override UIView AsyncCellForIndex(int index)
@@ -287,10 +274,10 @@ namespace Highrise.UI
 
                 switch (item)
                 {
-                    case UIConversationsEmptyDisplayItem emptyItem:
-                        return CreateView<UIConversationEmptyCell>();
-                    case CrewsHeaderDisplayItem crewsHeaderDisplayItem:
-                        return CreateView<UICrewHeaderCell>();
+                    case Separator emptyItem:
+                        return UIView.Instantiate<UISeparator>();
+                    case MessageRequestsDisplayItem crewsHeaderDisplayItem:
+                        return UIMessageRequestsCell.Instantiate();
 
                     case ConversationDisplayItem conversationItem:
                     {
@@ -301,15 +288,15 @@ namespace Highrise.UI
                             case ConversationFilterType.VIPSuggested:
                             case ConversationFilterType.TrendingCreators:
                             case ConversationFilterType.CreatorMarketplace:
-                                return CreateView<UIConversationUserCell>();
+                                return UIView.Instantiate<UIConversationCell>();
                             default:
                             {
                                 switch (conversationItem.sectionType)
                                 {
                                     case ConversationSectionType.Normal:
-                                        return CreateView<UIConversationCell>();
+                                        return UIView.Instantiate<UIConversationCell>();
                                     case ConversationSectionType.Crews:
-                                        return CreateView<UICrewCell>();
+                                        return UIView.Instantiate<UIConversationCell>();
                                     default:
                                         // Only the Normal and Crews sections are expected in this
                                         // list.
@@ -320,26 +307,23 @@ namespace Highrise.UI
                         }
                     }
 
-                    case SuggestedCreatorsDisplayItem suggestedCreatorsDisplayItem:
-                        return CreateView<UISuggestedCreatorsCell>();
-
                     default:
                         Assert.IsTrue(false);
                         return null;
                 }
             }
 
-            protected internal override UIView EmptyCell => CreateView<UIConversationsEmptyCell>();
+            protected internal override UIView EmptyCell => UICollection.EmptyCellPrefab?.Invoke();
 
             private void OnConversationSelected(Highrise.Inbox.Conversation conversation, bool isSelected)
             {
                 if (isSelected)
                 {
-                    _selectedConversations.Add(conversation.id);
+                    _selectedConversations.Add(conversation.Id);
                 }
                 else
                 {
-                    _selectedConversations.Remove(conversation.id);
+                    _selectedConversations.Remove(conversation.Id);
                 }
             }
 
@@ -359,28 +343,28 @@ namespace Highrise.UI
                 // the cell's look are updated together so they stay in step.
                 if (InEditMode)
                 {
-                    if (_selectedConversations.Contains(conversation.id))
+                    if (_selectedConversations.Contains(conversation.Id))
                     {
-                        _selectedConversations.Remove(conversation.id);
+                        _selectedConversations.Remove(conversation.Id);
                     }
                     else
                     {
-                        _selectedConversations.Add(conversation.id);
+                        _selectedConversations.Add(conversation.Id);
                     }
 
-                    cell.ToggleSelection();
+                    cell.Toggle.SetValueWithoutNotify(!cell.Toggle.value);
                     return;
                 }
 
                 _onConversationClicked(conversation);
             }
 
-            protected override UIView SkeletonCell => CreateView<UISkeletonConversationCell>();
+            protected override UIView SkeletonCell => UIView.Instantiate<UIConversationSkeletonCell>();
             protected override int NumberOfSkeletonCells => 10;
 
             public override int TypeForCellAtIndex(int index)
             {
-                if (Items[index] is CrewsHeaderDisplayItem)
+                if (Items[index] is MessageRequestsDisplayItem)
                 {
                     return UICollectionCellTypes.ConversationsCrewsHeader;
                 }
@@ -396,24 +380,23 @@ namespace Highrise.UI
                         default:
                         {
                             var displayItem = Items[index] as ConversationDisplayItem;
-                            if (displayItem.Conversation.isCrew)
+                            if (displayItem.Conversation.Crew != null)
                             {
                                 return UICollectionCellTypes.ConversationsCrew;
                             }
                         
-                            // Machine users, and chats whose first other member has the
-                            // DEVELOPER_MAIN collectibles type, get their own cell type. That
-                            // keeps recycled cells from mixing layouts.
-                            return displayItem.Conversation.machineUser != null
-                                   || displayItem.Conversation.otherMembers.FirstOrDefault()?.collectiblesType ==
-                                   CollectiblesType.DEVELOPER_MAIN
+                            // Bot users, and chats whose first other member is staff, get their own
+                            // cell type. That keeps recycled cells from mixing layouts.
+                            return displayItem.Conversation.RecentMembers.Any(u => u.IsBot)
+                                   || displayItem.Conversation.RecentMembers.FirstOrDefault(u => u.Id != User.Local?.Id)?.IsStaff ==
+                                   true
                                 ? UICollectionCellTypes.ConversationCreatorsNormalConversation
                                 : UICollectionCellTypes.ConversationNormal;
                         }
                     }
                 }
 
-                if (Items[index] is UIConversationsEmptyDisplayItem)
+                if (Items[index] is Separator)
                 {
                     if (_filter == ConversationFilterType.VIPSuggested)
                     {
@@ -433,17 +416,12 @@ namespace Highrise.UI
                     }
                 }
 
-                if (Items[index] is SuggestedCreatorsDisplayItem)
-                {
-                    return UICollectionCellTypes.SuggestedCreators;
-                }
-
                 return UICollectionCellTypes.Invalid;
             }
 
             public override void Bind(UIView cell, int index)
             {
-                if (Items[index] is UIConversationsEmptyDisplayItem)
+                if (Items[index] is Separator)
                 {
                     return; // nothing to bind
                 }
@@ -456,9 +434,9 @@ namespace Highrise.UI
                         case ConversationFilterType.TrendingCreators:
                         case ConversationFilterType.CreatorMarketplace:
                         {
-                            UIConversationUserCell userCell = (UIConversationUserCell)cell;
-                            userCell.Bind(conversationItem.Conversation);
-                            userCell.OnUserClick((conversation, user) => _onUserClicked(user));
+                            UIConversationCell userCell = (UIConversationCell)cell;
+                            userCell.BindConversation(conversationItem.Conversation, false);
+                            userCell.OnUserSelected((conversation, user) => _onUserClicked(user));
                             break;
                         }
                         default:
@@ -467,21 +445,19 @@ namespace Highrise.UI
                             {
                                 case ConversationSectionType.Normal:
                                     UIConversationCell conversationCell = (UIConversationCell)cell;
-                                    conversationCell.Bind(conversationItem.Conversation, InEditMode,
-                                        conversationItem.isDeleted);
-                                    conversationCell.OnConversationClick(c => OnConversationClicked(c, conversationCell));
+                                    conversationCell.SetOnConversationPressed(c => OnConversationClicked(c, conversationCell));
                                     conversationCell.OnConversationSelected(OnConversationSelected);
                                     // Selection is applied again on every bind, because recycled
                                     // cells may still show another row's state.
-                                    conversationCell.ApplySelectionState(
-                                        _selectedConversations.Contains(conversationItem.Conversation.id));
+                                    conversationCell.BindConversation(conversationItem.Conversation,
+                                        _selectedConversations.Contains(conversationItem.Conversation.Id));
                                     break;
                                 case ConversationSectionType.Crews:
-                                    UICrewCell crewCell = (UICrewCell)cell;
-                                    crewCell.Bind(conversationItem.Conversation);
+                                    UIConversationCell crewCell = (UIConversationCell)cell;
+                                    crewCell.BindConversation(conversationItem.Conversation, false);
                                     // The lambda captures this item, so a rebound cell always
                                     // points at the crew of its latest bind.
-                                    crewCell.OnConversationClick(() => _onCrewClicked(conversationItem.conversation.crew));
+                                    crewCell.SetOnConversationPressed(_ => _onCrewClicked(conversationItem.Conversation.Crew));
                                     break;
                             }
                             break;
@@ -489,17 +465,11 @@ namespace Highrise.UI
                     }
                 }
 
-                if (Items[index] is CrewsHeaderDisplayItem crewsHeaderDisplayItem)
+                if (Items[index] is MessageRequestsDisplayItem crewsHeaderDisplayItem)
                 {
-                    UICrewHeaderCell crewHeaderCell = (UICrewHeaderCell)cell;
-                    crewHeaderCell.Bind(crewsHeaderDisplayItem);
-                }
-
-                if (Items[index] is SuggestedCreatorsDisplayItem suggestedCreatorsDisplayItem)
-                {
-                    UISuggestedCreatorsCell suggestedCreatorsCell = (UISuggestedCreatorsCell)cell;
-                    suggestedCreatorsCell.Bind(suggestedCreatorsDisplayItem.followableUsers,
-                        suggestedCreatorsDisplayItem.onSeeAllSuggestions);
+                    UIMessageRequestsCell crewHeaderCell = (UIMessageRequestsCell)cell;
+                    crewHeaderCell.Bind(crewsHeaderDisplayItem.MessageRequestsCount,
+                        crewsHeaderDisplayItem.UnreadMessageRequestsCount);
                 }
             }
 
@@ -523,27 +493,41 @@ namespace Highrise.UI
 
             private void OnIndicationsUpdated(UnseenIndicatorsUpdated signal)
             {
-                if (_filter != ConversationFilterType.All)
+                if (_filter != ConversationFilterType.AllJoined)
                 {
                     return;
                 }
 
                 // Empty placeholders are always removed first, even when the list is only
                 // rerendered.
-                Items.RemoveAll(i => i is UIConversationsEmptyDisplayItem);
+                Items.RemoveAll(i => i is Separator);
                 // Outgoing updates, or a refresh that already has conversations, only redraw; they
                 // do not reorder rows during a load.
-                if (!signal.incoming || (_isRefreshing && Items.Any(i => i is ConversationDisplayItem)))
+                if (!signal.ConversationsChanged || (_isRefreshing && Items.Any(i => i is ConversationDisplayItem)))
                 {
-                    // Only the incoming updated matters, plus when we are loading conversations we don't want
+                    // Only the conversations update matters, plus when we are loading conversations we don't want
                     // to update the list
-                    RerenderData();
+                    NotifyDataSetChanged();
                     return;
                 }
 
                 // Populate and Sort the list accordingly
-                SortAndSplit(Items, null);
-                RerenderData();
+                SortAndSplit(Items);
+                NotifyDataSetChanged();
+            }
+
+            /// <summary>
+            /// Orders the conversation rows newest first, pinned ones on top; rows that are not
+            /// conversations (the message requests header) stay ahead of them.
+            /// </summary>
+            private static void SortAndSplit(List<UIConversationDisplayItem> items)
+            {
+                var conversations = items.OfType<ConversationDisplayItem>()
+                    .OrderByDescending(i => i.Conversation.IsPinned)
+                    .ThenByDescending(i => i.Conversation.LastMessage?.Received ?? DateTime.MinValue)
+                    .ToList();
+                items.RemoveAll(i => i is ConversationDisplayItem);
+                items.AddRange(conversations);
             }
         }
 
@@ -579,29 +563,27 @@ namespace Highrise.UI
                 // An empty query returns a completed empty page with no network call.
                 if (string.IsNullOrEmpty(_query))
                 {
-                    return new PrefetchResult<UIConversationDisplayItem>(_result, hasCompleted: true);
+                    return PrefetchResult<UIConversationDisplayItem>.Success(_result, isLast: true);
                 }
 
-                // The search asks for at most 5 results from offset 0. The header counts below
-                // describe only those results.
-                var result = await new SearchConversationsCall(_query, 0, 5).SendAsync();
+                // The search keeps at most 5 results. The header counts below describe only those
+                // results.
+                var result = await InboxManager.Instance.SearchConversations(FetchContext, _query);
 
-                if (!result.success)
+                if (result == null)
                 {
-                    return new PrefetchResult<UIConversationDisplayItem>(_result, hasCompleted: true);
+                    return PrefetchResult<UIConversationDisplayItem>.Success(_result, isLast: true);
                 }
 
-                var conversationsResult = result.result.conversations.ToList();
-                var usersCount = conversationsResult.Count(c => c.machineUser != null);
-                var crewsCount = conversationsResult.Count(c => c.crew != null);
+                var conversationsResult = result.SearchResults.Take(5).ToList();
+                var usersCount = conversationsResult.Count(c => c.Crew == null);
+                var crewsCount = conversationsResult.Count(c => c.Crew != null);
 
                 if (usersCount > 0)
                 {
                     _result.Add(new SearchHeaderDisplayItem($"Users ({usersCount})",
-                        () => _onSeeAllClicked(ConversationFilterType.Users)));
-                    // A conversation with both a machine user and a crew appears under both
-                    // headers.
-                    _result.AddRange(conversationsResult.Where(c => c.machineUser != null)
+                        ConversationFilterType.Users));
+                    _result.AddRange(conversationsResult.Where(c => c.Crew == null)
                         .Select(c => new ConversationDisplayItem(c, ConversationDisplayActions.Here))
                         .Cast<UIConversationDisplayItem>());
                 }
@@ -609,13 +591,13 @@ namespace Highrise.UI
                 if (crewsCount > 0)
                 {
                     _result.Add(new SearchHeaderDisplayItem($"Crews ({crewsCount})",
-                        () => _onSeeAllClicked(ConversationFilterType.Crews)));
-                    _result.AddRange(conversationsResult.Where(c => c.crew != null)
+                        ConversationFilterType.Crews));
+                    _result.AddRange(conversationsResult.Where(c => c.Crew != null)
                         .Select(c => new ConversationDisplayItem(c, ConversationDisplayActions.Here))
                         .Cast<UIConversationDisplayItem>());
                 }
 
-                return new PrefetchResult<UIConversationDisplayItem>(_result, hasCompleted: true);
+                return PrefetchResult<UIConversationDisplayItem>.Success(_result, isLast: true);
             }
 
             protected override UIView AsyncCellForIndex(int index)
@@ -624,12 +606,12 @@ namespace Highrise.UI
 
                 switch (item)
                 {
-                    case UIConversationsEmptyDisplayItem emptyItem:
-                        return CreateView<UIConversationEmptyCell>();
+                    case Separator emptyItem:
+                        return UIView.Instantiate<UISeparator>();
                     case SearchHeaderDisplayItem header:
                     {
-                        var cell = CreateView<UIConversationsSearchHeaderCell>();
-                        cell.OnSeeAllClick(() => header.onSeeAllClicked.Invoke());
+                        var cell = UIConversationSearchHeaderCell.Instantiate(header.Title);
+                        cell.BindButtonClick(() => _onSeeAllClicked(header.Filter));
                         return cell;
                     }
 
@@ -640,13 +622,13 @@ namespace Highrise.UI
                         switch (conversationItem.sectionType)
                         {
                             case ConversationSectionType.Search:
-                                UIConversationSearchCell cell = CreateView<UIConversationSearchCell>();
-                                cell.OnConversationClick(c => _onConversationClicked(c));
+                                UIConversationCell cell = UIView.Instantiate<UIConversationCell>();
+                                cell.SetOnConversationPressed(c => _onConversationClicked(c));
                                 return cell;
                             default:
-                                UIConversationUserCell userCell = CreateView<UIConversationUserCell>();
-                                userCell.OnUserClick((conversation, user) => _onUserClicked(user));
-                                userCell.OnConversationClick(_onConversationClicked);
+                                UIConversationCell userCell = UIView.Instantiate<UIConversationCell>();
+                                userCell.OnUserSelected((conversation, user) => _onUserClicked(user));
+                                userCell.SetOnConversationPressed(_onConversationClicked);
                                 return userCell;
                         }
 
@@ -662,21 +644,21 @@ namespace Highrise.UI
 
                 switch (item)
                 {
-                    case UIConversationsEmptyDisplayItem emptyItem:
+                    case Separator emptyItem:
                         break;
                     case ConversationDisplayItem conversationItem:
                         switch (conversationItem.sectionType)
                         {
                             case ConversationSectionType.Search:
                             {
-                                UIConversationSearchCell conversationCell = (UIConversationSearchCell)cell;
-                                conversationCell.Bind(conversationItem.Conversation);
+                                UIConversationCell conversationCell = (UIConversationCell)cell;
+                                conversationCell.BindConversation(conversationItem.Conversation, false);
                                 break;
                             }
                             default:
                             {
-                                UIConversationUserCell userCell = (UIConversationUserCell)cell;
-                                userCell.Bind(conversationItem.Conversation);
+                                UIConversationCell userCell = (UIConversationCell)cell;
+                                userCell.BindConversation(conversationItem.Conversation, false);
                                 break;
                             }
                         }
@@ -698,14 +680,14 @@ namespace Highrise.UI
                     switch (conversationItem.sectionType)
                     {
                         case ConversationSectionType.Search:
-                            if (conversationItem.Conversation.machineUser != null)
+                            if (conversationItem.Conversation.RecentMembers.Any(u => u.IsBot))
                             {
                                 return UICollectionCellTypes.ConversationsSearchUser;
                             }
 
                             return UICollectionCellTypes.ConversationsSearchNormal;
                         default:
-                            if (conversationItem.Conversation.machineUser != null)
+                            if (conversationItem.Conversation.RecentMembers.Any(u => u.IsBot))
                             {
                                 return UICollectionCellTypes.ConversationsSearchUserHeader;
                             }
@@ -719,7 +701,7 @@ namespace Highrise.UI
                     return UICollectionCellTypes.Header;
                 }
 
-                if (Items[index] is UIConversationsEmptyDisplayItem)
+                if (Items[index] is Separator)
                 {
                     return UICollectionCellTypes.Empty;
                 }
@@ -739,7 +721,7 @@ namespace Highrise.UI
         [Bind] private VisualElement _suggestionsContainer;
         [Bind] private VisualElement _searchContainer;
         [Bind] private UIPullToRefresh _pullToRefresh;
-        [Bind] private UICollection _conversationsCollection;
+        [Bind] private UICollectionCells _conversationsCollection;
         [Bind] private UIFriendsList _friendsList;
         [Bind] private UICollectionSection _friendsListSection;
         [Bind] private UICollectionSection _conversations;
@@ -770,60 +752,65 @@ namespace Highrise.UI
             _searchInput.RegisterCallback<FocusInEvent>(OnSearchInputFocused);
 
             // Clear search callback
-            _searchInput.OnClear(OnSearchCleared);
+            _searchInput.RegisterValueChangedCallback(evt =>
+            {
+                if (string.IsNullOrEmpty(evt.newValue))
+                    OnSearchCleared();
+            });
             
             _searchInput.RegisterValueChangedCallback(OnSearchQueryChanged);
 
             _conversationsProvider =
-                new UIConversationsProvider(ConversationFilterType.All, OnConversationClicked, OnMessageRequestsClicked,
+                new UIConversationsProvider(ConversationFilterType.AllJoined, OnConversationClicked, OnMessageRequestsClicked,
                     OnUserClicked, OnFetchEnd, OnCrewClicked);
 
             _conversationsCollection.Provider = _conversationsProvider;
             // After the first load, the loading spinner stays on only if the last item has a
             // conversation id, and the load task is cleared so scrolling may start another fetch.
-            _conversationsCollection.OnLoaded(_ =>
+            _conversationsProvider.DataLoaded += () =>
             {
-                var hasMore = !string.IsNullOrEmpty(_conversationsProvider.LastKnownItem?.conversation?.id);
+                var hasMore = !string.IsNullOrEmpty((_conversationsProvider.Items.LastOrDefault() as ConversationDisplayItem)?.Conversation?.Id);
 
-                _conversationsCollection.SetLoading(hasMore);
-                _pullToRefresh.SetData();
+                _conversationsCollection.Loading = hasMore;
+                _pullToRefresh.SetRefreshing(false);
                 _conversationsProvider.InitialLoadTask = null;
                 _isInitialLoadFinished = true;
-            });
+            };
 
-            _pullToRefresh.Bind(_conversationsCollection, SetRefreshing);
+            _pullToRefresh.OnRefresh = SetRefreshing;
 
-            _conversationsCollection.RegisterCallback<ScrollEvent>(_ =>
+            _conversationsCollection.RegisterCallback<ChangeEvent<float>>(_ =>
             {
-                var hasMore = !string.IsNullOrEmpty(_conversationsProvider.LastKnownItem?.conversation?.id);
-                var isNearLoadPoint = _conversationsCollection.IsScrollNearLoadPoint();
+                var hasMore = !string.IsNullOrEmpty((_conversationsProvider.Items.LastOrDefault() as ConversationDisplayItem)?.Conversation?.Id);
+                var isNearLoadPoint = _conversationsCollection.VisibleCells.Any(c =>
+                    _conversationsCollection.IndexOf(c) >= _conversationsCollection.CellCount - 1);
 
                 // A scroll fetch starts only when no other load is running, no refresh is active
                 // and the list is near its end. _isInitialLoadFinished acts as the guard against
                 // two fetches at once.
-                if (!hasMore && !_pullToRefresh.refreshing && isNearLoadPoint && _isInitialLoadFinished)
+                if (!hasMore && !_pullToRefresh.IsRefreshing && isNearLoadPoint && _isInitialLoadFinished)
                 {
-                    _conversationsCollection.WaitForTaskAndReloadData(_conversationsProvider.InitialLoadTask);
-                    _conversationsCollection.SetLoading(true);
-                    _pullToRefresh.SetData();
+                    WaitForTaskAndReloadData(_conversationsProvider.InitialLoadTask);
+                    _conversationsCollection.Loading = true;
+                    _pullToRefresh.SetRefreshing(false);
                     _isInitialLoadFinished = false;
-                    // The page index comes from the item count divided by the prefetch size. For
+                    // The page index comes from the item count divided by the page size. For
                     // example, 30 items with a size of 15 gives page 2.
                     _conversationsProvider.InitialLoadTask = _conversationsProvider.FetchPageAsync(
-                        _conversationsProvider.Items.Count / _conversationsProvider.prefetchSectionSize,
-                        _conversationsProvider.LastKnownItem);
+                        _conversationsProvider.Items.Count / _conversationsProvider.CellsPerPage,
+                        _conversationsProvider.Items.LastOrDefault());
                     // ContinueWith may run away from the Unity main thread, yet it touches UI
                     // elements.
                     _conversationsProvider.InitialLoadTask.ContinueWith(result =>
                     {
-                        // The spinner is hidden when the fetch has not reported completion, and
-                        // kept when it has.
-                        if (result.Result?.hasCompleted != true)
+                        // The spinner is hidden when the fetch still has pages to come, and kept
+                        // when it has none.
+                        if (result.Result?.HasMore != false)
                         {
-                            _conversationsCollection.SetLoading(false);
+                            _conversationsCollection.Loading = false;
                         }
                         _isInitialLoadFinished = true;
-                        _pullToRefresh.SetData();
+                        _pullToRefresh.SetRefreshing(false);
                         _conversationsProvider.InitialLoadTask = null;
                     });
                 }
@@ -833,27 +820,40 @@ namespace Highrise.UI
 
             _deleteConversations.OnClick(OnDeleteSelectedConversations);
             
-            RegisterAnimatedButton(_seeAllSuggestions);
+            _seeAllSuggestions.onClick += OnSeeAllSuggestionsPress;
 
-            NotificationManager.Add<ConversationUpdated>(OnConversationUpdated);
-            NotificationManager.Add<ConversationDeleted>(OnConversationDeleted);
-            NotificationManager.Add<VoiceCallUpdated>(OnVoiceCallUpdated);
-            NotificationManager.Add<InvalidateConversations>(OnInvalidateConversations);
-            NotificationManager.Add<NewInboxMessage>(OnNewInboxMessage);
-            NotificationManager.Add<StreakInfoUpdated>(OnStreakInfoUpdated);
-            NotificationManager.Add<RequestOpenConversation>(OnRequestOpenConversation);
-            NotificationManager.Add<NewConversationCreated>(OnNewConversationCreated);
+            Signal.Add<ConversationUpdated>(OnConversationUpdated);
+            Signal.Add<ConversationDeleted>(OnConversationDeleted);
+            Signal.Add<VoiceCallUpdated>(OnVoiceCallUpdated);
+            Signal.Add<InvalidateConversations>(OnInvalidateConversations);
+            Signal.Add<NewInboxMessage>(OnNewInboxMessage);
+            Signal.Add<StreakInfoUpdated>(OnStreakInfoUpdated);
+            Signal.Add<RequestOpenConversation>(OnRequestOpenConversation);
+            Signal.Add<NewConversationCreated>(OnNewConversationCreated);
+        }
+
+        /// <summary>
+        /// Reloads the conversations once the given load (if any) has finished.
+        /// </summary>
+        private void WaitForTaskAndReloadData(Task task)
+        {
+            RunAsync(async ctx =>
+            {
+                if (task != null)
+                    await task;
+                _conversationsCollection.Reload();
+            });
         }
 
         private void OnNewConversationCreated(NewConversationCreated signal)
         {
-            _conversationsCollection.WaitForTaskAndReloadData(_conversationsProvider.InitialTask);
+            WaitForTaskAndReloadData(_conversationsProvider.InitialLoadTask);
         }
 
         void OnSearchCleared()
         {
-            // Nothing happens until the user-list collection has been created by See All.
-            if (this.Q(UICollectionCellTypes.ConversationUser) == null)
+            // Nothing happens until the search and user-list cells exist.
+            if (_searchCells == null)
             {
                 return;
             }
@@ -863,9 +863,9 @@ namespace Highrise.UI
             if (_searchProvider == null)
             {
                 _searchQuery = string.Empty;
-                this.ExSetVisualElementDisplayCrossFade(null, _searchInput.parent, false);
-                _conversationsCollection.Q(UICollectionCellTypes.Search).SetDisplay(false);
-                _conversationsCollection.Q(UICollectionCellTypes.ConversationNormal).SetDisplay(true);
+                _searchInput.parent.SetDisplay(false);
+                _searchContainer.SetDisplay(false);
+                _conversationsCollection.SetDisplay(true);
                 _cancelSearchButton.SetDisplay(false);
                 _isInitialLoadFinished = true;
 
@@ -873,8 +873,8 @@ namespace Highrise.UI
             }
 
             _cancelSearchButton.SetDisplay(false);
-            _conversationsCollection.Q(UICollectionCellTypes.Search).SetDisplay(false);
-            _conversationsCollection.Q(UICollectionCellTypes.ConversationNormal).SetDisplay(true);
+            _searchContainer.SetDisplay(false);
+            _conversationsCollection.SetDisplay(true);
             _isInitialLoadFinished = true;
         }
 
@@ -887,8 +887,8 @@ namespace Highrise.UI
             _cancelSearchButton.OnClick(() =>
             {
                 _searchInput.value = string.Empty;
-                this.ExFadeInOutBottomUp(_conversationsCollection.Q(UICollectionCellTypes.ConversationNormal),
-                    _conversationsCollection);
+                _conversationsCollection.SetDisplay(true);
+                _searchContainer.SetDisplay(false);
                 _cancelSearchButton.SetDisplay(false);
                 _isInitialLoadFinished = true;
                 _suggestionsContainer.SetDisplay(false);
@@ -911,35 +911,29 @@ namespace Highrise.UI
 
         private void PerformSearch()
         {
-            // Search runs only once the ConversationUser collection exists.
-            if (this.Q(UICollectionCellTypes.ConversationUser) == null)
+            // Search runs only once the search cells exist.
+            if (_searchCells == null)
             {
                 return;
             }
 
-            var thisCollection = this.Q(UICollection.UssClass);
-            var searchCollection = thisCollection.Q(UICollectionCellTypes.Search);
+            var searchCollection = _searchCells;
 
             _isInitialLoadFinished = false;
 
-            // The search collection is created once and takes the main collection's orientation
-            // and cells. Later searches only update the query.
-            if (searchCollection == null)
+            // The search provider is created once. Later searches only update the query.
+            if (_searchProvider == null)
             {
-                UICollection.SetClassList(thisCollection, UICollectionCellTypes.Search);
-                searchCollection = thisCollection.Q(UICollection.UssClass).Q(UICollectionCellTypes.Search);
-                searchCollection.SetIsVertical(_conversationsCollection.IsVertical);
-                searchCollection.Cells = _searchCells;
                 _searchProvider = new UIConversationsSearchProvider(_searchQuery, _searchDebouncer,
                     OnSeeAllClicked, (conversation) => OnConversationClicked(conversation), (user) => OnUserClicked(user));
                 searchCollection.Provider = _searchProvider;
             }
 
             _conversationsCollection.SetDisplay(false);
-            _searchContainer.ExFadeInOutBottomUp(searchCollection);
+            _searchContainer.SetDisplay(true);
 
             _searchProvider.UpdateQuery(_searchQuery);
-            searchCollection.ReloadData();
+            searchCollection.Reload();
 
             _isInitialLoadFinished = true;
         }
@@ -948,8 +942,8 @@ namespace Highrise.UI
         {
             // The reload waits for the current initial task; the deletion is applied to the
             // provider straight away.
-            _conversationsCollection.WaitForTaskAndReloadData(_conversationsProvider.InitialTask);
-            _conversationsProvider?.DeleteConversation(signal.conversationId);
+            WaitForTaskAndReloadData(_conversationsProvider.InitialLoadTask);
+            _conversationsProvider?.DeleteConversation(signal.ConversationId);
         }
 
         private void OnConversationUpdated(ConversationUpdated signal)
@@ -964,13 +958,13 @@ namespace Highrise.UI
 
         private void OnVoiceCallUpdated(VoiceCallUpdated signal)
         {
-            var hasUpdated = _conversationsProvider.UpdateActiveCallId(signal.conversationId, signal.callId);
+            var hasUpdated = _conversationsProvider.UpdateActiveCallId(signal.Call?.ConversationId, signal.Call?.Id);
             if (!hasUpdated)
             {
                 return;
             }
 
-            _conversationsCollection.RerenderData();
+            _conversationsCollection.Reload();
         }
 
         private void OnNewInboxMessage(NewInboxMessage signal)
@@ -985,14 +979,14 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-        NotificationManager.Remove<ConversationUpdated>(OnConversationUpdated);
-        NotificationManager.Remove<ConversationDeleted>(OnConversationDeleted);
-        NotificationManager.Remove<VoiceCallUpdated>(OnVoiceCallUpdated);
-        NotificationManager.Remove<InvalidateConversations>(OnInvalidateConversations);
-            NotificationManager.Remove<NewInboxMessage>(OnNewInboxMessage);
-            NotificationManager.Remove<StreakInfoUpdated>(OnStreakInfoUpdated);
-            NotificationManager.Remove<RequestOpenConversation>(OnRequestOpenConversation);
-            NotificationManager.Remove<NewConversationCreated>(OnNewConversationCreated);
+        Signal.Remove<ConversationUpdated>(OnConversationUpdated);
+        Signal.Remove<ConversationDeleted>(OnConversationDeleted);
+        Signal.Remove<VoiceCallUpdated>(OnVoiceCallUpdated);
+        Signal.Remove<InvalidateConversations>(OnInvalidateConversations);
+            Signal.Remove<NewInboxMessage>(OnNewInboxMessage);
+            Signal.Remove<StreakInfoUpdated>(OnStreakInfoUpdated);
+            Signal.Remove<RequestOpenConversation>(OnRequestOpenConversation);
+            Signal.Remove<NewConversationCreated>(OnNewConversationCreated);
             _conversationsCollection.Provider?.Dispose();
             _searchProvider?.Dispose();
             _conversationsProvider?.Dispose();
@@ -1001,51 +995,48 @@ namespace Highrise.UI
 
         private void OnStreakInfoUpdated(StreakInfoUpdated signal)
         {
-            var streakInfo = signal.StreakInfoResult;
+            var streakInfo = signal.StreakInfo;
 
-            // Updates from a socket, or a streak that is no longer active, go this way. An
-            // inactive streak not from a socket returns here, so the removal at the end only runs
-            // for an active streak whose ActiveStreak is false, which never happens.
-            if (streakInfo is not { ActiveStreak: true } || signal.FromSocketAction)
+            // Updates of a conversation's streak (they name it), or a streak that is no longer
+            // active, go this way. An inactive streak naming no conversation returns here, so the
+            // removal at the end only runs for an active streak whose IsActive is false, which
+            // never happens.
+            if (streakInfo is not { IsActive: true } || signal.ConversationId != null)
             {
-                if (streakInfo is not { ActiveStreak: true } && !signal.FromSocketAction)
+                if (streakInfo is not { IsActive: true } && signal.ConversationId == null)
                 {
                     return;
                 }
 
                 async Task LoadStreakConversationAsync(AsyncContext ctx)
                 {
-                    // int.MaxValue is passed as the pagination argument with a page size of 1, to
-                    // get only the single streak conversation.
                     var result =
-                        await new LoadConversationsCall(ConversationFilterType.Streaks, int.MaxValue, 1, false)
-                            .SendAsync();
+                        await InboxManager.Instance.GetConversationsAsync(ctx);
 
-                    if (!result.success)
+                    if (result == null)
                     {
                         return;
                     }
 
                     var streakChat =
-                        result.result.conversations.FirstOrDefault(c =>
-                            c.conversationType == ConversationType.Streaks);
+                        result.Conversations.FirstOrDefault(c =>
+                            c.StreakInfo is { IsActive: true });
                     if (streakChat == null)
                     {
                         return;
                     }
 
-                    await _friendsList.AddOrUpdateConversation(streakChat, ctx);
+                    _friendsList.Refresh();
                 }
 
-                // The load waits until the friends list is bound before it touches it.
-                this.WaitBinding(_friendsList, LoadStreakConversationAsync);
+                RunAsync(LoadStreakConversationAsync);
 
                 return;
             }
 
-            if (!streakInfo.ActiveStreak)
+            if (!streakInfo.IsActive)
             {
-                _friendsList.RemoveConversation(c => c.conversationType == ConversationType.Streaks);
+                _friendsList.Refresh();
             }
         }
 
@@ -1053,20 +1044,16 @@ namespace Highrise.UI
         {
             // The new provider goes to the collection for the current mode, then the reload waits
             // for its Prefetch when hardRefresh is set.
-            var conversation = InEditMode
-                ? UICollectionCellTypes.ConversationEditMode
-                : UICollectionCellTypes.ConversationNormal;
-
             // The old provider is disposed first so it stops listening to indicator signals.
             _conversationsProvider?.Dispose();
-            _conversationsProvider = new UIConversationsProvider(ConversationFilterType.All, OnConversationClicked, OnMessageRequestsClicked,
+            _conversationsProvider = new UIConversationsProvider(ConversationFilterType.AllJoined, OnConversationClicked, OnMessageRequestsClicked,
                 OnUserClicked, OnFetchEnd, OnCrewClicked);
-            _conversationsCollection.Q(conversation)?.SetProvider(_conversationsProvider);
-            _conversationsCollection.Q(conversation)?.ReloadData();
+            _conversationsCollection.Provider = _conversationsProvider;
+            _conversationsCollection.Reload();
 
             if (hardRefresh)
             {
-                _conversationsCollection.WaitForTaskAndReloadData(_conversationsProvider?.Prefetch());
+                _conversationsProvider.Fetch(true);
             }
 
             _friendsList.Reset();
@@ -1083,93 +1070,103 @@ namespace Highrise.UI
 
         private void EndRefreshing()
         {
-            _friendsList.RerenderData();
+            _friendsList.Refresh();
         }
         
         private void OnSeeAllClicked(ConversationFilterType filter)
         {
             // The earlier user list is disposed and removed before a new one is made, so only one
             // provider per filter list stays alive.
-            var conversationsList = _conversationsCollection.Q(UICollectionCellTypes.ConversationUser);
+            var conversationsList = _searchCells;
             
-            conversationsList?.Dispose();
+            conversationsList.Provider?.Dispose();
             
-            conversationsList?.Remove();
-            
-            UICollection.SetClassList(_conversationsCollection.Q(UICollection.UssClass), UICollectionCellTypes.ConversationUser);
-            
-            var newConversationList = _conversationsCollection.Q(UICollectionCellTypes.ConversationUser);
-            
-            newConversationList.SetIsVertical(_conversationsCollection.IsVertical);
-            newConversationList.CellProvider = _conversationsCollection.CellProvider;
-            newConversationList.Cells = _conversationsCollection.Cells;
+            var newConversationList = conversationsList;
             
             newConversationList.Provider = new UIConversationsProvider(filter, OnConversationClicked, OnMessageRequestsClicked,
                 OnUserClicked, OnFetchEnd, OnCrewClicked);
+            // The search provider is gone from the cells, so the next search sets it again.
+            _searchProvider = null;
             
-            newConversationList.SetLoading(true);
-            newConversationList.ReloadData();
+            newConversationList.Loading = true;
+            newConversationList.Reload();
 
             _conversationsCollection.SetDisplay(false);
-            _searchContainer.ExFadeInOutBottomUp(newConversationList);
+            _searchContainer.SetDisplay(true);
         }
         
         private void OnUserClicked(User user)
         {
-            var userStateService = CoreEngine.Instance.Get<UserStateService>();
             // Tapping yourself does nothing.
-            if (user.id == userStateService.CurrentUser.id)
+            if (user.Id == User.Local?.Id)
             {
                 return;
             }
 
-            new RequestCreateConversationCall(user.id)
-                .OnSuccess(this, r =>
+            RunAsync(async ctx =>
+            {
+                var conversation = await InboxManager.Instance.CreateConversationAsync(ctx, new[] { user.Id });
+                if (conversation == null)
                 {
-                    _ = ModulesClient.Instance.UIController.Dismiss();
-                    _ = ModulesClient.Instance.UIManager.UIMessages.ShowChat(r.result);
-                }).Send();
+                    return;
+                }
+
+                Dismiss();
+                Signal.Send(new RequestOpenConversation { Conversation = conversation });
+            });
         }
 
         private void OnCrewClicked(Crew crew)
         {
             // The prompt is not awaited: the screen is dismissed and the crew opens without
             // waiting for the choice.
-            _ = ModulesClient.Instance.UIController
-                .Show(new ConfirmUIMessage(
-                    "Are you sure you want to enter this Crew? Make sure you’ve read their rules.",
-                    new PromptOptionData("Confirm", actionType: PromptActionType.Confirm),
-                    new PromptOptionData("Cancel", actionType: PromptActionType.Cancel)));
-            _ = ModulesClient.Instance.UIController.Dismiss();
-            _ = ModulesClient.Instance.UIManager.UIRooms.ShowCrewDetail(crew.Id);
+            UIGenericMenuManager.Present(new UIActionSheet.Options
+            {
+                Description = "Are you sure you want to enter this Crew? Make sure you’ve read their rules.",
+                Buttons = new[]
+                {
+                    new UIActionSheet.Button { Content = "Confirm" },
+                    new UIActionSheet.Button { Content = "Cancel", Style = UIActionSheet.ButtonStyle.Cancel }
+                }
+            });
+            Dismiss();
+            RunAsync(async ctx =>
+            {
+                var crewConversation = await InboxManager.Instance.FindCrewConversationAsync(ctx, crew.Id);
+                if (crewConversation != null)
+                {
+                    Signal.Send(new RequestOpenConversation { Conversation = crewConversation });
+                }
+            });
         }
 
         private void OnConversationClicked(Highrise.Inbox.Conversation conversation)
         {
-            _ = ModulesClient.Instance.UIController.Dismiss();
-            _ = ModulesClient.Instance.UIManager.UIMessages.ShowChat(conversation);
+            Dismiss();
+            Signal.Send(new RequestOpenConversation { Conversation = conversation });
         }
 
         private void OnMessageRequestsClicked()
         {
             // Opens requests at the first item with unread messages, or with null when there is
             // none.
-            var mark = _conversationsProvider.Items.FirstOrDefault(uc => uc.unreadMessages > 0)?.conversation;
-            _ = ModulesClient.Instance.UIManager.UIMessages.ShowMessageRequest(mark?.id);
+            var mark = _conversationsProvider.Items.OfType<ConversationDisplayItem>().FirstOrDefault(uc => uc.Conversation.UnreadCount > 0)?.Conversation;
+            Signal.Send(new RequestOpenConversation { Conversation = mark });
         }
 
         private void OnSeeAllSuggestionsPress()
         {
-            _suggestionsContainer.ExSetVisualElementDisplayCrossFade(_recommendedHeader);
-            this.ExFadeInOutBottomUp(_suggestionsContainer, _conversationsCollection);
+            _recommendedHeader.SetDisplay(true);
+            _suggestionsContainer.SetDisplay(true);
+            _conversationsCollection.SetDisplay(false);
         }
 
         private void OnFetchEnd()
         {
-            _conversationsCollection.ReloadData();
-            var last = _conversationsCollection.Items?.LastOrDefault();
+            _conversationsCollection.Reload();
+            var last = _conversationsProvider?.Items.LastOrDefault();
             // The spinner stays unless the last item is an empty placeholder.
-            _conversationsCollection.SetLoading(!(last?.isEmpty ?? false));
+            _conversationsCollection.Loading = !(last is Separator);
             _friendsList.Reset();
         }
 
@@ -1186,19 +1183,15 @@ namespace Highrise.UI
             if (_inEditMode)
             {
                 AddToClassList(UssConversationsEditMode);
-                _conversationsCollection.SetVirtualized(false);
-                _conversationsCollection.SetInitiallyScrolled(true);
                 SetNonConversationsEnabled(false);
             }
             else
             {
                 RemoveFromClassList(UssConversationsEditMode);
-                _conversationsCollection.SetVirtualized(false);
-                _conversationsCollection.SetInitiallyScrolled(true);
                 SetNonConversationsEnabled(true);
             }
 
-            _conversationsCollection.ReloadData();
+            _conversationsCollection.Reload();
         }
 
         private void SetNonConversationsEnabled(bool enabled)
@@ -1212,8 +1205,8 @@ namespace Highrise.UI
 
         public void ReadAll()
         {
-            DataStore.Store(TransferAction.MessageMarkAllAsSeen, this);
-            _conversationsCollection.ReloadData();
+            RunAsync(ctx => InboxManager.Instance.MarkAllConversationsAsReadAsync(ctx));
+            _conversationsCollection.Reload();
         }
 
         public void OnDeleteSelectedConversations()
@@ -1230,31 +1223,30 @@ namespace Highrise.UI
 
         public void ComposeNewConversation()
         {
-            _ = ModulesClient.Instance.UIManager.UIMessages.ShowConversationStart();
+            _searchInput.Focus();
         }
 
         private void ShowConversationDeletionPrompt()
         {
             var conversationLength = _conversationsProvider.SelectedConversations.Count.ToString();
-            var title = string.Concat(nameof(TextKey.MessagesPromptDeleteConversationsTitle).GetTranslation(), " (",
+            var title = string.Concat(Loc.Get("MessagesPromptDeleteConversationsTitle"), " (",
                 conversationLength, ")");
-            var message = nameof(TextKey.MessagesPromptDeleteConversationsMessage).GetTranslation();
-            var deleteText = nameof(TextKey.MessagesPromptDeleteConversationsConfirm).GetTranslation();
-            var cancelText = nameof(TextKey.MessagesPromptDeleteConversationsCancel).GetTranslation();
+            var message = Loc.Get("MessagesPromptDeleteConversationsMessage");
+            var deleteText = Loc.Get("MessagesPromptDeleteConversationsConfirm");
+            var cancelText = Loc.Get("MessagesPromptDeleteConversationsCancel");
 
-            InboxPromptModel model = new InboxPromptModel()
+            UIActionSheet.Options model = new UIActionSheet.Options()
             {
-                dialogTitle = title,
-                dialogMessage = message,
-                closeText = "",
-                buttons = new List<InboxPromptButtonModel>()
+                Title = title,
+                Description = message,
+                Buttons = new[]
                 {
-                    new(deleteText, PromptActionType.Confirm, DeleteSelectedConversations),
-                    new(cancelText, PromptActionType.Cancel)
+                    new UIActionSheet.Button { Content = deleteText, Style = UIActionSheet.ButtonStyle.Destructive, Action = DeleteSelectedConversations },
+                    new UIActionSheet.Button { Content = cancelText, Style = UIActionSheet.ButtonStyle.Cancel }
                 }
             };
 
-            ModulesClient.Instance.UIManager.UIInbox.OpenInboxPrompt(model);
+            UIGenericMenuManager.Present(model);
         }
 
         private void DeleteSelectedConversations()
@@ -1267,15 +1259,14 @@ namespace Highrise.UI
             {
                 // When the deletion began from inside a chat, the prompt is closed and the screen
                 // dismissed; otherwise a plain dismiss message is shown.
-                if (CoreEngine.Instance.Get<DataStore>().WasStored(TransferAction.DeleteConversationsWhileInChat,
-                        this))
+                if (InboxManager.Instance.ActiveConversation != null)
                 {
-                    DataStore.Store(TransferAction.InboxPromptClosed, this);
-                    _ = ModulesClient.Instance.UIController.Dismiss();
+                    InboxManager.Instance.ActiveConversation = null;
+                    Dismiss();
                 }
                 else
                 {
-                    ModulesClient.Instance.UIController.Show(new DismissUIMessage());
+                    Dismiss();
                 }
             }
 
@@ -1283,15 +1274,17 @@ namespace Highrise.UI
             {
                 // A lazy query: each enumeration looks the cells up again by id, so the fade loop
                 // and the hide pass each run their own lookup.
-                var targetCells = conversationIds.Select(id => this.Q<UIConversationCell>(id));
+                var targetCells = conversationIds.Select(id => this.Query<UIConversationCell>().ToList()
+                    .FirstOrDefault(c => c.Conversation?.Id == id)).Where(c => c != null);
                 foreach (var targetCell in targetCells)
                 {
                     targetCell.SetDisplay(true);
 
-                    targetCell.ClearBackgroundColor();
+                    targetCell.style.backgroundColor = StyleKeyword.Null;
 
-                    CaltaNiaLog.Print("[Delete Conversations] Item with {0}", targetCell.Data.conversation.id);
-                    await this.ExAsyncFadeInOut(targetCell, ctx);
+                    CaltaNiaLog.Print("[Delete Conversations] Item with {0}", targetCell.Conversation.Id);
+                    FadeOutAnimation(targetCell);
+                    await ctx.WaitAsync(TimeSpan.FromSeconds(CollectionFadeInOutDuration));
                 }
 
                 // Cancelling after the fades stops the work before cells are hidden or the server
@@ -1302,27 +1295,31 @@ namespace Highrise.UI
                     c.SetDisplay(false);
                 });
 
-                _conversationsCollection.SetLoading(true);
+                _conversationsCollection.Loading = true;
 
                 // Clear up the selected conversations, otherwise is noticeable when navigating to
                 // another Conversation, if for example you cancel the confirmation prompt of this page
                 _conversationsProvider.ClearSelectedConversations();
                 // Empty placeholders are dropped before the call, so the list does not show as
                 // empty while the deletion runs.
-                _conversationsProvider.Items = _conversationsProvider.Items.Where(i => !i.isEmpty).ToList();
-                var result = await new DeleteConversationsCall(conversationIds.ToArray()).SendAsync(ctx: ctx);
+                _conversationsProvider.Items.RemoveAll(i => i is Separator);
+                var result = await InboxManager.Instance.BatchDeleteConversationsAsync(ctx, conversationIds.ToArray());
                 ctx.ThrowIfCanceled();
-                if (result.success)
+                if (result)
                 {
                     // Success triggers a reload through OnInvalidateConversations. On failure the
                     // list is only rerendered.
-                    NotificationManager.Dispatch(new InvalidateConversations());
+                    Signal.Send(new InvalidateConversations());
                 }
 
-                _conversationsCollection.RerenderData();
+                _conversationsCollection.Reload();
             }
 
-            this.WaitBinding(_conversationsCollection, DeleteConversationsAsync, OnConversationsDeleted);
+            RunAsync(async ctx =>
+            {
+                await DeleteConversationsAsync(ctx);
+                OnConversationsDeleted(true);
+            });
             // Edit mode ends at once, while the deletion runs in the background.
             ToggleEditMode();
         }
@@ -1344,14 +1341,14 @@ namespace Highrise.UI
             _searchProvider = null;
             _searchDebouncer?.Dispose();
 
-            this.ExFadeInOutBottomUp(_conversationsCollection.Q(UICollectionCellTypes.ConversationNormal),
-                _searchContainer.Q<UICollection>(), true, false);
+            _conversationsCollection.SetDisplay(true);
+            _searchContainer.SetDisplay(false);
         }
 
         private void OnRequestOpenConversation(RequestOpenConversation signal)
         {
             var conversation = signal.Conversation;
-            _ = ModulesClient.Instance.UIManager.UIMessages.ShowChat(conversation);
+            InboxManager.Instance.ActiveConversation = conversation;
         }
 
         private static Tween FadeInAnimation(VisualElement target)
@@ -1363,7 +1360,7 @@ namespace Highrise.UI
             return Tween.Create()
                 .Add(1f, CollectionFadeInOutDuration, (v, d) =>
                 {
-                    v.style.opacity = v.ExEaseOutWater(d);
+                    v.style.opacity = Easings.Interpolate(d, Easings.Functions.SineEaseOut);
                     v.MarkDirtyRepaint();
                 }, target)
                 .SetOnComplete(static (v, t) =>
@@ -1385,7 +1382,7 @@ namespace Highrise.UI
             return Tween.Create()
                 .Add(1f, CollectionFadeInOutDuration, (v, d) =>
                 {
-                    v.style.opacity = v.ExEaseInWater(d);
+                    v.style.opacity = Easings.Interpolate(d, Easings.Functions.SineEaseIn);
                     v.MarkDirtyRepaint();
                 }, target)
                 .SetOnComplete(static (v, t) =>

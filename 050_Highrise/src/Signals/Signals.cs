@@ -36,6 +36,7 @@ namespace Highrise.Signals
     {
         public bool ForceRefresh;
         public bool ShouldScrollToBeginning;
+        public string ConversationId;
     }
 
     /// <summary>

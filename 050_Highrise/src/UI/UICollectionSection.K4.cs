@@ -49,6 +49,14 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
+		/// Shows or hides the loading cell of this section's cells (see UICollectionCells.Loading).
+		/// </summary>
+		public void SetIsLoading(bool isLoading) {
+			if (Cells != null)
+				Cells.Loading = isLoading;
+		}
+
+		/// <summary>
 		/// Starts loading the next page of a provider that loads in pages.
 		/// </summary>
 		public void Prefetch() {

@@ -10,5 +10,11 @@ namespace fbs.networking.socket.inbox
 		Unjoined,
 		Trades,
 		Groups,
+		Priority,
+		VIPSuggested,
+		TrendingCreators,
+		CreatorMarketplace,
+		Users,
+		Crews,
 	}
 }
