@@ -179,9 +179,8 @@ namespace Highrise.UI
             UIFeedPostMenuModel prefab = AssetConfig.UIFeedPostMenu.Prefab;
             UIFeedPostMenuModel model = (UIFeedPostMenuModel)UIContextMenuModel.Instantiate(prefab, null);
             model.Setup(item.Post, withModalBackground: false, withDismissIcon: false, withShareButton: false, withPopInAnimation: false, forceShowProfilePostIndicator: false, isProfileLook: _mode == ProfilePostsMode.Looks);
-            // The menu is placed at the cell whose child index matches the item index. This
-            // depends on the grid children matching the item order.
-            model.ShowAround(Cells.Container.ChildAt(item.Index));
+            // The menu is placed at the shown cell of the item's index.
+            model.ShowAround(Cells.GetCell(_userPostsProvider.Items.IndexOf(item)));
             User user = _user;
             if (user != null && user.IsLocal)
             {

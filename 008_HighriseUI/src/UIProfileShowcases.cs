@@ -19,14 +19,16 @@ namespace Highrise.UI
 
         public static UIProfileShowcases Instantiate(User user)
         {
-            return null;
+            var showcases = new UIProfileShowcases();
+            showcases.BindUser(user);
+            BindHierarchy(showcases);
+            return showcases;
         }
         
         protected override void Bind()
         {
             base.Bind();
-            this.RegisterSignal<ItemShowcaseStatusChangedSignal>(OnItemShowcaseStatusUpdate);
-            UIStyle.ConvertWorldLengthsToPixels(_cells);
+            Subscribe<ItemShowcaseStatusChangedSignal>(OnItemShowcaseStatusUpdate);
             _cells.Refresh();
         }
 
@@ -46,7 +48,7 @@ namespace Highrise.UI
             {
                 CreateNewProvider();
             }
-            ClassAddOrRemove(UIStyle.ClassField, UIModelSystem.EditorEnabled);
+            EnableInClassList("field", UnityEngine.Application.isEditor);
             _cells.SetCellProvider(_provider);
             // Skips a fetch while one is still running. The flag stops a second request during the
             // same display period.
@@ -60,7 +62,7 @@ namespace Highrise.UI
 
         protected override void OnDisplayEnd()
         {
-            base.ClassRemove(UIStyle.ClassField);
+            RemoveFromClassList("field");
             _provider.IsNeedRefreshData = false;
             _provider.ClearData();
             // Reset here so that the next display fetches fresh data, since the data was just
@@ -78,43 +80,28 @@ namespace Highrise.UI
         {
             // Only the user's own profile reacts to showcase changes, which come from this user's
             // page set.
-            if (!(_user is { IsSelf: true }))
+            if (!(_user is { IsLocal: true }))
             {
                 return;
             }
-            // Items missing from the page set or failing to parse are ignored without an error.
-            if (_user.GetPageSet().Items.TryGetValue(signal.ItemId, out var item) && ShowcasesProvider.ShowcaseViewData.TryParse(item, out var result))
+            // Signals without an item are ignored without an error.
+            if (signal.Item != null)
             {
-                if (signal.IsShowcased)
+                if (signal.Added)
                 {
-                    _provider.AddNewShowcase(result);
+                    _provider.AddNewShowcase(signal.Item);
                 }
                 else
                 {
-                    _provider.RemoveShowcase(result);
+                    _provider.RemoveShowcase(signal.Item);
                 }
             }
         }
 
         void CreateNewProvider()
         {
-            _provider = new ShowcasesProvider(MaxItemCount.Current.Snapshot, _user);
-            if (_user.IsFetchingPageSet)
-            {
-                // The handler removes itself after the first load, so it applies the page set only
-                // once.
-                Action<PageSet> onComplete = null;
-                onComplete = delegate(PageSet set)
-                {
-                    _provider.SetPageSet(set);
-                    _user.PageSetLoaded -= onComplete;
-                };
-                _user.PageSetLoaded += onComplete;
-            }
-            else
-            {
-                _provider.SetPageSet(_user.GetPageSet());
-            }
+            // Only the user's own showcases get the leading add item.
+            _provider = new ShowcasesProvider(_user, _user.IsLocal ? AddNewShowcase : null);
         }
 
         void OnPageReset(PageReset evt)
@@ -128,7 +115,7 @@ namespace Highrise.UI
 
         void OnScrollToBeginning(ScrollToBeginning signal)
         {
-            _cells.ScrollToStart();
+            _cells.ScrollTo(0);
         }
         
         [Preserve]
