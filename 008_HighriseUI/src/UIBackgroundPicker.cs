@@ -116,7 +116,11 @@ namespace Highrise.UI
                 .ToArray();
 
             _backgroundItems.SetEnabled(true);
-            _backgroundItems.Bind(selectableBackgroundItems, (index, view) =>
+            _backgroundItems.Clear();
+            for (var i = 0; i < selectableBackgroundItems.Length; i++)
+                bindCell(i, _backgroundItems.AddChild(new UIView()));
+
+            void bindCell(int index, UIView view)
             {
                 var background = selectableBackgroundItems[index];
                 // A thumbnail like "color:ff0000" becomes "#ff0000" for hex parsing; other
@@ -132,7 +136,7 @@ namespace Highrise.UI
                         ? Color.white
                         : new Color(1, 1, 1, 0.5f);
                 view.onClick = () => OnBackgroundSelected(background, index);
-            });
+            }
         }
 
         /// <summary>

@@ -86,13 +86,18 @@ namespace Highrise.UI
             var emotes = AvatarManager.Instance.CreatorItems.GetEmotes().ToArray();
             _emoteItems.SetEnabled(true);
             // Rebinding on every selection refreshes which cell is marked selected.
-            _emoteItems.Bind(emotes, (index, view) =>
+            _emoteItems.Clear();
+            for (var i = 0; i < emotes.Length; i++)
+                bindCell(i, _emoteItems.AddChild(new UIView()));
+
+            void bindCell(int index, UIView view)
             {
                 var emote = emotes[index];
-                view.SetItem(emote);
-                view.SetSelected(emote.id == SelectedAnimation);
+                view.AddChild(new UIImage()).SetItem(emote, ItemIconSize.Medium);
+                // The selected cell gets a white border, as in the background picker.
+                view.style.borderTopColor = emote.ID == SelectedAnimation ? Color.white : new Color(1, 1, 1, 0.5f);
                 view.onClick = () => OnEmoteSelected(emote, index);
-            });
+            }
         }
 
         private void OnEmoteSelected(Item item, int index)

@@ -446,6 +446,12 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             base.OnDispose();
+
+            // The view's contexts end with it.
+            _ = _characterBackgroundContext.CancelAsync();
+            _ = _refreshContext.CancelAsync();
+            _ = _backgroundSaveContext.CancelAsync();
+            _ = _emoteSaveContext.CancelAsync();
             
             _hamburgerButton.RemoveFromHierarchy();
             _phoneTopBarButton.RemoveFromHierarchy();
@@ -1447,7 +1453,7 @@ namespace Highrise.UI
         /// </summary>
         private static UIAvatarView OutfitView(User user)
         {
-            var view = UIAvatarView.Instantiate(true);
+            var view = new UIAvatarView();
             view.BindUser(user);
             return view;
         }
