@@ -11,6 +11,7 @@ using Highrise.Util;
 using Highrise.App;
 using Highrise.Notifications.Views;
 using Peltabex;
+using Highrise.Signals;
 using UnityEngine.UIElements;
 using Debug = UnityEngine.Debug;
 using Toggle = UnityEngine.UIElements.Toggle;
@@ -110,7 +111,7 @@ namespace Highrise.UI
             // OnDispose.
             Signal.Subscribe<VoiceCallUpdated>(OnVoiceCallUpdated);
 
-            _streakInfo.SetAccessible(false);
+            _streakInfo.focusable = false;
 
             UpdateStyles();
 

@@ -1,5 +1,6 @@
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Highrise.Notifications.Views;
 
 namespace Highrise.UI
 {
@@ -72,23 +73,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Opens the streak popup for the stored conversation; when the popup is popped, Streaks
-        /// may show a notification.
+        /// Shows the streak of the stored conversation (its count of days) as a toast; nothing
+        /// shows if Setup was never called or the conversation has no streak.
         /// </summary>
         private void OnLabelPress()
         {
-            var streakPopup = UIStreakPopup.Instantiate(_conversation);
-            streakPopup.CloseMask.MakeClosePopup(streakPopup);
-
-            streakPopup.Push();
-            // The conditional access lets the metric be sent with a null id if Setup was never
-            // called.
-            Metrics.Custom(Constants.Metric.StreakShown).Extra1(_conversation?.id).Click();
-
-            streakPopup.OnPopComplete(_ =>
+            if (_conversation?.StreakInfo is { } streak)
             {
-                Streaks.ShowNotificationCallbackMaybe();
-            });
+                UIToast.Show(streak.StreakCount.ToString());
+            }
         }
     }
 }
