@@ -149,7 +149,7 @@ namespace Highrise.UI
             var isHrPlusSubscriber = user.IsSubscriber;
             _hrPlusGroup.style.display = isHrPlusSubscriber ? DisplayStyle.None : DisplayStyle.Flex;
             // Daily quests show while the user has missions.
-            _dailyQuestsCell.style.display = MissionsManager.Instance.Campaigns?.Length > 0 ? DisplayStyle.Flex : DisplayStyle.None;
+            _dailyQuestsCell.style.display = MissionsManager.Instance?.Campaigns?.Length > 0 ? DisplayStyle.Flex : DisplayStyle.None;
             // Daily rewards need an active subscription.
             _dailyRewardsCell.style.display = isHrPlusSubscriber ? DisplayStyle.Flex : DisplayStyle.None;
             _crewCell.SetupWithCrew(user.Crew);
@@ -277,7 +277,7 @@ namespace Highrise.UI
             var quests = _dailyQuestsCell.Q("quests");
             var showIndicator = false;
             // The indicator shows if any mission has rewards; an empty mission list hides it.
-            foreach (var mission in MissionsManager.Instance.Campaigns ?? System.Array.Empty<CampaignV2>())
+            foreach (var mission in MissionsManager.Instance?.Campaigns ?? System.Array.Empty<CampaignV2>())
             {
                 if (mission.Rewards == null)
                     continue;
