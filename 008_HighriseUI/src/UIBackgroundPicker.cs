@@ -126,8 +126,8 @@ namespace Highrise.UI
                 // A thumbnail like "color:ff0000" becomes "#ff0000" for hex parsing; other
                 // thumbnails clear the inline colour.
                 view.style.backgroundColor =
-                    background.ThumbnailUrl?.StartsWith("color:") == true
-                        ? new StyleColor(Palettes.ColorHex.Hex(background.ThumbnailUrl.Replace("color:", "#")))
+                    background.Descriptor?.ThumbnailUrl?.StartsWith("color:") == true
+                        ? new StyleColor(Palettes.ColorHex.Hex(background.Descriptor.ThumbnailUrl.Replace("color:", "#")))
                         : new StyleColor(StyleKeyword.Null);
                 // Selection is matched by Id, not reference, so a rebuilt item with the same Id
                 // still shows as selected.
