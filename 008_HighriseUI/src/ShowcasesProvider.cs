@@ -9,6 +9,9 @@ namespace Highrise.UI
     using PZ.Highrise.Game.Client;
     using PZ.Core.UI;
     using Services = Highrise.Services;
+    using fbs.networking.socket.user;
+    using Google.FlatBuffers;
+    using Highrise.Localization;
 
     /// <summary>
     /// <see cref="UICollectionAsyncProvider{T}"/> for providing Showcases
@@ -27,6 +30,74 @@ namespace Highrise.UI
         private Action _addNewShowcaseAction;
 
         /// <summary>
+        /// The cell types: the add cell and a showcase's cell.
+        /// </summary>
+        internal const int AddNewCellType = 1;
+        internal const int ShowcaseCellType = 2;
+
+        private bool _isNeedRefreshData;
+
+        /// <summary>
+        /// True while a page is being fetched.
+        /// </summary>
+        public bool IsFetchingData => FetchContext != null;
+
+        /// <summary>
+        /// Set, the provider fetches the showcases again.
+        /// </summary>
+        public bool IsNeedRefreshData
+        {
+            get => _isNeedRefreshData;
+            set
+            {
+                _isNeedRefreshData = value;
+                if (value)
+                {
+                    Fetch(forceReload: true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The user whose showcases the provider lists.
+        /// </summary>
+        public void SetCollectible(User user)
+        {
+            _user = user;
+        }
+
+        /// <summary>
+        /// Drops every listed item.
+        /// </summary>
+        public void ClearData()
+        {
+            Items.Clear();
+            NotifyDataSetChanged();
+        }
+
+        /// <summary>
+        /// Lists the item's showcase after the add item, unless it is listed.
+        /// </summary>
+        public void AddNewShowcase(GameItem item)
+        {
+            if (!Items.Any(it => it is ShowcaseItem showcaseItem && showcaseItem.Item.Id == item.Id))
+            {
+                var index = Items.Count > 0 && Items[0] is AddNewItem ? 1 : 0;
+                Items.Insert(index, new ShowcaseItem(item));
+            }
+            LayoutChanged();
+        }
+
+        /// <summary>
+        /// Takes the item's showcase out of the list.
+        /// </summary>
+        public void RemoveShowcase(GameItem item)
+        {
+            Items.RemoveAll(it => it is ShowcaseItem showcaseItem && showcaseItem.Item.Id == item.Id);
+            LayoutChanged();
+        }
+
+        /// <summary>
         /// Creates a new instance of showcases provider
         /// </summary>
         public ShowcasesProvider(User user, Action addNewShowcaseAction)
@@ -42,9 +113,12 @@ namespace Highrise.UI
         /// </summary>
         public override async Task<PrefetchResult<IShowcaseItem>?> FetchPageAsync(int pageIndex, IShowcaseItem lastKnownItem)
         {
-            var game = Dependencies.Get<Game>();
-            var showcases = await game.Showcase.LoadShowcases(_user.UserId);
-            // Showcase items keep the order returned by LoadShowcases; the add item is then placed
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetStorefrontRequest.CreateGetStorefrontRequest(fbb, fbb.CreateString(_user.UserId)).Value);
+            var response = await FetchContext.Request<GetStorefrontResponse>(fbb);
+            var showcases = Enumerable.Range(0, response.StorefrontListingsLength)
+                .Select(i => new GameItem(response.StorefrontListings(i).Value));
+            // Showcase items keep the order the server returns; the add item is then placed
             // ahead of them.
             var result = new List<IShowcaseItem>(showcases.Select(it => new ShowcaseItem(it)));
             if (_addNewShowcaseAction != null)
@@ -72,14 +146,14 @@ namespace Highrise.UI
                 // The index shift below applies only when the user is someone else and an add
                 // action is set; UIShowcases passes a null action for other users, so through that
                 // path the index is used unchanged.
-                var isOtherUser = _user.UserId != Services.UserStateService.LocalUser.userId;
+                var isOtherUser = _user.UserId != User.Local?.Id;
                 if (isOtherUser && _addNewShowcaseAction != null)
                 {
                     index -= 1;
                 }
-                // CurrentItems may hold the add item at 0, so this index must match the list order
+                // Items may hold the add item at 0, so this index must match the list order
                 // used by TypeForIndex and AsyncCellForIndex.
-                var item = CurrentItems[index];
+                var item = Items[index];
                 if (item is ShowcaseItem showcaseItem)
                 {
                     showcaseCell.Bind(showcaseItem.Item, _user);
@@ -89,7 +163,7 @@ namespace Highrise.UI
             {
                 // A recycled create cell gets its press handler again, since binding can reach a
                 // cell built for another provider.
-                createShowcaseCell.onPress = AddNewShowcase;
+                createShowcaseCell.SetOnPress(AddNewShowcase);
             }
         }
         
@@ -110,28 +184,28 @@ namespace Highrise.UI
              * If the current list does not contain showcase item of current item, it means that it is
              * not pinned before add it to the current items list else if the pin status is false, we remove the showcase item
              */
-            var existingItem = CurrentItems.FirstOrDefault(it => it is ShowcaseItem showcaseItem && showcaseItem.Item.id == item.id);
+            var existingItem = Items.FirstOrDefault(it => it is ShowcaseItem showcaseItem && showcaseItem.Item.Id == item.Id);
             // No matching showcase in the list: add it only if it is now pinned, so an unpin for
             // an item that is not shown is ignored.
             if (existingItem == null)
             {
-                if (item.pinned)
+                if (item.IsPinned)
                 {
                     var itemToAdd = new ShowcaseItem(item);
                     // Keeps the add item first. For example, with [Add, A, B] a newly pinned C
                     // goes to index 1, giving [Add, C, A, B]; with no add item it goes to index 0.
-                    var index = CurrentItems.Count > 0 && CurrentItems[0] is AddNewItem ? 1 : 0;
-                    CurrentItems.Insert(index, itemToAdd);
+                    var index = Items.Count > 0 && Items[0] is AddNewItem ? 1 : 0;
+                    Items.Insert(index, itemToAdd);
                 }
             }
-            else if (!item.pinned)
+            else if (!item.IsPinned)
             {
                 // Removes by reference the entry found above, so a duplicate entry for the same id
                 // would remain.
-                CurrentItems.Remove(existingItem);
+                Items.Remove(existingItem);
             }
             // Runs even when nothing changed, e.g. pinning an item already listed.
-            UpdateLayout();
+            LayoutChanged();
         }
 
         /// <summary>
@@ -149,11 +223,11 @@ namespace Highrise.UI
         {
             // Cell type follows the item type; an item that is neither kind gets no cell and type
             // 0 from TypeForIndex.
-            var item = CurrentItems[index];
+            var item = Items[index];
             if (item is AddNewItem)
             {
                 var createShowcaseCell = UICreateShowcaseCell.Instantiate();
-                createShowcaseCell.onPress = AddNewShowcase;
+                createShowcaseCell.SetOnPress(AddNewShowcase);
                 return createShowcaseCell;
             }
             else if (item is ShowcaseItem showcaseItem)
@@ -170,14 +244,14 @@ namespace Highrise.UI
         /// </summary>
         public override int TypeForIndex(int index)
         {
-            var item = CurrentItems[index];
+            var item = Items[index];
             if (item is AddNewItem)
             {
-                return UICreateShowcaseCell.Factory.TemplateId;
+                return AddNewCellType;
             }
             else if (item is ShowcaseItem showcaseItem)
             {
-                return UIShowcaseCell.Factory.TemplateId;
+                return ShowcaseCellType;
             }
             return 0;
         }
@@ -194,18 +268,18 @@ namespace Highrise.UI
                 return UIActionableEmptyState.Instantiate(_addNewShowcaseAction != null ? new UIActionableEmptyState.ActionableEmptyStateInfo
                 {
                     UserId = _user.UserId,
-                    LocalUserEmptyMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.local_user_showcases"),
-                    LocalUserEmptyButtonMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.local_user_showcases.button"),
-                    OtherUserEmptyMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.other_user_showcases"),
+                    LocalUserEmptyMessage = "ui.actionable_empty_state.local_user_showcases".AsLocalizedKey(),
+                    LocalUserEmptyButtonMessage = "ui.actionable_empty_state.local_user_showcases.button".AsLocalizedKey(),
+                    OtherUserEmptyMessage = "ui.actionable_empty_state.other_user_showcases".AsLocalizedKey(),
                     OnEmptyButtonClicked = _addNewShowcaseAction,
                     ImageClass = "actionable-empty-state__showcases-artwork",
                     OtherUserEmptyImageClass = "actionable-empty-state__other-user-showcases-artwork"
                 } : new UIActionableEmptyState.ActionableEmptyStateInfo()
                 {
                     UserId = _user.UserId,
-                    LocalUserEmptyMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.local_user_showcases"),
-                    LocalUserEmptyButtonMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.local_user_showcases.button"),
-                    OtherUserEmptyMessage = Services.Localization.LocalizedString("{highrise_ui}:ui.actionable_empty_state.other_user_showcases"),
+                    LocalUserEmptyMessage = "ui.actionable_empty_state.local_user_showcases".AsLocalizedKey(),
+                    LocalUserEmptyButtonMessage = "ui.actionable_empty_state.local_user_showcases.button".AsLocalizedKey(),
+                    OtherUserEmptyMessage = "ui.actionable_empty_state.other_user_showcases".AsLocalizedKey(),
                     ImageClass = "actionable-empty-state__showcases-artwork",
                     OtherUserEmptyImageClass = "actionable-empty-state__other-user-showcases-artwork"
                 });
@@ -235,7 +309,7 @@ namespace Highrise.UI
         /// </summary>
         public GameItem Item => _item;
 
-        public int ViewType() => UIShowcaseCell.Factory.TemplateId;
+        public int ViewType() => ShowcasesProvider.ShowcaseCellType;
 
         public ShowcaseItem(GameItem item)
         {
@@ -251,6 +325,6 @@ namespace Highrise.UI
         /// <summary>
         /// View type of this item
         /// </summary>
-        public int ViewType() => UICreateShowcaseCell.Factory.TemplateId;
+        public int ViewType() => ShowcasesProvider.AddNewCellType;
     }
 }

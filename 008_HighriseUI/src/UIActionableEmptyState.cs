@@ -10,7 +10,7 @@ namespace Highrise.UI
     public class UIActionableEmptyState : UIView
     {
         [Bind] private VisualElement _localUserEmpty;        
-        [Bind] private UIEmptyState _otherUserEmpty;
+        [Bind] private UILabel _otherUserEmpty;
         [Bind] private UILabel _localEmptyMessage;
         [Bind] private VisualElement _actionButton;
         [Bind] private UILabel _actionButtonLabel;
@@ -50,7 +50,7 @@ namespace Highrise.UI
                 // class may be empty for callers that omit it.
                 _emptyArtwork.SetIcon(info.OtherUserEmptyImageClass);
 
-                _otherUserEmpty.Bind(info.OtherUserEmptyMessage);
+                _otherUserEmpty.SetText(info.OtherUserEmptyMessage);
             }
             else
             {

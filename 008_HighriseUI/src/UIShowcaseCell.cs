@@ -34,9 +34,9 @@ namespace Highrise.UI
                 }
                 // The card is bound only when an owner is set; the press handler below is wired
                 // either way.
-                _itemCard.Bind(_item, _owner.UserId, ownerText);
+                _itemCard.Bind(_item).tooltip = ownerText;
             }
-            _itemCard.OnPress = OnItemPressed;
+            _itemCard.SetOnPress(OnItemPressed);
         }
 
         /// <summary>
@@ -44,31 +44,22 @@ namespace Highrise.UI
         /// </summary>
         private void OnItemPressed()
         {
-            var game = Dependencies.Get<Game>();
-            // Unavailable items do nothing on press, neither toggling nor opening the purchase
-            // viewer.
-            if (_item.unlockStatus?.UnlockStatus == UnlockStateEnum.Unavailable)
+            // An empty item does nothing on press, neither toggling nor opening the item's view.
+            if (_item.IsNone)
             {
                 return;
             }
-            // Owned items toggle their pin state; the request sends the inverse of the current
-            // pinned flag and marks limited unlocks.
-            if (OwnerUtil.IsOwned(_item))
+            // Owned items toggle their pin state; the request asks for the inverse of the current
+            // pinned flag.
+            if (_item.Amount > 0)
             {
                 // Toggle target object pin status
-                game.Showcase.TogglePinStatus(new ItemPinStatus
-                {
-                    active = !_item.pinned,
-                    itemId = _item.itemId,
-                    expiresAt = _item.expiresAt,
-                    unlockState = _item.unlockStatus?.UnlockStatus == UnlockStateEnum.Limited
-                });
+                Peltabex.Signal.Send(new ItemShowcaseStatusChangedSignal(_item, !_item.IsPinned));
                 return;
             }
             
-            // Show the unpurchased item popup
-            var targetAddress = _item.itemId;
-            OpenUnPurchasedItemViewerService.HandleShowUnPurchasedItemViewerItemForAvatarMenu(_item, game, targetAddress);
+            // Show the item's view
+            _itemCard.BindItem(_item, clickable: true, opensInspectView: true);
         }
         
         /// <summary>
@@ -78,9 +69,7 @@ namespace Highrise.UI
         {
             _item = item;
             _owner = owner;
-            // Resets the binding flag so the base Bind runs again for the new item on a reused
-            // cell.
-            _binding = false;
+            // Binds again so the new item shows on a reused cell.
             Bind();
         }
 
