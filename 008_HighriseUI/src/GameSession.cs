@@ -14,6 +14,9 @@ namespace Highrise.UI
         DEFAULT,
 
         /// <summary>Browsing items to get (the marketplace, grabs, set sales).</summary>
-        CATALOG
+        CATALOG,
+        /// <summary>Building a world, and playing in a party world.</summary>
+        CREATE,
+        PARTY
     }
 }

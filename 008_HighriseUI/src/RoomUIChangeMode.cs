@@ -18,5 +18,7 @@ public enum RoomUIChangeMode
 	DisableRaycastAndInput,
 	DisableInput,
 	HideAvatarView,
-	Default
+	Default,
+	Snapshot,
+	WatchPartyOnly
 }

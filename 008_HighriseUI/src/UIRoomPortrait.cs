@@ -25,24 +25,30 @@ namespace Highrise.UI
     {
         [Bind] private VisualElement _roomCustom;
         [Bind] private UIRoom _room;
-        [Bind] private UIChatContainer _roomChat;
+        // The chat container, live button, widgets and world info are views of classes the build
+        // leaves out (their chains are held nowhere); they are bound as plain views.
+        [Bind] private UIView _roomChat;
         [Bind] private UIRoomInfoButton _roomInfoButton;
         [Bind] private VisualElement _touchBlocker;
         [Bind] private VisualElement _editRoomButton;
         [Bind] private VisualElement _cameraButton;
-        [Bind] private UIRoomLiveButton _liveButton;
+        [Bind] private UIView _liveButton;
         [Bind] private VisualElement _keyboardDismisser;
-        [Bind] private UIWidgets _widgets;
+        [Bind] private UIView _widgets;
         [Bind] private VisualElement _topRightButtons;
         [Bind] private VisualElement _topRightButtonsContainer;
         [Bind] private VisualElement _leftNavigationButtons;
+        [Bind] private VisualElement _drawerContainer;
+        [Bind] private VisualElement _feedbackButton;
+        [Bind] private VisualElement _questsButton;
+        [Bind] private VisualElement _topRightScreenshotButton;
         private VisualElement _left;
         private VisualElement _right;
 
         private bool _startDrawerOpened, _endDrawerOpened;
         private List<VisualElement> _customButtons;
 
-        private UIWorldInfoContainer _worldInfo;
+        private UIView _worldInfo;
         private UIView _roomDirectory;
         private AsyncContext _abTestContext;
 
@@ -55,6 +61,17 @@ namespace Highrise.UI
         private const string UssVW3D = "vw3d";
         private const string UssHiddenRoomUI = "hidden-room-ui";
         private const string UssChatFocused = "chat-focused";
+
+        /// <summary>
+        /// The tag of the drawers' show and hide tweens.
+        /// </summary>
+        private const string tagVisibility = "visibility";
+
+        /// <summary>
+        /// Whether the room shows as the virtual world (the room's own edit and camera buttons then
+        /// stay non-clickable).
+        /// </summary>
+        private bool IsVirtualWorldMode { get; set; }
     }
 
     // Lua
@@ -62,7 +79,7 @@ namespace Highrise.UI
     {
         public static UIRoomPortrait Instantiate()
         {
-            var view = ToLua.Get<UIRoomPortrait>(UI.Do.Call(LuaModule.CreateInstance, LuaModule.Constants.RoomPortrait.ModuleName, LuaModule.Constants.RoomPortrait.ClassName));
+            var view = Instantiate<UIRoomPortrait>();
             return view;
         }
     }
@@ -82,7 +99,7 @@ namespace Highrise.UI
             
             var sidebar = this.Q("sidebar");
             var startDrawerPull = this.Q("start-drawer-pull");
-            HidePropertyBar();
+            this.Q("property-bar")?.Hide();
 
             _left ??= this.Q("start-drawer");
             _right ??= this.Q("end-drawer");
@@ -100,36 +117,33 @@ namespace Highrise.UI
             // DrawerWidth; with a width of 0 it shows only while left is positive.
             _right?.RegisterCallback<GeometryChangedEvent>(_ => { _right.visible = _right.resolvedStyle.left + DrawerWidth > 0; });
 
-            // Without a room the info button has nothing to bind to, so it is hidden instead.
+            // Without a room the info button has nothing to show (it follows the current room
+            // itself), so it is hidden instead.
             if (_room != null)
             {
-                _roomInfoButton.Bind(_room);
-                _room.Inject(_roomInfoButton);
+                _roomInfoButton.Show();
             }
             else
             {
                 _roomInfoButton.Hide();
             }
 
-            // Unless the params are world params with HideEmptyMenus set, the edit and camera
-            // buttons start non-clickable; OnRoomLoaded later decides their picking mode.
-            if (GetViewParams() is not UIWorldParams { HideEmptyMenus: true })
-            {
-                _editRoomButton.pickingMode = PickingMode.Ignore;
-                _cameraButton.pickingMode = PickingMode.Ignore;
-            }
+            // The edit and camera buttons start non-clickable; OnRoomLoaded later decides their
+            // picking mode.
+            _editRoomButton.pickingMode = PickingMode.Ignore;
+            _cameraButton.pickingMode = PickingMode.Ignore;
 
-            _isVirtualWorldActive = false;
+            IsVirtualWorldMode = false;
 
             if (_roomChat != null)
             {
-                _roomChat.Inject(this);
+                ModuleInjector.Inject(_roomChat, typeof(UIView));
             }
 
             // Camera button shows only where the device and OS support screenshots; on non-mobile
             // it is removed below regardless.
-            _cameraButton.SetVisibleInHierarchy(Platform.SupportedByDeviceAndOS(SupportedFeatures.Screenshot));
-            if (Platform.IsMobile)
+            _cameraButton.SetVisible(Application.isMobilePlatform);
+            if (Application.isMobilePlatform)
             {
                 if (sidebar != null)
                 {
@@ -146,37 +160,25 @@ namespace Highrise.UI
                 // to the top-right button, and each drawer button gets a tooltip.
                 _keyboardDismisser.visible = false;
                 _feedbackButton.visible = true;
-                UITooltip.BindDrawerTooltip(_feedbackButton, () => Do.Call(LuaModule.GetString, LuaModule.Constants.OpenDrawerTooltipsModule, UIUtils.FormatCapitalization(UITooltip.PlatformDrawerFeedback.Text)));
+                UITooltip.BindText(_feedbackButton, () => Strings.Get("tooltip.drawer_feedback"));
 
                 _topRightButtons.visible = true;
                 _topRightButtonsContainer.visible = true;
-                if (GetViewParams() is not UIWorldParams { HideEmptyMenus: true })
-                {
-                    UITooltip.BindDrawerTooltip(_topRightButtonsContainer, () => Do.Call(LuaModule.GetString, LuaModule.Constants.OpenDrawerTooltipsModule, UIUtils.FormatCapitalization(UITooltip.WorldCreateTooltip.Text)));
-
-                }
+                UITooltip.BindText(_topRightButtonsContainer, () => Strings.Get("tooltip.world_create"));
 
                 _questsButton.visible = true;
-                UITooltip.BindDrawerTooltip(_questsButton, () => Do.Call(LuaModule.GetString, LuaModule.Constants.OpenDrawerTooltipsModule, UIUtils.FormatCapitalization(UITooltip.QuestsTooltip.Text)));
+                UITooltip.BindText(_questsButton, () => Strings.Get("tooltip.quests"));
 
                 _roomInfoButton.visible = true;
-                UITooltip.BindDrawerTooltip(_roomInfoButton, () => Do.Call(LuaModule.GetString, LuaModule.Constants.OpenDrawerTooltipsModule, UIUtils.FormatCapitalization(UITooltip.RoomInfoTooltip.Text)));
+                UITooltip.BindText(_roomInfoButton, () => Strings.Get("tooltip.room_info"));
 
                 _cameraButton.RemoveFromHierarchy();
-                topRightScreenshotButton.visible = true;
-                UITooltip.BindDrawerTooltip(topRightScreenshotButton, () => Do.Call(LuaModule.GetString, LuaModule.Constants.OpenDrawerTooltipsModule, UIUtils.FormatCapitalization(UITooltip.ScreenshotTooltip.Text)));
+                _topRightScreenshotButton.visible = true;
+                UITooltip.BindText(_topRightScreenshotButton, () => Strings.Get("tooltip.screenshot"));
 
-                // Edit is visible only to admins, and is removed entirely for world params with
-                // HideEmptyMenus or for party worlds.
-                _editRoomButton.visible = LocalUser.IsAdmin();
-                if (GetViewParams() is UIWorldParams { HideEmptyMenus: true } || GetViewParams() is UIPartyWorldParams)
-                {
-                    _editRoomButton.RemoveFromHierarchy();
-                }
-                else
-                {
-                    UITooltip.BindDrawerTooltip(_editRoomButton, () => Do.Call(LuaModule.GetString, LuaModule.Constants.OpenDrawerTooltipsModule, UIUtils.FormatCapitalization(UITooltip.RoomEditTooltip.Text)));
-                }
+                // Edit is visible only to admins.
+                _editRoomButton.visible = User.Local?.IsAdmin ?? false;
+                UITooltip.BindText(_editRoomButton, () => Strings.Get("tooltip.room_edit"));
             }
         }
 
@@ -185,9 +187,9 @@ namespace Highrise.UI
         {
             // While chat has focus the room stops scrolling and the dismisser overlay catches taps
             // to blur chat.
-            EnableRoomScroll(!signal.IsFocused);
-            _keyboardDismisser.visible = signal.IsFocused;
-            this.SetClass(signal.IsFocused, UssChatFocused);
+            _room?.SetEnabled(!signal.focusedIn);
+            _keyboardDismisser.visible = signal.focusedIn;
+            this.SetClass(UssChatFocused, signal.focusedIn);
         }
 
         protected override void OnDispose()
@@ -207,7 +209,7 @@ namespace Highrise.UI
             BindSignal<RoomLoaded>(OnRoomLoaded);
             BindSignal<RoomUnloaded>(OnRoomUnloaded);
 
-            ActivateNavigationButtons();
+            _leftNavigationButtons.visible = true;
 
             BindSignal<GoalsHudHeadTapped>(OnGoalsHudHeadTap);
         }
@@ -215,14 +217,14 @@ namespace Highrise.UI
         protected override void OnDisplayEnd()
         {
             // Only the goals signal is unbound here; room load and unload bindings stay as bound.
-            UnbindSignal<GoalsHudHeadTapped>();
+            UnbindSignal<GoalsHudHeadTapped>(OnGoalsHudHeadTap);
         }
 
         private void OnRoomLoaded(RoomLoaded evt)
         {
             // Create and Party modes keep edit and camera non-clickable; null checks guard buttons
             // removed from the hierarchy on desktop.
-            if (UIController.Instance.CurrentGameMode == PlayModes.Create || UIController.Instance.CurrentGameMode == PlayModes.Party)
+            if (GameSession.PlayMode == GameSessionPlayMode.CREATE || GameSession.PlayMode == GameSessionPlayMode.PARTY)
             {
                 if (_editRoomButton != null)
                 {
@@ -244,15 +246,13 @@ namespace Highrise.UI
                 _editRoomButton.pickingMode = PickingMode.Position;
                 _cameraButton.pickingMode = PickingMode.Position;
             }
-
-            _newUserJourneyManager?.TryTrigger(DefaultEventName.RoomLoaded);
         }
 
         private void OnRoomUnloaded(RoomUnloaded evt)
         {
             // After unload, Create mode and WebGL keep the buttons non-clickable; every other case
             // makes them clickable again.
-            if (UIController.Instance.CurrentGameMode == PlayModes.Create || Application.platform == RuntimePlatform.WebGLPlayer)
+            if (GameSession.PlayMode == GameSessionPlayMode.CREATE || Application.platform == RuntimePlatform.WebGLPlayer)
             {
                 if (_editRoomButton != null)
                 {
@@ -291,27 +291,32 @@ namespace Highrise.UI
         {
             // The room directory is created once and reused for later opens and for the
             // screenshot's return action.
-            _roomDirectory ??= UIDirectory.Create(RoomDirectory.Room, null, "");
-            BindPageViewDirectory(_roomDirectory);
-            _roomDirectory.Display();
+            _roomDirectory ??= Instantiate<UIDirectorySearch>();
+            UIPopup.Open(_roomDirectory);
+            _roomDirectory.Display(true);
         }
 
         private void TakeRoomSnapshot() { TakeRoomSnapshot(() => { }); }
 
         public void TakeRoomSnapshot(Action onClosed)
         {
-            UI.Do.Call(LuaModule.TakeRoomSnapshot);
+            var snapshot = _room?.Snapshot();
 
-            // Closing the screenshot re-adds the room directory view, which is null if room info
-            // was never opened.
-            var screenshot = UIScreenshot.Instantiate(() => AddView(_roomDirectory), LoadingInfo.None);
-            screenshot.OnClosed = onClosed;
-            AddView(screenshot);
+            // Once the snapshot is taken the room directory view is re-added, when room info was
+            // opened, and the caller is told.
+            snapshot?.ContinueWith(_ => RunOnMainThread(() =>
+            {
+                if (_roomDirectory != null)
+                {
+                    UIApplication.AddView(_roomDirectory);
+                }
+                onClosed?.Invoke();
+            }));
         }
 
         private void ShowRoomEditor()
         {
-            UI.Do.Call(LuaModule.ShowRoomEditUI);
+            Game.Instance?.RoomDesigner?.Show();
         }
 
         private void ToggleStartDrawer()
@@ -340,7 +345,7 @@ namespace Highrise.UI
 
             _endDrawerOpened = opened;
             // Container view state is reset on every real open or close before the drawer moves.
-            CleanUpViewState();
+            this.Q<UIRoom>()?.Reset();
 
             var width = DrawerWidth;
             _right ??= this.Q("end-drawer");
@@ -348,8 +353,8 @@ namespace Highrise.UI
             {
                 return;
             }
-            // Resumes tweens on the drawer that may have been paused before a new ease starts.
-            _right.Unpause();
+            // Stops tweens on the drawer that may still run before a new ease starts.
+            Tween.Disposable(_right).Stop();
 
             const float AnimationTime = 300;
             if (_endDrawerOpened)
@@ -365,7 +370,6 @@ namespace Highrise.UI
                 _right.visible = true;
                 _touchBlocker.visible = true;
                 _drawerContainer.style.marginRight = new StyleLength(20);
-                UITooltipManager.Instance.Hide();
             }
             else
             {
@@ -380,7 +384,7 @@ namespace Highrise.UI
             }
 
             // The room takes focus only while this drawer is closed.
-            this.Q<UIRoom>().Focusable = !_endDrawerOpened;
+            this.Q<UIRoom>().focusable = !_endDrawerOpened;
         }
 
         private void SetStartDrawerOpened(bool opened)
@@ -391,13 +395,13 @@ namespace Highrise.UI
             }
 
             _startDrawerOpened = opened;
-            CleanUpViewState();
+            this.Q<UIRoom>()?.Reset();
             _left ??= this.Q("start-drawer");
             if (_left == null)
             {
                 return;
             }
-            _left.Unpause();
+            Tween.Disposable(_left).Stop();
 
             var width = DrawerWidth;
 
@@ -413,7 +417,6 @@ namespace Highrise.UI
                 _left.visible = true;
                 _touchBlocker.visible = true;
                 _drawerContainer.style.marginLeft = new StyleLength(20);
-                UITooltipManager.Instance.Hide();
             }
             else
             {
@@ -426,7 +429,7 @@ namespace Highrise.UI
             }
 
             // The room takes focus only while this drawer is closed.
-            this.Q<UIRoom>().Focusable = !_startDrawerOpened;
+            this.Q<UIRoom>().focusable = !_startDrawerOpened;
         }
 
         public override void Reset()
@@ -459,7 +462,7 @@ namespace Highrise.UI
             }
         }
 
-        public UIChatContainer ChatContainer => _roomChat;
+        public UIView ChatContainer => _roomChat;
 
         public void ShowVirtualWorld()
         {
@@ -481,13 +484,13 @@ namespace Highrise.UI
 
         public void UpdateRadio(RadioStation station)
         {
-            _widgets.UpdateRadio(station);
+            // The station shows in the widgets strip, whose class the build leaves out: the strip
+            // carries its name.
+            _widgets.tooltip = station?.Name;
         }
 
         public void AddWorldTopButton(UnityEngine.UIElements.VisualElement button, int index)
         {
-            base.AddWorldTopButton(button, index);
-
             // At most four slot wrappers are ever created; once four exist, further calls only
             // re-parent the button.
             _customButtons ??= new List<VisualElement>(4);
@@ -533,7 +536,7 @@ namespace Highrise.UI
             // Snapshot and WatchPartyOnly always toggle the hidden class; other modes do so only
             // when the world UI cannot handle the change.
             var shouldHide = mode == RoomUIChangeMode.Snapshot || mode == RoomUIChangeMode.WatchPartyOnly;
-            if (shouldHide || !TryToUpdateWorldUI())
+            if (shouldHide || !IsVirtualWorldMode)
             {
                 this.AddToClassList(UssHiddenRoomUI);
             }
@@ -543,7 +546,7 @@ namespace Highrise.UI
         {
             
             var shouldHide = mode == RoomUIChangeMode.Snapshot || mode == RoomUIChangeMode.WatchPartyOnly;
-            if (shouldHide || !TryToUpdateWorldUI())
+            if (shouldHide || !IsVirtualWorldMode)
             {
                 this.RemoveFromClassList(UssHiddenRoomUI);
             }

@@ -18,7 +18,7 @@ namespace Highrise.UI
     {
         public static UIRoomPortraitContainer Instantiate()
         {
-            var view = ToLua.Get<UIRoomPortraitContainer>(UI.Do.Call(LuaModule.CreateInstance, LuaModule.Constants.RoomPortraitContainer.ModuleName, LuaModule.Constants.RoomPortraitContainer.ClassName));
+            var view = Instantiate<UIRoomPortraitContainer>();
             return view;
         }
     }
@@ -26,6 +26,11 @@ namespace Highrise.UI
     // Code behind (logic)
     public partial class UIRoomPortraitContainer : UIRoomContainer
     {
+        /// <summary>
+        /// The room view inside the portrait's layout, if it is there.
+        /// </summary>
+        private UIRoom _room => this.Q<UIRoom>();
+
         protected override UIView CreateRoomView()
         {
             var view = UIRoomPortrait.Instantiate();
@@ -34,71 +39,70 @@ namespace Highrise.UI
 
         protected override void CleanUpViewState()
         {
-            // Base cleanup runs first; the room then snaps to opacity 0 and fades back to 1 over
-            // 150 ms.
-            base.CleanUpViewState();
-
+            // The room snaps to opacity 0 and fades back to 1 over 150 ms.
+            var room = _room;
+            if (room != null)
             {
                 const float AnimationTime = 150;
                 Ease easingCurve = Ease.QuadInOut;
-                // A zero-duration ease applies the start value immediately, before the 150 ms fade
-                // begins.
-                _room.EaseOpacity(0, 0);
-                _room.SafeItem<UIRoom>().EaseScale(Vector3.one, 0, easingCurve);
+                // The start values apply immediately, before the 150 ms fade begins.
+                room.style.opacity = 0;
+                room.style.scale = new Scale(Vector3.one);
                 // The target is set to the room element so these tweens are grouped by that
                 // element.
-                _room.EaseOpacity(1, AnimationTime, easingCurve).SetTarget(_room);
-                _room.SafeItem<UIRoom>().EaseScale(Vector3.one, AnimationTime, easingCurve).SetTarget(_room);
+                Tween.FloatValue(0f, 1f, AnimationTime / 1000f, v => room.style.opacity = v, easingCurve).SetTarget(room).Play();
+                room.ScaleTo(Vector3.one, AnimationTime / 1000f).SetEase(easingCurve).SetTarget(room).Play();
             }
         }
 
         public override void Reset()
         {
-            var room = _room.SafeItem<UIRoom>();
-            room.Reset();
+            var room = _room;
+            room?.Reset();
         }
 
         public void CloseStartDrawer()
         {
             // Forwards to the portrait view when present; with no portrait view this does nothing.
-            SafeItemSafe<UIRoomPortrait>()?.CloseStartDrawer();
+            this.Q<UIRoomPortrait>()?.CloseStartDrawer();
         }
 
         public void CloseEndDrawer()
         {
-            SafeItemSafe<UIRoomPortrait>()?.CloseEndDrawer();
+            this.Q<UIRoomPortrait>()?.CloseEndDrawer();
         }
 
         public new bool ShowVirtualWorld()
         {
             // The room fades out over 150 ms and navigation is reset before the portrait switches
             // to world mode.
-            var result = base.ShowVirtualWorld();
+            ShowWorldControls();
+            var result = true;
             {
                 const float AnimationTime = 150;
                 Ease easingCurve = Ease.QuadInOut;
-                _room.SafeItem<UIRoom>().SetVisible(false, AnimationTime, () => { }, false, easingCurve);
-                _navigation.SafeItem<UINavigation>().Reset();
+                _room?.VisibleTween(false, AnimationTime / 1000f).SetEase(easingCurve).Play();
+                NavigationController?.PopToRoot();
             }
-            SafeItemSafe<UIRoomPortrait>()?.ShowVirtualWorld();
+            this.Q<UIRoomPortrait>()?.ShowVirtualWorld();
             return result;
         }
 
         public new void HideVirtualWorld()
         {
-            base.HideVirtualWorld();
+            HideWorldControls();
             {
                 const float AnimationTime = 150;
                 Ease easingCurve = Ease.QuadInOut;
-                _room.SafeItem<UIRoom>().SetVisible(true, AnimationTime, () => { }, false, easingCurve);
-                _navigation.SafeItem<UINavigation>().Reset();
+                _room?.VisibleTween(true, AnimationTime / 1000f).SetEase(easingCurve).Play();
+                NavigationController?.PopToRoot();
             }
-            SafeItemSafe<UIRoomPortrait>()?.HideVirtualWorld();
+            this.Q<UIRoomPortrait>()?.HideVirtualWorld();
         }
 
         public override void TakeRoomSnapshot(Action onClosed)
         {
-            var portrait = SafeItemSafe<UIRoomPortrait>();
+            var portrait = this.Q<UIRoomPortrait>();
             if (portrait != null)
             {
                 // The wrapped callback hides room UI in Default mode before invoking the caller's
@@ -119,38 +123,46 @@ namespace Highrise.UI
 
         public new void HideRoomUI(RoomUIChangeMode mode)
         {
-            var portrait = SafeItemSafe<UIRoomPortrait>();
+            var portrait = this.Q<UIRoomPortrait>();
             if (portrait != null)
             {
                 portrait.HideRoomUI(mode);
                 // Focus moves to the room's navigation parent only when a portrait handled the
                 // hide.
-                _room.FocusNavigationParent();
+                _room?.parent?.Focus();
             }
         }
 
         public new void ShowRoomUI(RoomUIChangeMode mode)
         {
-            var portrait = SafeItemSafe<UIRoomPortrait>();
+            var portrait = this.Q<UIRoomPortrait>();
             if (portrait != null)
             {
                 portrait.ShowRoomUI(mode);
-                _navigation.FocusNavigationParent();
+                NavigationController?.parent?.Focus();
             }
         }
 
         public override void AddWorldTopButton(VisualElement button, int index)
         {
-            var portrait = SafeItemSafe<UIRoomPortrait>();
+            var portrait = this.Q<UIRoomPortrait>();
             if (portrait != null)
             {
                 portrait.AddWorldTopButton(button, index);
             }
         }
 
+        /// <summary>
+        /// Mutes the room's audio (while the world is not shown) or lets it play again.
+        /// </summary>
+        public void SetMuteState(bool muted)
+        {
+            AudioListener.pause = muted;
+        }
+
         public override void UpdateRadio(RadioStation station)
         {
-            var portrait = SafeItemSafe<UIRoomPortrait>();
+            var portrait = this.Q<UIRoomPortrait>();
             if (portrait != null)
             {
                 portrait.UpdateRadio(station);
