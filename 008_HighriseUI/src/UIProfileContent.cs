@@ -102,7 +102,11 @@ namespace Highrise.UI
 
             _profilePages.Refresh(user.UserProfile);
 
-            _profileDetails.SetProfileDetails(user, user.UserProfile, _expanded);
+            // The details fill from the user's profile once it is loaded.
+            if (user.UserProfile != null)
+            {
+                _profileDetails.SetProfileDetails(user, user.UserProfile, _expanded);
+            }
 
             _profileDetails.FriendsClicked += OnFriendsClicked;
             _profileDetails.FollowingClicked += OnFollowingPress;
