@@ -42,29 +42,27 @@ namespace Highrise.Inbox
         /// </summary>
         Task IModule.LoadAsync(AsyncContext context)
         {
-            var connection = context.Connection;
-
-            connection.ServerMessage<ConversationStreakUpdatedEvent>().Subscribe(OnConversationStreakUpdatedEvent);
-            connection.ServerMessage<TradeUpdateEventV2>().Subscribe(OnTradeUpdateEvent);
-            connection.ServerMessage<NewMessageEventV2>().Subscribe(OnNewMessageEvent);
-            connection.ServerMessage<NewGiftsEvent>().Subscribe(OnNewGiftsEvent);
+            SignalBus.AddListener<ServerMessage<ConversationStreakUpdatedEvent>>(OnConversationStreakUpdatedEvent);
+            SignalBus.AddListener<ServerMessage<TradeUpdateEventV2>>(OnTradeUpdateEvent);
+            SignalBus.AddListener<ServerMessage<NewMessageEventV2>>(OnNewMessageEvent);
+            SignalBus.AddListener<ServerMessage<NewGiftsEvent>>(OnNewGiftsEvent);
 
             return Task.CompletedTask;
         }
 
         private void OnConversationStreakUpdatedEvent(ServerMessage<ConversationStreakUpdatedEvent> signal)
         {
-            var conversationId = signal.Payload.ConversationId;
-            var streakId = signal.Payload.StreakId;
-            var streakCount = signal.Payload.StreakCount;
+            var conversationId = signal.payload.ConversationId;
+            var streakId = signal.payload.StreakInfo?.ActiveStreakId;
+            var streakCount = signal.payload.StreakInfo?.StreakCount ?? 0;
             
             Debug.Log("[Streaks] New value for streak with id: " + streakId + " in a conversation with id: " + conversationId + " is " + streakCount);
             
             // Streak updates for an id the StreakManager does not know are logged and then
             // dropped.
-            if (StreakManager.Instance.TryGetStreakInfo(streakId, out var streakInfo))
+            if (TryGetStreakInfo(streakId, out var streakInfo))
             {
-                streakInfo.SetStreakValue(conversationId, streakCount);
+                ActiveConversation.UpdateStreakInfo(new StreakInfo(signal.payload.StreakInfo.Value));
             }
         }
 
@@ -77,7 +75,7 @@ namespace Highrise.Inbox
         /// </summary>
         private void OnTradeUpdateEvent(ServerMessage<TradeUpdateEventV2> signal)
         {
-            var tradeUpdate = signal.Payload;
+            var tradeUpdate = signal.payload;
             
             Debug.Log("Trade update received: " + JsonConvert.SerializeObject(tradeUpdate));
         }
@@ -87,20 +85,19 @@ namespace Highrise.Inbox
             string conversationId,
             string lastMessageId = null)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            var lastMessageIdOffset = lastMessageId != null ? fbb.CreateString(lastMessageId) : default;
+            fbb.Finish(GetMessagesRequest.CreateGetMessagesRequest(fbb, fbb.CreateString(conversationId), lastMessageIdOffset).Value);
+            var result = await ctx.Request<GetMessagesResponse>(fbb);
 
-            var result = await connection
-                .CreateRequest<GetMessagesRequest, GetMessagesResponse>(
-                    new GetMessagesRequest(conversationId, lastMessageId));
-
-            // The permission is read once per call, so every message in one page is filtered
+            // Voice calling is not part of this build, so every message in one page is filtered
             // against the same value.
-            var voiceCallingEnabled = VoiceCallingPermission.Instance.IsEnabled;
+            var voiceCallingEnabled = false;
             // Voice-calling messages are removed while voice calling is disabled, so the returned
             // array can be shorter than the page the server sent.
             var defaultMessages = Enumerable.Range(0, result.MessagesLength)
                 .Select(i => result.Messages(i).Value)
-                .Where(m => voiceCallingEnabled || m.MessageType != MessageType.VoiceCalling)
+                .Where(m => voiceCallingEnabled || m.Type != MessageType.VoiceCall)
                 .Select(m => new Message(m)).ToArray();
             return defaultMessages;
         }
@@ -114,32 +111,27 @@ namespace Highrise.Inbox
             ConversationFilterType filterType = ConversationFilterType.AllJoined,
             string lastConversationId = null)
         {
-            var connection = ctx.Connection;
-            var result = await connection
-                .CreateRequest<GetConversationsRequest, GetConversationsResponse>(
-                    new GetConversationsRequest(filterType: filterType, lastConversationId: lastConversationId));
-            return new GetConversationsResult(result);
+            var fbb = new FlatBufferBuilder(1024);
+            var lastConversationIdOffset = lastConversationId != null ? fbb.CreateString(lastConversationId) : default;
+            fbb.Finish(GetConversationsRequestV2.CreateGetConversationsRequestV2(fbb, filterType, lastConversationIdOffset).Value);
+            var result = await ctx.Request<GetConversationsResponse>(fbs.networking.socket.inbox.AnyClientContent.GetConversationsRequestV2, fbb);
+            // Voice calling is not part of this build, so no conversation keeps a call id.
+            return new GetConversationsResult(result, voiceCallingEnabled: false);
         }
         
         public async Task<Conversation> GetConversationAsync(
             AsyncContext ctx,
             string conversationId)
         {
-            var connection = ctx.Connection;
-
-            var result = await connection
-                .CreateRequest<GetConversationRequest, GetConversationResponse>(
-                    new GetConversationRequest(conversationId));
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(GetConversationRequest.CreateGetConversationRequest(fbb, fbb.CreateString(conversationId)).Value);
+            var result = await ctx.Request<GetConversationResponse>(fbb);
 
             // Stays null when the server returns no conversation, so callers must check for null.
             Conversation returnedConversation = default;
             if (result.Conversation != null)
             {
-                var conversation = result.Conversation.Value;
-                // MembersList may be null, and then users is null too; empty member slots become
-                // null entries rather than being dropped.
-                var users = conversation.MembersList?.Select(i => i.HasValue ? new User(i.Value) : null).ToArray();
-                returnedConversation = new Conversation(result.Conversation.Value, users);
+                returnedConversation = new Conversation(result.Conversation.Value, voiceCallingEnabled: false);
             }
 
             return returnedConversation;
@@ -160,25 +152,25 @@ namespace Highrise.Inbox
             MessageMedia[] media = null,
             string replyToMessageId = null)
         {
-            var connection = ctx.Connection;
             var fbb = new FlatBufferBuilder(1024);
-            // The media strings are written into this local builder, and only the vector offset
+            // The media ids are written into this local builder, and only the vector offset
             // travels in the request.
             var specificMedia = media?.Where(m => m != null).ToList();
             var numMedia = specificMedia?.Count ?? 0;
             var mids = new StringOffset[numMedia];
             for (var i = 0; i < numMedia; i++)
             {
-                mids[i] = specificMedia[i].Serialize(fbb);
+                mids[i] = fbb.CreateString(specificMedia[i].Id);
             }
             // With no media the default offset is sent rather than an empty vector.
             var mediaOffset = numMedia > 0
-                ? MessageMedia.CreateMediasVector(fbb, mids)
+                ? SendMessageRequest.CreateMediaIdsVector(fbb, mids)
                 : default(VectorOffset);
-            var result = await connection
-                .CreateRequest<SendMessageRequest, SendMessageResponse>(
-                    new SendMessageRequest(conversationId, messageType, content, mediaUrl, roomId, worldId, mediaOffset, replyToMessageId));
-            return new Message(result.Message);
+            StringOffset Str(string value) => value != null ? fbb.CreateString(value) : default;
+            fbb.Finish(SendMessageRequest.CreateSendMessageRequest(fbb, Str(conversationId), messageType, Str(content),
+                Str(mediaUrl), Str(roomId), Str(worldId), mediaOffset, Str(replyToMessageId)).Value);
+            var result = await ctx.Request<SendMessageResponse>(fbb);
+            return new Message(result.Message.Value);
         }
 
         /// <summary>
@@ -188,31 +180,22 @@ namespace Highrise.Inbox
             AsyncContext ctx,
             IEnumerable<string> memberIds)
         {
-            var connection = ctx.Connection;
-
             var fbb = new FlatBufferBuilder(1024);
             // memberIds is enumerated once here; a null sequence throws before any request is
             // sent.
             var members = memberIds.Select(memberId => fbb.CreateString(memberId)).ToArray();
 
-            var result = await connection
-                .CreateRequest<FindConversationRequest, FindConversationResponse>(
-                    new FindConversationRequest(
-                        MembersVector: FindConversationRequest.CreateMembersVector(fbb, members),
-                        ConversationTypeFilter: ConversationType.Direct));
+            fbb.Finish(FindConversationRequest.CreateFindConversationRequest(fbb,
+                FindConversationRequest.CreateMemberIdsVector(fbb, members)).Value);
+            var result = await ctx.Request<FindConversationResponse>(fbb);
 
             var conversation = result.Conversation;
 
             Conversation returnedConversation = default;
-            // Returns null when the server finds no matching conversation; empty member slots
-            // become null users.
+            // Returns null when the server finds no matching conversation.
             if (conversation != null)
             {
-                var users = Enumerable.Range(0, conversation.Value.MembersLength)
-                    .Select(idx => conversation.Value.Members(idx))
-                    .Select(i => i.HasValue ? new User(i.Value) : null)
-                    .ToArray();
-                returnedConversation = new Conversation(conversation.Value, users);
+                returnedConversation = new Conversation(conversation.Value, voiceCallingEnabled: false);
             }
 
             return returnedConversation;
@@ -225,28 +208,19 @@ namespace Highrise.Inbox
             AsyncContext ctx,
             string crewId)
         {
-            var connection = ctx.Connection;
-
             // The builder only holds the crew id string that is passed in the request.
             var fbb = new FlatBufferBuilder(1024);
 
-            var result = await connection
-                .CreateRequest<FindConversationRequest, FindConversationResponse>(
-                    new FindConversationRequest(
-                        ConversationType: ConversationType.Crew,
-                        ConversationLinkedId: fbb.CreateString(crewId),
-                        ConversationTypeFilter: ConversationType.Crew));
+            fbb.Finish(FindConversationRequest.CreateFindConversationRequest(fbb,
+                crewIdOffset: fbb.CreateString(crewId)).Value);
+            var result = await ctx.Request<FindConversationResponse>(fbb);
 
             var conversation = result.Conversation;
 
             Conversation returnedConversation = default;
             if (conversation != null)
             {
-                var users = Enumerable.Range(0, conversation.Value.MembersLength)
-                    .Select(idx => conversation.Value.Members(idx))
-                    .Select(i => i.HasValue ? new User(i.Value) : null)
-                    .ToArray();
-                returnedConversation = new Conversation(conversation.Value, users);
+                returnedConversation = new Conversation(conversation.Value, voiceCallingEnabled: false);
             }
 
             return returnedConversation;
@@ -258,16 +232,21 @@ namespace Highrise.Inbox
         /// </summary>
         public async Task<bool> MarkAllConversationsAsReadAsync(AsyncContext ctx)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            MarkAllReadRequest.StartMarkAllReadRequest(fbb);
+            fbb.Finish(MarkAllReadRequest.EndMarkAllReadRequest(fbb).Value);
 
-            var result = await connection
-                .CreateRequest<MarkAllReadRequest, MarkAllReadResponse>(
-                    new MarkAllReadRequest());
+            try
+            {
+                await ctx.Request<MarkAllReadResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"MarkAllConversationsAsRead: {e.Message}");
+                return false;
+            }
 
-            if (result.Error.HasValue)
-                Debug.LogWarning($"MarkAllConversationsAsRead: {result.Error.Value.ErrorCode}");
-
-            return result.Error == null;
+            return true;
         }
         
         /// <summary>
@@ -279,16 +258,20 @@ namespace Highrise.Inbox
             string conversationId,
             bool forceRefresh = false)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(DeleteConversationRequest.CreateDeleteConversationRequest(fbb, fbb.CreateString(conversationId)).Value);
 
-            var result = await connection
-                .CreateRequest<DeleteConversationRequest, DeleteConversationResponse>(
-                    new DeleteConversationRequest(conversationId));
+            try
+            {
+                await ctx.Request<DeleteConversationResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"DeleteConversation: " + e.Message);
+                return false;
+            }
 
-            if (result.Error.HasValue)
-                Debug.LogWarning($"DeleteConversation: " + result.Error.Value.ErrorCode);
-
-            return result.Error == null;
+            return true;
         }
 
         /// <summary>
@@ -297,30 +280,40 @@ namespace Highrise.Inbox
         /// </summary>
         public async Task<bool> BatchDeleteConversationsAsync(AsyncContext ctx, string[] conversations)
         {
-            var connection = ctx.Connection;
-            var result = await connection
-                .CreateRequest<BatchDeleteConversationsRequest, BatchDeleteConversationsResponse>(
-                    new BatchDeleteConversationsRequest(conversations));
-            if (result.Error.HasValue)
-                Debug.LogWarning($"BatchDeleteConversationsRequest: " + result.Error.Value.ErrorCode);
+            var fbb = new FlatBufferBuilder(1024);
+            var ids = BatchDeleteConversationsRequest.CreateConversationIdsVector(fbb, conversations.Select(id => fbb.CreateString(id)).ToArray());
+            fbb.Finish(BatchDeleteConversationsRequest.CreateBatchDeleteConversationsRequest(fbb, ids).Value);
+            try
+            {
+                await ctx.Request<BatchDeleteConversationsResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"BatchDeleteConversationsRequest: " + e.Message);
+                return false;
+            }
 
-            return result.Error == null;
+            return true;
         }
 
         public async Task<bool> JoinConversationAsync(
             AsyncContext ctx,
             string conversationId)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(JoinConversationRequest.CreateJoinConversationRequest(fbb, fbb.CreateString(conversationId)).Value);
 
-            var result = await connection
-                .CreateRequest<JoinConversationRequest, JoinConversationResponse>(
-                    new JoinConversationRequest(conversationId));
+            try
+            {
+                await ctx.Request<JoinConversationResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"JoinConversation: {e.Message}");
+                return false;
+            }
 
-            if (result.Error.HasValue)
-                Debug.LogWarning($"JoinConversation: {result.Error.Value.ErrorCode}");
-
-            return result.Error == null;
+            return true;
         }
 
         /// <summary>
@@ -331,21 +324,24 @@ namespace Highrise.Inbox
             string conversationId,
             bool forceRefresh = false)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(LeaveConversationRequest.CreateLeaveConversationRequest(fbb, fbb.CreateString(conversationId)).Value);
 
-            var result = await connection
-                .CreateRequest<LeaveConversationRequest, LeaveConversationResponse>(
-                    new LeaveConversationRequest(conversationId));
+            try
+            {
+                await ctx.Request<LeaveConversationResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"LeaveConversation: {e.Message}");
+                return false;
+            }
 
-            if (result.Error.HasValue)
-                Debug.LogWarning($"LeaveConversation: {result.Error.Value.ErrorCode}");
-
-            return result.Error == null;
+            return true;
         }
 
         /// <summary>
-        /// The path depends on an A/B flag and crew membership; only the first user id is sent on
-        /// the group-invite path.
+        /// Every user id is sent in the member vector of the create request.
         /// </summary>
         public async Task<Conversation> CreateConversationAsync(
             AsyncContext ctx,
@@ -353,30 +349,16 @@ namespace Highrise.Inbox
             string message = null,
             MessageType messageType = MessageType.Text)
         {
-            var connection = ctx.Connection;
-
             CreateConversationResponse result;
 
-            // When the invite feature is on and the player has no crew, a group conversation
-            // request is sent that carries only the first id of userIds. An empty userIds sends
-            // null.
-            if(AbTestingManager.Instance.IsEnabled(AbTestingManager.Feature_InviteConversations) 
-               && CrewManager.Instance.IsNotInCrew())
             {
-                result = await connection
-                    .CreateRequest<CreateGroupConversationRequest, CreateConversationResponse>(
-                        new CreateGroupConversationRequest(userIds.FirstOrDefault(), message, messageType));
-            }
-            else
-            {
-                // Otherwise every user id is serialized into the vector of a normal create
-                // request.
+                // Every user id is serialized into the vector of a normal create request.
                 var fbb = new FlatBufferBuilder(1024);
                 var users = userIds.Select(userId => fbb.CreateString(userId)).ToArray();
-                result = await connection
-                    .CreateRequest<CreateConversationRequest, CreateConversationResponse>(
-                        new CreateConversationRequest(CreateConversationRequest.CreateUserIdsVector(fbb, users),
-                            message, messageType));
+                var messageOffset = message != null ? fbb.CreateString(message) : default;
+                fbb.Finish(CreateConversationRequest.CreateCreateConversationRequest(fbb,
+                    CreateConversationRequest.CreateMemberIdsVector(fbb, users), messageType, messageOffset).Value);
+                result = await ctx.Request<CreateConversationResponse>(fbb);
             }
 
             Conversation returnedConversation = default;
@@ -384,11 +366,7 @@ namespace Highrise.Inbox
             if (result.Conversation is not null)
             {
                 var conversation = result.Conversation.Value;
-                var users = Enumerable.Range(0, conversation.MembersLength)
-                    .Select(i => conversation.Members(i))
-                    .Select(i => i.HasValue ? new User(i.Value) : null)
-                    .ToArray();
-                returnedConversation = new Conversation(conversation, users);
+                returnedConversation = new Conversation(conversation, voiceCallingEnabled: false);
             }
 
             return returnedConversation;
@@ -401,16 +379,20 @@ namespace Highrise.Inbox
             AsyncContext ctx,
             string messageId)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(DeleteMessageRequest.CreateDeleteMessageRequest(fbb, fbb.CreateString(messageId)).Value);
 
-            var result = await connection
-                .CreateRequest<DeleteMessageRequest, DeleteMessageResponse>(
-                    new DeleteMessageRequest(messageId));
+            try
+            {
+                await ctx.Request<DeleteMessageResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"DeleteMessage: {e.Message}");
+                return false;
+            }
 
-            if (result.Error.HasValue)
-                Debug.LogWarning($"DeleteMessage: {result.Error.Value.ErrorCode}");
-
-            return result.Error == null;
+            return true;
         }
 
         /// <summary>
@@ -423,16 +405,21 @@ namespace Highrise.Inbox
             string mediaUrl = null,
             string roomId = null)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            StringOffset Str(string value) => value != null ? fbb.CreateString(value) : default;
+            fbb.Finish(UpdateMessageRequest.CreateUpdateMessageRequest(fbb, Str(messageId), Str(messageContent), Str(mediaUrl), Str(roomId)).Value);
 
-            var result = await connection
-                .CreateRequest<UpdateMessageRequest, UpdateMessageResponse>(
-                    new UpdateMessageRequest(messageId, messageContent, mediaUrl, roomId));
+            try
+            {
+                await ctx.Request<UpdateMessageResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"UpdateMessage: {e.Message}");
+                return false;
+            }
 
-            if (result.Error.HasValue)
-                Debug.LogWarning($"UpdateMessage: {result.Error.Value.ErrorCode}");
-
-            return result.Error == null;
+            return true;
         }
 
         /// <summary>
@@ -443,15 +430,14 @@ namespace Highrise.Inbox
             string lastGiftId = null,
             bool showUnopened = false)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            var lastGiftIdOffset = lastGiftId != null ? fbb.CreateString(lastGiftId) : default;
+            fbb.Finish(GetGiftsRequestV2.CreateGetGiftsRequestV2(fbb, lastGiftIdOffset, showUnopened).Value);
+            var result = await ctx.Request<GetGiftsResponse>(fbs.networking.socket.inbox.AnyClientContent.GetGiftsRequestV2, fbb);
 
-            var result = await connection
-                .CreateRequest<GetGiftsRequest, GetGiftsResponse>(
-                    new GetGiftsRequest(lastGiftId, showUnopened));
-
-            // Gifts is null when the response list is null, so check for null and not only IsEnd;
-            // null entries are dropped.
-            var gifts = result.GiftsList?
+            // Null entries are dropped.
+            var gifts = Enumerable.Range(0, result.GiftsLength)
+                .Select(i => result.Gifts(i))
                 .Where(g => g.HasValue)
                 .Select(g => new Gift(g.Value))
                 .ToArray();
@@ -464,13 +450,12 @@ namespace Highrise.Inbox
         /// </summary>
         public async Task<GameItem[]> RedeemGiftAsync(AsyncContext ctx, string giftId)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(RedeemGiftRequest.CreateRedeemGiftRequest(fbb, fbb.CreateString(giftId)).Value);
+            var result = await ctx.Request<RedeemGiftResponse>(fbb);
 
-            var result = await connection
-                .CreateRequest<RedeemGiftRequest, RedeemGiftResponse>(
-                    new RedeemGiftRequest(giftId));
-
-            AnalyticsEventManager.Instance.SendItemEvent(WalletEventType.ItemReceived, ItemSource.Gift);
+            SendInboxAnalyticsEvent(AnalyticsEvents.ItemReceived,
+                new Dictionary<string, object> { [AnalyticsEvents.Data.ItemSource] = "Gift" });
             
             var numAnimationUuids = result.AnimationUuidsLength;
             for (var i = 0; i < numAnimationUuids; i++)
@@ -479,8 +464,9 @@ namespace Highrise.Inbox
             }
             
             // Null item slots become default GameItem entries, so the array keeps the server's
-            // length and order; the result is null when the list itself is null.
-            return result.ItemsList?
+            // length and order.
+            return Enumerable.Range(0, result.ItemsLength)
+                .Select(i => result.Items(i))
                 .Select(i => i.HasValue ? new GameItem(i.Value) : default)
                 .ToArray();
         }
@@ -491,41 +477,45 @@ namespace Highrise.Inbox
         /// </summary>
         public async Task<RedeemAllGiftsResult> RedeemAllGiftsAsync(AsyncContext ctx)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            RedeemUnclaimedGiftsRequest.StartRedeemUnclaimedGiftsRequest(fbb);
+            fbb.Finish(RedeemUnclaimedGiftsRequest.EndRedeemUnclaimedGiftsRequest(fbb).Value);
 
-            var result = await connection
-                .CreateRequest<RedeemUnclaimedGiftsRequest, RedeemUnclaimedGiftsResponse>(
-                    new RedeemUnclaimedGiftsRequest());
-
-            if (result.Error.HasValue)
+            RedeemUnclaimedGiftsResponse result;
+            try
+            {
+                result = await ctx.Request<RedeemUnclaimedGiftsResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
             {
                 return new RedeemAllGiftsResult()
                 {
                     Success = false,
-                    ErrorCode = result.Error.Value.ErrorCode
+                    ErrorCode = e.Message
                 };
             };
 
             // Gifts without items are dropped here, so any balance or web url they held is left
             // out of the later sums and lists too.
-            var redeemedGifts = result.Gifts.Where(gift => gift != null).Select(gift => gift.Value).Where(gift => gift.ItemsLength > 0).ToArray();
+            var redeemedGifts = Enumerable.Range(0, result.GiftsLength).Select(i => result.Gifts(i)).Where(gift => gift != null).Select(gift => gift.Value).Where(gift => gift.RewardsLength > 0).ToArray();
             // Items of all gifts are flattened into one array, in gift order and then item order.
             GameItem[] items = redeemedGifts.Select(gift =>
             {
-                var gameItems = new GameItem[gift.ItemsLength];
-                for (int j = 0; j < gift.ItemsLength; j++)
+                var gameItems = new GameItem[gift.RewardsLength];
+                for (int j = 0; j < gift.RewardsLength; j++)
                 {
                     // Value is read without a check, so a null item slot throws here.
-                    gameItems[j] = new GameItem(gift.Items(j).Value);
+                    gameItems[j] = new GameItem(gift.Rewards(j).Value);
                 }
                 
                 return gameItems;
             }).SelectMany(gameItems => gameItems).ToArray();
 
-            // Marks the event stream of each redeemed gift complete, so listeners waiting on a
-            // gift learn it was claimed.
-            foreach (var giftId in redeemedGifts.Select(i => i.GiftId))
-                EventStreamsManager.Instance.GetEventStream(giftId).NotifyComplete();
+            // Marks each redeemed gift held here as claimed, so views showing it learn it was
+            // claimed.
+            foreach (var giftId in redeemedGifts.Select(i => i.Id))
+                if (Gift.GetById(giftId) is { } gift)
+                    gift.IsRedeemed = true;
             
             SendInboxAnalyticsEvent(AnalyticsEvents.AcceptAllGifts, new Dictionary<string, object>());
 
@@ -534,7 +524,7 @@ namespace Highrise.Inbox
             return new RedeemAllGiftsResult()
             {
                 Success = true,
-                RedeemedGiftIds = redeemedGifts.Select(i => i.GiftId).ToArray(),
+                RedeemedGiftIds = redeemedGifts.Select(i => i.Id).ToArray(),
                 WebUrlsToOpen = redeemedGifts.Where(gift => !string.IsNullOrEmpty(gift.WebUrl)).Select(gift => gift.WebUrl).ToArray(),
                 RedeemedItems = items,
                 AddedBalanceTotal = (uint) redeemedGifts.Sum(i => i.BalanceAdded)
@@ -566,58 +556,39 @@ namespace Highrise.Inbox
             List<string> promotedAdminIds = null,
             List<string> demotedAdminIds = null)
         {
-            var connection = ctx.Connection;
-
             var fbb = new FlatBufferBuilder(1024);
             
-            // Added and removed ids share one members vector; operations holds a matching flag at
-            // each index, true for add and false for remove. Both lists must stay in the same
-            // order.
-            var tupleList = new List<(string userId, bool operationIsAdding)>();
-            if (addedUsersIds != null)
-                tupleList.AddRange(addedUsersIds.Select(userId => (userId, true)));
-            if (removedUsersIds != null)
-                tupleList.AddRange(removedUsersIds.Select(userId => (userId, false)));
-
-            var members = tupleList.Select(memberId => fbb.CreateString(memberId.userId)).ToArray();
-            var operations = tupleList.Select(memberId => memberId.operationIsAdding).ToArray();
+            // Added and removed ids go in their own vectors.
+            var added = (addedUsersIds ?? new List<string>()).Select(userId => fbb.CreateString(userId)).ToArray();
+            var removed = (removedUsersIds ?? new List<string>()).Select(userId => fbb.CreateString(userId)).ToArray();
             // When the list is null a single "0" entry is sent in place of an empty vector; the
             // same applies to demotions.
             var promotions = promotedAdminIds?.Select(memberId => fbb.CreateString(memberId)).ToArray() ?? new[] { fbb.CreateString("0") };
             var demotions = demotedAdminIds?.Select(memberId => fbb.CreateString(memberId)).ToArray() ?? new[] { fbb.CreateString("0") };
+            var nameOffset = conversationName != null ? fbb.CreateString(conversationName) : default;
 
-            var updateRequest = new ConversationUpdateRequest(
-                conversationId,
-                conversationName,
-                (mute ? MuteOption.Mute : MuteOption.Unmute) | (pin ? MuteOption.Pin : MuteOption.Unpin),
+            fbb.Finish(ConversationUpdateRequest.CreateConversationUpdateRequest(fbb,
+                fbb.CreateString(conversationId),
+                mute,
+                nameOffset,
+                ConversationUpdateRequest.CreateAddedMemberIdsVector(fbb, added),
+                ConversationUpdateRequest.CreateRemovedMemberIdsVector(fbb, removed),
+                ConversationUpdateRequest.CreatePromotedAdminIdsVector(fbb, promotions),
+                ConversationUpdateRequest.CreateDemotedMemberIdsVector(fbb, demotions),
                 muteDuration,
-                ConversationUpdateRequest.CreateMembersVector(fbb, members),
-                ConversationUpdateRequest.CreateOperationsVector(fbb, operations),
-                ConversationUpdateRequest.CreatePromotionsVector(fbb, promotions),
-                ConversationUpdateRequest.CreateDemotionsVector(fbb, demotions));
+                pin).Value);
 
-            var result = await connection
-                .CreateRequest<ConversationUpdateRequest, ConversationUpdateResponse>(
-                    updateRequest);
-
-            // The error is logged with the "UpdateMessage" label, but the conversation is still
-            // read from the response.
-            if (result.Error.HasValue)
-                Debug.LogWarning($"UpdateMessage: {result.Error.Value.ErrorCode}");
+            var result = await ctx.Request<ConversationUpdateResponse>(fbb);
 
             Conversation returnedConversation = default;
             if (result.Conversation != null)
             {
                 var conversation = result.Conversation.Value;
-                var users = Enumerable.Range(0, conversation.MembersLength)
-                    .Select(i => conversation.Members(i))
-                    .Select(i => i.HasValue ? new User(i.Value) : null)
-                    .ToArray();
-                returnedConversation = new Conversation(conversation, users);
+                returnedConversation = new Conversation(conversation, voiceCallingEnabled: false);
                 
                 // Analytics are reported only when the server returns a conversation, using the
                 // member count after the update.
-                ReportMembersUpdated(conversationId, conversation.MembersLength, conversation.ConversationType, addedUsersIds, removedUsersIds, promotedAdminIds, demotedAdminIds);
+                ReportMembersUpdated(conversationId, conversation.MemberCount, conversation.Type, addedUsersIds, removedUsersIds, promotedAdminIds, demotedAdminIds);
             }
 
             return returnedConversation;
@@ -640,7 +611,7 @@ namespace Highrise.Inbox
                 analyticsData[AnalyticsEvents.Data.RemovedUserIds] = removedUsersIds.ToArray();
                 analyticsData[AnalyticsEvents.Data.ChatGroupRemove] = true;
                 analyticsData[AnalyticsEvents.Data.ConversationMemberCount] = conversationMemberCount;
-                analyticsData[AnalyticsEvents.Data.AdminType] = EconomyManager.Instance.GetAdminState().ToString();
+                analyticsData[AnalyticsEvents.Data.AdminType] = User.Local?.Privilege.ToString();
                 analyticsData[AnalyticsEvents.Data.ChatSource] = conversationType.ToString();
                 // The conversation id is put under PartnerUserIds as well as ConversationId.
                 analyticsData[AnalyticsEvents.Data.PartnerUserIds] = conversationId;
@@ -654,7 +625,7 @@ namespace Highrise.Inbox
                 analyticsData[AnalyticsEvents.Data.AddedUserIds] = addedUsersIds.ToArray();
                 analyticsData[AnalyticsEvents.Data.ChatGroupAdd] = true;
                 analyticsData[AnalyticsEvents.Data.ConversationMemberCount] = conversationMemberCount;
-                analyticsData[AnalyticsEvents.Data.AdminType] = EconomyManager.Instance.GetAdminState().ToString();
+                analyticsData[AnalyticsEvents.Data.AdminType] = User.Local?.Privilege.ToString();
                 analyticsData[AnalyticsEvents.Data.ChatSource] = conversationType.ToString();
                 analyticsData[AnalyticsEvents.Data.PartnerUserIds] = conversationId;
                 analyticsData[AnalyticsEvents.Data.ConversationId] = conversationId;
@@ -668,7 +639,7 @@ namespace Highrise.Inbox
                 var analyticsData = new Dictionary<string, object>();
                 analyticsData[AnalyticsEvents.Data.ChatGroupAdministrators] = true;
                 analyticsData[AnalyticsEvents.Data.ConversationMemberCount] = conversationMemberCount;
-                analyticsData[AnalyticsEvents.Data.AdminType] = EconomyManager.Instance.GetAdminState().ToString();
+                analyticsData[AnalyticsEvents.Data.AdminType] = User.Local?.Privilege.ToString();
                 analyticsData[AnalyticsEvents.Data.ChatSource] = conversationType.ToString();
                 analyticsData[AnalyticsEvents.Data.ConversationId] = conversationId;
 
@@ -703,7 +674,7 @@ namespace Highrise.Inbox
                 var analyticsData = new Dictionary<string, object>();
                 analyticsData[AnalyticsEvents.Data.ChatGroupAdministrators] = true;
                 analyticsData[AnalyticsEvents.Data.ConversationMemberCount] = conversationMemberCount;
-                analyticsData[AnalyticsEvents.Data.AdminType] = EconomyManager.Instance.GetAdminState().ToString();
+                analyticsData[AnalyticsEvents.Data.AdminType] = User.Local?.Privilege.ToString();
                 analyticsData[AnalyticsEvents.Data.ChatSource] = conversationType.ToString();
                 analyticsData[AnalyticsEvents.Data.ConversationId] = conversationId;
 
@@ -736,26 +707,22 @@ namespace Highrise.Inbox
 
         public async Task<Trade> FetchTradeAsync(AsyncContext ctx, string partnerId)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(GetTradeRequest.CreateGetTradeRequest(fbb, fbb.CreateString(partnerId)).Value);
+            var result = await ctx.Request<GetTradeResponse>(fbb);
 
-            var result = await connection
-                .CreateRequest<GetTradeRequest, GetTradeResponse>(
-                    new GetTradeRequest(partnerId));
-
-            return new Trade(result);
+            return result.Trade.HasValue ? new Trade(result.Trade.Value) : null;
         }
         /// <summary>
         /// Returns a Trade built from the whole response, with no error check.
         /// </summary>
         public async Task<Trade> StartTradeAsync(AsyncContext ctx, string partnerId)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(StartTradeRequest.CreateStartTradeRequest(fbb, fbb.CreateString(partnerId)).Value);
+            var result = await ctx.Request<StartTradeResponse>(fbb);
 
-            var result = await connection
-                .CreateRequest<StartTradeRequest, StartTradeResponse>(
-                    new StartTradeRequest(partnerId));
-
-            return new Trade(result);
+            return result.Trade.HasValue ? new Trade(result.Trade.Value) : null;
         }
         
         /// <summary>
@@ -763,10 +730,9 @@ namespace Highrise.Inbox
         /// </summary>
         public async Task CancelTradeAsync(AsyncContext ctx, string partnerId)
         {
-            var connection = ctx.Connection;
-
-            await connection.CreateRequest<CancelTradeRequest, CancelTradeResponse>(
-                new CancelTradeRequest(partnerId));
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(CancelTradeRequest.CreateCancelTradeRequest(fbb, fbb.CreateString(partnerId)).Value);
+            await ctx.Request<CancelTradeResponse>(fbb);
         }
         
         /// <summary>
@@ -775,8 +741,6 @@ namespace Highrise.Inbox
         /// </summary>
         public async Task<Trade> UpdateTradeOfferAsync(AsyncContext ctx, string partnerId, GameItem[] offer)
         {
-            var connection = ctx.Connection;
-            
             FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
             var numItems = offer.Length;
             var items = new Offset<fbs.item.GameItem>[numItems];
@@ -786,8 +750,9 @@ namespace Highrise.Inbox
                 items[i] = item.Serialize(fbb);
             }
 
-            var offerOffset = SetTradeOfferRequest.CreateOfferVector(fbb, items);
-            var result = await connection.CreateRequest<SetTradeOfferRequest, SetTradeOfferResponse>(new SetTradeOfferRequest(fbb, partnerId, offerOffset));
+            var offerOffset = SetTradeOfferRequest.CreateOffersVector(fbb, items);
+            fbb.Finish(SetTradeOfferRequest.CreateSetTradeOfferRequest(fbb, fbb.CreateString(partnerId), offerOffset).Value);
+            var result = await ctx.Request<SetTradeOfferResponse>(fbb);
 
             var trade = result.Trade;
             
@@ -796,16 +761,14 @@ namespace Highrise.Inbox
         }
         public async Task<Trade> UpdateTraderStateAsync(AsyncContext ctx, string partnerId, TraderState state)
         {
-            var connection = ctx.Connection;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(SetTraderStateRequest.CreateSetTraderStateRequest(fbb, fbb.CreateString(partnerId), state).Value);
+            var result = await ctx.Request<SetTraderStateResponse>(fbb);
 
-            var result = await connection
-                .CreateRequest<SetTraderStateRequest, SetTraderStateResponse>(
-                    new SetTraderStateRequest(partnerId, state));
-
-            return new Trade(result.Trade);
+            return result.Trade.HasValue ? new Trade(result.Trade.Value) : null;
         }
 
-        private void OnNewMessageEvent(ServerMessage<NewMessageEventV2> evt) => OnNewMessageEvent(evt.Payload);
+        private void OnNewMessageEvent(ServerMessage<NewMessageEventV2> evt) => OnNewMessageEvent(evt.payload);
         
         private void OnNewMessageEvent(NewMessageEventV2 evt)
         {
@@ -817,67 +780,32 @@ namespace Highrise.Inbox
 
         private async Task OnNewMessageEventAsync(NewMessageEventV2 evt)
         {
-            // Events with no message are ignored.
-            var newMessage = evt.Message.HasValue ? new Message(evt.Message.Value) : null;
-            if (newMessage == null)
+            // Events with no conversation are ignored.
+            var conversation = evt.Conversation.HasValue ? new Conversation(evt.Conversation.Value, voiceCallingEnabled: false) : null;
+            if (conversation == null)
                 return;
 
-            var visitManager = VisitManager.Instance;
-            // A message in the conversation of the current social visit, or one that arrives while
-            // joining a partner server, is checked for a deep link before the active conversation
-            // check below.
-            var isActiveConversation = newMessage.ConversationId.Equals(visitManager.SessionSocial.GetConversationId());
-            var isMessageOnGoingToRoomSession = visitManager.IsWaitingOnPartnerServerAsync() || visitManager.IsHandshakingInPartnerServerAsync();
-            if (isActiveConversation || isMessageOnGoingToRoomSession)
-            {
-                Debug.Log($"[VisitManager]  receiving new message from a partner, checking for deep linking.....");
-                var deepLinkHandler = DeepLinkManager.Instance.NewDeepLinkHandler;
-                await deepLinkHandler.HandleIfDeepLinkAsync(newMessage.Content,
-                    WorldPortalSize.Large,
-                    null,
-                    "web_sdk_incoming_message");
-            }
-            
+            // The views that list conversations are told on the main thread.
+            await AsyncContext.SwitchToMainThread(null);
+            Peltabex.Signal.Send(new NewInboxMessage(conversation));
+
             // Everything after this applies only to the conversation open on screen.
-            if (ActiveConversation == null || !ActiveConversation.Id.Equals(newMessage.ConversationId))
+            if (ActiveConversation == null || !ActiveConversation.Id.Equals(conversation.Id))
             {
                 return;
             }
 
-            // Only messages from current members apply the chat boost.
-            if (newMessage.Sender.HasValue && ActiveConversation.IsMember(newMessage.Sender.Value.Id))
-            {
-                ActiveConversation.ApplyBoost(Boost.ChatMessageBoost());
-            }
-            
-            MarkActiveConversationAsRead();
-
-            var notificationType = evt.NotificationType;
-            // Only time and idle notification types are marked to show.
-            var showNotification = notificationType is InboxNotificationType.TimeNotification or InboxNotificationType.IdleNotification;
-            var profilesSource = AppState.Instance.CurrentState;
-
-            // A notification is raised only while the app is in a background state and no message
-            // is being typed; trade and invite messages get the final flag set to false.
-            if (profilesSource is IAppStateBackground && !IsMessageTyping())
-            {
-                Notifier.Instance.Raise(new NewMessageNotification (
-                    newMessage,
-                    ActiveConversation,
-                    showNotification,
-                    newMessage.MessageType is not (MessageType.Trading or MessageType.WorldInvite or MessageType.RoomInvite)
-                ));
-                return;
-            }
+            ActiveConversation = conversation;
         }
         
         private void OnNewGiftsEvent(ServerMessage<NewGiftsEvent> signal)
         {
             // Only a positive count sends an analytics event; zero is ignored.
-            var totalNewGifts = signal.Payload.NewGiftCount;
+            var totalNewGifts = signal.payload.GiftsLength;
             if (totalNewGifts > 0)
             {
-                AnalyticsEventManager.Instance.SendItemEvent(WalletEventType.ItemReceived, ItemSource.GiftPickup);
+                SendInboxAnalyticsEvent(AnalyticsEvents.ItemReceived,
+                    new Dictionary<string, object> { [AnalyticsEvents.Data.ItemSource] = "GiftPickup" });
             }
         }
 
@@ -901,57 +829,35 @@ namespace Highrise.Inbox
                     i += 1;
                 }
 
-                var itemsOffset = GiftToExchange.CreateItemsVector(fbb, items);
+                var itemsOffset = GiftToExchange.CreateItemsToExchangeVector(fbb, items);
                 return GiftToExchange.CreateGiftToExchange(fbb, fbb.CreateString(kv.Key), itemsOffset);
             });
  
-            var result = await Connection.Instance.CreateRequest<ExchangeGiftRequest, ExchangeGiftResponse>(new ExchangeGiftRequest(fbb, giftablesList));
-            // Null item slots become default entries; the result is null when the list is null.
-            return result.ItemsList?
+            fbb.Finish(ExchangeGiftRequest.CreateExchangeGiftRequest(fbb, ExchangeGiftRequest.CreateGiftsVector(fbb, giftablesList.ToArray())).Value);
+            var result = await AsyncContext.Default.Request<ExchangeGiftResponse>(fbb);
+            // Null item slots become default entries.
+            return Enumerable.Range(0, result.RewardsLength)
+                .Select(i => result.Rewards(i))
                 .Select(i => i.HasValue ? new GameItem(i.Value) : default)
                 .ToArray();
         }
 
         public async Task SetPushTokenAsync(AsyncContext ctx, string oneSignalPlayerId)
         {
-            var connection = ctx.Connection;
-
-            await connection
-                .CreateRequest<SetPushTokenRequest, SetPushTokenResponse>(new SetPushTokenRequest(oneSignalPlayerId));
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(SetPushTokenRequest.CreateSetPushTokenRequest(fbb, fbb.CreateString(oneSignalPlayerId)).Value);
+            await ctx.Request<SetPushTokenResponse>(fbb);
         }
 
         public async Task<SearchConversationsResult> SearchConversations(
             AsyncContext ctx,
             string query)
         {
-            var connection = ctx.Connection;
-            var result = await connection
-                    .CreateRequest<SearchConversationsRequest, SearchConversationsResponse>(
-                        new SearchConversationsRequest(query));
-            var conversations = new List<Conversation>();
-            // Value is read without a check, so a null conversation slot throws; null member slots
-            // become null users.
-            var numConvos = result.ConversationsLength;
-            for (var i = 0; i < numConvos; i++)
-            {
-                var convo = result.Conversations(i).Value;
-                var numUsers = convo.MembersLength;
-                var users = new User[numUsers];
-                for (var j = 0; j < numUsers; j++)
-                {
-                    var member = convo.Members(j);
-                    users[j] = member.HasValue ? new User(member.Value) : null;
-                }
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(SearchConversationsRequest.CreateSearchConversationsRequest(fbb, fbb.CreateString(query)).Value);
+            var result = await ctx.Request<SearchConversationsResponse>(fbb);
 
-                conversations.Add(new Conversation(convo, users));
-            }
-
-            return new SearchConversationsResult
-            {
-                SearchQuery = result.Query,
-                Conversations = conversations.ToArray(),
-                UsersInCrew = result.UsersInCrew
-            };
+            return new SearchConversationsResult(result, voiceCallingEnabled: false);
         }
         
         /// <summary>
@@ -962,40 +868,43 @@ namespace Highrise.Inbox
         {
             var fbb = new FlatBufferBuilder(1024);
             var users = receiverIds.Select(userId => fbb.CreateString(userId)).ToArray();
-            var connection = ctx.Connection;
-            return connection
-                .CreateRequest<ChatTypingRequest, ChatTypingResponse>(
-                    new ChatTypingRequest(conversationId, ChatTypingRequest.CreateReceiverIdsVector(fbb, users), senderName, show));
+            fbb.Finish(ChatTypingRequest.CreateChatTypingRequest(fbb, fbb.CreateString(conversationId),
+                ChatTypingRequest.CreateReceiverIdsVector(fbb, users), fbb.CreateString(senderName), show).Value);
+            return ctx.Request<ChatTypingResponse>(fbb);
         }
 
         public async Task<bool> PinMessageAsync(AsyncContext ctx, string messageId, bool pin)
         {
-            var connection = ctx.Connection;
-            var result = await connection
-                .CreateRequest<PinMessageRequest, PinMessageResponse>(
-                    new PinMessageRequest(messageId, pin));
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(PinMessageRequest.CreatePinMessageRequest(fbb, fbb.CreateString(messageId), pin).Value);
 
             // An error is logged with the "UpdateMessage" label; returns true only when there is
             // no error.
-            if (result.Error.HasValue)
-                Debug.LogWarning($"UpdateMessage: {result.Error.Value.ErrorCode}");
+            try
+            {
+                await ctx.Request<PinMessageResponse>(fbb);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"UpdateMessage: {e.Message}");
+                return false;
+            }
 
-            return result.Error == null;
+            return true;
         }
 
         public async Task<Message[]> GetPinnedMessagesAsync(
             AsyncContext ctx, string conversationId)
         {
-            var connection = ctx.Connection;
-            var result = await connection
-                .CreateRequest<GetPinnedMessagesRequest, GetPinnedMessagesResponse>(
-                    new GetPinnedMessagesRequest(conversationId));
-            var numPinned = result.PinnedMessagesLength;
+            var fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(GetPinnedMessagesRequest.CreateGetPinnedMessagesRequest(fbb, fbb.CreateString(conversationId)).Value);
+            var result = await ctx.Request<GetPinnedMessagesResponse>(fbb);
+            var numPinned = result.MessagesLength;
             var pinnedMessages = new Message[numPinned];
             for (var i = 0; i < numPinned; i++)
             {
                 // Value is read without a check, so a null pinned slot throws.
-                pinnedMessages[i] = new Message(result.PinnedMessages(i).Value);
+                pinnedMessages[i] = new Message(result.Messages(i).Value);
             }
 
             return pinnedMessages;
@@ -1006,19 +915,28 @@ namespace Highrise.Inbox
         /// </summary>
         public async Task ProcessQueuedRewardsAsync()
         {
-            var connection = Connection.Instance;
-
-            await connection
-                .CreateRequest<ProcessQueuedRewardsRequest, ProcessQueuedRewardsResponse>(
-                    new ProcessQueuedRewardsRequest());
+            var fbb = new FlatBufferBuilder(1024);
+            ProcessQueuedRewardsRequest.StartProcessQueuedRewardsRequest(fbb);
+            fbb.Finish(ProcessQueuedRewardsRequest.EndProcessQueuedRewardsRequest(fbb).Value);
+            await AsyncContext.Default.Request<ProcessQueuedRewardsResponse>(fbb);
         }
         
         /// <summary>
-        /// Returns false when StreakManager has no info for the id; streakInfo is then null.
+        /// Sends an inbox analytics event; array values are sent as their comma-separated items.
+        /// </summary>
+        private void SendInboxAnalyticsEvent(string eventName, Dictionary<string, object> data)
+        {
+            Highrise.Analytics.AnalyticsManager.Instance.TrackEvent(eventName, data.ToDictionary(kv => kv.Key,
+                kv => kv.Value is Array values ? string.Join(",", values.Cast<object>()) : kv.Value?.ToString()));
+        }
+
+        /// <summary>
+        /// Returns false when the open conversation holds no streak of that id; streakInfo is
+        /// then null.
         /// </summary>
         public bool TryGetStreakInfo(string streakId, out StreakInfo streakInfo)
         {
-            streakInfo = StreakManager.Instance.GetStreakInfo(streakId);
+            streakInfo = ActiveConversation?.StreakInfo is { } info && info.ActiveStreakId == streakId ? info : null;
             return streakInfo != null;
         }
     }

@@ -87,6 +87,7 @@ namespace fbs.networking.socket.inbox {
         [Cpp2ILInjected.Token(Token = "0x40008A8")]
         ExchangeGiftRequest = 41,
         [Cpp2ILInjected.Token(Token = "0x40008A9")]
-        ProcessQueuedRewardsRequest = 42
+        ProcessQueuedRewardsRequest = 42,
+        ChatTypingRequest = 43
     }
 }

@@ -65,5 +65,6 @@ namespace fbs.networking.socket.inbox
 		ExchangeGiftResponse = 48,
 		ConversationStreakUpdatedEvent = 49,
 		ProcessQueuedRewardsResponse = 50,
+		ChatTypingResponse = 51,
 	}
 }

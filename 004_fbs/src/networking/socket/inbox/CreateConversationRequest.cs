@@ -21,21 +21,26 @@ namespace fbs.networking.socket.inbox
             StringOffset messageContentOffset = default(StringOffset),
             VectorOffset messageMediaIdsOffset = default(VectorOffset))
         {
-            return default(Offset<CreateConversationRequest>);
+            builder.StartTable(4);
+            AddMessageMediaIds(builder, messageMediaIdsOffset);
+            AddMessageContent(builder, messageContentOffset);
+            AddMemberIds(builder, memberIdsOffset);
+            AddMessageType(builder, messageType);
+            return EndCreateConversationRequest(builder);
         }
 
-        public static void AddMemberIds(FlatBufferBuilder builder, VectorOffset memberIdsOffset) { }
+        public static void AddMemberIds(FlatBufferBuilder builder, VectorOffset memberIdsOffset) { builder.AddOffset(0, memberIdsOffset.Value, 0); }
         /// <summary>
         /// Each member id string must already be created with the builder, because a vector can
         /// only hold offsets to finished objects.
         /// </summary>
-        public static VectorOffset CreateMemberIdsVector(FlatBufferBuilder builder, StringOffset[] data) { return default(VectorOffset); }
-        public static void AddMessageType(FlatBufferBuilder builder, fbs.inbox.MessageType messageType) { }
-        public static void AddMessageContent(FlatBufferBuilder builder, StringOffset messageContentOffset) { }
+        public static VectorOffset CreateMemberIdsVector(FlatBufferBuilder builder, StringOffset[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
+        public static void AddMessageType(FlatBufferBuilder builder, fbs.inbox.MessageType messageType) { builder.AddSbyte(1, (sbyte)messageType, 0); }
+        public static void AddMessageContent(FlatBufferBuilder builder, StringOffset messageContentOffset) { builder.AddOffset(2, messageContentOffset.Value, 0); }
         /// <summary>
         /// Media ids are passed as a vector offset built the same way as the member ids.
         /// </summary>
-        public static void AddMessageMediaIds(FlatBufferBuilder builder, VectorOffset messageMediaIdsOffset) { }
-        public static Offset<CreateConversationRequest> EndCreateConversationRequest(FlatBufferBuilder builder) { return default(Offset<CreateConversationRequest>); }
+        public static void AddMessageMediaIds(FlatBufferBuilder builder, VectorOffset messageMediaIdsOffset) { builder.AddOffset(3, messageMediaIdsOffset.Value, 0); }
+        public static Offset<CreateConversationRequest> EndCreateConversationRequest(FlatBufferBuilder builder) { return new Offset<CreateConversationRequest>(builder.EndTable()); }
     }
 }

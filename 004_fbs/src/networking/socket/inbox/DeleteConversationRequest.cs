@@ -17,10 +17,12 @@ namespace fbs.networking.socket.inbox
         public static Offset<DeleteConversationRequest> CreateDeleteConversationRequest(FlatBufferBuilder builder,
             StringOffset conversationIdOffset = default(StringOffset))
         {
-            return default(Offset<DeleteConversationRequest>);
+            builder.StartTable(1);
+            AddConversationId(builder, conversationIdOffset);
+            return EndDeleteConversationRequest(builder);
         }
 
-        public static void AddConversationId(FlatBufferBuilder builder, StringOffset conversationIdOffset) { }
-        public static Offset<DeleteConversationRequest> EndDeleteConversationRequest(FlatBufferBuilder builder) { return default(Offset<DeleteConversationRequest>); }
+        public static void AddConversationId(FlatBufferBuilder builder, StringOffset conversationIdOffset) { builder.AddOffset(0, conversationIdOffset.Value, 0); }
+        public static Offset<DeleteConversationRequest> EndDeleteConversationRequest(FlatBufferBuilder builder) { return new Offset<DeleteConversationRequest>(builder.EndTable()); }
     }
 }

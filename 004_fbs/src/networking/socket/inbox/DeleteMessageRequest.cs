@@ -17,10 +17,12 @@ namespace fbs.networking.socket.inbox
         public static Offset<DeleteMessageRequest> CreateDeleteMessageRequest(FlatBufferBuilder builder,
             StringOffset messageIdOffset = default(StringOffset))
         {
-            return default(Offset<DeleteMessageRequest>);
+            builder.StartTable(1);
+            AddMessageId(builder, messageIdOffset);
+            return EndDeleteMessageRequest(builder);
         }
 
-        public static void AddMessageId(FlatBufferBuilder builder, StringOffset messageIdOffset) { }
-        public static Offset<DeleteMessageRequest> EndDeleteMessageRequest(FlatBufferBuilder builder) { return default(Offset<DeleteMessageRequest>); }
+        public static void AddMessageId(FlatBufferBuilder builder, StringOffset messageIdOffset) { builder.AddOffset(0, messageIdOffset.Value, 0); }
+        public static Offset<DeleteMessageRequest> EndDeleteMessageRequest(FlatBufferBuilder builder) { return new Offset<DeleteMessageRequest>(builder.EndTable()); }
     }
 }

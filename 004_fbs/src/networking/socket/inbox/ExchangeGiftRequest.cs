@@ -16,14 +16,16 @@ namespace fbs.networking.socket.inbox
         public static Offset<ExchangeGiftRequest> CreateExchangeGiftRequest(FlatBufferBuilder builder,
             VectorOffset giftsOffset = default(VectorOffset))
         {
-            return default(Offset<ExchangeGiftRequest>);
+            builder.StartTable(1);
+            AddGifts(builder, giftsOffset);
+            return EndExchangeGiftRequest(builder);
         }
 
-        public static void AddGifts(FlatBufferBuilder builder, VectorOffset giftsOffset) { }
+        public static void AddGifts(FlatBufferBuilder builder, VectorOffset giftsOffset) { builder.AddOffset(0, giftsOffset.Value, 0); }
         /// <summary>
         /// All GiftToExchange tables must be ended before this vector is created.
         /// </summary>
-        public static VectorOffset CreateGiftsVector(FlatBufferBuilder builder, Offset<fbs.networking.socket.inbox.GiftToExchange>[] data) { return default(VectorOffset); }
-        public static Offset<ExchangeGiftRequest> EndExchangeGiftRequest(FlatBufferBuilder builder) { return default(Offset<ExchangeGiftRequest>); }
+        public static VectorOffset CreateGiftsVector(FlatBufferBuilder builder, Offset<fbs.networking.socket.inbox.GiftToExchange>[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
+        public static Offset<ExchangeGiftRequest> EndExchangeGiftRequest(FlatBufferBuilder builder) { return new Offset<ExchangeGiftRequest>(builder.EndTable()); }
     }
 }

@@ -17,10 +17,12 @@ namespace fbs.networking.socket.inbox
         public static Offset<GetConversationRequest> CreateGetConversationRequest(FlatBufferBuilder builder,
             StringOffset conversationIdOffset = default(StringOffset))
         {
-            return default(Offset<GetConversationRequest>);
+            builder.StartTable(1);
+            AddConversationId(builder, conversationIdOffset);
+            return EndGetConversationRequest(builder);
         }
 
-        public static void AddConversationId(FlatBufferBuilder builder, StringOffset conversationIdOffset) { }
-        public static Offset<GetConversationRequest> EndGetConversationRequest(FlatBufferBuilder builder) { return default(Offset<GetConversationRequest>); }
+        public static void AddConversationId(FlatBufferBuilder builder, StringOffset conversationIdOffset) { builder.AddOffset(0, conversationIdOffset.Value, 0); }
+        public static Offset<GetConversationRequest> EndGetConversationRequest(FlatBufferBuilder builder) { return new Offset<GetConversationRequest>(builder.EndTable()); }
     }
 }

@@ -18,14 +18,17 @@ namespace fbs.networking.socket.inbox
             ConversationFilterType type = ConversationFilterType.AllJoined,
             StringOffset lastConversationIdOffset = default(StringOffset))
         {
-            return default(Offset<GetConversationsRequestV2>);
+            builder.StartTable(2);
+            AddLastConversationId(builder, lastConversationIdOffset);
+            AddType(builder, type);
+            return EndGetConversationsRequestV2(builder);
         }
 
-        public static void AddType(FlatBufferBuilder builder, ConversationFilterType type) { }
+        public static void AddType(FlatBufferBuilder builder, ConversationFilterType type) { builder.AddByte(0, (byte)type, 0); }
         /// <summary>
         /// The id string must be built before this table is begun.
         /// </summary>
-        public static void AddLastConversationId(FlatBufferBuilder builder, StringOffset lastConversationIdOffset) { }
-        public static Offset<GetConversationsRequestV2> EndGetConversationsRequestV2(FlatBufferBuilder builder) { return default(Offset<GetConversationsRequestV2>); }
+        public static void AddLastConversationId(FlatBufferBuilder builder, StringOffset lastConversationIdOffset) { builder.AddOffset(1, lastConversationIdOffset.Value, 0); }
+        public static Offset<GetConversationsRequestV2> EndGetConversationsRequestV2(FlatBufferBuilder builder) { return new Offset<GetConversationsRequestV2>(builder.EndTable()); }
     }
 }

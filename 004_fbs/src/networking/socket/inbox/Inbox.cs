@@ -17,14 +17,16 @@ namespace fbs.networking.socket.inbox
         public static Offset<StartTradeRequest> CreateStartTradeRequest(FlatBufferBuilder builder,
             StringOffset partnerIdOffset = default)
         {
-            return new Offset<StartTradeRequest>();
+            builder.StartTable(1);
+            AddPartnerId(builder, partnerIdOffset);
+            return EndStartTradeRequest(builder);
         }
 
-        public static void AddPartnerId(FlatBufferBuilder builder, StringOffset partnerIdOffset) { }
+        public static void AddPartnerId(FlatBufferBuilder builder, StringOffset partnerIdOffset) { builder.AddOffset(0, partnerIdOffset.Value, 0); }
 
         public static Offset<StartTradeRequest> EndStartTradeRequest(FlatBufferBuilder builder)
         {
-            return new Offset<StartTradeRequest>();
+            return new Offset<StartTradeRequest>(builder.EndTable());
         }
     }
 
@@ -113,24 +115,31 @@ namespace fbs.networking.socket.inbox
             StringOffset mediaUrlOffset = default, StringOffset roomIdOffset = default, StringOffset worldIdOffset = default,
             VectorOffset mediaIdsOffset = default)
         {
-            return new Offset<UpdateMessageRequest>();
+            builder.StartTable(6);
+            AddMediaIds(builder, mediaIdsOffset);
+            AddWorldId(builder, worldIdOffset);
+            AddRoomId(builder, roomIdOffset);
+            AddMediaUrl(builder, mediaUrlOffset);
+            AddMessageContent(builder, messageContentOffset);
+            AddMessageId(builder, messageIdOffset);
+            return EndUpdateMessageRequest(builder);
         }
 
-        public static void AddMessageId(FlatBufferBuilder builder, StringOffset messageIdOffset) { }
+        public static void AddMessageId(FlatBufferBuilder builder, StringOffset messageIdOffset) { builder.AddOffset(0, messageIdOffset.Value, 0); }
 
-        public static void AddMessageContent(FlatBufferBuilder builder, StringOffset messageContentOffset) { }
+        public static void AddMessageContent(FlatBufferBuilder builder, StringOffset messageContentOffset) { builder.AddOffset(1, messageContentOffset.Value, 0); }
 
-        public static void AddMediaUrl(FlatBufferBuilder builder, StringOffset mediaUrlOffset) { }
+        public static void AddMediaUrl(FlatBufferBuilder builder, StringOffset mediaUrlOffset) { builder.AddOffset(2, mediaUrlOffset.Value, 0); }
 
-        public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { }
+        public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { builder.AddOffset(3, roomIdOffset.Value, 0); }
 
-        public static void AddWorldId(FlatBufferBuilder builder, StringOffset worldIdOffset) { }
+        public static void AddWorldId(FlatBufferBuilder builder, StringOffset worldIdOffset) { builder.AddOffset(4, worldIdOffset.Value, 0); }
 
-        public static void AddMediaIds(FlatBufferBuilder builder, VectorOffset mediaIdsOffset) { }
+        public static void AddMediaIds(FlatBufferBuilder builder, VectorOffset mediaIdsOffset) { builder.AddOffset(5, mediaIdsOffset.Value, 0); }
 
         public static Offset<UpdateMessageRequest> EndUpdateMessageRequest(FlatBufferBuilder builder)
         {
-            return new Offset<UpdateMessageRequest>();
+            return new Offset<UpdateMessageRequest>(builder.EndTable());
         }
     }
 

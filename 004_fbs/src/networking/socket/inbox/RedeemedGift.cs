@@ -27,6 +27,14 @@ public struct RedeemedGift : IFlatbufferObject
   /// Reads false when absent.
   /// </summary>
   public bool WasWrapped { get { int o = __p.__offset(8); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
+  /// <summary>
+  /// The web page the gift opens once claimed; null when it opens none.
+  /// </summary>
+  public string WebUrl { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  /// <summary>
+  /// The balance the gift added; 0 when absent.
+  /// </summary>
+  public int BalanceAdded { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
 }
 
 }
