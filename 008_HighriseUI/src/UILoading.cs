@@ -308,7 +308,7 @@ namespace Highrise.UI
         private void Close()
         {
             _loadingIndicator.Hide();
-            Close();
+            base.Close();
         }
 
         [Preserve]

@@ -58,7 +58,7 @@ namespace Highrise.UI {
         private void BeginAnimation() {
             // A default Tween means nothing is running, so this guard stops a second tween being
             // created, and a hidden indicator never starts one.
-            if (_animation.Equals(default(Tween)) && !_hidden) {
+            if (Equals(_animation, default(Tween)) && !_hidden) {
                 _animation = new Tween()
                     .SetTarget(this)
                     .SetLoops(-1)
@@ -69,7 +69,7 @@ namespace Highrise.UI {
         }
 
         private void EndAnimation() {
-            if (!_animation.Equals(default(Tween)))
+            if (!Equals(_animation, default(Tween)))
                 _animation.Stop();
             // Reset to default so the next BeginAnimation can create a new tween.
             _animation = default;

@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.UIElements panels and UI assets: IPanel and the runtime Panel (a root
 // element sized from its PanelSettings, a focus controller, picking, bindings updated each frame), PanelSettings,
-// UIDocument (a component whose root element joins its settings' panel), and the assets VisualTreeAsset (cloned as a blank container:
-// no uxml is read), StyleSheet and ThemeStyleSheet, as blank placeholders.
+// UIDocument (a component whose root element joins its settings' panel), and the assets VisualTreeAsset (cloned from its uxml: each
+// element through its type's factory), StyleSheet and ThemeStyleSheet, as blank placeholders.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -250,9 +250,37 @@ namespace UnityEngine.UIElements
 		private void OnDisable() => m_Root?.RemoveFromHierarchy();
 	}
 
-	/// <summary>A uxml layout asset: cloning it gives a blank container, as no uxml is read here.</summary>
+	/// <summary>A uxml layout asset: cloning it builds its elements (each through its type's UxmlFactory, which
+	/// reads the name and class attributes); one made in code, with no uxml, clones as a blank container.</summary>
 	public class VisualTreeAsset : ScriptableObject
 	{
+		internal string m_Uxml;
+
+		sealed class Attributes : IUxmlAttributes
+		{
+			readonly System.Xml.XmlElement m_Element;
+			public Attributes(System.Xml.XmlElement element) => m_Element = element;
+			public bool TryGetAttributeValue(string attributeName, out string value)
+			{
+				value = m_Element.HasAttribute(attributeName) ? m_Element.GetAttribute(attributeName) : null;
+				return value != null;
+			}
+		}
+
+		// An element's type is its tag's namespace (xmlns) and local name.
+		static VisualElement Create(System.Xml.XmlElement element)
+		{
+			string typeName = element.NamespaceURI + "." + element.LocalName;
+			Type type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(typeName)).FirstOrDefault(t => t != null)
+				?? throw new InvalidOperationException("uxml: no element type " + typeName);
+			Type factory = type.GetNestedType("UxmlFactory") ?? typeof(VisualElement.UxmlFactory);
+			var ve = (VisualElement)factory.GetMethod("Create", new[] { typeof(IUxmlAttributes), typeof(CreationContext) })
+				.Invoke(Activator.CreateInstance(factory, true), new object[] { new Attributes(element), default(CreationContext) });
+			foreach (System.Xml.XmlElement child in element.ChildNodes.OfType<System.Xml.XmlElement>())
+				ve.Add(Create(child));
+			return ve;
+		}
+
 		public TemplateContainer Instantiate() => CloneTree();
 
 		public TemplateContainer CloneTree()
@@ -265,6 +293,11 @@ namespace UnityEngine.UIElements
 		public void CloneTree(VisualElement target)
 		{
 			if (target == null) throw new ArgumentNullException(nameof(target));
+			if (m_Uxml == null) return;
+			var document = new System.Xml.XmlDocument();
+			document.LoadXml(m_Uxml);
+			foreach (System.Xml.XmlElement element in document.DocumentElement.ChildNodes.OfType<System.Xml.XmlElement>())
+				target.Add(Create(element));
 		}
 	}
 
