@@ -12,6 +12,12 @@ namespace Highrise
     {
         public Vector2 Position;
 
+        /// <summary>The frame the press began on.</summary>
+        public int StartFrame;
+
+        /// <summary>The long presses on the room, to those who act on them.</summary>
+        public static event Action<LongPressBeganEvent> Event;
+
         /// <summary>
         /// Lua reads this as screenPosition; it currently yields zero, not Position.
         /// </summary>

@@ -352,8 +352,10 @@ namespace Highrise
                 }
             }
 
-            //Try to get the joined avatar
-            if (!Room.Avatars.TryGetValue(message.payload.actorId.id, out var avatar))
+            //Try to get the joined avatar, else add the one the event brings
+            if (!Room.Avatars.TryGetValue(message.payload.actorId.id, out var avatar) && message.payload.Avatar.HasValue)
+                avatar = Room.AddAvatar(message.payload.Avatar.Value);
+            if (avatar == null)
             {
                 Debug.LogWarning($"Unable to find avatar {message.payload.actorId.AsString} referenced by avatar joined event");
             }
@@ -394,6 +396,7 @@ namespace Highrise
             }
 
             Room.RemoveAvatar(avatar);
+            Avatar2D.Remove(avatar);
         }
 
         private void DispatchRoomCounts()

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -44,6 +44,8 @@ namespace GameServer
 			public uint ActorId;
 			public float[] Location = new float[3];
 			public sbyte FaceDirection;
+			// The anchor it holds there (entity id, anchor index), null for none.
+			public (string Entity, byte Index)? Anchor;
 		}
 
 		/// <summary>A room, made on its first join: who is in it, and the actor ids handed out there.</summary>
@@ -76,6 +78,8 @@ namespace GameServer
 			_socketRequests["ConnectRoomRequest"] = ConnectRoomAsync;
 			_socketRequests["LeaveCurrentRoomEvent"] = (connection, id, request) => LeaveRoomAsync(connection);
 			_socketRequests["FloorHitRequest"] = FloorHitAsync;
+			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
+			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -570,6 +574,7 @@ namespace GameServer
 					return;
 				room.Present.Remove(connection);
 				connection.Room = null;
+				connection.Anchor = null;
 				others = room.Present.ToArray();
 			}
 			_log?.WriteLine($"room {room.Id}: {connection.User.Username} left ({others.Length} in it)");
@@ -646,6 +651,88 @@ namespace GameServer
 			}
 		}
 
+		/// <summary>
+		/// AnchorHitRequest { RoomId, EntityId, AnchorIx }: the user takes that anchor of the entity
+		/// unless another one in the room holds it; answers AnchorHitResponse { EntityId, AnchorIx,
+		/// ErrorType (0: taken, 1: held by another) }, and when taken the others in the room get
+		/// AnchorHitEvent { UserId, EntityId, AnchorIx }.
+		/// </summary>
+		private async Task AnchorHitAsync(Connection connection, string id, Table request)
+		{
+			string entityId = String(request, 1);
+			byte index = Byte(request, 2);
+			RoomState room;
+			Connection[] others;
+			bool held;
+			lock (_gate)
+			{
+				room = connection.Room;
+				others = room?.Present.Where(c => c != connection).ToArray();
+				held = others != null && others.Any(o => o.Anchor == (entityId, index));
+				if (room != null && !held)
+					connection.Anchor = (entityId, index);
+			}
+			if (room == null)
+			{
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 409, "not in a room", id)));
+				return;
+			}
+			_log?.WriteLine($"room {room.Id}: {connection.User.Username} {(held ? "is refused" : "takes")} anchor {index} of {entityId}");
+
+			await PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)fbs.networking.socket.room.iso.AnyServerContent.AnchorHitResponse, fbb =>
+			{
+				var entity = fbb.CreateString(entityId ?? string.Empty);
+				fbb.StartTable(3);
+				fbb.AddOffset(0, entity.Value, 0);
+				fbb.AddInt(2, held ? 1 : 0, 0);
+				fbb.AddByte(1, index, 0);
+				return fbb.EndTable();
+			}, room.Id);
+			if (held)
+				return;
+			foreach (var other in others)
+			{
+				await PushAsync(other, "AnchorHitEvent", ServerServiceType.IsoRoom, (byte)fbs.networking.socket.room.iso.AnyServerContent.AnchorHitEvent, fbb =>
+				{
+					var userId = fbb.CreateString(connection.User.Id);
+					var entity = fbb.CreateString(entityId ?? string.Empty);
+					fbb.StartTable(3);
+					fbb.AddOffset(0, userId.Value, 0);
+					fbb.AddOffset(1, entity.Value, 0);
+					fbb.AddByte(2, index, 0);
+					return fbb.EndTable();
+				}, room.Id);
+			}
+		}
+
+		/// <summary>
+		/// AvatarEmoteEvent { ClientId, RoomId, TargetAvatarId, EmoteState, EmoteId } from a user in a
+		/// room: the others there get it, its ClientId the sender's user id.
+		/// </summary>
+		private async Task AvatarEmoteAsync(Connection connection, Table request)
+		{
+			string target = String(request, 2), state = String(request, 3), emoteId = String(request, 4);
+			RoomState room;
+			Connection[] others;
+			lock (_gate)
+			{
+				room = connection.Room;
+				others = room?.Present.Where(c => c != connection).ToArray();
+			}
+			if (room == null)
+				return;
+			_log?.WriteLine($"room {room.Id}: {connection.User.Username} emotes {emoteId}");
+
+			foreach (var other in others)
+			{
+				await PushAsync(other, "AvatarEmoteEvent", ServerServiceType.Room, (byte)fbs.networking.socket.room.AnyServerContent.AvatarEmoteEvent, fbb =>
+				{
+					StringOffset Text(string value) => value == null ? default : fbb.CreateString(value);
+					return fbs.networking.socket.room.AvatarEmoteEvent.CreateAvatarEmoteEvent(fbb, Text(connection.User.Id), Text(room.Id), Text(target), Text(state), Text(emoteId)).Value;
+				}, room.Id);
+			}
+		}
+
 		#endregion Rooms
 
 		#region Tables
@@ -668,14 +755,23 @@ namespace GameServer
 			return fbb.EndTable();
 		}
 
-		/// <summary>fbs.avatar.Avatar { UserId, Username } of the connection's user.</summary>
+		/// <summary>
+		/// fbs.avatar.Avatar { UserId, Username, Position (a Vec3: where it stands), actor id (slot 12) }
+		/// of the connection's user.
+		/// </summary>
 		private static int AvatarTable(FlatBufferBuilder fbb, Connection connection)
 		{
 			var userId = fbb.CreateString(connection.User.Id);
 			var username = fbb.CreateString(connection.User.Username);
-			fbb.StartTable(2);
+			var at = connection.Location;
+			var position = fbs.geometry.Vec3.CreateVec3(fbb, at[0], at[1], at[2]);
+			var actorId = ActorIdTable(fbb, connection.ActorId);
+			fbb.StartTable(13);
+			fbb.AddOffset(12, actorId, 0);
+			fbb.AddOffset(3, position.Value, 0);
 			fbb.AddOffset(1, username.Value, 0);
 			fbb.AddOffset(0, userId.Value, 0);
+			fbb.AddByte(2, (byte)fbs.avatar.AnyAvatarPosition.geometry_Vec3, 0);
 			return fbb.EndTable();
 		}
 

@@ -7,7 +7,7 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
-public struct Avatar : IFlatbufferObject
+public partial struct Avatar : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
@@ -26,6 +26,8 @@ public struct Avatar : IFlatbufferObject
   public fbs.character.CharacterEntity? Pet { get { int o = __p.__offset(22); return o != 0 ? (fbs.character.CharacterEntity?)(new fbs.character.CharacterEntity()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public bool IsBot { get { int o = __p.__offset(24); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public bool IsBlocked { get { int o = __p.__offset(26); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  /// <summary>The avatar's actor id in its room (slot 12, see ParticipantInfo.cs); null when it carries none.</summary>
+  public fbs.networking.socket.room.ActorId actorId => fbs.networking.socket.room.ActorId.Read(__p, 28);
 };
 
 

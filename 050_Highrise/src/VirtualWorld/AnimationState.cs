@@ -11,5 +11,8 @@ namespace Highrise.VirtualWorld
         }
 
         public string Animation { get; }
+
+        /// <summary>Whether the state names an animation to play.</summary>
+        public bool HasAnimationClipConfig => !string.IsNullOrEmpty(Animation);
     }
 }

@@ -283,13 +283,34 @@ namespace Highrise.VirtualWorld
 			return null;
 		}
 
+		/// <summary>
+		/// Takes the avatar out of its room's entities and destroys it.
+		/// </summary>
 		public static void Remove(Avatar2D avatar)
 		{
+			if (avatar == null)
+				return;
+
+			avatar.Room?.RemoveEntity(avatar);
+			Destroy(avatar.gameObject);
 		}
 
+		/// <summary>
+		/// Makes the avatar of a server avatar in the room: from the prefab (the room's, else the loaded
+		/// one), standing where the server says, as its user (the local one when isLocal).
+		/// </summary>
 		public static Avatar2D Instantiate(Room room, AvatarInfo avatarInfo, ImageQuality quality = ImageQuality.Standard, Avatar2D prefab = null, bool isLocal = false)
 		{
-			return null;
+			if (prefab == null)
+				prefab = Resources.Load<Avatar2D>(nameof(Avatar2D));
+
+			var avatar = UnityEngine.Object.Instantiate(prefab, room.ServerToClient(room.ServerToClient(avatarInfo.Position<fbs.geometry.Vec3>())), Quaternion.identity, room.transform);
+			avatar.Id = new ObjectId(avatarInfo.UserId);
+			avatar.User = new User(avatarInfo.UserId, avatarInfo.Username);
+			avatar.IsLocal = isLocal;
+			avatar.IsBot = avatarInfo.IsBot;
+			avatar.IsNPC = avatarInfo.IsNPC;
+			return avatar;
 		}
 
 		public static Avatar2D InstantiateDummy(Room room, ObjectId id, Avatar2D prefab, Vector3 position, Outfit outfit, ImageQuality quality = ImageQuality.Standard)

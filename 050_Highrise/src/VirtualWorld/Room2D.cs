@@ -62,9 +62,9 @@ namespace Highrise.VirtualWorld
         public FurnitureEntity? Backdrop { get; private set; }
 
         /// <summary>
-        /// This room reports no local player, so callers must handle a null value.
+        /// The local user's avatar; null until the room has it.
         /// </summary>
-        public override IPlayer LocalPlayer => null;
+        public override IPlayer LocalPlayer => LocalAvatar;
         /// <summary>
         /// Design and moderation are both reported as unavailable for this room type.
         /// </summary>
@@ -78,6 +78,7 @@ namespace Highrise.VirtualWorld
         public override void Dispose()
         {
             _updateRoomContext?.Dispose();
+            Controller?.Dispose();
             base.Dispose();
         }
 
@@ -120,6 +121,12 @@ namespace Highrise.VirtualWorld
             _canModerate = serializedRoom.CanModerate;
             _canDesign = serializedRoom.CanDesign;
             ModeratorIds = Enumerable.Range(0, connectRoomResponse?.ModeratorIdsLength ?? 0).Select(i => connectRoomResponse.Value.ModeratorIds(i)).ToArray();
+            Controller = new RoomController2D(this);
+            // The avatars in it: the local user's and those already there
+            if (serializedRoom.LocalAvatar is { } localAvatar)
+                AddAvatar(localAvatar, isLocal: true);
+            for (int i = 0; i < serializedRoom.RemoteAvatarsLength; i++)
+                AddAvatar(serializedRoom.RemoteAvatars(i).Value);
             MarkLoaded();
         }
 
@@ -220,6 +227,46 @@ namespace Highrise.VirtualWorld
         public void HandleCameraZoomed()
         {
         }
+
+        /// <summary>
+        /// The room's object nearest along the ray within the distance; hits go to the buffer. Null
+        /// when the ray hits nothing.
+        /// </summary>
+        public RoomObject2D FindRoomObjectAt(Ray ray, RoomRaycastHit[] hits, float distance)
+        {
+            var count = Raycast(ray, hits);
+            return count > 0 && hits[0].entity != null ? new RoomObject2D(hits[0].entity) : null;
+        }
+
+        /// <summary>
+        /// The portal of the room the ray points at; null when it points at none.
+        /// </summary>
+        public PlayerPortal FindPlayerPortal(Ray ray) => null;
+
+        /// <summary>
+        /// The bundles of the room's assets, by group.
+        /// </summary>
+        public List<List<string>> RoomAssets { get; } = new List<List<string>>();
+
+        /// <summary>
+        /// The avatar no longer holds an indicator.
+        /// </summary>
+        public void ClearAvatarIndicator(Avatar2D avatar)
+        {
+            if (avatar != null)
+                avatar.HasIndicator = false;
+        }
+
+        /// <summary>
+        /// The avatar now holds the indicator; onUpdated hears of it.
+        /// </summary>
+        public void UpdateAvatarIndicatorUseState(IRoomIndicatorHandler indicator, Avatar2D avatar, Action<Avatar2D> onUpdated)
+        {
+            if (avatar == null)
+                return;
+            avatar.HasIndicator = indicator != null;
+            onUpdated?.Invoke(avatar);
+        }
         /// <summary>
         /// All arguments are optional, yet the result is always null.
         /// </summary>
@@ -236,17 +283,17 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>
-        /// Both coordinate conversions return Vector3.zero whatever the input, so they do not undo
-        /// each other.
+        /// The server's positions carry height in Z and depth in Y: both conversions swap Y and Z,
+        /// so each undoes the other.
         /// </summary>
         public override Vector3 ClientToServer(Vector3 position)
         {
-            return default;
+            return new Vector3(position.x, position.z, position.y);
         }
 
         public override Vector3 ServerToClient(Vector3 position)
         {
-            return default;
+            return new Vector3(position.x, position.z, position.y);
         }
     }
 }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using fbs.connection;
+using Google.FlatBuffers;
 using fbs.geometry;
 using fbs.networking.socket.room;
 using fbs.networking.socket.room.emote;
@@ -21,11 +23,11 @@ public abstract partial class RoomController : IDisposable
 
     private List<AsyncContext> _contexts;
 
-    public Room Room { get; private set; }
+    public Room Room { get; protected set; }
 
-    public Avatar2D LocalAvatar => null;
+    public Avatar2D LocalAvatar => Room?.LocalAvatar;
 
-    public IPlayer LocalPlayer => null;
+    public IPlayer LocalPlayer => LocalAvatar;
 
     public virtual EmoteItem LoopingEmote { get; protected set; }
 
@@ -37,16 +39,18 @@ public abstract partial class RoomController : IDisposable
     protected RoomController(Room room)
     {
         Room = room;
+        SignalBus.AddListener<ServerMessage<AnchorHitEvent>>(OnAnchorHitEvent);
     }
 
     /// <summary>
     /// Set once the controller is disposed; handlers that finish later check it and stop.
     /// </summary>
-    protected bool IsDisposed { get; private set; }
+    protected bool IsDisposed { get; set; }
 
     public virtual void Dispose()
     {
         IsDisposed = true;
+        SignalBus.RemoveListener<ServerMessage<AnchorHitEvent>>(OnAnchorHitEvent);
     }
 
     protected void RunAsync(Func<AsyncContext, Task> action)
@@ -96,8 +100,18 @@ public abstract partial class RoomController : IDisposable
     {
     }
 
+    /// <summary>
+    /// Another user's avatar took an anchor of an entity of the room: it sets out for it.
+    /// </summary>
     private void OnAnchorHitEvent(ServerMessage<AnchorHitEvent> message)
     {
+        if (Room?.GetPlayerById(message.Content.UserId) is not Avatar2D avatar)
+            return;
+
+        Log.Info($"[Room] {avatar.Name} takes anchor {message.Content.AnchorIx} of {message.Content.EntityId}");
+        var entity = Room.Entities.FirstOrDefault(e => e != null && (e.PathName == message.Content.EntityId || e.Id.ToString() == message.Content.EntityId));
+        if (entity != null)
+            Renderer.RenderFloorHit(avatar, entity.transform.position, entity.transform.position - avatar.transform.position);
     }
 
     private void OnSentReactionEvent(ServerMessage<SentReactionEvent> message)
@@ -108,9 +122,19 @@ public abstract partial class RoomController : IDisposable
     {
     }
 
+    /// <summary>
+    /// Moves the local user's avatar to the position (a tap on the floor): the move goes to the
+    /// room as a floor hit, and the room draws it once the server takes it. False for no avatar or
+    /// room, or another user's avatar, which only the room moves.
+    /// </summary>
     public bool MoveTo(Avatar2D avatar, Vector3 position)
     {
-        return false;
+        if (avatar == null || Room == null || !avatar.IsLocal)
+            return false;
+
+        var facingDirection = position - avatar.transform.position;
+        CatchExceptionAsync(() => SendFloorHitRequest(position, facingDirection), e => Log.Exception(e));
+        return true;
     }
 
     protected void OnFloorHitEvent(string avatarId, Vec3 position, Vector3 direction)
@@ -133,9 +157,23 @@ public abstract partial class RoomController : IDisposable
     {
     }
 
+    /// <summary>
+    /// Shows the room the emote the avatar plays (the event goes to the others there), with its
+    /// loop when the avatar loops it.
+    /// </summary>
     public Task SendAvatarEmoteEvent(Avatar2D avatar, EmoteDescriptor emote)
     {
-        return null;
+        if (avatar == null || emote == null || Room == null || !Session.Instance.IsConnected)
+            return Task.CompletedTask;
+
+        var fbb = new FlatBufferBuilder(128);
+        var looping = avatar.LoopingEmoteItem?.Descriptor?.Id == emote.Id;
+        Session.Instance.Send(fbb, AvatarEmoteEvent.CreateAvatarEmoteEvent(fbb,
+            clientIdOffset: fbb.CreateString(avatar.UserId ?? string.Empty),
+            roomIdOffset: fbb.CreateString(Room.Id ?? string.Empty),
+            emoteStateOffset: looping ? fbb.CreateString(EmoteInfo.Looping) : default,
+            emoteIdOffset: fbb.CreateString(emote.Id)));
+        return Task.CompletedTask;
     }
 
     public async Task SendIdleAnimationRequestAsync(string animation)
@@ -143,10 +181,15 @@ public abstract partial class RoomController : IDisposable
         await Task.CompletedTask;
     }
 
+    /// <summary>
+    /// Asks the room for the anchor of the entity (by its path) at the index; the answer says
+    /// whether the local avatar took it.
+    /// </summary>
     public async Task<AnchorHitResponse> SendAnchorHitAsync(string id, int index)
     {
-        await Task.CompletedTask;
-        return default;
+        var fbb = new FlatBufferBuilder(64);
+        return await Session.Instance.SendAsync<AnchorHitRequest, AnchorHitResponse>(null, fbb, AnchorHitRequest.CreateAnchorHitRequest(fbb,
+            fbb.CreateString(Room?.Id ?? string.Empty), fbb.CreateString(id ?? string.Empty), (byte)index));
     }
 
     /// <summary>
@@ -168,6 +211,7 @@ public abstract partial class RoomController : IDisposable
 
     public virtual void SetCurrentIndicator(IRoomIndicatorHandler indicator, Entity owner)
     {
+        CurrentIndicator = indicator;
     }
 
     public virtual void Reset()

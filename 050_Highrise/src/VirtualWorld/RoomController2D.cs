@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using fbs.networking.socket;
 using fbs.networking.socket.room;
 using fbs.networking.socket.room.iso;
@@ -11,6 +12,7 @@ using Highrise.Logging;
 using Highrise.Logging.Unity;
 using Highrise.Model;
 using Highrise.Signals;
+using Highrise.Lib.Furnishings;
 using JetBrains.Annotations;
 using Pz.Engine.Api.Utils;
 using UnityEngine;
@@ -36,7 +38,7 @@ namespace Highrise.VirtualWorld
 		{
 			try
 			{
-				SetupInteractionHandlers(new VirtualWorldInteractionManager(this, room));
+				SetupInteractionHandlers(new VirtualWorldInteractionManager());
 				_raycastHits = new RoomRaycastHit[4];
 
 				CommandEvent<EmoteCategoryCommand>.Event += emoteCommand =>
@@ -51,32 +53,33 @@ namespace Highrise.VirtualWorld
 			}
 			catch (Exception ex)
 			{
-				Highrise.Logging.CrashReporter.LogHandledException(ex);
+				Log.Exception(ex);
 			}
 		}
 
 		public override void Dispose()
 		{
-			if (_disposed)
+			if (IsDisposed)
 				return;
 
-			_disposed = true;
+			IsDisposed = true;
 
 
 			EmoteStateMachine.EmptyStateDetected -= OnEmptyStateDetected;
 
-			MessageRouter.OnRoomChangedEvent -= OnRoomChangedEvent;
+			SignalBus.RemoveListener<ServerMessage<RoomChangedEventV2>>(OnRoomChangedEvent);
 
-			MessageRouter.OnFloorHitEvent -= OnFloorHitEvent;
-			MessageRouter.OnFurnitureUseEvent -= OnFurnitureUseEvent;
-			MessageRouter.OnRoomBoostedEvent -= OnRoomBoostedEvent;
-			MessageRouter.OnRoomModeratorsUpdated -= OnRoomModeratorsUpdated;
+			SignalBus.RemoveListener<ServerMessage<FloorHitEvent>>(OnFloorHitEvent);
+			SignalBus.RemoveListener<ServerMessage<FurnitureUseEventV2>>(OnFurnitureUseEvent);
+			SignalBus.RemoveListener<ServerMessage<RoomBoostedEvent>>(OnRoomBoostedEvent);
+			SignalBus.RemoveListener<ServerMessage<RoomModeratorsUpdatedEvent>>(OnRoomModeratorsUpdated);
+			SignalBus.RemoveListener<ServerMessage<AvatarEmoteEvent>>(OnAvatarEmoteEvent);
 
-			Signals.AvatarCollisionEvent.Event -= OnFurnitureCollision;
+			SignalBus.RemoveListener<Highrise.Signals.AvatarCollisionEvent>(OnFurnitureCollision);
 
-			if (_room != null)
+			if (Room != null)
 			{
-				LongPressEvent.Event -= HandleLongPressBegan;
+				LongPressBeganEvent.Event -= HandleLongPressBegan;
 				TapEvent.Event -= HandleTap;
 				if (_interactionHandlers != null)
 					_interactionHandlers.PropertyChanged -= OnInteractionTypeChange;
@@ -91,76 +94,79 @@ namespace Highrise.VirtualWorld
 				InteractionHandlers = interactionHandlers;
 				VirtualWorldInteractionManager worldInteractionHandlers = (VirtualWorldInteractionManager)InteractionHandlers;
 
-				LongPressEvent.Event += HandleLongPressBegan;
+				LongPressBeganEvent.Event += HandleLongPressBegan;
 				TapEvent.Event += HandleTap;
 
 				worldInteractionHandlers.PropertyChanged += OnInteractionTypeChange;
 
 				EmoteStateMachine.EmptyStateDetected += OnEmptyStateDetected;
 
-				MessageRouter.OnRoomChangedEvent += OnRoomChangedEvent;
-				MessageRouter.OnFurnitureUseEvent += OnFurnitureUseEvent;
-				MessageRouter.OnRoomBoostedEvent += OnRoomBoostedEvent;
-				MessageRouter.OnFloorHitEvent += OnFloorHitEvent;
-				MessageRouter.OnRoomModeratorsUpdated += OnRoomModeratorsUpdated;
+				SignalBus.AddListener<ServerMessage<RoomChangedEventV2>>(OnRoomChangedEvent);
+				SignalBus.AddListener<ServerMessage<FurnitureUseEventV2>>(OnFurnitureUseEvent);
+				SignalBus.AddListener<ServerMessage<RoomBoostedEvent>>(OnRoomBoostedEvent);
+				SignalBus.AddListener<ServerMessage<FloorHitEvent>>(OnFloorHitEvent);
+				SignalBus.AddListener<ServerMessage<RoomModeratorsUpdatedEvent>>(OnRoomModeratorsUpdated);
+				SignalBus.AddListener<ServerMessage<AvatarEmoteEvent>>(OnAvatarEmoteEvent);
 
-				Signals.AvatarCollisionEvent.Event += OnFurnitureCollision;
+				SignalBus.AddListener<Highrise.Signals.AvatarCollisionEvent>(OnFurnitureCollision);
 			}
 			catch (Exception ex)
 			{
-				Highrise.Logging.CrashReporter.LogHandledException(ex);
+				Log.Exception(ex);
 			}
 		}
 
 		private void OnRoomChangedEvent(ServerMessage<RoomChangedEventV2> message)
 		{
-			if (_room == null)
+			if (Room == null)
 				return;
 
-			if ((int)message.Content.ChangedItemInstanceType == (int)ItemInstanceType.ROOM && message.Content.RoomV2_1 != null)
+			if (message.Content.RoomInfo != null)
 			{
-				if (_room is Room2D room2D)
+				if (Room is Room2D room2D)
 				{
+					room2D.UpdateRoom(message.Content);
 					UpdateChangeableFurniture(
-					Lib.Furnishings.Hydrator.Instance.RoomWithChangedFurnitureList(
-						VirtualWorldUtils.UpdateWallGroupV2(room2D, message.Content.RoomV2_1)));
+					Lib.Furnishings.Hydrator.Instance.RoomWithChangedFurnitureList(room2D));
 				}
 			}
 		}
 
 		private void OnFloorHitEvent(ServerMessage<FloorHitEvent> message)
 		{
-			if (_room == null)
+			if (Room == null)
 				return;
 
 			FloorHitEvent content = message.Content;
 
-			if (string.IsNullOrEmpty(content.SenderV2?.Id))
+			if (string.IsNullOrEmpty(content.UserId))
 				return;
 
-			Avatar2D avatar = (Avatar2D)_room.GetPlayerById(content.SenderV2.Id);
+			Avatar2D avatar = (Avatar2D)Room.GetPlayerById(content.UserId);
 
 			// The wire position and facing carry height in Z and depth in Y, so Y and Z are
 			// swapped when building the render vectors.
-			Renderer?.RenderFloorHit(avatar, new Vector3(content.Position.X, content.Position.Z, content.Position.Y),
-				new Vector3(content.FacingDirection.X, content.FacingDirection.Z, content.FacingDirection.Y));
+			Renderer?.RenderFloorHit(avatar, new Vector3(content.Location.Value.X, content.Location.Value.Z, content.Location.Value.Y),
+				content.FaceDirection.ToNormalizedVector3Int());
 		}
 
 		public override async System.Threading.Tasks.Task SendFloorHitRequest(Vector3 position, Vector3 facingDirection)
 		{
-			if (_room is not Room2D room2D)
+			if (Room is not Room2D room2D)
 				return;
 
-			Avatar2D localPlayerAvatar2D = (Avatar2D)room2D.GetLocalPlayerAvatar();
+			Avatar2D localPlayerAvatar2D = (Avatar2D)room2D.LocalAvatar;
 
 			if (localPlayerAvatar2D != null)
 			{
 				// The outgoing request swaps Y and Z the other way, so the server receives the
 				// same axis order it sends in floor-hit events.
+				var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
 				FloorHitResponse resp =
-					await MessageRouter.FloorHit(new FloorHitRequest(
-						new List3(position.x, position.z, position.y),
-						new List3(facingDirection.x, facingDirection.z, facingDirection.y)));
+					await Session.Instance.SendAsync<FloorHitRequest, FloorHitResponse>(null, fbb, FloorHitRequest.CreateFloorHitRequest(fbb,
+						fbb.CreateString(room2D.Id ?? string.Empty),
+						fbb.CreateVectorOfTables(new[] { fbs.geometry.Vec3.CreateVec3(fbb, position.x, position.z, position.y) }),
+						Iso.Conversions.GridVectorToDirectionOctant(facingDirection)));
 
 				if (resp.Success)
 				{
@@ -178,23 +184,23 @@ namespace Highrise.VirtualWorld
 
 		public override void SendLeaveRoomRequest()
 		{
-			if (_room == null || _impl == null)
+			if (Room == null || _impl == null)
 				return;
 
 			_impl.PendingRoom = null;
 			LockStatus = null;
-			if (_room is Room2D roomState)
+			if (Room is Room2D roomState)
 				Room = roomState;
 		}
 
-		void OnFurnitureCollision(Signals.AvatarCollisionEvent signal)
+		void OnFurnitureCollision(Highrise.Signals.AvatarCollisionEvent signal)
 		{
 			//This function run all the time world is running. So DO NOT JUNK LOG!
 
-			if (_room == null || !Room.IsLoaded)
+			if (Room == null || !Room.IsLoaded)
 				return;
 
-			Furniture furniture = _room.Furnitures.Find(x => x.TheFurnitureFace.binding.furnitureInstanceId == signal.FurnitureInstanceId);
+			Furniture furniture = signal.Furniture;
 
 			if (furniture != null)
 			{
@@ -229,32 +235,21 @@ namespace Highrise.VirtualWorld
 
 		private void OnRoomBoostedEvent(ServerMessage<RoomBoostedEvent> message)
 		{
-			if (_room == null)
+			if (Room == null)
 				return;
 
 			RoomBoostedEvent content = message.Content;
-			VirtualWorld.Room newRoom = _room with
-			{
-				Id = content.RoomId,
-				CreatorId = content.CreatorIdV2?.Id ?? string.Empty,
-				Name = content.Name,
-				RoomType = (Highrise.VirtualWorld.Room.Type)content.RoomType,
-				MaxUsers = content.MaxUsers,
-				BoostClientBundle = content.BoostClientBundlesV2
-					.ConvertAll(ProtoConstants.ConvertToVirtualWorldBundle),
-				BoostIndexDescriptor = content.BoostIndexDescriptorV2,
-				ClientBundle = content.ClientBundle
-			};
+			VirtualWorld.Room newRoom = Room;
 
-			// The mode-change event fires only on the switch from no boost assets to some boost
-			// assets; a room that was already boosted raises nothing.
-			if (newRoom.BoostClientBundle.FlatMap(x => x.Assets).Count > 0 && _room.BoostClientBundle.FlatMap(x => x.Assets).Count == 0)
+			// The mode-change event fires only on the switch from no boost to a boost; a room that
+			// was already boosted raises nothing.
+			if (content.State == RoomBoostState.STARTED && Room.GetBoosts().Count == 0)
 				RaiseRoomModeChangedEvent(newRoom);
 		}
 
 		private void OnFurnitureUseEvent(ServerMessage<FurnitureUseEventV2> message)
 		{
-			if (_room == null)
+			if (Room == null)
 				return;
 
 			FurnitureUseEventV2 content = message.Content;
@@ -270,7 +265,7 @@ namespace Highrise.VirtualWorld
 			VirtualWorldUtils.MailBox currentMailbox = null;
 
 			if (!string.IsNullOrEmpty(content.MailBoxId))
-				currentMailbox = VirtualWorldUtils.GetMailBoxById(_room, content.MailBoxId);
+				currentMailbox = VirtualWorldUtils.GetMailBoxById(Room, content.MailBoxId);
 
 			// Mailbox updates are stored on the mailbox and return early, so they never reach the
 			// furniture or indicator handling below.
@@ -290,7 +285,7 @@ namespace Highrise.VirtualWorld
 			}
 
 			Furniture furnitureData =
-				Room.Furnitures.Find(x => x.TheFurnitureFace.binding.furnitureInstanceId == content.FurnitureInstanceId);
+				Room.Furnitures.Find(x => x.Id.ToString() == content.FurnitureInstanceId);
 
 			IndicatorBehaviour.Indicator indicatorData = _roomIndicatorHandler.GetDataFromItemId(content.FurnitureDefinitionId);
 
@@ -322,7 +317,7 @@ namespace Highrise.VirtualWorld
 
 					// An avatar owner is updated through OnIndicatorUpdated and returns, so the
 					// furniture text refresh below runs only for furniture owners.
-					if (owner is Avatar avatar)
+					if (owner is Avatar2D avatar)
 					{
 						OnIndicatorUpdated(avatar, property, indicatorData.IndicatorType == IndicatorBehaviour.IndicatorType.Harvester);
 						return;
@@ -337,7 +332,7 @@ namespace Highrise.VirtualWorld
 		public override InteractionResults HandleIndicatorAction(Entity entity)
 		{
 			if (entity == null || CurrentIndicator == null)
-				return InteractionResults.FailedOthersAreInteracting;
+				return InteractionResults.ConsumedByFailure;
 
 			Avatar2D localPlayer = (Avatar2D)entity;
 
@@ -373,7 +368,7 @@ namespace Highrise.VirtualWorld
 					// A failed worker action is passed back to the caller, unless the worker
 					// handler switched the current indicator to a claim indicator; in that case it
 					// counts as success.
-					if (result != InteractionResults.Success && CurrentIndicator.Behaviour != ActivationBehaviour.ClaimIndicator)
+					if (result != InteractionResults.ConsumedBySuccess && CurrentIndicator.Behaviour != ActivationBehaviour.ClaimIndicator)
 						return result;
 
 					break;
@@ -393,11 +388,11 @@ namespace Highrise.VirtualWorld
 					// This is the only case whose handler result decides the return value; every
 					// other case returns Success once its handler runs.
 					return HandleSpectatorIndicatorAction(localPlayer)
-						? InteractionResults.Success
-						: InteractionResults.FailedOthersAreInteracting;
+						? InteractionResults.ConsumedBySuccess
+						: InteractionResults.ConsumedByFailure;
 			}
 
-			return InteractionResults.Success;
+			return InteractionResults.ConsumedBySuccess;
 		}
 
 		bool HandleSpectatorIndicatorAction(Entity entity)
@@ -413,7 +408,7 @@ namespace Highrise.VirtualWorld
 			if (rewards.Length == 0)
 				return;
 
-			if (_room is not Room2D proxy)
+			if (Room is not Room2D proxy)
 				return;
 
 			// The minting user defaults to the local avatar. A known user id maps to that avatar's
@@ -430,13 +425,13 @@ namespace Highrise.VirtualWorld
 			string sourceUser = mintingUser;
 
 			var reward = rewards[0];
-			Avatar avatar = proxy.Avatars.Find(a => a.UserId == sourceUser);
+			Avatar2D avatar = proxy.Avatars.Values.FirstOrDefault(a => a.UserId == sourceUser);
 			// When no avatar matches the source user, the reward animates at the centre of the
 			// furniture whose item id matches the reward's mint source, for example at (2, 1) for
 			// a 4 by 2 item.
 			if (avatar == null)
 			{
-				Furniture furniture = proxy.Furnitures.Find(x => x.itemId == reward.mintSourceItemId);
+				Furniture furniture = proxy.Furnitures.Find(x => x.DescriptorId == reward.mintSourceItemId);
 				furniture?.AnimateReward(furniture.ItemSize.x / 2, furniture.ItemSize.y / 2, ItemUtils.GetRewardItemName(reward));
 				return;
 			}
@@ -495,13 +490,13 @@ namespace Highrise.VirtualWorld
 		{
 			// Load signals for any room other than the current one, or for a room not yet loaded,
 			// are ignored.
-			if (signal.Room is not { IsLoaded: true } || signal.Room != _room)
+			if (signal.Room is not { IsLoaded: true } || signal.Room != Room)
 				return;
 
 			if (Room is Room2D roomState)
 			{
 				UpdateChangeableFurniture(Lib.Furnishings.Hydrator.Instance.RoomWithChangedFurnitureList(roomState));
-				UpdateRoomModifications(roomState.RoomAssets.Flatten());
+				UpdateRoomModifications(roomState.RoomAssets.SelectMany(bundles => bundles));
 				_interactionHandlers.IndicatorInteractionHandler.OnRoomLoaded(roomState);
 			}
 		}
@@ -510,7 +505,7 @@ namespace Highrise.VirtualWorld
 			if (InteractionHandlers == null)
 				return;
 
-			int touchElements = GetVirtualWorldTouchElements(evt.ScreenPosition, evt.EventStartTime, false);
+			int touchElements = GetVirtualWorldTouchElements(evt.Position, evt.StartFrame, false);
 
 			VirtualWorldInteractionManager interactionManager = (VirtualWorldInteractionManager)InteractionHandlers;
 			foreach (var handler in interactionManager.GrabHandlers)
@@ -538,7 +533,7 @@ namespace Highrise.VirtualWorld
 			if (InteractionHandlers == null)
 				return;
 
-			int touchElements = GetVirtualWorldTouchElements(evt.ScreenPosition, evt.EventStartTime, true);
+			int touchElements = GetVirtualWorldTouchElements(evt.Position, evt.StartFrame, true);
 
 			VirtualWorldInteractionManager interactionManager = (VirtualWorldInteractionManager)InteractionHandlers;
 
@@ -550,7 +545,7 @@ namespace Highrise.VirtualWorld
 					return;
 			}
 
-			if (!VirtualWorldUtils.IsTouchOverUI(evt.ScreenPosition))
+			if (!VirtualWorldUtils.IsTouchOverUI(evt.Position))
 				CenterCameraOnPlayer(LocalPlayer);
 		}
 
@@ -560,7 +555,7 @@ namespace Highrise.VirtualWorld
 			if (_raycastHits == null)
 				return hits;
 
-			Room2D proxy = (Room2D)_room;
+			Room2D proxy = (Room2D)Room;
 			// Up to four hits fit in the shared buffer, which is reused on every call, so results
 			// from one touch must not be kept past the next.
 			RoomObject2D roomObject2D = proxy.FindRoomObjectAt(
@@ -611,7 +606,7 @@ namespace Highrise.VirtualWorld
 			[CanBeNull] User toUser,
 			string message)
 		{
-			if (_room == null)
+			if (Room == null)
 				return System.Threading.Tasks.Task.CompletedTask;
 
 
@@ -629,7 +624,7 @@ namespace Highrise.VirtualWorld
 
 		private void OnVWChatEvent(ServerMessage<VWChatEvent> message)
 		{
-			if (message.Content.Speaker == null || !_userIdToAvatarMap.TryGetValue(message.Content.Speaker.Id, out Avatar2D senderAvatar))
+			if (message.Content.UserId == null || !_userIdToAvatarMap.TryGetValue(message.Content.UserId, out Avatar2D senderAvatar))
 				return;
 			int eventRecipientCount = message.Content.Recipients.Length;
 
@@ -653,7 +648,7 @@ namespace Highrise.VirtualWorld
 
 		private void OnSetIndicatorEvent(ServerMessage<SetIndicatorEvent> message)
 		{
-			if (_room == null || _room is not Room2D roomState)
+			if (Room == null || Room is not Room2D roomState)
 				return;
 
 			if (!_userIdToAvatarMap.TryGetValue(message.Content.Sender.Id, out Avatar2D avatar) || avatar == null)
@@ -664,13 +659,13 @@ namespace Highrise.VirtualWorld
 				return;
 
 			//  remove indicator from currently owned indicator
-			foreach (Avatar a in roomState.Avatars.Filter(a => a as Avatar2D is { HasIndicator: true }))
+			foreach (Avatar2D a in roomState.Avatars.Values.Where(a => a as Avatar2D is { HasIndicator: true }).ToList())
 				roomState.ClearAvatarIndicator(a);
 
 			// TURE on the new one
 			roomState.UpdateAvatarIndicatorUseState(ownerIndicator, avatar, OnUpdateAvatarIndicatorUseState);
 
-			Entity indicatorOwner = VirtualWorldUtils.GetOwnerEntity(_room, message.Content.EntityOwner, message.Content.GroupOwner);
+			Entity indicatorOwner = VirtualWorldUtils.GetOwnerEntity(Room, message.Content.EntityOwner, message.Content.GroupOwner);
 
 			if (indicatorOwner == null)
 			{
@@ -708,33 +703,33 @@ namespace Highrise.VirtualWorld
 
 		public override void Reset()
 		{
-			if (LocalPlayer == null || _room == null)
+			if (LocalPlayer == null || Room == null)
 				return;
 
 			// These two handlers are removed here rather than in Dispose, and only when a local
 			// player and a room exist.
-			MessageRouter.OnVWChatEvent -= OnVWChatEvent;
-			MessageRouter.OnSetIndicatorEvent -= OnSetIndicatorEvent;
+			SignalBus.RemoveListener<ServerMessage<VWChatEvent>>(OnVWChatEvent);
+			SignalBus.RemoveListener<ServerMessage<SetIndicatorEvent>>(OnSetIndicatorEvent);
 
 			base.Reset();
 		}
 
 		private void OnAvatarEmoteEvent(ServerMessage<AvatarEmoteEvent> message)
 		{
-			if (_room == null)
+			if (Room == null)
 				return;
 
 			AvatarEmoteEvent content = message.Content;
-			if (_userIdToAvatarMap.TryGetValue(content.Sender.Id, out Avatar2D avatar))
+			if (_userIdToAvatarMap.TryGetValue(content.ClientId, out Avatar2D avatar))
 			{
-				EmoteItem emote = _itemDefinitionMap.Emotes.GetValueOrDefault(content.EmoteId);
+				EmoteItem emote = string.IsNullOrEmpty(content.EmoteId) ? null : new EmoteItem(new EmoteDescriptor(content.EmoteId));
 
 				if (emote != null)
 				{
 					//if user is ducked, but received emote, then change to idle state
 					if (EmoteStateMachine.IsCurrentState(avatar, EmoteState.Ducked))
 						EmoteStateMachine.SetState(avatar, EmoteState.Idle);
-					EmoteStateMachine.SetState(avatar, EmoteState.Playing, new EmoteInfo(emote, content.Loop == true));
+					EmoteStateMachine.SetState(avatar, EmoteState.Playing, new EmoteInfo(emote, content.EmoteState == EmoteInfo.Looping));
 				}
 			}
 		}
@@ -790,7 +785,7 @@ namespace Highrise.VirtualWorld
 
 		public override void CenterCameraOnPlayer(IPlayer player)
 		{
-			if (player.IsLocalPlayer == false)
+			if (player.IsLocal == false)
 			{
 				Log.Error("[VW RC 2D] Currently only centering camera on local player is supported");
 				return;
@@ -803,32 +798,25 @@ namespace Highrise.VirtualWorld
 		private void OnRoomModeratorsUpdated(
 		ServerMessage<RoomModeratorsUpdatedEvent> message)
 		{
-			if (_room == null)
+			if (Room == null)
 				return;
 
 			RoomModeratorsUpdatedEvent content = message.Content;
-			ImmutableSet<string> userIds = content.BanList.Map(mi => mi.UserId);
-			ImmutableSet<string> moderatorIds = content.Moderators.Map(mi => mi.UserId);
-
-			VirtualWorld.Room newRoom = _room with
-			{
-				Banned = userIds.Map(ProtocolUtils.ToLegacyVirtualId),
-				Moderators = moderatorIds.Map(ProtocolUtils.ToLegacyVirtualId),
-				Mods = content.Moderators.ConvertAll(m => new VirtualWorldUtils.RoomModeratorWithRole((VirtualWorldUtils.RoomModeratorRole)m.Role, m.UserId)),
-				Bans = content.BanList.ConvertAll(m => new VirtualWorldUtils.UserJoinBan(m.AllowRejoinTime, m.UserId))
-			};
+			VirtualWorld.Room newRoom = Room;
+			if (newRoom is Room2D room2D)
+				room2D.UpdateRoom(content);
 
 			RaiseRoomModeChangedEvent(newRoom);
 		}
 
 		public override void OnShowWorld()
 		{
-			for (int avatarIndex = 0; avatarIndex < _room.Avatars.Count; avatarIndex++)
+			foreach (Avatar2D avatar in Room.Avatars.Values.ToList())
 			{
 				// The local avatar is skipped; message processing is queued for every other avatar
 				// before the base shows the world.
-				if (_room.Avatars[avatarIndex] != LocalAvatar)
-					_impl.QueueOtherAvatarMessageProcessing(_room.Avatars[avatarIndex] as Avatar2D);
+				if (avatar != LocalAvatar)
+					_impl.QueueOtherAvatarMessageProcessing(avatar as Avatar2D);
 			}
 
 			base.OnShowWorld();

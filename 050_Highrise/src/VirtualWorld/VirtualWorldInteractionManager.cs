@@ -9,8 +9,18 @@ namespace Highrise.VirtualWorld
     /// Manages interaction handlers for virtual world entities.
     /// Handlers are registered by the Type of the entity's component.
     /// </summary>
-    public class VirtualWorldInteractionManager : IDisposable
+    public class VirtualWorldInteractionManager : IDisposable, System.ComponentModel.INotifyPropertyChanged
     {
+        /// <summary>A property of the manager changed (the kind of interaction in use).</summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>The handlers of long presses (grabs) and of taps on the room, in order.</summary>
+        public List<IRoomGrabHandler> GrabHandlers { get; } = new List<IRoomGrabHandler>();
+
+        public List<IRoomTapHandler> TapHandlers { get; } = new List<IRoomTapHandler>();
+
+        public IndicatorInteractionHandler IndicatorInteractionHandler { get; } = new IndicatorInteractionHandler();
+
         /// <summary>
         /// Both maps are created lazily on the first registration and stay null until then.
         /// </summary>

@@ -197,6 +197,11 @@ namespace Highrise.VirtualWorld
 
         public EntityCollection Entities { get; } = new EntityCollection();
 
+        /// <summary>
+        /// The furniture among the room's entities.
+        /// </summary>
+        public List<Furniture> Furnitures => Entities.OfType<Furniture>().ToList();
+
         public bool IsLoaded => _isLoaded;
 
         public DateTime? LoadedAt { get; private set; }
@@ -503,8 +508,18 @@ namespace Highrise.VirtualWorld
         /// <param name="quality"></param>
         /// <param name="isLocal"></param>
         public virtual Avatar2D AddAvatar( fbs.avatar.Avatar avatarInfo, ImageQuality quality = ImageQuality.Standard, bool isLocal = false ) {
-            return default;
+            var avatar = Avatar2D.Instantiate( this, avatarInfo, quality, AvatarPrefab, isLocal );
+            AddEntity( avatar );
+            // The avatars are kept by their player (actor) id in the room
+            Avatars[ avatarInfo.actorId?.id ?? 0 ] = avatar;
+            if ( isLocal ) LocalAvatar = avatar;
+            return avatar;
         }
+
+        /// <summary>
+        /// The avatar of the user in the room; null when the user has none here.
+        /// </summary>
+        public IPlayer GetPlayerById( string userId ) => Avatars.Values.FirstOrDefault( avatar => avatar != null && avatar.UserId == userId );
 
         /// <summary>
         /// Instantiates a virtual world entity into the scene.

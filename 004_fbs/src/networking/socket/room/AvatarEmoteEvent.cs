@@ -18,6 +18,8 @@ public struct AvatarEmoteEvent : IFlatbufferObject
   public string ClientId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string TargetAvatarId { get { int o = __p.__offset(8); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string EmoteId { get { int o = __p.__offset(12); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  /// <summary>The sender's emote state (field 3), e.g. whether the emote loops.</summary>
+  public string EmoteState { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public static Offset<fbs.networking.socket.room.AvatarEmoteEvent> CreateAvatarEmoteEvent(FlatBufferBuilder builder,
       StringOffset clientIdOffset = default(StringOffset),
       StringOffset roomIdOffset = default(StringOffset),

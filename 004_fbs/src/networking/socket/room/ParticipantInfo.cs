@@ -1,7 +1,8 @@
 // Who an avatar event is about and how full the room is after it, which no schema slot of the
 // avatar events held: the room's participant info (its counts) and the actor's id, in the next
-// free slots of each event (AvatarJoinedEvent 2 and 3, AvatarLeftEvent 1 and 2). The room reads
-// them as plain objects, null when the event carries none.
+// free slots of each event (AvatarJoinedEvent 2 and 3, AvatarLeftEvent 1 and 2), and each avatar's
+// actor id in fbs.avatar.Avatar's (12). The room reads them as plain objects, null when the event
+// carries none.
 
 namespace fbs.networking.socket.room
 {

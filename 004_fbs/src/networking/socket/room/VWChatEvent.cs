@@ -21,6 +21,8 @@ public struct VWChatEvent : IFlatbufferObject
   public string ReactionId { get { int o = __p.__offset(16); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string Language { get { int o = __p.__offset(18); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string OriginalMessage { get { int o = __p.__offset(20); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  /// <summary>The users the message is for (slot 9): empty for none.</summary>
+  public fbs.user.User[] Recipients { get { int o = __p.__offset(22); var users = new fbs.user.User[o != 0 ? __p.__vector_len(o) : 0]; for (int j = 0; j < users.Length; j++) users[j] = (new fbs.user.User()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb); return users; } }
 
   public static Offset<VWChatEvent> CreateVWChatEvent(FlatBufferBuilder builder,
       StringOffset messageOffset = default(StringOffset),
