@@ -284,15 +284,12 @@ namespace Highrise.VirtualWorld
 		}
 
 		/// <summary>
-		/// Takes the avatar out of its room's entities and destroys it.
+		/// Destroys the avatar; as an entity destroyed, it leaves its room's entities.
 		/// </summary>
 		public static void Remove(Avatar2D avatar)
 		{
-			if (avatar == null)
-				return;
-
-			avatar.Room?.RemoveEntity(avatar);
-			Destroy(avatar.gameObject);
+			if (avatar != null)
+				Destroy(avatar.gameObject);
 		}
 
 		/// <summary>
