@@ -144,10 +144,10 @@ namespace Highrise.VirtualWorld
 
 			Avatar2D avatar = (Avatar2D)Room.GetPlayerById(content.UserId);
 
-			// The wire position and facing carry height in Z and depth in Y, so Y and Z are
-			// swapped when building the render vectors.
+			// The wire position carries height in Z and depth in Y, so Y and Z are swapped when
+			// building the render position; the facing is the wire's compass direction.
 			Renderer?.RenderFloorHit(avatar, new Vector3(content.Location.Value.X, content.Location.Value.Z, content.Location.Value.Y),
-				content.FaceDirection.ToNormalizedVector3Int());
+				Iso.Conversions.DirectionOctantToGridVector(content.FaceDirection));
 		}
 
 		public override async System.Threading.Tasks.Task SendFloorHitRequest(Vector3 position, Vector3 facingDirection)
@@ -160,7 +160,8 @@ namespace Highrise.VirtualWorld
 			if (localPlayerAvatar2D != null)
 			{
 				// The outgoing request swaps Y and Z the other way, so the server receives the
-				// same axis order it sends in floor-hit events.
+				// same axis order it sends in floor-hit events; the facing goes as its compass
+				// direction.
 				var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
 				FloorHitResponse resp =
 					await Session.Instance.SendAsync<FloorHitRequest, FloorHitResponse>(null, fbb, FloorHitRequest.CreateFloorHitRequest(fbb,

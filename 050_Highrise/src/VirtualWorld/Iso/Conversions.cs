@@ -42,6 +42,27 @@ namespace Highrise.VirtualWorld.Iso
         }
 
         /// <summary>
+        /// The direction on the grid of a compass octant, of length 1 (the one that
+        /// GridVectorToDirectionOctant gives that octant for); zero for no direction.
+        /// </summary>
+        public static Vector3 DirectionOctantToGridVector(IsoDirection direction)
+        {
+            float degrees = direction switch
+            {
+                IsoDirection.North => 0f,
+                IsoDirection.NorthEast => 45f,
+                IsoDirection.East => 90f,
+                IsoDirection.SouthEast => 135f,
+                IsoDirection.South => 180f,
+                IsoDirection.SouthWest => 225f,
+                IsoDirection.West => 270f,
+                IsoDirection.NorthWest => 315f,
+                _ => float.NaN
+            };
+            return float.IsNaN(degrees) ? Vector3.zero : new Vector3(Mathf.Sin(degrees * Mathf.Deg2Rad), 0f, Mathf.Cos(degrees * Mathf.Deg2Rad));
+        }
+
+        /// <summary>
         /// A forward and a right direction on the grid plane, forward along the vector (grid north
         /// when the vector has no extent on the plane).
         /// </summary>
