@@ -84,6 +84,12 @@ namespace Highrise.Tests
 			bob.Send(fbb, RoomService.AvatarEmoteEvent.CreateAvatarEmoteEvent(fbb, emoteIdOffset: fbb.CreateString("emote-dance")));
 			Assert.True(LoginTests.Run.Until(() => EmoteStateMachine.IsCurrentState(bobAvatar, EmoteState.Playing)), "bob's emote did not play");
 
+			// ada takes a bench's anchor: the room gives it to her and tells bob.
+			var anchor = room.Controller.SendAnchorHitAsync("bench", 1);
+			Assert.True(LoginTests.Run.Until(() => anchor.IsCompleted), "the anchor was not answered");
+			Assert.Equal(0, anchor.Result.ErrorType);
+			Assert.Equal("bench", bob.Wait(Iso.AnyServerContent.AnchorHitEvent).Content<Iso.AnchorHitEvent>().Value.EntityId);
+
 			// bob leaves: his avatar goes from ada's room.
 			fbb = new FlatBufferBuilder(64);
 			bob.Send(fbb, RoomService.LeaveCurrentRoomEvent.CreateLeaveCurrentRoomEvent(fbb, fbb.CreateString("lobby")));
