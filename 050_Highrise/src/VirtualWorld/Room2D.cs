@@ -229,13 +229,13 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>
-        /// The room's object nearest along the ray within the distance; hits go to the buffer. Null
-        /// when the ray hits nothing.
+        /// The room's object first along the ray, when it is within the distance; hits go to the
+        /// buffer. Null when the ray hits nothing there.
         /// </summary>
         public RoomObject2D FindRoomObjectAt(Ray ray, RoomRaycastHit[] hits, float distance)
         {
             var count = Raycast(ray, hits);
-            return count > 0 && hits[0].entity != null ? new RoomObject2D(hits[0].entity) : null;
+            return count > 0 && hits[0].entity != null && hits[0].distance <= distance ? new RoomObject2D(hits[0].entity) : null;
         }
 
         /// <summary>
@@ -267,8 +267,10 @@ namespace Highrise.VirtualWorld
             avatar.HasIndicator = indicator != null;
             onUpdated?.Invoke(avatar);
         }
+
         /// <summary>
-        /// All arguments are optional, yet the result is always null.
+        /// All arguments but the server's room are optional: the room is made from the prefab (else
+        /// the loaded one) and built from the server's room.
         /// </summary>
         public static async Task<Room2D> InstantiateAsync(
             fbs.room.iso.Room serializedRoom,

@@ -101,7 +101,7 @@ public abstract partial class RoomController : IDisposable
     }
 
     /// <summary>
-    /// Another user's avatar took an anchor of an entity of the room: it sets out for it.
+    /// Another user's avatar took an anchor of an entity of the room: it goes to the entity.
     /// </summary>
     private void OnAnchorHitEvent(ServerMessage<AnchorHitEvent> message)
     {
