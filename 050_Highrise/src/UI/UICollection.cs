@@ -43,20 +43,24 @@ namespace Highrise.UI {
 		private bool _shouldRecycleOnHide;
 		private bool _hasGesturePriority;
 		private bool _firstTimeDisplay;
+		/// <summary>
+		/// The sections go into the scroll view's content (the collection itself while its base
+		/// constructors run, before the scroll view is set).
+		/// </summary>
 		public override VisualElement contentContainer {
-			get { return default(VisualElement); }
+			get { return _scrollView != null ? _scrollView.contentContainer : this; }
 		}
 		public IScrollView ScrollView { get { return _scrollView; } }
 		public ScrollViewMode Mode {
-			get { return default(ScrollViewMode); }
-			set { }
+			get { return _scrollView.Mode; }
+			set { _scrollView.SetScrollViewMode(value); }
 		}
 		/// <summary>
 		/// The private setter means only this class can flip the reversed state after creation.
 		/// </summary>
 		public Boolean IsReversed {
-			get { return default(Boolean); }
-			private set { }
+			get { return _scrollView.IsReversed; }
+			private set { _scrollView.IsReversed = value; }
 		}
 		/// <summary>
 		/// The private setter lets only this class start or end an update batch; callers may read
@@ -77,9 +81,22 @@ namespace Highrise.UI {
 			get { return _hasGesturePriority; }
 			private set { _hasGesturePriority = value; }
 		}
-		public UICollection () { }
-		public UICollection (IScrollView scrollView) { }
-		protected override void Bind () { }
+		public UICollection () : this(new UIScrollView()) { }
+		/// <summary>
+		/// A collection whose sections scroll in scrollView, which it holds as its only child.
+		/// </summary>
+		public UICollection (IScrollView scrollView) {
+			_scrollView = scrollView;
+			AddToClassList(UssCollectionView);
+			scrollView.View.style.flexGrow = 1f;
+			hierarchy.Add(scrollView.View);
+		}
+		/// <summary>
+		/// The sections of the layout are bound to the collection.
+		/// </summary>
+		protected override void Bind () {
+			InitializeSections();
+		}
 		private void OnScrollChange (ChangeEvent<float> evt) { }
 		private void OnScrollableSizeChanged (Single a) { }
 		protected override void OnGeometryChanged (GeometryChangedEvent evt) { }
@@ -93,11 +110,31 @@ namespace Highrise.UI {
 		internal void UpdateVisibleRange () { }
 		public TCell InstantiateCell<TCell> () where TCell : UIView { return default(TCell); }
 		public void PerformUpdates (Action updates) { }
-		public void Rebuild (Boolean invalidateSections = false) { }
-		public void ScrollToEnd () { }
-		public void ScrollToBeginning () { }
-		public void ScrollToBeginning (Single animationDuration) { }
-		public void InitializeSections () { }
+		/// <summary>
+		/// Lays every section's cells out again; invalidateSections first takes in the sections
+		/// added to the content since.
+		/// </summary>
+		public void Rebuild (Boolean invalidateSections = false) {
+			if (invalidateSections)
+				InitializeSections();
+			foreach (var section in _sections)
+				section.InvalidateLayout();
+		}
+		public void ScrollToEnd () { _scrollView.ScrollToEnd(); }
+		public void ScrollToBeginning () { _scrollView.ScrollToBeginning(); }
+		public void ScrollToBeginning (Single animationDuration) { _scrollView.ScrollToBeginning(animationDuration); }
+		/// <summary>
+		/// Binds the sections of the content that the collection does not hold yet, in order.
+		/// </summary>
+		public void InitializeSections () {
+			_sections ??= new List<UICollectionSection>();
+			foreach (var child in contentContainer.Children()) {
+				if (child is UICollectionSection section && !_sections.Contains(section)) {
+					_sections.Add(section);
+					section.Bind(this);
+				}
+			}
+		}
 		private Vector2 SetSectionPosition (UICollectionSection section, Vector2 postion) { return default(Vector2); }
 		private Vector2 GetSectionPosition (UICollectionSection section) { return default(Vector2); }
 		internal void SetElementSize (VisualElement element, Single size) { }

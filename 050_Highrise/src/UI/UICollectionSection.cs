@@ -33,7 +33,15 @@ namespace Highrise.UI {
 			Cells.BindSection( this);
 		}
 
+		/// <summary>
+		/// The collection takes the section in: a section from a layout has its cells as a child.
+		/// </summary>
 		internal void Bind( UICollection view) {
+			Collection = view;
+			if (Cells == null) {
+				Cells = this.Q<UICollectionCells>();
+				Cells?.BindSection( this);
+			}
 		}
 
 		/// <summary>

@@ -115,8 +115,6 @@ namespace Highrise.UI
             _scrollView.RegisterCallback<DragGestureChanged>(OnDragChanged, TrickleDown.TrickleDown);
             _scrollView.RegisterCallback<DragGestureEnded>(OnPanEndedEvent, TrickleDown.TrickleDown);
 
-            // Enabling does nothing here, so _pullToRefreshEnabled stays false and RenderState
-            // never scrolls for the Refreshing state.
             SetPullToRefreshEnabled(true);
         }
         
@@ -273,6 +271,7 @@ namespace Highrise.UI
 
         public void SetPullToRefreshEnabled(bool enabled)
         {
+            _pullToRefreshEnabled = enabled;
         }
 
         private void AddContainer()
