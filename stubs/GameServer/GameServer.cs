@@ -80,6 +80,7 @@ namespace GameServer
 			_socketRequests["FloorHitRequest"] = FloorHitAsync;
 			_socketRequests["GetTimelineRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetTimelineResponse);
 			_socketRequests["GetPostsRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetPostsResponse);
+			_socketRequests["ootd_GetOOTDInfoRequest"] = (connection, id, request) => OutfitOfTheDayInfoAsync(connection, id);
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
 		}
@@ -507,6 +508,20 @@ namespace GameServer
 		private Task FeedPageAsync(Connection connection, string id, fbs.networking.socket.feed.AnyServerContent response)
 		{
 			return PushAsync(connection, id, ServerServiceType.Feed, (byte)response, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetOOTDInfoRequest { Type }: the outfit-of-the-day event the server keeps for that type. It
+		/// keeps none (no job of the build opens one), so the answer is GetOOTDInfoResponse with no
+		/// hashtag, items or banner.
+		/// </summary>
+		private Task OutfitOfTheDayInfoAsync(Connection connection, string id)
+		{
+			return PushAsync(connection, id, ServerServiceType.Event, (byte)fbs.networking.socket.events.AnyServerContent.ootd_GetOOTDInfoResponse, fbb =>
 			{
 				fbb.StartTable(0);
 				return fbb.EndTable();
