@@ -132,8 +132,9 @@ namespace Highrise
 
         private void RestartAnimation()
         {
-            // Stopping first keeps two tweens from writing the same translate values at once.
-            _refreshAnimation.Stop();
+            // Stopping first keeps two tweens from writing the same translate values at once
+            // (none runs before the first restart).
+            _refreshAnimation?.Stop();
             
             // Reset all logo parts
             ResetTranslation(_part1);

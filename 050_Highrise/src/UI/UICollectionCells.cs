@@ -298,6 +298,7 @@ namespace Highrise.UI
                     contentContainer.Remove(customLayout.Empty);
                 
                 _layout = value;
+                _layout?.Bind(this);
                 _provider?.LayoutChanged();
             }
         }
