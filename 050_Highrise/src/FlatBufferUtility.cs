@@ -48,9 +48,14 @@ namespace Highrise
             if (fbb == null || offset == 0)
                 return null;
 
+            // An enclosing service names a nested namespace's table with that namespace first
+            // (events.ootd's GetOOTDInfoRequest is events' ootd_GetOOTDInfoRequest).
             var contentTypes = default(Type);
             while (ns != null && (contentTypes = typeof(ClientMessage).Assembly.GetType($"{ns}.AnyClientContent")) == null)
+            {
+                name = ns.Substring(ns.LastIndexOf('.') + 1) + "_" + name;
                 ns = ns.Contains('.') ? ns.Substring(0, ns.LastIndexOf('.')) : null;
+            }
 
             // Every service's ClientContent: slot 0 the content type, slot 1 the content
             fbb.StartTable(2);
