@@ -54,7 +54,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _profileDetails = new UIProfileDetails();
+            _profileDetails = Instantiate<UIProfileDetails>();
             _profileDetails.AddToClassList("profile-details");
             Root.Add(_profileDetails);
 

@@ -157,10 +157,10 @@ namespace Highrise.UI
                     return EnUS.UIProfileDetails_DisplayNameLabel.Format(value);
                 });
             
-            // The verify callback is added to the button's clickable here. UpdateVerifyEmailBanner
+            // The verify callback is added to the button's clicks here. UpdateVerifyEmailBanner
             // later also assigns the button action (the verify callback or a deep link), so which
             // handlers run on a press depends on both.
-            _verifyEmailBanner.Q<UIButton>().clickable.clicked += _onVerifyEmailPress;
+            _verifyEmailBanner.Q<UIButton>().clicked += _onVerifyEmailPress;
             _verifyEmailBanner.Q<UIButton>().text = EnUS.UIProfileDetails_VerifyEmailButton;
             _verifyEmailBanner.Q<UILabel>("Text").text = EnUS.UIProfileDetails_VerifiedEmailBannerTitle;
 

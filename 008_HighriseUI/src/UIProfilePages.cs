@@ -70,9 +70,9 @@ namespace Highrise.UI
             _tabPageView.Provider = this;
             _tabPageView.RegisterCallback<PageChanged>(OnPageChanged);
 
-            // SetUpTabs reads _posts and _looks, so BindContent has to run before Bind or those
-            // slots stay null.
-            SetUpTabs();
+            // The tabs are set up once the profile is known: at once when BindContent ran before
+            // Bind, else when Refresh brings it.
+            UpdateTabs();
         }
 
         public void Refresh(UserProfile profile)
@@ -240,6 +240,16 @@ namespace Highrise.UI
 
         void UpdateTabs()
         {
+            if (_tabsSetUp || _userProfile == null)
+            {
+                return;
+            }
+            // Pages built without a profile get their posts and looks from the first one.
+            if (_posts == null)
+            {
+                BindContent(_userProfile, _activeTabIndex);
+            }
+            SetUpTabs();
         }
 
         public UIView ViewForPage(int index)

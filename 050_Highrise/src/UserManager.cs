@@ -125,9 +125,9 @@ namespace Highrise {
             if (fbs.UserName == null)
                 return null;
 
-            // The user name is passed as both id and name. The instance is keyed on UserName, so
-            // it only merges with entries created under that same string.
-            var user = GetUser(fbs.UserName, fbs.UserName, new Outfit(fbs.CurrentOutfit));
+            // The instance is keyed on the user's id, so it merges with the entries made from
+            // avatars and statuses of the same user.
+            var user = GetUser(fbs.Id, fbs.UserName, new Outfit(fbs.CurrentOutfit));
             user.privilege = fbs.Privilege;
             user.isSubscriber = fbs.IsSubscriber;
             user.IsAgeVerifiedAbove18 = fbs.IsAgeVerifiedAbove18;
@@ -154,7 +154,7 @@ namespace Highrise {
             if (fbs.UserName == null)
                 return null;
 
-            var user = GetUser(fbs.UserName, fbs.UserName, new Outfit(fbs.CurrentOutfit));
+            var user = GetUser(fbs.User?.Id, fbs.UserName, new Outfit(fbs.CurrentOutfit));
             user.privilege = fbs.Privilege;
             user.isSubscriber = fbs.IsSubscriber;
             user.IsAgeVerifiedAbove18 = fbs.IsAgeVerifiedAbove18;

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -29,6 +29,8 @@ namespace GameServer
 			public string Id;
 			public string Username;
 			public string Password;
+			// When it signed up (unix seconds).
+			public long JoinedAt;
 			// The vendor ids it signed up or signed on from.
 			public readonly HashSet<string> VendorIds = new HashSet<string>();
 		}
@@ -82,6 +84,7 @@ namespace GameServer
 			_socketRequests["GetPostsRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetPostsResponse);
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
+			_socketRequests["GetUserProfileRequest"] = UserProfileAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -247,7 +250,7 @@ namespace GameServer
 					code = CreateUserResponseCodeType.NameTaken;
 				else
 				{
-					account = new Account { Id = Guid.NewGuid().ToString("N"), Username = request.Username, Password = request.Password };
+					account = new Account { Id = Guid.NewGuid().ToString("N"), Username = request.Username, Password = request.Password, JoinedAt = DateTimeOffset.UtcNow.ToUnixTimeSeconds() };
 					if (request.Metadata?.VendorId is { } vendorId)
 						account.VendorIds.Add(vendorId);
 					_users.Add(account);
@@ -514,6 +517,44 @@ namespace GameServer
 		}
 
 		#endregion Feed
+
+		#region Profiles
+
+		/// <summary>
+		/// GetUserProfileRequest { UserId, Username }: the profile the server keeps for the user of
+		/// that id (else of that name), GetUserProfileResponse { Profile { UserStatus { User }, JoinedAt } };
+		/// a user it does not know gets the error answer.
+		/// </summary>
+		private async Task UserProfileAsync(Connection connection, string id, Table request)
+		{
+			var userId = String(request, 0);
+			var username = String(request, 1);
+			Account account;
+			lock (_gate)
+				account = userId != null ? _users.Find(u => u.Id == userId) : FindByName(username ?? string.Empty);
+			if (account == null)
+			{
+				_log?.WriteLine($"profile refused: no user {userId ?? username}");
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no user {userId ?? username}", id)));
+				return;
+			}
+			await PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUserProfileResponse, fbb =>
+			{
+				var user = UserTable(fbb, account);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, user.Value, 0);
+				var status = fbb.EndTable();
+				fbb.StartTable(7);
+				fbb.AddLong(6, account.JoinedAt, 0);
+				fbb.AddOffset(0, status, 0);
+				var profile = fbb.EndTable();
+				fbb.StartTable(1);
+				fbb.AddOffset(0, profile, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		#endregion Profiles
 
 		#region Rooms
 
