@@ -67,7 +67,6 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            _tabPageView.Provider = this;
             _tabPageView.RegisterCallback<PageChanged>(OnPageChanged);
 
             // The tabs are set up once the profile is known: at once when BindContent ran before
@@ -227,6 +226,8 @@ namespace Highrise.UI
             _tabPageView.style.SetHeight(height);
             _tabPageView.RemoveAllPages();
             _tabPageView.AddPages(_pages.Length);
+            // The page view takes the provider once its pages are listed, and makes the current one.
+            _tabPageView.Provider = this;
             _tabPageView.SetPage(_activeTabIndex, false);
 
             _separator.style.backgroundColor = new Color(0f, 0f, 0f, 0.24f);
@@ -262,6 +263,11 @@ namespace Highrise.UI
                 _ => null
             };
         }
+
+        /// <summary>
+        /// The pages that SetUpTabs lists: none before the profile is known.
+        /// </summary>
+        public int GetPageCount() => _pages?.Length ?? 0;
 
         public string TabTitleForPage(int index)
         {
