@@ -67,12 +67,11 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            _tabPageView.Provider = this;
             _tabPageView.RegisterCallback<PageChanged>(OnPageChanged);
 
-            // SetUpTabs reads _posts and _looks, so BindContent has to run before Bind or those
-            // slots stay null.
-            SetUpTabs();
+            // The tabs are set up once the profile is known: at once when BindContent ran before
+            // Bind, else when Refresh brings it.
+            UpdateTabs();
         }
 
         public void Refresh(UserProfile profile)
@@ -227,6 +226,8 @@ namespace Highrise.UI
             _tabPageView.style.SetHeight(height);
             _tabPageView.RemoveAllPages();
             _tabPageView.AddPages(_pages.Length);
+            // The page view takes the provider once its pages are listed, and makes the current one.
+            _tabPageView.Provider = this;
             _tabPageView.SetPage(_activeTabIndex, false);
 
             _separator.style.backgroundColor = new Color(0f, 0f, 0f, 0.24f);
@@ -240,6 +241,16 @@ namespace Highrise.UI
 
         void UpdateTabs()
         {
+            if (_tabsSetUp || _userProfile == null)
+            {
+                return;
+            }
+            // Pages built without a profile get their posts and looks from the first one.
+            if (_posts == null)
+            {
+                BindContent(_userProfile, _activeTabIndex);
+            }
+            SetUpTabs();
         }
 
         public UIView ViewForPage(int index)
@@ -252,6 +263,11 @@ namespace Highrise.UI
                 _ => null
             };
         }
+
+        /// <summary>
+        /// The pages that SetUpTabs lists: none before the profile is known.
+        /// </summary>
+        public int GetPageCount() => _pages?.Length ?? 0;
 
         public string TabTitleForPage(int index)
         {
