@@ -34,6 +34,14 @@ namespace Highrise.UI
         }
 
         public static UIInbox New() => Instantiate();
+
+        /// <summary>
+        /// The inbox's header (its left and right navigation buttons) comes from its layout.
+        /// </summary>
+        public UIInbox()
+        {
+            Resources.Load<VisualTreeAsset>("UI/Inbox/InboxView")?.CloneTree(this);
+        }
         
         [Bind] private UITabPageView _tabPageView;
         [Bind] private UIButton _composeButton;
@@ -99,6 +107,9 @@ namespace Highrise.UI
             });
 
             _tabPageView.RegisterCallback<PageChanged>(this.OnPageChanged);
+            _tabPageView.Provider = this;
+
+            SetUpTabs();
         }
         
         private void SetUpTabs()
@@ -110,7 +121,7 @@ namespace Highrise.UI
 
             for (var i = 0; i < tabs.Length; i++)
             {
-                _tabPageView.Add(TabForPage(i));
+                _tabPageView.AddPage();
             }
 
             var activeTab = User.Local is { IsStaff: true } ? InboxTab.Activity : InboxTab.Conversations;
@@ -179,6 +190,8 @@ namespace Highrise.UI
         }
 
         #region UITabPageViewProvider
+
+        int UIPageViewProvider.GetPageCount() => Tabs.Length;
         
         public UIView ViewForPage(int index)
         {

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the inbox's conversations and the unseen indicators), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -82,6 +82,9 @@ namespace GameServer
 			_socketRequests["GetPostsRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetPostsResponse);
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
+			_socketRequests["GetConversationsRequestV2"] = (connection, id, request) => ConversationsPageAsync(connection, id);
+			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => UnseenIndicatorsAsync(connection, id);
+			_socketRequests["GetFriendsRequest"] = (connection, id, request) => FriendsPageAsync(connection, id);
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -514,6 +517,52 @@ namespace GameServer
 		}
 
 		#endregion Feed
+
+		#region Inbox
+
+		/// <summary>
+		/// GetConversationsRequestV2 { Filter, LastConversationId }: a page of the user's conversations
+		/// after LastConversationId. The server keeps none (no job of the build creates one), so every
+		/// page is empty and the last: GetConversationsResponse { Conversations [], UnjoinedCount 0 }.
+		/// </summary>
+		private Task ConversationsPageAsync(Connection connection, string id)
+		{
+			return PushAsync(connection, id, ServerServiceType.Inbox, (byte)fbs.networking.socket.inbox.AnyServerContent.GetConversationsResponse, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetUnseenIndicatorsRequest {}: what the user has not seen of what the server keeps for it.
+		/// It keeps no conversations, gifts, activities or shop items for a user, so nothing is unseen:
+		/// GetUnseenIndicatorsResponse with every count 0.
+		/// </summary>
+		private Task UnseenIndicatorsAsync(Connection connection, string id)
+		{
+			return PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetFriendsRequest { UserId, Page } (the inbox's friends row): a page of the user's friends.
+		/// The server keeps no friendships (no job of the build makes one), so every page is empty
+		/// and the last: GetFriendsResponse { Friends [], HasMore false }.
+		/// </summary>
+		private Task FriendsPageAsync(Connection connection, string id)
+		{
+			return PushAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetFriendsResponse, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			});
+		}
+
+		#endregion Inbox
 
 		#region Rooms
 
