@@ -15,11 +15,12 @@ namespace Highrise.UI
         /// <summary>
         /// Once the game has loaded, the game screen opens on the application's root: the screen
         /// of the application's view for the orientation (GameViewAsset), its modules injected
-        /// before it binds on the panel.
+        /// before it binds on the panel. A screen already on this root stays; one left on the root
+        /// of an application that is gone is replaced.
         /// </summary>
         private static void OnGameLoaded(GameLoaded signal)
         {
-            if (Instance != null || UIApplication.Root == null)
+            if (Instance?.parent == UIApplication.Root || UIApplication.Root == null)
             {
                 return;
             }

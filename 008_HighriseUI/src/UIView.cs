@@ -464,8 +464,8 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Ends the view: it stops being displayed, cancels what it runs, disposes the views it
-        /// holds and leaves its parent. A second call does nothing.
+        /// Ends the view: it stops being displayed, cancels what it runs, stops hearing the signals
+        /// it listens to, disposes the views it holds and leaves its parent. A second call does nothing.
         /// </summary>
         public virtual void Dispose()
         {
@@ -478,6 +478,7 @@ namespace Highrise.UI
             _disposed = true;
             UpdateDisplay(null);
             CancelAsync();
+            Signal.Clear(this);
             DisposeChildren(this);
             OnDispose();
             RemoveFromHierarchy();
