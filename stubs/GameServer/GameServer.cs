@@ -82,6 +82,7 @@ namespace GameServer
 			_socketRequests["GetPostsRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetPostsResponse);
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
+			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => UnseenIndicatorsAsync(connection, id);
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -514,6 +515,24 @@ namespace GameServer
 		}
 
 		#endregion Feed
+
+		#region User
+
+		/// <summary>
+		/// GetUnseenIndicatorsRequest (empty): what the user has not seen yet among what the server
+		/// keeps for them. It keeps no conversations, gifts, activities or offers (no job of the build
+		/// makes one for a user), so every count is zero: GetUnseenIndicatorsResponse with no field.
+		/// </summary>
+		private Task UnseenIndicatorsAsync(Connection connection, string id)
+		{
+			return PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			});
+		}
+
+		#endregion User
 
 		#region Rooms
 
