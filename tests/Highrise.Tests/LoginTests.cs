@@ -85,6 +85,8 @@ namespace Highrise.Tests
 				Peltabex.Signal.RemoveListener<SessionEnd>(OnSessionEnd);
 				if (Session.Instance.IsConnected)
 					Session.Instance.Logout();
+				// As the application's own Dispose does: no game screen stays open for the next run.
+				Game.Unload();
 				((ModuleLoader)typeof(UIApplication).GetField("_modules", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_application)).UnloadModules();
 				UnityEngine.Object.Destroy(_application.gameObject);
 			}
