@@ -165,6 +165,8 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
+            base.Bind();
+
             var loadingScreenTimeSpentEntry = new TimeSpentScreenEntry(TimeSpentScreen.LoadingScreen);
             loadingScreenTimeSpentEntry.Unpause();
 

@@ -23,9 +23,9 @@ namespace Highrise.UI {
 
 		protected UIView CurrentView { get; private set; }
 
-		protected UIView RoomView => null;
+		protected UIView RoomView => _roomView;
 
-		public bool IsRoomViewLoaded => false;
+		public bool IsRoomViewLoaded => _roomView != null;
 
 		/// <summary>
 		/// USS class name for the overlay element, kept public so stylesheets and other views can
@@ -38,9 +38,11 @@ namespace Highrise.UI {
 		private UIView _roomView;
 
 		public void ShowConnected() {
+			SetUpUI(State.Connected, null);
 		}
 
 		public void ShowNotJoined() {
+			SetUpUI(State.NotJoined, null);
 		}
 
 		protected abstract UIView CreateRoomView();
@@ -48,9 +50,17 @@ namespace Highrise.UI {
 		protected abstract void CleanUpViewState();
 
 		protected override void Bind() {
+			AddSignal<RoomLoaded>(OnRoomLoaded);
+			SetUpUI(Highrise.VirtualWorld.Room.Current != null ? State.Connected : State.NotJoined, null);
 		}
 
 		protected override void OnDispose() {
+			if (CurrentView != _roomView)
+				CurrentView?.Dispose();
+			_roomView?.Dispose();
+			_roomView = null;
+			CurrentView = null;
+			base.OnDispose();
 		}
 
 		private void SetUpNavigationItem() {
@@ -61,9 +71,25 @@ namespace Highrise.UI {
 		/// the other as null.
 		/// </summary>
 		private void SetUpUI(State? state, LoadingInfo? info) {
+			if (state == null)
+				return;
+			// The room view is made once and kept; the not-joined view is made each time it shows.
+			UIView view = state == State.Connected ? _roomView ??= CreateRoomView() : UIRoomNotJoined.Instantiate();
+			if (view == CurrentView)
+				return;
+			if (CurrentView != null) {
+				if (CurrentView == _roomView)
+					CurrentView.RemoveFromHierarchy();
+				else
+					CurrentView.Dispose();
+			}
+			CurrentView = view;
+			Add(view);
 		}
 
 		private void OnRoomLoaded(RoomLoaded evt) {
+			ShowConnected();
+			CleanUpViewState();
 		}
 
 		public void ShowWorldControls() {

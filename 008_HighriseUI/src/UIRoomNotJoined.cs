@@ -28,15 +28,22 @@ namespace Highrise.UI {
 		[Bind]
 		private UIButton _homeButton;
 
+		/// <summary>
+		/// The widgets strip (a UIWidgets; held as the view it is while UIWidgets.cs is left out of the build).
+		/// </summary>
 		[Bind]
-		private UIWidgets _widgets;
+		private UIView _widgets;
 
 		/// <summary>
 		/// Null when there is no earlier session to rejoin.
 		/// </summary>
 		private ReconnectInfo? _reconnectInfo;
 
-		private NotJoinedWidgetsProvider _widgetsProvider;
+		/// <summary>
+		/// A NotJoinedWidgetsProvider (an IWidgetsProvider, which is disposed when no longer needed),
+		/// held as that while UIWidgetsProvider.cs is left out of the build.
+		/// </summary>
+		private System.IDisposable _widgetsProvider;
 
 		/// <summary>
 		/// Holds the async context of the current rejoin attempt.
@@ -49,32 +56,56 @@ namespace Highrise.UI {
 		private bool _isRoomLoading;
 
 		public static UIRoomNotJoined Instantiate() {
-			return null;
+			return Instantiate<UIRoomNotJoined>();
 		}
 
 		protected override void Bind() {
+			_jumpInButton.clicked += OnJumpInPress;
+			_homeButton.clicked += OnHomePress;
+			AddSignal<RoomLoading>(OnRoomLoading);
+			SetUp();
 		}
 
 		protected override void OnDispose() {
+			_jumpInContext?.Dispose();
+			_jumpInContext = null;
+			base.OnDispose();
 		}
 
 		protected override void OnDisplayBegin() {
+			_isRoomLoading = false;
+			SetUp();
 		}
 
 		private void SetUp() {
+			// The room of the earlier session, if any, is offered to jump back in to.
+			_reconnectInfo = Settings.ReconnectInfo;
+			_titleLabel.text = _reconnectInfo?.RoomName;
+			_jumpInButton.style.display = _reconnectInfo?.Address != null ? DisplayStyle.Flex : DisplayStyle.None;
 		}
 
 		private void OnJumpInPress() {
+			if (_isRoomLoading)
+				return;
+			_jumpInContext?.Dispose();
+			_jumpInContext = AsyncContext.Run(async ctx => await JumpIn());
 		}
 
 		private Task JumpIn() {
-			return null;
+			if (_reconnectInfo is { } info)
+				Peltabex.Signal.Send(new JoinRoomRequest { Address = info.Address, LoadingInfo = info.LoadingInfo() });
+			return Task.CompletedTask;
 		}
 
 		private void OnHomePress() {
+			if (_isRoomLoading)
+				return;
+			// The user's home room: the room addressed by its owner, the local user.
+			Peltabex.Signal.Send(new JoinRoomRequest { Address = new RoomAddress(RoomAddressType.UserId, User.Local?.Id) });
 		}
 
 		private void OnRoomLoading(RoomLoading signal) {
+			_isRoomLoading = true;
 		}
 	}
 }
