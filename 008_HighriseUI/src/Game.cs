@@ -431,6 +431,10 @@ namespace Highrise.UI
             Signal.Unbind<Highrise.Signals.WorldLoaded>(OnWorldLoaded);
             Signal.Unbind<Highrise.Indicators.UnseenIndicatorsUpdated>(OnIndicatorsUpdated);
 
+            Signal.Unbind<Highrise.Signals.RoomLoaded>(OnRoomLoaded);
+            Signal.Unbind<Highrise.Signals.RoomUnloaded>(OnRoomUnloaded);
+            Signal.Unbind<Highrise.Signals.RoomChanged>(OnRoomChanged);
+
             _eventPopup = null;
             Application.backgroundLoadingPriority = ThreadPriority.Normal;
         }
