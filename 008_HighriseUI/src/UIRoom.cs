@@ -45,6 +45,8 @@ namespace Highrise.UI
 
             MessageBus.Default.AddListener<FingerCountBegin>(this, OnFingerCountBegin);
             MessageBus.Default.AddListener<TapEvent>(this, OnTapEvent);
+            RegisterGesture(new TapGesture());
+            RegisterCallback<TapEvent>(MessageBus.Default.SendSignal);
 
             MessageBus.Default.AddListener<PinchGestureBegan>(this, OnPinchGestureBegan);
             MessageBus.Default.AddListener<PinchGestureChanged>(this, OnPinchGestureChanged);

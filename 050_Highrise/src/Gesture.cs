@@ -85,13 +85,10 @@ namespace Highrise
         protected virtual void Cancel()
         { }
 
-        /// <summary>
-        /// Returns the default state without calling Update, so overrides of Update are not reached
-        /// through this path.
-        /// </summary>
         internal GestureState UpdateInternal(GestureUpdatePhase phase, Touch primary, ArraySegment<Touch> touches)
         {
-            return default;
+            State = Update(phase, primary, touches);
+            return State;
         }
 
         internal void CancelInternal()

@@ -40,15 +40,25 @@ namespace Highrise
 
         protected override void RegisterCallbacksOnTarget()
         {
+            target.RegisterCallback<PointerDownEvent>(OnPointerDown);
+            target.RegisterCallback<PointerUpEvent>(OnPointerUp);
         }
 
         protected override void UnregisterCallbacksFromTarget()
         {
+            target.UnregisterCallback<PointerDownEvent>(OnPointerDown);
+            target.UnregisterCallback<PointerUpEvent>(OnPointerUp);
         }
 
         public GestureRecognizer Add(Gesture gesture)
         {
-            return null;
+            if (First == null)
+                First = gesture;
+            else
+                Last.Next = gesture;
+            Last = gesture;
+            gesture.Recognizer = this;
+            return this;
         }
 
         internal void Reset()
@@ -57,6 +67,14 @@ namespace Highrise
 
         private void OnPointerDown(PointerDownEvent evt)
         {
+            foreach (var gesture in Gestures())
+                gesture.HandlePointerDown(evt);
+        }
+
+        private void OnPointerUp(PointerUpEvent evt)
+        {
+            foreach (var gesture in Gestures())
+                gesture.HandlePointerUp(evt);
         }
 
         internal GestureUpdate Update(GestureUpdatePhase phase, Touch primary, ArraySegment<Touch> touches)
@@ -66,7 +84,8 @@ namespace Highrise
 
         IEnumerable<Gesture> Gestures()
         {
-            return default;
+            for (var gesture = First; gesture != null; gesture = gesture.Next)
+                yield return gesture;
         }
 
         internal void Cancel()

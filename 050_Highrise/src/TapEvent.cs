@@ -10,9 +10,6 @@ namespace Highrise {
         /// CloneInto copies this field, but nothing shown here sets it.
         /// </summary>
         public int StartFrame;
-
-        /// <summary>The taps on the room, to those who act on them.</summary>
-        public static event System.Action<TapEvent> Event;
         
         [LuaAPI(OverrideLuaName = "screenPosition")]
         public Vector2 LuaScreenPosition {

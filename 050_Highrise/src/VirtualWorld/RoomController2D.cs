@@ -80,7 +80,7 @@ namespace Highrise.VirtualWorld
 			if (Room != null)
 			{
 				LongPressBeganEvent.Event -= HandleLongPressBegan;
-				TapEvent.Event -= HandleTap;
+				Highrise.UI.MessageBus.Default.RemoveListener<TapEvent>(HandleTap);
 				if (_interactionHandlers != null)
 					_interactionHandlers.PropertyChanged -= OnInteractionTypeChange;
 			}
@@ -95,7 +95,8 @@ namespace Highrise.VirtualWorld
 				VirtualWorldInteractionManager worldInteractionHandlers = (VirtualWorldInteractionManager)InteractionHandlers;
 
 				LongPressBeganEvent.Event += HandleLongPressBegan;
-				TapEvent.Event += HandleTap;
+				Highrise.UI.MessageBus.Default.AddListener<TapEvent>(this, HandleTap);
+				interactionHandlers.TapHandlers.Add(new FloorTapHandler(this));
 
 				worldInteractionHandlers.PropertyChanged += OnInteractionTypeChange;
 
