@@ -80,15 +80,20 @@ namespace GameServer
 			_socketRequests["ConnectRoomRequest"] = ConnectRoomAsync;
 			_socketRequests["LeaveCurrentRoomEvent"] = (connection, id, request) => LeaveRoomAsync(connection);
 			_socketRequests["FloorHitRequest"] = FloorHitAsync;
-			_socketRequests["GetTimelineRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetTimelineResponse);
-			_socketRequests["GetPostsRequest"] = (connection, id, request) => FeedPageAsync(connection, id, fbs.networking.socket.feed.AnyServerContent.GetPostsResponse);
-			_socketRequests["ootd_GetOOTDInfoRequest"] = (connection, id, request) => OutfitOfTheDayInfoAsync(connection, id);
+			// The feed's pages of posts (GetTimelineResponse { Posts [] }, GetPostsResponse { Posts [], HasMore false })
+			// and the outfit-of-the-day event (no hashtag, items or banner): it keeps no post and no event.
+			_socketRequests["GetTimelineRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetTimelineResponse);
+			_socketRequests["GetPostsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetPostsResponse);
+			_socketRequests["ootd_GetOOTDInfoRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Event, (byte)fbs.networking.socket.events.AnyServerContent.ootd_GetOOTDInfoResponse);
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
 			_socketRequests["GetUserProfileRequest"] = UserProfileAsync;
-			_socketRequests["GetConversationsRequestV2"] = (connection, id, request) => ConversationsPageAsync(connection, id);
-			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => UnseenIndicatorsAsync(connection, id);
-			_socketRequests["GetFriendsRequest"] = (connection, id, request) => FriendsPageAsync(connection, id);
+			// The inbox's conversations (GetConversationsResponse { Conversations [], UnjoinedCount 0 }), the unseen
+			// counts (all 0) and the friends row (GetFriendsResponse { Friends [], HasMore false }): it keeps no
+			// conversation, gift, activity, offer or friendship for a user.
+			_socketRequests["GetConversationsRequestV2"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Inbox, (byte)fbs.networking.socket.inbox.AnyServerContent.GetConversationsResponse);
+			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse);
+			_socketRequests["GetFriendsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetFriendsResponse);
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -503,38 +508,22 @@ namespace GameServer
 
 		#endregion Socket
 
-		#region Feed
+		#region Kept nothing
 
 		/// <summary>
-		/// GetTimelineRequest { LastPostId, Page } and GetPostsRequest { UserId, LastPostId, ... }: a
-		/// page of the posts the server keeps after LastPostId. It keeps none (no job of the build
-		/// creates a post), so every page is empty and the last: GetTimelineResponse { Posts [] },
-		/// GetPostsResponse { Posts [], HasMore false }.
+		/// The answer to a request for what the server keeps none of (no job of the build creates it):
+		/// the response table of that content type with no field, an empty last page.
 		/// </summary>
-		private Task FeedPageAsync(Connection connection, string id, fbs.networking.socket.feed.AnyServerContent response)
+		private Task EmptyAnswerAsync(Connection connection, string id, ServerServiceType service, byte contentType)
 		{
-			return PushAsync(connection, id, ServerServiceType.Feed, (byte)response, fbb =>
+			return PushAsync(connection, id, service, contentType, fbb =>
 			{
 				fbb.StartTable(0);
 				return fbb.EndTable();
 			});
 		}
 
-		/// <summary>
-		/// GetOOTDInfoRequest { Type }: the outfit-of-the-day event the server keeps for that type. It
-		/// keeps none (no job of the build opens one), so the answer is GetOOTDInfoResponse with no
-		/// hashtag, items or banner.
-		/// </summary>
-		private Task OutfitOfTheDayInfoAsync(Connection connection, string id)
-		{
-			return PushAsync(connection, id, ServerServiceType.Event, (byte)fbs.networking.socket.events.AnyServerContent.ootd_GetOOTDInfoResponse, fbb =>
-			{
-				fbb.StartTable(0);
-				return fbb.EndTable();
-			});
-		}
-
-		#endregion Feed
+		#endregion Kept nothing
 
 		#region Profiles
 
@@ -573,52 +562,6 @@ namespace GameServer
 		}
 
 		#endregion Profiles
-
-		#region Inbox
-
-		/// <summary>
-		/// GetConversationsRequestV2 { Filter, LastConversationId }: a page of the user's conversations
-		/// after LastConversationId. The server keeps none (no job of the build creates one), so every
-		/// page is empty and the last: GetConversationsResponse { Conversations [], UnjoinedCount 0 }.
-		/// </summary>
-		private Task ConversationsPageAsync(Connection connection, string id)
-		{
-			return PushAsync(connection, id, ServerServiceType.Inbox, (byte)fbs.networking.socket.inbox.AnyServerContent.GetConversationsResponse, fbb =>
-			{
-				fbb.StartTable(0);
-				return fbb.EndTable();
-			});
-		}
-
-		/// <summary>
-		/// GetUnseenIndicatorsRequest {}: what the user has not seen of what the server keeps for it.
-		/// It keeps no conversations, gifts, activities or shop items for a user, so nothing is unseen:
-		/// GetUnseenIndicatorsResponse with every count 0.
-		/// </summary>
-		private Task UnseenIndicatorsAsync(Connection connection, string id)
-		{
-			return PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse, fbb =>
-			{
-				fbb.StartTable(0);
-				return fbb.EndTable();
-			});
-		}
-
-		/// <summary>
-		/// GetFriendsRequest { UserId, Page } (the inbox's friends row): a page of the user's friends.
-		/// The server keeps no friendships (no job of the build makes one), so every page is empty
-		/// and the last: GetFriendsResponse { Friends [], HasMore false }.
-		/// </summary>
-		private Task FriendsPageAsync(Connection connection, string id)
-		{
-			return PushAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetFriendsResponse, fbb =>
-			{
-				fbb.StartTable(0);
-				return fbb.EndTable();
-			});
-		}
-
-		#endregion Inbox
 
 		#region Rooms
 
