@@ -22,7 +22,7 @@ namespace GameServer
 	/// the websocket session at the socket path. Start it, point the client's environment at it,
 	/// Stop (or Dispose) it.
 	/// </summary>
-	public sealed class GameServer : IDisposable
+	public sealed partial class GameServer : IDisposable
 	{
 		private sealed class Account
 		{
