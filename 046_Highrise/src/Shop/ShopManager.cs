@@ -22,6 +22,7 @@ using CurrencyCost = Highrise.CurrencyCost;
 using GameItem = Highrise.GameItem;
 using ItemRarity = Highrise.ItemRarity;
 using SortOption = fbs.networking.socket.shop.SortOption;
+using MessageType = fbs.networking.socket.MessageType;
 using fbs.networking.socket.shop.daily_videos;
 using fbs.networking.socket.shop.lucky_wheel;
 using Highrise.Analytics.Events.Client;
@@ -73,24 +74,24 @@ namespace Highrise.Shop
             // The load context is stored so later sales refreshes can use it.
             _salesContext = context;
 
-            BindListener<AppFocusChanged>(OnAppFocusChanged);
-            BindListener<SessionBegin>(OnSessionBegin);
-            BindListener<SessionEnd>(OnSessionEnd);
-            BindListener<ServerMessage<ItemCollectionStockUpdateEvent>>(OnItemCollectionStockUpdate);
-            BindListener<SalePurchased>(OnSalePurchased);
-            BindListener<InAppPurchaseFlowEnded>(OnInAppPurchaseFlowEnded);
+            SignalBus.AddListener<AppFocusChanged>(OnAppFocusChanged);
+            SignalBus.AddListener<SessionBegin>(OnSessionBegin);
+            SignalBus.AddListener<SessionEnd>(OnSessionEnd);
+            SignalBus.AddListener<ServerMessage<ItemCollectionStockUpdateEvent>>(OnItemCollectionStockUpdate);
+            SignalBus.AddListener<SalePurchased>(OnSalePurchased);
+            SignalBus.AddListener<InAppPurchaseFlowEnded>(OnInAppPurchaseFlowEnded);
 
             return RefreshSalesAsync(context);
         }
 
         void IModule.Unload()
         {
-            UnbindListener<AppFocusChanged>(OnAppFocusChanged);
-            UnbindListener<SessionBegin>(OnSessionBegin);
-            UnbindListener<SessionEnd>(OnSessionEnd);
-            UnbindListener<ServerMessage<ItemCollectionStockUpdateEvent>>(OnItemCollectionStockUpdate);
-            UnbindListener<SalePurchased>(OnSalePurchased);
-            UnbindListener<InAppPurchaseFlowEnded>(OnInAppPurchaseFlowEnded);
+            SignalBus.RemoveListener<AppFocusChanged>(OnAppFocusChanged);
+            SignalBus.RemoveListener<SessionBegin>(OnSessionBegin);
+            SignalBus.RemoveListener<SessionEnd>(OnSessionEnd);
+            SignalBus.RemoveListener<ServerMessage<ItemCollectionStockUpdateEvent>>(OnItemCollectionStockUpdate);
+            SignalBus.RemoveListener<SalePurchased>(OnSalePurchased);
+            SignalBus.RemoveListener<InAppPurchaseFlowEnded>(OnInAppPurchaseFlowEnded);
         }
 
         private async Task RefreshSalesAsync(AsyncContext context)
@@ -118,9 +119,9 @@ namespace Highrise.Shop
                 reqFbb.CreateString(pageId.OwnerId),
                 reqFbb.CreateString(pageId.SubShopId)
             );
-            reqFbb.FinishSizePrefixed(offset.Value);
+            reqFbb.Finish(offset.Value);
 
-            var response = await GetResponse<GetShopPageResponse>(context, MessageType.GET_SHOP_PAGE_REQUEST, reqFbb);
+            var response = await context.Request<GetShopPageResponse>(MessageType.GetShopPageRequest, reqFbb);
             var page = response.ShopPage;
             var shopPage = ShopPage.Create(page);
             // After each page load, a free blind box reminder may be scheduled.
@@ -132,10 +133,10 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var req = GetGachaRequest.CreateGetGachaRequest(fbb, fbb.CreateString(gachaId));
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var descriptorProvider = context.Services.Resolve<IDescriptorProvider>();
-            var response = await GetResponse<GetGachaResponse>(context, MessageType.GET_GACHA_REQUEST, fbb);
+            var descriptorProvider = Module.Get<IDescriptorProvider>();
+            var response = await context.Request<GetGachaResponse>(MessageType.GetGachaRequest, fbb);
             var gacha = Gacha.Create(response.Gacha);
             // Rewards and bonuses start empty and are filled below in the server's order.
             gacha.Rewards = new List<ItemCollectionReward>(response.RewardsLength);
@@ -165,9 +166,9 @@ namespace Highrise.Shop
             Offset<GetItemCollectionRequest> rq =
                 GetItemCollectionRequest.CreateGetItemCollectionRequest(fbb,
                     fbb.CreateString(collectionId));
-            fbb.FinishSizePrefixed(rq.Value);
+            fbb.Finish(rq.Value);
 
-            var response = await GetResponse<GetItemCollectionResponse>(context, MessageType.GET_ITEM_COLLECTION_REQUEST, fbb);
+            var response = await context.Request<GetItemCollectionResponse>(MessageType.GetItemCollectionRequest, fbb);
             ItemCollection collection = ItemCollection.Create(response.Collection!.Value);
             return collection;
         }
@@ -185,10 +186,10 @@ namespace Highrise.Shop
                     (byte) sectionIndex,
                     (byte) offerIndex,
                     (byte) amount);
-            fbb.FinishSizePrefixed(rq.Value);
+            fbb.Finish(rq.Value);
 
             BuyItemCollectionOfferResponseV2 response =
-                await GetResponse<BuyItemCollectionOfferResponseV2>(context, MessageType.BUY_ITEM_COLLECTION_OFFER_REQUEST, fbb);
+                await context.Request<BuyItemCollectionOfferResponseV2>(MessageType.BuyItemCollectionOfferRequest, fbb);
             BuyItemCollectionOfferCodeType code = response.Code;
             BuyItemCollectionOfferSuccessResponse? success = response.Success;
             // A response without a success body yields empty wardrobe and reward lists, so callers
@@ -200,7 +201,7 @@ namespace Highrise.Shop
                     .Where(r => r != null)
                     .Select(r => GameItem.Create(r.Value))
                     .ToList();
-            var descriptorProvider = context.Services.Resolve<IDescriptorProvider>();
+            var descriptorProvider = Module.Get<IDescriptorProvider>();
             var rewards = success is null
                 ? new List<ItemCollectionReward>(0)
                 : await ItemCollection.ParseRewardsAsync(descriptorProvider, success.Value.RewardsLength,
@@ -210,7 +211,7 @@ namespace Highrise.Shop
             if (code == BuyItemCollectionOfferCodeType.Success)
             {
                 foreach (GameItem item in wardrobe)
-                    context.Services.Resolve<WardrobeManager.IWardrobeManager>().AddOwnedItem(item.ItemStruct);
+                    Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(item.ItemStruct);
             }
 
             return new Tuple<BuyItemCollectionOfferCodeType, List<ItemCollectionReward>>(code, rewards);
@@ -224,10 +225,10 @@ namespace Highrise.Shop
                 BuyItemRequest.CreateBuyItemRequest(fbb, fbb.CreateString(item.Id),
                     (byte) item.CurrencyType,
                     item.CustomCurrencyId == null ? new StringOffset() : fbb.CreateString(item.CustomCurrencyId));
-            fbb.FinishSizePrefixed(rq.Value);
+            fbb.Finish(rq.Value);
 
             BuyItemResponse response =
-                await GetResponse<BuyItemResponse>(context, MessageType.BUY_ITEM_REQUEST, fbb);
+                await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
             return GameItem.Create(response.GameItem!.Value);
         }
 
@@ -240,15 +241,15 @@ namespace Highrise.Shop
                 fbb.CreateString(gachaId),
                 freeSpinType,
                 (byte)count);
-            fbb.FinishSizePrefixed(offset.Value);
+            fbb.Finish(offset.Value);
 
             SpinGachaResponseV2 response =
-                await GetResponse<SpinGachaResponseV2>(context, MessageType.SPIN_GACHA_REQUEST_V2, fbb);
-            var descriptorProvider = context.Services.Resolve<IDescriptorProvider>();
+                await context.Request<SpinGachaResponseV2>(MessageType.SpinGachaRequestV2, fbb);
+            var descriptorProvider = Module.Get<IDescriptorProvider>();
             var description = await descriptorProvider.GetDescription(response.CostsLength,
                 i => CurrencyCost.Create(response.Costs(i)!.Value));
 
-            var walletManager = context.Services.Resolve<WalletManager.IWalletManager>();
+            var walletManager = Module.Get<WalletManager.IWalletManager>();
             walletManager.UpdateBalances(
                 response.NewBalanceLength,
                 i => response.NewBalance(i));
@@ -265,7 +266,7 @@ namespace Highrise.Shop
 
         public void ReportPurchaseButtonTap(PaymentMethod paymentMethod)
         {
-            var pageId = Context.Host.Services.Resolve<IShopDirector>().PageIdentifier;
+            var pageId = Module.Get<IShopDirector>().PageIdentifier;
 
             // Analytics cover the full current sale list; the sale value is the sum of cash costs
             // in cents.
@@ -274,33 +275,33 @@ namespace Highrise.Shop
                 .Select(sale => sale.PhysicalId).ToArray();
             var saleValueCents = Sales.Sum(sale => sale.CashCost);
 
-            var referrerTracking = Context.Host.Services.Resolve<NavigationManager>().ReferrerTracking;
+            var referrerTracking = Module.Get<NavigationManager>().ReferrerTracking;
 
             switch (paymentMethod)
             {
                 case PaymentMethod.Core:
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(new IAPButtonPressData(pageId.OwnerId,
+                    Module.Get<IAnalyticsService>().Track(new IAPButtonPressData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.GooglePlay:
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(new GooglePlayButtonPressData(pageId.OwnerId,
+                    Module.Get<IAnalyticsService>().Track(new GooglePlayButtonPressData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.Steam:
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(new SteamButtonPressedData(pageId.OwnerId,
+                    Module.Get<IAnalyticsService>().Track(new SteamButtonPressedData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.AppStore:
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(
+                    Module.Get<IAnalyticsService>().Track(
                         new AppStoreButtonPressedData(pageId.OwnerId, pageId.SubShopId, saleIds, justForYouSaleIds,
                             saleValueCents,
                             referrerTracking));
                     break;
                 case PaymentMethod.MiliCore:
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(new MilicoreButtonPressedData(pageId.OwnerId,
+                    Module.Get<IAnalyticsService>().Track(new MilicoreButtonPressedData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
@@ -320,11 +321,11 @@ namespace Highrise.Shop
                 switch (gachaSpinResult.Costs[0].item)
                 {
                     case string itemName:
-                        Context.Host.Services.Resolve<IAnalyticsService>().Track(new GachaSpinItemData(itemName, gachaSpinResult.GachaItemWonEvent,
+                        Module.Get<IAnalyticsService>().Track(new GachaSpinItemData(itemName, gachaSpinResult.GachaItemWonEvent,
                             GachaType.RECYCLABLE, gachaSpinResult.FreeSpinType, gachaSpinResult.DeactivateSharedGachaBonus, dropAnalyticsData, shownMultiSpinConfirmation));
                         break;
                     case CurrencyCostType currencyCostType:
-                        Context.Host.Services.Resolve<IAnalyticsService>().Track(new GachaSpinPoseData(gachaSpinResult.GachaItemWonEvent,
+                        Module.Get<IAnalyticsService>().Track(new GachaSpinPoseData(gachaSpinResult.GachaItemWonEvent,
                             GachaType.RECYCLABLE, gachaSpinResult.FreeSpinType, gachaSpinResult.DeactivateSharedGachaBonus, dropAnalyticsData, shownMultiSpinConfirmation));
                         break;
                 }
@@ -343,7 +344,7 @@ namespace Highrise.Shop
             if (signal.FromRecovery)
                 return;
 
-            this.RequestVoid(MessageType.TRACK_SESSION_BEGIN_REQUEST);
+            this.RequestVoid(MessageType.TrackSessionBeginRequest);
         }
 
         /// <summary>
@@ -364,9 +365,9 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(15 * 1024);
             var req = GetCashShopRequest.CreateGetCashShopRequest(fbb);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var response = await GetResponse<GetCashShopResponse>(context, MessageType.GET_CASH_SHOP_REQUEST, fbb);
+            var response = await context.Request<GetCashShopResponse>(MessageType.GetCashShopRequest, fbb);
             var iapSales = new IapItem[response.IapSalesLength];
             for (var i = 0; i < response.IapSalesLength; i++)
                 iapSales[i] = response.IapSales(i)?.Item;
@@ -388,7 +389,7 @@ namespace Highrise.Shop
                     group?.Type ?? CashShopGroupType.COINS);
             }
 
-            var descriptorProvider = context.Services.Resolve<IDescriptorProvider>();
+            var descriptorProvider = Module.Get<IDescriptorProvider>();
 
             var ladies = await descriptorProvider.GetDescription(response.LadiesLength,
                 i => CurrencyCost.Create(response.Ladies(i)!.Value));
@@ -414,10 +415,10 @@ namespace Highrise.Shop
                 currency == null ? new StringOffset() : fbb.CreateString(currency)
             );
 
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
             
             var response =
-                await GetResponse<StartSteamTransactionResponse>(context, MessageType.START_STEAM_TX_REQUEST, fbb);
+                await context.Request<StartSteamTransactionResponse>(MessageType.StartSteamTransactionRequest, fbb);
 
             return response.OrderId;
         }
@@ -427,9 +428,9 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(2048);
             var req = BuyIAPRequest.CreateBuyIAPRequest(fbb,
                 fbb.CreateString(receipt));
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var response = await GetResponse<BuyIAPResponse>(context, MessageType.BUY_IAP_REQUEST, fbb);
+            var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPRequest, fbb);
 
             HandleBuyIapResponse(response);
             return PurchaseIapResult.Create(response);
@@ -442,9 +443,9 @@ namespace Highrise.Shop
                 fbb.CreateString(sale.SaleId),
                 fbb.CreateString(sale.IapId),
                 fbb.CreateString(receipt));
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var response = await GetResponse<BuyIAPResponse>(context, MessageType.BUY_IAP_SALE_REQUEST, fbb);
+            var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPSaleRequest, fbb);
 
             HandleBuyIapResponse(response);
             return PurchaseIapResult.Create(response);
@@ -503,9 +504,9 @@ namespace Highrise.Shop
             var req = BuySaleRequest.CreateBuySaleRequest(fbb,
                 fbb.CreateString(saleId),
                 (byte)method);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var response = await GetResponse<BuySaleResponse>(Context, MessageType.BUY_SALE_REQUEST, fbb);
+            var response = await AsyncContext.Default.Request<BuySaleResponse>(MessageType.BuySaleRequest, fbb);
 
             // A failed purchase shows the server error and returns before sales, wardrobe or
             // signals change.
@@ -529,11 +530,11 @@ namespace Highrise.Shop
             GameItem[] items = Enumerable.Range(0, response.WardrobeLength)
                 .Select(i => GameItem.Create(response.Wardrobe(i)!.Value))
                 .ToArray();
-            var wardrobeManager = Context.Host.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)
                 wardrobeManager.AddOwnedItem(item.ItemStruct);
 
-            this.Signal(new SalePurchased()
+            Peltabex.Signal.Send(new SalePurchased()
             {
                 SaleId = sale?.Id,
                 PhysicalItemId = sale?.PhysicalId,
@@ -551,7 +552,7 @@ namespace Highrise.Shop
             // This query is lazy; the items are created as the foreach below runs.
             var items = Enumerable.Range(0, response.WardrobeLength)
                 .Select(idx => GameItem.Create(response.Wardrobe(idx)!.Value));
-            var wardrobeManager = Context.Host.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)
                 wardrobeManager.AddOwnedItem(item.ItemStruct);
         }
@@ -562,14 +563,14 @@ namespace Highrise.Shop
             var itemEntity = item.CreateGameItem(fbb);
             var req = BuyItemRequest.CreateBuyItemRequest(fbb,
                 itemEntity);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var wardrobeManager = context.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             // The buy request is sent only for items not already owned, so buying an owned item
             // makes no network call. The request buffer is still built either way.
             if (!wardrobeManager.OwnedItems.ContainsKey(item.ObjectName))
             {
-                var response = await GetResponse<BuyItemResponse>(context, MessageType.BUY_ITEM_REQUEST, fbb);
+                var response = await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
                 wardrobeManager.AddOwnedItem(item.ItemStruct);
             }
         }
@@ -582,10 +583,10 @@ namespace Highrise.Shop
                 exchangedItems[i] = items[i].CreateGameItem(fbb);
             var req = SellItemsRequest.CreateSellItemsRequest(fbb,
                 SellItemsRequest.CreateItemsVector(fbb, exchangedItems));
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            await GetResponse<SellItemsResponse>(context, MessageType.SELL_ITEMS_REQUEST, fbb);
-            var wardrobeManager = context.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            await context.Request<SellItemsResponse>(MessageType.SellItemsRequest, fbb);
+            var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             // Owned items are removed only after the server responds. If the request throws, the
             // wardrobe and crowns stay unchanged.
             foreach (var item in items)
@@ -602,10 +603,9 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(100);
             var req = GetDailyVideoRewardRequest.CreateGetDailyVideoRewardRequest(fbb);
-            // This request uses a plain Finish, unlike the size-prefixed framing used elsewhere.
             fbb.Finish(req.Value);
 
-            var res = await GetResponse<GetDailyVideoRewardResponse>(context, MessageType.GET_DAILY_VIDEO_REWARD_REQUEST, fbb);
+            var res = await context.Request<GetDailyVideoRewardResponse>(MessageType.GetDailyVideoRewardRequest, fbb);
             return DailyVideoRewardList.Create(res.Value);
         }
         public async Task<bool> ClaimDailyVideoReward(AsyncContext context, DailyVideoReward reward)
@@ -614,7 +614,7 @@ namespace Highrise.Shop
             var req = ClaimDailyVideoRewardRequest.CreateClaimDailyVideoRewardRequest(fbb, fbb.CreateString(reward.Id));
             fbb.Finish(req.Value);
 
-            var res = await GetResponse<ClaimDailyVideoRewardResponse>(context, MessageType.CLAIM_DAILY_VIDEO_REWARD_REQUEST, fbb);
+            var res = await context.Request<ClaimDailyVideoRewardResponse>(MessageType.ClaimDailyVideoRewardRequest, fbb);
             return res.Success;
         }
         public async Task<LuckyWheel> GetLuckyWheel(AsyncContext context)
@@ -623,7 +623,7 @@ namespace Highrise.Shop
             var req = GetLuckyWheelRequest.CreateGetLuckyWheelRequest(fbb);
             fbb.Finish(req.Value);
 
-            var res = await GetResponse<GetLuckyWheelResponse>(context, MessageType.GET_LUCKY_WHEEL_REQUEST, fbb);
+            var res = await context.Request<GetLuckyWheelResponse>(MessageType.GetLuckyWheelRequest, fbb);
             return LuckyWheel.Create(res.Value);
         }
         public async Task<LuckyWheelSpinResult> SpinLuckyWheel(AsyncContext context, LuckyWheelSpinType type)
@@ -632,7 +632,7 @@ namespace Highrise.Shop
             var req = SpinLuckyWheelRequest.CreateSpinLuckyWheelRequest(fbb, type);
             fbb.Finish(req.Value);
 
-            var res = await GetResponse<SpinLuckyWheelResponse>(context, MessageType.SPIN_LUCKY_WHEEL_REQUEST, fbb);
+            var res = await context.Request<SpinLuckyWheelResponse>(MessageType.SpinLuckyWheelRequest, fbb);
             return new LuckyWheelSpinResult(res.Reward, res.RewardNotifierText, res.RewardSegmentIndex, res.RandomStopOffset);
         }
 
@@ -652,7 +652,7 @@ namespace Highrise.Shop
             itemCollectionStockUpdated.ItemCollectionOffersInfo = offersInfos;
             itemCollectionStockUpdated.ShopPageBundleOffers =
                 ShopManagerExtensionMethods.ParseBundleOffers(message.ShopPageBundleOffers);
-            Signal(itemCollectionStockUpdated);
+            Peltabex.Signal.Send(itemCollectionStockUpdated);
         }
 
         public async Task<RedeemCouponCodeResponse> RedeemPromoCode(AsyncContext ctx, string code)
@@ -660,9 +660,9 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(500);
             var req = RedeemCouponCodeRequest.CreateRedeemCouponCodeRequest(
                 fbb, fbb.CreateString(code));
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var response = await GetResponse<RedeemCouponCodeResponse>(ctx, MessageType.REDEEM_COUPON_CODE_REQUEST, fbb);
+            var response = await ctx.Request<RedeemCouponCodeResponse>(MessageType.RedeemCouponCodeRequest, fbb);
 
             return response;
         }
@@ -674,9 +674,9 @@ namespace Highrise.Shop
                 fbb,
                 fbb.CreateString(saleId));
 
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var response = await GetResponse<GetIAPSaleResponse>(ctx, MessageType.GET_IAP_SALE_REQUEST, fbb);
+            var response = await ctx.Request<GetIAPSaleResponse>(MessageType.GetIAPSaleRequest, fbb);
 
             var iapSale = response.Sale!.Value;
 
@@ -698,11 +698,11 @@ namespace Highrise.Shop
             var sellItemsRequest = SellItemsRequest.CreateSellItemsRequest(fbb,
                 SellItemsRequest.CreateItemsVector(fbb, itemOffsets)
             );
-            fbb.FinishSizePrefixed(sellItemsRequest.Value);
+            fbb.Finish(sellItemsRequest.Value);
 
             var response = 
-                await GetResponse<SellItemsResponse>(ctx, MessageType.SELL_ITEMS_REQUEST, fbb);
-            var wardrobeManager = ctx.Services.Resolve<WardrobeManager.IWardrobeManager>();
+                await ctx.Request<SellItemsResponse>(MessageType.SellItemsRequest, fbb);
+            var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             // Items leave the wardrobe only after the sell request completes.
             foreach (var item in items)
                 wardrobeManager.RemoveOwnedItem(item.ObjectName);
@@ -712,12 +712,12 @@ namespace Highrise.Shop
         private void UpdateSales(IEnumerable<IAPSaleV2> sales)
         {
             Sales = sales.ToArray();
-            Signal(new UpdateIAP());
+            Peltabex.Signal.Send(new UpdateIAP());
         }
 
         public async Task<WishlistItem> AddToWishlist(GameItem item)
         {
-            var result = await SetWishListItem(Context, item, true);
+            var result = await SetWishListItem(AsyncContext.Default, item, true);
             
             var span = new List<WishlistItemSimple>();
             // A new list is built instead of changing the old one, so any earlier enumeration of
@@ -744,9 +744,9 @@ namespace Highrise.Shop
                 return;
             }
 
-            ClosetLookManager closetLookManager = Context.Host.Services.Resolve<ClosetLookManager>();
+            ClosetLookManager closetLookManager = Module.Get<ClosetLookManager>();
             
-            HashSet<GameItem> ownedItems = Context.Host.Services.Resolve<WardrobeManager.IWardrobeManager>().OwnedGameItems;
+            HashSet<GameItem> ownedItems = Module.Get<WardrobeManager.IWardrobeManager>().OwnedGameItems;
             List<GameItem> savedItems = new List<GameItem>();
             foreach (var value in closetLookManager.LookData.Values)
             {
@@ -767,13 +767,13 @@ namespace Highrise.Shop
                 }
             }
 
-            Context.Host.Services.Resolve<EquipButtonOptionsScreenNavigator>()
+            Module.Get<EquipButtonOptionsScreenNavigator>()
                 .LoadShowAddToWishlistOption(savedItems);
         }
 
         public async Task RemoveFromWishlist(GameItem item)
         {
-            await SetWishListItem(Context, item, false);
+            await SetWishListItem(AsyncContext.Default, item, false);
 
             var span = new List<WishlistItemSimple>();
             foreach (var wishlistItem in _wishlist)
@@ -796,10 +796,10 @@ namespace Highrise.Shop
             var offset = item.CreateGameItem(fbb);
 
             var req = SetWishListItemRequest.CreateSetWishListItemRequest(fbb, offset, add);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
             var response =
-                await GetResponse<SetWishListItemResponse>(context, MessageType.SET_WISH_LIST_ITEM_REQUEST, fbb);
+                await context.Request<SetWishListItemResponse>(MessageType.SetWishListItemRequest, fbb);
 
             var wishlistItem = WishlistItem.Create(response.Response.Value);
 
@@ -828,9 +828,9 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(128);
             var req = LoadWishListRequest.CreateLoadWishListRequest(fbb);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var response = await GetResponse<LoadWishListResponse>(context, MessageType.LOAD_WISH_LIST_REQUEST, fbb);
+            var response = await context.Request<LoadWishListResponse>(MessageType.LoadWishListRequest, fbb);
 
             return Enumerable.Range(0, response.WishlistItemsLength)
                 .Select(idx => WishlistItemSimple.Create(response.WishlistItems(idx).Value))
@@ -868,9 +868,9 @@ namespace Highrise.Shop
                 fbb.CreateString(CreateCostValue(maxPrice)),
                 fbb.CreateString(lastKnownItemId));
 
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var response = await GetResponse<GetWishListResponse>(context, MessageType.GET_WISH_LIST_REQUEST, fbb);
+            var response = await context.Request<GetWishListResponse>(MessageType.GetWishListRequest, fbb);
 
             return WishlistResponse.Create(response);
         }
@@ -881,10 +881,10 @@ namespace Highrise.Shop
             var itemOffset = item.CreateGameItem(fbb);
             
             var offset = GetItemDetailsRequest.CreateGetItemDetailsRequest(fbb, itemOffset);
-            fbb.FinishSizePrefixed(offset.Value);
+            fbb.Finish(offset.Value);
             
             var response =
-                await GetResponse<GetItemDetailsResponse>(context, MessageType.GET_ITEM_DETAILS_REQUEST, fbb);
+                await context.Request<GetItemDetailsResponse>(MessageType.GetItemDetailsRequest, fbb);
 
             return ItemDetails.Create(response.ItemDetails!.Value);
         }
@@ -913,9 +913,9 @@ namespace Highrise.Shop
                 saleData.CurrencyCost == null ? new StringOffset() : fbb.CreateString(saleData.CurrencyCost.Item1),
                 saleData.CurrencyCost == null ? new StringOffset() : fbb.CreateString(saleData.CurrencyCost.Item2),
                 fbb.CreateString(saleData.ReferrerTracking));
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            await GetResponse<LogIAPSaleImpressionResponse>(Context, MessageType.LOG_IAP_SALE_IMPRESSION_REQUEST, fbb);
+            await AsyncContext.Default.Request<LogIAPSaleImpressionResponse>(MessageType.LogIAPSaleImpressionRequest, fbb);
         }
 
         /// <summary>
@@ -930,10 +930,9 @@ namespace Highrise.Shop
             FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
             Offset<GetGachaProbabilitiesRequest> offset =
                 GetGachaProbabilitiesRequest.CreateGetGachaProbabilitiesRequest(fbb, fbb.CreateString(gacha.Key));
-            fbb.FinishSizePrefixed(offset.Value);
+            fbb.Finish(offset.Value);
 
-            var response = await GetResponse<GetGachaProbabilitiesResponse>(ctx,
-                MessageType.GET_GACHA_PROBABILITIES_REQUEST, fbb);
+            var response = await ctx.Request<GetGachaProbabilitiesResponse>(MessageType.GetGachaProbabilitiesRequest, fbb);
 
             return GachaProbabilitiesResponse.Create(response);
         }
@@ -950,10 +949,10 @@ namespace Highrise.Shop
             FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
             Offset<GetGachaSwapRewardsRequest> req =
                 GetGachaSwapRewardsRequest.CreateGetGachaSwapRewardsRequest(fbb, fbb.CreateString(swapRewardsId));
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
             GetGachaSwapRewardsResponse response =
-                await GetResponse<GetGachaSwapRewardsResponse>(ctx, MessageType.GET_GACHA_SWAP_REWARDS_REQUEST, fbb);
+                await ctx.Request<GetGachaSwapRewardsResponse>(MessageType.GetGachaSwapRewardsRequest, fbb);
 
             // RarityRewards is created with capacity only and is never filled here, so it comes
             // back empty.
@@ -975,15 +974,15 @@ namespace Highrise.Shop
             Offset<SwapGachaRewardsRequest> request =
                 SwapGachaRewardsRequest.CreateSwapGachaRewardsRequest(fbb, fbb.CreateString(swapRewardsId),
                     fbb.CreateString(gachaId), SwapGachaRewardsRequest.CreateItemsVector(fbb, items));
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
 
             SwapGachaRewardsResponse response =
-                await GetResponse<SwapGachaRewardsResponse>(ctx, MessageType.SWAP_GACHA_REWARDS_REQUEST, fbb);
+                await ctx.Request<SwapGachaRewardsResponse>(MessageType.SwapGachaRewardsRequest, fbb);
             GameItem[] swappedItems = Enumerable.Range(0, response.ReplacementItemsLength)
                 .Select(idx => GameItem.Create(response.ReplacementItems(idx)!.Value))
                 .ToArray();
 
-            var wardrobeManager = ctx.Services.Resolve<WardrobeManager.IWardrobeManager>();
+            var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             List<CurrencyCost> cost = new List<CurrencyCost>(4);
             for (int i = 0; i < response.CostLength; i++)
             {
@@ -1004,10 +1003,10 @@ namespace Highrise.Shop
                 wardrobeManager.RemoveOwnedItem(item.ItemStruct.ObjectName);
             }
 
-            ctx.Host.Services.Resolve<IWalletManager>().RemoveBalances(cost);
+            Module.Get<IWalletManager>().RemoveBalances(cost);
             // Server balances are applied after the local deduction, so the server values are what
             // remain.
-            ctx.Host.Services.Resolve<IWalletManager>().UpdateBalances(response.NewBalanceLength, (x)=> response.NewBalance(x));
+            Module.Get<IWalletManager>().UpdateBalances(response.NewBalanceLength, (x)=> response.NewBalance(x));
             
             return swappedItems;
         }
@@ -1016,10 +1015,10 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var req = GetTokenShopRequest.CreateGetTokenShopRequest(fbb);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var context = Context;
-            var response = await GetResponse<GetTokenShopResponse>(context, MessageType.GET_TOKEN_SHOP_REQUEST, fbb);
+            var context = AsyncContext.Default;
+            var response = await context.Request<GetTokenShopResponse>(MessageType.GetTokenShopRequest, fbb);
             var tokenShop = TokenShop.Create(response, context);
             _tokenShop = tokenShop;
             // If the token shop has no maximum-purchase entry, negative infinity is passed as the
@@ -1028,7 +1027,7 @@ namespace Highrise.Shop
                 tokenShop.CurrencyBundlesPurchaseCount.ContainsKey(TokenShop.MAXIMUM_CROWN_PURCHASES_KEY)
                     ? tokenShop.CurrencyBundlesPurchaseCount[TokenShop.MAXIMUM_CROWN_PURCHASES_KEY]
                     : Mathf.NegativeInfinity);
-            CrownWalletManager crownWalletManager = Context.Host.Services.Resolve<CrownWalletManager>();
+            CrownWalletManager crownWalletManager = Module.Get<CrownWalletManager>();
             crownWalletManager.SetMaximumBalance(tokenShop.MaximumCrownBalance);
             // A zero maximum from the server is replaced by 3000 after the server value has been
             // applied, so the cap is never left at zero.
@@ -1044,11 +1043,11 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var req = GetIAPSalesRequest.CreateGetIAPSalesRequest(fbb);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
             // Uses the context stored at load, because this also runs on focus changes.
             var context = _salesContext;
-            var response = await GetResponse<GetIAPSalesResponse>(context, MessageType.GET_IAP_SALES_REQUEST, fbb);
+            var response = await context.Request<GetIAPSalesResponse>(MessageType.GetIAPSalesRequest, fbb);
 
             UpdateSales(IAPSalesResponse.Create(response).Sales);
             return IAPSalesResponse.Create(response);
@@ -1058,10 +1057,10 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var req = GetShopFeaturesRequest.CreateGetShopFeaturesRequest(fbb);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var context = Context;
-            var response = await GetResponse<GetShopFeaturesResponse>(context, MessageType.GET_SHOP_FEATURES_REQUEST, fbb);
+            var context = AsyncContext.Default;
+            var response = await context.Request<GetShopFeaturesResponse>(MessageType.GetShopFeaturesRequest, fbb);
             
             var shopFeatures = ShopFeatures.Create(response);
             _shopFeatures = shopFeatures;
@@ -1076,7 +1075,7 @@ namespace Highrise.Shop
 
             // The time manager is set only when the response carries a timestamp.
             if (response.Timestamp != null)
-                TimeManager.Init(response.Timestamp.Value, Context);
+                TimeManager.Init(response.Timestamp.Value, AsyncContext.Default);
             
             return shopFeatures;
         }
@@ -1087,12 +1086,11 @@ namespace Highrise.Shop
             var offset = fbb.CreateString(query);
             var req = fbs.networking.socket.shop.SearchItemsRequest.CreateSearchItemsRequest(fbb,
                 offset, (ushort) page);
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
 
-            var context = Context;
+            var context = AsyncContext.Default;
             var response =
-                await GetResponse<fbs.networking.socket.shop.SearchItemsResponse>(context,
-                    MessageType.SEARCH_ITEMS_REQUEST, fbb);
+                await context.Request<fbs.networking.socket.shop.SearchItemsResponse>(MessageType.SearchItemsRequest, fbb);
 
             var gameItems = Enumerable.Range(0, response.ResultsLength)
                 .Select(idx => GameItem.Create(response.Results(idx)!.Value))
@@ -1114,10 +1112,9 @@ namespace Highrise.Shop
             var req =
                 GetClosetShopCategoriesRequest.CreateGetClosetShopCategoriesRequest(fbb);
             
-            fbb.FinishSizePrefixed(req.Value);
+            fbb.Finish(req.Value);
             
-            var response = await GetResponse<GetClosetShopCategoriesResponse>(Context,
-                MessageType.GET_CLOSET_SHOP_CATEGORIES_REQUEST, fbb);
+            var response = await AsyncContext.Default.Request<GetClosetShopCategoriesResponse>(MessageType.GetClosetShopCategoriesRequest, fbb);
 
             var gameCategories = Enumerable.Range(0, response.CategoriesLength)
                 .Select(idx => Highrise.Closet.ClosetCategory.Create(response.Categories(idx)!.Value))
@@ -1187,12 +1184,11 @@ namespace Highrise.Shop
                     fbb.CreateString(CreateCostValue(minPrice)),
                     fbb.CreateString(CreateCostValue(maxPrice))
                     );
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
             
-            var context = Context;
+            var context = AsyncContext.Default;
             var response =
-                await GetResponse<GetClosetShopItemsResponse>(context,
-                    MessageType.GET_CLOSET_SHOP_ITEMS_REQUEST, fbb);
+                await context.Request<GetClosetShopItemsResponse>(MessageType.GetClosetShopItemsRequest, fbb);
             
             return ClosetShopItemsResponse.Create(context, response);
         }
@@ -1211,10 +1207,9 @@ namespace Highrise.Shop
             var offset =
                 BuyClosetCartRequest.CreateBuyClosetCartRequest(fbb,
                     BuyClosetCartRequest.CreateItemsVector(fbb, closetItems));
-            fbb.FinishSizePrefixed(offset.Value);
+            fbb.Finish(offset.Value);
             
-            var response = await GetResponse<fbs.networking.socket.shop.closet.BuyClosetCartResponse>(Context,
-                MessageType.BUY_CLOSET_CART_REQUEST, fbb);
+            var response = await AsyncContext.Default.Request<fbs.networking.socket.shop.closet.BuyClosetCartResponse>(MessageType.BuyClosetCartRequest, fbb);
             
             return BuyClosetCartResponse.Create(response);
         }
@@ -1226,10 +1221,10 @@ namespace Highrise.Shop
             var offset =
                 GetCartPricesRequest.CreateGetCartPricesRequest(fbb,
                     GetCartPricesRequest.CreateItemsVector(fbb, closetItems));
-            fbb.FinishSizePrefixed(offset.Value);
+            fbb.Finish(offset.Value);
 
-            var context = Context;
-            var response = await GetResponse<GetCartPricesResponse>(context, MessageType.GET_CART_PRICES_REQUEST, fbb);
+            var context = AsyncContext.Default;
+            var response = await context.Request<GetCartPricesResponse>(MessageType.GetCartPricesRequest, fbb);
 
             var results = new ClosetItem[response.ItemsLength];
             for (var i = 0; i < response.ItemsLength; i++)
@@ -1255,11 +1250,10 @@ namespace Highrise.Shop
                         link.OwnerId == null ? new StringOffset() : fbb.CreateString(link.OwnerId),
                         link.SubShopId == null ? new StringOffset() : fbb.CreateString(link.SubShopId)),
                     enable);
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
 
-            var context = Context;
-            await GetResponse<fbs.networking.socket.user.SetContentNotificationResponse>(context,
-                MessageType.SET_CONTENT_NOTIFICATION_REQUEST, fbb);
+            var context = AsyncContext.Default;
+            await context.Request<fbs.networking.socket.user.SetContentNotificationResponse>(MessageType.SetContentNotificationRequest, fbb);
 
             ReportSuccessfulShopLinkNotificationSettingChange(link, enable);
         }
@@ -1273,29 +1267,29 @@ namespace Highrise.Shop
                 // Reordering these cases would change which one is reported.
                 case ShopDeepLinkFriendTarget.BackpackId when !string.IsNullOrEmpty(link.OwnerId):
                     var playerBackpackToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.PLAYER_BACKPACK, enable);
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(playerBackpackToggleData);
+                    Module.Get<IAnalyticsService>().Track(playerBackpackToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.BackpackId:
                     var myBackpackToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.MY_BACKPACK, enable);
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(myBackpackToggleData);
+                    Module.Get<IAnalyticsService>().Track(myBackpackToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.WardrobeId when !string.IsNullOrEmpty(link.OwnerId):
                     var playerWardrobeToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.PLAYER_WARDROBE, enable);
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(playerWardrobeToggleData);
+                    Module.Get<IAnalyticsService>().Track(playerWardrobeToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.WardrobeId:
                     var wardrobeToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.MY_WARDROBE, enable);
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(wardrobeToggleData);
+                    Module.Get<IAnalyticsService>().Track(wardrobeToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.RoomId:
                     var roomToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.ROOM, enable);
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(roomToggleData);
+                    Module.Get<IAnalyticsService>().Track(roomToggleData);
                     break;
                 // Any other link id is reported as a shop drop and includes the link itself.
                 default:
                 {
                     var shopDropToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.SHOP, enable, link);
-                    Context.Host.Services.Resolve<IAnalyticsService>().Track(shopDropToggleData);
+                    Module.Get<IAnalyticsService>().Track(shopDropToggleData);
                     break;
                 }
             }
@@ -1305,12 +1299,11 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var request = GetGiftPageRequest.CreateGetGiftPageRequest(fbb, page);
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
 
-            var context = Context;
+            var context = AsyncContext.Default;
             var response =
-                await GetResponse<GetGiftPageResponse>(context,
-                    MessageType.GET_GIFT_PAGE_REQUEST, fbb);
+                await context.Request<GetGiftPageResponse>(MessageType.GetGiftPageRequest, fbb);
 
             return GiftPage.Create(context, response.Value);
         }
@@ -1336,11 +1329,10 @@ namespace Highrise.Shop
             var request = GetCurrencyShopRequest.CreateGetCurrencyShopRequest(fbb,
                 GetCurrencyShopRequest.CreateCurrenciesVector(fbb,
                     currencies.Select(currency => currency.CreateCurrencyCost(fbb)).ToArray()));
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
 
             var response =
-                await GetResponse<GetCurrencyShopResponse>(Context,
-                    MessageType.GET_CURRENCY_SHOP_REQUEST, fbb);
+                await AsyncContext.Default.Request<GetCurrencyShopResponse>(MessageType.GetCurrencyShopRequest, fbb);
 
             // Shops with the same id are reduced to the first one, so their links are returned
             // only once.
@@ -1362,12 +1354,11 @@ namespace Highrise.Shop
                 shopPageId.OwnerId == null ? new StringOffset() : fbb.CreateString(shopPageId.OwnerId), 
                 fbb.CreateString(sectionId));
             
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
 
-            var context = Context;
+            var context = AsyncContext.Default;
             var response =
-                await GetResponse<GetShopItemTabResponse>(context,
-                    MessageType.GET_SHOP_ITEM_TAB_REQUEST, fbb);
+                await context.Request<GetShopItemTabResponse>(MessageType.GetShopItemTabRequest, fbb);
 
             var entries = Enumerable.Range(0, response.ItemEntriesLength)
                 .Select(i => ShopItemEntry.Create(response.ItemEntries(i)!.Value, shopPageId, sectionId))
@@ -1380,12 +1371,11 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(512);
             var offset = ClaimPaymentCardRequest.CreateClaimPaymentCardRequest(fbb, fbb.CreateString(cardId));
-            fbb.FinishSizePrefixed(offset.Value);
+            fbb.Finish(offset.Value);
 
-            var context = Context;
+            var context = AsyncContext.Default;
             var response =
-                await GetResponse<ClaimPaymentCardResponse>(context,
-                    MessageType.CLAIM_PAYMENT_CARD_REQUEST, fbb);
+                await context.Request<ClaimPaymentCardResponse>(MessageType.ClaimPaymentCardRequest, fbb);
 
             return ClaimPaymentCardResult.Create(response);
         }
@@ -1396,11 +1386,10 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(1024);
             var request = OpenBlindboxGachaRewardsRequest.CreateOpenBlindboxGachaRewardsRequest(fbb, fbb.CreateString(gachaId),
                 OpenBlindboxGachaRewardsRequest.CreateSeenItemsVector(fbb, seenItems.Select(i => i.CreateGameItem(fbb)).ToArray()));
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
 
             var response =
-                await GetResponse<OpenBlindboxGachaRewardsResponse>(context,
-                    MessageType.OPEN_BLINDBOX_GACHA_REWARDS_REQUEST, fbb);
+                await context.Request<OpenBlindboxGachaRewardsResponse>(MessageType.OpenBlindboxGachaRewardsRequest, fbb);
 
             // The reward result also includes how many rewards were already owned.
             return new BlindboxOpenRewardResult(ItemCollection.ParseRewards(response), response.AlreadyOwnedRewardsLength);
@@ -1411,24 +1400,23 @@ namespace Highrise.Shop
         /// </summary>
         private void OnSalePurchased(SalePurchased a)
         {
-            this.Signal(new ForceShopRefresh());
+            Peltabex.Signal.Send(new ForceShopRefresh());
         }
         
         private void OnInAppPurchaseFlowEnded(InAppPurchaseFlowEnded a)
         {
-            this.Signal(new ForceShopRefresh());
+            Peltabex.Signal.Send(new ForceShopRefresh());
         }
 
         public async Task<Gacha> WishGachaRewardAsync(string gachaId, string itemId)
         {
             var fbb = new FlatBufferBuilder(1024);
             var request = WishGachaItemRequest.CreateWishGachaItemRequest(fbb, fbb.CreateString(itemId), fbb.CreateString(gachaId));
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
 
-            var context = Context;
+            var context = AsyncContext.Default;
             var response =
-                await GetResponse<WishGachaItemResponse>(context,
-                    MessageType.WISH_GACHA_ITEM_REQUEST, fbb);
+                await context.Request<WishGachaItemResponse>(MessageType.WishGachaItemRequest, fbb);
 
             return Gacha.Create(response.Gacha);
         }
@@ -1442,12 +1430,11 @@ namespace Highrise.Shop
                 fbb.CreateString(shopPage.OwnerId),
                 fbb.CreateString(offerId));
             
-            fbb.FinishSizePrefixed(request.Value);
+            fbb.Finish(request.Value);
 
-            var context = Context;
+            var context = AsyncContext.Default;
             var response =
-                await GetResponse<GetShopOfferDetailsResponse>(context,
-                    MessageType.GET_SHOP_OFFER_DETAILS_REQUEST, fbb);
+                await context.Request<GetShopOfferDetailsResponse>(MessageType.GetShopOfferDetailsRequest, fbb);
 
             return Highrise.ShopPageOfferDetails.Create(response);
         }
@@ -1455,7 +1442,7 @@ namespace Highrise.Shop
         private void ScheduleFreeBlindBoxLocalNotification(ShopPage page)
         {
             OneSignalConfig oneSignalConfig =
-                Context.Host.Services.Resolve<IEnvironment>().OneSignalConfig;
+                Module.Get<IEnvironment>().OneSignalConfig;
             // Without a OneSignal config no payload keys are known, so scheduling is skipped
             // entirely.
             if (oneSignalConfig == null)
@@ -1492,7 +1479,7 @@ namespace Highrise.Shop
 
             // A blind box reminder is scheduled only once; if one was already posted, none is
             // added.
-            if (Context.Host.Services.Resolve<IPushNotificationsManager>().HasNotificationBeenPosted(NotificationId.BLIND_BOXES_FREE))
+            if (Module.Get<IPushNotificationsManager>().HasNotificationBeenPosted(NotificationId.BLIND_BOXES_FREE))
             {
                 return;
             }
@@ -1507,7 +1494,7 @@ namespace Highrise.Shop
             string url = BuildShopOfferDeeplink(0, 0, oneSignalConfig);
 
             Environment.GameEnvironmentInfo environmentInfo =
-                Context.Host.Services.Resolve<IEnvironment>().EnvironmentInfo;
+                Module.Get<IEnvironment>().EnvironmentInfo;
             string langKey = environmentInfo.LocalizedStrings.LocalizedStringsLanguageKey;
             Dictionary<string, string> payload = new Dictionary<string, string>
             {
@@ -1517,7 +1504,7 @@ namespace Highrise.Shop
                 {oneSignalConfig.ShopPageCTAUrlKeyName, nameof(OneSignalConfig.CallToAction.ShopDeepLink)},
             };
             PushNotificationData notificationData = new PushNotificationData(NotificationId.BLIND_BOXES_FREE, payload, dateTimeString);
-            Context.Host.Services.Resolve<IPushNotificationsManager>().SchedulePushNotification(notificationData);
+            Module.Get<IPushNotificationsManager>().SchedulePushNotification(notificationData);
         }
 
         internal static string CreateCostValue(CurrencyCost currency)
