@@ -115,15 +115,12 @@ namespace Highrise.Shop
         {
             var reqFbb = new FlatBufferBuilder(1024 * 10);
             var offset = GetShopPageRequest.CreateGetShopPageRequest(reqFbb,
-                reqFbb.CreateString(pageId.ShopId),
-                reqFbb.CreateString(pageId.OwnerId),
-                reqFbb.CreateString(pageId.SubShopId)
+                reqFbb.CreateString(pageId.ToRawId())
             );
             reqFbb.Finish(offset.Value);
 
             var response = await context.Request<GetShopPageResponse>(MessageType.GetShopPageRequest, reqFbb);
-            var page = response.ShopPage;
-            var shopPage = ShopPage.Create(page);
+            var shopPage = new ShopPage(response, pageId);
             // After each page load, a free blind box reminder may be scheduled.
             ScheduleFreeBlindBoxLocalNotification(shopPage);
             return shopPage;
