@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -87,6 +87,7 @@ namespace GameServer
 			_socketRequests["ootd_GetOOTDInfoRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Event, (byte)fbs.networking.socket.events.AnyServerContent.ootd_GetOOTDInfoResponse);
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
+			_socketRequests["room_VWChatEvent"] = (connection, id, request) => ChatAsync(connection, request);
 			_socketRequests["GetUserProfileRequest"] = UserProfileAsync;
 			// The inbox's conversations (GetConversationsResponse { Conversations [], UnjoinedCount 0 }), the unseen
 			// counts (all 0) and the friends row (GetFriendsResponse { Friends [], HasMore false }): it keeps no

@@ -108,6 +108,7 @@ namespace Highrise.VirtualWorld
 				SignalBus.AddListener<ServerMessage<FloorHitEvent>>(OnFloorHitEvent);
 				SignalBus.AddListener<ServerMessage<RoomModeratorsUpdatedEvent>>(OnRoomModeratorsUpdated);
 				SignalBus.AddListener<ServerMessage<AvatarEmoteEvent>>(OnAvatarEmoteEvent);
+				SignalBus.AddListener<ServerMessage<VWChatEvent>>(OnVWChatEvent);
 
 				SignalBus.AddListener<Highrise.Signals.AvatarCollisionEvent>(OnFurnitureCollision);
 			}
@@ -612,13 +613,17 @@ namespace Highrise.VirtualWorld
 				return System.Threading.Tasks.Task.CompletedTask;
 
 
-			if (fromUser != null && _impl.TryGetValue(fromUser.EntityId, out Player player))
+			if (fromUser != null && _userIdToAvatarMap.TryGetValue(fromUser.Id, out Avatar2D player))
 			{
 				// A single trailing "~" is stripped from the bubble text only, for example "hi~"
 				// shows as "hi"; the full message, still ending in "~", is what gets sent.
 				string chatBubbleMessage = !string.IsNullOrEmpty(message) && message.EndsWith("~") ? message.Substring(0, message.Length - 1) : message;
 				Renderer.Component<ChatRenderer>().Add(player.EntityId, chatBubbleMessage);
-				return player.SendChatAsync(message);
+				// The room's chat event (room.iso's room_VWChatEvent), whispered when it has a target.
+				var fbb = new Google.FlatBuffers.FlatBufferBuilder(128);
+				var chat = VWChatEvent.CreateVWChatEvent(fbb, fbb.CreateString(message), fbb.CreateString(Room.Id ?? string.Empty), fbb.CreateString(fromUser.Id),
+					whisperTargetIdOffset: toUser == null ? default : fbb.CreateString(toUser.Id));
+				return Session.Instance.SendAsync<fbs.networking.ErrorResponse>(null, FlatBufferUtility.CreateRequest(fbb, chat.Value, "fbs.networking.socket.room.iso", "room_VWChatEvent", typeof(VWChatEvent), null));
 			}
 			Debug.LogWarning($"[VW RC 2D] fromUser:{fromUser} not found in user id to player map");
 			return System.Threading.Tasks.Task.CompletedTask;
@@ -646,6 +651,15 @@ namespace Highrise.VirtualWorld
 			}
 
 			senderAvatar.LocalUpdate();
+
+			// The room's views (the chat, the bubbles) hear it on the message bus.
+			Highrise.UI.MessageBus.Default.SendSignal(new ChatEvent
+			{
+				From = senderAvatar,
+				Message = message.Content.Message,
+				IsWhisper = message.Content.WhisperTargetId != null,
+				ReceivedAt = DateTime.UtcNow
+			});
 		}
 
 		private void OnSetIndicatorEvent(ServerMessage<SetIndicatorEvent> message)
