@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Google.FlatBuffers;
 using Highrise.VirtualWorld;
+using UnityEngine.UIElements;
 using Xunit;
 using Iso = fbs.networking.socket.room.iso;
 using RoomService = fbs.networking.socket.room;
@@ -51,6 +52,28 @@ namespace Highrise.Tests
 			Assert.Same(join.Result.LocalAvatar, heard[0].From);
 			Highrise.UI.MessageBus.Default.UnsubscribeAll(heard);
 			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
+		public void TypingASlashCommandListsTheCommandsThatMatchIt()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			var commands = Highrise.UI.UITextCommands.Instantiate();
+			Highrise.UI.UIApplication.AddView(commands);
+			var input = new Highrise.UI.UITextField();
+			commands.parent.Add(input);
+			commands.Attach(input);
+
+			// "/copy" is "copy outfit", which two commands are named; "/zz" names none.
+			input.value = "/copy";
+			var suggestions = commands.Q<Highrise.UI.UICollectionSection>();
+			Assert.Equal(2, suggestions.CellCount);
+			input.value = "/zz";
+			Assert.Equal(0, suggestions.CellCount);
+			commands.RemoveFromHierarchy();
+			input.RemoveFromHierarchy();
 		}
 	}
 }

@@ -378,6 +378,18 @@ namespace Highrise.UI {
         }
 
         public void Attach(UITextField textField, float additionalOffset = 0f) {
+            // The commands follow that field's input from now on; the search and the autocomplete
+            // read them from this view.
+            _textField = textField;
+
+            _textField.RegisterCallback<ChangeEvent<string>>(OnTextChanged);
+            _textField.RegisterCallback<FocusOutEvent>(OnFocusOut);
+            _textField.RegisterCallback<FocusInEvent>(OnFocusIn);
+            _textField.RegisterCallback<GeometryChangedEvent>(OnFieldGeometryChanged);
+
+            _commandSearch.Bind(this);
+            _commandAutocomplete.Bind(this);
+            UpdateOffset(additionalOffset);
         }
 
         public void UpdateOffset(float offset) {

@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.Resources and JsonUtility: assets load as blank placeholders of the asked type
-// (one per path and type; a layout (VisualTreeAsset) reads its uxml from the program's Resources folder; a component's serialized Camera fields get a camera on its object); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
+// (one per path and type; a layout (VisualTreeAsset) reads its uxml from the program's Resources folder; a component's serialized Camera fields get a camera on its object; a ScriptableObject's serialized layouts read <its name>/<field>.uxml); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -46,7 +46,15 @@ namespace UnityEngine
 						if (f.FieldType == typeof(Camera) && (f.IsPublic || f.IsDefined(typeof(SerializeField))))
 							f.SetValue(asset, go.GetComponent<Camera>() ?? go.AddComponent<Camera>());
 			}
-			else if (typeof(ScriptableObject).IsAssignableFrom(type)) asset = ScriptableObject.CreateInstance(type);
+			else if (typeof(ScriptableObject).IsAssignableFrom(type))
+			{
+				asset = ScriptableObject.CreateInstance(type);
+				// Its serialized layouts (VisualTreeAsset fields) are the uxml files in a folder named after it.
+				for (Type t = type; t != null && t != typeof(ScriptableObject); t = t.BaseType)
+					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+						if (f.FieldType == typeof(UIElements.VisualTreeAsset) && (f.IsPublic || f.IsDefined(typeof(SerializeField))))
+							f.SetValue(asset, Load(name + "/" + f.Name, f.FieldType));
+			}
 			else if (type == typeof(Texture) || type == typeof(Texture2D)) asset = new Texture2D(2, 2);
 			else if (type == typeof(Sprite)) asset = Sprite.Create(new Texture2D(2, 2) { name = name }, new Rect(0f, 0f, 2f, 2f), new Vector2(0.5f, 0.5f));
 			else if (type == typeof(Material)) asset = new Material(Shader.Find("Standard"));
