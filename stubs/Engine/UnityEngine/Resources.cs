@@ -52,7 +52,8 @@ namespace UnityEngine
 				// Its serialized layouts (VisualTreeAsset fields) are the uxml files in a folder named after it.
 				for (Type t = type; t != null && t != typeof(ScriptableObject); t = t.BaseType)
 					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-						if (f.FieldType == typeof(UIElements.VisualTreeAsset) && (f.IsPublic || f.IsDefined(typeof(SerializeField))))
+						if (f.FieldType == typeof(UIElements.VisualTreeAsset) && (f.IsPublic || f.IsDefined(typeof(SerializeField))) &&
+							System.IO.File.Exists(System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", name, f.Name + ".uxml")))
 							f.SetValue(asset, Load(name + "/" + f.Name, f.FieldType));
 			}
 			else if (type == typeof(Texture) || type == typeof(Texture2D)) asset = new Texture2D(2, 2);
