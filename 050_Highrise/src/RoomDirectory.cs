@@ -12,6 +12,13 @@ namespace Highrise
         public RoomInfo[] ContinuePlayingRooms { get; private set; }
         public RoomInfo[] FriendsRooms { get; private set; }
 
+        /// <summary>The directory with no rooms, for a page that is not asked for.</summary>
+        public static RoomDirectory Empty => new RoomDirectory();
+
+        private RoomDirectory()
+        {
+        }
+
         public RoomDirectory(GetRoomDirectoryResponseV4 response)
         {
             // Unlike RoomChannelUser.FromChannel, entries the accessor cannot read are dropped, so

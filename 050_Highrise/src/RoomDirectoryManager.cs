@@ -6,8 +6,8 @@ using fbs.networking.socket.room.iso;
 using fbs.room;
 using fbs.room.directory;
 using Highrise.Signals;
+using Google.FlatBuffers;
 using Pz.Core;
-using Pz.Core.Async;
 
 namespace Highrise
 {
@@ -37,7 +37,7 @@ namespace Highrise
         {
             get
             {
-                var languages = ContentLanguageSettings.SelectedLanguages;
+                var languages = Settings.Instance.SelectedContentLanguages;
                 // Each selected language is converted to its string form, in the same order.
                 var codes = new string[languages.Length];
                 for (var i = 0; i < languages.Length; i++)
@@ -51,16 +51,14 @@ namespace Highrise
             // A negative page or a blank query returns null without contacting the server.
             if (page < 0 || string.IsNullOrWhiteSpace(query)) return null;
 
-            var request = new fbs.networking.socket.room.iso.SearchRoomsRequestV3
-            {
-                Search = query.Trim(),
-                Page_ = page,
-                ContentLanguages = SelectedContentLanguageCodes,
-            };
+            var fbb = new FlatBufferBuilder(128);
+            var request = fbs.networking.socket.room.iso.SearchRoomsRequestV3.CreateSearchRoomsRequestV3(fbb,
+                fbb.CreateString(query.Trim()),
+                (uint)page,
+                Languages(fbb));
 
-            var response = await Connection.Api.SendMessageAsync<fbs.networking.socket.room.iso.SearchRoomsResponseV3>(context, request);
-            // A failed response is reported as null, the same as invalid input.
-            return response.Success ? response : default(fbs.networking.socket.room.iso.SearchRoomsResponseV3?);
+            // A failed response is thrown by the session.
+            return await Session.Instance.SendAsync<fbs.networking.socket.room.iso.SearchRoomsRequestV3, fbs.networking.socket.room.iso.SearchRoomsResponseV3>(context, fbb, request);
         }
 
         public async Task<fbs.networking.socket.room.iso.SearchRoomsResponseV2?> SearchLegacyRoomsAsync(AsyncContext context, string search, int page)
@@ -68,14 +66,10 @@ namespace Highrise
             if (page < 0 || string.IsNullOrWhiteSpace(search))
                 return null;
 
-            var request = new fbs.networking.socket.room.iso.SearchRoomsRequestV2
-            {
-                Search = search.Trim(),
-                Page_ = page
-            };
+            var fbb = new FlatBufferBuilder(128);
+            var request = fbs.networking.socket.room.iso.SearchRoomsRequestV2.CreateSearchRoomsRequestV2(fbb, fbb.CreateString(search.Trim()), page);
 
-            var response = await Connection.Api.SendMessageAsync<fbs.networking.socket.room.iso.SearchRoomsResponseV2>(context, request);
-            return response.Success ? response : default(fbs.networking.socket.room.iso.SearchRoomsResponseV2?);
+            return await Session.Instance.SendAsync<fbs.networking.socket.room.iso.SearchRoomsRequestV2, fbs.networking.socket.room.iso.SearchRoomsResponseV2>(context, fbb, request);
         }
 
         public async Task<RoomDirectory> GetRoomDirectoryAsync(AsyncContext context, int page, DirectoryRoomCategory? category = null, DirectoryRoomFeature? feature = null)
@@ -83,55 +77,46 @@ namespace Highrise
             // A null context or a negative page yields the empty directory rather than a request.
             if (context == null || page < 0) return RoomDirectory.Empty;
 
-            var response = await Connection.Api.SendMessageAsync<GetRoomDirectoryResponseV4>(context, new GetRoomDirectoryRequestV4
-            {
-                Page_ = page,
-                Feature = feature,
-                Category = category,
-                ContentLanguages = SelectedContentLanguageCodes,
-            });
-            return response.Success ? response.RoomDirectory : RoomDirectory.Empty;
+            var fbb = new FlatBufferBuilder(128);
+            var languages = Languages(fbb);
+            var filter = category == null && feature == null ? default : DirectoryRoomFilter.CreateDirectoryRoomFilter(fbb, category ?? DirectoryRoomCategory.Chat, feature ?? DirectoryRoomFeature.NONE);
+            var response = await Session.Instance.SendAsync<GetRoomDirectoryRequestV4, GetRoomDirectoryResponseV4>(context, fbb,
+                GetRoomDirectoryRequestV4.CreateGetRoomDirectoryRequestV4(fbb, languages, (uint)page, filter));
+            return new RoomDirectory(response);
         }
 
         public async Task<(RoomInfo[] rooms, int totalRooms, bool hasMorePages)> GetRoomListAsync(AsyncContext context, string userId, string crewId = null, int pageIndex = 0) {
             // A null userId returns an empty result without a request; crewId may be null.
             if (userId == null) return (Array.Empty<RoomInfo>(), 0, false);
 
-            var response = await Connection.Api.SendMessageAsync<GetRoomListResponse>(context, new GetRoomListRequest {
-                UserId = userId,
-                CrewId = crewId,
-                Page_ = pageIndex
-            });
+            var fbb = new FlatBufferBuilder(128);
+            var response = await Session.Instance.SendAsync<GetRoomListRequest, GetRoomListResponse>(context, fbb,
+                GetRoomListRequest.CreateGetRoomListRequest(fbb, fbb.CreateString(userId), crewId == null ? default : fbb.CreateString(crewId), default, pageIndex));
 
-            // Any non-zero error code is reported as no rooms, with a total of zero and no further
-            // pages.
-            if (response.Errorcode != 0) {
-                return (Array.Empty<RoomInfo>(), 0, false);
+            // An error answer is thrown by the session.
+            var rooms = new RoomInfo[response.ResultLength];
+            for (int i = 0; i < response.ResultLength; ++i) {
+                rooms[i] = new RoomInfo(response.Result(i).Value, null);
             }
 
-            return (response.Rooms, response.TotalRoomCount, response.HasMorePages);
+            return (rooms, response.TotalRooms, response.HasMore);
         }
 
         public async Task<(WorldInfo[] worlds, bool hasMorePages)> GetUserRoomsAsync(AsyncContext context, string userId, int page) {            
             if (userId == null) return (Array.Empty<WorldInfo>(), false);
 
-            var response = await Connection.Api.SendMessageAsync<GetUserRoomsResponse>(context, new GetUserRoomsRequest {
-                UserId = userId,
-                Page_ = page
-            });
-
-            if (response.Errorcode != 0) {
-                return (Array.Empty<WorldInfo>(), false);
-            }
+            var fbb = new FlatBufferBuilder(128);
+            var response = await Session.Instance.SendAsync<GetUserRoomsRequest, GetUserRoomsResponse>(context, fbb,
+                GetUserRoomsRequest.CreateGetUserRoomsRequest(fbb, fbb.CreateString(userId), (uint)page));
 
             // Worlds are copied out of the response accessor into a plain array of length
             // WorldsLength.
             var worlds = new WorldInfo[response.WorldsLength];
             for (int i = 0; i < response.WorldsLength; ++i) {
-                worlds[i] = response.Worlds(i);
+                worlds[i] = new WorldInfo(response.Worlds(i).Value);
             }
 
-            return (worlds, response.HasMorePages);
+            return (worlds, response.HasMore);
         }
 
         public async Task<RoomCategoriesMapping[]> GetRoomCategoriesMappingsAsync(AsyncContext context)
@@ -139,13 +124,14 @@ namespace Highrise
             if (context == null)
                 return Array.Empty<RoomCategoriesMapping>();
 
-            var response = await Connection.Api.SendMessageAsync<GetRoomDirectoryCategoriesResponse>(
-                context,
-                new GetRoomDirectoryCategoriesRequest());
+            var fbb = new FlatBufferBuilder(32);
+            fbb.StartTable(0);
+            var response = await Session.Instance.SendAsync<GetRoomDirectoryCategoriesRequest, GetRoomDirectoryCategoriesResponse>(
+                context, fbb,
+                new Offset<GetRoomDirectoryCategoriesRequest>(fbb.EndTable()));
 
-            // The pattern also rejects a null response; a successful response with no mappings
-            // gives an empty array.
-            if (response is not { Success: true } || response.MappingsLength <= 0)
+            // A successful response with no mappings gives an empty array.
+            if (response.MappingsLength <= 0)
                 return Array.Empty<RoomCategoriesMapping>();
 
             return Enumerable.Range(0, response.MappingsLength)
@@ -164,21 +150,15 @@ namespace Highrise
 
         public async Task<DirectoryResponse> GetDirectoryAsync(RoomDirectoryPlacement placement, string placementId, string[] filters = null, string searchQuery = null)
         {
-            var response = await Connection.Api.SendMessageAsync<GetDirectoryResponse>(AsyncContext.CreateRequestContext(Connection.Api), new GetDirectoryRequest
-            {
-                Placement = placement,
-                PlacementId = placementId,
-                ContentLanguages = SelectedContentLanguageCodes,
-                Filters = filters,
-                Search = searchQuery
-            });
+            var fbb = new FlatBufferBuilder(128);
+            var request = GetDirectoryRequest.CreateGetDirectoryRequest(fbb, placement,
+                placementId == null ? default : fbb.CreateString(placementId),
+                Languages(fbb),
+                filters == null ? default : GetDirectoryRequest.CreateFiltersVector(fbb, filters.Select(fbb.CreateString).ToArray()),
+                searchQuery == null ? default : fbb.CreateString(searchQuery));
+            var response = await Session.Instance.SendAsync<GetDirectoryRequest, GetDirectoryResponse>(null, fbb, request);
 
-            var directoryResponse = new DirectoryResponse(response.Success, response.Errorcode);
-
-            for (int i = 0; i < response.SectionsLength; ++i)
-            {
-                directoryResponse.Add(response.Sections(i));
-            }
+            var directoryResponse = new DirectoryResponse(response);
 
             // Every response is cached here, whether it came from GetCachedDirectoryAsync or a
             // direct call, replacing the previous entry.
@@ -189,17 +169,21 @@ namespace Highrise
 
         public async Task<DirectorySectionPage> GetDirectorySectionAsync(string sectionId, string pageId = null, string searchQuery = null, string[] filters = null, string[] languages = null)
         {
-            var response = await Connection.Api.SendMessageAsync<GetDirectorySectionResponse>(AsyncContext.CreateRequestContext(Connection.Api), new GetDirectorySectionRequest
-            {
-                SectionId = sectionId,
-                PageId = pageId,
-                Search = searchQuery,
-                Filters = filters,
-                ContentLanguages = languages ?? SelectedContentLanguageCodes
-            });
+            var fbb = new FlatBufferBuilder(128);
+            VectorOffset Strings(string[] values) => values == null ? default : GetDirectoryRequest.CreateFiltersVector(fbb, values.Select(fbb.CreateString).ToArray());
+            var request = GetDirectorySectionRequest.CreateGetDirectorySectionRequest(fbb,
+                sectionId == null ? default : fbb.CreateString(sectionId),
+                pageId == null ? default : fbb.CreateString(pageId),
+                searchQuery == null ? default : fbb.CreateString(searchQuery),
+                Strings(filters),
+                Strings(languages ?? SelectedContentLanguageCodes));
+            var response = await Session.Instance.SendAsync<GetDirectorySectionRequest, GetDirectorySectionResponse>(null, fbb, request);
 
-            return new DirectorySectionPage(response.Errorcode, response.Section, response.Pages, response.Rooms);
+            return new DirectorySectionPage(response);
         }
+
+        /// <summary>The selected content languages' codes as a vector of the request's builder.</summary>
+        private VectorOffset Languages(FlatBufferBuilder fbb) => GetDirectoryRequest.CreateContentLanguagesVector(fbb, SelectedContentLanguageCodes.Select(fbb.CreateString).ToArray());
 
         private void OnSessionBegin(SessionBegin _)
         {
@@ -209,7 +193,7 @@ namespace Highrise
         private void OnSessionEnd(SessionEnd signal)
         {
             // A soft session end keeps the cached directory; only a hard exit drops it.
-            if (!signal.HardExit)
+            if (signal.Background)
             {
                 return;
             }
@@ -233,13 +217,16 @@ namespace Highrise
             var normalizedFilters = filters != null ? (string[])filters.Clone() : null;
 
             _cachedPlacementType = placement;
-            _directoryCacheEntry = DirectoryCacheEntry.Create(
-                response,
-                placement,
-                placementId,
-                normalizedFilters,
-                searchQuery,
-                languagesKey);
+            _directoryCacheEntry = new DirectoryCacheEntry
+            {
+                Response = response,
+                Placement = placement,
+                PlacementId = placementId,
+                Filters = normalizedFilters,
+                SearchQuery = searchQuery,
+                ContentLanguages = languagesKey,
+                UpdateTime = DateTime.UtcNow,
+            };
         }
 
         private void StartPreloadingDirectory()
@@ -249,7 +236,7 @@ namespace Highrise
             _directoryPreloadingContext?.Cancel();
             _directoryPreloadingContext = new AsyncContext();
 
-            PreloadDirectoryAsync(_directoryPreloadingContext).AsyncErrorHandle();
+            PreloadDirectoryAsync(_directoryPreloadingContext).Forget();
         }
 
         public async Task<DirectoryResponse> GetCachedDirectoryAsync(
@@ -259,7 +246,7 @@ namespace Highrise
             string[] filters = null,
             string searchQuery = null)
         {
-            var languages = ContentLanguageSettings.SelectedLanguages;
+            var languages = Settings.Instance.SelectedContentLanguages;
             var languagesKey = new string[languages.Length];
             for (var i = 0; i < languages.Length; i++)
             {
@@ -277,7 +264,7 @@ namespace Highrise
             // id, filters, search and the current languages. forceRefresh always skips it.
             if (!forceRefresh &&
                 _directoryCacheEntry.HasValue &&
-                _directoryCacheEntry.Value.IsValid(placement, placementId, normalizedFilters, searchQuery, languagesKey))
+                _directoryCacheEntry.Value.Matches(placement, placementId, normalizedFilters, searchQuery, languagesKey))
             {
                 return _directoryCacheEntry.Value.Response;
             }
@@ -293,7 +280,7 @@ namespace Highrise
             // what this caller asked for.
             if (!forceRefresh &&
                 _directoryCacheEntry.HasValue &&
-                _directoryCacheEntry.Value.IsValid(placement, placementId, normalizedFilters, searchQuery, languagesKey))
+                _directoryCacheEntry.Value.Matches(placement, placementId, normalizedFilters, searchQuery, languagesKey))
             {
                 return _directoryCacheEntry.Value.Response;
             }

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators; the room directory and room search), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -94,6 +94,9 @@ namespace GameServer
 			_socketRequests["GetConversationsRequestV2"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Inbox, (byte)fbs.networking.socket.inbox.AnyServerContent.GetConversationsResponse);
 			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse);
 			_socketRequests["GetFriendsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetFriendsResponse);
+			_socketRequests["GetDirectoryRequest"] = DirectoryAsync;
+			_socketRequests["GetDirectorySectionRequest"] = DirectorySectionAsync;
+			_socketRequests["SearchRoomsRequestV3"] = SearchRoomsAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>

@@ -18,7 +18,8 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x600059A")]
         [global::Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
         public DirectorySection __assign(int _i, ByteBuffer _bb) {
-            return default(DirectorySection);
+            __init(_i, _bb);
+            return this;
         }
 
         /// <summary>
@@ -27,7 +28,8 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x60005A3")]
         [global::Cpp2ILInjected.Address(RVA = "0xF8B6F0", Offset = "0xF89EF0", Length = "0x177")]
         public DirectoryFilter? Filters(int j) {
-            return null;
+            int o = __p.__offset(18);
+            return o != 0 ? (DirectoryFilter?)(new DirectoryFilter()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null;
         }
 
         /// <summary>
@@ -38,7 +40,8 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x60005A2")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6D9F0", Offset = "0xF6C1F0", Length = "0x48")]
             get {
-                return false;
+                int o = __p.__offset(16);
+                return o != 0 && 0 != __p.bb.Get(o + __p.bb_pos);
             }
         }
 
@@ -49,7 +52,8 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x600059F")]
         [global::Cpp2ILInjected.Address(RVA = "0xF8B570", Offset = "0xF89D70", Length = "0x177")]
         public DirectoryEntry? Entries(int j) {
-            return null;
+            int o = __p.__offset(12);
+            return o != 0 ? (DirectoryEntry?)(new DirectoryEntry()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null;
         }
 
         /// <summary>
@@ -60,7 +64,8 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x60005A1")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6E230", Offset = "0xF6CA30", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(14);
+                return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -72,7 +77,8 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x60005A4")]
             [global::Cpp2ILInjected.Address(RVA = "0xF72210", Offset = "0xF70A10", Length = "0x34")]
             get {
-                return 0;
+                int o = __p.__offset(18);
+                return o != 0 ? __p.__vector_len(o) : 0;
             }
         }
 
@@ -84,7 +90,8 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x60005A0")]
             [global::Cpp2ILInjected.Address(RVA = "0xF70D80", Offset = "0xF6F580", Length = "0x34")]
             get {
-                return 0;
+                int o = __p.__offset(12);
+                return o != 0 ? __p.__vector_len(o) : 0;
             }
         }
 
@@ -93,7 +100,8 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600059E")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6FF60", Offset = "0xF6E760", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(10);
+                return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -102,7 +110,8 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600059D")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6CB90", Offset = "0xF6B390", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(8);
+                return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -111,7 +120,8 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600059C")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6E1B0", Offset = "0xF6C9B0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(6);
+                return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -124,7 +134,8 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600059B")]
             [global::Cpp2ILInjected.Address(RVA = "0xF75970", Offset = "0xF74170", Length = "0x42")]
             get {
-                return default(DirectorySectionType);
+                int o = __p.__offset(4);
+                return o != 0 ? (DirectorySectionType)__p.bb.GetSbyte(o + __p.bb_pos) : default(DirectorySectionType);
             }
         }
 
@@ -135,6 +146,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }

@@ -14,5 +14,6 @@ namespace fbs.networking.socket.room
 		OwnedRooms,
 		Travel,
 		StarterRooms,
+		Unknown,
 	}
 }

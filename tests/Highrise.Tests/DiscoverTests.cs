@@ -1,0 +1,73 @@
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket.room;
+using Google.FlatBuffers;
+using Highrise.UI;
+using Highrise.VirtualWorld;
+using Xunit;
+using Iso = fbs.networking.socket.room.iso;
+using RoomService = fbs.networking.socket.room;
+
+namespace Highrise.Tests
+{
+	/// <summary>
+	/// The room directory and room search against the game server's stand-in: a signed-in user's
+	/// directory (RoomDirectoryManager) lists the room another session is in, picking it joins that
+	/// room, and searching rooms by name finds it.
+	/// </summary>
+	[Collection("Start")]
+	public class DiscoverTests
+	{
+		[Fact]
+		public void TheDirectoryListsARoomAPeerIsInAndPickingItJoinsIt()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer(port, "bob", "lounge");
+
+			Task<DirectoryResponse> directory = RoomDirectoryManager.Instance.GetDirectoryAsync(RoomDirectoryPlacement.Discover, null);
+			Assert.True(LoginTests.Run.Until(() => directory.IsCompleted), "the directory did not come");
+			var entry = directory.Result.Sections.SelectMany(s => s.Entries).Single();
+			Assert.Equal(("lounge", 1), (entry.World.Address.Id, entry.World.ActiveUsersCount));
+
+			UIExploreTab.OnWorldSelected(entry.World);
+			Assert.True(LoginTests.Run.Until(() => Room.Current?.Address?.Id == "lounge"), "the room was not joined");
+			Assert.Contains("room lounge: ada joined (2 in it)", log.ToString());
+			bob.Wait(Iso.AnyServerContent.room_AvatarJoinedEvent);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
+		public void SearchingRoomsFindsTheOccupiedRoomsWhoseNameHoldsTheQuery()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer(port, "bob", "lounge");
+			using var cy = Peer(port, "cy", "garden");
+
+			var found = RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, " LOUN ", 1);
+			Assert.True(LoginTests.Run.Until(() => found.IsCompleted), "the search was not answered");
+			Assert.Equal(new[] { "lounge" }, Enumerable.Range(0, found.Result.Value.ResultLength).Select(i => found.Result.Value.Result(i).Value.RoomAddress.Value.Id));
+
+			// A blank query asks nothing; a name no occupied room has finds none.
+			Assert.Null(RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, "  ", 1).Result);
+			var none = RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, "attic", 1);
+			Assert.True(LoginTests.Run.Until(() => none.IsCompleted), "the search was not answered");
+			Assert.Equal(0, none.Result.Value.ResultLength);
+		}
+
+		/// <summary>A second session that signs up and joins the room of that id.</summary>
+		private static RoomTests.Peer Peer(int port, string username, string roomId)
+		{
+			var peer = RoomTests.Peer.SignUp(port, username);
+			var fbb = new FlatBufferBuilder(64);
+			peer.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(roomId)));
+			peer.Wait(Iso.AnyServerContent.ConnectRoomResponse);
+			return peer;
+		}
+	}
+}
