@@ -125,10 +125,10 @@ namespace Highrise
                 return Array.Empty<RoomCategoriesMapping>();
 
             var fbb = new FlatBufferBuilder(32);
-            fbb.StartTable(0);
+            GetRoomDirectoryCategoriesRequest.StartGetRoomDirectoryCategoriesRequest(fbb);
             var response = await Session.Instance.SendAsync<GetRoomDirectoryCategoriesRequest, GetRoomDirectoryCategoriesResponse>(
                 context, fbb,
-                new Offset<GetRoomDirectoryCategoriesRequest>(fbb.EndTable()));
+                GetRoomDirectoryCategoriesRequest.EndGetRoomDirectoryCategoriesRequest(fbb));
 
             // A successful response with no mappings gives an empty array.
             if (response.MappingsLength <= 0)
