@@ -167,6 +167,10 @@ namespace Highrise.UI
         {
             base.Bind();
 
+            // The screen's notifications element holds the toasts and banners the app raises.
+            NotificationManager.Instance.ToastsContainer = _notifications;
+            NotificationManager.Instance.BannersContainer = _notifications;
+
             var loadingScreenTimeSpentEntry = new TimeSpentScreenEntry(TimeSpentScreen.LoadingScreen);
             loadingScreenTimeSpentEntry.Unpause();
 

@@ -925,7 +925,7 @@ namespace Highrise.UI
                 if (_hamburgerMenu != null)
                     Game.Instance.OpenInFullScreen(_hamburgerMenu);
             };
-            UIPopup.Open(actionSheet);
+            Game.Instance.OpenPopup(actionSheet);
         }
         
         void IProfileView.OnEditAvatarPress()
