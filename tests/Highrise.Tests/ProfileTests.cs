@@ -23,5 +23,19 @@ namespace Highrise.Tests
 
 			Assert.Equal("No Posts", Game.Instance.Q("notifications").Q<UIToast>().Message.text);
 		}
+
+		[Fact]
+		public void TheOwnProfilesMoreMenuOpensOnTheGameScreenWithTheSettingsEntry()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			// The game screen opens when the session begins; its local user comes with the session's metadata.
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+			run.Input(() => Game.Instance.Q("popups").Q<UIActionSheet>() != null, "tap more");
+
+			var entries = Game.Instance.Q("popups").Q<UIActionSheet>().Query<TextElement>("title-label").ToList().Select(l => l.text);
+			Assert.Contains("Navigation.Settings", entries);
+		}
 	}
 }
