@@ -1,7 +1,8 @@
 // Stand-in for the engine's UnityEngine.UIElements panels and UI assets: IPanel and the runtime Panel (a root
 // element sized from its PanelSettings, a focus controller, picking, bindings updated each frame), PanelSettings,
 // UIDocument (a component whose root element joins its settings' panel), and the assets VisualTreeAsset (cloned from its uxml: each
-// element through its type's factory), StyleSheet and ThemeStyleSheet, as blank placeholders.
+// element through its type's factory), StyleSheet and ThemeStyleSheet (read from their uss: the plain flow's properties by simple
+// selector; a panel's theme gives them to the elements that join it).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -301,7 +302,52 @@ namespace UnityEngine.UIElements
 		}
 	}
 
-	public class StyleSheet : ScriptableObject { }
+	/// <summary>
+	/// A style sheet: the rules of its uss text, each a selector (#name, .class or a type name) and
+	/// its declarations, of which the plain flow's own properties (width, height, flex-grow,
+	/// position, top, left, right, bottom) are read. A panel's theme gives them to each element
+	/// that joins the panel and leaves that property unset inline.
+	/// </summary>
+	public class StyleSheet : ScriptableObject
+	{
+		private readonly List<(string selector, string property, string value)> m_Rules = new List<(string, string, string)>();
+
+		internal void Read(string uss)
+		{
+			foreach (string rule in System.Text.RegularExpressions.Regex.Replace(uss, @"/\*.*?\*/", "", System.Text.RegularExpressions.RegexOptions.Singleline).Split('}'))
+			{
+				string[] parts = rule.Split('{');
+				if (parts.Length != 2) continue;
+				foreach (string declaration in parts[1].Split(';'))
+				{
+					string[] pair = declaration.Split(':');
+					if (pair.Length == 2) m_Rules.Add((parts[0].Trim(), pair[0].Trim(), pair[1].Trim()));
+				}
+			}
+		}
+
+		internal void ApplyTo(VisualElement e)
+		{
+			foreach (var (selector, property, value) in m_Rules)
+			{
+				bool matches = selector[0] == '#' ? e.name == selector.Substring(1) : selector[0] == '.' ? e.ClassListContains(selector.Substring(1)) : e.GetType().Name == selector;
+				if (!matches || e.inlineStyle.IsSet(property.Replace("-g", "G"))) continue;
+				float number = value == "auto" || !float.TryParse(value.TrimEnd('%', 'p', 'x'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float n) ? 0f : n;
+				var length = new StyleLength(value.EndsWith("%") ? Length.Percent(number) : new Length(number));
+				switch (property)
+				{
+					case "width": e.style.width = length; break;
+					case "height": e.style.height = length; break;
+					case "top": e.style.top = length; break;
+					case "left": e.style.left = length; break;
+					case "right": e.style.right = length; break;
+					case "bottom": e.style.bottom = length; break;
+					case "flex-grow": e.style.flexGrow = number; break;
+					case "position": e.style.position = value == "absolute" ? Position.Absolute : Position.Relative; break;
+				}
+			}
+		}
+	}
 
 	public class ThemeStyleSheet : StyleSheet { }
 }

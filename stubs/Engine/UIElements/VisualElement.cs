@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.UIElements.VisualElement: the element tree (hierarchy, content container,
-// panel attach/detach), name and class list, inline and resolved style, enabled state, focus, a plain layout
+// panel attach/detach), name and class list, inline style (the panel theme's rules fill what it leaves unset) and resolved style, enabled state, focus, a plain layout
 // computed from the style (no layout engine, no rendering), coordinates, keyed properties, the scheduler, and
 // callbacks through CallbackEventHandler; with TemplateContainer, LayoutUtility and the custom style types.
 using System;
@@ -314,6 +314,7 @@ namespace UnityEngine.UIElements
 				if (old is Panel p && p.focusController.focusedElement == this) p.focusController.focusedElement = null;
 			}
 			m_Panel = newPanel;
+			if (newPanel is Panel joined && joined.settings?.themeStyleSheet != null) joined.settings.themeStyleSheet.ApplyTo(this);
 			InvalidateLayout();
 			m_LastLayout = new Rect(float.NaN, float.NaN, float.NaN, float.NaN);
 			foreach (var child in m_Children.ToArray()) child.SetPanel(newPanel);

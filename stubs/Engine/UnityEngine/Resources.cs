@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.Resources and JsonUtility: assets load as blank placeholders of the asked type
-// (one per path and type; a layout (VisualTreeAsset) reads its uxml from the program's Resources folder; a component's serialized Camera fields get a camera on its object); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
+// (one per path and type; a layout (VisualTreeAsset) reads its uxml, a style sheet its uss, from the program's Resources folder; a component's serialized Camera fields get a camera on its object); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +25,7 @@ namespace UnityEngine
 				// A layout reads the uxml file that ships under the program's Resources folder.
 				string uxml = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", path + ".uxml");
 				if (asset is UIElements.VisualTreeAsset layout && System.IO.File.Exists(uxml)) layout.m_Uxml = System.IO.File.ReadAllText(uxml);
+				if (asset is UIElements.StyleSheet sheet && System.IO.File.Exists(System.IO.Path.ChangeExtension(uxml, "uss"))) sheet.Read(System.IO.File.ReadAllText(System.IO.Path.ChangeExtension(uxml, "uss")));
 				if (asset != null) s_Loaded[(path, systemTypeInstance)] = asset;
 				return asset;
 			}
