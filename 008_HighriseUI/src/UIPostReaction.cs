@@ -17,7 +17,7 @@ namespace Highrise.UI
 		{
 			get
 			{
-				return null;
+				return _item?.Post as UserPost;
 			}
 		}
 
@@ -25,7 +25,7 @@ namespace Highrise.UI
 		{
 			get
 			{
-				return false;
+				return _item != null && _item.IsExpanded;
 			}
 		}
 
@@ -39,6 +39,10 @@ namespace Highrise.UI
 
 		protected override void Bind()
 		{
+			AddToClassList(UssPostReaction);
+			_like.OnPress += OnLike;
+			_comment.OnPress += OnComment;
+			_likes.RegisterCallback<ClickEvent>(_ => OnLikes());
 		}
 
 		private void OnShare()
@@ -63,14 +67,42 @@ namespace Highrise.UI
 		/// </summary>
 		public void BindItem(UIFeedPostDisplayItem item, ScreenContext context, Action<UIFeedPostDisplayItem> onExpand = null, Action onHeightChanged = null)
 		{
+			_item = item;
+			_context = context;
+			_onExpand = onExpand;
+			_onHeightChanged = onHeightChanged;
+			_hideComments = Post?.HideComments ?? false;
+			UpdateUI();
 		}
 
+		/// <summary>
+		/// Shows the post's caption, its like and comment counts, and whether the local user likes
+		/// it (the like button's "liked" class).
+		/// </summary>
 		public void UpdateUI()
 		{
+			var post = Post;
+			_caption.Text = post?.Caption ?? string.Empty;
+			_likes.text = (post?.LikeCount ?? 0).ToString();
+			_comments.text = (post?.CommentCount ?? 0).ToString();
+			_like.EnableInClassList("liked", post?.Liked ?? false);
+			_comment.SetEnabled(!_hideComments);
 		}
 
+		/// <summary>
+		/// Likes the post, or takes the like back when it is liked, and shows the new state once
+		/// the server has it.
+		/// </summary>
 		private void OnLike()
 		{
+			var post = Post;
+			if (post == null)
+				return;
+			AsyncContext.Run(async ctx =>
+			{
+				await Highrise.Network.Feed.LikePostAsync(ctx, post, !post.Liked, _context);
+				UpdateUI();
+			});
 		}
 
 		private void OnLikes()

@@ -566,6 +566,7 @@ namespace Highrise.UI
             _editProfile.ToggleDisplayStyle(isSelf);
             _userNotFound.ToggleDisplayStyle(isSelf == false && profile.IsInvalid);
             _follow.ToggleDisplayStyle(isSelf == false && !profile.IsInvalid);
+            _follow.BindUserStatus(profile.UserStatus, fbs.feed.ScreenContext.Profile);
             _message.ToggleDisplayStyle(isSelf == false && !profile.IsInvalid);
         }
 

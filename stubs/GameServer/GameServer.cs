@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's posts, likes, comments and follows; the users' profiles; the inbox's conversations and the unseen indicators), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -80,20 +80,25 @@ namespace GameServer
 			_socketRequests["ConnectRoomRequest"] = ConnectRoomAsync;
 			_socketRequests["LeaveCurrentRoomEvent"] = (connection, id, request) => LeaveRoomAsync(connection);
 			_socketRequests["FloorHitRequest"] = FloorHitAsync;
-			// The feed's pages of posts (GetTimelineResponse { Posts [] }, GetPostsResponse { Posts [], HasMore false })
-			// and the outfit-of-the-day event (no hashtag, items or banner): it keeps no post and no event.
-			_socketRequests["GetTimelineRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetTimelineResponse);
-			_socketRequests["GetPostsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetPostsResponse);
+			// The feed (GameServer.Feed.cs): posts, the timeline, likes, comments, follows and friends.
+			_socketRequests["CreatePostRequestV2"] = CreatePostAsync;
+			_socketRequests["GetTimelineRequest"] = TimelineAsync;
+			_socketRequests["GetPostsRequest"] = PostsAsync;
+			_socketRequests["LikePostRequest"] = LikePostAsync;
+			_socketRequests["CreateCommentRequest"] = CreateCommentAsync;
+			_socketRequests["GetCommentsRequest"] = CommentsAsync;
+			_socketRequests["FollowUserRequest"] = FollowUserAsync;
+			_socketRequests["GetFollowsRequest"] = FollowsAsync;
+			_socketRequests["GetFriendsRequest"] = FriendsAsync;
+			// The outfit-of-the-day event (no hashtag, items or banner): it keeps no event.
 			_socketRequests["ootd_GetOOTDInfoRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Event, (byte)fbs.networking.socket.events.AnyServerContent.ootd_GetOOTDInfoResponse);
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
 			_socketRequests["GetUserProfileRequest"] = UserProfileAsync;
-			// The inbox's conversations (GetConversationsResponse { Conversations [], UnjoinedCount 0 }), the unseen
-			// counts (all 0) and the friends row (GetFriendsResponse { Friends [], HasMore false }): it keeps no
-			// conversation, gift, activity, offer or friendship for a user.
+			// The inbox's conversations (GetConversationsResponse { Conversations [], UnjoinedCount 0 }) and the unseen
+			// counts (all 0): it keeps no conversation, gift, activity or offer for a user.
 			_socketRequests["GetConversationsRequestV2"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Inbox, (byte)fbs.networking.socket.inbox.AnyServerContent.GetConversationsResponse);
 			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse);
-			_socketRequests["GetFriendsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetFriendsResponse);
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -529,7 +534,7 @@ namespace GameServer
 
 		/// <summary>
 		/// GetUserProfileRequest { UserId, Username }: the profile the server keeps for the user of
-		/// that id (else of that name), GetUserProfileResponse { Profile { UserStatus { User }, JoinedAt } };
+		/// that id (else of that name), GetUserProfileResponse { Profile { UserStatus { User, IsFollower, IsFollowing }, JoinedAt } };
 		/// a user it does not know gets the error answer.
 		/// </summary>
 		private async Task UserProfileAsync(Connection connection, string id, Table request)
@@ -547,10 +552,7 @@ namespace GameServer
 			}
 			await PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUserProfileResponse, fbb =>
 			{
-				var user = UserTable(fbb, account);
-				fbb.StartTable(1);
-				fbb.AddOffset(0, user.Value, 0);
-				var status = fbb.EndTable();
+				var status = UserStatusTable(fbb, account, connection.User);
 				fbb.StartTable(7);
 				fbb.AddLong(6, account.JoinedAt, 0);
 				fbb.AddOffset(0, status, 0);

@@ -101,7 +101,7 @@ namespace Highrise.Tests
 		/// A second session on the wire contract: signs up over HTTP, opens the socket with the token,
 		/// sends requests in ClientMessages and keeps the ServerMessages it gets.
 		/// </summary>
-		private sealed class Peer : IDisposable
+		internal sealed class Peer : IDisposable
 		{
 			private readonly ClientWebSocket _socket = new ClientWebSocket();
 			private readonly List<ServerMessage> _received = new List<ServerMessage>();
@@ -135,7 +135,7 @@ namespace Highrise.Tests
 
 			public RoomService.ServerContent Wait(RoomService.AnyServerContent type) => Wait(ServerServiceType.Room, bb => RoomService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == type);
 
-			private T Wait<T>(ServerServiceType service, Func<ByteBuffer, T> read, Func<T, bool> match)
+			internal T Wait<T>(ServerServiceType service, Func<ByteBuffer, T> read, Func<T, bool> match)
 			{
 				T Find()
 				{

@@ -31,6 +31,24 @@ namespace Highrise.Network
         }
 
         /// <summary>
+        /// Likes the post (or takes the like back) through the session, as FeedManager.LikePostAsync
+        /// does; once the server has it, the post shows the new state and its count moves by one.
+        /// </summary>
+        public static async Task<LikePostResponse> LikePostAsync(AsyncContext ctx, Highrise.Feed.UserPost post, bool liked, fbs.feed.ScreenContext screenContext)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            var request = LikePostRequest.CreateLikePostRequest(fbb, fbb.CreateString(post.Id), liked, screenContext);
+
+            var response = await Session.Instance.SendAsync<LikePostRequest, LikePostResponse>(ctx, fbb, request);
+            if (post.Liked != liked)
+            {
+                post.Liked = liked;
+                post.LikeCount += liked ? 1 : -1;
+            }
+            return response;
+        }
+
+        /// <summary>
         /// A page of the local user's timeline: the page after the post lastPostId (null for the
         /// first), with the page number, through the session.
         /// </summary>

@@ -41,10 +41,11 @@ namespace Highrise.Feed
 		}
 
 		/// <summary>
-		/// This constructor sets no Id, so RealId on such a post reads a null Id.
+		/// Takes the post's id, kind and language from the server copy.
 		/// </summary>
 		protected Post(fbs.feed.Post post)
 		{
+			Id = post.Id;
 			Type = post.Type;
 			Language = post.Language;
 		}

@@ -56,15 +56,15 @@ public struct GetCommentsResponse : IFlatbufferObject
   /// at vector start plus j*4 because each entry is a 4-byte offset to a table. j is not range
   /// checked: use CommentsLength as the bound. When the field is absent the result is null.
   /// </summary>
-  public fbs.feed.Comment? Comments(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.feed.Comment?)(new fbs.feed.Comment()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.feed.Comment? Comments(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.feed.Comment?)(new fbs.feed.Comment()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   /// <summary>
   /// When the vector is absent the length is 0, so loops over an empty or missing list run no
   /// times.
   /// </summary>
   public int CommentsLength { get { var o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
-  public fbs.user.User? Members(int j) { var o = __p.__offset(6); return o != 0 ? (fbs.user.User?)(new fbs.user.User()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.user.User? Members(int j) { var o = __p.__offset(6); return o != 0 ? (fbs.user.User?)(new fbs.user.User()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int MembersLength { get { var o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
-  public fbs.item.GameItemDescriptor? Descriptors(int j) { var o = __p.__offset(8); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.item.GameItemDescriptor? Descriptors(int j) { var o = __p.__offset(8); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int DescriptorsLength { get { var o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
   /// <summary>
   /// HasMore reads one byte at field slot 10, and any nonzero value counts as true. When the field
@@ -129,9 +129,9 @@ public struct GetCuratedPostsResponse : IFlatbufferObject
   /// Posts uses the same 4-byte stride as the other table vectors. The index has to stay below
   /// PostsLength.
   /// </summary>
-  public fbs.feed.Post? Posts(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.feed.Post?)(new fbs.feed.Post()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.feed.Post? Posts(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.feed.Post?)(new fbs.feed.Post()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int PostsLength { get { var o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
-  public fbs.item.GameItemDescriptor? Descriptors(int j) { var o = __p.__offset(6); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.item.GameItemDescriptor? Descriptors(int j) { var o = __p.__offset(6); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int DescriptorsLength { get { var o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
 };
 
@@ -176,7 +176,7 @@ public struct GetExplorePostsResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
-  public fbs.feed.Post? Posts(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.feed.Post?)(new fbs.feed.Post()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.feed.Post? Posts(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.feed.Post?)(new fbs.feed.Post()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int PostsLength { get { var o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
 };
 
@@ -211,7 +211,7 @@ public struct GetFollowRequestsResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
-  public fbs.user.User? Users(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.user.User?)(new fbs.user.User()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.user.User? Users(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.user.User?)(new fbs.user.User()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int UsersLength { get { var o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
 };
 
@@ -254,9 +254,9 @@ public struct GetFollowsResponse : IFlatbufferObject
   /// Entries are read as UserStatus tables at a 4-byte stride. FollowsLength sets the valid range
   /// of j.
   /// </summary>
-  public fbs.user.UserStatus? Follows(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.user.UserStatus?)(new fbs.user.UserStatus()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.user.UserStatus? Follows(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.user.UserStatus?)(new fbs.user.UserStatus()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int FollowsLength { get { var o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
-  public fbs.item.GameItemDescriptor? Descriptors(int j) { var o = __p.__offset(6); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.item.GameItemDescriptor? Descriptors(int j) { var o = __p.__offset(6); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int DescriptorsLength { get { var o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
 };
 
@@ -295,13 +295,13 @@ public struct GetFriendsResponse : IFlatbufferObject
   /// Field 0 holds friends, at vtable offset 4. Descriptors take field 2 at offset 8, after the
   /// HasMore flag at offset 6, so the accessor order here does not follow the field order.
   /// </summary>
-  public fbs.user.UserStatus? Friends(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.user.UserStatus?)(new fbs.user.UserStatus()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.user.UserStatus? Friends(int j) { var o = __p.__offset(4); return o != 0 ? (fbs.user.UserStatus?)(new fbs.user.UserStatus()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int FriendsLength { get { var o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   /// <summary>
   /// When the flag is absent it reads as false, and only a nonzero byte means another page exists.
   /// </summary>
   public bool HasMore { get { var o = __p.__offset(6); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
-  public fbs.item.GameItemDescriptor? Descriptors(int j) { var o = __p.__offset(8); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__vector(o) + j * 4, __p.bb) : null; }
+  public fbs.item.GameItemDescriptor? Descriptors(int j) { var o = __p.__offset(8); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int DescriptorsLength { get { var o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
 };
 
