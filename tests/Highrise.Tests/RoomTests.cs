@@ -135,7 +135,7 @@ namespace Highrise.Tests
 
 			public RoomService.ServerContent Wait(RoomService.AnyServerContent type) => Wait(ServerServiceType.Room, bb => RoomService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == type);
 
-			private T Wait<T>(ServerServiceType service, Func<ByteBuffer, T> read, Func<T, bool> match)
+			internal T Wait<T>(ServerServiceType service, Func<ByteBuffer, T> read, Func<T, bool> match)
 			{
 				T Find()
 				{
