@@ -15,10 +15,7 @@ namespace Highrise.UI
         
         public static UIHashtagSuggestionCell Instantiate(HashtagInfo hashtagInfo)
         {
-            var request = new UILoadRequest(nameof(UIHashtagSuggestionCell));
-            _ = AssetUILoader.Instance.Load<UIView>(request);
-            ((UIView)request.Result).gameObject.SetActive(false);
-            var cell = (UIHashtagSuggestionCell)request.Result;
+            var cell = Instantiate<UIHashtagSuggestionCell>(nameof(UIHashtagSuggestionCell));
             cell._hashtagInfo = hashtagInfo;
             cell.UpdateContent();
             return cell;

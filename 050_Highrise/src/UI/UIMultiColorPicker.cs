@@ -41,12 +41,8 @@ namespace Highrise.UI
 
     void OnPress()
     {
-      App.UI.CreateView<UIColorPickerModal>(PresentationParent)
-        .SetConfiguration(new UIColorPickerModal.Configuration
-        {
-          OnSelection = OnSelection,
-          PickerIcon = UIColorPickerModal.ColorPickerIcon.MultiColorPicker
-        });
+      VisualTree.Instantiate<UIMultiColorPickerSetColors>(PresentationParent)
+        .OnSelectionChange = OnSelection;
     }
 
     void OnSelection(IEnumerable<ColorType> colors)
