@@ -76,33 +76,54 @@ namespace Highrise.Voice.Agora
             UpdateProximityChat proximityChatCallback,
             UserJoinedChannel userJoinedChannelCallback)
         {
+            _usersSpeakingCallback = userSpeakingCallback;
+            _proximityChatCallback = proximityChatCallback;
+            _userJoinedChannelCallback = userJoinedChannelCallback;
+            _queue = new Queue<JoinRequest>();
+            _cachedUids = new Dictionary<string, uint>();
+            _cachedUserIds = new Dictionary<uint, string>();
+            InitializeEngine();
         }
 
         private LogConfig GetLogConfig()
         {
-            return default;
+            return new LogConfig(System.IO.Path.Combine(Application.persistentDataPath, "agora.log"), 1024, LOG_LEVEL.LOG_LEVEL_WARN);
         }
 
         private void InitializeEngine()
         {
+            _engine = RtcEngine.CreateAgoraRtcEngine();
+            _engine.Initialize(new RtcEngineContext { appId = _appId, logConfig = GetLogConfig() });
+            _engine.EnableAudioVolumeIndication((int)(_volumeUpdateInterval * 1000), 3, true);
         }
 
         public override void Unload()
         {
+            _processQueueContext?.Cancel();
+            _processQueueContext = null;
+            _engine.Dispose();
+            _engine = null;
         }
 
         public override Task<bool> JoinChannelAsync(AsyncContext ctx, string name, string userId, string token)
         {
-            return default;
+            var request = new JoinRequest { Name = name, UserId = userId, Token = token, TaskCompletion = new TaskCompletionSource<bool>() };
+            _queue.Enqueue(request);
+            ProcessQueue();
+            return request.TaskCompletion.Task;
         }
 
         private Task<bool> DoJoinChannelAsync(AsyncContext ctx, JoinRequest request)
         {
-            return default;
+            return JoinChannelInternalAsync(ctx, request.Name, request.UserId, request.Token);
         }
 
         private void ProcessQueue()
         {
+            if (_processQueueContext != null)
+                return;
+            _processQueueContext = new AsyncContext();
+            _ = ProcessQueueLoopAsync(_processQueueContext);
         }
 
         public override void Pause()
@@ -115,12 +136,29 @@ namespace Highrise.Voice.Agora
 
         private async Task<bool> JoinChannelInternalAsync(AsyncContext ctx, string name, string userId, string token)
         {
-            return default;
+            if (_lastJoinedChannel != null)
+                await LeaveChannelInternalAsync(ctx);
+            if (!_cachedUids.TryGetValue(userId, out var uid))
+            {
+                uid = (uint)(_cachedUids.Count + 1);
+                _cachedUids[userId] = uid;
+                _cachedUserIds[uid] = userId;
+            }
+            _localUid = uid;
+            var options = new ChannelMediaOptions { publishMicrophoneTrack = !_muted, clientRoleType = CLIENT_ROLE_TYPE.CLIENT_ROLE_BROADCASTER };
+            if (_engine.JoinChannel(token, name, uid, options) != 0)
+                return false;
+            _lastJoinedChannel = name;
+            _engine.MuteLocalAudioStream(_muted);
+            _userJoinedChannelCallback(name, userId);
+            return true;
         }
 
         private async Task<bool> LeaveChannelInternalAsync(AsyncContext ctx)
         {
-            return default;
+            _engine.LeaveChannel();
+            _lastJoinedChannel = null;
+            return true;
         }
 
         public override bool MuteUser(string userId, bool muted)
@@ -134,6 +172,7 @@ namespace Highrise.Voice.Agora
 
         public override void LeaveChannel()
         {
+            _ = LeaveChannelInternalAsync(_processQueueContext);
         }
 
         public override void UpdateSpeaker(bool speaker)
@@ -146,6 +185,8 @@ namespace Highrise.Voice.Agora
 
         public override void UpdateMute(bool mute)
         {
+            _muted = mute;
+            _engine.MuteLocalAudioStream(mute);
         }
 
         internal void UpdateSpeaking(RtcConnection connection, AudioVolumeInfo[] speakers)
@@ -154,7 +195,7 @@ namespace Highrise.Voice.Agora
 
         public override bool IsMuted()
         {
-            return default;
+            return _muted;
         }
 
         private bool TryGetUserIdByUid(uint uid, out string userId)
@@ -269,6 +310,12 @@ namespace Highrise.Voice.Agora
 
         private async Task ProcessQueueLoopAsync(AsyncContext ctx)
         {
+            while (_queue.Count > 0 && !ctx.IsCancelled)
+            {
+                var request = _queue.Dequeue();
+                request.TaskCompletion.SetResult(await DoJoinChannelAsync(ctx, request));
+            }
+            _processQueueContext = null;
         }
 
         private async Task RequestPermissionsAsync()

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators; the room directory and room search), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators; the room directory and room search; each room's voice channel), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -98,6 +98,8 @@ namespace GameServer
 			_socketRequests["GetDirectoryRequest"] = DirectoryAsync;
 			_socketRequests["GetDirectorySectionRequest"] = DirectorySectionAsync;
 			_socketRequests["SearchRoomsRequestV3"] = SearchRoomsAsync;
+			_socketRequests["channel_JoinChannelRequest"] = JoinChannelAsync;
+			_socketRequests["channel_UpdateChannelUserRequest"] = UpdateChannelUserAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -606,7 +608,9 @@ namespace GameServer
 				var remoteAvatars = fbb.CreateVectorOfTables(others.Select(o => new Offset<fbs.avatar.Avatar>(AvatarTable(fbb, o))).ToArray());
 				var localAvatar = AvatarTable(fbb, connection);
 				var info = RoomInfoTable(fbb, room, occupancy);
-				fbb.StartTable(5);
+				var channels = fbb.CreateVectorOfTables(new[] { new Offset<fbs.room.channel.Channel>(VoiceChannelTable(fbb, room)) });
+				fbb.StartTable(10);
+				fbb.AddOffset(9, channels.Value, 0);
 				fbb.AddOffset(4, remoteAvatars.Value, 0);
 				fbb.AddOffset(3, localAvatar, 0);
 				fbb.AddOffset(0, info, 0);
@@ -651,6 +655,7 @@ namespace GameServer
 				others = room.Present.ToArray();
 			}
 			_log?.WriteLine($"room {room.Id}: {connection.User.Username} left ({others.Length} in it)");
+			await LeaveVoiceChannelAsync(connection, room, others);
 
 			foreach (var other in others)
 			{

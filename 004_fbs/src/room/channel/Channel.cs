@@ -17,7 +17,7 @@ namespace fbs.room.channel
         [global::Cpp2ILInjected.Token(Token = "0x60005AA")]
         [global::Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
         public Channel __assign(int _i, ByteBuffer _bb) {
-            return default(Channel);
+            __init(_i, _bb); return this;
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace fbs.room.channel
         [global::Cpp2ILInjected.Token(Token = "0x60005B4")]
         [global::Cpp2ILInjected.Address(RVA = "0xF87C40", Offset = "0xF86440", Length = "0x52")]
         public string AllowedUserIds(int j) {
-            return null;
+            int o = __p.__offset(20); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null;
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace fbs.room.channel
         [global::Cpp2ILInjected.Token(Token = "0x60005B1")]
         [global::Cpp2ILInjected.Address(RVA = "0xF87CA0", Offset = "0xF864A0", Length = "0x177")]
         public ChannelUser? Users(int j) {
-            return null;
+            int o = __p.__offset(16); return o != 0 ? (ChannelUser?)(new ChannelUser()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null;
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005B8")]
             [global::Cpp2ILInjected.Address(RVA = "0xF70890", Offset = "0xF6F090", Length = "0x48")]
             get {
-                return false;
+                int o = __p.__offset(26); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false;
             }
         }
 
@@ -59,7 +59,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005B7")]
             [global::Cpp2ILInjected.Address(RVA = "0xF72180", Offset = "0xF70980", Length = "0x48")]
             get {
-                return false;
+                int o = __p.__offset(24); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false;
             }
         }
 
@@ -72,7 +72,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005B6")]
             [global::Cpp2ILInjected.Address(RVA = "0xF70300", Offset = "0xF6EB00", Length = "0x48")]
             get {
-                return false;
+                int o = __p.__offset(22); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false;
             }
         }
 
@@ -81,7 +81,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005B5")]
             [global::Cpp2ILInjected.Address(RVA = "0xF71DB0", Offset = "0xF705B0", Length = "0x34")]
             get {
-                return 0;
+                int o = __p.__offset(20); return o != 0 ? __p.__vector_len(o) : 0;
             }
         }
 
@@ -94,7 +94,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005B0")]
             [global::Cpp2ILInjected.Address(RVA = "0xF72430", Offset = "0xF70C30", Length = "0x42")]
             get {
-                return default(ChannelTint);
+                int o = __p.__offset(14); return o != 0 ? (ChannelTint)__p.bb.Get(o + __p.bb_pos) : default(ChannelTint);
             }
         }
 
@@ -106,7 +106,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005AF")]
             [global::Cpp2ILInjected.Address(RVA = "0xF72D50", Offset = "0xF71550", Length = "0x42")]
             get {
-                return default(ChannelAccessPolicy);
+                int o = __p.__offset(12); return o != 0 ? (ChannelAccessPolicy)__p.bb.Get(o + __p.bb_pos) : default(ChannelAccessPolicy);
             }
         }
 
@@ -118,7 +118,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005AE")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6CC60", Offset = "0xF6B460", Length = "0x42")]
             get {
-                return default(ChannelType);
+                int o = __p.__offset(10); return o != 0 ? (ChannelType)__p.bb.Get(o + __p.bb_pos) : default(ChannelType);
             }
         }
 
@@ -130,7 +130,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005AD")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6CB90", Offset = "0xF6B390", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(8); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -139,7 +139,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005AC")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6E1B0", Offset = "0xF6C9B0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -148,7 +148,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005AB")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -157,7 +157,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005B2")]
             [global::Cpp2ILInjected.Address(RVA = "0xF72540", Offset = "0xF70D40", Length = "0x34")]
             get {
-                return 0;
+                int o = __p.__offset(16); return o != 0 ? __p.__vector_len(o) : 0;
             }
         }
 
@@ -169,7 +169,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005B3")]
             [global::Cpp2ILInjected.Address(RVA = "0xF87E20", Offset = "0xF86620", Length = "0x156")]
             get {
-                return null;
+                int o = __p.__offset(18); return o != 0 ? (NullableUInt64?)(new NullableUInt64()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
             }
         }
 
@@ -180,6 +180,7 @@ namespace fbs.room.channel
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005BF")]
             [global::Cpp2ILInjected.Address(RVA = "0xF78590", Offset = "0xF76D90", Length = "0x48")]
             get {
-                return false;
+                int o = __p.__offset(12); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false;
             }
         }
 
@@ -31,7 +31,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005BE")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6F4E0", Offset = "0xF6DCE0", Length = "0x48")]
             get {
-                return false;
+                int o = __p.__offset(10); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false;
             }
         }
 
@@ -43,7 +43,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005BD")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6F530", Offset = "0xF6DD30", Length = "0x48")]
             get {
-                return false;
+                int o = __p.__offset(8); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false;
             }
         }
 
@@ -55,7 +55,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005BC")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6E1B0", Offset = "0xF6C9B0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -67,7 +67,7 @@ namespace fbs.room.channel
             [global::Cpp2ILInjected.Token(Token = "0x60005BB")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -78,7 +78,7 @@ namespace fbs.room.channel
         [global::Cpp2ILInjected.Token(Token = "0x60005BA")]
         [global::Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
         public ChannelUser __assign(int _i, ByteBuffer _bb) {
-            return default(ChannelUser);
+            __init(_i, _bb); return this;
         }
 
         /// <summary>
@@ -88,6 +88,7 @@ namespace fbs.room.channel
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }
