@@ -248,6 +248,20 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
+		/// The basic reward's claim state: claimed once collected, else claimable once the tier is
+		/// reached.
+		/// </summary>
+		public TierClaimingState BasicClaimingState => _tier.BasicCollected ? TierClaimingState.Claimed : IsReached ? TierClaimingState.Claimable : TierClaimingState.NotClaimable;
+
+		/// <summary>
+		/// The premium reward's claim state: as the basic one's, claimable only while the user has
+		/// premium.
+		/// </summary>
+		public TierClaimingState PremiumClaimingState => _tier.PremiumCollected ? TierClaimingState.Claimed : IsReached && _userHasPremium ? TierClaimingState.Claimable : TierClaimingState.NotClaimable;
+
+		private bool IsReached => _state is TierState.Reached or TierState.Current or TierState.LastRegularReached or TierState.LastReached;
+
+		/// <summary>
 		/// A tier defaults to NotReached; TierIndex is not set here and stays 0 until assigned from
 		/// inside this class.
 		/// </summary>

@@ -74,6 +74,7 @@ namespace Highrise.UI
         [Bind] private VisualElement _eventHudContainer;
         [Bind] private VisualElement _directoryTabBackground;
         [Bind] private VisualElement _coachMarkContainer;
+        [Bind] private UIPhoneTopBarButton _seasonPassButton;
 
         private VisualElement _tabFeed;
         private VisualElement _tabInbox;

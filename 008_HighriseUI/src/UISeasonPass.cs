@@ -6,6 +6,8 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using UnityEngine.UIElements.Experimental;
+using fbs.networking.socket.user.season;
+using Google.FlatBuffers;
 
 namespace Highrise.UI
 {
@@ -121,10 +123,11 @@ namespace Highrise.UI
         /// Instantiates the UXML
         /// </summary>
         /// <returns>New instance of UISeasonPass</returns>
-        public static UISeasonPass Instantiate() => null;
+        public static UISeasonPass Instantiate() => Instantiate<UISeasonPass>();
 
         protected override void Bind()
         {
+            _section.Cells.Provider = new SeasonPassTiersProvider(index => _tiers[index], OnTierRewardPress);
         }
 
         protected override void OnDispose()
@@ -133,10 +136,13 @@ namespace Highrise.UI
 
         protected override void OnDisplayBegin()
         {
+            Subscribe<SeasonUpdated>(OnSeasonUpdated);
+            SetUpSeason(SeasonClient.Instance.CurrentSeason, false);
         }
 
         protected override void OnDisplayEnd()
         {
+            Unsubscribe<SeasonUpdated>(OnSeasonUpdated);
         }
 
         private void SetUpNavigationItem()
@@ -145,6 +151,12 @@ namespace Highrise.UI
 
         private void SetUpSeason(Season season, bool updateOnly)
         {
+            _season = season;
+            if (season == null)
+                return;
+
+            _titleLabel.text = season.Title;
+            SetUpSections(season.Sections, season.FinalRewards.FirstOrDefault(), updateOnly);
         }
 
         private void SetUpCollectionBackground()
@@ -153,6 +165,19 @@ namespace Highrise.UI
 
         private void SetUpSections(SeasonSection[] sections, GameItem finalReward, bool updateOnly)
         {
+            var tiers = sections.SelectMany(section => section.Tiers.Select(tier => new SeasonTierDisplayItem(tier, section, _seasonColor, _season.HasPremium, finalReward))).ToArray();
+            var current = _season.CurrentTier().progressiveNumber;
+            var reachedLast = tiers.Length > 0 && tiers[tiers.Length - 1].Tier.MinXp <= _season.CollectedXp;
+            _tiers = tiers;
+            _tiers = tiers.Select(tier => new SeasonTierDisplayItem(tier.Tier, tier.Section, _seasonColor, _season.HasPremium, finalReward, GetState(tier, current, reachedLast))).ToArray();
+
+            if (updateOnly)
+                RefreshCollection();
+            else
+                _section.InsertCells(0, _tiers.Length);
+
+            if (_tiers.Length > 0)
+                SetUpChaseCell(_tiers[_tiers.Length - 1]);
         }
 
         /// <summary>
@@ -161,11 +186,17 @@ namespace Highrise.UI
         /// </summary>
         private SeasonTierDisplayItem.TierState GetState(SeasonTierDisplayItem tier, int currentTier, bool reachedLast)
         {
-            return default;
+            var reached = tier.Tier.MinXp <= _season.CollectedXp;
+            if (tier == _tiers[_tiers.Length - 1])
+                return reachedLast ? SeasonTierDisplayItem.TierState.LastReached : SeasonTierDisplayItem.TierState.Last;
+            if (tier == _tiers[Math.Min(currentTier, _tiers.Length - 1)] && !reached)
+                return SeasonTierDisplayItem.TierState.Current;
+            return reached ? SeasonTierDisplayItem.TierState.Reached : SeasonTierDisplayItem.TierState.NotReached;
         }
 
         private void SetUpChaseCell(SeasonTierDisplayItem displayItem)
         {
+            _chaseCell.BindTier(displayItem, OnTierRewardPress);
         }
 
         private void SetUpClaimAll()
@@ -179,6 +210,7 @@ namespace Highrise.UI
 
         private void RefreshCollection()
         {
+            _section.Cells.Reload();
         }
 
         private void SetUpTimer()
@@ -228,6 +260,21 @@ namespace Highrise.UI
 
         private void OnTierRewardPress(SeasonTierDisplayItem tierDisplayItem, bool isPremium)
         {
+            var claimingState = isPremium ? tierDisplayItem.PremiumClaimingState : tierDisplayItem.BasicClaimingState;
+            if (claimingState != SeasonTierDisplayItem.TierClaimingState.Claimable)
+            {
+                ShowTierDetails(tierDisplayItem, (isPremium ? tierDisplayItem.Tier.PremiumRewards : tierDisplayItem.Tier.BasicRewards).FirstOrDefault(), isPremium);
+                return;
+            }
+
+            // The server answers with the season as it is after the claim, and pushes it (SeasonUpdated).
+            _claimContext = RunAsync(async ctx =>
+            {
+                var fbb = new FlatBufferBuilder(128);
+                var seasonId = fbb.CreateString(_season.Id);
+                fbb.Finish(ClaimSeasonTierRequest.CreateClaimSeasonTierRequest(fbb, seasonId, tierDisplayItem.Section.SectionIndex, Array.IndexOf(tierDisplayItem.Section.Tiers, tierDisplayItem.Tier)).Value);
+                await ctx.Request<ClaimSeasonTierResponse>(fbb);
+            });
         }
 
         private void ShowTierDetails(SeasonTierDisplayItem displayItem, GameItem reward, bool isPremium)
@@ -236,6 +283,7 @@ namespace Highrise.UI
 
         private void OnSeasonUpdated(SeasonUpdated signal)
         {
+            SetUpSeason(SeasonClient.Instance.CurrentSeason, true);
         }
 
         private void UpdateCell(int index)

@@ -66,17 +66,23 @@ namespace Highrise.UI
 
         // Properties
         private Color NotReachedColor { get => default(Color); }
-        public SeasonSection Section { get => default(SeasonSection); }
+        public SeasonSection Section { get => _displayItem?.Section; }
 
         // Methods
-        public static UISeasonPassTierCell Instantiate() { return null; }
+        public static UISeasonPassTierCell Instantiate() { return Instantiate<UISeasonPassTierCell>(); }
 
         /// <summary>
         /// The callback receives the tier's display item and a bool marking whether the premium
         /// reward was pressed.
         /// </summary>
         public void BindTier(SeasonTierDisplayItem displayItem,
-            Action<SeasonTierDisplayItem, bool> onTierClaimPress) { }
+            Action<SeasonTierDisplayItem, bool> onTierClaimPress)
+        {
+            _displayItem = displayItem;
+            _onItemClaimPress = onTierClaimPress;
+            SetUpIndexLabel(displayItem);
+            SetUpRewards(displayItem);
+        }
 
 
         public void SetDetached(bool detached) { }
@@ -85,7 +91,7 @@ namespace Highrise.UI
         protected override void OnDisplayEnd() { }
 
 
-        private void SetUpIndexLabel(SeasonTierDisplayItem item) { }
+        private void SetUpIndexLabel(SeasonTierDisplayItem item) { _tierIndexLabel.text = (item.TierIndex + 1).ToString(); }
 
 
         private void SetUpSeparator(SeasonTierDisplayItem displayItem) { }
@@ -94,7 +100,7 @@ namespace Highrise.UI
         public override void PrepareForReuse() { }
 
 
-        private void OnItemPress(bool isPremium) { }
+        private void OnItemPress(bool isPremium) { _onItemClaimPress?.Invoke(_displayItem, isPremium); }
 
 
         /// <summary>
@@ -116,7 +122,11 @@ namespace Highrise.UI
         }
 
 
-        private void SetUpRewards(SeasonTierDisplayItem displayItem) { }
+        private void SetUpRewards(SeasonTierDisplayItem displayItem)
+        {
+            _basicReward.BindRewards(displayItem.Tier.BasicRewards, false, displayItem.BasicClaimingState, displayItem.UserHasPremium, OnItemPress);
+            _premiumReward.BindRewards(displayItem.Tier.PremiumRewards, true, displayItem.PremiumClaimingState, displayItem.UserHasPremium, OnItemPress);
+        }
 
         public UISeasonPassTierCell() { }
     }

@@ -86,13 +86,15 @@ namespace Highrise.UI
 
         // Properties
         private Season CurrentSeason { get => default(Season); }
-        public UIView CurrentView { get => default(UIView); }
+        public UIView CurrentView { get => _views.Count > 0 ? _views[_views.Count - 1] : null; }
 
         // Methods
         public static UISeasonPhoneContainer Instantiate(
             RouteToSeasonPhone.StoryPhonePage page = default)
         {
-            return null;
+            var container = Instantiate<UISeasonPhoneContainer>();
+            container.PushPageIfNeeded(page);
+            return container;
         }
 
 
@@ -108,20 +110,32 @@ namespace Highrise.UI
         protected override void OnDisplayEnd() { }
 
 
-        public void Push(UIView view) { }
+        public void Push(UIView view)
+        {
+            _views.Add(view);
+            _content.Add(view);
+        }
 
 
         private void OnSeasonPhoneShowRequested(SeasonPhoneShowRequested signal) { }
 
 
         /// <summary>
-        /// The name suggests a page is pushed only when it is needed. This stub always does
-        /// nothing.
+        /// Pushes the page's view unless it is the one on top already.
         /// </summary>
-        public void PushPageIfNeeded(RouteToSeasonPhone.StoryPhonePage page) { }
+        public void PushPageIfNeeded(RouteToSeasonPhone.StoryPhonePage page)
+        {
+            if (CurrentView != null && GetPageForView(CurrentView) == page)
+                return;
+
+            Push(CreateViewForPage(page));
+        }
 
 
-        private UIView CreateViewForPage(RouteToSeasonPhone.StoryPhonePage page) { return null; }
+        /// <summary>
+        /// The season pass is the phone's page of rewards, and the one it opens on.
+        /// </summary>
+        private UIView CreateViewForPage(RouteToSeasonPhone.StoryPhonePage page) { return UISeasonPass.Instantiate(); }
 
 
         /// <summary>
@@ -129,7 +143,7 @@ namespace Highrise.UI
         /// </summary>
         private RouteToSeasonPhone.StoryPhonePage GetPageForView(UIView view)
         {
-            return default(RouteToSeasonPhone.StoryPhonePage);
+            return view is UISeasonPass ? RouteToSeasonPhone.StoryPhonePage.Rewards : default(RouteToSeasonPhone.StoryPhonePage);
         }
 
 
@@ -181,6 +195,6 @@ namespace Highrise.UI
         private void SetPhoneEnabled(bool enabled) { }
 
 
-        public UISeasonPhoneContainer() { }
+        public UISeasonPhoneContainer() { _views = new List<UIView>(); }
     }
 }

@@ -86,7 +86,7 @@ namespace Highrise.UI {
 
       // Captured after ConfigureItem so a press plays the claim animation once, since OnPress
       // clears the flag.
-      _isClaimable = SeasonTierDisplayItem.TierClaimingState.ClaimableBefore == claimingState;
+      _isClaimable = SeasonTierDisplayItem.TierClaimingState.Claimable == claimingState;
 
       // Replaces any earlier callback; PrepareForReuse resets it to null, so a recycled tile does
       // nothing until rebound.
@@ -94,30 +94,25 @@ namespace Highrise.UI {
     }
 
     private void ConfigureItem(GameItem reward, bool isPremium, SeasonTierDisplayItem.TierClaimingState claimingState, bool userHasPremium, bool isUltraQuality) {
-      if (isUltraQuality) {
-        _mainItem.SetUltraQuality();
-      }
-
       _isPremium       = isPremium;
       _reward = reward;
       
       if (reward != null) {
         _mainItem.Show();
-        _mainItem.SetData(reward, null);
-        _mainItem.SetReusable(false);
+        _mainItem.BindItem(reward, isPremium, claimingState, isUltraQuality);
       } else {
         _mainItem.Hide();
       }
 
       // Collected tiles stop taking input; every other state stays interactable.
-      _mainItem.SetInteractable(claimingState != SeasonTierDisplayItem.TierClaimingState.Collected);
+      _mainItem.SetEnabled(claimingState != SeasonTierDisplayItem.TierClaimingState.Claimed);
       
       EnableInClassList(UssSeasonTierRewardPremiumLocked, isPremium && userHasPremium == false);
       // For non-premium tiles the class name is empty, so only premium tiles get a class here, and
       // only while not collected.
-      AddToClassList(isPremium ? UssSeasonTierRewardPremium : "", claimingState != SeasonTierDisplayItem.TierClaimingState.Collected);
-      EnableInClassList(UssSeasonTierRewardClaimable, claimingState == SeasonTierDisplayItem.TierClaimingState.ClaimableBefore);
-      EnableInClassList(UssSeasonTierRewardCollected, claimingState == SeasonTierDisplayItem.TierClaimingState.Collected);
+      EnableInClassList(isPremium ? UssSeasonTierRewardPremium : "", claimingState != SeasonTierDisplayItem.TierClaimingState.Claimed);
+      EnableInClassList(UssSeasonTierRewardClaimable, claimingState == SeasonTierDisplayItem.TierClaimingState.Claimable);
+      EnableInClassList(UssSeasonTierRewardCollected, claimingState == SeasonTierDisplayItem.TierClaimingState.Claimed);
     }
 
     /// <summary>
@@ -143,7 +138,7 @@ namespace Highrise.UI {
       _onPress?.Invoke(_isPremium);
 
       if (_isClaimable) {
-        HapticPatterns.PlayPreset(HapticPatterns.PresetType.MediumImpact);
+        Haptic.Play(HapticType.MediumImpact);
         _isClaimable = false;
         StartClaimAnimation();
       }
@@ -156,7 +151,7 @@ namespace Highrise.UI {
       if(_claimIndicator != null) {
         // Scales from 0 to 2 over 0.8 seconds; opacity switches to 0 only once v.x exceeds a tenth
         // of the screen height.
-        _claimTween = Tween.Start(gameObject, Vector3.zero, new Vector3(2f, 2f, 0f), (v) => {
+        _claimTween = Tween.Start(this, Vector3.zero, new Vector3(2f, 2f, 0f), (v) => {
           if (_claimIndicator.resolvedStyle.opacity > 0 && v.x < 0.6f) {
             return;
           }

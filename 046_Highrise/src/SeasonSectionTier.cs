@@ -2,8 +2,8 @@ namespace Highrise
 {
     /// <summary>
     /// Built from a FlatBuffers season tier. Each reward vector is copied into a GameItem array of
-    /// the same length, so an empty vector gives an empty array. The collected flags start false
-    /// and are not set here.
+    /// the same length, so an empty vector gives an empty array. The collected flags are the ones
+    /// the server sent.
     /// </summary>
     public class SeasonSectionTier
     {
@@ -18,6 +18,8 @@ namespace Highrise
             MinXp = fbs.MinXp;
             BasicRewards = new GameItem[fbs.BasicRewardsLength];
             PremiumRewards = new GameItem[fbs.PremiumRewardsLength];
+            BasicCollected = fbs.BasicCollected;
+            PremiumCollected = fbs.PremiumCollected;
             
             for (int i = 0; i < BasicRewards.Length; i++)
             {

@@ -177,7 +177,7 @@ namespace Highrise
 			if (allowUpscale == false)
 				cacheId += $"_u{allowUpscale}";
 			
-			return ObjectId.Parse(cacheId);
+			return cacheId.ToObjectId();
 		}
 
 		private static AsyncTask<Asset> LoadAsyncInternal(string url, Vector2Int? size, ImageResizeMode resizeMode, ImageCropArea cropArea, bool allowUpscale)

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators; the season pass), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -94,6 +94,7 @@ namespace GameServer
 			_socketRequests["GetConversationsRequestV2"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Inbox, (byte)fbs.networking.socket.inbox.AnyServerContent.GetConversationsResponse);
 			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse);
 			_socketRequests["GetFriendsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetFriendsResponse);
+			_socketRequests["season_ClaimSeasonTierRequest"] = ClaimSeasonTierAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -370,6 +371,7 @@ namespace GameServer
 					fbb.StartTable(1);
 					return fbb.EndTable();
 				});
+				await PushSeasonAsync(connection);
 				await ReceiveAsync(connection);
 			}
 			catch (Exception e) when (e is WebSocketException || e is OperationCanceledException)

@@ -641,9 +641,9 @@ namespace CaltaNia.Tweening
 		public static Tween To<T>(T target, float startTime, float endTime, Action<float> callback, object strippedContext = null, float duration = 0.25f)
 			=> FloatValue(startTime, endTime, duration, callback);
 
-		/// <summary>Passes the vector from one value to the other to the update.</summary>
-		public static Tween Start(object owner, Vector3 from, Vector3 to, Action<Vector3> update, float duration = 0.25f)
-			=> Vector(from, to, duration, update).Play();
+		/// <summary>Passes the vector from one value to the other to the update, along curve; onComplete runs at its end.</summary>
+		public static Tween Start(object owner, Vector3 from, Vector3 to, Action<Vector3> update, float duration = 0.25f, EaseCurve curve = null, Action onComplete = null)
+			=> Vector(from, to, duration, update).SetEase(curve).OnComplete(onComplete).Play();
 
 		public static Tween Vector(Vector3 from, Vector3 to, float duration, Action<Vector3> setter)
 			=> new Tween(duration, p => setter(UnityEngine.Vector3.LerpUnclamped(from, to, p)));

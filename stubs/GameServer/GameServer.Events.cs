@@ -1,0 +1,181 @@
+// The game server's plain stand-in, its season pass: the current season (its definition read from
+// data/events.json beside the stand-in) with each user's claimed tiers and the rewards the claims
+// gave, kept in memory. A user gets the season on connecting (SeasonUpdatedEvent) and claims a
+// reached tier once (ClaimSeasonTierRequest); a second claim is refused.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Threading.Tasks;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+using UserService = fbs.networking.socket.user;
+
+namespace GameServer
+{
+	public sealed partial class GameServer
+	{
+		private sealed class SeasonDefinition
+		{
+			public string Id { get; set; }
+			public string Title { get; set; }
+			public int Days { get; set; }
+			public SectionDefinition[] Sections { get; set; }
+		}
+
+		private sealed class SectionDefinition
+		{
+			public TierDefinition[] Tiers { get; set; }
+		}
+
+		private sealed class TierDefinition
+		{
+			public uint MinXp { get; set; }
+			public ItemDefinition[] Rewards { get; set; }
+		}
+
+		private sealed class ItemDefinition
+		{
+			public string Id { get; set; }
+			public int Amount { get; set; }
+		}
+
+		private sealed class EventsData
+		{
+			public SeasonDefinition Season { get; set; }
+		}
+
+		private static readonly EventsData EventsFile = JsonSerializer.Deserialize<EventsData>(
+			File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "events.json")),
+			new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+
+		// When the season began here (its window runs Days from then).
+		private readonly DateTimeOffset _seasonStart = DateTimeOffset.UtcNow;
+		// Per user id: the (section, tier) claimed, and the rewards the claims gave (item id -> amount).
+		private readonly Dictionary<string, HashSet<(int Section, int Tier)>> _seasonClaims = new Dictionary<string, HashSet<(int, int)>>();
+		private readonly Dictionary<string, Dictionary<string, int>> _rewards = new Dictionary<string, Dictionary<string, int>>();
+
+		/// <summary>The season as the user has it: SeasonUpdatedEvent { Season }.</summary>
+		private Task PushSeasonAsync(Connection connection) =>
+			PushAsync(connection, "SeasonUpdatedEvent", ServerServiceType.User, (byte)UserService.AnyServerContent.season_SeasonUpdatedEvent, fbb =>
+			{
+				var season = SeasonTable(fbb, connection.User);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, season, 0);
+				return fbb.EndTable();
+			});
+
+		/// <summary>
+		/// ClaimSeasonTierRequest { SeasonId, SectionIndex, TierIndex, IsFinal }: a tier of the current
+		/// season that the user's XP reached and that it has not claimed gives its rewards:
+		/// ClaimSeasonTierResponse { Season, Rewards }, and the season pushed as it is now. An unknown
+		/// or unreached tier, or one claimed before, gets the error answer.
+		/// </summary>
+		private async Task ClaimSeasonTierAsync(Connection connection, string id, Table request)
+		{
+			var season = EventsFile.Season;
+			int sectionIndex = Int(request, 1), tierIndex = Int(request, 2);
+			var tier = String(request, 0) == season.Id && sectionIndex >= 0 && sectionIndex < season.Sections.Length
+				&& tierIndex >= 0 && tierIndex < season.Sections[sectionIndex].Tiers.Length ? season.Sections[sectionIndex].Tiers[tierIndex] : null;
+			string refused = null;
+			lock (_gate)
+			{
+				var claims = Claims(connection.User);
+				if (tier == null)
+					refused = "no such tier";
+				else if (tier.MinXp > 0)
+					refused = "tier not reached";
+				else if (!claims.Add((sectionIndex, tierIndex)))
+					refused = "tier already claimed";
+				else
+				{
+					if (!_rewards.TryGetValue(connection.User.Id, out var rewards))
+						_rewards[connection.User.Id] = rewards = new Dictionary<string, int>();
+					foreach (var reward in tier.Rewards)
+						rewards[reward.Id] = rewards.GetValueOrDefault(reward.Id) + reward.Amount;
+				}
+			}
+			if (refused != null)
+			{
+				_log?.WriteLine($"season {season.Id}: {connection.User.Username} is refused tier {sectionIndex}/{tierIndex} ({refused})");
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 409, refused, id)));
+				return;
+			}
+			_log?.WriteLine($"season {season.Id}: {connection.User.Username} claims tier {sectionIndex}/{tierIndex}");
+
+			await PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.season_ClaimSeasonTierResponse, fbb =>
+			{
+				var rewards = fbb.CreateVectorOfTables(tier.Rewards.Select(r => ItemTable(fbb, r)).ToArray());
+				var seasonOffset = SeasonTable(fbb, connection.User);
+				fbb.StartTable(2);
+				fbb.AddOffset(1, rewards.Value, 0);
+				fbb.AddOffset(0, seasonOffset, 0);
+				return fbb.EndTable();
+			});
+			await PushSeasonAsync(connection);
+		}
+
+		private HashSet<(int Section, int Tier)> Claims(Account account)
+		{
+			if (!_seasonClaims.TryGetValue(account.Id, out var claims))
+				_seasonClaims[account.Id] = claims = new HashSet<(int, int)>();
+			return claims;
+		}
+
+		/// <summary>
+		/// fbs.season.Season { Id, Title, StartsIn, ExpiresIn, Sections [{ Tiers [{ MinXp, BasicRewards,
+		/// BasicCollected }] }], Xp } as the user has it (no XP gained yet).
+		/// </summary>
+		private int SeasonTable(FlatBufferBuilder fbb, Account account)
+		{
+			var season = EventsFile.Season;
+			HashSet<(int, int)> claims;
+			lock (_gate)
+				claims = new HashSet<(int, int)>(Claims(account));
+			var sections = season.Sections.Select((section, s) =>
+			{
+				var tiers = section.Tiers.Select((tier, t) =>
+				{
+					var rewards = fbb.CreateVectorOfTables(tier.Rewards.Select(r => ItemTable(fbb, r)).ToArray());
+					fbb.StartTable(4);
+					fbb.AddOffset(1, rewards.Value, 0);
+					fbb.AddUint(0, tier.MinXp, 0);
+					fbb.AddBool(3, claims.Contains((s, t)), false);
+					return new Offset<fbs.season.SeasonSectionTier>(fbb.EndTable());
+				}).ToArray();
+				var tiersOffset = fbb.CreateVectorOfTables(tiers);
+				fbb.StartTable(2);
+				fbb.AddOffset(1, tiersOffset.Value, 0);
+				return new Offset<fbs.season.SeasonSection>(fbb.EndTable());
+			}).ToArray();
+			var sectionsOffset = fbb.CreateVectorOfTables(sections);
+			var id = fbb.CreateString(season.Id);
+			var title = fbb.CreateString(season.Title);
+			var expiresIn = _seasonStart.AddDays(season.Days) - DateTimeOffset.UtcNow;
+			fbb.StartTable(12);
+			fbb.AddOffset(6, sectionsOffset.Value, 0);
+			fbb.AddInt(5, (int)expiresIn.TotalSeconds, 0);
+			fbb.AddInt(4, (int)(_seasonStart - DateTimeOffset.UtcNow).TotalSeconds, 0);
+			fbb.AddOffset(1, title.Value, 0);
+			fbb.AddOffset(0, id.Value, 0);
+			return fbb.EndTable();
+		}
+
+		/// <summary>fbs.item.GameItem { Id, Amount }.</summary>
+		private static Offset<fbs.item.GameItem> ItemTable(FlatBufferBuilder fbb, ItemDefinition item)
+		{
+			var id = fbb.CreateString(item.Id);
+			fbb.StartTable(3);
+			fbb.AddInt(2, item.Amount, 0);
+			fbb.AddOffset(0, id.Value, 0);
+			return new Offset<fbs.item.GameItem>(fbb.EndTable());
+		}
+
+		private static int Int(Table table, int slot)
+		{
+			var o = table.__offset(4 + 2 * slot);
+			return o != 0 ? table.bb.GetInt(o + table.bb_pos) : 0;
+		}
+	}
+}
