@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles; the inbox's conversations and the unseen indicators; the room directory and room search; each room's voice channel), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles; the inbox's conversations and the unseen indicators; the room directory and room search; each room's voice channel; the season pass), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -105,6 +105,7 @@ namespace GameServer
 			_socketRequests["SearchRoomsRequestV3"] = SearchRoomsAsync;
 			_socketRequests["channel_JoinChannelRequest"] = JoinChannelAsync;
 			_socketRequests["channel_UpdateChannelUserRequest"] = UpdateChannelUserAsync;
+			_socketRequests["season_ClaimSeasonTierRequest"] = ClaimSeasonTierAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -381,6 +382,7 @@ namespace GameServer
 					fbb.StartTable(1);
 					return fbb.EndTable();
 				});
+				await PushSeasonAsync(connection);
 				await ReceiveAsync(connection);
 			}
 			catch (Exception e) when (e is WebSocketException || e is OperationCanceledException)
