@@ -22,7 +22,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            Chat = Find<UIChat>();
+            Chat = Find<UIChat>(this);
             // Return-to-send is switched on only in desktop editors.
             if (Application.platform == RuntimePlatform.OSXEditor ||
                 Application.platform == RuntimePlatform.WindowsEditor)
@@ -30,37 +30,37 @@ namespace Highrise.UI
                 Chat.EnableSendOnReturn = true;
             }
 
-            if (Client.Session.CurrentRoomInstance != null)
+            if (RoomManager.Instance.Room != null)
             {
-                Chat.SetEditorRoomId(Client.Session.CurrentRoomInstance.Address);
+                Chat.SetEditorRoomId(RoomManager.Instance.Room.Address);
             }
 
             // The chat is shown right away if a room is already loaded when binding runs, since
             // the RoomLoaded signal for it has already gone.
-            if (Session.HasRoom && Local.User.HasPreferencesLoaded)
+            if (RoomManager.Instance.Room != null && Local.User.HasPreferencesLoaded)
             {
                 UpdateChatDisplay();
             }
 
-            Events.Subscribe<Signals.RoomLoaded>(OnRoomLoaded);
-            Events.Subscribe<Signals.RoomUnloaded>(OnRoomUnloaded);
+            SignalBus.AddListener<Signals.RoomLoaded>(OnRoomLoaded);
+            SignalBus.AddListener<Signals.RoomUnloaded>(OnRoomUnloaded);
 
             // The journey manager is injected with nulls allowed, so subscribing, and later
             // unsubscribing, happens only when it exists.
             if (_newUserJourneyManager != null)
             {
-                _newUserJourneyManager.StateChanged += OnNewUserJourneyStateChanged;
+                _newUserJourneyManager.onStateChanged += OnNewUserJourneyStateChanged;
             }
         }
 
         protected override void OnDispose()
         {
-            Events.Unsubscribe<Signals.RoomLoaded>(OnRoomLoaded);
-            Events.Unsubscribe<Signals.RoomUnloaded>(OnRoomUnloaded);
+            SignalBus.RemoveListener<Signals.RoomLoaded>(OnRoomLoaded);
+            SignalBus.RemoveListener<Signals.RoomUnloaded>(OnRoomUnloaded);
 
             if (_newUserJourneyManager != null)
             {
-                _newUserJourneyManager.StateChanged -= OnNewUserJourneyStateChanged;
+                _newUserJourneyManager.onStateChanged -= OnNewUserJourneyStateChanged;
             }
         }
 
@@ -68,16 +68,16 @@ namespace Highrise.UI
         {
             // The room id is set before the early returns, so it is updated even when the chat
             // stays hidden.
-            Chat.SetEditorRoomId(signal.Room.Room.Address);
+            Chat.SetEditorRoomId(signal.Room.Address);
             
             // Rooms without room data and edit mode both hide the chat.
-            if (!signal.Room.HasRoom) //Going to a voip room  
+            if (signal.Room.Info == null) //Going to a voip room  
             {
                 Chat.style.display = DisplayStyle.None;
                 return;
             }
             
-            if (signal.Room.Edit)
+            if (signal.Room.IsDesigning)
             {
                 Chat.style.display = DisplayStyle.None;
                 return;

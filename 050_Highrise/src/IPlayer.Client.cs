@@ -5,6 +5,9 @@ namespace Highrise
         /// <summary>The id of the player's user (as User.Id); null while the player has no user.</summary>
         public string UserId => User?.Id;
 
+        /// <summary>The avatar the player shows in its room: the player itself.</summary>
+        public IPlayer Avatar => this;
+
         /// <summary>
         /// Plays the player's emotes on its character; null for a player without a character (no
         /// world player, or not spawned yet).

@@ -1,3 +1,5 @@
+using Highrise.VirtualWorld;
+
 namespace Highrise.UI
 {
     /// <summary>
@@ -11,7 +13,8 @@ namespace Highrise.UI
         /// </summary>
         public enum Kind
         {
-            FriendJoined
+            FriendJoined,
+            Chat
         }
 
         public Kind MessageKind { get; set; }
@@ -24,6 +27,41 @@ namespace Highrise.UI
         /// <summary>
         /// The user the entry is about, for the thumbnail; may be null.
         /// </summary>
-        public User User { get; set; }
+        public User User;
+
+        // A chat line's entry: who said it, what, and of which kind.
+        public string UserId { get; set; }
+        public string AvatarUrl { get; set; }
+        public ITranslatable Text { get; set; }
+        public ChatEvent.ChatEventType Type { get; set; }
+        public string Guid { get; set; } = System.Guid.NewGuid().ToString();
+        public bool IsCompacted { get; set; }
+        public bool IsLocalPlayer { get; set; }
+        public string BotID { get; set; }
+        public string BotUserId { get; set; }
+        public string BotName { get; set; }
+
+        public static ChatHistoryMessage FromChatEvent(ChatEvent chatEvent) => new()
+        {
+            MessageKind = Kind.Chat,
+            UserName = chatEvent.Name,
+            UserId = chatEvent.UserId,
+            Text = new Peltabex.VirtualWorld.PlainText(chatEvent.Message),
+        };
+
+        public static ChatHistoryMessage FromBotChatEvent(BotChatEvent chatEvent) => new()
+        {
+            MessageKind = Kind.Chat,
+            UserName = chatEvent.From?.Name,
+            UserId = chatEvent.UserId,
+            Text = new Peltabex.VirtualWorld.PlainText(chatEvent.Message),
+        };
+
+        public static ChatHistoryMessage FromPlayerToBotChatEvent(PlayerToBotChatEvent chatEvent) => new()
+        {
+            MessageKind = Kind.Chat,
+            UserName = chatEvent.From?.Name,
+            Text = new Peltabex.VirtualWorld.PlainText(chatEvent.Message),
+        };
     }
 }

@@ -50,6 +50,9 @@ namespace Highrise.UI
                     AddToClassList(UssChatMessageFriendJoined);
                     _label.text = $"[Friend Joined] {message.UserName} Is Online";
                     break;
+                case ChatHistoryMessage.Kind.Chat:
+                    _label.text = $"{message.UserName}: {message.Text.Text}";
+                    break;
             }
         }
 

@@ -420,6 +420,12 @@ namespace Highrise.UI {
             _textField.value = _textField.text;
         }
 
+        /// <summary>
+        /// True when the message is a whole slash command of this list (the room's chat then
+        /// does not send it as a chat line).
+        /// </summary>
+        public bool Process(string message, IRoom room = null) => ParseInput(message) is { IsComplete: true };
+
         public void Detach() {
         }
 

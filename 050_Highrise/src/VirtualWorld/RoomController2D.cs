@@ -657,6 +657,8 @@ namespace Highrise.VirtualWorld
 			{
 				From = senderAvatar,
 				Message = message.Content.Message,
+				RoomId = message.Content.RoomId,
+				WasSuccessful = true,
 				IsWhisper = message.Content.WhisperTargetId != null,
 				ReceivedAt = DateTime.UtcNow
 			});

@@ -35,10 +35,18 @@ namespace Peltabex.UI
         private const string UssChatShowEmotes = "chat--show-emotes";
         private const string UssChatHasVoice = "chat--has-voice";
         private const string UssChatIsMuted = "chat--is-muted";
+        private const string UssChatUserSuggestions = "chat__user-suggestions";
+        private const string UssChatUserSuggestionsLabel = "chat__user-suggestions-label";
+        private const string UssChatUserSuggestionsAvatarUsername = "chat__user-suggestions-avatar-username";
+        private const string UssVisible = "chat--visible";
+        private const string UssSelected = "chat--selected";
+        private const string UssAnimateIn = "chat--animate-in";
+        private const string UssExtendArea = "chat--extend-area";
+        private const string UssJoinRoomShow = "chat--join-room-show";
         private const float EmotesHeight = 224f;
         private const int MaxChatInputLength = 256;
         private const float TypingIndicatorTimeout = 2f; // in seconds
-        private static readonly StyleLengthMemberProvider<IStyle> s_heightTweenProvider = Member.Length<IStyle>(length => length.value, (style, value) => style.height = value);
+        private static readonly StyleLengthMemberProvider<IStyle> s_heightTweenProvider = CaltaNia.Tweening.Member.Length<IStyle>(length => length.value, (style, value) => style.height = value);
 
         [Bind] private UICollectionCells _historyCells;
         [Bind] private UITextField _chatInput;
@@ -56,6 +64,7 @@ namespace Peltabex.UI
         [Bind] private UILabel _newMessagesIndicatorLabel;
         [Bind] private VisualElement _joinRoomButton;
         [Bind] private UILabel _joinRoomButtonLabel;
+        [Bind] private UIScrollView _scrollView;
         private readonly HashSet<string> _typingUsernames = new();
         private UIChatHistoryProvider _chatHistoryProvider;
         private bool _scrollToEnd;
@@ -84,10 +93,10 @@ namespace Peltabex.UI
             _emotes.OnEmote += emote =>
             {
                 for (var i = 0; i < emote.Repeats; ++i)
-                    Room.LocalPlayer.Avatar.Emote(emote);
+                    _room.LocalPlayer.Avatar.Emote(emote);
             };
 
-            _historyButton.OnPress(ToggleHistory);
+            _historyButton.OnPress += ToggleHistory;
 
             _textCommands = new UITextCommands();
             
@@ -104,11 +113,34 @@ namespace Peltabex.UI
             _room = room;            
             Bind();
         }
+
+        /// <summary>
+        /// Follows the chat input and the history's scrolling; an element keeps a callback once,
+        /// so running it again (UpdateChat) adds nothing.
+        /// </summary>
+        private void OnAwake()
+        {
+            _chatInput.RegisterCallback<ChangeEvent<string>>(OnChatInputUpdated);
+            _chatInput.RegisterCallback<FocusInEvent>(OnChatInputFocusIn);
+            _chatInput.RegisterCallback<FocusOutEvent>(OnChatInputFocusOut);
+            _chatInput.RegisterCallback<PointerDownEvent>(OnChatInputPointerDown);
+            _scrollView.contentContainer.RegisterCallback<ChangeEvent<float>>(OnScrollOffsetChanged);
+        }
+
+        /// <summary>
+        /// Whether the return key sends the line (set by the container in desktop editors).
+        /// </summary>
+        public bool EnableSendOnReturn { get; set; }
+
+        /// <summary>
+        /// The count of players in the chat's room.
+        /// </summary>
+        protected int InRoomPlayersCount { get; set; }
         
         private void UpdateChat()
         {
             ResetInput();
-            if(_chatInput.IsFocused())
+            if(_chatInput.focusController.IsFocused(_chatInput))
                 _chatInput.Blur();
 
             ClearHistory();
@@ -120,14 +152,14 @@ namespace Peltabex.UI
         protected override void OnDispose()
         {
             _chatInput.Blur();
-            _emotes.HideInstant();
+            _emotes.HideInstantly();
             ClearTyping();
 
             //History
             _room.LocalAvatarTapEvents.OnClick -= OnTapEvent;
             
-            _room.Channels.ChatEvents.OnChatEvent -= OnChatEvent;
-            _room.Signals.Unsubscribe<FriendJoinedEvent>(OnFriendJoinedEvent);
+            _room.Channels.OnChatEvent -= OnChatEvent;
+            SignalBus.RemoveListener<ServerMessage<FriendJoinedEvent>>(OnFriendJoinedEvent);
             
             _scrollView.contentContainer.UnregisterCallback<ChangeEvent<float>>(OnScrollOffsetChanged);
             
@@ -136,32 +168,32 @@ namespace Peltabex.UI
             _sendMessageButton.StopPropagation();
             _voiceButton.StopPropagation();
 
-            _textCommands?.OnDispose();
+            _textCommands?.Dispose();
             
             if (_room != null)
             {
-                _room.Signals.Unsubscribe<BotAdded>(OnBotAdded);
-                _room.Signals.Unsubscribe<BotRemoved>(OnBotRemoved);
-                _room.Signals.Unsubscribe<PlayerBeginTyping>(OnPlayerBeginTyping);
-                _room.Signals.Unsubscribe<PlayerEndTyping>(OnPlayerEndTyping);
+                SignalBus.RemoveListener<BotAdded>(OnBotAdded);
+                SignalBus.RemoveListener<BotRemoved>(OnBotRemoved);
+                SignalBus.RemoveListener<PlayerBeginTyping>(OnPlayerBeginTyping);
+                SignalBus.RemoveListener<PlayerEndTyping>(OnPlayerEndTyping);
                 
-                _room.Signals.Unsubscribe<StartWhisper>(OnStartWhisperSignal);
+                SignalBus.RemoveListener<StartWhisper>(OnStartWhisperSignal);
 
                 _room.Channels.OnChatEvent -= OnChatEvent;
                 _room.Channels.OnBotChatEvent -= OnBotChatEvent;
                 _room.Channels.OnPlayerToBotChatEvent -= OnPlayerToBotChatEvent;
                 _room.Channels.OnConnectionChanged -= OnChannelConnectionChanged;
 
-                _room.Signals.Unsubscribe<RoomCountsChanged>(OnRoomCountsChanged);
+                SignalBus.RemoveListener<RoomCountsChanged>(OnRoomCountsChanged);
                 
                 _room = null;
             }
         }
         protected override void OnDisplayBegin()
         {
-            _historyCells.ClearCells();
+            _historyCells.Cleanup();
             _chatHistoryProvider = new UIChatHistoryProvider();
-            _historyCells.provider = _chatHistoryProvider;
+            _historyCells.Provider = _chatHistoryProvider;
             UpdateHistoryUI();
         }
         
@@ -174,7 +206,7 @@ namespace Peltabex.UI
             {
                 var body = SafeTranscriber.GetText(translatable.Translate(), "NA");
                 // The body falls back to "NA" when the translated text can't be read.
-                var reportSubject = CreateChatReportSubject(evt.UserId, body, _room.RoomID);
+                var reportSubject = CreateChatReportSubject(evt.UserId, body, _room.Info.Id);
                 UIModalDialog.OpenReportCantDo(evt.User.Name, evt.UserId, reportSubject);
             }
 
@@ -213,10 +245,9 @@ namespace Peltabex.UI
                 }            
                 else
                 {
-                    evt.User = new User
+                    evt.User = new User(null, evt.UserName)
                     {
-                        Username = evt.Username,
-                        AvatarUrl = String.IsNullOrWhiteSpace(evt.AvatarUrl) ? null : evt.AvatarUrl
+                        LookUrl = String.IsNullOrWhiteSpace(evt.AvatarUrl) ? null : evt.AvatarUrl
                     };
                     RouteToUserProfile(evt.User);
                 }           
@@ -224,8 +255,8 @@ namespace Peltabex.UI
             
             contextMenu.Add(new MenuOption("Ignore User", () =>
             {
-                Peltabex.Client.Journal.Log($"Ignore user: {evt.UserId}");
-                _dataModel.IgnoredUsers.Ignore(evt.User);
+                Debug.Log($"Ignore user: {evt.UserId}");
+                IgnoredUsers.Ignore(evt.User);
                 
                 // Remove appears to delete one match per call, so the loop runs until no message
                 // from this user remains.
@@ -234,7 +265,7 @@ namespace Peltabex.UI
                 }
                 
                 _historyCells.Refresh();
-                _scrollView.RefreshContent();
+                _scrollView.MarkDirtyRepaint();
             }));
             
             contextMenu.Add(new MenuOption("Mention", () =>
@@ -270,7 +301,7 @@ namespace Peltabex.UI
                 }
             }));
             
-            if (Room.LocalPlayer.Moderation.CanDelete(evt.UserId))
+            if (_room.LocalPlayer.Moderation.CanDelete(evt.UserId))
             {
                 contextMenu.Add(new MenuOption("Delete Chat", () =>
                 {
@@ -281,7 +312,7 @@ namespace Peltabex.UI
                             _room.Channels.ChatEvents.Hide(evt.Guid);
                             _chatHistoryProvider.Remove(evt.Type, evt.Guid);
                             this.UpdateHistoryCells();
-                            _scrollView.RefreshContent();
+                            _scrollView.MarkDirtyRepaint();
                         });
                 }));
             }
@@ -322,12 +353,12 @@ namespace Peltabex.UI
                 "000000000000000000000003" //test
             };
             
-            if ((Client.Authentication.LatestLogin.UserInfo.IsAdmin || userIdsToTestAccess.Contains(Client.Authentication.LatestLogin.UserInfo.UserId))
+            if ((User.Local.IsAdmin || userIdsToTestAccess.Contains(User.Local.Id))
                 && _dataModel.LocalPlayer.CurrentRoom.ModerationStage == 0 && _dataModel.LocalPlayer.CurrentRoom.IsModerationRoom == false)
             {
                 contextMenu.Add(new MenuOption("Edit the Reward Sign", () =>
                 {
-                    Peltabex.Client.Journal.Log("TODO handle RewardSignPanelView");
+                    Debug.Log("TODO handle RewardSignPanelView");
                 }));
             }
             
@@ -346,12 +377,12 @@ namespace Peltabex.UI
             
             // Anchors the menu at the clicked history cell, using its message container's vertical
             // position when there is one.
-            if (this.TryGetAncestorViewClasses<UIHistoryCell>(out var historyCell))
+            if (this.GetFirstAncestorOfType<UIChatHistoryCell>() is { } historyCell)
             {
-                if(historyCell._messageContainer != null)
-                    blockPosition = new Vector2(historyCell.GetPosition().x,  historyCell._messageContainer.GetPosition().y);
+                if(historyCell.Content != null)
+                    blockPosition = new Vector2(historyCell.layout.position.x,  historyCell.Content.layout.position.y);
                 else
-                    blockPosition = new Vector2(historyCell.GetPosition().x,  historyCell.GetPosition().y);
+                    blockPosition = new Vector2(historyCell.layout.position.x,  historyCell.layout.position.y);
             }
             
             contextMenu.Show(blockPosition);
@@ -361,7 +392,7 @@ namespace Peltabex.UI
         
         private void RouteToUserProfile(User user)
         {
-            Peltabex.Client.Journal.Log("TODO view user profile");
+            Debug.Log("TODO view user profile");
         }
 
         protected virtual void OnUserClicked(ChatHistoryMessage evt)
@@ -379,17 +410,17 @@ namespace Peltabex.UI
             _historyCells.Refresh();
             
             // Clear away any pending scroll operations
-            scrollView.Abort();
+            scrollView.CancelAnimation();
             
             if (delayed)
             {
                 scrollView.schedule.Execute(() => { 
-                    scrollView.SetViewportRatio(1f);
+                    scrollView.ScrollToEnd();
                 });
             }
             else
             {
-                scrollView.SetViewportRatio(1f);
+                scrollView.ScrollToEnd();
             }
             
 
@@ -401,19 +432,19 @@ namespace Peltabex.UI
                 // Walks the cells from last to first, and schedules another pass while any cell
                 // still has unknown or zero height; scrolling to the end only sticks once every
                 // height is final.
-                var last = _historyCells.itemsSource.Count - 1;
+                var last = _historyCells.CellCount - 1;
                 for (var i = last; i >= 0; i--)
                 {
-                    if (_historyCells.GetCell(i) is UIHistoryCell cell)
+                    if (_historyCells.GetCell(i) is UIChatHistoryCell cell)
                     {
-                        var dirty = cell.UpdateStateIfDirty() || cell.knownHeight < 0 || cell.knownRect.height == 0;
+                        var dirty = cell.CellSizeUpdateInProgress || cell.layout.height < 0 || cell.layout.height == 0;
                         if (dirty)
                             scrollDirty = true;
                     }
                 }
                 if (!scrollDirty)
                 {
-                    scrollView.SetViewportRatio(1f);
+                    scrollView.ScrollToEnd();
                     _chatHistoryProvider.IsJumpingToEnd = false;
                     _scrollToEnd = false;
                     return;
@@ -441,12 +472,12 @@ namespace Peltabex.UI
             if(_chatHistoryProvider.IsJumpingToEnd)
                 return;
             
-            var scrollerTop = _historyCells._scrollView.scrollOffset.y;
-            var scrollerBottom = scrollerTop + _historyCells._scrollView.contentRect.height;
+            var scrollerTop = _scrollView.scrollOffset.y;
+            var scrollerBottom = scrollerTop + _scrollView.contentRect.height;
             
             bool IsHistoryUnreadIndicatorVisible()
             {
-                var row = _historyCells.GetRow(_historyCells.itemsSource.Count - 1);
+                var row = _historyCells.GetRow(_historyCells.CellCount - 1);
                 var rows = _historyCells.rows;
                 var overflow = _historyCells.CalculateRowRangeVisibility(row, rows.Count - 1);
                 return (overflow & CellRange.GreaterThan) != 0;
@@ -459,7 +490,7 @@ namespace Peltabex.UI
             SetVisibility(_historyUnreadIndicator, IsHistoryUnreadIndicatorVisible());
             // The new-messages badge shows when the visible bottom is more than 32 units above the
             // end of the content.
-            SetVisibility(_newMessagesIndicator, scrollerBottom < _historyCells._scrollView.contentContainer.layout.height - 32);
+            SetVisibility(_newMessagesIndicator, scrollerBottom < _scrollView.contentContainer.layout.height - 32);
         }
 
         protected void ClearHistory()
@@ -480,28 +511,28 @@ namespace Peltabex.UI
                     if (Client.Options.HTTPS)
                         return;
                     
-                    senderBot = new User { Name = chatEvent.Name, ID = chatEvent.UserId };
+                    senderBot = new User(chatEvent.UserId, chatEvent.Name);
                 }
                 
-                var coreRoom = (Core.Fbs.Room) _room;
+                var coreRoom = (Room) _room;
                 
                 void AddWhisper(string senderName, string senderId, string senderAvatarUrl, string senderColor)
                 {
                     coreRoom.WhisperConversation.AddWhisper(senderName, chatEvent.UserId, senderId, senderAvatarUrl, senderColor, 
-                        _room.RoomID, chatEvent.Message, DateTime.Now);
+                        _room.Info.Id, chatEvent.Message, DateTime.Now);
                 }
                 
                 var avatarUrl = string.Empty;
                 var color = PeltabexColors.PrimaryActive;
                 
                 // only bots will hold a valid url and color
-                if (string.IsNullOrEmpty(senderBot.AvatarUrl) == false)
+                if (string.IsNullOrEmpty(senderBot.LookUrl) == false)
                 {
-                    avatarUrl = senderBot.AvatarUrl;
+                    avatarUrl = senderBot.LookUrl;
                     color = UIAvatar.GetColorFromUrl(avatarUrl);
                 }
 
-                if (chatEvent.UserId == _dataModel.LocalPlayer.ID)
+                if (chatEvent.UserId == User.Local.Id)
                 {
                     // from self to other
                     var data = coreRoom.WhisperConversation.GetCurrentTargetData();
@@ -518,7 +549,7 @@ namespace Peltabex.UI
             else if (!(_historyVisible || _room.ChatChannel == chatEvent.ChatChannelType)) 
             {
                 if (!TryGetBot(chatEvent.Name, out evt.User))
-                    evt.User = (User) _room?.GetAvatarByName(chatEvent.Name)?.User;
+                    evt.User = (User) _room?.GetPlayerByName(chatEvent.Name)?.User;
                 
                 if (!IgnoredUsers.ShouldIgnore(evt.User))
                     UpdateUnreadMessagesIndicator();
@@ -526,14 +557,14 @@ namespace Peltabex.UI
                 return;
             }      
 
-            evt.IsLocalPlayer = chatEvent.UserId == _dataModel.LocalPlayer.ID;
-            var user = (User) _room?.GetAvatarByName(chatEvent.Name)?.User;
+            evt.IsLocalPlayer = chatEvent.UserId == User.Local.Id;
+            var user = (User) _room?.GetPlayerByName(chatEvent.Name)?.User;
             
             if (user != null)
             {
                 // Fills in the user and avatar only when the event did not already supply them.
                 evt.User ??= user;
-                evt.AvatarUrl ??= user.AvatarUrl;
+                evt.AvatarUrl ??= user.LookUrl;
             }
        
             AddChatMessageToHistory(evt, evt.IsLocalPlayer, true);
@@ -541,7 +572,7 @@ namespace Peltabex.UI
 
         private void AddHistory(BotChatEvent chatEvent)
         {
-            if (chatEvent == null)
+            if (chatEvent.Equals(null))
                 return;
 
             var evt = ChatHistoryMessage.FromBotChatEvent(chatEvent);
@@ -551,27 +582,27 @@ namespace Peltabex.UI
 
         private void AddHistory(PlayerToBotChatEvent chatEvent)
         {
-            if (chatEvent == null)
+            if (chatEvent.Equals(null))
                 return;
             
             TryGetBot(chatEvent.Name, out var bot);
             bot ??= (User) _room?.GetPlayerByName(chatEvent.Name).User;
 
             // A message from the local player with no target id is sent to the bot found by name.
-            var fixBotID = chatEvent.UserId == _dataModel.LocalPlayer.ID && string.IsNullOrWhiteSpace(chatEvent.UserIdTarget);
-            var botUserId = fixBotID ? bot.ID : chatEvent.UserIdTarget;
-            var isLocalPlayer = chatEvent.UserId == _dataModel.LocalPlayer.ID;
+            var fixBotID = chatEvent.UserId == User.Local.Id && string.IsNullOrWhiteSpace(chatEvent.UserIdTarget);
+            var botUserId = fixBotID ? bot.Id : chatEvent.UserIdTarget;
+            var isLocalPlayer = chatEvent.UserId == User.Local.Id;
             
             // The local player's messages to bots go into the whisper conversation, not chat
             // history.
             if (isLocalPlayer)
             {
-                var coreRoom = (Core.Fbs.Room) _room;
+                var coreRoom = (Room) _room;
                 var senderData = coreRoom.WhisperConversation.GetCurrentSelfData();
                 var msg = chatEvent.Message;
                 
                 coreRoom.WhisperConversation.AddWhisper(senderData.Name, botUserId, senderData.Id, senderData.AvatarUrl, senderData.Color, 
-                    _room.RoomID, msg, DateTime.Now);
+                    _room.Info.Id, msg, DateTime.Now);
                     
                 return;
             }
@@ -580,7 +611,7 @@ namespace Peltabex.UI
             evt.UserId = chatEvent.UserId;
             evt.BotUserId = botUserId;
             evt.IsLocalPlayer = isLocalPlayer;
-            evt.AvatarUrl ??= bot.AvatarUrl;
+            evt.AvatarUrl ??= bot.LookUrl;
 
             AddChatMessageToHistory(evt, isLocalPlayer, true);
         }
@@ -588,16 +619,16 @@ namespace Peltabex.UI
         private void AddChatMessageToHistory(ChatHistoryMessage message, bool isFromLocal, bool shouldShowNewMessages)
         {
             // fixed message from|to bot
-            if (TryGetBot(message.Username, out var bot))
+            if (TryGetBot(message.UserName, out var bot))
             {
                 message.User = bot;
-                message.BotName = message.Username;
-                message.Username = message.Username;
-                message.AvatarUrl = bot.AvatarUrl;
+                message.BotName = message.UserName;
+                message.UserName = message.UserName;
+                message.AvatarUrl = bot.LookUrl;
             }
             else if (message.User != null && string.IsNullOrEmpty(message.AvatarUrl))
             {
-                message.AvatarUrl = message.User.AvatarUrl;
+                message.AvatarUrl = message.User.LookUrl;
             }
 
             // The ignore check comes after bot resolution, so the bot user and avatar are attached
@@ -616,7 +647,7 @@ namespace Peltabex.UI
             if (shouldShowNewMessages && (!_historyVisible || _scrollView.scrollOffset.y < _scrollView.contentContainer.resolvedStyle.height - 60))
                 UpdateNewMessagesIndicator();
 
-            _typingUsernames.Remove(message.Username);
+            _typingUsernames.Remove(message.UserName);
             // UpdateChat clears the input and the typing set, and re-runs OnAwake, after each
             // message added.
             UpdateChat();
@@ -628,7 +659,7 @@ namespace Peltabex.UI
             // of the screen space outside the root is added.
             var padding = _historyUnreadIndicator.layout.height - 48;
             if (_chatInputSafety.resolvedStyle.display == DisplayStyle.Flex)
-                padding += (Screen.height - (float) _root.resolvedStyle.height) * 0.66f;
+                padding += (Screen.height - (float) this.resolvedStyle.height) * 0.66f;
             
             padding = Mathf.Max(padding, 0);
             padding = Mathf.Min(padding, 192);
@@ -647,7 +678,7 @@ namespace Peltabex.UI
                 return;
 
             // Sends only while this panel's room is the one the local player is currently in.
-            if(_room != _dataModel.LocalPlayer.CurrentRoom)
+            if(_room != RoomManager.Instance.Room)
                 return;
                         
             // The marker is stripped before trimming so the whisper-prefix check, the command
@@ -669,7 +700,7 @@ namespace Peltabex.UI
                 // cleanup whisper context if was dispatched through chat
                 if (isWhisper)
                 {
-                    Core.Fbs.Room coreRoom = (Core.Fbs.Room) _room;
+                    Room coreRoom = (Room) _room;
                     coreRoom.WhisperConversation.StopNotifyWhisperTarget(_whisperedName);
                     _whisperedName = null;
                 }
@@ -692,11 +723,11 @@ namespace Peltabex.UI
                 // name, a single space is sent instead of an empty whisper.
                 string realMessage = message.Length > _whisperedName.Length + 2 ? message.Substring(_whisperedName.Length + 2) : " "; //Two spaces to mark a new line.
 
-                Core.Fbs.Room coreRoom = (Core.Fbs.Room) _room;
+                Room coreRoom = (Room) _room;
                 var whisperTargetData = coreRoom.WhisperConversation.GetWhisperTargetData(_whisperedName);
                 
                 // if whisperTargetData.Id is empty, avatar is a bot. If avatar is a bot, UserId needs to be BotUserId
-                string avatarUserId = String.IsNullOrEmpty(whisperTargetData.Id) ? (_room.GetAvatarByUsername(_whisperedName)?.User as User)?.ID : whisperTargetData.Id;
+                string avatarUserId = String.IsNullOrEmpty(whisperTargetData.Id) ? (_room.GetPlayerByName(_whisperedName)?.User as User)?.Id : whisperTargetData.Id;
                 
                 _room.LocalAvatarWhisperEvents.SetAvatarWhisper(avatarUserId, realMessage);
             }
@@ -713,7 +744,7 @@ namespace Peltabex.UI
 
             if (newValue != oldValue)
             {
-                if (_room == _dataModel.LocalPlayer.CurrentRoom)
+                if (_room == RoomManager.Instance.Room)
                 {
                     if (newValue.Length > 0)
                         _room.LocalAvatarChatEvents.SetTyping(true);
@@ -747,7 +778,7 @@ namespace Peltabex.UI
             if (availableSpace > 0f)
             {
                 var font = Font.CreateDynamicFontFromOSFont("Arial", 16);
-                var textWidth = font.MeasureTextWidth(message);
+                var textWidth = _userSuggestions.MeasureTextWidth(message);
                 // Clipping removes whole trailing words, one at a time, until the text fits; a
                 // single word with no space is left as it is.
                 while (textWidth > availableSpace && message.Length > 0)
@@ -756,7 +787,7 @@ namespace Peltabex.UI
                     if (spaceIndex == -1)
                         break;
                     message = message[..spaceIndex];
-                    textWidth = font.MeasureTextWidth(message);
+                    textWidth = _userSuggestions.MeasureTextWidth(message);
                     clipped = true;
                 }
             }
@@ -780,7 +811,7 @@ namespace Peltabex.UI
 
             try
             {
-                Peltabex.Client.Journal.Log("TODO CreateCommands");
+                Debug.Log("TODO CreateCommands");
                 var commands = new Command[] { };
 
                 Array.Sort(commands);
@@ -801,7 +832,7 @@ namespace Peltabex.UI
         {
             if (message.Length < 2)
             {
-                _userSuggestions.SetClasses(UssVisible, false);
+                _userSuggestions.SetClass(UssVisible, false);
                 _userSuggestions.Q<UIScrollViewContent>().Clear();
                 return;
             }
@@ -832,10 +863,10 @@ namespace Peltabex.UI
             }
             else
             {
-                players = _room.Avatars
+                players = _room.Players
                     .Select(p => p.Avatar)
                     .Where(p => p != null)
-                    .Where(p => Regex.IsMatch(p.Username, searchPattern, RegexOptions.IgnoreCase))
+                    .Where(p => Regex.IsMatch(p.Name, searchPattern, RegexOptions.IgnoreCase))
                     .Where(p => !IgnoredUsers.ShouldIgnore(p.User as User))
                     .Take(Environment.ProcessorCount)
                     .OrderBy(p => (_room.LocalPlayer.Avatar != p))
@@ -847,8 +878,8 @@ namespace Peltabex.UI
             {
                 var player = p.Item1;
 
-                return message.StartsWith("@" + player.Username) || message.StartsWith(";;" + player.Username) ||
-                       message.StartsWith("," + player.Username);
+                return message.StartsWith("@" + player.Name) || message.StartsWith(";;" + player.Name) ||
+                       message.StartsWith("," + player.Name);
             });
 
             // When the text already targets a listed player, the suggestion list is closed and the
@@ -870,7 +901,7 @@ namespace Peltabex.UI
                 var localPlayerPrefix = p.Item1 == _room.LocalPlayer.Avatar ? $"{Loc.Get(LocaleKeys.You)}, " : "";
                 horizontalArrangement.Add(new UISimpleAvatar(p.Item1));
                 
-                horizontalArrangement.Add(new UILabel(localPlayerPrefix + p.Item1.Username, padding: new Rect(8, 8, 8, 8))
+                horizontalArrangement.Add(new UILabel(localPlayerPrefix + p.Item1.Name, padding: new Rect(8, 8, 8, 8))
                     .Style(UssChatUserSuggestionsLabel));
                 horizontalArrangement.Add(new UILabel().Style(UssChatUserSuggestionsAvatarUsername));
 
@@ -882,10 +913,10 @@ namespace Peltabex.UI
                 return uiUserSuggestion;
             });
 
-            _userSuggestions.SetClasses(UssVisible, players.Count > 0);
-            _chatInput.SetClasses(UssChatUserSuggestions, players.Count > 0);
+            _userSuggestions.SetClass(UssVisible, players.Count > 0);
+            _chatInput.SetClass(UssChatUserSuggestions, players.Count > 0);
 
-            if (_userSuggestions.IsVisible)
+            if (_userSuggestions.ClassListContains(UssVisible))
                 _userSuggestions.Q<UIScrollViewContent>().Q<VisualElement>(null, UssSelected)?.ScrollIntoView();
         }
 
@@ -910,10 +941,10 @@ namespace Peltabex.UI
             if (user == null)
                 return;
 
-            var whisperId = user.ID;
+            var whisperId = user.Id;
             // When the user is not a visible avatar, a bot is refused only in invisible mode,
             // which is detected from the type of the first bot.
-            var targetUser = _room.Avatars.FirstOrDefault(avatar => avatar.Avatar.User.ID == whisperId);
+            var targetUser = _room.Players.FirstOrDefault(avatar => avatar.Avatar.User.Id == whisperId);
 
             if (targetUser != null)
             {
@@ -924,19 +955,19 @@ namespace Peltabex.UI
             {
                 var invisibleMode = _room.Bots.FirstOrDefault()?.GetType() == typeof(InvisibleBotModel);
                 
-                if (invisibleMode && _room.Bots.Any(bot => bot.User.ID == whisperId))
+                if (invisibleMode && _room.Bots.Any(bot => bot.User.Id == whisperId))
                     return;
             }
             
             _whisperedName = user.Name;
             
-            Core.Fbs.Room coreRoom = (Core.Fbs.Room) _room;
-            coreRoom.WhisperConversation.NotifyWhisperTarget(user.ID, user.Name, user.AvatarUrl, user.Color);
+            Room coreRoom = (Room) _room;
+            coreRoom.WhisperConversation.NotifyWhisperTarget(user.Id, user.Name, user.LookUrl, user.Color);
 
             // Appends the mention after any text already typed and places the caret at the end.
             _chatInput.value = $"{_chatInput.value.TrimEnd()} @{_whisperedName}, ";
             _chatInput.Focus();
-            _chatInput.SelectionCaretPosition = _chatInput.value.Length;
+            _chatInput.textSelection.SelectRange(_chatInput.value.Length, _chatInput.value.Length);
         }
 
         protected void UpdateVoice()
@@ -947,14 +978,14 @@ namespace Peltabex.UI
             // parentheses.
             var needMic = !string.IsNullOrEmpty(_chatInput.value) && _chatInput.value[0] == '(' && _chatInput.value[^1] == ')';
             
-            _voiceButton.SetClasses(UssChatHasVoice, showVoice);
-            _voiceButton.SetClasses(UssChatIsMuted, !showVoice && needMic);
+            _voiceButton.SetClass(UssChatHasVoice, showVoice);
+            _voiceButton.SetClass(UssChatIsMuted, !showVoice && needMic);
         }
 
         private void OnChatInputFocusIn(FocusInEvent evt)
         {
             // Hiding emotes is deferred so it happens after the focus change is done.
-            _root.schedule.Execute(() => ShowEmotes(false));
+            this.schedule.Execute(() => ShowEmotes(false));
         }
 
         private void OnChatInputFocusOut(FocusOutEvent evt)
@@ -982,12 +1013,12 @@ namespace Peltabex.UI
                 // BringToFront is deferred to the scheduler so it runs after the show call has
                 // taken effect.
                 _emotes.schedule.Execute(() => _emotes.parent.BringToFront());
-                _emotes.Show(animated);
+                _emotes.Show();
             }
             else
             {
                 if (_emotesVisible)
-                    _emotes.Hide(animated);
+                    _emotes.Hide();
             }
             
             OnEmotesToggled?.Invoke(show);
@@ -1003,8 +1034,8 @@ namespace Peltabex.UI
         private void ResetSuggestions()
         {
             _userSuggestions.Content.Clear();
-            _userSuggestions.SetClasses(UssVisible, false);
-            _chatInput.SetClasses(UssChatUserSuggestions, false);
+            _userSuggestions.SetClass(UssVisible, false);
+            _chatInput.SetClass(UssChatUserSuggestions, false);
         }
 
         private void ShowHideHistory(bool show, bool allowEmotes = false)
@@ -1032,17 +1063,17 @@ namespace Peltabex.UI
 
         protected void HideHistory()
         {
-            _chatInputSafety.SetClasses(UssVisible, false);
+            _chatInputSafety.SetClass(UssVisible, false);
             _historyVisible = false;
             _scrollView.style.paddingBottom = 0;
             _typingIndicator.style.bottom = 8;
             _historyCells.Refresh();
-            _scrollView.RefreshContent();
+            _scrollView.MarkDirtyRepaint();
         }
 
         private void ShowHistory()
         {
-            _chatInputSafety.SetClasses(UssVisible, true);
+            _chatInputSafety.SetClass(UssVisible, true);
             _chatInputSafety.RemoveFromClassList(UssAnimateIn);
             // The animate-in class is removed and then added back 16 ms later, so the entry
             // transition restarts each time.
@@ -1051,11 +1082,11 @@ namespace Peltabex.UI
             UpdateHistoryPadding();
 
             _historyCells.Refresh();
-            _scrollView.RefreshContent();
+            _scrollView.MarkDirtyRepaint();
             // Unregistering before registering keeps a single geometry handler across repeated
             // calls.
-            _root.UnregisterCallback<GeometryChangedEvent>(OnRootGeometryChanged);
-            _root.RegisterCallback<GeometryChangedEvent>(OnRootGeometryChanged);
+            this.UnregisterCallback<GeometryChangedEvent>(OnRootGeometryChanged);
+            this.RegisterCallback<GeometryChangedEvent>(OnRootGeometryChanged);
 
             void OnRootGeometryChanged(GeometryChangedEvent evt)
             {
@@ -1065,7 +1096,7 @@ namespace Peltabex.UI
 
         private void UpdateHistoryUI()
         {
-            NetworkUtil.Dispatch(UpdateHistoryCells);
+            RunOnMainThread(UpdateHistoryCells);
         }
 
         private void UpdateHistoryCells()
@@ -1074,7 +1105,7 @@ namespace Peltabex.UI
             // request.
             _chatHistoryProvider.IsLocalPlayerInteracting = true;
             
-            _scrollView.BufferInvalidate();
+            _scrollView.MarkDirtyRepaint();
             
             if (_historyVisible)
             {
@@ -1201,8 +1232,8 @@ namespace Peltabex.UI
                 return;
 
             // Removing the handler before adding it keeps ResetNewMessages subscribed only once.
-            _scrollView.OnScroll -= ResetNewMessages;
-            _scrollView.OnScroll += ResetNewMessages;
+            _scrollView.OnScrollEnd -= ResetNewMessages;
+            _scrollView.OnScrollEnd += ResetNewMessages;
             _hasNewMessages = true;
         }
         
@@ -1213,7 +1244,7 @@ namespace Peltabex.UI
         private void ResetNewMessages()
         {
             _newUnreadMessagesCount = 0;
-            _scrollView.OnScroll -= ResetNewMessages;
+            _scrollView.OnScrollEnd -= ResetNewMessages;
             _hasNewMessages = false;
         }
 
@@ -1236,16 +1267,16 @@ namespace Peltabex.UI
 
         protected virtual void OnChatEvent(ChatEvent chatEvent)
         {            
-            if (_room.ID != chatEvent.RoomId)
+            if (_room.Info.Id != chatEvent.RoomId)
                 return;
 
             if (!chatEvent.WasSuccessful)
             {
-                HudLog.Shared.LogMessage(chatEvent.Message, HudLogOptions.Error);
+                Highrise.Notifications.Toast.Show(chatEvent.Message);
                 return;
             }
 
-            var coreRoom = (Core.Fbs.Room) _room;
+            var coreRoom = (Room) _room;
             
             // "/dm @username" and "/wd @username" needs to set chat context to dm to that user
             if (chatEvent.AssociatedCommandName == TextCommandService.CommandDirectMessage ||
@@ -1261,10 +1292,10 @@ namespace Peltabex.UI
                     endIndex = chatEvent.Message.Length;
                 
                 var username = chatEvent.Message.Substring(startIndex, endIndex - startIndex);
-                var avatar = _room.GetAvatarByUsername(username);
+                var avatar = _room.GetPlayerByName(username);
                 var avatarUser = (User) avatar.User;
 
-                coreRoom.WhisperConversation.NotifyWhisperTarget(avatarUser.ID, avatarUser.Name, avatarUser.AvatarUrl, avatarUser.Color);
+                coreRoom.WhisperConversation.NotifyWhisperTarget(avatarUser.Id, avatarUser.Name, avatarUser.LookUrl, avatarUser.Color);
                 
                 // A plain direct-message command only sets the whisper target and adds nothing to
                 // history, while the whisper variant falls through so its attached message is
@@ -1287,13 +1318,13 @@ namespace Peltabex.UI
             if (chatEvent.ChatChannelType == ChatChannelType.Whisper)
             {
                 // Sending whisper to owner. Add hosted room name banner
-                if (currentWhisperUserId == _room.Core.OwnerId)
+                if (currentWhisperUserId == _room.Info.Owner.Id)
                 {
                     var messageFormat = TextCommandService.OwnerWhisperResponse.GetText(LocSettings.CurrentValue.CurrentLanguage);
-                    var ownerName = _room.GetAvatarByUserId(_room.Core.OwnerId).Avatar.Username;
+                    var ownerName = _room.GetPlayerById(_room.Info.Owner.Id).Avatar.Name;
                     messageFormat = string.Format(messageFormat, ownerName);
                     
-                    HudLog.Shared.LogMessage(LocaleKeys.Text.Command.ChannelDestinationHostedRoom, HudLogOptions.SoftOneButton, messageFormat + ": " + chatEvent.Message);
+                    Highrise.Notifications.Toast.Show(messageFormat + ": " + chatEvent.Message);
                 }
             }
             else
@@ -1308,7 +1339,7 @@ namespace Peltabex.UI
 
         protected virtual void OnBotChatEvent(BotChatEvent chatEvent)
         {
-            if (_room.ID != chatEvent.RoomId)
+            if (_room.Info.Id != chatEvent.RoomId)
                 return;
 
             BeginTyping(chatEvent.Name);
@@ -1318,7 +1349,7 @@ namespace Peltabex.UI
 
         protected virtual void OnPlayerToBotChatEvent(PlayerToBotChatEvent chatEvent)
         {
-            if (_room.ID != chatEvent.RoomId)
+            if (_room.Info.Id != chatEvent.RoomId)
                 return;
 
             AddHistory(chatEvent);
@@ -1326,21 +1357,21 @@ namespace Peltabex.UI
 
         private void OnPlayerBeginTyping(PlayerBeginTyping signal)
         {
-            if (signal.Value.Avatar.RoomId == _room.Core.Id)
-                BeginTyping(signal.Value.Avatar.Username);
+            if (_room.GetPlayerById(signal.Player.UserId) != null)
+                BeginTyping(signal.Player.Name);
         }
 
         private void OnPlayerEndTyping(PlayerEndTyping signal)
         {
-            if (signal.Value.Avatar.RoomId == _room.Core.Id)
-                EndTyping(signal.Value.Avatar.Username);
+            if (_room.GetPlayerById(signal.Player.UserId) != null)
+                EndTyping(signal.Player.Name);
         }
         
         private void OnRoomCountsChanged(RoomCountsChanged signal)
         {
-            if(signal.Value.RoomId == _room.ID)
+            if(signal.Value.RoomId == _room.Info.Id)
             {
-                InRoomPlayersCount = signal.Value.InRoomPlayerCount;
+                InRoomPlayersCount = signal.AvatarCount;
             }
         }
         
@@ -1350,8 +1381,8 @@ namespace Peltabex.UI
 
         public virtual void ShowWorldControls(bool show, bool extendArea)
         {
-            _chatInput.SetClasses(UssExtendArea, extendArea);
-            _joinRoomButton.SetClasses(UssJoinRoomShow, false);
+            _chatInput.SetClass(UssExtendArea, extendArea);
+            _joinRoomButton.SetClass(UssJoinRoomShow, false);
         }
 
         private void OnChannelConnectionChanged(RoomChannelsConnectionChanged signal)
@@ -1370,15 +1401,14 @@ namespace Peltabex.UI
         
         private void OnBotAdded(BotAdded signal)
         {
-            var bot = signal.Value;
+            var bot = new User(signal.BotId, signal.BotName);
             _bots.Add(bot);
         }
 
         private void OnBotRemoved(BotRemoved signal)
         {
-            var bot = signal.Value;
             // Removes every entry equal to the removed bot.
-            _bots.RemoveWhere(b => b == bot);
+            _bots.RemoveWhere(b => b.Id == signal.BotId);
         }
 
         private bool TryGetBot(string userName, out User bot)
