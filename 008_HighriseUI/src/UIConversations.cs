@@ -110,7 +110,6 @@ namespace Highrise.UI
                 var existingIndex = Items.FindIndex(i => (i as ConversationDisplayItem)?.Conversation.Id == conversation.Id);
 
                 // An unknown id is inserted in timestamp order without SortAndSplit or UpdateAt.
-                // It relies on the collection noticing the list change itself.
                 if (existingIndex < 0)
                 {
                     // New conversation, see if we need to insert it
@@ -131,12 +130,12 @@ namespace Highrise.UI
                     // No older item was found, so the conversation goes to the top.
                     if (insertIndex < 0)
                     {
-                        Items.Insert(0,
+                        InsertItem(0,
                             new ConversationDisplayItem(conversation, ConversationDisplayActions.None));
                     }
                     else
                     {
-                        Items.Insert(insertIndex + 1,
+                        InsertItem(insertIndex + 1,
                             new ConversationDisplayItem(conversation, ConversationDisplayActions.None));
                     }
 

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles; the inbox's conversations and the unseen indicators), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors and emotes; the feed's pages; the users' profiles; the inbox's conversations and messages, pushed to their members; the unseen indicators), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -88,12 +88,13 @@ namespace GameServer
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
 			_socketRequests["GetUserProfileRequest"] = UserProfileAsync;
-			// The inbox's conversations (GetConversationsResponse { Conversations [], UnjoinedCount 0 }), the unseen
-			// counts (all 0) and the friends row (GetFriendsResponse { Friends [], HasMore false }): it keeps no
-			// conversation, gift, activity, offer or friendship for a user.
-			_socketRequests["GetConversationsRequestV2"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Inbox, (byte)fbs.networking.socket.inbox.AnyServerContent.GetConversationsResponse);
+			// The unseen counts (all 0) and the friends row (GetFriendsResponse { Friends [], HasMore false }): it
+			// keeps no gift, activity, offer or friendship for a user.
 			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse);
 			_socketRequests["GetFriendsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetFriendsResponse);
+			_socketRequests["GetConversationsRequestV2"] = GetConversationsAsync;
+			_socketRequests["CreateConversationRequest"] = CreateConversationAsync;
+			_socketRequests["SendMessageRequest"] = SendInboxMessageAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>

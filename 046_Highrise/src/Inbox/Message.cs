@@ -409,7 +409,7 @@ namespace Highrise.Inbox
 		private string ContentWithOptionalEditedSuffix()
 		{
 			bool isDeleted = IsDeleted;
-			if (WorldInfo != null && !isDeleted)
+			if (WorldInfo == null || !isDeleted)
 			{
 				return FormattedContent();
 			}

@@ -12,6 +12,6 @@ namespace fbs.networking.socket.inbox
         /// <summary>
         /// Nullable, so callers must check for a value before reading it.
         /// </summary>
-        public fbs.inbox.Conversation? Conversation { get { return null; } }
+        public fbs.inbox.Conversation? Conversation { get { int o = __p.__offset(4); return o != 0 ? (fbs.inbox.Conversation?)(new fbs.inbox.Conversation()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
     }
 }

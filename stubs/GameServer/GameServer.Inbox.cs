@@ -1,0 +1,208 @@
+// The game server's plain stand-in for the inbox service: direct conversations between users and
+// their text messages, kept in memory; a message sent to a conversation is pushed to its other
+// members' sessions (NewMessageEventV2).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+using Inbox = fbs.networking.socket.inbox;
+
+namespace GameServer
+{
+	public sealed partial class GameServer
+	{
+		/// <summary>A conversation: its members (users' ids, the creator first) and its messages, oldest first.</summary>
+		private sealed class ConversationState
+		{
+			public string Id;
+			public string[] Members;
+			public readonly List<MessageState> Messages = new List<MessageState>();
+		}
+
+		private sealed class MessageState
+		{
+			public string Id;
+			public string SenderId;
+			public string Content;
+			public sbyte Type;
+			// When it was sent (unix milliseconds).
+			public long Timestamp;
+		}
+
+		private readonly List<ConversationState> _conversations = new List<ConversationState>();
+
+		/// <summary>
+		/// GetConversationsRequestV2 { Type, LastConversationId }: the user's conversations, the one
+		/// with the newest message first, after LastConversationId when given (the next page),
+		/// GetConversationsResponse { Conversations }. It keeps conversations for the AllJoined list only.
+		/// </summary>
+		private Task GetConversationsAsync(Connection connection, string id, Table request)
+		{
+			var after = String(request, 1);
+			ConversationState[] page;
+			lock (_gate)
+			{
+				var mine = Byte(request, 0) != (byte)Inbox.ConversationFilterType.AllJoined ? new List<ConversationState>()
+					: _conversations.Where(c => c.Members.Contains(connection.User.Id)).OrderByDescending(c => c.Messages.LastOrDefault()?.Timestamp ?? 0).ToList();
+				page = mine.Skip(after == null ? 0 : mine.FindIndex(c => c.Id == after) + 1).ToArray();
+			}
+			return PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.GetConversationsResponse, fbb =>
+			{
+				var conversations = fbb.CreateVectorOfTables(page.Select(c => new Offset<fbs.inbox.Conversation>(ConversationTable(fbb, c))).ToArray());
+				fbb.StartTable(1);
+				fbb.AddOffset(0, conversations.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// CreateConversationRequest { MemberIds, MessageType, MessageContent }: the conversation of
+		/// the user and those members (the one kept, else a new one), with the message when one is
+		/// given, CreateConversationResponse { Conversation }; a member it does not know gets the error answer.
+		/// </summary>
+		private async Task CreateConversationAsync(Connection connection, string id, Table request)
+		{
+			var members = new[] { connection.User.Id }.Concat(Strings(request, 0)).Distinct().ToArray();
+			var content = String(request, 2);
+			ConversationState conversation = null;
+			bool known;
+			lock (_gate)
+			{
+				known = members.Length > 1 && members.All(m => _users.Any(u => u.Id == m));
+				if (known)
+				{
+					conversation = _conversations.Find(c => c.Members.Length == members.Length && !c.Members.Except(members).Any());
+					if (conversation == null)
+						_conversations.Add(conversation = new ConversationState { Id = Guid.NewGuid().ToString("N"), Members = members });
+				}
+			}
+			if (!known)
+			{
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, "no such member", id)));
+				return;
+			}
+			_log?.WriteLine($"inbox {conversation.Id}: {connection.User.Username} opens it with {members.Length - 1} other(s)");
+			if (content != null)
+				await PostAsync(connection, conversation, SByte(request, 1, 0), content);
+
+			await PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.CreateConversationResponse, fbb =>
+			{
+				var table = ConversationTable(fbb, conversation);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, table, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// SendMessageRequest { ConversationId, MessageType, Content }: the message is kept in the
+		/// user's conversation, SendMessageResponse { Message }; a conversation it is not in gets the error answer.
+		/// </summary>
+		private async Task SendInboxMessageAsync(Connection connection, string id, Table request)
+		{
+			var conversationId = String(request, 0);
+			ConversationState conversation;
+			lock (_gate)
+				conversation = _conversations.Find(c => c.Id == conversationId && c.Members.Contains(connection.User.Id));
+			if (conversation == null)
+			{
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no conversation {conversationId}", id)));
+				return;
+			}
+			var message = await PostAsync(connection, conversation, SByte(request, 1, 0), String(request, 2));
+			await PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.SendMessageResponse, fbb =>
+			{
+				var table = MessageTable(fbb, message);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, table, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// Keeps a message the user sends to the conversation; the sessions of its other members get
+		/// NewMessageEventV2 { Sender, Conversation (its last message this one) }.
+		/// </summary>
+		private async Task<MessageState> PostAsync(Connection connection, ConversationState conversation, sbyte type, string content)
+		{
+			var message = new MessageState { Id = Guid.NewGuid().ToString("N"), SenderId = connection.User.Id, Content = content, Type = type, Timestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+			Connection[] others;
+			lock (_gate)
+			{
+				conversation.Messages.Add(message);
+				others = _connections.Where(c => c.User != connection.User && conversation.Members.Contains(c.User.Id)).ToArray();
+			}
+			_log?.WriteLine($"inbox {conversation.Id}: {connection.User.Username} sends \"{content}\"");
+			foreach (var other in others)
+			{
+				await PushAsync(other, "NewMessageEventV2", ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.NewMessageEventV2, fbb =>
+				{
+					var sender = UserTable(fbb, connection.User);
+					var table = ConversationTable(fbb, conversation);
+					fbb.StartTable(2);
+					fbb.AddOffset(1, table, 0);
+					fbb.AddOffset(0, sender.Value, 0);
+					return fbb.EndTable();
+				});
+			}
+			return message;
+		}
+
+		/// <summary>
+		/// fbs.inbox.Conversation { Id, Type Direct (a pair) or Group, DidJoin, RecentMembers, MemberCount,
+		/// LastMessage, MemberIds, FromId (who opened it) }.
+		/// </summary>
+		private int ConversationTable(FlatBufferBuilder fbb, ConversationState conversation)
+		{
+			Account[] members;
+			MessageState last;
+			lock (_gate)
+			{
+				members = conversation.Members.Select(m => _users.Find(u => u.Id == m)).ToArray();
+				last = conversation.Messages.LastOrDefault();
+			}
+			var conversationId = fbb.CreateString(conversation.Id);
+			var recentMembers = fbb.CreateVectorOfTables(members.Select(m => UserTable(fbb, m)).ToArray());
+			var lastMessage = last == null ? 0 : MessageTable(fbb, last);
+			var memberIds = Inbox.CreateConversationRequest.CreateMemberIdsVector(fbb, conversation.Members.Select(m => fbb.CreateString(m)).ToArray());
+			var fromId = fbb.CreateString(conversation.Members[0]);
+			fbb.StartTable(22);
+			fbb.AddOffset(21, fromId.Value, 0);
+			fbb.AddOffset(9, memberIds.Value, 0);
+			fbb.AddOffset(7, lastMessage, 0);
+			fbb.AddInt(6, members.Length, 0);
+			fbb.AddOffset(5, recentMembers.Value, 0);
+			fbb.AddOffset(0, conversationId.Value, 0);
+			fbb.AddBool(2, true, false);
+			fbb.AddSbyte(1, (sbyte)(members.Length == 2 ? fbs.inbox.ConversationType.Direct : fbs.inbox.ConversationType.Group), 0);
+			return fbb.EndTable();
+		}
+
+		/// <summary>fbs.inbox.Message { Id, Content, SenderId, Type, Timestamp (slot 22, ms) }.</summary>
+		private static int MessageTable(FlatBufferBuilder fbb, MessageState message)
+		{
+			var messageId = fbb.CreateString(message.Id);
+			var content = message.Content == null ? default : fbb.CreateString(message.Content);
+			var senderId = fbb.CreateString(message.SenderId);
+			fbb.StartTable(23);
+			fbb.AddLong(22, message.Timestamp, 0);
+			fbb.AddOffset(2, senderId.Value, 0);
+			fbb.AddOffset(1, content.Value, 0);
+			fbb.AddOffset(0, messageId.Value, 0);
+			fbb.AddSbyte(3, message.Type, 0);
+			return fbb.EndTable();
+		}
+
+		/// <summary>The strings of a table's vector slot.</summary>
+		private static string[] Strings(Table table, int slot)
+		{
+			var o = table.bb == null ? 0 : table.__offset(4 + 2 * slot);
+			if (o == 0)
+				return Array.Empty<string>();
+			var start = table.__vector(o);
+			return Enumerable.Range(0, table.__vector_len(o)).Select(i => table.__string(start + i * 4)).ToArray();
+		}
+	}
+}
