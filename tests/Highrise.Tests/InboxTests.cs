@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.WebSockets;
+using System.Threading.Tasks;
+using fbs.networking.http;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+using Highrise.Inbox;
+using Peltabex;
+using Xunit;
+using InboxService = fbs.networking.socket.inbox;
+
+namespace Highrise.Tests
+{
+	/// <summary>
+	/// The inbox against the game server's stand-in: the signed-in user starts a conversation with
+	/// another user (a test-side protocol client) and sends a message through InboxManager; his
+	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox.
+	/// </summary>
+	[Collection("Start")]
+	public class InboxTests
+	{
+		[Fact]
+		public void AMessageToAUserReachesTheirSessionAndListAndTheirReplyReachesTheInbox()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => Highrise.UI.Game.Instance != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+
+			// ada starts a conversation with bob and sends him a message, through the inbox's requests.
+			var ctx = new AsyncContext(nameof(InboxTests));
+			var created = InboxManager.Instance.CreateConversationAsync(ctx, new[] { bob.UserId });
+			Assert.True(LoginTests.Run.Until(() => created.IsCompleted), "the conversation was not created");
+			var sent = InboxManager.Instance.SendMessageAsync(ctx, created.Result.Id, fbs.inbox.MessageType.Text, "hi bob");
+			Assert.True(LoginTests.Run.Until(() => sent.IsCompleted), "the message was not sent");
+			Assert.Equal("hi bob", sent.Result.Content);
+
+			// bob's session gets it pushed, and his conversation list holds it with that message last.
+			var pushed = bob.Wait(InboxService.AnyServerContent.NewMessageEventV2).Content<InboxService.NewMessageEventV2>().Value;
+			Assert.Equal(("ada", created.Result.Id, "hi bob"), (pushed.Sender.Value.Username, pushed.Conversation.Value.Id, pushed.Conversation.Value.LastMessage.Value.Content));
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.GetConversationsRequestV2.CreateGetConversationsRequestV2(fbb));
+			var list = bob.Wait(InboxService.AnyServerContent.GetConversationsResponse).Content<InboxService.GetConversationsResponse>().Value;
+			Assert.Equal((1, created.Result.Id, "hi bob"), (list.ConversationsLength, list.Conversations(0).Value.Id, list.Conversations(0).Value.LastMessage.Value.Content));
+
+			// bob replies: ada's inbox hears of the conversation with his reply last.
+			Highrise.Inbox.Conversation replied = null;
+			SignalDelegate<NewInboxMessage> heard = signal => replied = signal.Conversation;
+			Peltabex.Signal.AddListener(heard);
+			fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.SendMessageRequest.CreateSendMessageRequest(fbb, fbb.CreateString(created.Result.Id), contentOffset: fbb.CreateString("hi ada")));
+			Assert.True(LoginTests.Run.Until(() => replied != null), "ada's inbox did not hear bob's reply");
+			Peltabex.Signal.RemoveListener(heard);
+			Assert.Equal((created.Result.Id, "hi ada", "hi ada"), (replied.Id, replied.LastMessage.Content, replied.LastMessage.Preview(false, false, "bob")));
+			Assert.Contains("bob sends \"hi ada\"", log.ToString());
+		}
+
+		/// <summary>
+		/// A second session on the wire contract: signs up over HTTP, opens the socket with the token,
+		/// sends requests in ClientMessages and keeps the ServerMessages it gets.
+		/// </summary>
+		private sealed class Peer : IDisposable
+		{
+			private readonly ClientWebSocket _socket = new ClientWebSocket();
+			private readonly List<ServerMessage> _received = new List<ServerMessage>();
+			public string UserId { get; private set; }
+
+			public static Peer SignUp(int port, string username)
+			{
+				var fbb = new FlatBufferBuilder(128);
+				var request = CreateUserRequest.CreateCreateUserRequest(fbb, fbb.CreateString(username), fbb.CreateString("secret-2"));
+				fbb.Finish(HTTPRequest.CreateHTTPRequest(fbb, HTTPRequestContent.CreateUserRequest, request.Value).Value);
+				using var http = new HttpClient();
+				var answer = http.PostAsync($"http://127.0.0.1:{port}/users", new ByteArrayContent(fbb.SizedByteArray())).Result.Content.ReadAsByteArrayAsync().Result;
+				var created = HTTPResponse.GetRootAsHTTPResponse(new ByteBuffer(answer)).Content<CreateUserResponse>().Value;
+
+				var peer = new Peer { UserId = created.User.Value.Id };
+				var hello = new FlatBufferBuilder(128);
+				hello.Finish(WebsocketFlatbuffer.CreateWebsocketFlatbuffer(hello, default, AuthMethod.session_token, peer.UserId, created.SessionToken, 1, username, default, default, default).Value);
+				peer._socket.ConnectAsync(new Uri($"ws://127.0.0.1:{port}/ws?conn={Uri.EscapeDataString(Convert.ToBase64String(hello.SizedByteArray()))}"), default).Wait();
+				_ = peer.ReceiveAsync();
+				return peer;
+			}
+
+			public void Send<T>(FlatBufferBuilder fbb, Offset<T> table) where T : struct
+			{
+				var request = FlatBufferUtility.CreateRequest(fbb, table, null).Value;
+				_socket.SendAsync(FlatBufferUtility.Serialize(new FlatBufferBuilder(256), request), WebSocketMessageType.Binary, true, default).Wait();
+			}
+
+			/// <summary>The content of the first inbox message of that type received, waiting for it.</summary>
+			public InboxService.ServerContent Wait(InboxService.AnyServerContent type)
+			{
+				InboxService.ServerContent Find()
+				{
+					lock (_received)
+						return _received.Where(m => m.Type == ServerServiceType.Inbox).Select(m => InboxService.ServerContent.GetRootAsServerContent(new ByteBuffer(m.GetPayloadArray()))).FirstOrDefault(c => c.ContentType == type);
+				}
+				Assert.True(LoginTests.Run.Until(() => !Find().Equals(default(InboxService.ServerContent))), $"no {type} came");
+				return Find();
+			}
+
+			private async Task ReceiveAsync()
+			{
+				var buffer = new byte[16384];
+				while (_socket.State == System.Net.WebSockets.WebSocketState.Open)
+				{
+					var frame = new MemoryStream();
+					WebSocketReceiveResult received;
+					do
+					{
+						received = await _socket.ReceiveAsync(buffer, default);
+						frame.Write(buffer, 0, received.Count);
+					}
+					while (!received.EndOfMessage);
+					if (frame.Length > 0)
+						lock (_received)
+							_received.Add(ServerMessage.GetRootAsServerMessage(new ByteBuffer(frame.ToArray())));
+				}
+			}
+
+			public void Dispose() => _socket.Abort();
+		}
+	}
+}
