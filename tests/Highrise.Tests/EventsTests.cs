@@ -23,7 +23,7 @@ namespace Highrise.Tests
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => SeasonClient.Instance.CurrentSeason?.Sections.Length == 1 && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Session.Instance.IsConnected && SeasonClient.Instance.CurrentSeason?.Sections.Length == 1 && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
 
 			// The claim the season pass sends for the last tier: the server gives it once and refuses it after.
 			Task<ClaimSeasonTierResponse> Claim()
