@@ -11,9 +11,6 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
 
-// The start's runs and the core tests share the main thread's queue and the engine's statics: one test at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Highrise.Tests
 {
 	/// <summary>
