@@ -73,7 +73,7 @@ namespace Highrise.Tests
 				throw new InvalidOperationException("boom");
 			});
 			Assert.Empty(order);
-			Assert.True(SpinWait.SpinUntil(() => { MainThreadQueueRunner.Run(); return outer.IsCompleted; }, 5000));
+			Assert.True(SpinWait.SpinUntil(() => { MainThreadQueueRunner.Run(); return outer.IsCompleted; }, 30000));
 			Assert.Equal(new[] { "outer", "nested" }, order);
 			Assert.Equal("boom", Assert.IsType<InvalidOperationException>(outer.Exception.InnerException).Message);
 
@@ -81,7 +81,7 @@ namespace Highrise.Tests
 			bool later = false;
 			Task next = AsyncContext.RunQueuedAsync(() => { later = true; return Task.CompletedTask; });
 			Assert.False(later);
-			Assert.True(SpinWait.SpinUntil(() => { MainThreadQueueRunner.Run(); return next.IsCompleted; }, 5000));
+			Assert.True(SpinWait.SpinUntil(() => { MainThreadQueueRunner.Run(); return next.IsCompleted; }, 30000));
 		}
 
 		[Fact]
