@@ -64,6 +64,8 @@ namespace Highrise.Tests
 		[Fact]
 		public void RunQueuedAsyncRunsNestedCallsInlineAndHandsOnTheFault()
 		{
+			// The engine's context that an earlier start run left on this thread is pumped only by its frames, which this test doesn't run.
+			SynchronizationContext.SetSynchronizationContext(null);
 			var order = new List<string>();
 			Task outer = AsyncContext.RunQueuedAsync(async () =>
 			{
@@ -73,7 +75,7 @@ namespace Highrise.Tests
 				throw new InvalidOperationException("boom");
 			});
 			Assert.Empty(order);
-			Assert.True(SpinWait.SpinUntil(() => { MainThreadQueueRunner.Run(); return outer.IsCompleted; }, 30000));
+			Assert.True(SpinWait.SpinUntil(() => { MainThreadQueueRunner.Run(); return outer.IsCompleted; }, 5000));
 			Assert.Equal(new[] { "outer", "nested" }, order);
 			Assert.Equal("boom", Assert.IsType<InvalidOperationException>(outer.Exception.InnerException).Message);
 
@@ -81,7 +83,7 @@ namespace Highrise.Tests
 			bool later = false;
 			Task next = AsyncContext.RunQueuedAsync(() => { later = true; return Task.CompletedTask; });
 			Assert.False(later);
-			Assert.True(SpinWait.SpinUntil(() => { MainThreadQueueRunner.Run(); return next.IsCompleted; }, 30000));
+			Assert.True(SpinWait.SpinUntil(() => { MainThreadQueueRunner.Run(); return next.IsCompleted; }, 5000));
 		}
 
 		[Fact]
