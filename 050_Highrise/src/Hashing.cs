@@ -7,15 +7,6 @@ namespace Highrise
     public static class Hashing
     {
         /// <summary>The 64-bit FNV-1a hash of the string's UTF-16 code units.</summary>
-        public static ulong GetStableHashCoreGoodTillSunset64(string value)
-        {
-            var hash = 14695981039346656037UL;
-            foreach (var c in value)
-            {
-                hash = (hash ^ (byte)c) * 1099511628211UL;
-                hash = (hash ^ (byte)(c >> 8)) * 1099511628211UL;
-            }
-            return hash;
-        }
+        public static ulong GetStableHashCoreGoodTillSunset64(string value) => Peltabex.HashBuilder.Hash(value);
     }
 }
