@@ -25,7 +25,8 @@ namespace UnityEngine
 				// A layout reads the uxml file that ships under the program's Resources folder.
 				string uxml = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", path + ".uxml");
 				if (asset is UIElements.VisualTreeAsset layout && System.IO.File.Exists(uxml)) layout.m_Uxml = System.IO.File.ReadAllText(uxml);
-				if (asset is UIElements.StyleSheet sheet && System.IO.File.Exists(System.IO.Path.ChangeExtension(uxml, "uss"))) sheet.Read(System.IO.File.ReadAllText(System.IO.Path.ChangeExtension(uxml, "uss")));
+				string uss = System.IO.Path.ChangeExtension(uxml, "uss");
+				if (asset is UIElements.StyleSheet sheet && System.IO.File.Exists(uss)) sheet.Read(System.IO.File.ReadAllText(uss));
 				if (asset != null) s_Loaded[(path, systemTypeInstance)] = asset;
 				return asset;
 			}
