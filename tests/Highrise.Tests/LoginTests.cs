@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.Json;
 using System.Threading;
@@ -24,6 +25,7 @@ namespace Highrise.Tests
 		internal sealed class Run : IDisposable
 		{
 			private readonly UnityEngine.Component _application;
+			private readonly SynchronizationContext _previousContext = SynchronizationContext.Current;
 			public int SessionBegins, GamesLoaded, SessionEnds;
 
 			public static GameServer.GameServer Server(out int port, TextWriter log = null)
@@ -89,6 +91,16 @@ namespace Highrise.Tests
 				Game.Unload();
 				((ModuleLoader)typeof(UIApplication).GetField("_modules", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_application)).UnloadModules();
 				UnityEngine.Object.Destroy(_application.gameObject);
+				// As a new process would: what this run left queued for the main thread (the session's
+				// per-frame message loop among it) ends with the run, and the thread has its context back.
+				// A loop pumped later on a thread without the engine's context would spin on the thread pool.
+				const BindingFlags statics = BindingFlags.Static | BindingFlags.NonPublic;
+				Type queues = typeof(Peltabex.MainThreadQueueRunner);
+				object actions = queues.GetField("s_actions", statics).GetValue(null);
+				foreach (object queue in ((Array)queues.GetField("s_tasks", statics).GetValue(null)).Cast<object>().Append(actions))
+					queue.GetType().GetMethod("Clear").Invoke(queue, null);
+				queues.GetField("s_running", statics).SetValue(null, null);
+				SynchronizationContext.SetSynchronizationContext(_previousContext);
 			}
 		}
 
