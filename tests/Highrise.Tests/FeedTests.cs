@@ -35,8 +35,11 @@ namespace Highrise.Tests
 			run.Input(() => log.ToString().Contains("ada follows bob"), "tap follow");
 			Assert.True(LoginTests.Run.Until(() => profile.Q<UIUserFollowButton>("follow").text == "Following"), "the button does not show the follow");
 
-			// Her timeline, the posts of those she follows, now holds bob's post in a post cell.
-			run.Input(() => Shown("hello from bob"), "tap tab-feed");
+			// Her timeline was loaded as the game screen opened, before the follow: on the feed tab its
+			// refresh (what its pull-to-refresh runs) loads it again, and it holds bob's post in a cell.
+			run.Input(() => Game.Instance.Q<UIFeed>() != null, "tap tab-feed");
+			Game.Instance.Q<UIFeed>().Refresh();
+			Assert.True(LoginTests.Run.Until(() => Shown("hello from bob")), "the timeline does not show the post");
 		}
 
 		[Fact]
@@ -80,8 +83,8 @@ namespace Highrise.Tests
 			return created.Content<FeedService.CreatePostResponse>().Value.Post.Value.Id;
 		}
 
-		/// <summary>Whether a post cell on the panel shows the text.</summary>
+		/// <summary>Whether a post cell of the timeline (not of the discover page, which shows everyone's posts) shows the text.</summary>
 		private static bool Shown(string text) =>
-			UIApplication.Root.Query<UIPostThumbnailCell>().ToList().Any(cell => cell.Q<UILabel>("text")?.text == text);
+			UIApplication.Root.Q<UITimeline>().Query<UIPostThumbnailCell>().ToList().Any(cell => cell.Q<UILabel>("text")?.text == text);
 	}
 }
