@@ -20,6 +20,8 @@ namespace Highrise.UI
 
 		public void BindUser(User user)
 		{
+			_thumbnail.Load(user);
+			_username.text = user.Name;
 		}
 
 		public void UnbindUser()

@@ -56,10 +56,11 @@ namespace Highrise.UI
             _playbackManager = new FeedVideoPlaybackManager(_collection);
             _adsTracker = new AdsTracker(_collection);
 
-            // Cells are created and bound from the loaded post at the index.
+            // Cells are created and bound from the loaded post at the index; past the loaded posts (while a
+            // refresh loads them again) a cell is made as a loading placeholder.
             _postsSection.OnInit = () => {
                 var collectionSource = new CollectionAsyncProvider<Highrise.Feed.Post>(FetchPostsAsync) {
-                    OnCreateCell = (index) => InstantiatePostCell(Posts.Items[index], null, _playbackManager, _adsTracker, ScreenContext.Timeline),
+                    OnCreateCell = (index) => InstantiatePostCell(Posts.Items.ElementAtOrDefault(index), null, _playbackManager, _adsTracker, ScreenContext.Timeline),
 
                     OnBindCell = (cell, index) => {
                         (cell as UIFeedCell)?.BindItem(new UIFeedPostDisplayItem(Posts.Items[index]));

@@ -74,6 +74,29 @@ namespace Highrise.Tests
 			Assert.Equal((postId, 1, false), (posts.Posts(0).Value.Id, posts.Posts(0).Value.NumLikes, posts.Posts(0).Value.Liked));
 		}
 
+		[Fact]
+		public void AFollowBackMakesAFriendThatTheProfilesFriendsListShows()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, FeedService.FollowUserRequest.CreateFollowUserRequest(fbb, fbb.CreateString(Session.Instance.UserId), true));
+			bob.Wait(ServerServiceType.Feed, bb => FeedService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == FeedService.AnyServerContent.FollowUserResponse);
+
+			// ada follows bob back from his profile: they are friends.
+			var profile = UIProfile.Instantiate(User.Get(bob.UserId));
+			Game.Instance.OpenPopup(profile);
+			Assert.True(LoginTests.Run.Until(() => profile.Q<UIUserFollowButton>("follow")?.User != null), "bob's profile did not load");
+			run.Input(() => log.ToString().Contains("ada follows bob"), "tap follow");
+
+			// Her own profile's friends count opens her friends list on the game screen, and it shows bob.
+			run.Input(() => UIApplication.Root.Q<UIProfile>()?.Q<UILabel>("name-label")?.text == "ada", "tap tab-profile");
+			run.Input(() => UIApplication.Root.Q<UIFriendsList>()?.Q<UIFriendCell>()?.Q<UILabel>("username")?.text == "bob", "tap friends-stat");
+		}
+
 		/// <summary>The peer's text post, as the server kept it: its id.</summary>
 		private static string PostText(RoomTests.Peer peer, string text)
 		{

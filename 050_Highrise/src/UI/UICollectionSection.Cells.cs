@@ -32,6 +32,13 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
+		/// Empties the section: its cells are taken out (the cells element, its child, stays).
+		/// </summary>
+		public new void Clear() {
+			RemoveCells(0, CellCount);
+		}
+
+		/// <summary>
 		/// Takes count cells out from index (clamped to what the section holds), from the cells and
 		/// their layout.
 		/// </summary>

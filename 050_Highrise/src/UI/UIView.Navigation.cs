@@ -151,7 +151,7 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Opens a new view of type TView in a popup, after setup has run on it; it replaces the
+        /// Opens a new view of type TView in a popup on the game screen, after setup has run on it; it replaces the
         /// TView opened before.
         /// </summary>
         public static TView Push<TView>(Action<TView> setup = null) where TView : UIView, new()
@@ -162,7 +162,7 @@ namespace Highrise.UI
             setup?.Invoke(view);
             if (!view.IsDisposed)
             {
-                UIPopup.Open(view);
+                Game.Instance.OpenPopup(view);
             }
 
             return view;
